@@ -1,0 +1,16 @@
+namespace AccessFormSync
+{
+    internal partial class DatabaseMaintenance : AppHelpers.DatabaseHelper
+    {
+        /// <summary>
+        /// Plain mutable holder; fields stay at defaults until assigned, TenantName null.
+        /// </summary>
+        private class FormRecord
+        {
+            public int Major;
+            public int Minor;
+            public int Revision;
+            public string TenantName;
+        }
+    }
+}

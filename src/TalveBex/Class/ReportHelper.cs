@@ -1,0 +1,74 @@
+using System.Collections.Generic;
+using System.Drawing;
+using System.Text;
+using global::ValdaLor.Code;
+using L4vMoTykT6Lfo8GF1x3.N1Ei0mxaozrq23OZwfn;
+using global::qs8BeXtnXri1c1DLM8D;
+using System.Linq;
+
+namespace TalveBex.Class
+{
+    internal class ReportHelper : GnLx5qtulAnYvQHx45W
+    {
+        public static string CreateAccountReportHtml(string accounttitle, string imagepath,
+            List<string> keys, List<string> values, bool hasLogo)
+        {
+            DisplayInfo displayInfo = Utils.DisplayData;
+            string border;
+            Font[] fonts;
+            StringBuilder htmlStr = new StringBuilder();
+            // This call must run first, because it fills fonts and border for every later step.
+            htmlStr.Append(oIutOFGUgE(hasLogo, out fonts, out border));
+            int len = keys.Count;
+            // index is where the right-hand column starts and the loop runs (len - 1) / 2 times,
+            // keeping the last entry for the final row. With 7 keys, index is 3 and rows pair keys
+            // 0-3, 1-4 and 2-5, leaving key 6 for the final row.
+            int index = len / 2;
+            htmlStr.Append("<tr><td colspan=\"2\" align=\"center\">" + MmItWcjl8Y(fonts[4]) + "<STRONG></STRONG></FONT></td></tr>");
+            htmlStr.Append("<tr><td align=\"right\">" + aHHtqI21gm(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(accounttitle)) + "</td>");
+            htmlStr.Append("<td align=\"left\">" + aHHtqI21gm(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(imagepath)) + "</td></tr>");
+            htmlStr.Append("<tr><td colspan=\"2\" align=\"center\">" + aHHtqI21gm(fonts[3], "dQu6du94") + "</td></tr><tr><td colspan=\"2\"><table width=\"100%\">");
+
+            for (int i = 0; i < (len - 1) / 2; i++)
+            {
+                htmlStr.Append("<tr>");
+                htmlStr.Append("<td><TABLE width=\"100%\"><TD  align=\"right\">" + aHHtqI21gm(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(keys[i])) + "&nbsp;&nbsp;</TD>");
+                htmlStr.Append("<TD  align=\"left\">" + aHHtqI21gm(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(values[i])) + "</TD></TABLE></td>");
+                htmlStr.Append("<td><TABLE width=\"100%\"><TD  align=\"right\">" + aHHtqI21gm(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(keys[i + index])) + "&nbsp;&nbsp;</TD>");
+                htmlStr.Append("<TD  align=\"left\">" + aHHtqI21gm(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(values[i + index])) + "</TD></TABLE></td>");
+                htmlStr.Append("</tr>");
+            }
+            htmlStr.Append("</table></td></tr>");
+
+            // The last key and value form the final row below the grid. An empty keys list makes
+            // len - 1 negative, so this indexing throws, and values must have at least as many
+            // entries as keys.
+            htmlStr.Append("<tr><td align=\"right\">" + aHHtqI21gm(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(keys[len - 1])) + "</td>");
+            htmlStr.Append("<td align=\"left\">" + aHHtqI21gm(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(values[len - 1])) + "</td></tr>");
+            htmlStr.Append("<tr><td colspan=\"2\">&nbsp;</td></tr>");
+            htmlStr.Append("<tr><td colspan=\"2\">&nbsp;</td></tr>");
+
+            // The footer row is added only when the phone or the address setting equals 3. The
+            // phone, when present, is placed before the address.
+            if (displayInfo.Tel == 3 || displayInfo.Address == 3)
+            {
+                string tel = "";
+                if (displayInfo.Tel == 3)
+                {
+                    tel = tel + aHHtqI21gm(fonts[1], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(displayInfo.TelText)) + "  ";
+                }
+                if (displayInfo.Address == 3)
+                {
+                    tel = tel + aHHtqI21gm(fonts[2], displayInfo.AddressText) + "  ";
+                }
+                htmlStr.Append("<tr><td colspan=\"2\" align=\"center\">");
+                htmlStr.Append("<FONT>" + tel + "</FONT>");
+                htmlStr.Append("</td></tr>");
+            }
+            // The border returned at the start is passed back here to close the page.
+            htmlStr.Append(ATjtlvbo10(border));
+            htmlStr.Append("</TABLE></BODY></HTML>");
+            return htmlStr.ToString();
+        }
+    }
+}

@@ -1,0 +1,312 @@
+using System;
+using System.Windows.Forms;
+using System.Data.OleDb;
+using ValdaLor.Classes;
+using ValdaLor.Code;
+
+namespace TalveBex.Factor
+{
+    public partial class BuyAddForm : ValdaLor.Forms.LocalForm
+    {
+        /// <summary>
+        /// Loads lookup lists, then, when cXgaleS22Y1 is non-zero, the saved invoice with its
+        /// payments and item lines. The header must be read before LoadFinances, because the
+        /// payment-mode choice compares the saved amount and date against the loaded finance rows.
+        /// </summary>
+        private void BuyAddFormLoad(object sender, EventArgs e)
+        {
+            KRjaP5HyU8Q.Value = DateTime.Today;
+
+            if (ValdaLor.Code.Utils.DisplayData.EnterDateLanguage == 1)
+            {
+                KRjaP5HyU8Q.UsePersianFormat = false;
+            }
+
+            // Default payment mode; a saved invoice may override it further down.
+            ENpaJBxwYYq.SelectedIndex = 0;
+
+            // One connection serves every reader below and is closed only after the last one; an
+            // exception on the way leaves it open.
+            ValdaLor.Code.Utils.OpenConnection();
+            OleDbCommand cmd = new OleDbCommand(Strings.BuyAdd1, Factor.Code.Utils.Connection);
+            OleDbDataReader reader = cmd.ExecuteReader();
+
+            while (reader.Read())
+            {
+                FactorRow fRow = default(FactorRow);
+                fRow.ID = (int)reader[Strings.BuyAdd2];
+                fRow.Name = Factor.Code.Utils.FarsiCorrection(reader[Strings.BuyAdd3].ToString(), reader[Strings.BuyAdd4].ToString(),
+                    reader[Strings.BuyAdd5].ToString());
+                fRow.Code = reader[Strings.BuyAdd6].ToString();
+                fRow.Number = Numeral.ToDouble(reader[Strings.BuyAdd7].ToString());
+                fRow.Mobile = reader[Strings.BuyAdd8].ToString();
+                fRow.Phone = reader[Strings.BuyAdd54].ToString();
+                fRow.NationalCode = Numeral.ToDouble(reader[Strings.BuyAdd9].ToString());
+                fRow.BankID = (int)reader[Strings.BuyAdd10];
+                fRow.BankName = reader[Strings.BuyAdd11].ToString();
+                fRow.BankBranch = reader[Strings.BuyAdd55].ToString();
+                fRow.AccNumber = Numeral.ToDouble(reader[Strings.BuyAdd12].ToString());
+                fRow.CardNumber = reader[Strings.BuyAdd13].ToString();
+
+                rdsal4gZSIj.Add(fRow);
+                UNMaPMChVEm.Items.Add(fRow);
+
+                // Only rows whose BuyAdd14 column differs from BuyAdd15 add an entry to
+                // Vd2aPVEMhcY, so that list can be shorter than the supplier list.
+                if (reader[Strings.BuyAdd14].ToString() != Strings.BuyAdd15)
+                {
+                    Vd2aPVEMhcY.Items.Add(reader[Strings.BuyAdd16].ToString());
+                }
+            }
+            reader.Close();
+
+            string dtSeparation = Strings.BuyAdd17;
+            if (ValdaLor.Code.Utils.DisplayData.PersonSeparation == 2)
+            {
+                dtSeparation = Strings.BuyAdd78;
+            }
+            // The seller query text depends on the PersonSeparation setting.
+            cmd = new OleDbCommand(Strings.BuyAdd18 + dtSeparation + Strings.BuyAdd19, Factor.Code.Utils.Connection);
+            reader = cmd.ExecuteReader();
+            while (reader.Read())
+            {
+                FactorRow fRow = default(FactorRow);
+                fRow.ID = (int)reader[Strings.BuyAdd20];
+                fRow.Name = reader[Strings.BuyAdd21].ToString();
+
+                // When ShowMobile is 2 and the mobile column is filled, the display name gets the
+                // mobile appended, so lookups by name see the combined text.
+                if (ValdaLor.Code.Utils.DisplayData.ShowMobile == 2 && reader[Strings.BuyAdd22].ToString() != Strings.BuyAdd79)
+                {
+                    fRow.Name += Strings.BuyAdd23 + reader[Strings.BuyAdd24].ToString();
+                }
+                fRow.SellerCode = reader[Strings.BuyAdd25].ToString();
+
+                iKnalx48VmM.Add(fRow);
+                jNLaPv0nx0r.Items.Add(fRow);
+            }
+            reader.Close();
+
+            fXvalcXPWQT.Text = Factor.Code.Utils.BuzPattern(Strings.BuyAdd56, Strings.BuyAdd57, Strings.BuyAdd58, Strings.BuyAdd59,
+                Constants.FactorPatterns.Buy);
+            // Bank accounts are loaded only for editions other than Factor, Taxpayer and Asset;
+            // for those, qIqaltU44Pn stays empty and the bank combo is left untouched.
+            if (Factor.Code.Utils.Software != Constants.Softwares.Factor && Factor.Code.Utils.Software != Constants.Softwares.Taxpayer &&
+                Factor.Code.Utils.Software != Constants.Softwares.Asset)
+            {
+                cmd = new OleDbCommand(Strings.BuyAdd80, Factor.Code.Utils.Connection);
+                reader = cmd.ExecuteReader();
+
+                while (reader.Read())
+                {
+                    FactorRow fRow = default(FactorRow);
+                    fRow.ID = (int)reader[Strings.BuyAdd81];
+                    fRow.Name = reader[Strings.BuyAdd82].ToString();
+
+                    qIqaltU44Pn.Add(fRow);
+                    cxuaJE5mjNS.Items.Add(fRow);
+                }
+                reader.Close();
+
+                // Throws if the bank query returned no rows.
+                cxuaJE5mjNS.SelectedIndex = 0;
+            }
+
+            if (cXgaleS22Y1 != 0)
+            {
+                if (RxXalupaOia == Strings.BuyAdd83)
+                {
+                    cmd = new OleDbCommand(Strings.BuyAdd26 + cXgaleS22Y1.ToString(), Factor.Code.Utils.Connection);
+                    reader = cmd.ExecuteReader();
+                    // The result of Read is not checked; if no header row exists, the reads below
+                    // throw.
+                    reader.Read();
+
+                    fXvalcXPWQT.Text = reader[Strings.BuyAdd27].ToString();
+                    // Find returns null when the seller ID is not in the list, and .Name then
+                    // throws.
+                    jNLaPv0nx0r.Text = iKnalx48VmM.Find(r => r.ID == (int)reader[Strings.BuyAdd28]).Name;
+                    KRjaP5HyU8Q.Value = (DateTime)reader[Strings.BuyAdd29];
+                    mEPaPUkNkhO.Text = reader[Strings.BuyAdd30].ToString();
+                    kx4aPFCf1Mu.Text = reader[Strings.BuyAdd31].ToString();
+                    zy1alPuUMoN.Text = reader[Strings.BuyAdd32].ToString();
+                    RR1alCKSOnD = int.Parse(reader[Strings.BuyAdd33].ToString());
+                    n5malpBh76f = Numeral.ToDouble(reader[Strings.BuyAdd34].ToString());
+                    UD7alhWDudL = DateTime.Parse(reader[Strings.BuyAdd35].ToString());
+
+                    // Payment type and bank ID are read only in editions that keep them; otherwise
+                    // both keep their current values.
+                    if (Factor.Code.Utils.Software != Constants.Softwares.Factor && Factor.Code.Utils.Software != Constants.Softwares.Taxpayer)
+                    {
+                        BxGalS5Mbyi = int.Parse(reader[Strings.BuyAdd36].ToString());
+                        DdHaliFA2Hq = int.Parse(reader[Strings.BuyAdd37].ToString());
+                    }
+                    reader.Close();
+
+                    LoadFinances();
+
+                    // No finance rows: the payment mode comes from the stored type, where 0 and 4
+                    // give index 0, 1 and 2 give bank (index 1), and 3 gives index 2.
+                    if (bbRalyQnw8V.Count == 0)
+                    {
+                        ENpaJBxwYYq.SelectedIndex = 0;
+                        if (BxGalS5Mbyi == 0 || BxGalS5Mbyi == 4)
+                        {
+                            ENpaJBxwYYq.SelectedIndex = 0;
+                        }
+                        else if (BxGalS5Mbyi == 1 || BxGalS5Mbyi == 2)
+                        {
+                            ENpaJBxwYYq.SelectedIndex = 1;
+                            // A bank ID of -1 means no bank was recorded, so the combo is left as
+                            // it is.
+                            if (DdHaliFA2Hq > -1)
+                            {
+                                cxuaJE5mjNS.Text = qIqaltU44Pn.Find(r => r.ID == DdHaliFA2Hq).Name;
+                            }
+                        }
+                        else if (BxGalS5Mbyi == 3)
+                        {
+                            ENpaJBxwYYq.SelectedIndex = 2;
+                        }
+                    }
+                    else if (bbRalyQnw8V.Count == 1)
+                    {
+                        // A single finance row that matches the header amount and date exactly is
+                        // shown as a simple payment rather than a split. Any difference, even in
+                        // the date, falls through to split mode.
+                        if (n5malpBh76f == bbRalyQnw8V[0].FinancePrice && UD7alhWDudL == bbRalyQnw8V[0].FinanceDate)
+                        {
+                            // BankID -1 with no checks maps to index 2; with checks it maps to
+                            // split mode (index 3).
+                            if (bbRalyQnw8V[0].BankID == -1)
+                            {
+                                if (bbRalyQnw8V[0].CheckList.Count == 0)
+                                {
+                                    ENpaJBxwYYq.SelectedIndex = 2;
+                                    // The row is cleared because the simple mode shows it through
+                                    // the combo instead of the finance list.
+                                    bbRalyQnw8V.Clear();
+                                }
+                                else
+                                {
+                                    ENpaJBxwYYq.SelectedIndex = 3;
+                                    splitFinance();
+                                }
+                            }
+                            else if (bbRalyQnw8V[0].BankID > -1)
+                            {
+                                ENpaJBxwYYq.SelectedIndex = 1;
+                                cxuaJE5mjNS.Text = qIqaltU44Pn.Find(r => r.ID == bbRalyQnw8V[0].BankID).Name;
+
+                                bbRalyQnw8V.Clear();
+                            }
+                        }
+                        else
+                        {
+                            ENpaJBxwYYq.SelectedIndex = 3;
+                            splitFinance();
+                        }
+                    }
+                    else if (bbRalyQnw8V.Count > 1)
+                    {
+                        ENpaJBxwYYq.SelectedIndex = 3;
+                        splitFinance();
+                    }
+                }
+
+                cmd = new OleDbCommand(Strings.BuyAdd38 + cXgaleS22Y1.ToString() + Strings.BuyAdd39, Factor.Code.Utils.Connection);
+                reader = cmd.ExecuteReader();
+                while (reader.Read())
+                {
+                    double fPrice = Numeral.ToDouble(reader[Strings.BuyAdd40].ToString());
+                    double fQnt = Numeral.ToDouble(reader[Strings.BuyAdd41].ToString());
+                    double fVat = Numeral.ToDouble(reader[Strings.BuyAdd42].ToString());
+                    double fToll = Numeral.ToDouble(reader[Strings.BuyAdd43].ToString());
+
+                    string[] itemTexts = new string[QDWaPxKSK7e.Columns.Count];
+                    itemTexts[1] = Factor.Code.Utils.FarsiCorrection(reader[Strings.BuyAdd45].ToString(),
+                        reader[Strings.BuyAdd46].ToString(), reader[Strings.BuyAdd47].ToString());
+                    itemTexts[2] = reader[Strings.BuyAdd48].ToString();
+                    itemTexts[3] = fPrice.ToString();
+                    itemTexts[4] = fQnt.ToString();
+                    itemTexts[5] = (fPrice * fQnt).ToString();
+                    itemTexts[6] = fVat.ToString();
+                    itemTexts[7] = fToll.ToString();
+                    // The line total subtracts VAT and adds toll, e.g. price 100, qty 3, vat 9,
+                    // toll 5 gives 300 - 9 + 5 = 296. The running total on line 219 uses the same
+                    // formula.
+                    itemTexts[8] = (fPrice * fQnt - fVat + fToll).ToString();
+                    itemTexts[9] = reader[Strings.BuyAdd49].ToString();
+
+                    ListViewItem item = new ListViewItem(itemTexts);
+                    // The tag keeps the BuyAdd50 value as text for the row.
+                    item.Tag = reader[Strings.BuyAdd50].ToString();
+                    QDWaPxKSK7e.Items.Add(item);
+
+                    FactorRow fRow = default(FactorRow);
+                    fRow.ID = (int)reader[Strings.BuyAdd51];
+                    fRow.Number = Numeral.ToDouble(reader[Strings.BuyAdd52].ToString());
+
+                    // syKalrLEX9V keeps one entry per list row, in the same order as the items.
+                    syKalrLEX9V.Add(fRow);
+
+                    dnIalK6d4VH += fPrice * fQnt - fVat + fToll;
+                }
+                reader.Close();
+
+                gXtaPaE6WnG.Text = dnIalK6d4VH.ToString();
+                // Payable equals the line total minus the mEPaPUkNkhO field plus the kx4aPFCf1Mu
+                // field. double.Parse throws if either field is empty or not numeric.
+                zHfalQORV8k = dnIalK6d4VH - double.Parse(mEPaPUkNkhO.Text) + double.Parse(kx4aPFCf1Mu.Text);
+                ByfaP1epnxN.Text = zHfalQORV8k.ToString();
+
+                // In split mode the label shows the remainder still unpaid, e.g. payable 1000 with
+                // splits of 300 and 200 gives 500.
+                if (ENpaJBxwYYq.SelectedIndex == 3)
+                {
+                    double fPrice = 0;
+                    foreach (Finance f in bbRalyQnw8V)
+                    {
+                        fPrice += f.FinancePrice;
+                    }
+                    xy1aJsna7J9.Text = Strings.BuyAdd53 +
+                        ValdaLor.Code.Utils.ToNumberStringList(zHfalQORV8k - fPrice, true) + Strings.VoidCharacter + ValdaLor.Controls.CurrencyLabel.Currency;
+                }
+            }
+            else if (Factor.Code.Utils.Software != Constants.Softwares.Factor && Factor.Code.Utils.Software != Constants.Softwares.Taxpayer &&
+                Factor.Code.Utils.Software != Constants.Softwares.Asset)
+            {
+                // A new invoice preselects the first bank when its ID is non-zero. This indexes
+                // the list without a count check, so an empty bank list throws here.
+                if (qIqaltU44Pn[0].ID != 0)
+                {
+                    cxuaJE5mjNS.Text = qIqaltU44Pn[0].Name;
+                }
+                else if (cxuaJE5mjNS.Items.Count > 0)
+                {
+                    cxuaJE5mjNS.SelectedIndex = 0;
+                }
+            }
+
+            Factor.Code.Utils.Connection.Close();
+
+            // Row numbers are filled only now, after all lines are added, starting at 1.
+            for (int i = 0; i < QDWaPxKSK7e.Items.Count; i++)
+            {
+                QDWaPxKSK7e.Items[i].SubItems[0].Text = (i + 1).ToString();
+            }
+
+            // For the BuyAdd84 mode the saved data serves only as a template, and resetting the ID
+            // makes the later save create a new invoice.
+            if (RxXalupaOia == Strings.BuyAdd84)
+            {
+                cXgaleS22Y1 = 0;
+            }
+
+            if (ValdaLor.Code.Utils.DisplayData.AutoSizeList != 2)
+            {
+                ControlTools.ListAutoSizeColumns(QDWaPxKSK7e);
+            }
+        }
+    }
+}

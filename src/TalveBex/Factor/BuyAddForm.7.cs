@@ -1,0 +1,179 @@
+using TalveBex;
+using ValdaLor.Classes;
+using ValdaLor.Code;
+using ValdaLor.Controls;
+using ValdaLor.Forms;
+using System;
+using System.Data.OleDb;
+using System.Windows.Forms;
+using ValdaLor;
+using TalveBex.Factor;
+
+namespace TalveBex.Factor
+{
+    public partial class BuyAddForm : LocalForm
+    {
+        /// <summary>
+        /// Rebuilds the payment list from the in-memory finance list and refreshes the paid,
+        /// remaining and count labels; the row's Tag carries FinanceTag so a row can be matched
+        /// back to its Finance entry.
+        /// </summary>
+        private void ShowFinanceList()
+        {
+            this.C8faPcR5AIs.Items.Clear();
+            double total = 0.0;
+            foreach (Finance finance in this.bbRalyQnw8V)
+            {
+                int column = 0;
+                string[] items = new string[this.QDWaPxKSK7e.Columns.Count];
+                // A FinanceID of 0 marks a payment not yet saved, so its ID cell is left blank.
+                if (finance.FinanceID == 0)
+                {
+                    items[column++] = "";
+                }
+                else
+                {
+                    items[column++] = finance.FinanceID.ToString();
+                }
+                items[column++] = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(finance.FinanceDate);
+                items[column++] = Utils.ToNumberStringList(finance.FinancePrice, true);
+                items[column++] = Finance.GetFinanceType(finance.FinanceType);
+                items[column++] = finance.BankName;
+                items[column++] = finance.FinanceDesc;
+                ListViewItem item = new ListViewItem(items)
+                {
+                    Tag = finance.FinanceTag
+                };
+                this.C8faPcR5AIs.Items.Add(item);
+                total += finance.FinancePrice;
+            }
+            this.GeSaJYa8vTy.Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-2057710072)) ^ 2057856600) + Utils.ToNumberStringList(total, true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1877390468 ^ -1877384436) + CurrencyLabel.Currency;
+            // Remaining is the invoice amount minus the paid total; e.g. 1,000 invoiced with 600
+            // paid shows 400, and overpayment shows a negative value.
+            this.xy1aJsna7J9.Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(807976326)) ^ -808537548) + Utils.ToNumberStringList(this.zHfalQORV8k - total, true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(144235526 ^ 144241782) + CurrencyLabel.Currency;
+            this.MB0aJVL5iCT.Text = this.C8faPcR5AIs.Items.Count.ToString();
+            // Disabled after every refresh, since the list was rebuilt and no row is selected.
+            this.zY0aJaGu9Y1.Enabled = false;
+        }
+
+        /// <summary>
+        /// Stored payments for this invoice are deleted first and then re-added from the current
+        /// selection, so saving replaces rather than appends.
+        /// </summary>
+        private void SaveFinance()
+        {
+            if (this.cXgaleS22Y1 != 0)
+            {
+                int deleted = Finance.FinanceDelete(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1375875704 ^ 1375952450), this.cXgaleS22Y1);
+                // For types 1 to 3, when the delete removed nothing, a separate command keyed on
+                // these three values is run instead.
+                if ((this.BxGalS5Mbyi == 1 || this.BxGalS5Mbyi == 2) || this.BxGalS5Mbyi == 3)
+                {
+                    if (deleted == 0)
+                    {
+                        OleDbCommand command = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(408332891 >> 2 ^ 101689078), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                        command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1178129529 ^ 719633607 ^ 1826519312), this.RR1alCKSOnD);
+                        command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1150421054 ^ -1150885566), this.UD7alhWDudL);
+                        command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(520529216 >> 2 ^ 130727876), this.n5malpBh76f);
+                        deleted = command.ExecuteNonQuery();
+                    }
+                }
+            }
+            // Index 1 or 2 saves a single payment covering the whole invoice amount; index 3 saves
+            // the existing list as it stands.
+            if ((this.ENpaJBxwYYq.SelectedIndex == 1) || (this.ENpaJBxwYYq.SelectedIndex == 2))
+            {
+                int financeType = 0;
+                if (this.ENpaJBxwYYq.SelectedIndex > 0)
+                {
+                    // Stored type is the selected index plus one, so index 1 stores 2 and index 2
+                    // stores 3.
+                    financeType = this.ENpaJBxwYYq.SelectedIndex + 1;
+                }
+                int bankId = -1;
+                string bankName = "";
+                if (this.ENpaJBxwYYq.SelectedIndex == 1)
+                {
+                    BuyAddForm.zr5r1JvaTvW7OQHoTsh3 selectedItem = (BuyAddForm.zr5r1JvaTvW7OQHoTsh3) this.cxuaJE5mjNS.SelectedItem;
+                    bankId = selectedItem.W1gvazrgrx5;
+                    bankName = selectedItem.ssRvjULh7JJ;
+                    // A bank entry with ID 0 is saved with type 1 rather than the bank type.
+                    if (selectedItem.W1gvazrgrx5 == 0)
+                    {
+                        financeType = 1;
+                    }
+                }
+                // The list is cleared so only the single whole-amount payment is saved, replacing
+                // any listed entries.
+                this.bbRalyQnw8V.Clear();
+                Finance item = new Finance
+                {
+                    FinanceID = 0,
+                    FinanceDate = this.KRjaP5HyU8Q.Value.Value,
+                    FinancePrice = this.zHfalQORV8k,
+                    FinanceDesc = this.DrEaJIrsSAZ.Text,
+                    FinancePeygiri = "",
+                    FinanceType = financeType.ToString(),
+                    BankID = bankId,
+                    BankName = bankName
+                };
+                this.bbRalyQnw8V.Add(item);
+                // The person combo index must be valid here, or the lookup throws.
+                Finance.FinanceAdd(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2058712238 ^ -2058623128), this.cXgaleS22Y1, this.bbRalyQnw8V, this.iKnalx48VmM[this.jNLaPv0nx0r.SelectedIndex].W1gvazrgrx5, this.iKnalx48VmM[this.jNLaPv0nx0r.SelectedIndex].ssRvjULh7JJ);
+            }
+            else if ((this.ENpaJBxwYYq.SelectedIndex == 3) && (this.bbRalyQnw8V.Count > 0))
+            {
+                Finance.FinanceAdd(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1894780959 + 349886058) ^ -1544836495), this.cXgaleS22Y1, this.bbRalyQnw8V, this.iKnalx48VmM[this.jNLaPv0nx0r.SelectedIndex].W1gvazrgrx5, this.iKnalx48VmM[this.jNLaPv0nx0r.SelectedIndex].ssRvjULh7JJ);
+            }
+        }
+
+        /// <summary>
+        /// Each loaded payment gets a tag from a form-wide counter, so tags stay unique even when
+        /// loading is repeated.
+        /// </summary>
+        private void LoadFinance()
+        {
+            this.bbRalyQnw8V = Finance.FinanceFill(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1239677399 + -1004297193) ^ 2050934394), this.cXgaleS22Y1);
+            foreach (Finance finance in this.bbRalyQnw8V)
+            {
+                BuyAddForm form = this;
+                int tag = form.q8OalkYJCpF + 1;
+                form.q8OalkYJCpF = tag;
+                finance.FinanceTag = tag;
+            }
+        }
+
+        private void ShowPersonButton_Click(object sender, EventArgs e)
+        {
+            // No supplier chosen: an information message is shown instead of opening the details
+            // form.
+            if (this.jNLaPv0nx0r.SelectedIndex < 0)
+            {
+                MessageBoxFa.Show(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2012715298 ^ 2012108282), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1345605820 >> 5 ^ 42019761), MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
+            }
+            else
+            {
+                new ShowPersonForm(this.iKnalx48VmM[this.jNLaPv0nx0r.SelectedIndex].W1gvazrgrx5).ShowDialog();
+            }
+        }
+
+        private void PersonComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // The details button is enabled only while a supplier is selected.
+            this.F7gaJGZsrEQ.Enabled = false;
+            if (this.jNLaPv0nx0r.SelectedIndex >= 0)
+            {
+                this.F7gaJGZsrEQ.Enabled = true;
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && this.UHdalnVOfMK != null)
+            {
+                this.UHdalnVOfMK.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

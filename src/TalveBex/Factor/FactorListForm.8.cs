@@ -1,0 +1,18 @@
+using ValdaLor.Code;
+using ValdaLor.Forms;
+using System.Windows.Forms;
+
+namespace TalveBex.Factor
+{
+    public partial class FactorListForm : LocalForm
+    {
+        private DocTypes docType;
+        /// <summary>
+        /// True when the section's ID equals the numeric value mapped from the current docType.
+        /// </summary>
+        private bool IsDocTypeSection(SMSSection a)
+        {
+            return a.ID == (int)H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.u4OxDjNOVV(docType);
+        }
+    }
+}

@@ -1,0 +1,320 @@
+using System;
+using System.Windows.Forms;
+using System.Data.OleDb;
+using System.Threading;
+using System.Linq;
+
+using ValdaLor.Controls;
+using ValdaLor.Classes;
+using ValdaLor.Code;
+using ValdaLor.Forms;
+
+namespace TalveBex.Factor
+{
+	public partial class PreSellAddForm : LocalForm
+    {
+        private void PreSellAddForm_ButtonOKClick(object sender, EventArgs e)
+        {
+            // An empty item list is rejected before validation and before any database work.
+            if (NYQaTu6KBOm.Items.Count == 0)
+            {
+                MessageBoxFa.Show("هیچ کالایی وارد نشده است.", "خطا در ثبت", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
+                return;
+            }
+            if (!VJ9aHnnjDu3.Validate())
+                return;
+
+            // A duplicate invoice number only triggers a warning. The user can answer Yes and save
+            // it anyway, so FactorNumber is not kept unique here.
+            if (DataAccess.CheckCustomCode("PreSell", "FactorNumber", o1haHclGZVj.Text.Trim(), "FactorPreId", icqaHhMXFoV)
+                && MessageBoxFa.Show("شماره فاکتور تکراری است. آیا تمایل به ثبت فاکتور می باشید؟", "توجه",
+                MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.No)
+                return;
+
+
+            // A date after today also only asks for confirmation. Answering No cancels the save
+            // before the connection is opened.
+            if (LaJaT1DoSVQ.Value > DateTime.Today && MessageBoxFa.Show("تاریخ وارده از تاریخ امروز بزرگتر است. آیا تمایل به ثبت کالا می باشید؟", "توجه",
+                MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.No)
+                return;
+
+            Utils.OpenConnection();
+
+            int factorID = 0;
+            bool IsNew = false;
+            bool IsNew2 = false;
+            // A record id of zero means a new invoice, so insert. Any other value means an
+            // existing PreSellFactor row, so update.
+            if (icqaHhMXFoV == 0)
+            {
+                IsNew = true;
+                IsNew2 = true;
+                try
+                {
+                    // On an empty table Max returns no value, so the cast throws. The catch leaves
+                    // factorID at 0, so the first invoice gets id 1; otherwise the id is the
+                    // current maximum plus one.
+                    factorID = (int)DataAccess.NewDataValue("select Max(FactorPreID) from PreSellFactor");
+                }
+                catch (Exception) { }
+                factorID++;
+
+                // The stored type is one above the display setting, e.g. BillType 0 is saved as 1.
+                int type = Utils.DisplayData.BillType + 1;
+
+                int Pattern = 1;
+                // Maps BillPattern 0, 1, 2 and 3 to 1, 4, 5 and 6. Any other setting keeps the
+                // default of 1.
+                switch (Utils.DisplayData.BillPattern)
+                {
+                    case 0:
+                        Pattern = 1;
+                        break;
+                    case 1:
+                        Pattern = 4;
+                        break;
+                    case 2:
+                        Pattern = 5;
+                        break;
+                    case 3:
+                        Pattern = 6;
+                        break;
+                }
+                double FactorOtherCost = 0, FactorOtherProfit = 0;
+                // The same amount goes into exactly one of the two columns. OtherCost is used when
+                // BillPay is 0, OtherProfit otherwise, and the other column stays 0. With
+                // BillPayEnable off, both are 0.
+                if (Utils.DisplayData.BillPayEnable)
+                {
+                    if (Utils.DisplayData.BillPay == 0)
+                        FactorOtherCost = D5kaHrF8ZBV;
+                    else
+                        FactorOtherProfit = D5kaHrF8ZBV;
+                }
+
+                OleDbCommand cmd = new OleDbCommand(
+                    "insert into PreSellFactor (FactorPreID, FactorNumber, CustomerID, FactorDatePrise, FactorPreInformation, FactorPreCost, VAT, FactorPrice" +
+                    ", FactorCustomCode, FactorPreBack, FactorForwarder, FactorFAddress, FactorByHand, UserID, BillType, OtherCost, OtherProfit, Pattern) Values" +
+                    "(@FactorID, @FNum, @CustID, @FDate, @FDesc, @PreValue, @FactorVat, @FactorRemain, @FCustomID, @FactorBack, @FactorForwarder, @FactorFAddress, " +
+                    " @FactorByHand, @UserID, @TYPE, @OtherCost, @OtherProfit, @Pattern)", DataAccess.SqlConn);
+
+                cmd.Parameters.AddWithValue("@FactorID", factorID);
+                cmd.Parameters.AddWithValue("@FNum", o1haHclGZVj.Text);
+                cmd.Parameters.AddWithValue("@CustID", ww6aHxj0NuC[MLBaT8bew7n.SelectedIndex].CustomerID);
+                cmd.Parameters.AddWithValue("@FactorPattern", ww6aHxj0NuC[MLBaT8bew7n.SelectedIndex].PatternID);
+                cmd.Parameters.AddWithValue("@FDate", LaJaT1DoSVQ.Value);
+                cmd.Parameters.AddWithValue("@PreValue", double.Parse(R94aHTkhOHF.Text));
+                cmd.Parameters.AddWithValue("@FactorVat", double.Parse(R5qaTUWnYc1.Text));
+                cmd.Parameters.AddWithValue("@FactorRemain", D5kaHrF8ZBV);
+                cmd.Parameters.AddWithValue("@FCustomID", KhaaH3RWt5i.Text);
+                cmd.Parameters.AddWithValue("@FactorBack", 0);
+                cmd.Parameters.AddWithValue("@FactorForwarder", -1);
+                cmd.Parameters.AddWithValue("@FactorFAddress", "");
+                cmd.Parameters.AddWithValue("@FactorByHand", true);
+                cmd.Parameters.AddWithValue("@UserID", User.CurrentUser.ID);
+                cmd.Parameters.AddWithValue("@type", type);
+                cmd.Parameters.AddWithValue("@OtherCost", FactorOtherCost);
+                cmd.Parameters.AddWithValue("@OtherProfit", FactorOtherProfit);
+                cmd.Parameters.AddWithValue("@Pattern", Pattern);
+                cmd.ExecuteNonQuery();
+
+                // Keeps the new id so the detail rows below are written against this invoice.
+                icqaHhMXFoV = factorID;
+            }
+            else
+            {
+
+                OleDbCommand cmd = new OleDbCommand(
+                    "Update PreSellFactor Set FactorNumber = @FNum, CustomerID = @CustID, FactorDatePrise = @FDate, " +
+                    "FactorPreCost = @PreValue, VAT=@FactorVat, FactorPrice = @FactorRemain, FactorCustomCode = @FCustomID, FactorPreBack = @FactorBack, " +
+                    "FactorForwarder = @FactorForwarder, FactorFAddress = @FactorFAddress, FactorByHand = @FactorByHand, UserID=@UserID Where FactorPreId = @FID", DataAccess.SqlConn);
+
+                cmd.Parameters.AddWithValue("@FNum", o1haHclGZVj.Text);
+                cmd.Parameters.AddWithValue("@CustID", ww6aHxj0NuC[MLBaT8bew7n.SelectedIndex].CustomerID);
+                cmd.Parameters.AddWithValue("@FactorPattern", ww6aHxj0NuC[MLBaT8bew7n.SelectedIndex].PatternID);
+                cmd.Parameters.AddWithValue("@FDate", LaJaT1DoSVQ.Value);
+                cmd.Parameters.AddWithValue("@PreValue", double.Parse(R94aHTkhOHF.Text));
+                cmd.Parameters.AddWithValue("@FactorVat", double.Parse(R5qaTUWnYc1.Text));
+                cmd.Parameters.AddWithValue("@FactorRemain", D5kaHrF8ZBV);
+                cmd.Parameters.AddWithValue("@FCustomID", KhaaH3RWt5i.Text);
+                cmd.Parameters.AddWithValue("@UserID", User.CurrentUser.ID);
+                cmd.Parameters.AddWithValue("@FID", icqaHhMXFoV);
+                cmd.ExecuteNonQuery();
+
+                // Editing replaces the item lines wholesale. Every existing line of this invoice
+                // is deleted and the list is written again below.
+                cmd = new OleDbCommand("Delete From PreSellFactorDetail Where FactorPreId = " + icqaHhMXFoV.ToString(), DataAccess.SqlConn);
+                cmd.ExecuteNonQuery();
+            }
+
+            // Item line ids continue from the highest FZId in the whole table, not per invoice. On
+            // an empty table the cast fails and i stays 0, so the first line gets 1.
+            OleDbCommand cmd1 = new OleDbCommand("Select Max(FZId) From PreSellFactorDetail", DataAccess.SqlConn);
+            int i = 0;
+            try
+            {
+                i = (int)cmd1.ExecuteScalar();
+            }
+            catch { }
+
+            // One row is inserted per list item, in list order. Each row takes the next id, e.g. a
+            // maximum of 20 with three items gives ids 21, 22 and 23. Values come from fixed
+            // sub-item columns, so reordering the list columns changes what is saved.
+            for (int j = 0; j < NYQaTu6KBOm.Items.Count; j++)
+            {
+                i++;
+                cmd1 = new OleDbCommand(
+                    "Insert into PreSellFactorDetail (FZId, FactorPreId, CommodityID, CommodityCode, CommodityName, Tedad, Value, Price, ScrapValue" +
+                    ", TedadIN) Values(@FZId, @FID, @CommID, @CommCode, @CommName, @Tedad, @Value, @Price, @ScrapValue, @TedadIN)", DataAccess.SqlConn);
+                cmd1.Parameters.AddWithValue("@FZId", i);
+                cmd1.Parameters.AddWithValue("@FID", icqaHhMXFoV);
+                cmd1.Parameters.AddWithValue("@CommID", int.Parse(NYQaTu6KBOm.Items[j].Tag.ToString()));
+                cmd1.Parameters.AddWithValue("@CommCode", NYQaTu6KBOm.Items[j].SubItems[1].Text);
+                cmd1.Parameters.AddWithValue("@CommName", double.Parse(NYQaTu6KBOm.Items[j].SubItems[3].Text));
+                cmd1.Parameters.AddWithValue("@Tedad", double.Parse(NYQaTu6KBOm.Items[j].SubItems[4].Text));
+                cmd1.Parameters.AddWithValue("@Value", double.Parse(NYQaTu6KBOm.Items[j].SubItems[6].Text));
+                cmd1.Parameters.AddWithValue("@Price", NYQaTu6KBOm.Items[j].SubItems[9].Text);
+                cmd1.Parameters.AddWithValue("@ScrapValue", double.Parse(NYQaTu6KBOm.Items[j].SubItems[7].Text));
+                cmd1.ExecuteNonQuery();
+                Thread.Sleep(10);
+            }
+            // The connection is closed before numbering is advanced and before the form closes.
+            DataAccess.SqlConn.Close();
+
+
+            // The invoice numbering pattern advances only when a new invoice was inserted, never
+            // on edit.
+            if (IsNew2)
+                ValdaLor.Code.Pattern.UpdateNumber(Constants.FactorPatterns.Sell);
+
+            // The dialog result is set and the form closed before the text message is sent.
+            // Sending therefore does not hold the dialog open.
+            DialogResult = DialogResult.OK;
+            Close();
+
+            if (IsNew)
+                SendAutoMessage(factorID);
+        }
+
+        private void SendAutoMessage(int factorID)
+        {
+
+            // No message is sent when the selected customer has an empty telephone or when SMS is
+            // disabled.
+            if (ww6aHxj0NuC[MLBaT8bew7n.SelectedIndex].Telephone == "")
+                return;
+            if (!SMS.Enable)
+                return;
+            string[] numbers;
+            string NoneString = "";
+            string NoneString2 = "";
+            // Sends only if the first section found with AutoSend set allows it.
+            if (Array.Find(Settings.Sms.Sections, v => v.AutoSend).AutoSend)
+            {
+                numbers = new string[] { "<None>", "<None>", "<None>", "<None>", "<None>", "<None>", "<None>", "<None>" };
+                NoneString = "<None>" + factorID.ToString();
+                // Section 40 is sent with the invoice id appended to the placeholder text.
+                SMS.SendAutoSectionSMS(40, NoneString, numbers, out NoneString2);
+            }
+        }
+
+        private void Cancel_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
+            Close();
+        }
+
+        private void ExtenderValidator_ValidateProElementBegin(object sender, ValidateProEventArgs e)
+        {
+            // Each named control gets its own check. PerformDefault is set to false so the
+            // validator's built-in rule does not run as well.
+            if (e.Control.Name == "TxtFactorNum")
+            {
+                e.PerformDefault = false;
+                if (o1haHclGZVj.Text == "")
+                {
+                    e.ErrorString = "شماره فاکتور را وارد کنید";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+            else if (e.Control.Name == "TxtFactorCustomer")
+            {
+                e.PerformDefault = false;
+
+                if (MLBaT8bew7n.Text == "")
+                {
+                    e.ErrorString = "مشتری را وارد کنید";
+                    e.ValidateOK = false;
+                    return;
+                }
+                else if (MLBaT8bew7n.SelectedIndex == -1)
+                {
+                    e.ErrorString = "مشتری را از فهرست موجود انتخاب کنید";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+            else if (e.Control.Name == "TxtFactorDate")
+            {
+                e.PerformDefault = false;
+
+                if (LaJaT1DoSVQ.Value == null)
+                {
+                    e.ErrorString = "تاریخ را وارد کنید";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+            else if (e.Control.Name == "TxtFactorVat")
+            {
+                e.PerformDefault = false;
+
+                if (R94aHTkhOHF.Text == "")
+                {
+                    e.ErrorString = "مبلغ پیش پرداخت را وارد کنید";
+                    e.ValidateOK = false;
+                    return;
+                }
+                double value;
+
+                // TryParse is checked first, so the Parse calls below run only on text already
+                // known to parse.
+                if (!(double.TryParse(R94aHTkhOHF.Text, out value)))
+                {
+                    e.ErrorString = "مبلغ وارده نامعتبر است";
+                    e.ValidateOK = false;
+                    return;
+                }
+                // The prepayment may not exceed the limit held in XUTaH4FlUpd.
+                if (double.Parse(R94aHTkhOHF.Text) > XUTaH4FlUpd)
+                {
+                    e.ErrorString = "حداکثر مبلغ قابل نسبت";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+            else if (e.Control.Name == "txtFactorRemain")
+            {
+                e.PerformDefault = false;
+
+                if (R5qaTUWnYc1.Text == "")
+                {
+                    e.ErrorString = "مبلغ باقیمانده را وارد کنید";
+                    e.ValidateOK = false;
+                    return;
+                }
+
+
+                double value;
+
+                if (!(double.TryParse(R5qaTUWnYc1.Text, out value)))
+                {
+                    e.ErrorString = "مبلغ وارده نامعتبر است";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,361 @@
+using System;
+using System.Data.OleDb;
+using System.Windows.Forms;
+using ValdaLor.Controls;
+using ValdaLor.Code;
+using ValdaLor.Classes;
+using ValdaLor.Classes.Constants;
+
+namespace TalveBex.Factor
+{
+    public partial class ReturnAddForm : ValdaLor.Forms.LocalForm
+    {
+        /// <summary>
+        /// Saves a return invoice: validates input, writes the BuyBack header and its BuyBackSend
+        /// lines on one shared connection, adjusts stock, then closes the dialog. New invoices also
+        /// advance the numbering pattern and send automatic text messages.
+        /// </summary>
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            if (lvDetails.Items.Count == 0)
+            {
+                MessageBoxFa.Show(
+                    "اطلاعات کالا بازگشتی ناقص است",
+                    "خطا در ثبت فاکتور",
+                    MessageBoxFaButtons.OK,
+                    MessageBoxFaIcon.Information
+                    );
+                return;
+            }
+
+            if (!vp.Validate())
+                return;
+
+            // Asks for confirmation when the settings lookup reports a missing Sangan number for
+            // this name; answering No stops the save.
+            if (Utils.ExistInSettings("BuyBack", "Sangan", txtTakerSeller.Text.Trim(), "SanganRequired", ID) && MessageBoxFa.Show(
+                    "شماره سنگان وارد نشده ، آیا قصد ثبت فاکتور را دارید؟",
+                    "آگاه سازی",
+                    MessageBoxFaButtons.YesNo,
+                    MessageBoxFaIcon.Question) == MBFDialogResult.No)
+                return;
+
+            // A date after today asks for confirmation, since such an invoice would keep appearing
+            // in accounting after that date passes.
+            if(dpDate.Value > DateTime.Today && MessageBoxFa.Show(
+                    "اخطار! تاریخ فاکتور فردا یا بعد از آن می باشد، این مورد باعث می شود تا بعد از گذشت این تاریخ همچنان فاکتور در حسابداری ثبت شود آیا قصد ثبت فاکتور را دارید؟",
+                    "آگاه سازی",
+                    MessageBoxFaButtons.YesNo,
+                    MessageBoxFaIcon.Question) == MBFDialogResult.No)
+                return;
+            ValdaLor.Code.Utils.OpenConnection();
+            int Number = 0;
+            int SellerBuyerType = 0;
+            // Index 0 leaves the type at 0; any other index maps to index + 1, e.g. index 2 gives
+            // type 3.
+            if (cbFactorType.SelectedIndex > 0)
+                SellerBuyerType = cbFactorType.SelectedIndex + 1;
+            int CustomerKind = -1;
+            if (SoftwareManager.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.Factor && SoftwareManager.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.Taxpayer && cbFactorType.SelectedIndex == 1)
+            {
+                Title cKinds = (Title)cbCustomerKinds.SelectedItem;
+                CustomerKind = cKinds.ID;
+                // A customer kind with ID 0 forces type 1 regardless of the mapping above.
+                if (cKinds.ID == 0)
+                    SellerBuyerType = 1;
+            }
+            // Both flags are set only for a new invoice, so editing neither advances the number
+            // pattern nor sends messages.
+            bool flagDic = false;
+            bool flagMsg = false;
+            if (ID == 0)
+            {
+                flagDic = true;
+                flagMsg = true;
+                try
+                { Number = (int)Utils.ScalarString("Select max(Number) from BuyBack"); }
+                catch { }
+                Number++;
+                string sqlQueryInsert = @"Insert Into BuyBack(Number,SellerBuyerName,SellerBuyerID,CloseDate,Price,Marja,ReturnValue,Description,ModifyUserID,ModifyDateTime) 
+                    Values(?,?,?,?,?,?,?,?,?,Now())";
+                if (SoftwareManager.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.Factor && SoftwareManager.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.Taxpayer)
+                {
+                    sqlQueryInsert = @"Insert Into BuyBack(Number,SellerBuyerName,SellerBuyerID,CloseDate,Price,Marja,ReturnValue,Description,SellerBuyerType,CustomerKind,ModifyUserID,ModifyDateTime) 
+                    Values(?,?,?,?,?,?,?,?,?,?,?,Now())";
+                }
+                
+                OleDbCommand Command = new OleDbCommand(sqlQueryInsert, Utils.cn);
+                // OLE DB parameters bind by position, not by name; the order added must match the
+                // question marks in the query.
+                Command.Parameters.AddWithValue("@1", Number);
+                Command.Parameters.AddWithValue("@2", txtTakerSeller.Text);
+                Command.Parameters.AddWithValue("@3", Titles[cbBuyerName.SelectedIndex].ID);
+                Command.Parameters.AddWithValue("@4", dpDate.Value);
+                Command.Parameters.AddWithValue("@5", double.Parse(nudPrice.Text));
+                Command.Parameters.AddWithValue("@6", double.Parse(nudMale.Text));
+                Command.Parameters.AddWithValue("@7", Avar);
+                Command.Parameters.AddWithValue("@8", txtDescription.Text);
+                // These two values are added only when the query text above includes
+                // SellerBuyerType and CustomerKind, keeping the parameter count equal to the
+                // placeholder count.
+                if (SoftwareManager.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.Factor && SoftwareManager.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.Taxpayer)
+                {
+                    Command.Parameters.AddWithValue("@9", SellerBuyerType);
+                    Command.Parameters.AddWithValue("@10", CustomerKind);
+                }
+                Command.Parameters.AddWithValue("@11", User.CurrentUser.ID);
+                Command.ExecuteNonQuery();
+                // The new header's ID is set to its Number, so the detail lines below and the SMS
+                // refer to the invoice by that value.
+                ID = Number;
+                SaveDetails();
+            }
+            else
+            {
+                string sqlQueryUpdate = @"Update BuyBack
+                                        Set SellerBuyerName=?,                                        
+                                        SellerBuyerID=?,
+                                        CloseDate=?,
+                                        Price=?,                                        
+                                        Marja=?,
+                                        ReturnValue=?,
+                                        Description=?,
+                                        ModifyUserID=?,
+                                        ModifyDateTime=Now()
+                                        Where ID=?";
+                if (SoftwareManager.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.Factor && SoftwareManager.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.Taxpayer)
+                {
+                    sqlQueryUpdate = @"Update BuyBack
+                                        Set SellerBuyerName=?,                                        
+                                        SellerBuyerID=?,
+                                        CloseDate=?,
+                                        Price=?,                                        
+                                        Marja=?,
+                                        ReturnValue=?,
+                                        Description=?,
+                                        SellerBuyerType=?,
+                                        CustomerKind=?,
+                                        ModifyUserID=?,
+                                        ModifyDateTime=Now()
+                                        Where ID=?";
+                }
+                OleDbCommand Command = new OleDbCommand(sqlQueryUpdate, Utils.cn);
+                Command.Parameters.AddWithValue("@1", txtTakerSeller.Text);
+                Command.Parameters.AddWithValue("@2", Titles[cbBuyerName.SelectedIndex].ID);
+                Command.Parameters.AddWithValue("@3", dpDate.Value);
+                Command.Parameters.AddWithValue("@4", double.Parse(nudPrice.Text));
+                Command.Parameters.AddWithValue("@5", double.Parse(nudMale.Text));
+                Command.Parameters.AddWithValue("@6", Avar);
+                Command.Parameters.AddWithValue("@7", txtDescription.Text);
+                // As in the insert branch, the extra parameters go between Description and
+                // ModifyUserID to match the longer update text; ID must stay last for the Where
+                // clause.
+                if (SoftwareManager.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.Factor && SoftwareManager.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.Taxpayer)
+                {
+                    Command.Parameters.AddWithValue("@8", SellerBuyerType);
+                    Command.Parameters.AddWithValue("@9", CustomerKind);
+                }
+                Command.Parameters.AddWithValue("@10", User.CurrentUser.ID);
+                Command.Parameters.AddWithValue("@11", ID);
+                Command.ExecuteNonQuery();
+                // Existing lines are removed so the loop below can write the edited set without
+                // duplicates.
+                Utils.ExecuteString("Delete From BuyBackSend Where BuyBackID=" + ID.ToString());
+                SendForm();
+            }
+
+            // Runs for both new and edited invoices; in the edit path the old lines were deleted
+            // above, so every line in the list view is written again.
+            string sqlQueryInsertDetail = @"Insert Into BuyBackSend(ID,BuyBackID,ProductID,Price,Amount,Marja,Description,ApplyWH)
+                            Values(?,?,?,?,?,?,?,?)";
+            OleDbCommand CommandDetail = new OleDbCommand(sqlQueryInsertDetail, Utils.cn);
+            int SendID = 0;
+            // An empty table makes max(ID) return DBNull, so the cast throws and SendID stays 0;
+            // the first line then gets ID 1.
+            try
+            { SendID = (int)new OleDbCommand("Select max(ID) from BuyBackSend", Utils.cn).ExecuteScalar(); }
+            catch { }
+            // Each line takes the next ID after the current maximum. Example: with max(ID) 40 and
+            // three lines, the IDs written are 41, 42 and 43.
+            for (int i = 0; i < lvDetails.Items.Count; i++)
+            {
+                SendID++;
+                // The same command object is reused, so parameters must be cleared before each
+                // line or they would pile up from earlier rows.
+                CommandDetail.Parameters.Clear();
+                CommandDetail.Parameters.AddWithValue("@1", SendID);
+                CommandDetail.Parameters.AddWithValue("@2", ID);
+                // The product ID is read from the item's Tag, and the other values from fixed
+                // sub-item columns: 3 price, 4 amount, 6 Marja, 7 ApplyWH, 9 description. Changing
+                // the list view columns means changing these indexes.
+                CommandDetail.Parameters.AddWithValue("@3", int.Parse(lvDetails.Items[i].Tag.ToString()));
+                CommandDetail.Parameters.AddWithValue("@4", double.Parse(lvDetails.Items[i].SubItems[3].Text));
+                CommandDetail.Parameters.AddWithValue("@5", double.Parse(lvDetails.Items[i].SubItems[4].Text));
+                CommandDetail.Parameters.AddWithValue("@6", double.Parse(lvDetails.Items[i].SubItems[6].Text));
+                CommandDetail.Parameters.AddWithValue("@7", lvDetails.Items[i].SubItems[9].Text);
+                CommandDetail.Parameters.AddWithValue("@8", double.Parse(lvDetails.Items[i].SubItems[7].Text));
+                CommandDetail.ExecuteNonQuery();
+                System.Threading.Thread.Sleep(10);
+            }
+            SubtractProductAmounts();
+            // The connection is closed before the pattern update and SMS, which run after the
+            // database work is done.
+            Utils.cn.Close();
+            if (flagDic)
+                Pattern.UpdateNumber(FactorPatterns.BuyBack);
+            this.DialogResult = DialogResult.OK;
+            this.Close();
+            // Messages are sent after the form closes, using the ID set during the insert.
+            if (flagMsg)
+                SendSMS(ID);
+        }
+
+        /// <summary>
+        /// Sends automatic messages for the invoice, then for each finance record in Details and
+        /// its checks, each gated by its own section's AutoSend flag.
+        /// </summary>
+        private void SendSMS(int ID)
+        {
+            // Nothing is sent when the selected customer has no mobile number or SMS is turned
+            // off.
+            if (Titles[cbBuyerName.SelectedIndex].Mobile == "")
+                return;
+            if (!ValdaLor.Code.SMS.Enable)
+                return;
+            string ClauseName = "";
+            string Result = "";
+
+            if (Array.Find(SoftwareManager.SMSSections, x => x.Section == SMSSectionName.Factor_BuyBack).AutoSend)
+            {
+                string[] Tokens = new string[8] { "user", "pass", "from", "to", "serial_number", "send_date", "title", "message" };
+                ClauseName = "کد فاکتور : " + ID;
+                Result = "";
+                ValdaLor.Code.SMS.SendAutoSectionSMS(47, ClauseName, Tokens, out Result);
+            }
+            SMSSection x1 = Array.Find(SoftwareManager.SMSSections, x => x.Section == ValdaLor.Code.SMSSectionName.Accounting_GeneralVoucher);
+            SMSSection x2 = Array.Find(SoftwareManager.SMSSections, x => x.Section == ValdaLor.Code.SMSSectionName.Accounting_Check);
+            foreach (Finance finance in Details)
+            {
+                if (x1.AutoSend)
+                {
+                    string[] Tokens = new string[9] { "user", "pass", "from", "to", "serial_number", "send_date", "title", "start_date", "message" };
+                    ClauseName = "حسابداری - سند : " + finance.FinanceID;
+                    Result = "";
+                    ValdaLor.Code.SMS.SendAutoSectionSMS(2, ClauseName, Tokens, out Result);
+                }
+
+                // Check messages go out only when the finance record has a check list and the
+                // check section allows automatic sending.
+                if (finance.CheckList != null)
+                    if (x2.AutoSend)
+                        foreach (Check check in finance.CheckList)
+                        {
+                            string[] Tokens = new string[10] { "user", "pass", "from", "to", "serial_number", "send_date", "title", "number", "cheque_owner", "message" };
+                            ClauseName = "حسابداری - چک : " + check.CheckID;
+                            Result = "";
+                            ValdaLor.Code.SMS.SendAutoSectionSMS(42, ClauseName, Tokens, out Result);
+                        }
+            }
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            this.DialogResult = DialogResult.Cancel;
+            this.Close();
+        }
+
+        /// <summary>
+        /// Custom validation per control; PerformDefault is turned off so only these rules apply to
+        /// the handled controls.
+        /// </summary>
+        private void vp_ValidateProcess(object sender, ValdaLor.Controls.ValidateProEventArgs e)
+        {
+            if (e.Control.Name == txtTakerSeller.Name)
+            {
+                e.PerformDefault = false;
+                if (txtTakerSeller.Text == "")
+                {
+                    e.ErrorString = "تحویل دهنده را وارد نمائید";
+                    e.ValidateOK = false;
+                }
+            }
+            else if (e.Control.Name == cbBuyerName.Name)
+            {
+                e.PerformDefault = false;
+                if (cbBuyerName.Text == "")
+                {
+                    e.ErrorString = "تحویل گیرنده را وارد نمائید";
+                    e.ValidateOK = false;
+                }
+                else if (cbBuyerName.SelectedIndex == -1)
+                {
+                    e.ErrorString = "التماس می نمائیم از بین مشتریان فعال انتخاب فرمائید";
+                    e.ValidateOK = false;
+                }
+            }
+            else if (e.Control.Name == dpDate.Name)
+            {
+                e.PerformDefault = false;
+                if (!dpDate.Value.HasValue)
+                {
+                    e.ErrorString = "تاریخ را وارد نمائید";
+                    e.ValidateOK = false;
+                }
+            }
+            else if (e.Control.Name == nudPrice.Name)
+            {
+                e.PerformDefault = false;
+                if (nudPrice.Text == "")
+                {
+                    e.ErrorString = "مبلغ را وارد نمائید";
+                    e.ValidateOK = false;
+                    return;
+                }
+                double num;
+                if (!double.TryParse(nudPrice.Text, out num))
+                {
+                    e.ErrorString = "مبلغ نادرست است";
+                    e.ValidateOK = false;
+                    return;
+                }
+                // The price may not exceed Mande, the remaining returnable amount.
+                if (double.Parse(nudPrice.Text) > Mande)
+                {
+                    e.ErrorString = "مبلغ فاکتور از اوراق و مانده قابل بازگشت قابل عبور نمی باشد";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+            else if (e.Control.Name == nudMale.Name)
+            {
+                e.PerformDefault = false;
+                if (nudMale.Text == "")
+                {
+                    e.ErrorString = "مبلغ را  وارد نمایید";
+                    e.ValidateOK = false;
+                    return;
+                }
+                double num;
+                if (!double.TryParse(nudMale.Text, out num))
+                {
+                    e.ErrorString = "مبلغ نادرست است";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+            else if (e.Control.Name == cbFactorType.Name)
+            {
+                e.PerformDefault = false;
+                // Validation for the factor type control checks the customer kind combo, since the
+                // save reads its selected item when factor type index 1 is chosen.
+                if (cbCustomerKinds.SelectedIndex == -1)
+                {
+                    e.ErrorString = "نوع فاکتور را مشخص نمائیذ";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+        }
+
+    }
+}

@@ -1,0 +1,486 @@
+using System;
+using System.Windows.Forms;
+using System.ComponentModel;
+using System.Data.OleDb;
+using ValdaLor.Forms;
+using ValdaLor.Code;
+using ValdaLor.Classes;
+using ValdaLor.Controls;
+using TalveBex;
+using TalveBex.Framework;
+using TalveBex.Products;
+using TalveBex.Factor;
+
+namespace TalveBex.Factor
+{
+    public partial class ReturnAddForm : LocalForm
+    {
+        /// <summary>
+        /// Holds one product or customer entry. Customers only fill Code and Name.
+        /// </summary>
+        struct ReturnItem
+        {
+            public int Code;
+            public string Name;
+            public string Barcode;
+            public double Price;
+            public string Category;
+            public string Description;
+            public double Discount;
+            public double TaxRate;
+            public int UnitCount;
+            public string UnitCodes;
+            public string UnitNames;
+            public string Unit;
+        }
+
+        private void ReturnPayType_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // All four payment fields are disabled first. Only the chosen index turns its own
+            // fields back on, and any other index leaves them all disabled.
+            CkcjR7xGaLQ.Enabled = p1ojRO1dI06.Enabled = false;
+            cBdjRZuFGbK.Enabled = oGdjRSZ4Hhh.Enabled = false;
+
+            // Index 1 enables three fields, index 2 enables two and index 3 enables one.
+            if (RYRjR9Ba7aV.SelectedIndex == 1)
+            {
+                p1ojRO1dI06.Enabled = true;
+                cBdjRZuFGbK.Enabled = true;
+                CkcjR7xGaLQ.Enabled = true;
+                return;
+            }
+            else if (RYRjR9Ba7aV.SelectedIndex == 2)
+            {
+                cBdjRZuFGbK.Enabled = true;
+                CkcjR7xGaLQ.Enabled = true;
+                return;
+            }
+            else if (RYRjR9Ba7aV.SelectedIndex == 3)
+            {
+                oGdjRSZ4Hhh.Enabled = true;
+            }
+        }
+
+        private void btnRemove_Click(object sender, EventArgs e)
+        {
+            // Reads the first selected row. The keyboard path only calls this when at least one
+            // row is selected. Sub-item positions 1 to 9 must match the column layout written back
+            // below.
+            string ProductBarcode = B6ojUya1oTi.SelectedItems[0].SubItems[1].Text;
+            double ReturnAmount = double.Parse(B6ojUya1oTi.SelectedItems[0].SubItems[3].Text);
+            double ReturnPrice = double.Parse(B6ojUya1oTi.SelectedItems[0].SubItems[4].Text);
+            double ReturnSum = double.Parse(B6ojUya1oTi.SelectedItems[0].SubItems[5].Text);
+            double ReturnDiscount = double.Parse(B6ojUya1oTi.SelectedItems[0].SubItems[6].Text);
+            double ReturnTax = double.Parse(B6ojUya1oTi.SelectedItems[0].SubItems[7].Text);
+            double ReturnTotal = double.Parse(B6ojUya1oTi.SelectedItems[0].SubItems[8].Text);
+            string ReturnDesc = B6ojUya1oTi.SelectedItems[0].SubItems[9].Text;
+            double ItemDiscount = 0;
+            double ItemTaxRate = 0;
+
+            try
+            {
+                // P6wjUYEJKMU holds structs, so when no barcode matches, Find returns a default
+                // ReturnItem and the discount and tax rate stay 0.
+                ItemDiscount = P6wjUYEJKMU.Find(delegate(ReturnItem item_) { return item_.Barcode == ProductBarcode; }).Discount;
+                ItemTaxRate = P6wjUYEJKMU.Find(delegate(ReturnItem item_) { return item_.Barcode == ProductBarcode; }).TaxRate;
+            }
+            catch { }
+
+            DetailEditForm form = new DetailEditForm(ProductBarcode, ReturnAmount, ReturnPrice, ReturnSum, ReturnDiscount, ReturnTax, ReturnTotal, ReturnDesc, ItemDiscount, ItemTaxRate);
+
+            if (form.ShowDialog() == DialogResult.OK)
+            {
+                // Swap the row's old total for the edited one instead of re-adding every row. With
+                // a running total of 500, an old row total of 120 and an edited total of 150, the
+                // result is 500 - 120 + 150 = 530.
+                Mr7jUEMKbEC -= ReturnTotal;
+                Mr7jUEMKbEC += double.Parse(form.ReturnTotal);
+                qxvjUWiJhP3.Text = Mr7jUEMKbEC.ToString();
+
+                // The net amount is the running total minus the invoice discount plus the invoice
+                // tax. With 530, a discount of 30 and tax of 50, it is 550. Both text boxes must
+                // hold numbers here, because this line has no try block around it.
+                HRNjUBIJ5ON = Mr7jUEMKbEC - double.Parse(tPdjUnIE3b5.Text) + double.Parse(DONjUq0hicw.Text);
+                q5TjRUr5VKl.Text = HRNjUBIJ5ON.ToString();
+
+                B6ojUya1oTi.SelectedItems[0].SubItems[3].Text = form.ReturnAmount;
+                B6ojUya1oTi.SelectedItems[0].SubItems[4].Text = form.ReturnPrice;
+                B6ojUya1oTi.SelectedItems[0].SubItems[5].Text = form.ReturnSum;
+                B6ojUya1oTi.SelectedItems[0].SubItems[6].Text = form.ReturnDiscount;
+                B6ojUya1oTi.SelectedItems[0].SubItems[7].Text = form.ReturnTax;
+                B6ojUya1oTi.SelectedItems[0].SubItems[8].Text = form.ReturnTotal;
+                B6ojUya1oTi.SelectedItems[0].SubItems[9].Text = form.ReturnDesc;
+
+                // Auto-sizes the columns unless the AutoSizeList setting is 2.
+                if (Utils.DisplayData.AutoSizeList != 2)
+                {
+                    ControlTools.ListAutoSizeColumns(B6ojUya1oTi);
+                }
+            }
+        }
+
+        private void radioButtonSellCode_CheckedChanged(object sender, EventArgs e)
+        {
+            // Exactly one of the three input controls is shown and enabled for the checked mode,
+            // and it then receives focus.
+            if (MxfjU0lWfNw.Checked == true)
+            {
+                uDpjUNeou2U.Visible = DZvjU7W3kj7.Visible = DZvjU7W3kj7.Enabled = true;
+                HnkjU9NsAam.Visible = iYHjUO8ee2y.Visible = iYHjUO8ee2y.Enabled = false;
+                EnCjUzNgTE9.Visible = uxSjUTvAFaH.Visible = uxSjUTvAFaH.Enabled = false;
+                DZvjU7W3kj7.Focus();
+            }
+            else if (A3HjU3ks3Ob.Checked == true)
+            {
+                uDpjUNeou2U.Visible = DZvjU7W3kj7.Visible = DZvjU7W3kj7.Enabled = false;
+                HnkjU9NsAam.Visible = iYHjUO8ee2y.Visible = iYHjUO8ee2y.Enabled = true;
+                EnCjUzNgTE9.Visible = uxSjUTvAFaH.Visible = uxSjUTvAFaH.Enabled = false;
+                iYHjUO8ee2y.Focus();
+            }
+            else if (EjejUHcVjSK.Checked == true)
+            {
+                uDpjUNeou2U.Visible = DZvjU7W3kj7.Visible = DZvjU7W3kj7.Enabled = false;
+                HnkjU9NsAam.Visible = iYHjUO8ee2y.Visible = iYHjUO8ee2y.Enabled = false;
+                EnCjUzNgTE9.Visible = uxSjUTvAFaH.Visible = uxSjUTvAFaH.Enabled = true;
+                uxSjUTvAFaH.Focus();
+            }
+
+            // Clears all three inputs after a mode switch so that leftover text from the previous
+            // mode is not used.
+            DZvjU7W3kj7.Text = iYHjUO8ee2y.Text = uxSjUTvAFaH.Text = "";
+        }
+
+        private void ProductName_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (DZvjU7W3kj7.SelectedIndex < 0)
+            {
+                return;
+            }
+
+            // The combo box index is used directly as the list index. This holds only while items
+            // go into P6wjUYEJKMU and DZvjU7W3kj7 in the same order, as btnProductAdd_Click does.
+            double CurrentPrice = P6wjUYEJKMU[DZvjU7W3kj7.SelectedIndex].Price;
+            double CurrentDiscount = P6wjUYEJKMU[DZvjU7W3kj7.SelectedIndex].Discount;
+            double CurrentTaxRate = P6wjUYEJKMU[DZvjU7W3kj7.SelectedIndex].TaxRate;
+
+            ouqjRyjR9fY.Text = "0";
+            WvnjUuNj7ir.Text = CurrentPrice.ToString();
+            Fb1jRd3p9Rf.Text = CurrentDiscount.ToString();
+            ADejRotipKr.Text = CurrentTaxRate.ToString();
+
+            double Quantity;
+            if (double.TryParse(hXqjUmEpmwH.Text, out Quantity))
+            {
+                // Tax is the rate applied to price times quantity less the discount. With a price
+                // of 20, a quantity of 3, a discount of 5 and a rate of 10, it is (60 - 5) * 0.10
+                // = 5.5.
+                pcMjRTkLAjl.Text = ((CurrentPrice * Quantity - CurrentDiscount) * (CurrentTaxRate / 100)).ToString();
+            }
+            else
+            {
+                pcMjRTkLAjl.Text = "0";
+            }
+
+            Cm1jRfg0f6v.Text = P6wjUYEJKMU[DZvjU7W3kj7.SelectedIndex].Unit;
+            j3fjRBf2NKx.Text = "";
+
+            // Unit lists are loaded only for products that have units. AccountingPlus and AS load
+            // them through LoadProductUnitList and ProductUnits, while other software uses
+            // ProductUnitList.
+            if (P6wjUYEJKMU[DZvjU7W3kj7.SelectedIndex].UnitCount != 0)
+            {
+                if (SoftwareClass.Software == Constants.Softwares.AccountingPlus || SoftwareClass.Software == Constants.Softwares.AS)
+                {
+                    MainFormClass.Database.LoadProductUnitList(P6wjUYEJKMU[DZvjU7W3kj7.SelectedIndex].Code, 0, 0d);
+                    j3fjRBf2NKx.Text = Utils.ToNumberStringList(MainFormClass.Database.ProductUnits, false, true);
+                }
+                else
+                {
+                    j3fjRBf2NKx.Text = Utils.ToNumberStringList(MainFormClass.Database.ProductUnitList(P6wjUYEJKMU[DZvjU7W3kj7.SelectedIndex].Code), false, true);
+                }
+            }
+
+            QmsjRa2uhW7.Enabled = false;
+
+            // This is always true at this point, since negative indexes returned earlier.
+            if (DZvjU7W3kj7.SelectedIndex >= 0)
+            {
+                QmsjRa2uhW7.Enabled = true;
+            }
+        }
+
+        private void PublishAgainToolStripMenuItem8_Click(object sender, EventArgs e)
+        {
+            // Selects the product whose barcode equals the clicked menu item's text.
+            DZvjU7W3kj7.SelectedItem = P6wjUYEJKMU.Find(delegate(ReturnItem item_) { return item_.Barcode == ((ToolStripMenuItem)sender).Text; });
+        }
+
+        private void btnPersonAdd_Click(object sender, EventArgs e)
+        {
+            if (new PersonAddForm(0, 1).ShowDialog() == DialogResult.OK)
+            {
+                Utils.OpenConnection();
+                OleDbDataReader reader = new OleDbCommand(Variables.FavLanguageSys[60], MainFormClass.Database.Connection).ExecuteReader();
+
+                // Only the first row returned is read.
+                reader.Read();
+
+                ReturnItem person = new ReturnItem();
+                person.Code = (int)reader[Variables.FavLanguageSys[61]];
+                person.Name = reader[Variables.FavLanguageSys[62]].ToString();
+
+                // Appends the extra field to the name only when ShowMobile is 2 and that field is
+                // not empty.
+                if (Utils.DisplayData.ShowMobile == 2 && reader[Variables.FavLanguageSys[63]].ToString() != ("") )
+                {
+                    person.Name += Variables.FavLanguageSys[64] + reader[Variables.FavLanguageSys[65]].ToString();
+                }
+
+                nfgjUVIXT2y.Add(person);
+
+                TI0jUlkW5I5.Items.Add(person);
+                TI0jUlkW5I5.Text = person.Name;
+
+                reader.Close();
+                MainFormClass.Database.Connection.Close();
+            }
+        }
+
+        private void btnProductAdd_Click(object sender, EventArgs e)
+        {
+            if (new ProductAddForm(0, 0, "", "", false, "0").ShowDialog() == DialogResult.OK)
+            {
+                // Switches to code mode before the new product is added, so that its name lands in
+                // the visible combo box.
+                MxfjU0lWfNw.Checked = true;
+
+                Utils.OpenConnection();
+                OleDbDataReader reader = new OleDbCommand(Variables.FavLanguageSys[66], MainFormClass.Database.Connection).ExecuteReader();
+
+                reader.Read();
+
+                ReturnItem product = new ReturnItem();
+                product.Code = (int)reader[Variables.FavLanguageSys[67]];
+                product.Name = reader[Variables.FavLanguageSys[68]].ToString();
+
+                if (Utils.DisplayData.FactorSelectSub == 2 && reader[Variables.FavLanguageSys[69]].ToString() != ("") )
+                {
+                    product.Name += Variables.FavLanguageSys[70] + reader[Variables.FavLanguageSys[71]].ToString();
+                }
+
+                if (Utils.DisplayData.FactorSelectGroup == 2 && reader[Variables.FavLanguageSys[72]].ToString() != ("") )
+                {
+                    product.Name += Variables.FavLanguageSys[73] + reader[Variables.FavLanguageSys[74]].ToString();
+                }
+
+                product.Barcode = reader[Variables.FavLanguageSys[75]].ToString();
+                product.Price = double.Parse(reader[Variables.FavLanguageSys[76]].ToString());
+                product.Category = reader[Variables.FavLanguageSys[77]].ToString();
+                product.Description = reader[Variables.FavLanguageSys[78]].ToString();
+                product.Discount = double.Parse(reader[Variables.FavLanguageSys[79]].ToString());
+                product.TaxRate = double.Parse(reader[Variables.FavLanguageSys[80]].ToString());
+                product.UnitCount = (int)reader[Variables.FavLanguageSys[81]];
+                product.UnitCodes = reader[Variables.FavLanguageSys[82]].ToString();
+                product.UnitNames = reader[Variables.FavLanguageSys[83]].ToString();
+                product.Unit = reader[Variables.FavLanguageSys[97]].ToString();
+
+                // The product is added to the list and to the combo box together, which keeps
+                // their indexes aligned.
+                P6wjUYEJKMU.Add(product);
+
+                DZvjU7W3kj7.Items.Add(product);
+
+                // The barcode combo box only gets an entry when the value is not empty.
+                if (reader[Variables.FavLanguageSys[84]].ToString() != ("") )
+                {
+                    iYHjUO8ee2y.Items.Add(reader[Variables.FavLanguageSys[85]].ToString());
+                }
+
+                reader.Close();
+                MainFormClass.Database.Connection.Close();
+
+                DZvjU7W3kj7.Text = product.Name;
+            }
+        }
+
+        private void TaxPercent_TextChanged(object sender, EventArgs e)
+        {
+            double TaxPercent = 0;
+            try
+            {
+                TaxPercent = double.Parse(J1BjU6K5f0V.Text);
+                if (TaxPercent > 100)
+                {
+                    TaxPercent = 100;
+                }
+            }
+            catch { }
+            double DiscountAmount = 0;
+            try
+            {
+                DiscountAmount = double.Parse(tPdjUnIE3b5.Text);
+            }
+            catch { }
+            // Tax is charged on the total after the discount. With a total of 500, a discount of
+            // 50 and 10 percent tax, it is 45. A percent that cannot be parsed counts as 0, and
+            // one above 100 is capped at 100.
+            DONjUq0hicw.Text = ((Mr7jUEMKbEC - DiscountAmount) * TaxPercent / 100).ToString();
+        }
+
+        private void DiscountPercent_TextChanged(object sender, EventArgs e)
+        {
+            double DiscountPercent = 0;
+            try
+            {
+                DiscountPercent = double.Parse(f1ujUPggQo8.Text);
+                if (DiscountPercent > 100)
+                {
+                    DiscountPercent = 100;
+                }
+            }
+            catch { }
+
+            // The discount is a percent of the running total, capped at 100 so it never exceeds
+            // the total. With a total of 500 and 10 percent, it is 50.
+            tPdjUnIE3b5.Text = (Mr7jUEMKbEC * DiscountPercent / 100).ToString();
+        }
+
+        private void InvoiceAmounts_TextChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                // If either box does not parse, the earlier net amount stays as it is.
+                HRNjUBIJ5ON = Mr7jUEMKbEC - double.Parse(tPdjUnIE3b5.Text) + double.Parse(DONjUq0hicw.Text);
+                q5TjRUr5VKl.Text = HRNjUBIJ5ON.ToString();
+            }
+            catch { }
+        }
+
+        private void window_KeyDown(object sender, KeyEventArgs e)
+        {
+            // F9 submits and F10 closes, whatever is selected.
+            if (e.KeyCode == Keys.F9)
+            {
+                btnSubmit_Click(sender, e);
+            }
+            else if (e.KeyCode == Keys.F10)
+            {
+                btnClose_Click(sender, e);
+            }
+
+            // The row shortcuts only act while a row is selected.
+            if (B6ojUya1oTi.SelectedItems.Count > 0)
+            {
+                if (e.Control && e.KeyCode == Keys.E)
+                {
+                    btnRemove_Click(sender, e);
+                }
+                else if (e.Control && e.KeyCode == Keys.D)
+                {
+                    btnRemoveAll_Click(sender, e);
+                }
+            }
+        }
+
+        private void btnPersonView_Click(object sender, EventArgs e)
+        {
+            if (DZvjU7W3kj7.SelectedIndex < 0)
+            {
+                MessageBoxFa.Show(Variables.FavLanguageSys[86], Variables.FavLanguageSys[87], MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
+                return;
+            }
+
+            int ProductCode = P6wjUYEJKMU[DZvjU7W3kj7.SelectedIndex].Code;
+            int UnitCount = P6wjUYEJKMU[DZvjU7W3kj7.SelectedIndex].UnitCount;
+            // Products without units have nothing to edit, so the user is told and nothing else
+            // happens.
+            if (UnitCount == 0)
+            {
+                MessageBoxFa.Show(Variables.FavLanguageSys[88], Variables.FavLanguageSys[89], MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
+                return;
+            }
+
+            string UnitCodes = P6wjUYEJKMU[DZvjU7W3kj7.SelectedIndex].UnitCodes;
+            string UnitNames = P6wjUYEJKMU[DZvjU7W3kj7.SelectedIndex].UnitNames;
+
+            if (new ProductAddForm(ProductCode, UnitCount, UnitCodes, UnitNames, true, Variables.FavLanguageSys[90]).ShowDialog() == DialogResult.OK)
+            {
+                Utils.OpenConnection();
+
+                // The product code is passed as an OleDb positional parameter.
+                OleDbCommand command = new OleDbCommand(Variables.FavLanguageSys[91] + "?", MainFormClass.Database.Connection);
+                command.Parameters.AddWithValue("?", ProductCode);
+                OleDbDataReader reader = command.ExecuteReader();
+                reader.Read();
+
+                // This takes a copy of the list entry, not a reference to it.
+                ReturnItem product = P6wjUYEJKMU[DZvjU7W3kj7.SelectedIndex];
+
+                product.Price = double.Parse(reader[Variables.FavLanguageSys[92]].ToString());
+                product.Discount = double.Parse(reader[Variables.FavLanguageSys[93]].ToString());
+                product.TaxRate = double.Parse(reader[Variables.FavLanguageSys[94]].ToString());
+
+                // ReturnItem is a struct, so the edited copy has to be stored back into the list.
+                // Without this, the new price, discount and tax rate would be lost.
+                P6wjUYEJKMU[DZvjU7W3kj7.SelectedIndex] = product;
+
+                WvnjUuNj7ir.Text = reader[Variables.FavLanguageSys[95]].ToString();
+                // The stored discount is multiplied by the quantity text, so that box must hold a
+                // number here.
+                Fb1jRd3p9Rf.Text = (product.Discount * double.Parse(hXqjUmEpmwH.Text)).ToString();
+                ADejRotipKr.Text = reader[Variables.FavLanguageSys[96]].ToString();
+
+                reader.Close();
+                MainFormClass.Database.Connection.Close();
+            }
+        }
+
+        private void listView1_ColumnClick(object sender, ColumnClickEventArgs e)
+        {
+            // Column 0 holds the row number, so sorting on it is skipped.
+            if (e.Column == 0)
+            {
+                return;
+            }
+
+            // A single comparer is created once and then reused, with only its column updated.
+            if (B6ojUya1oTi.ListViewItemSorter == null)
+            {
+                B6ojUya1oTi.ListViewItemSorter = new ListViewItemComparer(e.Column);
+            }
+            else
+            {
+                ((ListViewItemComparer)B6ojUya1oTi.ListViewItemSorter).UpdateComparer(e.Column);
+            }
+
+            B6ojUya1oTi.Sort();
+
+            // Renumbers column 0 after sorting so that row numbers follow the new order.
+            for (int x = 0; x < B6ojUya1oTi.Items.Count; ++x)
+            {
+                B6ojUya1oTi.Items[x].SubItems[0].Text = (x + 1).ToString();
+            }
+        }
+
+        private void btnUp_Click(object sender, EventArgs e)
+        {
+            B6ojUya1oTi.Refresh();
+            Utils.MoveListViewItems(B6ojUya1oTi, Utils.MoveDirection.Up);
+        }
+
+        private void btnDown_Click(object sender, EventArgs e)
+        {
+            Utils.MoveListViewItems(B6ojUya1oTi, Utils.MoveDirection.Down);
+        }
+
+        private void btnUpEnd_Click(object sender, EventArgs e)
+        {
+            Utils.MoveListViewItems(B6ojUya1oTi, Utils.MoveDirection.UpEnd);
+        }
+
+        private void btnDownEnd_Click(object sender, EventArgs e)
+        {
+            Utils.MoveListViewItems(B6ojUya1oTi, Utils.MoveDirection.DownEnd);
+        }
+    }
+}

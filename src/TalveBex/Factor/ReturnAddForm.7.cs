@@ -1,0 +1,172 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data.OleDb;
+using ValdaLor.Classes;
+using ValdaLor.Forms;
+using ValdaLor.Controls;
+using ValdaLor.Code;
+namespace TalveBex.Factor
+{
+	public partial class ReturnAddForm : LocalForm
+	{
+		/// <summary>
+		/// Sends the amount to the card terminal; the control is disabled until the terminal
+		/// answers, and the response handler re-enables it.
+		/// </summary>
+		private void bPosPayment(object sender, EventArgs e)
+		{
+			Point location = new Point(OyyjFRwYCi1.Width / 2, OyyjFRwYCi1.Height / 2);
+			NrUjRlaDoSI.Show("لطفا منتظر بمانید", OyyjFRwYCi1, location, 5000);
+			OyyjFRwYCi1.Enabled = false;
+			// Works on a copy so the handler attached here stays off the shared terminal entry.
+			Pos pos = Pos.CreateCopy(XYWjUgHgKm3[1]);
+			pos.ResultReceived += delegate(string response)
+			{
+				Library.PosResponse(this, NrUjRlaDoSI, response, OyyjFRwYCi1);
+				Library.EnabledWin(OyyjFRwYCi1, true);
+			};
+			// Sends the current amount; the result arrives later through ResultReceived.
+			pos.PosSend(q5TjRUr5VKl.GetValue());
+		}
+		/// <summary>
+		/// Rebuilds the payment list, totalling each price; the remaining balance is HRNjUBIJ5ON
+		/// minus that total, so 1000 with 400 paid shows 600.
+		/// </summary>
+		private void li_Financies_View()
+		{
+			L5hjRpyKjgB.Items.Clear();
+			Double num = 0.0;
+			foreach (Finance finance in JBEjUR4Kahx)
+			{
+				int num2 = 0;
+				string[] array = new string[B6ojUya1oTi.Columns.Count];
+				// Rows not yet saved have ID 0 and show a blank ID cell.
+				if (finance.FinanceID == 0)
+				{
+					array[num2++] = "";
+				}
+				else
+				{
+					array[num2++] = finance.FinanceID.ToString();
+				}
+				array[num2++] = MyLib.MulToString(finance.FinanceDate);
+				array[num2++] = Utils.ToNumberStringList(finance.FinancePrice, true);
+				array[num2++] = Finance.GetFinanceType(finance.FinanceType);
+				array[num2++] = finance.BankName;
+				array[num2++] = finance.FinanceDesc;
+				ListViewItem listViewItem = new ListViewItem(array);
+				// The tag links the row to its entry in JBEjUR4Kahx.
+				listViewItem.Tag = finance.FinanceTag;
+				L5hjRpyKjgB.Items.Add(listViewItem);
+				num += finance.FinancePrice;
+			}
+			nJpjR0ei1R4.Text = "مجموع پرداخت شده : " + Utils.ToNumberStringList(num, true) + " " + CurrencyLabel.Currency;
+			wdLjRcWASKi.Text = "مجموع مانده حساب : " + Utils.ToNumberStringList(HRNjUBIJ5ON - num, true) + " " + CurrencyLabel.Currency;
+			ddIjRm8JswN.Text = L5hjRpyKjgB.Items.Count.ToString();
+			sIqjRnxR9y0.Enabled = false;
+		}
+		/// <summary>
+		/// Existing payment rows for this invoice are removed first, so a save replaces them rather
+		/// than adding to them.
+		/// </summary>
+		private void Finance_Save()
+		{
+			if (NojazzwkufN != 0)
+			{
+				int num = Finance.FinanceDelete("restore", NojazzwkufN);
+				if (STXjUjdtdY5 == 1 || STXjUjdtdY5 == 2 || STXjUjdtdY5 == 3)
+				{
+					// The invoice's pay fields are rewritten only when the delete reported zero
+					// rows.
+					if (num == 0)
+					{
+						System.Data.OleDb.OleDbCommand oleDbCommand = new System.Data.OleDb.OleDbCommand("UPDATE NFactor SET FactorDatePay=@date,FactorDateTimePay=now(),FactorPricePay=@pay WHERE (FactorID=@code)", DataBase.Connection);
+						oleDbCommand.Parameters.AddWithValue("code", DFdjUFHi9sD);
+						oleDbCommand.Parameters.AddWithValue("date", eXkjUMC1gf4);
+						oleDbCommand.Parameters.AddWithValue("pay", pTHjUvCRXY2);
+						num = oleDbCommand.ExecuteNonQuery();
+					}
+				}
+			}
+			// Indexes 1 and 2 record one payment for the whole amount; the type code is the index
+			// plus one, or 1 when the chosen bank's ID is 0.
+			if (RYRjR9Ba7aV.SelectedIndex == 1 || RYRjR9Ba7aV.SelectedIndex == 2)
+			{
+				int num2 = 0;
+				if (RYRjR9Ba7aV.SelectedIndex > 0)
+				{
+					num2 = RYRjR9Ba7aV.SelectedIndex + 1;
+				}
+				int num3 = -1;
+				String text = "";
+				if (RYRjR9Ba7aV.SelectedIndex == 1)
+				{
+					ReturnAddForm.jwskI1vvKIigkGeGebiv bankPerson = (ReturnAddForm.jwskI1vvKIigkGeGebiv)p1ojRO1dI06.SelectedItem;
+					num3 = bankPerson.BYpvvQUrYi0;
+					text = bankPerson.i4DvvubbCLZ;
+					if (bankPerson.BYpvvQUrYi0 == 0)
+					{
+						num2 = 1;
+					}
+				}
+				// The list is cleared so only this single payment is saved.
+				JBEjUR4Kahx.Clear();
+				Finance finance = new Finance();
+				finance.FinanceID = 0;
+				finance.FinanceDate = YAbjRFyPh3H.Value.Value;
+				finance.FinancePrice = HRNjUBIJ5ON;
+				finance.FinanceDesc = cBdjRZuFGbK.Text;
+				finance.FinancePeygiri = "";
+				finance.FinanceType = num2.ToString();
+				finance.BankID = num3;
+				finance.BankName = text;
+				JBEjUR4Kahx.Add(finance);
+				Finance.FinanceAdd("add", NojazzwkufN, JBEjUR4Kahx, nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].BYpvvQUrYi0, nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].i4DvvubbCLZ);
+				return;
+			}
+			// Index 3 saves the existing list, only when it has rows.
+			if (RYRjR9Ba7aV.SelectedIndex == 3 && JBEjUR4Kahx.Count > 0)
+			{
+				Finance.FinanceAdd("remainder", NojazzwkufN, JBEjUR4Kahx, nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].BYpvvQUrYi0, nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].i4DvvubbCLZ);
+			}
+		}
+		private void Finance_Fill()
+		{
+			JBEjUR4Kahx = Finance.FinanceFill("factor", NojazzwkufN);
+			foreach (Finance current in JBEjUR4Kahx)
+			{
+				// Each filled payment gets the next running tag number.
+				current.FinanceTag = eDCjUUdf18G += 1;
+			}
+		}
+		private void label10_Click(object sender, EventArgs e)
+		{
+			if (TI0jUlkW5I5.SelectedIndex >= 0)
+			{
+				new ShowPersonForm(nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].BYpvvQUrYi0).ShowDialog();
+				return;
+			}
+			MessageBoxFa.Show("ابتدا شخص مورد نظر را انتخاب کنید", "انتخاب شخص", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
+		}
+		/// <summary>
+		/// The customer-details control is usable only while a customer is selected.
+		/// </summary>
+		private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			DWSjFFoHNm5.Enabled = false;
+			if (TI0jUlkW5I5.SelectedIndex >= 0)
+			{
+				DWSjFFoHNm5.Enabled = true;
+			}
+		}
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && x9IjU25O5kL != null)
+			{
+				x9IjU25O5kL.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+	}
+}

@@ -1,0 +1,454 @@
+namespace TalveBex.Factor
+{
+    using TalveBex.Descriptive;
+    using TalveBex.Financial;
+    using TalveBex.Products;
+    using ValdaLor.Classes;
+    using ValdaLor.Code;
+    using ValdaLor.Controls;
+    using ValdaLor.Forms;
+    using System;
+    using System.Data.OleDb;
+    using System.Drawing;
+    using System.Threading;
+    using System.Windows.Forms;
+
+    public partial class SellAddFastForm : LocalForm
+    {
+        private void EditProduct_Click(object sender, EventArgs e)
+        {
+            if (this.eqfjjaso6Gx.SelectedIndex < 0)
+            {
+                MessageBoxFa.Show(R.E218, R.E25a, MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
+            }
+            else
+            {
+                int productId = this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex].fP3vM1mNcBT;
+                int storeId = this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex].ngdvMiO8fF9;
+                // A product with store id 0 cannot be edited from this screen.
+                if (storeId == 0)
+                {
+                    MessageBoxFa.Show(R.E218, R.E259, MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
+                }
+                else
+                {
+                    string productCode = this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex].klEvMST0m8d;
+                    string productName = this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex].CvPvMpN4ETP;
+                    if (new TalveBex.Products.ProductAddForm(productId, storeId, productCode, productName, true, R.E21b).ShowDialog() == DialogResult.OK)
+                    {
+                        Utils.OpenConnection();
+                        OleDbCommand command = new OleDbCommand(R.E54f + productId.ToString(), Globals.cnSeller);
+                        OleDbDataReader reader = command.ExecuteReader();
+                        reader.Read();
+                        hmFI57vMAr7AWSMTiYnc product = this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex];
+                        // The two R.E568 reads fill both EoOvMXAnVWP and rCsvMydPHpr from the same
+                        // column, so both fields end up equal.
+                        product.EoOvMXAnVWP = double.Parse(reader[R.E568].ToString());
+                        product.gRCvMkZ25Nb = double.Parse(reader[R.E992].ToString());
+                        product.rCsvMydPHpr = double.Parse(reader[R.E568].ToString());
+                        this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex] = product;
+                        this.SPijj8yoUAx.Text = reader[R.E570].ToString();
+                        // The line discount is recomputed as the product's gRCvMkZ25Nb times the
+                        // quantity, so a gRCvMkZ25Nb of 2.5 with quantity 4 gives 10.
+                        this.PsFjjsh0eqD.Text = (product.gRCvMkZ25Nb * double.Parse(this.IX6jjgQNt0E.Text)).ToString();
+                        this.TuIjvAfiHJg.Text = reader[R.E571].ToString();
+                        reader.Close();
+                        Globals.cnSeller.Close();
+                    }
+                }
+            }
+        }
+
+        private void PaymentType_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // Every payment-type control is disabled first, and only the ones that type needs are
+            // turned back on; index 0 leaves all of them off.
+            this.pAyjvgx5XR1.Enabled = this.CrAjvEOdN0v.Enabled = this.j5CjvI2mQTn.Enabled = this.cDjjjJlohrb.Enabled = false;
+            if (this.iIOjvBfoqua.SelectedIndex == 1)
+            {
+                this.CrAjvEOdN0v.Enabled = this.j5CjvI2mQTn.Enabled = this.pAyjvgx5XR1.Enabled = true;
+            }
+            else if (this.iIOjvBfoqua.SelectedIndex == 2)
+            {
+                this.j5CjvI2mQTn.Enabled = this.pAyjvgx5XR1.Enabled = true;
+            }
+            else if (this.iIOjvBfoqua.SelectedIndex == 3)
+            {
+                this.cDjjjJlohrb.Enabled = true;
+            }
+        }
+
+        private void ItemsList_ColumnClick(object sender, ColumnClickEventArgs e)
+        {
+            // Column 0 holds the row number and is not sortable.
+            if (e.Column != 0)
+            {
+                if (this.SlnjjGM1uNC.ListViewItemSorter == null)
+                {
+                    // One comparer is kept and reused, so clicking again only changes the sort
+                    // column or direction instead of making a new comparer.
+                    this.SlnjjGM1uNC.ListViewItemSorter = new ValdaLor.Code.ListViewItemComparer(e.Column);
+                }
+                else
+                {
+                    ((ValdaLor.Code.ListViewItemComparer)this.SlnjjGM1uNC.ListViewItemSorter).UpdateComparer(e.Column);
+                }
+                this.SlnjjGM1uNC.Sort();
+                for (int i = 0; i < this.SlnjjGM1uNC.Items.Count; i++)
+                {
+                    // After sorting, column 0 is renumbered from 1 so the row numbers follow the
+                    // new order instead of moving with the rows.
+                    this.SlnjjGM1uNC.Items[i].SubItems[0].Text = (i + 1).ToString();
+                }
+            }
+        }
+
+        private void MoveUp_Click(object sender, EventArgs e)
+        {
+            ValdaLor.Code.Utils.MoveListViewItems(this.SlnjjGM1uNC, ValdaLor.Code.Utils.MoveDirection.Up);
+        }
+
+        private void MoveDown_Click(object sender, EventArgs e)
+        {
+            ValdaLor.Code.Utils.MoveListViewItems(this.SlnjjGM1uNC, ValdaLor.Code.Utils.MoveDirection.Down);
+        }
+
+        private void MoveTop_Click(object sender, EventArgs e)
+        {
+            ValdaLor.Code.Utils.MoveListViewItems(this.SlnjjGM1uNC, ValdaLor.Code.Utils.MoveDirection.UpEnd);
+        }
+
+        private void MoveBottom_Click(object sender, EventArgs e)
+        {
+            ValdaLor.Code.Utils.MoveListViewItems(this.SlnjjGM1uNC, ValdaLor.Code.Utils.MoveDirection.DownEnd);
+        }
+
+        private void CreateStoreExitDocument()
+        {
+            // Stock-exit documents are made only in these two program editions, and only when
+            // automatic stock handling is set to 2.
+            if (Constants.CurrentSoftware == Constants.Softwares.AccountingPlus || Constants.CurrentSoftware == Constants.Softwares.AS)
+            {
+                if (Utils.DisplayData.AutoStore == 2)
+                {
+                    // If no line on the invoice has a product with a store id above zero, nothing
+                    // is deleted or written, and any earlier exit document for this invoice stays
+                    // as it is.
+                    bool noStoreItems = true;
+                    for (int i = 0; i < this.SlnjjGM1uNC.Items.Count; i++)
+                    {
+                        int productId = int.Parse(this.SlnjjGM1uNC.Items[i].Tag.ToString());
+                        // Find returns the first product whose id matches this line's Tag; a line
+                        // whose Tag matches no product in the list makes this throw.
+                        if (this.p2KjaL6nyVG.Find(x => x.fP3vM1mNcBT == productId).ngdvMiO8fF9 > 0)
+                        {
+                            noStoreItems = false;
+                            break;
+                        }
+                    }
+                    if (noStoreItems)
+                    {
+                        return;
+                    }
+                    // Any earlier stock-exit document tied to this invoice is deleted first, so
+                    // saving the same invoice again replaces its exit document instead of adding a
+                    // second one.
+                    string cleanupQuery = R.E536 + this.yLejawCoO3j.ToString();
+                    Globals.ExecuteNonQuery(cleanupQuery);
+                    string firstQuery = R.E93;
+                    int firstValue = (int)Globals.ExecuteScalar(firstQuery);
+                    string secondQuery = R.E3a;
+                    string secondValue = (string)Globals.ExecuteScalar(secondQuery);
+                    string lastNumberQuery = R.E42;
+                    // Falls back to 1 when the last-number query fails or its result is not an
+                    // int, as happens on an empty table; otherwise the new document takes the last
+                    // number plus one, so after 41 it is 42.
+                    int factorNo = 1;
+                    try
+                    {
+                        factorNo = ((int)Globals.ExecuteScalar(lastNumberQuery)) + 1;
+                    }
+                    catch
+                    {
+                    }
+                    string detail = Globals.CreateDescriptionText(R.E149, R.E3e, R.E29c, R.E431, Constants.FactorPatterns.Exit);
+                    string insertQuery = R.E24a;
+                    OleDbCommand command = new OleDbCommand(insertQuery, Globals.cnSeller);
+                    command.Parameters.AddWithValue(R.E473, factorNo);
+                    command.Parameters.AddWithValue(R.E562, detail);
+                    command.Parameters.AddWithValue(R.E147, this.ifbjaspF6dr[this.QMVjabRI2Jn.SelectedIndex].fP3vM1mNcBT);
+                    command.Parameters.AddWithValue(R.E3c, this.ifbjaspF6dr[this.QMVjabRI2Jn.SelectedIndex].hQmvMdPNphj);
+                    command.Parameters.AddWithValue(R.E31, this.RtFjamxrtPo.Value);
+                    command.Parameters.AddWithValue(R.E430, this.yLejawCoO3j);
+                    command.Parameters.AddWithValue(R.E42c, User.CurrentUser.ID);
+                    command.ExecuteNonQuery();
+                    string lastRowQuery = R.E386;
+                    // Item row ids are assigned here by counting up from the last stored row id,
+                    // so after a last id of 120 the first stock line gets 121, the next 122, and
+                    // so on; if the query fails, numbering starts at 1.
+                    int rowId = 0;
+                    try
+                    {
+                        rowId = (int)Globals.ExecuteScalar(lastRowQuery);
+                    }
+                    catch
+                    {
+                    }
+                    for (int j = 0; j < this.SlnjjGM1uNC.Items.Count; j++)
+                    {
+                        int itemProductId = int.Parse(this.SlnjjGM1uNC.Items[j].Tag.ToString());
+                        int storeId = this.p2KjaL6nyVG.Find(x => x.fP3vM1mNcBT == itemProductId).ngdvMiO8fF9;
+                        // Only lines whose product has a store id are written; lines with store id
+                        // 0 get no stock-exit row and use up no row id.
+                        if (storeId != 0)
+                        {
+                            rowId++;
+                            string itemQuery = R.E421;
+                            OleDbCommand itemCommand = new OleDbCommand(itemQuery, Globals.cnSeller);
+                            itemCommand.Parameters.AddWithValue(R.E4e3, rowId);
+                            itemCommand.Parameters.AddWithValue(R.E3c, factorNo);
+                            itemCommand.Parameters.AddWithValue(R.E294, this.SlnjjGM1uNC.Items[j].Tag);
+                            itemCommand.Parameters.AddWithValue(R.E149, this.SlnjjGM1uNC.Items[j].SubItems[1].Text);
+                            // Column 3 must hold a number parseable in the current culture; any
+                            // other text throws here after the document header has already been
+                            // inserted.
+                            itemCommand.Parameters.AddWithValue(R.E4e4, double.Parse(this.SlnjjGM1uNC.Items[j].SubItems[3].Text));
+                            itemCommand.Parameters.AddWithValue(R.E3c1, firstValue);
+                            itemCommand.Parameters.AddWithValue(R.E3c2, secondValue);
+                            itemCommand.Parameters.AddWithValue(R.E4e6, this.SlnjjGM1uNC.Items[j].SubItems[9].Text);
+                            itemCommand.ExecuteNonQuery();
+                            Thread.Sleep(10);
+                        }
+                    }
+                }
+            }
+        }
+
+        private void SellAddFastForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // Closing with lines on the list needs confirmation; an empty list closes without
+            // asking.
+            if ((this.SlnjjGM1uNC.Items.Count > 0) && (MessageBoxFa.Show(R.E27a, R.E3d9, MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No))
+            {
+                e.Cancel = true;
+            }
+        }
+
+        private void Quantity_TextChanged(object sender, EventArgs e)
+        {
+            double value = 0.0;
+            // Each TryParse only guards against bad text; the parsed value in value is overwritten
+            // and the real math reparses the text.
+            if (double.TryParse(this.IX6jjgQNt0E.Text, out value) && double.TryParse(this.SPijj8yoUAx.Text, out value))
+            {
+                try
+                {
+                    this.uWHjjLMHeMi.Text = (double.Parse(this.IX6jjgQNt0E.Text) * double.Parse(this.SPijj8yoUAx.Text)).ToString();
+                }
+                catch
+                {
+                }
+            }
+            if (double.TryParse(this.IX6jjgQNt0E.Text, out value))
+            {
+                try
+                {
+                    this.J3yjjNZGxQU.Text = R.E379;
+                    // Setting the discount percent box first fires its TextChanged handler, which
+                    // writes a discount amount; the fixed per-unit amount below then overwrites
+                    // it.
+                    this.PsFjjsh0eqD.Text = (double.Parse(this.IX6jjgQNt0E.Text) * (this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex].gRCvMkZ25Nb)).ToString();
+                }
+                catch
+                {
+                }
+            }
+            if ((double.TryParse(this.IX6jjgQNt0E.Text, out value) && double.TryParse(this.TuIjvAfiHJg.Text, out value)) && double.TryParse(this.PsFjjsh0eqD.Text, out value))
+            {
+                try
+                {
+                    double taxPercent = double.Parse(this.TuIjvAfiHJg.Text);
+                    // Tax is taken on the amount after discount: quantity 3 at price 200 with
+                    // discount 60 gives 540, and at 9 percent tax that is 48.6.
+                    double netAmount = (double.Parse(this.IX6jjgQNt0E.Text) * double.Parse(this.SPijj8yoUAx.Text)) - double.Parse(this.PsFjjsh0eqD.Text);
+                    this.B9WjvdBdTc9.Text = ((netAmount * taxPercent) / 100.0).ToString();
+                }
+                catch
+                {
+                }
+            }
+        }
+
+        private void Price_TextChanged(object sender, EventArgs e)
+        {
+            double value = 0.0;
+            try
+            {
+                if (double.TryParse(this.IX6jjgQNt0E.Text, out value) && double.TryParse(this.SPijj8yoUAx.Text, out value))
+                {
+                    this.uWHjjLMHeMi.Text = (double.Parse(this.IX6jjgQNt0E.Text) * double.Parse(this.SPijj8yoUAx.Text)).ToString();
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        private void Amounts_TextChanged(object sender, EventArgs e)
+        {
+            double value = 0.0;
+            if ((double.TryParse(this.uWHjjLMHeMi.Text, out value) && double.TryParse(this.PsFjjsh0eqD.Text, out value)) && double.TryParse(this.B9WjvdBdTc9.Text, out value))
+            {
+                try
+                {
+                    // Line total is amount minus discount plus tax, so 600 - 60 + 48.6 gives
+                    // 588.6.
+                    this.rRDjj1e9oaS.Text = ((double.Parse(this.uWHjjLMHeMi.Text) - double.Parse(this.PsFjjsh0eqD.Text)) + double.Parse(this.B9WjvdBdTc9.Text)).ToString();
+                }
+                catch
+                {
+                }
+            }
+        }
+
+        private void FactorButton1_Click(object sender, EventArgs e)
+        {
+            new SellAddForm(int.Parse(this.pinjj6Fqsgd.Tag.ToString()), R.E71).ShowDialog();
+        }
+
+        private void FactorButton2_Click(object sender, EventArgs e)
+        {
+            new SellAddForm(int.Parse(this.oJWjjqmwSw6.Tag.ToString()), R.E4fb).ShowDialog();
+        }
+
+        private void FactorButton3_Click(object sender, EventArgs e)
+        {
+            new SellAddForm(int.Parse(this.LqEjjW157lY.Tag.ToString()), R.E4fb).ShowDialog();
+        }
+
+        private void FactorButton4_Click(object sender, EventArgs e)
+        {
+            new SellAddForm(int.Parse(this.weijjmKs71Y.Tag.ToString()), R.E4fb).ShowDialog();
+        }
+
+        private void FactorButton5_Click(object sender, EventArgs e)
+        {
+            new SellAddForm(int.Parse(this.FQvjj3dqUYN.Tag.ToString()), R.E4fb).ShowDialog();
+        }
+
+        private void PosSendButton_Click(object sender, EventArgs e)
+        {
+            Point position = new Point(this.tBvjjZtwjVM.Width / 2, this.tBvjjZtwjVM.Height / 2);
+            // The waiting tip stays up for 5000 milliseconds (0x1388) while the button is disabled
+            // until the terminal answers.
+            this.C7tjj7ndYdj.Show(R.E3c4, this.tBvjjZtwjVM, position, 0x1388);
+            this.tBvjjZtwjVM.Enabled = false;
+            // A copy of the first terminal setup is used, so the event handler attached here goes
+            // only on this one request.
+            Pos pos = Pos.CreateCopy(this.HUfjaA8uVIG[0]);
+            pos.ResultReceived += new ValdaLor.Classes.Pos.ResultReceivedHandler(this.Pos_ResultReceived);
+            pos.PosSend(this.opUjadwiQBi);
+        }
+
+        private void Pos_ResultReceived(string result)
+        {
+            SharedClass.ShowPosResult(this, this.C7tjj7ndYdj, result, this.tBvjjZtwjVM);
+            // Re-enables the send button once any result arrives, so another payment can be sent.
+            SharedClass.ResetButton(this.tBvjjZtwjVM, true);
+        }
+
+        private void ItemsList_AutoSize(object sender, EventArgs e)
+        {
+            ControlTools.ListAutoSizeColumns(this.SlnjjGM1uNC);
+        }
+
+        private void DiscountPercent_TextChanged(object sender, EventArgs e)
+        {
+            double percent = 0.0;
+            double amount = 0.0;
+            try
+            {
+                percent = double.Parse(this.J3yjjNZGxQU.Text);
+                // The percent is capped at 100 so the discount never exceeds the line amount; a
+                // negative percent is not capped.
+                if (percent > 100.0)
+                {
+                    percent = 100.0;
+                }
+                amount = double.Parse(this.IX6jjgQNt0E.Text) * double.Parse(this.SPijj8yoUAx.Text);
+            }
+            catch
+            {
+            }
+            // On any parse error both values stay 0 or keep what was parsed before the error, so
+            // the discount is usually written as 0.
+            this.PsFjjsh0eqD.Text = ((amount * percent) / 100.0).ToString();
+        }
+
+        private void ReceiptsList_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (this.SEXjjcTQGIM.SelectedItems.Count > 0)
+            {
+                this.oK7jvadlqL2.Enabled = true;
+            }
+            else
+            {
+                this.oK7jvadlqL2.Enabled = false;
+            }
+        }
+
+        private void ReceiptsList_AutoSize(object sender, EventArgs e)
+        {
+            ControlTools.ListAutoSizeColumns(this.SEXjjcTQGIM);
+        }
+
+        private void AddReceipt_Click(object sender, EventArgs e)
+        {
+            TalveBex.Financial.RAddForm form = new TalveBex.Financial.RAddForm(DocTypes.SellFactor);
+            if (form.ShowDialog() == DialogResult.OK)
+            {
+                // Each receipt gets the next counter value as its FinanceTag, which is how a
+                // selected list row is matched back to its receipt on delete.
+                form.Receive.FinanceTag = ++this.Ah4ja2LpnfI;
+                this.TIHjafItrJW.Add(form.Receive);
+                this.RIPjFJ32d3X();
+                if (Utils.DisplayData.AutoSizeList != 2)
+                {
+                    ControlTools.ListAutoSizeColumns(this.SEXjjcTQGIM);
+                }
+            }
+        }
+
+        private void DeleteReceipt_Click(object sender, EventArgs e)
+        {
+            if (MessageBoxFa.Show(R.E34f, R.E3df, MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.Yes)
+            {
+                // Counting is done against SelectedItems while only the backing list changes; the
+                // ListView itself is rebuilt only after the loop.
+                for (int i = 0; i < this.SEXjjcTQGIM.SelectedItems.Count; i++)
+                {
+                    int financeTag = (int)this.SEXjjcTQGIM.SelectedItems[i].Tag;
+                    // If no receipt matches a tag, Find returns null and Remove removes nothing.
+                    this.TIHjafItrJW.Remove(this.TIHjafItrJW.Find(x => x.FinanceTag == financeTag));
+                }
+                this.RIPjFJ32d3X();
+                if (Utils.DisplayData.AutoSizeList != 2)
+                {
+                    ControlTools.ListAutoSizeColumns(this.SEXjjcTQGIM);
+                }
+            }
+        }
+
+        private void ShowPrice_Click(object sender, EventArgs e)
+        {
+            if (this.eqfjjaso6Gx.SelectedIndex < 0)
+            {
+                MessageBoxFa.Show(R.E106, R.E28c, MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
+            }
+            else
+            {
+                new ShowPriceForm(this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex].fP3vM1mNcBT).ShowDialog();
+            }
+        }
+    }
+}

@@ -1,0 +1,379 @@
+using System;
+using System.Data.OleDb;
+using System.Threading;
+using System.Windows.Forms;
+using TalveBex.Products;
+using ValdaLor.Classes;
+using ValdaLor.Code;
+using ValdaLor.Controls;
+using ValdaLor.Forms;
+
+namespace TalveBex.Factor
+{
+    public partial class SellAddForm : LocalForm
+    {
+        private void AddButton_Click(object sender, EventArgs e)
+        {
+            // A negative SelectedIndex means the product list has nothing selected, which happens
+            // when it is empty. Stop here before any indexing into uU2jMn4AbYH.
+            if (LpNjV2nkfOk.SelectedIndex < 0)
+            {
+                MessageBoxFa.Show("لم يتم خلق منتجات داخل المخزن", "رسائل برنامج المحاسب الذكي", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
+                return;
+            }
+            int wNo = uU2jMn4AbYH[LpNjV2nkfOk.SelectedIndex].wNo;
+            int maxNumber = uU2jMn4AbYH[LpNjV2nkfOk.SelectedIndex].MaxNumber;
+            // A MaxNumber of zero blocks the sale outright. The quantity dialog is never opened
+            // for such a product.
+            if (maxNumber == 0)
+            {
+                MessageBoxFa.Show("لا يمكنك البيع من هذا المنتج لأن الكمية في المتجر قد وصلت للصفر", "رسائل برنامج المحاسب الذكي", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
+                return;
+            }
+            string wName = uU2jMn4AbYH[LpNjV2nkfOk.SelectedIndex].wName;
+            string wBarCode = uU2jMn4AbYH[LpNjV2nkfOk.SelectedIndex].wBarCode;
+            // The form is only updated with the product's price data when the quantity dialog
+            // returns OK. Cancelling leaves the form untouched.
+            ProductAddForm productAddForm = new ProductAddForm(wNo, maxNumber, wName, wBarCode, true, TalveBex.Products.ProductType.RetailSales.ToString());
+            if (productAddForm.ShowDialog() == DialogResult.OK)
+            {
+                Utils.OpenConnection();
+                // Read() is not checked. The lines below assume Stk_InitialProducts has a row for
+                // this wNo.
+                OleDbDataReader PdDataReader = new OleDbCommand("Select wPrice,wPurchase,wTax from Stk_InitialProducts where wNo=" + wNo, DataBaseConnection.ASConnection).ExecuteReader();
+                PdDataReader.Read();
+                FactorItem factorItem = uU2jMn4AbYH[LpNjV2nkfOk.SelectedIndex];
+                factorItem.wPriceSale = double.Parse(PdDataReader["wPrice"].ToString());
+                factorItem.wPurchase = double.Parse(PdDataReader["wPurchase"].ToString());
+                factorItem.wVatPerc = double.Parse(PdDataReader["wTax"].ToString());
+                // Write the updated item back into the list slot. Later code reads wPurchase from
+                // uU2jMn4AbYH by index.
+                uU2jMn4AbYH[LpNjV2nkfOk.SelectedIndex] = factorItem;
+                tcFj8Le3XJP.Text = PdDataReader["wPrice"].ToString();
+                // The cost field is purchase price times the entered quantity. For example, 4.5
+                // per unit with a quantity of 3 gives 13.5.
+                okEj82r7Mir.Text = (factorItem.wPurchase * double.Parse(Mvcj8DObX1K.Text)).ToString();
+                xw4j8CgZsWT.Text = PdDataReader["wTax"].ToString();
+                // The reader is closed before the connection, and only after every field has been
+                // read from it.
+                PdDataReader.Close();
+                DataBaseConnection.ASConnection.Close();
+            }
+        }
+
+        private void listView2_ColumnClick(object sender, ColumnClickEventArgs e)
+        {
+            // Column 0 holds the row number, so clicking it does not sort.
+            if (e.Column != 0)
+            {
+                // A single comparer is created once and then reused. Later clicks only change the
+                // column it compares on.
+                if (k8ojMTK0mQ5.ListViewItemSorter == null)
+                {
+                    k8ojMTK0mQ5.ListViewItemSorter = new ListViewItemComparer(e.Column);
+                }
+                else
+                {
+                    ((ListViewItemComparer)k8ojMTK0mQ5.ListViewItemSorter).UpdateComparer(e.Column);
+                }
+                k8ojMTK0mQ5.Sort();
+                // Sorting scrambles the row numbers. Rewrite them as 1..n in the new display
+                // order.
+                for (int i = 0; i < k8ojMTK0mQ5.Items.Count; i++)
+                {
+                    k8ojMTK0mQ5.Items[i].SubItems[0].Text = (i + 1).ToString();
+                }
+            }
+        }
+
+        private void MoveListItemUp_Click(object sender, EventArgs e)
+        {
+            // Only the up move refreshes the list first. The other three moves call
+            // Utils.MoveListViewItems directly.
+            k8ojMTK0mQ5.Refresh();
+            Utils.MoveListViewItems(k8ojMTK0mQ5, Utils.MoveDirection.Up);
+        }
+
+        private void MoveListItemDown_Click(object sender, EventArgs e)
+        {
+            Utils.MoveListViewItems(k8ojMTK0mQ5, Utils.MoveDirection.Down);
+        }
+
+        private void MoveListItemUpEnd_Click(object sender, EventArgs e)
+        {
+            Utils.MoveListViewItems(k8ojMTK0mQ5, Utils.MoveDirection.UpEnd);
+        }
+
+        private void MoveListItemDownEnd_Click(object sender, EventArgs e)
+        {
+            Utils.MoveListViewItems(k8ojMTK0mQ5, Utils.MoveDirection.DownEnd);
+        }
+
+        private void UpdateStoreSale()
+        {
+            // Store vouchers are written only for the AccountingPlus and AS editions. Every other
+            // edition returns without touching Fct_InitialSales.
+            if (ProgramInfo.Software != Constants.Softwares.AccountingPlus && ProgramInfo.Software != Constants.Softwares.AS)
+            {
+                return;
+            }
+            // The store voucher is also skipped unless AutoStore is set to 2.
+            if (Utils.DisplayData.AutoStore != 2)
+            {
+                return;
+            }
+            // If no listed product has stock left (MaxNumber 0 for all), nothing is written to the
+            // store tables.
+            bool allEmpty = true;
+            for (int i = 0; i < k8ojMTK0mQ5.Items.Count; i++)
+            {
+                if (uU2jMn4AbYH.Find((FactorItem b2) => b2.wNo == int.Parse(k8ojMTK0mQ5.Items[i].Tag.ToString())).MaxNumber > 0)
+                {
+                    allEmpty = false;
+                    break;
+                }
+            }
+            if (allEmpty)
+            {
+                return;
+            }
+            string query = "Update Fct_InitialSales set TotalPrice=" + BtDjMSM5w29;
+            DataBaseConnection.ExecuteNonQuery(query);
+            query = "Select MAX(TotalPrice) from Fct_InitialSales";
+            int maxTotalPrice = (int)DataBaseConnection.ExecuteScalar(query);
+            query = "Select MAX(BillNo) from Fct_InitialSales";
+            string maxBillNo = (string)DataBaseConnection.ExecuteScalar(query);
+            query = "Select Top 1 ID from Fct_InitialSales Order by ID Desc";
+            // Defaults to 1 when the table is empty. In that case the scalar cannot be cast to
+            // int, and the exception is swallowed.
+            int no = 1;
+            try
+            {
+                no = (int)DataBaseConnection.ExecuteScalar(query) + 1;
+            }
+            catch
+            {
+            }
+            string billNo = DataBaseConnection.GetNewFactorNo("Fct_InitialSales", "TypeFlag,VoucherNo,BillNo,InvoiceNo,CustomerNo,ShopNo,BillDate,Narration,UserID", "Exit", "0", Constants.FactorPatterns.Exit);
+            query = "Insert Into Fct_InitialSales(ID,BillNo,TypeFlag,VoucherNo,InvoiceNo,CustomerNo,ShopNo,BillDate,TotalPrice,Narration,UserID) values(@ID,@BillNo,@TypeFlag,@VoucherNo,@InvoiceNo,@CustomerNo,@ShopNo,@BillDate,@TotalPrice,@Narration,@UserID)";
+            OleDbCommand oleDbCommand = new OleDbCommand(query, DataBaseConnection.ASConnection);
+            oleDbCommand.Parameters.AddWithValue("@ID", no);
+            oleDbCommand.Parameters.AddWithValue("@BillNo", billNo);
+            oleDbCommand.Parameters.AddWithValue("@CustomerNo", GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].wNo);
+            oleDbCommand.Parameters.AddWithValue("@ShopNo", GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].wMsNo);
+            oleDbCommand.Parameters.AddWithValue("@BillDate", zGqjViEZv9Z.Value);
+            oleDbCommand.Parameters.AddWithValue("@TotalPrice", BtDjMSM5w29);
+            oleDbCommand.Parameters.AddWithValue("@UserID", User.CurrentUser.ID);
+            oleDbCommand.ExecuteNonQuery();
+            query = "Select MAX(ID) from Fct_InitialSaleItems";
+            // Stays 0 when Fct_InitialSaleItems is empty. The first row written then gets ID 1,
+            // because the counter is incremented before each insert.
+            int itemId = 0;
+            try
+            {
+                itemId = (int)DataBaseConnection.ExecuteScalar(query);
+            }
+            catch
+            {
+            }
+            for (int j = 0; j < k8ojMTK0mQ5.Items.Count; j++)
+            {
+                // Rows whose product has zero stock are skipped. They consume no ID and are not
+                // written to the voucher.
+                if (uU2jMn4AbYH.Find((FactorItem b) => b.wNo == int.Parse(k8ojMTK0mQ5.Items[j].Tag.ToString())).MaxNumber != 0)
+                {
+                    itemId++;
+                    query = "Insert Into Fct_InitialSaleItems(ID,T_No,wNo,wName,wQnt,wPrice,wSumPrice,VatPerc,VatPrice,SumVatPrice) values(@ID,@T_No,@wNo,@wName,@wQnt,@wPrice,@wSumPrice,@VatPerc,@VatPrice,@SumVatPrice)";
+                    OleDbCommand itemCommand = new OleDbCommand(query, DataBaseConnection.ASConnection);
+                    itemCommand.Parameters.AddWithValue("@ID", itemId);
+                    // T_No links every item row to the voucher header inserted above with ID = no.
+                    itemCommand.Parameters.AddWithValue("@T_No", no);
+                    itemCommand.Parameters.AddWithValue("@wNo", k8ojMTK0mQ5.Items[j].Tag);
+                    itemCommand.Parameters.AddWithValue("@wName", k8ojMTK0mQ5.Items[j].SubItems[1].Text);
+                    itemCommand.Parameters.AddWithValue("@wQnt", double.Parse(k8ojMTK0mQ5.Items[j].SubItems[3].Text));
+                    itemCommand.Parameters.AddWithValue("@wPrice", maxTotalPrice);
+                    itemCommand.Parameters.AddWithValue("@VatPrice", maxBillNo);
+                    itemCommand.Parameters.AddWithValue("@SumVatPrice", k8ojMTK0mQ5.Items[j].SubItems[9].Text);
+                    itemCommand.ExecuteNonQuery();
+                    // A 10 ms pause follows every inserted item row.
+                    Thread.Sleep(10);
+                }
+            }
+        }
+
+        private void InsertSellToStore()
+        {
+            if (ProgramInfo.Software != Constants.Softwares.AccountingPlus && ProgramInfo.Software != Constants.Softwares.AS)
+            {
+                return;
+            }
+            if (Utils.DisplayData.AutoStore != 2)
+            {
+                return;
+            }
+            bool allEmpty = true;
+            for (int i = 0; i < k8ojMTK0mQ5.Items.Count; i++)
+            {
+                if (uU2jMn4AbYH.Find((FactorItem a) => a.wNo == int.Parse(k8ojMTK0mQ5.Items[i].Tag.ToString())).MaxNumber > 0)
+                {
+                    allEmpty = false;
+                    break;
+                }
+            }
+            // Stays 0 when the lookup returns nothing or fails. A zero value selects the insert
+            // branch below.
+            int saleId = 0;
+            string query = "Select top 1 ID from Fct_InitialSales order by ID Desc " + BtDjMSM5w29;
+            try
+            {
+                saleId = (int)DataBaseConnection.ExecuteScalar(query);
+            }
+            catch
+            {
+            }
+            DataBaseConnection.ExecuteNonQuery("NoUpdate= " + saleId);
+            if (allEmpty)
+            {
+                DataBaseConnection.ExecuteNonQuery("NoUpdate= " + saleId);
+                return;
+            }
+            query = "Select MAX(TotalPrice) from Fct_InitialSales";
+            int maxTotalPrice = (int)DataBaseConnection.ExecuteScalar(query);
+            query = "Select MAX(BillNo) from Fct_InitialSales";
+            string maxBillNo = (string)DataBaseConnection.ExecuteScalar(query);
+            // With no existing voucher, a new header is inserted. Otherwise the existing header's
+            // totals, narration and user are updated in place.
+            if (saleId == 0)
+            {
+                query = "Select Top 1 ID from Fct_InitialSales Order by ID Desc";
+                int no = 1;
+                try
+                {
+                    no = (int)DataBaseConnection.ExecuteScalar(query) + 1;
+                }
+                catch
+                {
+                }
+                string billNo = DataBaseConnection.GetNewFactorNo("Fct_InitialSales", "TypeFlag,VoucherNo,BillNo,InvoiceNo,CustomerNo,ShopNo,BillDate,Narration,UserID", "Exit", "0", Constants.FactorPatterns.Exit);
+                query = "Insert Into Fct_InitialSales(ID,BillNo,TypeFlag,VoucherNo,InvoiceNo,CustomerNo,ShopNo,BillDate,TotalPrice,Narration,UserID) values(@ID,@BillNo,@TypeFlag,@VoucherNo,@InvoiceNo,@CustomerNo,@ShopNo,@BillDate,@TotalPrice,@Narration,@UserID)";
+                OleDbCommand oleDbCommand = new OleDbCommand(query, DataBaseConnection.ASConnection);
+                oleDbCommand.Parameters.AddWithValue("@ID", no);
+                oleDbCommand.Parameters.AddWithValue("@BillNo", billNo);
+                oleDbCommand.Parameters.AddWithValue("@CustomerNo", GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].wNo);
+                oleDbCommand.Parameters.AddWithValue("@ShopNo", GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].wMsNo);
+                oleDbCommand.Parameters.AddWithValue("@BillDate", zGqjViEZv9Z.Value);
+                oleDbCommand.Parameters.AddWithValue("@TotalPrice", BtDjMSM5w29);
+                oleDbCommand.Parameters.AddWithValue("@UserID", User.CurrentUser.ID);
+                oleDbCommand.ExecuteNonQuery();
+                // From here on saleId refers to the new header, so the item rows below attach to
+                // it through T_No.
+                saleId = no;
+            }
+            else
+            {
+                query = "Update Fct_InitialSales set TotalPrice=@TotalPrice,Narration=@Narration,UserID=@UserID where ID=@ID";
+                OleDbCommand updateCommand = new OleDbCommand(query, DataBaseConnection.ASConnection);
+                updateCommand.Parameters.AddWithValue("@CustomerNo", GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].wNo);
+                updateCommand.Parameters.AddWithValue("@ShopNo", GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].wMsNo);
+                updateCommand.Parameters.AddWithValue("@BillDate", zGqjViEZv9Z.Value);
+                updateCommand.Parameters.AddWithValue("@Narration", dq2jMPagcZ8.Text);
+                updateCommand.Parameters.AddWithValue("@UserID", User.CurrentUser.ID);
+                updateCommand.Parameters.AddWithValue("@ID", saleId);
+                updateCommand.ExecuteNonQuery();
+            }
+            query = "Select MAX(ID) from Fct_InitialSaleItems";
+            int itemId = 0;
+            try
+            {
+                itemId = (int)DataBaseConnection.ExecuteScalar(query);
+            }
+            catch
+            {
+            }
+            for (int j = 0; j < k8ojMTK0mQ5.Items.Count; j++)
+            {
+                if (uU2jMn4AbYH.Find((FactorItem b) => b.wNo == int.Parse(k8ojMTK0mQ5.Items[j].Tag.ToString())).MaxNumber != 0)
+                {
+                    itemId++;
+                    query = "Insert Into Fct_InitialSaleItems(ID,T_No,wNo,wName,wQnt,wPrice,wSumPrice,VatPerc,VatPrice,SumVatPrice) values(@ID,@T_No,@wNo,@wName,@wQnt,@wPrice,@wSumPrice,@VatPerc,@VatPrice,@SumVatPrice)";
+                    OleDbCommand itemCommand = new OleDbCommand(query, DataBaseConnection.ASConnection);
+                    itemCommand.Parameters.AddWithValue("@ID", itemId);
+                    // Item rows always take the header ID resolved above, whether that header was
+                    // new or existing.
+                    itemCommand.Parameters.AddWithValue("@T_No", saleId);
+                    itemCommand.Parameters.AddWithValue("@wNo", k8ojMTK0mQ5.Items[j].Tag);
+                    itemCommand.Parameters.AddWithValue("@wName", k8ojMTK0mQ5.Items[j].SubItems[1].Text);
+                    itemCommand.Parameters.AddWithValue("@wQnt", double.Parse(k8ojMTK0mQ5.Items[j].SubItems[3].Text));
+                    itemCommand.Parameters.AddWithValue("@wPrice", maxTotalPrice);
+                    itemCommand.Parameters.AddWithValue("@VatPrice", maxBillNo);
+                    itemCommand.Parameters.AddWithValue("@SumVatPrice", k8ojMTK0mQ5.Items[j].SubItems[8].Text);
+                    itemCommand.ExecuteNonQuery();
+                    Thread.Sleep(10);
+                }
+            }
+        }
+
+        private void SellAddForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // The warning appears only when lines exist and BtDjMSM5w29 is still 0. Answering No
+            // cancels the close and keeps the form open.
+            if (BtDjMSM5w29 == 0 && k8ojMTK0mQ5.Items.Count > 0 && MessageBoxFa.Show("هل أنت متأكد أنك تريد الخروج دون التسديد؟", "رسائل برنامج المحاسب الذكي", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)
+            {
+                e.Cancel = true;
+            }
+        }
+
+        private void uc_txtSumPrice_TextChanged(object sender, EventArgs e)
+        {
+            double result = 0.0;
+            // The parsed result is discarded. The two TryParse calls only gate the multiplication
+            // so that invalid text leaves the total unchanged.
+            if (double.TryParse(Mvcj8DObX1K.Text, out result) && double.TryParse(tcFj8Le3XJP.Text, out result))
+            {
+                try
+                {
+                    // The line total is quantity times unit price. For example, 3 × 12.5 gives
+                    // 37.5.
+                    dyZj8gAojOQ.Text = (double.Parse(Mvcj8DObX1K.Text) * double.Parse(tcFj8Le3XJP.Text)).ToString();
+                }
+                catch
+                {
+                }
+            }
+            // The Taxpayer edition stops after the line total. Cost and tax are not recalculated.
+            if (ProgramInfo.Software == Constants.Softwares.Taxpayer)
+            {
+                return;
+            }
+            if (double.TryParse(Mvcj8DObX1K.Text, out result))
+            {
+                try
+                {
+                    Sf2j8Ymj8LP.Text = 0.0.ToString();
+                    // Cost uses the purchase price of the product currently selected in the list,
+                    // not the product of a particular row.
+                    okEj82r7Mir.Text = (double.Parse(Mvcj8DObX1K.Text) * uU2jMn4AbYH[LpNjV2nkfOk.SelectedIndex].wPurchase).ToString();
+                }
+                catch
+                {
+                }
+            }
+            // Tax is recalculated only when the quantity, tax percent and cost fields all hold
+            // numbers.
+            if (double.TryParse(Mvcj8DObX1K.Text, out result) && double.TryParse(xw4j8CgZsWT.Text, out result) && double.TryParse(okEj82r7Mir.Text, out result))
+            {
+                try
+                {
+                    double vatPercent = double.Parse(xw4j8CgZsWT.Text);
+                    // Tax is charged on the margin, meaning the line total minus cost. For
+                    // example, 37.5 − 13.5 = 24, and 5% of 24 gives 1.2.
+                    double netPrice = double.Parse(Mvcj8DObX1K.Text) * double.Parse(tcFj8Le3XJP.Text) - double.Parse(okEj82r7Mir.Text);
+                    b6yj8SCOjFV.Text = (netPrice * vatPercent / 100.0).ToString();
+                }
+                catch
+                {
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,288 @@
+#region
+
+using System;
+using System.Data.OleDb;
+using System.Windows.Forms;
+using ValdaLor.Classes;
+using ValdaLor.Code;
+using ValdaLor.Controls;
+using ValdaLor.Forms;
+
+#endregion
+
+namespace TalveBex.Factor
+{
+    public partial class SellAddForm : LocalForm
+    {
+        /// <summary>
+        /// Loads every list the invoice screen needs, then, for a non-zero invoice ID, fills the
+        /// header, payment mode, line items and totals from the stored invoice.
+        /// </summary>
+        private void SellAddForm_Load(object sender, EventArgs e)
+        {
+            var loadState = new FormLoadState();
+            loadState.Form = this;
+            zGqjViEZv9Z.Value = DateTime.Today;
+            if (Utils.DisplayData.EnterDateLanguage == 1)
+            {
+                zGqjViEZv9Z.UsePersianFormat = false;
+            }
+            smJj8MAOBpr.SelectedIndex = 0;
+            Utils.OpenConnection();
+            var command = new OleDbCommand("SELECT StoreID,StoreName FROM Stores ORDER BY StoreName ASC", DataAccess.Connection);
+            loadState.Reader = command.ExecuteReader();
+            while (loadState.Reader.Read())
+            {
+                ComboEntry store;
+                store = default(ComboEntry);
+                store.ID = (int)loadState.Reader["StoreID"];
+                store.Name = TransFunc.Con3(loadState.Reader["StoreName"].ToString(), loadState.Reader["StoreName2"].ToString(), loadState.Reader["StoreName3"].ToString());
+                store.Unit = loadState.Reader["StoreUnit"].ToString();
+                store.Price = Numeral.ToDouble(loadState.Reader["StorePrice"].ToString());
+                store.EnterDate = loadState.Reader["StoreEnterDate"].ToString();
+                store.EnterHour = loadState.Reader["StoreEnterHoor"].ToString();
+                store.MinCount = Numeral.ToDouble(loadState.Reader["StoreMin"].ToString());
+                store.Count = (int)loadState.Reader["StoreCount"];
+                store.Description = loadState.Reader["StoreDescription"].ToString();
+                store.Code = loadState.Reader["StoreCode"].ToString();
+                store.Price2 = Numeral.ToDouble(loadState.Reader["StorePrice2"].ToString());
+                store.Number = loadState.Reader["StoreNumber"].ToString();
+                store.Number2 = loadState.Reader["StoreNumber2"].ToString();
+                uU2jMn4AbYH.Add(store);
+                LpNjV2nkfOk.Items.Add(store);
+                // Only goods with a barcode go into the barcode list, so its positions do not line
+                // up with the goods lists.
+                if (loadState.Reader["StoreBarCode"].ToString() != "")
+                {
+                    L77jVfkKuJX.Items.Add(loadState.Reader["StoreBarCode"].ToString());
+                }
+            }
+            loadState.Reader.Close();
+            var customerFilter = "";
+            // With person separation set to 2, only customers whose RoutPar is 0 are offered.
+            if (Utils.DisplayData.PersonSeparation == 2)
+            {
+                customerFilter = " WHERE RoutPar=0";
+            }
+            command = new OleDbCommand("SELECT CustomerID, CustomerName, CustomerPhoneNumber FROM Customers" + customerFilter + " ORDER BY CustomerName ASC", DataAccess.Connection);
+            loadState.Reader = command.ExecuteReader();
+            while (loadState.Reader.Read())
+            {
+                ComboEntry customer;
+                customer = default(ComboEntry);
+                customer.ID = (int)loadState.Reader["CustomerID"];
+                customer.Name = loadState.Reader["CustomerName"].ToString();
+                // With mobile display set to 2, the phone number is appended to the shown name;
+                // the lookup by customer later matches on this combined name.
+                if (Utils.DisplayData.ShowMobile == 2 && loadState.Reader["CustomerPhoneNumber"].ToString() != "")
+                {
+                    customer.Name = customer.Name + " : " + loadState.Reader["CustomerPhoneNumber"].ToString();
+                }
+                customer.Phone = loadState.Reader["CustomerPhoneNumber"].ToString();
+                GmgjMQ9bilB.Add(customer);
+                mZ4jVLAgoim.Items.Add(customer);
+            }
+            loadState.Reader.Close();
+            jyYjVvHoHUA.Text = DataAccess.SelectTable("Comments", "CommentDescription", "CommentType", "7", Constants.FactorPatterns.Sell);
+            if (Software.Semsar != Constants.Softwares.Factor && Software.Semsar != Constants.Softwares.Taxpayer && Software.Semsar != Constants.Softwares.Asset)
+            {
+                command = new OleDbCommand("SELECT CashDeskID, CashDeskName FROM CashDesks ORDER BY CashDeskName ASC", DataAccess.Connection);
+                loadState.Reader = command.ExecuteReader();
+                while (loadState.Reader.Read())
+                {
+                    ComboEntry cashDesk;
+                    cashDesk = default(ComboEntry);
+                    cashDesk.ID = (int)loadState.Reader["CashDeskID"];
+                    cashDesk.Name = loadState.Reader["CashDeskName"].ToString();
+                    FEZjMujLHxX.Add(cashDesk);
+                    o1Mj8vhdm9Z.Items.Add(cashDesk);
+                }
+                loadState.Reader.Close();
+                // Picking the first desk throws if no cash desk exists.
+                o1Mj8vhdm9Z.SelectedIndex = 0;
+            }
+            if (BtDjMSM5w29 != 0)
+            {
+                // Only the "Default" mode reads the header and payment; other modes load just the
+                // line items.
+                if (P7YjM3Ppnmq == "Default")
+                {
+                    command = new OleDbCommand("SELECT * FROM SellFactors WHERE Checked=False AND SellFactorID=" + BtDjMSM5w29, DataAccess.Connection);
+                    loadState.Reader = command.ExecuteReader();
+                    // The result of Read is not checked, so an invoice that is missing or already
+                    // checked fails on the first field access.
+                    loadState.Reader.Read();
+                    jyYjVvHoHUA.Text = loadState.Reader["SellFactorComment"].ToString();
+                    mZ4jVLAgoim.Text = GmgjMQ9bilB.Find(loadState.IsFactorCustomer).Name;
+                    zGqjViEZv9Z.Value = (DateTime)loadState.Reader["SellFactorEnterDate"];
+                    lvJjV8jeZiO.Text = loadState.Reader["SellFactorNumber"].ToString();
+                    NYUjVIMZbF2.Text = loadState.Reader["CustomerFactorNumber"].ToString();
+                    dq2jMPagcZ8.Text = loadState.Reader["SellFactorExStr"].ToString();
+                    FK9jMxytMXT = int.Parse(loadState.Reader["TransferID"].ToString());
+                    q2yjMrmuivH = Numeral.ToDouble(loadState.Reader["FactorPrice"].ToString());
+                    kSmjMKBsllv = DateTime.Parse(loadState.Reader["FactorDate"].ToString());
+                    // The payment code and start point are read only in editions that track cash
+                    // desks; elsewhere they keep their prior values.
+                    if (Software.Semsar != Constants.Softwares.Factor && Software.Semsar != Constants.Softwares.Taxpayer)
+                    {
+                        xHKjM4QwyMt = int.Parse(loadState.Reader["pyc5cMbSsN"].ToString());
+                        dDRjMtxeW00 = int.Parse(loadState.Reader["StartPointID"].ToString());
+                    }
+                    loadState.Reader.Close();
+                    LoadFinanceList();
+                    // With no finance records, the payment mode comes only from the stored code: 0
+                    // or 4 is index 0, 1 or 2 is the cash desk, 3 is index 2. Any other code
+                    // leaves index 0.
+                    if (XjWjMhkSJL2.Count == 0)
+                    {
+                        smJj8MAOBpr.SelectedIndex = 0;
+                        if (xHKjM4QwyMt == 0 || xHKjM4QwyMt == 4)
+                        {
+                            smJj8MAOBpr.SelectedIndex = 0;
+                        }
+                        else if (xHKjM4QwyMt == 1 || xHKjM4QwyMt == 2)
+                        {
+                            smJj8MAOBpr.SelectedIndex = 1;
+                            // Only a start point of zero or more names a cash desk; -1 leaves the
+                            // desk chosen by default.
+                            if (dDRjMtxeW00 > -1)
+                            {
+                                o1Mj8vhdm9Z.Text = FEZjMujLHxX.Find(loadState.IsRouteCashDesk).Name;
+                            }
+                        }
+                        else if (xHKjM4QwyMt == 3)
+                        {
+                            smJj8MAOBpr.SelectedIndex = 2;
+                        }
+                    }
+                    else if (XjWjMhkSJL2.Count == 1)
+                    {
+                        // A single finance record that matches the invoice's own price and date is
+                        // read as a one-shot payment; any mismatch falls through to the cheque
+                        // view, where the record is shown as an instalment.
+                        if (q2yjMrmuivH == XjWjMhkSJL2[0].FinancePrice && kSmjMKBsllv == XjWjMhkSJL2[0].FinanceDate)
+                        {
+                            // A BankID of -1 means no cash desk; with no cheques attached that is
+                            // a credit sale, and the list is cleared so the record is not shown
+                            // again as a cheque entry.
+                            if (XjWjMhkSJL2[0].BankID == -1)
+                            {
+                                if (XjWjMhkSJL2[0].CheckList.Count == 0)
+                                {
+                                    smJj8MAOBpr.SelectedIndex = 2;
+                                    XjWjMhkSJL2.Clear();
+                                }
+                                else
+                                {
+                                    smJj8MAOBpr.SelectedIndex = 3;
+                                    FillChecksForm();
+                                }
+                            }
+                            else if (XjWjMhkSJL2[0].BankID > -1)
+                            {
+                                smJj8MAOBpr.SelectedIndex = 1;
+                                o1Mj8vhdm9Z.Text = FEZjMujLHxX.Find(loadState.IsFinanceCashDesk).Name;
+                                XjWjMhkSJL2.Clear();
+                            }
+                        }
+                        else
+                        {
+                            smJj8MAOBpr.SelectedIndex = 3;
+                            FillChecksForm();
+                        }
+                    }
+                    else if (XjWjMhkSJL2.Count > 1)
+                    {
+                        smJj8MAOBpr.SelectedIndex = 3;
+                        FillChecksForm();
+                    }
+                }
+                command = new OleDbCommand("SELECT * FROM SellItemsFactor WHERE Checked=False AND SellFactorID=" + BtDjMSM5w29 + " ORDER BY SellItemsFactorID", DataAccess.Connection);
+                loadState.Reader = command.ExecuteReader();
+                while (loadState.Reader.Read())
+                {
+                    var count = Numeral.ToDouble(loadState.Reader["SellItemsFactorCount"].ToString());
+                    var price = Numeral.ToDouble(loadState.Reader["SellItemsFactorPrice"].ToString());
+                    var discount = Numeral.ToDouble(loadState.Reader["SellItemsFactorDiscount"].ToString());
+                    var add = Numeral.ToDouble(loadState.Reader["SellItemsFactorAdd"].ToString());
+                    // The array is sized to the column count, so the list layout needs at least
+                    // ten columns; index 0 is left empty here and numbered after loading.
+                    var items = new string[k8ojMTK0mQ5.Columns.Count];
+                    items[1] = TransFunc.Con3(loadState.Reader["StoreName"].ToString(), loadState.Reader["StoreName2"].ToString(), loadState.Reader["StoreName3"].ToString());
+                    items[2] = loadState.Reader["SellItemsFactorDescription"].ToString();
+                    items[3] = count.ToString();
+                    items[4] = price.ToString();
+                    items[5] = (count * price).ToString();
+                    items[6] = discount.ToString();
+                    items[7] = add.ToString();
+                    // Line net is count times price, minus discount, plus addition; 3 at 100 with
+                    // 10 off and 5 added gives 295. The same formula feeds the running total
+                    // below, so the two must change together.
+                    items[8] = (count * price - discount + add).ToString();
+                    items[9] = loadState.Reader["SellItemsFactorNumber"].ToString();
+                    var item = new ListViewItem(items);
+                    item.Tag = loadState.Reader["SellItemsFactorID"].ToString();
+                    k8ojMTK0mQ5.Items.Add(item);
+                    ComboEntry itemEntry;
+                    itemEntry = default(ComboEntry);
+                    itemEntry.ID = (int)loadState.Reader["StoreID"];
+                    itemEntry.Price = Numeral.ToDouble(loadState.Reader["SellItemsFactorPrice"].ToString());
+                    // Each item's store ID and sold price are kept in the same order as the list
+                    // rows, so a row and its entry share an index.
+                    AppjM6BjqVH.Add(itemEntry);
+                    // The total accumulates onto the field's existing value, so it depends on that
+                    // field being zero when loading starts.
+                    eQvjMWgjtEp += count * price - discount + add;
+                }
+                loadState.Reader.Close();
+                siCjVgIZr0F.Text = eQvjMWgjtEp.ToString();
+                // The amount due is the item total minus the value read from lvJjV8jeZiO plus the
+                // value read from NYUjVIMZbF2; both are parsed with double.Parse, so a blank or
+                // non-numeric value there throws. Example: items 1000, 50 and 20 give 970.
+                cenjMm9Ng1m = eQvjMWgjtEp - double.Parse(lvJjV8jeZiO.Text) + double.Parse(NYUjVIMZbF2.Text);
+                V5TjVyvwici.Text = cenjMm9Ng1m.ToString();
+                // Only the cheque view shows a remaining balance: the amount due minus the sum of
+                // all finance records, so 970 due with 300 and 200 paid shows 470.
+                if (smJj8MAOBpr.SelectedIndex == 3)
+                {
+                    var paid = 0.0;
+                    foreach (var finance in XjWjMhkSJL2)
+                    {
+                        paid += finance.FinancePrice;
+                    }
+                    zKVj8eR5eNO.Text = "Remaining: " + Utils.ToNumberStringList(cenjMm9Ng1m - paid, true) + " " + CurrencyLabel.Currency;
+                }
+            }
+            else if (Software.Semsar != Constants.Softwares.Factor && Software.Semsar != Constants.Softwares.Taxpayer && Software.Semsar != Constants.Softwares.Asset)
+            {
+                // A first desk with a non-zero ID is shown by name; otherwise the first entry is
+                // selected when there is one.
+                if (FEZjMujLHxX[0].ID != 0)
+                {
+                    o1Mj8vhdm9Z.Text = FEZjMujLHxX[0].Name;
+                }
+                else if (o1Mj8vhdm9Z.Items.Count > 0)
+                {
+                    o1Mj8vhdm9Z.SelectedIndex = 0;
+                }
+            }
+            DataAccess.Connection.Close();
+            // Rows are numbered from 1 in the first column after all items are added.
+            for (var i = 0; i < k8ojMTK0mQ5.Items.Count; i++)
+            {
+                k8ojMTK0mQ5.Items[i].SubItems[0].Text = (i + 1).ToString();
+            }
+            // A copy keeps the loaded contents but resets the ID to zero, so saving creates a new
+            // invoice instead of overwriting the source.
+            if (P7YjM3Ppnmq == "Copy")
+            {
+                BtDjMSM5w29 = 0;
+            }
+            // Columns are auto-sized unless the setting is 2.
+            if (Utils.DisplayData.AutoSizeList != 2)
+            {
+                ControlTools.ListAutoSizeColumns(k8ojMTK0mQ5);
+            }
+        }
+    }
+}

@@ -1,0 +1,485 @@
+namespace TalveBex.Factor;
+
+using ValdaLor.Classes;
+using ValdaLor.Code;
+using ValdaLor.Controls;
+using ValdaLor.Forms;
+using System;
+using System.Data.OleDb;
+using System.Threading;
+using System.Windows.Forms;
+
+public partial class SellAddQuickForm : LocalForm
+{
+    private void btnEditProduct_Click(object sender, EventArgs e)
+    {
+        if (ctEjIXbnyx0.SelectedIndex < 0)
+        {
+            MessageBoxFa.Show(
+                "یک خدمت را انتخاب نوده و مجدد امتحان کنید",
+                "خطا",
+                MessageBoxFaButtons.OK,
+                MessageBoxFaIcon.Information);
+            return;
+        }
+
+        // The list holding the selected item is indexed in step with the combo box, so
+        // SelectedIndex picks the matching entry; the first two fields are passed as the first two
+        // arguments to the product form.
+        int num = this.cWpjYW6wsSs[ctEjIXbnyx0.SelectedIndex].MQWvVuQb7oI;
+        int num2 = this.cWpjYW6wsSs[ctEjIXbnyx0.SelectedIndex].B9kvV92Lbhb;
+        // A zero value here blocks editing; the message tells the user the stock must be handled
+        // through accounting first.
+        if (num2 == 0)
+        {
+            MessageBoxFa.Show(
+                "موجودی این خدمت برابر صفر می باشد. برای ویرایش موجودی می بایست آنرا حسابداری نمائید.",
+                "خطا",
+                MessageBoxFaButtons.OK,
+                MessageBoxFaIcon.Information);
+            return;
+        }
+
+        string name = this.cWpjYW6wsSs[ctEjIXbnyx0.SelectedIndex].StXvVNdFV9X;
+        string tag = this.cWpjYW6wsSs[ctEjIXbnyx0.SelectedIndex].t81vVlSbfdl;
+
+        // The product form opens with the "exit" mode label; values are reloaded from the database
+        // only when it returns OK, so a cancelled edit leaves the screen unchanged.
+        if (new TalveBex.Products.ProductAddForm(
+                num,
+                num2,
+                name,
+                tag,
+                true,
+                "خروج").ShowDialog() == DialogResult.OK)
+        {
+            // The row is read again after the dialog so that tax, sell price and buy price reflect
+            // what the product form saved.
+            Utils.OpenConnection();
+
+            using (OleDbDataReader oleDbDataReader = new OleDbCommand(
+                       "SELECT * FROM GoodsAndService WHERE ID=" +
+                       num,
+                       EasyDatabase.DataBase).ExecuteReader())
+            {
+                // The return value of Read is not checked, so if no row matches the ID, the
+                // indexer access that follows throws.
+                oleDbDataReader.Read();
+                // The item is copied out, changed and written back into the list, which keeps this
+                // working if the element type is a struct.
+                yUl2nsvVQQdXpMa3VHvo item = this.cWpjYW6wsSs[ctEjIXbnyx0.SelectedIndex];
+                item.CRBvV6FVpev = double.Parse(
+                    oleDbDataReader["Tax"].ToString());
+                item.kwlvV3JgMj5 = double.Parse(
+                    oleDbDataReader["SellPrice"].ToString());
+                item.SKyvV05Mq09 = double.Parse(
+                    oleDbDataReader["BuyPrice"].ToString());
+                this.cWpjYW6wsSs[ctEjIXbnyx0.SelectedIndex] = item;
+                this.tIjjIeh5AGn.Text = oleDbDataReader["Number"]
+                    .ToString();
+                // The amount is the reloaded sell price times the current value of the first entry
+                // box, for example 1500 × 2 = 3000; double.Parse throws if that box is empty.
+                this.bAjjICV5Xuh.Text =
+                    (item.kwlvV3JgMj5 * double.Parse(
+                        this.UnhjIyXAZ51.Text)).ToString();
+                this.CT4jg84wiQe.Text = oleDbDataReader["Discount"]
+                    .ToString();
+            }
+
+            EasyDatabase.DataBase.Close();
+        }
+    }
+
+    private void lvGoodServices_ColumnClick(
+        object sender,
+        ColumnClickEventArgs e)
+    {
+        // Column zero holds the row number, which is rewritten after every sort, so sorting by it
+        // is skipped.
+        if (e.Column == 0)
+        {
+            return;
+        }
+
+        // The comparer is created once and then reused with the new column on later clicks.
+        if (this.NspjItD7D5A.ListViewItemSorter == null)
+        {
+            this.NspjItD7D5A.ListViewItemSorter = new ListViewItemComparer(e.Column);
+        }
+        else
+        {
+            ((ListViewItemComparer)this.NspjItD7D5A.ListViewItemSorter)
+                .UpdateComparer(e.Column);
+        }
+
+        this.NspjItD7D5A.Sort();
+        // After sorting, the first column is renumbered 1, 2, 3 … to follow the new visual order.
+        for (int i = 0; i < this.NspjItD7D5A.Items.Count; i++)
+        {
+            this.NspjItD7D5A.Items[i].SubItems[0].Text = (i + 1).ToString();
+        }
+    }
+
+    private void btnUp_Click(
+        object sender,
+        EventArgs e)
+    {
+        Utils.MoveListViewItems(this.NspjItD7D5A, Utils.MoveDirection.Up);
+    }
+
+    private void btnDown_Click(
+        object sender,
+        EventArgs e)
+    {
+        Utils.MoveListViewItems(this.NspjItD7D5A, Utils.MoveDirection.Down);
+    }
+
+    private void btnUpEnd_Click(
+        object sender,
+        EventArgs e)
+    {
+        Utils.MoveListViewItems(this.NspjItD7D5A, Utils.MoveDirection.UpEnd);
+    }
+
+    private void btnDownEnd_Click(
+        object sender,
+        EventArgs e)
+    {
+        Utils.MoveListViewItems(this.NspjItD7D5A, Utils.MoveDirection.DownEnd);
+    }
+
+    private void SaveAutoStoreExitFactor()
+    {
+        // Automatic exit invoices are written only for these two software editions and only when
+        // the auto-store setting equals 2.
+        if (MyListBoxHelper.CurrentSoftware ==
+            Constants.Softwares.AccountingPlus ||
+            MyListBoxHelper.CurrentSoftware ==
+            Constants.Softwares.AS)
+        {
+            if (Utils.DisplayData.AutoStore == 2)
+            {
+                // No invoice is written if every listed item has a zero stock value. Find returns
+                // the default element when there is no match, so each row's Tag must match an item
+                // in the list.
+                bool isAllZero = true;
+                for (int i = 0; i < this.NspjItD7D5A.Items.Count; i++)
+                {
+                    int productId = int.Parse(this.NspjItD7D5A.Items[i].Tag.ToString());
+                    if (this.cWpjYW6wsSs.Find(item => item.AtuvVNxOYaS == productId).B9kvV92Lbhb > 0)
+                    {
+                        isAllZero = false;
+                        break;
+                    }
+                }
+
+                if (isAllZero)
+                {
+                    return;
+                }
+
+                // The stored maximum invoice number for this store is refreshed before the new
+                // invoice is numbered.
+                string cmdText = "SELECT MAX(Number) FROM Factors WHERE StoreID=" + this.dgkjYnb7AiY.ToString();
+                EasyDatabase.UpdateMAXNumberServer(cmdText);
+
+                cmdText =
+                    "UPDATE Factors SET Number=?, Statu=?, TransactionType=?, Accusative=?, AccusativeDateTime=?, StoreID=?, CreatorID=?";
+                int number =
+                    (int)EasyDatabase.GetScalarValue(cmdText);
+                cmdText =
+                    "UPDATE Factors SET Number=?, Statu=?, TransactionType=?, Accusative=?, AccusativeDateTime=?, StoreID=?, CreatorID=?";
+                string numberText = (string)EasyDatabase
+                    .GetScalarValue(cmdText);
+
+                cmdText =
+                    "SELECT MAX(Number) FROM Factors";
+                // The new invoice number falls back to 1 when MAX returns nothing, for example on
+                // an empty table, because the cast throws and the exception is swallowed.
+                int value = 1;
+
+                try
+                {
+                    value = (int)EasyDatabase.GetScalarValue(cmdText) + 1;
+                }
+                catch
+                {
+                }
+
+                string serialNumber =
+                    EasyDatabase.GetFactorSerialNumber(
+                        "",
+                        "",
+                        "",
+                        "",
+                        Constants.FactorPatterns.Exit);
+
+                cmdText = "INSERT INTO Factors(";
+                cmdText += "Number,SNumber,CDate,SDate,CTime, SaveProducts,DeductCredit,Statu,TransactionType,";
+                cmdText += "SecondAll,ToTransfer,CustomerCredit,Payment1,Payment2,Payment3,";
+                cmdText +=
+                    "ServicePrice,AuthenticationID,Accusative,AccusativeDateTime,POSBranchID,SaveReceiptID,";
+                cmdText += "GenerateServiceDocument,GenerateProductDocument,OnlineOrder,StoreID,CreatorID";
+                cmdText += ") Values(";
+
+                // OleDb binds parameters by position, not by name, so the order in which they are
+                // added decides which column each value reaches.
+                using (OleDbCommand oleDbCommand = new OleDbCommand(cmdText, EasyDatabase.DataBase))
+                {
+                    oleDbCommand.Parameters.AddWithValue(
+                        "Number",
+                        value);
+                    oleDbCommand.Parameters.AddWithValue(
+                        "SNumber",
+                        serialNumber);
+                    oleDbCommand.Parameters.AddWithValue(
+                        "TransactionType",
+                        this.Lv4jY6WtvSv[this.WCljIL4HrJS.SelectedIndex].MQWvVuQb7oI);
+                    oleDbCommand.Parameters.AddWithValue(
+                        "Accusative",
+                        this.Lv4jY6WtvSv[this.WCljIL4HrJS.SelectedIndex].UXgvVnTsrpD);
+                    oleDbCommand.Parameters.AddWithValue(
+                        "AccusativeDateTime",
+                        DateTime.Today);
+                    oleDbCommand.Parameters
+                        .AddWithValue("StoreID", this.dgkjYnb7AiY);
+                    oleDbCommand.Parameters
+                        .AddWithValue("CreatorID", User.CurrentUser.ID);
+                    oleDbCommand.ExecuteNonQuery();
+                }
+
+                cmdText = "SELECT MAX(Number) FROM Transactions";
+                // Line numbers continue from the current maximum in Transactions, or start at 1
+                // when the table is empty, for example a maximum of 41 gives 42, 43 and so on.
+                int value5 = 0;
+                try
+                {
+                    value5 =
+                        (int)EasyDatabase
+                            .GetScalarValue(cmdText);
+                }
+                catch
+                {
+                }
+
+                for (int j = 0; j < this.NspjItD7D5A.Items.Count; j++)
+                {
+                    int productId = int.Parse(this.NspjItD7D5A.Items[j].Tag.ToString());
+                    // Only rows whose matching item has a non-zero stock value get a line;
+                    // zero-stock items are skipped, unlike the check above, which treats only
+                    // positive values as non-zero.
+                    if (this.cWpjYW6wsSs.Find(item =>
+                                item.AtuvVNxOYaS ==
+                                productId)
+                            .B9kvV92Lbhb !=
+                        0)
+                    {
+                        value5++;
+                        cmdText =
+                            "INSERT INTO Transactions(Number,FactorNumber,FactorUidNumber,ProductID,ProductName,Qty,Price,Tax,SrlNumber,Description,StoreID)";
+                        cmdText += " Values(?,?,?,?,?,?,?,?,?,?,?)";
+                        OleDbCommand oleDbCommand = new OleDbCommand(cmdText,
+                            EasyDatabase.DataBase);
+                        oleDbCommand.Parameters
+                            .AddWithValue("Number", value5);
+                        // Each line is linked to the invoice through the number computed for the
+                        // new invoice.
+                        oleDbCommand.Parameters
+                            .AddWithValue("FactorNumber", value);
+                        oleDbCommand.Parameters
+                            .AddWithValue("ProductID",
+                                this.NspjItD7D5A.Items[j].Tag);
+                        oleDbCommand.Parameters.AddWithValue("ProductName",
+                            this.NspjItD7D5A.Items[j].SubItems[1]
+                                .Text);
+                        // The quantity is taken from the fourth column of the list row and must
+                        // parse as a double.
+                        oleDbCommand.Parameters.AddWithValue(
+                            "Qty",
+                            double.Parse(this.NspjItD7D5A.Items[j].SubItems[3].Text));
+                        oleDbCommand.Parameters
+                            .AddWithValue("Price", number);
+                        oleDbCommand.Parameters
+                            .AddWithValue("Tax", numberText);
+                        oleDbCommand.Parameters
+                            .AddWithValue("Description",
+                                this.NspjItD7D5A.Items[j].SubItems[9]
+                                    .Text);
+                        oleDbCommand.ExecuteNonQuery();
+                        Thread.Sleep(10);
+                    }
+                }
+            }
+        }
+    }
+
+    private void SellAddQuickForm_FormClosing(
+        object sender,
+        FormClosingEventArgs e)
+    {
+        // Closing asks for confirmation only when the list has rows; answering No cancels the
+        // close.
+        bool flag = this.NspjItD7D5A.Items.Count > 0 &&
+                    MessageBoxFa
+                        .Show("آیا می خواهید از ثبت اطلاعات فاکتور فعلی صرف نظر کنید؟", "پرسش",
+                            MessageBoxFaButtons.YesNo,
+                            MessageBoxFaIcon.Information) == MBFDialogResult.No;
+        if (flag)
+        {
+            e.Cancel = true;
+        }
+    }
+
+    private void txtPrice_TextChanged(
+        object sender,
+        EventArgs e)
+    {
+        // The TryParse calls only check that the fields parse; the value is parsed again inside
+        // each block.
+        double num = 0.0;
+        if (double.TryParse(this.UnhjIyXAZ51.Text, out num) &&
+            double.TryParse(this.tIjjIeh5AGn.Text, out num))
+        {
+            try
+            {
+                // The line total is the first box times the second box, for example 3 × 2000 =
+                // 6000.
+                this.aWYjISC3foF.Text =
+                    (double.Parse(this.UnhjIyXAZ51.Text) * double.Parse(this.tIjjIeh5AGn.Text))
+                    .ToString();
+            }
+            catch
+            {
+            }
+        }
+
+        if (double.TryParse(this.UnhjIyXAZ51.Text, out num))
+        {
+            try
+            {
+                this.q3DjgjpSoEx.Text = "";
+                // Clearing that field happens before the amount is recomputed from the selected
+                // item's sell price; with no selection the index is −1 and the exception is
+                // swallowed.
+                this.bAjjICV5Xuh.Text =
+                    (double.Parse(this.UnhjIyXAZ51.Text) * this.cWpjYW6wsSs[this.ctEjIXbnyx0.SelectedIndex]
+                        .kwlvV3JgMj5).ToString();
+            }
+            catch
+            {
+            }
+        }
+
+        if (double.TryParse(this.UnhjIyXAZ51.Text, out num) &&
+            double.TryParse(this.CT4jg84wiQe.Text, out num) &&
+            double.TryParse(this.bAjjICV5Xuh.Text, out num))
+        {
+            try
+            {
+                double num2 = double.Parse(this.CT4jg84wiQe.Text);
+                // The percentage is applied to the line total minus this amount, for example (6000
+                // − 4500) × 9 / 100 = 135.
+                double num3 = double.Parse(this.UnhjIyXAZ51.Text) *
+                              double.Parse(this.tIjjIeh5AGn.Text) -
+                              double.Parse(this.bAjjICV5Xuh.Text);
+                this.kx6jgINK1SU.Text = (num3 * num2 / 100.0).ToString();
+            }
+            catch
+            {
+            }
+        }
+    }
+
+    private void txtCount_TextChanged(
+        object sender,
+        EventArgs e)
+    {
+        double num = 0.0;
+
+        try
+        {
+            if (double.TryParse(this.UnhjIyXAZ51.Text, out num) &&
+                double.TryParse(this.tIjjIeh5AGn.Text, out num))
+            {
+                this.aWYjISC3foF.Text =
+                    (double.Parse(this.UnhjIyXAZ51.Text) * double.Parse(this.tIjjIeh5AGn.Text))
+                    .ToString();
+            }
+        }
+        catch
+        {
+        }
+    }
+
+    private void txtTotals_TextChanged(
+        object sender,
+        EventArgs e)
+    {
+        double num = 0.0;
+        if (double.TryParse(this.aWYjISC3foF.Text, out num) &&
+            double.TryParse(this.bAjjICV5Xuh.Text, out num) &&
+            double.TryParse(this.kx6jgINK1SU.Text, out num))
+        {
+            try
+            {
+                // The final amount is the total minus the deduction plus the percentage amount,
+                // for example 6000 − 4500 + 135 = 1635. It updates only when all three fields
+                // parse.
+                this.pFLjIhXQ1GZ.Text =
+                    (double.Parse(this.aWYjISC3foF.Text) - double.Parse(this.bAjjICV5Xuh.Text) +
+                     double.Parse(this.kx6jgINK1SU.Text)).ToString();
+            }
+            catch
+            {
+            }
+        }
+    }
+
+    private void tsmBackup_Click(object sender, EventArgs e)
+    {
+        // Each menu item opens the full invoice screen with the ID stored in its Tag and a type
+        // label; int.Parse throws if the Tag is not set.
+        new SellAddForm(int.Parse(this.rNsjIbwHEJF.Tag.ToString()), "برگشتی").ShowDialog();
+    }
+
+    private void tsmExpense_Click(object sender, EventArgs e)
+    {
+        new SellAddForm(int.Parse(this.D6UjIo9B5e0.Tag.ToString()), "هزینه").ShowDialog();
+    }
+
+    private void tsmReceived_Click(object sender, EventArgs e)
+    {
+        new SellAddForm(int.Parse(this.cA4jIHNeRtw.Tag.ToString()), "دریافتی").ShowDialog();
+    }
+
+    private void tsmSaveCustomer_Click(object sender, EventArgs e)
+    {
+        new SellAddForm(int.Parse(this.NcTjITVTKsT.Tag.ToString()), "زمانبهحسابداری").ShowDialog();
+    }
+
+    private void tsmSave_Click(object sender, EventArgs e)
+    {
+        new SellAddForm(int.Parse(this.c8UjIztY5Q1.Tag.ToString()), "پرسنلی").ShowDialog();
+    }
+
+    private void tsmPrint1_Click(object sender, EventArgs e)
+    {
+        // The argument chooses which print layout, from 1 to 4, is passed to the print routine.
+        this.l8IjY2VUDR1(1);
+    }
+
+    private void tsmPrint2_Click(object sender, EventArgs e)
+    {
+        this.l8IjY2VUDR1(2);
+    }
+
+    private void tsmPrint3_Click(object sender, EventArgs e)
+    {
+        this.l8IjY2VUDR1(3);
+    }
+
+    private void tsmPrint4_Click(object sender, EventArgs e)
+    {
+        this.l8IjY2VUDR1(4);
+    }
+}

@@ -1,0 +1,391 @@
+using ValdaLor.Classes;
+using ValdaLor.Code;
+using ValdaLor.Controls;
+using ValdaLor.Forms;
+using ValdaLor.Sessions;
+using System;
+using System.Collections.Generic;
+using System.Data.OleDb;
+using System.Windows.Forms;
+
+namespace TalveBex.Report
+{
+    public partial class AllFactorReportForm : LocalForm
+    {
+        /// <summary>
+        /// Builds the heading text for the first two account selections. It returns an empty string
+        /// when neither gives a title. A title whose detail flag is off gets an extra suffix.
+        /// </summary>
+        string GetAscAscName()
+        {
+            string Asc1Name = tL6Rqr9cTsp.Text;
+            string Asc2Name = KadRqKXdsP6.Text;
+
+            int Ind = Asc1Name.IndexOf(ConstText.Res("25"));
+
+            // Cuts the name just before the marker and also drops the one character in front of
+            // it. A marker at position 0, or no marker at all, leaves the name as it is.
+            if (Ind > 0) Asc1Name = Asc1Name.Substring(0, Ind - 1);
+
+            Ind = Asc2Name.IndexOf(ConstText.Res("25"));
+
+            if (Ind > 0) Asc2Name = Asc2Name.Substring(0, Ind - 1);
+
+            string Title1 = GetTitle(Asc1Name);
+            string Title2 = GetTitle(Asc2Name);
+
+            if (Title1 == "" && Title2 == "")
+                return "";
+
+            string s = ConstText.Res("50");
+
+            if (Title1 != "")
+            {
+                s += Title1;
+
+                if (!Asc1Detail)
+                    s += ConstText.Res("317");
+            }
+
+            // The separator goes in only when both titles are present, so a single title never has
+            // a trailing joiner.
+            if (Title1 != "" && Title2 != "") s += ConstText.Res("51");
+
+            if (Title2 != "")
+            {
+                s += Title2;
+
+                if (!Asc2Detail)
+                    s += ConstText.Res("317");
+            }
+
+            return s;
+        }
+
+        void PrintToolStripMenuItemClick(object sender, EventArgs e)
+        {
+            HBRR6PLJWq1.ShowPrintDialog();
+        }
+        void PrintPreviewToolStripMenuItemClick(object sender, EventArgs e)
+        {
+            HBRR6PLJWq1.ShowPrintPreviewDialog();
+        }
+        void PageSetupToolStripMenuItemClick(object sender, EventArgs e)
+        {
+            HBRR6PLJWq1.ShowPageSetupDialog();
+        }
+
+        void LastButtonClick(object sender, EventArgs e)
+        {
+            // The first view mode shows the chosen columns; every other mode shows the detailed
+            // layout.
+            if (i2wR6HulGFp.SelectedIndex == 0)
+                ShowByColumnsName();
+            else
+                ShowByDetail();
+        }
+        /// <summary>
+        /// Builds the column-picker report. Each row is filled in the fixed order of the column
+        /// checklist, then cut down to the checked columns. The totals row finds its columns by
+        /// counting back from the end of that checklist.
+        /// </summary>
+        private void ShowByColumnsName()
+        {
+            // With no columns checked there is nothing to lay out, so the user is told and no
+            // query is run.
+            if (OoxR6lygCub.CheckedItems.Count == 0)
+            {
+                MessageBoxFa.Show(ConstText.Res("52"), ConstText.Res("14"), MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
+                return;
+            }
+
+            DateTime? SDate = Vv0Rq8m6XKE.Value, EDate = VKtRqIVLYhi.Value;
+            BysR6pZkmVj = new List<string>();
+            nrdR6hj948g = new List<string[]>();
+            string DikQry = "", AscQry = "";
+
+            // Index 0 in each account combo means "no filter". The cast sits in a try so that a
+            // non-account item just leaves that filter empty.
+            if (ifaRqU5pHMJ.SelectedIndex > 0)
+            {
+                try
+                {
+                    AscComboItem ACI = (AscComboItem)ifaRqU5pHMJ.SelectedItem;
+
+                    DikQry = ConstText.Res("53") + ACI.Id.ToString() + ConstText.Res("54");
+                    AscQry = ConstText.Res("55") + ACI.Code;
+                }
+                catch { }
+            }
+
+            string Asc2Qry = "", Asc2Code = "";
+
+            if (gmeR6baxQjk.SelectedIndex > 0)
+            {
+                try
+                {
+                    AscComboItem ACI = (AscComboItem)gmeR6baxQjk.SelectedItem;
+
+                    Asc2Qry = ConstText.Res("56") + ACI.Id.ToString() + ConstText.Res("57");
+                    Asc2Code = ConstText.Res("58") + ACI.Code;
+                }
+                catch { }
+            }
+
+            string Asc3Qry = "", Asc3Code = "";
+
+            if (GvxRqqQmUn3.SelectedIndex > 0)
+            {
+                try
+                {
+                    AscComboItem ACI = (AscComboItem)GvxRqqQmUn3.SelectedItem;
+
+                    Asc3Qry = ConstText.Res("59") + ACI.Id.ToString() + ConstText.Res("60");
+                    Asc3Code = ConstText.Res("61") + ACI.Code;
+                }
+                catch { }
+            }
+
+            // The title shows the open/close range text, then the selected account codes, then
+            // whichever date bounds were set. An unset date adds nothing.
+            string Title = GetOpenCloseHtml() + AscQry + Asc2Code + Asc3Code;
+
+            if (SDate.HasValue)
+                Title = Title + ConstText.Res("62") + DateUtils.FormatText(DateUtils.ToDateString(SDate.Value));
+
+            if (EDate.HasValue)
+                Title = Title + ConstText.Res("63") + DateUtils.FormatText(DateUtils.ToDateString(EDate.Value));
+
+            bool IsR = true;
+
+            // The second option of this combo turns the flag off. Any other selection, including
+            // none, keeps it on.
+            if (fWdR67CL30e.SelectedIndex == 1)
+                IsR = false;
+
+            foreach (object Item in OoxR6lygCub.CheckedItems)
+                BysR6pZkmVj.Add(Item.ToString());
+
+            Utils.OpenConnection();
+
+            string T = ConstText.Res("1557") + GetDocTypeQuery() + ConstText.Res("75") + DikQry + Asc2Qry + Asc3Qry + ConstText.Res("78") + GetViewQuery();
+
+            // These product editions use the simpler document-type filter and have no commission
+            // columns. The same three-edition check repeats below and has to stay in step with
+            // this one.
+            if (Session.Software == Constants.Softwares.Factor || Session.Software == Constants.Softwares.Asset || Session.Software == Constants.Softwares.Taxpayer)
+                T = ConstText.Res("1557") + GetSimpleDocTypeQuery() + ConstText.Res("75") + DikQry + Asc2Qry + Asc3Qry + ConstText.Res("78") + GetViewQuery();
+
+            OleDbDataReader DrReader = Utils.GetDateCmd(T, Dtn.DIKTIP, SDate, EDate).ExecuteReader();
+
+            double ToplamTahakkuk = 0.0, ToplamIade = 0.0, ToplamTahsilat = 0.0, ToplamOdeme = 0.0;
+            double ToplamKdv = 0.0, ToplamFiyatFarki = 0.0, ToplamTevkifat = 0.0, ToplamFlaviye = 0.0;
+            int i = 0;
+
+            while (DrReader.Read())
+            {
+                i++;
+
+                int s = 0;
+                string[] Items = new string[OoxR6lygCub.Items.Count];
+
+                // The row counter is 1-based and counts every row read, so the numbering stays
+                // continuous.
+                Items[s++] = i.ToString();
+                Items[s++] = DrReader[Dtn.FIRMENO].ToString();
+                // The date, due date and time values go through ToString and back through
+                // DateTime.Parse. A null or unparsable value throws here and stops the whole
+                // report.
+                Items[s++] = DateUtils.FormatDate(DateTime.Parse(DrReader[Dtn.TARIH].ToString()));
+                Items[s++] = DrReader[Dtn.FLYFIRMA].ToString();
+                Items[s++] = DrReader[Dtn.CARIKOD].ToString();
+                Items[s++] = DrReader[Dtn.CARIISIM].ToString();
+                Items[s++] = DrReader[Dtn.STOKKODU].ToString();
+                Items[s++] = DrReader[Dtn.STOKISIM].ToString();
+                Items[s++] = DrReader[Dtn.SERVIS].ToString();
+                Items[s++] = DateUtils.ToDateString(DateTime.Parse(DrReader[Dtn.VADE].ToString()));
+                Items[s++] = DateUtils.FormatTime(DateTime.Parse(DrReader[Dtn.TIME].ToString()));
+                Items[s++] = DrReader[Dtn.PLAKA].ToString();
+                Items[s++] = Utils.ToNumberString(double.Parse(DrReader[Dtn.KDV].ToString()), true);
+                Items[s++] = Utils.ToNumberString(double.Parse(DrReader[Dtn.FIYATFARKI].ToString()), true);
+                Items[s++] = Utils.ToNumberString(double.Parse(DrReader[Dtn.TEVKIFAT].ToString()), true);
+                Items[s++] = Utils.ToNumberString(double.Parse(DrReader[Dtn.TAHSILAT].ToString()), true);
+                Items[s++] = Utils.ToNumberString(double.Parse(DrReader[Dtn.ODEME].ToString()), true);
+                Items[s++] = Utils.ToNumberString(double.Parse(DrReader[Dtn.TAHAKKUK].ToString()), true);
+
+                // Only here are the two commission cells added, so a row has 20 cells in this case
+                // and 18 otherwise. That count must match the checklist item count for the
+                // projection below.
+                if (Session.Software != Constants.Softwares.Factor && Session.Software != Constants.Softwares.Taxpayer && Session.Software != Constants.Softwares.Asset && JmJR64IRfQ0 != DocTypes.PreSellFactor)
+                {
+                    string FlvFrmCode = DrReader[Dtn.FLYFIRMA].ToString();
+                    int FlvFrmNo = int.Parse(DrReader[Dtn.FLYFIRMANO].ToString());
+                    double FlvFrmTah = double.Parse(DrReader[Dtn.FLVTAHAKKUK].ToString());
+                    double FlvFrmTok = double.Parse(DrReader[Dtn.FLVTOKMALIYET].ToString());
+                    int FlvFrmKdv = int.Parse(DrReader[Dtn.FLVKDV].ToString());
+                    string FlvFrmStok = DrReader[Dtn.FLVSTOK].ToString();
+
+                    // A commission number above zero, or an opening-balance document, gets a
+                    // computed status text. Any other row shows the commission party's name.
+                    if (FlvFrmNo > 0 || DrReader[Dtn.FLVTYPE].ToString() == Texts.InitBalanceDoc)
+                        Items[s++] = GetFlaviyeResult(FlvFrmNo, FlvFrmTah, FlvFrmTok, FlvFrmKdv, FlvFrmStok, FlvFrmCode);
+                    else
+                        Items[s++] = GetFlaviyeName(DrReader[Dtn.FLVNAME].ToString(), FlvFrmCode);
+
+                    Items[s++] = Utils.ToNumberString(FlvFrmTah, true);
+                }
+
+                int CS = 0;
+                string[] Items2 = new string[BysR6pZkmVj.Count];
+
+                // Copies only the checked positions, in checklist order. With 20 items and columns
+                // 0, 5 and 19 checked, the result is {Items[0], Items[5], Items[19]}.
+                for (int j = 0; j < OoxR6lygCub.Items.Count; j++)
+                    if (OoxR6lygCub.GetItemChecked(j))
+                    {
+                        Items2[CS] = Items[j];
+                        CS++;
+                    }
+
+                nrdR6hj948g.Add(Items2);
+
+                ToplamTahakkuk += double.Parse(DrReader[Dtn.TAHAKKUK].ToString());
+                // The refund total comes from a column that is never shown in a row. It only
+                // reaches the report through the totals row.
+                ToplamIade += double.Parse(DrReader[Dtn.TAHAKKUKIADE].ToString());
+                ToplamKdv += double.Parse(DrReader[Dtn.KDV].ToString());
+                ToplamTahsilat += double.Parse(DrReader[Dtn.TAHSILAT].ToString());
+                ToplamOdeme += double.Parse(DrReader[Dtn.ODEME].ToString());
+                ToplamFiyatFarki += double.Parse(DrReader[Dtn.FIYATFARKI].ToString());
+                ToplamTevkifat += double.Parse(DrReader[Dtn.TEVKIFAT].ToString());
+
+                if (Session.Software != Constants.Softwares.Factor && Session.Software != Constants.Softwares.Taxpayer && Session.Software != Constants.Softwares.Asset && JmJR64IRfQ0 != DocTypes.PreSellFactor)
+                    ToplamFlaviye += double.Parse(DrReader[Dtn.FLVTAHAKKUK].ToString());
+            }
+
+            // The reader is closed before the shared connection, because an OLE DB connection
+            // can't be closed cleanly while a reader still holds it.
+            DrReader.Close();
+            Database.Conn.Close();
+
+            if (Session.Software != Constants.Softwares.Factor && Session.Software != Constants.Softwares.Taxpayer && Session.Software != Constants.Softwares.Asset && JmJR64IRfQ0 != DocTypes.PreSellFactor)
+            {
+                string[] TotalItems = new string[] { ConstText.Res("80"), "", "", "", "", "", "", "", "", "" };
+                bool Continue = true;
+
+                // The last nine checklist items are taken to be, in order: VAT, price difference,
+                // withholding, collection, payment, accrual, refund, and then the two commission
+                // columns. Reordering the checklist moves every total into the wrong column.
+                if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 9))
+                {
+                    TotalItems[1] = Utils.ToNumberString(ToplamKdv, true);
+                    Continue = false;
+                }
+                if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 8))
+                {
+                    TotalItems[2] = Utils.ToNumberString(ToplamFiyatFarki, true);
+                    Continue = false;
+                }
+                if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 7))
+                {
+                    TotalItems[3] = Utils.ToNumberString(ToplamTevkifat, true);
+                    Continue = false;
+                }
+                if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 6))
+                {
+                    TotalItems[4] = Utils.ToNumberString(ToplamTahsilat, true);
+                    Continue = false;
+                }
+                if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 5))
+                {
+                    TotalItems[5] = Utils.ToNumberString(ToplamOdeme, true);
+                    Continue = false;
+                }
+                if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 4))
+                {
+                    TotalItems[6] = Utils.ToNumberString(ToplamTahakkuk, true);
+                    Continue = false;
+                }
+                if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 3))
+                {
+                    TotalItems[7] = Utils.ToNumberString(ToplamIade, true);
+                    Continue = false;
+                }
+
+                // If none of the seven amount totals is checked, the first commission column's
+                // total is left blank. Otherwise it shows "0.00", so the totals row reads as a row
+                // of numbers.
+                if (Continue)
+                {
+                    if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 2)) TotalItems[8] = "";
+                    if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 1)) TotalItems[9] = Utils.ToNumberString(ToplamFlaviye, true);
+                }
+                else
+                {
+                    if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 2)) TotalItems[8] = "0.00";
+                    if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 1)) TotalItems[9] = Utils.ToNumberString(ToplamFlaviye, true);
+                }
+
+                // When every total cell is empty, passing null makes the report drop the totals
+                // row entirely instead of printing a row that holds only a label.
+                if (TotalItems[1] == "" && TotalItems[2] == "" && TotalItems[3] == "" && TotalItems[4] == "" && TotalItems[5] == "" && TotalItems[6] == "" && TotalItems[7] == "" && TotalItems[8] == "" && TotalItems[9] == "")
+                    TotalItems = null;
+
+                HBRR6PLJWq1.Refresh();
+                HBRR6PLJWq1.DocumentText = Factor.Content.AllFactorReport.Get(Title, BysR6pZkmVj, nrdR6hj948g, TotalItems, IsR, null);
+            }
+            else
+            {
+                string[] TotalItems = new string[] { ConstText.Res("80"), "", "", "", "", "", "", "" };
+
+                // Without the two commission columns, the amount columns are the last seven
+                // checklist items, in the same order as above.
+                if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 7)) TotalItems[1] = Utils.ToNumberString(ToplamKdv, true);
+                if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 6)) TotalItems[2] = Utils.ToNumberString(ToplamFiyatFarki, true);
+                if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 5)) TotalItems[3] = Utils.ToNumberString(ToplamTevkifat, true);
+                if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 4)) TotalItems[4] = Utils.ToNumberString(ToplamTahsilat, true);
+                if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 3)) TotalItems[5] = Utils.ToNumberString(ToplamOdeme, true);
+                if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 2)) TotalItems[6] = Utils.ToNumberString(ToplamTahakkuk, true);
+                if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 1)) TotalItems[7] = Utils.ToNumberString(ToplamIade, true);
+
+                if (TotalItems[1] == "" && TotalItems[2] == "" && TotalItems[3] == "" && TotalItems[4] == "" && TotalItems[5] == "" && TotalItems[6] == "" && TotalItems[7] == "")
+                    TotalItems = null;
+
+                HBRR6PLJWq1.Refresh();
+                HBRR6PLJWq1.DocumentText = Factor.Content.AllFactorReport.Get(Title, BysR6pZkmVj, nrdR6hj948g, TotalItems, IsR, null);
+            }
+        }
+        /// <summary>
+        /// Maps the commission number to a status text. 0 depends on the party code. 1 depends on
+        /// whether accrual equals cost and on the VAT value. Above 1 gives a single text. Negative
+        /// numbers give an empty string.
+        /// </summary>
+        private string GetFlaviyeResult(int Flv, double mTah, double mTok, int kdv, string Stk, string FlvFrmCode)
+        {
+            if (Flv == 0)
+            {
+                if (FlvFrmCode == Res("81") || FlvFrmCode == Res("82"))
+                    return Res("83");
+                return Res("84");
+            }
+            else if (Flv == 1)
+            {
+                // This is an exact floating-point comparison, so values that differ by rounding
+                // take the "not equal" branch.
+                if (mTah == mTok)
+                {
+                    // A VAT of -1, 0 and above 0 each give a different text; only the positive
+                    // case includes the stock name. Any value below -1 falls through to the last
+                    // text.
+                    if (kdv == -1) return Res("85");
+                    else if (kdv == 0) return Res("86");
+                    else if (kdv > 0) return Res("87") + Stk + Res("88");
+                    return Res("89");
+                }
+                else return Res("90");
+            }
+            else if (Flv > 1) return Res("92");
+            return "";
+        }
+    }
+}

@@ -1,0 +1,74 @@
+namespace TalveBex.Report
+{
+    using EasyAS.DALC;
+    using EasyAS.DALC.ReportDALC;
+    using EasyAS.Report;
+    using EasyASPOS;
+    using EasyDateTime;
+    using EasyExcel;
+    using EasyExcel.Style;
+    using EasyServer.Report;
+    using ValdaLor;
+    using ValdaLor.ClassExtend;
+    using ValdaLor.Collections;
+    using ValdaLor.ControlLib;
+    using ValdaLor.Data;
+    using ValdaLor.DBBuilder;
+    using ValdaLor.Enums;
+    using ValdaLor.EventArgs;
+    using ValdaLor.Forms;
+    using ValdaLor.General;
+    using ValdaLor.General.CustomRE;
+    using ValdaLor.JobTimer;
+    using ValdaLor.JobTimer.Jobs;
+    using ValdaLor.Json;
+    using ValdaLor.MessageBoxEx;
+    using ValdaLor.SyncEx;
+    using ValdaLor.TextBoxArrow;
+    using ValdaLor.Transaction;
+    using ValdaLor.UI;
+    using ValdaLor.Win32;
+    using ValdaLor.XmlBuilder;
+    using MdiTabStripClass;
+    using System.Data.OleDb;
+    using System.Drawing.Drawing2D;
+    using System.Windows.Forms;
+
+    public partial class FullEXReportForm : LocalForm
+    {
+        /// <summary>
+        /// Being a struct, each copy taken from a list holds its own Id and Title; changing a copy
+        /// leaves the stored entry unchanged.
+        /// </summary>
+        private struct ReportOptionItem
+        {
+            public int Id;
+
+            public string Title;
+
+            /// <summary>
+            /// List controls such as ComboBox and ListBox display an item's ToString() result, so
+            /// returning Title makes the list show the text while the entry still carries its Id.
+            /// </summary>
+            public override string ToString()
+            {
+                return Title;
+            }
+        }
+
+        private class ListItem
+        {
+            public int Value;
+
+            public string Text;
+
+            /// <summary>
+            /// A null Text makes the list show an empty entry.
+            /// </summary>
+            public override string ToString()
+            {
+                return Text;
+            }
+        }
+    }
+}

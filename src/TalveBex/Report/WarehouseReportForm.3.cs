@@ -1,0 +1,509 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Data.OleDb;
+using System.Windows.Forms;
+using ValdaLor;
+using ValdaLor.Code;
+using ValdaLor.Controls;
+using ValdaLor.Forms;
+using ValdaLor.Classes;
+
+namespace TalveBex.Report
+{
+	public partial class WarehouseReportForm : LocalForm
+	{
+		#region "Actions - Private Methods"
+
+		private void sendData()
+		{
+			int checkedCount = this.BmcFuTVXTKG.CheckedItems.Count;
+
+			if (checkedCount == 0)
+			{
+				MessageBoxFa.Show(
+					"??? ?????? ???? ?? ???? ????? ??????? ??????",
+					"????? ??????",
+					MessageBoxFaButtons.OK,
+					MessageBoxFaIcon.Information);
+				return;
+			}
+
+			var enterDate = this.EZbFuSM2Ida.Value;
+			var exitDate = this.JGlFupmA4hf.Value;
+			UUqFQo90tKw = new List<string>();
+			JhIFQHFhVSi = new List<String[]>();
+			var isGeneralReport = true;
+			if (this.q7NFuI44TYr.SelectedIndex == 1)
+			{
+				isGeneralReport = false;
+			}
+
+			var invTypeFilter = "";
+			var invTypeFilterText = "";
+			// Index 0 is the "all" entry. Each filter fragment ends in " AND " so the fragments
+			// chain ahead of the fixed "Inventory.Deleted = 0" condition.
+			if (this.AJhFu4jLtxd.SelectedIndex > 0)
+			{
+				try
+				{
+					// If the cast fails, the filter and its title text both stay empty and the
+					// report runs unfiltered on this field.
+					var invTypeItem = (WarehouseReportForm.SN33kAjogbk6CPnDBKFW)this.AJhFu4jLtxd.SelectedItem;
+					invTypeFilter = " Inventory.InvType=" + invTypeItem.AhAjoEwrwxg.ToString() + " AND ";
+					invTypeFilterText = ",??? ??????? = '" + invTypeItem.mRcjoBffE7M;
+				}
+				catch
+				{
+				}
+			}
+
+			var warehouseFilter = "";
+			var warehouseFilterText = "";
+			if (this.aqMFuLhTC8E.SelectedIndex > 0)
+			{
+				try
+				{
+					var WarehouseItem = (WarehouseReportForm.SN33kAjogbk6CPnDBKFW)this.aqMFuLhTC8E.SelectedItem;
+					warehouseFilter = " INVDOC.Warehouse=" + WarehouseItem.AhAjoEwrwxg.ToString() + " AND ";
+					warehouseFilterText = ",?????? = '" + WarehouseItem.mRcjoBffE7M;
+				}
+				catch
+				{
+				}
+			}
+
+			var branchFilter = "";
+			var branchFilterText = "";
+			if (this.gXYFuX3GXiw.SelectedIndex > 0)
+			{
+				try
+				{
+					var CompanyItem = (WarehouseReportForm.hUFhjmjo8UxwiUHvJMXY)this.gXYFuX3GXiw.SelectedItem;
+					branchFilter = " Inventory.CompanyType=" + CompanyItem.V0ZjoYdenVB.ToString() + " AND ";
+					branchFilterText = ",????? = '" + CompanyItem.EBdjoIOxItE;
+				}
+				catch
+				{
+				}
+			}
+			var custFilter = "";
+			var custFilterText = "";
+			var supFilterText = "";
+			// The supplier combo is read only when a customer is selected. A supplier choice
+			// overrides the customer one, and both filter on INVDOC.CustID.
+			if (this.SjnFunAvuWw.SelectedIndex > 0)
+			{
+				if (this.alAFuqc0hK1.SelectedIndex > 0)
+				{
+					try
+					{
+						var SupItem = (WarehouseReportForm.hUFhjmjo8UxwiUHvJMXY)this.alAFuqc0hK1.SelectedItem;
+						custFilter = " INVDOC.CustID=" + SupItem.V0ZjoYdenVB.ToString() + " AND ";
+						supFilterText = ",????? = '" + SupItem.EBdjoIOxItE;
+					}
+					catch
+					{
+					}
+				}
+				else
+				{
+					try
+					{
+						var CustItem = (WarehouseReportForm.hUFhjmjo8UxwiUHvJMXY)this.SjnFunAvuWw.SelectedItem;
+						custFilter = " INVDOC.CustID=" + CustItem.V0ZjoYdenVB.ToString() + " AND ";
+						custFilterText = ",???? = '" + CustItem.EBdjoIOxItE;
+					}
+					catch
+					{
+					}
+				}
+			}
+
+			var criteriaColumn = "";
+			var criteriaId = 0;
+			var criteriaFilter = "";
+			string barcodeValue = null;
+			// Selector index 0 filters on ID_Parnt1, index 1 on ID_Parnt2, and any other index on
+			// the barcode text. The barcode filter applies only when that text is non-empty.
+			if (this.BbaFuCvtcqC.SelectedIndex == 0)
+			{
+				if (this.A5HFuAeIHVU.SelectedIndex > 0)
+				{
+					criteriaFilter = " ???? = '" + this.A5HFuAeIHVU.Text;
+					try
+					{
+						criteriaId = ((WarehouseReportForm.hUFhjmjo8UxwiUHvJMXY)this.A5HFuAeIHVU.SelectedItem).V0ZjoYdenVB;
+					}
+					catch
+					{
+						// If the cast fails, the filter is still applied, using -1 as the ID.
+						criteriaId = -1;
+					}
+					criteriaColumn = " Inventory.ID_Parnt1=" + criteriaId.ToString() + " AND ";
+				}
+			}
+			else if (this.BbaFuCvtcqC.SelectedIndex == 1)
+			{
+				if (this.mcPFuis2IMG.SelectedIndex > 0)
+				{
+					criteriaFilter = " ????? = '" + this.mcPFuis2IMG.Text;
+					try
+					{
+						criteriaId = ((WarehouseReportForm.hUFhjmjo8UxwiUHvJMXY)this.mcPFuis2IMG.SelectedItem).V0ZjoYdenVB;
+					}
+					catch
+					{
+						criteriaId = -1;
+					}
+					criteriaColumn = " Inventory.ID_Parnt2=" + criteriaId.ToString() + " AND ";
+				}
+			}
+			else if ((!string.IsNullOrEmpty(this.Y5gFuQpTNxI.Text)))
+			{
+				criteriaFilter = " ???? = '" + this.Y5gFuQpTNxI.Text.Trim();
+				// The barcode is trimmed, so leading or trailing spaces never reach the parameter.
+				barcodeValue = this.Y5gFuQpTNxI.Text.Trim();
+				criteriaColumn = " Inventory.BarCode=? AND ";
+			}
+			// The title text is assembled in the same order as the SQL filters. Date bounds are
+			// appended only when set.
+			var filterStr = this.GetTitleStr() + invTypeFilterText + warehouseFilterText + branchFilterText + custFilterText + supFilterText + criteriaFilter;
+
+			if (enterDate.HasValue)
+			{
+				filterStr = filterStr + " ????? = " + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.N2etYAVEKs(jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(enterDate.Value));
+			}
+			if (exitDate.HasValue)
+			{
+				filterStr = filterStr + " ?? ????? = " + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.N2etYAVEKs(jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(exitDate.Value));
+			}
+
+			// The second slot holds the quantity total. A null array tells the report builder to
+			// show no total row.
+			string[] sumStr = { "", "" };
+
+			foreach (var t in this.BmcFuTVXTKG.CheckedItems)
+			{
+				UUqFQo90tKw.Add(t.ToString());
+			}
+
+			Utils.OpenConnection();
+			double suma = 0;
+			string SelQ = "";
+			SelQ = "SELECT " + this.GetRepSelQuery() + " FROM (((((((( INVDOC INNER  JOIN INVDET  ON INVDOC.ID_Invdoc=INVDET.ID_Invdoc) INNER  JOIN Inventory on INVDET.ID_Inv=Inventory.ID_Inv ) INNER  JOIN STORAGE_SPACE ON Inventory.ID_storage_space= STORAGE_SPACE.ID_storage_space ) INNER  Join Currency on Currency.CurID=Inventory.MSCurID ) INNER JOIN Units on Inventory.MSUnitID= Units.UnitID)LEFT OUTER JOIN Inventory_Parnts inventory_parnts_1 ON Inventory.ID_Parnt1=inventory_parnts_1.invID LEFT OUTER JOIN Inventory_parnts inventory_parnts_2 ON Inventory.ID_Parnt2=inventory_parnts_2.invID) LEFT OUTER JOIN Customers ON INVDOC.CustID= Customers.ID_Customer) LEFT OUTER JOIN Company.dbo.Branches_tableBase ON Inventory.CompanyType=[Branches_tableBase].branch ) WHERE " + invTypeFilter + warehouseFilter + branchFilter + custFilter + criteriaColumn + " Inventory.Deleted = 0 " + this.IopFQGOE7le();
+			// In Inventory mode the customer name column and the branch join condition are removed
+			// from the query text. The replacements match only the exact spacing used in
+			// GetRepSelQuery and the WHERE fragments.
+			if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.Inventory)
+			{
+				SelQ = SelQ.Replace("Customers.CustomerName AS FirstName", "");
+				SelQ = SelQ.Replace("Inventory.CompanyType =Branches_tableBase.branch AND", "");
+			}
+			// GetDateCmd adds the DocDate range using enterDate and exitDate; either may be null.
+			var command = Utils.GetDateCmd(SelQ, "DocDate", enterDate, exitDate);
+			if (barcodeValue != null)
+			{
+				// The BarCode placeholder sits in the WHERE clause ahead of the date conditions
+				// that GetDateCmd adds. OleDb binds "?" markers by position, so this parameter
+				// must be inserted at index 0, not appended.
+				command.Parameters.Insert(0, new OleDbParameter("BarCode", barcodeValue));
+			}
+			var reader = command.ExecuteReader();
+			bool save = true;
+			bool first = true;
+
+			string docDate = "";
+			var rowNumber = 0;
+			while (reader.Read())
+			{
+				rowNumber++;
+				var position = 0;
+				// newRow is sized to the full column list and filled with 15 fields in a fixed
+				// order. The checked list must hold at least 15 items in that same order, with
+				// Quantity last.
+				var newRow = new string[this.BmcFuTVXTKG.Items.Count];
+				newRow[position++] = rowNumber.ToString();
+				newRow[position++] = reader["Barcode"].ToString();
+				newRow[position++] = reader["InvName"].ToString();
+				newRow[position++] = reader["DocID"].ToString();
+				newRow[position++] = reader["InvType"].ToString();
+				newRow[position++] = reader["FirstName"].ToString();
+				newRow[position++] = reader["datePrd"].ToString();
+				newRow[position++] = reader["InvNamet1"].ToString();
+				newRow[position++] = reader["InvNamet2"].ToString();
+				newRow[position++] = reader["StorageName"].ToString();
+				newRow[position++] = reader["PLName"].ToString();
+				newRow[position++] = reader["Parnt1Name"].ToString();
+				newRow[position++] = reader["Parnt2Name"].ToString();
+				newRow[position++] = reader["branch_name"].ToString();
+				// Quantity is parsed with the current culture. A NULL or non-numeric value makes
+				// Double.Parse throw and ends the report.
+				newRow[position] = Utils.ToNumberString(Double.Parse(reader["Quantity"].ToString()), false);
+
+				int t = 0;
+				string[] row2 = new string[UUqFQo90tKw.Count];
+				// Only the checked columns are copied, keeping their list order, so row2 lines up
+				// with the headers collected in UUqFQo90tKw.
+				for (int r = 0; r < this.BmcFuTVXTKG.Items.Count; r++)
+				{
+					if (this.BmcFuTVXTKG.GetItemChecked(r))
+					{
+						row2[t] = newRow[r];
+						t++;
+					}
+				}
+				JhIFQHFhVSi.Add(row2);
+				// This sums the raw parsed value, not the formatted string placed in the row.
+				suma = suma + double.Parse(reader["Quantity"].ToString());
+				if (first)
+				{
+					docDate = reader["DocDate"].ToString();
+					first = false;
+				}
+				// Once any row's date differs from the first row's, the total is suppressed for
+				// the rest of the read.
+				if (docDate != reader["DocDate"].ToString())
+				{
+					save = false;
+				}
+			}
+			reader.Close();
+
+			// A quantity total is shown only when three things hold: every row shares one DocDate,
+			// the last column (Quantity) is checked, and at least one other column is checked.
+			// With no rows, save stays true and the total is 0.
+			if (save)
+			{
+				if ((this.BmcFuTVXTKG.GetItemChecked(this.BmcFuTVXTKG.Items.Count - 1)) && (checkedCount > 1))
+				{
+					sumStr[1] = Utils.ToNumberString(suma, false);
+				}
+				else
+				{
+					sumStr = null;
+				}
+			}
+			else
+			{
+				sumStr = null;
+			}
+
+			// This closes the shared connection opened by Utils.OpenConnection before the report
+			// HTML is rendered.
+			H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+			g7DFu287LnG.Refresh();
+			g7DFu287LnG.DocumentText = qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W.TU4to3cLEg(filterStr, UUqFQo90tKw, JhIFQHFhVSi, sumStr, isGeneralReport, null);
+		}
+
+		private string GetDocDesc()
+		{
+			var newStr = "";
+			switch (this.voHFQT71qFu)
+			{
+				case DocTypes.Enter:
+					newStr = "????? ???? ??? ???";
+					break;
+				case DocTypes.Exit:
+					newStr = "????? ????? ??? ???";
+					break;
+				case DocTypes.InBack:
+					newStr = "????? ???? ?? ???";
+					break;
+				case DocTypes.OutBack:
+					newStr = "????? ????? ?? ???";
+					break;
+			}
+			return newStr;
+		}
+
+		private string GetTitleStr()
+		{
+			string newStr = "";
+			switch (this.voHFQT71qFu)
+			{
+				case DocTypes.Enter:
+					newStr = "????? ???????? ???? ?? ???";
+					break;
+				case DocTypes.Exit:
+					newStr = "????? ???????? ????? ?? ???";
+					break;
+				case DocTypes.InBack:
+					newStr = "?????? ???????? ???? ?? ???";
+					break;
+				case DocTypes.OutBack:
+					newStr = "?????? ???????? ????? ?? ???";
+					break;
+			}
+			return newStr;
+		}
+
+		/// <summary>
+		/// The SELECT lists differ only in the quantity casing and the optional value columns.
+		/// Aliases such as FirstName, DocDate and Quantity must match the names read in sendData.
+		/// </summary>
+		private string GetRepSelQuery()
+		{
+			var newStr = "";
+			switch (this.voHFQT71qFu)
+			{
+				case DocTypes.Enter:
+					newStr = @"Inventory.barcode,Inventory.invName ,INVDOC.DocID,Inventory.InvType,Customers.CustomerName AS FirstName  ,DATENAME(YEAR , DocDate) + '/' + DATENAME(MONTH , DocDate) + '/' + DATENAME(DAY , DocDate) AS DocDate ,Inventory.pName AS datePrd ,inventory_parnts_1.InvName AS InvNamet1  ,inventory_parnts_2.InvName AS InvNamet2  ,STORAGE_SPACE.Name AS StorageName ,Inventory.plname AS PLName, inventory_parnts_1.invFullName AS Parnt1Name  ,inventory_parnts_2.invFullName AS Parnt2Name ,[Branches_tableBase].branch_name ,SUM(quantity)Quantity";
+					// Value and currency columns are added only for Enter and Exit documents, and
+					// only while this box is unchecked.
+					if (!thXFuhAsNTd.Checked)
+					{
+						newStr = newStr + " ,INVDOC.TotalValC" + " ,Currency.CurName";
+					}
+					break;
+
+				case DocTypes.Exit:
+					newStr = @"Inventory.barcode,Inventory.invName ,INVDOC.DocID,Inventory.InvType,Customers.CustomerName AS FirstName  ,DATENAME(YEAR , DocDate) + '/' + DATENAME(MONTH , DocDate) + '/' + DATENAME(DAY , DocDate) AS DocDate ,Inventory.pName AS datePrd ,inventory_parnts_1.InvName AS InvNamet1  ,inventory_parnts_2.InvName AS InvNamet2 ,STORAGE_SPACE.Name AS StorageName ,Inventory.plname AS PLName, inventory_parnts_1.invFullName AS Parnt1Name  ,inventory_parnts_2.invFullName AS Parnt2Name ,[Branches_tableBase].branch_name ,SUM(Quantity)Quantity";
+					if (!thXFuhAsNTd.Checked)
+					{
+						newStr = newStr + " ,INVDOC.TotalValC" + " ,Currency.CurName";
+					}
+					break;
+				case DocTypes.InBack:
+					newStr = @"Inventory.barcode,Inventory.invName ,INVDOC.DocID,Inventory.InvType,Customers.CustomerName AS FirstName  ,DATENAME(YEAR , DocDate) + '/' + DATENAME(MONTH , DocDate) + '/' + DATENAME(DAY , DocDate) AS DocDate ,Inventory.pName AS datePrd ,inventory_parnts_1.InvName AS InvNamet1  ,inventory_parnts_2.InvName AS InvNamet2 ,STORAGE_SPACE.Name AS StorageName ,Inventory.plname AS PLName, inventory_parnts_1.invFullName AS Parnt1Name  ,inventory_parnts_2.invFullName AS Parnt2Name ,[Branches_tableBase].branch_name ,SUM(Quantity)Quantity";
+					break;
+				case DocTypes.OutBack:
+					newStr = "Inventory.barcode,Inventory.invName ,INVDOC.DocID,Inventory.InvType,Customers.CustomerName AS FirstName  ,DATENAME(YEAR , DocDate) + '/' + DATENAME(MONTH , DocDate) + '/' + DATENAME(DAY , DocDate) AS DocDate ,Inventory.pName AS datePrd ,inventory_parnts_1.InvName AS InvNamet1  ,inventory_parnts_2.InvName AS InvNamet2 ,STORAGE_SPACE.Name AS StorageName ,Inventory.plname AS PLName, inventory_parnts_1.invFullName AS Parnt1Name  ,inventory_parnts_2.invFullName AS Parnt2Name ,[Branches_tableBase].branch_name ,SUM(Quantity)Quantity";
+					break;
+			}
+			return newStr;
+		}
+
+		private void exportToExcelButton_Click(object sender, EventArgs e)
+		{
+			// Excel export needs both the rendered report and the column headers from the last
+			// run. PDF export checks only the rendered document.
+			if (g7DFu287LnG.DocumentText == "" || UUqFQo90tKw.Count == 0)
+			{
+				MessageBoxFa.Show(
+				"???? ?????? ?? ??? ?? ???? ?????? ???? ???? ???? ????? ???",
+				"????? ????? ???",
+				MessageBoxFaButtons.OK,
+				MessageBoxFaIcon.Error);
+				return;
+			}
+
+			if (L48Fuf6ox8k.ShowDialog() == DialogResult.OK)
+			{
+				Utils.ExportExcel(L48Fuf6ox8k.FileName, UUqFQo90tKw, JhIFQHFhVSi);
+			}
+		}
+
+		private void exportToPdfButton_Click(object sender, EventArgs e)
+		{
+			if (g7DFu287LnG.DocumentText == "")
+			{
+				MessageBoxFa.Show(
+				"???? ?????? ?? ??? ?? ???? ?????? ???? ???? ???? ????? ???",
+				"????? ????? ???",
+				MessageBoxFaButtons.OK,
+				MessageBoxFaIcon.Error);
+				return;
+			}
+
+			Utils.ExportPdf(g7DFu287LnG);
+		}
+
+		private void cfbDates_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (this.GD8Fuya87uD.SelectedIndex > 0)
+			{
+				// Both bounds start at today so that Utils.SetDates gets non-null values to
+				// adjust. Index 0 leaves the pickers unchanged.
+				DateTime? start = DateTime.Today;
+				DateTime? end = DateTime.Today;
+				Utils.SetDates(this.GD8Fuya87uD.SelectedIndex, ref start, ref end);
+				this.EZbFuSM2Ida.Value = start;
+				this.JGlFupmA4hf.Value = end;
+			}
+		}
+
+		/// <summary>
+		/// Only the input matching the selector is visible, which mirrors the three branches used
+		/// in sendData.
+		/// </summary>
+		private void DocType_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (this.BbaFuCvtcqC.SelectedIndex == 0)
+			{
+				this.A5HFuAeIHVU.Visible = true;
+				this.mcPFuis2IMG.Visible = this.Y5gFuQpTNxI.Visible = false;
+			}
+			else if (this.BbaFuCvtcqC.SelectedIndex == 1)
+			{
+				this.mcPFuis2IMG.Visible = true;
+				this.A5HFuAeIHVU.Visible = this.Y5gFuQpTNxI.Visible = false;
+			}
+			else
+			{
+				this.Y5gFuQpTNxI.Visible = true;
+				this.A5HFuAeIHVU.Visible = this.mcPFuis2IMG.Visible = false;
+			}
+		}
+
+		private void ShowHideComboBoxes(object sender, System.EventArgs e)
+		{
+			if (this.PcBFuBhIdr2.Panel1Collapsed)
+			{
+				this.PcBFuBhIdr2.Panel1Collapsed = false;
+				this.PcBFuBhIdr2.Panel1.Show();
+				this.FWAFuxGO3hC.Image = Properties.Resources.Right_1_16;
+			}
+			else
+			{
+				this.PcBFuBhIdr2.Panel1Collapsed = true;
+				this.PcBFuBhIdr2.Panel1.Hide();
+				this.FWAFuxGO3hC.Image = Properties.Resources.Left_1_16;
+			}
+		}
+
+		private void GeneralDetailBox(object sender, System.EventArgs e)
+		{
+			if (this.OCCFuKx3eoN.SelectedIndex == 0)
+			{
+				this.NY9FuNDpmKw.Visible = this.dhdFuwZ7Bp4.Visible = true;
+				this.M5XFuzkPwuY.Visible = this.BmcFuTVXTKG.Visible = false;
+			}
+			else
+			{
+				this.NY9FuNDpmKw.Visible = this.dhdFuwZ7Bp4.Visible = false;
+				this.M5XFuzkPwuY.Visible = this.BmcFuTVXTKG.Visible = true;
+			}
+		}
+
+		private void GetItemFromCompany(object sender, EventArgs e)
+		{
+			// The dependent combo is always reset to a single placeholder at index 0. This keeps
+			// the "SelectedIndex > 0" checks in sendData valid when no customer is chosen.
+			this.alAFuqc0hK1.Items.Clear();
+			this.alAFuqc0hK1.Items.Add("??? ??????");
+			this.alAFuqc0hK1.SelectedIndex = 0;
+			if (SjnFunAvuWw.SelectedIndex <= 0) return;
+			var tmis = (WarehouseReportForm.hUFhjmjo8UxwiUHvJMXY)this.SjnFunAvuWw.SelectedItem;
+			Utils.OpenConnection();
+			// This loads level-1 Inventory_parnts rows for the selected entry's ID. invID is cast
+			// directly to int, so that column must be a non-null integer.
+			var r = new OleDbCommand(
+				"SELECT invID, invName FROM Company.dbo.Inventory_parnts WHERE invLevel=1 AND inventory_parnts.[branch] = " + tmis.V0ZjoYdenVB.ToString()
+				, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm).ExecuteReader();
+			while (r.Read())
+			{
+				var item = new WarehouseReportForm.hUFhjmjo8UxwiUHvJMXY();
+				item.EBdjoIOxItE = r["invName"].ToString();
+				item.V0ZjoYdenVB = (int)r["invID"];
+				this.alAFuqc0hK1.Items.Add(item);
+			}
+			r.Close();
+			// The reader is closed before the connection so the shared connection is released
+			// after each reload.
+			H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+		}
+
+		#endregion "Actions - Private Methods"
+	}
+}

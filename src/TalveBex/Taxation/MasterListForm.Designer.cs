@@ -1,0 +1,196 @@
+using System.Windows.Forms;
+using ValdaLor.Forms;
+
+namespace TalveBex.Taxation
+{
+    partial class MasterListForm : LocalForm
+    {
+        private System.ComponentModel.IContainer components;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && this.components != null)
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MasterListForm));
+            this.statusStrip1 = new StatusStrip();
+            this.StatusCountLabel = new System.Windows.Forms.ToolStripStatusLabel();
+            this.StatusCountValue = new System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+            this.toolStripButton2 = new System.Windows.Forms.ToolStripButton();
+            this.DocumentEditToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.DocumentDeleteToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.ActiveToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.MasterListView = new System.Windows.Forms.ListView();
+            this.CodeChL = new System.Windows.Forms.ColumnHeader();
+            this.NameChL = new System.Windows.Forms.ColumnHeader();
+            this.TaxCodeChL = new System.Windows.Forms.ColumnHeader();
+            this.StatusChL = new System.Windows.Forms.ColumnHeader();
+            this.ServiceCol = new System.Windows.Forms.ColumnHeader();
+            this.ConnectionStringCol = new System.Windows.Forms.ColumnHeader();
+            this.SearchToolStrip = new System.Windows.Forms.ToolStrip();
+            this.StripLabelSearch = new System.Windows.Forms.ToolStripLabel();
+            this.txtSearch = new System.Windows.Forms.ToolStripTextBox();
+            this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.HiddenToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.ResizeColSToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.statusStrip1.SuspendLayout();
+            this.toolStrip1.SuspendLayout();
+            this.SearchToolStrip.SuspendLayout();
+            this.SuspendLayout();
+            this.statusStrip1.Font = new System.Drawing.Font(StringTable.Get(~-1046345579 ^ 1046344940), 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
+            this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.StatusCountLabel, this.StatusCountValue });
+            this.statusStrip1.Location = new System.Drawing.Point(0, 365);
+            this.statusStrip1.Name = StringTable.Get(unchecked(-1561875805 + 929472971) ^ -632410190);
+            this.statusStrip1.Size = new System.Drawing.Size(860, 22);
+            this.statusStrip1.TabIndex = 0;
+            this.statusStrip1.Text = StringTable.Get(~104558742 ^ -104534859);
+            this.StatusCountLabel.Name = StringTable.Get(1079162343 ^ 1079126629);
+            this.StatusCountLabel.Size = new System.Drawing.Size(77, 17);
+            this.StatusCountLabel.Text = StringTable.Get(-1548764280 ^ -1549559572);
+            this.StatusCountValue.Name = StringTable.Get(-1877390468 ^ -1877355390);
+            this.StatusCountValue.Size = new System.Drawing.Size(0, 17);
+            this.toolStrip1.Font = new System.Drawing.Font(StringTable.Get(-1217072273 ^ -1217072919), 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
+            this.toolStrip1.ImageScalingSize = new System.Drawing.Size(48, 48);
+            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.toolStripButton2, this.DocumentEditToolStripButton, this.DocumentDeleteToolStripButton, this.ActiveToolStripButton });
+            this.toolStrip1.Location = new System.Drawing.Point(0, 0);
+            this.toolStrip1.Name = StringTable.Get(-1812476915 ^ -1812497361);
+            this.toolStrip1.Size = new System.Drawing.Size(860, 69);
+            this.toolStrip1.TabIndex = 1;
+            this.toolStrip1.Text = StringTable.Get(~1437605499 ^ -1437642330);
+            this.toolStripButton2.Image = Properties.Resources.FolderAdd_48;
+            this.toolStripButton2.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.toolStripButton2.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripButton2.Name = StringTable.Get(~-1070040343 ^ 1070313072);
+            this.toolStripButton2.Size = new System.Drawing.Size(52, 66);
+            this.toolStripButton2.Text = StringTable.Get(-1800961704 >> 3 ^ -224420555);
+            this.toolStripButton2.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.toolStripButton2.ToolTipText = StringTable.Get(1198137904 ^ 1197869502);
+            this.toolStripButton2.Click += new System.EventHandler(this.AddButton_Click);
+            this.DocumentEditToolStripButton.Enabled = false;
+            this.DocumentEditToolStripButton.Image = Properties.Resources.FolderEdit_48;
+            this.DocumentEditToolStripButton.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.DocumentEditToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.DocumentEditToolStripButton.Name = StringTable.Get(unchecked(1161954368 + -1381905580) ^ -219159496);
+            this.DocumentEditToolStripButton.Size = new System.Drawing.Size(52, 66);
+            this.DocumentEditToolStripButton.Text = StringTable.Get(875061464 ^ 874712562);
+            this.DocumentEditToolStripButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.DocumentEditToolStripButton.ToolTipText = StringTable.Get(-1681968941 ^ -1682760955);
+            this.DocumentEditToolStripButton.Click += new System.EventHandler(this.EditButton_Click);
+            this.DocumentDeleteToolStripButton.Enabled = false;
+            this.DocumentDeleteToolStripButton.Image = Properties.Resources.FolderDelete_48;
+            this.DocumentDeleteToolStripButton.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.DocumentDeleteToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.DocumentDeleteToolStripButton.Name = StringTable.Get(-321626550 ^ -321371714);
+            this.DocumentDeleteToolStripButton.Size = new System.Drawing.Size(52, 66);
+            this.DocumentDeleteToolStripButton.Text = StringTable.Get(~104558742 ^ -103816621);
+            this.DocumentDeleteToolStripButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.DocumentDeleteToolStripButton.ToolTipText = StringTable.Get(-1877390468 ^ -1877644450);
+            this.DocumentDeleteToolStripButton.Click += new System.EventHandler(this.DeleteButton_Click);
+            this.ActiveToolStripButton.Enabled = false;
+            this.ActiveToolStripButton.Image = Properties.Resources.FolderCancel_48;
+            this.ActiveToolStripButton.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.ActiveToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.ActiveToolStripButton.Name = StringTable.Get(408332891 >> 2 ^ 102342618);
+            this.ActiveToolStripButton.Size = new System.Drawing.Size(82, 66);
+            this.ActiveToolStripButton.Text = StringTable.Get(~-1070040343 ^ 1070322802);
+            this.ActiveToolStripButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.ActiveToolStripButton.ToolTipText = StringTable.Get(2141036344 ^ 2140252316);
+            this.ActiveToolStripButton.Click += new System.EventHandler(this.ActiveToolStripButton_Click);
+            this.MasterListView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] { this.CodeChL, this.NameChL, this.TaxCodeChL, this.StatusChL, this.ServiceCol, this.ConnectionStringCol });
+            this.MasterListView.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.MasterListView.FullRowSelect = true;
+            this.MasterListView.GridLines = true;
+            this.MasterListView.HideSelection = false;
+            this.MasterListView.Location = new System.Drawing.Point(0, 94);
+            this.MasterListView.MultiSelect = false;
+            this.MasterListView.Name = StringTable.Get(~1037563468 ^ -1037836395);
+            this.MasterListView.RightToLeftLayout = true;
+            this.MasterListView.Size = new System.Drawing.Size(860, 271);
+            this.MasterListView.TabIndex = 2;
+            this.MasterListView.UseCompatibleStateImageBehavior = false;
+            this.MasterListView.View = System.Windows.Forms.View.Details;
+            this.MasterListView.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.MasterListView_ColumnClick);
+            this.MasterListView.SelectedIndexChanged += new System.EventHandler(this.MasterListView_SelectedIndexChanged);
+            this.MasterListView.DoubleClick += new System.EventHandler(this.EditButton_Click);
+            this.CodeChL.Text = StringTable.Get(1307431465 ^ 1306631241);
+            this.CodeChL.Width = 70;
+            this.NameChL.Text = StringTable.Get(unchecked(-1894780959 + 349886058) ^ -1544946897);
+            this.NameChL.Width = 150;
+            this.TaxCodeChL.Text = StringTable.Get(-1303784569 ^ -1303777353);
+            this.TaxCodeChL.Width = 150;
+            this.StatusChL.Text = StringTable.Get(unchecked(-1702711823 - -1384621116) ^ -318172357);
+            this.StatusChL.Width = 80;
+            this.ServiceCol.Text = StringTable.Get(2077970548 ^ -1550610043 ^ -666140449);
+            this.ServiceCol.Width = 150;
+            this.ConnectionStringCol.Text = StringTable.Get(-1303784569 ^ -1303712831);
+            this.ConnectionStringCol.Width = 300;
+            this.SearchToolStrip.Font = new System.Drawing.Font(StringTable.Get(-102519951 ^ -102520585), 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
+            this.SearchToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.StripLabelSearch, this.txtSearch, this.toolStripButton1, this.HiddenToolStripButton, this.ResizeColSToolStripButton });
+            this.SearchToolStrip.Location = new System.Drawing.Point(0, 69);
+            this.SearchToolStrip.Name = StringTable.Get(1933921780 << 4 ^ 877948336);
+            this.SearchToolStrip.Size = new System.Drawing.Size(860, 25);
+            this.SearchToolStrip.TabIndex = 4;
+            this.SearchToolStrip.Text = StringTable.Get(1168003964 ^ 1168040332);
+            this.StripLabelSearch.Name = StringTable.Get(-925280436 ^ -925535848);
+            this.StripLabelSearch.Size = new System.Drawing.Size(49, 22);
+            this.StripLabelSearch.Text = StringTable.Get(-1303784569 ^ -1303857481);
+            this.txtSearch.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtSearch.Font = new System.Drawing.Font(StringTable.Get(unchecked(1546810757 + 1155095977) ^ -1593061208), 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
+            this.txtSearch.Name = StringTable.Get(unchecked(-(-2057710072)) ^ 2057975134);
+            this.txtSearch.Size = new System.Drawing.Size(100, 25);
+            this.txtSearch.TextChanged += new System.EventHandler(this.txtSearch_TextChanged);
+            this.toolStripButton1.Image = Properties.Resources.Refresh_16;
+            this.toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripButton1.Name = StringTable.Get(~-1544833299 ^ 1545549782);
+            this.toolStripButton1.Size = new System.Drawing.Size(91, 22);
+            this.toolStripButton1.Text = StringTable.Get(-181260811 ^ -180473685);
+            this.toolStripButton1.ToolTipText = StringTable.Get(~1436077993 ^ -1435816660);
+            this.toolStripButton1.Click += new System.EventHandler(this.RefreshButton_Click);
+            this.HiddenToolStripButton.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.HiddenToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.HiddenToolStripButton.Image = Properties.Resources.up_1_16;
+            this.HiddenToolStripButton.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.HiddenToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.HiddenToolStripButton.Name = StringTable.Get(-1217072273 ^ -1216396137);
+            this.HiddenToolStripButton.Size = new System.Drawing.Size(23, 22);
+            this.HiddenToolStripButton.Click += new System.EventHandler(this.HiddenToolStripButton_Click);
+            this.ResizeColSToolStripButton.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.ResizeColSToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.ResizeColSToolStripButton.Image = Properties.Resources.Resize_16;
+            this.ResizeColSToolStripButton.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.ResizeColSToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.ResizeColSToolStripButton.Name = StringTable.Get(247937210 ^ 248194330);
+            this.ResizeColSToolStripButton.Size = new System.Drawing.Size(23, 22);
+            this.ResizeColSToolStripButton.Text = StringTable.Get(-785065101 ^ -784795783);
+            this.ResizeColSToolStripButton.Click += new System.EventHandler(this.ResizeColSToolStripButton_Click);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(860, 387);
+            this.Controls.Add(this.MasterListView);
+            this.Controls.Add(this.SearchToolStrip);
+            this.Controls.Add(this.toolStrip1);
+            this.Controls.Add(this.statusStrip1);
+            this.Icon = (System.Drawing.Icon)resources.GetObject(StringTable.Get(-954350404 ^ -954374622));
+            this.KeyPreview = true;
+            this.Name = StringTable.Get(-1719753468 ^ -1719918268);
+            this.Text = StringTable.Get(980341013 ^ 979842623);
+            this.Load += new System.EventHandler(this.MasterListForm_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.MasterListForm_KeyDown);
+            this.statusStrip1.ResumeLayout(false);
+            this.statusStrip1.PerformLayout();
+            this.toolStrip1.ResumeLayout(false);
+            this.toolStrip1.PerformLayout();
+            this.SearchToolStrip.ResumeLayout(false);
+            this.SearchToolStrip.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}

@@ -1,0 +1,488 @@
+using System;
+using System.Windows.Forms;
+using ValdaLor.DB;
+using ValdaLor.Code;
+using ValdaLor.Forms;
+using System.Data.OleDb;
+
+namespace TalveBex.Taxation
+{
+    public partial class TaxationDetailAddForm : LocalForm
+    {
+        /// <summary>
+        /// 验证数据的合法性
+        /// </summary>
+        private void LocalForm_ValidateProEvent(object sender, ValdaLor.Controls.ValidateProEventArgs e)
+        {
+            if (e.Control.Name == "MasterCombo")
+            {
+                // The combo counts as empty only when nothing is selected. Trim is not applied
+                // here because the check is on SelectedIndex.
+                e.PerformDefault = false;
+                if (KvERvbvRYJt.SelectedIndex == -1)
+                {
+                    oVMRv9AWD8F.SelectedIndex = 0;
+                    e.ErrorString = "必填项不能为空";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+            else if (e.Control.Name == "InvcNoCombo")
+            {
+                e.PerformDefault = false;
+                if (wLZRMF9YGaM.SelectedIndex == -1)
+                {
+                    oVMRv9AWD8F.SelectedIndex = 0;
+                    e.ErrorString = "必填项不能为空";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+            else if (e.Control.Name == "InvcNoTxt")
+            {
+                e.PerformDefault = false;
+                // Text boxes count as empty when they hold only whitespace.
+                if (d0wRMMK3jrC.Text.Trim() == "")
+                {
+                    oVMRv9AWD8F.SelectedIndex = 0;
+                    e.ErrorString = "必填项不能为空";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+            else if (e.Control.Name == "InvcDateTxt")
+            {
+                e.PerformDefault = false;
+                if (D23RMvlywqg.Text.Trim() == "")
+                {
+                    oVMRv9AWD8F.SelectedIndex = 0;
+                    e.ErrorString = "必填项不能为空";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+            else if (e.Control.Name == "CustIdNmTxt")
+            {
+                e.PerformDefault = false;
+                if (L6QRvqJG4Mp.Text.Trim() == "")
+                {
+                    oVMRv9AWD8F.SelectedIndex = 1;
+                    e.ErrorString = "必填项不能为空";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+            else if (e.Control.Name == "CustIdentifyTxt")
+            {
+                e.PerformDefault = false;
+                if (VjqRv0xGwIo.Text.Trim() == "")
+                {
+                    oVMRv9AWD8F.SelectedIndex = 1;
+                    e.ErrorString = "必填项不能为空";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+            else if (e.Control.Name == "CustCompanyTxt")
+            {
+                e.PerformDefault = false;
+                if (dpfRM9RLUkN.Text.Trim() == "")
+                {
+                    oVMRv9AWD8F.SelectedIndex = 1;
+                    e.ErrorString = "必填项不能为空";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+            else if (e.Control.Name == "CustPhoneTxt")
+            {
+                e.PerformDefault = false;
+                if (alMRMOKjXjU.Text.Trim() == "")
+                {
+                    oVMRv9AWD8F.SelectedIndex = 1;
+                    e.ErrorString = "必填项不能为空";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+            else if (e.Control.Name == "CustEMailTxt")
+            {
+                e.PerformDefault = false;
+                if (oxZRM778PRp.Text.Trim() == "")
+                {
+                    oVMRv9AWD8F.SelectedIndex = 1;
+                    e.ErrorString = "必填项不能为空";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+            else if (e.Control.Name == "CustProvCityTxt")
+            {
+                e.PerformDefault = false;
+                if (We4RMZb93YL.Text.Trim() == "")
+                {
+                    oVMRv9AWD8F.SelectedIndex = 1;
+                    e.ErrorString = "必填项不能为空";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+            else if (e.Control.Name == "CustCountyTxt")
+            {
+                e.PerformDefault = false;
+                if (sloRvnNkZ5D.Text.Trim() == "")
+                {
+                    oVMRv9AWD8F.SelectedIndex = 1;
+                    e.ErrorString = "必填项不能为空";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+            else if (e.Control.Name == "CustAddrTxt")
+            {
+                e.PerformDefault = false;
+                if (mxVRv7ne5hR.Text.Trim() == "")
+                {
+                    oVMRv9AWD8F.SelectedIndex = 1;
+                    e.ErrorString = "必填项不能为空";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+            else if (e.Control.Name == "CustBankTxt")
+            {
+                e.PerformDefault = false;
+                if (u0ARvmPw87E.Text.Trim() == "")
+                {
+                    oVMRv9AWD8F.SelectedIndex = 1;
+                    e.ErrorString = "必填项不能为空";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+            else if (e.Control.Name == "CustAcctIdTxt")
+            {
+                e.PerformDefault = false;
+                if (wD9RMEFQSta.Text.Trim() == "")
+                {
+                    oVMRv9AWD8F.SelectedIndex = 1;
+                    e.ErrorString = "必填项不能为空";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+            else if (e.Control.Name == "CustBankCodeTxt")
+            {
+                e.PerformDefault = false;
+                if (YXSRMIBkDpd.Text.Trim() == "")
+                {
+                    oVMRv9AWD8F.SelectedIndex = 1;
+                    e.ErrorString = "必填项不能为空";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+            else if (e.Control.Name == "CheckCodeTxt")
+            {
+                e.PerformDefault = false;
+                if (qCNRMebV227.Text.Trim() == "")
+                {
+                    oVMRv9AWD8F.SelectedIndex = 1;
+                    e.ErrorString = "必填项不能为空";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+            else if (e.Control.Name == "PayerNoTxt")
+            {
+                e.PerformDefault = false;
+                if (SWZRM56FE5c.Text.Trim() == "")
+                {
+                    oVMRv9AWD8F.SelectedIndex = 1;
+                    e.ErrorString = "必填项不能为空";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+            else if (e.Control.Name == "PayerNmTxt")
+            {
+                e.PerformDefault = false;
+                if (REGRMdbDYYC.Text.Trim() == "")
+                {
+                    oVMRv9AWD8F.SelectedIndex = 1;
+                    e.ErrorString = "必填项不能为空";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+            else if (e.Control.Name == "PayerDetailAddrTxt")
+            {
+                e.PerformDefault = false;
+                if (tY9RMDSnGsJ.Text.Trim() == "")
+                {
+                    oVMRv9AWD8F.SelectedIndex = 1;
+                    e.ErrorString = "必填项不能为空";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+            else if (e.Control.Name == "PayerAcctIdTxt")
+            {
+                e.PerformDefault = false;
+                if (owYRM6mUo4E.Text.Trim() == "")
+                {
+                    oVMRv9AWD8F.SelectedIndex = 1;
+                    e.ErrorString = "必填项不能为空";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+            else if (e.Control.Name == "PayerAddrTxt")
+            {
+                e.PerformDefault = false;
+                if (L6wRMAyY0i2.Text.Trim() == "")
+                {
+                    oVMRv9AWD8F.SelectedIndex = 1;
+                    e.ErrorString = "必填项不能为空";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+            else if (e.Control.Name == "PayerPhoneTxt")
+            {
+                e.PerformDefault = false;
+                if (GH9RMfTyOBW.Text.Trim() == "")
+                {
+                    oVMRv9AWD8F.SelectedIndex = 1;
+                    e.ErrorString = "必填项不能为空";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+            else if (e.Control.Name == "PayeeNoTxt")
+            {
+                e.PerformDefault = false;
+                if (mdiRMwJ4Qoj.Text.Trim() == "")
+                {
+                    oVMRv9AWD8F.SelectedIndex = 1;
+                    e.ErrorString = "必填项不能为空";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+            else if (e.Control.Name == "DrawerTxt")
+            {
+                e.PerformDefault = false;
+                if (X2HRMK0DVcY.Text.Trim() == "")
+                {
+                    oVMRv9AWD8F.SelectedIndex = 2;
+                    e.ErrorString = "必填项不能为空";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+            else if (e.Control.Name == "TaxRateTxt")
+            {
+                e.PerformDefault = false;
+                if (fIfRMn0H8oT.Text.Trim() == "")
+                {
+                    oVMRv9AWD8F.SelectedIndex = 2;
+                    e.ErrorString = "必填项不能为空";
+                    e.ValidateOK = false;
+                    return;
+                }
+            }
+        }
+
+
+
+        /// <summary>
+        /// Returns BusTypeCount from the first TaxSet row for this company, IO flag and business
+        /// type, or 0 when no row matches. int.Parse throws on a null or non-integer value, and the
+        /// reader and connection are then left open.
+        /// </summary>
+        private int GetBusTypeCount(int CompNo, int IOFag, int BusTypeNo)
+        {
+            int ReturnValue = 0;
+            string sql = "SELECT * FROM TaxSet Where CompNo=? And IOFlag=? And BusTypeNo=? ";
+            ValdaLor.Code.Utils.OpenConnection();
+            OleDbCommand cmd = new OleDbCommand(sql, DbObject.dbMain);
+            // OLE DB binds "?" placeholders by position, not by name, so these parameters must
+            // stay in the same order as the placeholders in the query.
+            cmd.Parameters.AddWithValue("@CompNo", CompNo);
+            cmd.Parameters.AddWithValue("@IOFlag", IOFag);
+            cmd.Parameters.AddWithValue("@BusTypeNo", BusTypeNo);
+            OleDbDataReader dr = cmd.ExecuteReader();
+            if (dr.HasRows)
+            {
+                dr.Read();
+                ReturnValue = int.Parse(dr["BusTypeCount"].ToString());
+            }
+            dr.Close();
+            // Closes the shared connection after every lookup, so each call reopens it through
+            // OpenConnection and cannot rely on it staying open for the caller.
+            DbObject.dbMain.Close();
+            return ReturnValue;
+        }
+
+        /// <summary>
+        /// Same lookup as GetBusTypeCount but returns CountDecPlace. It uses the same row rule: 0
+        /// when none matches, first row only, and it throws on an unparsable value.
+        /// </summary>
+        private int GetCountDecPlace(int CompNo, int IOFag, int BusTypeNo)
+        {
+            int ReturnValue = 0;
+            string sql = "SELECT * FROM TaxSet Where CompNo=? And IOFlag=? And BusTypeNo=? ";
+            ValdaLor.Code.Utils.OpenConnection();
+            OleDbCommand cmd = new OleDbCommand(sql, DbObject.dbMain);
+            cmd.Parameters.AddWithValue("@CompNo", CompNo);
+            cmd.Parameters.AddWithValue("@IOFlag", IOFag);
+            cmd.Parameters.AddWithValue("@BusTypeNo", BusTypeNo);
+            OleDbDataReader dr = cmd.ExecuteReader();
+            if (dr.HasRows)
+            {
+                dr.Read();
+                ReturnValue = int.Parse(dr["CountDecPlace"].ToString());
+            }
+            dr.Close();
+            DbObject.dbMain.Close();
+            return ReturnValue;
+        }
+
+        /// <summary>
+        /// Reads one Taxation row by BussNo and returns the first failing rule's message, or ""
+        /// when the record passes. A missing row leaves every field at its default, so it fails on
+        /// the empty invoice number first.
+        /// </summary>
+        private string FormCheck(int BussNo)
+        {
+            Int64 Val1;
+            string InvcNo = "";
+            string InvcType = "";
+            DateTime InvcDate = new DateTime(1900, 1, 1);
+            string CustIdNm = "";
+            string CustIdentify = "";
+            string CustCompany = "";
+            string CustPhone = "";
+            DateTime CheckDate = new DateTime(1900, 1, 1);
+            string SQL = "SELECT * FROM Taxation Where BussNo=? ";
+            ValdaLor.Code.Utils.OpenConnection();
+            OleDbCommand cmd = new OleDbCommand(SQL, DbObject.dbMain);
+            cmd.Parameters.AddWithValue("@BussNo", BussNo);
+            OleDbDataReader dr = cmd.ExecuteReader();
+            if (dr.HasRows)
+            {
+                dr.Read();
+                InvcNo = dr["InvcNo"].ToString().Trim();
+                InvcType = dr["InvcType"].ToString().Trim();
+                // A direct cast, so a DBNull in InvcDate or CheckDate throws here instead of
+                // falling back to the 1900 default. The reader and connection are then not closed
+                // by this method.
+                InvcDate = (DateTime)dr["InvcDate"];
+                CustIdNm = dr["CustIdNm"].ToString().Trim();
+                CustIdentify = dr["CustIdentify"].ToString().Trim();
+                CustCompany = dr["CustCompany"].ToString().Trim();
+                CustPhone = dr["CustPhone"].ToString().Trim();
+                CheckDate = (DateTime)dr["CheckDate"];
+            }
+            dr.Close();
+            DbObject.dbMain.Close();
+            if (InvcNo == "")
+            {
+                return "发票号码不能为空";
+            }
+            // This runs before the length check, so a non-numeric number gets the "must be digits"
+            // message whatever its length. Int64 parsing also accepts a leading sign and
+            // surrounding spaces, and values longer than Int64 allows fail here too.
+            if (!Int64.TryParse(InvcNo, out Val1))
+            {
+                return "发票号码必须是数字";
+            }
+            // Any length from 8 to 13 digits passes, even though the message names 8.
+            if (InvcNo.Length < 8 || InvcNo.Length > 13)
+            {
+                return "发票号码必须是8位数字";
+            }
+            if (InvcType == "")
+            {
+                return "发票类型不能为空";
+            }
+            if (CustIdNm == "")
+            {
+                return "客户名称不能为空";
+            }
+            if (CustIdentify == "")
+            {
+                return "客户纳税人识别号不能为空";
+            }
+            if (CustCompany == "")
+            {
+                return "客户单位地址不能为空";
+            }
+            if (CustPhone == "")
+            {
+                return "客户电话不能为空";
+            }
+            // 1900-01-01 is the "not set" value used when no row is found, so any date before
+            // 1900-01-02 counts as missing. Check date is tested before invoice date, so when both
+            // are unset the check-date message wins.
+            if (CheckDate < new DateTime(1900, 1, 2))
+            {
+                return "复核时间不能为空";
+            }
+            if (InvcDate < new DateTime(1900, 1, 2))
+            {
+                return "开票日期不能为空";
+            }
+
+            return "";
+        }
+        /// <summary>
+        /// Selects the item whose Col1 equals the text box text, comparing exactly,
+        /// case-sensitively and without trimming. When nothing matches, the selection is cleared,
+        /// which InvcNoCombo validation then reports as empty.
+        /// </summary>
+        private void MasterCombo_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // Despite its name, this stays true when no match is found.
+            bool IsFind = true;
+            foreach (MNmItem ColVal in wLZRMF9YGaM.Items)
+            {
+                if (ColVal.Col1 == pVrRMaW7jJ8.Text)
+                {
+                    wLZRMF9YGaM.SelectedItem = ColVal;
+                    IsFind = false;
+                    break;
+                }
+            }
+            if (IsFind)
+            {
+                wLZRMF9YGaM.SelectedIndex = -1;
+            }
+        }
+
+        /// <summary>
+        /// Copies the selected item's Col1 back into the text box, the reverse direction of
+        /// MasterCombo_SelectedIndexChanged. A null selection, for example after the index is set
+        /// to -1, leaves the text unchanged.
+        /// </summary>
+        private void PayerNmTxt_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // A selected item that is not an MNmItem makes the cast throw, and the exception is
+            // swallowed so the text stays as it was.
+            try
+            {
+                MNmItem meItem = (MNmItem)wLZRMF9YGaM.SelectedItem;
+                if (meItem == null)
+                {
+                    return;
+                }
+                pVrRMaW7jJ8.Text = meItem.Col1;
+            }
+            catch
+            {
+                return;
+            }
+        }
+    }
+}

@@ -1,0 +1,105 @@
+using System.Collections.Generic;
+using System.Web;
+using System.Drawing;
+
+namespace ValdaLor.Classes
+{
+    /// <summary>
+    /// Shared colours and fixed numbers for product groups, products and invoice types.
+    /// </summary>
+    public static class Constants
+    {
+        public static class SoftwareColors
+        {
+            /// <summary>
+            /// These are public static fields, not constants, so assigning one changes the colour
+            /// for every reader from then on.
+            /// </summary>
+            public static Color Red = Color.FromArgb(224, 64, 6);
+            public static Color Blue = Color.FromArgb(65, 105, 225);
+            public static Color Orange = Color.FromArgb(247, 147, 26);
+            public static Color Green = Color.FromArgb(52, 168, 83);
+            public static Color Purple = Color.FromArgb(200, 100, 255);
+            public static Color LightRed = Color.FromArgb(234, 67, 53);
+            public static Color LightBlue = Color.FromArgb(66, 192, 251);
+            public static Color LightOrange = Color.FromArgb(255, 165, 0);
+            public static Color LightGreen = Color.FromArgb(  0, 128,   0);
+            public static Color LightPurple = Color.FromArgb(224,  33, 138);
+        }
+
+        /// <summary>
+        /// Numbering starts at 1, so a default zero value matches no group.
+        /// </summary>
+        public enum SoftwareGroups
+        {
+            Accounting = 1,			// حسابداری
+            Salary     = 2,			// حقوق و دستمزد
+            Club       = 3,			// باشگاه
+            Charge     = 4,			// پرداخت
+            Exchange   = 5,			// صرافی
+            Guard      = 6,			// نگهبانی
+            AccountingSalary = 7,	// حسابداری و حقوق
+            Game       = 8,			// بازی
+            Tools      = 9,			// ابزار
+        }
+        /// <summary>
+        /// Leading zeros are only padding because C# has no octal literals, so 008 and 009 are the
+        /// decimals 8 and 9. The number, not the padding, is the enum value.
+        /// </summary>
+        public enum Softwares
+        {
+            Accounting  = 001,	// حسابداری
+            Transfer	= 002,	// ارسال و دریافت
+            Rollcall    = 003,	// تردد
+            Formula     = 004,	// فرمول
+            Salary      = 005,	// حقوق و دستمزد
+            Inventory   = 006,	// انبار
+            AccountingPlus = 007,// حسابداری پیشرفته
+            Order       = 008,  // سفارش محصول
+            Ers         = 009,  // قبض برق
+            SalaryPlus  = 010,	// حقوق و دستمزد پیشرفته
+            Check       = 011,	// چک
+            Loan        = 012,	// وام
+            Club        = 013,	// مدیریت باشگاه
+            Queue       = 014,	// صف انتظار
+            Charge      = 015,	// پرداخت
+            Factor      = 016,	// جدول فاکتور
+            GameClub    = 017,	// باشگاه بازی
+            Bourse      = 018,	// بورس
+            Finance     = 019,	// مالی
+            Coin        = 020,	// سکه
+            Guard       = 021,	// نگهبانی
+            Apartment   = 022,	// آپارتمان
+            Building    = 023,	// ساختمان
+            Academy     = 024,	// آموزشگاه
+            AS          = 025,  // سرور حسابداری
+            Fitness     = 026,	// ورزشگاه
+            Password    = 027,	// رمز عبور
+            Diskette    = 028,	// بایگانی داده ها
+            Shift       = 029,	// شیفت های کاری
+            Taxpayer    = 030,	// مودی مالیاتی
+            Asset       = 031,	// سند اموال
+        }
+        /// <summary>
+        /// Unlike the other enums, numbering starts at 0, so an unset default value reads as Buy.
+        /// </summary>
+        public enum FactorPatterns
+        {
+            Buy			= 0,		// خرید
+            Sell		= 01,		// فروش
+            SellBack	= 02,		// برگشت از فروش
+            BuyBack		= 03,		// برگشت از خرید
+            Entry		= 04,		// ورودی
+            Exit		= 05,		// خروجی
+            Transfer	= 06,		// حواله داخلی
+            Order		= 07,		// درخواست خرید
+            InBack		= 08,		// برگشت از خروجی
+            OutBack		= 09,		// برگشت از ورودی
+            InvRequest	= 10,		// درخواست انبار
+            Manufacture	= 11,		// تولید
+            Member		= 12,		// رزرو ثبت نام
+            Coach		= 13,		// تخصیص مربی
+            Asset		= 14,		// سند اموال
+        }
+    }
+}

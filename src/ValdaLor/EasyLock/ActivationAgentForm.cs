@@ -1,0 +1,6 @@
+namespace ValdaLor.EasyLock 
+{
+    public partial class ActivationAgentForm : ValdaLor.Forms.LocalForm 
+    {
+    }
+}

@@ -1,0 +1,233 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Threading;
+using System.Windows.Forms;
+using KrP97TqOQ4wqm3DR1lX;
+using Ygl0dgvIcbWMIV4FBHa7;
+
+namespace kFViQt1Pvnfq7uopkQq
+{
+    internal partial class oToPaB1lNGpEux4pKFa : ValdaLor.Forms.LocalForm
+    {
+        /// <summary>
+        /// Builds the wizard for one activation mode; localDB validates manual codes and the
+        /// connection is where SaveActivation writes the result.
+        /// </summary>
+        public oToPaB1lNGpEux4pKFa(ValdaLor.EasyLock.ActivationType activationType, S8rheC5AXCnYk60pYKD.Sprmiu5Lqy6Ndlpkj35 _localDB, System.Data.OleDb.OleDbConnection Connection)
+        {
+            InitializeComponent();
+            activationMode = activationType;
+            this.localDB = _localDB;
+            this.connection = Connection;
+            this.txtSystemId.Text = this.systemId;
+            SetFonts();
+
+
+            string body = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1926140698 + -1047873306) ^ 878285632) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.nrnppTyd2u + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~104558742 ^ -104567981);
+            string html = htmlHeader + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-967980411 ^ 968018784) + body + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1061529284 ^ 1061509196);
+            this.browserWelcome.DocumentText = html;
+
+            body = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(875061464 ^ 875077140);
+            html = htmlHeader + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2098359381 ^ -2098369103) + body + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-253919207 ^ -253919599);
+            this.browserInfo.DocumentText = html;
+            Text = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1307431465 ^ 1307368231) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.n76phxG2dX;
+            pageWelcome.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-209348555 + -1914442192) ^ -2123854047) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.nrnppTyd2u;
+            pageActivationType.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1057651064 ^ 1057714236) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.nrnppTyd2u;
+            pageRegister.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-200805825 ^ 200868996) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.nrnppTyd2u;
+            pageActivate.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(176979950 >> 5 ^ 5597883) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.nrnppTyd2u;
+            pageInfo.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-209348555 + -1914442192) ^ -2123854047) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.nrnppTyd2u;
+            pageManualActivation.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1444247061 << 5 ^ 1028666404) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.nrnppTyd2u;
+            pageCustomerLogin.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1613724798 ^ 1613657401) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.nrnppTyd2u;
+            pageExistingCustomer.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1150421054 ^ -1150484858) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.nrnppTyd2u;
+            // Re-assigns the mode already set above; the Load handler reads this field to pick the
+            // start page.
+            this.activationMode = activationType;
+        }
+        private ValdaLor.EasyLock.ActivationType activationMode;
+        private S8rheC5AXCnYk60pYKD.Sprmiu5Lqy6Ndlpkj35 localDB;
+        private System.Data.OleDb.OleDbConnection connection;
+        /// <summary>
+        /// Computed once per form instance; every service call and the website link send this same
+        /// value.
+        /// </summary>
+        private string systemId = S8rheC5AXCnYk60pYKD.Sprmiu5Lqy6Ndlpkj35.Ibc55RjngN();
+        /// <summary>
+        /// Holds the page indexes left by forward moves so Back can return along the path actually
+        /// taken.
+        /// </summary>
+        private System.Collections.Generic.Stack<int> pageHistory = new System.Collections.Generic.Stack<int>();
+        private string serialNumber = "";
+        private string agentCode = "";
+        private string osName = "";
+        private string htmlHeader = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1437605499 ^ -1437647506);
+        /// <summary>
+        /// In Extension mode an existing serial must be read from the database before the user can
+        /// do anything, so the form jumps straight to the activate page.
+        /// </summary>
+        private void ActivationWizard_Load(object sender, System.EventArgs e)
+        {
+            KrP97TqOQ4wqm3DR1lX.a3U1caq77dawKsiNk1y.oNeqNsvSrw();
+            switch (activationMode)
+            {
+                case ValdaLor.EasyLock.ActivationType.Activation:
+                    try
+                    {
+                        // If the OS name cannot be read, a fixed fallback is sent so registration
+                        // still goes ahead.
+                        this.osName = S8rheC5AXCnYk60pYKD.Sprmiu5Lqy6Ndlpkj35.suy5G0W5K6();
+                    }
+                    catch
+                    {
+                        this.osName = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1435525781 ^ -1435593673);
+                    }
+                    break;
+                case ValdaLor.EasyLock.ActivationType.Extension:
+                    try
+                    {
+                        ValdaLor.Code.Utils.OpenConnectionLocal();
+                        // Reads only the first row; an empty table makes the indexer throw, and
+                        // the catch below restarts the application.
+                        System.Data.OleDb.OleDbDataReader Reader = (new System.Data.OleDb.OleDbCommand(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2141036344 ^ 2140968540), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.yiWxuoihVO)).ExecuteReader();
+                        Reader.Read();
+                        serialNumber = Reader[QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1719753468 ^ -1719685966)].ToString().Trim();
+                        Reader.Close();
+                        H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.yiWxuoihVO.Close();
+                    }
+                    catch
+                    {
+                        ValdaLor.Code.Utils.RestartApp();
+                        this.DialogResult = DialogResult.Cancel;
+                        this.Close();
+                    }
+                    // Serials are exactly seven characters, the same length enforced on manual
+                    // entry and customer login; any other stored value is treated as unusable.
+                    if (serialNumber.Length != 7)
+                    {
+                        ValdaLor.Code.Utils.RestartApp();
+                        this.DialogResult = DialogResult.Cancel;
+                        this.Close();
+                        return;
+                    }
+                    y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.Y66hjHpTwJ(this.txtSerial, serialNumber);
+                    y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.MEqhMvBfnC(this.lblSerial, true);
+                    y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.MEqhMvBfnC(this.btnActivateOnline, false);
+                    y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.MEqhMvBfnC(this.lblActivateDescription, true);
+                    // Page 3 is the activate page; switching with events on runs UpdatePageState,
+                    // which clears history and hides Back.
+                    this.wizard.SwitchPage(3, true);
+                    break;
+            }
+        }
+        private void wizard_BeforeSwitchPages(object sender, ValdaLor.Controls.EasyWizard.BeforeSwitchPagesEventArgs e)
+        {
+        }
+        /// <summary>
+        /// Runs after every forward switch, so the old index is pushed only once the move has
+        /// happened.
+        /// </summary>
+        private void wizard_AfterSwitchPages(object sender, ValdaLor.Controls.EasyWizard.AfterSwitchPagesEventArgs e)
+        {
+            UpdatePageState(e.NewIndex);
+            pageHistory.Push(e.OldIndex);
+        }
+        private void lnkWebsite_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
+        {
+            try
+            {
+                System.Diagnostics.Process.Start(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-181260811 ^ -181197767));
+            }
+            catch
+            {
+            }
+        }
+        private void txtSystemId_Click(object sender, System.EventArgs e)
+        {
+            this.txtSystemId.SelectAll();
+        }
+        private void txtSerial_Click(object sender, System.EventArgs e)
+        {
+            this.txtSerial.SelectAll();
+        }
+        private void txtAgent_Click(object sender, System.EventArgs e)
+        {
+            this.txtAgent.SelectAll();
+        }
+        /// <summary>
+        /// An empty history makes Pop throw; the catch turns that into a no-op instead of a crash.
+        /// </summary>
+        private void wizard_BackClick(object sender, System.EventArgs e)
+        {
+            try
+            {
+                int oldPage = pageHistory.Pop();
+                this.wizard.SwitchPage(oldPage, false);
+                // Switches with events off so the history is not pushed again, which is why the
+                // page state is refreshed by hand here.
+                UpdatePageState(oldPage);
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+        private void lnkAgent_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
+        {
+            ValdaLor.EasyLock.ActivationAgentForm agentForm = new ValdaLor.EasyLock.ActivationAgentForm() { AgentCode = agentCode };
+            if (agentForm.ShowDialog() == DialogResult.OK)
+            {
+                agentCode = agentForm.AgentCode;
+                // An empty agent code from the dialog clears the agent display; any other value is
+                // shown in the info panel.
+                if (agentCode == "")
+                {
+                    this.lnkAgent.Text = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-351655097 ^ -351592127);
+                    this.lblAgent.Visible = false;
+                    this.txtAgent.Text = "";
+                    return;
+                }
+                this.lnkAgent.Text = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1884560593 ^ -1884624633);
+                this.lblAgent.Visible = true;
+                this.txtAgent.Text = agentCode;
+            }
+        }
+        private void btnNewRegistration_Click(object sender, System.EventArgs e)
+        {
+            this.wizard.SwitchPage(2, true);
+        }
+        private void btnExistingCustomer_Click(object sender, System.EventArgs e)
+        {
+            this.wizard.SwitchPage(7, true);
+        }
+        private void btnActivateOnline_Click(object sender, System.EventArgs e)
+        {
+            // Disabled until the worker thread finishes so a second request cannot start in
+            // parallel.
+            y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.K2Ihv9phhf(this.btnActivateOnline, false);
+            System.Threading.Thread th = new System.Threading.Thread(ActivateThread);
+            th.Start();
+        }
+        private void btnActivateByWebsite_Click(object sender, System.EventArgs e)
+        {
+            try
+            {
+                // The system id, serial and product value are packed into one encoded query
+                // parameter for the browser link.
+                string data = S8rheC5AXCnYk60pYKD.Sprmiu5Lqy6Ndlpkj35.QV15CeUhgK(systemId + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-181260811 ^ -181192729) + serialNumber + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1898077380)) ^ 1898137302) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.E3WpKiaCqO, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(812739800 ^ -1284414056 ^ -2097146394));
+                System.Diagnostics.Process.Start(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-777899477 ^ -777836493) + data);
+            }
+            catch
+            {
+            }
+            // The serial shown on the manual page is locked to the current one because the site's
+            // code is bound to it.
+            this.txtSerialNumber.ReadOnly = true;
+            this.txtSerialNumber.BackColor = System.Drawing.SystemColors.Info;
+            this.txtSerialNumber.Text = serialNumber;
+            this.wizard.SwitchPage(5, true);
+        }
+        private void btnCustomerAccount_Click(object sender, System.EventArgs e)
+        {
+            this.wizard.SwitchPage(6, true);
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System.Data.OleDb;
+
+namespace nQxoRHCkFmaqLRX4wHU
+{
+    partial class v8Qq4NCe7tnNqQqQugl:H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB
+    {
+        /// <summary>
+        /// One user's access level for one form, with the form name kept alongside the numeric form
+        /// id.
+        /// </summary>
+        private class FormAccessEntry
+        {
+            public int UserId;
+            public int FormId;
+            public int Access;
+            public string FormName;
+        }
+    }
+}
