@@ -6,7 +6,7 @@ using ValdaLor.Classes;
 using ValdaLor.Code;
 using ValdaLor.Controls;
 
-internal class LedgerQueries : DatabaseContext.DbHelper
+internal class LedgerQueries : TalveBex.Common.SqlHelper
 {
 	public static double DebitTotal;
 
@@ -273,7 +273,7 @@ internal class LedgerQueries : DatabaseContext.DbHelper
 		}
 		Utils.OpenConnection();
 		// The prefix is an int, so splicing it into the SQL text can only add digits and a sign.
-		OleDbDataReader oleDbDataReader = new OleDbCommand("select sum([Debtor" + text + "]) as Debtor,sum([Creditor" + text + "]) as Creditor from " + (text2 + "BookReckoningFoot") + "] Inner join " + text3 + "BookReckoningHead] On [" + text2 + "BookReckoningFoot].SerialHead = [" + text3 + "BookReckoningHead].Serial where [" + text2 + "BookReckoningFoot]." + text3 + "BookReckoningFoot].Prefix = " + prefix, DatabaseContext.DbHelper.H0A2Trkjhx).ExecuteReader();
+		OleDbDataReader oleDbDataReader = new OleDbCommand("select sum([Debtor" + text + "]) as Debtor,sum([Creditor" + text + "]) as Creditor from " + (text2 + "BookReckoningFoot") + "] Inner join " + text3 + "BookReckoningHead] On [" + text2 + "BookReckoningFoot].SerialHead = [" + text3 + "BookReckoningHead].Serial where [" + text2 + "BookReckoningFoot]." + text3 + "BookReckoningFoot].Prefix = " + prefix, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 		if (((global::System.Data.Common.DbDataReader)oleDbDataReader).HasRows)
 		{
 			((global::System.Data.Common.DbDataReader)oleDbDataReader).Read();
@@ -284,7 +284,7 @@ internal class LedgerQueries : DatabaseContext.DbHelper
 			CreditTotal = ((((global::System.Data.Common.DbDataReader)oleDbDataReader)["Creditor"].ToString() != "") ? double.Parse(((global::System.Data.Common.DbDataReader)oleDbDataReader)["Creditor"].ToString()) : 0.0);
 		}
 		((global::System.Data.Common.DbDataReader)oleDbDataReader).Close();
-		((global::System.Data.Common.DbConnection)DatabaseContext.DbHelper.H0A2Trkjhx).Close();
+		((global::System.Data.Common.DbConnection)TalveBex.Common.SqlHelper.Connection).Close();
 		// Returns true when the summed balance (debit minus credit) is below the amount, meaning
 		// "insufficient". For example, debits 500 and credits 200 give a balance of 300, so a
 		// request of 400 returns true. The name reads the other way, so callers must go by this
@@ -304,7 +304,7 @@ internal class LedgerQueries : DatabaseContext.DbHelper
 	{
 		Utils.OpenConnection();
 		double result = 0.0;
-		OleDbDataReader oleDbDataReader = new OleDbCommand("select Balance from BalanceItem where Prefix = " + prefix, DatabaseContext.DbHelper.H0A2Trkjhx).ExecuteReader();
+		OleDbDataReader oleDbDataReader = new OleDbCommand("select Balance from BalanceItem where Prefix = " + prefix, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 		if (((global::System.Data.Common.DbDataReader)oleDbDataReader).HasRows)
 		{
 			((global::System.Data.Common.DbDataReader)oleDbDataReader).Read();
@@ -314,7 +314,7 @@ internal class LedgerQueries : DatabaseContext.DbHelper
 			}
 		}
 		((global::System.Data.Common.DbDataReader)oleDbDataReader).Close();
-		((global::System.Data.Common.DbConnection)DatabaseContext.DbHelper.H0A2Trkjhx).Close();
+		((global::System.Data.Common.DbConnection)TalveBex.Common.SqlHelper.Connection).Close();
 		return result;
 	}
 
@@ -323,34 +323,34 @@ internal class LedgerQueries : DatabaseContext.DbHelper
 		// These deletes expect the connection to be open already, because this method never opens
 		// or closes it. The dated tables keep rows on or after the date. The summary tables are
 		// emptied completely.
-		OleDbCommand oleDbCommand = new OleDbCommand("delete from Mizan where [Date] < ?", DatabaseContext.DbHelper.H0A2Trkjhx);
+		OleDbCommand oleDbCommand = new OleDbCommand("delete from Mizan where [Date] < ?", TalveBex.Common.SqlHelper.Connection);
 		oleDbCommand.Parameters.AddWithValue("@x", date);
 		((global::System.Data.Common.DbCommand)oleDbCommand).ExecuteNonQuery();
-		((global::System.Data.Common.DbCommand)new OleDbCommand("delete from MizanDebtorCreditor", DatabaseContext.DbHelper.H0A2Trkjhx)).ExecuteNonQuery();
-		OleDbCommand oleDbCommand2 = new OleDbCommand("delete from BookReckoningFoot where [Date] < ?", DatabaseContext.DbHelper.H0A2Trkjhx);
+		((global::System.Data.Common.DbCommand)new OleDbCommand("delete from MizanDebtorCreditor", TalveBex.Common.SqlHelper.Connection)).ExecuteNonQuery();
+		OleDbCommand oleDbCommand2 = new OleDbCommand("delete from BookReckoningFoot where [Date] < ?", TalveBex.Common.SqlHelper.Connection);
 		oleDbCommand2.Parameters.AddWithValue("@x", date);
 		((global::System.Data.Common.DbCommand)oleDbCommand2).ExecuteNonQuery();
-		((global::System.Data.Common.DbCommand)new OleDbCommand("delete from LedgerItem", DatabaseContext.DbHelper.H0A2Trkjhx)).ExecuteNonQuery();
+		((global::System.Data.Common.DbCommand)new OleDbCommand("delete from LedgerItem", TalveBex.Common.SqlHelper.Connection)).ExecuteNonQuery();
 		// Bourse and Coin editions have no underscore-prefixed copy tables, so those deletes are
 		// skipped for them.
 		if (AppState.AppState.yhUEUtZl8E != Constants.Softwares.Bourse && AppState.AppState.yhUEUtZl8E != Constants.Softwares.Coin)
 		{
-			OleDbCommand oleDbCommand6 = new OleDbCommand("delete from [_Mizan] where [Date] < ?", DatabaseContext.DbHelper.H0A2Trkjhx);
+			OleDbCommand oleDbCommand6 = new OleDbCommand("delete from [_Mizan] where [Date] < ?", TalveBex.Common.SqlHelper.Connection);
 			oleDbCommand6.Parameters.AddWithValue("@x", date);
 			((global::System.Data.Common.DbCommand)oleDbCommand6).ExecuteNonQuery();
-			((global::System.Data.Common.DbCommand)new OleDbCommand("delete from [_MizanDebtorCreditor]", DatabaseContext.DbHelper.H0A2Trkjhx)).ExecuteNonQuery();
-			OleDbCommand oleDbCommand3 = new OleDbCommand("delete from [_BookReckoningFoot] where [Date] < ?", DatabaseContext.DbHelper.H0A2Trkjhx);
+			((global::System.Data.Common.DbCommand)new OleDbCommand("delete from [_MizanDebtorCreditor]", TalveBex.Common.SqlHelper.Connection)).ExecuteNonQuery();
+			OleDbCommand oleDbCommand3 = new OleDbCommand("delete from [_BookReckoningFoot] where [Date] < ?", TalveBex.Common.SqlHelper.Connection);
 			oleDbCommand3.Parameters.AddWithValue("@x", date);
 			((global::System.Data.Common.DbCommand)oleDbCommand3).ExecuteNonQuery();
-			((global::System.Data.Common.DbCommand)new OleDbCommand("delete from [_LedgerItem]", DatabaseContext.DbHelper.H0A2Trkjhx)).ExecuteNonQuery();
+			((global::System.Data.Common.DbCommand)new OleDbCommand("delete from [_LedgerItem]", TalveBex.Common.SqlHelper.Connection)).ExecuteNonQuery();
 		}
 		// WorkSheet and FinType rows are cleared only for the accounting-type editions.
 		if (AppState.AppState.yhUEUtZl8E == Constants.Softwares.Taxpayer || AppState.AppState.yhUEUtZl8E == Constants.Softwares.Accounting || AppState.AppState.yhUEUtZl8E == Constants.Softwares.AccountingPlus || AppState.AppState.yhUEUtZl8E == Constants.Softwares.AS)
 		{
-			OleDbCommand oleDbCommand4 = new OleDbCommand("delete from WorkSheet where [Date] < ?", DatabaseContext.DbHelper.H0A2Trkjhx);
+			OleDbCommand oleDbCommand4 = new OleDbCommand("delete from WorkSheet where [Date] < ?", TalveBex.Common.SqlHelper.Connection);
 			oleDbCommand4.Parameters.AddWithValue("@x", date);
 			((global::System.Data.Common.DbCommand)oleDbCommand4).ExecuteNonQuery();
-			OleDbCommand oleDbCommand5 = new OleDbCommand("delete from FinType where [Date] < ?", DatabaseContext.DbHelper.H0A2Trkjhx);
+			OleDbCommand oleDbCommand5 = new OleDbCommand("delete from FinType where [Date] < ?", TalveBex.Common.SqlHelper.Connection);
 			oleDbCommand5.Parameters.AddWithValue("@x", date);
 			((global::System.Data.Common.DbCommand)oleDbCommand5).ExecuteNonQuery();
 		}
@@ -359,7 +359,7 @@ internal class LedgerQueries : DatabaseContext.DbHelper
 	public static void UpdateDailyTotals(DateTime date)
 	{
 		List<AmountRecord> list = new List<AmountRecord>();
-		OleDbCommand oleDbCommand = new OleDbCommand("select Prefix,Balance from MizanBudget Where Date = ?", DatabaseContext.DbHelper.H0A2Trkjhx);
+		OleDbCommand oleDbCommand = new OleDbCommand("select Prefix,Balance from MizanBudget Where Date = ?", TalveBex.Common.SqlHelper.Connection);
 		oleDbCommand.Parameters.AddWithValue("@x", date);
 		OleDbDataReader oleDbDataReader = oleDbCommand.ExecuteReader();
 		while (((global::System.Data.Common.DbDataReader)oleDbDataReader).Read())
@@ -379,7 +379,7 @@ internal class LedgerQueries : DatabaseContext.DbHelper
 			// Each row is written back with its own balance for that prefix. The update has no
 			// date filter, so every MizanBudget row with that prefix gets this value, including
 			// rows on other dates.
-			OleDbCommand oleDbCommand2 = new OleDbCommand("update MizanBudget set Balance = ? where Prefix = ?", DatabaseContext.DbHelper.H0A2Trkjhx);
+			OleDbCommand oleDbCommand2 = new OleDbCommand("update MizanBudget set Balance = ? where Prefix = ?", TalveBex.Common.SqlHelper.Connection);
 			oleDbCommand2.Parameters.AddWithValue("@x", item2.Amount);
 			oleDbCommand2.Parameters.AddWithValue("@x", item2.RecordId);
 			((global::System.Data.Common.DbCommand)oleDbCommand2).ExecuteNonQuery();
@@ -402,7 +402,7 @@ internal class LedgerQueries : DatabaseContext.DbHelper
 		}
 		// OleDb binds parameters by position, so the name @x only marks the placeholder.
 		text += " where [Prefix] = @x";
-		OleDbCommand oleDbCommand = new OleDbCommand(text, DatabaseContext.DbHelper.H0A2Trkjhx);
+		OleDbCommand oleDbCommand = new OleDbCommand(text, TalveBex.Common.SqlHelper.Connection);
 		oleDbCommand.Parameters.AddWithValue("@x", prefix);
 		OleDbDataReader oleDbDataReader = oleDbCommand.ExecuteReader();
 		if (((global::System.Data.Common.DbDataReader)oleDbDataReader).HasRows)
@@ -429,7 +429,7 @@ internal class LedgerQueries : DatabaseContext.DbHelper
 		string text = sMSSection.Text;
 		string text2 = "";
 		Utils.OpenConnection();
-		OleDbDataReader oleDbDataReader = new OleDbCommand("SELECT Customer.MobileNo,Customer.TelNo1,Customer.TelNo2,ProLedgerItem.Serial,ProLedgerItem.Date,ProLedgerItem.Num1,ProLedgerItem.Num2,ProLedgerItem.Bon,ProLedgerItem.Price,ProLedgerItem.ChequeNo,ProLedgerItem.BankName FROM [ProLedgerItem]Inner Join Customer ON ProLedgerItem.CodeCustomer = Customer.Serial where [No] = " + number, DatabaseContext.DbHelper.H0A2Trkjhx).ExecuteReader();
+		OleDbDataReader oleDbDataReader = new OleDbCommand("SELECT Customer.MobileNo,Customer.TelNo1,Customer.TelNo2,ProLedgerItem.Serial,ProLedgerItem.Date,ProLedgerItem.Num1,ProLedgerItem.Num2,ProLedgerItem.Bon,ProLedgerItem.Price,ProLedgerItem.ChequeNo,ProLedgerItem.BankName FROM [ProLedgerItem]Inner Join Customer ON ProLedgerItem.CodeCustomer = Customer.Serial where [No] = " + number, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 		string result;
 		if (((global::System.Data.Common.DbDataReader)oleDbDataReader).Read())
 		{
@@ -457,7 +457,7 @@ internal class LedgerQueries : DatabaseContext.DbHelper
 			}
 		}
 		((global::System.Data.Common.DbDataReader)oleDbDataReader).Close();
-		((global::System.Data.Common.DbConnection)DatabaseContext.DbHelper.H0A2Trkjhx).Close();
+		((global::System.Data.Common.DbConnection)TalveBex.Common.SqlHelper.Connection).Close();
 		result = "";
 		// The message is sent even when no ledger row matched. In that case the recipient stays
 		// empty and the template text goes out unchanged.

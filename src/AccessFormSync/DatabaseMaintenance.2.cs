@@ -12,7 +12,6 @@ using System.Net.NetworkInformation;
 
 using ValdaLor.Classes;
 using System.Management;
-using EasyDateTime;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 using Sadad.PcPos.Core;
@@ -22,7 +21,7 @@ using Session.State;
 
 namespace AccessFormSync
 {
-    internal partial class DatabaseMaintenance : AppHelpers.DatabaseHelper
+    internal partial class DatabaseMaintenance : TalveBex.Common.SqlHelper
     {
 
        private static void BuildAndCopyReports()

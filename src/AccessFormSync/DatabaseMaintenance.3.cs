@@ -2,7 +2,7 @@ using System;
 
 namespace AccessFormSync
 {
-    partial class DatabaseMaintenance : AppHelpers.DatabaseHelper
+    partial class DatabaseMaintenance : TalveBex.Common.SqlHelper
     {
         /// <summary>
         /// Maps a screen or function name to its entry position in the user's access rights by way

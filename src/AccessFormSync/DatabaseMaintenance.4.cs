@@ -1,12 +1,11 @@
 using System;
 using System.Windows.Forms;
 using ValdaLor.Classes;
-using EasyDateTime;
 using System.Data.SqlClient;
 
 namespace AccessFormSync
 {
-    internal partial class DatabaseMaintenance : AppHelpers.DatabaseHelper
+    internal partial class DatabaseMaintenance : TalveBex.Common.SqlHelper
     {
         private static int FindUserAccessIndex(string a)
         {
@@ -32,7 +31,7 @@ namespace AccessFormSync
                 // exception is discarded, so the table keeps only the rows inserted before it.
                 foreach (string str in strArray)
                 {
-                    ExecuteQuery(str);
+                    ExecuteNonQuery(str);
                 }
             }
             catch (Exception)
@@ -60,23 +59,23 @@ namespace AccessFormSync
                 // display order 1 to 17 within the single Main area.
                 RunCommand(AppHelpers.DatabaseHelper.CommandCode.DeleteFormCards, "ctrVoucherList", true);
                 ValdaLor.Code.Utils.OpenConnection();
-                ExecuteQuery("Insert Into CardTable Values('ctrVoucherList','Main','Gray','Show',1,'صرف مستخدم','',1,1,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrVoucherList','Main','Blue','Show',2,'صرف مندوب','',1,1,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrVoucherList','Main','Yellow','Show',3,'صرف عميل','',1,1,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrVoucherList','Main','Orange','Show',4,'قبض مستخدم','',1,1,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrVoucherList','Main','Violet','Show',5,'قبض مندوب','',1,1,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrVoucherList','Main','Pink','Show',6,'قبض عميل','',1,1,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrVoucherList','Main','Green','Show',7,'مبيعات','',1,1,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrVoucherList','Main','Cyan','Show',8,'حركات خزينة مستخدم','',1,1,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrVoucherList','Main','CornflowerBlue','Show',9,'حركات خزينة وردية مستخدم','',1,1,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrVoucherList','Main','MediumSeaGreen','Show',10,'حركات رصيد صندوق الفرع','',1,1,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrVoucherList','Main','NavajoWhite','Show',11,'كشف حساب مستخدم','',1,1,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrVoucherList','Main','OrangeRed','Show',12,'كشف حساب مندوب','',1,1,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrVoucherList','Main','MediumSpringGreen','Show',13,'كشف حساب عميل','',1,1,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrVoucherList','Main','khaki','Show',14,'عرض طلبات الشراء','',1,1,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrVoucherList','Main','DodgerBlue','Show',15,'عرض طلبات البيع','',1,1,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrVoucherList','Main','LightGoldenrodYellow','Show',16,'عرض أسعارطلبات الشراء','',1,1,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrVoucherList','Main','PowderBlue','Show',17,'عرض أسعار طلبات المبيعات','',1,1,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrVoucherList','Main','Gray','Show',1,'صرف مستخدم','',1,1,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrVoucherList','Main','Blue','Show',2,'صرف مندوب','',1,1,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrVoucherList','Main','Yellow','Show',3,'صرف عميل','',1,1,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrVoucherList','Main','Orange','Show',4,'قبض مستخدم','',1,1,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrVoucherList','Main','Violet','Show',5,'قبض مندوب','',1,1,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrVoucherList','Main','Pink','Show',6,'قبض عميل','',1,1,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrVoucherList','Main','Green','Show',7,'مبيعات','',1,1,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrVoucherList','Main','Cyan','Show',8,'حركات خزينة مستخدم','',1,1,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrVoucherList','Main','CornflowerBlue','Show',9,'حركات خزينة وردية مستخدم','',1,1,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrVoucherList','Main','MediumSeaGreen','Show',10,'حركات رصيد صندوق الفرع','',1,1,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrVoucherList','Main','NavajoWhite','Show',11,'كشف حساب مستخدم','',1,1,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrVoucherList','Main','OrangeRed','Show',12,'كشف حساب مندوب','',1,1,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrVoucherList','Main','MediumSpringGreen','Show',13,'كشف حساب عميل','',1,1,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrVoucherList','Main','khaki','Show',14,'عرض طلبات الشراء','',1,1,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrVoucherList','Main','DodgerBlue','Show',15,'عرض طلبات البيع','',1,1,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrVoucherList','Main','LightGoldenrodYellow','Show',16,'عرض أسعارطلبات الشراء','',1,1,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrVoucherList','Main','PowderBlue','Show',17,'عرض أسعار طلبات المبيعات','',1,1,1)");
                 // Sits inside the try after the last insert. It only runs when every insert
                 // succeeded, and a failure in it is discarded as well.
                 RefreshCards();
@@ -100,7 +99,7 @@ namespace AccessFormSync
                 // The rename is not limited to one form. It changes every row in CardTable whose
                 // label exactly equals the old text. Rows that already carry the new label do not
                 // match, so running it again changes nothing.
-                ExecuteQuery("Update CardTable Set ButtonName = N'دفتر أستاذ ويومية الصنف' Where ButtonName = N'دفتر أستاذ الصنف'");
+                ExecuteNonQuery("Update CardTable Set ButtonName = N'دفتر أستاذ ويومية الصنف' Where ButtonName = N'دفتر أستاذ الصنف'");
             }
             catch (Exception)
             {
@@ -119,12 +118,12 @@ namespace AccessFormSync
                 ValdaLor.Code.Utils.OpenConnection();
                 // Right and Left hold the same three actions in the same colours and order: view,
                 // execute and review, one set for each direction.
-                ExecuteQuery("Insert Into CardTable Values('ctrDeferred','Right','Orange','Show',1,'عرض مستحقات مؤجلة الصرف','',1,1,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrDeferred','Right','Magenta','Show',2,'تنفيذ مؤجلة الصرف','',1,1,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrDeferred','Right','Purple','Show',3,'مراجعة مؤجلة الصرف','',1,1,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrDeferred','Left','Orange','Show',1,'عرض مستحقات مؤجلة القبض','',1,1,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrDeferred','Left','Magenta','Show',2,'تنفيذ مؤجلة القبض','',1,1,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrDeferred','Left','Purple','Show',3,'مراجعة مؤجلة القبض','',1,1,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrDeferred','Right','Orange','Show',1,'عرض مستحقات مؤجلة الصرف','',1,1,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrDeferred','Right','Magenta','Show',2,'تنفيذ مؤجلة الصرف','',1,1,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrDeferred','Right','Purple','Show',3,'مراجعة مؤجلة الصرف','',1,1,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrDeferred','Left','Orange','Show',1,'عرض مستحقات مؤجلة القبض','',1,1,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrDeferred','Left','Magenta','Show',2,'تنفيذ مؤجلة القبض','',1,1,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrDeferred','Left','Purple','Show',3,'مراجعة مؤجلة القبض','',1,1,1)");
             }
             catch (Exception)
             {
@@ -143,14 +142,14 @@ namespace AccessFormSync
                 ValdaLor.Code.Utils.OpenConnection();
                 // Unlike the other forms, the ninth value here climbs with the order, from 1 to 2
                 // on Left, 3 to 4 on Right, and 1 to 4 on Second.
-                ExecuteQuery("Insert Into CardTable Values('ctrAgentDrivers','Left','Blue','Show',1,'الفئات','',1,1,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrAgentDrivers','Left','Green','Show',2,'السائقين','',1,2,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrAgentDrivers','Right','Blue','Show',1,'متابعة المبيعات المندوبين','',1,3,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrAgentDrivers','Right','Green','Show',2,'متابعة مبيعات السائقين','',1,4,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrAgentDrivers','Second','Blue','Show',1,'التقادم المندوب','',1,1,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrAgentDrivers','Second','Green','Show',2,'التقادم السائق','',1,2,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrAgentDrivers','Second','Orange','Show',3,'تقادم المبيعات','',1,3,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrAgentDrivers','Second','Purple','Show',4,'تقادم مبيعات السائقون','',1,4,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrAgentDrivers','Left','Blue','Show',1,'الفئات','',1,1,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrAgentDrivers','Left','Green','Show',2,'السائقين','',1,2,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrAgentDrivers','Right','Blue','Show',1,'متابعة المبيعات المندوبين','',1,3,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrAgentDrivers','Right','Green','Show',2,'متابعة مبيعات السائقين','',1,4,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrAgentDrivers','Second','Blue','Show',1,'التقادم المندوب','',1,1,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrAgentDrivers','Second','Green','Show',2,'التقادم السائق','',1,2,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrAgentDrivers','Second','Orange','Show',3,'تقادم المبيعات','',1,3,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrAgentDrivers','Second','Purple','Show',4,'تقادم مبيعات السائقون','',1,4,1)");
             }
             catch (Exception)
             {
@@ -169,17 +168,17 @@ namespace AccessFormSync
                 ValdaLor.Code.Utils.OpenConnection();
                 // On Left, the ninth value follows the order, 1 to 4. Center and Right keep it at
                 // 1.
-                ExecuteQuery("Insert Into CardTable Values('ctrCardName','Left','Orange','Show',1,'الدولار','',1,1,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrCardName','Left','Purple','Show',2,'اليورو','',1,2,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrCardName','Left','YellowGreen','Show',3,'اليورو','',1,3,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrCardName','Left','LightSalmon','Show',4,'مؤجلات 30 يوم','',1,4,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrCardName','Left','Orange','Show',1,'الدولار','',1,1,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrCardName','Left','Purple','Show',2,'اليورو','',1,2,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrCardName','Left','YellowGreen','Show',3,'اليورو','',1,3,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrCardName','Left','LightSalmon','Show',4,'مؤجلات 30 يوم','',1,4,1)");
                 // Center reuses the Left colours in the same order, so cards in matching positions
                 // across the two areas share a colour.
-                ExecuteQuery("Insert Into CardTable Values('ctrCardName','Center','Orange','Show',1,'رصيد العملاء المدين','',1,1,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrCardName','Center','Purple','Show',2,'رصيد حسابات العملاء النقدية','',1,1,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrCardName','Center','YellowGreen','Show',3,'رصيد حسابات العميل الآجلة','',1,1,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrCardName','Center','LightSalmon','Show',4,'رصيد المديونيات النقدية','',1,1,1)");
-                ExecuteQuery("Insert Into CardTable Values('ctrCardName','Right','Gold','Show',1,'المبيعات النقدية','',1,1,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrCardName','Center','Orange','Show',1,'رصيد العملاء المدين','',1,1,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrCardName','Center','Purple','Show',2,'رصيد حسابات العملاء النقدية','',1,1,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrCardName','Center','YellowGreen','Show',3,'رصيد حسابات العميل الآجلة','',1,1,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrCardName','Center','LightSalmon','Show',4,'رصيد المديونيات النقدية','',1,1,1)");
+                ExecuteNonQuery("Insert Into CardTable Values('ctrCardName','Right','Gold','Show',1,'المبيعات النقدية','',1,1,1)");
             }
             catch (Exception)
             {

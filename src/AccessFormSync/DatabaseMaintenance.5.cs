@@ -12,11 +12,11 @@ using anLC3mwlCsw0gLeI2GC;
 
 namespace AccessFormSync
 {
-    partial class DatabaseMaintenance:DatabaseHelper
+    partial class DatabaseMaintenance:TalveBex.Common.SqlHelper
     {
         static private void SeedFirstBatch()
         {
-            OleDbCommand dd = new OleDbCommand("select count(*)+1 from rHUBwcpdDi", CrDYQ3wiD4);
+            OleDbCommand dd = new OleDbCommand("select count(*)+1 from rHUBwcpdDi", Connection);
             int ttt = 1;
             try
             {
@@ -24,11 +24,11 @@ namespace AccessFormSync
             }
             catch { }
             string s = "insert into rHUBwcpdDi([RHCSR],[qunRHNR],[qRHFWFdLXMgdiSUN],[PJRHAZSHu],[bianhao],[JRHSYCSfSNeiKLRHHm],[ltSRHqredfXfrRPWI],[NRHpW52CR0Ip],[XRHyUO],[WRHNRHLYYCR],sRHfUaiNFeecJsfED,XcRHUicfGwmVzjeB)values({0},'{1}',{2},when '{3}',{4},{5},{6},'{7}','{8}','{9}',0,'{10}')";
-            UI8Y4P3eEe(string.Format(s, ttt++, "售后送回拆修", 1, false, "售后送回", false, true));
-            UI8Y4P3eEe(string.Format(s, ttt++, "客户维修", 1, false, "客户维修", false, true));
-            UI8Y4P3eEe(string.Format(s, ttt++, "半成品翻新", 1, false, "半成品翻新", false, true));
-            UI8Y4P3eEe(string.Format(s, ttt++, "半成品采购维修", 1, false, "半成品采购", false, true));
-            UI8Y4P3eEe(string.Format(s, ttt++, "客户送洗", 1, false, "客户送洗", false, true));
+            ExecuteNonQuery(string.Format(s, ttt++, "售后送回拆修", 1, false, "售后送回", false, true));
+            ExecuteNonQuery(string.Format(s, ttt++, "客户维修", 1, false, "客户维修", false, true));
+            ExecuteNonQuery(string.Format(s, ttt++, "半成品翻新", 1, false, "半成品翻新", false, true));
+            ExecuteNonQuery(string.Format(s, ttt++, "半成品采购维修", 1, false, "半成品采购", false, true));
+            ExecuteNonQuery(string.Format(s, ttt++, "客户送洗", 1, false, "客户送洗", false, true));
         }
         static private void RunFirstSetup()
         {
@@ -36,10 +36,10 @@ namespace AccessFormSync
             {
                 YvVYh4aNvh(CommandCode.AlterTable, @"If Not Exists (Select * From sys.columns Where object_id = OBJECT_ID(N'[RHmYOyrTamtOreKZeU]') and Name = 'RHyWpdatajUlCBRHm')	ALTER TABLE jhNqaqIe ADD RHyWpdatajUlCBRHm nvarchar(50) NULL", true);
                 ValdaLor.Code.Utils.OpenConnection();
-                UI8Y4P3eEe("update yBrZxCzJqebitNPftQ set ziduan1 = replace(ziduan1, 'jhNqaqIe', 'jhNqaqIeR')");
-                UI8Y4P3eEe("EXEC sp_rename 'jhNqaqIe', 'jhNqaqIeR'");
-                UI8Y4P3eEe("EXEC sp_rename 'WpNqRoiPMci', 'jhNqaqIe'");
-                UI8Y4P3eEe(@"Update fn Set 
+                ExecuteNonQuery("update yBrZxCzJqebitNPftQ set ziduan1 = replace(ziduan1, 'jhNqaqIe', 'jhNqaqIeR')");
+                ExecuteNonQuery("EXEC sp_rename 'jhNqaqIe', 'jhNqaqIeR'");
+                ExecuteNonQuery("EXEC sp_rename 'WpNqRoiPMci', 'jhNqaqIe'");
+                ExecuteNonQuery(@"Update fn Set 
  [RHbLIBjTuNSHFytRBkw]=fnR.[jLhuwLRxQwNiRtBOACr], [peYLnSsICDRHRHISsBR]=fnR.[lYuRHbzvSTRHFNRHZemD], [HkqpENIlQyTkhspRHS]=fnR.[LdTH4hf0RjKTukUomrRm], [CbXJQbNmGVfbRHCcPOv]=fnR.[ZKDVafejrzRHdqZIK4], [hmiqfjEeSRHOtkhvdVw]=fnR.[dmfGRHkixZndeKOtTj], [HwqmCRfneQXRHOVGG]=fnR.[gueKezRHU4GHzbYF], 
  [zFIVeRHiopuRjnLOC]=fnR.[yRHebvRHcVSOKdUfBPFXq], [bbQEb0CVsrRHJoGbg]=fnR.[F9RHYqcRHSTGkgRHBFVj], [RHhRHzNMcP4tsRHFhdHeZ]=fnR.[Rnl9islCTO1RHHsRHP4h], [RHSKuqfWuY72RHnVICt]=fnR.[RHLVuzFWEPvJ3QcRHLLOJ], [fkLFKdTaiRHybGBzV]=fnR.[LCRHOUEhUPwPwBOuhcdb], [IYnwRHfOCOChaRHRoPtpR]=fnR.[aR7jFRHRbBQUROPuMxNpyR], 
  [MFRHE9hCnYuroARHAYk]=fnR.[RHJniFVnXZaqzand1IWLT], [eRHYnrkOCE0QJSIcsOaR]=fnR.[FOo9RHwlmajzRHD4w2ccgm], [RHkRHrQ7qh6wpOQ4aJdxD]=fnR.[TBjfsoLizuGRHOwzmYCp], [TVRHYq57mOPViRHnvKio]=fnR.[Xd51XRHCCVCkTUqHCpAzQ], [Hx7iZKFvSzNGRHV4Qkh]=fnR.[RHaYRHabNXssFUIGfBP4], [pxXpLcMwRHfLLRHkrJQeC]=fnR.[FIJHUtsRHpniFsVUBGvKcuR], 
@@ -49,7 +49,7 @@ namespace AccessFormSync
 [XcNNSmhwCqBhftBjjZsBPnEePaAN]=fnR.[FmPXXtE4TXnDJotlbRHBzi4Xk], [wmzMhKBBSSNnHMCGmGPymbOBD1BOOBB]=fnR.[RHCxQDhtWqwlMvzRHQeBRHPSPj], 
 [wuqHkGYnmXDeqMoNohMuFCqPRHZN]=fnR.[ltbMuUBsIeRHNajNTFpoRHWXUC],[NyFMtwaNfzMwcwNRHNqqKMUaeAxQZ]=fnR.[VlOxCvqyRHwZKsKNmcSoFRHkJUPkT]
 from CPtUPFytAArHuIGh fn inner join AyzUZ4PnCQRHW2TwwR fnR on fn.OlWXchGvzFajsz = fnR.OlWXchGvzFajsz");
-                UI8Y4P3eEe(@"IF EXISTS(select * from sysobjects where name = 'QadnYylRHR')DROP TABLE QadnYylRHRI");
+                ExecuteNonQuery(@"IF EXISTS(select * from sysobjects where name = 'QadnYylRHR')DROP TABLE QadnYylRHRI");
                 SeedSecondBatch();
             }
             catch (Exception ex)
@@ -58,19 +58,19 @@ from CPtUPFytAArHuIGh fn inner join AyzUZ4PnCQRHW2TwwR fnR on fn.OlWXchGvzFajsz 
             }
             finally
             {
-                CrDYQ3wiD4.Close();
+                Connection.Close();
             }
         }
         static private void SeedSecondBatch()
         {
-            OleDbCommand dd = new OleDbCommand("select count(*)+1 from jhNqaqIe", CrDYQ3wiD4);
+            OleDbCommand dd = new OleDbCommand("select count(*)+1 from jhNqaqIe", Connection);
             int ttt = 1;
             try
             {
                 ttt = (int)dd.ExecuteScalar() + 1;
             }
             catch { }
-            UI8Y4P3eEe(string.Format("insert into jhNqaqIe([BHYHQbHNUcbNYbm],[的fun],[qxQTFlBYickQIHzEWEFhT],[IvPi7R],[bianhao],[statis],[weRHiomaRHOKRH],[RHyWpdatajUlCBRHm])values({0},'{1}',{2},when '{3}',{4},{5},{6},'{7}')", ttt++, "客户维修", 1, true, "客户维修", true, true));
+            ExecuteNonQuery(string.Format("insert into jhNqaqIe([BHYHQbHNUcbNYbm],[的fun],[qxQTFlBYickQIHzEWEFhT],[IvPi7R],[bianhao],[statis],[weRHiomaRHOKRH],[RHyWpdatajUlCBRHm])values({0},'{1}',{2},when '{3}',{4},{5},{6},'{7}')", ttt++, "客户维修", 1, true, "客户维修", true, true));
         }
         static private void RunSecondSetup()
         {
@@ -78,9 +78,9 @@ from CPtUPFytAArHuIGh fn inner join AyzUZ4PnCQRHW2TwwR fnR on fn.OlWXchGvzFajsz 
             {
                 YvVYh4aNvh(CommandCode.AlterTable, "If Not Exists (Select * From sys.columns Where object_id = OBJECT_ID(N'RopqdCKastFqdsxhD') and Name = 'LpNKhopRNmBZRigMhOztIB')	ALTER TABLE Nntlcfe ADD LpNKhopRNmBZRigMhOztIB nvarchar(50) NULL", true);
                 ValdaLor.Code.Utils.OpenConnection();
-                UI8Y4P3eEe("update lOeTCnsvvKoyEVApmAFzj set DLWVfjuyCkbpE = replace(DLWVfjuyCkbpE, 'Nntlcfe', 'NntlcfeR')");
-                UI8Y4P3eEe("EXEC sp_rename 'Nntlcfe', 'NntlcfeR'");
-                UI8Y4P3eEe("EXEC sp_rename 'sbSr7YsPG', 'Nntlcfe'");
+                ExecuteNonQuery("update lOeTCnsvvKoyEVApmAFzj set DLWVfjuyCkbpE = replace(DLWVfjuyCkbpE, 'Nntlcfe', 'NntlcfeR')");
+                ExecuteNonQuery("EXEC sp_rename 'Nntlcfe', 'NntlcfeR'");
+                ExecuteNonQuery("EXEC sp_rename 'sbSr7YsPG', 'Nntlcfe'");
                 SeedThirdBatch();
             }
             catch (Exception ex)
@@ -88,12 +88,12 @@ from CPtUPFytAArHuIGh fn inner join AyzUZ4PnCQRHW2TwwR fnR on fn.OlWXchGvzFajsz 
             }
             finally
             {
-                CrDYQ3wiD4.Close();
+                Connection.Close();
             }
         }
         static private void SeedThirdBatch()
         {
-            OleDbCommand dd = new OleDbCommand("select count(*)+1 from Nntlcfe", CrDYQ3wiD4);
+            OleDbCommand dd = new OleDbCommand("select count(*)+1 from Nntlcfe", Connection);
             int ttt = 1;
             try
             {
@@ -101,22 +101,22 @@ from CPtUPFytAArHuIGh fn inner join AyzUZ4PnCQRHW2TwwR fnR on fn.OlWXchGvzFajsz 
             }
             catch { }
             string s = "insert into Nntlcfe(QYsVwDCJA,ZHNrwWYYzRVzUMgj,AAFldLJELpoKBxsGpRRwDPE,GeTDVP2ku6nqN,Ds1ejFLTk1,bcPmWaCKQQN3,sl7ILNFn31KQV,JOs908BDQBhZNN9,uBsqnmBEUKF6F,aptXT9Ulh8iQ,A62oXUvZpYNgjQ,ADK6q1ybCgtFBB9,ezjvvItk1Xb7jw2w)values({0},'{1}',{2},when '{3}',{4},{5},{6},'{7}','{8}','{9}',0,'{10}')";
-            UI8Y4P3eEe(string.Format(s, ttt++, "维修单发送工厂", "发送"));
-            UI8Y4P3eEe(string.Format(s, ttt++, "半成品维修", "退机"));
-            UI8Y4P3eEe(string.Format(s, ttt++, "内边框维修", "退机"));
-            UI8Y4P3eEe(string.Format(s, ttt++, "半成品拆机", "退机"));
-            UI8Y4P3eEe(string.Format(s, ttt++, "返修品退机", "未修完退机"));
-            UI8Y4P3eEe(string.Format(s, ttt++, "B级机退机", "退机"));
-            UI8Y4P3eEe(string.Format(s, ttt++, "厂商拆机", "拆机"));
-            UI8Y4P3eEe(string.Format(s, ttt++, "半成品上机型代码", "半成品机型"));
-            UI8Y4P3eEe(string.Format(s, ttt++, "拆机维修发送工厂", "发送"));
-            UI8Y4P3eEe(string.Format(s, ttt++, "拆机维修退机", "退机"));
-            UI8Y4P3eEe(string.Format(s, ttt++, "返修退机-未修好", "返修退机-未修好"));
-            UI8Y4P3eEe(string.Format(s, ttt++, "维修确认", "确认"));
-            UI8Y4P3eEe(string.Format(s, ttt++, "售后拆修发送工厂", "发送"));
-            UI8Y4P3eEe(string.Format(s, ttt++, "返修退机-厂商才会添加", "退机"));
-            UI8Y4P3eEe(string.Format(s, ttt++, "维修确认-售后送回拆修才会添加", "确认"));
-            UI8Y4P3eEe(string.Format(s, ttt++, "客户确认-售后送回添加", "客户确认"));
+            ExecuteNonQuery(string.Format(s, ttt++, "维修单发送工厂", "发送"));
+            ExecuteNonQuery(string.Format(s, ttt++, "半成品维修", "退机"));
+            ExecuteNonQuery(string.Format(s, ttt++, "内边框维修", "退机"));
+            ExecuteNonQuery(string.Format(s, ttt++, "半成品拆机", "退机"));
+            ExecuteNonQuery(string.Format(s, ttt++, "返修品退机", "未修完退机"));
+            ExecuteNonQuery(string.Format(s, ttt++, "B级机退机", "退机"));
+            ExecuteNonQuery(string.Format(s, ttt++, "厂商拆机", "拆机"));
+            ExecuteNonQuery(string.Format(s, ttt++, "半成品上机型代码", "半成品机型"));
+            ExecuteNonQuery(string.Format(s, ttt++, "拆机维修发送工厂", "发送"));
+            ExecuteNonQuery(string.Format(s, ttt++, "拆机维修退机", "退机"));
+            ExecuteNonQuery(string.Format(s, ttt++, "返修退机-未修好", "返修退机-未修好"));
+            ExecuteNonQuery(string.Format(s, ttt++, "维修确认", "确认"));
+            ExecuteNonQuery(string.Format(s, ttt++, "售后拆修发送工厂", "发送"));
+            ExecuteNonQuery(string.Format(s, ttt++, "返修退机-厂商才会添加", "退机"));
+            ExecuteNonQuery(string.Format(s, ttt++, "维修确认-售后送回拆修才会添加", "确认"));
+            ExecuteNonQuery(string.Format(s, ttt++, "客户确认-售后送回添加", "客户确认"));
         }
         static private void RunThirdSetup()
         {
@@ -124,15 +124,15 @@ from CPtUPFytAArHuIGh fn inner join AyzUZ4PnCQRHW2TwwR fnR on fn.OlWXchGvzFajsz 
             {
                 YvVYh4aNvh(CommandCode.AlterTable, "IF NOT EXISTS(select * from syscolumns where id=object_id('dAYZTmGSJp') and name='ADo3ISM90')ALTER TABLE dAYZTmGSJp ADD ADo3ISM90 decimal(18,2) default 0", true);
                 ValdaLor.Code.Utils.OpenConnection();
-                UI8Y4P3eEe("IF EXISTS(select * from sysobjects where name = 'ZUBNCeh5p')DROP TABLE ZUBNCeh5pI");
-                UI8Y4P3eEe("IF EXISTS(select * from sysobjects where name = 'elHOz6xS6')DROP TABLE elHOz6xS6");
+                ExecuteNonQuery("IF EXISTS(select * from sysobjects where name = 'ZUBNCeh5p')DROP TABLE ZUBNCeh5pI");
+                ExecuteNonQuery("IF EXISTS(select * from sysobjects where name = 'elHOz6xS6')DROP TABLE elHOz6xS6");
             }
             catch (Exception ex)
             {
             }
             finally
             {
-                CrDYQ3wiD4.Close();
+                Connection.Close();
             }
         }
 
@@ -153,7 +153,7 @@ from CPtUPFytAArHuIGh fn inner join AyzUZ4PnCQRHW2TwwR fnR on fn.OlWXchGvzFajsz 
                 w = " where subID = " + id;
             List<SubscriptionItem> lst = new List<SubscriptionItem>();
             Utils.OpenConnection();
-            OleDbDataReader mser = new OleDbCommand("select * from ZvENTpJcSP" + w, CrDYQ3wiD4).ExecuteReader();
+            OleDbDataReader mser = new OleDbCommand("select * from ZvENTpJcSP" + w, Connection).ExecuteReader();
             while (mser.Read())
             {
                 String s = "";
@@ -172,7 +172,7 @@ from CPtUPFytAArHuIGh fn inner join AyzUZ4PnCQRHW2TwwR fnR on fn.OlWXchGvzFajsz 
                 lst.Add(Y);
             }
             mser.Close();
-            CrDYQ3wiD4.Close();
+            Connection.Close();
             return lst;
         }
 
@@ -190,7 +190,7 @@ from CPtUPFytAArHuIGh fn inner join AyzUZ4PnCQRHW2TwwR fnR on fn.OlWXchGvzFajsz 
         {
             List<SubscriptionItem> lst = new List<SubscriptionItem>();
             Utils.OpenConnection();
-            OleDbDataReader mser = new OleDbCommand("select * from Nntlcfe", CrDYQ3wiD4).ExecuteReader();
+            OleDbDataReader mser = new OleDbCommand("select * from Nntlcfe", Connection).ExecuteReader();
             while (mser.Read())
             {
                 String s = mser["subName"].ToString();
@@ -199,7 +199,7 @@ from CPtUPFytAArHuIGh fn inner join AyzUZ4PnCQRHW2TwwR fnR on fn.OlWXchGvzFajsz 
                 lst.Add(new SubscriptionItem((int)mser["subid"], s));
             }
             mser.Close();
-            CrDYQ3wiD4.Close();
+            Connection.Close();
             return lst;
         }
 

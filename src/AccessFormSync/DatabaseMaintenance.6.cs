@@ -5,7 +5,7 @@ using yg9hq1wSLlPIWQO9yJb;
 
 namespace AccessFormSync
 {
-	internal partial class DatabaseMaintenance : DatabaseHelper
+	internal partial class DatabaseMaintenance : TalveBex.Common.SqlHelper
 	{
 		/// <summary>
 		/// An empty table yields an empty list.
@@ -14,7 +14,7 @@ namespace AccessFormSync
 		{
 			List<RecordItem> list = new List<RecordItem>();
 			ValdaLor.Code.Utils.OpenConnection();
-			OleDbCommand oleDbCommand = new OleDbCommand("SELECT THRDPTYGROUPID, THRDPTYGROUPNAME FROM TB_2NDSTAGETHRDPTYGROUP", DatabaseHelper.Connection);
+			OleDbCommand oleDbCommand = new OleDbCommand("SELECT THRDPTYGROUPID, THRDPTYGROUPNAME FROM TB_2NDSTAGETHRDPTYGROUP", TalveBex.Common.SqlHelper.Connection);
 			OleDbDataReader oleDbDataReader = oleDbCommand.ExecuteReader();
 			while (oleDbDataReader.Read())
 			{
@@ -23,7 +23,7 @@ namespace AccessFormSync
 			}
 			// Close the reader before the shared connection it occupies.
 			oleDbDataReader.Close();
-			DatabaseHelper.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			return list;
 		}
 	}

@@ -1,6 +1,6 @@
 namespace AccessFormSync
 {
-    internal partial class DatabaseMaintenance : AppHelpers.DatabaseHelper
+    internal partial class DatabaseMaintenance : TalveBex.Common.SqlHelper
     {
         /// <summary>
         /// Plain mutable holder; fields stay at defaults until assigned, TenantName null.

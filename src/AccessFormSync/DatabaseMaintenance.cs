@@ -4,7 +4,7 @@ using System.Data.OleDb;
 
 namespace AccessFormSync
 {
-    internal partial class DatabaseMaintenance : DatabaseHelper
+    internal partial class DatabaseMaintenance : TalveBex.Common.SqlHelper
     {
         /// <summary>
         /// This does nothing. Calling it has no effect on state.
@@ -33,83 +33,83 @@ namespace AccessFormSync
         {
             // The status is read once. Actions that change it during this call do not cause later
             // branches to be re-evaluated against a new value.
-            string type = DatabaseHelper.GetStatus();
+            string type = TalveBex.Common.SqlHelper.GetDatabaseVersion();
             // Each check is a separate if, not else-if. Every branch whose text equals the status
             // runs, in the order written. If two checks ever compare against the same text, both
             // actions run. Reordering these blocks changes the execution order in that case.
-            if (DatabaseHelper.TextEquals(type, ResourceTable.StringDecoder.GetString(-(1371878556) ^ -1372000202)))
+            if (TalveBex.Common.SqlHelper.IsVersionLower(type, ResourceTable.StringDecoder.GetString(-(1371878556) ^ -1372000202)))
             {
                 ResetDisplaySettings();
             }
-            if (DatabaseHelper.TextEquals(type, ResourceTable.StringDecoder.GetString(-1249048347 ^ -1248906367)))
+            if (TalveBex.Common.SqlHelper.IsVersionLower(type, ResourceTable.StringDecoder.GetString(-1249048347 ^ -1248906367)))
             {
                 RunPrimaryBatch();
             }
-            if (DatabaseHelper.TextEquals(type, ResourceTable.StringDecoder.GetString(-820605490 + 52762145 ^ -767977319)))
+            if (TalveBex.Common.SqlHelper.IsVersionLower(type, ResourceTable.StringDecoder.GetString(-820605490 + 52762145 ^ -767977319)))
             {
                 RunShortBatch();
             }
-            if (DatabaseHelper.TextEquals(type, ResourceTable.StringDecoder.GetString(2047597494 + -1000870021 ^ 1046606009)))
+            if (TalveBex.Common.SqlHelper.IsVersionLower(type, ResourceTable.StringDecoder.GetString(2047597494 + -1000870021 ^ 1046606009)))
             {
                 RunMediumBatch();
             }
-            if (DatabaseHelper.TextEquals(type, ResourceTable.StringDecoder.GetString(-824886895 ^ 1282152965 ^ -2101667826)))
+            if (TalveBex.Common.SqlHelper.IsVersionLower(type, ResourceTable.StringDecoder.GetString(-824886895 ^ 1282152965 ^ -2101667826)))
             {
                 RunLongBatch();
             }
-            if (DatabaseHelper.TextEquals(type, ResourceTable.StringDecoder.GetString(1119574771 ^ -1822633460 ^ -773475501)))
+            if (TalveBex.Common.SqlHelper.IsVersionLower(type, ResourceTable.StringDecoder.GetString(1119574771 ^ -1822633460 ^ -773475501)))
             {
                 RunSmallBatch();
             }
-            if (DatabaseHelper.TextEquals(type, ResourceTable.StringDecoder.GetString(-719158779 ^ -719275589)))
+            if (TalveBex.Common.SqlHelper.IsVersionLower(type, ResourceTable.StringDecoder.GetString(-719158779 ^ -719275589)))
             {
                 RunStageOne();
             }
-            if (DatabaseHelper.TextEquals(type, ResourceTable.StringDecoder.GetString(791263173 ^ 791383061)))
+            if (TalveBex.Common.SqlHelper.IsVersionLower(type, ResourceTable.StringDecoder.GetString(791263173 ^ 791383061)))
             {
                 RunStageTwo();
             }
-            if (DatabaseHelper.TextEquals(type, ResourceTable.StringDecoder.GetString(957431639 ^ 957547701)))
+            if (TalveBex.Common.SqlHelper.IsVersionLower(type, ResourceTable.StringDecoder.GetString(957431639 ^ 957547701)))
             {
                 RunStageThree();
             }
-            if (DatabaseHelper.TextEquals(type, ResourceTable.StringDecoder.GetString(1555969614 ^ 1555828154)))
+            if (TalveBex.Common.SqlHelper.IsVersionLower(type, ResourceTable.StringDecoder.GetString(1555969614 ^ 1555828154)))
             {
                 RunStageFour();
             }
-            if (DatabaseHelper.TextEquals(type, ResourceTable.StringDecoder.GetString(495458730 + -794329219 ^ -298998495)))
+            if (TalveBex.Common.SqlHelper.IsVersionLower(type, ResourceTable.StringDecoder.GetString(495458730 + -794329219 ^ -298998495)))
             {
                 RunStageFive();
             }
-            if (DatabaseHelper.TextEquals(type, ResourceTable.StringDecoder.GetString(208808488 + -1187002507 ^ -978072187)))
+            if (TalveBex.Common.SqlHelper.IsVersionLower(type, ResourceTable.StringDecoder.GetString(208808488 + -1187002507 ^ -978072187)))
             {
                 RunFirstSetup();
             }
-            if (DatabaseHelper.TextEquals(type, ResourceTable.StringDecoder.GetString(-488207197 ^ -488329079)))
+            if (TalveBex.Common.SqlHelper.IsVersionLower(type, ResourceTable.StringDecoder.GetString(-488207197 ^ -488329079)))
             {
                 RunSecondSetup();
             }
-            if (DatabaseHelper.TextEquals(type, ResourceTable.StringDecoder.GetString(1523442357 - 605116873 ^ 918467792)))
+            if (TalveBex.Common.SqlHelper.IsVersionLower(type, ResourceTable.StringDecoder.GetString(1523442357 - 605116873 ^ 918467792)))
             {
                 RunThirdSetup();
             }
         }
         /// <summary>
         /// The order matters. The connection must be open before any step that uses
-        /// DatabaseHelper.Connection. Reports are built first, then the version check and column
+        /// TalveBex.Common.SqlHelper.Connection. Reports are built first, then the version check and column
         /// upgrade, then the forms, and the connection is closed last. A step placed after Close
         /// would find the connection closed.
         /// </summary>
         public static void RunMaintenance()
         {
-            // Opens the shared DatabaseHelper.Connection that the three following steps rely on.
+            // Opens the shared TalveBex.Common.SqlHelper.Connection that the three following steps rely on.
             ValdaLor.Code.Utils.OpenConnection();
             BuildAndCopyReports();
             CheckDatabaseVersion();
             CheckAndRebuildForms();
             // Close is reached only when all three steps above return normally. An exception from
             // any of them leaves this line unexecuted.
-            DatabaseHelper.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
         /// <summary>
         /// This reads the stored database version. When it matches the expected value, it probes
@@ -121,7 +121,7 @@ namespace AccessFormSync
             // This default stands in for the version whenever the query below fails or returns
             // nothing.
             string res = ResourceTable.StringDecoder.GetString(-1215587753 + -328862741 ^ -1544310260);
-            OleDbCommand com = new OleDbCommand(ResourceTable.StringDecoder.GetString(95321209 ^ 95174681), DatabaseHelper.Connection);
+            OleDbCommand com = new OleDbCommand(ResourceTable.StringDecoder.GetString(95321209 ^ 95174681), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 // ExecuteScalar returns null when the query yields no rows, and ToString on null
@@ -134,14 +134,14 @@ namespace AccessFormSync
             }
             // Only a database whose stored version matches this one value gets the column check.
             // Any other version, or a failed version query, skips the whole block.
-            if (DatabaseHelper.TextEquals(res, ResourceTable.StringDecoder.GetString(1342075564 >> 2 ^ 335390537)))
+            if (TalveBex.Common.SqlHelper.IsVersionLower(res, ResourceTable.StringDecoder.GetString(1342075564 >> 2 ^ 335390537)))
             {
                 // This starts false, so the upgrade runs only when the probe query actually
                 // throws.
                 bool ColNotExists = false;
                 // A new command replaces the version query's command on the same connection. The
                 // earlier command object is not reused.
-                com = new OleDbCommand(ResourceTable.StringDecoder.GetString(-(1371878556) ^ -1371998304), DatabaseHelper.Connection);
+                com = new OleDbCommand(ResourceTable.StringDecoder.GetString(-(1371878556) ^ -1371998304), TalveBex.Common.SqlHelper.Connection);
                 try
                 {
                     // This probe is only for its side effect. Any exception at all, not just a
@@ -158,10 +158,10 @@ namespace AccessFormSync
                 if (ColNotExists)
                 {
                     // These two statements always run together and in this order, each through
-                    // ExecuteCommand. The second may depend on the first having run, so keep them
+                    // ExecuteNonQuery. The second may depend on the first having run, so keep them
                     // adjacent and in sequence.
-                    DatabaseHelper.ExecuteCommand(ResourceTable.StringDecoder.GetString(-1325735435 ^ -1325867807));
-                    DatabaseHelper.ExecuteCommand(ResourceTable.StringDecoder.GetString(-168861367 >> 2 ^ -42343022));
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery(ResourceTable.StringDecoder.GetString(-1325735435 ^ -1325867807));
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery(ResourceTable.StringDecoder.GetString(-168861367 >> 2 ^ -42343022));
                 }
             }
         }

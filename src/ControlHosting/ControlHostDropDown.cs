@@ -195,13 +195,13 @@ namespace ControlHosting
                     // Non-client button messages carry screen coordinates, so they are mapped from
                     // zero. Client messages are relative to the window that received them.
                     IntPtr fromWind = m.Msg == WM_LBUTTONDOWN || m.Msg == WM_RBUTTONDOWN || m.Msg == WM_MBUTTONDOWN ? m.HWnd : IntPtr.Zero;
-                    ValdaLor.Classes.WinHelper.MapWindowPoints(fromWind, base.Handle, ref point, 1);
+                    MapPoint(fromWind, this, ref point);
                     if (!ClientRectangle.Contains(point))
                     {
                         //If parent Contains -> do not close
                         point = new Point(x, y);
                         // The point is rebuilt because the first mapping overwrote it.
-                        ValdaLor.Classes.WinHelper.MapWindowPoints(fromWind, _owner.Handle, ref point, 1);
+                        MapPoint(fromWind, _owner, ref point);
                         if (!_owner.ClientRectangle.Contains(point))
                         {
                             Close();
@@ -213,5 +213,20 @@ namespace ControlHosting
             return false;
         }
         #endregion
+
+        /// <summary>
+        /// Maps a point from the window from (screen coordinates when from is zero) into the
+        /// client area of to. user32's MapWindowPoints has no entry point under Mono, so the
+        /// mapping goes through the controls instead.
+        /// </summary>
+        private static void MapPoint(IntPtr from, Control to, ref Point point)
+        {
+            Control source = from == IntPtr.Zero ? null : Control.FromHandle(from);
+            if (source != null)
+            {
+                point = source.PointToScreen(point);
+            }
+            point = to.PointToClient(point);
+        }
     }
 }

@@ -297,7 +297,7 @@ namespace ExcelImport
             int subcatid = 0;
             int i = 0;
 
-            // The connection is shared through DataAccess.ApplicationBase.Conn and closed at the
+            // The connection is shared through TalveBex.Common.SqlHelper.Connection and closed at the
             // end of the method. Every reader must be closed before the next command runs on it.
             Utils.OpenConnection();
             OleDbDataReader drr;
@@ -306,7 +306,7 @@ namespace ExcelImport
             // The starting counters come from scalar queries. A new id is the counter plus one, so
             // new ids only stay unique while the existing ids run 1..count without gaps. For
             // example, 12 categories give the next new category id 13.
-            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(2067052521 ^ 2066908301), DataAccess.ApplicationBase.Conn);
+            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(2067052521 ^ 2066908301), TalveBex.Common.SqlHelper.Connection);
             int countcats = 0;
             try
             {
@@ -319,7 +319,7 @@ namespace ExcelImport
             }
 
             int countsubcats = 0;
-            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(2039738209 ^ 2039864489), DataAccess.ApplicationBase.Conn);
+            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(2039738209 ^ 2039864489), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 countsubcats = (int)cmd.ExecuteScalar();
@@ -329,7 +329,7 @@ namespace ExcelImport
             }
 
             int countgoods = 0;
-            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-399302954 - 1186511620 ^ -1585686538), DataAccess.ApplicationBase.Conn);
+            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-399302954 - 1186511620 ^ -1585686538), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 countgoods = (int)cmd.ExecuteScalar();
@@ -339,7 +339,7 @@ namespace ExcelImport
             }
 
             int countunits = 0;
-            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(1372798039 ^ 1372915747), DataAccess.ApplicationBase.Conn);
+            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(1372798039 ^ 1372915747), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 countunits = (int)cmd.ExecuteScalar();
@@ -364,7 +364,7 @@ namespace ExcelImport
                         }
                         else
                         {
-                            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(1002995642 ^ 1648365537 ^ 1502495971), DataAccess.ApplicationBase.Conn);
+                            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(1002995642 ^ 1648365537 ^ 1502495971), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(199225680 - -584455095 ^ 783298607), (string)dr[z1].Values[5]);
                             // Only the first matching row is read. A lookup that finds nothing
                             // yields 0, which is the signal to create the unit.
@@ -386,7 +386,7 @@ namespace ExcelImport
                                 // is marked Fail.
                                 countunits++;
 
-                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(1519411866 ^ 1519802324), DataAccess.ApplicationBase.Conn);
+                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(1519411866 ^ 1519802324), TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-980333249 ^ -979928857), countunits);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-1081353180 - 476099241 ^ -1557324717), (string)dr[z1].Values[5]);
 
@@ -405,7 +405,7 @@ namespace ExcelImport
                         }
                         else
                         {
-                            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-54829494 ^ -54695008), DataAccess.ApplicationBase.Conn);
+                            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-54829494 ^ -54695008), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-1163825965 - -152343581 ^ -1011861910), (string)dr[z1].Values[0]);
                             drr = cmd.ExecuteReader();
                             if (drr.HasRows)
@@ -425,7 +425,7 @@ namespace ExcelImport
                                 // order.
                                 countcats++;
 
-                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-2019477979 ^ -2019098427), DataAccess.ApplicationBase.Conn);
+                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-2019477979 ^ -2019098427), TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(1304702012 ^ 1304566662), countcats);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-1431985607 ^ -1432120157), (string)dr[z1].Values[0]);
 
@@ -444,7 +444,7 @@ namespace ExcelImport
                         {
                             // Subcategories are looked up by name within the resolved category.
                             // The same name under two categories gives two separate subcategories.
-                            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-86572124 ^ -86952840), DataAccess.ApplicationBase.Conn);
+                            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-86572124 ^ -86952840), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(312910740 ^ 312515410), (string)dr[z1].Values[1]);
                             cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(unchecked(1693376018 - -787841148) ^ -1813878476), catid);
                             drr = cmd.ExecuteReader();
@@ -464,7 +464,7 @@ namespace ExcelImport
                             {
                                 countsubcats++;
 
-                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(1304702012 ^ 1304565048), DataAccess.ApplicationBase.Conn);
+                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(1304702012 ^ 1304565048), TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(824956187 ^ 825093911), countsubcats);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(181739024 - 1621335786 ^ -1439217696), (string)dr[z1].Values[1]);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(547482583 ^ 547871853), catid);
@@ -478,7 +478,7 @@ namespace ExcelImport
                         // The goods lookup is scoped by name and subcategory. i is the existing
                         // goods id or 0. This value decides between insert and update, and it is
                         // excluded in the duplicate checks below.
-                        cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(992096812 ^ 992217094), DataAccess.ApplicationBase.Conn);
+                        cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(992096812 ^ 992217094), TalveBex.Common.SqlHelper.Connection);
                         cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(2004819482 << 6 ^ -540951436), (string)dr[z1].Values[2]);
                         cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(2039738209 ^ 2039862637), subcatid);
                         drr = cmd.ExecuteReader();
@@ -503,15 +503,15 @@ namespace ExcelImport
                         // Duplicate checks run in order and the first hit marks the row Ignored. i
                         // is passed so an update does not collide with its own record. An empty
                         // code or barcode skips its check.
-                        if ((string)dr[z1].Values[3] != "" && DataAccess.ApplicationBase.CheckExist(ResourceLookup.StringDecoder.Decode(-1577623848 ^ -1578015288), ResourceLookup.StringDecoder.Decode(~1737288426 ^ -1737150913), (string)dr[z1].Values[3], ResourceLookup.StringDecoder.Decode(660434087 ^ 660417615), i, true))
+                        if ((string)dr[z1].Values[3] != "" && TalveBex.Common.SqlHelper.Exists(ResourceLookup.StringDecoder.Decode(-1577623848 ^ -1578015288), ResourceLookup.StringDecoder.Decode(~1737288426 ^ -1737150913), (string)dr[z1].Values[3], ResourceLookup.StringDecoder.Decode(660434087 ^ 660417615), i, true))
                         {
                             dr[z1].AddResult = AddDBResult.Ignored;
                         }
-                        else if ((string)dr[z1].Values[4] != "" && DataAccess.ApplicationBase.CheckExistPair(ResourceLookup.StringDecoder.Decode(704122639 ^ 704525343), ResourceLookup.StringDecoder.Decode(-1943950410 ^ -1943564034), (string)dr[z1].Values[4], ResourceLookup.StringDecoder.Decode(~1684309393 ^ -1684192968), (string)dr[z1].Values[4], ResourceLookup.StringDecoder.Decode(-1601784256 << 1 ^ 1091382376), i, true))
+                        else if ((string)dr[z1].Values[4] != "" && TalveBex.Common.SqlHelper.Exists(ResourceLookup.StringDecoder.Decode(704122639 ^ 704525343), ResourceLookup.StringDecoder.Decode(-1943950410 ^ -1943564034), (string)dr[z1].Values[4], ResourceLookup.StringDecoder.Decode(~1684309393 ^ -1684192968), (string)dr[z1].Values[4], ResourceLookup.StringDecoder.Decode(-1601784256 << 1 ^ 1091382376), i, true))
                         {
                             dr[z1].AddResult = AddDBResult.Ignored;
                         }
-                        else if ((string)dr[z1].Values[10] != "" && DataAccess.ApplicationBase.CheckExistPair(ResourceLookup.StringDecoder.Decode(-466589977 >> 5 ^ -14174169), ResourceLookup.StringDecoder.Decode(unchecked(1693376018 - -787841148) ^ -1813879354), (string)dr[z1].Values[10], ResourceLookup.StringDecoder.Decode(~-1575453409 ^ 1575074230), (string)dr[z1].Values[10], ResourceLookup.StringDecoder.Decode(1158182476 ^ 1158166180), i, true))
+                        else if ((string)dr[z1].Values[10] != "" && TalveBex.Common.SqlHelper.Exists(ResourceLookup.StringDecoder.Decode(-466589977 >> 5 ^ -14174169), ResourceLookup.StringDecoder.Decode(unchecked(1693376018 - -787841148) ^ -1813879354), (string)dr[z1].Values[10], ResourceLookup.StringDecoder.Decode(~-1575453409 ^ 1575074230), (string)dr[z1].Values[10], ResourceLookup.StringDecoder.Decode(1158182476 ^ 1158166180), i, true))
                         {
                             dr[z1].AddResult = AddDBResult.Ignored;
                         }
@@ -525,7 +525,7 @@ namespace ExcelImport
                             // run continue from it.
                             countgoods++;
 
-                            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(1210678804 ^ 1211057516), DataAccess.ApplicationBase.Conn);
+                            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(1210678804 ^ 1211057516), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-353040539 ^ -1356246515 ^ 1172151658), countgoods);
                             cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-399302954 - 1186511620 ^ -1585686234), (string)dr[z1].Values[2]);
                             cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(1795306998 - 970351388 ^ 825093430), (string)dr[z1].Values[3]);
@@ -560,7 +560,7 @@ namespace ExcelImport
                                 // The parameters follow the same order as the insert, with the
                                 // goods id i bound last for the row selector, because OLE DB binds
                                 // by position.
-                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(1235947358 ^ 1236094560), DataAccess.ApplicationBase.Conn);
+                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(1235947358 ^ 1236094560), TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-1943950410 ^ -1943563966), (string)dr[z1].Values[2]);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-(1431979765) ^ -1432123673), (string)dr[z1].Values[3]);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-143414494 << 2 ^ -573609110), (double)dr[z1].Values[8]);
@@ -599,7 +599,7 @@ namespace ExcelImport
             // The connection is closed even though rows may have failed, but an exception thrown
             // outside the per-row try (for example by a count query's command setup) would leave
             // it open.
-            DataAccess.ApplicationBase.Conn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return true;
         }
 
@@ -618,7 +618,7 @@ namespace ExcelImport
             OleDbDataReader drr;
             OleDbCommand cmd;
 
-            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(~-1282266722 ^ 1282139397), DataAccess.ApplicationBase.Conn);
+            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(~-1282266722 ^ 1282139397), TalveBex.Common.SqlHelper.Connection);
             int countcats = 0;
             try
             {
@@ -629,7 +629,7 @@ namespace ExcelImport
             }
 
             int countsubcats = 0;
-            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(unchecked(-1166728840 + -1336406204) ^ 1791689588), DataAccess.ApplicationBase.Conn);
+            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(unchecked(-1166728840 + -1336406204) ^ 1791689588), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 countsubcats = (int)cmd.ExecuteScalar();
@@ -639,7 +639,7 @@ namespace ExcelImport
             }
 
             int countgoods = 0;
-            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-128624522 ^ -128750510), DataAccess.ApplicationBase.Conn);
+            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-128624522 ^ -128750510), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 countgoods = (int)cmd.ExecuteScalar();
@@ -649,7 +649,7 @@ namespace ExcelImport
             }
 
             int countunits = 0;
-            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-1081353180 - 476099241 ^ -1557324529), DataAccess.ApplicationBase.Conn);
+            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-1081353180 - 476099241 ^ -1557324529), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 countunits = (int)cmd.ExecuteScalar();
@@ -660,7 +660,7 @@ namespace ExcelImport
 
             // The detail counter follows the same count-plus-one rule as the other ids.
             int countdetails = 0;
-            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(804445689 ^ 804722135), DataAccess.ApplicationBase.Conn);
+            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(804445689 ^ 804722135), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 countdetails = (int)cmd.ExecuteScalar();
@@ -672,7 +672,7 @@ namespace ExcelImport
             // k defaults to 1 when the query returns no rows. It is stored in every detail record
             // and used to find an existing detail on update.
             int k = 1;
-            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-507553709 ^ -507962069), DataAccess.ApplicationBase.Conn);
+            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-507553709 ^ -507962069), TalveBex.Common.SqlHelper.Connection);
             drr = cmd.ExecuteReader();
             if (drr.HasRows)
             {
@@ -696,7 +696,7 @@ namespace ExcelImport
                         }
                         else
                         {
-                            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-1601784256 << 1 ^ 1091262520), DataAccess.ApplicationBase.Conn);
+                            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-1601784256 << 1 ^ 1091262520), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-(1431979765) ^ -1432122333), (string)dr[z1].Values[5]);
                             drr = cmd.ExecuteReader();
                             if (drr.HasRows)
@@ -713,7 +713,7 @@ namespace ExcelImport
                             {
                                 countunits++;
 
-                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(1754921188 ^ 1755303338), DataAccess.ApplicationBase.Conn);
+                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(1754921188 ^ 1755303338), TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-1943950410 ^ -1943560594), countunits);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-507553709 ^ -507941509), (string)dr[z1].Values[5]);
 
@@ -729,7 +729,7 @@ namespace ExcelImport
                         }
                         else
                         {
-                            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-1213055566 ^ -1212938152), DataAccess.ApplicationBase.Conn);
+                            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-1213055566 ^ -1212938152), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(397795580 ^ 397661798), (string)dr[z1].Values[0]);
                             drr = cmd.ExecuteReader();
                             if (drr.HasRows)
@@ -746,7 +746,7 @@ namespace ExcelImport
                             {
                                 countcats++;
 
-                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(unchecked(-1166728840 + -1336406204) ^ 1791690332), DataAccess.ApplicationBase.Conn);
+                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(unchecked(-1166728840 + -1336406204) ^ 1791690332), TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-1200956951 - -480197833 ^ -720625400), countcats);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(1235947358 ^ 1236089284), (string)dr[z1].Values[0]);
 
@@ -762,7 +762,7 @@ namespace ExcelImport
                         }
                         else
                         {
-                            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(1256205026 ^ 1256594750), DataAccess.ApplicationBase.Conn);
+                            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(1256205026 ^ 1256594750), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-1943950410 ^ -1943563408), (string)dr[z1].Values[1]);
                             cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(660434087 ^ 660298525), catid);
                             drr = cmd.ExecuteReader();
@@ -780,7 +780,7 @@ namespace ExcelImport
                             {
                                 countsubcats++;
 
-                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(65459572 ^ 65072240), DataAccess.ApplicationBase.Conn);
+                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(65459572 ^ 65072240), TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-48739946 ^ -48335974), countsubcats);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-432258674 ^ -432375480), (string)dr[z1].Values[1]);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-718121871 ^ -657612826 ^ 234486829), catid);
@@ -791,7 +791,7 @@ namespace ExcelImport
                             }
                         }
 
-                        cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(~1301863019 ^ -1302257730), DataAccess.ApplicationBase.Conn);
+                        cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(~1301863019 ^ -1302257730), TalveBex.Common.SqlHelper.Connection);
                         cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(2039738209 ^ 2039862677), (string)dr[z1].Values[2]);
                         cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(344077716 ^ 344199064), subcatid);
                         drr = cmd.ExecuteReader();
@@ -839,15 +839,15 @@ namespace ExcelImport
 
                         // Duplicate checks run in the same order and with the same rules as in
                         // CheckData_None.
-                        if ((string)dr[z1].Values[3] != "" && DataAccess.ApplicationBase.CheckExist(ResourceLookup.StringDecoder.Decode(1509599215 ^ 1509727487), ResourceLookup.StringDecoder.Decode(1235947358 ^ 1236087924), (string)dr[z1].Values[3], ResourceLookup.StringDecoder.Decode(2002573144 ^ 2002556848), i, true))
+                        if ((string)dr[z1].Values[3] != "" && TalveBex.Common.SqlHelper.Exists(ResourceLookup.StringDecoder.Decode(1509599215 ^ 1509727487), ResourceLookup.StringDecoder.Decode(1235947358 ^ 1236087924), (string)dr[z1].Values[3], ResourceLookup.StringDecoder.Decode(2002573144 ^ 2002556848), i, true))
                         {
                             dr[z1].AddResult = AddDBResult.Ignored;
                         }
-                        else if ((string)dr[z1].Values[4] != "" && DataAccess.ApplicationBase.CheckExistPair(ResourceLookup.StringDecoder.Decode(1864741901 ^ 1864601373), ResourceLookup.StringDecoder.Decode(1906787128 ^ 1906407536), (string)dr[z1].Values[4], ResourceLookup.StringDecoder.Decode(544744794 ^ 545136140), (string)dr[z1].Values[4], ResourceLookup.StringDecoder.Decode(-1615146600 ^ -1615163024), i, true))
+                        else if ((string)dr[z1].Values[4] != "" && TalveBex.Common.SqlHelper.Exists(ResourceLookup.StringDecoder.Decode(1864741901 ^ 1864601373), ResourceLookup.StringDecoder.Decode(1906787128 ^ 1906407536), (string)dr[z1].Values[4], ResourceLookup.StringDecoder.Decode(544744794 ^ 545136140), (string)dr[z1].Values[4], ResourceLookup.StringDecoder.Decode(-1615146600 ^ -1615163024), i, true))
                         {
                             dr[z1].AddResult = AddDBResult.Ignored;
                         }
-                        else if ((string)dr[z1].Values[10] != "" && DataAccess.ApplicationBase.CheckExistPair(ResourceLookup.StringDecoder.Decode(-(255953718) ^ -256356390), ResourceLookup.StringDecoder.Decode(-399302954 - 1186511620 ^ -1585686374), (string)dr[z1].Values[10], ResourceLookup.StringDecoder.Decode(1795306998 - 970351388 ^ 825092492), (string)dr[z1].Values[10], ResourceLookup.StringDecoder.Decode(~1684309393 ^ -1684325754), i, true))
+                        else if ((string)dr[z1].Values[10] != "" && TalveBex.Common.SqlHelper.Exists(ResourceLookup.StringDecoder.Decode(-(255953718) ^ -256356390), ResourceLookup.StringDecoder.Decode(-399302954 - 1186511620 ^ -1585686374), (string)dr[z1].Values[10], ResourceLookup.StringDecoder.Decode(1795306998 - 970351388 ^ 825092492), (string)dr[z1].Values[10], ResourceLookup.StringDecoder.Decode(~1684309393 ^ -1684325754), i, true))
                         {
                             dr[z1].AddResult = AddDBResult.Ignored;
                         }
@@ -861,7 +861,7 @@ namespace ExcelImport
 
                             // Indices 16 and 17 feed the last two goods columns in this layout,
                             // where CheckData_None uses 13 and 14.
-                            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(1995553145 ^ 1995963533), DataAccess.ApplicationBase.Conn);
+                            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(1995553145 ^ 1995963533), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(1995553145 ^ 1995469179), countgoods);
                             cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(557062527 ^ 556934027), (string)dr[z1].Values[2]);
                             cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-48739946 ^ -48335238), (string)dr[z1].Values[3]);
@@ -886,7 +886,7 @@ namespace ExcelImport
                             {
                                 countdetails++;
 
-                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(2002573144 ^ 2002427250), DataAccess.ApplicationBase.Conn);
+                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(2002573144 ^ 2002427250), TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-1081353180 - 476099241 ^ -1557207771), countdetails);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-887618630 ^ -887239760), k);
                                 // The new detail is linked to the goods id just assigned from
@@ -909,7 +909,7 @@ namespace ExcelImport
                             {
                                 // The update parameters follow the insert order with i last;
                                 // binding is by position.
-                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-1502331495 - -548412391 ^ -954067682), DataAccess.ApplicationBase.Conn);
+                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-1502331495 - -548412391 ^ -954067682), TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-980333249 ^ -979929141), (string)dr[z1].Values[2]);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-507553709 ^ -507942977), (string)dr[z1].Values[3]);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(1181453616 ^ -1476539812 ^ -510654624), (double)dr[z1].Values[6]);
@@ -936,7 +936,7 @@ namespace ExcelImport
                                     int existingId = 0;
                                     // k and i are ints, so only digits are placed into the
                                     // statement text.
-                                    cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(557062527 ^ 556943847) + k.ToString() + ResourceLookup.StringDecoder.Decode(181739024 - 1621335786 ^ -1439224270) + i.ToString(), DataAccess.ApplicationBase.Conn);
+                                    cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(557062527 ^ 556943847) + k.ToString() + ResourceLookup.StringDecoder.Decode(181739024 - 1621335786 ^ -1439224270) + i.ToString(), TalveBex.Common.SqlHelper.Connection);
                                     drr = cmd.ExecuteReader();
                                     if (drr.HasRows)
                                     {
@@ -951,7 +951,7 @@ namespace ExcelImport
                                     {
                                         countdetails++;
 
-                                        cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(220202139 >> 6 ^ 3328568), DataAccess.ApplicationBase.Conn);
+                                        cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(220202139 >> 6 ^ 3328568), TalveBex.Common.SqlHelper.Connection);
                                         cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(~-1693524845 ^ 1693773618), countdetails);
                                         cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(1082395236 + -574497481 ^ 507522961), k);
                                         // For an existing goods record the detail links to i, not
@@ -966,7 +966,7 @@ namespace ExcelImport
                                     }
                                     else
                                     {
-                                        cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-507553709 ^ -507967223), DataAccess.ApplicationBase.Conn);
+                                        cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-507553709 ^ -507967223), TalveBex.Common.SqlHelper.Connection);
                                         cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(2067052521 ^ 2066841169), extraPrice);
                                         cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-1502331495 - -548412391 ^ -954067534), extraAmount);
                                         cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-48739946 ^ -48364096), extraLimit);
@@ -995,7 +995,7 @@ namespace ExcelImport
                 }
             }
 
-            DataAccess.ApplicationBase.Conn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return true;
         }
 
@@ -1015,7 +1015,7 @@ namespace ExcelImport
             OleDbDataReader drr;
             OleDbCommand cmd;
 
-            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(~-1635478810 ^ 1635606141), DataAccess.ApplicationBase.Conn);
+            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(~-1635478810 ^ 1635606141), TalveBex.Common.SqlHelper.Connection);
             int countcats = 0;
             try
             {
@@ -1026,7 +1026,7 @@ namespace ExcelImport
             }
 
             int countsubcats = 0;
-            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(220202139 >> 6 ^ 3322842), DataAccess.ApplicationBase.Conn);
+            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(220202139 >> 6 ^ 3322842), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 countsubcats = (int)cmd.ExecuteScalar();
@@ -1036,7 +1036,7 @@ namespace ExcelImport
             }
 
             int countgoods = 0;
-            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(220202139 >> 6 ^ 3322934), DataAccess.ApplicationBase.Conn);
+            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(220202139 >> 6 ^ 3322934), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 countgoods = (int)cmd.ExecuteScalar();
@@ -1046,7 +1046,7 @@ namespace ExcelImport
             }
 
             int countunits = 0;
-            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-(-43812651) ^ 43692895), DataAccess.ApplicationBase.Conn);
+            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-(-43812651) ^ 43692895), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 countunits = (int)cmd.ExecuteScalar();
@@ -1056,7 +1056,7 @@ namespace ExcelImport
             }
 
             int countdetails = 0;
-            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(992096812 ^ 992475650), DataAccess.ApplicationBase.Conn);
+            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(992096812 ^ 992475650), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 countdetails = (int)cmd.ExecuteScalar();
@@ -1068,7 +1068,7 @@ namespace ExcelImport
             // k defaults to 1 when the query returns no rows. Parsing is outside any try, so a
             // non-numeric value aborts before any row is written.
             int k = 1;
-            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(577898691 - 642021197 ^ -64236530), DataAccess.ApplicationBase.Conn);
+            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(577898691 - 642021197 ^ -64236530), TalveBex.Common.SqlHelper.Connection);
             drr = cmd.ExecuteReader();
             if (drr.HasRows)
             {
@@ -1089,7 +1089,7 @@ namespace ExcelImport
                         }
                         else
                         {
-                            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(312910740 ^ 312514348), DataAccess.ApplicationBase.Conn);
+                            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(312910740 ^ 312514348), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-1601784256 << 1 ^ 1091262888), (string)dr[z1].Values[5]);
                             drr = cmd.ExecuteReader();
                             if (drr.HasRows)
@@ -1106,7 +1106,7 @@ namespace ExcelImport
                             {
                                 countunits++;
 
-                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(850585313 << 4 ^ 724065118), DataAccess.ApplicationBase.Conn);
+                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(850585313 << 4 ^ 724065118), TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-184286223 >> 6 ^ -3004969), countunits);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(2039738209 ^ 2039863881), (string)dr[z1].Values[5]);
 
@@ -1122,7 +1122,7 @@ namespace ExcelImport
                         }
                         else
                         {
-                            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-591686149 >> 5 ^ -18618043), DataAccess.ApplicationBase.Conn);
+                            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-591686149 >> 5 ^ -18618043), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-1577623848 ^ -1578014654), (string)dr[z1].Values[0]);
                             drr = cmd.ExecuteReader();
                             if (drr.HasRows)
@@ -1139,7 +1139,7 @@ namespace ExcelImport
                             {
                                 countcats++;
 
-                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(238557825 ^ 238955617), DataAccess.ApplicationBase.Conn);
+                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(238557825 ^ 238955617), TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-(-43812651) ^ 43692177), countcats);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(660434087 ^ 660298301), (string)dr[z1].Values[0]);
 
@@ -1155,7 +1155,7 @@ namespace ExcelImport
                         }
                         else
                         {
-                            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(~-1282266722 ^ 1282138557), DataAccess.ApplicationBase.Conn);
+                            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(~-1282266722 ^ 1282138557), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-1200956951 - -480197833 ^ -720621964), (string)dr[z1].Values[1]);
                             cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-(-992298446) ^ 992178804), catid);
                             drr = cmd.ExecuteReader();
@@ -1173,7 +1173,7 @@ namespace ExcelImport
                             {
                                 countsubcats++;
 
-                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-1200956951 - -480197833 ^ -720621642), DataAccess.ApplicationBase.Conn);
+                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-1200956951 - -480197833 ^ -720621642), TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-(255953718) ^ -256356666), countsubcats);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-980333249 ^ -979929607), (string)dr[z1].Values[1]);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-(-1315982152) ^ 1316388082), catid);
@@ -1184,7 +1184,7 @@ namespace ExcelImport
                             }
                         }
 
-                        cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(~1326570810 ^ -1326966545), DataAccess.ApplicationBase.Conn);
+                        cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(~1326570810 ^ -1326966545), TalveBex.Common.SqlHelper.Connection);
                         cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(314584299 - -1585145928 ^ 1899868103), (string)dr[z1].Values[2]);
                         cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(1304702012 ^ 1304565296), subcatid);
                         drr = cmd.ExecuteReader();
@@ -1229,15 +1229,15 @@ namespace ExcelImport
 
                         // Duplicate checks run in the same order as in the other handlers, with
                         // index 8 as the second barcode.
-                        if ((string)dr[z1].Values[3] != "" && DataAccess.ApplicationBase.CheckExist(ResourceLookup.StringDecoder.Decode(1946183838 << 4 ^ 1073787632), ResourceLookup.StringDecoder.Decode(-860015824 ^ -860157926), (string)dr[z1].Values[3], ResourceLookup.StringDecoder.Decode(1490403112 ^ 1490419648), i, true))
+                        if ((string)dr[z1].Values[3] != "" && TalveBex.Common.SqlHelper.Exists(ResourceLookup.StringDecoder.Decode(1946183838 << 4 ^ 1073787632), ResourceLookup.StringDecoder.Decode(-860015824 ^ -860157926), (string)dr[z1].Values[3], ResourceLookup.StringDecoder.Decode(1490403112 ^ 1490419648), i, true))
                         {
                             dr[z1].AddResult = AddDBResult.Ignored;
                         }
-                        else if ((string)dr[z1].Values[4] != "" && DataAccess.ApplicationBase.CheckExistPair(ResourceLookup.StringDecoder.Decode(688492454 ^ 688895158), ResourceLookup.StringDecoder.Decode(-1209019098 ^ -1209405842), (string)dr[z1].Values[4], ResourceLookup.StringDecoder.Decode(-980333249 ^ -979929495), (string)dr[z1].Values[4], ResourceLookup.StringDecoder.Decode(-54829494 ^ -54845790), i, true))
+                        else if ((string)dr[z1].Values[4] != "" && TalveBex.Common.SqlHelper.Exists(ResourceLookup.StringDecoder.Decode(688492454 ^ 688895158), ResourceLookup.StringDecoder.Decode(-1209019098 ^ -1209405842), (string)dr[z1].Values[4], ResourceLookup.StringDecoder.Decode(-980333249 ^ -979929495), (string)dr[z1].Values[4], ResourceLookup.StringDecoder.Decode(-54829494 ^ -54845790), i, true))
                         {
                             dr[z1].AddResult = AddDBResult.Ignored;
                         }
-                        else if ((string)dr[z1].Values[8] != "" && DataAccess.ApplicationBase.CheckExistPair(ResourceLookup.StringDecoder.Decode(-1601784256 << 1 ^ 1091262352), ResourceLookup.StringDecoder.Decode(1864741901 ^ 1864601413), (string)dr[z1].Values[8], ResourceLookup.StringDecoder.Decode(-591686149 >> 5 ^ -18618375), (string)dr[z1].Values[8], ResourceLookup.StringDecoder.Decode(1392558638 ^ 1392542406), i, true))
+                        else if ((string)dr[z1].Values[8] != "" && TalveBex.Common.SqlHelper.Exists(ResourceLookup.StringDecoder.Decode(-1601784256 << 1 ^ 1091262352), ResourceLookup.StringDecoder.Decode(1864741901 ^ 1864601413), (string)dr[z1].Values[8], ResourceLookup.StringDecoder.Decode(-591686149 >> 5 ^ -18618375), (string)dr[z1].Values[8], ResourceLookup.StringDecoder.Decode(1392558638 ^ 1392542406), i, true))
                         {
                             dr[z1].AddResult = AddDBResult.Ignored;
                         }
@@ -1249,7 +1249,7 @@ namespace ExcelImport
                         {
                             countgoods++;
 
-                            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(544744794 ^ 545158742), DataAccess.ApplicationBase.Conn);
+                            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(544744794 ^ 545158742), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(~-1209513575 ^ 1209433700), countgoods);
                             cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(unchecked(-1166728840 + -1336406204) ^ 1791691336), (string)dr[z1].Values[2]);
                             cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(~1301863019 ^ -1302259080), (string)dr[z1].Values[3]);
@@ -1270,7 +1270,7 @@ namespace ExcelImport
                             {
                                 countdetails++;
 
-                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(1241654950 ^ 1241803916), DataAccess.ApplicationBase.Conn);
+                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(1241654950 ^ 1241803916), TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-(-1315982152) ^ 1316325142), countdetails);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(660434087 ^ 660120749), k);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(~1737288426 ^ -1737302761), countgoods);
@@ -1288,7 +1288,7 @@ namespace ExcelImport
                         {
                             if (OverWrite)
                             {
-                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(850585313 << 4 ^ 724056986), DataAccess.ApplicationBase.Conn);
+                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(850585313 << 4 ^ 724056986), TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-1615146600 ^ -1615008916), (string)dr[z1].Values[2]);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-399302954 - 1186511620 ^ -1585685442), (string)dr[z1].Values[3]);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(1304702012 ^ 1304587378), (string)dr[z1].Values[7]);
@@ -1307,7 +1307,7 @@ namespace ExcelImport
                                 if (extraPrice != 0d || extraText != "" || extraAmount != 0d || extraLimit != 1000d)
                                 {
                                     int existingId = 0;
-                                    cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(unchecked(2114734919 + 1120937807) ^ -1059446258) + k.ToString() + ResourceLookup.StringDecoder.Decode(-887618630 ^ -887205202) + i.ToString(), DataAccess.ApplicationBase.Conn);
+                                    cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(unchecked(2114734919 + 1120937807) ^ -1059446258) + k.ToString() + ResourceLookup.StringDecoder.Decode(-887618630 ^ -887205202) + i.ToString(), TalveBex.Common.SqlHelper.Connection);
                                     drr = cmd.ExecuteReader();
                                     if (drr.HasRows)
                                     {
@@ -1320,7 +1320,7 @@ namespace ExcelImport
                                     {
                                         countdetails++;
 
-                                        cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(220202139 >> 6 ^ 3328568), DataAccess.ApplicationBase.Conn);
+                                        cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(220202139 >> 6 ^ 3328568), TalveBex.Common.SqlHelper.Connection);
                                         cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(314584299 - -1585145928 ^ 1899911533), countdetails);
                                         cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-860015824 ^ -860292294), k);
                                         cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(~1301863019 ^ -1301877354), i);
@@ -1333,7 +1333,7 @@ namespace ExcelImport
                                     }
                                     else
                                     {
-                                        cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(397795580 ^ 397652390), DataAccess.ApplicationBase.Conn);
+                                        cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(397795580 ^ 397652390), TalveBex.Common.SqlHelper.Connection);
                                         cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(1138163980 + 750792835 ^ 1888679991), extraPrice);
                                         cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(1304702012 ^ 1304584206), extraAmount);
                                         cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(907516459 ^ -1299101734 ^ -2071948889), extraLimit);
@@ -1362,7 +1362,7 @@ namespace ExcelImport
                 }
             }
 
-            DataAccess.ApplicationBase.Conn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return true;
         }
 
@@ -1382,7 +1382,7 @@ namespace ExcelImport
             OleDbDataReader drr;
             OleDbCommand cmd;
 
-            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-2093396776 ^ -2093016296), DataAccess.ApplicationBase.Conn);
+            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-2093396776 ^ -2093016296), TalveBex.Common.SqlHelper.Connection);
             int countcats = 0;
             try
             {
@@ -1393,7 +1393,7 @@ namespace ExcelImport
             }
 
             int countsubcats = 0;
-            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-399302954 - 1186511620 ^ -1585688394), DataAccess.ApplicationBase.Conn);
+            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-399302954 - 1186511620 ^ -1585688394), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 countsubcats = (int)cmd.ExecuteScalar();
@@ -1403,7 +1403,7 @@ namespace ExcelImport
             }
 
             int countgoods = 0;
-            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-432258674 ^ -432376406), DataAccess.ApplicationBase.Conn);
+            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-432258674 ^ -432376406), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 countgoods = (int)cmd.ExecuteScalar();
@@ -1413,7 +1413,7 @@ namespace ExcelImport
             }
 
             int countunits = 0;
-            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(824956187 ^ 825090415), DataAccess.ApplicationBase.Conn);
+            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(824956187 ^ 825090415), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 countunits = (int)cmd.ExecuteScalar();
@@ -1435,7 +1435,7 @@ namespace ExcelImport
                         }
                         else
                         {
-                            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(557062527 ^ 556936647), DataAccess.ApplicationBase.Conn);
+                            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(557062527 ^ 556936647), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-(-1315982152) ^ 1316388448), (string)dr[z1].Values[3]);
                             drr = cmd.ExecuteReader();
                             if (drr.HasRows)
@@ -1452,7 +1452,7 @@ namespace ExcelImport
                             {
                                 countunits++;
 
-                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-432258674 ^ -432376640), DataAccess.ApplicationBase.Conn);
+                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-432258674 ^ -432376640), TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(1027794601 ^ 27624121 ^ 1021399496), countunits);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(1241654950 ^ 1241781134), (string)dr[z1].Values[3]);
 
@@ -1468,7 +1468,7 @@ namespace ExcelImport
                         }
                         else
                         {
-                            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(unchecked(1373970856 + 946051292) ^ -1974541684), DataAccess.ApplicationBase.Conn);
+                            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(unchecked(1373970856 + 946051292) ^ -1974541684), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(577898691 - 642021197 ^ -64239114), (string)dr[z1].Values[0]);
                             drr = cmd.ExecuteReader();
                             if (drr.HasRows)
@@ -1485,7 +1485,7 @@ namespace ExcelImport
                             {
                                 countcats++;
 
-                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(~-1178151550 ^ 1178563287), DataAccess.ApplicationBase.Conn);
+                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(~-1178151550 ^ 1178563287), TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-1943950410 ^ -1943539064), countcats);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(660434087 ^ 660288551), (string)dr[z1].Values[0]);
 
@@ -1501,7 +1501,7 @@ namespace ExcelImport
                         }
                         else
                         {
-                            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(1693748017 ^ 1693635171), DataAccess.ApplicationBase.Conn);
+                            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(1693748017 ^ 1693635171), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(1519411866 ^ 1519801344), (string)dr[z1].Values[1]);
                             cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(544744794 ^ 545160292), catid);
                             drr = cmd.ExecuteReader();
@@ -1519,7 +1519,7 @@ namespace ExcelImport
                             {
                                 countsubcats++;
 
-                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-1163825965 - -152343581 ^ -1011852608), DataAccess.ApplicationBase.Conn);
+                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-1163825965 - -152343581 ^ -1011852608), TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-515549691 ^ -686752927 ^ 911448798), countsubcats);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-1209019098 ^ -1209408580), (string)dr[z1].Values[1]);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-128624522 ^ -128777912), catid);
@@ -1533,7 +1533,7 @@ namespace ExcelImport
                         // The goods lookup is scoped by name and subcategory. i is 0 for a new
                         // name, otherwise the existing id, which the duplicate checks then
                         // exclude.
-                        cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-(-2075829267) ^ 2075983651), DataAccess.ApplicationBase.Conn);
+                        cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(-(-2075829267) ^ 2075983651), TalveBex.Common.SqlHelper.Connection);
                         cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(1535808538 >> 3 ^ 192374903), (string)dr[z1].Values[2]);
                         cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(~1737288426 ^ -1737153873), subcatid);
                         drr = cmd.ExecuteReader();
@@ -1554,15 +1554,15 @@ namespace ExcelImport
                         dr[z1].Values[9] = ((string)dr[z1].Values[9]).Replace(StringTools.AddHiddenChar(), "");
 
                         // The code check uses index 6; an empty code skips it.
-                        if ((string)dr[z1].Values[6] != "" && DataAccess.ApplicationBase.CheckExist(ResourceLookup.StringDecoder.Decode(-(-19168647) ^ 19023511), ResourceLookup.StringDecoder.Decode(-(-2075829267) ^ 2075959097), (string)dr[z1].Values[6], ResourceLookup.StringDecoder.Decode(1490403112 ^ 1490419648), i, true))
+                        if ((string)dr[z1].Values[6] != "" && TalveBex.Common.SqlHelper.Exists(ResourceLookup.StringDecoder.Decode(-(-19168647) ^ 19023511), ResourceLookup.StringDecoder.Decode(-(-2075829267) ^ 2075959097), (string)dr[z1].Values[6], ResourceLookup.StringDecoder.Decode(1490403112 ^ 1490419648), i, true))
                         {
                             dr[z1].AddResult = AddDBResult.Ignored;
                         }
-                        else if ((string)dr[z1].Values[7] != "" && DataAccess.ApplicationBase.CheckExistPair(ResourceLookup.StringDecoder.Decode(-648113137 ^ -648499425), ResourceLookup.StringDecoder.Decode(-(-992298446) ^ 992156108), (string)dr[z1].Values[7], ResourceLookup.StringDecoder.Decode(666504599 + 907078968 ^ 1573699993), (string)dr[z1].Values[7], ResourceLookup.StringDecoder.Decode(704122639 ^ 704139239), i, true))
+                        else if ((string)dr[z1].Values[7] != "" && TalveBex.Common.SqlHelper.Exists(ResourceLookup.StringDecoder.Decode(-648113137 ^ -648499425), ResourceLookup.StringDecoder.Decode(-(-992298446) ^ 992156108), (string)dr[z1].Values[7], ResourceLookup.StringDecoder.Decode(666504599 + 907078968 ^ 1573699993), (string)dr[z1].Values[7], ResourceLookup.StringDecoder.Decode(704122639 ^ 704139239), i, true))
                         {
                             dr[z1].AddResult = AddDBResult.Ignored;
                         }
-                        else if ((string)dr[z1].Values[9] != "" && DataAccess.ApplicationBase.CheckExistPair(ResourceLookup.StringDecoder.Decode(2128775316 ^ 2128917380), ResourceLookup.StringDecoder.Decode(-(-2075829267) ^ 2075981841), (string)dr[z1].Values[9], ResourceLookup.StringDecoder.Decode(-980333249 ^ -979929495), (string)dr[z1].Values[9], ResourceLookup.StringDecoder.Decode(-(-43812651) ^ 43829187), i, true))
+                        else if ((string)dr[z1].Values[9] != "" && TalveBex.Common.SqlHelper.Exists(ResourceLookup.StringDecoder.Decode(2128775316 ^ 2128917380), ResourceLookup.StringDecoder.Decode(-(-2075829267) ^ 2075981841), (string)dr[z1].Values[9], ResourceLookup.StringDecoder.Decode(-980333249 ^ -979929495), (string)dr[z1].Values[9], ResourceLookup.StringDecoder.Decode(-(-43812651) ^ 43829187), i, true))
                         {
                             dr[z1].AddResult = AddDBResult.Ignored;
                         }
@@ -1574,7 +1574,7 @@ namespace ExcelImport
                         {
                             countgoods++;
 
-                            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(1158182476 ^ 1158556270), DataAccess.ApplicationBase.Conn);
+                            cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(1158182476 ^ 1158556270), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(2128775316 ^ 2128822422), countgoods);
                             cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-1311981492 ^ -1312097608), (string)dr[z1].Values[2]);
                             cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-1943950410 ^ -1943563174), (string)dr[z1].Values[6]);
@@ -1600,7 +1600,7 @@ namespace ExcelImport
                             {
                                 // The update parameters follow the insert order with i last;
                                 // binding is by position.
-                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(1138163980 + 750792835 ^ 1888579153), DataAccess.ApplicationBase.Conn);
+                                cmd = new OleDbCommand(ResourceLookup.StringDecoder.Decode(1138163980 + 750792835 ^ 1888579153), TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-992284679 ^ -992160499), (string)dr[z1].Values[2]);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(1795306998 - 970351388 ^ 825093430), (string)dr[z1].Values[6]);
                                 cmd.Parameters.AddWithValue(ResourceLookup.StringDecoder.Decode(-1209019098 ^ -1209431364), (double)dr[z1].Values[5]);
@@ -1633,7 +1633,7 @@ namespace ExcelImport
                 }
             }
 
-            DataAccess.ApplicationBase.Conn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return true;
         }
     }

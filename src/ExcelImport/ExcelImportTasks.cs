@@ -5,7 +5,7 @@ using System.Data.OleDb;
 using ValdaLor.Classes;
 using ValdaLor.Forms;
 using StringDecoder = ResourceTable.StringDecoder;
-using DatabaseHelper = AppHelpers.DatabaseHelper;
+using DatabaseHelper = TalveBex.Common.SqlHelper;
 
 namespace ExcelImport
 {
@@ -252,7 +252,7 @@ namespace ExcelImport
             // non-int, the exception is swallowed and counting starts at 0, so the first insert
             // uses id 1.
             int count = 0;
-            OleDbCommand countCommand = new OleDbCommand(StringDecoder.HKOaS8HwvWp(-2007176862 ^ -2007303720), DatabaseHelper.CrDYQ3wiD4);
+            OleDbCommand countCommand = new OleDbCommand(StringDecoder.HKOaS8HwvWp(-2007176862 ^ -2007303720), TalveBex.Common.SqlHelper.Connection);
             try
             { count = (int)countCommand.ExecuteScalar(); } catch { }
 
@@ -260,7 +260,7 @@ namespace ExcelImport
             // incremented locally. If the query fails, numbering starts at 0 and the first new
             // supervising record gets 1.
             int pidCount = 0;
-            OleDbCommand pidCountCommand = new OleDbCommand(StringDecoder.HKOaS8HwvWp(208808488 + -1187002507 ^ -977805157), DatabaseHelper.CrDYQ3wiD4);
+            OleDbCommand pidCountCommand = new OleDbCommand(StringDecoder.HKOaS8HwvWp(208808488 + -1187002507 ^ -977805157), TalveBex.Common.SqlHelper.Connection);
             try
             { pidCount = (int)pidCountCommand.ExecuteScalar(); } catch { }
 
@@ -290,7 +290,7 @@ namespace ExcelImport
                         {
                             // Looks up the supervising record by its key text. When no row comes
                             // back, pid stays 0 and a new record is created below.
-                            OleDbCommand pidCommand = new OleDbCommand(StringDecoder.HKOaS8HwvWp(-675668922 << 3 ^ -1109986474), DatabaseHelper.CrDYQ3wiD4);
+                            OleDbCommand pidCommand = new OleDbCommand(StringDecoder.HKOaS8HwvWp(-675668922 << 3 ^ -1109986474), TalveBex.Common.SqlHelper.Connection);
                             pidCommand.Parameters.AddWithValue("?", (string)Data[i].Values[0]);
                             reader = pidCommand.ExecuteReader();
 
@@ -316,7 +316,7 @@ namespace ExcelImport
                                 // that number is skipped, and later rows in this run never reuse
                                 // it.
                                 pidCount += 1;
-                                pidCommand = new OleDbCommand(StringDecoder.HKOaS8HwvWp(-1637515646 ^ -1637651280), DatabaseHelper.CrDYQ3wiD4);
+                                pidCommand = new OleDbCommand(StringDecoder.HKOaS8HwvWp(-1637515646 ^ -1637651280), TalveBex.Common.SqlHelper.Connection);
                                 pidCommand.Parameters.AddWithValue("?", pidCount);
                                 pidCommand.Parameters.AddWithValue("?", (string)Data[i].Values[0]);
                                 // The short template tags new supervising records with 1. The
@@ -330,7 +330,7 @@ namespace ExcelImport
                         }
 
                         // First match attempt: an existing record whose key equals Values[1].
-                        OleDbCommand idCommand = new OleDbCommand(StringDecoder.HKOaS8HwvWp(-1215587753 + -328862741 ^ -1544053298), DatabaseHelper.CrDYQ3wiD4);
+                        OleDbCommand idCommand = new OleDbCommand(StringDecoder.HKOaS8HwvWp(-1215587753 + -328862741 ^ -1544053298), TalveBex.Common.SqlHelper.Connection);
                         idCommand.Parameters.AddWithValue("?", (string)Data[i].Values[1]);
                         reader = idCommand.ExecuteReader();
 
@@ -349,7 +349,7 @@ namespace ExcelImport
                         // fallback.
                         if (id == 0)
                         {
-                            idCommand = new OleDbCommand(StringDecoder.HKOaS8HwvWp(-123297023 ^ -123685107), DatabaseHelper.CrDYQ3wiD4);
+                            idCommand = new OleDbCommand(StringDecoder.HKOaS8HwvWp(-123297023 ^ -123685107), TalveBex.Common.SqlHelper.Connection);
                             idCommand.Parameters.AddWithValue("?", (string)Data[i].Values[2]);
                             idCommand.Parameters.AddWithValue("?", (string)Data[i].Values[3]);
                             idCommand.Parameters.AddWithValue("?", (string)Data[i].Values[6]);
@@ -374,7 +374,7 @@ namespace ExcelImport
                             // the AddWithValue calls below must match the column order in the
                             // insert text exactly, and the Values indices are deliberately not
                             // sequential.
-                            idCommand = new OleDbCommand(StringDecoder.HKOaS8HwvWp(unchecked(-245874988 - 2123178141) ^ 1926040429), DatabaseHelper.CrDYQ3wiD4);
+                            idCommand = new OleDbCommand(StringDecoder.HKOaS8HwvWp(unchecked(-245874988 - 2123178141) ^ 1926040429), TalveBex.Common.SqlHelper.Connection);
                             idCommand.Parameters.AddWithValue("?", count);
                             idCommand.Parameters.AddWithValue("?", (string)Data[i].Values[2]);
                             idCommand.Parameters.AddWithValue("?", (string)Data[i].Values[7]);
@@ -436,7 +436,7 @@ namespace ExcelImport
                             // Same parameter order as the insert, without the new id at the front
                             // and with the matched id appended last. That last value must stay
                             // last so it binds to the final placeholder.
-                            idCommand = new OleDbCommand(StringDecoder.HKOaS8HwvWp(-478606697 ^ -478204355), DatabaseHelper.CrDYQ3wiD4);
+                            idCommand = new OleDbCommand(StringDecoder.HKOaS8HwvWp(-478606697 ^ -478204355), TalveBex.Common.SqlHelper.Connection);
                             idCommand.Parameters.AddWithValue("?", (string)Data[i].Values[2]);
                             idCommand.Parameters.AddWithValue("?", (string)Data[i].Values[7]);
                             idCommand.Parameters.AddWithValue("?", (string)Data[i].Values[6]);
@@ -503,7 +503,7 @@ namespace ExcelImport
             }
 
             // Closed once after all rows have been processed.
-            DatabaseHelper.CrDYQ3wiD4.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return true;
         }
         /// <summary>
@@ -523,14 +523,14 @@ namespace ExcelImport
             // Starting value for new record ids. On failure the exception is swallowed and
             // counting starts at 0, so the first insert uses id 1.
             int count = 0;
-            OleDbCommand countCommand = new OleDbCommand(StringDecoder.HKOaS8HwvWp(-1727886649 + 447214954 ^ -1280528599), DatabaseHelper.CrDYQ3wiD4);
+            OleDbCommand countCommand = new OleDbCommand(StringDecoder.HKOaS8HwvWp(-1727886649 + 447214954 ^ -1280528599), TalveBex.Common.SqlHelper.Connection);
             try
             { count = (int)countCommand.ExecuteScalar(); } catch { }
 
             // Starting value for new supervising record ids, incremented locally for each record
             // created in this run.
             int pidCount = 0;
-            OleDbCommand pidCountCommand = new OleDbCommand(StringDecoder.HKOaS8HwvWp(-1870352133 ^ -1870487043), DatabaseHelper.CrDYQ3wiD4);
+            OleDbCommand pidCountCommand = new OleDbCommand(StringDecoder.HKOaS8HwvWp(-1870352133 ^ -1870487043), TalveBex.Common.SqlHelper.Connection);
             try
             { pidCount = (int)pidCountCommand.ExecuteScalar(); } catch { }
 
@@ -552,7 +552,7 @@ namespace ExcelImport
                         {
                             // Looks up the supervising record by its key text. No row means one is
                             // created below.
-                            OleDbCommand pidCommand = new OleDbCommand(StringDecoder.HKOaS8HwvWp(671275364 ^ 671401986), DatabaseHelper.CrDYQ3wiD4);
+                            OleDbCommand pidCommand = new OleDbCommand(StringDecoder.HKOaS8HwvWp(671275364 ^ 671401986), TalveBex.Common.SqlHelper.Connection);
                             pidCommand.Parameters.AddWithValue("?", (string)Data[i].Values[0]);
                             reader = pidCommand.ExecuteReader();
 
@@ -573,7 +573,7 @@ namespace ExcelImport
                                 // Advanced before the insert, so a failed insert leaves an unused
                                 // number.
                                 pidCount += 1;
-                                pidCommand = new OleDbCommand(StringDecoder.HKOaS8HwvWp(994229886 + 962912358 ^ 1956744406), DatabaseHelper.CrDYQ3wiD4);
+                                pidCommand = new OleDbCommand(StringDecoder.HKOaS8HwvWp(994229886 + 962912358 ^ 1956744406), TalveBex.Common.SqlHelper.Connection);
                                 pidCommand.Parameters.AddWithValue("?", pidCount);
                                 pidCommand.Parameters.AddWithValue("?", (string)Data[i].Values[0]);
                                 // The detailed template tags new supervising records with 2, where
@@ -587,7 +587,7 @@ namespace ExcelImport
                         // The only match attempt in this method. Unlike the short import, there is
                         // no fallback on other columns, so a row with a new key is always
                         // inserted.
-                        OleDbCommand idCommand = new OleDbCommand(StringDecoder.HKOaS8HwvWp(-1371878556 ^ -1371741184), DatabaseHelper.CrDYQ3wiD4);
+                        OleDbCommand idCommand = new OleDbCommand(StringDecoder.HKOaS8HwvWp(-1371878556 ^ -1371741184), TalveBex.Common.SqlHelper.Connection);
                         idCommand.Parameters.AddWithValue("?", (string)Data[i].Values[1]);
                         reader = idCommand.ExecuteReader();
 
@@ -635,7 +635,7 @@ namespace ExcelImport
                             // the column list of the insert text, and several Values indices are
                             // deliberately out of sequence (29 before 20, 26 before 22, 19 after
                             // 25).
-                            idCommand = new OleDbCommand(StringDecoder.HKOaS8HwvWp(2043916421 ^ 2044043133), DatabaseHelper.CrDYQ3wiD4);
+                            idCommand = new OleDbCommand(StringDecoder.HKOaS8HwvWp(2043916421 ^ 2044043133), TalveBex.Common.SqlHelper.Connection);
                             idCommand.Parameters.AddWithValue("?", count);
                             idCommand.Parameters.AddWithValue("?", (string)Data[i].Values[2]);
                             idCommand.Parameters.AddWithValue("?", (string)Data[i].Values[7]);
@@ -709,7 +709,7 @@ namespace ExcelImport
                         {
                             // Same order as the insert, without the leading id, with the matched
                             // id appended last for the final placeholder.
-                            idCommand = new OleDbCommand(StringDecoder.HKOaS8HwvWp(~826280677 ^ -826690086), DatabaseHelper.CrDYQ3wiD4);
+                            idCommand = new OleDbCommand(StringDecoder.HKOaS8HwvWp(~826280677 ^ -826690086), TalveBex.Common.SqlHelper.Connection);
                             idCommand.Parameters.AddWithValue("?", (string)Data[i].Values[2]);
                             idCommand.Parameters.AddWithValue("?", (string)Data[i].Values[7]);
                             idCommand.Parameters.AddWithValue("?", (string)Data[i].Values[6]);
@@ -786,7 +786,7 @@ namespace ExcelImport
             }
 
             // Closed once after every row has been handled.
-            DatabaseHelper.CrDYQ3wiD4.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return true;
         }
         /// <summary>

@@ -102,7 +102,7 @@ namespace ExcelImports
             System.Data.OleDb.OleDbDataReader dataReader;
 
             int orderNo = 0;
-            System.Data.OleDb.OleDbCommand dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(502267066 ^ 501837942), DatabaseContext.DbHelper.H0A2Trkjhx);
+            System.Data.OleDb.OleDbCommand dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(502267066 ^ 501837942), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 orderNo = (int)dbCmd.ExecuteScalar();
@@ -110,7 +110,7 @@ namespace ExcelImports
             catch { }
 
             int groupNo = 0;
-            dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(unchecked(1929756787 - 321552658) ^ 1608364669), DatabaseContext.DbHelper.H0A2Trkjhx);
+            dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(unchecked(1929756787 - 321552658) ^ 1608364669), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 groupNo = (int)dbCmd.ExecuteScalar();
@@ -129,7 +129,7 @@ namespace ExcelImports
                         }
                         else//جست و جوی توضيحات گروه کالا
                         {
-                            dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(~-712381536 ^ 712022335), DatabaseContext.DbHelper.H0A2Trkjhx);
+                            dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(~-712381536 ^ 712022335), TalveBex.Common.SqlHelper.Connection);
                             dbCmd.Parameters.AddWithValue(ResourceStrings.StringTable.cGRKYVwIB5o(unchecked(1287632293 - -424832300) ^ 1712631553), (string)excelRowCollection[index].Values[3]);
                             dataReader = dbCmd.ExecuteReader();
                             if (dataReader.HasRows)
@@ -148,14 +148,14 @@ namespace ExcelImports
                             {
                                 groupNo++;
                                 //درج گروه جديد
-                                dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(-1268210714 ^ 923701529 ^ -2090811639), DatabaseContext.DbHelper.H0A2Trkjhx);
+                                dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(-1268210714 ^ 923701529 ^ -2090811639), TalveBex.Common.SqlHelper.Connection);
                                 dbCmd.Parameters.AddWithValue(ResourceStrings.StringTable.cGRKYVwIB5o(~56478997 ^ -56312726), groupNo);
                                 dbCmd.Parameters.AddWithValue(ResourceStrings.StringTable.cGRKYVwIB5o(2022245833 ^ 2022672409), (string)excelRowCollection[index].Values[3]);
                                 dbCmd.ExecuteNonQuery();
                                 groupId = groupNo;
                             }
                         }
-                        dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(1449683153 ^ 1450103601), DatabaseContext.DbHelper.H0A2Trkjhx);
+                        dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(1449683153 ^ 1450103601), TalveBex.Common.SqlHelper.Connection);
                         dbCmd.Parameters.AddWithValue(ResourceStrings.StringTable.cGRKYVwIB5o(1329456829 ^ 1329296673),
                             (string)excelRowCollection[index].Values[0]);
                         dataReader = dbCmd.ExecuteReader();
@@ -175,19 +175,19 @@ namespace ExcelImports
                         excelRowCollection[index].Values[6] =
                              ((string)excelRowCollection[index].Values[6]).Replace(ValdaLor.Classes.StringTools.AddHiddenChar(), "");
                         if ((string)excelRowCollection[index].Values[1] != "" &&
-                            DatabaseContext.DbHelper.DYbID4NT9R(ResourceStrings.StringTable.cGRKYVwIB5o(1287632293 - -424832300 ^ 1712632169),ResourceStrings.StringTable.cGRKYVwIB5o(-975764004 ^ -976120306), (string)excelRowCollection[index].Values[1], ResourceStrings.StringTable.cGRKYVwIB5o(457710176 + -581431231 ^ -123701641), productId, true))
+                            TalveBex.Common.SqlHelper.Exists(ResourceStrings.StringTable.cGRKYVwIB5o(1287632293 - -424832300 ^ 1712632169),ResourceStrings.StringTable.cGRKYVwIB5o(-975764004 ^ -976120306), (string)excelRowCollection[index].Values[1], ResourceStrings.StringTable.cGRKYVwIB5o(457710176 + -581431231 ^ -123701641), productId, true))
                         {
                             excelRowCollection[index].AddResult = ValdaLor.Forms.AddDBResult.Ignored;
                         }
                         else if ((string)excelRowCollection[index].Values[2] != "" &&
-                            DatabaseContext.DbHelper.HCKIJggW9r(ResourceStrings.StringTable.cGRKYVwIB5o(154049877 ^ 153620205), ResourceStrings.StringTable.cGRKYVwIB5o(1249810389 >> 2 ^ 312030725), (string)excelRowCollection[index].Values[2],
+                            TalveBex.Common.SqlHelper.Exists(ResourceStrings.StringTable.cGRKYVwIB5o(154049877 ^ 153620205), ResourceStrings.StringTable.cGRKYVwIB5o(1249810389 >> 2 ^ 312030725), (string)excelRowCollection[index].Values[2],
                             ResourceStrings.StringTable.cGRKYVwIB5o(2015343101 ^ 2014913027), (string)excelRowCollection[index].Values[2],
                             ResourceStrings.StringTable.cGRKYVwIB5o(-1664145896 ^ -1664124210), productId, true))
                         {
                             excelRowCollection[index].AddResult = ValdaLor.Forms.AddDBResult.Ignored;
                         }
                         else if ((string)excelRowCollection[index].Values[6] != "" &&
-                            DatabaseContext.DbHelper.HCKIJggW9r(ResourceStrings.StringTable.cGRKYVwIB5o(154049877 ^ 153620205), ResourceStrings.StringTable.cGRKYVwIB5o(-157737187 ^ -1076819111 ^ 1229883316),(string)excelRowCollection[index].Values[6], 
+                            TalveBex.Common.SqlHelper.Exists(ResourceStrings.StringTable.cGRKYVwIB5o(154049877 ^ 153620205), ResourceStrings.StringTable.cGRKYVwIB5o(-157737187 ^ -1076819111 ^ 1229883316),(string)excelRowCollection[index].Values[6], 
                             ResourceStrings.StringTable.cGRKYVwIB5o(-552009899 ^ -551654229),(string)excelRowCollection[index].Values[6],
                             ResourceStrings.StringTable.cGRKYVwIB5o(unchecked(782738149 - -1802943301) ^ -1709309188), productId, true))
                         {
@@ -202,7 +202,7 @@ namespace ExcelImports
                         {
                             orderNo++;
 
-                            dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(1572481900 >> 6 ^ 24138815), DatabaseContext.DbHelper.H0A2Trkjhx);
+                            dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(1572481900 >> 6 ^ 24138815), TalveBex.Common.SqlHelper.Connection);
                             dbCmd.Parameters.AddWithValue(ResourceStrings.StringTable.cGRKYVwIB5o(-643961564 ^ 1343754195 ^ -1987831419), orderNo);
                             dbCmd.Parameters.AddWithValue(ResourceStrings.StringTable.cGRKYVwIB5o(-1720265820 >> 3 ^ -215463448), (string)excelRowCollection[index].Values[0]);
                             dbCmd.Parameters.AddWithValue(ResourceStrings.StringTable.cGRKYVwIB5o(474954547 ^ 474588071), (string)excelRowCollection[index].Values[1]);
@@ -227,7 +227,7 @@ namespace ExcelImports
                         }
                         else if (updateExisting)
                         {
-                            dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(1034371533 ^ 1033994521), DatabaseContext.DbHelper.H0A2Trkjhx);
+                            dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(1034371533 ^ 1033994521), TalveBex.Common.SqlHelper.Connection);
                             dbCmd.Parameters.AddWithValue(ResourceStrings.StringTable.cGRKYVwIB5o(unchecked(-1787516070 + -1739162764) ^ 768456018), (string)excelRowCollection[index].Values[0]);
                             dbCmd.Parameters.AddWithValue(ResourceStrings.StringTable.cGRKYVwIB5o(831566079 >> 1 ^ 416202987), (string)excelRowCollection[index].Values[1]);
                             dbCmd.Parameters.AddWithValue(ResourceStrings.StringTable.cGRKYVwIB5o(-22458673 ^ -22030725), (double)excelRowCollection[index].Values[4]);
@@ -262,7 +262,7 @@ namespace ExcelImports
                     }
                 }
             }
-            DatabaseContext.DbHelper.H0A2Trkjhx.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             return true;
         }
@@ -279,7 +279,7 @@ namespace ExcelImports
             System.Data.OleDb.OleDbDataReader dataReader;
 
             int orderNo = 0;
-            System.Data.OleDb.OleDbCommand dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(474954547 ^ 474593279), DatabaseContext.DbHelper.H0A2Trkjhx);
+            System.Data.OleDb.OleDbCommand dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(474954547 ^ 474593279), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 orderNo = (int)dbCmd.ExecuteScalar();
@@ -287,7 +287,7 @@ namespace ExcelImports
             catch { }
 
             int groupNo = 0;
-            dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(2015343101 ^ 2014919905), DatabaseContext.DbHelper.H0A2Trkjhx);
+            dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(2015343101 ^ 2014919905), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 groupNo = (int)dbCmd.ExecuteScalar();
@@ -306,7 +306,7 @@ namespace ExcelImports
                         }
                         else//جست و جوی توضيحات گروه کالا
                         {
-                            dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(-2067749650 ^ -2067388018), DatabaseContext.DbHelper.H0A2Trkjhx);
+                            dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(-2067749650 ^ -2067388018), TalveBex.Common.SqlHelper.Connection);
                             dbCmd.Parameters.AddWithValue(ResourceStrings.StringTable.cGRKYVwIB5o(-2088815923 ^ -2089173219), (string)excelRowCollection[index].Values[3]);
                             dataReader = dbCmd.ExecuteReader();
                             if (dataReader.HasRows)
@@ -325,14 +325,14 @@ namespace ExcelImports
                             {
                                 groupNo++;
                                 //درج گروه جديد
-                                dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(1544484297 ^ 1544058943), DatabaseContext.DbHelper.H0A2Trkjhx);
+                                dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(1544484297 ^ 1544058943), TalveBex.Common.SqlHelper.Connection);
                                 dbCmd.Parameters.AddWithValue(ResourceStrings.StringTable.cGRKYVwIB5o(-649629701 ^ -649993861), groupNo);
                                 dbCmd.Parameters.AddWithValue(ResourceStrings.StringTable.cGRKYVwIB5o(-1907461785 ^ -1907819337), (string)excelRowCollection[index].Values[3]);
                                 dbCmd.ExecuteNonQuery();
                                 groupId = groupNo;
                             }
                         }
-                        dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(1783777894 ^ 1783951750), DatabaseContext.DbHelper.H0A2Trkjhx);
+                        dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(1783777894 ^ 1783951750), TalveBex.Common.SqlHelper.Connection);
                         dbCmd.Parameters.AddWithValue(ResourceStrings.StringTable.cGRKYVwIB5o(1194211334 ^ 1193847706),
                             (string)excelRowCollection[index].Values[0]);
                         dataReader = dbCmd.ExecuteReader();
@@ -352,19 +352,19 @@ namespace ExcelImports
                         excelRowCollection[index].Values[3] =
                              ((string)excelRowCollection[index].Values[3]).Replace(ValdaLor.Classes.StringTools.AddHiddenChar(), "");
                         if ((string)excelRowCollection[index].Values[1] != "" &&
-                            DatabaseContext.DbHelper.DYbID4NT9R(ResourceStrings.StringTable.cGRKYVwIB5o(-(-1903444286) ^ 1903350406),ResourceStrings.StringTable.cGRKYVwIB5o(-(-1903444286) ^ 1903350508), (string)excelRowCollection[index].Values[1], ResourceStrings.StringTable.cGRKYVwIB5o(-22458673 ^ -22474215), productId, true))
+                            TalveBex.Common.SqlHelper.Exists(ResourceStrings.StringTable.cGRKYVwIB5o(-(-1903444286) ^ 1903350406),ResourceStrings.StringTable.cGRKYVwIB5o(-(-1903444286) ^ 1903350508), (string)excelRowCollection[index].Values[1], ResourceStrings.StringTable.cGRKYVwIB5o(-22458673 ^ -22474215), productId, true))
                         {
                             excelRowCollection[index].AddResult = ValdaLor.Forms.AddDBResult.Ignored;
                         }
                         else if ((string)excelRowCollection[index].Values[2] != "" &&
-                            DatabaseContext.DbHelper.HCKIJggW9r(ResourceStrings.StringTable.cGRKYVwIB5o(1458165833 ^ 693828060 ^ 2142614061),ResourceStrings.StringTable.cGRKYVwIB5o(674411727 ^ 674506559), (string)excelRowCollection[index].Values[2],
+                            TalveBex.Common.SqlHelper.Exists(ResourceStrings.StringTable.cGRKYVwIB5o(1458165833 ^ 693828060 ^ 2142614061),ResourceStrings.StringTable.cGRKYVwIB5o(674411727 ^ 674506559), (string)excelRowCollection[index].Values[2],
                             ResourceStrings.StringTable.cGRKYVwIB5o(474954547 ^ 474589389),(string)excelRowCollection[index].Values[2],
                             ResourceStrings.StringTable.cGRKYVwIB5o(-552009899 ^ -552033405), productId, true))
                         {
                             excelRowCollection[index].AddResult = ValdaLor.Forms.AddDBResult.Ignored;
                         }
                         else if ((string)excelRowCollection[index].Values[6] != "" &&
-                            DatabaseContext.DbHelper.HCKIJggW9r(ResourceStrings.StringTable.cGRKYVwIB5o(1292470166 ^ 1292833838),ResourceStrings.StringTable.cGRKYVwIB5o(-855347966 ^ -855441678), (string)excelRowCollection[index].Values[6],
+                            TalveBex.Common.SqlHelper.Exists(ResourceStrings.StringTable.cGRKYVwIB5o(1292470166 ^ 1292833838),ResourceStrings.StringTable.cGRKYVwIB5o(-855347966 ^ -855441678), (string)excelRowCollection[index].Values[6],
                             ResourceStrings.StringTable.cGRKYVwIB5o(154049877 ^ 153620139),(string)excelRowCollection[index].Values[6],
                             ResourceStrings.StringTable.cGRKYVwIB5o(-1656125621 ^ -1656104035), productId, true))
                         {
@@ -379,7 +379,7 @@ namespace ExcelImports
                         {
                             orderNo++;
 
-                            dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(154049877 ^ 153639367), DatabaseContext.DbHelper.H0A2Trkjhx);
+                            dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(154049877 ^ 153639367), TalveBex.Common.SqlHelper.Connection);
                             dbCmd.Parameters.AddWithValue(ResourceStrings.StringTable.cGRKYVwIB5o(1160485025 ^ 1160405971), orderNo);
                             dbCmd.Parameters.AddWithValue(ResourceStrings.StringTable.cGRKYVwIB5o(-1019252919 ^ -1019609899), (string)excelRowCollection[index].Values[0]);
                             dbCmd.Parameters.AddWithValue(ResourceStrings.StringTable.cGRKYVwIB5o(unchecked(-(680496998)) ^ -680073202), (string)excelRowCollection[index].Values[1]);
@@ -403,7 +403,7 @@ namespace ExcelImports
                         }
                         else if (updateExisting)
                         {
-                            dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(unchecked(-591452134 - -1513851845) ^ 922514187), DatabaseContext.DbHelper.H0A2Trkjhx);
+                            dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(unchecked(-591452134 - -1513851845) ^ 922514187), TalveBex.Common.SqlHelper.Connection);
                             dbCmd.Parameters.AddWithValue(ResourceStrings.StringTable.cGRKYVwIB5o(-633067380 ^ -633160944), (string)excelRowCollection[index].Values[0]);
                             dbCmd.Parameters.AddWithValue(ResourceStrings.StringTable.cGRKYVwIB5o(-427110453 << 6 ^ -1565169068), (string)excelRowCollection[index].Values[1]);
                             dbCmd.Parameters.AddWithValue(ResourceStrings.StringTable.cGRKYVwIB5o(1783777894 ^ 1783943890), (double)excelRowCollection[index].Values[4]);
@@ -438,7 +438,7 @@ namespace ExcelImports
                     }
                 }
             }
-            DatabaseContext.DbHelper.H0A2Trkjhx.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             return true;
         }
@@ -455,7 +455,7 @@ namespace ExcelImports
             System.Data.OleDb.OleDbDataReader dataReader;
 
             int orderNo = 0;
-            System.Data.OleDb.OleDbCommand dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(unchecked(-(-136515065)) ^ 136675637), DatabaseContext.DbHelper.H0A2Trkjhx);
+            System.Data.OleDb.OleDbCommand dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(unchecked(-(-136515065)) ^ 136675637), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 orderNo = (int)dbCmd.ExecuteScalar();
@@ -463,7 +463,7 @@ namespace ExcelImports
             catch { }
 
             int groupNo = 0;
-            dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(1059259640 ^ 1059424740), DatabaseContext.DbHelper.H0A2Trkjhx);
+            dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(1059259640 ^ 1059424740), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 groupNo = (int)dbCmd.ExecuteScalar();
@@ -482,7 +482,7 @@ namespace ExcelImports
                         }
                         else//جست و جوی توضيحات گروه کالا
                         {
-                            dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(1572481900 >> 6 ^ 24143309), DatabaseContext.DbHelper.H0A2Trkjhx);
+                            dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(1572481900 >> 6 ^ 24143309), TalveBex.Common.SqlHelper.Connection);
                             dbCmd.Parameters.AddWithValue(ResourceStrings.StringTable.cGRKYVwIB5o(unchecked(1287632293 - -424832300) ^ 1712631553), (string)excelRowCollection[index].Values[1]);
                             dataReader = dbCmd.ExecuteReader();
                             if (dataReader.HasRows)
@@ -501,14 +501,14 @@ namespace ExcelImports
                             {
                                 groupNo++;
                                 //درج گروه جديد
-                                dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(unchecked(-(1172838505)) ^ -1173263775), DatabaseContext.DbHelper.H0A2Trkjhx);
+                                dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(unchecked(-(1172838505)) ^ -1173263775), TalveBex.Common.SqlHelper.Connection);
                                 dbCmd.Parameters.AddWithValue(ResourceStrings.StringTable.cGRKYVwIB5o(1166161188 ^ 1166326692), groupNo);
                                 dbCmd.Parameters.AddWithValue(ResourceStrings.StringTable.cGRKYVwIB5o(-335174038 ^ -335336518), (string)excelRowCollection[index].Values[1]);
                                 dbCmd.ExecuteNonQuery();
                                 groupId = groupNo;
                             }
                         }
-                        dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(-1664145896 ^ -1664487768), DatabaseContext.DbHelper.H0A2Trkjhx);
+                        dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(-1664145896 ^ -1664487768), TalveBex.Common.SqlHelper.Connection);
                         dbCmd.Parameters.AddWithValue(ResourceStrings.StringTable.cGRKYVwIB5o(unchecked(439459570 + 226037639) ^ 665599461),
                             (string)excelRowCollection[index].Values[0]);
                         dataReader = dbCmd.ExecuteReader();
@@ -528,19 +528,19 @@ namespace ExcelImports
                         excelRowCollection[index].Values[6] =
                              ((string)excelRowCollection[index].Values[6]).Replace(ValdaLor.Classes.StringTools.AddHiddenChar(), "");
                         if ((string)excelRowCollection[index].Values[3] != "" &&
-                            DatabaseContext.DbHelper.DYbID4NT9R(ResourceStrings.StringTable.cGRKYVwIB5o(-1640690872 >> 2 ^ -410267286),ResourceStrings.StringTable.cGRKYVwIB5o(-2088815923 ^ -2089180897), (string)excelRowCollection[index].Values[3], ResourceStrings.StringTable.cGRKYVwIB5o(1692242458 ^ 1692257996), productId, true))
+                            TalveBex.Common.SqlHelper.Exists(ResourceStrings.StringTable.cGRKYVwIB5o(-1640690872 >> 2 ^ -410267286),ResourceStrings.StringTable.cGRKYVwIB5o(-2088815923 ^ -2089180897), (string)excelRowCollection[index].Values[3], ResourceStrings.StringTable.cGRKYVwIB5o(1692242458 ^ 1692257996), productId, true))
                         {
                             excelRowCollection[index].AddResult = ValdaLor.Forms.AddDBResult.Ignored;
                         }
                         else if ((string)excelRowCollection[index].Values[4] != "" &&
-                            DatabaseContext.DbHelper.HCKIJggW9r(ResourceStrings.StringTable.cGRKYVwIB5o(-(-136515065) ^ 136683073), ResourceStrings.StringTable.cGRKYVwIB5o(515621287 ^ 515723863), (string)excelRowCollection[index].Values[4],
+                            TalveBex.Common.SqlHelper.Exists(ResourceStrings.StringTable.cGRKYVwIB5o(-(-136515065) ^ 136683073), ResourceStrings.StringTable.cGRKYVwIB5o(515621287 ^ 515723863), (string)excelRowCollection[index].Values[4],
                             ResourceStrings.StringTable.cGRKYVwIB5o(unchecked(1793416490 - -2071901448) ^ -429751860), (string)excelRowCollection[index].Values[4],
                             ResourceStrings.StringTable.cGRKYVwIB5o(-936357261 ^ -936374619), productId, true))
                         {
                             excelRowCollection[index].AddResult = ValdaLor.Forms.AddDBResult.Ignored;
                         }
                         else if ((string)excelRowCollection[index].Values[6] != "" &&
-                            DatabaseContext.DbHelper.HCKIJggW9r(ResourceStrings.StringTable.cGRKYVwIB5o(681486255 ^ 681063447),ResourceStrings.StringTable.cGRKYVwIB5o(unchecked(457710176 + -581431231) ^ -123291311), (string)excelRowCollection[index].Values[6], ResourceStrings.StringTable.cGRKYVwIB5o(1783777894 ^ 1783945624),(string)excelRowCollection[index].Values[6], ResourceStrings.StringTable.cGRKYVwIB5o(-437656564 ^ -437667622), productId, true))
+                            TalveBex.Common.SqlHelper.Exists(ResourceStrings.StringTable.cGRKYVwIB5o(681486255 ^ 681063447),ResourceStrings.StringTable.cGRKYVwIB5o(unchecked(457710176 + -581431231) ^ -123291311), (string)excelRowCollection[index].Values[6], ResourceStrings.StringTable.cGRKYVwIB5o(1783777894 ^ 1783945624),(string)excelRowCollection[index].Values[6], ResourceStrings.StringTable.cGRKYVwIB5o(-437656564 ^ -437667622), productId, true))
                         {
                             excelRowCollection[index].AddResult = ValdaLor.Forms.AddDBResult.Ignored;
                         }
@@ -553,7 +553,7 @@ namespace ExcelImports
                         {
                             orderNo++;
 
-                            dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(154049877 ^ 153637939), DatabaseContext.DbHelper.H0A2Trkjhx);
+                            dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(154049877 ^ 153637939), TalveBex.Common.SqlHelper.Connection);
                             dbCmd.Parameters.AddWithValue(ResourceStrings.StringTable.cGRKYVwIB5o(-648455812 ^ -648502770), orderNo);
                             dbCmd.Parameters.AddWithValue(ResourceStrings.StringTable.cGRKYVwIB5o(1090434489 << 2 ^ 66864504), (string)excelRowCollection[index].Values[0]);
                             dbCmd.Parameters.AddWithValue(ResourceStrings.StringTable.cGRKYVwIB5o(unchecked(-1787516070 + -1739162764) ^ 768458330), (string)excelRowCollection[index].Values[3]);
@@ -572,7 +572,7 @@ namespace ExcelImports
                         }
                         else if (updateExisting)
                         {
-                            dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(-863648655 ^ -863827753), DatabaseContext.DbHelper.H0A2Trkjhx);
+                            dbCmd = new System.Data.OleDb.OleDbCommand(ResourceStrings.StringTable.cGRKYVwIB5o(-863648655 ^ -863827753), TalveBex.Common.SqlHelper.Connection);
                             dbCmd.Parameters.AddWithValue(ResourceStrings.StringTable.cGRKYVwIB5o(1160485025 ^ 1160579901), (string)excelRowCollection[index].Values[0]);
                             dbCmd.Parameters.AddWithValue(ResourceStrings.StringTable.cGRKYVwIB5o(unchecked(-159912637 - -979159430) ^ 819080797), (string)excelRowCollection[index].Values[3]);
                             dbCmd.Parameters.AddWithValue(ResourceStrings.StringTable.cGRKYVwIB5o(-863648655 ^ -863806295), (double)excelRowCollection[index].Values[2]);
@@ -602,7 +602,7 @@ namespace ExcelImports
                     }
                 }
             }
-            DatabaseContext.DbHelper.H0A2Trkjhx.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             return true;
         }

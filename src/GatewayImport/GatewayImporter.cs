@@ -323,7 +323,7 @@ namespace GatewayImport
             // One shared connection carries every command below and is closed after the loop.
             ValdaLor.Code.Utils.OpenConnection();
             OleDbDataReader Dr;
-            OleDbCommand Cmd = new OleDbCommand(Protection.Strings.Get(811457094 >> 6 ^ 13054857), ValdaLor.Code.Utils.Cn);
+            OleDbCommand Cmd = new OleDbCommand(Protection.Strings.Get(811457094 >> 6 ^ 13054857), TalveBex.Common.SqlHelper.Connection);
             // Starting value for new terminal ids. If the query fails or returns a non-int (for
             // example DBNull on an empty table), the cast throws, the exception is swallowed, and
             // numbering starts from 0, so the first new terminal gets 1.
@@ -333,7 +333,7 @@ namespace GatewayImport
             // Same fallback for group ids. Each group created in this run takes the next value,
             // e.g. a stored 7 gives new groups 8, 9, and so on.
             int groupOrder = 0;
-            Cmd = new OleDbCommand(Protection.Strings.Get(520529216 >> 2 ^ 130542716), ValdaLor.Code.Utils.Cn);
+            Cmd = new OleDbCommand(Protection.Strings.Get(520529216 >> 2 ^ 130542716), TalveBex.Common.SqlHelper.Connection);
             try { groupOrder = (int)Cmd.ExecuteScalar(); }
             catch { }
 
@@ -349,7 +349,7 @@ namespace GatewayImport
                     if ((string)rows[i].Values[0] == "") groupId = 1;
                     else
                     {
-                        Cmd = new OleDbCommand(Protection.Strings.Get(1198137904 ^ 1198286780), ValdaLor.Code.Utils.Cn);
+                        Cmd = new OleDbCommand(Protection.Strings.Get(1198137904 ^ 1198286780), TalveBex.Common.SqlHelper.Connection);
                         // OleDb binds parameters by position, not by name, so the order of
                         // AddWithValue calls must match the placeholders in the command text.
                         Cmd.Parameters.AddWithValue(Protection.Strings.Get(1745344209 ^ 1744933093), (string)rows[i].Values[0]);
@@ -368,7 +368,7 @@ namespace GatewayImport
                         if (groupId == 0)
                         {
                             groupOrder += 1;
-                            Cmd = new OleDbCommand(Protection.Strings.Get(1462897363 ^ 1463045259), ValdaLor.Code.Utils.Cn);
+                            Cmd = new OleDbCommand(Protection.Strings.Get(1462897363 ^ 1463045259), TalveBex.Common.SqlHelper.Connection);
                             Cmd.Parameters.AddWithValue(Protection.Strings.Get(unchecked(-(2065779766)) ^ -2066156380), groupOrder);
                             Cmd.Parameters.AddWithValue(Protection.Strings.Get(~-1070040343 ^ 1069663010), (string)rows[i].Values[0]);
                             // The basic importer creates groups with 1 here, and SaveGateways uses
@@ -382,7 +382,7 @@ namespace GatewayImport
                         }
                     }
                     // First lookup for an existing terminal, keyed on Values[1].
-                    Cmd = new OleDbCommand(Protection.Strings.Get(1994744645 ^ 1994597623), ValdaLor.Code.Utils.Cn);
+                    Cmd = new OleDbCommand(Protection.Strings.Get(1994744645 ^ 1994597623), TalveBex.Common.SqlHelper.Connection);
                     Cmd.Parameters.AddWithValue(Protection.Strings.Get(491565248 ^ 491429466), (string)rows[i].Values[1]);
                     Dr = Cmd.ExecuteReader();
                     if (Dr.HasRows)
@@ -396,7 +396,7 @@ namespace GatewayImport
                     // basic save.
                     if (terminalId == 0)
                     {
-                        Cmd = new OleDbCommand(Protection.Strings.Get(75937559 ^ 75562789), ValdaLor.Code.Utils.Cn);
+                        Cmd = new OleDbCommand(Protection.Strings.Get(75937559 ^ 75562789), TalveBex.Common.SqlHelper.Connection);
                         Cmd.Parameters.AddWithValue(Protection.Strings.Get(-2098359381 ^ -2098486803), (string)rows[i].Values[2]);
                         Cmd.Parameters.AddWithValue(Protection.Strings.Get(unchecked(-(345825113)) ^ -345675289), (string)rows[i].Values[3]);
                         Cmd.Parameters.AddWithValue(Protection.Strings.Get(1968068309 ^ 1967660983), (string)rows[i].Values[6]);
@@ -415,7 +415,7 @@ namespace GatewayImport
                     {
                         // Advanced before use: with a stored maximum of 10, this insert gets 11.
                         terminalOrder++;
-                        Cmd = new OleDbCommand(Protection.Strings.Get(-253919207 ^ -254031463), ValdaLor.Code.Utils.Cn);
+                        Cmd = new OleDbCommand(Protection.Strings.Get(-253919207 ^ -254031463), TalveBex.Common.SqlHelper.Connection);
                         // The parameter list follows the insert's placeholder order, not the
                         // column order. Values indices jump, e.g. 19 comes right after 9.
                         Cmd.Parameters.AddWithValue(Protection.Strings.Get(unchecked(-(1312398776)) ^ -1312525338), terminalOrder);
@@ -476,7 +476,7 @@ namespace GatewayImport
                         {
                             // Same values and order as the insert, except there is no terminal id
                             // at the front and terminalId is bound last.
-                            Cmd = new OleDbCommand(Protection.Strings.Get(-793172157 ^ -792756333), ValdaLor.Code.Utils.Cn);
+                            Cmd = new OleDbCommand(Protection.Strings.Get(-793172157 ^ -792756333), TalveBex.Common.SqlHelper.Connection);
                             Cmd.Parameters.AddWithValue(Protection.Strings.Get(unchecked(-1561875805 + 929472971) ^ -632783320), (string)rows[i].Values[2]);
                             Cmd.Parameters.AddWithValue(Protection.Strings.Get(-1150421054 ^ -1150573750), (string)rows[i].Values[7]);
                             Cmd.Parameters.AddWithValue(Protection.Strings.Get(1861977500 ^ 1862126846), (string)rows[i].Values[6]);
@@ -537,7 +537,7 @@ namespace GatewayImport
             }
             // Closed once after the loop. An exception thrown before the loop (for example by
             // OpenConnection) leaves this line unreached.
-            ValdaLor.Code.Utils.Cn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return true;
         }
         /// <summary>
@@ -550,13 +550,13 @@ namespace GatewayImport
             int groupId;
             ValdaLor.Code.Utils.OpenConnection();
             OleDbDataReader Dr;
-            OleDbCommand Cmd = new OleDbCommand(Protection.Strings.Get(~-1613724798 ^ 1613307715), ValdaLor.Code.Utils.Cn);
+            OleDbCommand Cmd = new OleDbCommand(Protection.Strings.Get(~-1613724798 ^ 1613307715), TalveBex.Common.SqlHelper.Connection);
             int terminalOrder = 0;
             try { terminalOrder = (int)Cmd.ExecuteScalar(); }
             catch { }
             int groupOrder = 0;
             // If the query fails, groupOrder stays 0, so new groups are numbered from 1.
-            Cmd = new OleDbCommand(Protection.Strings.Get(176979950 >> 5 ^ 5383891), ValdaLor.Code.Utils.Cn);
+            Cmd = new OleDbCommand(Protection.Strings.Get(176979950 >> 5 ^ 5383891), TalveBex.Common.SqlHelper.Connection);
             try { groupOrder = (int)Cmd.ExecuteScalar(); }
             catch { }
 
@@ -570,7 +570,7 @@ namespace GatewayImport
                     if ((string)rows[i].Values[0] == "") groupId = 1;
                     else
                     {
-                        Cmd = new OleDbCommand(Protection.Strings.Get(-102519951 ^ -102371587), ValdaLor.Code.Utils.Cn);
+                        Cmd = new OleDbCommand(Protection.Strings.Get(-102519951 ^ -102371587), TalveBex.Common.SqlHelper.Connection);
                         Cmd.Parameters.AddWithValue(Protection.Strings.Get(-758537276 ^ -758127120), (string)rows[i].Values[0]);
                         Dr = Cmd.ExecuteReader();
                         if (Dr.HasRows)
@@ -583,7 +583,7 @@ namespace GatewayImport
                         if (groupId == 0)
                         {
                             groupOrder += 1;
-                            Cmd = new OleDbCommand(Protection.Strings.Get(unchecked(1469225308 + -332738239) ^ 1136340165), ValdaLor.Code.Utils.Cn);
+                            Cmd = new OleDbCommand(Protection.Strings.Get(unchecked(1469225308 + -332738239) ^ 1136340165), TalveBex.Common.SqlHelper.Connection);
                             Cmd.Parameters.AddWithValue(Protection.Strings.Get(1079162343 ^ 1079308937), groupOrder);
                             Cmd.Parameters.AddWithValue(Protection.Strings.Get(75937559 ^ 75559203), (string)rows[i].Values[0]);
                             // Groups created by this importer are stored with 2 here, and the
@@ -597,7 +597,7 @@ namespace GatewayImport
                     }
                     // Unlike the basic save, there is no fallback lookup: a terminal whose
                     // Values[1] does not match is always inserted as new.
-                    Cmd = new OleDbCommand(Protection.Strings.Get(-1635851588 ^ -1636269770), ValdaLor.Code.Utils.Cn);
+                    Cmd = new OleDbCommand(Protection.Strings.Get(-1635851588 ^ -1636269770), TalveBex.Common.SqlHelper.Connection);
                     Cmd.Parameters.AddWithValue(Protection.Strings.Get(993018747 >> 4 ^ 62204589), (string)rows[i].Values[1]);
                     Dr = Cmd.ExecuteReader();
                     if (Dr.HasRows)
@@ -624,7 +624,7 @@ namespace GatewayImport
                     if (terminalId == 0)
                     {
                         terminalOrder++;
-                        Cmd = new OleDbCommand(Protection.Strings.Get(993018747 >> 4 ^ 62218281), ValdaLor.Code.Utils.Cn);
+                        Cmd = new OleDbCommand(Protection.Strings.Get(993018747 >> 4 ^ 62218281), TalveBex.Common.SqlHelper.Connection);
                         // Parameters must follow the placeholder order of the insert. Values
                         // indices run out of sequence, e.g. 29 before 11, and 26 before 22.
                         Cmd.Parameters.AddWithValue(Protection.Strings.Get(unchecked(1926140698 + -1047873306) ^ 878402990), terminalOrder);
@@ -700,7 +700,7 @@ namespace GatewayImport
                         {
                             // Same parameter sequence as the insert without the leading id.
                             // terminalId is added last.
-                            Cmd = new OleDbCommand(Protection.Strings.Get(187141105 ^ 619649569 ^ 802088246), ValdaLor.Code.Utils.Cn);
+                            Cmd = new OleDbCommand(Protection.Strings.Get(187141105 ^ 619649569 ^ 802088246), TalveBex.Common.SqlHelper.Connection);
                             Cmd.Parameters.AddWithValue(Protection.Strings.Get(-1812476915 ^ -1812857269), (string)rows[i].Values[2]);
                             Cmd.Parameters.AddWithValue(Protection.Strings.Get(875061464 ^ 875443280), (string)rows[i].Values[7]);
                             Cmd.Parameters.AddWithValue(Protection.Strings.Get(275406766 ^ 275519180), (string)rows[i].Values[6]);
@@ -773,7 +773,7 @@ namespace GatewayImport
                 }
             }
             // Closed once after all rows. Each row's outcome is already in its AddResult.
-            ValdaLor.Code.Utils.Cn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return true;
         }
         /// <summary>

@@ -28,7 +28,7 @@ namespace GvXIrnSOCDP2mEGRp3p
             {
                 str2 = "SELECT * FROM Cekler WHERE CekNoID =" + id.ToString();
             }
-            OleDbDataReader reader = new OleDbCommand(str2, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand(str2, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             // Every matching row adds one line of the form "name  (amount TL ) Vade : date".
             while (reader.Read())
             {

@@ -1,4 +1,3 @@
-using H8jhY0h0kHjSrHF4Lri;
 using KrP97TqOQ4wqm3DR1lX;
 using OnQ9KHpeM1Ypf43tWRR;
 using S8rheC5AXCnYk60pYKD;
@@ -92,7 +91,7 @@ namespace KrP97TqOQ4wqm3DR1lX
 
             // Each failed step closes the splash and returns. Main then leaves the using block,
             // which releases the single-instance mutex.
-            if (!QsUuIHh3llY5ZIDeduB.J0jxdgFMXi())
+            if (!TalveBex.Common.SqlHelper.CheckDatabase())
             {
                 CloseSplash();
                 return;
@@ -101,7 +100,7 @@ namespace KrP97TqOQ4wqm3DR1lX
             nQxoRHCkFmaqLRX4wHU.v8Qq4NCe7tnNqQqQugl.EVMCSvd5vJ();
             Splash.IncreaseProgress();
 
-            if (!License.Yok5phktJY(QsUuIHh3llY5ZIDeduB.yiWxuoihVO))
+            if (!License.Yok5phktJY(TalveBex.Common.SqlHelper.LocalConnection))
             {
                 CloseSplash();
                 return;
@@ -174,34 +173,34 @@ namespace KrP97TqOQ4wqm3DR1lX
             // Only the listed software kinds are checked here. Any other kind passes with true.
             if (Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Accounting || Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AccountingPlus || Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AS || Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Inventory || Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Guard || Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Taxpayer)
             {
-                if (!QsUuIHh3llY5ZIDeduB.mLix5daAm7())
+                if (!TalveBex.Common.SqlHelper.InitNetworkConnection())
                 {
-                    QsUuIHh3llY5ZIDeduB.pmPxGoGB0I();
+                    TalveBex.Common.SqlHelper.AskResetNetworkSettings();
                     return false;
                 }
 
                 // The database and period checks below run only when this flag is set.
-                if (QsUuIHh3llY5ZIDeduB.zyQxn0MfBg)
+                if (TalveBex.Common.SqlHelper.IsNetwork)
                 {
-                    if (!Sprmiu5Lqy6Ndlpkj35.OFe5hojD5q(QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm, Xy1EdGpG2gEDpRvEkNP.TrNp0g5PYQ))
+                    if (!Sprmiu5Lqy6Ndlpkj35.OFe5hojD5q(TalveBex.Common.SqlHelper.Connection, Xy1EdGpG2gEDpRvEkNP.TrNp0g5PYQ))
                     {
-                        QsUuIHh3llY5ZIDeduB.pmPxGoGB0I();
+                        TalveBex.Common.SqlHelper.AskResetNetworkSettings();
                         return false;
                     }
 
                     if (Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Taxpayer)
                     {
-                        if (!QsUuIHh3llY5ZIDeduB.zsVxwaIp4H())
+                        if (!TalveBex.Common.SqlHelper.CheckServerVersion())
                         {
-                            QsUuIHh3llY5ZIDeduB.pmPxGoGB0I();
+                            TalveBex.Common.SqlHelper.AskResetNetworkSettings();
                             return false;
                         }
                     }
                     else
                     {
-                        if (!QsUuIHh3llY5ZIDeduB.XbrxBWooka())
+                        if (!TalveBex.Common.SqlHelper.CheckVersion())
                         {
-                            QsUuIHh3llY5ZIDeduB.pmPxGoGB0I();
+                            TalveBex.Common.SqlHelper.AskResetNetworkSettings();
                             return false;
                         }
                     }
@@ -238,7 +237,7 @@ namespace KrP97TqOQ4wqm3DR1lX
 
             try
             {
-                DateTime? dt = Sprmiu5Lqy6Ndlpkj35.mfw5kwmjKj(QsUuIHh3llY5ZIDeduB.yiWxuoihVO);
+                DateTime? dt = Sprmiu5Lqy6Ndlpkj35.mfw5kwmjKj(TalveBex.Common.SqlHelper.LocalConnection);
 
                 // If there is no stored date, or the stored date equals today, nothing happens.
                 if (dt == null || dt == DateTime.Today)
@@ -261,7 +260,7 @@ namespace KrP97TqOQ4wqm3DR1lX
                     {
                         // The stored date is moved forward only when today is later than it. An
                         // earlier date here falls through without any action.
-                        Sprmiu5Lqy6Ndlpkj35.HmH5ysKS56(QsUuIHh3llY5ZIDeduB.yiWxuoihVO);
+                        Sprmiu5Lqy6Ndlpkj35.HmH5ysKS56(TalveBex.Common.SqlHelper.LocalConnection);
                         ValdaLor.Controls.MessageBoxFa.Show(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1217072273 ^ -1216380727), QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(247937210 ^ 247938984), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Error);
                     }
                 }
@@ -295,10 +294,10 @@ namespace KrP97TqOQ4wqm3DR1lX
             {
                 ValdaLor.Code.Utils.OpenConnection();
                 bool flag = false;
-                OleDbDataReader rs = (new OleDbCommand(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(922751694 ^ 923494050), QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm)).ExecuteReader();
+                OleDbDataReader rs = (new OleDbCommand(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(922751694 ^ 923494050), TalveBex.Common.SqlHelper.Connection)).ExecuteReader();
                 if (rs.HasRows) flag = true;
                 rs.Close();
-                QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
 
                 if (flag && ValdaLor.Controls.MessageBoxFa.Show(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(187141105 ^ 619649569 ^ 801367122), Xy1EdGpG2gEDpRvEkNP.n76phxG2dX, ValdaLor.Controls.MessageBoxFaButtons.YesNo, ValdaLor.Controls.MessageBoxFaIcon.Question) == ValdaLor.Controls.MBFDialogResult.Yes)
                 {

@@ -1,4 +1,3 @@
-using H8jhY0h0kHjSrHF4Lri;
 using System;
 using System.Collections.Generic;
 using System.Data.OleDb;
@@ -7,7 +6,7 @@ using System.Xml.Serialization;
 
 namespace Maintenance
 {
-    class StockMaintenance : QsUuIHh3llY5ZIDeduB
+    class StockMaintenance : TalveBex.Common.SqlHelper
     {
         /// <summary>
         /// Adds the payment, tax-service and terminal columns one statement at a time; no column
@@ -15,20 +14,20 @@ namespace Maintenance
         /// </summary>
         public static void UpgradeInvoiceTable()
         {
-            S3gxvHLMgx("ALTER TABLE invoice ADD Column PayDescr binary");
-            S3gxvHLMgx("ALTER TABLE invoice ADD Column PayValue double");
-            S3gxvHLMgx("ALTER TABLE invoice ADD Column Failure integer");
-            S3gxvHLMgx("ALTER TABLE invoice ADD Column SendPayment binary");
-            S3gxvHLMgx("ALTER TABLE invoice ADD Column FailureReason binary");
-            S3gxvHLMgx("ALTER TABLE invoice ADD Column DgiRspCode integer");
-            S3gxvHLMgx("ALTER TABLE invoice ADD Column DgiRspStatus binary");
-            S3gxvHLMgx("ALTER TABLE invoice ADD Column DgiSerialNumber binary");
-            S3gxvHLMgx("ALTER TABLE invoice ADD Column DgiTaxID binary");
-            S3gxvHLMgx("ALTER TABLE invoice ADD Column TransID binary");
-            S3gxvHLMgx("ALTER TABLE invoice ADD Column HostAddress binary");
-            S3gxvHLMgx("ALTER TABLE invoice ADD Column TerminalID binary");
-            S3gxvHLMgx("ALTER TABLE invoice ADD Column HAddr1 integer");
-            S3gxvHLMgx("ALTER TABLE invoice ADD Column HAddr2 integer");
+            ExecuteNonQuery("ALTER TABLE invoice ADD Column PayDescr binary");
+            ExecuteNonQuery("ALTER TABLE invoice ADD Column PayValue double");
+            ExecuteNonQuery("ALTER TABLE invoice ADD Column Failure integer");
+            ExecuteNonQuery("ALTER TABLE invoice ADD Column SendPayment binary");
+            ExecuteNonQuery("ALTER TABLE invoice ADD Column FailureReason binary");
+            ExecuteNonQuery("ALTER TABLE invoice ADD Column DgiRspCode integer");
+            ExecuteNonQuery("ALTER TABLE invoice ADD Column DgiRspStatus binary");
+            ExecuteNonQuery("ALTER TABLE invoice ADD Column DgiSerialNumber binary");
+            ExecuteNonQuery("ALTER TABLE invoice ADD Column DgiTaxID binary");
+            ExecuteNonQuery("ALTER TABLE invoice ADD Column TransID binary");
+            ExecuteNonQuery("ALTER TABLE invoice ADD Column HostAddress binary");
+            ExecuteNonQuery("ALTER TABLE invoice ADD Column TerminalID binary");
+            ExecuteNonQuery("ALTER TABLE invoice ADD Column HAddr1 integer");
+            ExecuteNonQuery("ALTER TABLE invoice ADD Column HAddr2 integer");
         }
 
         /// <summary>
@@ -37,46 +36,46 @@ namespace Maintenance
         /// </summary>
         public static void ClearReturnedGoods(DateTime date)
         {
-            OleDbCommand command = new OleDbCommand("SELECT qty,good FROM invoice WHERE returnInvNo is not null and date>=?", dAhxQHM5Bm);
+            OleDbCommand command = new OleDbCommand("SELECT qty,good FROM invoice WHERE returnInvNo is not null and date>=?", Connection);
             command.Parameters.AddWithValue("", date);
             command.ExecuteNonQuery();
             // This delete has no WHERE, so it removes every row in deletedGoods whatever the date.
-            new OleDbCommand("delete from deletedGoods", dAhxQHM5Bm).ExecuteNonQuery();
+            new OleDbCommand("delete from deletedGoods", Connection).ExecuteNonQuery();
 
-            OleDbCommand command3 = new OleDbCommand("SELECT qty,good FROM prformInvoice WHERE returnInvNo is not null and date>=?", dAhxQHM5Bm);
+            OleDbCommand command3 = new OleDbCommand("SELECT qty,good FROM prformInvoice WHERE returnInvNo is not null and date>=?", Connection);
             command3.Parameters.AddWithValue("", date);
             command3.ExecuteNonQuery();
-            new OleDbCommand("delete from deletedGoodsProForm", dAhxQHM5Bm).ExecuteNonQuery();
+            new OleDbCommand("delete from deletedGoodsProForm", Connection).ExecuteNonQuery();
 
 
 
 
             // OfferPrice filters on reqDate instead of date.
-            OleDbCommand command5 = new OleDbCommand("SELECT qty,good FROM OfferPrice WHERE ReturnInvNo is not null and  reqDate>=?", dAhxQHM5Bm);
+            OleDbCommand command5 = new OleDbCommand("SELECT qty,good FROM OfferPrice WHERE ReturnInvNo is not null and  reqDate>=?", Connection);
             command5.Parameters.AddWithValue("", date);
             command5.ExecuteNonQuery();
-            new OleDbCommand("delete from OfferPriceGoods", dAhxQHM5Bm).ExecuteNonQuery();
+            new OleDbCommand("delete from OfferPriceGoods", Connection).ExecuteNonQuery();
 
 
-            OleDbCommand command7 = new OleDbCommand("SELECT qty,good FROM pr_invoice WHERE returnInvNo is not null and date>=?", dAhxQHM5Bm);
+            OleDbCommand command7 = new OleDbCommand("SELECT qty,good FROM pr_invoice WHERE returnInvNo is not null and date>=?", Connection);
             command7.Parameters.AddWithValue("", date);
             command7.ExecuteNonQuery();
-            new OleDbCommand("delete from pr_invoice_good", dAhxQHM5Bm).ExecuteNonQuery();
+            new OleDbCommand("delete from pr_invoice_good", Connection).ExecuteNonQuery();
 
-            OleDbCommand command9 = new OleDbCommand("RETURN_QUERY_5", dAhxQHM5Bm);
+            OleDbCommand command9 = new OleDbCommand("RETURN_QUERY_5", Connection);
             command9.Parameters.AddWithValue("", date);
             command9.ExecuteNonQuery();
-            new OleDbCommand("CLEANUP_QUERY_5", dAhxQHM5Bm).ExecuteNonQuery();
+            new OleDbCommand("CLEANUP_QUERY_5", Connection).ExecuteNonQuery();
 
-            OleDbCommand command11 = new OleDbCommand("RETURN_QUERY_6", dAhxQHM5Bm);
+            OleDbCommand command11 = new OleDbCommand("RETURN_QUERY_6", Connection);
             command11.Parameters.AddWithValue("", date);
             command11.ExecuteNonQuery();
-            new OleDbCommand("CLEANUP_QUERY_6", dAhxQHM5Bm).ExecuteNonQuery();
+            new OleDbCommand("CLEANUP_QUERY_6", Connection).ExecuteNonQuery();
 
-            OleDbCommand command13 = new OleDbCommand("RETURN_QUERY_7", dAhxQHM5Bm);
+            OleDbCommand command13 = new OleDbCommand("RETURN_QUERY_7", Connection);
             command13.Parameters.AddWithValue("", date);
             command13.ExecuteNonQuery();
-            new OleDbCommand("CLEANUP_QUERY_7", dAhxQHM5Bm).ExecuteNonQuery();
+            new OleDbCommand("CLEANUP_QUERY_7", Connection).ExecuteNonQuery();
 
         }
 
@@ -88,7 +87,7 @@ namespace Maintenance
         {
 
             var list = new List<string>();
-            OleDbCommand cmd = new OleDbCommand("select good from goods", dAhxQHM5Bm);
+            OleDbCommand cmd = new OleDbCommand("select good from goods", Connection);
             OleDbDataReader dr = cmd.ExecuteReader();
             while (dr.Read())
             {
@@ -101,7 +100,7 @@ namespace Maintenance
             {
                 var goodDets = new List<InvoiceQty>();
 
-                cmd = new OleDbCommand("select ID, qty from invoice where good=? and ReturnInvNo is null and date<?", dAhxQHM5Bm);
+                cmd = new OleDbCommand("select ID, qty from invoice where good=? and ReturnInvNo is null and date<?", Connection);
                 cmd.Parameters.AddWithValue("", good);
                 cmd.Parameters.AddWithValue("", date);
                 dr = cmd.ExecuteReader();
@@ -113,7 +112,7 @@ namespace Maintenance
                     goodDets.Add(c);
                 }
                 dr.Close();
-                cmd = new OleDbCommand("select stock from goods where good=?", dAhxQHM5Bm);
+                cmd = new OleDbCommand("select stock from goods where good=?", Connection);
                 // Stays 0 when the scalar is null, DBNull or not an int, since the failed cast is
                 // caught and ignored.
                 int count = 0;
@@ -124,7 +123,7 @@ namespace Maintenance
                 catch { }
                 foreach (var r in goodDets)
                 {
-                    cmd = new OleDbCommand("select sumQty from FiFoQty where invID=?", dAhxQHM5Bm);
+                    cmd = new OleDbCommand("select sumQty from FiFoQty where invID=?", Connection);
                     cmd.Parameters.AddWithValue("", r.Qty);
                     cmd.Parameters.AddWithValue("", good);
                     cmd.Parameters.AddWithValue("", r.Id);
@@ -137,7 +136,7 @@ namespace Maintenance
                             // Each inserted row takes the next number, so a stock of 5 with three
                             // lines gives 6, 7 and 8.
                             count++;
-                            cmd = new OleDbCommand("INSERT INTO FiFoQty(Stock,invID,good,date,sumQty) VALUES(?,?,?,?,?)", dAhxQHM5Bm);
+                            cmd = new OleDbCommand("INSERT INTO FiFoQty(Stock,invID,good,date,sumQty) VALUES(?,?,?,?,?)", Connection);
                             cmd.Parameters.AddWithValue("", count);
                             cmd.Parameters.AddWithValue("", good);
                             cmd.Parameters.AddWithValue("", r.Id);

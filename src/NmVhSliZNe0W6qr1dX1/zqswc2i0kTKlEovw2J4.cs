@@ -622,7 +622,7 @@ namespace NmVhSliZNe0W6qr1dX1
             // Reads the highest existing measurement id. Any failure, including a null result on
             // an empty table that cannot be cast to int, is swallowed and leaves 0, so the first
             // new id becomes 1.
-            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-(-1693323376) ^ 1692958930), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-(-1693323376) ^ 1692958930), TalveBex.Common.SqlHelper.Connection);
             // These last*Index counters are kept in memory for the whole run. New entries get
             // last+1 and the counter is not read again, so several new names in one file receive
             // consecutive ids, for example 7, 8 and 9 after an initial 6.
@@ -635,7 +635,7 @@ namespace NmVhSliZNe0W6qr1dX1
             {
             }
             int lastInsuranceIndex = 0;
-            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1561875805 + 929472971 ^ -632758936), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1561875805 + 929472971 ^ -632758936), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 lastInsuranceIndex = ((int)(cmd.ExecuteScalar()));
@@ -644,7 +644,7 @@ namespace NmVhSliZNe0W6qr1dX1
             {
             }
             int lastManufacturerIndex = 0;
-            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1926140698 + -1047873306 ^ 878697826), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1926140698 + -1047873306 ^ 878697826), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 lastManufacturerIndex = ((int)(cmd.ExecuteScalar()));
@@ -653,7 +653,7 @@ namespace NmVhSliZNe0W6qr1dX1
             {
             }
             int lastColorIndex = 0;
-            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(75937559 ^ 75507365), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(75937559 ^ 75507365), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 lastColorIndex = ((int)(cmd.ExecuteScalar()));
@@ -680,7 +680,7 @@ namespace NmVhSliZNe0W6qr1dX1
                         }
                         else
                         {
-                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1561875805 + 929472971 ^ -632758888), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1561875805 + 929472971 ^ -632758888), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-(1596581626) ^ -1596945568), ((string)(excelrows[i].Values[5])));
                             table = cmd.ExecuteReader();
                             // A lookup result of 0 means the name was not found, and it triggers
@@ -699,7 +699,7 @@ namespace NmVhSliZNe0W6qr1dX1
                             if ((maxColorIndex == 0))
                             {
                                 lastColorIndex = (lastColorIndex + 1);
-                                cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1877390468 ^ -1876960784), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                                cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1877390468 ^ -1876960784), TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1491505953 ^ -1491075127), lastColorIndex);
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(270083595 ^ 270513261), ((string)(excelrows[i].Values[5])));
                                 cmd.ExecuteNonQuery();
@@ -714,7 +714,7 @@ namespace NmVhSliZNe0W6qr1dX1
                         }
                         else
                         {
-                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1088587136 ^ 1088689832), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1088587136 ^ 1088689832), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2077970548 ^ -1550610043 ^ -665955799), ((string)(excelrows[i].Values[0])));
                             table = cmd.ExecuteReader();
                             if (table.HasRows)
@@ -730,7 +730,7 @@ namespace NmVhSliZNe0W6qr1dX1
                             if ((maxMesurementIndex == 0))
                             {
                                 lastMesurementIndex = (lastMesurementIndex + 1);
-                                cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(948062718 ^ 948231648), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                                cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(948062718 ^ 948231648), TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2065875670 ^ -2065978926), lastMesurementIndex);
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1719753468 ^ -1720174884), ((string)(excelrows[i].Values[0])));
                                 cmd.ExecuteNonQuery();
@@ -746,7 +746,7 @@ namespace NmVhSliZNe0W6qr1dX1
                         }
                         else
                         {
-                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2141036344 ^ 2140867106), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2141036344 ^ 2140867106), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(856544959 - -899942162 ^ 1756842965), ((string)(excelrows[i].Values[1])));
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-877601422 ^ -877246070), maxMesurementIndex);
                             table = cmd.ExecuteReader();
@@ -763,7 +763,7 @@ namespace NmVhSliZNe0W6qr1dX1
                             if ((maxInsuranceIndex == 0))
                             {
                                 lastInsuranceIndex = (lastInsuranceIndex + 1);
-                                cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1303784569 ^ -1303427643), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                                cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1303784569 ^ -1303427643), TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1590776606 ^ 1591198804), lastInsuranceIndex);
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(187141105 ^ 619649569 ^ 802031572), ((string)(excelrows[i].Values[1])));
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1444247061 << 5 ^ 1029155224), maxMesurementIndex);
@@ -774,7 +774,7 @@ namespace NmVhSliZNe0W6qr1dX1
                         // The manufacturer lookup uses the name in column 2 and the insurance id
                         // just resolved. This is why it must run after the three lookups above. A
                         // result of 0 leads to the insert branch further down.
-                        cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1459781741 ^ -1459885829), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                        cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1459781741 ^ -1459885829), TalveBex.Common.SqlHelper.Connection);
                         cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-351655097 ^ -351489163), ((string)(excelrows[i].Values[2])));
                         cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-948475466 ^ -948830468), maxInsuranceIndex);
                         table = cmd.ExecuteReader();
@@ -799,17 +799,17 @@ namespace NmVhSliZNe0W6qr1dX1
                         // cell never counts as a duplicate. maxManufacturerIndex is passed to each
                         // check.
                         if (((((string)(excelrows[i].Values[3])) != "") 
-                                    && H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.laZh9qx2r6(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1561875805 + 929472971 ^ -632761312), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1061529284 ^ 1061371564), ((string)(excelrows[i].Values[3])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(994147409 ^ 994123911), maxManufacturerIndex, true)))
+                                    && TalveBex.Common.SqlHelper.Exists(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1561875805 + 929472971 ^ -632761312), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1061529284 ^ 1061371564), ((string)(excelrows[i].Values[3])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(994147409 ^ 994123911), maxManufacturerIndex, true)))
                         {
                             excelrows[i].AddResult = global::ValdaLor.Forms.AddDBResult.Ignored;
                         }
                         else if (((((string)(excelrows[i].Values[4])) != "") 
-                                    && H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.blUhbfvri9(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1933921780 << 4 ^ 877807374), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-948475466 ^ -948834000), ((string)(excelrows[i].Values[4])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-(-1899181560) ^ 1899343212), ((string)(excelrows[i].Values[4])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1408756045 + -752578939) ^ 2133653998), maxManufacturerIndex, true)))
+                                    && TalveBex.Common.SqlHelper.Exists(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1933921780 << 4 ^ 877807374), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-948475466 ^ -948834000), ((string)(excelrows[i].Values[4])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-(-1899181560) ^ 1899343212), ((string)(excelrows[i].Values[4])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1408756045 + -752578939) ^ 2133653998), maxManufacturerIndex, true)))
                         {
                             excelrows[i].AddResult = global::ValdaLor.Forms.AddDBResult.Ignored;
                         }
                         else if (((((string)(excelrows[i].Values[10])) != "") 
-                                    && H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.blUhbfvri9(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1079162343 ^ 1079258537), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1444247061 << 5 ^ 1029154278), ((string)(excelrows[i].Values[10])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1150421054 ^ -1150587050), ((string)(excelrows[i].Values[10])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(176979950 >> 5 ^ 5521193), maxManufacturerIndex, true)))
+                                    && TalveBex.Common.SqlHelper.Exists(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1079162343 ^ 1079258537), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1444247061 << 5 ^ 1029154278), ((string)(excelrows[i].Values[10])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1150421054 ^ -1150587050), ((string)(excelrows[i].Values[10])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(176979950 >> 5 ^ 5521193), maxManufacturerIndex, true)))
                         {
                             excelrows[i].AddResult = global::ValdaLor.Forms.AddDBResult.Ignored;
                         }
@@ -824,7 +824,7 @@ namespace NmVhSliZNe0W6qr1dX1
                             // OleDb binds parameters by position, not by name. The AddWithValue
                             // calls must stay in the same order as the placeholders in the command
                             // text.
-                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-(-1899181560) ^ 1899343182), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-(-1899181560) ^ 1899343182), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~104558742 ^ -104500197), lastManufacturerIndex);
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1168003964 ^ 1167641422), ((string)(excelrows[i].Values[2])));
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1046345579 ^ 1046178368), ((string)(excelrows[i].Values[3])));
@@ -848,7 +848,7 @@ namespace NmVhSliZNe0W6qr1dX1
                         }
                         else if (flag)
                         {
-                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1704178505 - 1243417761) ^ 1347018346), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1704178505 - 1243417761) ^ 1347018346), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1450206819 ^ -1450638929), ((string)(excelrows[i].Values[2])));
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1178129529 ^ 719633607 ^ 1826289044), ((string)(excelrows[i].Values[3])));
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(75937559 ^ 75975749), ((double)(excelrows[i].Values[8])));
@@ -882,7 +882,7 @@ namespace NmVhSliZNe0W6qr1dX1
                     }
                 }
             }
-            ((global::System.Data.Common.DbConnection)(H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm)).Close();
+            ((global::System.Data.Common.DbConnection)(TalveBex.Common.SqlHelper.Connection)).Close();
             return true;
         }
         
@@ -899,7 +899,7 @@ namespace NmVhSliZNe0W6qr1dX1
             global::ValdaLor.Code.Utils.OpenConnection();
             global::System.Data.OleDb.OleDbDataReader table;
             global::System.Data.OleDb.OleDbCommand cmd;
-            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1491505953 ^ -1491075971), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1491505953 ^ -1491075971), TalveBex.Common.SqlHelper.Connection);
             int lastMesurementIndex = 0;
             try
             {
@@ -909,7 +909,7 @@ namespace NmVhSliZNe0W6qr1dX1
             {
             }
             int lastInsuranceIndex = 0;
-            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(144235526 ^ 144592128), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(144235526 ^ 144592128), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 lastInsuranceIndex = ((int)(cmd.ExecuteScalar()));
@@ -918,7 +918,7 @@ namespace NmVhSliZNe0W6qr1dX1
             {
             }
             int lastManufacturerIndex = 0;
-            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(270083595 ^ 270514025), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(270083595 ^ 270514025), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 lastManufacturerIndex = ((int)(cmd.ExecuteScalar()));
@@ -927,7 +927,7 @@ namespace NmVhSliZNe0W6qr1dX1
             {
             }
             int lastColorIndex = 0;
-            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1161954368 + -1381905580 ^ -219849178), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1161954368 + -1381905580 ^ -219849178), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 lastColorIndex = ((int)(cmd.ExecuteScalar()));
@@ -938,7 +938,7 @@ namespace NmVhSliZNe0W6qr1dX1
             // Highest detail id, with the same failure rule as the counters above: any error
             // leaves 0.
             int lastDetailIndex = 0;
-            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-321626550 ^ -321750040), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-321626550 ^ -321750040), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 lastDetailIndex = ((int)(cmd.ExecuteScalar()));
@@ -949,7 +949,7 @@ namespace NmVhSliZNe0W6qr1dX1
             // cnt defaults to 1 when the query returns no rows. It is parsed through ToString, so
             // a null value or non-numeric text throws here, outside the per-row handling.
             int cnt = 1;
-            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(960989332 ^ 960571938), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(960989332 ^ 960571938), TalveBex.Common.SqlHelper.Connection);
             table = cmd.ExecuteReader();
             if (table.HasRows)
             {
@@ -969,7 +969,7 @@ namespace NmVhSliZNe0W6qr1dX1
                         }
                         else
                         {
-                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1546810757 + 1155095977) ^ -1592966440), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1546810757 + 1155095977) ^ -1592966440), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1702711823 - -1384621116 ^ -317931445), ((string)(excelrows[i].Values[5])));
                             table = cmd.ExecuteReader();
                             if (table.HasRows)
@@ -985,7 +985,7 @@ namespace NmVhSliZNe0W6qr1dX1
                             if ((maxColorIndex == 0))
                             {
                                 lastColorIndex = (lastColorIndex + 1);
-                                cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-181260811 ^ -181092487), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                                cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-181260811 ^ -181092487), TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-948475466 ^ -948831584), lastColorIndex);
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1903696146 + -114195696 ^ -2017461352), ((string)(excelrows[i].Values[5])));
                                 cmd.ExecuteNonQuery();
@@ -998,7 +998,7 @@ namespace NmVhSliZNe0W6qr1dX1
                         }
                         else
                         {
-                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1408756045 + -752578939) ^ 2133472784), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1408756045 + -752578939) ^ 2133472784), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1320466367 ^ -1320297575), ((string)(excelrows[i].Values[0])));
                             table = cmd.ExecuteReader();
                             if (table.HasRows)
@@ -1014,7 +1014,7 @@ namespace NmVhSliZNe0W6qr1dX1
                             if ((maxMesurementIndex == 0))
                             {
                                 lastMesurementIndex = (lastMesurementIndex + 1);
-                                cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1933739638 >> 3 ^ -242140369), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                                cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1933739638 >> 3 ^ -242140369), TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1702711823 - -1384621116 ^ -317929771), lastMesurementIndex);
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-321626550 ^ -321729134), ((string)(excelrows[i].Values[0])));
                                 cmd.ExecuteNonQuery();
@@ -1027,7 +1027,7 @@ namespace NmVhSliZNe0W6qr1dX1
                         }
                         else
                         {
-                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-967980411 ^ 968138848), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-967980411 ^ 968138848), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(994147409 ^ 994568789), ((string)(excelrows[i].Values[1])));
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1590776606 ^ 1591199718), maxMesurementIndex);
                             table = cmd.ExecuteReader();
@@ -1044,7 +1044,7 @@ namespace NmVhSliZNe0W6qr1dX1
                             if ((maxInsuranceIndex == 0))
                             {
                                 lastInsuranceIndex = (lastInsuranceIndex + 1);
-                                cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2141036344 ^ 2140866938), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                                cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2141036344 ^ 2140866938), TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1927249465 ^ 1926883699), lastInsuranceIndex);
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1895174612 >> 5 ^ -58795659), ((string)(excelrows[i].Values[1])));
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1823214336 ^ 1823121400), maxMesurementIndex);
@@ -1052,7 +1052,7 @@ namespace NmVhSliZNe0W6qr1dX1
                                 maxInsuranceIndex = lastInsuranceIndex;
                             }
                         }
-                        cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(158504609 ^ -149079393 ^ -26657962), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                        cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(158504609 ^ -149079393 ^ -26657962), TalveBex.Common.SqlHelper.Connection);
                         cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1345605820 >> 5 ^ 42416823), ((string)(excelrows[i].Values[2])));
                         cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-181260811 ^ -181093697), maxInsuranceIndex);
                         table = cmd.ExecuteReader();
@@ -1094,17 +1094,17 @@ namespace NmVhSliZNe0W6qr1dX1
                         excelrows[i].Values[4] = ((string)(excelrows[i].Values[4])).Replace(ValdaLor.Classes.StringTools.AddHiddenChar(), "");
                         excelrows[i].Values[10] = ((string)(excelrows[i].Values[10])).Replace(ValdaLor.Classes.StringTools.AddHiddenChar(), "");
                         if (((((string)(excelrows[i].Values[3])) != "") 
-                                    && H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.laZh9qx2r6(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1933921780 << 4 ^ 877807374), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1239677399 + -1004297193) ^ 2050568744), ((string)(excelrows[i].Values[3])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(667024832 ^ 854086197 ^ 355070755), maxManufacturerIndex, true)))
+                                    && TalveBex.Common.SqlHelper.Exists(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1933921780 << 4 ^ 877807374), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1239677399 + -1004297193) ^ 2050568744), ((string)(excelrows[i].Values[3])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(667024832 ^ 854086197 ^ 355070755), maxManufacturerIndex, true)))
                         {
                             excelrows[i].AddResult = global::ValdaLor.Forms.AddDBResult.Ignored;
                         }
                         else if (((((string)(excelrows[i].Values[4])) != "") 
-                                    && H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.blUhbfvri9(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(144235526 ^ 144589896), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1367278326 ^ -1366923892), ((string)(excelrows[i].Values[4])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(423162119 << 6 ^ 1312479572), ((string)(excelrows[i].Values[4])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1275744235 - 1203576093 ^ 72183320), maxManufacturerIndex, true)))
+                                    && TalveBex.Common.SqlHelper.Exists(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(144235526 ^ 144589896), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1367278326 ^ -1366923892), ((string)(excelrows[i].Values[4])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(423162119 << 6 ^ 1312479572), ((string)(excelrows[i].Values[4])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1275744235 - 1203576093 ^ 72183320), maxManufacturerIndex, true)))
                         {
                             excelrows[i].AddResult = global::ValdaLor.Forms.AddDBResult.Ignored;
                         }
                         else if (((((string)(excelrows[i].Values[10])) != "") 
-                                    && H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.blUhbfvri9(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-785065101 ^ -785235139), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1198137904 ^ 1198308022), ((string)(excelrows[i].Values[10])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-777899477 ^ -777737537), ((string)(excelrows[i].Values[10])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-948475466 ^ -948488864), maxManufacturerIndex, true)))
+                                    && TalveBex.Common.SqlHelper.Exists(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-785065101 ^ -785235139), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1198137904 ^ 1198308022), ((string)(excelrows[i].Values[10])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-777899477 ^ -777737537), ((string)(excelrows[i].Values[10])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-948475466 ^ -948488864), maxManufacturerIndex, true)))
                         {
                             excelrows[i].AddResult = global::ValdaLor.Forms.AddDBResult.Ignored;
                         }
@@ -1116,7 +1116,7 @@ namespace NmVhSliZNe0W6qr1dX1
                         else if ((maxManufacturerIndex == 0))
                         {
                             lastManufacturerIndex = (lastManufacturerIndex + 1);
-                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-253919207 ^ -254074069), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-253919207 ^ -254074069), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-967980411 ^ 968085000), lastManufacturerIndex);
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1903696146 + -114195696 ^ -2017463860), ((string)(excelrows[i].Values[2])));
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-102519951 ^ -102418853), ((string)(excelrows[i].Values[3])));
@@ -1142,7 +1142,7 @@ namespace NmVhSliZNe0W6qr1dX1
                                         || (factor != 1000)))
                             {
                                 lastDetailIndex = (lastDetailIndex + 1);
-                                cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(312821437 ^ 312730069), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                                cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(312821437 ^ 312730069), TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1823214336 ^ 1823089362), lastDetailIndex);
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1345605820 >> 5 ^ 42436603), cnt);
                                 // lastManufacturerIndex holds the id just given to the inserted
@@ -1158,7 +1158,7 @@ namespace NmVhSliZNe0W6qr1dX1
                         }
                         else if (flag)
                         {
-                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1719753468 ^ -1720185640), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1719753468 ^ -1720185640), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1548764280 ^ -1549196358), ((string)(excelrows[i].Values[2])));
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(948062718 ^ 948229332), ((string)(excelrows[i].Values[3])));
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1561875805 + 929472971 ^ -632762076), ((double)(excelrows[i].Values[6])));
@@ -1186,7 +1186,7 @@ namespace NmVhSliZNe0W6qr1dX1
                                 int id = 0;
                                 // cnt and the product id are appended to the command text as
                                 // integer text rather than bound as parameters.
-                                cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1061529284 ^ 1061358354) + cnt.ToString() + NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1283519245 - -1186934943) ^ -1824092674) + maxManufacturerIndex.ToString(), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                                cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1061529284 ^ 1061358354) + cnt.ToString() + NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1283519245 - -1186934943) ^ -1824092674) + maxManufacturerIndex.ToString(), TalveBex.Common.SqlHelper.Connection);
                                 table = cmd.ExecuteReader();
                                 if (table.HasRows)
                                 {
@@ -1199,7 +1199,7 @@ namespace NmVhSliZNe0W6qr1dX1
                                 if ((id == 0))
                                 {
                                     lastDetailIndex = (lastDetailIndex + 1);
-                                    cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1469225308 + -332738239 ^ 1136381429), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                                    cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1469225308 + -332738239 ^ 1136381429), TalveBex.Common.SqlHelper.Connection);
                                     cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-(1312398776) ^ -1312797798), lastDetailIndex);
                                     cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1037563468 ^ -1037161267), cnt);
                                     cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-181260811 ^ -181152121), maxManufacturerIndex);
@@ -1211,7 +1211,7 @@ namespace NmVhSliZNe0W6qr1dX1
                                 }
                                 else
                                 {
-                                    cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1161954368 + -1381905580 ^ -219848436), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                                    cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1161954368 + -1381905580 ^ -219848436), TalveBex.Common.SqlHelper.Connection);
                                     cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-(345825113) ^ -345700469), firstAmount);
                                     cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1185986605 + -1007712080 ^ 178710957), secondAmount);
                                     cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1320466367 ^ -1320295979), factor);
@@ -1234,7 +1234,7 @@ namespace NmVhSliZNe0W6qr1dX1
                     }
                 }
             }
-            ((global::System.Data.Common.DbConnection)(H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm)).Close();
+            ((global::System.Data.Common.DbConnection)(TalveBex.Common.SqlHelper.Connection)).Close();
             return true;
         }
         
@@ -1252,7 +1252,7 @@ namespace NmVhSliZNe0W6qr1dX1
             global::ValdaLor.Code.Utils.OpenConnection();
             global::System.Data.OleDb.OleDbDataReader table;
             global::System.Data.OleDb.OleDbCommand cmd;
-            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-877601422 ^ -877244976), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-877601422 ^ -877244976), TalveBex.Common.SqlHelper.Connection);
             int lastMesurementIndex = 0;
             try
             {
@@ -1262,7 +1262,7 @@ namespace NmVhSliZNe0W6qr1dX1
             {
             }
             int lastInsuranceIndex = 0;
-            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1150421054 ^ -1150589244), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1150421054 ^ -1150589244), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 lastInsuranceIndex = ((int)(cmd.ExecuteScalar()));
@@ -1271,7 +1271,7 @@ namespace NmVhSliZNe0W6qr1dX1
             {
             }
             int lastManufacturerIndex = 0;
-            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1437605499 ^ -1438027546), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1437605499 ^ -1438027546), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 lastManufacturerIndex = ((int)(cmd.ExecuteScalar()));
@@ -1280,7 +1280,7 @@ namespace NmVhSliZNe0W6qr1dX1
             {
             }
             int lastColorIndex = 0;
-            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1150421054 ^ -1150589328), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1150421054 ^ -1150589328), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 lastColorIndex = ((int)(cmd.ExecuteScalar()));
@@ -1289,7 +1289,7 @@ namespace NmVhSliZNe0W6qr1dX1
             {
             }
             int lastDetailIndex = 0;
-            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-758537276 ^ -758151578), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-758537276 ^ -758151578), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 lastDetailIndex = ((int)(cmd.ExecuteScalar()));
@@ -1298,7 +1298,7 @@ namespace NmVhSliZNe0W6qr1dX1
             {
             }
             int cnt = 1;
-            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-(345825113) ^ -345669103), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-(345825113) ^ -345669103), TalveBex.Common.SqlHelper.Connection);
             table = cmd.ExecuteReader();
             if (table.HasRows)
             {
@@ -1318,7 +1318,7 @@ namespace NmVhSliZNe0W6qr1dX1
                         }
                         else
                         {
-                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-321626550 ^ -321728580), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-321626550 ^ -321728580), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-(-1517244830) ^ 1516880888), ((string)(excelrows[i].Values[5])));
                             table = cmd.ExecuteReader();
                             if (table.HasRows)
@@ -1334,7 +1334,7 @@ namespace NmVhSliZNe0W6qr1dX1
                             if ((maxColorIndex == 0))
                             {
                                 lastColorIndex = (lastColorIndex + 1);
-                                cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1444247061 << 5 ^ 1029156844), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                                cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1444247061 << 5 ^ 1029156844), TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2077970548 ^ -1550610043 ^ -665955609), lastColorIndex);
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(170044174 ^ 170146152), ((string)(excelrows[i].Values[5])));
                                 cmd.ExecuteNonQuery();
@@ -1347,7 +1347,7 @@ namespace NmVhSliZNe0W6qr1dX1
                         }
                         else
                         {
-                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1185986605 + -1007712080 ^ 178705397), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1185986605 + -1007712080 ^ 178705397), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1437605499 ^ -1438027172), ((string)(excelrows[i].Values[0])));
                             table = cmd.ExecuteReader();
                             if (table.HasRows)
@@ -1363,7 +1363,7 @@ namespace NmVhSliZNe0W6qr1dX1
                             if ((maxMesurementIndex == 0))
                             {
                                 lastMesurementIndex = (lastMesurementIndex + 1);
-                                cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1303784569 ^ -1303427175), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                                cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1303784569 ^ -1303427175), TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2108210135 - 993256913 ^ 1114784510), lastMesurementIndex);
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1037563468 ^ -1037133205), ((string)(excelrows[i].Values[0])));
                                 cmd.ExecuteNonQuery();
@@ -1376,7 +1376,7 @@ namespace NmVhSliZNe0W6qr1dX1
                         }
                         else
                         {
-                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-846120889 >> 5 ^ -26600232), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-846120889 >> 5 ^ -26600232), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1968068309 ^ 1967702225), ((string)(excelrows[i].Values[1])));
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(176979950 >> 5 ^ 5437191), maxMesurementIndex);
                             table = cmd.ExecuteReader();
@@ -1393,7 +1393,7 @@ namespace NmVhSliZNe0W6qr1dX1
                             if ((maxInsuranceIndex == 0))
                             {
                                 lastInsuranceIndex = (lastInsuranceIndex + 1);
-                                cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1745344209 ^ 1744912531), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                                cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1745344209 ^ 1744912531), TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1161954368 + -1381905580 ^ -219850530), lastInsuranceIndex);
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1450206819 ^ -1450635367), ((string)(excelrows[i].Values[1])));
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1185986605 + -1007712080 ^ 178705445), maxMesurementIndex);
@@ -1401,7 +1401,7 @@ namespace NmVhSliZNe0W6qr1dX1
                                 maxInsuranceIndex = lastInsuranceIndex;
                             }
                         }
-                        cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-(-1852959844) ^ 1853324044), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                        cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-(-1852959844) ^ 1853324044), TalveBex.Common.SqlHelper.Connection);
                         cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2012715298 ^ 2012283152), ((string)(excelrows[i].Values[2])));
                         cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1384077923 ^ 1383714088), maxInsuranceIndex);
                         table = cmd.ExecuteReader();
@@ -1443,17 +1443,17 @@ namespace NmVhSliZNe0W6qr1dX1
                         // this layout checks for duplicates.
                         excelrows[i].Values[8] = ((string)(excelrows[i].Values[8])).Replace(ValdaLor.Classes.StringTools.AddHiddenChar(), "");
                         if (((((string)(excelrows[i].Values[3])) != "") 
-                                    && H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.laZh9qx2r6(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1804126683 ^ 1804489109), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-777899477 ^ -777737661), ((string)(excelrows[i].Values[3])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2098359381 ^ -2098344067), maxManufacturerIndex, true)))
+                                    && TalveBex.Common.SqlHelper.Exists(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1804126683 ^ 1804489109), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-777899477 ^ -777737661), ((string)(excelrows[i].Values[3])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2098359381 ^ -2098344067), maxManufacturerIndex, true)))
                         {
                             excelrows[i].AddResult = global::ValdaLor.Forms.AddDBResult.Ignored;
                         }
                         else if (((((string)(excelrows[i].Values[4])) != "") 
-                                    && H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.blUhbfvri9(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-(-1693323376) ^ 1692960830), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1804126683 ^ 1804489053), ((string)(excelrows[i].Values[4])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2012715298 ^ 2012283318), ((string)(excelrows[i].Values[4])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-181260811 ^ -181243613), maxManufacturerIndex, true)))
+                                    && TalveBex.Common.SqlHelper.Exists(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-(-1693323376) ^ 1692960830), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1804126683 ^ 1804489053), ((string)(excelrows[i].Values[4])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2012715298 ^ 2012283318), ((string)(excelrows[i].Values[4])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-181260811 ^ -181243613), maxManufacturerIndex, true)))
                         {
                             excelrows[i].AddResult = global::ValdaLor.Forms.AddDBResult.Ignored;
                         }
                         else if (((((string)(excelrows[i].Values[8])) != "") 
-                                    && H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.blUhbfvri9(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1239677399 + -1004297193) ^ 2050568718), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1994744645 ^ 1994652611), ((string)(excelrows[i].Values[8])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(980341013 ^ 979913089), ((string)(excelrows[i].Values[8])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1070040343 ^ 1070062016), maxManufacturerIndex, true)))
+                                    && TalveBex.Common.SqlHelper.Exists(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1239677399 + -1004297193) ^ 2050568718), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1994744645 ^ 1994652611), ((string)(excelrows[i].Values[8])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(980341013 ^ 979913089), ((string)(excelrows[i].Values[8])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1070040343 ^ 1070062016), maxManufacturerIndex, true)))
                         {
                             excelrows[i].AddResult = global::ValdaLor.Forms.AddDBResult.Ignored;
                         }
@@ -1465,7 +1465,7 @@ namespace NmVhSliZNe0W6qr1dX1
                         else if ((maxManufacturerIndex == 0))
                         {
                             lastManufacturerIndex = (lastManufacturerIndex + 1);
-                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(158504609 ^ -149079393 ^ -26665868), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(158504609 ^ -149079393 ^ -26665868), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1217072273 ^ -1217066979), lastManufacturerIndex);
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1861977500 ^ 1862081966), ((string)(excelrows[i].Values[2])));
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1046345579 ^ 1046178368), ((string)(excelrows[i].Values[3])));
@@ -1484,7 +1484,7 @@ namespace NmVhSliZNe0W6qr1dX1
                                 // The detail record for a new product references
                                 // lastManufacturerIndex, the id just assigned above.
                                 lastDetailIndex = (lastDetailIndex + 1);
-                                cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1884560593 ^ -1884470201), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                                cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1884560593 ^ -1884470201), TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1437605499 ^ -1438005162), lastDetailIndex);
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-(1312398776) ^ -1312798922), cnt);
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-777899477 ^ -777795239), lastManufacturerIndex);
@@ -1498,7 +1498,7 @@ namespace NmVhSliZNe0W6qr1dX1
                         }
                         else if (flag)
                         {
-                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(667024832 ^ 854086197 ^ 355409213), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(667024832 ^ 854086197 ^ 355409213), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1548764280 ^ -1549196358), ((string)(excelrows[i].Values[2])));
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(960989332 ^ 960566718), ((string)(excelrows[i].Values[3])));
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1150421054 ^ -1150588338), ((string)(excelrows[i].Values[7])));
@@ -1515,7 +1515,7 @@ namespace NmVhSliZNe0W6qr1dX1
                                         || (factor != 1000)))
                             {
                                 int id = 0;
-                                cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1491505953 ^ -1491091191) + cnt.ToString() + NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1436077993 ^ -1436443132) + maxManufacturerIndex.ToString(), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                                cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1491505953 ^ -1491091191) + cnt.ToString() + NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1436077993 ^ -1436443132) + maxManufacturerIndex.ToString(), TalveBex.Common.SqlHelper.Connection);
                                 table = cmd.ExecuteReader();
                                 if (table.HasRows)
                                 {
@@ -1526,7 +1526,7 @@ namespace NmVhSliZNe0W6qr1dX1
                                 if ((id == 0))
                                 {
                                     lastDetailIndex = (lastDetailIndex + 1);
-                                    cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(275406766 ^ 275577030), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                                    cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(275406766 ^ 275577030), TalveBex.Common.SqlHelper.Connection);
                                     cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1823214336 ^ 1823089362), lastDetailIndex);
                                     cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(346546972 ^ 346146402), cnt);
                                     cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1076683889 ^ -1076698884), maxManufacturerIndex);
@@ -1538,7 +1538,7 @@ namespace NmVhSliZNe0W6qr1dX1
                                 }
                                 else
                                 {
-                                    cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1861977500 ^ 1862085380), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                                    cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1861977500 ^ 1862085380), TalveBex.Common.SqlHelper.Connection);
                                     cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1903696146 + -114195696 ^ -2017505582), firstAmount);
                                     cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-(-1517244830) ^ 1516894446), secondAmount);
                                     cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-925280436 ^ -924844328), factor);
@@ -1561,7 +1561,7 @@ namespace NmVhSliZNe0W6qr1dX1
                     }
                 }
             }
-            ((global::System.Data.Common.DbConnection)(H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm)).Close();
+            ((global::System.Data.Common.DbConnection)(TalveBex.Common.SqlHelper.Connection)).Close();
             return true;
         }
         
@@ -1579,7 +1579,7 @@ namespace NmVhSliZNe0W6qr1dX1
             global::ValdaLor.Code.Utils.OpenConnection();
             global::System.Data.OleDb.OleDbDataReader table;
             global::System.Data.OleDb.OleDbCommand cmd;
-            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(993018747 >> 4 ^ 62238921), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(993018747 >> 4 ^ 62238921), TalveBex.Common.SqlHelper.Connection);
             int lastMesurementIndex = 0;
             try
             {
@@ -1589,7 +1589,7 @@ namespace NmVhSliZNe0W6qr1dX1
             {
             }
             int lastInsuranceIndex = 0;
-            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1416365556 ^ -1416271186), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1416365556 ^ -1416271186), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 lastInsuranceIndex = ((int)(cmd.ExecuteScalar()));
@@ -1598,7 +1598,7 @@ namespace NmVhSliZNe0W6qr1dX1
             {
             }
             int lastManufacturerIndex = 0;
-            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2065875670 ^ -2065978296), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2065875670 ^ -2065978296), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 lastManufacturerIndex = ((int)(cmd.ExecuteScalar()));
@@ -1607,7 +1607,7 @@ namespace NmVhSliZNe0W6qr1dX1
             {
             }
             int lastColorIndex = 0;
-            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1895174612 >> 5 ^ -58794301), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1895174612 >> 5 ^ -58794301), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 lastColorIndex = ((int)(cmd.ExecuteScalar()));
@@ -1627,7 +1627,7 @@ namespace NmVhSliZNe0W6qr1dX1
                         }
                         else
                         {
-                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1057651064 ^ 1057810574), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1057651064 ^ 1057810574), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1375875704 ^ 1376034846), ((string)(excelrows[i].Values[3])));
                             table = cmd.ExecuteReader();
                             if (table.HasRows)
@@ -1643,7 +1643,7 @@ namespace NmVhSliZNe0W6qr1dX1
                             if ((maxColorIndex == 0))
                             {
                                 lastColorIndex = (lastColorIndex + 1);
-                                cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1367278326 ^ -1366921338), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                                cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1367278326 ^ -1366921338), TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1178129529 ^ 719633607 ^ 1826290600), lastColorIndex);
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1448029553 ^ 1447673623), ((string)(excelrows[i].Values[3])));
                                 cmd.ExecuteNonQuery();
@@ -1656,7 +1656,7 @@ namespace NmVhSliZNe0W6qr1dX1
                         }
                         else
                         {
-                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-877601422 ^ -877238220), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-877601422 ^ -877238220), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1812476915 ^ -1812891213), ((string)(excelrows[i].Values[0])));
                             table = cmd.ExecuteReader();
                             if (table.HasRows)
@@ -1672,7 +1672,7 @@ namespace NmVhSliZNe0W6qr1dX1
                             if ((maxMesurementIndex == 0))
                             {
                                 lastMesurementIndex = (lastMesurementIndex + 1);
-                                cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~104558742 ^ -104711551), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                                cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~104558742 ^ -104711551), TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-102519951 ^ -102425331), lastMesurementIndex);
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(247937210 ^ 247565572), ((string)(excelrows[i].Values[0])));
                                 cmd.ExecuteNonQuery();
@@ -1685,7 +1685,7 @@ namespace NmVhSliZNe0W6qr1dX1
                         }
                         else
                         {
-                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1722123590 ^ -1721971670), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1722123590 ^ -1721971670), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(346546972 ^ 346124484), ((string)(excelrows[i].Values[1])));
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2012715298 ^ 2012295006), maxMesurementIndex);
                             table = cmd.ExecuteReader();
@@ -1702,7 +1702,7 @@ namespace NmVhSliZNe0W6qr1dX1
                             if ((maxInsuranceIndex == 0))
                             {
                                 lastInsuranceIndex = (lastInsuranceIndex + 1);
-                                cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1448029553 ^ 1447664159), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                                cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1448029553 ^ 1447664159), TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(170044174 ^ 170147830), lastInsuranceIndex);
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1968068309 ^ 1967703309), ((string)(excelrows[i].Values[1])));
                                 cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-321626550 ^ -321722314), maxMesurementIndex);
@@ -1710,7 +1710,7 @@ namespace NmVhSliZNe0W6qr1dX1
                                 maxInsuranceIndex = lastInsuranceIndex;
                             }
                         }
-                        cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1933739638 >> 3 ^ -242149537), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                        cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1933739638 >> 3 ^ -242149537), TalveBex.Common.SqlHelper.Connection);
                         cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1561875805 + 929472971 ^ -632761252), ((string)(excelrows[i].Values[2])));
                         cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(158504609 ^ -149079393 ^ -26658618), maxInsuranceIndex);
                         table = cmd.ExecuteReader();
@@ -1729,17 +1729,17 @@ namespace NmVhSliZNe0W6qr1dX1
                         excelrows[i].Values[7] = ((string)(excelrows[i].Values[7])).Replace(ValdaLor.Classes.StringTools.AddHiddenChar(), "");
                         excelrows[i].Values[9] = ((string)(excelrows[i].Values[9])).Replace(ValdaLor.Classes.StringTools.AddHiddenChar(), "");
                         if (((((string)(excelrows[i].Values[6])) != "") 
-                                    && H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.laZh9qx2r6(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-(345825113) ^ -345655063), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1722123590 ^ -1721965870), ((string)(excelrows[i].Values[6])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-964567666 ^ -964591272), maxManufacturerIndex, true)))
+                                    && TalveBex.Common.SqlHelper.Exists(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-(345825113) ^ -345655063), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1722123590 ^ -1721965870), ((string)(excelrows[i].Values[6])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-964567666 ^ -964591272), maxManufacturerIndex, true)))
                         {
                             excelrows[i].AddResult = global::ValdaLor.Forms.AddDBResult.Ignored;
                         }
                         else if (((((string)(excelrows[i].Values[7])) != "") 
-                                    && H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.blUhbfvri9(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1804126683 ^ 1804489109), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1812476915 ^ -1812892339), ((string)(excelrows[i].Values[7])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1079162343 ^ 1079258483), ((string)(excelrows[i].Values[7])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1330167568 >> 3 ^ 166284084), maxManufacturerIndex, true)))
+                                    && TalveBex.Common.SqlHelper.Exists(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1804126683 ^ 1804489109), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1812476915 ^ -1812892339), ((string)(excelrows[i].Values[7])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1079162343 ^ 1079258483), ((string)(excelrows[i].Values[7])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1330167568 >> 3 ^ 166284084), maxManufacturerIndex, true)))
                         {
                             excelrows[i].AddResult = global::ValdaLor.Forms.AddDBResult.Ignored;
                         }
                         else if (((((string)(excelrows[i].Values[9])) != "") 
-                                    && H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.blUhbfvri9(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1927249465 ^ 1926882935), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1303784569 ^ -1303418169), ((string)(excelrows[i].Values[9])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1894780959 + 349886058 ^ -1544790305), ((string)(excelrows[i].Values[9])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1416365556 ^ -1416386854), maxManufacturerIndex, true)))
+                                    && TalveBex.Common.SqlHelper.Exists(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1927249465 ^ 1926882935), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1303784569 ^ -1303418169), ((string)(excelrows[i].Values[9])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1894780959 + 349886058 ^ -1544790305), ((string)(excelrows[i].Values[9])), NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1416365556 ^ -1416386854), maxManufacturerIndex, true)))
                         {
                             excelrows[i].AddResult = global::ValdaLor.Forms.AddDBResult.Ignored;
                         }
@@ -1751,7 +1751,7 @@ namespace NmVhSliZNe0W6qr1dX1
                         else if ((maxManufacturerIndex == 0))
                         {
                             lastManufacturerIndex = (lastManufacturerIndex + 1);
-                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1330167568 >> 3 ^ 166702722), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1330167568 >> 3 ^ 166702722), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1635851588 ^ -1635837490), lastManufacturerIndex);
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1444247061 << 5 ^ 1029154130), ((string)(excelrows[i].Values[2])));
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1968068309 ^ 1967705087), ((string)(excelrows[i].Values[6])));
@@ -1771,7 +1771,7 @@ namespace NmVhSliZNe0W6qr1dX1
                         }
                         else if (flag)
                         {
-                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1239677399 + -1004297193) ^ 2050561884), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                            cmd = new global::System.Data.OleDb.OleDbCommand(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1239677399 + -1004297193) ^ 2050561884), TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-(-1899181560) ^ 1899343306), ((string)(excelrows[i].Values[2])));
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-758537276 ^ -758169874), ((string)(excelrows[i].Values[6])));
                             cmd.Parameters.AddWithValue(NmVhSliZNe0W6qr1dX1.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-(1099524981) ^ -1099945901), ((double)(excelrows[i].Values[5])));
@@ -1799,7 +1799,7 @@ namespace NmVhSliZNe0W6qr1dX1
                     }
                 }
             }
-            ((global::System.Data.Common.DbConnection)(H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm)).Close();
+            ((global::System.Data.Common.DbConnection)(TalveBex.Common.SqlHelper.Connection)).Close();
             return true;
         }
     }

@@ -1,4 +1,4 @@
-using ValdaLor.Classes.Constants;
+using static ValdaLor.Classes.Constants;
 using ValdaLor.Code;
 using ValdaLor.SettingsUC;
 using PersianStrings;

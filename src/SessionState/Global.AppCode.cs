@@ -2,7 +2,7 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using TalveBex.Properties;
-using ValdaLor.Classes.Constants;
+using static ValdaLor.Classes.Constants;
 using ValdaLor.Code;
 using ValdaLor.SettingsUC;
 

@@ -2,11 +2,11 @@ using System.Windows.Forms;
 
 namespace Setup
 {
-    internal partial class DefaultEntries : DataAccess.CommandRunner
+    internal partial class DefaultEntries : TalveBex.Common.SqlHelper
     {
         /// <summary>
         /// Writes 68 default entries, numbered 1 to 68 in the order the calls appear. Each call
-        /// fills the same template and passes the result to RunCommand.
+        /// fills the same template and passes the result to ExecuteNonQuery.
         /// </summary>
         private static void SeedEntries()
         {
@@ -17,7 +17,7 @@ namespace Setup
             int num = 1;
             // num++ is post-increment, so this entry receives 1 and num becomes 2 before the next
             // call.
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(176979950 >> 5 ^ 5720939),
@@ -27,7 +27,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(875061464 ^ 875251808),
@@ -37,7 +37,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(541223761 ^ 541148057),
@@ -47,7 +47,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(-1877390468 ^ -1877319044),
@@ -57,7 +57,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(unchecked(1283519245 - -1186934943) ^ -1824322918),
@@ -67,7 +67,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(unchecked(-1704178505 - 1243417761) ^ 1347185022),
@@ -77,7 +77,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(~1076683889 ^ -1076874696),
@@ -88,7 +88,7 @@ namespace Setup
                 true
             }));
             // Entry 8 is the first entry whose first flag is false. Its other two flags stay true.
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(-1800961704 >> 3 ^ -224929321),
@@ -98,7 +98,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(1823214336 ^ 1823416632),
@@ -108,7 +108,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(408332891 >> 2 ^ 102138052),
@@ -118,7 +118,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(491565248 ^ 491756220),
@@ -128,7 +128,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(~-1070040343 ^ 1069854640),
@@ -138,7 +138,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(unchecked(2108210135 - 993256913) ^ 1115159762),
@@ -148,7 +148,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(-954350404 ^ -954273862),
@@ -158,7 +158,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(1549181892 ^ 1549109480),
@@ -168,7 +168,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(1475742669 ^ 1475682479),
@@ -178,7 +178,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(-102519951 ^ -102727425),
@@ -190,7 +190,7 @@ namespace Setup
             }));
             // Entry 18 uses the same expression for its first-position string as entry 38, so both
             // get the same value. Change them together if they are meant to match.
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(-1722123590 ^ -1722199732),
@@ -202,7 +202,7 @@ namespace Setup
             }));
             // Entry 19 shares its first-position string with entry 46, since the expression is
             // identical.
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(-948475466 ^ -948681324),
@@ -212,7 +212,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(2012715298 ^ 2012525932),
@@ -222,7 +222,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(1994744645 ^ 1994805193),
@@ -232,7 +232,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(unchecked(1988955134 + -1281636557) ^ 707526651),
@@ -242,7 +242,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(unchecked(-(807976326)) ^ -808161660),
@@ -252,7 +252,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(1178129529 ^ 719633607 ^ 1826571668),
@@ -262,7 +262,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(-415259143 ^ -415463257),
@@ -272,7 +272,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(158504609 ^ -149079393 ^ -26443348),
@@ -282,7 +282,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(-1459781741 ^ -1459727797),
@@ -292,7 +292,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(1061529284 ^ 1061587162),
@@ -302,7 +302,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(948062718 ^ 948004772),
@@ -313,7 +313,7 @@ namespace Setup
                 true
             }));
             // Entry 30 is the second entry with only its first flag false.
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(unchecked(1283519245 - -1186934943) ^ -1824322270),
@@ -323,7 +323,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(1198137904 ^ 1198066906),
@@ -333,7 +333,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(-1548764280 ^ -1548970858),
@@ -345,7 +345,7 @@ namespace Setup
             }));
             // Entry 33 and entry 35 pass identical expressions for their first-position string, so
             // they decode to the same value.
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(-1548764280 ^ -1548970808),
@@ -355,7 +355,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(1088587136 ^ 1088531184),
@@ -365,7 +365,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(unchecked(-209348555 + -1914442192) ^ -2123716105),
@@ -375,7 +375,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(541223761 ^ 541148389),
@@ -385,7 +385,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(812739800 ^ -1284414056 ^ -2096945514),
@@ -395,7 +395,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(unchecked(-(345825113)) ^ -346026145),
@@ -405,7 +405,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(1307431465 ^ 1307501105),
@@ -415,7 +415,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(-1491505953 ^ -1491444503),
@@ -425,7 +425,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(-1933739638 >> 3 ^ -241918143),
@@ -435,7 +435,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(1088587136 ^ 1088533808),
@@ -445,7 +445,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(1994744645 ^ 1994806169),
@@ -455,7 +455,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(-964567666 ^ -964498292),
@@ -467,7 +467,7 @@ namespace Setup
             }));
             // Entry 45 shares its first-position string with entry 8, since the expression is
             // identical.
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(2141036344 ^ 2141105676),
@@ -477,7 +477,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(-527679507 ^ -527495499),
@@ -488,7 +488,7 @@ namespace Setup
                 true
             }));
             // Entries 47 and 48 pass identical expressions for their first-position string.
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(-777899477 ^ -777977007),
@@ -498,7 +498,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(1804126683 ^ 1804335175),
@@ -508,7 +508,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(960989332 ^ 960805188),
@@ -518,7 +518,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(unchecked(1546810757 + 1155095977) ^ -1593253590),
@@ -528,7 +528,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(1861977500 ^ 1861793722),
@@ -538,7 +538,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(-948475466 ^ -948675614),
@@ -548,7 +548,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(-415259143 ^ -415459461),
@@ -558,7 +558,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(667024832 ^ 854086197 ^ 355114295),
@@ -568,7 +568,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(247937210 ^ 247729080),
@@ -578,7 +578,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(-1915102089 ^ -1915031737),
@@ -588,7 +588,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(1475742669 ^ 1475688629),
@@ -598,7 +598,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(-964567666 ^ -964497846),
@@ -610,7 +610,7 @@ namespace Setup
             }));
             // Entries 59 through 66 form a block with the first flag false. All of them except
             // entry 64 also have the second flag false.
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(-551650198 << 6 ^ -946065784),
@@ -620,7 +620,7 @@ namespace Setup
                 false,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(unchecked(1546810757 + 1155095977) ^ -1593251988),
@@ -630,7 +630,7 @@ namespace Setup
                 false,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(1927249465 ^ 1927039555),
@@ -640,7 +640,7 @@ namespace Setup
                 false,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(960989332 ^ 960805946),
@@ -650,7 +650,7 @@ namespace Setup
                 false,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(1330167568 >> 3 ^ 166339336),
@@ -662,7 +662,7 @@ namespace Setup
             }));
             // Entry 64 is the only entry in the block with its second flag true. It matches
             // entries 8 and 30 rather than its neighbours.
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(unchecked(-1408756045 + -752578939) ^ 2133823514),
@@ -672,7 +672,7 @@ namespace Setup
                 true,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(-948475466 ^ -948675354),
@@ -682,7 +682,7 @@ namespace Setup
                 false,
                 true
             }));
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(1088587136 ^ 1088532730),
@@ -694,7 +694,7 @@ namespace Setup
             }));
             // Entries 67 and 68 go back to all three flags true. Their numbers depend on all 66
             // calls above them staying in place.
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(unchecked(-(-2057710072)) ^ 2057641054),
@@ -706,7 +706,7 @@ namespace Setup
             }));
             // Entry 68 is the last call, so the template has been filled 68 times and num ends at
             // 69.
-            RunCommand(string.Format(str, new object[]
+            ExecuteNonQuery(string.Format(str, new object[]
             {
                 num++,
                 Protection.StringTable.Decode(-1800961704 >> 3 ^ -224934429),

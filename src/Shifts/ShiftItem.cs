@@ -1,6 +1,5 @@
 using System.Data.OleDb;
 using ValdaLor.Code;
-using H8jhY0h0kHjSrHF4Lri;
 
 namespace Shifts
 {

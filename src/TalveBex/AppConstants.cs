@@ -1,13 +1,8 @@
-using EasyDateTime;
-using EasyDateTime.PersianDateTimeClass;
 using ValdaLor;
-using ValdaLor.Calculation;
 using ValdaLor.Classes;
-using ValdaLor.Classes.Constants;
+using static ValdaLor.Classes.Constants;
 using ValdaLor.Code;
-using ValdaLor.Screens.MdiForms;
 using ValdaLor.SettingsUC;
-using ValdaLor.Utility;
 using Microsoft.CSharp;
 using System.Drawing;
 using System.IO;
@@ -16,7 +11,7 @@ using System.Windows.Forms;
 namespace TalveBex
 {
     //این کلاس برای دستیابی آسان به ثوابت سیستم می باشد
-    static class AppConstants
+    static partial class AppConstants
     {
         public static string ApplicationPath;
         public static string StartupPath;
@@ -110,6 +105,7 @@ namespace TalveBex
 
             SoftwareGroup = SoftwareGroups.AccountingSalary;
             Software = Softwares.AS;
+            Config.EasyAS.ProductID = ((int)Software).ToString();
 
             NetworkFolder = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(270083595 ^ 269534763);
             ActiveDatabaseYears = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2058712238 ^ -2059179156);
@@ -385,7 +381,7 @@ namespace TalveBex
         {
             // The pattern and invoice tabs are added only when this flag is false. The network tab
             // below is added either way.
-            if (!H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.zyQxn0MfBg)
+            if (!TalveBex.Common.SqlHelper.IsNetwork)
             {
                 #region edit pattern
                 TabPage tabPagePattern = new TabPage()
@@ -441,7 +437,7 @@ namespace TalveBex
             tabHesab.Controls.Add(tabPageMasterInfo);
             #endregion
 
-            if (!H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.zyQxn0MfBg)
+            if (!TalveBex.Common.SqlHelper.IsNetwork)
             {
                 #region Movadian
                 TabPage tabPage = new TabPage()

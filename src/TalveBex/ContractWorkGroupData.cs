@@ -1,6 +1,6 @@
 using System;
 using ValdaLor.Code;
-using ValdaLor.Classes.Constants;
+using static ValdaLor.Classes.Constants;
 using ValdaLor.Controls;
 using System.Data.OleDb;
 using Constants = OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP;
@@ -12,7 +12,7 @@ namespace TalveBex
     /// stop at the first table that still refers to the row, while the Clear methods empty whole
     /// tables.
     /// </summary>
-    class ContractWorkGroupData : H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB
+    class ContractWorkGroupData : TalveBex.Common.SqlHelper
     {
         public static bool IsHoliday(DateTime date)
         {
@@ -20,7 +20,7 @@ namespace TalveBex
             Utils.OpenConnection();
             // Reads only the first SalSetup row, so the table is expected to hold one setup row;
             // with no rows, Read returns false and the column access throws.
-            OleDbDataReader rWorkDayHolidays = new OleDbCommand("SELECT * FROM SalSetup", dAhxQHM5Bm).ExecuteReader();
+            OleDbDataReader rWorkDayHolidays = new OleDbCommand("SELECT * FROM SalSetup", Connection).ExecuteReader();
             rWorkDayHolidays.Read();
             // WorkDayHolidays is a flag string indexed from Saturday: position 0 is Saturday
             // through position 6 is Friday, and '1' marks a weekly day off. For example "0000001"
@@ -65,7 +65,7 @@ namespace TalveBex
             // the date a day off, which saves a query for weekly days off.
             if (returnValue == false)
             {
-                OleDbCommand cmdIsHoliday = new OleDbCommand("SELECT * FROM SalOfficialHolidays WHERE HolidayDate = ?", dAhxQHM5Bm);
+                OleDbCommand cmdIsHoliday = new OleDbCommand("SELECT * FROM SalOfficialHolidays WHERE HolidayDate = ?", Connection);
                 // The date is compared for equality, so a value carrying a time of day other than
                 // the one stored will not match a holiday row.
                 cmdIsHoliday.Parameters.AddWithValue("HolidayDate", date);
@@ -77,7 +77,7 @@ namespace TalveBex
 
             // The connection is closed here because this method opened it; callers must not expect
             // it to stay open afterwards.
-            dAhxQHM5Bm.Close();
+            Connection.Close();
             return returnValue;
         }
 
@@ -93,7 +93,7 @@ namespace TalveBex
             // Each check is a separate query, and the first match returns false with its own
             // message, so the order decides which reason the user sees when several tables refer
             // to the contract.
-            if (Rr6xY1bcUV("Vardiyalar", "WIContractID", contractId))
+            if (IsReferenced("Vardiyalar", "WIContractID", contractId))
             {
                 MessageBoxFa.Show("قرارداد تعیین شده در قالب شیفت کاری و امکان حذف آن وجود ندارد.", "پیغام", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return false;
@@ -103,13 +103,13 @@ namespace TalveBex
             // tables outside the edition are not checked at all.
             if (Constants.vsgpPOodvh == Softwares.Salary || Constants.vsgpPOodvh == Softwares.SalaryPlus || Constants.vsgpPOodvh == Softwares.AS)
             {
-                if (Rr6xY1bcUV("SalMahasebat", "WIContractID", contractId))
+                if (IsReferenced("SalMahasebat", "WIContractID", contractId))
                 {
                     MessageBoxFa.Show("قرارداد تعیین شده در واحد پرسنلی و امکان حذف آن وجود ندارد.", "پیغام", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return false;
                 }
 
-                if (Rr6xY1bcUV("PersonnelChartList", "WIContractID", contractId))
+                if (IsReferenced("PersonnelChartList", "WIContractID", contractId))
                 {
                     MessageBoxFa.Show("قرارداد تعیین شده در طرح پاداش سازمانی و امکان حذف آن وجود ندارد.", "پیغام", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return false;
@@ -118,7 +118,7 @@ namespace TalveBex
             
             if (Constants.vsgpPOodvh == Softwares.Rollcall || Constants.vsgpPOodvh == Softwares.SalaryPlus || Constants.vsgpPOodvh == Softwares.AS)
             {
-                if (Rr6xY1bcUV("HasBasicManning", "WIContractID", contractId))
+                if (IsReferenced("HasBasicManning", "WIContractID", contractId))
                 {
                     MessageBoxFa.Show("قرارداد تعیین شده در نرم افزار تشخیص نیروی پایه و امکان حذف آن وجود ندارد.", "پیغام", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return false;
@@ -127,19 +127,19 @@ namespace TalveBex
             
             if (Constants.vsgpPOodvh == Softwares.Salary || Constants.vsgpPOodvh == Softwares.SalaryPlus || Constants.vsgpPOodvh == Softwares.AS || Constants.vsgpPOodvh == Softwares.Diskette)
             {
-                if (Rr6xY1bcUV("SalFarmulasExtended", "WIContractID", contractId))
+                if (IsReferenced("SalFarmulasExtended", "WIContractID", contractId))
                 {
                     MessageBoxFa.Show("قرارداد تعیین شده در فرمول های اختصاصی و امکان حذف آن وجود ندارد.", "پیغام", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return false;
                 }
 
-                if (Rr6xY1bcUV("SalClosingDate", "WIContractID", contractId))
+                if (IsReferenced("SalClosingDate", "WIContractID", contractId))
                 {
                     MessageBoxFa.Show("قرارداد تعیین شده در دوره حقوقی فرد کارمند و امکان حذف آن وجود ندارد.", "پیغام", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return false;
                 }
 
-                if (Rr6xY1bcUV("SalContractExWorks", "WIContractID", contractId))
+                if (IsReferenced("SalContractExWorks", "WIContractID", contractId))
                 {
                     MessageBoxFa.Show("قرارداد تعیین شده در آمار کار منتسب به قرارداد و امکان حذف آن وجود ندارد.", "پیغام", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return false;
@@ -148,7 +148,7 @@ namespace TalveBex
 
             if (Constants.vsgpPOodvh == Softwares.Salary || Constants.vsgpPOodvh == Softwares.SalaryPlus)
             {
-                if (Rr6xY1bcUV("BankCardMoneyBack", "WIContractID", contractId))
+                if (IsReferenced("BankCardMoneyBack", "WIContractID", contractId))
                 {
                     MessageBoxFa.Show("قرارداد تعیین شده در گزارش استردادی کارت بانکی و امکان حذف آن وجود ندارد.", "پیغام", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return false;
@@ -156,7 +156,7 @@ namespace TalveBex
             }
 
             // This check runs for every edition.
-            if (Rr6xY1bcUV("PersonnelUnionContract", "WIContractID", contractId))
+            if (IsReferenced("PersonnelUnionContract", "WIContractID", contractId))
             {
                 MessageBoxFa.Show("قرارداد تعیین شده در قالب تشکل و شرکت های خدماتی و امکان حذف آن وجود ندارد.", "پیغام", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return false;
@@ -175,13 +175,13 @@ namespace TalveBex
         {
             if (Constants.vsgpPOodvh == Softwares.Salary || Constants.vsgpPOodvh == Softwares.SalaryPlus || Constants.vsgpPOodvh == Softwares.AS)
             {
-                if (Rr6xY1bcUV("SalMahasebat", "SalWorkGroupsID", workGroupId))
+                if (IsReferenced("SalMahasebat", "SalWorkGroupsID", workGroupId))
                 {
                     MessageBoxFa.Show("گروه تعیین شده در واحد پرسنلی و امکان حذف آن وجود ندارد.", "پیغام", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return false;
                 }
 
-                if (Rr6xY1bcUV("NewGroupOperation", "SalWorkGroupsID", workGroupId))
+                if (IsReferenced("NewGroupOperation", "SalWorkGroupsID", workGroupId))
                 {
                     MessageBoxFa.Show("گروه تعیین شده در عملیات شناور و امکان حذف آن وجود ندارد.", "پیغام", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return false;
@@ -190,7 +190,7 @@ namespace TalveBex
             
             if (Constants.vsgpPOodvh == Softwares.Rollcall || Constants.vsgpPOodvh == Softwares.SalaryPlus || Constants.vsgpPOodvh == Softwares.AS)
             {
-                if (Rr6xY1bcUV("TransferingBetweenCenter", "WorkGroupsID", workGroupId))
+                if (IsReferenced("TransferingBetweenCenter", "WorkGroupsID", workGroupId))
                 {
                     MessageBoxFa.Show("گروه تعیین شده در ابلاغ منتقلی بین مراکز خودی و امکان حذف آن وجود ندارد.", "پیغام", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return false;
@@ -199,19 +199,19 @@ namespace TalveBex
 
             if (Constants.vsgpPOodvh == Softwares.Salary || Constants.vsgpPOodvh == Softwares.SalaryPlus || Constants.vsgpPOodvh == Softwares.AS || Constants.vsgpPOodvh == Softwares.Diskette)
             {
-                if (Rr6xY1bcUV("SalClosingDate", "WIWorkGroupsID", workGroupId))
+                if (IsReferenced("SalClosingDate", "WIWorkGroupsID", workGroupId))
                 {
                     MessageBoxFa.Show("گروه تعیین شده در دوره حقوقی فرد کارمند و امکان حذف آن وجود ندارد.", "پیغام", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return false;
                 }
 
-                if (Rr6xY1bcUV("SalFarmulasExtended", "WIWorkGroupsID", workGroupId))
+                if (IsReferenced("SalFarmulasExtended", "WIWorkGroupsID", workGroupId))
                 {
                     MessageBoxFa.Show("گروه تعیین شده در فرمول های اختصاصی و امکان حذف آن وجود ندارد.", "پیغام", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return false;
                 }
 
-                if (Rr6xY1bcUV("VardiyaPersonnel", "WIWorkGroupsID", workGroupId))
+                if (IsReferenced("VardiyaPersonnel", "WIWorkGroupsID", workGroupId))
                 {
                     MessageBoxFa.Show("گروه تعیین شده در واحد شیفت کارمندان و امکان حذف آن وجود ندارد.", "پیغام", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return false;
@@ -220,7 +220,7 @@ namespace TalveBex
            
             if (Constants.vsgpPOodvh == Softwares.Salary || Constants.vsgpPOodvh == Softwares.SalaryPlus)
             {
-                if (Rr6xY1bcUV("BankCardMoneyBack", "WIWorkGroupsID", workGroupId))
+                if (IsReferenced("BankCardMoneyBack", "WIWorkGroupsID", workGroupId))
                 {
                     MessageBoxFa.Show("گروه تعیین شده در گزارش استردادی کارت بانکی و امکان حذف آن وجود ندارد.", "پیغام", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return false;
@@ -236,12 +236,12 @@ namespace TalveBex
         public static bool ContractHasClosingDates(int contractId)
         {
             Utils.OpenConnection();
-            OleDbCommand cmdCount = new OleDbCommand("SELECT count(WIWorkGroupsID) FROM SalClosingDate WHERE WIContractID = ?", dAhxQHM5Bm);
+            OleDbCommand cmdCount = new OleDbCommand("SELECT count(WIWorkGroupsID) FROM SalClosingDate WHERE WIContractID = ?", Connection);
             cmdCount.Parameters.AddWithValue("WIContractID", contractId);
             // The cast to int assumes the OLE DB provider returns COUNT as a 32-bit integer;
             // another type would throw InvalidCastException.
             int affectedRow = (int)cmdCount.ExecuteScalar();
-            dAhxQHM5Bm.Close();
+            Connection.Close();
 
             if (affectedRow > 0)
                 return true;
@@ -255,10 +255,10 @@ namespace TalveBex
         public static bool WorkGroupTypeInUse(int workGroupType)
         {
             Utils.OpenConnection();
-            OleDbCommand cmdCount = new OleDbCommand("SELECT count(WorkGroupsID) FROM WorkGroups WHERE WorkGroupType = ?", dAhxQHM5Bm);
+            OleDbCommand cmdCount = new OleDbCommand("SELECT count(WorkGroupsID) FROM WorkGroups WHERE WorkGroupType = ?", Connection);
             cmdCount.Parameters.AddWithValue("WorkGroupType", workGroupType);
             int affectedRow = (int)cmdCount.ExecuteScalar();
-            dAhxQHM5Bm.Close();
+            Connection.Close();
 
             if (affectedRow > 0)
                 return true;
@@ -268,7 +268,7 @@ namespace TalveBex
 
         public static void ClearContractExWorks()
         {
-            S3gxvHLMgx("DELETE * FROM SalContractExWorks");
+            ExecuteNonQuery("DELETE * FROM SalContractExWorks");
         }
 
         /// <summary>
@@ -277,8 +277,8 @@ namespace TalveBex
         /// </summary>
         public static void ClearWorkExchangeWorkGroups()
         {
-            S3gxvHLMgx("DELETE * FROM WorkExchangeWorkGroupDetails");
-            S3gxvHLMgx("DELETE * FROM WorkExchangeWorkGroup");
+            ExecuteNonQuery("DELETE * FROM WorkExchangeWorkGroupDetails");
+            ExecuteNonQuery("DELETE * FROM WorkExchangeWorkGroup");
         }
 
         /// <summary>
@@ -289,17 +289,17 @@ namespace TalveBex
             // The Diskette and AS editions skip these four tables and clear only the ones below.
             if (Constants.vsgpPOodvh != Softwares.Diskette && Constants.vsgpPOodvh != Softwares.AS)
             {
-                S3gxvHLMgx("DELETE * FROM HasInspection");
-                S3gxvHLMgx("DELETE * FROM SalClosingDate");
-                S3gxvHLMgx("DELETE * FROM SalContractExWorks");
-                S3gxvHLMgx("DELETE * FROM BankCardMoneyBack");
+                ExecuteNonQuery("DELETE * FROM HasInspection");
+                ExecuteNonQuery("DELETE * FROM SalClosingDate");
+                ExecuteNonQuery("DELETE * FROM SalContractExWorks");
+                ExecuteNonQuery("DELETE * FROM BankCardMoneyBack");
             }
-            S3gxvHLMgx("DELETE * FROM PersonnelUnionContract");
-            S3gxvHLMgx("DELETE * FROM VardiyalarDetails");
-            S3gxvHLMgx("DELETE * FROM Vardiyalar");
-            S3gxvHLMgx("DELETE * FROM TransferingBetweenCenter");
-            S3gxvHLMgx("DELETE * FROM HasBasicManning");
-            S3gxvHLMgx("DELETE * FROM PersonnelChartList");
+            ExecuteNonQuery("DELETE * FROM PersonnelUnionContract");
+            ExecuteNonQuery("DELETE * FROM VardiyalarDetails");
+            ExecuteNonQuery("DELETE * FROM Vardiyalar");
+            ExecuteNonQuery("DELETE * FROM TransferingBetweenCenter");
+            ExecuteNonQuery("DELETE * FROM HasBasicManning");
+            ExecuteNonQuery("DELETE * FROM PersonnelChartList");
         }
 
         /// <summary>
@@ -311,31 +311,31 @@ namespace TalveBex
             // except AS.
             if (Constants.vsgpPOodvh != Softwares.AS)
             {
-                S3gxvHLMgx("DELETE * FROM SalWorkGroupsParameterType");
-                S3gxvHLMgx("DELETE * FROM SalWorkGroupsParameter");
+                ExecuteNonQuery("DELETE * FROM SalWorkGroupsParameterType");
+                ExecuteNonQuery("DELETE * FROM SalWorkGroupsParameter");
             }
 
             if (Constants.vsgpPOodvh == Softwares.Rollcall || Constants.vsgpPOodvh == Softwares.SalaryPlus || Constants.vsgpPOodvh == Softwares.AS)
-                S3gxvHLMgx("DELETE * FROM WorkGroups");
+                ExecuteNonQuery("DELETE * FROM WorkGroups");
 
             if (Constants.vsgpPOodvh == Softwares.Salary || Constants.vsgpPOodvh == Softwares.SalaryPlus || Constants.vsgpPOodvh == Softwares.AS)
             {
-                S3gxvHLMgx("DELETE * FROM ReportsSecondAllSkipHourlyNumber");
-                S3gxvHLMgx("DELETE * FROM ReportsSecondAllSkipHourly");
-                S3gxvHLMgx("DELETE * FROM ReportsSecondAllSkipExtendedTime");
-                S3gxvHLMgx("DELETE * FROM NewGroupOperation");
+                ExecuteNonQuery("DELETE * FROM ReportsSecondAllSkipHourlyNumber");
+                ExecuteNonQuery("DELETE * FROM ReportsSecondAllSkipHourly");
+                ExecuteNonQuery("DELETE * FROM ReportsSecondAllSkipExtendedTime");
+                ExecuteNonQuery("DELETE * FROM NewGroupOperation");
             }
 
             if (Constants.vsgpPOodvh == Softwares.Salary || Constants.vsgpPOodvh == Softwares.SalaryPlus || Constants.vsgpPOodvh == Softwares.AS || Constants.vsgpPOodvh == Softwares.Diskette)
             {
-                S3gxvHLMgx("DELETE * FROM PostOperationEffect");
-                S3gxvHLMgx("DELETE * FROM PostExtendedTimeEffect");
-                S3gxvHLMgx("DELETE * FROM SalFarmulasExtended");
+                ExecuteNonQuery("DELETE * FROM PostOperationEffect");
+                ExecuteNonQuery("DELETE * FROM PostExtendedTimeEffect");
+                ExecuteNonQuery("DELETE * FROM SalFarmulasExtended");
             }
 
-            S3gxvHLMgx("DELETE * FROM VardiyaPersonnel");
-            S3gxvHLMgx("DELETE * FROM SalMahasebat");
-            S3gxvHLMgx("DELETE * FROM SalWorkGroups");
+            ExecuteNonQuery("DELETE * FROM VardiyaPersonnel");
+            ExecuteNonQuery("DELETE * FROM SalMahasebat");
+            ExecuteNonQuery("DELETE * FROM SalWorkGroups");
         }
 
         /// <summary>
@@ -344,7 +344,7 @@ namespace TalveBex
         /// </summary>
         public static void DeleteWorkExchangesUntil(DateTime date)
         {
-            OleDbCommand cmd1 = new OleDbCommand("DELETE * FROM WorkExchange WHERE DateIns <= ?", dAhxQHM5Bm);
+            OleDbCommand cmd1 = new OleDbCommand("DELETE * FROM WorkExchange WHERE DateIns <= ?", Connection);
             cmd1.Parameters.AddWithValue("DateIns", date);
             cmd1.ExecuteNonQuery();
         }
@@ -358,30 +358,30 @@ namespace TalveBex
         {
             if (Constants.vsgpPOodvh == Softwares.Salary || Constants.vsgpPOodvh == Softwares.SalaryPlus || Constants.vsgpPOodvh == Softwares.AS)
             {
-                OleDbCommand cmd2 = new OleDbCommand("DELETE * FROM SalFarmulasExtended WHERE SalWorkGroupsID = ?", dAhxQHM5Bm);
+                OleDbCommand cmd2 = new OleDbCommand("DELETE * FROM SalFarmulasExtended WHERE SalWorkGroupsID = ?", Connection);
                 cmd2.Parameters.AddWithValue("SalWorkGroupsID", workGroupId);
                 cmd2.ExecuteNonQuery();
 
-                new OleDbCommand("DELETE * FROM PostExtendedTimeEffect", dAhxQHM5Bm).ExecuteNonQuery();
+                new OleDbCommand("DELETE * FROM PostExtendedTimeEffect", Connection).ExecuteNonQuery();
             }
 
             // This delete runs for every edition, unlike the formula delete above.
-            OleDbCommand cmd1 = new OleDbCommand("DELETE * FROM PostOperationEffect WHERE SalWorkGroupsID = ?", dAhxQHM5Bm);
+            OleDbCommand cmd1 = new OleDbCommand("DELETE * FROM PostOperationEffect WHERE SalWorkGroupsID = ?", Connection);
             cmd1.Parameters.AddWithValue("SalWorkGroupsID", workGroupId);
             cmd1.ExecuteNonQuery();
 
-            new OleDbCommand("DELETE * FROM ReportsSecondAllSkipHourly", dAhxQHM5Bm).ExecuteNonQuery();
+            new OleDbCommand("DELETE * FROM ReportsSecondAllSkipHourly", Connection).ExecuteNonQuery();
             
-            OleDbCommand cmd = new OleDbCommand("DELETE * FROM SalWorkGroupsParameter WHERE SalWorkGroupsID = ?", dAhxQHM5Bm);
+            OleDbCommand cmd = new OleDbCommand("DELETE * FROM SalWorkGroupsParameter WHERE SalWorkGroupsID = ?", Connection);
             cmd.Parameters.AddWithValue("SalWorkGroupsID", workGroupId);
             cmd.ExecuteNonQuery();
 
-            new OleDbCommand("DELETE * FROM ReportsSecondAllSkipExtendedTime", dAhxQHM5Bm).ExecuteNonQuery();
+            new OleDbCommand("DELETE * FROM ReportsSecondAllSkipExtendedTime", Connection).ExecuteNonQuery();
         }
 
         public static void DeleteParameterType(int parameterTypeId)
         {
-            OleDbCommand cmd = new OleDbCommand("DELETE * FROM SalWorkGroupsParameterType WHERE SalWorkGroupsParameterTypeID = ?", dAhxQHM5Bm);
+            OleDbCommand cmd = new OleDbCommand("DELETE * FROM SalWorkGroupsParameterType WHERE SalWorkGroupsParameterTypeID = ?", Connection);
             cmd.Parameters.AddWithValue("SalWorkGroupsParameterTypeID", parameterTypeId);
             cmd.ExecuteNonQuery();
         }
@@ -392,11 +392,11 @@ namespace TalveBex
         /// </summary>
         public static void DeleteParameterTypesUntil(DateTime date)
         {
-            OleDbCommand cmd = new OleDbCommand("DELETE * FROM SalWorkGroupsParameterType WHERE UnitingOperationDate <= ?", dAhxQHM5Bm);
+            OleDbCommand cmd = new OleDbCommand("DELETE * FROM SalWorkGroupsParameterType WHERE UnitingOperationDate <= ?", Connection);
             cmd.Parameters.AddWithValue("UnitingOperationDate", date);
             cmd.ExecuteNonQuery();
 
-            new OleDbCommand("DELETE * FROM ReportsSecondAllSkipHourlyNumber", dAhxQHM5Bm).ExecuteNonQuery();
+            new OleDbCommand("DELETE * FROM ReportsSecondAllSkipHourlyNumber", Connection).ExecuteNonQuery();
         }
 
         /// <summary>
@@ -405,7 +405,7 @@ namespace TalveBex
         /// </summary>
         public static void DeleteSkipHourlyNumbersUntil(DateTime date)
         {
-            OleDbCommand cmd = new OleDbCommand("DELETE * FROM ReportsSecondAllSkipHourlyNumber WHERE Date <= ?", dAhxQHM5Bm);
+            OleDbCommand cmd = new OleDbCommand("DELETE * FROM ReportsSecondAllSkipHourlyNumber WHERE Date <= ?", Connection);
             cmd.Parameters.AddWithValue("Date", date);
             cmd.ExecuteNonQuery();
         }

@@ -1,7 +1,7 @@
 namespace TalveBex
 {
     using ValdaLor.Code;
-    using ValdaLor.Code.Utils;
+    using static ValdaLor.Code.Utils;
     using System;
     using System.Drawing;
     using System.Windows.Forms;

@@ -300,7 +300,7 @@ namespace TalveBex
 
         /// <summary>
         /// Returns true when the room left after subtracting the row's room number is smaller than
-        /// the requested count. It opens and closes the shared DSB connection itself.
+        /// the requested count. It opens and closes the shared TalveBex.Common.SqlHelper.Connection connection itself.
         /// </summary>
         public static bool HasNoCapacity(int rowId, int groupId, double count)
         {
@@ -319,7 +319,7 @@ namespace TalveBex
             // The group filter is added only when groupId is not 0, so 0 means any hotel group.
             // Both ids are integers turned into text, so only digits and a minus sign can reach
             // the SQL.
-            OleDbDataReader _rd = new OleDbCommand("select Amlak_Remain_Room, Amlak_Room_Number from Group_Hotels,Amlak where Amlak_Room_Number=Hotel_Room_Number" + _mgp + " and Amlak_RowId=" + rowId.ToString(), DSB).ExecuteReader();
+            OleDbDataReader _rd = new OleDbCommand("select Amlak_Remain_Room, Amlak_Room_Number from Group_Hotels,Amlak where Amlak_Room_Number=Hotel_Room_Number" + _mgp + " and Amlak_RowId=" + rowId.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             if (_rd.HasRows)
             {
                 _rd.Read();
@@ -327,7 +327,7 @@ namespace TalveBex
                 RoomNumber = double.Parse(_rd["Amlak_Room_Number"].ToString());
             }
             _rd.Close();
-            DSB.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // RemainRoom and RoomNumber are static and are only assigned when the query returns a
             // row, so with no matching row this compares the values left by an earlier call (0 and
@@ -349,7 +349,7 @@ namespace TalveBex
         {
             Utils.OpenConnection();
             double _total = 0;
-            OleDbDataReader _rd = new OleDbCommand("select Amlak_RWS_DayDate from Amlak where Amlak_RowId=" + rowId.ToString(), DSB).ExecuteReader();
+            OleDbDataReader _rd = new OleDbCommand("select Amlak_RWS_DayDate from Amlak where Amlak_RowId=" + rowId.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             if (_rd.HasRows)
             {
                 _rd.Read();
@@ -357,41 +357,41 @@ namespace TalveBex
                     _total = double.Parse(_rd["Amlak_RWS_DayDate"].ToString());
             }
             _rd.Close();
-            DSB.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return _total;
         }
 
         /// <summary>
-        /// Expects DSB to be open already. The runs are not wrapped in a transaction, so a failure
+        /// Expects TalveBex.Common.SqlHelper.Connection to be open already. The runs are not wrapped in a transaction, so a failure
         /// part way leaves earlier deletes in place.
         /// </summary>
         public static void DeleteDayData(DateTime date)
         {
-            OleDbCommand _cm0 = new OleDbCommand("Delete from PSRemaind where PSRemaind_Date=@date", DSB);
+            OleDbCommand _cm0 = new OleDbCommand("Delete from PSRemaind where PSRemaind_Date=@date", TalveBex.Common.SqlHelper.Connection);
             _cm0.Parameters.AddWithValue("@date", date);
             _cm0.ExecuteNonQuery();
 
-            (new OleDbCommand("Delete from PS_Delete", DSB)).ExecuteNonQuery();
+            (new OleDbCommand("Delete from PS_Delete", TalveBex.Common.SqlHelper.Connection)).ExecuteNonQuery();
             // Row ids are staged in PS_Delete before deleting, so the delete works through the IN
             // subquery instead of filtering by date directly.
-            OleDbCommand _cm1 = new OleDbCommand("Insert Into PS_Delete(PSD_Row) select PS_RowId from FactorPas where PS_Date=@date", DSB);
+            OleDbCommand _cm1 = new OleDbCommand("Insert Into PS_Delete(PSD_Row) select PS_RowId from FactorPas where PS_Date=@date", TalveBex.Common.SqlHelper.Connection);
             _cm1.Parameters.AddWithValue("@date", date);
             _cm1.ExecuteNonQuery();
-            (new OleDbCommand("Delete from FactorPas where PS_RowId IN (select PSD_Row from PS_Delete)", DSB)).ExecuteNonQuery();
+            (new OleDbCommand("Delete from FactorPas where PS_RowId IN (select PSD_Row from PS_Delete)", TalveBex.Common.SqlHelper.Connection)).ExecuteNonQuery();
 
             if (Common.OnlineData.Software != Softwares.Bourse && Common.OnlineData.Software != Softwares.Coin)
             {
                 // Temp_PS_Delete and Factors_PS_Temp are not emptied before the insert here, so
                 // ids left from earlier runs are deleted again along with this date's.
-                OleDbCommand _cm = new OleDbCommand("Insert Into Temp_PS_Delete(DocRow_Temp) select Doc_Row_Main from Factors where Doc_Date=@date", DSB);
+                OleDbCommand _cm = new OleDbCommand("Insert Into Temp_PS_Delete(DocRow_Temp) select Doc_Row_Main from Factors where Doc_Date=@date", TalveBex.Common.SqlHelper.Connection);
                 _cm.Parameters.AddWithValue("@date", date);
                 _cm.ExecuteNonQuery();
-                (new OleDbCommand("Delete from Factors where Doc_Row_Main IN (select DocRow_Temp from Temp_PS_Delete)", DSB)).ExecuteNonQuery();
+                (new OleDbCommand("Delete from Factors where Doc_Row_Main IN (select DocRow_Temp from Temp_PS_Delete)", TalveBex.Common.SqlHelper.Connection)).ExecuteNonQuery();
 
-                OleDbCommand _dpcm = new OleDbCommand("Insert Into Factors_PS_Temp(Doc_Map) select Doc_Row_Main from Factors_map where Doc_Date=@date", DSB);
+                OleDbCommand _dpcm = new OleDbCommand("Insert Into Factors_PS_Temp(Doc_Map) select Doc_Row_Main from Factors_map where Doc_Date=@date", TalveBex.Common.SqlHelper.Connection);
                 _dpcm.Parameters.AddWithValue("@date", date);
                 _dpcm.ExecuteNonQuery();
-                (new OleDbCommand("Delete from Factors_Map where Doc_Row_Main IN (select Doc_Map from Factors_PS_Temp)", DSB)).ExecuteNonQuery();
+                (new OleDbCommand("Delete from Factors_Map where Doc_Row_Main IN (select Doc_Map from Factors_PS_Temp)", TalveBex.Common.SqlHelper.Connection)).ExecuteNonQuery();
             }
 
             // In these editions the matching rows are only copied into Factor_DelTemp and
@@ -401,18 +401,18 @@ namespace TalveBex
                 Common.OnlineData.Software == Softwares.AccountingPlus ||
                 Common.OnlineData.Software == Softwares.AS)
             {
-                OleDbCommand _dcm = new OleDbCommand("Insert Into Factor_DelTemp(FactorTemp_RowDoc) select DRow from Doc_Main where date_sh=@date", DSB);
+                OleDbCommand _dcm = new OleDbCommand("Insert Into Factor_DelTemp(FactorTemp_RowDoc) select DRow from Doc_Main where date_sh=@date", TalveBex.Common.SqlHelper.Connection);
                 _dcm.Parameters.AddWithValue("@date", date);
                 _dcm.ExecuteNonQuery();
 
-                OleDbCommand _cm3 = new OleDbCommand("Insert Into PSMRemaind_Delete(PSMRD_Date) select PSMRemaind_Date from PSMRemaind where PSMRemaind_Date=@date", DSB);
+                OleDbCommand _cm3 = new OleDbCommand("Insert Into PSMRemaind_Delete(PSMRD_Date) select PSMRemaind_Date from PSMRemaind where PSMRemaind_Date=@date", TalveBex.Common.SqlHelper.Connection);
                 _cm3.Parameters.AddWithValue("@date", date);
                 _cm3.ExecuteNonQuery();
             }
         }
 
         /// <summary>
-        /// Reads first and updates afterwards, because the reader holds DSB and an OleDb connection
+        /// Reads first and updates afterwards, because the reader holds TalveBex.Common.SqlHelper.Connection and an OleDb connection
         /// cannot run another command while a reader is open.
         /// </summary>
         public static void UpdateRwsDayDates(DateTime date)
@@ -420,7 +420,7 @@ namespace TalveBex
             List<PS_D_Struct> _lstRow = new List<PS_D_Struct>();
             // Selects renters that have a positive day date, non-negative amounts with at least
             // one of them above zero, and a remainder of 0 recorded on the given date.
-            OleDbCommand _cm1 = new OleDbCommand("Select Amlak_RowId,Amlak_RWS_DayDate from Amlak where Amlak_RWS_DayDate>0 and Amlak_RWS_RialiAmount >=0 and Amlak_RWS_DolarAmount >=0 and (Amlak_RWS_RialiAmount > 0 or Amlak_RWS_DolarAmount > 0) and Amlak_RowId in(select Remain_FactorID from PSRemaind where Remain_Date=@date and Remain_Remains=0)", DSB);
+            OleDbCommand _cm1 = new OleDbCommand("Select Amlak_RowId,Amlak_RWS_DayDate from Amlak where Amlak_RWS_DayDate>0 and Amlak_RWS_RialiAmount >=0 and Amlak_RWS_DolarAmount >=0 and (Amlak_RWS_RialiAmount > 0 or Amlak_RWS_DolarAmount > 0) and Amlak_RowId in(select Remain_FactorID from PSRemaind where Remain_Date=@date and Remain_Remains=0)", TalveBex.Common.SqlHelper.Connection);
             _cm1.Parameters.AddWithValue("@date", date);
             OleDbDataReader _rd = _cm1.ExecuteReader();
             while (_rd.Read())
@@ -434,7 +434,7 @@ namespace TalveBex
 
             foreach (PS_D_Struct _st in _lstRow)
             {
-                OleDbCommand _cmup = new OleDbCommand("update Amlak set Amlak_RWS_DayDate=@rrr where Amlak_RowId=@rrw", DSB);
+                OleDbCommand _cmup = new OleDbCommand("update Amlak set Amlak_RWS_DayDate=@rrr where Amlak_RowId=@rrw", TalveBex.Common.SqlHelper.Connection);
                 // This writes back the value it just read, so each row's day date stays the same.
                 _cmup.Parameters.AddWithValue("@rrr", _st.RwsDayDate);
                 _cmup.Parameters.AddWithValue("@rrw", _st.RowId);
@@ -445,7 +445,7 @@ namespace TalveBex
         /// <summary>
         /// Returns the Proxy_Authority value of the factor row, or 0 when there is no row or the
         /// field is empty. The AS edition adds a join to DocPrx, so a factor without a DocPrx row
-        /// also gives 0. It uses DSB and leaves it open for the caller.
+        /// also gives 0. It uses TalveBex.Common.SqlHelper.Connection and leaves it open for the caller.
         /// </summary>
         public static double GetDebtAmount(int factorRow)
         {
@@ -455,7 +455,7 @@ namespace TalveBex
                 _str += " Inner Join DocPrx ON DocPrx_Id=FactorsTitle.Factor_DocRow ";
             _str += " where Factor_Row=@aaa";
 
-            OleDbCommand _cm1 = new OleDbCommand(_str, DSB);
+            OleDbCommand _cm1 = new OleDbCommand(_str, TalveBex.Common.SqlHelper.Connection);
             _cm1.Parameters.AddWithValue("@aaa", factorRow);
             OleDbDataReader _rd1 = _cm1.ExecuteReader();
             if (_rd1.HasRows)
@@ -485,7 +485,7 @@ namespace TalveBex
             string _mobile = "";
 
             Utils.OpenConnection();
-            OleDbDataReader _rd = new OleDbCommand("Select * from Amlak where Amlak_RowId=" + rowId.ToString(), DSB).ExecuteReader();
+            OleDbDataReader _rd = new OleDbCommand("Select * from Amlak where Amlak_RowId=" + rowId.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             if (_rd.Read())
             {
                 _mobile = _rd["Amlak_Tel_Send"].ToString();
@@ -503,7 +503,7 @@ namespace TalveBex
                 {
                     // Only a negative debt is shown, as a positive amount; zero or a positive
                     // value prints as 0. Example: -2500 gives 2500 and 300 gives 0. GetDebtAmount
-                    // runs on DSB while _rd is still open on it.
+                    // runs on TalveBex.Common.SqlHelper.Connection while _rd is still open on it.
                     double _bd = GetDebtAmount(int.Parse(_rd["Amlak_Authority"].ToString()));
                     if (_bd < 0)
                         _bd *= -1;
@@ -515,7 +515,7 @@ namespace TalveBex
                 }
             }
             _rd.Close();
-            DSB.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             string _err = "";
             // When no row matches, the mobile number stays empty and the template is sent with its

@@ -1,12 +1,12 @@
 using System.Data.OleDb;
 using TalveBex.DataLayer;
-using ValdaLor.Classes.Constants;
+using static ValdaLor.Classes.Constants;
 using ValdaLor.Code;
 using ValdaLor.Controls;
 
 namespace TalveBex
 {
-	internal class FactorHelper : DbBase
+	internal class FactorHelper : TalveBex.Common.SqlHelper
 	{
 		public static double DebitTotal;
 
@@ -71,22 +71,22 @@ namespace TalveBex
 			// blocks below, so it is checked against all of their tables.
 			if (AppInfo.Current.Software == Softwares.Accounting || AppInfo.Current.Software == Softwares.AccountingPlus || AppInfo.Current.Software == Softwares.Factor || AppInfo.Current.Software == Softwares.Asset || AppInfo.Current.Software == Softwares.Taxpayer || AppInfo.Current.Software == Softwares.AS)
 			{
-				if (RecordExists(TableNames.Payments, FieldNames.PersonID, personId))
+				if (IsReferenced(TableNames.Payments, FieldNames.PersonID, personId))
 				{
 					MessageBoxFa.Show("کد پرداخت نامعتبر است", "خطا", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 					return false;
 				}
-				if (RecordExists(TableNames.Tracking, FieldNames.PersonID, personId))
+				if (IsReferenced(TableNames.Tracking, FieldNames.PersonID, personId))
 				{
 					MessageBoxFa.Show("کد پیگیری تکراری است", "خطا", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 					return false;
 				}
-				if (RecordExists(TableNames.AccountingDocuments, FieldNames.PersonID, personId))
+				if (IsReferenced(TableNames.AccountingDocuments, FieldNames.PersonID, personId))
 				{
 					MessageBoxFa.Show("شماره سند حسابداری تکراری است", "خطا", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 					return false;
 				}
-				if (RecordExists(TableNames.Scrolls, FieldNames.PersonID, personId))
+				if (IsReferenced(TableNames.Scrolls, FieldNames.PersonID, personId))
 				{
 					MessageBoxFa.Show("شماره پیمایشی تکراری است", "خطا", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 					return false;
@@ -94,71 +94,71 @@ namespace TalveBex
 			}
 			if (AppInfo.Current.Software == Softwares.AccountingPlus || AppInfo.Current.Software == Softwares.Inventory || AppInfo.Current.Software == Softwares.AS)
 			{
-				if (RecordExists(TableNames.InventoryTracking, FieldNames.PersonID, personId))
+				if (IsReferenced(TableNames.InventoryTracking, FieldNames.PersonID, personId))
 				{
 					MessageBoxFa.Show("کد پیگیری تکراری است", "خطا", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 					return false;
 				}
-				if (RecordExists(TableNames.Receipts, FieldNames.PersonID, personId))
+				if (IsReferenced(TableNames.Receipts, FieldNames.PersonID, personId))
 				{
 					MessageBoxFa.Show("شماره رسید تکراری است", "خطا", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 					return false;
 				}
-				if (RecordExists(TableNames.Factors, FieldNames.PersonID, personId))
+				if (IsReferenced(TableNames.Factors, FieldNames.PersonID, personId))
 				{
 					MessageBoxFa.Show("شماره فاکتور تکراری است", "خطا", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 					return false;
 				}
-				if (RecordExists(TableNames.Guarantees, FieldNames.PersonID, personId))
+				if (IsReferenced(TableNames.Guarantees, FieldNames.PersonID, personId))
 				{
 					MessageBoxFa.Show("شماره ضمانت تکراری است", "خطا", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 					return false;
 				}
-				if (RecordExists(TableNames.InventoryDocuments, FieldNames.PersonID, personId))
+				if (IsReferenced(TableNames.InventoryDocuments, FieldNames.PersonID, personId))
 				{
 					MessageBoxFa.Show("شماره سند حسابداری تکراری است", "خطا", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 					return false;
 				}
-				if (RecordExists(TableNames.Installments, FieldNames.PersonID, personId))
+				if (IsReferenced(TableNames.Installments, FieldNames.PersonID, personId))
 				{
 					MessageBoxFa.Show("قسط تکراری است", "خطا", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 					return false;
 				}
-				if (RecordExists(TableNames.Waybills, FieldNames.PersonID, personId))
+				if (IsReferenced(TableNames.Waybills, FieldNames.PersonID, personId))
 				{
 					MessageBoxFa.Show("شماره بارنامه تکراری است", "خطا", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 					return false;
 				}
-				if (RecordExists(TableNames.ServiceSheets, FieldNames.PersonID, personId))
+				if (IsReferenced(TableNames.ServiceSheets, FieldNames.PersonID, personId))
 				{
 					MessageBoxFa.Show("شماره برگ سرویس تکراری است", "خطا", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 					return false;
 				}
-				if (RecordExists(TableNames.InstallmentNumbers, FieldNames.PersonID, personId))
+				if (IsReferenced(TableNames.InstallmentNumbers, FieldNames.PersonID, personId))
 				{
 					MessageBoxFa.Show("شماره قسط تکراری است", "خطا", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 					return false;
 				}
-				if (RecordExists(TableNames.GuaranteeNumbers, FieldNames.PersonID, personId))
+				if (IsReferenced(TableNames.GuaranteeNumbers, FieldNames.PersonID, personId))
 				{
 					MessageBoxFa.Show("شماره ضمانت تکراری است", "خطا", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 					return false;
 				}
 			}
 			// Only the Order edition checks OrderDocuments.
-			if (AppInfo.Current.Software == Softwares.Order && RecordExists(TableNames.OrderDocuments, FieldNames.PersonID, personId))
+			if (AppInfo.Current.Software == Softwares.Order && IsReferenced(TableNames.OrderDocuments, FieldNames.PersonID, personId))
 			{
 				MessageBoxFa.Show("شماره سند حسابداری تکراری است", "خطا", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 				return false;
 			}
 			if (AppInfo.Current.Software == Softwares.Bourse)
 			{
-				if (RecordExists(TableNames.BourseWaybills, FieldNames.PersonID, personId))
+				if (IsReferenced(TableNames.BourseWaybills, FieldNames.PersonID, personId))
 				{
 					MessageBoxFa.Show("شماره بارنامه تکراری است", "خطا", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 					return false;
 				}
-				if (RecordExists(TableNames.BourseServiceSheets, FieldNames.PersonID, personId))
+				if (IsReferenced(TableNames.BourseServiceSheets, FieldNames.PersonID, personId))
 				{
 					MessageBoxFa.Show("شماره برگ سرویس تکراری است", "خطا", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 					return false;
@@ -166,22 +166,22 @@ namespace TalveBex
 			}
 			if (AppInfo.Current.Software == Softwares.Coin)
 			{
-				if (RecordExists(TableNames.CoinReceipts, FieldNames.PersonID, personId))
+				if (IsReferenced(TableNames.CoinReceipts, FieldNames.PersonID, personId))
 				{
 					MessageBoxFa.Show("شماره رسید تکراری است", "خطا", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 					return false;
 				}
-				if (RecordExists(TableNames.CoinFactors, FieldNames.PersonID, personId))
+				if (IsReferenced(TableNames.CoinFactors, FieldNames.PersonID, personId))
 				{
 					MessageBoxFa.Show("شماره فاکتور تکراری است", "خطا", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 					return false;
 				}
-				if (RecordExists(TableNames.CoinReturns, FieldNames.PersonID, personId))
+				if (IsReferenced(TableNames.CoinReturns, FieldNames.PersonID, personId))
 				{
 					MessageBoxFa.Show("شماره مرجوعی تکراری است", "خطا", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 					return false;
 				}
-				if (RecordExists(TableNames.CoinSupports, FieldNames.PersonID, personId))
+				if (IsReferenced(TableNames.CoinSupports, FieldNames.PersonID, personId))
 				{
 					MessageBoxFa.Show("شماره پشتیبانی تکراری است", "خطا", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 					return false;
@@ -189,7 +189,7 @@ namespace TalveBex
 			}
 			if (AppInfo.Current.Software == Softwares.Asset || AppInfo.Current.Software == Softwares.AS)
 			{
-				if (RecordExists(TableNames.AssetGuarantees, FieldNames.PersonID, personId))
+				if (IsReferenced(TableNames.AssetGuarantees, FieldNames.PersonID, personId))
 				{
 					MessageBoxFa.Show("شماره ضمانت تکراری است", "خطا", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 					return false;

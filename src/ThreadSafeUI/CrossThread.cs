@@ -9,8 +9,6 @@ using System.IO.Ports;
 using System.Security.Cryptography;
 using System.Management;
 using Microsoft.Win32;
-using AForge.Video.DirectShow;
-using AForge.Video;
 using ValdaLor.Controls;
 
 namespace ThreadSafeUI

@@ -2,7 +2,7 @@ using System;
 
 namespace coRSFbyl5VwsTN1orxF
 {
-    internal class PeriodClosing : H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB
+    internal class PeriodClosing : TalveBex.Common.SqlHelper
     {
         /// <summary>
         /// Only AccountId, ParentId, KindId and Amount are filled by the methods shown.
@@ -195,28 +195,28 @@ namespace coRSFbyl5VwsTN1orxF
         }
 
         /// <summary>
-        /// Clears working tables through S3gxvHLMgx. The set of tables depends on the edition,
+        /// Clears working tables through ExecuteNonQuery. The set of tables depends on the edition,
         /// using the same conditions as in DeleteFromDate.
         /// </summary>
         public static void ClearTables()
         {
-            S3gxvHLMgx(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1549181892 ^ 1549055406));
-            S3gxvHLMgx(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1283519245 - -1186934943) ^ -1824377544));
+            ExecuteNonQuery(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1549181892 ^ 1549055406));
+            ExecuteNonQuery(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1283519245 - -1186934943) ^ -1824377544));
             if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Coin)
             {
-                S3gxvHLMgx(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1491505953 ^ -1491371495));
+                ExecuteNonQuery(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1491505953 ^ -1491371495));
             }
             if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Bourse && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Coin)
             {
-                S3gxvHLMgx(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1549181892 ^ 1549055282));
-                S3gxvHLMgx(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-253919207 ^ -253782213));
-                S3gxvHLMgx(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(483668412 ^ 483796712));
-                S3gxvHLMgx(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1320466367 ^ -1320591423));
-                S3gxvHLMgx(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-415259143 ^ -415387059));
+                ExecuteNonQuery(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1549181892 ^ 1549055282));
+                ExecuteNonQuery(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-253919207 ^ -253782213));
+                ExecuteNonQuery(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(483668412 ^ 483796712));
+                ExecuteNonQuery(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1320466367 ^ -1320591423));
+                ExecuteNonQuery(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-415259143 ^ -415387059));
             }
             if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AS)
             {
-                S3gxvHLMgx(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(980341013 ^ 980207345));
+                ExecuteNonQuery(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(980341013 ^ 980207345));
             }
         }
 
@@ -231,7 +231,7 @@ namespace coRSFbyl5VwsTN1orxF
             {
                 query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1517244830)) ^ 1517111646);
             }
-            System.Data.OleDb.OleDbDataReader reader = new System.Data.OleDb.OleDbCommand(query, dAhxQHM5Bm).ExecuteReader();
+            System.Data.OleDb.OleDbDataReader reader = new System.Data.OleDb.OleDbCommand(query, Connection).ExecuteReader();
             double total = 0;
             if (reader.HasRows)
             {
@@ -253,10 +253,10 @@ namespace coRSFbyl5VwsTN1orxF
         /// </summary>
         public static void DeleteFromDate(DateTime date)
         {
-            System.Data.OleDb.OleDbCommand firstCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(408332891 >> 2 ^ 102217320), dAhxQHM5Bm);
+            System.Data.OleDb.OleDbCommand firstCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(408332891 >> 2 ^ 102217320), Connection);
             firstCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1375875704 ^ 1375971842), date);
             firstCommand.ExecuteNonQuery();
-            System.Data.OleDb.OleDbCommand secondCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(428726138 >> 2 ^ 107047048), dAhxQHM5Bm);
+            System.Data.OleDb.OleDbCommand secondCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(428726138 >> 2 ^ 107047048), Connection);
             secondCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1088587136 ^ 1088626170), date);
             secondCommand.ExecuteNonQuery();
             // Which tables are touched depends on the edition. Coin skips this table, Bourse and
@@ -264,31 +264,31 @@ namespace coRSFbyl5VwsTN1orxF
             // conditions in ClearTables.
             if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Coin)
             {
-                System.Data.OleDb.OleDbCommand thirdCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(170044174 ^ 169916080), dAhxQHM5Bm);
+                System.Data.OleDb.OleDbCommand thirdCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(170044174 ^ 169916080), Connection);
                 thirdCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1435525781 ^ -1435630319), date);
                 thirdCommand.ExecuteNonQuery();
             }
             if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Bourse && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Coin)
             {
-                System.Data.OleDb.OleDbCommand fourthCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(948062718 ^ 947935196), dAhxQHM5Bm);
+                System.Data.OleDb.OleDbCommand fourthCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(948062718 ^ 947935196), Connection);
                 fourthCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(632507157 ^ 632476527), date);
                 fourthCommand.ExecuteNonQuery();
-                System.Data.OleDb.OleDbCommand fifthCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1800961704 >> 3 ^ -224989611), dAhxQHM5Bm);
+                System.Data.OleDb.OleDbCommand fifthCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1800961704 >> 3 ^ -224989611), Connection);
                 fifthCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-351655097 ^ -351554755), date);
                 fifthCommand.ExecuteNonQuery();
-                System.Data.OleDb.OleDbCommand sixthCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1549181892 ^ 1549057314), dAhxQHM5Bm);
+                System.Data.OleDb.OleDbCommand sixthCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1549181892 ^ 1549057314), Connection);
                 sixthCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(667024832 ^ 854086197 ^ 354957199), date);
                 sixthCommand.ExecuteNonQuery();
-                System.Data.OleDb.OleDbCommand seventhCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1994744645 ^ 1994882055), dAhxQHM5Bm);
+                System.Data.OleDb.OleDbCommand seventhCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1994744645 ^ 1994882055), Connection);
                 seventhCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1279388893 + 1142834247) ^ -1872647842), date);
                 seventhCommand.ExecuteNonQuery();
-                System.Data.OleDb.OleDbCommand eighthCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(491565248 ^ 491695982), dAhxQHM5Bm);
+                System.Data.OleDb.OleDbCommand eighthCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(491565248 ^ 491695982), Connection);
                 eighthCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1459781741 ^ -1459820567), date);
                 eighthCommand.ExecuteNonQuery();
             }
             if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AS)
             {
-                System.Data.OleDb.OleDbCommand ninthCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1517244830)) ^ 1517121932), dAhxQHM5Bm);
+                System.Data.OleDb.OleDbCommand ninthCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1517244830)) ^ 1517121932), Connection);
                 ninthCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1895174612 >> 5 ^ -59123957), date);
                 ninthCommand.ExecuteNonQuery();
             }
@@ -301,7 +301,7 @@ namespace coRSFbyl5VwsTN1orxF
         public static void CarryForwardBalances(DateTime DateWork)
         {
             System.Collections.Generic.List<BalanceRow> rows = new System.Collections.Generic.List<BalanceRow>();
-            System.Data.OleDb.OleDbCommand selectCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(960989332 ^ 960866554), dAhxQHM5Bm);
+            System.Data.OleDb.OleDbCommand selectCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(960989332 ^ 960866554), Connection);
             selectCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(270083595 ^ 270057073), DateWork);
             System.Data.OleDb.OleDbDataReader reader = selectCommand.ExecuteReader();
             while (reader.Read())
@@ -317,18 +317,18 @@ namespace coRSFbyl5VwsTN1orxF
                 rows.Add(row);
             }
             reader.Close();
-            // The start value comes from WAQxV8NhAk. Any exception there is swallowed, and the
+            // The start value comes from ExecuteScalar. Any exception there is swallowed, and the
             // count then starts from 0.
             int creditNumber = 0;
             try
             {
-                creditNumber = (int)WAQxV8NhAk(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1061529284 ^ 1061650510));
+                creditNumber = (int)ExecuteScalar(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1061529284 ^ 1061650510));
             }
             catch { }
             int debitNumber = 0;
             try
             {
-                debitNumber = (int)WAQxV8NhAk(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1408756045 + -752578939) ^ 2133754870));
+                debitNumber = (int)ExecuteScalar(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1408756045 + -752578939) ^ 2133754870));
             }
             catch { }
             for (int index = 0; index < rows.Count; index++)
@@ -342,7 +342,7 @@ namespace coRSFbyl5VwsTN1orxF
                     // insert, so the first new entry gets the stored maximum plus one. If the
                     // lookup threw, the counter starts at 0 and the first entry gets number 1.
                     creditNumber++;
-                    System.Data.OleDb.OleDbCommand insertCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2065875670 ^ -2065753548), dAhxQHM5Bm);
+                    System.Data.OleDb.OleDbCommand insertCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2065875670 ^ -2065753548), Connection);
                     insertCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2077970548 ^ -1550610043 ^ -666179203), creditNumber);
                     // Opening entries are dated the day after DateWork, so the remaining balance
                     // opens the next day.
@@ -357,7 +357,7 @@ namespace coRSFbyl5VwsTN1orxF
                 else
                 {
                     debitNumber++;
-                    System.Data.OleDb.OleDbCommand negativeCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1968068309 ^ 1967947715), dAhxQHM5Bm);
+                    System.Data.OleDb.OleDbCommand negativeCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1968068309 ^ 1967947715), Connection);
                     negativeCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-948475466 ^ -948616336), debitNumber);
                     negativeCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1491505953 ^ -1491384831), DateWork.AddDays(1));
                     negativeCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1150421054 ^ -1150294420), rows[index].AccountId);
@@ -394,7 +394,7 @@ namespace coRSFbyl5VwsTN1orxF
             // This piece is appended last, after all the edition-specific pieces, so any
             // reordering of the appends changes the query text.
             query += Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1320466367 ^ -1320585715);
-            System.Data.OleDb.OleDbCommand selectCommand = new System.Data.OleDb.OleDbCommand(query, dAhxQHM5Bm);
+            System.Data.OleDb.OleDbCommand selectCommand = new System.Data.OleDb.OleDbCommand(query, Connection);
             selectCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1436077993 ^ -1436112852), DateWork);
             System.Data.OleDb.OleDbDataReader reader = selectCommand.ExecuteReader();
             while (reader.Read())
@@ -408,13 +408,13 @@ namespace coRSFbyl5VwsTN1orxF
             int creditNumber = 0;
             try
             {
-                creditNumber = (int)WAQxV8NhAk(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1437605499 ^ -1437737138));
+                creditNumber = (int)ExecuteScalar(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1437605499 ^ -1437737138));
             }
             catch { }
             int debitNumber = 0;
             try
             {
-                debitNumber = (int)WAQxV8NhAk(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1635851588 ^ -1635983966));
+                debitNumber = (int)ExecuteScalar(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1635851588 ^ -1635983966));
             }
             catch { }
             // Rows are processed in the order the reader returned them, so entry numbers follow
@@ -425,7 +425,7 @@ namespace coRSFbyl5VwsTN1orxF
                 {
                     creditNumber += 1;
                     query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1903696146 + -114195696) ^ -2017765740);
-                    System.Data.OleDb.OleDbCommand insertCommand = new System.Data.OleDb.OleDbCommand(query, dAhxQHM5Bm);
+                    System.Data.OleDb.OleDbCommand insertCommand = new System.Data.OleDb.OleDbCommand(query, Connection);
                     insertCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(922751694 ^ 922898970), creditNumber);
                     insertCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-954350404 ^ -954215150), rows[index].AccountId);
                     insertCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-527679507 ^ -527532285), DateWork.AddDays(1));
@@ -437,7 +437,7 @@ namespace coRSFbyl5VwsTN1orxF
                 {
                     debitNumber += 1;
                     query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1168003964 ^ 1167856182);
-                    System.Data.OleDb.OleDbCommand negativeCommand = new System.Data.OleDb.OleDbCommand(query, dAhxQHM5Bm);
+                    System.Data.OleDb.OleDbCommand negativeCommand = new System.Data.OleDb.OleDbCommand(query, Connection);
                     negativeCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1076683889 ^ -1076799202), debitNumber);
                     negativeCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(875061464 ^ 875196790), rows[index].AccountId);
                     negativeCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(345825113)) ^ -345939455), DateWork.AddDays(1));
@@ -489,7 +489,7 @@ namespace coRSFbyl5VwsTN1orxF
             // parameter. The id is an int, so only digits and a possible minus sign reach the
             // text.
             query += Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1345605820 >> 5 ^ 42201553) + condition + id.ToString();
-            System.Data.OleDb.OleDbDataReader reader = new System.Data.OleDb.OleDbCommand(query, dAhxQHM5Bm).ExecuteReader();
+            System.Data.OleDb.OleDbDataReader reader = new System.Data.OleDb.OleDbCommand(query, Connection).ExecuteReader();
             if (reader.HasRows)
             {
                 reader.Read();

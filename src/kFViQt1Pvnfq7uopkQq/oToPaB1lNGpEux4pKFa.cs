@@ -88,11 +88,11 @@ namespace kFViQt1Pvnfq7uopkQq
                         ValdaLor.Code.Utils.OpenConnectionLocal();
                         // Reads only the first row; an empty table makes the indexer throw, and
                         // the catch below restarts the application.
-                        System.Data.OleDb.OleDbDataReader Reader = (new System.Data.OleDb.OleDbCommand(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2141036344 ^ 2140968540), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.yiWxuoihVO)).ExecuteReader();
+                        System.Data.OleDb.OleDbDataReader Reader = (new System.Data.OleDb.OleDbCommand(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2141036344 ^ 2140968540), TalveBex.Common.SqlHelper.LocalConnection)).ExecuteReader();
                         Reader.Read();
                         serialNumber = Reader[QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1719753468 ^ -1719685966)].ToString().Trim();
                         Reader.Close();
-                        H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.yiWxuoihVO.Close();
+                        TalveBex.Common.SqlHelper.LocalConnection.Close();
                     }
                     catch
                     {

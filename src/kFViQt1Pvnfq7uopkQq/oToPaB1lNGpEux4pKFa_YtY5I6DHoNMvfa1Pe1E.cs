@@ -73,14 +73,14 @@ namespace kFViQt1Pvnfq7uopkQq
                     try
                     {
                         ValdaLor.Code.Utils.OpenConnectionLocal();
-                        var Command = new System.Data.OleDb.OleDbCommand(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-758537276 ^ -758598946), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.yiWxuoihVO);
+                        var Command = new System.Data.OleDb.OleDbCommand(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-758537276 ^ -758598946), TalveBex.Common.SqlHelper.LocalConnection);
                         Command.Parameters.AddWithValue(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1161954368 + -1381905580) ^ -220012972), this.txtName.Text.Trim());
                         Command.Parameters.AddWithValue(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-846120889 >> 5 ^ -26372070), "");
                         Command.ExecuteNonQuery();
                     }
                     catch { }
                     // Closed outside the try so a failed insert still releases the connection.
-                    H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.yiWxuoihVO.Close();
+                    TalveBex.Common.SqlHelper.LocalConnection.Close();
                     string SafePrint1 = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1450206819 ^ -1450276749) + Parts[0] + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1435525781 ^ -1435595095) + Parts[1] + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1491505953 ^ -1491568431);
                     string SafePrint3 = htmlHeader + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1161954368 + -1381905580) ^ -219991666) + SafePrint1 + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1168003964 ^ 1168027124);
                     ShowHtml(SafePrint3);

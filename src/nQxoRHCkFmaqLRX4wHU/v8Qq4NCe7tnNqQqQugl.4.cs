@@ -6,7 +6,7 @@ using ValdaLor.Code;
 
 namespace nQxoRHCkFmaqLRX4wHU
 {
-    partial class v8Qq4NCe7tnNqQqQugl : H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB
+    partial class v8Qq4NCe7tnNqQqQugl : TalveBex.Common.SqlHelper
     {
         //获得所有柜台
         public static List<r6tgWiiVnf1Sb6W3kYB.HmVC4xiMvMR6cyNuc4b> sjbiUZD31R()
@@ -14,7 +14,7 @@ namespace nQxoRHCkFmaqLRX4wHU
             List<r6tgWiiVnf1Sb6W3kYB.HmVC4xiMvMR6cyNuc4b> lsga = new List<r6tgWiiVnf1Sb6W3kYB.HmVC4xiMvMR6cyNuc4b>(); 
             ValdaLor.Code.Utils.OpenConnection();
             var dr = new OleDbCommand(
-                Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-(-1693323376) ^ 1693283866) ,dAhxQHM5Bm).ExecuteReader();
+                Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-(-1693323376) ^ 1693283866) ,Connection).ExecuteReader();
             // Mobile is reassigned at the start of every row, so no value carries over from the
             // previous counter.
             string Mobile = "";
@@ -39,7 +39,7 @@ namespace nQxoRHCkFmaqLRX4wHU
             // The reader is closed before the connection; if an exception is thrown earlier,
             // neither close runs.
             dr.Close();
-            dAhxQHM5Bm.Close();
+            Connection.Close();
             return lsga  ;
 
         }
@@ -50,7 +50,7 @@ namespace nQxoRHCkFmaqLRX4wHU
             List<SZcuxBivEg8GU9QGh0B.fMhlDjij8fVTHcAkm6w > lsga = new List<SZcuxBivEg8GU9QGh0B.fMhlDjij8fVTHcAkm6w >();
             ValdaLor.Code.Utils.OpenConnection();
             var dr = new OleDbCommand(
-                Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(922751694 ^ 922973530),dAhxQHM5Bm).ExecuteReader();
+                Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(922751694 ^ 922973530),Connection).ExecuteReader();
             while (dr.Read())
             {
                 // The cast to int throws on a DBNull id in the same way; the name column becomes
@@ -59,7 +59,7 @@ namespace nQxoRHCkFmaqLRX4wHU
                     dr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(170044174 ^ 169984804)].ToString() ));
             }
             dr.Close();
-            dAhxQHM5Bm.Close();
+            Connection.Close();
             return lsga;
 
         }

@@ -2,7 +2,7 @@ using System.Data.OleDb;
 
 namespace nQxoRHCkFmaqLRX4wHU
 {
-    partial class v8Qq4NCe7tnNqQqQugl:H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB
+    partial class v8Qq4NCe7tnNqQqQugl:TalveBex.Common.SqlHelper
     {
         /// <summary>
         /// One user's access level for one form, with the form name kept alongside the numeric form

@@ -1,11 +1,10 @@
 using System.Data.Common;
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using H8jhY0h0kHjSrHF4Lri;
 using nQxoRHCkFmaqLRX4wHU;
 namespace nQxoRHCkFmaqLRX4wHU
 {
-internal partial class v8Qq4NCe7tnNqQqQugl : QsUuIHh3llY5ZIDeduB
+internal partial class v8Qq4NCe7tnNqQqQugl : TalveBex.Common.SqlHelper
 {
 
 /// <summary>
@@ -236,64 +235,64 @@ public static void wCsCiaV1aS ()
 {
 // Read once and reused for every comparison below, so all checks see the same configuration even
 // if it changes while the steps run.
-string setting = vRZx2vh7R0();
-if (unDxgaGy4H(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( 856544959 - -899942162 ^ 1756608241)))
+string setting = GetDatabaseVersion();
+if (IsVersionLower(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( 856544959 - -899942162 ^ 1756608241)))
 {
 jNrCKQ928a ();
 }
-if (unDxgaGy4H(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( -1416365556 ^ -1416523458)))
+if (IsVersionLower(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( -1416365556 ^ -1416523458)))
 {
 nhHCQGYk05 ();
 }
-if (unDxgaGy4H(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( 811457094 >> 6 ^ 12786733)))
+if (IsVersionLower(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( 811457094 >> 6 ^ 12786733)))
 {
 rjPCuCIGO2 ();
 }
-if (unDxgaGy4H(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( 922751694 ^ 922909080)))
+if (IsVersionLower(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( 922751694 ^ 922909080)))
 {
 Y5ECnxPDBR ();
 }
-if (unDxgaGy4H(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( -1702711823 - -1384621116 ^ -318228155)))
+if (IsVersionLower(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( -1702711823 - -1384621116 ^ -318228155)))
 {
 dA5C6ZWSLm ();
 }
-if (unDxgaGy4H(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( 428726138 >> 2 ^ 107028132)))
+if (IsVersionLower(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( 428726138 >> 2 ^ 107028132)))
 {
 QhNCqDRDGp ();
 }
-if (unDxgaGy4H(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( -925280436 ^ -925156160)))
+if (IsVersionLower(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( -925280436 ^ -925156160)))
 {
 tVoCWySrEb ();
 }
-if (unDxgaGy4H(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( -1561875805 + 929472971 ^ -632543248)))
+if (IsVersionLower(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( -1561875805 + 929472971 ^ -632543248)))
 {
 RvBCmJku6E ();
 }
-if (unDxgaGy4H(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( ~1436077993 ^ -1436197914)))
+if (IsVersionLower(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( ~1436077993 ^ -1436197914)))
 {
 pCZC3jhvH6 ();
 }
-if (unDxgaGy4H(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( 948062718 ^ 947921468)))
+if (IsVersionLower(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( 948062718 ^ 947921468)))
 {
 ywtC0tXuge ();
 }
-if (unDxgaGy4H(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( 483668412 ^ 483809896)))
+if (IsVersionLower(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( 483668412 ^ 483809896)))
 {
 UffCZd8QfT ();
 }
-if (unDxgaGy4H(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( -1681968941 ^ -1682089163)))
+if (IsVersionLower(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( -1681968941 ^ -1682089163)))
 {
 PflCN4YlCu ();
 }
-if (unDxgaGy4H(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( 1475742669 ^ 1475633205)))
+if (IsVersionLower(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( 1475742669 ^ 1475633205)))
 {
 m5XCPI0r9B ();
 }
-if (unDxgaGy4H(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( -(1312398776) ^ -1312551358)))
+if (IsVersionLower(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( -(1312398776) ^ -1312551358)))
 {
 eJ7CcWaN5T ();
 }
-if (unDxgaGy4H(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( -1894780959 + 349886058 ^ -1545033129)))
+if (IsVersionLower(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( -1894780959 + 349886058 ^ -1545033129)))
 {
 pjLCbALm8F ();
 }
@@ -306,26 +305,26 @@ pjLCbALm8F ();
 /// </summary>
 public static void EVMCSvd5vJ()
 {
-// Must come before the steps below. Each of them issues commands on dAhxQHM5Bm.
+// Must come before the steps below. Each of them issues commands on Connection.
 ValdaLor.Code.Utils.OpenConnection();
-osLChc7m5Y();
+EnsureTable();
 sQ5CpvGX3g();
-DCPCxt2fRm();
+UpdateDatabaseVersion();
 // Closes the connection opened at the start, so later callers must reopen it before issuing
 // commands.
-dAhxQHM5Bm.Close();
+Connection.Close();
 }
 
 /// <summary>
 /// Checks the database for a required structure and upgrades it when missing. It uses the shared
-/// connection dAhxQHM5Bm as it stands, so it must run after that connection has been opened and
+/// connection Connection as it stands, so it must run after that connection has been opened and
 /// before it is closed.
 /// </summary>
 private static void sQ5CpvGX3g ()
 {
 string value;
 value = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( 1198137904 ^ 1198018078);
-OleDbCommand command = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( 75937559 ^ 75815767), dAhxQHM5Bm);
+OleDbCommand command = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( 75937559 ^ 75815767), Connection);
 try
 {
 // ExecuteScalar returns null when the query yields no rows, and calling ToString on null then
@@ -338,12 +337,12 @@ catch
 }
 // The upgrade path runs only when the value read (or its default) matches this text. Any other
 // value leaves the database untouched.
-if (unDxgaGy4H(value, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( -1877390468 ^ -1877270324)))
+if (IsVersionLower(value, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( -1877390468 ^ -1877270324)))
 {
 // Records whether the probe query failed. A failing query is the signal that the structure is
 // absent, so the exception itself is not rethrown.
 bool failed = false;
-command = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( 856544959 - -899942162 ^ 1756606837), dAhxQHM5Bm);
+command = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( 856544959 - -899942162 ^ 1756606837), Connection);
 try
 {
 // The probe result is discarded. Only success or failure of the query matters here.
@@ -358,8 +357,8 @@ failed = true;
 // do not reapply the upgrade.
 if (failed)
 {
-S3gxvHLMgx(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( 2141036344 ^ 2141189068));
-S3gxvHLMgx(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( -1967434004 ^ -1967572148));
+ExecuteNonQuery(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( 2141036344 ^ 2141189068));
+ExecuteNonQuery(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( -1967434004 ^ -1967572148));
 }
 }
 }

@@ -11,7 +11,7 @@ namespace App.Licensing
     /// Edition limit checks, code formatting and setup scripts. All state is static and shared by
     /// every caller.
     /// </summary>
-    class SoftwareRules : AppHelpers.DatabaseHelper
+    class SoftwareRules : TalveBex.Common.SqlHelper
     {
         /// <summary>
         /// These are filled in by IsBalanceLessThan and stay set after it returns, so other code
@@ -83,22 +83,22 @@ namespace App.Licensing
                 AppSettings.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.Factor || AppSettings.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.Asset ||
                 AppSettings.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.Taxpayer || AppSettings.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.AS)
             {
-                if (RecordExists(StringDecoder.Decode(unchecked(-(595879158)) ^ -595977856), StringDecoder.Decode(-675668922 << 3 ^ -1110320954), SelectedStorage))
+                if (IsReferenced(StringDecoder.Decode(unchecked(-(595879158)) ^ -595977856), StringDecoder.Decode(-675668922 << 3 ^ -1110320954), SelectedStorage))
                 {
                     ValdaLor.Controls.MessageBoxFa.Show(StringDecoder.Decode(-123297023 ^ -123264607), StringDecoder.Decode(241435350 << 2 ^ 965739418), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                     return false;
                 }
-                if (RecordExists(StringDecoder.Decode(-930041975 ^ -930009967), StringDecoder.Decode(unchecked(208808488 + -1187002507) ^ -978269333), SelectedStorage))
+                if (IsReferenced(StringDecoder.Decode(-930041975 ^ -930009967), StringDecoder.Decode(unchecked(208808488 + -1187002507) ^ -978269333), SelectedStorage))
                 {
                     ValdaLor.Controls.MessageBoxFa.Show(StringDecoder.Decode(unchecked(317059597 - -773223325) ^ 1090381466), StringDecoder.Decode(-180808160 << 2 ^ -723234750), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                     return false;
                 }
-                if (RecordExists(StringDecoder.Decode(-649552140 ^ -649519824), StringDecoder.Decode(512337212 << 2 ^ 2049420806), SelectedStorage))
+                if (IsReferenced(StringDecoder.Decode(-649552140 ^ -649519824), StringDecoder.Decode(512337212 << 2 ^ 2049420806), SelectedStorage))
                 {
                     ValdaLor.Controls.MessageBoxFa.Show(StringDecoder.Decode(-1527342861 ^ -1527309549), StringDecoder.Decode(1555969614 ^ 1555971724), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                     return false;
                 }
-                if (RecordExists(StringDecoder.Decode(-2024075192 ^ -2024106974), StringDecoder.Decode(-1386309512 ^ -1386241394), SelectedStorage))
+                if (IsReferenced(StringDecoder.Decode(-2024075192 ^ -2024106974), StringDecoder.Decode(-1386309512 ^ -1386241394), SelectedStorage))
                 {
                     ValdaLor.Controls.MessageBoxFa.Show(StringDecoder.Decode(-1637515646 ^ -1637549568), StringDecoder.Decode(-478606697 ^ -478608811), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                     return false;
@@ -110,27 +110,27 @@ namespace App.Licensing
             if (AppSettings.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.AccountingPlus || AppSettings.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.Inventory
                 || AppSettings.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.AS)
             {
-                if (RecordExists(StringDecoder.Decode(-1087936688 ^ -1088027134), StringDecoder.Decode(unchecked(755232700 + -688670155) ^ 66491143), SelectedStorage))
+                if (IsReferenced(StringDecoder.Decode(-1087936688 ^ -1088027134), StringDecoder.Decode(unchecked(755232700 + -688670155) ^ 66491143), SelectedStorage))
                 {
                     ValdaLor.Controls.MessageBoxFa.Show(StringDecoder.Decode(1208928476 ^ 1208962512), StringDecoder.Decode(877208672 >> 1 ^ 438606578), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                     return false;
                 }
-                if (RecordExists(StringDecoder.Decode(-1527342861 ^ -1527252719), StringDecoder.Decode(-1386309512 ^ -1386241394), SelectedStorage))
+                if (IsReferenced(StringDecoder.Decode(-1527342861 ^ -1527252719), StringDecoder.Decode(-1386309512 ^ -1386241394), SelectedStorage))
                 {
                     ValdaLor.Controls.MessageBoxFa.Show(StringDecoder.Decode(unchecked(-(-1430948041)) ^ 1430982075), StringDecoder.Decode(-649552140 ^ -649554378), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                     return false;
                 }
-                if (RecordExists(StringDecoder.Decode(unchecked(1523442357 - 605116873) ^ 918416014), StringDecoder.Decode(-1527342861 ^ -1527275003), SelectedStorage))
+                if (IsReferenced(StringDecoder.Decode(unchecked(1523442357 - 605116873) ^ 918416014), StringDecoder.Decode(-1527342861 ^ -1527275003), SelectedStorage))
                 {
                     ValdaLor.Controls.MessageBoxFa.Show(StringDecoder.Decode(-930041975 ^ -930010543), StringDecoder.Decode(-739517272 ^ -739519382), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                     return false;
                 }
-                if (RecordExists(StringDecoder.Decode(-194793891 ^ -194851675), StringDecoder.Decode(~1203905020 ^ -1203968779), SelectedStorage))
+                if (IsReferenced(StringDecoder.Decode(-194793891 ^ -194851675), StringDecoder.Decode(~1203905020 ^ -1203968779), SelectedStorage))
                 {
                     ValdaLor.Controls.MessageBoxFa.Show(StringDecoder.Decode(-554021601 ^ -553923761), StringDecoder.Decode(unchecked(2047597494 + -1000870021) ^ 1046725619), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                     return false;
                 }
-                if (RecordExists(StringDecoder.Decode(1555969614 ^ 1556066438), StringDecoder.Decode(-1958945129 << 5 ^ 1738205206), SelectedStorage))
+                if (IsReferenced(StringDecoder.Decode(1555969614 ^ 1556066438), StringDecoder.Decode(-1958945129 << 5 ^ 1738205206), SelectedStorage))
                 {
                     unchecked
                     {
@@ -138,27 +138,27 @@ namespace App.Licensing
                     }
                     return false;
                 }
-                if (unchecked(RecordExists(StringDecoder.Decode(-1727886649 + 447214954 ^ -1280637087), StringDecoder.Decode(1709905429 + 1494996705 ^ -1090005504), SelectedStorage)))
+                if (unchecked(IsReferenced(StringDecoder.Decode(-1727886649 + 447214954 ^ -1280637087), StringDecoder.Decode(1709905429 + 1494996705 ^ -1090005504), SelectedStorage)))
                 {
                     ValdaLor.Controls.MessageBoxFa.Show(StringDecoder.Decode(791263173 ^ 791163051), StringDecoder.Decode(-194793891 ^ -194795873), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                     return false;
                 }
-                if (RecordExists(StringDecoder.Decode(840431491 >> 6 ^ 13179298), StringDecoder.Decode(unchecked(-1823685604 + 45748547) ^ -1777864791), SelectedStorage))
+                if (IsReferenced(StringDecoder.Decode(840431491 >> 6 ^ 13179298), StringDecoder.Decode(unchecked(-1823685604 + 45748547) ^ -1777864791), SelectedStorage))
                 {
                     ValdaLor.Controls.MessageBoxFa.Show(StringDecoder.Decode(-824886895 ^ 1282152965 ^ -2101828530), StringDecoder.Decode(800353265 ^ 1456707485 ^ 2036855982), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                     return false;
                 }
-                if (RecordExists(StringDecoder.Decode(-975985856 ^ -976082172), StringDecoder.Decode(unchecked(-1998035580 - 578640796) ^ 1718235934), SelectedStorage))
+                if (IsReferenced(StringDecoder.Decode(-975985856 ^ -976082172), StringDecoder.Decode(unchecked(-1998035580 - 578640796) ^ 1718235934), SelectedStorage))
                 {
                     ValdaLor.Controls.MessageBoxFa.Show(StringDecoder.Decode(980199043 ^ 980230489), StringDecoder.Decode(~-1572540752 ^ 1572542861), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                     return false;
                 }
-                if (RecordExists(StringDecoder.Decode(unchecked(-(1371878556)) ^ -1371828834), StringDecoder.Decode(-323517127 ^ -1431748405 ^ 1176502020), SelectedStorage))
+                if (IsReferenced(StringDecoder.Decode(unchecked(-(1371878556)) ^ -1371828834), StringDecoder.Decode(-323517127 ^ -1431748405 ^ 1176502020), SelectedStorage))
                 {
                     ValdaLor.Controls.MessageBoxFa.Show(StringDecoder.Decode(unchecked(-1844673610 + -740029663) ^ 1710294709), StringDecoder.Decode(-1578183633 ^ 1537111742 ^ -93279661), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                     return false;
                 }
-                if (RecordExists(StringDecoder.Decode(unchecked(-(-1430948041)) ^ 1431039125), StringDecoder.Decode(-207855590 ^ -207791380), SelectedStorage))
+                if (IsReferenced(StringDecoder.Decode(unchecked(-(-1430948041)) ^ 1431039125), StringDecoder.Decode(-207855590 ^ -207791380), SelectedStorage))
                 {
                     ValdaLor.Controls.MessageBoxFa.Show(StringDecoder.Decode(~-1350125894 ^ 1350091047), StringDecoder.Decode(840431491 >> 6 ^ 13129500), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                     return false;
@@ -166,7 +166,7 @@ namespace App.Licensing
             }
 
             // The edition test comes first, so other editions never run this lookup.
-            if (AppSettings.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.Order && RecordExists(StringDecoder.Decode(-488207197 ^ -488176541), StringDecoder.Decode(-123297023 ^ -123233801), SelectedStorage))
+            if (AppSettings.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.Order && IsReferenced(StringDecoder.Decode(-488207197 ^ -488176541), StringDecoder.Decode(-123297023 ^ -123233801), SelectedStorage))
             {
                 ValdaLor.Controls.MessageBoxFa.Show(StringDecoder.Decode(unchecked(-820605490 + 52762145) ^ -767939787), StringDecoder.Decode(-65964305 << 5 ^ -2110859998), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                 return false;
@@ -174,12 +174,12 @@ namespace App.Licensing
 
             if (AppSettings.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.Bourse)
             {
-                if (RecordExists(StringDecoder.Decode(-1518796367 ^ -1518828741), StringDecoder.Decode(-1783903255 ^ -162297163 ^ 1677294506), SelectedStorage))
+                if (IsReferenced(StringDecoder.Decode(-1518796367 ^ -1518828741), StringDecoder.Decode(-1783903255 ^ -162297163 ^ 1677294506), SelectedStorage))
                 {
                     ValdaLor.Controls.MessageBoxFa.Show(StringDecoder.Decode(-2024075192 ^ -2024105714), StringDecoder.Decode(unchecked(162289089 + -1626430541) ^ -1464143434), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                     return false;
                 }
-                if (RecordExists(StringDecoder.Decode(-1221519828 ^ -1221552844), StringDecoder.Decode(1208928476 ^ 1209004586), SelectedStorage))
+                if (IsReferenced(StringDecoder.Decode(-1221519828 ^ -1221552844), StringDecoder.Decode(1208928476 ^ 1209004586), SelectedStorage))
                 {
                     ValdaLor.Controls.MessageBoxFa.Show(StringDecoder.Decode(-649552140 ^ -649521322), StringDecoder.Decode(-1221519828 ^ -1221517586), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                     return false;
@@ -188,22 +188,22 @@ namespace App.Licensing
 
             if (AppSettings.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.Coin)
             {
-                if (RecordExists(StringDecoder.Decode(294222915 ^ 294142117), StringDecoder.Decode(1614355623 ^ 1614292561), SelectedStorage))
+                if (IsReferenced(StringDecoder.Decode(294222915 ^ 294142117), StringDecoder.Decode(1614355623 ^ 1614292561), SelectedStorage))
                 {
                     ValdaLor.Controls.MessageBoxFa.Show(StringDecoder.Decode(-1215177017 ^ -1215277183), StringDecoder.Decode(894429186 >> 2 ^ 223605442), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                     return false;
                 }
-                if (RecordExists(StringDecoder.Decode(-1450847092 ^ -1450907184), StringDecoder.Decode(-450765353 ^ -450828511), SelectedStorage))
+                if (IsReferenced(StringDecoder.Decode(-1450847092 ^ -1450907184), StringDecoder.Decode(-450765353 ^ -450828511), SelectedStorage))
                 {
                     ValdaLor.Controls.MessageBoxFa.Show(StringDecoder.Decode(-450765353 ^ -450866059), StringDecoder.Decode(-554021601 ^ -554023459), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                     return false;
                 }
-                if (unchecked(RecordExists(StringDecoder.Decode(-1727886649 + 447214954 ^ -1280590633), StringDecoder.Decode(1025946125 - -249567071 ^ 1275543698), SelectedStorage)))
+                if (unchecked(IsReferenced(StringDecoder.Decode(-1727886649 + 447214954 ^ -1280590633), StringDecoder.Decode(1025946125 - -249567071 ^ 1275543698), SelectedStorage)))
                 {
                     ValdaLor.Controls.MessageBoxFa.Show(StringDecoder.Decode(~-1572540752 ^ 1572510553), StringDecoder.Decode(1041397993 ^ 87402228 ^ 992466655), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                     return false;
                 }
-                if (RecordExists(StringDecoder.Decode(-1518796367 ^ -1518846739), StringDecoder.Decode(1391351541 ^ 1391451915), SelectedStorage))
+                if (IsReferenced(StringDecoder.Decode(-1518796367 ^ -1518846739), StringDecoder.Decode(1391351541 ^ 1391451915), SelectedStorage))
                 {
                     ValdaLor.Controls.MessageBoxFa.Show(StringDecoder.Decode(310797584 ^ 310898576), StringDecoder.Decode(1917088383 ^ 1917090493), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                     return false;
@@ -213,7 +213,7 @@ namespace App.Licensing
             // passed.
             if (AppSettings.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.Asset || AppSettings.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.AS)
             {
-                if (RecordExists(StringDecoder.Decode(2097299576 ^ 2097351500), StringDecoder.Decode(~1203905020 ^ -1203968779), SelectedStorage))
+                if (IsReferenced(StringDecoder.Decode(2097299576 ^ 2097351500), StringDecoder.Decode(~1203905020 ^ -1203968779), SelectedStorage))
                 {
                     ValdaLor.Controls.MessageBoxFa.Show(StringDecoder.Decode(957431639 ^ 957553483), StringDecoder.Decode(940525906 ^ 940523920), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                     return false;
@@ -281,35 +281,35 @@ namespace App.Licensing
                     strType = StringDecoder.Decode(691982212 ^ 692011626);
                 }
                 // strType is reused for each script, so each assignment must come just before its
-                // ExecuteQuery.
-                ExecuteQuery(strType);
+                // ExecuteNonQuery.
+                ExecuteNonQuery(strType);
                 strType = StringDecoder.Decode(-1518796367 ^ -1518825501);
-                ExecuteQuery(strType);
+                ExecuteNonQuery(strType);
                 strType = StringDecoder.Decode(-649552140 ^ -649523126);
-                ExecuteQuery(strType);
+                ExecuteNonQuery(strType);
             }
             else if (AppSettings.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.Order)
             {
-                ExecuteQuery(StringDecoder.Decode(1342075564 >> 2 ^ 335418265));
-                ExecuteQuery(StringDecoder.Decode(-2140979015 ^ -2141008075));
-                ExecuteQuery(StringDecoder.Decode(748087526 ^ -756449824 ^ -25289988));
-                ExecuteQuery(StringDecoder.Decode(unchecked(2047597494 + -1000870021) ^ 1046633295));
+                ExecuteNonQuery(StringDecoder.Decode(1342075564 >> 2 ^ 335418265));
+                ExecuteNonQuery(StringDecoder.Decode(-2140979015 ^ -2141008075));
+                ExecuteNonQuery(StringDecoder.Decode(748087526 ^ -756449824 ^ -25289988));
+                ExecuteNonQuery(StringDecoder.Decode(unchecked(2047597494 + -1000870021) ^ 1046633295));
             }
             else
             {
                 // Editions not named above get these four scripts, plus three more for Inventory,
                 // AccountingPlus and AS.
-                ExecuteQuery(StringDecoder.Decode(877208672 >> 1 ^ 438633184));
-                ExecuteQuery(StringDecoder.Decode(241435350 << 2 ^ 965843546));
-                ExecuteQuery(StringDecoder.Decode(957431639 ^ 957394495));
-                ExecuteQuery(StringDecoder.Decode(800353265 ^ 1456707485 ^ 2036757472));
+                ExecuteNonQuery(StringDecoder.Decode(877208672 >> 1 ^ 438633184));
+                ExecuteNonQuery(StringDecoder.Decode(241435350 << 2 ^ 965843546));
+                ExecuteNonQuery(StringDecoder.Decode(957431639 ^ 957394495));
+                ExecuteNonQuery(StringDecoder.Decode(800353265 ^ 1456707485 ^ 2036757472));
                 // This uses the same edition set as the extra scripts in RunPostInitScripts.
                 if (AppSettings.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.Inventory || AppSettings.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.AccountingPlus
                     || AppSettings.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.AS)
                 {
-                    ExecuteQuery(StringDecoder.Decode(unchecked(152194387 - 883693512) ^ -731405191));
-                    ExecuteQuery(StringDecoder.Decode(unchecked(-(-1690353396)) ^ 1690381530));
-                    ExecuteQuery(StringDecoder.Decode(148468104 ^ 148431848));
+                    ExecuteNonQuery(StringDecoder.Decode(unchecked(152194387 - 883693512) ^ -731405191));
+                    ExecuteNonQuery(StringDecoder.Decode(unchecked(-(-1690353396)) ^ 1690381530));
+                    ExecuteNonQuery(StringDecoder.Decode(148468104 ^ 148431848));
                 }
             }
         }
@@ -319,12 +319,12 @@ namespace App.Licensing
         /// </summary>
         public static void RunPostInitScripts()
         {
-            ExecuteQuery(StringDecoder.Decode(~-833993323 ^ 833890548));
+            ExecuteNonQuery(StringDecoder.Decode(~-833993323 ^ 833890548));
             if (AppSettings.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.Inventory || AppSettings.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.AccountingPlus
                 || AppSettings.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.AS)
             {
-                ExecuteQuery(StringDecoder.Decode(-1578183633 ^ 1537111742 ^ -93245315));
-                ExecuteQuery(StringDecoder.Decode(840431491 >> 6 ^ 13225184));
+                ExecuteNonQuery(StringDecoder.Decode(-1578183633 ^ 1537111742 ^ -93245315));
+                ExecuteNonQuery(StringDecoder.Decode(840431491 >> 6 ^ 13225184));
             }
         }
     }

@@ -63,7 +63,7 @@ namespace EasyCollection_Server.Configs
             // Staff and shifts are loaded once up front, so each row is matched in memory without
             // a query.
             List<StuffInfo> StuffInfoList = new List<StuffInfo>();
-            OleDbCommand cmd = new OleDbCommand("Select ID, PersonID from Stuffs", ValdaLor.Code.Utils.oConnection);
+            OleDbCommand cmd = new OleDbCommand("Select ID, PersonID from Stuffs", TalveBex.Common.SqlHelper.Connection);
             OleDbDataReader dr = cmd.ExecuteReader();
             while (dr.Read())
             {
@@ -74,7 +74,7 @@ namespace EasyCollection_Server.Configs
             }
             dr.Close();
 
-            cmd = new OleDbCommand("Select ID, Name, ALatenessInMin, AEarlyGoInMin from Shifts", ValdaLor.Code.Utils.oConnection);
+            cmd = new OleDbCommand("Select ID, Name, ALatenessInMin, AEarlyGoInMin from Shifts", TalveBex.Common.SqlHelper.Connection);
             dr = cmd.ExecuteReader();
             while (dr.Read())
             {
@@ -93,7 +93,7 @@ namespace EasyCollection_Server.Configs
             Int32 RollcallID;
             // Rollcall IDs are assigned here rather than by the database. The counter starts at
             // the current maximum and is incremented before each insert.
-            cmd = new OleDbCommand("SELECT Max(ID) FROM Rollcalls", ValdaLor.Code.Utils.oConnection);
+            cmd = new OleDbCommand("SELECT Max(ID) FROM Rollcalls", TalveBex.Common.SqlHelper.Connection);
             // On an empty table Max returns DBNull and the cast throws, so counting starts at 1
             // and the first inserted ID is 2.
             try { RollcallID = (Int32)cmd.ExecuteScalar(); }
@@ -200,7 +200,7 @@ namespace EasyCollection_Server.Configs
                         oldRollcallID = 0;
                         // An existing rollcall is matched on staff and date only. Its ID decides
                         // whether the row is inserted or updated.
-                        cmd = new OleDbCommand("Select Top 1 ID from Rollcalls where StuffID=@StuffID And RDate=@RDate", ValdaLor.Code.Utils.oConnection);
+                        cmd = new OleDbCommand("Select Top 1 ID from Rollcalls where StuffID=@StuffID And RDate=@RDate", TalveBex.Common.SqlHelper.Connection);
                         cmd.Parameters.AddWithValue("@StuffID", stuffID);
                         cmd.Parameters.AddWithValue("@RDate", AttendanceDate);
                         dr = cmd.ExecuteReader();
@@ -284,7 +284,7 @@ namespace EasyCollection_Server.Configs
                                               "@StuffAbsenceDescID, " +
                                               "@Descr, " +
                                               "@user_id" + stoppageValues + ")";
-                            cmd = new OleDbCommand(updateCommand, ValdaLor.Code.Utils.oConnection);
+                            cmd = new OleDbCommand(updateCommand, TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue("@ID", RollcallID);
                             cmd.Parameters.AddWithValue("@StuffID", stuffID);
                             cmd.Parameters.AddWithValue("@RDate", AttendanceDate);
@@ -334,7 +334,7 @@ namespace EasyCollection_Server.Configs
                                                 "AUG=@AUG, " +
                                                 "StuffAbsenceDescID=@StuffAbsenceDescID, " +
                                                 "Descr=@Descr, user_id=@user_id" + stoppageUpdate + " WHERE ID=@ID";
-                                cmd = new OleDbCommand(updateCommand, ValdaLor.Code.Utils.oConnection);
+                                cmd = new OleDbCommand(updateCommand, TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue("@StartInMin", startTimeAttendance);
                                 cmd.Parameters.AddWithValue("@EndInMin", endTimeAttendance);
                                 cmd.Parameters.AddWithValue("@Influence", AInfluence);
@@ -369,7 +369,7 @@ namespace EasyCollection_Server.Configs
                 }
             }
 
-            ValdaLor.Code.Utils.oConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             return true;
         }

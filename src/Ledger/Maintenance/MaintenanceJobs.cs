@@ -6,7 +6,7 @@ using ValdaLor.Classes;
 
 namespace Ledger.Maintenance
 {
-    class MaintenanceJobs : DataAccess.ApplicationBase
+    class MaintenanceJobs : TalveBex.Common.SqlHelper
     {
         /// <summary>
         /// Accounting, AccountingPlus and AS create all four output-check tables. Check adds only
@@ -14,22 +14,22 @@ namespace Ledger.Maintenance
         /// </summary>
         public static void ShowStartupNotices()
         {
-            ExecuteCommand("CREATE TABLE __tblOutputCheck1(ID INT,CheckScount1 FLOAT,CheckScount2 FLOAT,CheckOrderID INT)");
+            ExecuteNonQuery("CREATE TABLE __tblOutputCheck1(ID INT,CheckScount1 FLOAT,CheckScount2 FLOAT,CheckOrderID INT)");
 
             if (SessionState.AppSettings.CurrentSoftware == Constants.Softwares.Check ||
                 SessionState.AppSettings.CurrentSoftware == Constants.Softwares.Accounting ||
                 SessionState.AppSettings.CurrentSoftware == Constants.Softwares.AccountingPlus ||
                 SessionState.AppSettings.CurrentSoftware == Constants.Softwares.AS)
             {
-                ExecuteCommand("CREATE TABLE __tblOutputCheck2(ID INT,CheckScount1 FLOAT,CheckScount2 FLOAT,CheckOrderID INT)");
-                ExecuteCommand("CREATE TABLE __tblOutputCheck3(ID INT,CheckScount1 FLOAT,CheckScount2 FLOAT,CheckOrderID INT)");
+                ExecuteNonQuery("CREATE TABLE __tblOutputCheck2(ID INT,CheckScount1 FLOAT,CheckScount2 FLOAT,CheckOrderID INT)");
+                ExecuteNonQuery("CREATE TABLE __tblOutputCheck3(ID INT,CheckScount1 FLOAT,CheckScount2 FLOAT,CheckOrderID INT)");
             }
             if (SessionState.AppSettings.CurrentSoftware == Constants.Softwares.Finance ||
                 SessionState.AppSettings.CurrentSoftware == Constants.Softwares.Accounting ||
                 SessionState.AppSettings.CurrentSoftware == Constants.Softwares.AccountingPlus ||
                 SessionState.AppSettings.CurrentSoftware == Constants.Softwares.AS)
             {
-                ExecuteCommand("CREATE TABLE __tblOutputCheckOther(ID INT,CheckScount1 FLOAT,CheckScount2 FLOAT,CheckOrderID INT)");
+                ExecuteNonQuery("CREATE TABLE __tblOutputCheckOther(ID INT,CheckScount1 FLOAT,CheckScount2 FLOAT,CheckOrderID INT)");
             }
         }
 
@@ -42,11 +42,11 @@ namespace Ledger.Maintenance
             if (SessionState.AppSettings.CurrentSoftware == Constants.Softwares.Bourse ||
                 SessionState.AppSettings.CurrentSoftware == Constants.Softwares.Coin)
             {
-                ExecuteCommand("CREATE TABLE tblOutputOraqCheck([ID] [int] IDENTITY(1,1),[Number] [nvarchar](50) NOT NULL,[Date] [datetime] NOT NULL,[Amount] [money] NOT NULL,[ChangeScount] [float] NOT NULL DEFAULT (0),[CheckType] [int] NOT NULL,[OrderID] [int] NOT NULL,[Sender_Name] [nvarchar](50) NULL,[Sender_Family] [nvarchar](50) NULL,[Sender_CodeMelli] [nvarchar](10) NULL,[Sender_Bank_Branch] [nvarchar](50) NULL,[Sender_Bank_Branch_ID] [int] NOT NULL DEFAULT (0),[Sender_Bank_ID] [int] NOT NULL DEFAULT (0),[Sender_Account_Number] [nvarchar](50) NULL,[Status] [bit] NOT NULL,[Document_ID] [nvarchar](50) NOT NULL DEFAULT (0),[tblLedgerAccountsID] [int] NOT NULL,CONSTRAINT [PK_tblOutputOraqCheck] PRIMARY KEY CLUSTERED ([ID] ASC)WITH (PAD_INDEX = OFF, FILLFACTOR = 99) ON [PRIMARY]) ON [PRIMARY]");
+                ExecuteNonQuery("CREATE TABLE tblOutputOraqCheck([ID] [int] IDENTITY(1,1),[Number] [nvarchar](50) NOT NULL,[Date] [datetime] NOT NULL,[Amount] [money] NOT NULL,[ChangeScount] [float] NOT NULL DEFAULT (0),[CheckType] [int] NOT NULL,[OrderID] [int] NOT NULL,[Sender_Name] [nvarchar](50) NULL,[Sender_Family] [nvarchar](50) NULL,[Sender_CodeMelli] [nvarchar](10) NULL,[Sender_Bank_Branch] [nvarchar](50) NULL,[Sender_Bank_Branch_ID] [int] NOT NULL DEFAULT (0),[Sender_Bank_ID] [int] NOT NULL DEFAULT (0),[Sender_Account_Number] [nvarchar](50) NULL,[Status] [bit] NOT NULL,[Document_ID] [nvarchar](50) NOT NULL DEFAULT (0),[tblLedgerAccountsID] [int] NOT NULL,CONSTRAINT [PK_tblOutputOraqCheck] PRIMARY KEY CLUSTERED ([ID] ASC)WITH (PAD_INDEX = OFF, FILLFACTOR = 99) ON [PRIMARY]) ON [PRIMARY]");
 
                 if (SessionState.AppSettings.CurrentSoftware == Constants.Softwares.Bourse)
                 {
-                    ExecuteCommand(ResourceLookup.StringDecoder.GetString(90676));
+                    ExecuteNonQuery(ResourceLookup.StringDecoder.GetString(90676));
                     // Returning here ends the method for Bourse, since nothing follows for the
                     // market editions anyway.
                     return;
@@ -54,8 +54,8 @@ namespace Ledger.Maintenance
             }
             else
             {
-                ExecuteCommand("CREATE TABLE __tblFollowupAccounts (ID int IDENTITY(1,1) NOT NULL,tblLedgerAccountsID int NOT NULL,PeriodID int NOT NULL,Bes float NOT NULL DEFAULT 0,Bed float NOT NULL DEFAULT 0,Mandeh float NOT NULL DEFAULT 0,LastEntriesBes float NOT NULL DEFAULT 0,LastEntriesBed float NOT NULL DEFAULT 0,LastEntriesMandeh float NOT NULL DEFAULT 0,EntriesBes float NOT NULL DEFAULT 0,EntriesBed float NOT NULL DEFAULT 0,EntriesMandeh float NOT NULL DEFAULT 0,NextLevelBes float NOT NULL DEFAULT 0,NextLevelBed float NOT NULL DEFAULT 0,NextLevelMandeh float NOT NULL DEFAULT 0,NextLevelExplanation1 nvarchar(MAX) DEFAULT '',NextLevelExplanation2 nvarchar(MAX) DEFAULT '',Status bit NOT NULL DEFAULT 0,CONSTRAINT PK_tblLedgerAccounts_1 PRIMARY KEY NONCLUSTERED (ID) ON [PRIMARY]) ON [PRIMARY]");
-                ExecuteCommand(ResourceLookup.StringDecoder.GetString(90822));
+                ExecuteNonQuery("CREATE TABLE __tblFollowupAccounts (ID int IDENTITY(1,1) NOT NULL,tblLedgerAccountsID int NOT NULL,PeriodID int NOT NULL,Bes float NOT NULL DEFAULT 0,Bed float NOT NULL DEFAULT 0,Mandeh float NOT NULL DEFAULT 0,LastEntriesBes float NOT NULL DEFAULT 0,LastEntriesBed float NOT NULL DEFAULT 0,LastEntriesMandeh float NOT NULL DEFAULT 0,EntriesBes float NOT NULL DEFAULT 0,EntriesBed float NOT NULL DEFAULT 0,EntriesMandeh float NOT NULL DEFAULT 0,NextLevelBes float NOT NULL DEFAULT 0,NextLevelBed float NOT NULL DEFAULT 0,NextLevelMandeh float NOT NULL DEFAULT 0,NextLevelExplanation1 nvarchar(MAX) DEFAULT '',NextLevelExplanation2 nvarchar(MAX) DEFAULT '',Status bit NOT NULL DEFAULT 0,CONSTRAINT PK_tblLedgerAccounts_1 PRIMARY KEY NONCLUSTERED (ID) ON [PRIMARY]) ON [PRIMARY]");
+                ExecuteNonQuery(ResourceLookup.StringDecoder.GetString(90822));
 
                 // The Check edition gets only the follow-up tables, not the business chart or
                 // print design tables.
@@ -63,9 +63,9 @@ namespace Ledger.Maintenance
                 {
                     // The foreign key references __tblLedgerAccounts, so that table must already
                     // exist before this statement runs.
-                    ExecuteCommand("CREATE TABLE __BussinesChart(ID int IDENTITY(1,1) NOT NULL,Title nvarchar(max) NULL,tblLedgerAccounts_ID int NOT NULL,Start_Date datetime NOT NULL,End_Date datetime NOT NULL,LedgerAccounts_Status varchar(50) NULL,Projects_Status varchar(50) NULL,Person_Status varchar(50) NULL,Bes_Title nvarchar(50) NULL,Bed_Title nvarchar(50) NULL,SanadFalseID int NOT NULL DEFAULT (0),DontSaveDocs bit NOT NULL DEFAULT (0),Ist_Mah int NOT NULL DEFAULT (1),Akharin_Mah int NOT NULL DEFAULT (12),Ersal_Sanad_be_Almanfaat_File_Addr nvarchar(2000) NULL,Ersal_Sanad_be_Almanfaat_Server_Addr nvarchar(2000) NULL,Ersal_Sanad_be_Almanfaat_Username nvarchar(50) NULL,Ersal_Sanad_be_Almanfaat_Password nvarchar(50) NULL,Active bit NOT NULL DEFAULT (1),CONSTRAINT PK_BussinesChart PRIMARY KEY CLUSTERED (ID ASC)WITH (PAD_INDEX = OFF, FILLFACTOR = 100) ON [PRIMARY],CONSTRAINT FK_BussinesChart_tblLedgerAccounts FOREIGN KEY(tblLedgerAccounts_ID)REFERENCES __tblLedgerAccounts (ID)) ON [PRIMARY]");
+                    ExecuteNonQuery("CREATE TABLE __BussinesChart(ID int IDENTITY(1,1) NOT NULL,Title nvarchar(max) NULL,tblLedgerAccounts_ID int NOT NULL,Start_Date datetime NOT NULL,End_Date datetime NOT NULL,LedgerAccounts_Status varchar(50) NULL,Projects_Status varchar(50) NULL,Person_Status varchar(50) NULL,Bes_Title nvarchar(50) NULL,Bed_Title nvarchar(50) NULL,SanadFalseID int NOT NULL DEFAULT (0),DontSaveDocs bit NOT NULL DEFAULT (0),Ist_Mah int NOT NULL DEFAULT (1),Akharin_Mah int NOT NULL DEFAULT (12),Ersal_Sanad_be_Almanfaat_File_Addr nvarchar(2000) NULL,Ersal_Sanad_be_Almanfaat_Server_Addr nvarchar(2000) NULL,Ersal_Sanad_be_Almanfaat_Username nvarchar(50) NULL,Ersal_Sanad_be_Almanfaat_Password nvarchar(50) NULL,Active bit NOT NULL DEFAULT (1),CONSTRAINT PK_BussinesChart PRIMARY KEY CLUSTERED (ID ASC)WITH (PAD_INDEX = OFF, FILLFACTOR = 100) ON [PRIMARY],CONSTRAINT FK_BussinesChart_tblLedgerAccounts FOREIGN KEY(tblLedgerAccounts_ID)REFERENCES __tblLedgerAccounts (ID)) ON [PRIMARY]");
 
-                    ExecuteCommand("CREATE TABLE __Core_PrintDesign(ID int NOT NULL IDENTITY (1, 1),[Name] nvarchar(50) NOT NULL DEFAULT '',XML_Address nvarchar(MAX) NOT NULL DEFAULT '',XML_File image NULL,Status bit NOT NULL DEFAULT 0,CONSTRAINT PK_Core_PrintDesign PRIMARY KEY CLUSTERED (ID)WITH (PAD_INDEX = OFF, FILLFACTOR = 100) ON [PRIMARY]) ON [PRIMARY]");
+                    ExecuteNonQuery("CREATE TABLE __Core_PrintDesign(ID int NOT NULL IDENTITY (1, 1),[Name] nvarchar(50) NOT NULL DEFAULT '',XML_Address nvarchar(MAX) NOT NULL DEFAULT '',XML_File image NULL,Status bit NOT NULL DEFAULT 0,CONSTRAINT PK_Core_PrintDesign PRIMARY KEY CLUSTERED (ID)WITH (PAD_INDEX = OFF, FILLFACTOR = 100) ON [PRIMARY]) ON [PRIMARY]");
                 }
             }
         }

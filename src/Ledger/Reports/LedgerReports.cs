@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using System.Data.OleDb;
 using Session.State;
 using StringDecoder = ResourceTable.StringDecoder;
-using DatabaseHelper = AppHelpers.DatabaseHelper;
+using DatabaseHelper = TalveBex.Common.SqlHelper;
 
 namespace Ledger.Reports {
-    class LedgerReports : DatabaseHelper {
+    class LedgerReports : TalveBex.Common.SqlHelper {
         /// <summary>
         /// Kinds outside 1 to 24 leave the prefix empty, so the result is only the formatted
         /// number.
@@ -183,8 +183,8 @@ namespace Ledger.Reports {
             reader.Close();
             // A failed or empty max lookup leaves the counter at 0, so numbering then starts at 1;
             // the catch also swallows a null scalar, because the int cast throws on it.
-            int creditSequence = 0; try { creditSequence = (int)GetScalar(StringDecoder.Decode(37177696 << 2 ^ 148689590)); } catch { }
-            int debitSequence = 0; try { debitSequence = (int)GetScalar(StringDecoder.Decode(~1677262240 ^ -1677265627)); } catch { }
+            int creditSequence = 0; try { creditSequence = (int)ExecuteScalar(StringDecoder.Decode(37177696 << 2 ^ 148689590)); } catch { }
+            int debitSequence = 0; try { debitSequence = (int)ExecuteScalar(StringDecoder.Decode(~1677262240 ^ -1677265627)); } catch { }
             // Amount greater than zero goes to the credit table; zero and negative amounts both go
             // to the debit table, so an account with a zero balance still gets a debit row.
             for (int i = 0; i < records.Count; i++) {
@@ -251,8 +251,8 @@ namespace Ledger.Reports {
             reader.Close();
             // Same fallback as in ArchiveDailyRecords: any failure reading the current maximum
             // starts numbering at 1.
-            int creditSequence = 0; try { creditSequence = (int)GetScalar(StringDecoder.Decode(148468104 ^ 148602622)); } catch { }
-            int debitSequence = 0; try { debitSequence = (int)GetScalar(StringDecoder.Decode(unchecked(-820605490 + 52762145) ^ -767972315)); } catch { }
+            int creditSequence = 0; try { creditSequence = (int)ExecuteScalar(StringDecoder.Decode(148468104 ^ 148602622)); } catch { }
+            int debitSequence = 0; try { debitSequence = (int)ExecuteScalar(StringDecoder.Decode(unchecked(-820605490 + 52762145) ^ -767972315)); } catch { }
             for (int m = 0; m < records.Count; m++) {
                 // Positive amounts become credit rows and zero or negative ones become debit rows
                 // with the sign flipped, as in ArchiveDailyRecords.

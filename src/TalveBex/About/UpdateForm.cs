@@ -13,7 +13,7 @@ namespace TalveBex.About
 
 	public class UpdateForm : LocalProForm
 	{
-		private readonly Updator updator;
+		private readonly Updater.UpdateChecker updator;
 
 		private bool autoUpdate;
 
@@ -32,7 +32,7 @@ namespace TalveBex.About
 			this.InitializeComponent();
 			this.Init();
 			this.autoUpdate = auto;
-			this.updator = new Updator(this);
+			this.updator = new Updater.UpdateChecker(this);
 		}
 
 		private void UpdateForm_Load(object sender, EventArgs e)
@@ -53,7 +53,7 @@ namespace TalveBex.About
 
 		private void UpdateForm_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			this.updator.Abort();
+			this.updator.Stop();
 			if (Utils.DisplayData != null)
 			{
 				Utils.DisplayData.AutoUpdate = ((!this.chkAutoUpdate.Checked) ? 1 : 2);
@@ -165,7 +165,7 @@ namespace TalveBex.About
 			this.progressBar.Style = ProgressBarStyle.Marquee;
 			this.progressBar.MarqueeAnimationSpeed = 30;
 			this.btnCheck.Enabled = false;
-			this.updator.CheckForUpdates();
+			this.updator.Start();
 		}
 
 		private void btnCheck_Click(object sender, EventArgs e)

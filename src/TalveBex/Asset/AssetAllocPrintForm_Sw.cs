@@ -105,7 +105,7 @@ namespace TalveBex.Asset
 
 
             Utils.OpenConnection();
-            OleDbCommand tCmd = new OleDbCommand("Select * from Asset where OpHand_Id=" + opHandId.ToString(), DatabaseHelper.Connection);
+            OleDbCommand tCmd = new OleDbCommand("Select * from Asset where OpHand_Id=" + opHandId.ToString(), TalveBex.Common.SqlHelper.Connection);
             OleDbDataReader tRead = tCmd.ExecuteReader();
             // Only the first row for this document is used.
             tRead.Read();
@@ -118,7 +118,7 @@ namespace TalveBex.Asset
             Data.Add(tRead["Asset_Date1"].ToString());
             Data.Add(tRead["Asset_Proof1"].ToString());
             tRead.Close();
-            DatabaseHelper.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             if (mode == 1)
             {
                 webBrowser.DocumentText = ReportBuilder.GetHTML("AssetAllocPrint", Orientation, Parameter, Data);

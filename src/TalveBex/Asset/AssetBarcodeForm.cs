@@ -130,7 +130,7 @@ namespace TalveBex.Asset
                                 code = this.headText.Text.Trim() + number.ToString(formats[selectedIndex]) + this.tailText.Text.Trim();
                             }
                         }
-                        AppHelpers.DatabaseHelper.UI8Y4P3eEe(ResourceTable.StringDecoder.HKOaS8HwvWp(-1486319907 ^ -215595291 ^ 1414770144) + EscapeSql(code) + "', user_id = " + User.CurrentUser.ID.ToString() + "  where id = " + this.records[i].Id.ToString());
+                        TalveBex.Common.SqlHelper.ExecuteNonQuery(ResourceTable.StringDecoder.HKOaS8HwvWp(-1486319907 ^ -215595291 ^ 1414770144) + EscapeSql(code) + "', user_id = " + User.CurrentUser.ID.ToString() + "  where id = " + this.records[i].Id.ToString());
                         // The next record starts one after the code just used, with the same wrap.
                         number++;
                         if (number > 999999999)
@@ -178,7 +178,7 @@ namespace TalveBex.Asset
                                 code = this.headText.Text.Trim() + number.ToString(formats[selectedIndex]) + this.tailText.Text.Trim();
                             }
                         }
-                        AppHelpers.DatabaseHelper.UI8Y4P3eEe(ResourceTable.StringDecoder.HKOaS8HwvWp(unchecked(-(-1690353396)) ^ 1692261164) + EscapeSql(code) + "', user_id = " + User.CurrentUser.ID.ToString() + "  where id = " + this.records[i].Id.ToString());
+                        TalveBex.Common.SqlHelper.ExecuteNonQuery(ResourceTable.StringDecoder.HKOaS8HwvWp(unchecked(-(-1690353396)) ^ 1692261164) + EscapeSql(code) + "', user_id = " + User.CurrentUser.ID.ToString() + "  where id = " + this.records[i].Id.ToString());
                         number++;
                         if (number > 999999999)
                         {
@@ -241,7 +241,7 @@ namespace TalveBex.Asset
                             code = this.headText.Text.Trim() + number.ToString(formats[selectedIndex]) + this.tailText.Text.Trim();
                         }
                     }
-                    AppHelpers.DatabaseHelper.UI8Y4P3eEe(ResourceTable.StringDecoder.HKOaS8HwvWp(unchecked(-1998035580 - 578640796) ^ 1719036976) + EscapeSql(code) + "', user_id = " + User.CurrentUser.ID.ToString() + "  where id = " + this.records[i].Id.ToString());
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery(ResourceTable.StringDecoder.HKOaS8HwvWp(unchecked(-1998035580 - 578640796) ^ 1719036976) + EscapeSql(code) + "', user_id = " + User.CurrentUser.ID.ToString() + "  where id = " + this.records[i].Id.ToString());
                     number++;
                     if (number > 999999999)
                     {
@@ -250,7 +250,7 @@ namespace TalveBex.Asset
                 }
             }
             // Closes the shared connection that Utils.OpenConnection opened at the start.
-            AppHelpers.DatabaseHelper.CrDYQ3wiD4.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         /// <summary>
@@ -286,7 +286,7 @@ namespace TalveBex.Asset
             Utils.OpenConnection();
             if (groupId == 0)
             {
-                AppHelpers.DatabaseHelper.UI8Y4P3eEe(ResourceTable.StringDecoder.HKOaS8HwvWp(1284186864 ^ 1284916428) + User.CurrentUser.ID.ToString());
+                TalveBex.Common.SqlHelper.ExecuteNonQuery(ResourceTable.StringDecoder.HKOaS8HwvWp(1284186864 ^ 1284916428) + User.CurrentUser.ID.ToString());
             }
             else
             {
@@ -294,11 +294,11 @@ namespace TalveBex.Asset
                 {
                     if (this.records[i].GroupId == groupId)
                     {
-                        AppHelpers.DatabaseHelper.UI8Y4P3eEe(ResourceTable.StringDecoder.HKOaS8HwvWp(-342573944 ^ -343287116) + User.CurrentUser.ID.ToString() + "  where id = " + this.records[i].Id.ToString());
+                        TalveBex.Common.SqlHelper.ExecuteNonQuery(ResourceTable.StringDecoder.HKOaS8HwvWp(-342573944 ^ -343287116) + User.CurrentUser.ID.ToString() + "  where id = " + this.records[i].Id.ToString());
                     }
                 }
             }
-            AppHelpers.DatabaseHelper.CrDYQ3wiD4.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         /// <summary>
@@ -309,7 +309,7 @@ namespace TalveBex.Asset
             Utils.OpenConnection();
             if (groupId == 0)
             {
-                AppHelpers.DatabaseHelper.UI8Y4P3eEe("update white_list set print_on = 0, user_id = " + User.CurrentUser.ID.ToString());
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("update white_list set print_on = 0, user_id = " + User.CurrentUser.ID.ToString());
             }
             else
             {
@@ -317,11 +317,11 @@ namespace TalveBex.Asset
                 {
                     if (this.records[i].GroupId == groupId)
                     {
-                        AppHelpers.DatabaseHelper.UI8Y4P3eEe(string.Concat(new object[] { "update white_list set print_on = 0, user_id = ", User.CurrentUser.ID.ToString(), "  where id = ", this.records[i].Id.ToString() }));
+                        TalveBex.Common.SqlHelper.ExecuteNonQuery(string.Concat(new object[] { "update white_list set print_on = 0, user_id = ", User.CurrentUser.ID.ToString(), "  where id = ", this.records[i].Id.ToString() }));
                     }
                 }
             }
-            AppHelpers.DatabaseHelper.CrDYQ3wiD4.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         /// <summary>
@@ -508,7 +508,7 @@ namespace TalveBex.Asset
                                 code = this.headText.Text.Trim() + number.ToString(formats[selectedIndex]) + this.tailText.Text.Trim();
                             }
                         }
-                        AppHelpers.DatabaseHelper.UI8Y4P3eEe(ResourceTable.StringDecoder.HKOaS8HwvWp(~-1350125894 ^ 1348742247) + EscapeSql(code) + "', user_id = " + User.CurrentUser.ID.ToString() + "  where id = " + this.records[i].Id.ToString());
+                        TalveBex.Common.SqlHelper.ExecuteNonQuery(ResourceTable.StringDecoder.HKOaS8HwvWp(~-1350125894 ^ 1348742247) + EscapeSql(code) + "', user_id = " + User.CurrentUser.ID.ToString() + "  where id = " + this.records[i].Id.ToString());
                         number++;
                         if (number > 999999999)
                         {
@@ -555,7 +555,7 @@ namespace TalveBex.Asset
                                 code = this.headText.Text.Trim() + number.ToString(formats[selectedIndex]) + this.tailText.Text.Trim();
                             }
                         }
-                        AppHelpers.DatabaseHelper.UI8Y4P3eEe(ResourceTable.StringDecoder.HKOaS8HwvWp(unchecked(-(-1430948041)) ^ 1431825899) + EscapeSql(code) + "', user_id = " + User.CurrentUser.ID.ToString() + "  where id = " + this.records[i].Id.ToString());
+                        TalveBex.Common.SqlHelper.ExecuteNonQuery(ResourceTable.StringDecoder.HKOaS8HwvWp(unchecked(-(-1430948041)) ^ 1431825899) + EscapeSql(code) + "', user_id = " + User.CurrentUser.ID.ToString() + "  where id = " + this.records[i].Id.ToString());
                         number++;
                         if (number > 999999999)
                         {
@@ -618,7 +618,7 @@ namespace TalveBex.Asset
                             code = this.headText.Text.Trim() + number.ToString(formats[selectedIndex]) + this.tailText.Text.Trim();
                         }
                     }
-                    AppHelpers.DatabaseHelper.UI8Y4P3eEe(ResourceTable.StringDecoder.HKOaS8HwvWp(-1783903255 ^ -162297163 ^ 1675961470) + EscapeSql(code) + "', user_id = " + User.CurrentUser.ID.ToString() + "  where id = " + this.records[i].Id.ToString());
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery(ResourceTable.StringDecoder.HKOaS8HwvWp(-1783903255 ^ -162297163 ^ 1675961470) + EscapeSql(code) + "', user_id = " + User.CurrentUser.ID.ToString() + "  where id = " + this.records[i].Id.ToString());
                     number++;
                     if (number > 999999999)
                     {
@@ -626,7 +626,7 @@ namespace TalveBex.Asset
                     }
                 }
             }
-            AppHelpers.DatabaseHelper.CrDYQ3wiD4.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         /// <summary>
@@ -649,7 +649,7 @@ namespace TalveBex.Asset
             this.groups.Add(item);
             this.groupCombo.Items.Add(item);
             Utils.OpenConnection();
-            OleDbDataReader reader = new OleDbCommand(ResourceTable.StringDecoder.HKOaS8HwvWp(310797584 ^ 312149410), AppHelpers.DatabaseHelper.CrDYQ3wiD4).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand(ResourceTable.StringDecoder.HKOaS8HwvWp(310797584 ^ 312149410), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 item = new BarcodeRecord
@@ -662,7 +662,7 @@ namespace TalveBex.Asset
             }
             // Each reader is closed before the next command runs on the same connection.
             reader.Close();
-            reader = new OleDbCommand(ResourceTable.StringDecoder.HKOaS8HwvWp(1295852468 << 2 ^ 887745198), AppHelpers.DatabaseHelper.CrDYQ3wiD4).ExecuteReader();
+            reader = new OleDbCommand(ResourceTable.StringDecoder.HKOaS8HwvWp(1295852468 << 2 ^ 887745198), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 item = new BarcodeRecord
@@ -676,7 +676,7 @@ namespace TalveBex.Asset
                 this.records.Add(item);
             }
             reader.Close();
-            AppHelpers.DatabaseHelper.CrDYQ3wiD4.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // Selected only after every group is added, so the default choice is the "all" entry.
             this.groupCombo.SelectedIndex = 0;
         }

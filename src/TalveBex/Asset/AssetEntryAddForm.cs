@@ -115,7 +115,7 @@ namespace TalveBex.Asset
 			// the end. Each handler that touches the database does the same.
 			Utils.OpenConnection();
 
-			OleDbCommand SelectCommand = new OleDbCommand("SELECT ID, FactorNo + ' -- ' + Moeen AS FactorNoCombo, ItemMoeen, BaseValue, MoeenCode, MoeenDescription, MoeenDesc, MoeenBase FROM View_1 ORDER BY FactorNo DESC", DatabaseHelper.Connection);
+			OleDbCommand SelectCommand = new OleDbCommand("SELECT ID, FactorNo + ' -- ' + Moeen AS FactorNoCombo, ItemMoeen, BaseValue, MoeenCode, MoeenDescription, MoeenDesc, MoeenBase FROM View_1 ORDER BY FactorNo DESC", TalveBex.Common.SqlHelper.Connection);
 			OleDbDataReader dr = SelectCommand.ExecuteReader();
 			while (dr.Read())
 			{
@@ -139,7 +139,7 @@ namespace TalveBex.Asset
 			// ParameterId 0 means a new record. Any other value loads that row for editing.
 			if (ParameterId != 0)
 			{
-				SelectCommand = new OleDbCommand("SELECT * FROM [As] WHERE ID = " + ParameterId, DatabaseHelper.Connection);
+				SelectCommand = new OleDbCommand("SELECT * FROM [As] WHERE ID = " + ParameterId, TalveBex.Common.SqlHelper.Connection);
 				dr = SelectCommand.ExecuteReader();
 				if (dr.Read())
 				{
@@ -171,7 +171,7 @@ namespace TalveBex.Asset
 				// refresh button can regenerate it later.
 				ReferenceNoTextBox.Text = DatabaseHelper.GetCodingTemplate("[As]", "No", "ID", "FactorID", Constants.FactorPatterns.Asset);
 			}
-			DatabaseHelper.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 		}
 
 		private void CancelButton_Click(object sender, EventArgs e)
@@ -197,7 +197,7 @@ namespace TalveBex.Asset
 			{
 				// Takes the highest four characters found at position 6 of No and adds one. For
 				// example, if the maximum is 41, m becomes 42.
-				OleDbCommand InsertCommand = new OleDbCommand("SELECT Max(Substring(No, 6, 4)) FROM [As]", DatabaseHelper.Connection);
+				OleDbCommand InsertCommand = new OleDbCommand("SELECT Max(Substring(No, 6, 4)) FROM [As]", TalveBex.Common.SqlHelper.Connection);
 				int m = 1;
 				try
 				{
@@ -209,7 +209,7 @@ namespace TalveBex.Asset
 				{
 				}
 
-				InsertCommand = new OleDbCommand("INSERT INTO [As] (No, FactorID, SelfNo, ZamanSakht, Model, Register, Serial, MoshakhaseFaniUrl, ArzeshBakhshoodeh, Sal, ZamaneAkharinUsage, ZamaneShorooseUsage, Description, UserID) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)", DatabaseHelper.Connection);
+				InsertCommand = new OleDbCommand("INSERT INTO [As] (No, FactorID, SelfNo, ZamanSakht, Model, Register, Serial, MoshakhaseFaniUrl, ArzeshBakhshoodeh, Sal, ZamaneAkharinUsage, ZamaneShorooseUsage, Description, UserID) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)", TalveBex.Common.SqlHelper.Connection);
 				InsertCommand.Parameters.AddWithValue("P1", m);
 				InsertCommand.Parameters.AddWithValue("P2", FactorNo);
 				InsertCommand.Parameters.AddWithValue("P3", ReferenceNoTextBox.Text.Trim());
@@ -248,7 +248,7 @@ namespace TalveBex.Asset
 			}
 			else
 			{
-				OleDbCommand UpdateCommand = new OleDbCommand("UPDATE [As] SET FactorID = ?, No = ?, SelfNo = ?, ZamanSakht = ?, Model = ?, Register = ?, Serial = ?, ArzeshBakhshoodeh = ?, Sal = ?, ZamaneAkharinUsage = ?, ZamaneShorooseUsage = ?, MoshakhaseFaniUrl = ?, Description = ?, UserID = ? WHERE ID = ?", DatabaseHelper.Connection);
+				OleDbCommand UpdateCommand = new OleDbCommand("UPDATE [As] SET FactorID = ?, No = ?, SelfNo = ?, ZamanSakht = ?, Model = ?, Register = ?, Serial = ?, ArzeshBakhshoodeh = ?, Sal = ?, ZamaneAkharinUsage = ?, ZamaneShorooseUsage = ?, MoshakhaseFaniUrl = ?, Description = ?, UserID = ? WHERE ID = ?", TalveBex.Common.SqlHelper.Connection);
 				UpdateCommand.Parameters.AddWithValue("P1", FactorNo);
 				UpdateCommand.Parameters.AddWithValue("P2", ReferenceNoTextBox.Text.Trim());
 				UpdateCommand.Parameters.AddWithValue("P3", SelfNoTextBox.Text.Trim());
@@ -282,7 +282,7 @@ namespace TalveBex.Asset
 
 				UpdateCommand.ExecuteNonQuery();
 			}
-			DatabaseHelper.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 
 			DialogResult = DialogResult.OK;
 			Close();
@@ -485,7 +485,7 @@ namespace TalveBex.Asset
 			RefreshReferenceNoButton.Enabled = false;
 			Utils.OpenConnection();
 			ReferenceNoTextBox.Text = DatabaseHelper.GetCodingTemplate("[As]", "No", "ID", "FactorID", Constants.FactorPatterns.Asset);
-			DatabaseHelper.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			RefreshReferenceNoButton.Enabled = true;
 		}
 

@@ -10,7 +10,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using StringDecoder = ResourceTable.StringDecoder;
 using DateFormatter = FormatHelpers.DateFormatter;
-using DatabaseHelper = AppHelpers.DatabaseHelper;
+using DatabaseHelper = TalveBex.Common.SqlHelper;
 
 namespace TalveBex.Asset {
     /// <summary>
@@ -119,7 +119,7 @@ namespace TalveBex.Asset {
 
             ValdaLor.Code.Utils.OpenConnection();
             List<ValdaLor.Classes.CustomShow> csl = ValdaLor.Classes.CustomShow.GetList(Text);
-            DatabaseHelper.CrDYQ3wiD4.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // Walks backwards so each RemoveAt leaves the lower indices still pointing at the
             // columns not yet checked. Every column whose header text appears in the saved
             // custom-show list is removed.
@@ -305,7 +305,7 @@ namespace TalveBex.Asset {
                 listView1.Items.Add(lvi);
             }
             rd.Close();
-            DatabaseHelper.CrDYQ3wiD4.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             toolStripStatusLabel2.Text = listView1.Items.Count.ToString();
 
@@ -434,9 +434,9 @@ namespace TalveBex.Asset {
 
                 // The id is an int taken from the Tag, so only digits are appended to the command
                 // text.
-                DatabaseHelper.UI8Y4P3eEe(StringDecoder.HKOaS8HwvWp(2119678726 ^ 2118828732) + id.ToString());
+                TalveBex.Common.SqlHelper.ExecuteNonQuery(StringDecoder.HKOaS8HwvWp(2119678726 ^ 2118828732) + id.ToString());
 
-                DatabaseHelper.CrDYQ3wiD4.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 SearchASSET();
             }
         }
@@ -528,8 +528,8 @@ namespace TalveBex.Asset {
 
             ValdaLor.Code.Utils.OpenConnection();
 
-            DatabaseHelper.UI8Y4P3eEe(StringDecoder.HKOaS8HwvWp(-168861367 >> 2 ^ -43605428) + id.ToString());
-            DatabaseHelper.CrDYQ3wiD4.Close();
+            TalveBex.Common.SqlHelper.ExecuteNonQuery(StringDecoder.HKOaS8HwvWp(-168861367 >> 2 ^ -43605428) + id.ToString());
+            TalveBex.Common.SqlHelper.Connection.Close();
             listView1.SelectedItems.Clear();
         }
 
@@ -555,8 +555,8 @@ namespace TalveBex.Asset {
             int id = (int)listView1.SelectedItems[0].Tag;
 
             ValdaLor.Code.Utils.OpenConnection();
-            DatabaseHelper.UI8Y4P3eEe(StringDecoder.HKOaS8HwvWp(-531560027 ^ -531860617) + id.ToString());
-            DatabaseHelper.CrDYQ3wiD4.Close();
+            TalveBex.Common.SqlHelper.ExecuteNonQuery(StringDecoder.HKOaS8HwvWp(-531560027 ^ -531860617) + id.ToString());
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // Toggles the star in the list to match the database update above. ImageIndex 0 is the
             // star added in Load, and -1 shows no image.

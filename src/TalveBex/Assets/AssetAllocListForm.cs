@@ -108,7 +108,7 @@ namespace TalveBex.Assets
 				lvList.Items.Add(ch);
 			}
 			cmdAssetAlloc.Close();
-			xQuery.xConnection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			lblCount.Text = lvList.Items.Count.ToString();
 			// Clearing the list drops the selection, so the row actions stay disabled until a row
 			// is picked again.
@@ -160,7 +160,7 @@ namespace TalveBex.Assets
 			var taskCode = (int)lvList.SelectedItems[0].Tag;
 			// Deletion is refused while any unallocation row refers to this allocation through
 			// asun_asal.
-			bool taskIsUsed = xQuery.qIsUsed("AssetUnalloc", "asun_asal", taskCode);
+			bool taskIsUsed = TalveBex.Common.SqlHelper.IsReferenced("AssetUnalloc", "asun_asal", taskCode);
 			if (taskIsUsed)
 			{
 				MessageBoxFa.Show(AText.ErrorCantDelete, ResError.Error, MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
@@ -170,8 +170,8 @@ namespace TalveBex.Assets
 			if (dlResult == MBFDialogResult.Yes)
 			{
 				Utils.OpenConnection();
-				xQuery.qExecuteCmd("DELETE FROM AssetAlloc WHERE asal_id=" + taskCode);
-				xQuery.xConnection.Close();
+				TalveBex.Common.SqlHelper.ExecuteNonQuery("DELETE FROM AssetAlloc WHERE asal_id=" + taskCode);
+				TalveBex.Common.SqlHelper.Connection.Close();
 				LoadData();
 			}
 		}
@@ -301,8 +301,8 @@ namespace TalveBex.Assets
 		{
 			var taskDefCode = (int)lvList.SelectedItems[0].Tag;
 			Utils.OpenConnection();
-			xQuery.qExecuteCmd("UPDATE AssetAlloc SET asal_fav=-asal_fav WHERE asal_id=" + taskDefCode.ToString());
-			xQuery.xConnection.Close();
+			TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE AssetAlloc SET asal_fav=-asal_fav WHERE asal_id=" + taskDefCode.ToString());
+			TalveBex.Common.SqlHelper.Connection.Close();
 			// The icon is flipped locally instead of reloading, so the current scroll position and
 			// search stay as they are.
 			if (lvList.SelectedItems[0].ImageIndex == 0) lvList.SelectedItems[0].ImageIndex = -1;

@@ -82,7 +82,7 @@ namespace TalveBex.Assets
 
 			Utils.OpenConnection();
 
-			OleDbCommand command = new OleDbCommand("Select * from Assets_Alloc Where ID=?", ValdaLor.Code.Config.DataBaseConn);
+			OleDbCommand command = new OleDbCommand("Select * from Assets_Alloc Where ID=?", TalveBex.Common.SqlHelper.Connection);
 			command.Parameters.AddWithValue("@ID", ID);
 			OleDbDataReader reader = command.ExecuteReader();
 
@@ -100,7 +100,7 @@ namespace TalveBex.Assets
 
 			reader.Close();
 
-			ValdaLor.Code.Config.DataBaseConn.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 
 			if (Mode == 1)
 				MainWebBroswer.DocumentText = ValdaLor.Code.Print.EasyASCss(Reference.AssetAllocPrint_1, a, Caption, Object);

@@ -186,7 +186,7 @@ namespace TalveBex.Assets
 
             Utils.OpenConnection();
 
-            OleDbDataReader lb = new OleDbCommand("SELECT TypeID,TypeName,ParentID,Prefix,Suffix FROM AT004_Type WHERE HandleType='D' ORDER BY OrderID", TalveBexCore.ORConnection).ExecuteReader();
+            OleDbDataReader lb = new OleDbCommand("SELECT TypeID,TypeName,ParentID,Prefix,Suffix FROM AT004_Type WHERE HandleType='D' ORDER BY OrderID", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             while (lb.Read())
             {
@@ -207,7 +207,7 @@ namespace TalveBex.Assets
 
             // codeTypeList is filled once here. Every later collision check and parent filter
             // works on this snapshot, not on fresh database rows.
-            lb = new OleDbCommand("SELECT Prefix,Context,Suffix,TypeCode,TypeID FROM AT016_DeviceCodeType ORDER BY OrderID", TalveBexCore.ORConnection).ExecuteReader();
+            lb = new OleDbCommand("SELECT Prefix,Context,Suffix,TypeCode,TypeID FROM AT016_DeviceCodeType ORDER BY OrderID", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             while (lb.Read())
             {
@@ -232,7 +232,7 @@ namespace TalveBex.Assets
             lb.Close();
 
             // The connection is only open while the two readers run.
-            TalveBexCore.ORConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             this.cboParentType.SelectedIndex = 0;
 
@@ -538,7 +538,7 @@ namespace TalveBex.Assets
 
                         }
 
-                        TalveBexCore.ExecuteSql("UPDATE ZI09_AssetManageHelper SET Prefix='" + code.Replace("'", "''") + "',Archive=1,UpdateOper=" + User.CurrentUser.ID.ToString() + " WHERE TypeID=" + codeTypeList[pI].TypeID.ToString());
+                        TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE ZI09_AssetManageHelper SET Prefix='" + code.Replace("'", "''") + "',Archive=1,UpdateOper=" + User.CurrentUser.ID.ToString() + " WHERE TypeID=" + codeTypeList[pI].TypeID.ToString());
 
                         // The number moves on after each assignment, so two entries in one run
                         // never get the same number.
@@ -590,7 +590,7 @@ namespace TalveBex.Assets
 
                         }
 
-                        TalveBexCore.ExecuteSql("UPDATE ZI09_AssetManageHelper SET Prefix='" + code.Replace("'", "''") + "',Archive=1,UpdateOper=" + User.CurrentUser.ID.ToString() + " WHERE TypeID=" + codeTypeList[pI].TypeID.ToString());
+                        TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE ZI09_AssetManageHelper SET Prefix='" + code.Replace("'", "''") + "',Archive=1,UpdateOper=" + User.CurrentUser.ID.ToString() + " WHERE TypeID=" + codeTypeList[pI].TypeID.ToString());
 
                         pH = pH + 1;
 
@@ -659,7 +659,7 @@ namespace TalveBex.Assets
 
                     }
 
-                    TalveBexCore.ExecuteSql("UPDATE ZI09_AssetManageHelper SET Prefix='" + code.Replace("'", "''") + "',Archive=1,UpdateOper=" + User.CurrentUser.ID.ToString() + " WHERE TypeID=" + codeTypeList[pL].TypeID.ToString());
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE ZI09_AssetManageHelper SET Prefix='" + code.Replace("'", "''") + "',Archive=1,UpdateOper=" + User.CurrentUser.ID.ToString() + " WHERE TypeID=" + codeTypeList[pL].TypeID.ToString());
 
                     pH = pH + 1;
 
@@ -674,7 +674,7 @@ namespace TalveBex.Assets
 
             }
 
-            TalveBexCore.ORConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
         }
 
@@ -724,7 +724,7 @@ namespace TalveBex.Assets
 
                         }
 
-                        TalveBexCore.ExecuteSql("UPDATE ZI09_AssetManageHelper SET Prefix='" + code.Replace("'", "''") + "',Archive=1,UpdateOper=" + User.CurrentUser.ID.ToString() + " WHERE TypeID=" + codeTypeList[pI].TypeID.ToString());
+                        TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE ZI09_AssetManageHelper SET Prefix='" + code.Replace("'", "''") + "',Archive=1,UpdateOper=" + User.CurrentUser.ID.ToString() + " WHERE TypeID=" + codeTypeList[pI].TypeID.ToString());
 
                         pH = pH + 1;
 
@@ -771,7 +771,7 @@ namespace TalveBex.Assets
 
                         }
 
-                        TalveBexCore.ExecuteSql("UPDATE ZI09_AssetManageHelper SET Prefix='" + code.Replace("'", "''") + "',Archive=1,UpdateOper=" + User.CurrentUser.ID.ToString() + " WHERE TypeID=" + codeTypeList[pI].TypeID.ToString());
+                        TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE ZI09_AssetManageHelper SET Prefix='" + code.Replace("'", "''") + "',Archive=1,UpdateOper=" + User.CurrentUser.ID.ToString() + " WHERE TypeID=" + codeTypeList[pI].TypeID.ToString());
 
                         pH = pH + 1;
 
@@ -838,7 +838,7 @@ namespace TalveBex.Assets
 
                     }
 
-                    TalveBexCore.ExecuteSql("UPDATE ZI09_AssetManageHelper SET Prefix='" + code.Replace("'", "''") + "',Archive=1,UpdateOper=" + User.CurrentUser.ID.ToString() + " WHERE TypeID=" + codeTypeList[pL].TypeID.ToString());
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE ZI09_AssetManageHelper SET Prefix='" + code.Replace("'", "''") + "',Archive=1,UpdateOper=" + User.CurrentUser.ID.ToString() + " WHERE TypeID=" + codeTypeList[pL].TypeID.ToString());
 
                     pH = pH + 1;
 
@@ -853,7 +853,7 @@ namespace TalveBex.Assets
 
             }
 
-            TalveBexCore.ORConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
         }
 
@@ -910,7 +910,7 @@ namespace TalveBex.Assets
             if (a == 0)
             {
 
-                TalveBexCore.ExecuteSql("UPDATE ZI09_AssetManageHelper SET Archive=1,UpdateOper=" + User.CurrentUser.ID.ToString());
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE ZI09_AssetManageHelper SET Archive=1,UpdateOper=" + User.CurrentUser.ID.ToString());
 
             }
 
@@ -923,7 +923,7 @@ namespace TalveBex.Assets
                     if (this.codeTypeList[i].ParentID == a)
                     {
 
-                        TalveBexCore.ExecuteSql("UPDATE ZI09_AssetManageHelper SET Archive=1,UpdateOper=" + User.CurrentUser.ID.ToString() + " WHERE TypeID=" + this.codeTypeList[i].TypeID.ToString());
+                        TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE ZI09_AssetManageHelper SET Archive=1,UpdateOper=" + User.CurrentUser.ID.ToString() + " WHERE TypeID=" + this.codeTypeList[i].TypeID.ToString());
 
                     }
 
@@ -931,7 +931,7 @@ namespace TalveBex.Assets
 
             }
 
-            TalveBexCore.ORConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
         }
 
@@ -948,7 +948,7 @@ namespace TalveBex.Assets
             if (a == 0)
             {
 
-                TalveBexCore.ExecuteSql("UPDATE ZI09_AssetManageHelper SET Archive=1,UpdateOper=" + User.CurrentUser.ID.ToString());
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE ZI09_AssetManageHelper SET Archive=1,UpdateOper=" + User.CurrentUser.ID.ToString());
 
             }
 
@@ -961,7 +961,7 @@ namespace TalveBex.Assets
                     if (this.codeTypeList[i].ParentID == a)
                     {
 
-                        TalveBexCore.ExecuteSql("UPDATE ZI09_AssetManageHelper SET Archive=1,UpdateOper=" + User.CurrentUser.ID.ToString() + " WHERE TypeID=" + this.codeTypeList[i].TypeID.ToString());
+                        TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE ZI09_AssetManageHelper SET Archive=1,UpdateOper=" + User.CurrentUser.ID.ToString() + " WHERE TypeID=" + this.codeTypeList[i].TypeID.ToString());
 
                     }
 
@@ -969,7 +969,7 @@ namespace TalveBex.Assets
 
             }
 
-            TalveBexCore.ORConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
         }
 

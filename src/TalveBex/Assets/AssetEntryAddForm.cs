@@ -51,7 +51,7 @@ namespace TalveBex.Assets
             OleDbCommand cmd =
                 new OleDbCommand(
                     StringTable.Current.Get(-846120889 >> 5 ^ -26023848),
-                    Database.Instance.Connection);
+                    TalveBex.Common.SqlHelper.Connection);
 
             dr = cmd.ExecuteReader();
 
@@ -89,7 +89,7 @@ namespace TalveBex.Assets
                     new OleDbCommand(
                         StringTable.Current.Get(-954350404 ^ -956060192) +
                         factorId.ToString(),
-                        Database.Instance.Connection);
+                        TalveBex.Common.SqlHelper.Connection);
 
                 dr = cmd.ExecuteReader();
 
@@ -152,7 +152,7 @@ namespace TalveBex.Assets
                     Constants.FactorPatterns.Asset);
             }
 
-            Database.Instance.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         private void cmdCancel_Click(object sender, EventArgs e)
@@ -183,7 +183,7 @@ namespace TalveBex.Assets
                 var cmd =
                     new OleDbCommand(
                         StringTable.Current.Get(-1320466367 ^ -1319820725),
-                        Database.Instance.Connection);
+                        TalveBex.Common.SqlHelper.Connection);
 
                 int newFactorNo = 1;
 
@@ -201,7 +201,7 @@ namespace TalveBex.Assets
                 cmd =
                     new OleDbCommand(
                         StringTable.Current.Get(unchecked(-1702711823 - -1384621116) ^ -317441973),
-                        Database.Instance.Connection);
+                        TalveBex.Common.SqlHelper.Connection);
 
                 // OLE DB binds parameters by position, not by name. The order of these
                 // AddWithValue calls must match the order of the placeholders in the command text.
@@ -282,7 +282,7 @@ namespace TalveBex.Assets
                 var cmd =
                     new OleDbCommand(
                         StringTable.Current.Get(~1076683889 ^ -1077054350),
-                        Database.Instance.Connection);
+                        TalveBex.Common.SqlHelper.Connection);
 
                 cmd.Parameters.AddWithValue(StringTable.Current.Get(75937559 ^ 75975781), id);
                 cmd.Parameters.AddWithValue(
@@ -355,7 +355,7 @@ namespace TalveBex.Assets
             }
 
             // DialogResult OK tells the caller the record was written.
-            Database.Instance.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             DialogResult = DialogResult.OK;
             Close();
@@ -401,7 +401,7 @@ namespace TalveBex.Assets
 
                 // Asset numbers must be unique. The check uses the trimmed text, the same value
                 // that is saved.
-                if (Database.Instance.ValueExists(
+                if (TalveBex.Common.SqlHelper.Exists(
                         StringTable.Current.Get(~1494061677 ^ -1494481834),
                         StringTable.Current.Get(-793172157 ^ -794221043),
                         txtAsset.Text.Trim(),
@@ -481,7 +481,7 @@ namespace TalveBex.Assets
                 // The ID is optional for uniqueness: blank skips the lookup, and a non-blank value
                 // must not already exist.
                 if (txtID.Text.Trim() != "" &&
-                    Database.Instance.ValueExists(
+                    TalveBex.Common.SqlHelper.Exists(
                         StringTable.Current.Get(948062718 ^ 949755962),
                         StringTable.Current.Get(1375875704 ^ 1376923182),
                         txtID.Text.Trim(),
@@ -663,7 +663,7 @@ namespace TalveBex.Assets
                         .FactorPatterns
                         .Asset);
 
-            Database.Instance.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             cmdRefreshPersianName.Enabled = true;
         }
 

@@ -135,7 +135,7 @@ namespace TalveBex.Assets {
             var csList = CustomShow.GetList(Text);
             // The connection is closed right after the read; each later database action opens and
             // closes its own connection.
-            DbConnection.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             
             // Hidden columns are removed from the end backwards, so removing one does not shift
             // the indexes still to be checked.
@@ -363,7 +363,7 @@ namespace TalveBex.Assets {
 
             // The reader is closed before its connection.
             dr.Close();
-            DbConnection.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             tsslCount.Text = lvEntryList.Items.Count.ToString();
 
             // The list was just rebuilt with nothing selected, so buttons that act on a selection
@@ -513,8 +513,8 @@ namespace TalveBex.Assets {
                     Utils.OpenConnection();
                     // This is a soft delete. The row stays in the table and the list query leaves
                     // it out through IsDelete.
-                    DbConnection.ExecuteSql("UPDATE AssetEntry SET IsDelete = TRUE WHERE No=" + no);
-                    DbConnection.Connection.Close();
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE AssetEntry SET IsDelete = TRUE WHERE No=" + no);
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     ShowInfo();
                 }
             }
@@ -592,8 +592,8 @@ namespace TalveBex.Assets {
             }
 
             Utils.OpenConnection();
-            DbConnection.ExecuteSql("UPDATE AssetEntry SET IsActive = NOT IsActive WHERE No=" + no);
-            DbConnection.Connection.Close();
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE AssetEntry SET IsActive = NOT IsActive WHERE No=" + no);
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // Clearing the selection fires SelectedIndexChanged, which disables the selection
             // buttons again.
@@ -626,8 +626,8 @@ namespace TalveBex.Assets {
         private void TsbFavorite_Click(object sender, EventArgs e) {
             var no = (int)lvEntryList.SelectedItems[0].Tag;
             Utils.OpenConnection();
-            DbConnection.ExecuteSql("UPDATE AssetEntry SET Favorite = NOT Favorite WHERE No=" + no);
-            DbConnection.Connection.Close();
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE AssetEntry SET Favorite = NOT Favorite WHERE No=" + no);
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             if (lvEntryList.SelectedItems[0].ImageIndex == 0) {
                 lvEntryList.SelectedItems[0].ImageIndex = -1;

@@ -159,7 +159,7 @@ namespace TalveBex.Assets
                 lvList.Items.Add(lvi);
             }
             dr.Close();
-            ValdaLor.Classes.Vars.Connection.DbConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             lblCount.Text = lvList.Items.Count.ToString();
 
@@ -247,9 +247,9 @@ namespace TalveBex.Assets
                 for (int i = 0; i < lvList.SelectedItems.Count; i++)
                 {
                     int ID = (int)lvList.SelectedItems[i].Tag;
-                    ValdaLor.Classes.Vars.Connection.Execute("delete from AS_AssetExit where ID=" + ID);
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery("delete from AS_AssetExit where ID=" + ID);
                 }
-                ValdaLor.Classes.Vars.Connection.DbConnection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
 
                 Search();
             }
@@ -379,8 +379,8 @@ namespace TalveBex.Assets
             ValdaLor.Code.Utils.OpenConnection();
             // Flips the stored flag in the database rather than writing a value, so the icon
             // change below only mirrors it if the row shown was in step with the table.
-            ValdaLor.Classes.Vars.Connection.Execute("update AS_AssetExit set AS_Checked =~ AS_Checked where ID=" + ID);
-            ValdaLor.Classes.Vars.Connection.DbConnection.Close();
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("update AS_AssetExit set AS_Checked =~ AS_Checked where ID=" + ID);
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // Toggles the star locally to match the flipped flag without a full reload, which
             // keeps the current filter and sort.

@@ -100,7 +100,7 @@ namespace TalveBex.Assets
             this.allItems.Clear();
             this.totalCount = 0.0;
             Utils.OpenConnection();
-            OleDbDataReader reader = new OleDbCommand("select * from V_Assets order by AssetID desc", Declarations.DBConnection).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand("select * from V_Assets order by AssetID desc", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 // The array order below must match the column order in InitializeComponent,
@@ -137,7 +137,7 @@ namespace TalveBex.Assets
                 this.listView.Items.Add(item1);
             }
             reader.Close();
-            Declarations.DBConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             this.totalLabel.Text = Utils.ToNumberStringList(this.totalCount, true) + " " + CurrencyLabel.Currency;
             this.assetCountLabel.Text = this.listView.Items.Count.ToString();
             this.deleteButton.Enabled = this.inactiveButton.Enabled = this.editButton.Enabled = false;
@@ -191,8 +191,8 @@ namespace TalveBex.Assets
             if (MessageBoxFa.Show("آیا از حذف کالای مورد نظر اطمینان دارید؟", "هشدار", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.Yes)
             {
                 Utils.OpenConnection();
-                new OleDbCommand("update Assets set Visible=False where AssetID=" + tag.ToString(), Declarations.DBConnection).ExecuteNonQuery();
-                Declarations.DBConnection.Close();
+                new OleDbCommand("update Assets set Visible=False where AssetID=" + tag.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteNonQuery();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 this.LoadAssets();
             }
         }
@@ -292,7 +292,7 @@ namespace TalveBex.Assets
             // insert. Example: max CategoryID 40 gives 41, 42 and so on for new rows in this
             // batch.
             int lastCategoryId = 0;
-            OleDbCommand command = new OleDbCommand("select max(CategoryID) from Categories", Declarations.DBConnection);
+            OleDbCommand command = new OleDbCommand("select max(CategoryID) from Categories", TalveBex.Common.SqlHelper.Connection);
             // When the table is empty, max() returns DBNull, the cast throws, and the counter
             // stays 0, so the first new ID is 1.
             try
@@ -303,7 +303,7 @@ namespace TalveBex.Assets
             {
             }
             int lastStuffTypeId = 0;
-            command = new OleDbCommand("select max(StuffTypeID) from StuffTypes", Declarations.DBConnection);
+            command = new OleDbCommand("select max(StuffTypeID) from StuffTypes", TalveBex.Common.SqlHelper.Connection);
             try
             {
                 lastStuffTypeId = (int) command.ExecuteScalar();
@@ -326,7 +326,7 @@ namespace TalveBex.Assets
                         }
                         else
                         {
-                            command = new OleDbCommand("select * from StuffTypes where Code=?", Declarations.DBConnection);
+                            command = new OleDbCommand("select * from StuffTypes where Code=?", TalveBex.Common.SqlHelper.Connection);
                             command.Parameters.AddWithValue("p1", (string) rows[i].Values[4]);
                             reader = command.ExecuteReader();
                             if (reader.HasRows)
@@ -342,7 +342,7 @@ namespace TalveBex.Assets
                             if (stuffTypeId == 0)
                             {
                                 lastStuffTypeId++;
-                                command = new OleDbCommand("insert into StuffTypes(StuffTypeID,Name,StuffCategory) values(?,?,1)", Declarations.DBConnection);
+                                command = new OleDbCommand("insert into StuffTypes(StuffTypeID,Name,StuffCategory) values(?,?,1)", TalveBex.Common.SqlHelper.Connection);
                                 command.Parameters.AddWithValue("p1", lastStuffTypeId);
                                 command.Parameters.AddWithValue("p2", (string) rows[i].Values[4]);
                                 command.ExecuteNonQuery();
@@ -351,7 +351,7 @@ namespace TalveBex.Assets
                         }
                         // The category lookup matches on name within StuffCategory 1 only.
                         // Categories with the same name in other groups are not matched.
-                        command = new OleDbCommand("select * from StuffCategory where Name=? and StuffCategory=?", Declarations.DBConnection);
+                        command = new OleDbCommand("select * from StuffCategory where Name=? and StuffCategory=?", TalveBex.Common.SqlHelper.Connection);
                         command.Parameters.AddWithValue("p1", (string) rows[i].Values[0]);
                         command.Parameters.AddWithValue("p2", stuffCategory);
                         reader = command.ExecuteReader();
@@ -370,7 +370,7 @@ namespace TalveBex.Assets
                         if (categoryId == 0)
                         {
                             lastCategoryId++;
-                            command = new OleDbCommand("insert into StuffCategory(CategoryID,Name,Code,CategoryType,ParentID,StuffCategory,StuffTypeID,LogoPath,Visible,UseID,HaveChild) values(?,?,?,?,?,1,?,'Null',true,?,false)", Declarations.DBConnection);
+                            command = new OleDbCommand("insert into StuffCategory(CategoryID,Name,Code,CategoryType,ParentID,StuffCategory,StuffTypeID,LogoPath,Visible,UseID,HaveChild) values(?,?,?,?,?,1,?,'Null',true,?,false)", TalveBex.Common.SqlHelper.Connection);
                             command.Parameters.AddWithValue("p1", lastCategoryId);
                             command.Parameters.AddWithValue("p2", (string) rows[i].Values[1]);
                             command.Parameters.AddWithValue("p3", (string) rows[i].Values[0]);
@@ -386,7 +386,7 @@ namespace TalveBex.Assets
                         }
                         else if (updateExisting)
                         {
-                            command = new OleDbCommand("update StuffCategory set Name=?, Code=?, CategoryType=?, ParentID=? ,StuffCategory=1, StuffTypeID=?, LogoPath='Null', Visible=true, UseID=? where CategoryID=?", Declarations.DBConnection);
+                            command = new OleDbCommand("update StuffCategory set Name=?, Code=?, CategoryType=?, ParentID=? ,StuffCategory=1, StuffTypeID=?, LogoPath='Null', Visible=true, UseID=? where CategoryID=?", TalveBex.Common.SqlHelper.Connection);
                             command.Parameters.AddWithValue("p1", (string) rows[i].Values[1]);
                             command.Parameters.AddWithValue("p2", (string) rows[i].Values[0]);
                             command.Parameters.AddWithValue("p3", (string) rows[i].Values[2]);
@@ -412,7 +412,7 @@ namespace TalveBex.Assets
                     }
                 }
             }
-            Declarations.DBConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return true;
         }
 
@@ -474,8 +474,8 @@ namespace TalveBex.Assets
             {
                 int tag = (int) this.listView.SelectedItems[0].Tag;
                 Utils.OpenConnection();
-                Declarations.ExecuteCommand("update Assets set Visible=True where AssetID=" + tag.ToString());
-                Declarations.DBConnection.Close();
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("update Assets set Visible=True where AssetID=" + tag.ToString());
+                TalveBex.Common.SqlHelper.Connection.Close();
                 this.LoadAssets();
             }
         }

@@ -57,7 +57,7 @@ namespace TalveBex.Assets
             Utils.OpenConnection();
             // Each row feeds two lists in the same order, units and the combo items;
             // saveButton_Click looks up the unit id by the combo's index.
-            OleDbDataReader reader = new OleDbCommand(Strings.rZjvg2FBcFa(0x193AB6), GeneralUtils.Conn).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand(Strings.rZjvg2FBcFa(0x193AB6), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 UnitItem item = new UnitItem();
@@ -75,7 +75,7 @@ namespace TalveBex.Assets
             {
                 // This runs only when editing. An id of 0 means a new record, and the fields then
                 // keep their designer defaults.
-                reader = new OleDbCommand(Strings.rZjvg2FBcFa(0x1E3AFC) + this.assetId.ToString(), GeneralUtils.Conn).ExecuteReader();
+                reader = new OleDbCommand(Strings.rZjvg2FBcFa(0x1E3AFC) + this.assetId.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 reader.Read();
                 this.barCodeTextBox.Text = reader[Strings.rZjvg2FBcFa(0x1049D4)].ToString();
                 this.codeTextBox.Text = reader[Strings.rZjvg2FBcFa(0x1049BA)].ToString();
@@ -92,7 +92,7 @@ namespace TalveBex.Assets
                 this.unitComboBox.Text = this.units.Find(delegate(UnitItem x) { return x.Id == unitId; }).Name;
                 reader.Close();
             }
-            GeneralUtils.Conn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 		}
 		private void cancelButton_Click(object a, EventArgs c)
 		{
@@ -115,7 +115,7 @@ namespace TalveBex.Assets
 			Utils.OpenConnection();
             if (assetId == 0)
 			{
-                OleDbCommand command = new OleDbCommand(Strings.rZjvg2FBcFa(0x1E3B50), GeneralUtils.Conn);
+                OleDbCommand command = new OleDbCommand(Strings.rZjvg2FBcFa(0x1E3B50), TalveBex.Common.SqlHelper.Connection);
                 // The new id is the scalar result plus one. If the query throws, as when it
                 // returns DBNull on an empty table and the cast fails, the catch leaves newId at
                 // 1. Example: a result of 41 gives 42.
@@ -127,7 +127,7 @@ namespace TalveBex.Assets
                 catch { }
                 // OLE DB parameters bind by position, not by name, so the AddWithValue calls below
                 // must follow the placeholder order of this command text.
-                command = new OleDbCommand(Strings.rZjvg2FBcFa(0x1E3B98), GeneralUtils.Conn);
+                command = new OleDbCommand(Strings.rZjvg2FBcFa(0x1E3B98), TalveBex.Common.SqlHelper.Connection);
                 command.Parameters.AddWithValue(Strings.rZjvg2FBcFa(0x1E3DEA), newId);
                 command.Parameters.AddWithValue(Strings.rZjvg2FBcFa(0x1E3DFE), this.barCodeTextBox.Text.Trim());
                 command.Parameters.AddWithValue(Strings.rZjvg2FBcFa(0x1E3E16), this.codeTextBox.Text.Trim());
@@ -144,7 +144,7 @@ namespace TalveBex.Assets
 			}
 			else
 			{
-                OleDbCommand command = new OleDbCommand(Strings.rZjvg2FBcFa(0x1E3EBA), GeneralUtils.Conn);
+                OleDbCommand command = new OleDbCommand(Strings.rZjvg2FBcFa(0x1E3EBA), TalveBex.Common.SqlHelper.Connection);
                 command.Parameters.AddWithValue(Strings.rZjvg2FBcFa(0x1E3DFE), this.barCodeTextBox.Text.Trim());
                 command.Parameters.AddWithValue(Strings.rZjvg2FBcFa(0x1E3E16), this.codeTextBox.Text.Trim());
                 command.Parameters.AddWithValue(Strings.rZjvg2FBcFa(0x1E3E32), this.serialTextBox.Text.Trim());
@@ -160,7 +160,7 @@ namespace TalveBex.Assets
                 command.Parameters.AddWithValue(Strings.rZjvg2FBcFa(0x1E3DEA), this.assetId);
                 command.ExecuteNonQuery();
 			}
-			GeneralUtils.Conn.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
             this.DialogResult = DialogResult.OK;
             Close();
 		}
@@ -181,7 +181,7 @@ namespace TalveBex.Assets
                     c.ErrorString = Strings.rZjvg2FBcFa(0xBE2B0);
 					c.ValidateOK = false;
 				}
-                else if (GeneralUtils.Exists(Strings.rZjvg2FBcFa(0x1E4104), Strings.rZjvg2FBcFa(0x1049BA), this.codeTextBox.Text.Trim(), Strings.rZjvg2FBcFa(0x1E411A), Strings.rZjvg2FBcFa(0x1252), Strings.rZjvg2FBcFa(0x1049A8), this.assetId))
+                else if (TalveBex.Common.SqlHelper.Exists(Strings.rZjvg2FBcFa(0x1E4104), Strings.rZjvg2FBcFa(0x1049BA), this.codeTextBox.Text.Trim(), Strings.rZjvg2FBcFa(0x1E411A), Strings.rZjvg2FBcFa(0x1252), Strings.rZjvg2FBcFa(0x1049A8), this.assetId))
 				{
                     c.ErrorString = Strings.rZjvg2FBcFa(0x1E4132);
 					c.ValidateOK = false;
@@ -251,7 +251,7 @@ namespace TalveBex.Assets
             if (c.Control.Name == this.serialTextBox.Name)
 			{
 				c.PerformDefault = false;
-                if (this.serialTextBox.Text.Trim() != "" && GeneralUtils.Exists(Strings.rZjvg2FBcFa(0x1E4104), Strings.rZjvg2FBcFa(0x1049EA), this.serialTextBox.Text.Trim(), Strings.rZjvg2FBcFa(0x1049A8), this.assetId))
+                if (this.serialTextBox.Text.Trim() != "" && TalveBex.Common.SqlHelper.Exists(Strings.rZjvg2FBcFa(0x1E4104), Strings.rZjvg2FBcFa(0x1049EA), this.serialTextBox.Text.Trim(), Strings.rZjvg2FBcFa(0x1049A8), this.assetId))
 				{
                     c.ErrorString = Strings.rZjvg2FBcFa(0x16AACA);
 					c.ValidateOK = false;
@@ -260,7 +260,7 @@ namespace TalveBex.Assets
             if (c.Control.Name == this.noteTextBox.Name)
 			{
 				c.PerformDefault = false;
-                if (this.noteTextBox.Text.Trim() != "" && GeneralUtils.Exists(Strings.rZjvg2FBcFa(0x1E4104), Strings.rZjvg2FBcFa(0x104A04), this.noteTextBox.Text.Trim(), Strings.rZjvg2FBcFa(0x1049A8), this.assetId))
+                if (this.noteTextBox.Text.Trim() != "" && TalveBex.Common.SqlHelper.Exists(Strings.rZjvg2FBcFa(0x1E4104), Strings.rZjvg2FBcFa(0x104A04), this.noteTextBox.Text.Trim(), Strings.rZjvg2FBcFa(0x1049A8), this.assetId))
 				{
                     c.ErrorString = Strings.rZjvg2FBcFa(0x16AB3C);
 					c.ValidateOK = false;
@@ -274,7 +274,7 @@ namespace TalveBex.Assets
 				Utils.OpenConnection();
                 // The freshly added unit is read back by this query, since UnitAddForm returns
                 // only a DialogResult. It is appended to both lists to keep their indices aligned.
-                OleDbDataReader reader = new OleDbCommand(Strings.rZjvg2FBcFa(0x16AEB2), GeneralUtils.Conn).ExecuteReader();
+                OleDbDataReader reader = new OleDbCommand(Strings.rZjvg2FBcFa(0x16AEB2), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 reader.Read();
                 UnitItem item = new UnitItem();
                 item.Id = (int)reader[Strings.rZjvg2FBcFa(0x6927C)];
@@ -282,7 +282,7 @@ namespace TalveBex.Assets
                 this.units.Add(item);
                 string unitName = reader[Strings.rZjvg2FBcFa(0x5D4A)].ToString();
                 reader.Close();
-                GeneralUtils.Conn.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 this.unitComboBox.Items.Add(unitName);
                 // Setting Text on a DropDownList selects the matching item, so the new unit
                 // becomes the selection.

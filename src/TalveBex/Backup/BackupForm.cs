@@ -57,15 +57,15 @@ namespace TalveBex.Backup
                     Utils.OpenConnection();
                     Utils.DisplayData.ManualBackupPath = this.txtPath.Text.Trim();
                     // Single quotes are doubled so the path stays inside the SQL string literal.
-                    Database.ExecuteCommand("sp_SetOption 'ManualBackupPath', '" + this.txtPath.Text.Trim().Replace("'", "''") + "'");
-                    Database.Connection.Close();
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery("sp_SetOption 'ManualBackupPath', '" + this.txtPath.Text.Trim().Replace("'", "''") + "'");
+                    TalveBex.Common.SqlHelper.Connection.Close();
                 }
                 catch
                 {
                 }
                 try
                 {
-                    Database.BackupDatabase(this.txtPath.Text, Database.BackupMode.Full, true);
+                    TalveBex.Common.SqlHelper.BackupTo(this.txtPath.Text, TalveBex.Common.SqlHelper.BackupKind.Main, true);
                     MessageBoxFa.Show("فرآیند پشتیبان گیری با موفقیت اجرا گردید.", "توجه");
                     // The form closes only after a successful backup; on failure it stays open so
                     // the user can pick another folder.

@@ -50,8 +50,8 @@ namespace TalveBex.Backup
         private void CheckBackupForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             Utils.OpenConnection();
-            Database.ExecuteCommand(Strings.Decode(1966922) + (!this.chkDontShow.Checked).ToString() + Strings.Decode(657022));
-            Database.Connection.Close();
+            TalveBex.Common.SqlHelper.ExecuteNonQuery(Strings.Decode(1966922) + (!this.chkDontShow.Checked).ToString() + Strings.Decode(657022));
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         private void BtnCancel_Click(object sender, EventArgs e)

@@ -192,7 +192,7 @@ namespace TalveBex.Backup
                     // Settings are captured before the tables are touched so they can be written
                     // back after the copy. The reader is advanced once per value, so each value
                     // comes from the next row returned.
-                    OleDbDataReader Dr = new OleDbCommand("select * from EasySettings where[Key] = 'Default'", DataUtils.cnnDataBase).ExecuteReader();
+                    OleDbDataReader Dr = new OleDbCommand("select * from EasySettings where[Key] = 'Default'", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                     Dr.Read();
                     string ERP_Title = Dr["Value"].ToString();
                     Dr.Read();
@@ -208,7 +208,7 @@ namespace TalveBex.Backup
                     string PasswordEncryptionKey = Dr["Value"].ToString();
 
                     Dr.Close();
-                    DataUtils.cnnDataBase.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
 
                     string cnnStr = Constants.ConnectionStringPart1 + SourceFilePath + Constants.ConnectionStringPart2 + AppConstants.EncryptionKey;
                     if (AppConstants.IsEnglish)
@@ -240,7 +240,7 @@ namespace TalveBex.Backup
                     }
                     // The live connection is closed and reopened around each phase.
                     // Utils.OpenConnection is relied on to open it again.
-                    DataUtils.cnnDataBase.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
 
                     prg.IncreaseProgress();
 
@@ -249,7 +249,7 @@ namespace TalveBex.Backup
                     cmd.Connection = cnnBackup;
 
                     OleDbCommand cmdUser = new OleDbCommand();
-                    cmdUser.Connection = DataUtils.cnnDataBase;
+                    cmdUser.Connection = TalveBex.Common.SqlHelper.Connection;
 
                     cnnBackup.Open();
                     Utils.OpenConnection();
@@ -301,32 +301,32 @@ namespace TalveBex.Backup
                     #endregion
 
                     cnnBackup.Close();
-                    DataUtils.cnnDataBase.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
 
                     Utils.OpenConnection();
 
-                    cmdUser = new OleDbCommand("update EasySettings set Value=? where [Key]='Default'", DataUtils.cnnDataBase);
+                    cmdUser = new OleDbCommand("update EasySettings set Value=? where [Key]='Default'", TalveBex.Common.SqlHelper.Connection);
                     cmdUser.Parameters.AddWithValue("Value", ERP_Title);
                     cmdUser.ExecuteNonQuery();
 
-                    cmdUser = new OleDbCommand("update EasySettings set Value=? where [Key]='DefaultEn'", DataUtils.cnnDataBase);
+                    cmdUser = new OleDbCommand("update EasySettings set Value=? where [Key]='DefaultEn'", TalveBex.Common.SqlHelper.Connection);
                     cmdUser.Parameters.AddWithValue("Value", ERP_Subtitle);
                     cmdUser.ExecuteNonQuery();
 
-                    cmdUser = new OleDbCommand("update EasySettings set Value=? where [Key]='Company'", DataUtils.cnnDataBase);
+                    cmdUser = new OleDbCommand("update EasySettings set Value=? where [Key]='Company'", TalveBex.Common.SqlHelper.Connection);
                     cmdUser.Parameters.AddWithValue("Value", Com_Name);
                     cmdUser.ExecuteNonQuery();
 
-                    cmdUser = new OleDbCommand("update EasySettings set Value=?, Value2= ? where [Key]='Tel'", DataUtils.cnnDataBase);
+                    cmdUser = new OleDbCommand("update EasySettings set Value=?, Value2= ? where [Key]='Tel'", TalveBex.Common.SqlHelper.Connection);
                     cmdUser.Parameters.AddWithValue("Value", Com_Address);
                     cmdUser.Parameters.AddWithValue("Value2", Com_Tel);
                     cmdUser.ExecuteNonQuery();
 
-                    cmdUser = new OleDbCommand("update EasySettings set Value=? where [Key]='PasswordEncryptionKey'", DataUtils.cnnDataBase);
+                    cmdUser = new OleDbCommand("update EasySettings set Value=? where [Key]='PasswordEncryptionKey'", TalveBex.Common.SqlHelper.Connection);
                     cmdUser.Parameters.AddWithValue("Value", PasswordEncryptionKey);
                     cmdUser.ExecuteNonQuery();
 
-                    DataUtils.cnnDataBase.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
 
                     prg.IncreaseProgress();
                     prg.Close();
@@ -346,10 +346,10 @@ namespace TalveBex.Backup
                 {
                     prg.IncreaseProgress();
                     prg.Close();
-                    DataUtils.cnnDataBase.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     // Overwrites the live data file with the pre-restore copy. The connection is
                     // closed first so the file can be replaced.
-                    File.Copy(TempBackupFileName, Path.Combine(AppConstants.DataRoot, AppConstants.DataFileName_Old + ".Data"), true);
+                    File.Copy(TempBackupFileName, Path.Combine(AppConstants.DataRoot, AppConstants.DatabaseName + ".Data"), true);
 
                     MessageBoxFa.Show("عملیات بازگردانی اطلاعات ناموفق بود. اطلاعات قبلی بازگردانده شد", "پیغام");
                 }
@@ -359,7 +359,7 @@ namespace TalveBex.Backup
             #region Database file
             else
             {
-                string FilePathBackUp = Path.Combine(txtPath.Text, AppConstants.DataFileName_Old + ".Data");
+                string FilePathBackUp = Path.Combine(txtPath.Text, AppConstants.DatabaseName + ".Data");
                 if (!File.Exists(FilePathBackUp))
                 {
                     MessageBoxFa.Show("فایل پشتیبان در مسیر فوق وجود ندارد", "پیغام");
@@ -371,7 +371,7 @@ namespace TalveBex.Backup
                 try
                 {
                     Utils.OpenConnection();
-                    OleDbCommand cmd = new OleDbCommand("select * from EasySettings where[Key] = 'Default'", DataUtils.cnnDataBase);
+                    OleDbCommand cmd = new OleDbCommand("select * from EasySettings where[Key] = 'Default'", TalveBex.Common.SqlHelper.Connection);
                     OleDbDataReader Dr = cmd.ExecuteReader();
                     Dr.Read();
                     string ERP_Title = Dr["Value"].ToString();
@@ -388,13 +388,13 @@ namespace TalveBex.Backup
                     string PasswordEncryptionKey = Dr["Value"].ToString();
 
                     Dr.Close();
-                    DataUtils.cnnDataBase.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
 
                     // The current data is backed up before the chosen file overwrites it.
                     DataUtils.BackUp(DataUtils.BackupKinds.BeforeRestore, true);
 
-                    FilePath = Path.Combine(txtPath.Text, AppConstants.DataFileName_Old + ".Data");
-                    string FilePathOld = Path.Combine(AppConstants.DataRoot, AppConstants.DataFileName_Old + ".Data");
+                    FilePath = Path.Combine(txtPath.Text, AppConstants.DatabaseName + ".Data");
+                    string FilePathOld = Path.Combine(AppConstants.DataRoot, AppConstants.DatabaseName + ".Data");
                     // The live data file is replaced wholesale. The settings captured above are
                     // then written back into the new file.
                     File.Copy(FilePath, FilePathOld, true);
@@ -445,7 +445,7 @@ namespace TalveBex.Backup
                     // settings.
                     if (AppConstants.SoftwareGroup == Constants.SoftwareGroups.Salary)
                     {
-                        cmd = new OleDbCommand("select * from EasySettings where [Key] = '" + Constants.EasySettings_Base.CompanyInfo + "'", DataUtils.cnnDataBase);
+                        cmd = new OleDbCommand("select * from EasySettings where [Key] = '" + Constants.EasySettings_Base.CompanyInfo + "'", TalveBex.Common.SqlHelper.Connection);
                         try
                         {
                             cmd.ExecuteReader().Close();
@@ -458,52 +458,52 @@ namespace TalveBex.Backup
                     }
                     if (EasySalary)
                     {
-                        cmd = new OleDbCommand("update EasySettings set Value=? where [Key]='" + Constants.EasySettings_Base.Title + "'", DataUtils.cnnDataBase);
+                        cmd = new OleDbCommand("update EasySettings set Value=? where [Key]='" + Constants.EasySettings_Base.Title + "'", TalveBex.Common.SqlHelper.Connection);
                         cmd.Parameters.AddWithValue("Value", ERP_Title);
                         cmd.ExecuteNonQuery();
 
-                        cmd = new OleDbCommand("update EasySettings set Value=? where [Key]='" + Constants.EasySettings_Base.Subtitle + "'", DataUtils.cnnDataBase);
+                        cmd = new OleDbCommand("update EasySettings set Value=? where [Key]='" + Constants.EasySettings_Base.Subtitle + "'", TalveBex.Common.SqlHelper.Connection);
                         cmd.Parameters.AddWithValue("Value", ERP_Subtitle);
                         cmd.ExecuteNonQuery();
 
-                        cmd = new OleDbCommand("update EasySettings set Value=? where [Key]='" + Constants.EasySettings_Base.CompanyInfo + "'", DataUtils.cnnDataBase);
+                        cmd = new OleDbCommand("update EasySettings set Value=? where [Key]='" + Constants.EasySettings_Base.CompanyInfo + "'", TalveBex.Common.SqlHelper.Connection);
                         cmd.Parameters.AddWithValue("Value", Com_Name);
                         cmd.ExecuteNonQuery();
 
-                        cmd = new OleDbCommand("update EasySettings set Value=?, Value2=? where [Key]='" + Constants.EasySettings_Base.CompanyAddress + "'", DataUtils.cnnDataBase);
+                        cmd = new OleDbCommand("update EasySettings set Value=?, Value2=? where [Key]='" + Constants.EasySettings_Base.CompanyAddress + "'", TalveBex.Common.SqlHelper.Connection);
                         cmd.Parameters.AddWithValue("Value", Com_Address);
                         cmd.Parameters.AddWithValue("Value2", Com_Tel);
                         cmd.ExecuteNonQuery();
 
-                        cmd = new OleDbCommand("update EasySettings set Value=? where [Key]='" + Constants.EasySettings_Base.PasswordEncryptionKey + "'", DataUtils.cnnDataBase);
+                        cmd = new OleDbCommand("update EasySettings set Value=? where [Key]='" + Constants.EasySettings_Base.PasswordEncryptionKey + "'", TalveBex.Common.SqlHelper.Connection);
                         cmd.Parameters.AddWithValue("Value", PasswordEncryptionKey);
                         cmd.ExecuteNonQuery();
                     }
                     else
                     {
-                        cmd = new OleDbCommand("update EasySettings set Value=? where [Key]='Default'", DataUtils.cnnDataBase);
+                        cmd = new OleDbCommand("update EasySettings set Value=? where [Key]='Default'", TalveBex.Common.SqlHelper.Connection);
                         cmd.Parameters.AddWithValue("Value", ERP_Title);
                         cmd.ExecuteNonQuery();
 
-                        cmd = new OleDbCommand("update EasySettings set Value=? where [Key]='DefaultEn'", DataUtils.cnnDataBase);
+                        cmd = new OleDbCommand("update EasySettings set Value=? where [Key]='DefaultEn'", TalveBex.Common.SqlHelper.Connection);
                         cmd.Parameters.AddWithValue("Value", ERP_Subtitle);
                         cmd.ExecuteNonQuery();
 
-                        cmd = new OleDbCommand("update EasySettings set Value=? where [Key]='Company'", DataUtils.cnnDataBase);
+                        cmd = new OleDbCommand("update EasySettings set Value=? where [Key]='Company'", TalveBex.Common.SqlHelper.Connection);
                         cmd.Parameters.AddWithValue("Value", Com_Name);
                         cmd.ExecuteNonQuery();
 
-                        cmd = new OleDbCommand("update EasySettings set Value=?, Value2= ? where [Key]='Tel'", DataUtils.cnnDataBase);
+                        cmd = new OleDbCommand("update EasySettings set Value=?, Value2= ? where [Key]='Tel'", TalveBex.Common.SqlHelper.Connection);
                         cmd.Parameters.AddWithValue("Value", Com_Address);
                         cmd.Parameters.AddWithValue("Value2", Com_Tel);
                         cmd.ExecuteNonQuery();
 
-                        cmd = new OleDbCommand("update EasySettings set Value=? where [Key]='PasswordEncryptionKey'", DataUtils.cnnDataBase);
+                        cmd = new OleDbCommand("update EasySettings set Value=? where [Key]='PasswordEncryptionKey'", TalveBex.Common.SqlHelper.Connection);
                         cmd.Parameters.AddWithValue("Value", PasswordEncryptionKey);
                         cmd.ExecuteNonQuery();
                     }
 
-                    DataUtils.cnnDataBase.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
 
                     MessageBoxFa.Show("عملیات بازگردانی اطلاعات با موفقیت انجام شد.", "پیغام");
                     Utils.RestartApp();

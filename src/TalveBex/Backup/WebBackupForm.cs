@@ -146,9 +146,9 @@ namespace TalveBex.Backup
                 settings = settings + EscapeSql(senderTextBox.Text) + EncodedStrings.Get(-1450206819 ^ -1450189935);
                 settings = settings + EscapeSql(receiverTextBox.Text) + EncodedStrings.Get(~1037563468 ^ -1037546561);
                 Utils.OpenConnection();
-                Database.Execute(EncodedStrings.Get(-793172157 ^ -793181069) + settings +
+                TalveBex.Common.SqlHelper.ExecuteNonQuery(EncodedStrings.Get(-793172157 ^ -793181069) + settings +
                                  EncodedStrings.Get(-551650198 << 6 ^ -946532314));
-                Database.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 Utils.DisplayData.BackupWebAuto = autoBackupCheckBox.Checked;
                 Utils.DisplayData.BackupWebDays = intervalComboBox.SelectedIndex;
                 Utils.DisplayData.BackupWebType = backupTypeComboBox.SelectedIndex;

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using ValdaLor.Classes;
 using ValdaLor.Controls;
 using ValdaLor.Forms;
-using ValdaLor.Webs;
 using Ionic.Zip;
 
 namespace TalveBex.Backup

@@ -73,7 +73,7 @@ namespace TalveBex.Charting
             // it is closed at the end. Each reader must be closed before the next command runs on
             // the same connection.
             ValdaLor.Code.Utils.OpenConnection();
-            OleDbDataReader dr = new OleDbCommand("SELECT tb_Person.personCode,tb_Person.Name FROM tb_Person WHERE (tb_Person.Kind=0 OR tb_Person.Kind=2) AND RowState<> 2" + conditionS + " ORDER BY tb_Person.Name", TalveBex.Global.CurrentDatabase).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand("SELECT tb_Person.personCode,tb_Person.Name FROM tb_Person WHERE (tb_Person.Kind=0 OR tb_Person.Kind=2) AND RowState<> 2" + conditionS + " ORDER BY tb_Person.Name", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 Person p = new Person();
@@ -82,7 +82,7 @@ namespace TalveBex.Charting
                 cmbBuyer.Items.Add(p);
             }
             dr.Close();
-            dr = new OleDbCommand("SELECT tb_Person.personCode,tb_Person.Name FROM tb_Person WHERE (tb_Person.Kind=1 OR tb_Person.Kind=2) AND RowState<> 2 ORDER BY tb_Person.Name", TalveBex.Global.CurrentDatabase).ExecuteReader();
+            dr = new OleDbCommand("SELECT tb_Person.personCode,tb_Person.Name FROM tb_Person WHERE (tb_Person.Kind=1 OR tb_Person.Kind=2) AND RowState<> 2 ORDER BY tb_Person.Name", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 Person p = new Person();
@@ -91,7 +91,7 @@ namespace TalveBex.Charting
                 cmbSeller.Items.Add(p);
             }
             dr.Close();
-            dr = new OleDbCommand("SELECT tb_Person.personCode, tb_Person.Name FROM tb_Person WHERE (tb_Person.Kind=0 OR tb_Person.Kind=1 OR tb_Person.Kind=2 OR tb_Person.Kind=3 OR tb_Person.Kind=4 OR tb_Person.Kind=5) AND RowState<>2 ORDER BY tb_Person.Name", TalveBex.Global.CurrentDatabase).ExecuteReader();
+            dr = new OleDbCommand("SELECT tb_Person.personCode, tb_Person.Name FROM tb_Person WHERE (tb_Person.Kind=0 OR tb_Person.Kind=1 OR tb_Person.Kind=2 OR tb_Person.Kind=3 OR tb_Person.Kind=4 OR tb_Person.Kind=5) AND RowState<>2 ORDER BY tb_Person.Name", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 Person p = new Person();
@@ -102,7 +102,7 @@ namespace TalveBex.Charting
             dr.Close();
             // Stores are rows in tb_Person with Kind 2, the same table the buyer and seller lists
             // read.
-            dr = new OleDbCommand("SELECT tb_Person.personCode,tb_Person.Name FROM tb_Person WHERE Kind=2 AND RowState<> 2 ORDER BY Name", TalveBex.Global.CurrentDatabase).ExecuteReader();
+            dr = new OleDbCommand("SELECT tb_Person.personCode,tb_Person.Name FROM tb_Person WHERE Kind=2 AND RowState<> 2 ORDER BY Name", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 Person p = new Person();
@@ -111,7 +111,7 @@ namespace TalveBex.Charting
                 cmbStore.Items.Add(p);
             }
             dr.Close();
-            TalveBex.Global.CurrentDatabase.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // Selecting index 0 on the buyer list raises its SelectedIndexChanged handler. That
             // handler fills cmbCustomer and sets its selection, so the customer list is populated
             // here.
@@ -375,7 +375,7 @@ namespace TalveBex.Charting
                 data.Add(chartData);
             }
             dr.Close();
-            TalveBex.Global.CurrentDatabase.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             List<ValdaLor.Classes.ChartData> dataGroup = new List<ChartData>();
             // The combo index is shifted by one, so daily to yearly is passed as 1 to 4. The same
             // shifted value goes to CreateXHtml below.
@@ -532,7 +532,7 @@ namespace TalveBex.Charting
             // The union adds a row with code 0 and an empty name, and ORDER BY Name puts it first.
             // With a buyer chosen, the list narrows to that person's record only. The Kind filter
             // here is 1 or 2, the same as the seller list.
-            OleDbDataReader dr = new OleDbCommand("SELECT 0 AS personCode, '' AS Name, '' AS Mobile UNION ALL SELECT tb_Person.personCode,IIF(Mobile='',Name,Name +' - '+Mobile) AS Name, Mobile FROM tb_Person WHERE (tb_Person.Kind=1 OR tb_Person.Kind=2) AND RowState<> 2" + customer + conditionC + " ORDER BY Name", TalveBex.Global.CurrentDatabase).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand("SELECT 0 AS personCode, '' AS Name, '' AS Mobile UNION ALL SELECT tb_Person.personCode,IIF(Mobile='',Name,Name +' - '+Mobile) AS Name, Mobile FROM tb_Person WHERE (tb_Person.Kind=1 OR tb_Person.Kind=2) AND RowState<> 2" + customer + conditionC + " ORDER BY Name", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 Person p = new Person();
@@ -547,7 +547,7 @@ namespace TalveBex.Charting
                 cmbCustomer.Items.Add(p);
             }
             dr.Close();
-            TalveBex.Global.CurrentDatabase.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             cmbCustomer.SelectedIndex = 0;
         }
         #endregion

@@ -9,7 +9,6 @@ using ValdaLor.Entities;
 using System.Linq;
 using System.Windows.Forms;
 using Ygl0dgvIcbWMIV4FBHa7;
-using H8jhY0h0kHjSrHF4Lri;
 using jKSZk1xlnn40pcHHGBV;
 
 #endregion 
@@ -71,7 +70,7 @@ namespace TalveBex.Code
         {
             // The return value says whether this call opened the connection. Pass it to
             // CloseConnection so that a connection the caller found open is left open.
-            bool opened = QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.State != ConnectionState.Open;
+            bool opened = TalveBex.Common.SqlHelper.Connection.State != ConnectionState.Open;
             if (opened)
             {
                 Utils.OpenConnection();
@@ -86,7 +85,7 @@ namespace TalveBex.Code
         {
             if (opened)
             {
-                QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
         public static void FillEntityComboBox<T>(List<T> items, ref InheritableEasyCompletionToolStripComboBox comboBox)

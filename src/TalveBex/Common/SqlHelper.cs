@@ -12,7 +12,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using ValdaLor.Code;
 using ValdaLor.Classes;
-using ValdaLor.Classes.Constants;
+using static ValdaLor.Classes.Constants;
 using ValdaLor.Controls;
 
 namespace TalveBex.Common
@@ -40,11 +40,16 @@ namespace TalveBex.Common
       Omoomi = 8,
       Prs = 9,
       ToolData = 14,
+      // Kinds named by the upgrade steps; they copy the database alone.
+      isReceiveManhin = 10,
+      itSm2tfOzr = 11,
+      TestConn = 12,
       AzmayeshMadrese = 17,
       AzmayeshHirman = 18,
     }
 
-    private static string ConnectionString = "kHdp0Nssx8" + Globals.DatabaseName + "JbPposobF0" + Globals.DatabasePassword;
+    // The provider and password text are hidden; the stand-in names only the file (AppConstants.DatabaseFile).
+    private static string ConnectionString = "Data Source=" + Path.Combine(AppConstants.DataRoot, AppConstants.DatabaseName + AppConstants.DatabaseExtension);
 
     /// <summary>
     /// Connection is replaced by InitNetworkConnection when network mode is on. LocalConnection
@@ -444,9 +449,9 @@ namespace TalveBex.Common
       DateTime? toDate = null;
       int index = 0;
       // If no pattern has this ID, index stays 0, so the first pattern is used.
-      for (int i = 0; i < Globals.Patterns.Length; i++)
+      for (int i = 0; i < AppConstants.Patterns.Length; i++)
       {
-        if (Globals.Patterns[i].ID == (int)pattern)
+        if (AppConstants.Patterns[i].ID == (int)pattern)
         {
           index = i;
           break;
@@ -456,7 +461,7 @@ namespace TalveBex.Common
       // Reset ids 0–3 select the current period and ids 4–6 the previous one of the same length (1
       // and 4 both map to period 2, and so on). Id 7 maps to period 7; any other id leaves period
       // 0.
-      int resetId = Pattern.GetResetID(Globals.Patterns[index].ResetCode);
+      int resetId = Pattern.GetResetID(AppConstants.Patterns[index].ResetCode);
       bool inCurrentPeriod = resetId < 4;
       int period = 0;
       switch (resetId)
@@ -481,27 +486,27 @@ namespace TalveBex.Common
           break;
       }
       ValdaLor.Code.Utils.SetDates(period, ref fromDate, ref toDate, inCurrentPeriod);
-      Pattern current = Globals.Patterns[index];
+      Pattern current = AppConstants.Patterns[index];
       current.TempNumber = current.MaxNumber;
       // A non-negative MaxNumber is a cached last number. It is trusted only while its MaxDate
       // lies inside the period, so a reset period starts numbering again.
       if (current.MaxNumber >= 0)
       {
         bool useMax = true;
-        if (fromDate.HasValue && Globals.Patterns[index].MaxDate < fromDate)
+        if (fromDate.HasValue && AppConstants.Patterns[index].MaxDate < fromDate)
         {
           useMax = false;
         }
         else
         {
-          if (toDate.HasValue && Globals.Patterns[index].MaxDate > toDate)
+          if (toDate.HasValue && AppConstants.Patterns[index].MaxDate > toDate)
           {
             useMax = false;
           }
         }
         if (useMax)
         {
-          number = Globals.Patterns[index].MaxNumber + 1;
+          number = AppConstants.Patterns[index].MaxNumber + 1;
         }
       }
       else
@@ -520,9 +525,9 @@ namespace TalveBex.Common
       }
       // Numbering never starts below the pattern's Start value. For example, with Start 100 and a
       // highest number of 5, number becomes 99, so the first candidate is 100.
-      if (number < Globals.Patterns[index].Start - 1)
+      if (number < AppConstants.Patterns[index].Start - 1)
       {
-        number = Globals.Patterns[index].Start - 1;
+        number = AppConstants.Patterns[index].Start - 1;
       }
       current.TempNumber = number;
       string lastNumber = "";
@@ -532,7 +537,7 @@ namespace TalveBex.Common
       do
       {
         number++;
-        factorNumber = Pattern.GetFactorNumber(DateTime.Today, number, Globals.Patterns[index].PatternCode);
+        factorNumber = Pattern.GetFactorNumber(DateTime.Today, number, AppConstants.Patterns[index].PatternCode);
         // If the pattern code yields the same text for two consecutive numbers, the loop stops and
         // returns that text even if it already exists; otherwise it would never end.
         if (lastNumber == factorNumber)
@@ -809,16 +814,16 @@ namespace TalveBex.Common
       }
     }
     /// <summary>
-    /// ConnectionScope.Enter returns whether it opened the connection, and Leave(state) closes it
+    /// OpenIfClosed returns whether it opened the connection, and CloseIf(state) closes it
     /// only in that case, so nested callers keep their connection open.
     /// </summary>
     public static bool IsDocumentUsed(string table, string field, int id, bool extra = false)
     {
-      bool state = ConnectionScope.Enter();
+      bool state = OpenIfClosed();
       // table, field and id fill the {0}, {1} and {2} slots of the format text. extra appends a
       // further fragment to that text before formatting.
       int count = (int)ExecuteScalar(string.Format("9TsiwdVOsF" + (extra ? "JP2iSmXOt3" : ""), table, field, id));
-      ConnectionScope.Leave(state);
+      CloseIf(state);
       return count > 0;
     }
     /// <summary>
@@ -867,7 +872,9 @@ namespace TalveBex.Common
     /// </summary>
     public static bool CheckDatabase()
     {
-      string text = Globals.DataPath + "msRpyPUUa1" + Globals.DatabaseName + "NJqps7DjpE";
+      string text = Path.Combine(AppConstants.DataRoot, AppConstants.DatabaseName + AppConstants.DatabaseExtension);
+      // Stands in for the installer's empty database: a missing file is made from db/schema.sql.
+      EmptyDatabase.CreateIfMissing(text);
       if (!File.Exists(text))
       {
         MessageBoxFa.Show("Rfw5OkyrMR" + text, "8sslDp153P", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
@@ -927,14 +934,14 @@ namespace TalveBex.Common
     /// </summary>
     public static bool InitNetworkConnection()
     {
-      if (!Globals.IsStandalone)
+      if (!AppConstants.IsStandalone)
       {
         LoadNetworkSettings();
         if (IsNetwork)
         {
-          Connection = new OleDbConnection("Mx4nTq7VbE" + NetworkPath + Globals.NetworkDatabaseName + "JbPposobF0" + Globals.NetworkDatabasePassword);
-          Globals.DataPath = NetworkPath;
-          string text = NetworkPath + Globals.NetworkDatabaseName + "Hr2dKw9PsL";
+          Connection = new OleDbConnection("Data Source=" + NetworkPath + AppConstants.NetworkDatabaseName + AppConstants.DatabaseExtension);
+          AppConstants.DataRoot = NetworkPath;
+          string text = NetworkPath + AppConstants.NetworkDatabaseName + AppConstants.DatabaseExtension;
           if (!File.Exists(text))
           {
             string text2 = text;
@@ -1093,7 +1100,7 @@ namespace TalveBex.Common
 
     public static string BackupWithSuffix(BackupKind kind, string suffix, bool log = true)
     {
-      string text = Globals.DataPath;
+      string text = AppConstants.DataRoot;
       if (text.EndsWith("9GW2VIMSA1"))
       {
         text += "Qw3eRt5YuI";
@@ -1167,17 +1174,17 @@ namespace TalveBex.Common
       // In network mode the shared database is copied instead of the local one.
       if (IsNetwork)
       {
-        folder = Path.Combine(folder, Globals.NetworkBackupName + "7b8Tf8Q7KM" + stamp);
+        folder = Path.Combine(folder, AppConstants.NetworkBackupName + "7b8Tf8Q7KM" + stamp);
         Directory.CreateDirectory(folder);
-        source = Path.Combine(Globals.DataPath, Globals.NetworkDatabaseName + "xfzTiBSBWt");
-        target = Path.Combine(folder, Globals.NetworkDatabaseName + "KYqPNjsuyP");
+        source = Path.Combine(AppConstants.DataRoot, AppConstants.NetworkDatabaseName + AppConstants.DatabaseExtension);
+        target = Path.Combine(folder, AppConstants.NetworkDatabaseName + "KYqPNjsuyP");
       }
       else
       {
-        folder = Path.Combine(folder, Globals.BackupName + "Ro8TxzQYUF" + stamp);
+        folder = Path.Combine(folder, AppConstants.BackupName + "Ro8TxzQYUF" + stamp);
         Directory.CreateDirectory(folder);
-        source = Path.Combine(Globals.DataPath, Globals.DatabaseName + "X6hTuEATtH");
-        target = Path.Combine(folder, Globals.DatabaseName + "D8mTcvlTqO");
+        source = Path.Combine(AppConstants.DataRoot, AppConstants.DatabaseName + AppConstants.DatabaseExtension);
+        target = Path.Combine(folder, AppConstants.DatabaseName + "D8mTcvlTqO");
       }
       // A failure to copy the main database throws to the caller. Failures of the extra files
       // below are ignored one by one.
@@ -1213,7 +1220,7 @@ namespace TalveBex.Common
             {
               try
               {
-                source = Path.Combine(Globals.DataPath, file);
+                source = Path.Combine(AppConstants.DataRoot, file);
                 target = Path.Combine(folder, "FctTZCDEYA" + file);
                 Directory.CreateDirectory(Path.Combine(folder, "dQFT4SBpPa"));
                 File.Copy(source, target, true);
@@ -1223,10 +1230,10 @@ namespace TalveBex.Common
               }
             }
             // An empty AttachmentFolder means there are no attachments to copy.
-            if (Globals.AttachmentFolder != "")
+            if (AppConstants.AttachmentsDirectoryName != "")
             {
-              source = Path.Combine(Globals.DataPath, Globals.AttachmentFolder);
-              target = Path.Combine(folder, Globals.AttachmentFolder);
+              source = Path.Combine(AppConstants.DataRoot, AppConstants.AttachmentsDirectoryName);
+              target = Path.Combine(folder, AppConstants.AttachmentsDirectoryName);
               ValdaLor.Code.Utils.CopyDirectory(source, target);
             }
             break;
@@ -1254,7 +1261,7 @@ namespace TalveBex.Common
     public static string CompactDatabase(bool log)
     {
       Backup(BackupKind.TourDB, log);
-      string text = Globals.DatabaseName + "HfxTCZTwX0" + Globals.DatabasePassword;
+      string text = AppConstants.DatabaseName + "HfxTCZTwX0" + AppConstants.DatabasePassword;
       try
       {
         // If encryption fails, the arguments are passed unencrypted.

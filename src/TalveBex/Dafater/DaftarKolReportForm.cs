@@ -471,9 +471,9 @@ namespace TalveBex.Dafater
             DateTime? endDate = this.endDateToolStripEasyDateTime.Value;
             string reportTitle = "گزارش سند های تغییر یافته";
             if (startDate != null)
-                reportTitle += "<br />از تاریخ :" + Utils.ToDateUK(Utils.ToFaDateString((DateTime)startDate));
+                reportTitle += "<br />از تاریخ :" + Utils.ToDateUK(Utilities.DateTools.ToPersianDateString((DateTime)startDate));
             if (endDate != null)
-                reportTitle += "<br />تا تاریخ :" + Utils.ToDateUK(Utils.ToFaDateString((DateTime)endDate));
+                reportTitle += "<br />تا تاریخ :" + Utils.ToDateUK(Utilities.DateTools.ToPersianDateString((DateTime)endDate));
             // The totals row has five cells: label, debit total, credit total, open or closed, and
             // final balance.
             string[] lastLine = new string[5] { "جمع", "", "", "", "" };
@@ -550,7 +550,7 @@ namespace TalveBex.Dafater
                     index++;
                     lines = new string[8];
                     lines[0] = index.ToString();
-                    lines[1] = Utils.ToFaDateString(DateTime.Parse(kardexReader["Date"].ToString()));
+                    lines[1] = Utilities.DateTools.ToPersianDateString(DateTime.Parse(kardexReader["Date"].ToString()));
                     lines[2] = Utils.GetKol(int.Parse(kardexReader["KolCode"].ToString()), int.Parse(kardexReader["MoeinCode"].ToString()));
                     // The marker text splits the description. Everything from it onward is shown
                     // on screen but cut from the Excel row.
@@ -627,7 +627,7 @@ namespace TalveBex.Dafater
                     index++;
                     lines = new string[8];
                     lines[0] = index.ToString();
-                    lines[1] = Utils.ToFaDateString(DateTime.Parse(kardexReader["Date"].ToString()));
+                    lines[1] = Utilities.DateTools.ToPersianDateString(DateTime.Parse(kardexReader["Date"].ToString()));
                     lines[2] = Utils.GetKol(int.Parse(kardexReader["KolCode"].ToString()), int.Parse(kardexReader["MoeinCode"].ToString()));
                     lines[3] = Utils.ArrangeText(kardexReader["Dr"].ToString() + Environment.NewLine + "معرف در سند:" + kardexReader["MoeinCode"].ToString() + spC + " " + kardexReader["MoeinName"].ToString()) + tM;
 
@@ -689,7 +689,7 @@ namespace TalveBex.Dafater
                 }
             }
             kardexReader.Close();
-            Utils.myConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // The final balance is reported as a magnitude, with "Open" for any non-zero sum and
             // "Closed" for zero. For example, a sum of -250 gives Open and 250.
             balance = "Closed";

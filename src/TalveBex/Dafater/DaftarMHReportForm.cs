@@ -64,7 +64,7 @@ namespace TalveBex.Dafater
             // SelectedIndex > 0 as "one book chosen" and 0 or less as "all books".
             QId.Items.Add(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1320466367 ^ -1320899893));
             ValdaLor.Code.Utils.OpenConnection();
-            OleDbDataReader sdr = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(541223761 ^ 541134021), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm).ExecuteReader();
+            OleDbDataReader sdr = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(541223761 ^ 541134021), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             
             while (sdr.Read())
             {
@@ -77,7 +77,7 @@ namespace TalveBex.Dafater
             sdr.Close();
             // The shared connection is closed after each use and reopened by OpenConnection before
             // the next query.
-            H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             if (BID!=-1)
             {
                 // Changing DateType raises DateType_SelectedIndexChanged, which fills fromDate and
@@ -176,7 +176,7 @@ namespace TalveBex.Dafater
                         bl += Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1635851588 ^ -1637698834) + query_cr1 + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1037563468 ^ -1036756835);
                 }
                 bl += Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1884560593 ^ -1883786621);
-                OleDbCommand cm = new OleDbCommand(bl, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                OleDbCommand cm = new OleDbCommand(bl, TalveBex.Common.SqlHelper.Connection);
                 // The parameter is bound only when the query text above contains its placeholder.
                 // Both checks must stay tied to the same f != null test.
                 if (f != null)
@@ -304,7 +304,7 @@ namespace TalveBex.Dafater
 
             }
             dr.Close();
-            H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // This label is kept when the final balance is exactly zero.
             string bfback = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(75937559 ^ 75931613);
             if (bounars < 0)

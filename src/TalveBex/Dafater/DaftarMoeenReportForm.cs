@@ -8,8 +8,8 @@ using ValdaLor;
 using ValdaLor.Classes;
 using ValdaLor.Forms;
 using ValdaLor.Controls;
-using ValdaLor.Classes.Constants;
-using ValdaLor.Classes.Finance;
+using static ValdaLor.Classes.Constants;
+using static ValdaLor.Classes.Finance;
 using ValdaLor.Code;
 using ValdaLor.Classes.GAPortal.Ga2StandardRelatedToTafsili;
 using ValdaLor.Classes.Accounting;
@@ -122,7 +122,7 @@ namespace TalveBex.Dafater
             // real group, so this entry must be added before the groups.
             this.TafsiliGroupComboBox.Items.Add("همه حوزه ها");
             Utils.OpenConnection();
-            OleDbDataReader groupReader = new OleDbCommand("SELECT ID, Name FROM TafsiliGroup" , Utils.DataBase.Connection).ExecuteReader();
+            OleDbDataReader groupReader = new OleDbCommand("SELECT ID, Name FROM TafsiliGroup" , TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (groupReader.Read())
             {
                 gDetiled group;
@@ -132,7 +132,7 @@ namespace TalveBex.Dafater
                 this.TafsiliGroupComboBox.Items.Add(group);
             }
             groupReader.Close();
-            Utils.DataBase.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // Setting this raises TafsiliGroupComboBox_SelectedIndexChanged, which fills
             // MoeenComboBox and MoeenList. The account lookup below depends on that having run
@@ -304,7 +304,7 @@ namespace TalveBex.Dafater
                 }
                 previousQuery += ") AS Tafsilituitm1";
 
-                OleDbCommand previousCommand = new OleDbCommand(previousQuery, Utils.DataBase.Connection);
+                OleDbCommand previousCommand = new OleDbCommand(previousQuery, TalveBex.Common.SqlHelper.Connection);
 
                 // OleDb binds ? placeholders by position, not by name. The name "Date" only labels
                 // the parameter.
@@ -571,7 +571,7 @@ namespace TalveBex.Dafater
             }
 
             reader.Close();
-            Utils.DataBase.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // From here on, balance holds the absolute value. The side label carries the sign, and
             // a zero balance keeps BesSubtitle.
@@ -676,7 +676,7 @@ namespace TalveBex.Dafater
 
             OleDbDataReader moeenReader = new OleDbCommand("SELECT distinct Moein.ID, "
                             + "Moein.Name FROM Moein INNER JOIN TafsiliDetail ON Moein.ID = TafsiliDetail.Moein left join TafsiliGroup as TG ON TG.ID=TafsiliDetail.TafsiliGroup " + groupFilter + " ORDER BY Moein.ID",
-                Utils.DataBase.Connection).ExecuteReader();
+                TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (moeenReader.Read())
             {
                 gDetiled moeen;
@@ -695,7 +695,7 @@ namespace TalveBex.Dafater
 
             }
             moeenReader.Close();
-            Utils.DataBase.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // Resetting to "all accounts" means a change of area never leaves a stale account
             // selected.
             this.MoeenComboBox.SelectedIndex = 0;

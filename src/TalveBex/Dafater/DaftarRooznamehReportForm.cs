@@ -3,12 +3,11 @@ namespace TalveBex.Dafater
     using TalveBex.Dafater.Classes;
     using TalveBex.Helper;
     using TalveBex.Properties;
-    using EasyDateTime;
     using EasyLib.DateConvert;
     using ValdaLor;
     using ValdaLor.Classes;
     using ValdaLor.Code;
-    using DisplayData = ValdaLor.Code.Utils.DisplayData;
+    using static ValdaLor.Code.Utils;
     using ValdaLor.Controls;
     using ValdaLor.Forms;
     using EasyTools;
@@ -363,7 +362,7 @@ namespace TalveBex.Dafater
             // The reader must be closed before the connection. Any exception inside the loop skips
             // both lines.
             myDataReader.Close();
-            Database.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // Both total cells get the same value because every debit amount has a matching credit
             // amount.

@@ -9,7 +9,6 @@ using ValdaLor.Classes;
 using ValdaLor.Contracts;
 using ValdaLor.Code;
 using ValdaLor.Controls;
-using EasyDateTime;
 using ValdaLor.Forms;
 
 using TalveBex;
@@ -514,7 +513,7 @@ namespace TalveBex.Dafater
             // Close the reader before closing the shared connection. Closing the connection first
             // would leave the reader on a closed connection.
             dr.Close();
-            Globals.cnn1.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             myWebBrowser.Refresh();
             myWebBrowser.DocumentText = HtmlPrinter.PrintListHtml(reportTitle, titrs, rows, null, landscape, null);
@@ -529,19 +528,19 @@ namespace TalveBex.Dafater
             string para = " TP <> " + Utils.DisplayData.CompanyType +
                                         " AND TD <> " + Utils.DisplayData.CompanyType +
                                        " ";
-            if (Constants.SoftwareSelected == Constants.Softwares.Accounting ||
-                Constants.SoftwareSelected == Constants.Softwares.AccountingPlus ||
-                Constants.SoftwareSelected == Constants.Softwares.AS
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Accounting ||
+                TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus ||
+                TalveBex.AppConstants.Software == Constants.Softwares.AS
                 )
                 para += " AND OrderType = 3 ";
 
-            if (Constants.SoftwareSelected == Constants.Softwares.Loan ||
-                Constants.SoftwareSelected == Constants.Softwares.AS
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Loan ||
+                TalveBex.AppConstants.Software == Constants.Softwares.AS
                 )
             {
                 para += " AND CLord = " + Utils.DisplayData.CompanyType + " ";
             }
-            if (Constants.SoftwareSelected == Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.AS)
             {
                 para += " AND Slord = " + Utils.DisplayData.CompanyType + " ";
             }

@@ -133,11 +133,11 @@ namespace TalveBex.Dafater
             DateTime? _endDate = txtEndDate.Value;
             // The footer always starts with the date label. The from and to parts are appended
             // only for a date box that holds a value, so an empty box leaves that bound out.
-            string _footer = Classes.Constants.Translate.Date;
+            string _footer = ValdaLor.Classes.Constants.Translate.Date;
             if (_startDate != null)
-                _footer += " " + Classes.Constants.Translate.From + " " + _startDate.Value.ToDataBaseString();
+                _footer += " " + ValdaLor.Classes.Constants.Translate.From + " " + _startDate.Value.ToDataBaseString();
             if (_endDate != null)
-                _footer += " " + Classes.Constants.Translate.To + " " + _endDate.Value.ToDataBaseString();
+                _footer += " " + ValdaLor.Classes.Constants.Translate.To + " " + _endDate.Value.ToDataBaseString();
 
 
             // The total row has five cells; this report fills only cells 1 and 2 and leaves the
@@ -157,10 +157,10 @@ namespace TalveBex.Dafater
             double _totalRemainedMoney = 0;
 
       
-            header.Add(Classes.Constants.Translate.Code);
-            header.Add(Classes.Constants.Translate.Date);
-            header.Add(Classes.Constants.Translate.RemainedMoney + " " + Classes.Constants.Translate.Debtor + "(" + CurrencyLabel.Currency + ")");
-            header.Add(Classes.Constants.Translate.RemainedMoney + " " + Classes.Constants.Translate.Creditor + "(" + CurrencyLabel.Currency + ")");
+            header.Add(ValdaLor.Classes.Constants.Translate.Code);
+            header.Add(ValdaLor.Classes.Constants.Translate.Date);
+            header.Add(ValdaLor.Classes.Constants.Translate.RemainedMoney + " " + ValdaLor.Classes.Constants.Translate.Debtor + "(" + CurrencyLabel.Currency + ")");
+            header.Add(ValdaLor.Classes.Constants.Translate.RemainedMoney + " " + ValdaLor.Classes.Constants.Translate.Creditor + "(" + CurrencyLabel.Currency + ")");
 
             int _row = 0;
             while (_rdr.Read())
@@ -197,7 +197,7 @@ namespace TalveBex.Dafater
                 data.Add(_rowData);
             }
             _rdr.Close();
-            Classes.Constants.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // Both total cells receive the same figure, the sum of the non-negative balances.
             _total[1] = _totalRemainedMoney.ToNumberString();
@@ -222,11 +222,11 @@ namespace TalveBex.Dafater
 
             DateTime? _startDate = txtStartDate.Value;
             DateTime? _endDate = txtEndDate.Value;
-            string _footer = Classes.Constants.Translate.Date;
+            string _footer = ValdaLor.Classes.Constants.Translate.Date;
             if (_startDate != null)
-                _footer += " " + Classes.Constants.Translate.From + " " + _startDate.Value.ToDataBaseString();
+                _footer += " " + ValdaLor.Classes.Constants.Translate.From + " " + _startDate.Value.ToDataBaseString();
             if (_endDate != null)
-                _footer += " " + Classes.Constants.Translate.To + " " + _endDate.Value.ToDataBaseString();
+                _footer += " " + ValdaLor.Classes.Constants.Translate.To + " " + _endDate.Value.ToDataBaseString();
 
 
             string[] _total = {"", "", "", "", ""};
@@ -243,12 +243,12 @@ namespace TalveBex.Dafater
             double _totalRemainedMoney = 0;
 
          
-            header.Add(Classes.Constants.Translate.Code);
-            header.Add(Classes.Constants.Translate.Date);
-            header.Add(Classes.Constants.Translate.Debtor + "(" + CurrencyLabel.Currency + ")");
-            header.Add(Classes.Constants.Translate.Creditor + "(" + CurrencyLabel.Currency + ")");
-            header.Add(Classes.Constants.Translate.RemainedMoney + " " + Classes.Constants.Translate.Debtor + "(" + CurrencyLabel.Currency + ")");
-            header.Add(Classes.Constants.Translate.RemainedMoney + " " + Classes.Constants.Translate.Creditor + "(" + CurrencyLabel.Currency + ")");
+            header.Add(ValdaLor.Classes.Constants.Translate.Code);
+            header.Add(ValdaLor.Classes.Constants.Translate.Date);
+            header.Add(ValdaLor.Classes.Constants.Translate.Debtor + "(" + CurrencyLabel.Currency + ")");
+            header.Add(ValdaLor.Classes.Constants.Translate.Creditor + "(" + CurrencyLabel.Currency + ")");
+            header.Add(ValdaLor.Classes.Constants.Translate.RemainedMoney + " " + ValdaLor.Classes.Constants.Translate.Debtor + "(" + CurrencyLabel.Currency + ")");
+            header.Add(ValdaLor.Classes.Constants.Translate.RemainedMoney + " " + ValdaLor.Classes.Constants.Translate.Creditor + "(" + CurrencyLabel.Currency + ")");
 
             int _row = 0;
 
@@ -292,7 +292,7 @@ namespace TalveBex.Dafater
                 _totalCreditor += double.Parse(_rdr["Afzayeshaat"].ToString());
             }
             _rdr.Close();
-            Classes.Constants.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             _total[1] = _totalDebtor.ToNumberString();
             _total[2] = _totalCreditor.ToNumberString();
@@ -311,8 +311,8 @@ namespace TalveBex.Dafater
             // run.
             if (wbShower.DocumentText == "" || header.Count == 0)
             {
-                MessageBoxFa.Show(Classes.Constants.Translate.NoReportExistsForExport,
-                                  Classes.Constants.Translate.Error, MessageBoxFaButtons.OK, MessageBoxFaIcon.Error);
+                MessageBoxFa.Show(ValdaLor.Classes.Constants.Translate.NoReportExistsForExport,
+                                  ValdaLor.Classes.Constants.Translate.Error, MessageBoxFaButtons.OK, MessageBoxFaIcon.Error);
                 return;
             }
             if (exportDialog.ShowDialog() == DialogResult.OK)
@@ -327,8 +327,8 @@ namespace TalveBex.Dafater
             // what the browser holds.
             if (wbShower.DocumentText == "")
             {
-                MessageBoxFa.Show(Classes.Constants.Translate.NoReportExistsForExport,
-                                  Classes.Constants.Translate.Error, MessageBoxFaButtons.OK, MessageBoxFaIcon.Error);
+                MessageBoxFa.Show(ValdaLor.Classes.Constants.Translate.NoReportExistsForExport,
+                                  ValdaLor.Classes.Constants.Translate.Error, MessageBoxFaButtons.OK, MessageBoxFaIcon.Error);
                 return;
             }
             Utils.ExportPdf(wbShower);
@@ -354,17 +354,17 @@ namespace TalveBex.Dafater
             // follow depend on which software edition is running.
             string _sql = "WHERE tblPards.Hesab<>" + Utils.DisplayData.CompanyType + " OR tblPardsRows.Tafzili <> " +
                           Utils.DisplayData.CompanyType + " ";
-            if (ValdaLor.Classes.Constants.Softwares.CurrentSoftware != Classes.Constants.Softwares.Finance &&
-                ValdaLor.Classes.Constants.Softwares.CurrentSoftware != Classes.Constants.Softwares.Loan)
+            if (TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Finance &&
+                TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Loan)
             {
                 _sql += " AND tblPards.Hesab<>"+DatabaseMap.PersonAccountNumber;
             }
-            if (ValdaLor.Classes.Constants.Softwares.CurrentSoftware == Classes.Constants.Softwares.Loan ||
-                ValdaLor.Classes.Constants.Softwares.CurrentSoftware == Classes.Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Loan ||
+                TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.AS)
             {
                 _sql += " AND tblPards.Hesab<>" + DatabaseMap.BankAccountNumber;
             }
-            if (ValdaLor.Classes.Constants.Softwares.CurrentSoftware == Classes.Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.AS)
             {
                 _sql += " AND tblPards.Hesab<>" + DatabaseMap.AccountTitle3AccountNumber;
             }

@@ -187,7 +187,7 @@ namespace TalveBex.Dafater
 
             // The overhead calculation runs before this close, while the connection opened above
             // is still open.
-            Database.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             double leftTotal = 0;
             double rightTotal = 0;

@@ -46,7 +46,7 @@ namespace TalveBex.Evidence
             }
             Utils.OpenConnection();
             // پر کردن مشخصات حسابداران
-            OleDbCommand cmd = new OleDbCommand("SELECT ID,persName,mobileKey FROM PersonTb WHERE flagPers=true ORDER BY id", Common.Connection);
+            OleDbCommand cmd = new OleDbCommand("SELECT ID,persName,mobileKey FROM PersonTb WHERE flagPers=true ORDER BY id", TalveBex.Common.SqlHelper.Connection);
             dr = cmd.ExecuteReader();
             while (dr.Read())
             {
@@ -63,7 +63,7 @@ namespace TalveBex.Evidence
             }
             dr.Close();
             // پر کردن مشخصات بانک هاي ثبت شده
-            cmd = new OleDbCommand("SELECT ID,branchName FROM BankTb WHERE flagBBank=true ORDER BY id", Common.Connection);
+            cmd = new OleDbCommand("SELECT ID,branchName FROM BankTb WHERE flagBBank=true ORDER BY id", TalveBex.Common.SqlHelper.Connection);
             dr = cmd.ExecuteReader();
             while (dr.Read())
             {
@@ -75,7 +75,7 @@ namespace TalveBex.Evidence
             }
             dr.Close();
             // پر کردن مشخصات بانک هاي عامل تنخواه گردان
-            cmd = new OleDbCommand("SELECT ID,branchName FROM BankTb WHERE flagTBank=true ORDER BY id", Common.Connection);
+            cmd = new OleDbCommand("SELECT ID,branchName FROM BankTb WHERE flagTBank=true ORDER BY id", TalveBex.Common.SqlHelper.Connection);
             dr = cmd.ExecuteReader();
             while (dr.Read())
             {
@@ -93,7 +93,7 @@ namespace TalveBex.Evidence
             if (OpStatus != "ADD" && ID != 0)
             {
                 int BankID;
-                cmd = new OleDbCommand("SELECT * FROM FaCheckCyp WHERE id=" + ID.ToString(), Common.Connection);
+                cmd = new OleDbCommand("SELECT * FROM FaCheckCyp WHERE id=" + ID.ToString(), TalveBex.Common.SqlHelper.Connection);
                 dr = cmd.ExecuteReader();
                 dr.Read();
                 //نام حسابدار مورد استفاده قرار گرفته
@@ -129,7 +129,7 @@ namespace TalveBex.Evidence
             // یافتن چک بانکی که ارغال شده
             else if (OpStatus == "ADD" && ID != 0)
             {
-                cmd = new OleDbCommand("SELECT * FROM CheckTb WHERE id=" + ID.ToString(), Common.Connection);
+                cmd = new OleDbCommand("SELECT * FROM CheckTb WHERE id=" + ID.ToString(), TalveBex.Common.SqlHelper.Connection);
                 dr = cmd.ExecuteReader();
                 dr.Read();
                 txtCheckNo.Text = dr["Number"].ToString();
@@ -147,7 +147,7 @@ namespace TalveBex.Evidence
                 RecordID = ID;
                 ID = 0;
             }
-            Common.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // Account and leaf are selected after the connection is closed because the account
             // change handler opens and closes the connection itself.
             if (cmbAccount.Items.Count > 0 && AccountID > 0)
@@ -235,7 +235,7 @@ namespace TalveBex.Evidence
                 // the cast throws, and the catch leaves CheckCode at 1; for example an empty table
                 // gives 1 and a table whose max is 41 gives 42.
                 string sql = "Select max(id) from FaCheckCyp";
-                OleDbCommand command1 = new OleDbCommand(sql, Common.Connection);
+                OleDbCommand command1 = new OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection);
                 int CheckCode = 1;
                 try
                 {
@@ -253,7 +253,7 @@ namespace TalveBex.Evidence
                 else
                     sql = "INSERT INTO FaCheckCyp (CheckCode,Number,AccountantID,AccountantTitle,KeepFundID,KeepFundTitle,PayTo,DatePos,Amount,Method,Description,PassDate,DocNo,DocSourceID,DocSourceTitle,cderc827,DocSenderID,AccountID,LeaderSignID)"
                         + " VALUES (@CheckCode,@Number,@AccountantID,@AccountantTitle,@KeepFundID,@KeepFundTitle,@PayTo,@DatePos,@Amount,@Method,@Description,@PassDate,@DocNo,@DocSourceID,@DocSourceTitle,@cderc827,@DocSenderID,@AccountID,@LeaderSignID)";
-                command = new OleDbCommand(sql, Common.Connection);
+                command = new OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection);
                 command.Parameters.AddWithValue("@CheckCode", CheckCode);
                 command.Parameters.AddWithValue("@Number", txtCheckNo.Text);
                 command.Parameters.AddWithValue("@AccountantID", PersonList[cmbPerson.SelectedIndex].ID);
@@ -293,7 +293,7 @@ namespace TalveBex.Evidence
                 if (OpStatus == "ADD")
                 {
                     sql = "UPDATE CheckTB SET flagSelected= FALSE WHERE ID=" + RecordID.ToString();
-                    OleDbCommand cmd = new OleDbCommand(sql, Common.Connection);
+                    OleDbCommand cmd = new OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection);
                     cmd.ExecuteNonQuery();
                 }
                 IsNewInsert = true;
@@ -302,7 +302,7 @@ namespace TalveBex.Evidence
             {
                 // The UPDATE leaves CheckCode, Method, DocNo and the document source unchanged,
                 // and its parameters follow the SET order with @ID added last.
-                command = new OleDbCommand("UPDATE FaCheckCyp SET Number=@Number,AccountantID=@AccountantID,AccountantTitle=@AccountantTitle,KeepFundID=@KeepFundID,KeepFundTitle=@KeepFundTitle,PayTo=@PayTo,DatePos=@DatePos,Amount=@Amount,Description=@Description,PassDate=@PassDate,cderc827=@cderc827,DocSenderID=@DocSenderID,AccountID=@AccountID,LeaderSignID=@LeaderSignID WHERE id=@ID", Common.Connection);
+                command = new OleDbCommand("UPDATE FaCheckCyp SET Number=@Number,AccountantID=@AccountantID,AccountantTitle=@AccountantTitle,KeepFundID=@KeepFundID,KeepFundTitle=@KeepFundTitle,PayTo=@PayTo,DatePos=@DatePos,Amount=@Amount,Description=@Description,PassDate=@PassDate,cderc827=@cderc827,DocSenderID=@DocSenderID,AccountID=@AccountID,LeaderSignID=@LeaderSignID WHERE id=@ID", TalveBex.Common.SqlHelper.Connection);
                 
                 command.Parameters.AddWithValue("@Number", txtCheckNo.Text);
                 command.Parameters.AddWithValue("@AccountantID", PersonList[cmbPerson.SelectedIndex].ID);
@@ -326,7 +326,7 @@ namespace TalveBex.Evidence
                 command.ExecuteNonQuery();
 
             }
-            command = new OleDbCommand("SELECT * FROM FaCheckCyp WHERE ID =" + ID.ToString(), Common.Connection);
+            command = new OleDbCommand("SELECT * FROM FaCheckCyp WHERE ID =" + ID.ToString(), TalveBex.Common.SqlHelper.Connection);
             command.ExecuteNonQuery();
 
             //----------------------
@@ -335,7 +335,7 @@ namespace TalveBex.Evidence
                 // The reminder id is computed as max plus 1 in the same way as CheckCode, starting
                 // at 1 when the table is empty. It is due on dtDate, and DaysBefore is taken from
                 // the text box as typed.
-                command = new OleDbCommand("SELECT MAX(ID) FROM ReminderTb", Common.Connection);
+                command = new OleDbCommand("SELECT MAX(ID) FROM ReminderTb", TalveBex.Common.SqlHelper.Connection);
                 int ReminderID = 1;
                 try
                 {
@@ -344,7 +344,7 @@ namespace TalveBex.Evidence
                 catch
                 {
                 }
-                command = new OleDbCommand("INSERT INTO ReminderTb (ID,RemindDate,Subject,DaysBefore,RefID,UserID) VALUES (@ID,@RemindDate,@Subject,@DaysBefore,@RefID,@UserID)", Common.Connection);
+                command = new OleDbCommand("INSERT INTO ReminderTb (ID,RemindDate,Subject,DaysBefore,RefID,UserID) VALUES (@ID,@RemindDate,@Subject,@DaysBefore,@RefID,@UserID)", TalveBex.Common.SqlHelper.Connection);
                 command.Parameters.AddWithValue("@ID", ReminderID);
                 command.Parameters.AddWithValue("@RemindDate", dtDate.Value);
                 command.Parameters.AddWithValue("@Subject", "سررسید چک شماره " + txtCheckNo.Text);
@@ -363,12 +363,12 @@ namespace TalveBex.Evidence
                 // case it stays 0.
                 if (OldTankhulgardanID != sheetID)
                 {
-                    Common.Execute("UPDATE CheckSheetTb SET flagUsed=true WHERE ID=" + sheetID.ToString());
-                    Common.Execute("UPDATE CheckSheetTb SET flagUsed=false WHERE ID=" + OldTankhulgardanID.ToString());
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE CheckSheetTb SET flagUsed=true WHERE ID=" + sheetID.ToString());
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE CheckSheetTb SET flagUsed=false WHERE ID=" + OldTankhulgardanID.ToString());
                 }
             }
             //---
-            Common.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // The form is closed before the SMS messages are sent. Those methods still read the
             // controls, which remain readable after Close on a modal dialog.
             if (closeForm)
@@ -396,7 +396,7 @@ namespace TalveBex.Evidence
             {
             }
             NO++;
-            OleDbCommand command = new OleDbCommand("INSERT INTO BankOpTb (DocNo,DatePos,PersonID,PayTo,Amount,LeaderSignID) VALUES (@DocNo,@DatePos,@PersonID,@PayTo,@Amount,@LeaderSignID)", Common.Connection);
+            OleDbCommand command = new OleDbCommand("INSERT INTO BankOpTb (DocNo,DatePos,PersonID,PayTo,Amount,LeaderSignID) VALUES (@DocNo,@DatePos,@PersonID,@PayTo,@Amount,@LeaderSignID)", TalveBex.Common.SqlHelper.Connection);
             command.Parameters.AddWithValue("@DocNo", NO);
             // The document is dated with the pass date, its payee is the accountant's display name
             // rather than txtPayTo, and LeaderSignID holds the current user id.
@@ -545,7 +545,7 @@ namespace TalveBex.Evidence
                 Utils.OpenConnection();
                 // The newest person is taken to be the one just added, as the row with the highest
                 // ID. It is added even if its flagPers is false.
-                OleDbDataReader dr = new OleDbCommand("SELECT TOP 1 ID,persName,mobileKey FROM PersonTb ORDER BY ID DESC", Common.Connection).ExecuteReader();
+                OleDbDataReader dr = new OleDbCommand("SELECT TOP 1 ID,persName,mobileKey FROM PersonTb ORDER BY ID DESC", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 dr.Read();
                 ListItem pers = new ListItem();
                 pers.ID = (int)dr["ID"];
@@ -555,7 +555,7 @@ namespace TalveBex.Evidence
                 cmbPerson.Items.Add(pers);
                 cmbPerson.Text = pers.Name;
                 dr.Close();
-                Common.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
         //--------------------------------------
@@ -592,7 +592,7 @@ namespace TalveBex.Evidence
             // The previously assigned leaf is listed even though its flagUsed is true, so that
             // reopening a record can still show and keep its own leaf. All other leaves are
             // offered only while unused.
-            OleDbDataReader dr = new OleDbCommand("SELECT ID,Number,Serial FROM CheckSheetTb WHERE (flagUsed=false OR ID=" + OldTankhulgardanID.ToString() + ") AND AccountID=" + accountID.ToString() + " ORDER BY Number", Common.Connection).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand("SELECT ID,Number,Serial FROM CheckSheetTb WHERE (flagUsed=false OR ID=" + OldTankhulgardanID.ToString() + ") AND AccountID=" + accountID.ToString() + " ORDER BY Number", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 ListItem sheet = new ListItem();
@@ -603,7 +603,7 @@ namespace TalveBex.Evidence
                 cmbCheckSheet.Items.Add(sheet);
             }
             dr.Close();
-            Common.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
         //--------------------------------------
         private void cmbCheckSheet_SelectedIndexChanged(object sender, EventArgs e)

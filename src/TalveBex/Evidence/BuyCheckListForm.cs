@@ -27,7 +27,7 @@ namespace TalveBex.Evidence {
             if (Utils.DisplayData.ToolbarImageSize == 1)
                 ControlTools.SetToolStripImage(Toolbar);
             Utils.EditListViewCurrency(ref listView);
-            if (Constants.Edition == Constants.Softwares.Check) {
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Check) {
                 tbPrint.Visible = false;
                 // Column 13 is the related-document column. Once it is removed, ReadItems must not
                 // write itm[13], which is why it checks the same edition.
@@ -58,7 +58,7 @@ namespace TalveBex.Evidence {
             _banks.Add(fi);
             cmbBanks.Items.Add(fi);
             Utils.OpenConnection();
-            OleDbDataReader dr = new OleDbCommand("SELECT * FROM Banks ORDER BY Name", DBInfo.DBConn).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand("SELECT * FROM Banks ORDER BY Name", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read()) {
                 fi = new CheckFinanceItem();
                 fi.Index = (int)dr["Num"];
@@ -67,7 +67,7 @@ namespace TalveBex.Evidence {
                 cmbBanks.Items.Add(fi);
             }
             dr.Close();
-            DBInfo.DBConn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             if (_fID != 0) {
                 // When filtering by one document, this date preset is selected so that the dates
                 // do not hide that document's cheques.
@@ -194,7 +194,7 @@ namespace TalveBex.Evidence {
                 itm[12] = dr["Rejected"].ToString();
                 // Column 13 exists only in editions other than Check, where it is filled when a
                 // related document exists.
-                if (Constants.Edition != Constants.Softwares.Check)
+                if (TalveBex.AppConstants.Software != Constants.Softwares.Check)
                     if (dr["Type"].ToString() != "")
                         itm[13] = Check.GetFinanceName(dr["Type"].ToString()) + " شماره " + dr["Related"];
                 lvi = new ListViewItem(itm);
@@ -214,7 +214,7 @@ namespace TalveBex.Evidence {
                 _totalAmount += double.Parse(dr["Amount"].ToString());
             }
             dr.Close();
-            DBInfo.DBConn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             lblSum.Text = Constants.AA.Sum + Utils.ToNumberStringList(_totalAmount, true) + " " + CurrencyLabel.Currency;
             lblCount.Text = listView.Items.Count.ToString();
             // The selection is lost on reload, so the buttons that need a selection are turned
@@ -351,13 +351,13 @@ namespace TalveBex.Evidence {
                     string[] itemRelated = listView.SelectedItems[i].Tag.ToString().Split('#');
                     int ID = int.Parse(itemRelated[0]);
                     int Own = int.Parse(itemRelated[1]);
-                    DBInfo.ExecSql(@"DELETE FROM BuyChecks WHERE ID = " + ID);
-                    DBInfo.ExecSql(@"DELETE FROM BuyCheckImages WHERE BuyCheck = " + ID);
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery(@"DELETE FROM BuyChecks WHERE ID = " + ID);
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery(@"DELETE FROM BuyCheckImages WHERE BuyCheck = " + ID);
                     if (listView.SelectedItems[i].SubItems[8].Text != @"وصول شد")
                         if (listView.SelectedItems[i].SubItems[9].Text == "برگشت خورد")
                             used = true;
                 }
-                DBInfo.DBConn.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 if (used)
                     MessageBoxFa.Show("با توجه به استفاده چک مورد نظر برای کارکرد های دیگر، تنها ایجاد تغییر درخطوط کارت بانکی، امکان پذیر می باشد. لطفا چک مورد نظر را در قسمت \"معرفی سریع چک\" ویرایش کنید.", "حذف چک", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 ReadItems();
@@ -388,7 +388,7 @@ namespace TalveBex.Evidence {
                     Doc = @"11";
                 if (listView.SelectedItems[i].SubItems[9].Text == @"دریافت پشت نمایی شده")
                     Doc = @"11";
-                DBInfo.ExecSql(@"UPDATE BuyChecks SET CheckStatus = " + Doc + @" WHERE ID = " + ID);
+                TalveBex.Common.SqlHelper.ExecuteNonQuery(@"UPDATE BuyChecks SET CheckStatus = " + Doc + @" WHERE ID = " + ID);
                 if (listView.SelectedItems[i].SubItems[8].Text != @"وصول شده") {
                     if (listView.SelectedItems[i].SubItems[9].Text == @"برگشت خورد")
                         err = true;
@@ -400,7 +400,7 @@ namespace TalveBex.Evidence {
                         err2 = true;
                 }
             }
-            DBInfo.DBConn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             if (err)
                 MessageBoxFa.Show("چک هایی که قبلا دریافت شده اند نمی توانند پشت نمایی شوند.", "ثبت به عنوان پشت نمایی", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
             if (err2)
@@ -428,12 +428,12 @@ namespace TalveBex.Evidence {
                     Doc = @"1";
                 if (listView.SelectedItems[i].SubItems[9].Text == @"دریافت پشت نمایی شده")
                     Doc = @"12";
-                DBInfo.ExecSql(@"UPDATE BuyChecks SET CheckStatus = " + Doc + @" WHERE ID = " + ID);
+                TalveBex.Common.SqlHelper.ExecuteNonQuery(@"UPDATE BuyChecks SET CheckStatus = " + Doc + @" WHERE ID = " + ID);
                 if (listView.SelectedItems[i].SubItems[8].Text != @"وصول شده")
                     if (listView.SelectedItems[i].SubItems[9].Text == @"برگشت خورد")
                         err = true;
             }
-            DBInfo.DBConn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             if (err)
                 MessageBoxFa.Show("چک هایی که قبلا دریافت شده اند نمی توانند به عنوان چک پس داده شده ثبت شوند.", @"به عنوان چک پس داده شده ثبت شود", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
             ReadItems();
@@ -459,12 +459,12 @@ namespace TalveBex.Evidence {
                     Doc = @"10";
                 if (listView.SelectedItems[i].SubItems[9].Text == @"دریافت پشت نمایی شده")
                     Doc = @"1";
-                DBInfo.ExecSql(@"UPDATE BuyChecks SET CheckStatus = " + Doc + @" WHERE ID = " + ID);
+                TalveBex.Common.SqlHelper.ExecuteNonQuery(@"UPDATE BuyChecks SET CheckStatus = " + Doc + @" WHERE ID = " + ID);
                 if (listView.SelectedItems[i].SubItems[8].Text != @"وصول شده")
                     if (listView.SelectedItems[i].SubItems[9].Text == @"برگشت خورد")
                         err = true;
             }
-            DBInfo.DBConn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             if (err)
                 MessageBoxFa.Show("چک هایی که قبلا دریافت شده اند نمی توانند به عنوان چک وصول شده ثبت شوند.", "به عنوان چک وصول شده ثبت شود", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
             ReadItems();
@@ -534,7 +534,7 @@ namespace TalveBex.Evidence {
             else if (e.Control && (e.KeyCode == Keys.O)) {
                 // Voucher printing is not offered in the Check edition, matching the hidden
                 // button.
-                if (Constants.Edition != Constants.Softwares.Check)
+                if (TalveBex.AppConstants.Software != Constants.Softwares.Check)
                     tbPrint_Click(sender, e);
             }
             else if (e.Control && (e.KeyCode == Keys.B)) {
@@ -561,7 +561,7 @@ namespace TalveBex.Evidence {
         private void btnSendSMS_Click(object sender, EventArgs e) {
             // The message template comes from the SMS section whose ID is 41. If no section has
             // that ID, s is null and reading s.Text fails.
-            SMSSection s = Array.Find(Constants.SMS.Sections, ss => ss.ID == 41);
+            SMSSection s = Array.Find(TalveBex.AppConstants.SmsSections, ss => ss.ID == 41);
             messages.Clear();
             string str = "";
             for (int i = 0; i < listView.SelectedItems.Count; i++) {
@@ -576,7 +576,7 @@ namespace TalveBex.Evidence {
             // only while rows are selected.
             str = str.Substring(0, str.Length - 3);
             Utils.OpenConnection();
-            OleDbDataReader dr = new OleDbCommand(@"SELECT BuyChecks.Number, BuyChecks.Bank, BuyChecks.Branch, BuyChecks.Holder, BuyChecks.IssueDate, BuyChecks.Amount, BuyChecks.DueDate, FinancialStates.Name AS BankState, Financials.Related, Financials.Type, ClPer.Name, ClPer.Tel, ClPer.Mobile, ClPer.Email, Financials.Code FROM ((BuyChecks INNER JOIN FinancialStates ON FinancialStates.Num = BuyChecks.CheckStatus) LEFT OUTER JOIN Financials ON BuyChecks.ID = Financials.BuyCheck) LEFT OUTER JOIN ClPer ON Financials.Person = ClPer.ID WHERE " + str, DBInfo.DBConn).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand(@"SELECT BuyChecks.Number, BuyChecks.Bank, BuyChecks.Branch, BuyChecks.Holder, BuyChecks.IssueDate, BuyChecks.Amount, BuyChecks.DueDate, FinancialStates.Name AS BankState, Financials.Related, Financials.Type, ClPer.Name, ClPer.Tel, ClPer.Mobile, ClPer.Email, Financials.Code FROM ((BuyChecks INNER JOIN FinancialStates ON FinancialStates.Num = BuyChecks.CheckStatus) LEFT OUTER JOIN Financials ON BuyChecks.ID = Financials.BuyCheck) LEFT OUTER JOIN ClPer ON Financials.Person = ClPer.ID WHERE " + str, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read()) {
                 // A person without a mobile number still gets an entry, with an empty message, so
                 // the sending form can list them.
@@ -601,7 +601,7 @@ namespace TalveBex.Evidence {
                 messages.Add(new SMSMessage(dr["Name"].ToString().Trim(), dr["Mobile"].ToString(), Message));
             }
             dr.Close();
-            DBInfo.DBConn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             (new SMSSendingForm(messages)).ShowDialog();
         }
 
@@ -677,7 +677,7 @@ namespace TalveBex.Evidence {
                     try {
                         // Max(Num) is null on an empty table, and the cast then throws. The empty
                         // catch leaves CurID at 0, so the first imported cheque gets Num 1.
-                        CurID = (int)new OleDbCommand("SELECT Max(Num) FROM BuyChecks", DBInfo.DBConn).ExecuteScalar();
+                        CurID = (int)new OleDbCommand("SELECT Max(Num) FROM BuyChecks", TalveBex.Common.SqlHelper.Connection).ExecuteScalar();
                     }
                     catch {
                     }
@@ -689,7 +689,7 @@ namespace TalveBex.Evidence {
                             int Owner = -1;
                             string OwnerName = "";
                             try {
-                                OleDbCommand cmd = new OleDbCommand(@"SELECT * FROM Banks WHERE Number = @Number", DBInfo.DBConn);
+                                OleDbCommand cmd = new OleDbCommand(@"SELECT * FROM Banks WHERE Number = @Number", TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue("@Number", (string)rows[i].Values[1]);
                                 dr = cmd.ExecuteReader();
                                 if (dr.HasRows) {
@@ -706,7 +706,7 @@ namespace TalveBex.Evidence {
                                     rows[i].Desc = "کارت بانکی وجود ندارد.";
                                     continue;
                                 }
-                                cmd = new OleDbCommand(@"SELECT * FROM Personnel WHERE Code = @Code", DBInfo.DBConn);
+                                cmd = new OleDbCommand(@"SELECT * FROM Personnel WHERE Code = @Code", TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue("@Code", (string)rows[i].Values[4]);
                                 dr = cmd.ExecuteReader();
                                 if (dr.HasRows) {
@@ -724,7 +724,7 @@ namespace TalveBex.Evidence {
                                 }
                                 // An existing cheque is matched by its number only. If several
                                 // share a number, the first row read is the one updated.
-                                cmd = new OleDbCommand(@"SELECT * FROM BuyChecks WHERE Number = @Number", DBInfo.DBConn);
+                                cmd = new OleDbCommand(@"SELECT * FROM BuyChecks WHERE Number = @Number", TalveBex.Common.SqlHelper.Connection);
                                 cmd.Parameters.AddWithValue("@Number", (string)rows[i].Values[0]);
                                 dr = cmd.ExecuteReader();
                                 if (dr.HasRows) {
@@ -740,7 +740,7 @@ namespace TalveBex.Evidence {
                                     // read once before the loop. Rows that fail or are only
                                     // updated do not use up a number.
                                     CurID++;
-                                    cmd = new OleDbCommand("INSERT INTO BuyChecks (Num, Number, BankNum, Bank, Owner, OwnerName, Branch, IssueDate, Amount, CheckStatus, Prefix, DueDate, Description, Holder, Author) VALUES (@Num, @Number, @BankNum, @Bank, @Owner, @OwnerName, @Branch, @IssueDate, @Amount, @CheckStatus, @Prefix, @CheckDate, @Description, @Holder, @Author)", DBInfo.DBConn);
+                                    cmd = new OleDbCommand("INSERT INTO BuyChecks (Num, Number, BankNum, Bank, Owner, OwnerName, Branch, IssueDate, Amount, CheckStatus, Prefix, DueDate, Description, Holder, Author) VALUES (@Num, @Number, @BankNum, @Bank, @Owner, @OwnerName, @Branch, @IssueDate, @Amount, @CheckStatus, @Prefix, @CheckDate, @Description, @Holder, @Author)", TalveBex.Common.SqlHelper.Connection);
                                     cmd.Parameters.AddWithValue("@Num", CurID);
                                     cmd.Parameters.AddWithValue("@Number", (string)rows[i].Values[0]);
                                     cmd.Parameters.AddWithValue("@BankNum", BankNum);
@@ -763,7 +763,7 @@ namespace TalveBex.Evidence {
                                     rows[i].AddResult = AddDBResult.Insert;
                                 }
                                 else if (overwrite) {
-                                    cmd = new OleDbCommand(@"UPDATE BuyChecks SET Number = @Number, BankNum = @BankNum, Bank = @Bank, Owner = @Owner, OwnerName = @OwnerName, Branch = @Branch, IssueDate = @IssueDate, Amount = @Amount, CheckStatus = @CheckStatus, Prefix = @Prefix, DueDate = @CheckDate, Description = @Description, Holder = @Holder, Author = @Author WHERE ID = @ID", DBInfo.DBConn);
+                                    cmd = new OleDbCommand(@"UPDATE BuyChecks SET Number = @Number, BankNum = @BankNum, Bank = @Bank, Owner = @Owner, OwnerName = @OwnerName, Branch = @Branch, IssueDate = @IssueDate, Amount = @Amount, CheckStatus = @CheckStatus, Prefix = @Prefix, DueDate = @CheckDate, Description = @Description, Holder = @Holder, Author = @Author WHERE ID = @ID", TalveBex.Common.SqlHelper.Connection);
                                     cmd.Parameters.AddWithValue("@Number", (string)rows[i].Values[0]);
                                     cmd.Parameters.AddWithValue("@BankNum", BankNum);
                                     cmd.Parameters.AddWithValue("@Bank", BankName);
@@ -792,7 +792,7 @@ namespace TalveBex.Evidence {
                             }
                         }
                     }
-                    DBInfo.DBConn.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     // The callback always reports success. Results for each row are carried in
                     // AddResult and Desc.
                     return true;

@@ -279,10 +279,10 @@ namespace TalveBex.Evidence
                 for ( int i = 0; i < LV_Property.SelectedItems.Count; i++ )
                 {
                     int id = (int)LV_Property.SelectedItems[i].Tag;
-                    ConnectionManager.ExecuteNonQuery( misc.Constants.ConOps.DELETE_MASTER + id.ToString() );
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery( misc.Constants.ConOps.DELETE_MASTER + id.ToString() );
                 }
 
-                ConnectionManager.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
 
                 // Reloads from the database so the list, count and total match the rows that
                 // remain.
@@ -359,7 +359,7 @@ namespace TalveBex.Evidence
             }
 
             read.Close();
-            ConnectionManager.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             bnSum.Text = "مجموع : " + Utils.ToNumberStringList( sum, true ) + " " + ValdaLor.Controls.CurrencyLabel.Currency;
             bnCount.Text = LV_Property.Items.Count.ToString();

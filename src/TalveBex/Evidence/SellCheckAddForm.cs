@@ -129,7 +129,7 @@ namespace TalveBex.Evidence
 			}
 
             Utils.OpenConnection();
-            OleDbCommand cmd = new OleDbCommand("Select * From Persons", DatabaseAccess.Connection);
+            OleDbCommand cmd = new OleDbCommand("Select * From Persons", TalveBex.Common.SqlHelper.Connection);
             OleDbDataReader read = cmd.ExecuteReader();
             while (read.Read())
 			{
@@ -148,7 +148,7 @@ namespace TalveBex.Evidence
 
             #region Rank_Fill
 
-            cmd = new OleDbCommand("Select * From Rank", DatabaseAccess.Connection);
+            cmd = new OleDbCommand("Select * From Rank", TalveBex.Common.SqlHelper.Connection);
             read = cmd.ExecuteReader();
             while (read.Read())
 			{
@@ -169,7 +169,7 @@ namespace TalveBex.Evidence
 
             #region Bank
 
-			cmd = new OleDbCommand("Select * From Bank", DatabaseAccess.Connection);
+			cmd = new OleDbCommand("Select * From Bank", TalveBex.Common.SqlHelper.Connection);
 			read = cmd.ExecuteReader();
 			while (read.Read())
 				Bank.Items.Add(read[Formulas.TalveBex.Evidence.SellCheckAddForm.ItemNameColumn].ToString());
@@ -181,7 +181,7 @@ namespace TalveBex.Evidence
             // located by ID in those lists.
             if (id != 0)
 			{
-				cmd = new OleDbCommand("Select * From SellCheckTable Where ID=" + id.ToString(), DatabaseAccess.Connection);
+				cmd = new OleDbCommand("Select * From SellCheckTable Where ID=" + id.ToString(), TalveBex.Common.SqlHelper.Connection);
 				read = cmd.ExecuteReader();
 				read.Read();
 				Number.Text = read[Formulas.TalveBex.Evidence.SellCheckAddForm.CheckNoColumn].ToString();
@@ -216,7 +216,7 @@ namespace TalveBex.Evidence
 				}
 				read.Close();
 			}
-			DatabaseAccess.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 
 			// The copy keeps every loaded field except the valid date. The id is reset to 0 so
 			// validSave takes the insert path.
@@ -287,7 +287,7 @@ namespace TalveBex.Evidence
 			    }
 
 			    string SQL = Formulas.TalveBex.Evidence.SellCheckAddForm.MaxIdSql;
-			    OleDbCommand cmd = new OleDbCommand(SQL, DatabaseAccess.Connection);
+			    OleDbCommand cmd = new OleDbCommand(SQL, TalveBex.Common.SqlHelper.Connection);
 
 			    int newID = 1;
 			    try
@@ -308,7 +308,7 @@ namespace TalveBex.Evidence
 			    else
 			        SQL = Formulas.TalveBex.Evidence.SellCheckAddForm.InsertSql;
 
-                cmd = new OleDbCommand(SQL, DatabaseAccess.Connection);
+                cmd = new OleDbCommand(SQL, TalveBex.Common.SqlHelper.Connection);
 
 				// OleDb binds parameters by position, not by name. The AddWithValue order must
 				// match the placeholder order in the SQL exactly.
@@ -353,7 +353,7 @@ namespace TalveBex.Evidence
 			{
 				// Here too the order is positional, so the ID comes last to match the WHERE clause
 				// of UpdateSql.
-				OleDbCommand cmd = new OleDbCommand(Formulas.TalveBex.Evidence.SellCheckAddForm.UpdateSql, DatabaseAccess.Connection);
+				OleDbCommand cmd = new OleDbCommand(Formulas.TalveBex.Evidence.SellCheckAddForm.UpdateSql, TalveBex.Common.SqlHelper.Connection);
 
 				cmd.Parameters.AddWithValue(Formulas.TalveBex.Evidence.SellCheckAddForm.CheckNoParam, Number.Text);
 				cmd.Parameters.AddWithValue(Formulas.TalveBex.Evidence.SellCheckAddForm.PurchaserIdParam,purchasers[Purchaser.SelectedIndex].ID );
@@ -376,7 +376,7 @@ namespace TalveBex.Evidence
 
 			#endregion
 				
-			DatabaseAccess.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 
 			if(Close)
 			{
@@ -404,14 +404,14 @@ namespace TalveBex.Evidence
 			int NoteNumber = 0;
 			try
 			{
-				NoteNumber = (int)DatabaseAccess.ExecuteScalar(Formulas.TalveBex.Evidence.SellCheckAddForm.MaxNoteSql);
+				NoteNumber = (int)TalveBex.Common.SqlHelper.ExecuteScalar(Formulas.TalveBex.Evidence.SellCheckAddForm.MaxNoteSql);
 			}
 			catch
 			{
 			}
 			NoteNumber ++ ;
 
-			OleDbCommand cmd = new OleDbCommand(Formulas.TalveBex.Evidence.SellCheckAddForm.NoteInsertSql, DatabaseAccess.Connection);
+			OleDbCommand cmd = new OleDbCommand(Formulas.TalveBex.Evidence.SellCheckAddForm.NoteInsertSql, TalveBex.Common.SqlHelper.Connection);
 			cmd.Parameters.AddWithValue(Formulas.TalveBex.Evidence.SellCheckAddForm.NoteNumberParam, NoteNumber);
 			cmd.Parameters.AddWithValue(Formulas.TalveBex.Evidence.SellCheckAddForm.NoteDateParam, validDate.Value);//date
 			cmd.Parameters.AddWithValue(Formulas.TalveBex.Evidence.SellCheckAddForm.PurchaserIdParam, purchasers[Purchaser.SelectedIndex].ID);
@@ -570,7 +570,7 @@ namespace TalveBex.Evidence
             {
                 Utils.OpenConnection();
                 // This assumes LastPersonSql returns the person just added by the dialog.
-                OleDbDataReader read = new OleDbCommand(Formulas.TalveBex.Evidence.SellCheckAddForm.LastPersonSql, DatabaseAccess.Connection).ExecuteReader();
+                OleDbDataReader read = new OleDbCommand(Formulas.TalveBex.Evidence.SellCheckAddForm.LastPersonSql, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 read.Read();
                 var newItem = new ItemInfo();
                 newItem.ID = (int)read[Formulas.TalveBex.Evidence.SellCheckAddForm.IdColumn];
@@ -581,7 +581,7 @@ namespace TalveBex.Evidence
                 Purchaser.Items.Add(newItem);
                 Purchaser.Text = newItem.Name;
                 read.Close();
-                DatabaseAccess.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
 

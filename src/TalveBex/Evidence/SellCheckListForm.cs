@@ -2,7 +2,6 @@ namespace TalveBex.Evidence
 {
     using TalveBex.Financial;
     using TalveBex.Report;
-    using EasyDateTime;
     using EasyMaskedTextBox;
     using ValdaLor.Classes;
     using ValdaLor.Code;
@@ -279,7 +278,7 @@ namespace TalveBex.Evidence
                 this.sum += double.Parse(dataReader["Price"].ToString());
             }
             dataReader.Close();
-            GlobalVariables.con.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             this.HighlichtToolStripStatusLabel.Text = "مبلغ " + Utils.ToNumberStringList(this.sum, true) + " " + CurrencyLabel.Currency;
             this.countStatusLabel.Text = this.check_ListView.Items.Count.ToString();
             // No row is selected after a reload, so every selection-dependent button is disabled
@@ -451,13 +450,13 @@ namespace TalveBex.Evidence
                     int.Parse(strArray[1]);
                     // The row is deleted before its status is examined. The flag only decides
                     // whether the warning is shown after the loop has finished.
-                    GlobalVariables.NonQueryExecute("DELETE FROM checkTB WHERE FID = " + num2.ToString());
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery("DELETE FROM checkTB WHERE FID = " + num2.ToString());
                     if ((this.check_ListView.SelectedItems[i].SubItems[11].Text != "بازگشت داده شدن از بانک") && (this.check_ListView.SelectedItems[i].SubItems[12].Text == "وصول شده"))
                     {
                         flag = true;
                     }
                 }
-                GlobalVariables.con.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 if (flag)
                 {
                     MessageBoxFa.Show("چک های واریز شده تغییر داده نشده اند", "توجه!", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
@@ -500,7 +499,7 @@ namespace TalveBex.Evidence
                     {
                         statusReturn = "وصول شده";
                     }
-                    GlobalVariables.NonQueryExecute("UPDATE checkTB SET Status = '" + statusReturn + "' WHERE FID=" + fID.ToString());
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE checkTB SET Status = '" + statusReturn + "' WHERE FID=" + fID.ToString());
                     // Warning flags are raised only for rows whose return description is not
                     // "بازگشت داده شدن از بانک". They affect only which messages appear, not which
                     // rows are updated.
@@ -524,7 +523,7 @@ namespace TalveBex.Evidence
                         }
                     }
                 }
-                GlobalVariables.con.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 if (flag)
                 {
                     MessageBoxFa.Show("چک های واریز شده تغییر داده نشده اند", "توجه!", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
@@ -571,13 +570,13 @@ namespace TalveBex.Evidence
                 {
                     statusReturn = "برگشت خورده";
                 }
-                GlobalVariables.NonQueryExecute("UPDATE checkTB SET Status = '" + statusReturn + "' WHERE FID=" + fID.ToString());
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE checkTB SET Status = '" + statusReturn + "' WHERE FID=" + fID.ToString());
                 if ((this.check_ListView.SelectedItems[i].SubItems[11].Text != "بازگشت داده شدن از بانک") && (this.check_ListView.SelectedItems[i].SubItems[12].Text == "وصول شده"))
                 {
                     flag = true;
                 }
             }
-            GlobalVariables.con.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             if (flag)
             {
                 MessageBoxFa.Show("چک های واریز شده تغییر داده نشده اند", "توجه!", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
@@ -619,13 +618,13 @@ namespace TalveBex.Evidence
                 {
                     statusReturn = "در دست اقدام";
                 }
-                GlobalVariables.NonQueryExecute("UPDATE checkTB SET Status = '" + statusReturn + "' WHERE FID=" + fID.ToString());
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE checkTB SET Status = '" + statusReturn + "' WHERE FID=" + fID.ToString());
                 if ((this.check_ListView.SelectedItems[i].SubItems[11].Text != "بازگشت داده شدن از بانک") && (this.check_ListView.SelectedItems[i].SubItems[12].Text == "وصول شده"))
                 {
                     flag = true;
                 }
             }
-            GlobalVariables.con.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             if (flag)
             {
                 MessageBoxFa.Show("چک های واریز شده تغییر داده نشده اند", "توجه!", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
@@ -785,7 +784,7 @@ namespace TalveBex.Evidence
             }
             selectStr = selectStr.Substring(0, selectStr.Length - 3);
             Utils.OpenConnection();
-            dataReader = new OleDbCommand("SELECT * FROM checkTB WHERE" + selectStr, GlobalVariables.con).ExecuteReader();
+            dataReader = new OleDbCommand("SELECT * FROM checkTB WHERE" + selectStr, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dataReader.Read())
             {
                 if (dataReader["PhoneNumber"].ToString() == "")
@@ -812,7 +811,7 @@ namespace TalveBex.Evidence
                 }
             }
             dataReader.Close();
-            GlobalVariables.con.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             new SMSSendingForm(this.smsMessages).ShowDialog();
         }
 
@@ -914,7 +913,7 @@ namespace TalveBex.Evidence
             Utils.OpenConnection();
             OleDbDataReader dataReader;
             int checkID = 0;
-            OleDbCommand command = new OleDbCommand("SELECT MAX(CheckID) FROM checkTB", GlobalVariables.con);
+            OleDbCommand command = new OleDbCommand("SELECT MAX(CheckID) FROM checkTB", TalveBex.Common.SqlHelper.Connection);
             try
             {
                 // MAX over an empty table gives DBNull. The cast then throws, the exception is
@@ -935,7 +934,7 @@ namespace TalveBex.Evidence
                     string bankName = "";
                     try
                     {
-                        command = new OleDbCommand("SELECT PersonID, FullNameP FROM personTB WHERE PersonCode = @PersonCode", GlobalVariables.con);
+                        command = new OleDbCommand("SELECT PersonID, FullNameP FROM personTB WHERE PersonCode = @PersonCode", TalveBex.Common.SqlHelper.Connection);
                         command.Parameters.AddWithValue("@PersonCode", (string) rows[i].Values[1]);
                         dataReader = command.ExecuteReader();
                         if (dataReader.HasRows)
@@ -953,7 +952,7 @@ namespace TalveBex.Evidence
                             rows[i].Desc = "شخص یافت نشد";
                             continue;
                         }
-                        command = new OleDbCommand("SELECT BankID, BankTitle FROM bankTB WHERE BankCode = @BankCode", GlobalVariables.con);
+                        command = new OleDbCommand("SELECT BankID, BankTitle FROM bankTB WHERE BankCode = @BankCode", TalveBex.Common.SqlHelper.Connection);
                         command.Parameters.AddWithValue("@BankCode", (string) rows[i].Values[4]);
                         dataReader = command.ExecuteReader();
                         if (dataReader.HasRows)
@@ -969,7 +968,7 @@ namespace TalveBex.Evidence
                             rows[i].Desc = "بانک یافت نشد";
                             continue;
                         }
-                        command = new OleDbCommand("SELECT FID FROM checkTB WHERE Serial = @Serial", GlobalVariables.con);
+                        command = new OleDbCommand("SELECT FID FROM checkTB WHERE Serial = @Serial", TalveBex.Common.SqlHelper.Connection);
                         command.Parameters.AddWithValue("@Serial", (string) rows[i].Values[0]);
                         dataReader = command.ExecuteReader();
                         if (dataReader.HasRows)
@@ -984,7 +983,7 @@ namespace TalveBex.Evidence
                         if (fID == 0)
                         {
                             checkID++;
-                            command = new OleDbCommand("INSERT INTO checkTB (CheckID, Serial, PersonID, FullNameP, BankID, BankName, Issuer, ExpDate, Price, [Desc], ReceiveFrom, Status, Owner, Desc1, TransDate, OwnerName, UserID) VALUES (@CheckID, @Serial, @PersonID, @FullNameP, @BankID, @BankName, @Issuer, @ExpDate, @Price, @Desc, @ReceiveFrom, @Status, @Owner, @Desc1, @TransDate, @OwnerName, @UserID)", GlobalVariables.con);
+                            command = new OleDbCommand("INSERT INTO checkTB (CheckID, Serial, PersonID, FullNameP, BankID, BankName, Issuer, ExpDate, Price, [Desc], ReceiveFrom, Status, Owner, Desc1, TransDate, OwnerName, UserID) VALUES (@CheckID, @Serial, @PersonID, @FullNameP, @BankID, @BankName, @Issuer, @ExpDate, @Price, @Desc, @ReceiveFrom, @Status, @Owner, @Desc1, @TransDate, @OwnerName, @UserID)", TalveBex.Common.SqlHelper.Connection);
                             command.Parameters.AddWithValue("@CheckID", checkID);
                             command.Parameters.AddWithValue("@Serial", (string) rows[i].Values[0]);
                             command.Parameters.AddWithValue("@PersonID", personID);
@@ -1007,7 +1006,7 @@ namespace TalveBex.Evidence
                         }
                         else if (updateExisting)
                         {
-                            command = new OleDbCommand("UPDATE checkTB SET Serial = @Serial, PersonID = @PersonID, FullNameP = @FullNameP, BankID = @BankID, BankName = @BankName, Issuer = @Issuer, ExpDate = @ExpDate, Price = @Price, [Desc] = @Desc, ReceiveFrom = @ReceiveFrom, Status = @Status, Owner = @Owner, Desc1 = @Desc1, TransDate = @TransDate, OwnerName = @OwnerName, UserID = @UserID WHERE FID = @FID", GlobalVariables.con);
+                            command = new OleDbCommand("UPDATE checkTB SET Serial = @Serial, PersonID = @PersonID, FullNameP = @FullNameP, BankID = @BankID, BankName = @BankName, Issuer = @Issuer, ExpDate = @ExpDate, Price = @Price, [Desc] = @Desc, ReceiveFrom = @ReceiveFrom, Status = @Status, Owner = @Owner, Desc1 = @Desc1, TransDate = @TransDate, OwnerName = @OwnerName, UserID = @UserID WHERE FID = @FID", TalveBex.Common.SqlHelper.Connection);
                             command.Parameters.AddWithValue("@Serial", (string) rows[i].Values[0]);
                             command.Parameters.AddWithValue("@PersonID", personID);
                             command.Parameters.AddWithValue("@FullNameP", personName);
@@ -1042,7 +1041,7 @@ namespace TalveBex.Evidence
                     }
                 }
             }
-            GlobalVariables.con.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return true;
         }
 

@@ -50,7 +50,7 @@ namespace TalveBex.Evidence
                 OleDbDataReader Reader;
                 Utils.OpenConnection();
                Reader = new OleDbCommand("Select * From Single_Transfer_Tbl " +
-                       " Where Idx=" + _id.ToString(), Utils.Connection).ExecuteReader();
+                       " Where Idx=" + _id.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 Reader.Read();
 
                 // These combos are drop-down lists, so setting Text selects the item with that
@@ -62,7 +62,7 @@ namespace TalveBex.Evidence
                 txtRemarks.Text = Reader["Remarks"].ToString();
                 txtRefNo.Text = Reader["RefNo"].ToString();
                 Reader.Close();
-                Utils.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
             // This must run after the row is loaded. Resetting the id makes OK insert a new row
             // with the copied values instead of updating the source, and the date goes back to
@@ -99,7 +99,7 @@ namespace TalveBex.Evidence
             {
                 // The next Col15 number is the current maximum plus one, so 41 becomes 42. On an
                 // empty table Max returns DBNull, the cast throws, and no stays at 1.
-                cmd = new OleDbCommand("Select Max(Col15) from Single_Transfer_Tbl", Utils.Connection);
+                cmd = new OleDbCommand("Select Max(Col15) from Single_Transfer_Tbl", TalveBex.Common.SqlHelper.Connection);
                 int no = 1;
                 try
                 {
@@ -108,7 +108,7 @@ namespace TalveBex.Evidence
                 catch { }
                 cmd = new OleDbCommand("Insert Into Single_Transfer_Tbl (Col15,mdate,mcode,mtitle,bcode,btitle,mamount," +
                       "Remarks,ent_by,RefNo) Values (@Col15,@mdate,@mcode,@mtitle,@bcode,@btitle,@mamount," +
-                      "@Remarks,@ent_by,@RefNo)", Utils.Connection);
+                      "@Remarks,@ent_by,@RefNo)", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@Col15", no);
                 cmd.Parameters.AddWithValue("@mdate", dateValue .Value);
                 // SelectedIndex maps straight into subjectTypes because the combo items were added
@@ -131,7 +131,7 @@ namespace TalveBex.Evidence
                 // An edit stamps edt_by and leaves ent_by as it was, keeping the original author.
                 cmd = new OleDbCommand("Update Single_Transfer_Tbl Set " +
                     "mdate=@mdate,mcode=@mcode,mtitle=@mtitle,bcode=@bcode,btitle=@btitle," +
-                    "mamount=@mamount,Remarks=@Remarks,edt_by=@edt_by,RefNo=@RefNo Where Idx=@Idx", Utils.Connection);
+                    "mamount=@mamount,Remarks=@Remarks,edt_by=@edt_by,RefNo=@RefNo Where Idx=@Idx", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@mdate", dateValue.Value);
                 cmd.Parameters.AddWithValue("@mcode", subjectTypes[txtSubjectDB.SelectedIndex].SubID);
                 cmd.Parameters.AddWithValue("@mtitle", subjectTypes[txtSubjectDB.SelectedIndex].SubName);
@@ -144,7 +144,7 @@ namespace TalveBex.Evidence
                 cmd.Parameters.AddWithValue("@Idx", _id);
                 cmd.ExecuteNonQuery();
             }
-            Utils.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             DialogResult = DialogResult.OK;
             Close();
         }

@@ -6,7 +6,7 @@ using TalveBex.Properties;
 using ValdaLor.Code;
 using ValdaLor.Classes;
 using TalveBex.Financial;
-using ValdaLor.Classes.Constants;
+using static ValdaLor.Classes.Constants;
 using ValdaLor.Controls;
 using ValdaLor.Forms;
 using TalveBex.Report;
@@ -152,10 +152,10 @@ namespace TalveBex.Evidence
                     for (int i = 0; i < ListItems.SelectedItems.Count; i++)
                     {
                         int id = (int) ListItems.SelectedItems[i].Tag;
-                        Utils.mySqlFile.RunMyCommand("Delete From [Transfer] Where ID=" + id);
+                        TalveBex.Common.SqlHelper.ExecuteNonQuery("Delete From [Transfer] Where ID=" + id);
                     }
 
-                    Utils.Connection.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     GetAccounts();
                 }
             }
@@ -324,7 +324,7 @@ namespace TalveBex.Evidence
             }
 
             Dr.Close();
-            Utils.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             #endregion
 

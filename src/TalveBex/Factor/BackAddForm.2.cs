@@ -29,7 +29,7 @@ namespace TalveBex.Factor
 
             // The first pass fills the customer list in PersonID order with the full display name.
             // Only non-empty mobiles go into the phone list, so duplicates are possible.
-            var cmd = new OleDbCommand("SELECT PersonCode,PersonName,PersonFamily,PersonMobile,PersonShahrestan,PersonTel,PersonPhone,PersonBedehkar,PersonBestankar,PersonGroupID,PersonAddress,PersonEmail,PersonCredit,PersonDescription FROM Person WHERE PersonActive=true ORDER BY PersonID", Program.Connection);
+            var cmd = new OleDbCommand("SELECT PersonCode,PersonName,PersonFamily,PersonMobile,PersonShahrestan,PersonTel,PersonPhone,PersonBedehkar,PersonBestankar,PersonGroupID,PersonAddress,PersonEmail,PersonCredit,PersonDescription FROM Person WHERE PersonActive=true ORDER BY PersonID", TalveBex.Common.SqlHelper.Connection);
             reader = cmd.ExecuteReader();
             while (reader.Read())
             {
@@ -67,7 +67,7 @@ namespace TalveBex.Factor
 
             // The second list is sorted by name and may show the phone number after the name. This
             // list is the one used later to resolve an invoice's PersonCode back to a name.
-            cmd = new OleDbCommand("SELECT PersonCode,PersonName,PersonMobile,PersonTel FROM Person WHERE PersonActive=true " + search + "ORDER BY PersonName", Program.Connection);
+            cmd = new OleDbCommand("SELECT PersonCode,PersonName,PersonMobile,PersonTel FROM Person WHERE PersonActive=true " + search + "ORDER BY PersonName", TalveBex.Common.SqlHelper.Connection);
             reader = cmd.ExecuteReader();
             while (reader.Read())
             {
@@ -93,7 +93,7 @@ namespace TalveBex.Factor
 
             if (define.Software != ValdaLor.Classes.Constants.Softwares.Factor && define.Software != ValdaLor.Classes.Constants.Softwares.Taxpayer && define.Software != ValdaLor.Classes.Constants.Softwares.Asset)
             {
-                cmd = new OleDbCommand("SELECT BankID,BankName FROM Bank ORDER BY BankName", Program.Connection);
+                cmd = new OleDbCommand("SELECT BankID,BankName FROM Bank ORDER BY BankName", TalveBex.Common.SqlHelper.Connection);
                 reader = cmd.ExecuteReader();
                 while (reader.Read())
                 {
@@ -115,7 +115,7 @@ namespace TalveBex.Factor
             {
                 if (PkSaO3bCLB5 == "Edit")
                 {
-                    cmd = new OleDbCommand("SELECT * FROM Factor WHERE FactorID=" + rBraOphHIty, Program.Connection);
+                    cmd = new OleDbCommand("SELECT * FROM Factor WHERE FactorID=" + rBraOphHIty, TalveBex.Common.SqlHelper.Connection);
                     reader = cmd.ExecuteReader();
                     reader.Read();
 
@@ -219,7 +219,7 @@ namespace TalveBex.Factor
 
                 // Lines are read for both Edit and Copy modes, ordered by FactorItemID so the
                 // display order matches the order they were entered.
-                cmd = new OleDbCommand("SELECT * FROM FactorItem INNER JOIN Service ON FactorItem.ServiceID=Service.ServiceID WHERE FactorID=" + rBraOphHIty + " ORDER BY FactorItemID", Program.Connection);
+                cmd = new OleDbCommand("SELECT * FROM FactorItem INNER JOIN Service ON FactorItem.ServiceID=Service.ServiceID WHERE FactorID=" + rBraOphHIty + " ORDER BY FactorItemID", TalveBex.Common.SqlHelper.Connection);
                 reader = cmd.ExecuteReader();
                 while (reader.Read())
                 {
@@ -300,7 +300,7 @@ namespace TalveBex.Factor
 
             // The connection stays open across every query above. An exception before this line
             // leaves it open.
-            Program.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             for (var i = 0; i < sCXaNA6FrTN.Items.Count; i++)
             {

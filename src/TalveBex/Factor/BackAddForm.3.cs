@@ -68,7 +68,7 @@ namespace TalveBex.Factor
 					{
 						// An empty Factors table makes max() return DBNull, so the cast throws and
 						// the empty catch leaves num at 0; the first invoice then gets ID 1.
-						num = (int)DataBase.ExecuteScaler("select max(FactorID) from Factors");
+						num = (int)TalveBex.Common.SqlHelper.ExecuteScalar("select max(FactorID) from Factors");
 					}
 					catch
 					{
@@ -85,7 +85,7 @@ namespace TalveBex.Factor
 		            // OleDb binds parameters by position, not by name, so the AddWithValue calls
 		            // must follow the column order in cmdText, including the optional three before
 		            // @Employee.
-		            OleDbCommand insertCommand = new OleDbCommand(cmdText, DataBase.Connection);
+		            OleDbCommand insertCommand = new OleDbCommand(cmdText, TalveBex.Common.SqlHelper.Connection);
 		            insertCommand.Parameters.AddWithValue("@FactorID", (object)num);
 		            insertCommand.Parameters.AddWithValue("@CustomerCode", (object)kGna9F3R86J.Text);
 		            insertCommand.Parameters.AddWithValue("@FactorType", (object)EGraOutYV3s[twga9ff3mbT.SelectedIndex].TransactionID);
@@ -115,7 +115,7 @@ namespace TalveBex.Factor
 		            {
 			            cmdText2 = "update Factors set CustomerCode=@CustomerCode,FactorType=@FactorType,CustomerName=@CustomerName,FactorDate=@FactorDate,NTax=@NTax,NDeduction=@NDeduction,Tax_=@Tax_,Comments=@Comments,BackNumber=@BackNumber,FinanceType=@FinanceType,FinanceDescription=@FinanceDescription,Employee=@Employee,Type=0 where FactorID=@FactorID";
 		            }
-		            OleDbCommand updateCommand = new OleDbCommand(cmdText2, DataBase.Connection);
+		            OleDbCommand updateCommand = new OleDbCommand(cmdText2, TalveBex.Common.SqlHelper.Connection);
 		            updateCommand.Parameters.AddWithValue("@CustomerCode", (object)kGna9F3R86J.Text);
 		            updateCommand.Parameters.AddWithValue("@FactorType", (object)EGraOutYV3s[twga9ff3mbT.SelectedIndex].TransactionID);
 		            updateCommand.Parameters.AddWithValue("@CustomerName", (object)EGraOutYV3s[twga9ff3mbT.SelectedIndex].TransactionName);
@@ -137,11 +137,11 @@ namespace TalveBex.Factor
 		            updateCommand.ExecuteNonQuery();
 		            // Editing rewrites all lines: old rows are removed here and the loop below
 		            // reinserts every row in the list.
-		            DataBase.Delete("!DELETE FROM FactorValue WHERE FactorID=" + rBraOphHIty);
+		            TalveBex.Common.SqlHelper.ExecuteNonQuery("!DELETE FROM FactorValue WHERE FactorID=" + rBraOphHIty);
 		            Save();
 				}
 				string text = "select max(ID) from FactorValue";
-				OleDbCommand valueCommand = new OleDbCommand(text, DataBase.Connection);
+				OleDbCommand valueCommand = new OleDbCommand(text, TalveBex.Common.SqlHelper.Connection);
 				int num2 = 0;
 				try
 				{
@@ -157,7 +157,7 @@ namespace TalveBex.Factor
 				{
 					num2++;
 					text = "insert into FactorValue (ID,FactorID,GoodCode,GoodName,Number,Capacity,Weight,Price,GoodType) values (@ID,@FactorID,@GoodCode,@GoodName,@Number,@Capacity,@Weight,@Price,@GoodType)";
-					valueCommand = new OleDbCommand(text, DataBase.Connection);
+					valueCommand = new OleDbCommand(text, TalveBex.Common.SqlHelper.Connection);
 					valueCommand.Parameters.AddWithValue("@ID", (object)num2);
 					valueCommand.Parameters.AddWithValue("@FactorID", (object)rBraOphHIty);
 					// Each row's Tag must hold an integer good code, and sub-items 3, 4, 6 and 7
@@ -177,7 +177,7 @@ namespace TalveBex.Factor
 				CalculOnSave();
 				// The connection is closed before the pattern number advances, and the number
 				// advances only for new invoices, so editing never uses up a number.
-				DataBase.Connection.Close();
+				TalveBex.Common.SqlHelper.Connection.Close();
 	            if (flag2)
 	            {
 		            Pattern.UpdateNumber(FactorPatterns.SellBack);

@@ -20,7 +20,7 @@ namespace TalveBex.Factor
             if (frm.ShowDialog() == DialogResult.OK)
             {
                 Utils.OpenConnection();
-                OleDbDataReader dr = new OleDbCommand("Select @@Identity", Database.AppCon).ExecuteReader();
+                OleDbDataReader dr = new OleDbCommand("Select @@Identity", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 dr.Read();
                 __ProductItem person = new __ProductItem();
                 person.Id = (int)dr[0];
@@ -33,7 +33,7 @@ namespace TalveBex.Factor
                 personsComboBox.Items.Add(person);
                 personsComboBox.Text = person.Name;
                 dr.Close();
-                Database.AppCon.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
 
@@ -46,7 +46,7 @@ namespace TalveBex.Factor
                 // combo box.
                 ProductRadioButton.Checked = true;
                 Utils.OpenConnection();
-                OleDbDataReader dr = new OleDbCommand("Select @@Identity", Database.AppCon).ExecuteReader();
+                OleDbDataReader dr = new OleDbCommand("Select @@Identity", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 dr.Read();
                 __ProductItem product = new __ProductItem();
                 product.Id = (int)dr[0];
@@ -74,7 +74,7 @@ namespace TalveBex.Factor
                 if (dr[15].ToString() != "")
                     productsComboBox2.Items.Add(dr[15].ToString());
                 dr.Close();
-                Database.AppCon.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 // The text is set after the reader and connection are closed.
                 productsComboBox1.Text = product.Name;
             }

@@ -45,7 +45,7 @@ namespace TalveBex.Factor
                 // The connection opened here is closed again at the end of this block. If a parse
                 // below throws, the reader and connection stay open.
                 Utils.OpenConnection();
-                OleDbDataReader g = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(158504609 ^ -149079393 ^ -25603744) + ProductID.ToString(), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm).ExecuteReader();
+                OleDbDataReader g = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(158504609 ^ -149079393 ^ -25603744) + ProductID.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 // Read() is called once and its result is ignored. The fields below assume the
                 // product row exists.
                 g.Read();
@@ -85,7 +85,7 @@ namespace TalveBex.Factor
                 E9KaNseDTkk.Text = (NetAmount * Item.UWqva5iJPcb / 100).ToString();
 
                 g.Close();
-                H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
 
@@ -179,13 +179,13 @@ namespace TalveBex.Factor
                     // This statement is keyed by rBraOphHIty and runs before any insert.
                     SqlCommand = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1517244830)) ^ 1517639452) + rBraOphHIty.ToString();
 
-                    H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.S3gxvHLMgx(SqlCommand);
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery(SqlCommand);
 
                     SqlCommand = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(187141105 ^ 619649569 ^ 802330420);
-                    int CustomerID = (int)H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.WAQxV8NhAk(SqlCommand);
+                    int CustomerID = (int)TalveBex.Common.SqlHelper.ExecuteScalar(SqlCommand);
 
                     SqlCommand = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1303784569 ^ -1303129079);
-                    string InsertDate = (string)H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.WAQxV8NhAk(SqlCommand);
+                    string InsertDate = (string)TalveBex.Common.SqlHelper.ExecuteScalar(SqlCommand);
                     SqlCommand = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(187141105 ^ 619649569 ^ 801495766);
 
                     int FactorID = 1;
@@ -193,14 +193,14 @@ namespace TalveBex.Factor
                     // on an empty table, leaves it at 1.
                     try
                     {
-                        FactorID = (int)H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.WAQxV8NhAk(SqlCommand) + 1;
+                        FactorID = (int)TalveBex.Common.SqlHelper.ExecuteScalar(SqlCommand) + 1;
                     }
                     catch { }
 
-                    string FactorPrefix = H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.pbhx80ye05(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2065875670 ^ -2066712102), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1722123590 ^ -1722335312), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1444247061 << 5 ^ 1029470272), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1320466367 ^ -1320809093), Constants.FactorPatterns.OutBack);
+                    string FactorPrefix = TalveBex.Common.SqlHelper.GetNewFactorNumber(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2065875670 ^ -2066712102), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1722123590 ^ -1722335312), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1444247061 << 5 ^ 1029470272), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1320466367 ^ -1320809093), Constants.FactorPatterns.OutBack);
 
                     SqlCommand = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(312821437 ^ 314527361);
-                    OleDbCommand Command = new OleDbCommand(SqlCommand, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                    OleDbCommand Command = new OleDbCommand(SqlCommand, TalveBex.Common.SqlHelper.Connection);
 
                     // OleDb binds parameters by position, not by name. The order of these calls
                     // must match the order of the placeholders in the SQL.
@@ -220,7 +220,7 @@ namespace TalveBex.Factor
                     // int. Each written line takes the next value.
                     try
                     {
-                        ItemID = (int)H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.WAQxV8NhAk(SqlCommand);
+                        ItemID = (int)TalveBex.Common.SqlHelper.ExecuteScalar(SqlCommand);
                     }
                     catch { }
 
@@ -233,7 +233,7 @@ namespace TalveBex.Factor
                         ItemID++;
 
                         SqlCommand = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(1596581626)) ^ -1596241736);
-                        OleDbCommand Command2 = new OleDbCommand(SqlCommand, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                        OleDbCommand Command2 = new OleDbCommand(SqlCommand, TalveBex.Common.SqlHelper.Connection);
 
 
                         Command2.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1436077993 ^ -1435868164), ItemID);
@@ -284,26 +284,26 @@ namespace TalveBex.Factor
                     SqlCommand = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1436077993 ^ -1434633828) + rBraOphHIty.ToString();
                     try
                     {
-                        FactorID = (int)H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.WAQxV8NhAk(SqlCommand);
+                        FactorID = (int)TalveBex.Common.SqlHelper.ExecuteScalar(SqlCommand);
                     }
                     catch { }
                     // This statement runs with the found document ID even when that ID is 0 and
                     // before the depot check.
-                    H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.S3gxvHLMgx(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-877601422 ^ -876769920) + FactorID.ToString());
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-877601422 ^ -876769920) + FactorID.ToString());
 
                     // With no depot-backed rows, a second statement runs for the document and the
                     // method stops without writing lines.
                     if (IsNotDepot)
                     {
-                        H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.S3gxvHLMgx(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1927249465 ^ 1925542925) + FactorID.ToString());
+                        TalveBex.Common.SqlHelper.ExecuteNonQuery(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1927249465 ^ 1925542925) + FactorID.ToString());
 
                         return;
                     }
 
                     SqlCommand = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2098359381 ^ -2097703601);
-                    int CustomerID = (int)H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.WAQxV8NhAk(SqlCommand);
+                    int CustomerID = (int)TalveBex.Common.SqlHelper.ExecuteScalar(SqlCommand);
                     SqlCommand = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(158504609 ^ -149079393 ^ -25842768);
-                    string InsertDate = (string)H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.WAQxV8NhAk(SqlCommand);
+                    string InsertDate = (string)TalveBex.Common.SqlHelper.ExecuteScalar(SqlCommand);
 
                     // No existing document, so one is inserted with the next number, which falls
                     // back to 1. FactorID then points at it for the lines below.
@@ -314,14 +314,14 @@ namespace TalveBex.Factor
                         int FactorID2 = 1;
                         try
                         {
-                            FactorID2 = (int)H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.WAQxV8NhAk(SqlCommand) + 1;
+                            FactorID2 = (int)TalveBex.Common.SqlHelper.ExecuteScalar(SqlCommand) + 1;
                         }
                         catch { }
 
-                        string FactorPrefix = H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.pbhx80ye05(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1804126683 ^ 1803914539), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1898077380)) ^ 1898912206), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1437605499 ^ -1438473052), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-226477188 << 6 ^ -1610376646), Constants.FactorPatterns.OutBack);
+                        string FactorPrefix = TalveBex.Common.SqlHelper.GetNewFactorNumber(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1804126683 ^ 1803914539), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1898077380)) ^ 1898912206), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1437605499 ^ -1438473052), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-226477188 << 6 ^ -1610376646), Constants.FactorPatterns.OutBack);
 
                         SqlCommand = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-415259143 ^ -416961083);
-                        OleDbCommand Command = new OleDbCommand(SqlCommand, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                        OleDbCommand Command = new OleDbCommand(SqlCommand, TalveBex.Common.SqlHelper.Connection);
 
                         // Parameters are positional in OleDb. This order must match the insert
                         // SQL.
@@ -342,7 +342,7 @@ namespace TalveBex.Factor
                         // An existing document is updated in place. Its ID is added last, so the
                         // SQL's placeholder for it must come last.
                         SqlCommand = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1926140698 + -1047873306) ^ 876824204);
-                        OleDbCommand Command = new OleDbCommand(SqlCommand, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                        OleDbCommand Command = new OleDbCommand(SqlCommand, TalveBex.Common.SqlHelper.Connection);
 
                         Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1061529284 ^ 1061664618), EGraOutYV3s[twga9ff3mbT.SelectedIndex].Jf3vasjXdir);
                         Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1217072273 ^ -1217216215), EGraOutYV3s[twga9ff3mbT.SelectedIndex].H6ivaDIM5kH);
@@ -358,7 +358,7 @@ namespace TalveBex.Factor
                     int ItemID = 0;
                     try
                     {
-                        ItemID = (int)H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.WAQxV8NhAk(SqlCommand);
+                        ItemID = (int)TalveBex.Common.SqlHelper.ExecuteScalar(SqlCommand);
                     }
                     catch { }
 
@@ -372,7 +372,7 @@ namespace TalveBex.Factor
                         ItemID++;
 
                         SqlCommand = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1861977500 ^ 1861669922);
-                        OleDbCommand Command2 = new OleDbCommand(SqlCommand, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                        OleDbCommand Command2 = new OleDbCommand(SqlCommand, TalveBex.Common.SqlHelper.Connection);
 
 
                         Command2.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1475742669 ^ 1476089959), ItemID);

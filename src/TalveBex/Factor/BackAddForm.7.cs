@@ -213,7 +213,7 @@ namespace TalveBex.Factor
                 {
                     if (result == 0)
                     {
-                        OleDbCommand cmdInsert = new OleDbCommand("insert into Relations(RelationID,RelationDate,Credit) values(?,?,?)", DataBaseManager.DataBase);
+                        OleDbCommand cmdInsert = new OleDbCommand("insert into Relations(RelationID,RelationDate,Credit) values(?,?,?)", TalveBex.Common.SqlHelper.Connection);
                         cmdInsert.Parameters.AddWithValue("v0", this.GvPaOtRa2Fx);
                         cmdInsert.Parameters.AddWithValue("v1", this.Dg3aOQNipej);
                         cmdInsert.Parameters.AddWithValue("v2",this.qelaOKfRF6j );

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using ValdaLor.Classes;
 using ValdaLor.Code;
+using Strings = TalveBex.Properties.Strings;
 
 namespace TalveBex.Factor
 {
@@ -28,7 +29,7 @@ namespace TalveBex.Factor
             // One connection serves every reader below and is closed only after the last one; an
             // exception on the way leaves it open.
             ValdaLor.Code.Utils.OpenConnection();
-            OleDbCommand cmd = new OleDbCommand(Strings.BuyAdd1, Factor.Code.Utils.Connection);
+            OleDbCommand cmd = new OleDbCommand(Strings.BuyAdd1, TalveBex.Common.SqlHelper.Connection);
             OleDbDataReader reader = cmd.ExecuteReader();
 
             while (reader.Read())
@@ -66,7 +67,7 @@ namespace TalveBex.Factor
                 dtSeparation = Strings.BuyAdd78;
             }
             // The seller query text depends on the PersonSeparation setting.
-            cmd = new OleDbCommand(Strings.BuyAdd18 + dtSeparation + Strings.BuyAdd19, Factor.Code.Utils.Connection);
+            cmd = new OleDbCommand(Strings.BuyAdd18 + dtSeparation + Strings.BuyAdd19, TalveBex.Common.SqlHelper.Connection);
             reader = cmd.ExecuteReader();
             while (reader.Read())
             {
@@ -91,10 +92,10 @@ namespace TalveBex.Factor
                 Constants.FactorPatterns.Buy);
             // Bank accounts are loaded only for editions other than Factor, Taxpayer and Asset;
             // for those, qIqaltU44Pn stays empty and the bank combo is left untouched.
-            if (Factor.Code.Utils.Software != Constants.Softwares.Factor && Factor.Code.Utils.Software != Constants.Softwares.Taxpayer &&
-                Factor.Code.Utils.Software != Constants.Softwares.Asset)
+            if (TalveBex.AppConstants.Software != Constants.Softwares.Factor && TalveBex.AppConstants.Software != Constants.Softwares.Taxpayer &&
+                TalveBex.AppConstants.Software != Constants.Softwares.Asset)
             {
-                cmd = new OleDbCommand(Strings.BuyAdd80, Factor.Code.Utils.Connection);
+                cmd = new OleDbCommand(Strings.BuyAdd80, TalveBex.Common.SqlHelper.Connection);
                 reader = cmd.ExecuteReader();
 
                 while (reader.Read())
@@ -116,7 +117,7 @@ namespace TalveBex.Factor
             {
                 if (RxXalupaOia == Strings.BuyAdd83)
                 {
-                    cmd = new OleDbCommand(Strings.BuyAdd26 + cXgaleS22Y1.ToString(), Factor.Code.Utils.Connection);
+                    cmd = new OleDbCommand(Strings.BuyAdd26 + cXgaleS22Y1.ToString(), TalveBex.Common.SqlHelper.Connection);
                     reader = cmd.ExecuteReader();
                     // The result of Read is not checked; if no header row exists, the reads below
                     // throw.
@@ -136,7 +137,7 @@ namespace TalveBex.Factor
 
                     // Payment type and bank ID are read only in editions that keep them; otherwise
                     // both keep their current values.
-                    if (Factor.Code.Utils.Software != Constants.Softwares.Factor && Factor.Code.Utils.Software != Constants.Softwares.Taxpayer)
+                    if (TalveBex.AppConstants.Software != Constants.Softwares.Factor && TalveBex.AppConstants.Software != Constants.Softwares.Taxpayer)
                     {
                         BxGalS5Mbyi = int.Parse(reader[Strings.BuyAdd36].ToString());
                         DdHaliFA2Hq = int.Parse(reader[Strings.BuyAdd37].ToString());
@@ -214,7 +215,7 @@ namespace TalveBex.Factor
                     }
                 }
 
-                cmd = new OleDbCommand(Strings.BuyAdd38 + cXgaleS22Y1.ToString() + Strings.BuyAdd39, Factor.Code.Utils.Connection);
+                cmd = new OleDbCommand(Strings.BuyAdd38 + cXgaleS22Y1.ToString() + Strings.BuyAdd39, TalveBex.Common.SqlHelper.Connection);
                 reader = cmd.ExecuteReader();
                 while (reader.Read())
                 {
@@ -273,8 +274,8 @@ namespace TalveBex.Factor
                         ValdaLor.Code.Utils.ToNumberStringList(zHfalQORV8k - fPrice, true) + Strings.VoidCharacter + ValdaLor.Controls.CurrencyLabel.Currency;
                 }
             }
-            else if (Factor.Code.Utils.Software != Constants.Softwares.Factor && Factor.Code.Utils.Software != Constants.Softwares.Taxpayer &&
-                Factor.Code.Utils.Software != Constants.Softwares.Asset)
+            else if (TalveBex.AppConstants.Software != Constants.Softwares.Factor && TalveBex.AppConstants.Software != Constants.Softwares.Taxpayer &&
+                TalveBex.AppConstants.Software != Constants.Softwares.Asset)
             {
                 // A new invoice preselects the first bank when its ID is non-zero. This indexes
                 // the list without a count check, so an empty bank list throws here.
@@ -288,7 +289,7 @@ namespace TalveBex.Factor
                 }
             }
 
-            Factor.Code.Utils.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // Row numbers are filled only now, after all lines are added, starting at 1.
             for (int i = 0; i < QDWaPxKSK7e.Items.Count; i++)

@@ -27,7 +27,7 @@ namespace TalveBex.Factor
             // Duplicate numbers only warn. Answering Yes carries on and saves with the same text,
             // and the current record (by DelID) is excluded from the check so editing does not
             // flag itself.
-            if (H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.nwDhOyTQGo("deliver", "StoreCode", this.fXvalcXPWQT.Text.Trim(), "DelID", this.cXgaleS22Y1) && MessageBoxFa.Show("شماره فاکتور وارد شده تکراری می باشد، در صورت ادامه ثبت شماره فاکتور تغییر خواهد کرد.آیا مایل به ادامه عملیات می باشید؟", "سوال", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.No)
+            if (TalveBex.Common.SqlHelper.Exists("deliver", "StoreCode", this.fXvalcXPWQT.Text.Trim(), "DelID", this.cXgaleS22Y1) && MessageBoxFa.Show("شماره فاکتور وارد شده تکراری می باشد، در صورت ادامه ثبت شماره فاکتور تغییر خواهد کرد.آیا مایل به ادامه عملیات می باشید؟", "سوال", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.No)
                 return;
 
             DateTime? TempDate = this.KRjaP5HyU8Q.Value;
@@ -68,7 +68,7 @@ namespace TalveBex.Factor
                 // catch then leaves storeCode at 0, so the first invoice gets 1.
                 try
                 {
-                    storeCode = (int)H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.WAQxV8NhAk("Select max(StoreCode) from deliver");
+                    storeCode = (int)TalveBex.Common.SqlHelper.ExecuteScalar("Select max(StoreCode) from deliver");
                 }
                 catch
                 {
@@ -81,7 +81,7 @@ namespace TalveBex.Factor
                 if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Factor && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Taxpayer)
                     sql = "Insert into deliver ([StoreCode],[Describe],[DelCode],[DelName],[DelDate],[PriceAll],[PriceOff],[Tottal],[PayBy],[IsReturn],[MrkzPayID],[MrkzPayName],[UserFinal]) Values (@StoreCode,@Describe,@DelCode,@DelName,@DelDate,@PriceAll,@PriceOff,@Tottal,@PayBy,@IsReturn,@MrkzPayID,@MrkzPayName,@UserFinal)";
 
-                OleDbCommand cmd = new OleDbCommand(sql, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                OleDbCommand cmd = new OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@StoreCode", storeCode);
                 cmd.Parameters.AddWithValue("@Describe", this.fXvalcXPWQT.Text);
                 cmd.Parameters.AddWithValue("@DelCode", this.iKnalx48VmM[this.jNLaPv0nx0r.SelectedIndex].W1gvazrgrx5);
@@ -113,7 +113,7 @@ namespace TalveBex.Factor
                 if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Factor && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Taxpayer)
                     sql = "Update deliver set [Describe]=@Describe,[DelCode]=@DelCode,[DelName]=@DelName,[DelDate]=@DelDate,[PriceAll]=@PriceAll,[PriceOff]=@PriceOff,[Tottal]=@Tottal,[PayBy]=@PayBy,[IsReturn]=@IsReturn,[MrkzPayID]=@MrkzPayID,[MrkzPayName]=@MrkzPayName,[UserFinal]=@UserFinal where [DelID]=@val";
 
-                OleDbCommand cmd = new OleDbCommand(sql, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                OleDbCommand cmd = new OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@Describe", this.fXvalcXPWQT.Text);
                 cmd.Parameters.AddWithValue("@DelCode", this.iKnalx48VmM[this.jNLaPv0nx0r.SelectedIndex].W1gvazrgrx5);
                 cmd.Parameters.AddWithValue("@DelName", this.iKnalx48VmM[this.jNLaPv0nx0r.SelectedIndex].ssRvjULh7JJ);
@@ -131,7 +131,7 @@ namespace TalveBex.Factor
                 cmd.Parameters.AddWithValue("@UserFinal", ValdaLor.Classes.User.CurrentUser.ID);
                 cmd.Parameters.AddWithValue("@val", this.cXgaleS22Y1);
                 _ = cmd.ExecuteNonQuery();
-                H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.S3gxvHLMgx("Cod=" + this.cXgaleS22Y1.ToString());
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("Cod=" + this.cXgaleS22Y1.ToString());
                 this.BLUaNTRQ2KK();
             }
 
@@ -139,7 +139,7 @@ namespace TalveBex.Factor
             // Row IDs continue from the current maximum, so three rows after a max of 40 get 41,
             // 42 and 43. On an empty table the cast fails and numbering starts at 1.
             string sqlMax = "Select max(ID) from deliverrows";
-            OleDbCommand cmdMax = new OleDbCommand(sqlMax, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            OleDbCommand cmdMax = new OleDbCommand(sqlMax, TalveBex.Common.SqlHelper.Connection);
             int rowID = 0;
             try
             {
@@ -153,7 +153,7 @@ namespace TalveBex.Factor
             {
                 rowID += 1;
                 string sqlRow = "Insert into deliverrows ([ID],[DelID],[FID],[Describe],[Count],[Price],[Service],[RealPrice],[CFID]) Values (@ID,@DelID,@FID,@Describe,@Count,@Price,@Service,@RealPrice,@CFID)";
-                OleDbCommand cmd = new OleDbCommand(sqlRow, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                OleDbCommand cmd = new OleDbCommand(sqlRow, TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@ID", rowID);
                 cmd.Parameters.AddWithValue("@DelID", this.cXgaleS22Y1);
                 // The item's Tag must hold an integer text, and columns 3, 4, 6 and 7 must parse
@@ -172,7 +172,7 @@ namespace TalveBex.Factor
                 System.Threading.Thread.Sleep(10);
             }
             this.LIualICq5lX();
-            H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // The numbering pattern advances only for new invoices and only after all rows are
             // saved, so an exception above leaves the number unused.
             if (IncNumber)

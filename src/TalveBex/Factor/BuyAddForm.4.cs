@@ -1,5 +1,5 @@
 using ValdaLor.Code.Server;
-using ValdaLor.Code.Utils;
+using static ValdaLor.Code.Utils;
 using ValdaLor.Controls;
 using ValdaLor.DataSet.Server;
 using ValdaLor.Forms;

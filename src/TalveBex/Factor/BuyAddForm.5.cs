@@ -202,7 +202,7 @@ namespace TalveBex.Factor
             {
                 ValdaLor.Code.Utils.OpenConnection();
 
-                OleDbDataReader OleDbReader = new OleDbCommand("SELECT * FROM Subjects ORDER BY Id DESC", Database.Connection).ExecuteReader();
+                OleDbDataReader OleDbReader = new OleDbCommand("SELECT * FROM Subjects ORDER BY Id DESC", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 OleDbReader.Read();
 
                 ItemRecord zrTmp = new ItemRecord();
@@ -219,7 +219,7 @@ namespace TalveBex.Factor
                 cbSubject.Text = zrTmp.Name;
 
                 OleDbReader.Close();
-                Database.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
 
@@ -322,7 +322,7 @@ namespace TalveBex.Factor
                 ValdaLor.Code.Utils.OpenConnection();
 
                 // The newest Products row, highest Id, is taken to be the product just added.
-                OleDbDataReader OleDbReader = new OleDbCommand("SELECT * FROM Products ORDER BY Id DESC", Database.Connection).ExecuteReader();
+                OleDbDataReader OleDbReader = new OleDbCommand("SELECT * FROM Products ORDER BY Id DESC", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 OleDbReader.Read();
 
                 ItemRecord zrTmp = new ItemRecord();
@@ -358,7 +358,7 @@ namespace TalveBex.Factor
                     cbGroupItem.Items.Add(OleDbReader["ItemCode"].ToString());
 
                 OleDbReader.Close();
-                Database.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
 
                 cbPurchaseItem.Text = zrTmp.Name;
             }
@@ -396,7 +396,7 @@ namespace TalveBex.Factor
                 ValdaLor.Code.Utils.OpenConnection();
 
                 OleDbDataReader OleDbReader = new OleDbCommand("SELECT * FROM Products WHERE ID = "
-                    + intItemId.ToString(), Database.Connection).ExecuteReader();
+                    + intItemId.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
                 OleDbReader.Read();
 
@@ -416,7 +416,7 @@ namespace TalveBex.Factor
                 numPercentVAT.Text = OleDbReader["VAT"].ToString();
 
                 OleDbReader.Close();
-                Database.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
 

@@ -82,7 +82,7 @@ namespace TalveBex.Factor
 
                     query = "INSERT INTO BuyFactorInv (ID, UniqueID, DebtorAccountID, CreditorAccountID, [Date], FiscalYearID, UserID)" +
                                  "VALUES (@ID, @UniqueID, @DebtorAccountID, @CreditorAccountID, @Date, @FiscalYearID, @UserID)";
-                    OleDbCommand command = new OleDbCommand(query, Variables.Connection);
+                    OleDbCommand command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                     command.Parameters.AddWithValue("@ID", newId);
                     command.Parameters.AddWithValue("@UniqueID", uniqueId);
                     command.Parameters.AddWithValue("@DebtorAccountID", this.iKnalx48VmM[this.jNLaPv0nx0r.SelectedIndex].W1gvazrgrx5);
@@ -115,7 +115,7 @@ namespace TalveBex.Factor
                             query = "INSERT Into BuyFactorInvData (ID, Code, InventoryID, InventoryName, PriceEntry," +
                                 "AmountEntry, TotalPriceEntry, TotalPrice, Credit, SubCredit ) Values (@ID, @Code, @InventoryID, @InventoryName, @PriceEntry," +
                                 "@AmountEntry, @TotalPriceEntry, @TotalPrice, @Credit, @SubCredit)";
-                            OleDbCommand command2 = new OleDbCommand(query, Variables.Connection);
+                            OleDbCommand command2 = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
 
                             command2.Parameters.AddWithValue("@ID", dataId);
                             // Code ties every item line to the header row inserted above through
@@ -196,7 +196,7 @@ namespace TalveBex.Factor
 
                         query = "INSERT INTO BuyFactorInv (ID, UniqueID, DebtorAccountID, CreditorAccountID, [Date], FiscalYearID, UserID)" +
                             "VALUES (@ID, @UniqueID, @DebtorAccountID, @CreditorAccountID, @Date, @FiscalYearID, @UserID)";
-                        OleDbCommand command = new OleDbCommand(query, Variables.Connection);
+                        OleDbCommand command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                         command.Parameters.AddWithValue("@ID", newId);
                         command.Parameters.AddWithValue("@UniqueID", uniqueId);
                         command.Parameters.AddWithValue("@DebtorAccountID", this.iKnalx48VmM[this.jNLaPv0nx0r.SelectedIndex].W1gvazrgrx5);
@@ -213,7 +213,7 @@ namespace TalveBex.Factor
                         // share it.
                         query = "UPDATE BuyFactorInv SET DebtorAccountID = @DebtorAccountID, CreditorAccountID = @CreditorAccountID, " +
                             "[Date] = @Date, Credit = @Credit, UserID = @UserID WHERE ID = @ID";
-                        OleDbCommand command = new OleDbCommand(query, Variables.Connection);
+                        OleDbCommand command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                         command.Parameters.AddWithValue("@DebtorAccountID", this.iKnalx48VmM[this.jNLaPv0nx0r.SelectedIndex].W1gvazrgrx5);
                         command.Parameters.AddWithValue("@CreditorAccountID", this.iKnalx48VmM[this.jNLaPv0nx0r.SelectedIndex].ssRvjULh7JJ);
                         command.Parameters.AddWithValue("@Date", this.KRjaP5HyU8Q.Value);
@@ -242,7 +242,7 @@ namespace TalveBex.Factor
                                 "AmountEntry, TotalPriceEntry, TotalPrice, Credit)" +
                                 "VALUES (@ID, @Code, @InventoryID, @InventoryName, @PriceEntry," +
                                 "@AmountEntry, @TotalPriceEntry, @TotalPrice, @Credit)";
-                            OleDbCommand command2 = new OleDbCommand(query, Variables.Connection);
+                            OleDbCommand command2 = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
 
                             command2.Parameters.AddWithValue("@ID", dataId);
                             // entryId is either the existing header or the one just inserted.

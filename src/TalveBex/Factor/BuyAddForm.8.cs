@@ -6,7 +6,6 @@ using TalveBex.Features;
 using TalveBex.Forms;
 using TalveBex.Prints;
 using TalveBex.Tools;
-using EasyDateTime;
 using ValdaLor.Classes;
 using ValdaLor.Code;
 using ValdaLor.Controls;

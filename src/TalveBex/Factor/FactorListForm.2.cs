@@ -241,7 +241,7 @@ namespace TalveBex.Factor
             // The reader is closed before the shared connection, because the connection cannot be
             // reused while a reader is still open on it.
             dr.Close();
-            Connections.MConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             lblTotal.Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1275744235 - 1203576093) ^ 72817124) + Utils.ToNumberStringList(dblSum, true) + 
                 Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1061529284 ^ 1061523124) + CurrencyLabel.Currency;

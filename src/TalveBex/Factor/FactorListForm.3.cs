@@ -293,7 +293,7 @@ namespace TalveBex.Factor
                         OleDbCommand selectCmd =
                             new OleDbCommand(
                                 "SELECT * FROM EasyAccounting.dbo." + tableName + " WHERE " +
-                                tableName + "Id=@ID", DB.DraladexR3.Instance.Connect);
+                                tableName + "Id=@ID", TalveBex.Common.SqlHelper.Connection);
                         selectCmd.Parameters.AddWithValue("@ID", factorId);
                         // The row is read for its number, date, amount and balancer before the
                         // detail rows are deleted.
@@ -315,7 +315,7 @@ namespace TalveBex.Factor
                             OleDbCommand cmd =
                                 new OleDbCommand(
                                     "INSERT INTO EasyAccounting.dbo." + factor + "(" + factor + "Number" +
-                                    ", " + factor + "Date" + ", Amount) VALUES(@NUMBER, @DATE, @AMOUNT)", DB.DraladexR3.Instance.Connect);
+                                    ", " + factor + "Date" + ", Amount) VALUES(@NUMBER, @DATE, @AMOUNT)", TalveBex.Common.SqlHelper.Connection);
                             cmd.Parameters.AddWithValue("@NUMBER", numberVar);
                             cmd.Parameters.AddWithValue("@DATE", dateVar);
                             cmd.Parameters.AddWithValue("@AMOUNT", amount);
@@ -344,7 +344,7 @@ namespace TalveBex.Factor
                     }
                 }
                 // The connection closes before the list reloads.
-                DB.DraladexR3.Instance.Connect.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 R_Find();
             }
         }

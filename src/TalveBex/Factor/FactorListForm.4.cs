@@ -56,12 +56,12 @@ namespace TalveBex.Factor
             {
                 // A failed count leaves Count at 0, which lets the user go on and create a
                 // warehouse document.
-                Count = (int)DataUtils.ExecuteScalar(Sql);
+                Count = (int)TalveBex.Common.SqlHelper.ExecuteScalar(Sql);
             }
             catch
             {}
 
-            DataUtils.SqlConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // An invoice that already has detail rows in the matching warehouse table gets no
             // second document.
@@ -94,9 +94,9 @@ namespace TalveBex.Factor
                     ValdaLor.Code.Utils.OpenConnection();
                     // HasBijac is set only after the warehouse form closes with OK, so a cancelled
                     // dialog leaves the flag unchanged.
-                    DataUtils.ExecuteNonQuery("Update " + this.y45accqqjUf + " Set HasBijac = True Where " + this.y45accqqjUf + ".ID = " + RId.ToString());
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery("Update " + this.y45accqqjUf + " Set HasBijac = True Where " + this.y45accqqjUf + ".ID = " + RId.ToString());
 
-                    DataUtils.SqlConnection.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
 
                     ReInit();
                 }
@@ -168,7 +168,7 @@ namespace TalveBex.Factor
 
             ValdaLor.Code.Utils.OpenConnection();
 
-            OleDbDataReader Reader = new OleDbCommand("SELECT Partners.Mobile, Partners.PName, " + this.y45accqqjUf + ".* FROM `" + this.y45accqqjUf + "` INNER JOIN Partners On " + this.y45accqqjUf + ".ParID = Partners.ID WHERE " + Key, DataUtils.SqlConnection).ExecuteReader();
+            OleDbDataReader Reader = new OleDbCommand("SELECT Partners.Mobile, Partners.PName, " + this.y45accqqjUf + ".* FROM `" + this.y45accqqjUf + "` INNER JOIN Partners On " + this.y45accqqjUf + ".ParID = Partners.ID WHERE " + Key, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (Reader.Read())
             {
                 // A row with no mobile still gets an entry with empty text, so the sending form
@@ -218,7 +218,7 @@ namespace TalveBex.Factor
             }
 
             Reader.Close();
-            DataUtils.SqlConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             new ValdaLor.Forms.SMSSendingForm(mJ0acbyI3gu).ShowDialog();
         }
@@ -242,12 +242,12 @@ namespace TalveBex.Factor
             ValdaLor.Code.Utils.OpenConnection();
             // This marks the invoice deleted by recording the current user instead of removing the
             // row. Only the first selected item is affected.
-            DataUtils.ExecuteNonQuery("Update Factors Set DeleteUser = " + ValdaLor.Classes.User.CurrentUser.ID.ToString() + " Where Factors.ID = " + RId.ToString());
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("Update Factors Set DeleteUser = " + ValdaLor.Classes.User.CurrentUser.ID.ToString() + " Where Factors.ID = " + RId.ToString());
 
             // AfterDelete runs while the connection is still open, before it is closed.
             AfterDelete();
 
-            DataUtils.SqlConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             ReInit();
         }

@@ -37,7 +37,7 @@ namespace TalveBex.Factor
                     List<double> list3 = new List<double>();
                     List<string> list4 = new List<string>();
                     string selectCommandText = Global._vJZY7knhN6pVucDS3Gh + num.ToString() + Global._vCbY7Om5Ytlg5jDHIv3;
-                    OleDbDataReader oleDbDataReader = new OleDbCommand(selectCommandText, Portal.gc.cnn).ExecuteReader();
+                    OleDbDataReader oleDbDataReader = new OleDbCommand(selectCommandText, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                     while (oleDbDataReader.Read())
                     {
                         list.Add((int)oleDbDataReader[Global.vDd3NktBnKshOGvwRQS]);
@@ -58,7 +58,7 @@ namespace TalveBex.Factor
                     string text = "";
                     DateTime today = DateTime.Today;
                     selectCommandText = Global._E9UJlfhhs7lJH4PR7I1 + num.ToString();
-                    oleDbDataReader = new OleDbCommand(selectCommandText, Portal.gc.cnn).ExecuteReader();
+                    oleDbDataReader = new OleDbCommand(selectCommandText, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                     if (oleDbDataReader.HasRows)
                     {
                         oleDbDataReader.Read();
@@ -72,18 +72,18 @@ namespace TalveBex.Factor
                     // the same prefix and id shape is used by DeleteStoreDocument when AutoStore
                     // is not 2.
                     selectCommandText = Global._qkUn1DTHFacxo5FpA9b + num.ToString();
-                    Portal.gc.sCmd_Execute(selectCommandText);
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery(selectCommandText);
                     selectCommandText = Global._TJL8DT0UWyZbap0ZP7q;
-                    int num3 = (int)Portal.gc.sCmd_Value(selectCommandText);
+                    int num3 = (int)TalveBex.Common.SqlHelper.ExecuteScalar(selectCommandText);
                     selectCommandText = Global._BZYqYwK07xSmgN9voaR;
-                    string text2 = (string)Portal.gc.sCmd_Value(selectCommandText);
+                    string text2 = (string)TalveBex.Common.SqlHelper.ExecuteScalar(selectCommandText);
                     selectCommandText = Global._kr34Mi9zTiO2TVLiRIH;
                     // The header id is the scalar result plus one; if that query fails or returns
                     // a non-int, the cast throws, is swallowed, and the id stays 1.
                     int num4 = 1;
                     try
                     {
-                        num4 = (int)Portal.gc.sCmd_Value(selectCommandText) + 1;
+                        num4 = (int)TalveBex.Common.SqlHelper.ExecuteScalar(selectCommandText) + 1;
                     }
                     catch
                     {
@@ -92,7 +92,7 @@ namespace TalveBex.Factor
                     // the numbering used for exit documents.
                     string text3 = Portal.gc.NewCode(Global._RluDfpbUXLt7xrxi1ID, Global._SUjpbErVSdRTUNKHHJg, Global._EzGpb2nT3Vhi0k7ExIW, Global._hy3BKiaX9XimG8XNrBG, FactorPatterns.Exit);
                     selectCommandText = Global._mMd7m32yMqJO27Mqzdm;
-                    OleDbCommand oleDbCommand = new OleDbCommand(selectCommandText, Portal.gc.cnn);
+                    OleDbCommand oleDbCommand = new OleDbCommand(selectCommandText, TalveBex.Common.SqlHelper.Connection);
                     oleDbCommand.Parameters.AddWithValue(Global._jRtkVgBWwoZYUFDbvxY, num4);
                     oleDbCommand.Parameters.AddWithValue(Global._WKWfyzkJX4TW2u0cw06, text3);
                     oleDbCommand.Parameters.AddWithValue(Global._fdnlZPXIvRirYlRBkrM, num2);
@@ -109,7 +109,7 @@ namespace TalveBex.Factor
                     int num5 = 0;
                     try
                     {
-                        num5 = (int)Portal.gc.sCmd_Value(selectCommandText);
+                        num5 = (int)TalveBex.Common.SqlHelper.ExecuteScalar(selectCommandText);
                     }
                     catch
                     {
@@ -120,7 +120,7 @@ namespace TalveBex.Factor
                     {
                         num5++;
                         selectCommandText = Global._gFIfcqoZ9uSnlSOMGtF;
-                        OleDbCommand oleDbCommand2 = new OleDbCommand(selectCommandText, Portal.gc.cnn);
+                        OleDbCommand oleDbCommand2 = new OleDbCommand(selectCommandText, TalveBex.Common.SqlHelper.Connection);
                         oleDbCommand2.Parameters.AddWithValue(Global.PqFBpn2VTRUsy9QJSF4, num5);
                         oleDbCommand2.Parameters.AddWithValue(Global.VC4jitQPl9ybkIwaJ6I, num4);
                         oleDbCommand2.Parameters.AddWithValue(Global.GgiQ7RoBVkyA2WwOUQw, list[i]);
@@ -178,7 +178,7 @@ namespace TalveBex.Factor
                     string selectCommandText = Global._WP0IdeScD4yOacXSi6G + text + Global._zbtrmfu7Ev5L6n06VBh + text + Global._FFchR1Rj61ZR3UkdnzS + factorId.ToString();
                     try
                     {
-                        num = (int)Portal.gc.sCmd_Value(selectCommandText);
+                        num = (int)TalveBex.Common.SqlHelper.ExecuteScalar(selectCommandText);
                     }
                     catch
                     {
@@ -187,8 +187,8 @@ namespace TalveBex.Factor
                     {
                         // The two deletes use the same id: first one statement, then the other,
                         // and the method returns after both.
-                        Portal.gc.sCmd_Execute(Global.kPqYgvEXBZNlIupZ3TS + text + Global._o01FVVRQNKlK1SysWJ4 + text + Global._ein6hbfuBtdN71YV5aS + num.ToString());
-                        Portal.gc.sCmd_Execute(Global._rm7Xw3SGkoHVwTJPac6 + text + Global._hV1pzVREQtMRN2aLQb4 + text + Global._uRIkH3gpg3iduORYfrT + num.ToString());
+                        TalveBex.Common.SqlHelper.ExecuteNonQuery(Global.kPqYgvEXBZNlIupZ3TS + text + Global._o01FVVRQNKlK1SysWJ4 + text + Global._ein6hbfuBtdN71YV5aS + num.ToString());
+                        TalveBex.Common.SqlHelper.ExecuteNonQuery(Global._rm7Xw3SGkoHVwTJPac6 + text + Global._hV1pzVREQtMRN2aLQb4 + text + Global._uRIkH3gpg3iduORYfrT + num.ToString());
                         return;
                     }
                 }
@@ -196,7 +196,7 @@ namespace TalveBex.Factor
                 {
                     // With AutoStore not 2, a single statement keyed directly on the invoice id is
                     // run.
-                    Portal.gc.sCmd_Execute(Global._qkUn1DTHFacxo5FpA9b + text + Global._s2v75QW7BNY8gIXf71u + factorId.ToString());
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery(Global._qkUn1DTHFacxo5FpA9b + text + Global._s2v75QW7BNY8gIXf71u + factorId.ToString());
                 }
             }
         }
@@ -362,8 +362,8 @@ namespace TalveBex.Factor
             Utils.OpenConnection();
             // The same table name is joined in four times, with the selected invoice id at the
             // end.
-            Portal.gc.sCmd_Execute(Global._eu7a76oXlgjLPI6fO3T + this.y45accqqjUf + Global._E3WurEs3w2jQiLk13q7 + this.y45accqqjUf + Global._yXwssrXxsMlWC8ewzca + this.y45accqqjUf + Global._urNMs5nJv13CmU4h2mu + this.y45accqqjUf + Global._qh4veITkrLL1zHGfvTS + num.ToString());
-            Portal.gc.cnn.Close();
+            TalveBex.Common.SqlHelper.ExecuteNonQuery(Global._eu7a76oXlgjLPI6fO3T + this.y45accqqjUf + Global._E3WurEs3w2jQiLk13q7 + this.y45accqqjUf + Global._yXwssrXxsMlWC8ewzca + this.y45accqqjUf + Global._urNMs5nJv13CmU4h2mu + this.y45accqqjUf + Global._qh4veITkrLL1zHGfvTS + num.ToString());
+            TalveBex.Common.SqlHelper.Connection.Close();
             // The icon is flipped locally instead of reloading: image 0 marks the item and -1
             // clears the mark.
             if (this.qSSabBrX8sn.SelectedItems[0].ImageIndex == 0)

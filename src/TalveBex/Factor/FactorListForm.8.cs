@@ -12,7 +12,7 @@ namespace TalveBex.Factor
         /// </summary>
         private bool IsDocTypeSection(SMSSection a)
         {
-            return a.ID == (int)H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.u4OxDjNOVV(docType);
+            return a.ID == (int)TalveBex.Common.SqlHelper.ToSmsSection(docType);
         }
     }
 }

@@ -7,7 +7,6 @@ using ValdaLor.Code;
 using ValdaLor.Classes;
 using ValdaLor.Forms;
 using PosInterface;
-using EasyDateTime.PersianDateTimeVB;
 
 #nullable disable
 
@@ -254,7 +253,7 @@ namespace TalveBex.Factor
             // Hidden-column settings are keyed by the window title. The constructor set that title
             // per document kind, so each kind keeps its own list.
             List<CustomShow> cs = CustomShow.GetList(this.Text);
-            ValdaLor.Code.Utils.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // This runs backwards so that each RemoveAt leaves the indexes still to visit
             // unchanged. It stops at 1, so column 0 is never hidden by saved settings.
             for (int i = this.factorListView.Columns.Count - 1; i >= 1; i--)

@@ -5,7 +5,7 @@ using ValdaLor.Classes;
 using ValdaLor.Code;
 using ValdaLor.Controls;
 using ValdaLor.Forms;
-using ValdaLor.Classes.Constants;
+using static ValdaLor.Classes.Constants;
 using System.Drawing;
 
 namespace TalveBex.Factor
@@ -219,7 +219,7 @@ namespace TalveBex.Factor
             this.InitializeLabels();
             List<FactorItem> list = new List<FactorItem>();
             Utils.OpenConnection();
-            var reader = new System.Data.OleDb.OleDbCommand(this.GetItemsQuery(), Common.DataRepository.mConn).ExecuteReader();
+            var reader = new System.Data.OleDb.OleDbCommand(this.GetItemsQuery(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 FactorItem item = new FactorItem();
@@ -309,7 +309,7 @@ namespace TalveBex.Factor
             }
             // Same join as the item query. It is read for one row only, because the header and
             // totals fields repeat on every joined line.
-            System.Data.OleDb.OleDbCommand command = new System.Data.OleDb.OleDbCommand("Select * from Factors , FactorsList , " + this.valueTable + " where Factors.F0 =FactorsList.F0 and " + this.valueTable + ".CurrencyUID =Factors.F28 and Factors.F0=" + this.valueTable + ".Owner and " + this.valueTable + ".Owner=" + this.factorId.ToString(), Common.DataRepository.mConn);
+            System.Data.OleDb.OleDbCommand command = new System.Data.OleDb.OleDbCommand("Select * from Factors , FactorsList , " + this.valueTable + " where Factors.F0 =FactorsList.F0 and " + this.valueTable + ".CurrencyUID =Factors.F28 and Factors.F0=" + this.valueTable + ".Owner and " + this.valueTable + ".Owner=" + this.factorId.ToString(), TalveBex.Common.SqlHelper.Connection);
              reader = command.ExecuteReader();
             reader.Read();
             string name = reader["h_name"].ToString();
@@ -525,7 +525,7 @@ namespace TalveBex.Factor
             }
             // The connection is closed here, after the last helper that needs it has run.
             reader.Close();
-            Common.DataRepository.mConn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // The seller and buyer captions are only changed for sale-type page and roll prints.
             // Shipping state 1 means every line has shipping data, and 2 means none do. State 3
             // (mixed) keeps the defaults.
@@ -820,7 +820,7 @@ namespace TalveBex.Factor
             if (((Utils.DisplayData.FactorDebtor == 2) || (Utils.DisplayData.FactorDebtorLetter == 2)) || (Utils.DisplayData.PreDebtor == 2))
             {
                 string str = "";
-                var reader = new System.Data.OleDb.OleDbCommand("Select Factors.F25 from Factors where F0 =" + this.factorId.ToString(), Common.DataRepository.mConn).ExecuteReader();
+                var reader = new System.Data.OleDb.OleDbCommand("Select Factors.F25 from Factors where F0 =" + this.factorId.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 reader.Read();
                 str = reader["F25"].ToString();
                 reader.Close();
@@ -835,7 +835,7 @@ namespace TalveBex.Factor
             var reader = new System.Data.OleDb.OleDbCommand(
                 "select Name From Groups,Customers,Factors," + this.valueTable +
                 " where Factors.F4=Customers.F0 AND Customers.GrpUID=Groups.GrpUID AND Factors.F0=" + this.factorId.ToString(),
-                Common.DataRepository.mConn).ExecuteReader();
+                TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             // If no group matches, the name stays empty.
             if (reader.Read())
             {

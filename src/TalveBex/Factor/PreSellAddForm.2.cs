@@ -96,7 +96,7 @@ namespace TalveBex.Factor
                     "insert into PreSellFactor (FactorPreID, FactorNumber, CustomerID, FactorDatePrise, FactorPreInformation, FactorPreCost, VAT, FactorPrice" +
                     ", FactorCustomCode, FactorPreBack, FactorForwarder, FactorFAddress, FactorByHand, UserID, BillType, OtherCost, OtherProfit, Pattern) Values" +
                     "(@FactorID, @FNum, @CustID, @FDate, @FDesc, @PreValue, @FactorVat, @FactorRemain, @FCustomID, @FactorBack, @FactorForwarder, @FactorFAddress, " +
-                    " @FactorByHand, @UserID, @TYPE, @OtherCost, @OtherProfit, @Pattern)", DataAccess.SqlConn);
+                    " @FactorByHand, @UserID, @TYPE, @OtherCost, @OtherProfit, @Pattern)", TalveBex.Common.SqlHelper.Connection);
 
                 cmd.Parameters.AddWithValue("@FactorID", factorID);
                 cmd.Parameters.AddWithValue("@FNum", o1haHclGZVj.Text);
@@ -127,7 +127,7 @@ namespace TalveBex.Factor
                 OleDbCommand cmd = new OleDbCommand(
                     "Update PreSellFactor Set FactorNumber = @FNum, CustomerID = @CustID, FactorDatePrise = @FDate, " +
                     "FactorPreCost = @PreValue, VAT=@FactorVat, FactorPrice = @FactorRemain, FactorCustomCode = @FCustomID, FactorPreBack = @FactorBack, " +
-                    "FactorForwarder = @FactorForwarder, FactorFAddress = @FactorFAddress, FactorByHand = @FactorByHand, UserID=@UserID Where FactorPreId = @FID", DataAccess.SqlConn);
+                    "FactorForwarder = @FactorForwarder, FactorFAddress = @FactorFAddress, FactorByHand = @FactorByHand, UserID=@UserID Where FactorPreId = @FID", TalveBex.Common.SqlHelper.Connection);
 
                 cmd.Parameters.AddWithValue("@FNum", o1haHclGZVj.Text);
                 cmd.Parameters.AddWithValue("@CustID", ww6aHxj0NuC[MLBaT8bew7n.SelectedIndex].CustomerID);
@@ -143,13 +143,13 @@ namespace TalveBex.Factor
 
                 // Editing replaces the item lines wholesale. Every existing line of this invoice
                 // is deleted and the list is written again below.
-                cmd = new OleDbCommand("Delete From PreSellFactorDetail Where FactorPreId = " + icqaHhMXFoV.ToString(), DataAccess.SqlConn);
+                cmd = new OleDbCommand("Delete From PreSellFactorDetail Where FactorPreId = " + icqaHhMXFoV.ToString(), TalveBex.Common.SqlHelper.Connection);
                 cmd.ExecuteNonQuery();
             }
 
             // Item line ids continue from the highest FZId in the whole table, not per invoice. On
             // an empty table the cast fails and i stays 0, so the first line gets 1.
-            OleDbCommand cmd1 = new OleDbCommand("Select Max(FZId) From PreSellFactorDetail", DataAccess.SqlConn);
+            OleDbCommand cmd1 = new OleDbCommand("Select Max(FZId) From PreSellFactorDetail", TalveBex.Common.SqlHelper.Connection);
             int i = 0;
             try
             {
@@ -165,7 +165,7 @@ namespace TalveBex.Factor
                 i++;
                 cmd1 = new OleDbCommand(
                     "Insert into PreSellFactorDetail (FZId, FactorPreId, CommodityID, CommodityCode, CommodityName, Tedad, Value, Price, ScrapValue" +
-                    ", TedadIN) Values(@FZId, @FID, @CommID, @CommCode, @CommName, @Tedad, @Value, @Price, @ScrapValue, @TedadIN)", DataAccess.SqlConn);
+                    ", TedadIN) Values(@FZId, @FID, @CommID, @CommCode, @CommName, @Tedad, @Value, @Price, @ScrapValue, @TedadIN)", TalveBex.Common.SqlHelper.Connection);
                 cmd1.Parameters.AddWithValue("@FZId", i);
                 cmd1.Parameters.AddWithValue("@FID", icqaHhMXFoV);
                 cmd1.Parameters.AddWithValue("@CommID", int.Parse(NYQaTu6KBOm.Items[j].Tag.ToString()));
@@ -179,7 +179,7 @@ namespace TalveBex.Factor
                 Thread.Sleep(10);
             }
             // The connection is closed before numbering is advanced and before the form closes.
-            DataAccess.SqlConn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
 
             // The invoice numbering pattern advances only when a new invoice was inserted, never

@@ -172,10 +172,10 @@ namespace TalveBex.Factor
             if (pAddForm.ShowDialog() == DialogResult.OK)
             {
                 // The connection is opened here and closed after the reader, since
-                // Database.Connection is shared.
+                // TalveBex.Common.SqlHelper.Connection is shared.
                 Utils.OpenConnection();
 
-                OleDbDataReader dR = new OleDbCommand("SELECT pId,pName,pPHS,pTel FROM Framework_Person WHERE pId=@pId", Database.Connection).ExecuteReader();
+                OleDbDataReader dR = new OleDbCommand("SELECT pId,pName,pPHS,pTel FROM Framework_Person WHERE pId=@pId", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 // Read's result is not checked, so the field reads below assume a row came back.
                 dR.Read();
 
@@ -196,7 +196,7 @@ namespace TalveBex.Factor
                 MLBaT8bew7n.Text = sSelectClass.text;
 
                 dR.Close();
-                Database.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
 
@@ -215,7 +215,7 @@ namespace TalveBex.Factor
 
                 Utils.OpenConnection();
 
-                OleDbDataReader dR = new OleDbCommand("SELECT pId,pSpell,pGroup,pNo,pName,pRetailSellPrice,pFactor,pInStockTimes,pNumericEditOut,pNumericPriceOut,pMemo FROM Products_Product WHERE pId=@pId", Database.Connection).ExecuteReader();
+                OleDbDataReader dR = new OleDbCommand("SELECT pId,pSpell,pGroup,pNo,pName,pRetailSellPrice,pFactor,pInStockTimes,pNumericEditOut,pNumericPriceOut,pMemo FROM Products_Product WHERE pId=@pId", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 dR.Read();
                 FSClass FSPClass = new FSClass();
                 FSPClass.id = (int)dR["pId"];
@@ -256,7 +256,7 @@ namespace TalveBex.Factor
                 }
 
                 dR.Close();
-                Database.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
 
                 lCYaTMdhPBl.Text = FSPClass.text;
             }
@@ -363,7 +363,7 @@ namespace TalveBex.Factor
             {
                 Utils.OpenConnection();
 
-                OleDbDataReader dR = new OleDbCommand("SELECT pId,pRetailSellPrice,pNumericEditOut,pNumericPriceOut FROM Products_Product WHERE pId=" + productID, Database.Connection).ExecuteReader();
+                OleDbDataReader dR = new OleDbCommand("SELECT pId,pRetailSellPrice,pNumericEditOut,pNumericPriceOut FROM Products_Product WHERE pId=" + productID, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 dR.Read();
 
                 // The product is taken by the combo's SelectedIndex, so this relies on the list
@@ -382,7 +382,7 @@ namespace TalveBex.Factor
                 QfVaTcwkEeS.Text = dR["pNumericPriceOut"].ToString();
 
                 dR.Close();
-                Database.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
         //========================================================================

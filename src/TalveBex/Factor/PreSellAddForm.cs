@@ -178,7 +178,7 @@ namespace TalveBex.Factor
                 dateTime1.UsePersianFormat = false;
 
             Utils.OpenConnection();
-            OleDbCommand dateCmd = new OleDbCommand(Language.GetString("32") , Connectivity.baseConnection);
+            OleDbCommand dateCmd = new OleDbCommand(Language.GetString("32") , TalveBex.Common.SqlHelper.Connection);
             // Each reader is closed before the next command runs on the same connection, because
             // an OleDb connection allows only one open reader at a time.
             r = dateCmd.ExecuteReader();
@@ -216,7 +216,7 @@ namespace TalveBex.Factor
 
             // When PersonSeparation is 2, the filter is inserted between the two query parts.
             dateCmd = new OleDbCommand(Language.GetString("33") + temp +
-                Language.GetString("34"), Connectivity.baseConnection);
+                Language.GetString("34"), TalveBex.Common.SqlHelper.Connection);
 
             r = dateCmd.ExecuteReader();
 
@@ -249,7 +249,7 @@ namespace TalveBex.Factor
                 // lblTitle keeps the newly generated code.
                 if (Mode == Constants.FactorPatterns.Sell)
                 {
-                    dateCmd = new OleDbCommand(Language.GetString("35") + RowId, Connectivity.baseConnection);
+                    dateCmd = new OleDbCommand(Language.GetString("35") + RowId, TalveBex.Common.SqlHelper.Connection);
                     r = dateCmd.ExecuteReader();
                     r.Read();
 
@@ -267,7 +267,7 @@ namespace TalveBex.Factor
                 }
 
                 dateCmd = new OleDbCommand(
-                      Language.GetString("36") + RowId + Language.GetString("37"), Connectivity.baseConnection);
+                      Language.GetString("36") + RowId + Language.GetString("37"), TalveBex.Common.SqlHelper.Connection);
                 r = dateCmd.ExecuteReader();
 
                 while (r.Read())
@@ -312,7 +312,7 @@ namespace TalveBex.Factor
 
             // The connection opened at the start of Load is closed here after all readers are
             // done.
-            Connectivity.baseConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // Rows are numbered only after all of them are added, so the first row gets 1 and each
             // later row counts up in insertion order.

@@ -38,7 +38,7 @@ namespace TalveBex.Factor
             }
             RYRjR9Ba7aV.SelectedIndex = 0;
             Utils.OpenConnection();
-            OleDbCommand cmd = new OleDbCommand("SELECT ProBank.* FROM ProBank WHERE ProBankActive=True ORDER BY ProBankOrder DESC", Methods.Conn);
+            OleDbCommand cmd = new OleDbCommand("SELECT ProBank.* FROM ProBank WHERE ProBankActive=True ORDER BY ProBankOrder DESC", TalveBex.Common.SqlHelper.Connection);
             OleDbDataReader reader = cmd.ExecuteReader();
             while (reader.Read())
             {
@@ -74,7 +74,7 @@ namespace TalveBex.Factor
             {
                 personSql = " and ( Person.PersonID=-1 or Returns.ReturnLock=True )";
             }
-            cmd = new OleDbCommand("SELECT Persons.* FROM Persons WHERE (1=1)" + personSql + " ORDER BY Persons.PersonID", Methods.Conn);
+            cmd = new OleDbCommand("SELECT Persons.* FROM Persons WHERE (1=1)" + personSql + " ORDER BY Persons.PersonID", TalveBex.Common.SqlHelper.Connection);
             reader = cmd.ExecuteReader();
             while (reader.Read())
             {
@@ -99,7 +99,7 @@ namespace TalveBex.Factor
 
             if (MainFrame.Software != Constants.Softwares.Factor && MainFrame.Software != Constants.Softwares.Taxpayer && MainFrame.Software != Constants.Softwares.Asset)
             {
-                cmd = new OleDbCommand("SELECT ProCategoryID, ProCategoryCode, ProCategoryTitle FROM ProCategory ORDER BY ProCategoryID DESC", Methods.Conn);
+                cmd = new OleDbCommand("SELECT ProCategoryID, ProCategoryCode, ProCategoryTitle FROM ProCategory ORDER BY ProCategoryID DESC", TalveBex.Common.SqlHelper.Connection);
                 reader = cmd.ExecuteReader();
                 while (reader.Read())
                 {
@@ -118,7 +118,7 @@ namespace TalveBex.Factor
             {
                 if (Vj1jUwDRKmx == "Edit")
                 {
-                    cmd = new OleDbCommand("SELECT Returns.* FROM Returns WHERE ReturnID=" + NojazzwkufN.ToString(), Methods.Conn);
+                    cmd = new OleDbCommand("SELECT Returns.* FROM Returns WHERE ReturnID=" + NojazzwkufN.ToString(), TalveBex.Common.SqlHelper.Connection);
                     reader = cmd.ExecuteReader();
                     reader.Read();
                     wP8jUrsD0Ki.Text = reader["ReturnFPNumber"].ToString();
@@ -211,7 +211,7 @@ namespace TalveBex.Factor
                     }
                 }
 
-                cmd = new OleDbCommand("SELECT ReturnItems.* FROM ReturnItems where (ReturnID=" + NojazzwkufN.ToString() + ")", Methods.Conn);
+                cmd = new OleDbCommand("SELECT ReturnItems.* FROM ReturnItems where (ReturnID=" + NojazzwkufN.ToString() + ")", TalveBex.Common.SqlHelper.Connection);
                 reader = cmd.ExecuteReader();
                 while (reader.Read())
                 {
@@ -291,7 +291,7 @@ namespace TalveBex.Factor
 
             // The connection stays open through every reader above, and each reader is closed
             // before the next command runs.
-            Methods.Conn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // Row numbers are 1-based and are set after every row has been added.
             for (int i = 0; i < B6ojUya1oTi.Items.Count; i++)
             {

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using ValdaLor.Controls;
 using ValdaLor.Code;
 using ValdaLor.Classes;
-using ValdaLor.Classes.Constants;
+using static ValdaLor.Classes.Constants;
 
 namespace TalveBex.Factor
 {
@@ -33,7 +33,7 @@ namespace TalveBex.Factor
 
             // Asks for confirmation when the settings lookup reports a missing Sangan number for
             // this name; answering No stops the save.
-            if (Utils.ExistInSettings("BuyBack", "Sangan", txtTakerSeller.Text.Trim(), "SanganRequired", ID) && MessageBoxFa.Show(
+            if (TalveBex.Common.SqlHelper.Exists("BuyBack", "Sangan", txtTakerSeller.Text.Trim(), "SanganRequired", ID) && MessageBoxFa.Show(
                     "شماره سنگان وارد نشده ، آیا قصد ثبت فاکتور را دارید؟",
                     "آگاه سازی",
                     MessageBoxFaButtons.YesNo,
@@ -73,7 +73,7 @@ namespace TalveBex.Factor
                 flagDic = true;
                 flagMsg = true;
                 try
-                { Number = (int)Utils.ScalarString("Select max(Number) from BuyBack"); }
+                { Number = (int)TalveBex.Common.SqlHelper.ExecuteScalar("Select max(Number) from BuyBack"); }
                 catch { }
                 Number++;
                 string sqlQueryInsert = @"Insert Into BuyBack(Number,SellerBuyerName,SellerBuyerID,CloseDate,Price,Marja,ReturnValue,Description,ModifyUserID,ModifyDateTime) 
@@ -84,7 +84,7 @@ namespace TalveBex.Factor
                     Values(?,?,?,?,?,?,?,?,?,?,?,Now())";
                 }
                 
-                OleDbCommand Command = new OleDbCommand(sqlQueryInsert, Utils.cn);
+                OleDbCommand Command = new OleDbCommand(sqlQueryInsert, TalveBex.Common.SqlHelper.Connection);
                 // OLE DB parameters bind by position, not by name; the order added must match the
                 // question marks in the query.
                 Command.Parameters.AddWithValue("@1", Number);
@@ -139,7 +139,7 @@ namespace TalveBex.Factor
                                         ModifyDateTime=Now()
                                         Where ID=?";
                 }
-                OleDbCommand Command = new OleDbCommand(sqlQueryUpdate, Utils.cn);
+                OleDbCommand Command = new OleDbCommand(sqlQueryUpdate, TalveBex.Common.SqlHelper.Connection);
                 Command.Parameters.AddWithValue("@1", txtTakerSeller.Text);
                 Command.Parameters.AddWithValue("@2", Titles[cbBuyerName.SelectedIndex].ID);
                 Command.Parameters.AddWithValue("@3", dpDate.Value);
@@ -160,7 +160,7 @@ namespace TalveBex.Factor
                 Command.ExecuteNonQuery();
                 // Existing lines are removed so the loop below can write the edited set without
                 // duplicates.
-                Utils.ExecuteString("Delete From BuyBackSend Where BuyBackID=" + ID.ToString());
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("Delete From BuyBackSend Where BuyBackID=" + ID.ToString());
                 SendForm();
             }
 
@@ -168,12 +168,12 @@ namespace TalveBex.Factor
             // above, so every line in the list view is written again.
             string sqlQueryInsertDetail = @"Insert Into BuyBackSend(ID,BuyBackID,ProductID,Price,Amount,Marja,Description,ApplyWH)
                             Values(?,?,?,?,?,?,?,?)";
-            OleDbCommand CommandDetail = new OleDbCommand(sqlQueryInsertDetail, Utils.cn);
+            OleDbCommand CommandDetail = new OleDbCommand(sqlQueryInsertDetail, TalveBex.Common.SqlHelper.Connection);
             int SendID = 0;
             // An empty table makes max(ID) return DBNull, so the cast throws and SendID stays 0;
             // the first line then gets ID 1.
             try
-            { SendID = (int)new OleDbCommand("Select max(ID) from BuyBackSend", Utils.cn).ExecuteScalar(); }
+            { SendID = (int)new OleDbCommand("Select max(ID) from BuyBackSend", TalveBex.Common.SqlHelper.Connection).ExecuteScalar(); }
             catch { }
             // Each line takes the next ID after the current maximum. Example: with max(ID) 40 and
             // three lines, the IDs written are 41, 42 and 43.
@@ -200,7 +200,7 @@ namespace TalveBex.Factor
             SubtractProductAmounts();
             // The connection is closed before the pattern update and SMS, which run after the
             // database work is done.
-            Utils.cn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             if (flagDic)
                 Pattern.UpdateNumber(FactorPatterns.BuyBack);
             this.DialogResult = DialogResult.OK;

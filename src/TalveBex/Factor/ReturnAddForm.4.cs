@@ -3,7 +3,7 @@ using System.Collections.Generic ;
 using System.Drawing ;
 using System.Windows.Forms ;
 using ValdaLor.Classes ;
-using ValdaLor.Code.Utils ;
+using static ValdaLor.Code.Utils;
 using ValdaLor.Controls ;
 using ValdaLor.Forms ;
 

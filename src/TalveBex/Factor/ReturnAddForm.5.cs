@@ -220,7 +220,7 @@ namespace TalveBex.Factor
             if (new PersonAddForm(0, 1).ShowDialog() == DialogResult.OK)
             {
                 Utils.OpenConnection();
-                OleDbDataReader reader = new OleDbCommand(Variables.FavLanguageSys[60], MainFormClass.Database.Connection).ExecuteReader();
+                OleDbDataReader reader = new OleDbCommand(Variables.FavLanguageSys[60], TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
                 // Only the first row returned is read.
                 reader.Read();
@@ -242,7 +242,7 @@ namespace TalveBex.Factor
                 TI0jUlkW5I5.Text = person.Name;
 
                 reader.Close();
-                MainFormClass.Database.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
 
@@ -255,7 +255,7 @@ namespace TalveBex.Factor
                 MxfjU0lWfNw.Checked = true;
 
                 Utils.OpenConnection();
-                OleDbDataReader reader = new OleDbCommand(Variables.FavLanguageSys[66], MainFormClass.Database.Connection).ExecuteReader();
+                OleDbDataReader reader = new OleDbCommand(Variables.FavLanguageSys[66], TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
                 reader.Read();
 
@@ -297,7 +297,7 @@ namespace TalveBex.Factor
                 }
 
                 reader.Close();
-                MainFormClass.Database.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
 
                 DZvjU7W3kj7.Text = product.Name;
             }
@@ -408,7 +408,7 @@ namespace TalveBex.Factor
                 Utils.OpenConnection();
 
                 // The product code is passed as an OleDb positional parameter.
-                OleDbCommand command = new OleDbCommand(Variables.FavLanguageSys[91] + "?", MainFormClass.Database.Connection);
+                OleDbCommand command = new OleDbCommand(Variables.FavLanguageSys[91] + "?", TalveBex.Common.SqlHelper.Connection);
                 command.Parameters.AddWithValue("?", ProductCode);
                 OleDbDataReader reader = command.ExecuteReader();
                 reader.Read();
@@ -431,7 +431,7 @@ namespace TalveBex.Factor
                 ADejRotipKr.Text = reader[Variables.FavLanguageSys[96]].ToString();
 
                 reader.Close();
-                MainFormClass.Database.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
 

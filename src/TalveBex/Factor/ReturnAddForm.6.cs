@@ -6,9 +6,9 @@ using System.Threading;
 using System.Windows.Forms;
 
 using ValdaLor.Classes;
-using ValdaLor.Classes.Constants;
+using static ValdaLor.Classes.Constants;
 using ValdaLor.Code;
-using ValdaLor.Code.Utils;
+using static ValdaLor.Code.Utils;
 using ValdaLor.Controls;
 using ValdaLor.Forms;
 
@@ -226,28 +226,28 @@ namespace TalveBex.Factor
                     // header insert. Because the id is concatenated rather than passed as a
                     // parameter, it must stay an integer.
                     string query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1168003964 ^ 1166335084) + NojazzwkufN.ToString();
-                    H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.S3gxvHLMgx(query);
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery(query);
 
                     query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1804126683 ^ 1804783423);
-                    int StoreId = (int)H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.WAQxV8NhAk(query);
+                    int StoreId = (int)TalveBex.Common.SqlHelper.ExecuteScalar(query);
 
                     query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(875061464 ^ 875718486);
-                    string ResultNumber = (string)H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.WAQxV8NhAk(query);
+                    string ResultNumber = (string)TalveBex.Common.SqlHelper.ExecuteScalar(query);
 
                     query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2098359381 ^ -2099206217);
                     // If the scalar read fails or returns something that cannot be cast to int
                     // (for example DBNull on an empty table), the new id falls back to 1.
                     // Otherwise it is the returned value plus one, e.g. 41 becomes 42.
                     int ResultId = 1;
-                    try { ResultId = (int)H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.WAQxV8NhAk(query) + 1; }
+                    try { ResultId = (int)TalveBex.Common.SqlHelper.ExecuteScalar(query) + 1; }
                     catch { }
 
-                    String Flowcode = H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.pbhx80ye05(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1444247061 << 5 ^ 1029444416), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(520529216 >> 2 ^ 130844520), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-351655097 ^ -351861493), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(247937210 ^ 248125150), FactorPatterns.InBack);
+                    String Flowcode = TalveBex.Common.SqlHelper.GetNewFactorNumber(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1444247061 << 5 ^ 1029444416), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(520529216 >> 2 ^ 130844520), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-351655097 ^ -351861493), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(247937210 ^ 248125150), FactorPatterns.InBack);
 
                     // Parameters are added in a fixed order. OLE DB binds them by position rather
                     // than by name, so this order must match the placeholders in the query text.
                     query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(2108210135 - 993256913) ^ 1114528124);
-                    OleDbCommand CommandResult = new OleDbCommand(query, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                    OleDbCommand CommandResult = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                     CommandResult.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1462897363 ^ 1463762289), ResultId);
                     CommandResult.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-181260811 ^ -180413875), Flowcode);
                     CommandResult.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1968068309 ^ 1967933307), nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].BYpvvQUrYi0);
@@ -262,7 +262,7 @@ namespace TalveBex.Factor
                     // Each inserted line then takes the next number, so three qualifying goods
                     // after a read of 10 get 11, 12 and 13.
                     int val = 0;
-                    try { val = (int)H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.WAQxV8NhAk(query); }
+                    try { val = (int)TalveBex.Common.SqlHelper.ExecuteScalar(query); }
                     catch { }
 
                     for (int i = 0; i < B6ojUya1oTi.Items.Count; i++)
@@ -277,7 +277,7 @@ namespace TalveBex.Factor
 
                             query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1852959844)) ^ 1853675244);
 
-                            OleDbCommand Command = new OleDbCommand(query, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                            OleDbCommand Command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                             Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-209348555 + -1914442192) ^ -2124105201), val);
                             Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-964567666 ^ -963843540), ResultId);
                             Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-777899477 ^ -777795239), B6ojUya1oTi.Items[i].Tag);
@@ -329,24 +329,24 @@ namespace TalveBex.Factor
 
                     // A failed lookup or a non-int result leaves ResultId at 0. That sends the
                     // code down the insert branch further on.
-                    try { ResultId = (int)H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.WAQxV8NhAk(query); }
+                    try { ResultId = (int)TalveBex.Common.SqlHelper.ExecuteScalar(query); }
                     catch { }
                     
                     // This runs even when ResultId is 0, so the statement keyed by 0 is executed
                     // before a new header is created.
-                    H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.S3gxvHLMgx(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(948062718 ^ 948924474) + ResultId.ToString());
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(948062718 ^ 948924474) + ResultId.ToString());
 
                     if (allEmpty)
                     {
-                        H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.S3gxvHLMgx(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1279388893 + 1142834247) ^ -1871011772) + ResultId.ToString());
+                        TalveBex.Common.SqlHelper.ExecuteNonQuery(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1279388893 + 1142834247) ^ -1871011772) + ResultId.ToString());
                         return;
                     }
 
                     query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(520529216 >> 2 ^ 131837876);
-                    int StoreId = (int)H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.WAQxV8NhAk(query);
+                    int StoreId = (int)TalveBex.Common.SqlHelper.ExecuteScalar(query);
 
                     query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-793172157 ^ -794615603);
-                    string ResultNumber = (string)H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.WAQxV8NhAk(query);
+                    string ResultNumber = (string)TalveBex.Common.SqlHelper.ExecuteScalar(query);
 
                     // No existing document was found, so a new header is inserted with the next id
                     // (maximum + 1, or 1 on failure). That id is then used for the lines below.
@@ -354,13 +354,13 @@ namespace TalveBex.Factor
                     {
                         query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2077970548 ^ -1550610043 ^ -666503699);
                         int val = 1;
-                        try { val = (int)H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.WAQxV8NhAk(query) + 1; }
+                        try { val = (int)TalveBex.Common.SqlHelper.ExecuteScalar(query) + 1; }
                         catch { }
 
-                        String Flowcode = H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.pbhx80ye05(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(922751694 ^ 923614446), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1968068309 ^ 1967356141), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(75937559 ^ 76257627), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1884560593 ^ -1884893877), FactorPatterns.InBack);
+                        String Flowcode = TalveBex.Common.SqlHelper.GetNewFactorNumber(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(922751694 ^ 923614446), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1968068309 ^ 1967356141), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(75937559 ^ 76257627), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1884560593 ^ -1884893877), FactorPatterns.InBack);
 
                         query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(948062718 ^ 949536388);
-                        OleDbCommand insertCommand = new OleDbCommand(query, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                        OleDbCommand insertCommand = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                         insertCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~104558742 ^ -104220469), val);
                         insertCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-967980411 ^ 968819394), Flowcode);
                         insertCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-527679507 ^ -527552957), nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].BYpvvQUrYi0);
@@ -377,7 +377,7 @@ namespace TalveBex.Factor
                         // id must stay in the final position, because positional OLE DB binding
                         // maps it to the last placeholder.
                         query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1076683889 ^ -1077310918);
-                        OleDbCommand Command = new OleDbCommand(query, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                        OleDbCommand Command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                         Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1861977500 ^ 1861850162), nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].BYpvvQUrYi0);
                         Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-785065101 ^ -785192651), nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].i4DvvubbCLZ);
                         Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1462897363 ^ 1463762181), YAbjRFyPh3H.Value);
@@ -390,7 +390,7 @@ namespace TalveBex.Factor
                     query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1702711823 - -1384621116) ^ -318281719);
                     int val2 = 0;
 
-                    try { val2 = (int)H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.WAQxV8NhAk(query); }
+                    try { val2 = (int)TalveBex.Common.SqlHelper.ExecuteScalar(query); }
                     catch { }
 
                     for (int i = 0; i < B6ojUya1oTi.Items.Count; i++)
@@ -400,7 +400,7 @@ namespace TalveBex.Factor
                         {
                             val2++;
                             query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1693323376)) ^ 1692609272);
-                            OleDbCommand Command = new OleDbCommand(query, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                            OleDbCommand Command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                             Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-948475466 ^ -948283940), val2);
                             Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1448029553 ^ 1447172819), ResultId);
                             Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(632507157 ^ 632467559), B6ojUya1oTi.Items[i].Tag);

@@ -81,7 +81,7 @@ namespace TalveBex.Factor
 					// rows.
 					if (num == 0)
 					{
-						System.Data.OleDb.OleDbCommand oleDbCommand = new System.Data.OleDb.OleDbCommand("UPDATE NFactor SET FactorDatePay=@date,FactorDateTimePay=now(),FactorPricePay=@pay WHERE (FactorID=@code)", DataBase.Connection);
+						System.Data.OleDb.OleDbCommand oleDbCommand = new System.Data.OleDb.OleDbCommand("UPDATE NFactor SET FactorDatePay=@date,FactorDateTimePay=now(),FactorPricePay=@pay WHERE (FactorID=@code)", TalveBex.Common.SqlHelper.Connection);
 						oleDbCommand.Parameters.AddWithValue("code", DFdjUFHi9sD);
 						oleDbCommand.Parameters.AddWithValue("date", eXkjUMC1gf4);
 						oleDbCommand.Parameters.AddWithValue("pay", pTHjUvCRXY2);

@@ -7,7 +7,7 @@ using System.Collections.Generic;
 using ValdaLor;
 using ValdaLor.Classes;
 using ValdaLor.Code;
-using ValdaLor.Code.Utils;
+using static ValdaLor.Code.Utils;
 using ValdaLor.Controls;
 using ValdaLor.Locality;
 using ValdaLor.Forms;

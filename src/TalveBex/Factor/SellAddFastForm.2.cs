@@ -18,7 +18,7 @@ namespace TalveBex.Factor
 			iIOjvBfoqua.SelectedIndex = 0;
 			JKhjj9xiyXv.SelectedIndex = 1;
 			ValdaLor.Code.Utils.OpenConnection();
-			OleDbDataReader reader = new OleDbCommand(StringTable.Get(22860), Database.Connection).ExecuteReader();
+			OleDbDataReader reader = new OleDbCommand(StringTable.Get(22860), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			string personFilter;
 			while (reader.Read())
 			{
@@ -54,7 +54,7 @@ namespace TalveBex.Factor
 			// customer query; otherwise the empty string leaves the query unchanged.
 			if (ValdaLor.Code.Utils.DisplayData.PersonSeparation == 2) { personFilter = StringTable.Get(843284); }
 			reader = new OleDbCommand(StringTable.Get(843338)
-			+ personFilter + StringTable.Get(843822), Database.Connection).ExecuteReader();
+			+ personFilter + StringTable.Get(843822), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (reader.Read())
 			{
 				ComboItem person;
@@ -72,7 +72,7 @@ namespace TalveBex.Factor
 			// Stock locations are loaded only for products other than Factor, Taxpayer and Asset.
 			if (FactorForm.AppType != ValdaLor.Classes.Constants.Softwares.Factor && FactorForm.AppType != ValdaLor.Classes.Constants.Softwares.Taxpayer && FactorForm.AppType != ValdaLor.Classes.Constants.Softwares.Asset)
 			{
-				reader = new OleDbCommand(StringTable.Get(223124), Database.Connection).ExecuteReader();
+				reader = new OleDbCommand(StringTable.Get(223124), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 				while (reader.Read())
 				{
 					ComboItem place;
@@ -101,7 +101,7 @@ namespace TalveBex.Factor
 			}
 			// Closes the connection before ResetForm, which opens its own connection and closes it
 			// again.
-			Database.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			if (ValdaLor.Code.Utils.DisplayData.AutoSizeList != 2) { ValdaLor.Classes.ControlTools.ListAutoSizeColumns(SlnjjGM1uNC); }
 			ResetForm();
 		}
@@ -118,7 +118,7 @@ namespace TalveBex.Factor
 			// are read but never displayed.
 			int index = 1;
 			// Runs on the connection the caller opened; this method neither opens nor closes it.
-			OleDbDataReader reader = new OleDbCommand(StringTable.Get(1742122), Database.Connection).ExecuteReader();
+			OleDbDataReader reader = new OleDbCommand(StringTable.Get(1742122), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (reader.Read())
 			{
 				if (index == 1)
@@ -188,9 +188,9 @@ namespace TalveBex.Factor
 			ValdaLor.Code.Utils.OpenConnection();
 			// Fetches the next invoice number while the connection is open, before LoadSafes uses
 			// the same connection; the connection is closed only after both.
-			nM1jjjvRgmu.Text = Database.NextNumber(StringTable.Get(1728714), StringTable.Get(1728734), StringTable.Get(136554), StringTable.Get(136644), ValdaLor.Classes.Constants.FactorPatterns.Sell);
+			nM1jjjvRgmu.Text = TalveBex.Common.SqlHelper.GetNewFactorNumber(StringTable.Get(1728714), StringTable.Get(1728734), StringTable.Get(136554), StringTable.Get(136644), ValdaLor.Classes.Constants.FactorPatterns.Sell);
 			LoadSafes();
-			Database.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			if (ValdaLor.Code.Utils.DisplayData.AutoSizeList != 2) { ValdaLor.Classes.ControlTools.ListAutoSizeColumns(SlnjjGM1uNC); }
 		}
 		private void SaveButton_Click(object sender, System.EventArgs e)

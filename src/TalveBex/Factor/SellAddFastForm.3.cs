@@ -54,7 +54,7 @@ namespace TalveBex.Factor
 			{
 				// MAX(Number) over cash sales (Credit=0) is null when there are none, so the cast
 				// throws and the empty catch leaves num at 0; the first sale then gets number 1.
-				num = (int)Code.Utils.ReadDataScalar("MAX (Number)" + " FROM " + "Factor WHERE Credit=0");
+				num = (int)TalveBex.Common.SqlHelper.ExecuteScalar("MAX (Number)" + " FROM " + "Factor WHERE Credit=0");
 
 			}
 			catch
@@ -100,7 +100,7 @@ namespace TalveBex.Factor
 			&& (Releated.Softwares.CurrentSoftwareIndex != ValdaLor.Classes.Constants.Softwares.Asset)
 			)
 				strCommand = "INSERT INTO Factor ([Number],[FactorNumber],[PersonID],[PerTypeID],[Date],[FundsThV],[Cash],[Funds],[Discribe],  [ORuser],[Credit],[CostPurType],[CostTypeIndex],[check_type],[check_language],  [Type],[cost_pay],[cost_pos],[BillStatus])" + " VALUES (@Number,@FactorNumber,@PersonID,@PerTypeID,@Date,@FundsThV,@Cash,@Funds,@Discribe,@user,0,1,@CostType,@check_type,@check_language,@Type,@cost_pay,@cost_pos,@BillStatus)";
-			OleDbCommand cm = new OleDbCommand(strCommand, Code.Utils.dbConnection);
+			OleDbCommand cm = new OleDbCommand(strCommand, TalveBex.Common.SqlHelper.Connection);
 			cm.Parameters.AddWithValue("@Number", num);
 			cm.Parameters.AddWithValue("@FactorNumber", txSN.Text);
 			cm.Parameters.AddWithValue("@PersonID", pPersonTypes[cmPerson.SelectedIndex].iPersonID);
@@ -135,7 +135,7 @@ namespace TalveBex.Factor
 			// and 3 items the new lines are numbered 11, 12 and 13. If the count fails, numbering
 			// starts from 1.
 			strCommand = "SELECT count (*) FROM DocSell";
-			cm = new OleDbCommand(strCommand, Code.Utils.dbConnection);
+			cm = new OleDbCommand(strCommand, TalveBex.Common.SqlHelper.Connection);
 			int count = 0;
 			try
 			{
@@ -153,7 +153,7 @@ namespace TalveBex.Factor
 				// here, so the values that are added bind by position to the first placeholders in
 				// turn.
 				strCommand = "INSERT INTO DocSell ([Number],[RepasyNumber],[Date],[ServiceGroupNumber],[ServiceName],[UnitValue],[FundsThV],[Discribe],  [ORuser],[Quantity],[rate],[cost],[currency_index],[currency_rate],[currency_unit_value],[currency_cost])" + " VALUES (@Number,@RepasyNumber,@Date,@ServiceGroupNumber,@ServiceName,@UnitValue,@FundsThV,@Discribe,@user,@Quantity,@rate,@cost,@currency_index,@currency_rate,@currency_unit_value,@currency_cost)";				
-				cm = new OleDbCommand(strCommand, Code.Utils.dbConnection);
+				cm = new OleDbCommand(strCommand, TalveBex.Common.SqlHelper.Connection);
 				cm.Parameters.AddWithValue("@Number", count);
 				cm.Parameters.AddWithValue("@RepasyNumber", iGeneratedNumber);
 				// Each list item's Tag holds the service group number as text; a Tag that is not
@@ -175,7 +175,7 @@ namespace TalveBex.Factor
 			
 			// The connection is closed before the number pattern is updated and the SMS step runs,
 			// so those calls must not use this connection.
-			Code.Utils.dbConnection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			ValdaLor.Code.Pattern.UpdateNumber(ValdaLor.Classes.Constants.FactorPatterns.Sell);
 			
 			SendSmsForSell(num);
@@ -204,7 +204,7 @@ namespace TalveBex.Factor
 
 				if (section.AutoSend)
 				{
-					string[] values = new string[9] { pPersonTypes[cmPerson.SelectedIndex].sPersonName, fin.FactorNumber, cmPerson.Text, txDiscribe.Text, fin.Funds.ToString("N"), fin.Paid.ToString("N"), fin.NotPaid.ToString("N"), fin.Date.ToString(), ValdaLor.Code.Utils.LogOnInfo.LogOnName };
+					string[] values = new string[9] { pPersonTypes[cmPerson.SelectedIndex].sPersonName, fin.FactorNumber, cmPerson.Text, txDiscribe.Text, fin.Funds.ToString("N"), fin.Paid.ToString("N"), fin.NotPaid.ToString("N"), fin.Date.ToString(), ValdaLor.Classes.User.CurrentUser.Name };
 					SmsBody = "FinanceID-" + fin.FinanceID.ToString(); paramText = "";
 					ValdaLor.Code.SMS.SendAutoSectionSMS(2, SmsBody, values, out paramText);
 				}

@@ -252,7 +252,7 @@ namespace TalveBex.Factor
                 Utils.OpenConnection();
                 // The @@@@@Last_ID placeholder is expected to select the record that was just
                 // added. Read is not checked, so an empty result makes the column access throw.
-                System.Data.OleDb.OleDbDataReader Dr = new OleDbCommand("Select * From PERSONS WHERE [ID]=@@@@@Last_ID", ConnectionManager.Connection).ExecuteReader();
+                System.Data.OleDb.OleDbDataReader Dr = new OleDbCommand("Select * From PERSONS WHERE [ID]=@@@@@Last_ID", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 Dr.Read();
                 hmFI57vMAr7AWSMTiYnc RN = default(hmFI57vMAr7AWSMTiYnc);
                 RN.fP3vM1mNcBT = (int)Dr["ID"];
@@ -267,7 +267,7 @@ namespace TalveBex.Factor
                 QMVjabRI2Jn.Items.Add(RN);
                 QMVjabRI2Jn.Text = RN.hQmvMdPNphj;
                 Dr.Close();
-                ConnectionManager.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
 
@@ -284,7 +284,7 @@ namespace TalveBex.Factor
                 Utils.OpenConnection();
                 // The INNER JOIN on units means a product without a matching unit returns no row,
                 // and Read's result is not checked.
-                OleDbDataReader Dr = new OleDbCommand("SELECT PRODUCTS.ID, PRODUCTS.Code, PRODUCTS.Name, PRODUCTS.Group, PRODUCT_UNITS.Name AS Unit, PRODUCTS.Model, PRODUCTS.Brand, PRODUCTS.SellPrice_Main, PRODUCTS.SalePrice, PRODUCTS.Inheritory, PRODUCTS.Description, PRODUCTS.SellSpecialPrice2 FROM PRODUCTS LEFT JOIN PRODUCT_GROUPS ON PRODUCTS.Group = PRODUCT_GROUPS.ID INNER JOIN PRODUCT_UNITS ON PRODUCTS.Unit = PRODUCT_UNITS.ID WHERE (PRODUCTS.[ID]=@@@@@Last_ID)", ConnectionManager.Connection).ExecuteReader();
+                OleDbDataReader Dr = new OleDbCommand("SELECT PRODUCTS.ID, PRODUCTS.Code, PRODUCTS.Name, PRODUCTS.Group, PRODUCT_UNITS.Name AS Unit, PRODUCTS.Model, PRODUCTS.Brand, PRODUCTS.SellPrice_Main, PRODUCTS.SalePrice, PRODUCTS.Inheritory, PRODUCTS.Description, PRODUCTS.SellSpecialPrice2 FROM PRODUCTS LEFT JOIN PRODUCT_GROUPS ON PRODUCTS.Group = PRODUCT_GROUPS.ID INNER JOIN PRODUCT_UNITS ON PRODUCTS.Unit = PRODUCT_UNITS.ID WHERE (PRODUCTS.[ID]=@@@@@Last_ID)", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 Dr.Read();
                 hmFI57vMAr7AWSMTiYnc RN = default(hmFI57vMAr7AWSMTiYnc);
                 RN.fP3vM1mNcBT = (int)Dr["ID"];
@@ -318,7 +318,7 @@ namespace TalveBex.Factor
                     zyhjjvpiG6N.Items.Add(Dr["Group"].ToString());
                 }
                 Dr.Close();
-                ConnectionManager.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 eqfjjaso6Gx.Text = RN.hQmvMdPNphj;
             }
         }

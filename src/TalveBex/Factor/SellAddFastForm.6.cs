@@ -37,7 +37,7 @@ namespace TalveBex.Factor
                     if (new TalveBex.Products.ProductAddForm(productId, storeId, productCode, productName, true, R.E21b).ShowDialog() == DialogResult.OK)
                     {
                         Utils.OpenConnection();
-                        OleDbCommand command = new OleDbCommand(R.E54f + productId.ToString(), Globals.cnSeller);
+                        OleDbCommand command = new OleDbCommand(R.E54f + productId.ToString(), TalveBex.Common.SqlHelper.Connection);
                         OleDbDataReader reader = command.ExecuteReader();
                         reader.Read();
                         hmFI57vMAr7AWSMTiYnc product = this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex];
@@ -53,7 +53,7 @@ namespace TalveBex.Factor
                         this.PsFjjsh0eqD.Text = (product.gRCvMkZ25Nb * double.Parse(this.IX6jjgQNt0E.Text)).ToString();
                         this.TuIjvAfiHJg.Text = reader[R.E571].ToString();
                         reader.Close();
-                        Globals.cnSeller.Close();
+                        TalveBex.Common.SqlHelper.Connection.Close();
                     }
                 }
             }
@@ -127,7 +127,7 @@ namespace TalveBex.Factor
         {
             // Stock-exit documents are made only in these two program editions, and only when
             // automatic stock handling is set to 2.
-            if (Constants.CurrentSoftware == Constants.Softwares.AccountingPlus || Constants.CurrentSoftware == Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus || TalveBex.AppConstants.Software == Constants.Softwares.AS)
             {
                 if (Utils.DisplayData.AutoStore == 2)
                 {
@@ -154,11 +154,11 @@ namespace TalveBex.Factor
                     // saving the same invoice again replaces its exit document instead of adding a
                     // second one.
                     string cleanupQuery = R.E536 + this.yLejawCoO3j.ToString();
-                    Globals.ExecuteNonQuery(cleanupQuery);
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery(cleanupQuery);
                     string firstQuery = R.E93;
-                    int firstValue = (int)Globals.ExecuteScalar(firstQuery);
+                    int firstValue = (int)TalveBex.Common.SqlHelper.ExecuteScalar(firstQuery);
                     string secondQuery = R.E3a;
-                    string secondValue = (string)Globals.ExecuteScalar(secondQuery);
+                    string secondValue = (string)TalveBex.Common.SqlHelper.ExecuteScalar(secondQuery);
                     string lastNumberQuery = R.E42;
                     // Falls back to 1 when the last-number query fails or its result is not an
                     // int, as happens on an empty table; otherwise the new document takes the last
@@ -166,14 +166,14 @@ namespace TalveBex.Factor
                     int factorNo = 1;
                     try
                     {
-                        factorNo = ((int)Globals.ExecuteScalar(lastNumberQuery)) + 1;
+                        factorNo = ((int)TalveBex.Common.SqlHelper.ExecuteScalar(lastNumberQuery)) + 1;
                     }
                     catch
                     {
                     }
                     string detail = Globals.CreateDescriptionText(R.E149, R.E3e, R.E29c, R.E431, Constants.FactorPatterns.Exit);
                     string insertQuery = R.E24a;
-                    OleDbCommand command = new OleDbCommand(insertQuery, Globals.cnSeller);
+                    OleDbCommand command = new OleDbCommand(insertQuery, TalveBex.Common.SqlHelper.Connection);
                     command.Parameters.AddWithValue(R.E473, factorNo);
                     command.Parameters.AddWithValue(R.E562, detail);
                     command.Parameters.AddWithValue(R.E147, this.ifbjaspF6dr[this.QMVjabRI2Jn.SelectedIndex].fP3vM1mNcBT);
@@ -189,7 +189,7 @@ namespace TalveBex.Factor
                     int rowId = 0;
                     try
                     {
-                        rowId = (int)Globals.ExecuteScalar(lastRowQuery);
+                        rowId = (int)TalveBex.Common.SqlHelper.ExecuteScalar(lastRowQuery);
                     }
                     catch
                     {
@@ -204,7 +204,7 @@ namespace TalveBex.Factor
                         {
                             rowId++;
                             string itemQuery = R.E421;
-                            OleDbCommand itemCommand = new OleDbCommand(itemQuery, Globals.cnSeller);
+                            OleDbCommand itemCommand = new OleDbCommand(itemQuery, TalveBex.Common.SqlHelper.Connection);
                             itemCommand.Parameters.AddWithValue(R.E4e3, rowId);
                             itemCommand.Parameters.AddWithValue(R.E3c, factorNo);
                             itemCommand.Parameters.AddWithValue(R.E294, this.SlnjjGM1uNC.Items[j].Tag);

@@ -164,7 +164,7 @@ namespace TalveBex.Factor
                 {
                     insert = "INSERT INTO " + ValdaLor.Code.Utils.SaleTable.Devices + " INSERT INTO " + AppStrings.TBFactors + "(Number, Name,KolPayable,Discount,Date,Tax,Cash,Cridit,Pattern,Store,OdeNom,OdeId,BranchId) VALUES (@Number, @Name,@KolPayable,@Discount,@Date,@Tax,@Cash,@Credit,@Pattern,@Store,@OdeNom,@OdeId,@BranchId);";
                 }
-                OleDbCommand com = new OleDbCommand(insert, ValdaLor.Code.Utils.BkDataBase.DbEasyAccounting);
+                OleDbCommand com = new OleDbCommand(insert, TalveBex.Common.SqlHelper.Connection);
                 // OleDb binds parameters by their position, not by name, so the order of these
                 // AddWithValue calls must match the order of placeholders in the SQL text.
                 com.Parameters.AddWithValue(AppStrings.TBFactorsFieldNumber, number);
@@ -210,7 +210,7 @@ namespace TalveBex.Factor
                      + "WHERE " + AppStrings.TbFactorsFieldNumber + "=@FactorNumber";
                 }
 
-                OleDbCommand comm = new OleDbCommand(up, ValdaLor.Code.Utils.BkDataBase.DbEasyAccounting);
+                OleDbCommand comm = new OleDbCommand(up, TalveBex.Common.SqlHelper.Connection);
 
                 comm.Parameters.AddWithValue(AppStrings.TBFactorsFieldNumber, jyYjVvHoHUA.Text);
                 comm.Parameters.AddWithValue(AppStrings.TBFactorsFieldname, GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].Code);
@@ -243,7 +243,7 @@ namespace TalveBex.Factor
     + "VALUES (@AddBill, @Name, @Price, @Discount,@Tax, @Remarks, @FactorId);";
 
             //جستن کد آخرین خط هزینه
-            OleDbCommand comm2 = new OleDbCommand(insert2, ValdaLor.Code.Utils.BkDataBase.DbEasyAccounting);
+            OleDbCommand comm2 = new OleDbCommand(insert2, TalveBex.Common.SqlHelper.Connection);
 
             // If the scalar query throws or returns nothing castable to int, addBillID stays 0,
             // and line keys then start at 1.
@@ -265,7 +265,7 @@ namespace TalveBex.Factor
                 addBillID++;
                 insert2 = "INSERT INTO " + ValdaLor.Code.Utils.SaleTable.Expenses + "(AddBill, Name, Price, Discount, Remarks, FactorID) "
                     + "VALUES (@AddBill, @Name, @Price, @Discount, @Remarks, @FactorId)";
-                OleDbCommand comm3 = new OleDbCommand(insert2, ValdaLor.Code.Utils.BkDataBase.DbEasyAccounting);
+                OleDbCommand comm3 = new OleDbCommand(insert2, TalveBex.Common.SqlHelper.Connection);
 
                 comm3.Parameters.AddWithValue("@AddBill", addBillID);
                 comm3.Parameters.AddWithValue("@FactorId", BtDjMSM5w29);
@@ -287,7 +287,7 @@ namespace TalveBex.Factor
 
              CalculateActivity();
 
-            ((DbConnection)ValdaLor.Code.Utils.BkDataBase.DbEasyAccounting).Close();
+            ((DbConnection)TalveBex.Common.SqlHelper.Connection).Close();
 
             // The sell numbering sequence is advanced only after a new invoice is inserted, never
             // after an edit.

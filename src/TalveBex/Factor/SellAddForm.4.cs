@@ -15,7 +15,7 @@ using System.Drawing;
 using ValdaLor.Controls;
 using TalveBex.Products;
 using ValdaLor.Classes;
-using ValdaLor.Classes.Constants;
+using static ValdaLor.Classes.Constants;
 
 namespace TalveBex.Factor
 {
@@ -275,7 +275,7 @@ namespace TalveBex.Factor
                 {
                 Utils.OpenConnection();
                 // Only the first row of the result is read to build the new person's entry.
-                OleDbDataReader dr = new OleDbCommand(Q.feNTEL, ControlTools.GetOleDbConnection()).ExecuteReader();
+                OleDbDataReader dr = new OleDbCommand(Q.feNTEL, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 dr.Read();
                 ListEntry person = new ListEntry()
                     {
@@ -293,7 +293,7 @@ namespace TalveBex.Factor
 
                 personComboBox.Text = person.Title;
                 dr.Close();
-                ControlTools.GetOleDbConnection().Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 }
             }
 
@@ -306,7 +306,7 @@ namespace TalveBex.Factor
                 // product's title is put into productComboBox.
                 byNameRadioButton.Checked = true;
                 Utils.OpenConnection();
-                OleDbDataReader dr = new OleDbCommand(Q.swsTEL, ControlTools.GetOleDbConnection()).ExecuteReader();
+                OleDbDataReader dr = new OleDbCommand(Q.swsTEL, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 dr.Read();
                 ListEntry product = new ListEntry()
                     {
@@ -339,7 +339,7 @@ namespace TalveBex.Factor
                     barcodeComboBox.Items.Add(dr[C.CBARC].ToString());
 
                 dr.Close();
-                ControlTools.GetOleDbConnection().Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 productComboBox.Text = product.Title;
                 }
             }

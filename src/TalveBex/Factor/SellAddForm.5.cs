@@ -40,7 +40,7 @@ namespace TalveBex.Factor
                 Utils.OpenConnection();
                 // Read() is not checked. The lines below assume Stk_InitialProducts has a row for
                 // this wNo.
-                OleDbDataReader PdDataReader = new OleDbCommand("Select wPrice,wPurchase,wTax from Stk_InitialProducts where wNo=" + wNo, DataBaseConnection.ASConnection).ExecuteReader();
+                OleDbDataReader PdDataReader = new OleDbCommand("Select wPrice,wPurchase,wTax from Stk_InitialProducts where wNo=" + wNo, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 PdDataReader.Read();
                 FactorItem factorItem = uU2jMn4AbYH[LpNjV2nkfOk.SelectedIndex];
                 factorItem.wPriceSale = double.Parse(PdDataReader["wPrice"].ToString());
@@ -57,7 +57,7 @@ namespace TalveBex.Factor
                 // The reader is closed before the connection, and only after every field has been
                 // read from it.
                 PdDataReader.Close();
-                DataBaseConnection.ASConnection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
 
@@ -138,25 +138,25 @@ namespace TalveBex.Factor
                 return;
             }
             string query = "Update Fct_InitialSales set TotalPrice=" + BtDjMSM5w29;
-            DataBaseConnection.ExecuteNonQuery(query);
+            TalveBex.Common.SqlHelper.ExecuteNonQuery(query);
             query = "Select MAX(TotalPrice) from Fct_InitialSales";
-            int maxTotalPrice = (int)DataBaseConnection.ExecuteScalar(query);
+            int maxTotalPrice = (int)TalveBex.Common.SqlHelper.ExecuteScalar(query);
             query = "Select MAX(BillNo) from Fct_InitialSales";
-            string maxBillNo = (string)DataBaseConnection.ExecuteScalar(query);
+            string maxBillNo = (string)TalveBex.Common.SqlHelper.ExecuteScalar(query);
             query = "Select Top 1 ID from Fct_InitialSales Order by ID Desc";
             // Defaults to 1 when the table is empty. In that case the scalar cannot be cast to
             // int, and the exception is swallowed.
             int no = 1;
             try
             {
-                no = (int)DataBaseConnection.ExecuteScalar(query) + 1;
+                no = (int)TalveBex.Common.SqlHelper.ExecuteScalar(query) + 1;
             }
             catch
             {
             }
-            string billNo = DataBaseConnection.GetNewFactorNo("Fct_InitialSales", "TypeFlag,VoucherNo,BillNo,InvoiceNo,CustomerNo,ShopNo,BillDate,Narration,UserID", "Exit", "0", Constants.FactorPatterns.Exit);
+            string billNo = TalveBex.Common.SqlHelper.GetNewFactorNumber("Fct_InitialSales", "TypeFlag,VoucherNo,BillNo,InvoiceNo,CustomerNo,ShopNo,BillDate,Narration,UserID", "Exit", "0", Constants.FactorPatterns.Exit);
             query = "Insert Into Fct_InitialSales(ID,BillNo,TypeFlag,VoucherNo,InvoiceNo,CustomerNo,ShopNo,BillDate,TotalPrice,Narration,UserID) values(@ID,@BillNo,@TypeFlag,@VoucherNo,@InvoiceNo,@CustomerNo,@ShopNo,@BillDate,@TotalPrice,@Narration,@UserID)";
-            OleDbCommand oleDbCommand = new OleDbCommand(query, DataBaseConnection.ASConnection);
+            OleDbCommand oleDbCommand = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
             oleDbCommand.Parameters.AddWithValue("@ID", no);
             oleDbCommand.Parameters.AddWithValue("@BillNo", billNo);
             oleDbCommand.Parameters.AddWithValue("@CustomerNo", GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].wNo);
@@ -171,7 +171,7 @@ namespace TalveBex.Factor
             int itemId = 0;
             try
             {
-                itemId = (int)DataBaseConnection.ExecuteScalar(query);
+                itemId = (int)TalveBex.Common.SqlHelper.ExecuteScalar(query);
             }
             catch
             {
@@ -184,7 +184,7 @@ namespace TalveBex.Factor
                 {
                     itemId++;
                     query = "Insert Into Fct_InitialSaleItems(ID,T_No,wNo,wName,wQnt,wPrice,wSumPrice,VatPerc,VatPrice,SumVatPrice) values(@ID,@T_No,@wNo,@wName,@wQnt,@wPrice,@wSumPrice,@VatPerc,@VatPrice,@SumVatPrice)";
-                    OleDbCommand itemCommand = new OleDbCommand(query, DataBaseConnection.ASConnection);
+                    OleDbCommand itemCommand = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                     itemCommand.Parameters.AddWithValue("@ID", itemId);
                     // T_No links every item row to the voucher header inserted above with ID = no.
                     itemCommand.Parameters.AddWithValue("@T_No", no);
@@ -226,21 +226,21 @@ namespace TalveBex.Factor
             string query = "Select top 1 ID from Fct_InitialSales order by ID Desc " + BtDjMSM5w29;
             try
             {
-                saleId = (int)DataBaseConnection.ExecuteScalar(query);
+                saleId = (int)TalveBex.Common.SqlHelper.ExecuteScalar(query);
             }
             catch
             {
             }
-            DataBaseConnection.ExecuteNonQuery("NoUpdate= " + saleId);
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("NoUpdate= " + saleId);
             if (allEmpty)
             {
-                DataBaseConnection.ExecuteNonQuery("NoUpdate= " + saleId);
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("NoUpdate= " + saleId);
                 return;
             }
             query = "Select MAX(TotalPrice) from Fct_InitialSales";
-            int maxTotalPrice = (int)DataBaseConnection.ExecuteScalar(query);
+            int maxTotalPrice = (int)TalveBex.Common.SqlHelper.ExecuteScalar(query);
             query = "Select MAX(BillNo) from Fct_InitialSales";
-            string maxBillNo = (string)DataBaseConnection.ExecuteScalar(query);
+            string maxBillNo = (string)TalveBex.Common.SqlHelper.ExecuteScalar(query);
             // With no existing voucher, a new header is inserted. Otherwise the existing header's
             // totals, narration and user are updated in place.
             if (saleId == 0)
@@ -249,14 +249,14 @@ namespace TalveBex.Factor
                 int no = 1;
                 try
                 {
-                    no = (int)DataBaseConnection.ExecuteScalar(query) + 1;
+                    no = (int)TalveBex.Common.SqlHelper.ExecuteScalar(query) + 1;
                 }
                 catch
                 {
                 }
-                string billNo = DataBaseConnection.GetNewFactorNo("Fct_InitialSales", "TypeFlag,VoucherNo,BillNo,InvoiceNo,CustomerNo,ShopNo,BillDate,Narration,UserID", "Exit", "0", Constants.FactorPatterns.Exit);
+                string billNo = TalveBex.Common.SqlHelper.GetNewFactorNumber("Fct_InitialSales", "TypeFlag,VoucherNo,BillNo,InvoiceNo,CustomerNo,ShopNo,BillDate,Narration,UserID", "Exit", "0", Constants.FactorPatterns.Exit);
                 query = "Insert Into Fct_InitialSales(ID,BillNo,TypeFlag,VoucherNo,InvoiceNo,CustomerNo,ShopNo,BillDate,TotalPrice,Narration,UserID) values(@ID,@BillNo,@TypeFlag,@VoucherNo,@InvoiceNo,@CustomerNo,@ShopNo,@BillDate,@TotalPrice,@Narration,@UserID)";
-                OleDbCommand oleDbCommand = new OleDbCommand(query, DataBaseConnection.ASConnection);
+                OleDbCommand oleDbCommand = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                 oleDbCommand.Parameters.AddWithValue("@ID", no);
                 oleDbCommand.Parameters.AddWithValue("@BillNo", billNo);
                 oleDbCommand.Parameters.AddWithValue("@CustomerNo", GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].wNo);
@@ -272,7 +272,7 @@ namespace TalveBex.Factor
             else
             {
                 query = "Update Fct_InitialSales set TotalPrice=@TotalPrice,Narration=@Narration,UserID=@UserID where ID=@ID";
-                OleDbCommand updateCommand = new OleDbCommand(query, DataBaseConnection.ASConnection);
+                OleDbCommand updateCommand = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                 updateCommand.Parameters.AddWithValue("@CustomerNo", GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].wNo);
                 updateCommand.Parameters.AddWithValue("@ShopNo", GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].wMsNo);
                 updateCommand.Parameters.AddWithValue("@BillDate", zGqjViEZv9Z.Value);
@@ -285,7 +285,7 @@ namespace TalveBex.Factor
             int itemId = 0;
             try
             {
-                itemId = (int)DataBaseConnection.ExecuteScalar(query);
+                itemId = (int)TalveBex.Common.SqlHelper.ExecuteScalar(query);
             }
             catch
             {
@@ -296,7 +296,7 @@ namespace TalveBex.Factor
                 {
                     itemId++;
                     query = "Insert Into Fct_InitialSaleItems(ID,T_No,wNo,wName,wQnt,wPrice,wSumPrice,VatPerc,VatPrice,SumVatPrice) values(@ID,@T_No,@wNo,@wName,@wQnt,@wPrice,@wSumPrice,@VatPerc,@VatPrice,@SumVatPrice)";
-                    OleDbCommand itemCommand = new OleDbCommand(query, DataBaseConnection.ASConnection);
+                    OleDbCommand itemCommand = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                     itemCommand.Parameters.AddWithValue("@ID", itemId);
                     // Item rows always take the header ID resolved above, whether that header was
                     // new or existing.

@@ -8,6 +8,7 @@ using ValdaLor.Controls;
 using ValdaLor.Code;
 using System.Data.OleDb;
 using TalveBex.Financial;
+using Resources = TalveBex.Properties.Resources;
 
 namespace TalveBex.Factor
 {
@@ -323,7 +324,7 @@ namespace TalveBex.Factor
                 {
                     if (Temp == 0)
                     {
-                        OleDbCommand cmd = new OleDbCommand(Resources.DELENERJIINUP, Classes.Connections.DataBase);
+                        OleDbCommand cmd = new OleDbCommand(Resources.DELENERJIINUP, TalveBex.Common.SqlHelper.Connection);
                         cmd.Parameters.AddWithValue(Resources.FACTORID, FK9jMxytMXT);
                         cmd.Parameters.AddWithValue(Resources.FACTORDATE1, kSmjMKBsllv);
                         cmd.Parameters.AddWithValue(Resources.TOTALPRICE, q2yjMrmuivH);

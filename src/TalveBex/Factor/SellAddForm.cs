@@ -29,7 +29,7 @@ namespace TalveBex.Factor
             }
             smJj8MAOBpr.SelectedIndex = 0;
             Utils.OpenConnection();
-            var command = new OleDbCommand("SELECT StoreID,StoreName FROM Stores ORDER BY StoreName ASC", DataAccess.Connection);
+            var command = new OleDbCommand("SELECT StoreID,StoreName FROM Stores ORDER BY StoreName ASC", TalveBex.Common.SqlHelper.Connection);
             loadState.Reader = command.ExecuteReader();
             while (loadState.Reader.Read())
             {
@@ -64,7 +64,7 @@ namespace TalveBex.Factor
             {
                 customerFilter = " WHERE RoutPar=0";
             }
-            command = new OleDbCommand("SELECT CustomerID, CustomerName, CustomerPhoneNumber FROM Customers" + customerFilter + " ORDER BY CustomerName ASC", DataAccess.Connection);
+            command = new OleDbCommand("SELECT CustomerID, CustomerName, CustomerPhoneNumber FROM Customers" + customerFilter + " ORDER BY CustomerName ASC", TalveBex.Common.SqlHelper.Connection);
             loadState.Reader = command.ExecuteReader();
             while (loadState.Reader.Read())
             {
@@ -86,7 +86,7 @@ namespace TalveBex.Factor
             jyYjVvHoHUA.Text = DataAccess.SelectTable("Comments", "CommentDescription", "CommentType", "7", Constants.FactorPatterns.Sell);
             if (Software.Semsar != Constants.Softwares.Factor && Software.Semsar != Constants.Softwares.Taxpayer && Software.Semsar != Constants.Softwares.Asset)
             {
-                command = new OleDbCommand("SELECT CashDeskID, CashDeskName FROM CashDesks ORDER BY CashDeskName ASC", DataAccess.Connection);
+                command = new OleDbCommand("SELECT CashDeskID, CashDeskName FROM CashDesks ORDER BY CashDeskName ASC", TalveBex.Common.SqlHelper.Connection);
                 loadState.Reader = command.ExecuteReader();
                 while (loadState.Reader.Read())
                 {
@@ -107,7 +107,7 @@ namespace TalveBex.Factor
                 // line items.
                 if (P7YjM3Ppnmq == "Default")
                 {
-                    command = new OleDbCommand("SELECT * FROM SellFactors WHERE Checked=False AND SellFactorID=" + BtDjMSM5w29, DataAccess.Connection);
+                    command = new OleDbCommand("SELECT * FROM SellFactors WHERE Checked=False AND SellFactorID=" + BtDjMSM5w29, TalveBex.Common.SqlHelper.Connection);
                     loadState.Reader = command.ExecuteReader();
                     // The result of Read is not checked, so an invoice that is missing or already
                     // checked fails on the first field access.
@@ -197,7 +197,7 @@ namespace TalveBex.Factor
                         FillChecksForm();
                     }
                 }
-                command = new OleDbCommand("SELECT * FROM SellItemsFactor WHERE Checked=False AND SellFactorID=" + BtDjMSM5w29 + " ORDER BY SellItemsFactorID", DataAccess.Connection);
+                command = new OleDbCommand("SELECT * FROM SellItemsFactor WHERE Checked=False AND SellFactorID=" + BtDjMSM5w29 + " ORDER BY SellItemsFactorID", TalveBex.Common.SqlHelper.Connection);
                 loadState.Reader = command.ExecuteReader();
                 while (loadState.Reader.Read())
                 {
@@ -266,7 +266,7 @@ namespace TalveBex.Factor
                     o1Mj8vhdm9Z.SelectedIndex = 0;
                 }
             }
-            DataAccess.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // Rows are numbered from 1 in the first column after all items are added.
             for (var i = 0; i < k8ojMTK0mQ5.Items.Count; i++)
             {

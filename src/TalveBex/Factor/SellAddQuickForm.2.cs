@@ -26,7 +26,7 @@ public partial class SellAddQuickForm : LocalForm
 		int row = 1;
 		// This runs on the shared connection without opening it, so the caller must open it first.
 		// ResetForm does that around this call.
-		OleDbDataReader reader = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(2065779766)) ^ (-2067519776)), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm).ExecuteReader();
+		OleDbDataReader reader = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(2065779766)) ^ (-2067519776)), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 		while (((DbDataReader)reader).Read())
 		{
 			if (row == 1)
@@ -224,9 +224,9 @@ public partial class SellAddQuickForm : LocalForm
 		// The connection is opened before the lookup and the price-button load and closed after
 		// them. Both depend on it being open.
 		Utils.OpenConnection();
-		FsSjYOsX8Xp = H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.pbhx80ye05(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-1450206819) ^ (-1449789097)), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(980341013 ^ 980726219), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-2057710072)) ^ 2057583762), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-948475466) ^ (-948601742)), Constants.FactorPatterns.Sell);
+		FsSjYOsX8Xp = TalveBex.Common.SqlHelper.GetNewFactorNumber(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-1450206819) ^ (-1449789097)), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(980341013 ^ 980726219), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-2057710072)) ^ 2057583762), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-948475466) ^ (-948601742)), Constants.FactorPatterns.Sell);
 		LoadQuickPriceButtons();
-		((DbConnection)H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm).Close();
+		((DbConnection)TalveBex.Common.SqlHelper.Connection).Close();
 		if (Utils.DisplayData.AutoSizeList != 2)
 		{
 			ControlTools.ListAutoSizeColumns(NspjItD7D5A);

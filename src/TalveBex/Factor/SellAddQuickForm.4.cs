@@ -228,7 +228,7 @@ namespace TalveBex.Factor
             if (new PersonAddForm(0, 1).ShowDialog() == DialogResult.OK)
             {
                 Utils.OpenConnection();
-                OleDbDataReader reader = new OleDbCommand(StringPool.Shared.Get(0xCFDB2), Database.Current.Connection).ExecuteReader();
+                OleDbDataReader reader = new OleDbCommand(StringPool.Shared.Get(0xCFDB2), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 // The row is read without checking Read's result, so the query must return at
                 // least one row.
                 reader.Read();
@@ -246,7 +246,7 @@ namespace TalveBex.Factor
                 this.personComboBox.Items.Add(entry);
                 this.personComboBox.Text = entry.Title;
                 reader.Close();
-                Database.Current.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
 
@@ -263,7 +263,7 @@ namespace TalveBex.Factor
                 // text at the end shows the new product.
                 this.byNameRadioButton.Checked = true;
                 Utils.OpenConnection();
-                OleDbDataReader reader = new OleDbCommand(StringPool.Shared.Get(0xD000E), Database.Current.Connection).ExecuteReader();
+                OleDbDataReader reader = new OleDbCommand(StringPool.Shared.Get(0xD000E), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 reader.Read();
                 ListEntry entry = new ListEntry {
                     Id = (int) reader[StringPool.Shared.Get(0x5CD6)],
@@ -351,7 +351,7 @@ namespace TalveBex.Factor
                     this.quickButtonsPanel.Controls.Add(item, column, row);
                 }
                 reader.Close();
-                Database.Current.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 this.productComboBox.Text = entry.Title;
             }
         }

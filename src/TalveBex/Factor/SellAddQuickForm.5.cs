@@ -60,7 +60,7 @@ public partial class SellAddQuickForm : LocalForm
             using (OleDbDataReader oleDbDataReader = new OleDbCommand(
                        "SELECT * FROM GoodsAndService WHERE ID=" +
                        num,
-                       EasyDatabase.DataBase).ExecuteReader())
+                       TalveBex.Common.SqlHelper.Connection).ExecuteReader())
             {
                 // The return value of Read is not checked, so if no row matches the ID, the
                 // indexer access that follows throws.
@@ -86,7 +86,7 @@ public partial class SellAddQuickForm : LocalForm
                     .ToString();
             }
 
-            EasyDatabase.DataBase.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
     }
 
@@ -186,7 +186,7 @@ public partial class SellAddQuickForm : LocalForm
                 cmdText =
                     "UPDATE Factors SET Number=?, Statu=?, TransactionType=?, Accusative=?, AccusativeDateTime=?, StoreID=?, CreatorID=?";
                 int number =
-                    (int)EasyDatabase.GetScalarValue(cmdText);
+                    (int)TalveBex.Common.SqlHelper.ExecuteScalar(cmdText);
                 cmdText =
                     "UPDATE Factors SET Number=?, Statu=?, TransactionType=?, Accusative=?, AccusativeDateTime=?, StoreID=?, CreatorID=?";
                 string numberText = (string)EasyDatabase
@@ -200,7 +200,7 @@ public partial class SellAddQuickForm : LocalForm
 
                 try
                 {
-                    value = (int)EasyDatabase.GetScalarValue(cmdText) + 1;
+                    value = (int)TalveBex.Common.SqlHelper.ExecuteScalar(cmdText) + 1;
                 }
                 catch
                 {
@@ -224,7 +224,7 @@ public partial class SellAddQuickForm : LocalForm
 
                 // OleDb binds parameters by position, not by name, so the order in which they are
                 // added decides which column each value reaches.
-                using (OleDbCommand oleDbCommand = new OleDbCommand(cmdText, EasyDatabase.DataBase))
+                using (OleDbCommand oleDbCommand = new OleDbCommand(cmdText, TalveBex.Common.SqlHelper.Connection))
                 {
                     oleDbCommand.Parameters.AddWithValue(
                         "Number",
@@ -279,7 +279,7 @@ public partial class SellAddQuickForm : LocalForm
                             "INSERT INTO Transactions(Number,FactorNumber,FactorUidNumber,ProductID,ProductName,Qty,Price,Tax,SrlNumber,Description,StoreID)";
                         cmdText += " Values(?,?,?,?,?,?,?,?,?,?,?)";
                         OleDbCommand oleDbCommand = new OleDbCommand(cmdText,
-                            EasyDatabase.DataBase);
+                            TalveBex.Common.SqlHelper.Connection);
                         oleDbCommand.Parameters
                             .AddWithValue("Number", value5);
                         // Each line is linked to the invoice through the number computed for the

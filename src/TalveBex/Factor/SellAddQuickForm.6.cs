@@ -58,7 +58,7 @@ namespace TalveBex.Factor
                 {
                     payType = 2;
                     query = StringTable.Get(-351655097 ^ -351712045);
-                    command = new OleDbCommand(query, DataAccess.Instance.Connection);
+                    command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                     // If the query returns no row, accountId stays -1 and the receipt is still
                     // written with that value.
                     OleDbDataReader reader = command.ExecuteReader();
@@ -73,7 +73,7 @@ namespace TalveBex.Factor
                 {
                     // A failed scalar read or cast, such as a DBNull on an empty table, is
                     // swallowed, so numbering restarts from 1.
-                    factorNumber = (int)DataAccess.Instance.ExecuteScalar(StringTable.Get(unchecked(-1239677399 + -1004297193) ^ 2049298072));
+                    factorNumber = (int)TalveBex.Common.SqlHelper.ExecuteScalar(StringTable.Get(unchecked(-1239677399 + -1004297193) ^ 2049298072));
                 }
                 catch
                 {
@@ -126,7 +126,7 @@ namespace TalveBex.Factor
                 {
                     query = StringTable.Get(423162119 << 6 ^ 1311168768);
                 }
-                command = new OleDbCommand(query, DataAccess.Instance.Connection);
+                command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                 command.Parameters.AddWithValue(StringTable.Get(-2098359381 ^ -2097677315), factorNumber);
                 command.Parameters.AddWithValue(StringTable.Get(1375875704 ^ 1377327632), this.factorNo);
                 command.Parameters.AddWithValue(StringTable.Get(-415259143 ^ -415386537), this.customers[this.cbxCustomerSel.SelectedIndex].ID);
@@ -154,7 +154,7 @@ namespace TalveBex.Factor
                 // Raised after the header row exists and before any line item is inserted.
                 this.OnFactorHeaderSaved();
                 query = StringTable.Get(-1416365556 ^ -1417047562);
-                command = new OleDbCommand(query, DataAccess.Instance.Connection);
+                command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                 int rowId = 0;
                 try
                 {
@@ -169,7 +169,7 @@ namespace TalveBex.Factor
                 {
                     rowId++;
                     query = StringTable.Get(1549181892 ^ 1548537746);
-                    command = new OleDbCommand(query, DataAccess.Instance.Connection);
+                    command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                     command.Parameters.AddWithValue(StringTable.Get(1330167568 >> 3 ^ 166951280), rowId);
                     command.Parameters.AddWithValue(StringTable.Get(-102519951 ^ -101072089), this.factorId);
                     // Each row's Tag holds the article id. The subitems are read by fixed column
@@ -195,14 +195,14 @@ namespace TalveBex.Factor
                     {
                         try
                         {
-                            receiptNumber = (int)DataAccess.Instance.ExecuteScalar(StringTable.Get(-(-1899181560) ^ 1899504356));
+                            receiptNumber = (int)TalveBex.Common.SqlHelper.ExecuteScalar(StringTable.Get(-(-1899181560) ^ 1899504356));
                         }
                         catch
                         {
                         }
                         receiptNumber++;
                         query = StringTable.Get(247937210 ^ 249404874);
-                        command = new OleDbCommand(query, DataAccess.Instance.Connection);
+                        command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                         command.Parameters.AddWithValue(StringTable.Get(-1933739638 >> 3 ^ -241388269), receiptNumber);
                         command.Parameters.AddWithValue(StringTable.Get(-1894780959 + 349886058 ^ -1545479055), DateTime.Today);
                         command.Parameters.AddWithValue(StringTable.Get(~-1613724798 ^ 1613589971), this.customers[this.cbxCustomerSel.SelectedIndex].ID);
@@ -220,7 +220,7 @@ namespace TalveBex.Factor
                 }
                 // Closed before UpdateNumber and SendSms, so neither one can rely on this
                 // connection still being open.
-                DataAccess.Instance.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 ValdaLor.Code.Pattern.UpdateNumber(ValdaLor.Classes.Constants.FactorPatterns.Sell);
                 // SMS goes out after the data is committed. The receipt number passed here is 0
                 // when no receipt was written.

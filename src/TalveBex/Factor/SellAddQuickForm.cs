@@ -152,7 +152,7 @@ namespace TalveBex.Factor
 			cmbPosPort.SelectedIndex = 1;
 
 			Utils.OpenConnection();
-			OleDbDataReader reader = new OleDbCommand(StringResources.Get(541223761 ^ 541209117), DataAccess.Connection).ExecuteReader();
+			OleDbDataReader reader = new OleDbCommand(StringResources.Get(541223761 ^ 541209117), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (reader.Read())
 			{
 				ComboItem product = new ComboItem();
@@ -206,7 +206,7 @@ namespace TalveBex.Factor
 			{
 				personFilter = StringResources.Get(unchecked(-(-1517244830)) ^ 1516474250);
 			}
-			reader = new OleDbCommand(StringResources.Get(520529216 >> 2 ^ 130905882) + personFilter + StringResources.Get(-2098359381 ^ -2099154043), DataAccess.Connection).ExecuteReader();
+			reader = new OleDbCommand(StringResources.Get(520529216 >> 2 ^ 130905882) + personFilter + StringResources.Get(-2098359381 ^ -2099154043), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (reader.Read())
 			{
 				ComboItem person = new ComboItem();
@@ -223,7 +223,7 @@ namespace TalveBex.Factor
 			reader.Close();
 			// Both readers are closed before the connection, and the connection is closed before
 			// UpdateItems runs.
-			DataAccess.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			//------------
 			UpdateItems();
 			//------------

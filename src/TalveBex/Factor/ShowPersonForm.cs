@@ -59,7 +59,7 @@ namespace TalveBex.Factor
 			
 			// Only real invoices count, not pro-formas. Newest first with TOP 1 gives the latest
 			// invoice; the ASC query below gives the earliest.
-			OleDbDataReader dr = new OleDbCommand("SELECT TOP 1 Mande,SellDate FROM Sell WHERE IS_Pishfactor=False AND PersonID=" + PersonID.ToString() + " ORDER BY SellDate DESC", MyConnection).ExecuteReader();
+			OleDbDataReader dr = new OleDbCommand("SELECT TOP 1 Mande,SellDate FROM Sell WHERE IS_Pishfactor=False AND PersonID=" + PersonID.ToString() + " ORDER BY SellDate DESC", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			if(dr.Read())
 			{
 				// Mande is read through ToString and double.Parse, so a NULL value throws here.
@@ -68,7 +68,7 @@ namespace TalveBex.Factor
 			}
 			dr.Close();
 
-			dr = new OleDbCommand("SELECT TOP 1 Mande,SellDate FROM Sell WHERE IS_Pishfactor=False AND PersonID=" + PersonID.ToString() + " ORDER BY SellDate  ASC", MyConnection).ExecuteReader();
+			dr = new OleDbCommand("SELECT TOP 1 Mande,SellDate FROM Sell WHERE IS_Pishfactor=False AND PersonID=" + PersonID.ToString() + " ORDER BY SellDate  ASC", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			if(dr.Read())
 			{
 				m2 = double.Parse(dr["Mande"].ToString());
@@ -76,7 +76,7 @@ namespace TalveBex.Factor
 			}
 			dr.Close();
 
-			dr = new OleDbCommand("SELECT TOP 1 Amount,SandTime FROM SellPay WHERE PersonID=" + PersonID.ToString() + " ORDER BY SandTime DESC", MyConnection).ExecuteReader();
+			dr = new OleDbCommand("SELECT TOP 1 Amount,SandTime FROM SellPay WHERE PersonID=" + PersonID.ToString() + " ORDER BY SandTime DESC", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			if(dr.Read())
 			{
 				m3 = double.Parse(dr["Amount"].ToString());
@@ -84,7 +84,7 @@ namespace TalveBex.Factor
 			}
 			dr.Close();
 
-			dr = new OleDbCommand("SELECT TOP 1 Amount,SandTime FROM SellPay WHERE PersonID=" + PersonID.ToString() + " ORDER BY SandTime ASC", MyConnection).ExecuteReader();
+			dr = new OleDbCommand("SELECT TOP 1 Amount,SandTime FROM SellPay WHERE PersonID=" + PersonID.ToString() + " ORDER BY SandTime ASC", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			if(dr.Read())
 			{
 				m5 = double.Parse(dr["Amount"].ToString());
@@ -92,7 +92,7 @@ namespace TalveBex.Factor
 			}
 			dr.Close();
 
-			MyConnection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 
 			string s0,s2,s3,s5;
 

@@ -37,7 +37,7 @@ namespace TalveBex.Factor
             // When Curr4 is empty, the query falls back to Curr3 with four zeros appended as text,
             // e.g. "12" gives "120000". Leaving this fallback out would make Curr4 empty and stop
             // double.Parse below.
-            OleDbDataReader dr = new OleDbCommand("SELECT asStuffTable.Curr1, asStuffTable.Curr2, asStuffTable.Curr3, IIF(asStuffTable.Curr4<>'', asStuffTable.Curr4, asStuffTable.Curr3+'0000') AS Curr4 FROM asInvoicesTable INNER JOIN asStuffTable ON asInvoicesTable.Stuff_ID=asStuffTable.ID WHERE asInvoicesTable.ID=" + _ID, Global.C1).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand("SELECT asStuffTable.Curr1, asStuffTable.Curr2, asStuffTable.Curr3, IIF(asStuffTable.Curr4<>'', asStuffTable.Curr4, asStuffTable.Curr3+'0000') AS Curr4 FROM asInvoicesTable INNER JOIN asStuffTable ON asInvoicesTable.Stuff_ID=asStuffTable.ID WHERE asInvoicesTable.ID=" + _ID, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             if (dr.Read())
             {
                 sell = double.Parse(dr["Curr1"].ToString());
@@ -50,7 +50,7 @@ namespace TalveBex.Factor
 
             dr.Close();
 
-            dr = new OleDbCommand("SELECT AVG(Curr1) AS C1, AVG(Curr2) AS C2 FROM asBonTable WHERE Stuff_ID=" + _ID + " AND Work_Type!=20", Global.C1).ExecuteReader();
+            dr = new OleDbCommand("SELECT AVG(Curr1) AS C1, AVG(Curr2) AS C2 FROM asBonTable WHERE Stuff_ID=" + _ID + " AND Work_Type!=20", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             if (dr.Read())
             {
                 sell1 = double.Parse(dr["C1"].ToString());
@@ -60,7 +60,7 @@ namespace TalveBex.Factor
 
             dr.Close();
 
-            dr = new OleDbCommand("SELECT AVG(Curr4) AS C1 FROM asBonTable WHERE Stuff_ID=" + _ID + " AND Work_Type!=20", Global.C1).ExecuteReader();
+            dr = new OleDbCommand("SELECT AVG(Curr4) AS C1 FROM asBonTable WHERE Stuff_ID=" + _ID + " AND Work_Type!=20", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             if (dr.Read())
             {
                 sellWhole1 = double.Parse(dr["C1"].ToString());
@@ -70,7 +70,7 @@ namespace TalveBex.Factor
 
             dr.Close();
 
-            dr = new OleDbCommand("SELECT Curr1 FROM asInvoicesTable WHERE WorkType=30 AND NO IS Null AND Stuff_ID=" + _ID, Global.C1).ExecuteReader();
+            dr = new OleDbCommand("SELECT Curr1 FROM asInvoicesTable WHERE WorkType=30 AND NO IS Null AND Stuff_ID=" + _ID, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             // A row can exist with an empty Curr1. The empty check stops double.Parse from seeing
             // "" and keeps the -1 marker instead.
             if (dr.Read() && dr["Curr1"].ToString() != "")
@@ -81,7 +81,7 @@ namespace TalveBex.Factor
 
             dr.Close();
 
-            dr = new OleDbCommand("SELECT Curr4 FROM asInvoicesTable WHERE WorkType=30 AND NO IS Null AND Stuff_ID=" + _ID, Global.C1).ExecuteReader();
+            dr = new OleDbCommand("SELECT Curr4 FROM asInvoicesTable WHERE WorkType=30 AND NO IS Null AND Stuff_ID=" + _ID, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             if (dr.Read() && dr["Curr4"].ToString() != "")
             {
                 sellWhole2 = double.Parse(dr["Curr4"].ToString());
@@ -91,7 +91,7 @@ namespace TalveBex.Factor
             dr.Close();
             // The shared connection is closed only after every reader is closed, since all the
             // commands run on it.
-            Global.C1.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             string label1 = "آخرین نرخ فروش مصرف کننده";
             if (sell1 != -1)

@@ -120,7 +120,7 @@ namespace TalveBex.Financial
             lblPayFrom.Enabled = cmbPayFrom.Enabled = false;
             
             Utils.OpenConnection();
-            OleDbDataReader r = new OleDbCommand("Select CostCat_ID,CostCat_Name From tblCostCat Order By CostCat_Name", Tools.Conn).ExecuteReader();
+            OleDbDataReader r = new OleDbCommand("Select CostCat_ID,CostCat_Name From tblCostCat Order By CostCat_Name", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while(r.Read())
             {
                 catItem i;
@@ -131,7 +131,7 @@ namespace TalveBex.Financial
                 cmbCostCat.AutoCompleteCustomSource.Add(r["CostCat_Name"].ToString());
             }
             r.Close();
-            r = new OleDbCommand("Select PeopleNom_ID,PeopleNom_Family From tblPeopleNom", Tools.Conn).ExecuteReader();
+            r = new OleDbCommand("Select PeopleNom_ID,PeopleNom_Family From tblPeopleNom", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while(r.Read())
             {
                 catItem i;
@@ -152,7 +152,7 @@ namespace TalveBex.Financial
             }
             if(id != 0)
             {
-                OleDbCommand c = new OleDbCommand("Select * From tblTopics Where Topics_ID=" + id.ToString(), Tools.Conn);
+                OleDbCommand c = new OleDbCommand("Select * From tblTopics Where Topics_ID=" + id.ToString(), TalveBex.Common.SqlHelper.Connection);
                 r = c.ExecuteReader();
                 r.Read();
                 int i = int.Parse(r["Topics_CostCatID"].ToString());
@@ -189,7 +189,7 @@ namespace TalveBex.Financial
             {
                 cmbPayFrom.SelectedIndex = 0;
             }
-            Tools.Conn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // "New" may be opened with an existing id so its values serve as a template. Resetting
             // id to 0 makes btnOk_Click insert rather than update.
             if (mode == "New")
@@ -242,7 +242,7 @@ namespace TalveBex.Financial
                 add = true;
                 // The next Topics_No is the current maximum + 1, e.g. 41 gives 42. On an empty
                 // table Max returns DBNull, the cast throws, and no stays 1.
-                OleDbCommand c = new OleDbCommand("Select Max(Topics_No) From tblTopics", Tools.Conn);
+                OleDbCommand c = new OleDbCommand("Select Max(Topics_No) From tblTopics", TalveBex.Common.SqlHelper.Connection);
                 int no = 1;
                 try
                 {
@@ -250,7 +250,7 @@ namespace TalveBex.Financial
                 }
                 catch { }
                 c = new OleDbCommand("Insert Into tblTopics(Topics_No,Topics_CostCatID,Topics_Date,Topics_Price,Topics_Desc,Topics_Type,Topics_PayFrom_ID,Topics_Guy,Topics_AddUserID,Topics_AddDesc) " +
-                    "Values(@No,@CostCatID,@Date,@Price,@Desc,@Type,@PayFrom,@Guy,@AddUserID,@AddDesc)", Tools.Conn);
+                    "Values(@No,@CostCatID,@Date,@Price,@Desc,@Type,@PayFrom,@Guy,@AddUserID,@AddDesc)", TalveBex.Common.SqlHelper.Connection);
                 c.Parameters.AddWithValue("@No", no);
                 c.Parameters.AddWithValue("@CostCatID", catID);
                 c.Parameters.AddWithValue("@Date", txtDate.Value);
@@ -270,7 +270,7 @@ namespace TalveBex.Financial
             }
             else
             {
-                OleDbCommand c = new OleDbCommand("Update tblTopics Set Topics_CostCatID=@CostCatID,Topics_Date=@Date,Topics_Price=@Price,Topics_Desc=@Desc,Topics_Type=@Type,Topics_PayFrom_ID=@PayFrom,Topics_Guy=@Guy,Topics_AddUserID=@AddUserID,Topics_AddDesc=@AddDesc Where Topics_ID=@id", Tools.Conn);
+                OleDbCommand c = new OleDbCommand("Update tblTopics Set Topics_CostCatID=@CostCatID,Topics_Date=@Date,Topics_Price=@Price,Topics_Desc=@Desc,Topics_Type=@Type,Topics_PayFrom_ID=@PayFrom,Topics_Guy=@Guy,Topics_AddUserID=@AddUserID,Topics_AddDesc=@AddDesc Where Topics_ID=@id", TalveBex.Common.SqlHelper.Connection);
                 c.Parameters.AddWithValue("@CostCatID", catID);
                 c.Parameters.AddWithValue("@Date", txtDate.Value);
                 c.Parameters.AddWithValue("@Price", double.Parse(txtPrice.Text));
@@ -284,7 +284,7 @@ namespace TalveBex.Financial
                 c.ExecuteNonQuery();
             }
             SaveChecks();
-            Tools.Conn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             DialogResult = DialogResult.OK;
             Close();
             // SMS notices go out only for newly added records, one per cheque. They are sent after
@@ -390,7 +390,7 @@ namespace TalveBex.Financial
             if (new CostTypeAddForm(0).ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 Utils.OpenConnection();
-                OleDbDataReader r = new OleDbCommand("Select Top 1 CostCat_ID,CostCat_Name From tblCostCat Order By CostCat_ID Desc", Tools.Conn).ExecuteReader();
+                OleDbDataReader r = new OleDbCommand("Select Top 1 CostCat_ID,CostCat_Name From tblCostCat Order By CostCat_ID Desc", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 r.Read();
                 catItem i;
                 i.ID = (int)r["CostCat_ID"];
@@ -399,7 +399,7 @@ namespace TalveBex.Financial
                 cmbCostCat.Items.Add(r["CostCat_Name"].ToString());
                 cmbCostCat.Text = r["CostCat_Name"].ToString();
                 r.Close();
-                Tools.Conn.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
 

@@ -72,7 +72,7 @@ namespace TalveBex.Financial
             }
             ValdaLor.Code.Utils.OpenConnection();
             // People of kind 3 are left out of the list.
-            OleDbCommand command = new OleDbCommand("Select PersonID,Title,Info,Mobile,Kind From Person Where Not Kind =3", Data.DBConnection);
+            OleDbCommand command = new OleDbCommand("Select PersonID,Title,Info,Mobile,Kind From Person Where Not Kind =3", TalveBex.Common.SqlHelper.Connection);
             OleDbDataReader reader = command.ExecuteReader();
             while (reader.Read())
             {
@@ -92,7 +92,7 @@ namespace TalveBex.Financial
             reader.Close();
             if (this.CreditorID != 0)
             {
-                command = new OleDbCommand("Select * From Depositors Where DepositorID=@DepositorID", Data.DBConnection);
+                command = new OleDbCommand("Select * From Depositors Where DepositorID=@DepositorID", TalveBex.Common.SqlHelper.Connection);
                 command.Parameters.AddWithValue("@DepositorID", this.CreditorID);
                 reader = command.ExecuteReader();
                 reader.Read();
@@ -106,7 +106,7 @@ namespace TalveBex.Financial
                 this.DescriptionBox.Text = reader["Description"].ToString();
                 reader.Close();
             }
-            Data.DBConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // In "New" mode a loaded record only pre-fills the fields; clearing the ID makes OK
             // insert a new entry instead of updating, and the date is reset to today.
             if (this.Mode == "New")
@@ -143,14 +143,14 @@ namespace TalveBex.Financial
                     // Max(DocNo) over an empty table gives no integer, so the cast throws and is
                     // swallowed, leaving a at 0; the first document number is then 1. Two forms
                     // saving at once can read the same maximum.
-                    a = (int)Data.GetScalar("Select Max(DocNo) from Depositors");
+                    a = (int)TalveBex.Common.SqlHelper.ExecuteScalar("Select Max(DocNo) from Depositors");
                 }
                 catch { }
                 a++;
 
                 OleDbCommand command = new OleDbCommand("Insert Into Depositors " +
                     "(DocNo,PersonID,Dat,Price,Description,[User],Odate) Values " +
-                    "(@p1,@p2,@p3,@p4,@p5,@p6,Now())", Data.DBConnection);
+                    "(@p1,@p2,@p3,@p4,@p5,@p6,Now())", TalveBex.Common.SqlHelper.Connection);
                 command.Parameters.AddWithValue("@p1", a);
                 // SelectedIndex is used as an index into PersonList, relying on the two lists
                 // being filled in step; the validator has already rejected -1.
@@ -165,7 +165,7 @@ namespace TalveBex.Financial
             {
                 OleDbCommand command = new OleDbCommand("Update Depositors" +
                     " Set PersonID=@p1 ,Dat=@p2,Price=@p3,Description=@p4,[User]=@p5 Where DepositorID=@DepositorID"
-                    , Data.DBConnection);
+                    , TalveBex.Common.SqlHelper.Connection);
                 command.Parameters.AddWithValue("@p1", this.PersonList[this.comboDinner.SelectedIndex].ID);
                 command.Parameters.AddWithValue("@p2", this.DateInput.Value);
                 command.Parameters.AddWithValue("@p3", double.Parse(this.InputYearSize.Text));
@@ -174,7 +174,7 @@ namespace TalveBex.Financial
                 command.Parameters.AddWithValue("@DepositorID", this.CreditorID);
                 command.ExecuteNonQuery();
             }
-            Data.DBConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             base.DialogResult = DialogResult.OK;
             base.Close();
             //---ارسال اس امس
@@ -264,7 +264,7 @@ namespace TalveBex.Financial
                 // The newly added person is taken to be the one with the highest PersonID; the
                 // Mobile read here is not stored in item, so no message is sent to a person added
                 // this way until the form is reopened.
-                OleDbCommand command = new OleDbCommand("Select Top 1 PersonID,Title,Mobile from Person Order By PersonID Desc", Data.DBConnection);
+                OleDbCommand command = new OleDbCommand("Select Top 1 PersonID,Title,Mobile from Person Order By PersonID Desc", TalveBex.Common.SqlHelper.Connection);
                 OleDbDataReader reader = command.ExecuteReader();
                 reader.Read();
 
@@ -279,7 +279,7 @@ namespace TalveBex.Financial
                 this.comboDinner.Items.Add(item);
                 this.comboDinner.Text = item.Title;
                 reader.Close();
-                Data.DBConnection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
 

@@ -55,7 +55,7 @@ namespace TalveBex.Financial
             ValdaLor.Code.Utils.OpenConnection();
 
             Debtor debtor;
-			OleDbCommand com=new OleDbCommand("SELECT ID,Name,Mobile,Code FROM AS_Person",ValdaLor.Code.Utils.Connection);
+			OleDbCommand com=new OleDbCommand("SELECT ID,Name,Mobile,Code FROM AS_Person",TalveBex.Common.SqlHelper.Connection);
 			OleDbDataReader read=com.ExecuteReader();
 			while(read.Read())
 			{
@@ -76,7 +76,7 @@ namespace TalveBex.Financial
 			read.Close();					
 			if(ID!=0)
 			{
-				com=new OleDbCommand("SELECT * FROM AS_Debtor WHERE ID=@P1",ValdaLor.Code.Utils.Connection);
+				com=new OleDbCommand("SELECT * FROM AS_Debtor WHERE ID=@P1",TalveBex.Common.SqlHelper.Connection);
 				com.Parameters.AddWithValue("@P1",ID);
 				read=com.ExecuteReader();
 				read.Read();
@@ -89,7 +89,7 @@ namespace TalveBex.Financial
 				read.Close();
 
             }
-			ValdaLor.Code.Utils.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
             // With "NEW", the fields are filled from record ID, but ID is reset so that Save
             // inserts a fresh row. The date is set back to today rather than kept from the copied
             // record.
@@ -126,7 +126,7 @@ namespace TalveBex.Financial
             {
                 try
                 {
-                    id = (int)ValdaLor.Code.Utils.GetScalar("SELECT Max(ID) FROM AS_Debtor");
+                    id = (int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT Max(ID) FROM AS_Debtor");
                 }
                 catch { }
 
@@ -135,7 +135,7 @@ namespace TalveBex.Financial
                 // 42.
                 id++;
 
-				OleDbCommand com=new OleDbCommand("INSERT INTO AS_Debtor VALUES (@P1,@P2,@P3,@P4,@P5,@P6)",ValdaLor.Code.Utils.Connection);
+				OleDbCommand com=new OleDbCommand("INSERT INTO AS_Debtor VALUES (@P1,@P2,@P3,@P4,@P5,@P6)",TalveBex.Common.SqlHelper.Connection);
 				com.Parameters.AddWithValue("@P1",id);
 				// Debtors and cbDebtor.Items are filled together in the same order, so
 				// SelectedIndex indexes both lists. The validator rejects an index of -1 before
@@ -149,7 +149,7 @@ namespace TalveBex.Financial
 			}
 			else
 			{
-				OleDbCommand com=new OleDbCommand("UPDATE AS_Debtor SET PersonID=@P1,DebtorDate=@P2,Debtorprice=@P3,Description=@P4,UserID=@P5 WHERE ID=@P6",ValdaLor.Code.Utils.Connection);
+				OleDbCommand com=new OleDbCommand("UPDATE AS_Debtor SET PersonID=@P1,DebtorDate=@P2,Debtorprice=@P3,Description=@P4,UserID=@P5 WHERE ID=@P6",TalveBex.Common.SqlHelper.Connection);
 				com.Parameters.AddWithValue("@P1",Debtors[cbDebtor.SelectedIndex].PersonID);
 				com.Parameters.AddWithValue("@P2",DebtorDate.Value);
 				com.Parameters.AddWithValue("@P3",double.Parse(tbDebtorPrice.Text));
@@ -158,7 +158,7 @@ namespace TalveBex.Financial
                 com.Parameters.AddWithValue("@P6", ID);
 				com.ExecuteNonQuery();
 			}
-			ValdaLor.Code.Utils.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			this.DialogResult=DialogResult.OK;
 			this.Close();
 
@@ -252,7 +252,7 @@ namespace TalveBex.Financial
 				ValdaLor.Code.Utils.OpenConnection();
                 // The new person is taken to be the row with the highest ID, that is, the one the
                 // dialog just saved.
-                OleDbDataReader read = new OleDbCommand("SELECT TOP 1 * FROM AS_Person ORDER BY ID DESC", ValdaLor.Code.Utils.Connection).ExecuteReader();
+                OleDbDataReader read = new OleDbCommand("SELECT TOP 1 * FROM AS_Person ORDER BY ID DESC", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 read.Read();
                 Debtor debtor = new Debtor();
                 debtor.PersonID = (int)read["ID"];
@@ -267,7 +267,7 @@ namespace TalveBex.Financial
 				// points at the entry just added.
 				cbDebtor.Text=debtor.Name;
 				read.Close();
-				ValdaLor.Code.Utils.Connection.Close();
+				TalveBex.Common.SqlHelper.Connection.Close();
             }
 
 		}		
@@ -284,11 +284,11 @@ namespace TalveBex.Financial
 				// show a tenth of it: 25000 shows as 2500 with the Toman label appended. Any other
 				// currency is spelled out unchanged.
 				r/=10;
-				label1.Text=Utils.NumberFa.NumToString(r)+" تومان";
+				label1.Text=Utilities.DateTools.MoneyToWords(r)+" تومان";
 			}
 			else
 			{
-				label1.Text=Utils.NumberFa.NumToString(r)+" "+CurrencyLabel.Currency;
+				label1.Text=Utilities.DateTools.MoneyToWords(r)+" "+CurrencyLabel.Currency;
 			}
 
 		}

@@ -7,6 +7,7 @@ using System.Data.OleDb;
 using ValdaLor.Code;
 using ValdaLor.Classes;
 using ValdaLor.Controls;
+using Resources = TalveBex.Properties.Resources;
 
 namespace TalveBex.Financial
 {
@@ -372,7 +373,7 @@ namespace TalveBex.Financial
             }
             // Exactly one row is expected, because every query filters on the record id. Only the
             // first row returned is read.
-            OleDbDataReader dr = new OleDbCommand(query, Runtime.Connection).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             dr.Read();
 
             string StrHeader = "";
@@ -427,9 +428,9 @@ namespace TalveBex.Financial
                 type_incomedebt = Resources.Check;
             // The amount is converted to words and number text through its string form. A
             // non-numeric or empty value throws here before anything is shown.
-            string eMoney = Utils.MakeMoneyString(double.Parse(dr[Column1 + 5].ToString()));
+            string eMoney = Utilities.DateTools.MoneyToWords(double.Parse(dr[Column1 + 5].ToString()));
             PrintValues.Add(TransferPrintCheckBox.Checked ? dr[Column2 + "Title"].ToString() : "");
-            PrintValues.Add(Utils.PersianDateTime(DateTime.Parse(dr[Column1 + 2].ToString())));
+            PrintValues.Add(Utilities.DateTools.ToDisplayDateTime(DateTime.Parse(dr[Column1 + 2].ToString())));
             PrintValues.Add(StrHeader);
             // Transfer prints ItemTo first and ItemFrom second, while Dealing prints them in the
             // opposite order. The order follows the header labels set for each type above.
@@ -484,7 +485,7 @@ namespace TalveBex.Financial
                 HeaderText.Add(Resources.HeaderRowTitle[5] + Title);
                 PrintValues.Add(dr[Column2 + "ChargId_Re"].ToString());
                 HeaderText.Add(Column5);
-                PrintValues.Add(SaveCheckBox.Checked ? Utils.PersianDateTime(DateTime.Parse(dr[Column1 + 4].ToString())) : "");
+                PrintValues.Add(SaveCheckBox.Checked ? Utilities.DateTools.ToDisplayDateTime(DateTime.Parse(dr[Column1 + 4].ToString())) : "");
                 HeaderText.Add(Resources.HeaderRowTitle[3]);
                 PrintValues.Add(ReceiverPrintCheckBox.Checked ? dr["Misc"].ToString() : "");
             }
@@ -526,13 +527,13 @@ namespace TalveBex.Financial
                         CheckRows[1] = CheckList[count].CheckID.ToString();
                         CheckRows[2] = CheckList[count].CheckNumber;
                         CheckRows[3] = CheckList[count].CheckTo;
-                        CheckRows[4] = Utils.PersianDateTime(CheckList[count].CheckDate);
+                        CheckRows[4] = Utilities.DateTools.ToDisplayDateTime(CheckList[count].CheckDate);
                         CheckRows[5] = Utils.ToNumberString(CheckList[count].CheckPrice, true);
                         CheckValues.Add(CheckRows);
                     }
                 }
             }
-            Runtime.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // Thermal mode uses its own layout and ignores the A4 flag.
             string htm = _PrintMode == PrintTypes.Thermal ? Printing.SimpleThermal(Resources.Invoice + Title, HeaderText, PrintValues, CheckHeader, CheckValues)

@@ -108,7 +108,7 @@ namespace TalveBex.Financial
             aGroup.ID = 0;
             aGroup.Name = LocalClasses.lcTitle.sAll;
             cmAccs.Items.Add(aGroup);
-            OleDbDataReader r = new OleDbCommand(LocalQuery.qAccGroups, LocalDatabase.DBConnection).ExecuteReader();
+            OleDbDataReader r = new OleDbCommand(LocalQuery.qAccGroups, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (r.Read())
             {
                 aGroup = new IGroup();
@@ -117,7 +117,7 @@ namespace TalveBex.Financial
                 cmAccs.Items.Add(aGroup);
             }
             r.Close();
-            r = new OleDbCommand(LocalQuery.qCustsGroups, LocalDatabase.DBConnection).ExecuteReader();
+            r = new OleDbCommand(LocalQuery.qCustsGroups, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (r.Read())
             {
                 aGroup = new IGroup();
@@ -134,7 +134,7 @@ namespace TalveBex.Financial
                 aList.Add(aGroup);
             }
             r.Close();
-            r = new OleDbCommand(LocalQuery.qCustTitles, LocalDatabase.DBConnection).ExecuteReader();
+            r = new OleDbCommand(LocalQuery.qCustTitles, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (r.Read())
             {
                 aGroup = new IGroup();
@@ -149,7 +149,7 @@ namespace TalveBex.Financial
             }
             r.Close();
 
-            LocalDatabase.DBConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // This needs the title query to return at least one row. When the first title has a
             // nonzero ID, the form starts on the second type with that title already chosen.
@@ -217,7 +217,7 @@ namespace TalveBex.Financial
             int SNum = 0;
             try
             {
-                SNum = (int)LocalDatabase.ExecuteScalar(LocalQuery.qFinSerial);
+                SNum = (int)TalveBex.Common.SqlHelper.ExecuteScalar(LocalQuery.qFinSerial);
             }
             catch
             {
@@ -234,7 +234,7 @@ namespace TalveBex.Financial
                     // documents get 42, 43 and 44. If the query throws, SNum stays 0 and numbering
                     // starts at 1.
                     SNum += 1;
-                    OleDbCommand aCmd = new OleDbCommand(LocalQuery.qFintnew, LocalDatabase.DBConnection);
+                    OleDbCommand aCmd = new OleDbCommand(LocalQuery.qFintnew, TalveBex.Common.SqlHelper.Connection);
                     aCmd.Parameters.AddWithValue("@Finno", SNum);
                     aCmd.Parameters.AddWithValue("@AcceptDate", this.dtAccept.Value);
                     // The index i addresses cList directly. This holds only because clChoose was
@@ -254,7 +254,7 @@ namespace TalveBex.Financial
                 }
             }
 
-            LocalDatabase.DBConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             DialogResult = DialogResult.OK;
             Close();
@@ -291,7 +291,7 @@ namespace TalveBex.Financial
                      LocalQuery.qFintsAmountN + SpID + LocalQuery.qFintsAcceptDateTN + SpID +
                      LocalQuery.qFintsCreateDateN + LocalQuery.qFintsDesc + LocalQuery.qFintsidis + Ids;
             }
-            OleDbDataReader r = new OleDbCommand(cmd, LocalDatabase.DBConnection).ExecuteReader();
+            OleDbDataReader r = new OleDbCommand(cmd, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (r.Read())
             {
                 // Customers without a mobile number still get an entry with empty text, so they
@@ -323,7 +323,7 @@ namespace TalveBex.Financial
             }
             r.Close();
 
-            LocalDatabase.DBConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             new ValdaLor.Forms.SMSSendingForm(this.ms).ShowDialog();
         }

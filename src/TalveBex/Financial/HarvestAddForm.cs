@@ -68,7 +68,7 @@ namespace TalveBex.Financial
 
 			Utils.OpenConnection();
 
-			OleDbCommand         CommandBuyers = new OleDbCommand("SELECT Purchasers.ID, Purchasers.Name, PurchasersTypes.Name AS Type, Purchasers.Telephone, Purchasers.Mobile FROM PurchasersTypes INNER JOIN Purchasers ON PurchasersTypes.ID = Purchasers.Type ORDER BY Purchasers.ID", Tables.DataConnection);
+			OleDbCommand         CommandBuyers = new OleDbCommand("SELECT Purchasers.ID, Purchasers.Name, PurchasersTypes.Name AS Type, Purchasers.Telephone, Purchasers.Mobile FROM PurchasersTypes INNER JOIN Purchasers ON PurchasersTypes.ID = Purchasers.Type ORDER BY Purchasers.ID", TalveBex.Common.SqlHelper.Connection);
 			OleDbDataReader      DReaderBuyers = CommandBuyers.ExecuteReader();
 
 			while (DReaderBuyers.Read())
@@ -91,7 +91,7 @@ namespace TalveBex.Financial
 			}
 			DReaderBuyers.Close();
 
-			OleDbCommand         CommandCollectors = new OleDbCommand("SELECT Collectors.ID, Collectors.Name FROM CollectorsTypes INNER JOIN Collectors ON CollectorsTypes.ID = Collectors.Type ORDER BY Collectors.ID", Tables.DataConnection);
+			OleDbCommand         CommandCollectors = new OleDbCommand("SELECT Collectors.ID, Collectors.Name FROM CollectorsTypes INNER JOIN Collectors ON CollectorsTypes.ID = Collectors.Type ORDER BY Collectors.ID", TalveBex.Common.SqlHelper.Connection);
 			OleDbDataReader      DReaderCollectors = CommandCollectors.ExecuteReader();
 
 			while (DReaderCollectors.Read())
@@ -111,7 +111,7 @@ namespace TalveBex.Financial
 
 			if (id != 0)
 			{
-				OleDbCommand    CommandHarvest = new OleDbCommand("SELECT * FROM Buy WHERE ID=@ID", Tables.DataConnection);
+				OleDbCommand    CommandHarvest = new OleDbCommand("SELECT * FROM Buy WHERE ID=@ID", TalveBex.Common.SqlHelper.Connection);
 				CommandHarvest.Parameters.AddWithValue("@ID", id);
 				OleDbDataReader DReaderHarvest = CommandHarvest.ExecuteReader();
 
@@ -160,7 +160,7 @@ namespace TalveBex.Financial
 				this.cmbPuyendegan.SelectedIndex = 0;
 			}
 
-			Tables.DataConnection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 
 
 			// With no master, the loaded record becomes a template. id drops to 0, so OK inserts a
@@ -220,14 +220,14 @@ namespace TalveBex.Financial
 				{
 					// On an empty table MAX(ID) yields DBNull, the cast throws and is swallowed,
 					// so the first row gets ID 1.
-					harvestID = (System.Int32)Tables.ExecuteScalar("SELECT MAX(ID) FROM Buy");
+					harvestID = (System.Int32)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT MAX(ID) FROM Buy");
 				}
 				catch{}
 
 				harvestID++;
 
 
-				OleDbCommand CommandAdd = new OleDbCommand("INSERT INTO Buy VALUES(@ID , @Date, @BuyID, @Weight, @Number, @Description, @Type, @PuyendeganID, 0, @AddUserID)", Tables.DataConnection);
+				OleDbCommand CommandAdd = new OleDbCommand("INSERT INTO Buy VALUES(@ID , @Date, @BuyID, @Weight, @Number, @Description, @Type, @PuyendeganID, 0, @AddUserID)", TalveBex.Common.SqlHelper.Connection);
 
 				CommandAdd.Parameters.AddWithValue("@ID"            , harvestID);
 				CommandAdd.Parameters.AddWithValue("@Date"          , dtDate.Value);
@@ -247,7 +247,7 @@ namespace TalveBex.Financial
 			}
 			else
 			{
-				OleDbCommand CommandEdit = new OleDbCommand("UPDATE Buy SET Date = @Date, BuyID = @BuyID, Weight = @Weight, Number = @Number, Description = @Description, Type = @Type, PuyendeganID = @PuyendeganID WHERE ID=@ID", Tables.DataConnection);
+				OleDbCommand CommandEdit = new OleDbCommand("UPDATE Buy SET Date = @Date, BuyID = @BuyID, Weight = @Weight, Number = @Number, Description = @Description, Type = @Type, PuyendeganID = @PuyendeganID WHERE ID=@ID", TalveBex.Common.SqlHelper.Connection);
 
 				CommandEdit.Parameters.AddWithValue("@Date"         , dtDate.Value );
 				CommandEdit.Parameters.AddWithValue("@BuyID"        , buyers[cmbBuyers.SelectedIndex].ID);
@@ -265,7 +265,7 @@ namespace TalveBex.Financial
 			ChecksSave();
 
 
-			Tables.DataConnection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 
 
 			this.DialogResult = DialogResult.OK;
@@ -420,7 +420,7 @@ namespace TalveBex.Financial
 			{
 				Utils.OpenConnection();
 
-				OleDbDataReader DReaderBuyers = new OleDbCommand("SELECT Purchasers.ID, Purchasers.Name, PurchasersTypes.Name AS Type FROM PurchasersTypes INNER JOIN Purchasers ON PurchasersTypes.ID = Purchasers.Type ORDER BY Purchasers.ID DESC", Tables.DataConnection).ExecuteReader();
+				OleDbDataReader DReaderBuyers = new OleDbCommand("SELECT Purchasers.ID, Purchasers.Name, PurchasersTypes.Name AS Type FROM PurchasersTypes INNER JOIN Purchasers ON PurchasersTypes.ID = Purchasers.Type ORDER BY Purchasers.ID DESC", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 				DReaderBuyers.Read();
 
 				CompletionData data = new CompletionData();
@@ -445,7 +445,7 @@ namespace TalveBex.Financial
 				DReaderBuyers.Close();
 
 
-				Tables.DataConnection.Close();
+				TalveBex.Common.SqlHelper.Connection.Close();
 			}
 		}
 

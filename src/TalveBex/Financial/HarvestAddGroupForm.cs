@@ -73,7 +73,7 @@ namespace TalveBex.Financial
             item.ID = 0;
             item.FullName = ((char)2105).ToString() + ((char)1740) + ((char)305) + ((char)1576) + ((char)947);
             cboGroupFilter.Items.Add(item);
-            OleDbDataReader reader = new OleDbCommand("SELECT * FROM ComCreditors ORDER BY FullName", CurrentData.Database).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand("SELECT * FROM ComCreditors ORDER BY FullName", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 item = default(ListItem);
@@ -82,7 +82,7 @@ namespace TalveBex.Financial
                 cboGroupFilter.Items.Add(item);
             }
             reader.Close();
-            reader = new OleDbCommand("SELECT * FROM Debtors ORDER BY FullName", CurrentData.Database).ExecuteReader();
+            reader = new OleDbCommand("SELECT * FROM Debtors ORDER BY FullName", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 item = default(ListItem);
@@ -96,7 +96,7 @@ namespace TalveBex.Financial
                 subscribers.Add(item);
             }
             reader.Close();
-            reader = new OleDbCommand("SELECT * FROM Creditors ORDER BY GroupID ASC, FullName", CurrentData.Database).ExecuteReader();
+            reader = new OleDbCommand("SELECT * FROM Creditors ORDER BY GroupID ASC, FullName", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 item = default(ListItem);
@@ -109,7 +109,7 @@ namespace TalveBex.Financial
                     cboGroups.Items.Add(item);
             }
             reader.Close();
-            CurrentData.Database.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // The query sorts by GroupID, so creditors[0] is the row with the lowest GroupID. When
             // its ID is not 0, the form opens with type 1 and that creditor preselected. Reading
             // creditors[0] requires the query to return at least one row.
@@ -176,7 +176,7 @@ namespace TalveBex.Financial
                     // Each ticked subscriber gets the next consecutive number. For example, a
                     // maximum of 40 and three ticked rows give 41, 42 and 43.
                     no++;
-                    OleDbCommand command = new OleDbCommand("INSERT INTO Harvest (No,Date,SubID,Price,Description,DocType,GroupID,UserID) VALUES (@No,@Date,@SubID,@Price,@Description,@DocType,@GroupID,@UserID)", CurrentData.Database);
+                    OleDbCommand command = new OleDbCommand("INSERT INTO Harvest (No,Date,SubID,Price,Description,DocType,GroupID,UserID) VALUES (@No,@Date,@SubID,@Price,@Description,@DocType,@GroupID,@UserID)", TalveBex.Common.SqlHelper.Connection);
                     command.Parameters.AddWithValue("@No", no);
                     command.Parameters.AddWithValue("@Date", dtpDate.Value);
                     // This index lookup is valid only because SetData was filled from filteredSubs
@@ -195,7 +195,7 @@ namespace TalveBex.Financial
                     savedKeys = savedKeys + fieldPrefix + ((char)44) + no.ToString() + ((char)41) + ((char)44);
                 }
             }
-            CurrentData.Database.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // The dialog is closed with OK before any messages are prepared, so the SMS step runs
             // after the records are already committed.
             DialogResult = DialogResult.OK;
@@ -218,7 +218,7 @@ namespace TalveBex.Financial
             string sql = "SELECT " + fieldPrefix + "Key," + fieldPrefix + "Date," + fieldPrefix + "No," + fieldPrefix + "Price,Subscriptions.FullName,Subscriptions.Mobile," + fieldPrefix + "Description FROM Harvest,Subscriptions WHERE " + fieldPrefix + "Key IN (" + savedKeys;
             if (docType == DocTypes.Creditor || docType == DocTypes.Debtor)
                 sql = "SELECT " + fieldPrefix + "Key,Debtor.FullName," + fieldPrefix + "Date," + fieldPrefix + "No," + fieldPrefix + "Price,Subscriptions.FullName,Subscriptions.Mobile," + fieldPrefix + "Description FROM Harvest,Debtor,Subscriptions WHERE Harvest.Key IN (" + savedKeys;
-            OleDbDataReader reader = new OleDbCommand(sql, CurrentData.Database).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 // A subscriber without a mobile number is still listed, with an empty message
@@ -242,7 +242,7 @@ namespace TalveBex.Financial
                 }
             }
             reader.Close();
-            CurrentData.Database.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             new SMSSendingForm(messages).ShowDialog();
         }
         /// <summary>

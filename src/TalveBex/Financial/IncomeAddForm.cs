@@ -130,7 +130,7 @@ namespace TalveBex.Financial
             EdtCbPaymentType.SelectedIndex = 0;
             EdtLabel6.Enabled = EdtCbPaymentGroup.Enabled = false;
             Utils.OpenConnection();
-            var oleDbDataReader = new OleDbCommand(EncodedStrings.Get(1927249465 ^ 1926026511), Program.Connection).ExecuteReader();
+            var oleDbDataReader = new OleDbCommand(EncodedStrings.Get(1927249465 ^ 1926026511), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (oleDbDataReader.Read())
             {
                 var item = new CategoryStruct
@@ -146,7 +146,7 @@ namespace TalveBex.Financial
                 EdtCbGroup.AutoCompleteCustomSource.Add(oleDbDataReader[EncodedStrings.Get(-351655097 ^ -350649997)].ToString());
             }
             oleDbDataReader.Close();
-            oleDbDataReader = new OleDbCommand(EncodedStrings.Get(-1416365556 ^ -1416585832), Program.Connection).ExecuteReader();
+            oleDbDataReader = new OleDbCommand(EncodedStrings.Get(-1416365556 ^ -1416585832), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (oleDbDataReader.Read())
             {
                 var item = new CategoryStruct
@@ -172,7 +172,7 @@ namespace TalveBex.Financial
                 int customerId;
                 // The entry id is appended to the command text, so it comes straight from the int
                 // passed to the constructor.
-                oleDbDataReader = new OleDbCommand((EncodedStrings.Get(1290231178 ^ 1291773942) + _incomeID), Program.Connection).ExecuteReader();
+                oleDbDataReader = new OleDbCommand((EncodedStrings.Get(1290231178 ^ 1291773942) + _incomeID), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 oleDbDataReader.Read();
                 categoryId = int.Parse(oleDbDataReader[EncodedStrings.Get(unchecked(-(-2057710072)) ^ 2058715750)].ToString());
                 // If no category matches, Find returns a default struct whose Name is null.
@@ -206,7 +206,7 @@ namespace TalveBex.Financial
             {
                 EdtCbPaymentGroup.SelectedIndex = 0;
             }
-            Program.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // In this state the loaded values are kept, but the id is cleared so that OK inserts a
             // new row instead of updating. The date is also reset to today.
             if (_state == EncodedStrings.Get(unchecked(-(2065779766)) ^ -2066554598))
@@ -260,7 +260,7 @@ namespace TalveBex.Financial
             if (_incomeID == 0)
             {
                 flag = true;
-                var oleDbCommand = new OleDbCommand(EncodedStrings.Get(483668412 ^ 483232616), Program.Connection);
+                var oleDbCommand = new OleDbCommand(EncodedStrings.Get(483668412 ^ 483232616), TalveBex.Common.SqlHelper.Connection);
                 var num2 = 1;
                 try
                 {
@@ -271,7 +271,7 @@ namespace TalveBex.Financial
                 catch
                 {
                 }
-                oleDbCommand = new OleDbCommand(EncodedStrings.Get(unchecked(1275744235 - 1203576093) ^ 72649198), Program.Connection);
+                oleDbCommand = new OleDbCommand(EncodedStrings.Get(unchecked(1275744235 - 1203576093) ^ 72649198), TalveBex.Common.SqlHelper.Connection);
                 // OleDb binds parameters by position, not by name, so the order of these
                 // AddWithValue calls must match the placeholders in the command text.
                 oleDbCommand.Parameters.AddWithValue(EncodedStrings.Get(980341013 ^ 980905001), num2);
@@ -291,7 +291,7 @@ namespace TalveBex.Financial
             }
             else
             {
-                var oleDbCommand = new OleDbCommand(EncodedStrings.Get(-1491505953 ^ -1493118717), Program.Connection);
+                var oleDbCommand = new OleDbCommand(EncodedStrings.Get(-1491505953 ^ -1493118717), TalveBex.Common.SqlHelper.Connection);
                 oleDbCommand.Parameters.AddWithValue(EncodedStrings.Get(1927249465 ^ 1925678997), iD);
                 oleDbCommand.Parameters.AddWithValue(EncodedStrings.Get(-1967434004 ^ -1969034306), EdtDtxDate.Value);
                 oleDbCommand.Parameters.AddWithValue(EncodedStrings.Get(158504609 ^ -149079393 ^ -25816750), double.Parse(EdtETxPrice.Text));
@@ -305,7 +305,7 @@ namespace TalveBex.Financial
                 oleDbCommand.ExecuteNonQuery();
             }
             CheckSave();
-            Program.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             DialogResult = DialogResult.OK;
             Close();
             if (!flag)
@@ -406,7 +406,7 @@ namespace TalveBex.Financial
                 return;
             }
             Utils.OpenConnection();
-            var oleDbDataReader = new OleDbCommand(EncodedStrings.Get(1927249465 ^ 1925627329), Program.Connection).ExecuteReader();
+            var oleDbDataReader = new OleDbCommand(EncodedStrings.Get(1927249465 ^ 1925627329), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             oleDbDataReader.Read();
             var item = new CategoryStruct
             {
@@ -417,7 +417,7 @@ namespace TalveBex.Financial
             EdtCbGroup.Items.Add(oleDbDataReader[EncodedStrings.Get(-964567666 ^ -963479622)].ToString());
             EdtCbGroup.Text = oleDbDataReader[EncodedStrings.Get(275406766 ^ 276428186)].ToString();
             oleDbDataReader.Close();
-            Program.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         /// <summary>
@@ -533,10 +533,10 @@ namespace TalveBex.Financial
                 // For this currency the amount is shown in words as a tenth of its value: 25000
                 // reads as 2500.
                 value /= 10.0;
-                EdtLabel44.Text = Utils.WordExpression(value) + EncodedStrings.Get(unchecked(-1702711823 - -1384621116) ^ -318342031);
+                EdtLabel44.Text = Utilities.DateTools.MoneyToWords(value) + EncodedStrings.Get(unchecked(-1702711823 - -1384621116) ^ -318342031);
                 return;
             }
-            EdtLabel44.Text = Utils.WordExpression(value) + EncodedStrings.Get(unchecked(-(-1852959844)) ^ 1852949524) + CurrencyLabel.Currency;
+            EdtLabel44.Text = Utilities.DateTools.MoneyToWords(value) + EncodedStrings.Get(unchecked(-(-1852959844)) ^ 1852949524) + CurrencyLabel.Currency;
         }
 
         /// <summary>
@@ -565,7 +565,7 @@ namespace TalveBex.Financial
                 array[num2++] = check.CheckNumber;
                 array[num2++] = check.CheckTo;
                 array[num2++] = check.BankName;
-                array[num2++] = Utils.WordDateFormatPBinary(check.CheckDate);
+                array[num2++] = Utilities.DateTools.ToPersianDateWords(check.CheckDate);
                 array[num2++] = Utils.ToNumberStringList(check.CheckPrice, true);
                 array[num2++] = check.CheckType;
                 if (check.CheckStatus == EncodedStrings.Get(unchecked(856544959 - -899942162) ^ 1756483459))

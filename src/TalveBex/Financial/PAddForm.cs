@@ -99,12 +99,12 @@ namespace TalveBex.Financial
                 DTPPayDate.UsePersianFormat = false;
             }
 
-            // The reader below uses the shared CommonConn.dbCommon, which is closed again at the
+            // The reader below uses the shared TalveBex.Common.SqlHelper.Connection, which is closed again at the
             // end of Load.
             Utils.OpenConnection();
 
             OleDbCommand cmdLoadAccs;
-            cmdLoadAccs = new OleDbCommand("SELECT * FROM tblBanks LEFT JOIN tblCurrency ON tblCurrency.CurrID = tblBanks.BankCurrID WHERE BankIsActive=TRUE ORDER BY BankName ASC", CommonConn.dbCommon);
+            cmdLoadAccs = new OleDbCommand("SELECT * FROM tblBanks LEFT JOIN tblCurrency ON tblCurrency.CurrID = tblBanks.BankCurrID WHERE BankIsActive=TRUE ORDER BY BankName ASC", TalveBex.Common.SqlHelper.Connection);
 
             OleDbDataReader r;
 
@@ -138,7 +138,7 @@ namespace TalveBex.Financial
             }
             // The connection is closed only after the reader is closed and all combo setup is
             // done.
-            CommonConn.dbCommon.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         private void BtnCancel_Click(object sender, EventArgs e)

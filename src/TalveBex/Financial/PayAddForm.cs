@@ -151,7 +151,7 @@ namespace TalveBex.Financial
 
             // nlevel is used as bit flags. Bit 2 selects people who can receive a payment, and bit
             // 4 (next query) selects fund holders.
-            OleDbCommand cmd = new OleDbCommand("select nid,sname,smobile from person where (nlevel&2)>0 order by sname", Globals.Cnn);
+            OleDbCommand cmd = new OleDbCommand("select nid,sname,smobile from person where (nlevel&2)>0 order by sname", TalveBex.Common.SqlHelper.Connection);
             OleDbDataReader reader = cmd.ExecuteReader();
             while (reader.Read())
             {
@@ -171,7 +171,7 @@ namespace TalveBex.Financial
             }
             reader.Close();
 
-            cmd = new OleDbCommand("select nid,sname from person where nlevel&4 > 0 order by sname", Globals.Cnn);
+            cmd = new OleDbCommand("select nid,sname from person where nlevel&4 > 0 order by sname", TalveBex.Common.SqlHelper.Connection);
             reader = cmd.ExecuteReader();
             while (reader.Read())
             {
@@ -197,7 +197,7 @@ namespace TalveBex.Financial
 
                 #endregion
 
-                cmd = new OleDbCommand("select * from payment where nid=" + returnID.ToString(), Globals.Cnn);
+                cmd = new OleDbCommand("select * from payment where nid=" + returnID.ToString(), TalveBex.Common.SqlHelper.Connection);
 
                 reader = cmd.ExecuteReader();
 
@@ -254,7 +254,7 @@ namespace TalveBex.Financial
 
             // The connection is opened and closed for each action rather than held for the life of
             // the form.
-            Globals.Cnn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             if (personID > 0)
                 cbNamePerson.Text = personList.Find(x => x.ID == personID).Name;
@@ -320,7 +320,7 @@ namespace TalveBex.Financial
                 {
                     // On an empty table max(nid) returns DBNull, the cast throws, and maxID stays
                     // 0, so the first row gets ID 1.
-                    maxID = (int)Globals.ExecuteScalar("select max(nid) from payment");
+                    maxID = (int)TalveBex.Common.SqlHelper.ExecuteScalar("select max(nid) from payment");
                 }
                 catch
                 {
@@ -330,7 +330,7 @@ namespace TalveBex.Financial
 
                 // The positional values must follow the column order of the payment table, because
                 // no column list is given.
-                OleDbCommand cmdInsert = new OleDbCommand("insert into payment values(?,?,?,?,?,?,?,?,?,?,?)", Globals.Cnn);
+                OleDbCommand cmdInsert = new OleDbCommand("insert into payment values(?,?,?,?,?,?,?,?,?,?,?)", TalveBex.Common.SqlHelper.Connection);
                 cmdInsert.Parameters.AddWithValue("@1", maxID);
                 cmdInsert.Parameters.AddWithValue("@2", dtpPayDate.Value);
                 cmdInsert.Parameters.AddWithValue("@3", personList[cbNamePerson.SelectedIndex].ID);
@@ -352,7 +352,7 @@ namespace TalveBex.Financial
             else
             {
                 //ویرایش اگر موجود باشد 
-                OleDbCommand cmdUpdate = new OleDbCommand("Update payment set dPayDate=?,nPersonID =? ,fPrice =? , sDesc=? , nPayType=?, nBuyTankhah=?, sBuyTankhah=? , nUserID=?  , sPersonName=? where  nid=?", Globals.Cnn);
+                OleDbCommand cmdUpdate = new OleDbCommand("Update payment set dPayDate=?,nPersonID =? ,fPrice =? , sDesc=? , nPayType=?, nBuyTankhah=?, sBuyTankhah=? , nUserID=?  , sPersonName=? where  nid=?", TalveBex.Common.SqlHelper.Connection);
                 cmdUpdate.Parameters.AddWithValue("@1", dtpPayDate.Value);
                 cmdUpdate.Parameters.AddWithValue("@2", personList[cbNamePerson.SelectedIndex].ID);
                 cmdUpdate.Parameters.AddWithValue("@3", personList[cbNamePerson.SelectedIndex].Name);
@@ -376,7 +376,7 @@ namespace TalveBex.Financial
             #endregion
 
             #endregion
-            Globals.Cnn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             DialogResult = DialogResult.OK;
             Close();
 
@@ -537,7 +537,7 @@ namespace TalveBex.Financial
                 Utils.OpenConnection();
 
                 // The person just added is taken to be the one with the highest nid.
-                OleDbDataReader rdr = new OleDbCommand("select top 1 nid,sname,smobile from person order by nid desc", Globals.Cnn).ExecuteReader();
+                OleDbDataReader rdr = new OleDbCommand("select top 1 nid,sname,smobile from person order by nid desc", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 rdr.Read();
 
                 PersonItem per = new PersonItem();
@@ -554,7 +554,7 @@ namespace TalveBex.Financial
 
                 rdr.Close();
 
-                Globals.Cnn.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
 

@@ -2,7 +2,7 @@ namespace TalveBex.Financial
 {
     using ValdaLor;
     using ValdaLor.Classes;
-    using ValdaLor.Classes.Constants;
+    using static ValdaLor.Classes.Constants;
     using ValdaLor.Code;
     using ValdaLor.Controls;
     using ValdaLor.Forms;
@@ -54,14 +54,14 @@ namespace TalveBex.Financial
             this.InitializeComponent();
 
             // Finance and Loan drop the third source type, so index 2 cannot be chosen there.
-            if (VeiwConstants.Current == Softwares.Finance || VeiwConstants.Current == Softwares.Loan)
+            if (TalveBex.AppConstants.Software == Softwares.Finance || TalveBex.AppConstants.Software == Softwares.Loan)
                 cbxSourceType.Items.RemoveAt(2);
 
             cbxSourceType.SelectedIndex = 0;
 
             // In Bourse the source type is fixed to the owner choice, and the shown labels are
             // rewritten with Utils.TextReplace.
-            if (VeiwConstants.Current == Softwares.Bourse)
+            if (TalveBex.AppConstants.Software == Softwares.Bourse)
             {
                 cbxSourceType.SelectedIndex = 1;
                 cbxSourceType.Enabled = false;
@@ -96,7 +96,7 @@ namespace TalveBex.Financial
 
             OleDbDataReader reader = new OleDbCommand(@"SELECT * 
                                                           FROM Users
-                                                         WHERE BrnStation=0", Config.Connection).ExecuteReader();
+                                                         WHERE BrnStation=0", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             while (reader.Read())
             {
@@ -109,7 +109,7 @@ namespace TalveBex.Financial
             reader.Close();
 
             reader = new OleDbCommand(@"SELECT * 
-                                          FROM BrnStations", Config.Connection).ExecuteReader();
+                                          FROM BrnStations", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             while (reader.Read())
             {
@@ -130,7 +130,7 @@ namespace TalveBex.Financial
 
             reader = new OleDbCommand(@"SELECT * 
                                           FROM SecondOwners
-                                      ORDER BY Name", Config.Connection).ExecuteReader();
+                                      ORDER BY Name", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             while (reader.Read())
             {
@@ -147,7 +147,7 @@ namespace TalveBex.Financial
 
             reader.Close();
 
-            Config.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // If the first owner read has a nonzero CN, the form switches to the owner source type
             // and preselects that owner. Otherwise it selects the first listed source, if there is
@@ -242,7 +242,7 @@ namespace TalveBex.Financial
 
                     OleDbCommand acc = new OleDbCommand(@"INSERT INTO PayAddGroupMessage (CN, VDate, AdrOwner, AdrTitle, Ammount, PayNo, AdrType, TargetCN, TargetTitle, UserCN) 
                                                                VALUES (@paramCN, @paramVDate, @paramAdrOwner, @paramAdrTitle, @paramAmmount, @paramPayNo, @paramAdrType, @paramTargetCN, @paramTargetTitle, @paramUserCN)",
-                                                              Config.Connection);
+                                                              TalveBex.Common.SqlHelper.Connection);
                     acc.Parameters.AddWithValue("@paramCN", senderCN);
                     acc.Parameters.AddWithValue("@paramVDate", this.dtpDate.Value);
                     acc.Parameters.AddWithValue("@paramAdrOwner", shownStations[i].ID);
@@ -264,7 +264,7 @@ namespace TalveBex.Financial
                 }
             }
 
-            Config.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
           
             this.DialogResult = DialogResult.OK;
@@ -282,7 +282,7 @@ namespace TalveBex.Financial
                 return;
             // Picks the SMS section whose ID matches this form's document type. Array.Find returns
             // null when none matches.
-            SMSSection section = Array.Find(VeiwConstants.SmsSections, IsCurrentSection);
+            SMSSection section = Array.Find(TalveBex.AppConstants.SmsSections, IsCurrentSection);
             messages.Clear();
 
             // Drops the last three characters of the accumulated id list before it is placed in
@@ -295,7 +295,7 @@ namespace TalveBex.Financial
             if (docType == DocTypes.Creditor || docType== DocTypes.Debtor)
                 selectString ="SELECT * "+@"  FROM [Check] "+"WHERE CN IN (" + prefix + "@paramCN0" + insertedIds;
 
-            OleDbDataReader reader = new OleDbCommand(selectString, Config.Connection).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand(selectString, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 // A row with no SMS number still produces a message entry, but its text is empty.
@@ -325,7 +325,7 @@ namespace TalveBex.Financial
             }
 
             reader.Close();
-            Config.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             SMSSendingForm form = new SMSSendingForm(messages);
             form.ShowDialog();

@@ -193,7 +193,7 @@ namespace TalveBex.Financial
 				this.date_date.UsePersianFormat = false;
 
 			ValdaLor.Code.Utils.OpenConnection();
-			OleDbCommand COM = new OleDbCommand("SELECT * FROM person WHERE p_isOwn=FALSE ORDER BY p_name", Program.CON);
+			OleDbCommand COM = new OleDbCommand("SELECT * FROM person WHERE p_isOwn=FALSE ORDER BY p_name", TalveBex.Common.SqlHelper.Connection);
 			OleDbDataReader REA = COM.ExecuteReader();
 			while (REA.Read())
 			{
@@ -208,7 +208,7 @@ namespace TalveBex.Financial
 			}
 			REA.Close();
 
-			COM = new OleDbCommand("SELECT * FROM account ORDER BY a_code", Program.CON);
+			COM = new OleDbCommand("SELECT * FROM account ORDER BY a_code", TalveBex.Common.SqlHelper.Connection);
 			REA = COM.ExecuteReader();
 			while (REA.Read())
 			{
@@ -227,7 +227,7 @@ namespace TalveBex.Financial
 			// returns no row and the reader is used without a row.
 			if (id != 0)
 			{
-				COM = new OleDbCommand("SELECT * FROM receive WHERE r_id=" + id.ToString(), Program.CON);
+				COM = new OleDbCommand("SELECT * FROM receive WHERE r_id=" + id.ToString(), TalveBex.Common.SqlHelper.Connection);
 				REA = COM.ExecuteReader();
 				REA.Read();
 
@@ -279,7 +279,7 @@ namespace TalveBex.Financial
 				this.combo_for.SelectedIndex = 0;
 			
 			// The connection is closed only here. An exception earlier in Load leaves it open.
-			Program.CON.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			if(this.formMode == "new")
 			{
 				this.id = 0;
@@ -343,7 +343,7 @@ namespace TalveBex.Financial
 
 	            // With OLE DB, parameters bind by position, not by name. The AddWithValue calls
 	            // must follow the placeholder order in the SQL text.
-	            OleDbCommand COMR = new OleDbCommand("INSERT INTO receive (r_id, r_date, r_person, r_personName, r_price, r_desc, r_type, r_posTag, r_posName, r_user, r_no) VALUES (@id, @d, @p, @pn, @pr, @desc, @t, @pT, @pN, @u, @n)", Program.CON);
+	            OleDbCommand COMR = new OleDbCommand("INSERT INTO receive (r_id, r_date, r_person, r_personName, r_price, r_desc, r_type, r_posTag, r_posName, r_user, r_no) VALUES (@id, @d, @p, @pn, @pr, @desc, @t, @pT, @pN, @u, @n)", TalveBex.Common.SqlHelper.Connection);
                 COMR.Parameters.AddWithValue("@id", eid);
                 COMR.Parameters.AddWithValue("@d", this.date_date.Value.Value);
                 COMR.Parameters.AddWithValue("@p", this.personList[this.combo_person.SelectedIndex].ID);
@@ -361,7 +361,7 @@ namespace TalveBex.Financial
 			}
 		    else
 		    {
-                OleDbCommand COMR = new OleDbCommand("UPDATE receive SET r_date=@d, r_person=@p, r_personName=@pn, r_price=@pr, r_desc=@desc, r_type=@t, r_posTag=@pT, r_posName=@pN, r_user=@u, r_no=@n WHERE r_id=@id", Program.CON);
+                OleDbCommand COMR = new OleDbCommand("UPDATE receive SET r_date=@d, r_person=@p, r_personName=@pn, r_price=@pr, r_desc=@desc, r_type=@t, r_posTag=@pT, r_posName=@pN, r_user=@u, r_no=@n WHERE r_id=@id", TalveBex.Common.SqlHelper.Connection);
                 COMR.Parameters.AddWithValue("@d", this.date_date.Value.Value);
                 COMR.Parameters.AddWithValue("@p", this.personList[this.combo_person.SelectedIndex].ID);
                 COMR.Parameters.AddWithValue("@pn", this.personList[this.combo_person.SelectedIndex].Name);
@@ -381,7 +381,7 @@ namespace TalveBex.Financial
             // attached to.
             this.savecheckListChecks();
             
-            Program.CON.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
 			this.DialogResult = DialogResult.OK;
 			this.Close();
@@ -555,7 +555,7 @@ namespace TalveBex.Financial
 				ValdaLor.Code.Utils.OpenConnection();
 				// The new person is taken to be the row with the highest p_id. This depends on
 				// PersonAddForm inserting with an increasing id.
-				OleDbDataReader REA = new OleDbCommand("SELECT TOP 1 * FROM person ORDER BY p_id DESC", Program.CON).ExecuteReader();
+				OleDbDataReader REA = new OleDbCommand("SELECT TOP 1 * FROM person ORDER BY p_id DESC", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 				REA.Read();
 				Person x = new Person();
 				x.ID = (int)REA["p_id"];
@@ -567,7 +567,7 @@ namespace TalveBex.Financial
 				this.combo_person.Items.Add(x);
 				this.combo_person.Text = x.Name;
 				REA.Close();
-				Program.CON.Close();
+				TalveBex.Common.SqlHelper.Connection.Close();
 			}
 		}		
 		

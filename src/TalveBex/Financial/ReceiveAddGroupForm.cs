@@ -117,11 +117,11 @@ namespace TalveBex.Financial
             if (ValdaLor.Controls.CurrencyLabel.Currency == "#" + 1441920)
             {
                 num /= 10.0;
-                this.amountWordsLabel.Text = Utils.NumberWords.ConvertNumberToWords(num) + "#" + 1441920;
+                this.amountWordsLabel.Text = Utilities.DateTools.MoneyToWords(num) + "#" + 1441920;
             }
             else
             {
-                this.amountWordsLabel.Text = Utils.NumberWords.ConvertNumberToWords(num) + " " + ValdaLor.Controls.CurrencyLabel.Currency;
+                this.amountWordsLabel.Text = Utilities.DateTools.MoneyToWords(num) + " " + ValdaLor.Controls.CurrencyLabel.Currency;
             }
         }
 
@@ -145,7 +145,7 @@ namespace TalveBex.Financial
             // Each reader is closed before the next command runs on the same connection, and the
             // connection is closed after the last one.
             OleDbDataReader oleDbDataReader =
-                new OleDbCommand("SELECT * FROM DOCACC1 WHERE ACCOUNTTYPE=3", Mo.Cn).ExecuteReader();
+                new OleDbCommand("SELECT * FROM DOCACC1 WHERE ACCOUNTTYPE=3", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (oleDbDataReader.Read())
             {
                 item = new ListItem();
@@ -156,7 +156,7 @@ namespace TalveBex.Financial
             oleDbDataReader.Close();
 
             oleDbDataReader =
-                new OleDbCommand("SELECT * FROM DOCUSER WHERE ACCOUNTTYPE=1", Mo.Cn).ExecuteReader();
+                new OleDbCommand("SELECT * FROM DOCUSER WHERE ACCOUNTTYPE=1", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (oleDbDataReader.Read())
             {
                 item = new ListItem();
@@ -175,7 +175,7 @@ namespace TalveBex.Financial
             oleDbDataReader.Close();
 
             oleDbDataReader =
-                new OleDbCommand("SELECT * FROM DOCBANK WHERE ACCOUNTTYPE=1", Mo.Cn).ExecuteReader();
+                new OleDbCommand("SELECT * FROM DOCBANK WHERE ACCOUNTTYPE=1", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (oleDbDataReader.Read())
             {
                 item = new ListItem();
@@ -191,7 +191,7 @@ namespace TalveBex.Financial
             }
             oleDbDataReader.Close();
 
-            Mo.Cn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // When the first bank row has a real code, the form defaults to the bank receive type.
             // Otherwise the first bank in the combo is preselected, if there is one.
@@ -386,7 +386,7 @@ namespace TalveBex.Financial
                     // before its insert. With a stored value of 40 and three people checked, the
                     // receipts are numbered 41, 42 and 43.
                     newNo++;
-                    OleDbCommand oleDbCommand = new OleDbCommand("#" + 1439487, Mo.Cn);
+                    OleDbCommand oleDbCommand = new OleDbCommand("#" + 1439487, TalveBex.Common.SqlHelper.Connection);
                     oleDbCommand.Parameters.AddWithValue("#" + 1441753, newNo);
                     oleDbCommand.Parameters.AddWithValue("#" + 1439347, this.dateBox.Value);
                     oleDbCommand.Parameters.AddWithValue("#" + 1440423, this.filteredPersons[i].Code);
@@ -410,7 +410,7 @@ namespace TalveBex.Financial
                 }
             }
 
-            Mo.Cn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // The dialog result is set and the form closed before the SMS step. The receipts are
             // already saved, whether or not any SMS is sent.
@@ -472,7 +472,7 @@ namespace TalveBex.Financial
                     });
             }
 
-            OleDbDataReader oleDbDataReader = new OleDbCommand(text, Mo.Cn).ExecuteReader();
+            OleDbDataReader oleDbDataReader = new OleDbCommand(text, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (oleDbDataReader.Read())
             {
                 // When this column is empty, the message gets no text from the section template.
@@ -490,7 +490,7 @@ namespace TalveBex.Financial
                     text2 = text2.Replace("#" + 1439684, oleDbDataReader["#" + 1439400].ToString());
                     text2 = text2.Replace("#" + 1438948, oleDbDataReader["#" + 48000].ToString());
                     text2 = text2.Replace("#" + 1437883, oleDbDataReader["#" + 1438570].ToString());
-                    text2 = text2.Replace("#" + 48000, Utils.DateFormatFa((DateTime) oleDbDataReader[
+                    text2 = text2.Replace("#" + 48000, Utilities.DateTools.ToPersianDateString((DateTime) oleDbDataReader[
                                 this.fieldPrefix + "#" + 47999]));
                     text2 = text2.Replace("#" + 1436148, Utils.ToNumberString(
                         double.Parse(oleDbDataReader[this.fieldPrefix + "#" + 47999].ToString()), true));
@@ -511,7 +511,7 @@ namespace TalveBex.Financial
             }
 
             oleDbDataReader.Close();
-            Mo.Cn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             new SMSSendingForm(this.smsMessages).ShowDialog();
         }

@@ -70,7 +70,7 @@ namespace TalveBex.Financial
             lblProjectArrow.Enabled = cmbProject.Enabled = false;
 
             Utils.OpenConnection();
-            OleDbCommand cmd1 = new OleDbCommand("SELECT * FROM Person WHERE PersonTypeID IN (1,3)", CommonLib.PrimaryConnection);
+            OleDbCommand cmd1 = new OleDbCommand("SELECT * FROM Person WHERE PersonTypeID IN (1,3)", TalveBex.Common.SqlHelper.Connection);
             OleDbDataReader reader1 = cmd1.ExecuteReader();
             while (reader1.Read())
             {
@@ -86,7 +86,7 @@ namespace TalveBex.Financial
 
             if (Globals.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.Salary && Globals.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.SalaryPlus)
             {
-                cmd1 = new OleDbCommand("SELECT * FROM Project WHERE RIGHT(ProjectNumber,1)<>'1' AND RIGHT(ProjectNumber,1)<>'2' ORDER BY ProjectNumber", CommonLib.PrimaryConnection);
+                cmd1 = new OleDbCommand("SELECT * FROM Project WHERE RIGHT(ProjectNumber,1)<>'1' AND RIGHT(ProjectNumber,1)<>'2' ORDER BY ProjectNumber", TalveBex.Common.SqlHelper.Connection);
                 reader1 = cmd1.ExecuteReader();
                 while (reader1.Read())
                 {
@@ -101,7 +101,7 @@ namespace TalveBex.Financial
 
             if (wageID != 0)
             {
-                cmd1 = new OleDbCommand("SELECT * FROM Wage WHERE ID=?", CommonLib.PrimaryConnection);
+                cmd1 = new OleDbCommand("SELECT * FROM Wage WHERE ID=?", TalveBex.Common.SqlHelper.Connection);
                 cmd1.Parameters.AddWithValue("ID", wageID);
                 reader1 = cmd1.ExecuteReader();
                 reader1.Read();
@@ -150,7 +150,7 @@ namespace TalveBex.Financial
                 cmbProject.SelectedIndex = 0;
             }
 
-            CommonLib.PrimaryConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             if (mode == "0")
             {
                 // Resetting the ID makes btnOk insert a new row instead of updating the source
@@ -235,7 +235,7 @@ namespace TalveBex.Financial
 
             if (this.dtpPayDate.Value > DateTime.Today)
             {
-                if (MessageBoxFa.Show(ValdaLor.Classes.Constants.Messages.Question_CheckSalaryGreaterThanToday, ValdaLor.Classes.Constants.Definitions.ValdaLor_Title,
+                if (MessageBoxFa.Show(ValdaLor.Classes.Constants.Messages.Question_CheckSalaryGreaterThanToday, TalveBex.AppConstants.ProgramName,
                     MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.No) return;
             }
             Utils.OpenConnection();
@@ -261,7 +261,7 @@ namespace TalveBex.Financial
                 catch { }
                 i++;
                 cmd1 = new OleDbCommand("INSERT INTO Wage (ID,PayDate,PersonID,Price,Description,ForMonth,ProjectID,UserID,PriceText) VALUES(?,?,?,?,?,?,?,?,?)",
-                    CommonLib.PrimaryConnection);
+                    TalveBex.Common.SqlHelper.Connection);
                 cmd1.Parameters.AddWithValue("ID", i);
                 cmd1.Parameters.AddWithValue("PayDate", dtpPayDate.Value);
                 cmd1.Parameters.AddWithValue("PersonID", persons[cmbPerson.SelectedIndex].ID);
@@ -289,7 +289,7 @@ namespace TalveBex.Financial
             {
                 //----------- edit
                 cmd1 = new OleDbCommand("UPDATE Wage SET PayDate=?,PersonID=?,Price=?,Description=?,ForMonth=?,ProjectID=?,UserID=?,PriceText=? WHERE ID=?",
-                    CommonLib.PrimaryConnection);
+                    TalveBex.Common.SqlHelper.Connection);
                 cmd1.Parameters.AddWithValue("PayDate", dtpPayDate.Value);
                 cmd1.Parameters.AddWithValue("PersonID", persons[cmbPerson.SelectedIndex].ID);
                 cmd1.Parameters.AddWithValue("Price", double.Parse(txtPrice.Text));
@@ -312,7 +312,7 @@ namespace TalveBex.Financial
                 cmd1.ExecuteNonQuery();
             }
             SaveChecks();
-            CommonLib.PrimaryConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             this.DialogResult = DialogResult.OK;
             this.Close();
 
@@ -417,7 +417,7 @@ namespace TalveBex.Financial
                 // The newest person is taken to be the highest ID, meaning the one just added by
                 // PersonAddForm. SmsNumber is not read here, so that person gets no auto SMS until
                 // the form reopens.
-                OleDbDataReader reader1 = new OleDbCommand("SELECT TOP 1 * FROM Person ORDER BY ID DESC", CommonLib.PrimaryConnection).ExecuteReader();
+                OleDbDataReader reader1 = new OleDbCommand("SELECT TOP 1 * FROM Person ORDER BY ID DESC", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 reader1.Read();
                 ComboItem obj = new ComboItem();
                 obj.ID = (int)reader1["ID"];
@@ -429,7 +429,7 @@ namespace TalveBex.Financial
                 cmbPerson.Text = obj.Title;
 
                 reader1.Close();
-                CommonLib.PrimaryConnection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
 
@@ -467,7 +467,7 @@ namespace TalveBex.Financial
         private void tsbDeleteCheck_Click(object a, EventArgs c)
         {
             // This confirmation deletes every selected row at once.
-            if (MessageBoxFa.Show("آیا بخت مورد نظر حذف شود؟", ValdaLor.Classes.Constants.Definitions.ValdaLor_Title, MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information)
+            if (MessageBoxFa.Show("آیا بخت مورد نظر حذف شود؟", TalveBex.AppConstants.ProgramName, MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information)
                 == MBFDialogResult.Yes)
             {
                 for (int i = 0; i < lvChecks.SelectedItems.Count; i++)

@@ -49,7 +49,7 @@ namespace TalveBex.Financial
         public WageAddGroupForm()
         {
             this.InitializeComponent();
-            if ((TalveBex.Classes.Constants.Software == ValdaLor.Classes.Constants.Softwares.Salary) || (TalveBex.Classes.Constants.Software == ValdaLor.Classes.Constants.Softwares.SalaryPlus))
+            if ((TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Salary) || (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.SalaryPlus))
             {
                 this.ListBuyers.Enabled = this.ListBuyers.Visible = false;
                 this.ListEmpType.Enabled = this.ListEmpType.Visible = false;
@@ -78,7 +78,7 @@ namespace TalveBex.Financial
                 Name = "همه"
             };
             this.ListGroups.Items.Add(item);
-            OleDbDataReader reader = new OleDbCommand("SELECT * FROM EmpTypes ORDER BY EmpTypeName", TalveBex.Classes.Database.Conn).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand("SELECT * FROM EmpTypes ORDER BY EmpTypeName", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 item = new EmpGroupInfo {
@@ -88,7 +88,7 @@ namespace TalveBex.Financial
                 this.ListGroups.Items.Add(item);
             }
             reader.Close();
-            reader = new OleDbCommand("SELECT * FROM EmpInfo ORDER BY EmpFirstname", TalveBex.Classes.Database.Conn).ExecuteReader();
+            reader = new OleDbCommand("SELECT * FROM EmpInfo ORDER BY EmpFirstname", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 item = new EmpGroupInfo {
@@ -105,9 +105,9 @@ namespace TalveBex.Financial
                 this.StaffList.Add(item);
             }
             reader.Close();
-            if ((TalveBex.Classes.Constants.Software != ValdaLor.Classes.Constants.Softwares.Salary) && (TalveBex.Classes.Constants.Software != ValdaLor.Classes.Constants.Softwares.SalaryPlus))
+            if ((TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Salary) && (TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.SalaryPlus))
             {
-                reader = new OleDbCommand("SELECT * FROM Buyers ORDER BY BuyersName", TalveBex.Classes.Database.Conn).ExecuteReader();
+                reader = new OleDbCommand("SELECT * FROM Buyers ORDER BY BuyersName", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 while (reader.Read())
                 {
                     item = new EmpGroupInfo {
@@ -122,8 +122,8 @@ namespace TalveBex.Financial
                 }
                 reader.Close();
             }
-            TalveBex.Classes.Database.Conn.Close();
-            if ((TalveBex.Classes.Constants.Software != ValdaLor.Classes.Constants.Softwares.Salary) && (TalveBex.Classes.Constants.Software != ValdaLor.Classes.Constants.Softwares.SalaryPlus))
+            TalveBex.Common.SqlHelper.Connection.Close();
+            if ((TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Salary) && (TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.SalaryPlus))
             {
                 // When the first Buyers row has a nonzero ID, the form starts on option 1 and
                 // preselects that counter-account. Rows with ID 0 are kept in GroupList but never
@@ -190,7 +190,7 @@ namespace TalveBex.Financial
                     int num3 = 0;
                     try
                     {
-                        num3 = (int) TalveBex.Classes.Database.ExecuteScalar("SELECT MAX(SanadNumber) FROM Doc");
+                        num3 = (int) TalveBex.Common.SqlHelper.ExecuteScalar("SELECT MAX(SanadNumber) FROM Doc");
                     }
                     catch
                     {
@@ -210,7 +210,7 @@ namespace TalveBex.Financial
                             // The placeholders are OLE DB parameters, and OLE DB binds them by
                             // position, not by name. The AddWithValue calls have to follow the
                             // column order in the VALUES list.
-                            command = new OleDbCommand("INSERT INTO Doc (SanadNumber, SanadDate, DebtorNo, CreditNo, Price, Details, DocType,DocTypeNo, UserNo, SanadInfo) VALUES (@SanadNumber, @SanadDate ,@DebtorNo ,@CreditNo ,@Price ,@Details, @DocType,@DocTypeNo, @UserNo, @SanadInfo)", TalveBex.Classes.Database.Conn);
+                            command = new OleDbCommand("INSERT INTO Doc (SanadNumber, SanadDate, DebtorNo, CreditNo, Price, Details, DocType,DocTypeNo, UserNo, SanadInfo) VALUES (@SanadNumber, @SanadDate ,@DebtorNo ,@CreditNo ,@Price ,@Details, @DocType,@DocTypeNo, @UserNo, @SanadInfo)", TalveBex.Common.SqlHelper.Connection);
                             command.Parameters.AddWithValue("@SanadNumber", num3);
                             command.Parameters.AddWithValue("@SanadDate", this.etDoc.Value);
                             // LastList[i] relies on the index alignment described above. If the
@@ -219,7 +219,7 @@ namespace TalveBex.Financial
                             command.Parameters.AddWithValue("@DebtorNo", this.LastList[i].ID);
                             command.Parameters.AddWithValue("@Price", double.Parse(this.txtPrice.Text));
                             command.Parameters.AddWithValue("@Details", this.txtDesc.Text);
-                            if ((TalveBex.Classes.Constants.Software == ValdaLor.Classes.Constants.Softwares.Salary) || (TalveBex.Classes.Constants.Software == ValdaLor.Classes.Constants.Softwares.SalaryPlus))
+                            if ((TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Salary) || (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.SalaryPlus))
                             {
                                 // In the salary editions the group controls are hidden. A fixed
                                 // type and DocTypeNo are written instead of deriving them from
@@ -244,12 +244,12 @@ namespace TalveBex.Financial
                             this.details = this.details + this.filter + " : " + num3 + " # ";
                         }
                     }
-                    TalveBex.Classes.Database.Conn.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     // The dialog result is set and the form closed before the SMS step. SendSms
                     // opens its own modal form afterwards, and only in the non-salary editions.
                     base.DialogResult = DialogResult.OK;
                     base.Close();
-                    if ((TalveBex.Classes.Constants.Software != ValdaLor.Classes.Constants.Softwares.Salary) && (TalveBex.Classes.Constants.Software != ValdaLor.Classes.Constants.Softwares.SalaryPlus))
+                    if ((TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Salary) && (TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.SalaryPlus))
                     {
                         this.SendSms();
                     }
@@ -560,7 +560,7 @@ namespace TalveBex.Financial
         {
             if (SMS.Enable)
             {
-                SMSSection section = Array.Find<SMSSection>(TalveBex.Classes.Constants.AccountingSMSSections, sec => sec.ID == ((int) TalveBex.Classes.Database.GetSmsSectionCode(this.DocType)));
+                SMSSection section = Array.Find<SMSSection>(TalveBex.AppConstants.SmsSections, sec => sec.ID == ((int) TalveBex.Classes.Database.GetSmsSectionCode(this.DocType)));
                 this.SMSMessages.Clear();
                 // This drops the trailing separator left by the loop in bt_Yes_Click. It assumes
                 // at least one voucher was recorded; an empty details string would make Substring
@@ -572,7 +572,7 @@ namespace TalveBex.Financial
                 {
                     cmdText = "SELECT Buyersname, BuyersMobile, BuyersPhone, " + this.filter + "SanadDate, " + this.filter + "Sanadnumber, EmpTypeName," + this.filter + "Details," + this.filter + "Price FROM Doc INNER JOIN Buyers ON Doc.DebtorNo = Buyers.BuyersNo INNER JOIN DocTypes ON Doc.CreditNo = DocTypes.DocTypeNo WHERE ((Doc.DocType = 2) or (Doc.DocType = 5)) AND (" + this.filter + "Sanadnumber IN (" + this.details;
                 }
-                OleDbDataReader reader = new OleDbCommand(cmdText, TalveBex.Classes.Database.Conn).ExecuteReader();
+                OleDbDataReader reader = new OleDbCommand(cmdText, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 while (reader.Read())
                 {
                     // Employees without a mobile number still get an entry, but with empty text,
@@ -603,7 +603,7 @@ namespace TalveBex.Financial
                     }
                 }
                 reader.Close();
-                TalveBex.Classes.Database.Conn.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 new SMSSendingForm(this.SMSMessages).ShowDialog();
             }
         }

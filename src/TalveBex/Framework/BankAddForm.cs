@@ -54,7 +54,7 @@ namespace TalveBex.Framework
                 // The connection is opened only for this read and closed again before the form is
                 // shown, so no connection stays open while the user edits.
                 Utils.OpenConnection();
-                OleDbDataReader reader = new OleDbCommand(StringTable.Current.Get(-527679507 ^ -527127427) + this.Aisle.ToString(), Database.Current.Connection).ExecuteReader();
+                OleDbDataReader reader = new OleDbCommand(StringTable.Current.Get(-527679507 ^ -527127427) + this.Aisle.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 // The result of Read is not checked; an ID with no matching row throws on the
                 // first field read below.
                 reader.Read();
@@ -65,7 +65,7 @@ namespace TalveBex.Framework
                 this.text6.Text = reader[StringTable.Current.Get(unchecked(1283519245 - -1186934943) ^ -1823453284)].ToString();
                 this.text2.Text = reader[StringTable.Current.Get(-2098359381 ^ -2097283091)].ToString();
                 reader.Close();
-                Database.Current.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 // Record 0 keeps its name fixed, so the name box is read-only when editing it.
                 if (this.Aisle == 0)
                 {
@@ -98,7 +98,7 @@ namespace TalveBex.Framework
                 Utils.OpenConnection();
                 if (this.Aisle == -1)
                 {
-                    OleDbCommand command = new OleDbCommand(StringTable.Current.Get(-2058712238 ^ -2058215600), Database.Current.Connection);
+                    OleDbCommand command = new OleDbCommand(StringTable.Current.Get(-2058712238 ^ -2058215600), TalveBex.Common.SqlHelper.Connection);
                     int nextID = 1;
                     try
                     {
@@ -109,7 +109,7 @@ namespace TalveBex.Framework
                     catch
                     {
                     }
-                    command = new OleDbCommand(StringTable.Current.Get(1307431465 ^ 1307919983), Database.Current.Connection);
+                    command = new OleDbCommand(StringTable.Current.Get(1307431465 ^ 1307919983), TalveBex.Common.SqlHelper.Connection);
                     // OleDb binds parameters by position, not by name, so these calls must follow
                     // the order of the placeholders in the insert text.
                     command.Parameters.AddWithValue(StringTable.Current.Get(1178129529 ^ 719633607 ^ 1826484830), nextID);
@@ -129,7 +129,7 @@ namespace TalveBex.Framework
                 {
                     // The update binds by position too; the record ID comes last because it is
                     // used only in the filter after the SET values.
-                    OleDbCommand command2 = new OleDbCommand(StringTable.Current.Get(2077970548 ^ -1550610043 ^ -665823361), Database.Current.Connection);
+                    OleDbCommand command2 = new OleDbCommand(StringTable.Current.Get(2077970548 ^ -1550610043 ^ -665823361), TalveBex.Common.SqlHelper.Connection);
                     command2.Parameters.AddWithValue(StringTable.Current.Get(unchecked(1275744235 - 1203576093) ^ 72031498), this.text1.Text.Trim());
                     command2.Parameters.AddWithValue(StringTable.Current.Get(1927249465 ^ 1925703681), this.text4.Text.Trim());
                     command2.Parameters.AddWithValue(StringTable.Current.Get(632507157 ^ 632020319), this.text5.Text.Trim());
@@ -142,7 +142,7 @@ namespace TalveBex.Framework
                 }
                 // DialogResult is set to OK only after a successful write, so the caller can
                 // reload its list on OK alone.
-                Database.Current.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 base.DialogResult = DialogResult.OK;
                 base.Close();
             }
@@ -160,7 +160,7 @@ namespace TalveBex.Framework
                     e.ErrorString = StringTable.Current.Get(520529216 >> 2 ^ 130698208);
                     e.ValidateOK = false;
                 }
-                else if (Database.Current.Exists(StringTable.Current.Get(-1915102089 ^ -1916713949), StringTable.Current.Get(-1722123590 ^ -1722215792), this.text1.Text.Trim(), StringTable.Current.Get(unchecked(-(807976326)) ^ -808003468), this.Aisle))
+                else if (TalveBex.Common.SqlHelper.Exists(StringTable.Current.Get(-1915102089 ^ -1916713949), StringTable.Current.Get(-1722123590 ^ -1722215792), this.text1.Text.Trim(), StringTable.Current.Get(unchecked(-(807976326)) ^ -808003468), this.Aisle))
                 {
                     e.ErrorString = StringTable.Current.Get(unchecked(1275744235 - 1203576093) ^ 72723110);
                     e.ValidateOK = false;

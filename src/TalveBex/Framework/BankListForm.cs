@@ -27,7 +27,7 @@ namespace TalveBex.Framework
                 ControlTools.SetToolStripImage(toolToolStrip);
 
             //-----------حسابداری حسابهای بانکی پایانه فروشگاهی را حسابها تنظیم حسابداری در نشان نده-----------//
-            if (Softwares.CurrentSoftware == Constants.Softwares.Bourse)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Bourse)
             {
                 Text = resxTalveBex.POSPayment_BankListForm_Form_Title_;
                 bankHelpToolStripButton.Visible = false;
@@ -36,7 +36,7 @@ namespace TalveBex.Framework
                 // fewer.
                 tBanksPOSListView.Columns.RemoveAt(3);
             }
-            if (Softwares.CurrentSoftware == Constants.Softwares.Check || Softwares.CurrentSoftware == Constants.Softwares.Bourse)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Check || TalveBex.AppConstants.Software == Constants.Softwares.Bourse)
                 print_ToolStripButton.Visible = false;
 
             Utils.EditListViewCurrency(ref tBanksPOSListView);
@@ -64,29 +64,29 @@ namespace TalveBex.Framework
                             "date, time, [des], [evid], voice," +
                             "b_true, b_merchant FROM t_banks ";
 
-            if (Softwares.CurrentSoftware != Constants.Softwares.Finance &&
-                Softwares.CurrentSoftware != Constants.Softwares.Loan)
+            if (TalveBex.AppConstants.Software != Constants.Softwares.Finance &&
+                TalveBex.AppConstants.Software != Constants.Softwares.Loan)
                 strSql += "AND (project='AC' OR project='IN') ";
             //---------نسخه چک نباشد---------//
-            if (Softwares.CurrentSoftware != Constants.Softwares.Check)
+            if (TalveBex.AppConstants.Software != Constants.Softwares.Check)
                 strSql += "AND (bank_title<>'" + Constants.ChequeName + "') ";
-            if (Softwares.CurrentSoftware == Constants.Softwares.Loan ||
-                Softwares.CurrentSoftware == Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Loan ||
+                TalveBex.AppConstants.Software == Constants.Softwares.AS)
                 strSql += "AND b_merchant='True' ";
-            if (Softwares.CurrentSoftware == Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.AS)
                 strSql += "AND b_true='False' ";
             strSql += "Order By project, bank, b_id";
-            if (Softwares.CurrentSoftware == Constants.Softwares.Bourse)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Bourse)
                 strSql = "Select * from t_banks WHERE true=1 AND (project='AC' OR project='IN') Order by project,bank,b_title";
 
             SumPrice = 0;
-            OleDbCommand com = new OleDbCommand(strSql, MainForm.DataBase);
+            OleDbCommand com = new OleDbCommand(strSql, TalveBex.Common.SqlHelper.Connection);
             OleDbDataReader rdr = com.ExecuteReader();
             while (rdr.Read())
             {
                 // In Bourse every column is selected, and rows whose true field reads False are
                 // also skipped here.
-                if (Softwares.CurrentSoftware == Constants.Softwares.Bourse && rdr["true"].ToString() == "False")
+                if (TalveBex.AppConstants.Software == Constants.Softwares.Bourse && rdr["true"].ToString() == "False")
                     continue;
                 double billPrice = double.Parse(rdr["b_price"].ToString());
                 double billtPrice = double.Parse(rdr["b_price"].ToString());
@@ -98,7 +98,7 @@ namespace TalveBex.Framework
                 string[] subItems = new string[tBanksPOSListView.Columns.Count];
                 subItems[i++] = rdr["b_title"].ToString();
                 subItems[i++] = Utils.ToNumberStringList(billtPrice, true);
-                if (Softwares.CurrentSoftware != Constants.Softwares.Bourse)
+                if (TalveBex.AppConstants.Software != Constants.Softwares.Bourse)
                     subItems[i++] = Utils.ToNumberStringList(billPrice, true);
                 subItems[i++] = rdr["bank_title"].ToString();
                 subItems[i++] = rdr["date"].ToString();
@@ -124,7 +124,7 @@ namespace TalveBex.Framework
                 SumPrice += billtPrice;
             }
             rdr.Close();
-            MainForm.DataBase.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             sum_ToolStripStatusLabel.Text = Lang.GetText(this, "Sum") + Utils.ToNumberStringList(SumPrice, true) + " " + CurrencyLabel.Currency;
             count_ToolStripStatusLabel.Text = tBanksPOSListView.Items.Count.ToString();
             // Clearing the items removes any selection, so the selection buttons must be disabled
@@ -196,8 +196,8 @@ namespace TalveBex.Framework
             if (MessageBoxFa.Show(resxTalveBex.Message_BankSelect_Del, resxCheck.Message_Title, MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.Yes)
             {
                 Utils.OpenConnection();
-                (new OleDbCommand("DELETE from t_banks where b_id=" + id, MainForm.DataBase)).ExecuteNonQuery();
-                MainForm.DataBase.Close();
+                (new OleDbCommand("DELETE from t_banks where b_id=" + id, TalveBex.Common.SqlHelper.Connection)).ExecuteNonQuery();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 List_Show();
             }
         } //Del_Click event.
@@ -312,9 +312,9 @@ namespace TalveBex.Framework
             Utils.OpenConnection();
             // The general bank report statement runs first, then the one for this account's id,
             // both on one open connection.
-            MainForm.ExecuteNonQuery(ReportNames.Bank);
-            MainForm.ExecuteNonQuery(ReportNames.Bank + Bid.ToString());
-            MainForm.DataBase.Close();
+            TalveBex.Common.SqlHelper.ExecuteNonQuery(ReportNames.Bank);
+            TalveBex.Common.SqlHelper.ExecuteNonQuery(ReportNames.Bank + Bid.ToString());
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             List_Show();
         } //Print_Click event.
@@ -331,14 +331,14 @@ namespace TalveBex.Framework
             }
 
             // In Bourse the account with id 1 is refused as well.
-            if (Softwares.CurrentSoftware == Constants.Softwares.Bourse && billID == 1)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Bourse && billID == 1)
             {
                 MessageBoxFa.Show(resxTalveBex.Message_Bank_DE_Show, resxCheck.Message_Title, MessageBoxFaButtons.OK, MessageBoxFaIcon.Information); return;
             }
             Utils.OpenConnection();
             // Clears user_des for the selected account, then reloads so the list shows the change.
-            MainForm.ExecuteNonQuery("update t_banks set user_des='' where b_id=" + billID);
-            MainForm.DataBase.Close();
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("update t_banks set user_des='' where b_id=" + billID);
+            TalveBex.Common.SqlHelper.Connection.Close();
             
             List_Show(); // Lists
         }

@@ -42,7 +42,7 @@ namespace TalveBex.Framework
                 ValdaLor.Code.Utils.OpenConnection();
                 // Only rows with Zt=1 are read, and Read's result is not checked, so an ID with no
                 // such row makes the column reads below throw.
-                OleDbDataReader dr = new OleDbCommand("SELECT * FROM TBSYSCheckbook WHERE Zt=1 AND ID=" + this.mId.ToString(), Program.Access).ExecuteReader();
+                OleDbDataReader dr = new OleDbCommand("SELECT * FROM TBSYSCheckbook WHERE Zt=1 AND ID=" + this.mId.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 dr.Read();
                 this.tb_Number.Text = dr["Number"].ToString();
                 this.tb_Owner.Text = dr["Owner"].ToString();
@@ -51,7 +51,7 @@ namespace TalveBex.Framework
                 this.tb_BankNo.Text = dr["BankNo"].ToString();
                 this.tb_Note.Text = dr["Note"].ToString();
                 dr.Close();
-                Program.Access.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
 
                 // The record with ID 0 keeps its code fixed; it can still be opened and edited
                 // otherwise.
@@ -76,7 +76,7 @@ namespace TalveBex.Framework
                 {
                     string str = "SELECT Max(ID) FROM TBSYSCheckbook";
                     int id = 1;
-                    OleDbCommand myc = new OleDbCommand(str, Program.Access);
+                    OleDbCommand myc = new OleDbCommand(str, TalveBex.Common.SqlHelper.Connection);
                     try
                     {
                         // Falls back to ID 1 when the table is empty: Max(ID) then returns DBNull,
@@ -89,7 +89,7 @@ namespace TalveBex.Framework
                     }
                     // Zt is written as 1 so the new row matches the Zt=1 filter used when a record
                     // is loaded for editing.
-                    myc = new OleDbCommand("INSERT INTO TBSYSCheckbook (ID,Zt,Number,Owner,Bank,No,BankNo,Note,ModifyID) VALUES (@ID,1,@Number,@Owner,@Bank,@No,@BankNo,@Note,@ModifyID)", Program.Access);
+                    myc = new OleDbCommand("INSERT INTO TBSYSCheckbook (ID,Zt,Number,Owner,Bank,No,BankNo,Note,ModifyID) VALUES (@ID,1,@Number,@Owner,@Bank,@No,@BankNo,@Note,@ModifyID)", TalveBex.Common.SqlHelper.Connection);
                     myc.Parameters.AddWithValue("@ID", id);
                     // Values are trimmed the same way the validator trims them, so the stored code
                     // matches the one that was checked for uniqueness.
@@ -106,7 +106,7 @@ namespace TalveBex.Framework
                 {
                     // ID goes last because OleDb binds parameters by position, not by name; moving
                     // it would shift every value into the wrong column.
-                    OleDbCommand myc = new OleDbCommand("UPDATE TBSYSCheckbook SET Number=@Number,Owner=@Owner,Bank=@Bank,No=@No,BankNo=@BankNo,Note=@Note,ModifyID=@ModifyID WHERE ID=@ID", Program.Access);
+                    OleDbCommand myc = new OleDbCommand("UPDATE TBSYSCheckbook SET Number=@Number,Owner=@Owner,Bank=@Bank,No=@No,BankNo=@BankNo,Note=@Note,ModifyID=@ModifyID WHERE ID=@ID", TalveBex.Common.SqlHelper.Connection);
                     myc.Parameters.AddWithValue("@Number", this.tb_Number.Text.Trim());
                     myc.Parameters.AddWithValue("@Owner", this.tb_Owner.Text.Trim());
                     myc.Parameters.AddWithValue("@Bank", this.tb_Bank.Text.Trim());
@@ -119,7 +119,7 @@ namespace TalveBex.Framework
                 }
                 // Closed here only after a successful write; an exception in either branch leaves
                 // the shared connection open.
-                Program.Access.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 this.DialogResult = DialogResult.OK;
                 this.Close();
             }

@@ -51,7 +51,7 @@ namespace TalveBex.Framework
 
             Utils.OpenConnection();
             var dr = new System.Data.OleDb.OleDbCommand("SELECT * FROM Checkbook",
-                Utils.getConnection()).ExecuteReader();
+                TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 // Index 0 belongs to the icon column, so the text fields fill columns 1 to 7 in
@@ -86,7 +86,7 @@ namespace TalveBex.Framework
                 lstMain.Items.Add(m_aListItem);
             }
             dr.Close();
-            Utils.closeConnection();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             //----- به روز رسانی نوار وضعیت
             lblCount.Text = lstMain.Items.Count.ToString();
@@ -149,12 +149,12 @@ namespace TalveBex.Framework
                 // The cheque sheets are linked by checkbookId, so the same id removes both the
                 // chequebook and its sheets.
                 new System.Data.OleDb.OleDbCommand("DELETE FROM Checkbook WHERE id=" + id.ToString(),
-                    Utils.getConnection()).ExecuteNonQuery();
+                    TalveBex.Common.SqlHelper.Connection).ExecuteNonQuery();
 
                 new System.Data.OleDb.OleDbCommand("DELETE FROM Checksheet WHERE checkbookId=" + id.ToString(),
-                    Utils.getConnection()).ExecuteNonQuery();
+                    TalveBex.Common.SqlHelper.Connection).ExecuteNonQuery();
 
-                Utils.closeConnection();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 LoadData();
             }
         }
@@ -205,8 +205,8 @@ namespace TalveBex.Framework
             Utils.OpenConnection();
             // Only the chosen row's Status changes. If that row was the default, it stops being
             // the default, because the star is shown only for "normal".
-            Utils.ExecuteNonQuery("UPDATE Checkbook SET Status='sold' WHERE id=" + id.ToString());
-            Utils.closeConnection();
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE Checkbook SET Status='sold' WHERE id=" + id.ToString());
+            TalveBex.Common.SqlHelper.Connection.Close();
             LoadData();
         }
         private void cmdChangeStatus_click(object sender, EventArgs e)
@@ -218,10 +218,10 @@ namespace TalveBex.Framework
             // Clearing every status first and then marking only the chosen id leaves at most one
             // default chequebook. Running these two statements in the other order would leave
             // none.
-            Utils.ExecuteNonQuery("UPDATE Checkbook SET Status=''");
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE Checkbook SET Status=''");
             // A row whose Status is "normal" is the default; LoadData shows the star icon on it.
-            Utils.ExecuteNonQuery("UPDATE Checkbook SET Status='normal' WHERE id=" + id.ToString());
-            Utils.closeConnection();
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE Checkbook SET Status='normal' WHERE id=" + id.ToString());
+            TalveBex.Common.SqlHelper.Connection.Close();
             LoadData();
         }
 

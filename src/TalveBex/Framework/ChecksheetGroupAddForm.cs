@@ -6,7 +6,7 @@ using ValdaLor.Code;
 using ValdaLor.Controls;
 using ValdaLor.Forms;
 using StringDecoder = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB;
-using DataAccess = H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB;
+using DataAccess = TalveBex.Common.SqlHelper;
 namespace TalveBex.Framework
 {
 	/// <summary>
@@ -91,7 +91,7 @@ namespace TalveBex.Framework
 				return;
 			}
 			Utils.OpenConnection();
-			OleDbCommand command = new OleDbCommand(StringDecoder.rZjvg2FBcFa(960989332 ^ 962547536), DataAccess.dAhxQHM5Bm);
+			OleDbCommand command = new OleDbCommand(StringDecoder.rZjvg2FBcFa(960989332 ^ 962547536), TalveBex.Common.SqlHelper.Connection);
 			int lastId = 0;
 			try
 			{
@@ -127,9 +127,9 @@ namespace TalveBex.Framework
 				sayadNumber++;
 				// A leaf is inserted only when both lookups return false, one checking the serial
 				// and one checking the ID. Otherwise it is skipped silently.
-				if (!DataAccess.laZh9qx2r6(StringDecoder.rZjvg2FBcFa(unchecked(-(-1517244830)) ^ 1517787802), StringDecoder.rZjvg2FBcFa(1590776606 ^ 1590269026), serial, StringDecoder.rZjvg2FBcFa(541223761 ^ 541630027), 0, true) && !DataAccess.laZh9qx2r6(StringDecoder.rZjvg2FBcFa(144235526 ^ 142612226), StringDecoder.rZjvg2FBcFa(-1450206819 ^ -1449697731), sayad, StringDecoder.rZjvg2FBcFa(1462897363 ^ 1463353289), 0, true))
+				if (!TalveBex.Common.SqlHelper.Exists(StringDecoder.rZjvg2FBcFa(unchecked(-(-1517244830)) ^ 1517787802), StringDecoder.rZjvg2FBcFa(1590776606 ^ 1590269026), serial, StringDecoder.rZjvg2FBcFa(541223761 ^ 541630027), 0, true) && !TalveBex.Common.SqlHelper.Exists(StringDecoder.rZjvg2FBcFa(144235526 ^ 142612226), StringDecoder.rZjvg2FBcFa(-1450206819 ^ -1449697731), sayad, StringDecoder.rZjvg2FBcFa(1462897363 ^ 1463353289), 0, true))
 				{
-					command = new OleDbCommand(StringDecoder.rZjvg2FBcFa(-793172157 ^ -794693789), DataAccess.dAhxQHM5Bm);
+					command = new OleDbCommand(StringDecoder.rZjvg2FBcFa(-793172157 ^ -794693789), TalveBex.Common.SqlHelper.Connection);
 					// lastId grows only on an actual insert, so the ids of new rows follow on from
 					// each other without gaps.
 					command.Parameters.AddWithValue(StringDecoder.rZjvg2FBcFa(-351655097 ^ -352266405), ++lastId);
@@ -140,7 +140,7 @@ namespace TalveBex.Framework
 				}
 			}
 			// Closes the connection that both commands ran on before the dialog reports OK.
-			DataAccess.dAhxQHM5Bm.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			DialogResult = DialogResult.OK;
 			Close();
 		}

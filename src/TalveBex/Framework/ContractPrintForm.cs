@@ -14,7 +14,7 @@ namespace TalveBex.Framework
     using System.Data.OleDb;
     using System.Drawing;
     using System.Windows.Forms;
-    using DisplayData = ValdaLor.Code.Utils.DisplayData;
+    using static ValdaLor.Code.Utils;
 
     public class ContractPrintForm : LocalForm
     {
@@ -114,7 +114,7 @@ namespace TalveBex.Framework
             Utils.OpenConnection();
             // The query reads a single contract row selected by contractId, and only the first row
             // returned is used.
-            OleDbDataReader reader = new OleDbCommand(StringTable.Get(unchecked(-(2065779766)) ^ -2067373520) + contractId.ToString(), Database.Connection).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand(StringTable.Get(unchecked(-(2065779766)) ^ -2067373520) + contractId.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             reader.Read();
             // Exactly one of these three branches fills this placeholder, chosen by the value of
             // one column. If that column matches neither value, the placeholder is removed rather
@@ -215,7 +215,7 @@ namespace TalveBex.Framework
             // The reader is closed before its connection. Everything after this point comes from
             // DisplayData or today's date, so it needs no database access.
             reader.Close();
-            Database.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // Today's date is taken when the report is built, so rebuilding on a later day changes
             // it.
             str = str.Replace(StringTable.Get(-1884560593 ^ -1884687063), DateConverter.ToPersianDate(DateTime.Today));
@@ -321,8 +321,8 @@ namespace TalveBex.Framework
             Utils.OpenConnection();
             // Single quotes are doubled so the text stays one SQL string literal inside the
             // concatenated statement.
-            Database.ExecuteNonQuery(StringTable.Get(994147409 ^ 994140001) + contractTextBox.Text.Trim().Replace("'", "''") + StringTable.Get(1994744645 ^ 1996339935));
-            Database.Connection.Close();
+            TalveBex.Common.SqlHelper.ExecuteNonQuery(StringTable.Get(994147409 ^ 994140001) + contractTextBox.Text.Trim().Replace("'", "''") + StringTable.Get(1994744645 ^ 1996339935));
+            TalveBex.Common.SqlHelper.Connection.Close();
             MessageBoxFa.Show(StringTable.Get(-777899477 ^ -777907741), StringTable.Get(unchecked(-(807976326)) ^ -807975576), MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
         }
 

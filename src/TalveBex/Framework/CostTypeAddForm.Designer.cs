@@ -154,11 +154,11 @@ namespace TalveBex.Framework
             if (Id != 0)
             {
                 Utils.OpenConnection();
-                OleDbDataReader rd = new OleDbCommand("SELECT * FROM CostType WHERE [ID] = " + Id.ToString(), Common.dbConn).ExecuteReader();
+                OleDbDataReader rd = new OleDbCommand("SELECT * FROM CostType WHERE [ID] = " + Id.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 rd.Read();
                 m_DescTB.Text = rd["Desc"].ToString();
                 rd.Close();
-                Common.dbConn.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
 
         }
@@ -177,7 +177,7 @@ namespace TalveBex.Framework
 
                 if (Id == 0)
                 {
-                    OleDbCommand command = new OleDbCommand("SELECT MAX([ID]) FROM [CostType]", Common.dbConn);
+                    OleDbCommand command = new OleDbCommand("SELECT MAX([ID]) FROM [CostType]", TalveBex.Common.SqlHelper.Connection);
                     int id = 1;
                     try
                     {
@@ -187,7 +187,7 @@ namespace TalveBex.Framework
                     {
                     }
 
-                    command = new OleDbCommand("INSERT INTO [CostType]([ID], [Desc]) VALUES(@ID, @Desc)", Common.dbConn);
+                    command = new OleDbCommand("INSERT INTO [CostType]([ID], [Desc]) VALUES(@ID, @Desc)", TalveBex.Common.SqlHelper.Connection);
                     command.Parameters.AddWithValue("@ID", id);
                     command.Parameters.AddWithValue("@Desc", m_DescTB.Text.Trim());
 
@@ -195,13 +195,13 @@ namespace TalveBex.Framework
                 }
                 else
                 {
-                    OleDbCommand command = new OleDbCommand("UPDATE [CostType] SET [Desc] = @Desc WHERE [ID] = @ID", Common.dbConn);
+                    OleDbCommand command = new OleDbCommand("UPDATE [CostType] SET [Desc] = @Desc WHERE [ID] = @ID", TalveBex.Common.SqlHelper.Connection);
                     command.Parameters.AddWithValue("@Desc", m_DescTB.Text.Trim());
                     command.Parameters.AddWithValue("@ID", Id);
                     command.ExecuteNonQuery();
                 }
 
-                Common.dbConn.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
 
                 DialogResult = DialogResult.OK;
                 Close();
@@ -223,7 +223,7 @@ namespace TalveBex.Framework
                     return;
                 }
 
-                if (Common.IsExists("CostType", "Desc", m_DescTB.Text.Trim(), "ID", Id))
+                if (TalveBex.Common.SqlHelper.Exists("CostType", "Desc", m_DescTB.Text.Trim(), "ID", Id))
                 {
                     e.ErrorString = Common.msg已存在;
                     e.ValidateOK = false;

@@ -65,7 +65,7 @@ namespace TalveBex.Framework
 			ValdaLor.Code.Utils.OpenConnection();
 			// Only the first two columns are copied into the row text, so the query's column order
 			// must match the id and title columns.
-			System.Data.OleDb.OleDbDataReader reader = new System.Data.OleDb.OleDbCommand(StringProtection.StringDecoder.Decode(~-1070040343 ^ 1071604284), Database.DbHelper.Connection).ExecuteReader();
+			System.Data.OleDb.OleDbDataReader reader = new System.Data.OleDb.OleDbCommand(StringProtection.StringDecoder.Decode(~-1070040343 ^ 1071604284), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (reader.Read())
 			{
 				string[] array = new string[2];
@@ -82,7 +82,7 @@ namespace TalveBex.Framework
 				this.listView.Items.Add(listViewItem);
 			}
 			reader.Close();
-			Database.DbHelper.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			this.countLabel.Text = this.listView.Items.Count.ToString();
 			// Every reload clears the selection, so edit and delete are disabled until the user
 			// picks a row again.
@@ -164,7 +164,7 @@ namespace TalveBex.Framework
 			}
 			// A category still referenced elsewhere is refused here, so the delete statement below
 			// only runs for unused ids.
-			if (Database.DbHelper.IsRecordReferenced(StringProtection.StringDecoder.Decode(unchecked(-(-1517244830)) ^ 1517214046), StringProtection.StringDecoder.Decode(-102519951 ^ -101552421), id))
+			if (TalveBex.Common.SqlHelper.IsReferenced(StringProtection.StringDecoder.Decode(unchecked(-(-1517244830)) ^ 1517214046), StringProtection.StringDecoder.Decode(-102519951 ^ -101552421), id))
 			{
 				ValdaLor.Controls.MessageBoxFa.Show(StringProtection.StringDecoder.Decode(-1491505953 ^ -1493070915), StringProtection.StringDecoder.Decode(-1915102089 ^ -1915102363), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
 				return;
@@ -174,8 +174,8 @@ namespace TalveBex.Framework
 				ValdaLor.Code.Utils.OpenConnection();
 				// The id is appended straight onto the command text; it is an int taken from the
 				// Tag, so only digits are added.
-				new System.Data.OleDb.OleDbCommand(StringProtection.StringDecoder.Decode(1804126683 ^ 1804611081) + id.ToString(), Database.DbHelper.Connection).ExecuteNonQuery();
-				Database.DbHelper.Connection.Close();
+				new System.Data.OleDb.OleDbCommand(StringProtection.StringDecoder.Decode(1804126683 ^ 1804611081) + id.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteNonQuery();
+				TalveBex.Common.SqlHelper.Connection.Close();
 				this.LoadData();
 			}
 		}

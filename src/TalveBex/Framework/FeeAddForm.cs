@@ -52,7 +52,7 @@ namespace TalveBex.Framework
 			if(fee_id != 0)
 			{
 				Utils.OpenConnection();
-				OleDbDataReader r = new OleDbCommand("select * from feeinfo where feeinfo.fee_id=" + fee_id.ToString(), Globals.db_SysInfo).ExecuteReader();
+				OleDbDataReader r = new OleDbCommand("select * from feeinfo where feeinfo.fee_id=" + fee_id.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 				r.Read();
 				textBox1.Text = r["fee_type"].ToString();
 				numericTextBox1.Text = r["fee_amount"].ToString();
@@ -69,7 +69,7 @@ namespace TalveBex.Framework
 					checkBox4.Checked = false;
 				}
 				r.Close();
-				Globals.db_SysInfo.Close();
+				TalveBex.Common.SqlHelper.Connection.Close();
 			}
 		}
 
@@ -93,7 +93,7 @@ namespace TalveBex.Framework
 
 				if(fee_id == 0)
 				{
-					OleDbCommand cmd = new OleDbCommand("select max(fee_id) from feeinfo", Globals.db_SysInfo);
+					OleDbCommand cmd = new OleDbCommand("select max(fee_id) from feeinfo", TalveBex.Common.SqlHelper.Connection);
 					int fid = 1;
 					try
 					{
@@ -105,7 +105,7 @@ namespace TalveBex.Framework
 
 					// OleDb binds "?" by position, not by name, so the seven values must follow
 					// the table's column order.
-					cmd = new OleDbCommand("insert into feeinfo values (?, ?, ?, ?, ?, ?, ?)", Globals.db_SysInfo);
+					cmd = new OleDbCommand("insert into feeinfo values (?, ?, ?, ?, ?, ?, ?)", TalveBex.Common.SqlHelper.Connection);
 					cmd.Parameters.AddWithValue("p1", fid);
 					cmd.Parameters.AddWithValue("p2", textBox1.Text.Trim());
 					cmd.Parameters.AddWithValue("p3", numericTextBox1.Text.Trim());
@@ -119,7 +119,7 @@ namespace TalveBex.Framework
 				}
 				else
 				{
-					OleDbCommand cmd = new OleDbCommand("update feeinfo set fee_type=?, fee_amount=?, intercome=?, is_normal_fee=?, fee_clear_type=? where fee_id=?", Globals.db_SysInfo);
+					OleDbCommand cmd = new OleDbCommand("update feeinfo set fee_type=?, fee_amount=?, intercome=?, is_normal_fee=?, fee_clear_type=? where fee_id=?", TalveBex.Common.SqlHelper.Connection);
 					cmd.Parameters.AddWithValue("p1", textBox1.Text.Trim());
 					cmd.Parameters.AddWithValue("p2", numericTextBox1.Text.Trim());
 					cmd.Parameters.AddWithValue("p3", checkBox1.Checked);
@@ -128,7 +128,7 @@ namespace TalveBex.Framework
 					cmd.Parameters.AddWithValue("p6", fee_id);
 					cmd.ExecuteNonQuery();
 				}
-				Globals.db_SysInfo.Close();
+				TalveBex.Common.SqlHelper.Connection.Close();
 				DialogResult = DialogResult.OK;
 				this.Close();
 			}
@@ -196,7 +196,7 @@ namespace TalveBex.Framework
 			}
 
 			Utils.OpenConnection();
-			OleDbCommand cmd = new OleDbCommand(s, Globals.db_SysInfo);
+			OleDbCommand cmd = new OleDbCommand(s, TalveBex.Common.SqlHelper.Connection);
 			cmd.Parameters.AddWithValue("p", whbf);
 			if(strwherefield2 != null)
 			{
@@ -209,7 +209,7 @@ namespace TalveBex.Framework
 				exist_type = true;
 			}
 			r.Close();
-			Globals.db_SysInfo.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			return exist_type;
 		}
 

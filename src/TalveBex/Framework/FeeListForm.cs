@@ -87,7 +87,7 @@ namespace TalveBex.Framework
 			Utils.OpenConnection();
 			// bIsIncomeList.ToString() yields "True" or "False", which is appended unquoted as the
 			// procedure's only argument.
-			OleDbDataReader dr = (new OleDbCommand("EXEC sp_FeeGetList " + bIsIncomeList.ToString(),Config.Connection)).ExecuteReader();
+			OleDbDataReader dr = (new OleDbCommand("EXEC sp_FeeGetList " + bIsIncomeList.ToString(),TalveBex.Common.SqlHelper.Connection)).ExecuteReader();
 			while(dr.Read())
 			{
 				// The array length follows the current column count: five for income and two for
@@ -130,7 +130,7 @@ namespace TalveBex.Framework
 			}
 
 			dr.Close();
-			Config.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 
 			sb1.Text = lv1.Items.Count.ToString();
 			// Clearing the items drops the selection, so the selection-dependent buttons are reset
@@ -192,8 +192,8 @@ namespace TalveBex.Framework
 				MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.Yes)
 			{
 				Utils.OpenConnection();
-				(new OleDbCommand("DELETE FROM fee WHERE id=" + feeID.ToString(),Config.Connection)).ExecuteNonQuery();
-				Config.Connection.Close();
+				(new OleDbCommand("DELETE FROM fee WHERE id=" + feeID.ToString(),TalveBex.Common.SqlHelper.Connection)).ExecuteNonQuery();
+				TalveBex.Common.SqlHelper.Connection.Close();
 
 				RetrieveData();
 			}
@@ -273,14 +273,14 @@ namespace TalveBex.Framework
 			Utils.OpenConnection();
 			// The stored flag is read fresh and inverted rather than taken from the row colour, so
 			// the toggle follows the database state.
-			bool isEnable = !((bool)(new OleDbCommand("SELECT is_enabled FROM fee WHERE id="+feeID.ToString(),Config.Connection)).ExecuteScalar());
+			bool isEnable = !((bool)(new OleDbCommand("SELECT is_enabled FROM fee WHERE id="+feeID.ToString(),TalveBex.Common.SqlHelper.Connection)).ExecuteScalar());
 			string enableState = "FALSE";
 
 			if (isEnable)
 				enableState = "TRUE";
 
-			(new OleDbCommand("UPDATE fee SET is_enabled="+enableState+" WHERE id="+feeID.ToString(),Config.Connection)).ExecuteNonQuery();
-			Config.Connection.Close();
+			(new OleDbCommand("UPDATE fee SET is_enabled="+enableState+" WHERE id="+feeID.ToString(),TalveBex.Common.SqlHelper.Connection)).ExecuteNonQuery();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			RetrieveData();
 		}
 

@@ -8,6 +8,7 @@ using ValdaLor.Controls;
 using ValdaLor.Forms;
 using ValdaLor.Code;
 using ValdaLor.Classes;
+using Strings = TalveBex.Properties.Strings;
 
 namespace TalveBex.Framework
 {
@@ -59,7 +60,7 @@ namespace TalveBex.Framework
             ListView.Items.Clear();
             ListItemsList.Clear();
             Utils.OpenConnection();
-            OleDbDataReader rd = new OleDbCommand(Strings.SELECT_FROM + "MonCommissionType", Utils.AccessConnection).ExecuteReader();
+            OleDbDataReader rd = new OleDbCommand(Strings.SELECT_FROM + "MonCommissionType", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (rd.Read())
             {
                 string[] items = new string[2];
@@ -77,7 +78,7 @@ namespace TalveBex.Framework
                 ListView.Items.Add(lstitem);
             }
             rd.Close();
-            Utils.AccessConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             RecordsCount.Text = ListView.Items.Count.ToString();
             // Loading clears the selection, so Edit and Delete stay off until a row is picked
             // again.
@@ -152,7 +153,7 @@ namespace TalveBex.Framework
             // A type still referenced by a MonCommission row is refused here, before the
             // confirmation prompt, so the user is never asked to confirm a delete that cannot go
             // ahead.
-            if (Utils.IsUsedInTable("MonCommission", "MonCommissionID", id))
+            if (TalveBex.Common.SqlHelper.IsReferenced("MonCommission", "MonCommissionID", id))
             {
                 MessageBoxFa.Show(TalveBex.Properties.Strings.DeleteIncomeTypeError, TalveBex.Properties.Strings.Error, MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
@@ -160,8 +161,8 @@ namespace TalveBex.Framework
             if (MessageBoxFa.Show(TalveBex.Properties.Strings.MsgDelete, TalveBex.Properties.Strings.Delete, MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.Yes)
             {
                 Utils.OpenConnection();
-                new OleDbCommand("DELETE FROM MonCommissionType WHERE MonCommissionID = " + id.ToString(), Utils.AccessConnection).ExecuteNonQuery();
-                Utils.AccessConnection.Close();
+                new OleDbCommand("DELETE FROM MonCommissionType WHERE MonCommissionID = " + id.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteNonQuery();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 LoadData();
             }
         }

@@ -74,7 +74,7 @@ namespace TalveBex.Framework
            
             // The entry reader is opened inside the loop while this reader is still open, so the
             // connection must allow more than one open reader at a time.
-            OleDbDataReader dataReader1 = new OleDbCommand("SELECT * FROM Departments WHERE AssetList=false", Code.Utils.Connection).ExecuteReader();
+            OleDbDataReader dataReader1 = new OleDbCommand("SELECT * FROM Departments WHERE AssetList=false", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dataReader1.Read())
             {
                 TreeNode aa = new TreeNode(dataReader1["DepName"].ToString());
@@ -83,7 +83,7 @@ namespace TalveBex.Framework
 
                 OleDbDataReader c = new OleDbCommand("Select * From Entry Where EntryCategory = " +
                                                      dataReader1["DepID"] + " And IsAsset=false ORDER BY Name",
-                                                     Code.Utils.Connection).ExecuteReader();
+                                                     TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 while (c.Read())
                 {
                     string name = c["Name"].ToString();
@@ -109,7 +109,7 @@ namespace TalveBex.Framework
                 c.Close();
             }
             dataReader1.Close();
-            Code.Utils.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             departmentTree1.ExpandAll();
             // Selecting the root raises AfterSelect at level 0, which clears the list and disables
             // the edit and delete buttons.
@@ -164,7 +164,7 @@ namespace TalveBex.Framework
             entryList1.Items.Clear();
             ItemMultiArray.Clear();
             Code.Utils.OpenConnection();
-            OleDbDataReader dataReader1 = new OleDbCommand(strCon, Code.Utils.Connection).ExecuteReader();
+            OleDbDataReader dataReader1 = new OleDbCommand(strCon, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dataReader1.Read())
             {
                 string myPrice;
@@ -189,7 +189,7 @@ namespace TalveBex.Framework
                 entryList1.Items.Add(dd);
             }
             dataReader1.Close();
-            Code.Utils.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             count1.Text = entryList1.Items.Count.ToString();
             toolEditDep.Enabled = false;
             toolDelDep.Enabled = toolDelAllDep.Enabled = true;
@@ -222,17 +222,17 @@ namespace TalveBex.Framework
             // EntryIDs are collected for every entry with the current IsAsset value, not only
             // those in the current list. Each delete is then limited to rows whose EntryCategory
             // equals DepId.
-            var cmd = new OleDbCommand("Select * From Entry Where IsAsset=" + _isAsset, Code.Utils.Connection);
+            var cmd = new OleDbCommand("Select * From Entry Where IsAsset=" + _isAsset, TalveBex.Common.SqlHelper.Connection);
             var reader = cmd.ExecuteReader();
             while (reader.Read())
                 cnt.Add(int.Parse(reader["EntryID"].ToString()));
             reader.Close();
             foreach (var i in cnt)
             {
-                cmd = new OleDbCommand("Delete * From EntryInputs Where EntryID=" + i + " And EntryCategory=" + DepId, Code.Utils.Connection);
+                cmd = new OleDbCommand("Delete * From EntryInputs Where EntryID=" + i + " And EntryCategory=" + DepId, TalveBex.Common.SqlHelper.Connection);
                 cmd.ExecuteNonQuery();
             }
-            Code.Utils.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             FillEntryList();
         }
 
@@ -245,19 +245,19 @@ namespace TalveBex.Framework
             var cnt = new List<int>();
             // The IDs are read into a list and the reader is closed before any delete runs, so no
             // delete executes while the reader is still open on the connection.
-            var cmd = new OleDbCommand("Select * From Entry Where IsAsset=" + _isAsset, Code.Utils.Connection);
+            var cmd = new OleDbCommand("Select * From Entry Where IsAsset=" + _isAsset, TalveBex.Common.SqlHelper.Connection);
             var reader = cmd.ExecuteReader();
             while (reader.Read())
                 cnt.Add(int.Parse(reader["EntryID"].ToString()));
             reader.Close();
             foreach (var i in cnt)
             {
-                cmd = new OleDbCommand("Delete * From Entry Where EntryID=" + i + " And EntryCategory=" + DepId, Code.Utils.Connection);
+                cmd = new OleDbCommand("Delete * From Entry Where EntryID=" + i + " And EntryCategory=" + DepId, TalveBex.Common.SqlHelper.Connection);
                 cmd.ExecuteNonQuery();
             }
             // The catch leaves rowId at 0 when the table is empty, because Max returns DBNull and
             // the cast fails. New rows are then numbered from 1.
-            cmd = new OleDbCommand("Select Max(RowID) From EntryDeleted", Code.Utils.Connection);
+            cmd = new OleDbCommand("Select Max(RowID) From EntryDeleted", TalveBex.Common.SqlHelper.Connection);
             int rowId = 0;
             try
             {
@@ -270,7 +270,7 @@ namespace TalveBex.Framework
             // above matched no row.
             foreach (var i in cnt)
             {
-                cmd = new OleDbCommand("Insert Into EntryDeleted (RowID, EntryID, EntryCategory) Values (@RowID, @EntryID, @EntryCategory)", Code.Utils.Connection);
+                cmd = new OleDbCommand("Insert Into EntryDeleted (RowID, EntryID, EntryCategory) Values (@RowID, @EntryID, @EntryCategory)", TalveBex.Common.SqlHelper.Connection);
                 // OleDb binds parameters by their position, not their name, so the order of the
                 // AddWithValue calls must match the order of the VALUES list.
                 cmd.Parameters.AddWithValue("@RowID", ++rowId);
@@ -278,7 +278,7 @@ namespace TalveBex.Framework
                 cmd.Parameters.AddWithValue("@EntryCategory", DepId);
                 cmd.ExecuteNonQuery();
             }
-            Code.Utils.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             FillEntryList();
         }
 

@@ -44,7 +44,7 @@ namespace TalveBex.Framework
             list_main.Items.Clear();
             ItemsCollection.Clear();
             Utils.OpenConnection();
-            var reader = new OleDbCommand(@"SELECT [ID],[Name], [Amount], [InstallmentAmount], [InstallmentCount], [PaidInstallment], [ConfiscateAmount], [PaidAmount], [RemainAmount], [InsertDate], [IsActive] from Loans", MSAccess.Connection).ExecuteReader();
+            var reader = new OleDbCommand(@"SELECT [ID],[Name], [Amount], [InstallmentAmount], [InstallmentCount], [PaidInstallment], [ConfiscateAmount], [PaidAmount], [RemainAmount], [InsertDate], [IsActive] from Loans", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
 
             while (reader.Read())
@@ -76,7 +76,7 @@ namespace TalveBex.Framework
                 list_main.Items.Add(item);
             }
             reader.Close();
-            MSAccess.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             lbl_Count.Text = list_main.Items.Count.ToString();
             // After a reload nothing is selected, so the actions on a selected row start disabled.
@@ -149,10 +149,10 @@ namespace TalveBex.Framework
             if (MessageBoxFa.Show(resAppMessage.MS_Quest_Delete, resAppMessage.MS_Quest_Confim, MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.Yes)
             {
                 Utils.OpenConnection();
-                var command = new OleDbCommand(@"DELETE FROM Loans WHERE ID = ?", MSAccess.Connection);
+                var command = new OleDbCommand(@"DELETE FROM Loans WHERE ID = ?", TalveBex.Common.SqlHelper.Connection);
                 command.Parameters.AddWithValue("@ID", itemID);
                 command.ExecuteNonQuery();
-                MSAccess.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 RefrashList();
             }
         }
@@ -199,7 +199,7 @@ namespace TalveBex.Framework
             var itemID = (int)list_main.SelectedItems[0].Tag;
 
             Utils.OpenConnection();
-            var selectCommand = new OleDbCommand(@"SELECT Loans.IsActive FROM Loans WHERE ID = ?", MSAccess.Connection);
+            var selectCommand = new OleDbCommand(@"SELECT Loans.IsActive FROM Loans WHERE ID = ?", TalveBex.Common.SqlHelper.Connection);
             selectCommand.Parameters.AddWithValue("@ID", itemID);
             // The current value is read from the database rather than from the row's color, so the
             // toggle is based on the stored state even if the list is stale.
@@ -210,10 +210,10 @@ namespace TalveBex.Framework
                 value = "True";
             // Only the literal True or False is concatenated, while the ID stays a positional
             // parameter.
-            var updateCommand = new OleDbCommand(@"UPDATE Loans SET IsActive = " + value + " WHERE ID = ?", MSAccess.Connection);
+            var updateCommand = new OleDbCommand(@"UPDATE Loans SET IsActive = " + value + " WHERE ID = ?", TalveBex.Common.SqlHelper.Connection);
             updateCommand.Parameters.AddWithValue("@ID", itemID);
             updateCommand.ExecuteNonQuery();
-            MSAccess.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             RefrashList();
         }
 

@@ -27,7 +27,7 @@ namespace TalveBex.Framework
                 Utils.OpenConnection();
                 if (ID == 0)
                 {
-                    var cmds = new OleDbCommand(MAXID, DBConn);
+                    var cmds = new OleDbCommand(MAXID, TalveBex.Common.SqlHelper.Connection);
                     var id = 1;
                     try
                     {
@@ -41,7 +41,7 @@ namespace TalveBex.Framework
                     {
                     }
 
-                    cmds = new OleDbCommand(INSERT_COMMAND, DBConn);
+                    cmds = new OleDbCommand(INSERT_COMMAND, TalveBex.Common.SqlHelper.Connection);
                     // OleDb binds parameters by position, not by name. The order of these
                     // AddWithValue calls must therefore match the placeholder order in
                     // INSERT_COMMAND exactly, and a field added or moved here must be moved there
@@ -142,7 +142,7 @@ namespace TalveBex.Framework
                     {
                         // The copy happens after ExecuteNonQuery. If the copy fails, the row is
                         // already written and the exception leaves this handler before
-                        // DBConn.Close.
+                        // TalveBex.Common.SqlHelper.Connection.Close.
                         File.Copy(avatarPatch, Program.PopulationPath + "\\" + id + ".jpg", true);
                     }
 
@@ -155,7 +155,7 @@ namespace TalveBex.Framework
                     // Every field except the number is bound in the same order as the insert. If a
                     // field changes in one branch, the matching change belongs in the other
                     // branch.
-                    var cmds = new OleDbCommand(UPDATE_COMMAND, DBConn);
+                    var cmds = new OleDbCommand(UPDATE_COMMAND, TalveBex.Common.SqlHelper.Connection);
                     cmds.Parameters.AddWithValue("@Name", text_person_name.Text.Trim());
                     cmds.Parameters.AddWithValue("@DutyNumber", txDuty.Text.Trim());
                     cmds.Parameters.AddWithValue("@NationalID", txNationalID.Text.Trim());
@@ -249,7 +249,7 @@ namespace TalveBex.Framework
 
                 // The connection is closed only on the success path. Any exception above leaves it
                 // open.
-                DBConn.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 if ((Program.programSoftware == Constants.Softwares.Salary) || (Program.programSoftware == Constants.Softwares.SalaryPlus) || (Program.programSoftware == Constants.Softwares.AS))
                 {
                     // The refresh runs only when more than two tabs exist, meaning the extra tabs

@@ -16,7 +16,7 @@ namespace TalveBex.Framework
     {
         void AddPersonPayItems(int personCode)
         {
-            // All commands share Utils.con, which stays open until the final Close. An exception
+            // All commands share TalveBex.Common.SqlHelper.Connection, which stays open until the final Close. An exception
             // partway through leaves earlier updates and inserts in place, because no transaction
             // wraps them.
             Utils.OpenConnection();
@@ -29,7 +29,7 @@ namespace TalveBex.Framework
             string assistantCode = "";
             string outpatientCode = "";
 
-            OleDbCommand cmd = new OleDbCommand(@"select * from Fin_PaySystem", Utils.con);
+            OleDbCommand cmd = new OleDbCommand(@"select * from Fin_PaySystem", TalveBex.Common.SqlHelper.Connection);
             OleDbDataReader dr = cmd.ExecuteReader();
             while (dr.Read())
             {
@@ -73,35 +73,35 @@ namespace TalveBex.Framework
             // update and the insert steps.
             if (visitCode != "")
             {
-                cmd = new OleDbCommand(@"update Fin_PaySystem set Bedehkar = Bedehkar + ? where Code = ?", Utils.con);
+                cmd = new OleDbCommand(@"update Fin_PaySystem set Bedehkar = Bedehkar + ? where Code = ?", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@Value", personCode);
                 cmd.Parameters.AddWithValue("@Code", visitCode);
                 cmd.ExecuteNonQuery();
             }
             if (anesthesiaCode != "")
             {
-                cmd = new OleDbCommand(@"update Fin_PaySystem set Bedehkar = Bedehkar + ? where Code = ?", Utils.con);
+                cmd = new OleDbCommand(@"update Fin_PaySystem set Bedehkar = Bedehkar + ? where Code = ?", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@Value", personCode);
                 cmd.Parameters.AddWithValue("@Code", anesthesiaCode);
                 cmd.ExecuteNonQuery();
             }
             if (wardCode != "")
             {
-                cmd = new OleDbCommand(@"update Fin_PaySystem set Bedehkar = Bedehkar + ? where Code = ?", Utils.con);
+                cmd = new OleDbCommand(@"update Fin_PaySystem set Bedehkar = Bedehkar + ? where Code = ?", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@Value", personCode);
                 cmd.Parameters.AddWithValue("@Code", wardCode);
                 cmd.ExecuteNonQuery();
             }
             if (samplingCode != "")
             {
-                cmd = new OleDbCommand(@"update Fin_PaySystem set Bedehkar = Bedehkar + ? where Code = ?", Utils.con);
+                cmd = new OleDbCommand(@"update Fin_PaySystem set Bedehkar = Bedehkar + ? where Code = ?", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@Value", personCode);
                 cmd.Parameters.AddWithValue("@Code", samplingCode);
                 cmd.ExecuteNonQuery();
             }
             if (assistantCode != "")
             {
-                cmd = new OleDbCommand(@"update Fin_PaySystem set Bedehkar = Bedehkar + ? where Code = ?", Utils.con);
+                cmd = new OleDbCommand(@"update Fin_PaySystem set Bedehkar = Bedehkar + ? where Code = ?", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@Value", personCode);
                 cmd.Parameters.AddWithValue("@Code", assistantCode);
                 cmd.ExecuteNonQuery();
@@ -111,13 +111,13 @@ namespace TalveBex.Framework
             // the person's item stay paired.
             if (this.Fo8adLOFQIP.SelectedIndex == 0 && outpatientCode != "")
             {
-                cmd = new OleDbCommand(@"update Fin_PaySystem set Bedehkar = Bedehkar + ? where Code = ?", Utils.con);
+                cmd = new OleDbCommand(@"update Fin_PaySystem set Bedehkar = Bedehkar + ? where Code = ?", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@Value", personCode);
                 cmd.Parameters.AddWithValue("@Code", outpatientCode);
                 cmd.ExecuteNonQuery();
             }
 
-            cmd = new OleDbCommand(@"Select * from Fin_PayPersonItem", Utils.con);
+            cmd = new OleDbCommand(@"Select * from Fin_PayPersonItem", TalveBex.Common.SqlHelper.Connection);
             int code2 = 0;
             // ExecuteScalar returns the first column of the first row, cast to int. If the table
             // is empty the result is null, the cast throws, and the catch leaves code2 at 0. Each
@@ -137,7 +137,7 @@ namespace TalveBex.Framework
                 if (visitCode != "")
                 {
                     code2++;
-                    cmd = new OleDbCommand(@"insert into Fin_PayPersonItem values(?,?,?,?)", Utils.con);
+                    cmd = new OleDbCommand(@"insert into Fin_PayPersonItem values(?,?,?,?)", TalveBex.Common.SqlHelper.Connection);
                     cmd.Parameters.AddWithValue("@Code", code2);
                     cmd.Parameters.AddWithValue("@PaySystemCode", visitCode);
                     cmd.Parameters.AddWithValue("@PersonCode", personCode);
@@ -147,7 +147,7 @@ namespace TalveBex.Framework
                 if (anesthesiaCode != "")
                 {
                     code2++;
-                    cmd = new OleDbCommand(@"insert into Fin_PayPersonItem values(?,?,?,?)", Utils.con);
+                    cmd = new OleDbCommand(@"insert into Fin_PayPersonItem values(?,?,?,?)", TalveBex.Common.SqlHelper.Connection);
                     cmd.Parameters.AddWithValue("@Code", code2);
                     cmd.Parameters.AddWithValue("@PaySystemCode", anesthesiaCode);
                     cmd.Parameters.AddWithValue("@PersonCode", personCode);
@@ -160,7 +160,7 @@ namespace TalveBex.Framework
                 if (anesthesiaCode != "")
                 {
                     code2++;
-                    cmd = new OleDbCommand(@"insert into Fin_PayPersonItem values(?,?,?,?)", Utils.con);
+                    cmd = new OleDbCommand(@"insert into Fin_PayPersonItem values(?,?,?,?)", TalveBex.Common.SqlHelper.Connection);
                     cmd.Parameters.AddWithValue("@Code", code2);
                     cmd.Parameters.AddWithValue("@PaySystemCode", anesthesiaCode);
                     cmd.Parameters.AddWithValue("@PersonCode", personCode);
@@ -173,7 +173,7 @@ namespace TalveBex.Framework
                 if (visitCode != "")
                 {
                     code2++;
-                    cmd = new OleDbCommand(@"insert into Fin_PayPersonItem values(?,?,?,?)", Utils.con);
+                    cmd = new OleDbCommand(@"insert into Fin_PayPersonItem values(?,?,?,?)", TalveBex.Common.SqlHelper.Connection);
                     cmd.Parameters.AddWithValue("@Code", code2);
                     cmd.Parameters.AddWithValue("@PaySystemCode", visitCode);
                     cmd.Parameters.AddWithValue("@PersonCode", personCode);
@@ -186,7 +186,7 @@ namespace TalveBex.Framework
                 if (visitCode != "")
                 {
                     code2++;
-                    cmd = new OleDbCommand(@"insert into Fin_PayPersonItem values(?,?,?,?)", Utils.con);
+                    cmd = new OleDbCommand(@"insert into Fin_PayPersonItem values(?,?,?,?)", TalveBex.Common.SqlHelper.Connection);
                     cmd.Parameters.AddWithValue("@Code", code2);
                     cmd.Parameters.AddWithValue("@PaySystemCode", visitCode);
                     cmd.Parameters.AddWithValue("@PersonCode", personCode);
@@ -196,7 +196,7 @@ namespace TalveBex.Framework
                 if (anesthesiaCode != "")
                 {
                     code2++;
-                    cmd = new OleDbCommand(@"insert into Fin_PayPersonItem values(?,?,?,?)", Utils.con);
+                    cmd = new OleDbCommand(@"insert into Fin_PayPersonItem values(?,?,?,?)", TalveBex.Common.SqlHelper.Connection);
                     cmd.Parameters.AddWithValue("@Code", code2);
                     cmd.Parameters.AddWithValue("@PaySystemCode", anesthesiaCode);
                     cmd.Parameters.AddWithValue("@PersonCode", personCode);
@@ -206,7 +206,7 @@ namespace TalveBex.Framework
                 if (wardCode != "")
                 {
                     code2++;
-                    cmd = new OleDbCommand(@"insert into Fin_PayPersonItem values(?,?,?,?)", Utils.con);
+                    cmd = new OleDbCommand(@"insert into Fin_PayPersonItem values(?,?,?,?)", TalveBex.Common.SqlHelper.Connection);
                     cmd.Parameters.AddWithValue("@Code", code2);
                     cmd.Parameters.AddWithValue("@PaySystemCode", wardCode);
                     cmd.Parameters.AddWithValue("@PersonCode", personCode);
@@ -223,7 +223,7 @@ namespace TalveBex.Framework
             if (samplingCode != "")
             {
                 code2++;
-                cmd = new OleDbCommand(@"insert into Fin_PayPersonItem values(?,?,?,?)", Utils.con);
+                cmd = new OleDbCommand(@"insert into Fin_PayPersonItem values(?,?,?,?)", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@Code", code2);
                 cmd.Parameters.AddWithValue("@PaySystemCode", samplingCode);
                 cmd.Parameters.AddWithValue("@PersonCode", personCode);
@@ -233,7 +233,7 @@ namespace TalveBex.Framework
             if (assistantCode != "")
             {
                 code2++;
-                cmd = new OleDbCommand(@"insert into Fin_PayPersonItem values(?,?,?,?)", Utils.con);
+                cmd = new OleDbCommand(@"insert into Fin_PayPersonItem values(?,?,?,?)", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@Code", code2);
                 cmd.Parameters.AddWithValue("@PaySystemCode", assistantCode);
                 cmd.Parameters.AddWithValue("@PersonCode", personCode);
@@ -243,14 +243,14 @@ namespace TalveBex.Framework
             if (this.Fo8adLOFQIP.SelectedIndex == 0 && outpatientCode != "")
             {
                 code2++;
-                cmd = new OleDbCommand(@"insert into Fin_PayPersonItem values(?,?,?,?)", Utils.con);
+                cmd = new OleDbCommand(@"insert into Fin_PayPersonItem values(?,?,?,?)", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@Code", code2);
                 cmd.Parameters.AddWithValue("@PaySystemCode", outpatientCode);
                 cmd.Parameters.AddWithValue("@PersonCode", personCode);
                 cmd.Parameters.AddWithValue("@Value", 0);
                 cmd.ExecuteNonQuery();
             }
-            Utils.con.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
     }
 }

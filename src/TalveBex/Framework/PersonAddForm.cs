@@ -53,7 +53,7 @@ namespace TalveBex.Framework
 			// One shared connection serves every query in this method and is closed only at the
 			// end.
 			Utils.OpenConnection();
-			OleDbCommand oleDbCommand = new OleDbCommand(Invariant._127335 + text + Invariant._127344, Operation.DbConnection);
+			OleDbCommand oleDbCommand = new OleDbCommand(Invariant._127335 + text + Invariant._127344, TalveBex.Common.SqlHelper.Connection);
             reader = oleDbCommand.ExecuteReader();
             while (reader.Read())
 			{
@@ -74,7 +74,7 @@ namespace TalveBex.Framework
 			// a stored ward text will not match any item.
 			if (Program.Software == Constants.Softwares.Rollcall || Program.Software == Constants.Softwares.Salary || Program.Software == Constants.Softwares.SalaryPlus || Program.Software == Constants.Softwares.Loan || Program.Software == Constants.Softwares.AS || Program.Software == Constants.Softwares.Diskette)
 			{
-				oleDbCommand = new OleDbCommand(Invariant._127405, Operation.DbConnection);
+				oleDbCommand = new OleDbCommand(Invariant._127405, TalveBex.Common.SqlHelper.Connection);
                 reader = oleDbCommand.ExecuteReader();
                 while (reader.Read())
 				{
@@ -91,7 +91,7 @@ namespace TalveBex.Framework
 			this.txtProccessDate.Text = Operation.GenerateNumber(Invariant._127449, Invariant._127847, Invariant._127862, Invariant._127874, Constants.FactorPatterns.Member);
 			if (this.LastPerprocessPerson != 0)
 			{
-				oleDbCommand = new OleDbCommand(Invariant._127476 + this.LastPerprocessPerson.ToString(), Operation.DbConnection);
+				oleDbCommand = new OleDbCommand(Invariant._127476 + this.LastPerprocessPerson.ToString(), TalveBex.Common.SqlHelper.Connection);
                 reader = oleDbCommand.ExecuteReader();
                 // The result of Read is ignored. If no row has this id, the first column access
                 // below throws.
@@ -171,7 +171,7 @@ namespace TalveBex.Framework
 					this.pcbPhoto.ImageLocation = Program.PersonPhotoPath + Invariant._128452 + this.LastPerprocessPerson.ToString() + Invariant._128462;
 				}
 			}
-			Operation.DbConnection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
         }
 
 		private void btnCancel_Click(object a, EventArgs c)

@@ -48,7 +48,7 @@ namespace TalveBex.Framework
             if (this.groupId != 0)
             {
                 Utils.OpenConnection();
-                OleDbCommand sqlCommandF = new OleDbCommand(("SELECT * FROM GroupMember_Table WHERE Hid_Int = " + this.groupId.ToString()), Program.AsConnection);
+                OleDbCommand sqlCommandF = new OleDbCommand(("SELECT * FROM GroupMember_Table WHERE Hid_Int = " + this.groupId.ToString()), TalveBex.Common.SqlHelper.Connection);
                 OleDbDataReader sqlReader = sqlCommandF.ExecuteReader();
                 // The result of Read is not checked, so an id with no matching row makes the field
                 // access below throw.
@@ -58,7 +58,7 @@ namespace TalveBex.Framework
                 // index 1, the second item.
                 this.necessaryComboBox.SelectedIndex = int.Parse(sqlReader["Necessary_Chr"].ToString()) - 1;
                 sqlReader.Close();
-                Program.AsConnection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 // In these editions, groups with an id below 3 keep their flag locked.
                 if (((Program.Config.Software == Constants.Softwares.Guard) || (Program.Config.Software == Constants.Softwares.AS)) && (this.groupId < 3))
                 {
@@ -92,7 +92,7 @@ namespace TalveBex.Framework
                 if (this.groupId == 0)
                 {
                     int name;
-                    OleDbCommand sqlCommand = new OleDbCommand("SELECT MAX(Sort_Int) FROM GroupMember_Table", Program.AsConnection);
+                    OleDbCommand sqlCommand = new OleDbCommand("SELECT MAX(Sort_Int) FROM GroupMember_Table", TalveBex.Common.SqlHelper.Connection);
                     try
                     {
                         // On an empty table MAX returns DBNull and the cast throws, so the first
@@ -105,7 +105,7 @@ namespace TalveBex.Framework
                     }
                     // OLE DB binds parameters by position, not by name, so the order of the
                     // AddWithValue calls must match the order of the placeholders.
-                    sqlCommand = new OleDbCommand("INSERT INTO GroupMember_Table (Sort_Int,Name_Chr,Necessary_Chr) VALUES(@Sort,@Name,@Necessary)", Program.AsConnection);
+                    sqlCommand = new OleDbCommand("INSERT INTO GroupMember_Table (Sort_Int,Name_Chr,Necessary_Chr) VALUES(@Sort,@Name,@Necessary)", TalveBex.Common.SqlHelper.Connection);
                     sqlCommand.Parameters.AddWithValue("@Sort", name);
                     sqlCommand.Parameters.AddWithValue("@Name", this.nameTextBox.Text.Trim());
                     sqlCommand.Parameters.AddWithValue("@Necessary", isNecessary);
@@ -113,13 +113,13 @@ namespace TalveBex.Framework
                 }
                 else
                 {
-                    OleDbCommand sqlCommand = new OleDbCommand("UPDATE GroupMember_Table SET Name_Chr = @Name,Necessary_Chr = @Necessary WHERE Hid_Int = @Id", Program.AsConnection);
+                    OleDbCommand sqlCommand = new OleDbCommand("UPDATE GroupMember_Table SET Name_Chr = @Name,Necessary_Chr = @Necessary WHERE Hid_Int = @Id", TalveBex.Common.SqlHelper.Connection);
                     sqlCommand.Parameters.AddWithValue("@Name", this.nameTextBox.Text.Trim());
                     sqlCommand.Parameters.AddWithValue("@Necessary", isNecessary);
                     sqlCommand.Parameters.AddWithValue("@Id", this.groupId);
                     sqlCommand.ExecuteNonQuery();
                 }
-                Program.AsConnection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 base.DialogResult = DialogResult.OK;
                 base.Close();
             }

@@ -38,7 +38,7 @@ namespace TalveBex.Framework {
 			ValdaLor.Code.Utils.OpenConnection();
 			// The reader and the connection are closed only after the loop, so an exception while
 			// reading leaves both open.
-			System.Data.OleDb.OleDbDataReader rd = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1283519245 - -1186934943) ^ -1823489786), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm).ExecuteReader();
+			System.Data.OleDb.OleDbDataReader rd = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1283519245 - -1186934943) ^ -1823489786), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while(rd.Read()) {
 				string[] str = new string[3];
 				str[0] = rd[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-200805825 ^ 200857780)].ToString();
@@ -60,7 +60,7 @@ namespace TalveBex.Framework {
 				groupListView.Items.Add(item);
 			}
 			rd.Close();
-			H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			countLabel.Text = groupListView.Items.Count.ToString();
 			// Reloading drops the selection, so edit and delete are turned off until
 			// SelectedIndexChanged turns them back on.
@@ -129,13 +129,13 @@ namespace TalveBex.Framework {
 			}
 			// A group that is still referenced elsewhere is refused before the confirmation
 			// prompt, so the user is never asked to confirm a delete that cannot proceed.
-			if(H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.Rr6xY1bcUV(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1967434004 ^ -1967423038), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1915102089 ^ -1916747491), ID)) { ValdaLor.Controls.MessageBoxFa.Show(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-200805825 ^ 199299140), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1494061677 ^ -1494062464), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information); return; }
+			if(TalveBex.Common.SqlHelper.IsReferenced(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1967434004 ^ -1967423038), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1915102089 ^ -1916747491), ID)) { ValdaLor.Controls.MessageBoxFa.Show(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-200805825 ^ 199299140), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1494061677 ^ -1494062464), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information); return; }
 			if(ValdaLor.Controls.MessageBoxFa.Show(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-948475466 ^ -948209116), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1475742669 ^ 1475742943), ValdaLor.Controls.MessageBoxFaButtons.YesNo, ValdaLor.Controls.MessageBoxFaIcon.Information) == ValdaLor.Controls.MBFDialogResult.Yes) {
 				ValdaLor.Code.Utils.OpenConnection();
 				// The ID is an int taken from the item Tag, so appending its text to the command
 				// yields only digits.
-				new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1444247061 << 5 ^ 1028137094) + ID.ToString(), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm).ExecuteNonQuery();
-				H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+				new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1444247061 << 5 ^ 1028137094) + ID.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteNonQuery();
+				TalveBex.Common.SqlHelper.Connection.Close();
 				// Reloading rebuilds both li and the view, and LoadF reapplies any search text
 				// still in the box.
 				LoadF();

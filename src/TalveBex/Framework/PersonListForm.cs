@@ -182,7 +182,7 @@ namespace TalveBex.Framework
             // filter" and casts any later item to BLS.
             tscbGroup.Items.Add("همه گروهها");
             Utils.OpenConnection();
-            OleDbDataReader dr = new OleDbCommand("SELECT BLId,BLNameFa FROM PersonTypeTable ORDER BY BLNameFa", DataAccess.Connection).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand("SELECT BLId,BLNameFa FROM PersonTypeTable ORDER BY BLNameFa", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 BLS t = new BLS();
@@ -195,7 +195,7 @@ namespace TalveBex.Framework
             // CustomShow is read before the connection is closed. Its entries name columns the
             // user chose to hide.
             List<CustomShow> csl = CustomShow.GetList(this.Text);
-            DataAccess.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // Columns are removed only after this line, so setting SelectedIndex here does not
             // start a load; FillList runs explicitly below.
             tscbGroup.SelectedIndex = 0;
@@ -252,7 +252,7 @@ namespace TalveBex.Framework
             // The query is the same for every row; each visible column's header text is mapped
             // through QSubStr to a reader field name, so a header that names no selected field has
             // no value for this row.
-            OleDbDataReader dr = new OleDbCommand("SELECT PersonTable.*,PersonTypeTable.BLNameFa FROM PersonTable" + blsearch+ ss, DataAccess.Connection).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand("SELECT PersonTable.*,PersonTypeTable.BLNameFa FROM PersonTable" + blsearch+ ss, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 // ci advances once for every column, so it always equals i. The string array lines
@@ -322,7 +322,7 @@ namespace TalveBex.Framework
                 lvPersons.Items.Add(lvl);
             }
             dr.Close();
-            DataAccess.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             tsslCount.Text = lvPersons.Items.Count.ToString();
             // Reloading clears the selection, so actions that need a selected row are switched off
             // until SelectedIndexChanged turns them back on.
@@ -418,10 +418,10 @@ namespace TalveBex.Framework
                 // records point to a person who no longer exists.
                 if (AppSession.Software== Constants.Softwares.Salary || AppSession.Software == Constants.Softwares.SalaryPlus || AppSession.Software == Constants.Softwares.AS)
                 {
-                    DataAccess.ExecuteQuery("DELETE FROM PersonnelWorkTable WHERE PersonnelId=" + pi.ToString());
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery("DELETE FROM PersonnelWorkTable WHERE PersonnelId=" + pi.ToString());
                 }
-                DataAccess.ExecuteQuery("DELETE FROM PersonTable WHERE PersonId=" + pi.ToString());
-                DataAccess.Connection.Close();
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("DELETE FROM PersonTable WHERE PersonId=" + pi.ToString());
+                TalveBex.Common.SqlHelper.Connection.Close();
                 // The row is taken out of ItemHaystack as well as the visible list, so a later
                 // search cannot bring it back.
                 ItemHaystack.Remove(lvPersons.SelectedItems[0]);
@@ -573,8 +573,8 @@ namespace TalveBex.Framework
                 lvPersons.SelectedItems[0].BackColor = Color.Silver;
             }
             Utils.OpenConnection();
-            DataAccess.ExecuteQuery("UPDATE PersonTable SET InFuzzyCenter = IIF(InFuzzyCenter=FALSE,TRUE,FALSE) WHERE PersonId=" + pi.ToString());
-            DataAccess.Connection.Close();
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE PersonTable SET InFuzzyCenter = IIF(InFuzzyCenter=FALSE,TRUE,FALSE) WHERE PersonId=" + pi.ToString());
+            TalveBex.Common.SqlHelper.Connection.Close();
             // Clearing the selection resets the buttons, so report and person info pick up the new
             // active state on the next selection.
             lvPersons.SelectedItems.Clear();

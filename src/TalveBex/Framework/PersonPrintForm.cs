@@ -85,7 +85,7 @@ namespace TalveBex.Framework
             }
             ValdaLor.Code.Utils.OpenConnection();
             System.Data.OleDb.OleDbCommand command = new System.Data.OleDb.OleDbCommand("SELECT * FROM PPersonDefine WHERE PersonId=?",
-                ValdaLor.Code.Utils.EasyAccess);
+                TalveBex.Common.SqlHelper.Connection);
             command.Parameters.AddWithValue("@PersonId", id);
             System.Data.OleDb.OleDbDataReader reader = command.ExecuteReader();
             reader.Read();
@@ -243,7 +243,7 @@ namespace TalveBex.Framework
             // The reader and connection are closed before the page is assigned, so the browser
             // rendering never holds the database open.
             reader.Close();
-            ValdaLor.Code.Utils.EasyAccess.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // Assigning DocumentText replaces the previous page entirely, so switching paper size
             // never leaves stale content.
             this.webBrowser1.DocumentText = ValdaLor.Classes.HtmlTools.CreateDetailsTable(

@@ -110,7 +110,7 @@ namespace TalveBex.Framework
             this.listView.Items.Clear();
             this.items.Clear();
             ValdaLor.Code.Utils.OpenConnection();
-            OleDbDataReader oleDbDataReader = new OleDbCommand("SELECT * FROM [Pos] ORDER BY [Name]", Temps.Connection).ExecuteReader();
+            OleDbDataReader oleDbDataReader = new OleDbCommand("SELECT * FROM [Pos] ORDER BY [Name]", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (oleDbDataReader.Read())
             {
                 string[] array = new string[this.listView.Columns.Count];
@@ -183,7 +183,7 @@ namespace TalveBex.Framework
                 this.listView.Items.Add(item);
             }
             oleDbDataReader.Close();
-            Temps.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // The default may have changed through any action that reloads, so the current
             // terminal is looked up again.
             Pos.CurrentPos = Pos.GetDefault();
@@ -263,8 +263,8 @@ namespace TalveBex.Framework
             if (MessageBoxFa.Show("آیا می خواهید دستگاه را حذف نمائید؟", "حذف دستگاه", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.Yes)
             {
                 ValdaLor.Code.Utils.OpenConnection();
-                new OleDbCommand("DELETE FROM [Pos] WHERE [ID]=" + id.ToString(), Temps.Connection).ExecuteNonQuery();
-                Temps.Connection.Close();
+                new OleDbCommand("DELETE FROM [Pos] WHERE [ID]=" + id.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteNonQuery();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 this.LoadData();
             }
         }
@@ -340,14 +340,14 @@ namespace TalveBex.Framework
             ValdaLor.Code.Utils.OpenConnection();
             // This flips the stored flag. A terminal read as TRUE is written FALSE, and the
             // reverse.
-            bool flag = !(bool)new OleDbCommand("SELECT [IsActive] FROM [Pos] WHERE [ID]=" + num.ToString(), Temps.Connection).ExecuteScalar();
+            bool flag = !(bool)new OleDbCommand("SELECT [IsActive] FROM [Pos] WHERE [ID]=" + num.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteScalar();
             string arg = "FALSE";
             if (flag)
             {
                 arg = "TRUE";
             }
-            new OleDbCommand("UPDATE [Pos] SET [IsActive]=" + arg + " WHERE [ID]=" + num.ToString(), Temps.Connection).ExecuteNonQuery();
-            Temps.Connection.Close();
+            new OleDbCommand("UPDATE [Pos] SET [IsActive]=" + arg + " WHERE [ID]=" + num.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteNonQuery();
+            TalveBex.Common.SqlHelper.Connection.Close();
             this.LoadData();
         }
 
@@ -361,7 +361,7 @@ namespace TalveBex.Framework
             ValdaLor.Code.Utils.OpenConnection();
             Temps.DoAny("UPDATE [Pos] SET [IsDefault]=");
             Temps.DoAny(string.Format("UPDATE [Pos] SET [IsDefault]=TRUE WHERE [ID]={0}", num));
-            Temps.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             this.LoadData();
         }
 
@@ -377,7 +377,7 @@ namespace TalveBex.Framework
             // chosen ID carries the default flag.
             Temps.DoAny("UPDATE [Pos] SET [IsDefault]=FALSE");
             Temps.DoAny(string.Format("UPDATE [Pos] SET [IsDefault]=TRUE WHERE [ID]={0}", num));
-            Temps.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             this.LoadData();
         }
 

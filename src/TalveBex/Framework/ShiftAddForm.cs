@@ -58,7 +58,7 @@ namespace TalveBex.Framework
                 {
                     // A new shift takes the top Value from MessageCodes plus one as its ID. If the
                     // query throws, for example on an empty table, the ID stays 1.
-                    OleDbCommand command = new OleDbCommand("SELECT TOP 1 Value FROM MessageCodes ORDER BY MessageCodeID DESC", Source.Conn);
+                    OleDbCommand command = new OleDbCommand("SELECT TOP 1 Value FROM MessageCodes ORDER BY MessageCodeID DESC", TalveBex.Common.SqlHelper.Connection);
                     int num3 = 1;
                     try
                     {
@@ -67,7 +67,7 @@ namespace TalveBex.Framework
                     catch
                     {
                     }
-                    command = new OleDbCommand("INSERT INTO [Shift]([ShiftID], [Name], [Start], [Finish]) VALUES(@ShiftID, @Name, @Start, @Finish)", Source.Conn);
+                    command = new OleDbCommand("INSERT INTO [Shift]([ShiftID], [Name], [Start], [Finish]) VALUES(@ShiftID, @Name, @Start, @Finish)", TalveBex.Common.SqlHelper.Connection);
                     command.Parameters.AddWithValue("@ShiftID", num3);
                     command.Parameters.AddWithValue("@Name", this.TextBoxMDT1.Text.Trim());
                     command.Parameters.AddWithValue("@Start", num);
@@ -78,14 +78,14 @@ namespace TalveBex.Framework
                 {
                     // OleDb matches parameters by position, not by name, so they are added in the
                     // order they appear in the SQL, with ShiftID last.
-                    OleDbCommand command2 = new OleDbCommand("UPDATE [Shift] SET [Name]=@Name, [Start]=@Start, [Finish]=@Finish WHERE [ShiftID]=@ShiftID", Source.Conn);
+                    OleDbCommand command2 = new OleDbCommand("UPDATE [Shift] SET [Name]=@Name, [Start]=@Start, [Finish]=@Finish WHERE [ShiftID]=@ShiftID", TalveBex.Common.SqlHelper.Connection);
                     command2.Parameters.AddWithValue("@Name", this.TextBoxMDT1.Text.Trim());
                     command2.Parameters.AddWithValue("@Start", num);
                     command2.Parameters.AddWithValue("@Finish", num2);
                     command2.Parameters.AddWithValue("@ShiftID", this._id);
                     command2.ExecuteNonQuery();
                 }
-                Source.Conn.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 base.DialogResult = DialogResult.OK;
                 base.Close();
             }
@@ -127,7 +127,7 @@ namespace TalveBex.Framework
             if (this._id != 0)
             {
                 Utils.OpenConnection();
-                OleDbDataReader dataReader = new OleDbCommand("SELECT * FROM [Shift] WHERE ShiftID=" + this._id.ToString(), Source.Conn).ExecuteReader();
+                OleDbDataReader dataReader = new OleDbCommand("SELECT * FROM [Shift] WHERE ShiftID=" + this._id.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 dataReader.Read();
                 int num = int.Parse(dataReader["Start"].ToString());
                 int num2 = int.Parse(dataReader["Finish"].ToString());
@@ -141,7 +141,7 @@ namespace TalveBex.Framework
                 this.TextBoxMDT2.Text = Zaman.GetTime(num);
                 this.TextBoxMDT3.Text = Zaman.GetTime(num2);
                 dataReader.Close();
-                Source.Conn.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
 

@@ -61,7 +61,7 @@ namespace TalveBex.Framework
 
 			Utils.OpenConnection();
 
-			OleDbDataReader reader = new OleDbCommand("SELECT Timel.ID, Timel.Name, Timel.BeginTime, Timel.FinishTime, Timel.Active FROM Timel", DataBase.MainConnection).ExecuteReader();
+			OleDbDataReader reader = new OleDbCommand("SELECT Timel.ID, Timel.Name, Timel.BeginTime, Timel.FinishTime, Timel.Active FROM Timel", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
 			while (reader.Read())
 			{
@@ -116,7 +116,7 @@ namespace TalveBex.Framework
 			}
 			reader.Close();
 
-			DataBase.MainConnection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 
             recordCountToolStripStatusLabel.Text = listView.Items.Count.ToString();
 
@@ -206,7 +206,7 @@ namespace TalveBex.Framework
                 return;
             }
             // هل مستخدم من قبل ؟
-            if (DataBase.IsUsed(DataBase.ShiftListTable, DataBase.ShiftListTable_ShiftID, sID))
+            if (TalveBex.Common.SqlHelper.IsReferenced(DataBase.ShiftListTable, DataBase.ShiftListTable_ShiftID, sID))
             {
                 MessageBoxFa.Show("Bu nobat başka yerde kullanılmaktadır", "Nobat slimek", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
@@ -224,8 +224,8 @@ namespace TalveBex.Framework
             {
                 Utils.OpenConnection();
                 // The ID comes from the row's int Tag, so only a number is joined into the SQL.
-                new OleDbCommand("DELETE FROM Timel WHERE ID=" + sID.ToString(), DataBase.MainConnection).ExecuteNonQuery();
-                DataBase.MainConnection.Close();
+                new OleDbCommand("DELETE FROM Timel WHERE ID=" + sID.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteNonQuery();
+                TalveBex.Common.SqlHelper.Connection.Close();
 
                 refreshToolStripButton_Click(sender, e);
             }
@@ -302,15 +302,15 @@ namespace TalveBex.Framework
             Utils.OpenConnection();
             // The copy gets the opposite Active flag of its source, so copying an active shift
             // yields an inactive duplicate and the reverse.
-            bool check = !(bool)new OleDbCommand("SELECT Active FROM Timel WHERE ID=" + id.ToString(), DataBase.MainConnection).ExecuteScalar();
+            bool check = !(bool)new OleDbCommand("SELECT Active FROM Timel WHERE ID=" + id.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteScalar();
             string activestring = "False";
             if (check)
                 activestring = "True";
             // The copy takes name and times from the source row; the new ID is left to the
             // database.
-            DataBase.ExecuteCommand("INSERT INTO Timel SELECT Timel.Name, Timel.BeginTime, Timel.FinishTime,"
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("INSERT INTO Timel SELECT Timel.Name, Timel.BeginTime, Timel.FinishTime,"
                 + activestring + " FROM Timel WHERE ID=" + id.ToString());
-            DataBase.MainConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // Called with null arguments because the refresh handler ignores sender and e.
             refreshToolStripButton_Click(null, null);
         }

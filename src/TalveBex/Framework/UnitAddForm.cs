@@ -46,12 +46,12 @@ namespace TalveBex.Framework
                 ValdaLor.Code.Utils.OpenConnection();
                 // Narrows the column list of the shared query and appends the key to it; if no row
                 // matches, Read returns false and the field reads below throw.
-                OleDbDataReader sqlRead = new OleDbCommand(UnitFrame.GetDwStr.Replace("Dw.*", "Dw.DWMC,Dw.SWBM") + this.SupDwCode, Public.sqlCon).ExecuteReader();
+                OleDbDataReader sqlRead = new OleDbCommand(UnitFrame.GetDwStr.Replace("Dw.*", "Dw.DWMC,Dw.SWBM") + this.SupDwCode, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 sqlRead.Read();
                 this.txtDwMC.Text = sqlRead["DWMC"].ToString();
                 this.txt_Swbm.Text = sqlRead["SWBM"].ToString();
                 sqlRead.Close();
-                Public.sqlCon.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
 
@@ -197,7 +197,7 @@ namespace TalveBex.Framework
                 ValdaLor.Code.Utils.OpenConnection();
                 if (SupDwCode == 0)
                 {
-                    OleDbCommand cmdMaxKey = new OleDbCommand("SELECT MAX(DWDM) FROM Dw", Public.sqlCon);
+                    OleDbCommand cmdMaxKey = new OleDbCommand("SELECT MAX(DWDM) FROM Dw", TalveBex.Common.SqlHelper.Connection);
                     int rDWDM = 1;
                     try
                     {
@@ -210,7 +210,7 @@ namespace TalveBex.Framework
                     {
                         //no records, do nothing
                     }
-                    cmdMaxKey = new OleDbCommand("INSERT INTO Dw(DWDM,DWMC,SWBM) VALUES(@DWDM,@DWMC,@SWBM)", Public.sqlCon);
+                    cmdMaxKey = new OleDbCommand("INSERT INTO Dw(DWDM,DWMC,SWBM) VALUES(@DWDM,@DWMC,@SWBM)", TalveBex.Common.SqlHelper.Connection);
                     cmdMaxKey.Parameters.AddWithValue("@DWDM", rDWDM);
                     cmdMaxKey.Parameters.AddWithValue("@DWMC", this.txtDwMC.Text.Trim());
                     cmdMaxKey.Parameters.AddWithValue("@SWBM", this.txt_Swbm.Text.Trim());
@@ -220,13 +220,13 @@ namespace TalveBex.Framework
                 {
                     // OLE DB binds parameters by position, not name, so the AddWithValue calls
                     // below must follow the placeholder order in the SQL text.
-                    OleDbCommand cmdSave = new OleDbCommand("UPDATE Dw SET DWMC=@DWMC,SWBM=@SWBM WHERE DWDM=@DWDM", Public.sqlCon);
+                    OleDbCommand cmdSave = new OleDbCommand("UPDATE Dw SET DWMC=@DWMC,SWBM=@SWBM WHERE DWDM=@DWDM", TalveBex.Common.SqlHelper.Connection);
                     cmdSave.Parameters.AddWithValue("@DWMC", this.txtDwMC.Text.Trim());
                     cmdSave.Parameters.AddWithValue("@SWBM", this.txt_Swbm.Text.Trim());
                     cmdSave.Parameters.AddWithValue("@DWDM", this.SupDwCode);
                     cmdSave.ExecuteNonQuery();
                 }
-                Public.sqlCon.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 base.DialogResult = System.Windows.Forms.DialogResult.OK;
                 base.Close();
             }
@@ -248,7 +248,7 @@ namespace TalveBex.Framework
                 
                 // Excludes the record with key SupDwCode, so editing a record does not match its
                 // own current name; for a new record the key is 0.
-                if (Public.IsRecordExist("Dw", "DWMC", this.txtDwMC.Text.Trim(), "DWDM", this.SupDwCode))
+                if (TalveBex.Common.SqlHelper.Exists("Dw", "DWMC", this.txtDwMC.Text.Trim(), "DWDM", this.SupDwCode))
                 {
                     e.ErrorString = "单位名称已存在！";
                     e.ValidateOK = false;
@@ -259,7 +259,7 @@ namespace TalveBex.Framework
             {
                 // An empty number skips the uniqueness check, so several records may share a blank
                 // number; this also applies in editions where the field is hidden.
-                if (Public.IsRecordExist("Dw", "SWBM", this.txt_Swbm.Text.Trim(), "DWDM", this.SupDwCode))
+                if (TalveBex.Common.SqlHelper.Exists("Dw", "SWBM", this.txt_Swbm.Text.Trim(), "DWDM", this.SupDwCode))
                 {
                     e.ErrorString = "社会保险号码已存在！";
                     e.ValidateOK = false;

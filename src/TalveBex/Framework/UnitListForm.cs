@@ -55,7 +55,7 @@ namespace TalveBex.Framework
       listVInfo.Clear();
       Utils.OpenConnection();
       // 读取数据
-      OleDbDataReader myReader = new OleDbCommand("SELECT UnitName,HostName,UnitIndex,IsShow FROM [Server_Unit]", DataTools.myConn).ExecuteReader();
+      OleDbDataReader myReader = new OleDbCommand("SELECT UnitName,HostName,UnitIndex,IsShow FROM [Server_Unit]", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
       while (myReader.Read())
       {
         // The array is sized from the live column count, so it holds two or three entries
@@ -80,7 +80,7 @@ namespace TalveBex.Framework
         lvInfo.Items.Add(lvItem);
       }
       myReader.Close();
-      DataTools.myConn.Close();
+      TalveBex.Common.SqlHelper.Connection.Close();
       lbCount.Text = lvInfo.Items.Count.ToString();
       eDeleteButton.Enabled = eTitleButton.Enabled = eOpenButton.Enabled = false;
       // 有搜索文本则开始过滤筛选
@@ -183,8 +183,8 @@ namespace TalveBex.Framework
       if (MessageBoxFa.Show("确定要删除当前核算单元吗?", "警告", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.Yes)
       {
         Utils.OpenConnection();
-        new OleDbCommand("DELETE FROM [Server_Unit] WHERE UnitIndex=" + tag.ToString(), DataTools.myConn).ExecuteNonQuery();
-        DataTools.myConn.Close();
+        new OleDbCommand("DELETE FROM [Server_Unit] WHERE UnitIndex=" + tag.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteNonQuery();
+        TalveBex.Common.SqlHelper.Connection.Close();
         // The item is taken from the master list first, because once it is removed from the view,
         // SelectedItems[0] no longer refers to it.
         listVInfo.Remove(lvInfo.SelectedItems[0]);
@@ -322,8 +322,8 @@ namespace TalveBex.Framework
         lvInfo.SelectedItems[0].BackColor = Color.Silver;
       }
       Utils.OpenConnection();
-      DataTools.ExecuteSql("UPDATE [Server_Unit] SET IsShow= IIF(IsShow = TRUE,No,YES) WHERE UnitIndex=" + tag.ToString());
-      DataTools.myConn.Close();
+      TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [Server_Unit] SET IsShow= IIF(IsShow = TRUE,No,YES) WHERE UnitIndex=" + tag.ToString());
+      TalveBex.Common.SqlHelper.Connection.Close();
       // Clearing the selection raises SelectedIndexChanged, which disables the buttons that need a
       // selected row.
       lvInfo.SelectedItems.Clear();

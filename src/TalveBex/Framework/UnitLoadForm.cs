@@ -40,7 +40,7 @@ namespace TalveBex.Framework
 			if (MessageBoxFa.Show("ایا مایل به ورود اطلاعات واحدی میباشید ؟", LocalSoftUtils.PARSIAN_APP_HEADER, MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)
 				return;
 			Utils.OpenConnection();
-			OleDbCommand CMD = new OleDbCommand("SELECT Coalesce(Max(Radif),0) FROM UnitTbl", Globals.AccessConnection);
+			OleDbCommand CMD = new OleDbCommand("SELECT Coalesce(Max(Radif),0) FROM UnitTbl", TalveBex.Common.SqlHelper.Connection);
 			int Radif = 1;
 			// The table's highest Radif, or 0 when empty. If the query throws, Radif stays 1, so
 			// the first insert would use 2.
@@ -48,7 +48,7 @@ namespace TalveBex.Framework
 			//-----------------------------------------------------------------------
 			for (int i=0;i<lstViews.Items.Count;i++) {
 				int ex = 0;
-				CMD = new OleDbCommand("SELECT COUNT(*) FROM UnitTbl WHERE Code Like ?", Globals.AccessConnection);
+				CMD = new OleDbCommand("SELECT COUNT(*) FROM UnitTbl WHERE Code Like ?", TalveBex.Common.SqlHelper.Connection);
 				CMD.Parameters.AddWithValue("Code", lstViews.Items[i].SubItems[1].Text);
 				OleDbDataReader DR = CMD.ExecuteReader();
 				if (DR.HasRows)
@@ -65,7 +65,7 @@ namespace TalveBex.Framework
 					// Incrementing before the insert gives new rows max+1, max+2 and so on. For
 					// example, with max 7 and three new codes, they get 8, 9 and 10.
 					Radif++;
-					CMD = new OleDbCommand("INSERT INTO UnitTbl (Radif, Code, Name) VALUES(?, ?, ?)", Globals.AccessConnection);
+					CMD = new OleDbCommand("INSERT INTO UnitTbl (Radif, Code, Name) VALUES(?, ?, ?)", TalveBex.Common.SqlHelper.Connection);
 					CMD.Parameters.AddWithValue("Radif", Radif);
 					CMD.Parameters.AddWithValue("Code", lstViews.Items[i].SubItems[1].Text.Trim());
 					CMD.Parameters.AddWithValue("Name", lstViews.Items[i].SubItems[2].Text.Trim());
@@ -73,7 +73,7 @@ namespace TalveBex.Framework
 				}
 				else
 				{
-					CMD = new OleDbCommand("UPDATE UnitTbl SET Code=?, Name=? WHERE Radif=?", Globals.AccessConnection);
+					CMD = new OleDbCommand("UPDATE UnitTbl SET Code=?, Name=? WHERE Radif=?", TalveBex.Common.SqlHelper.Connection);
 					CMD.Parameters.AddWithValue("Code", lstViews.Items[i].SubItems[1].Text.Trim());
 					CMD.Parameters.AddWithValue("Name", lstViews.Items[i].SubItems[2].Text.Trim());
 					CMD.Parameters.AddWithValue("Radif", ex);
@@ -81,7 +81,7 @@ namespace TalveBex.Framework
 				}
 			}
 			//-----------------------------------------------------------------------
-			Globals.AccessConnection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			DialogResult = DialogResult.OK;
 			Close();
 		}

@@ -40,13 +40,13 @@ namespace TalveBex.Framework
             if (this._id != 0)
             {
                 Utils.OpenConnection();
-                OleDbDataReader dr = new OleDbCommand(ResDictionary.userChangeFormReaderString + this._id, Utils.SisConnection).ExecuteReader();
+                OleDbDataReader dr = new OleDbCommand(ResDictionary.userChangeFormReaderString + this._id, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 dr.Read();
                 this._txtUserID.Text = dr[ResDictionary.userChangeFormReader1String].ToString();
                 this._txtUserName.Text = dr[ResDictionary.userChangeFormReader2String].ToString();
                 this._txtUserCaption.Text = dr[ResDictionary.userChangeFormReader3String].ToString();
                 dr.Close();
-                Utils.SisConnection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
 
@@ -64,7 +64,7 @@ namespace TalveBex.Framework
                 return;
 
             Utils.OpenConnection();
-            OleDbCommand cmd = new OleDbCommand(ResDictionary.userChangeFormCmdString, Utils.SisConnection);
+            OleDbCommand cmd = new OleDbCommand(ResDictionary.userChangeFormCmdString, TalveBex.Common.SqlHelper.Connection);
 
             // OleDb binds parameters by position, not by name, so these two must be added in the
             // order their placeholders appear in the command text.
@@ -72,7 +72,7 @@ namespace TalveBex.Framework
             cmd.Parameters.AddWithValue(ResDictionary.userChangeFormCmdParameter2String, this._id);
             cmd.ExecuteNonQuery();
 
-            Utils.SisConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             this.DialogResult = DialogResult.OK;
             this.Close();
@@ -94,7 +94,7 @@ namespace TalveBex.Framework
                     c.ErrorString = ResDictionary.userChangeFormErrorStringEmptyName;
                     c.ValidateOK = false;
                 }
-                else if (Utils.ExistsExcept(ResDictionary.userChangeFormTableString, ResDictionary.userChangeFormColumnString, this._txtUserCaption.Text.Trim(), ResDictionary.userChangeFormCloumnIDString, this._id))
+                else if (TalveBex.Common.SqlHelper.Exists(ResDictionary.userChangeFormTableString, ResDictionary.userChangeFormColumnString, this._txtUserCaption.Text.Trim(), ResDictionary.userChangeFormCloumnIDString, this._id))
                 {
                     c.ErrorString = ResDictionary.userChangeFormErrorStingName;
                     c.ValidateOK = false;

@@ -60,7 +60,7 @@ void RefreshList()
 QueryList.Items.Clear();
 ListViewItemsBackup.Clear();
 Utils.OpenConnection();
-OleDbDataReader reader = new OleDbCommand(GlobalClass.GetUsersListSql, Utils.oleDbConnection).ExecuteReader();
+OleDbDataReader reader = new OleDbCommand(GlobalClass.GetUsersListSql, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 while (reader.Read())
 {
 int i = 1;
@@ -82,7 +82,7 @@ ListViewItemsBackup.Add(item);
 QueryList.Items.Add(item);
 }
 reader.Close();
-Utils.oleDbConnection.Close();
+TalveBex.Common.SqlHelper.Connection.Close();
 labelItemCount.Text = QueryList.Items.Count.ToString();
 this.eSbtnDelete.Enabled = this.eSbtnEdit.Enabled =
 this.eSbtnRename.Enabled =
@@ -170,10 +170,10 @@ MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.Yes)
 Utils.OpenConnection();
 // The user row and the rows keyed to it in the two other tables are deleted as separate
 // statements, so a failure partway leaves some of them in place.
-Utils.ExecuteQuery("DELETE FROM " + DbArchiver.UsersTable + " WHERE " + DbArchiver.KeyField + "=" + key.ToString());
-Utils.ExecuteQuery("DELETE FROM " + DbArchiver.UserGroupsTable + " WHERE " + DbArchiver.UserIDField + "=" + key.ToString());
-Utils.ExecuteQuery("DELETE FROM " + DbArchiver.UsersListTable + " WHERE " + DbArchiver.UserIDField + "=" + key.ToString());
-Utils.oleDbConnection.Close();
+TalveBex.Common.SqlHelper.ExecuteNonQuery("DELETE FROM " + DbArchiver.UsersTable + " WHERE " + DbArchiver.KeyField + "=" + key.ToString());
+TalveBex.Common.SqlHelper.ExecuteNonQuery("DELETE FROM " + DbArchiver.UserGroupsTable + " WHERE " + DbArchiver.UserIDField + "=" + key.ToString());
+TalveBex.Common.SqlHelper.ExecuteNonQuery("DELETE FROM " + DbArchiver.UsersListTable + " WHERE " + DbArchiver.UserIDField + "=" + key.ToString());
+TalveBex.Common.SqlHelper.Connection.Close();
 RefreshList();
 }
 }
@@ -294,9 +294,9 @@ int key = (int)QueryList.SelectedItems[0].Tag;
 Utils.OpenConnection();
 // The reset statement runs before the keyed update, so the chosen user ends up as the one set by
 // SetFilterSql.
-Utils.ExecuteQuery(GlobalClass.ResetFilterSql);
-Utils.ExecuteQuery(GlobalClass.SetFilterSql + key.ToString());
-Utils.oleDbConnection.Close();
+TalveBex.Common.SqlHelper.ExecuteNonQuery(GlobalClass.ResetFilterSql);
+TalveBex.Common.SqlHelper.ExecuteNonQuery(GlobalClass.SetFilterSql + key.ToString());
+TalveBex.Common.SqlHelper.Connection.Close();
 RefreshList();
 }
 protected override void Dispose(bool disposing)

@@ -52,7 +52,7 @@ namespace TalveBex.Insurance
 
             OleDbDataReader OleDbDataReader = new OleDbCommand(
                 "SELECT * FROM BimehList WHERE IsDeleted=0 ORDER BY BName",
-                Main.Connection).ExecuteReader();
+                TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (OleDbDataReader.Read())
             {
                 armyShenaa zimnan = new armyShenaa();
@@ -68,7 +68,7 @@ namespace TalveBex.Insurance
             if (id != 0)
             {
                 OleDbDataReader = new OleDbCommand("SELECT * FROM BimehBuy WHERE IsDeleted=0 AND ID=" + id.ToString(),
-                    Main.Connection).ExecuteReader();
+                    TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 OleDbDataReader.Read();
 
                 // Only mode "V" loads the stored year, month and amount; other modes keep the
@@ -100,7 +100,7 @@ namespace TalveBex.Insurance
                 OleDbDataReader.Close();
             }
 
-            Main.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         private void CancelBtn_Click(object sender, EventArgs e)
@@ -122,7 +122,7 @@ namespace TalveBex.Insurance
                 if (id == 0 || M == "J")
                 {
                     OleDbCommand c =
-                        new OleDbCommand("SELECT MAX(Code) FROM BimehBuy WHERE IsDeleted=0", Main.Connection);
+                        new OleDbCommand("SELECT MAX(Code) FROM BimehBuy WHERE IsDeleted=0", TalveBex.Common.SqlHelper.Connection);
                     int code = 1;
 
                     // MAX(Code) gives DBNull when no rows exist, so the cast throws and code stays
@@ -139,7 +139,7 @@ namespace TalveBex.Insurance
 
                     c = new OleDbCommand(
                         "INSERT INTO BimehBuy (Code,BKom,Sal,Mah,Mablagh,Coment,Ins) " +
-                        "VALUES (@Code,@BKom,@Sal,@Mah,@Mablagh,@Coment,@Ins)", Main.Connection);
+                        "VALUES (@Code,@BKom,@Sal,@Mah,@Mablagh,@Coment,@Ins)", TalveBex.Common.SqlHelper.Connection);
                     c.Parameters.AddWithValue("@Code", code);
                     c.Parameters.AddWithValue("@BKom", zimnan.ID);
                     c.Parameters.AddWithValue("@Sal", int.Parse(cmbSal.Text));
@@ -168,7 +168,7 @@ namespace TalveBex.Insurance
                                                       " ,Mablagh=@Mablagh" +
                                                       " ,Coment=@Coment" +
                                                       " ,Ins=@Ins " +
-                                                      "WHERE ID =@ID", Main.Connection);
+                                                      "WHERE ID =@ID", TalveBex.Common.SqlHelper.Connection);
                     c.Parameters.AddWithValue("@BKom", zimnan.ID);
                     c.Parameters.AddWithValue("@Sal", int.Parse(cmbSal.Text));
                     c.Parameters.AddWithValue("@Mah", cmbMah.SelectedIndex + 1);
@@ -183,7 +183,7 @@ namespace TalveBex.Insurance
                 }
 
 
-                Main.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
 
                 DialogResult = DialogResult.OK;
                 this.Close();
@@ -266,7 +266,7 @@ namespace TalveBex.Insurance
             ValdaLor.Code.Utils.OpenConnection();
 
             OleDbCommand c =
-                new OleDbCommand(S, Main.Connection);
+                new OleDbCommand(S, TalveBex.Common.SqlHelper.Connection);
             c.Parameters.AddWithValue("@BKom", bkom);
             c.Parameters.AddWithValue("@Sal", Sal);
             c.Parameters.AddWithValue("@Mah", Mah);
@@ -285,7 +285,7 @@ namespace TalveBex.Insurance
 
             OleDbDataReader.Close();
 
-            Main.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return result;
         }
 
@@ -296,7 +296,7 @@ namespace TalveBex.Insurance
             // the same connection.
             OleDbCommand command =
                 new OleDbCommand("SELECT * FROM BimehIns WHERE IsDeleted=0 AND ID = " + id.ToString(),
-                    Main.Connection);
+                    TalveBex.Common.SqlHelper.Connection);
 
             OleDbDataReader r = command.ExecuteReader();
             while (r.Read())
@@ -324,7 +324,7 @@ namespace TalveBex.Insurance
 
             r.Close();
 
-            command = new OleDbCommand("SELECT MAX(Code) FROM BimehIns WHERE IsDeleted=0", Main.Connection);
+            command = new OleDbCommand("SELECT MAX(Code) FROM BimehIns WHERE IsDeleted=0", TalveBex.Common.SqlHelper.Connection);
             int i = 0;
 
             try
@@ -346,7 +346,7 @@ namespace TalveBex.Insurance
                     ",BimeTasadofi,BimeKhastegi,FromDateMonth,ToDateMonth,Hf,BimeTadil,Bharjane) " +
                     "VALUES (@Code,@ID,@FBodyID,@MelliID,@Salary,@BimeFardi,@Bimehkari,@BimeOmr,@BimeTakmili,@BimeDolati" +
                     ",@BimeTasadofi,@BimeKhastegi,@FromDateMonth,@ToDateMonth,@Hf,@BimeTadil,@Bharjane)",
-                    Main.Connection);
+                    TalveBex.Common.SqlHelper.Connection);
                 // Pre-incrementing gives each copied row the next code in sequence after the
                 // current maximum.
                 command.Parameters.AddWithValue("@Code", ++i);

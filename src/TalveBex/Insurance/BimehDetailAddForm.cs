@@ -115,7 +115,7 @@ namespace TalveBex.Insurance
 
             Utils.OpenConnection();
 
-            OleDbDataReader R = new OleDbCommand(StringTable.Get(483668412 ^ 482631594), Utils.Connection).ExecuteReader();
+            OleDbDataReader R = new OleDbCommand(StringTable.Get(483668412 ^ 482631594), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             ListItem O;
             while (R.Read())
             {
@@ -125,7 +125,7 @@ namespace TalveBex.Insurance
                 comboBimeh.Items.Add(O);
             }
             R.Close();
-            R = new OleDbCommand(StringTable.Get(-345825113 ^ -345465115), Utils.Connection).ExecuteReader();
+            R = new OleDbCommand(StringTable.Get(-345825113 ^ -345465115), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             ListItem X;
             while (R.Read())
             {
@@ -143,7 +143,7 @@ namespace TalveBex.Insurance
             if (AppSettings.Software == Constants.Softwares.Salary || AppSettings.Software == Constants.Softwares.SalaryPlus ||
                 AppSettings.Software == Constants.Softwares.AS)
             {
-                R = new OleDbCommand(StringTable.Get(247937210 ^ 248181660), Utils.Connection).ExecuteReader();
+                R = new OleDbCommand(StringTable.Get(247937210 ^ 248181660), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 R.Read();
                 insuranceFlags = R[StringTable.Get(unchecked(856544959 - -899942162) ^ 1756419175)].ToString();
                 R.Close();
@@ -152,7 +152,7 @@ namespace TalveBex.Insurance
             DateTime minDate = new DateTime(1900, 1, 2);
             if (detailId != 0)
             {
-                R = new OleDbCommand(StringTable.Get(-1491505953 ^ -1492215991) + detailId.ToString(), Utils.Connection).ExecuteReader();
+                R = new OleDbCommand(StringTable.Get(-1491505953 ^ -1492215991) + detailId.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
                 if (R.Read())
                 {
@@ -215,7 +215,7 @@ namespace TalveBex.Insurance
             }
             else if (bimehId != 0)
             {
-                R = new OleDbCommand(StringTable.Get(-1320466367 ^ -1319328905) + bimehId.ToString(), Utils.Connection).ExecuteReader();
+                R = new OleDbCommand(StringTable.Get(-1320466367 ^ -1319328905) + bimehId.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
                 if (R.Read())
                 {
@@ -238,7 +238,7 @@ namespace TalveBex.Insurance
                 R.Close();
                 comboBimeh.Enabled = comboYear.Enabled = comboMonth.Enabled = textListNumber.Enabled = false;
             }
-            Utils.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // If the requested row is missing, the form shows a message and closes with OK rather
             // than Cancel.
             if (notFound)
@@ -297,7 +297,7 @@ namespace TalveBex.Insurance
             Utils.OpenConnection();
             if (detailId == 0)
             {
-                OleDbCommand cmd = new OleDbCommand(StringTable.Get(~-1384077923 ^ 1382590488), Utils.Connection);
+                OleDbCommand cmd = new OleDbCommand(StringTable.Get(~-1384077923 ^ 1382590488), TalveBex.Common.SqlHelper.Connection);
                 // The new id is the query result plus one. If the cast fails, for example because
                 // the query returns no value, the id stays 1.
                 int id = 1;
@@ -308,7 +308,7 @@ namespace TalveBex.Insurance
                 catch { }
                 // OleDb binds parameters by position, not by name. The order of the AddWithValue
                 // calls must match the order of the placeholders in the SQL text.
-                cmd = new OleDbCommand(StringTable.Get(1448029553 ^ 1448665003), Utils.Connection);
+                cmd = new OleDbCommand(StringTable.Get(1448029553 ^ 1448665003), TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue(StringTable.Get(1198137904 ^ 1199430184), id);
                 cmd.Parameters.AddWithValue(StringTable.Get(unchecked(1161954368 + -1381905580) ^ -218881340), payId);
                 cmd.Parameters.AddWithValue(StringTable.Get(408332891 >> 2 ^ 102218552), personId);
@@ -350,7 +350,7 @@ namespace TalveBex.Insurance
             {
                 // This is the update branch. detailId is added last, to match the position of its
                 // placeholder.
-                OleDbCommand cmd = new OleDbCommand(StringTable.Get(~-1544833299 ^ 1544309672), Utils.Connection);
+                OleDbCommand cmd = new OleDbCommand(StringTable.Get(~-1544833299 ^ 1544309672), TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue(StringTable.Get(1475742669 ^ 1474422429), payId);
                 cmd.Parameters.AddWithValue(StringTable.Get(-1877390468 ^ -1877255470), personId);
                 cmd.Parameters.AddWithValue(StringTable.Get(483668412 ^ 482593156), numDays.Text);
@@ -386,7 +386,7 @@ namespace TalveBex.Insurance
                 cmd.Parameters.AddWithValue(StringTable.Get(632507157 ^ 631550733), detailId);
                 cmd.ExecuteNonQuery();
             }
-            Utils.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             DialogResult = DialogResult.OK;
             Close();
@@ -571,7 +571,7 @@ namespace TalveBex.Insurance
             int outID = 0;
             string SQ = StringTable.Get(-1217072273 ^ -1217594759);
             Utils.OpenConnection();
-            OleDbCommand cmd = new OleDbCommand(SQ, Utils.Connection);
+            OleDbCommand cmd = new OleDbCommand(SQ, TalveBex.Common.SqlHelper.Connection);
             cmd.Parameters.AddWithValue(StringTable.Get(1307431465 ^ 1308245837), bimehID);
             cmd.Parameters.AddWithValue(StringTable.Get(187141105 ^ 619649569 ^ 801829000), Year);
             cmd.Parameters.AddWithValue(StringTable.Get(312821437 ^ 313699267), month);
@@ -583,7 +583,7 @@ namespace TalveBex.Insurance
                 outID = int.Parse(R[StringTable.Get(~1037563468 ^ -1037040661)].ToString());
             }
             R.Close();
-            Utils.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             return outID;
         }
@@ -596,7 +596,7 @@ namespace TalveBex.Insurance
             int outID = 0;
             string SQ = StringTable.Get(1290231178 ^ 1291802592);
             Utils.OpenConnection();
-            OleDbCommand cmd = new OleDbCommand(SQ, Utils.Connection);
+            OleDbCommand cmd = new OleDbCommand(SQ, TalveBex.Common.SqlHelper.Connection);
             cmd.Parameters.AddWithValue(StringTable.Get(-925280436 ^ -925153566), personID);
             cmd.Parameters.AddWithValue(StringTable.Get(~1437605499 ^ -1437070124), payID);
             cmd.Parameters.AddWithValue(StringTable.Get(-2065779766 ^ -2067182638), detailID);
@@ -607,7 +607,7 @@ namespace TalveBex.Insurance
                 outID = int.Parse(R[StringTable.Get(1198137904 ^ 1198664010)].ToString());
             }
             R.Close();
-            Utils.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             return outID;
         }
@@ -623,7 +623,7 @@ namespace TalveBex.Insurance
             DateTime dateValue = new DateTime(1900, 1, 1);
             string query = StringTable.Get(~-1613724798 ^ 1612967371);
             Utils.OpenConnection();
-            OleDbCommand A = new OleDbCommand(query, Utils.Connection);
+            OleDbCommand A = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
             A.Parameters.AddWithValue(StringTable.Get(-1933739638 >> 3 ^ -241844577), personId);
             OleDbDataReader R = A.ExecuteReader();
             if (R.HasRows)
@@ -640,7 +640,7 @@ namespace TalveBex.Insurance
                 dateValue = (DateTime)R[StringTable.Get(-954350404 ^ -954982886)];
             }
             R.Close();
-            Utils.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             if (field1 == "") return StringTable.Get(1933921780 << 4 ^ 878202252);
             if (field2 == "") return StringTable.Get(187141105 ^ 619649569 ^ 802200136);
             if (field3 == "") return StringTable.Get(-1681968941 ^ -1682726359);
@@ -833,7 +833,7 @@ namespace TalveBex.Insurance
             baseWage = insurable = nonInsurable = dailyBenefitSum = otherInsurable = employeeShare = employerShare = unemploymentShare = 0;
             string SQ = StringTable.Get(491565248 ^ 492092748);
             Utils.OpenConnection();
-            OleDbCommand cmd = new OleDbCommand(SQ, Utils.Connection);
+            OleDbCommand cmd = new OleDbCommand(SQ, TalveBex.Common.SqlHelper.Connection);
             cmd.Parameters.AddWithValue(StringTable.Get(-793172157 ^ -793037075), personId);
             cmd.Parameters.AddWithValue(StringTable.Get(993018747 >> 4 ^ 61955071), comboYear.Text);
             // The month is sent as formatted text, not as a number.
@@ -908,7 +908,7 @@ namespace TalveBex.Insurance
                 found = true;
             }
             R.Close();
-            Utils.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             if (found == true)
             {

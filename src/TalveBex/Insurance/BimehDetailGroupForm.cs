@@ -118,7 +118,7 @@ namespace TalveBex.Insurance
             }
 
             Utils.OpenConnection();
-            OleDbDataReader drBimehType15 = new OleDbCommand("SELECT Code, Name, IDBimeGroup FROM BimehType WHERE (Kind = '4' OR Kind = '5') ORDER BY Name", RenleraDB.Connection).ExecuteReader();
+            OleDbDataReader drBimehType15 = new OleDbCommand("SELECT Code, Name, IDBimeGroup FROM BimehType WHERE (Kind = '4' OR Kind = '5') ORDER BY Name", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (drBimehType15.Read())
             {
                 ComboBoxItemFa cbx = new ComboBoxItemFa();
@@ -137,7 +137,7 @@ namespace TalveBex.Insurance
             bimeGonitDetailStruct.BimehGonitName = "همه موارد";
             cmbAz.Items.Add(bimeGonitDetailStruct);
 
-            OleDbDataReader drBimehGonit = new OleDbCommand("SELECT ID, Name FROM BimehGonit ORDER BY Name", RenleraDB.Connection).ExecuteReader();
+            OleDbDataReader drBimehGonit = new OleDbCommand("SELECT ID, Name FROM BimehGonit ORDER BY Name", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (drBimehGonit.Read())
             {
                 bimeGonitDetailStruct = new BimehGonitDetailStruct();
@@ -149,7 +149,7 @@ namespace TalveBex.Insurance
 
             // Loads every person once into _BimehGonitDetailArray. The group filter later picks
             // from this in-memory list without going back to the database.
-            drBimehGonit = new OleDbCommand("SELECT * FROM BimehGonitSharh WHERE AshakhasHoghoghi = 0 AND AshakhasHoghigi = 0 AND Foreigners = 0 AND PoreshyariType = 0 ORDER BY Name", RenleraDB.Connection).ExecuteReader();
+            drBimehGonit = new OleDbCommand("SELECT * FROM BimehGonitSharh WHERE AshakhasHoghoghi = 0 AND AshakhasHoghigi = 0 AND Foreigners = 0 AND PoreshyariType = 0 ORDER BY Name", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (drBimehGonit.Read())
             {
                 BimehGonitDetailStruct bimehGonitDetailStructTemp = new BimehGonitDetailStruct();
@@ -173,7 +173,7 @@ namespace TalveBex.Insurance
             // the field defaults "011100" and "11".
             if ((Params.SoftwareType == Constants.Softwares.Salary) || (Params.SoftwareType == Constants.Softwares.SalaryPlus) || (Params.SoftwareType == Constants.Softwares.AS))
             {
-                drBimehGonit = new OleDbCommand("SELECT Taminkonande, Vaziat FROM GeneralInfo", RenleraDB.Connection).ExecuteReader();
+                drBimehGonit = new OleDbCommand("SELECT Taminkonande, Vaziat FROM GeneralInfo", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 drBimehGonit.Read();
                 _Taminkonande = drBimehGonit["Taminkonande"].ToString();
                 drBimehGonit.Read();
@@ -192,7 +192,7 @@ namespace TalveBex.Insurance
             // record and are then disabled so they cannot change.
             if (_BimehID != 0)
             {
-                drBimehGonit = new OleDbCommand("SELECT * FROM Bimeh WHERE ID = " + _BimehID.ToString(), RenleraDB.Connection).ExecuteReader();
+                drBimehGonit = new OleDbCommand("SELECT * FROM Bimeh WHERE ID = " + _BimehID.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 if (drBimehGonit.Read())
                 {
                     cmbSal.Text = drBimehGonit["BimehYear"].ToString();
@@ -213,7 +213,7 @@ namespace TalveBex.Insurance
                 cmbBimeType.Enabled = cmbSal.Enabled = cmbMah.Enabled = txtShomare.Enabled = false;
             }
             #endregion
-            RenleraDB.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // Selecting index 0 fires cmbAz_SelectedIndexChanged, which fills the person list with
             // everyone. It must run after _BimehGonitDetailArray is loaded above.
             cmbAz.SelectedIndex = 0;
@@ -247,7 +247,7 @@ namespace TalveBex.Insurance
             int bimeTypeDaramadCodeID = GetIDBimeTypeDaramad(((ComboBoxItemFa)cmbBimeType.SelectedItem).TagNumber, int.Parse(cmbSal.Text), cmbMah.SelectedIndex + 1, int.Parse(txtShomare.Text.Trim()));
             if (bimeTypeDaramadCodeID == 0)
             {
-                RenleraDB.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 MessageBoxFa.Show("تنظیمات مورد نظر در قسمت انواع بیمه موجود نمی باشد - کارمند گرامی", "مدیریت - بیمه", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
             }
@@ -255,7 +255,7 @@ namespace TalveBex.Insurance
             string strErr = GetPersonListError();
             if (strErr != "")
             {
-                RenleraDB.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 MessageBoxFa.Show("تعداد " + strErr + " از افراد انتخاب شده دچار مشکلاتی شده اند لطفا ابتدا آنها را از تب پرسنل خیر خود اصلاح کنید", "مدیریت - بیمه", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
             }
@@ -272,7 +272,7 @@ namespace TalveBex.Insurance
                     // batch.
                     if (PersonHaveThisBimeType(_TempBimehGonitDetailArray[i].BimehGonitID, bimeTypeDaramadCodeID, 0) != 0)
                     {
-                        RenleraDB.Connection.Close();
+                        TalveBex.Common.SqlHelper.Connection.Close();
                         MessageBoxFa.Show("کاربر گرامی - " + _TempBimehGonitDetailArray[i].BimehGonitName + " دارای نوع بیمه ای به این صورت می باشد", "مدیریت - بیمه", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                         return;
                     }
@@ -286,13 +286,13 @@ namespace TalveBex.Insurance
                 {
                     if (clbMoodiat.CheckedList.GetItemCheckState(i) == CheckState.Checked && PersonHaveKolLink(_TempBimehGonitDetailArray[i].BimehGonitID) == 0)
                     {
-                        RenleraDB.Connection.Close();
+                        TalveBex.Common.SqlHelper.Connection.Close();
                         MessageBoxFa.Show("کاربر گرامی - " + _TempBimehGonitDetailArray[i].BimehGonitName + " دارای مزد کد مرتبط با کل بیمه شده نمی باشد", "مدیریت - بیمه", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                         return;
                     }
                 }
             }
-            RenleraDB.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             #endregion
 
             // The backup runs after validation and before the first insert. A rejected batch
@@ -310,7 +310,7 @@ namespace TalveBex.Insurance
             // keeps radif at 0, so the first inserted row gets Radif 1.
             try
             {
-                radif = (int)RenleraDB.ExecuteScalar("SELECT Max(Radif) FROM Bimeh");
+                radif = (int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT Max(Radif) FROM Bimeh");
             }
             catch
             {
@@ -322,7 +322,7 @@ namespace TalveBex.Insurance
             {
                 if (clbMoodiat.CheckedList.GetItemCheckState(i) == CheckState.Checked)
                 {
-                    OleDbCommand cmd = new OleDbCommand("INSERT INTO Bimeh (Radif, IDBimeType, IDPerson) VALUES (@Radif, @IDBimeType, @IDPerson)", RenleraDB.Connection);
+                    OleDbCommand cmd = new OleDbCommand("INSERT INTO Bimeh (Radif, IDBimeType, IDPerson) VALUES (@Radif, @IDBimeType, @IDPerson)", TalveBex.Common.SqlHelper.Connection);
                     // Radif increases by one per inserted person, continuing from the current
                     // maximum. Example: with a maximum of 57 and three checked people, the new
                     // rows get 58, 59 and 60.
@@ -405,7 +405,7 @@ namespace TalveBex.Insurance
                 }
             }
 
-            RenleraDB.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             pf.Close();
             #endregion
 
@@ -592,7 +592,7 @@ namespace TalveBex.Insurance
         private int GetIDBimeTypeDaramad(int biemType, int year, int month, int shomare)
         {
             int idBimeTypeDaramadCode = 0;
-            OleDbCommand cmd = new OleDbCommand("SELECT * FROM BimehTypeDaramad WHERE IDBimeType = @IDBimeType AND Year = @Year AND Month = @Month AND Shomare = @Shomare", RenleraDB.Connection);
+            OleDbCommand cmd = new OleDbCommand("SELECT * FROM BimehTypeDaramad WHERE IDBimeType = @IDBimeType AND Year = @Year AND Month = @Month AND Shomare = @Shomare", TalveBex.Common.SqlHelper.Connection);
             cmd.Parameters.AddWithValue("@IDBimeType", biemType);
             cmd.Parameters.AddWithValue("@Year", year);
             cmd.Parameters.AddWithValue("@Month", month);
@@ -614,7 +614,7 @@ namespace TalveBex.Insurance
         private int PersonHaveThisBimeType(int personID, int bimeTypeDaramadCodeID, int bimehID)
         {
             int res = 0;
-            OleDbCommand cmd = new OleDbCommand("SELECT * FROM Bimeh WHERE IDPerson = @IDPerson AND IDBimeType = @IDBimeType AND ID <> @ID", RenleraDB.Connection);
+            OleDbCommand cmd = new OleDbCommand("SELECT * FROM Bimeh WHERE IDPerson = @IDPerson AND IDBimeType = @IDBimeType AND ID <> @ID", TalveBex.Common.SqlHelper.Connection);
             cmd.Parameters.AddWithValue("@IDPerson", personID);
             cmd.Parameters.AddWithValue("@IDBimeType", bimeTypeDaramadCodeID);
             cmd.Parameters.AddWithValue("@ID", bimehID);
@@ -649,7 +649,7 @@ namespace TalveBex.Insurance
 
             // Only rows matching this filter are checked. A checked person outside it is not
             // validated here.
-            OleDbDataReader dr = new OleDbCommand("SELECT * FROM Person WHERE StartWork = 0 AND Darmad = 0 AND Marieh = 0 ORDER BY DaramadCode", RenleraDB.Connection).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand("SELECT * FROM Person WHERE StartWork = 0 AND Darmad = 0 AND Marieh = 0 ORDER BY DaramadCode", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 int IDPerson = int.Parse(dr["ID"].ToString());
@@ -895,7 +895,7 @@ namespace TalveBex.Insurance
         private int PersonHaveKolLink(int personID)
         {
             int res = 0;
-            OleDbCommand cmd = new OleDbCommand("SELECT ID FROM Bimeh WHERE IDPerson = @IDPerson AND BimehYear = @BimehYear AND BimehMonth = @BimehMonth", RenleraDB.Connection);
+            OleDbCommand cmd = new OleDbCommand("SELECT ID FROM Bimeh WHERE IDPerson = @IDPerson AND BimehYear = @BimehYear AND BimehMonth = @BimehMonth", TalveBex.Common.SqlHelper.Connection);
             cmd.Parameters.AddWithValue("@IDPerson", personID);
             cmd.Parameters.AddWithValue("@BimehYear", cmbSal.Text);
             cmd.Parameters.AddWithValue("@BimehMonth", (cmbMah.SelectedIndex + 1).ToString("00"));
@@ -928,7 +928,7 @@ namespace TalveBex.Insurance
             bimehDataStruct.BimehLastMahWithTaxDiscount = 0;
             bimehDataStruct.BimehLastMahMeliyat = 0;
             bimehDataStruct.BimehLastMahRefah = 0;
-            OleDbCommand cmd = new OleDbCommand("SELECT MeliyatKarfarma, RefahBime, Bimeh.NextBimehBimeh, Bimeh.NextBimehMazaya, Bimeh.NextBimehMazaya, Bimeh.NextBimehTamin, Bimeh.NextBimehTakmily, Tedad, Bimeh.IDPerson FROM Bimeh INNER JOIN Person ON Person.ID=Bimeh.IDPerson WHERE IDBimeType = @IDBimeType AND ID = @ID ORDER BY Bimeh.IDPerson, Bimeh.BimehYear DESC, Bimeh.BimehMonth DESC", RenleraDB.Connection);
+            OleDbCommand cmd = new OleDbCommand("SELECT MeliyatKarfarma, RefahBime, Bimeh.NextBimehBimeh, Bimeh.NextBimehMazaya, Bimeh.NextBimehMazaya, Bimeh.NextBimehTamin, Bimeh.NextBimehTakmily, Tedad, Bimeh.IDPerson FROM Bimeh INNER JOIN Person ON Person.ID=Bimeh.IDPerson WHERE IDBimeType = @IDBimeType AND ID = @ID ORDER BY Bimeh.IDPerson, Bimeh.BimehYear DESC, Bimeh.BimehMonth DESC", TalveBex.Common.SqlHelper.Connection);
 
             cmd.Parameters.AddWithValue("@IDBimeType", idBimeTypeDaramadCode);
             cmd.Parameters.AddWithValue("@ID", cmbSal.Text);

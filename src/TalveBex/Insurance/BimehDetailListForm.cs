@@ -103,7 +103,7 @@ namespace TalveBex.Insurance
             // selection when SelectedIndex > 0.
             cSpecComboBox.Items.Add( Text_Declaration.All_Persian );
             Utils.OpenConnection();
-            OleDbDataReader dr = new OleDbCommand( "SELECT ID,Name01,Name02,Name03,Name08 FROM Bimeh_Companies Order By Name08 Desc,Name01 " , Form.DB ).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand( "SELECT ID,Name01,Name02,Name03,Name08 FROM Bimeh_Companies Order By Name08 Desc,Name01 " , TalveBex.Common.SqlHelper.Connection ).ExecuteReader();
             while ( dr.Read() )
             {
                 ci = new ComboItem();
@@ -115,7 +115,7 @@ namespace TalveBex.Insurance
             }
             dr.Close();
 
-            dr = new OleDbCommand( "SELECT ID,SpecName FROM HR_BimehSpec Where ID>0" , Form.DB ).ExecuteReader();
+            dr = new OleDbCommand( "SELECT ID,SpecName FROM HR_BimehSpec Where ID>0" , TalveBex.Common.SqlHelper.Connection ).ExecuteReader();
             while ( dr.Read() )
             {
                 ci = new ComboItem();
@@ -126,7 +126,7 @@ namespace TalveBex.Insurance
             dr.Close();
             // The shared connection is opened before each use and closed afterwards. It is never
             // left open between events.
-            Form.DB.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             cSpecComboBox.SelectedIndex = 0;
             cBimehComboBox.SelectedIndex = 0;
         }
@@ -193,7 +193,7 @@ namespace TalveBex.Insurance
             fListView.Items.Clear();
             _keeper.Clear();
             Utils.OpenConnection();
-            dr = new OleDbCommand( "SELECT p.ID,p.fYear,p.fMonth,p.BimehSpecID,p.BimehPayMonth,p.PayAmount,p.BesAmount,p.fDate,p.ekrDate,p.xHasCont,p.BimehID,p.PersonID FROM HR_Bimeh p" + wq + " ORDER BY p.fYear DESC,p.fMonth Desc" , Form.DB ).ExecuteReader();
+            dr = new OleDbCommand( "SELECT p.ID,p.fYear,p.fMonth,p.BimehSpecID,p.BimehPayMonth,p.PayAmount,p.BesAmount,p.fDate,p.ekrDate,p.xHasCont,p.BimehID,p.PersonID FROM HR_Bimeh p" + wq + " ORDER BY p.fYear DESC,p.fMonth Desc" , TalveBex.Common.SqlHelper.Connection ).ExecuteReader();
             while ( dr.Read() )
             {
                 i = 0;
@@ -222,7 +222,7 @@ namespace TalveBex.Insurance
             dr.Close();
             if ( _bID != 0 )
             {
-                dr = new OleDbCommand( "SELECT * FROM HR_Bimeh Where ID=" + _bID.ToString() , Form.DB ).ExecuteReader();
+                dr = new OleDbCommand( "SELECT * FROM HR_Bimeh Where ID=" + _bID.ToString() , TalveBex.Common.SqlHelper.Connection ).ExecuteReader();
                 if ( dr.Read() )
                 {
                     _fYear = int.Parse( dr["fYear"].ToString() );
@@ -239,7 +239,7 @@ namespace TalveBex.Insurance
                         break;
                     }
             }
-            Form.DB.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             cItemsLabel.Text = fListView.Items.Count.ToString();
             // Reloading drops the selection, so the actions that need a row are disabled until one
             // is selected again.
@@ -306,8 +306,8 @@ namespace TalveBex.Insurance
             if ( MessageBoxFa.Show( Text_Declaration.DeleteRow_Question , Text_Declaration.WindowsTitle , MessageBoxFaButtons.YesNo , MessageBoxFaIcon.Information )==MBFDialogResult.Yes )
             {
                 Utils.OpenConnection();
-                new OleDbCommand( "Delete From HR_Bimeh Where ID=" + mID.ToString() , Form.DB ).ExecuteNonQuery();
-                Form.DB.Close();
+                new OleDbCommand( "Delete From HR_Bimeh Where ID=" + mID.ToString() , TalveBex.Common.SqlHelper.Connection ).ExecuteNonQuery();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 GetData();
             }
         }

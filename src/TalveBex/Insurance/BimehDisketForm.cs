@@ -66,7 +66,7 @@ namespace TalveBex.Insurance
             if (this._id != 0)
             {
                 var cmd = new OleDbCommand("Select * from Tbl_Bag where TanTarkhID=" + this._id.ToString(),
-                                           Connection.AllTables);
+                                           TalveBex.Common.SqlHelper.Connection);
                 OleDbDataReader dr = cmd.ExecuteReader();
                 if (dr.Read())
                 {
@@ -88,7 +88,7 @@ namespace TalveBex.Insurance
 
             // The connection is closed on each use; NormalExport and ExstraExport open it again
             // themselves.
-            Connection.AllTables.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         private void IbSearch_Click(object sender, EventArgs e)
@@ -134,7 +134,7 @@ namespace TalveBex.Insurance
             Utils.OpenConnection();
             List<string> tarkhItems = this.fillTarkhDrSetting();
             List<string> frThs = this.fillFrTh();
-            Connection.AllTables.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // The folder name uses today's date as ddMMyyyy, so 5 March 2024 gives
             // EasyBim05032024. CreateDirectory does nothing if the folder already exists.
@@ -219,7 +219,7 @@ namespace TalveBex.Insurance
             Utils.OpenConnection();
             List<string> tarkhItems = this.fillTarkhDrSettingExtra();
             List<string> frThs = this.fillFrThExtra();
-            Connection.AllTables.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             var tableTarkh = new DataTable();
             tableTarkh.Columns.Add("CTarkh").MaxLength = 10;
@@ -367,7 +367,7 @@ namespace TalveBex.Insurance
         {
             var tarkhItems = new List<string>();
             OleDbDataReader drTarkh = new OleDbCommand("Select * from Tbl_Bag where TanTarkhID=" + this._id.ToString(),
-                                                       Connection.AllTables).ExecuteReader();
+                                                       TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             drTarkh.Read();
             tarkhItems.Add(drTarkh["HojatFamilyAsnaf"].ToString());
             // Truncating to 100 characters matches the 100-character MaxLength of the matching DBF
@@ -416,7 +416,7 @@ namespace TalveBex.Insurance
         {
             var tarkhItems = new List<string>();
             OleDbDataReader drTarkh = new OleDbCommand("Select * from Tbl_Bag where TanTarkhID=" + this._id.ToString(),
-                                                       Connection.AllTables).ExecuteReader();
+                                                       TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             drTarkh.Read();
             tarkhItems.Add(drTarkh["HojatFamilyAsnaf"].ToString());
             if (drTarkh["GardeshHojatAsnaf"].ToString().Length > 100) tarkhItems.Add(drTarkh["GardeshHojatAsnaf"].ToString().Substring(0, 100));
@@ -464,7 +464,7 @@ namespace TalveBex.Insurance
             // included.
             OleDbDataReader drFrTh = new OleDbCommand(
                 @"Select * from VW_BimehPerson where (DayashteNameParent!=0 or DayashteNameParent is null) and BagID=" +
-                this._id.ToString(), Connection.AllTables).ExecuteReader();
+                this._id.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (drFrTh.Read())
             {
                 frThs.Add(drFrTh["HojatFamilyAsnaf"].ToString());
@@ -527,7 +527,7 @@ namespace TalveBex.Insurance
             var temp = new DateTime(1900, 1, 2);
             OleDbDataReader drFrTh = new OleDbCommand(
                 @"Select * from VW_BimehPerson where (DayashteNameParent!=0 or DayashteNameParent is null) and BagID=" +
-                this._id.ToString(), Connection.AllTables).ExecuteReader();
+                this._id.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (drFrTh.Read())
             {
                 frThs.Add(drFrTh["HojatFamilyAsnaf"].ToString());

@@ -72,7 +72,7 @@ namespace TalveBex.Insurance
             cmbBimeh.Items.Add("همه");
             Utils.OpenConnection();
             OleDbDataReader dr = (OleDbDataReader)(new OleDbCommand("SELECT Id, BimehNumber, BimehDate, BimehYear FROM BimehTBL ORDER BY BimehYear, BimehNumber",
-                Db.Db.AccessConnection)).ExecuteReader();
+                TalveBex.Common.SqlHelper.Connection)).ExecuteReader();
             while (dr.Read())
             {
                 _BimehLookup item = new _BimehLookup();
@@ -83,7 +83,7 @@ namespace TalveBex.Insurance
                 cmbBimeh.Items.Add(item);
             }
             dr.Close();
-            Db.Db.AccessConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             cmbBimeh.SelectedIndex = 0;
             #endregion
 
@@ -147,7 +147,7 @@ namespace TalveBex.Insurance
             _lookup.Clear();
             Utils.OpenConnection();
             OleDbDataReader dr = (OleDbDataReader)(new OleDbCommand("SELECT BimehTBL.Id, BimehTBL.BimehNumber, UsersTBL.Name, BimehTBL.BimehDate, BimehTBL.BimehArea, BimehTBL.BimehType, BimehTBL.BimehLocation, CustomersTBL.Name, BimehTBL.FirstDate, BimehTBL.FirstTime, BimehTBL.FirstBimang, BimehTBL.FirstWeight, BimehTBL.SecondDate, BimehTBL.SecondTime, BimehTBL.SecondBimang, BimehTBL.SecondWeight, BimehTBL.PureWeight, BimehTBL.Mablagh FROM (BimehTBL INNER JOIN UsersTBL ON BimehTBL.UserId = UsersTBL.Id) INNER JOIN CustomersTBL ON BimehTBL.CustomerId = CustomersTBL.Id " + Query + " ORDER BY BimehTBL.BimehYear DESC, BimehTBL.BimehMonth DESC, BimehTBL.BimehNumber DESC",
-                Db.Db.AccessConnection)).ExecuteReader();
+                TalveBex.Common.SqlHelper.Connection)).ExecuteReader();
 
 
             while (dr.Read())
@@ -187,7 +187,7 @@ namespace TalveBex.Insurance
                 listBimeh.Items.Add(li);
             }
             dr.Close();
-            Db.Db.AccessConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             lblCount.Text = listBimeh.Items.Count.ToString();
             // Clearing the list drops the selection, so the selection-dependent buttons are reset
             // to match.
@@ -262,9 +262,9 @@ namespace TalveBex.Insurance
             {
                 Utils.OpenConnection();
                 // Detail rows are deleted before their parent record.
-                Db.Db.Execute("DELETE FROM BimehDetailTBL WHERE BimehId=" + Id.ToString());
-                Db.Db.Execute("DELETE FROM BimehTBL WHERE Id=" + Id.ToString());
-                Db.Db.AccessConnection.Close();
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("DELETE FROM BimehDetailTBL WHERE BimehId=" + Id.ToString());
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("DELETE FROM BimehTBL WHERE Id=" + Id.ToString());
+                TalveBex.Common.SqlHelper.Connection.Close();
                 InitControls();
             }
         }

@@ -87,7 +87,7 @@ namespace TalveBex.Insurance {
             if (iCmbPaperSize.SelectedIndex == 1) isCenter = false;
             string clause1 = "";
             Utils.OpenConnection();
-            OleDbDataReader dr1 = new OleDbCommand("SELECT * FROM BimehPrivateSpecific WHERE ID=" + this.id.ToString(), SqlDb.Connection).ExecuteReader();
+            OleDbDataReader dr1 = new OleDbCommand("SELECT * FROM BimehPrivateSpecific WHERE ID=" + this.id.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             // The result of Read is not checked, so the column reads below throw if no row matches
             // id.
             dr1.Read();
@@ -163,7 +163,7 @@ namespace TalveBex.Insurance {
             // The reader is closed before the connection. An exception above skips both lines and
             // leaves the connection open.
             dr1.Close();
-            SqlDb.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             webBrowser.DocumentText = PrintStr.RadBimehChapPersonalsiHtmlOZH("report", clause1, item, value, isCenter, 16);
         }
 
@@ -178,7 +178,7 @@ namespace TalveBex.Insurance {
             if (iCmbPaperSize.SelectedIndex == 1) isCenter = false;
             string clause1 = "";
             Utils.OpenConnection();
-            OleDbDataReader dr1 = new OleDbCommand("SELECT * FROM BimehPrivateGroupie WHERE ID=" + this.id.ToString(), SqlDb.Connection).ExecuteReader();
+            OleDbDataReader dr1 = new OleDbCommand("SELECT * FROM BimehPrivateGroupie WHERE ID=" + this.id.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             dr1.Read();
             item.Add("شماره بیمه نامه");
             value.Add(dr1["BimehNumber"].ToString());
@@ -256,7 +256,7 @@ namespace TalveBex.Insurance {
             // ServiceGiver.
             clause1 = dr1["CompanyNumber"].ToString() + "/" + PersianDate.Format(dr1["BimehDate"].ToString()) + "/" + dr1["ContractNumber"].ToString() + "/";
             dr1.Close();
-            SqlDb.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             webBrowser.DocumentText = PrintStr.RadBimehChapGroupieHtmlOZH("report", clause1, item, value, isCenter, 17);
         }
 

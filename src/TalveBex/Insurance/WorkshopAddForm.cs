@@ -78,7 +78,7 @@ namespace TalveBex.Insurance
             {
                 Utils.OpenConnection();
                 OleDbCommand selectCmd =
-                    new OleDbCommand("SELECT * FROM [Workshop] WHERE [ID]=?", Core.DbConn);
+                    new OleDbCommand("SELECT * FROM [Workshop] WHERE [ID]=?", TalveBex.Common.SqlHelper.Connection);
                 selectCmd.Parameters.AddWithValue("p1", _id);
                 OleDbDataReader reader = selectCmd.ExecuteReader();
                 reader.Read();
@@ -97,7 +97,7 @@ namespace TalveBex.Insurance
                 // in the drop-down list still show up.
                 _activityTypeTxt.Text = reader["ActivityType"].ToString();
                 reader.Close();
-                Core.DbConn.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
 
@@ -128,7 +128,7 @@ namespace TalveBex.Insurance
                 // New IDs are taken as the current maximum plus one. When the table is empty, MAX
                 // returns DBNull, the cast throws, and the catch leaves the ID at 1.
                 OleDbCommand cmd =
-                    new OleDbCommand("SELECT MAX(ID) FROM [Workshop]", Core.DbConn);
+                    new OleDbCommand("SELECT MAX(ID) FROM [Workshop]", TalveBex.Common.SqlHelper.Connection);
                 int id = 1;
                 try
                 {
@@ -142,7 +142,7 @@ namespace TalveBex.Insurance
                 }
                 // OleDb binds parameters by position, not by name, so the order of AddWithValue
                 // calls must match the column list exactly.
-                cmd = new OleDbCommand("INSERT INTO [Workshop]([ID],[Code],[NationalId],[Name],[NCard],[Address],[Phone],[Description],[PostalCode],[PursuitIdCard],[Email],[PursuitName],[ActivityType])VALUES(?,?,?,?,?,?,?,?,?,?,?,?,?)", Core.DbConn);
+                cmd = new OleDbCommand("INSERT INTO [Workshop]([ID],[Code],[NationalId],[Name],[NCard],[Address],[Phone],[Description],[PostalCode],[PursuitIdCard],[Email],[PursuitName],[ActivityType])VALUES(?,?,?,?,?,?,?,?,?,?,?,?,?)", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("p1", id);
                 cmd.Parameters.AddWithValue("p2", strCode);
                 cmd.Parameters.AddWithValue("p3", strNationalId);
@@ -163,7 +163,7 @@ namespace TalveBex.Insurance
                 // The ID parameter comes last here because the WHERE placeholder follows all the
                 // SET placeholders; reordering the columns means reordering the parameters too.
                 OleDbCommand cmd =
-                    new OleDbCommand("UPDATE [Workshop] SET [Code] = ?,[NationalId] = ?,[Name] = ?,[NCard] = ?,[Address] = ?,[Phone] = ?,[Description] = ? ,[PostalCode]=? ,[PursuitIdCard]=? ,[Email]=? ,[PursuitName]=? ,[ActivityType]=? WHERE [ID] = ?", Core.DbConn);
+                    new OleDbCommand("UPDATE [Workshop] SET [Code] = ?,[NationalId] = ?,[Name] = ?,[NCard] = ?,[Address] = ?,[Phone] = ?,[Description] = ? ,[PostalCode]=? ,[PursuitIdCard]=? ,[Email]=? ,[PursuitName]=? ,[ActivityType]=? WHERE [ID] = ?", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("p1", strCode);
                 cmd.Parameters.AddWithValue("p2", strNationalId);
                 cmd.Parameters.AddWithValue("p3", _workshopNameTxt.Text.Trim());
@@ -181,7 +181,7 @@ namespace TalveBex.Insurance
             }
             // The connection is closed only on the success path. An exception from either command
             // leaves it open.
-            Core.DbConn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             DialogResult = DialogResult.OK;
             Close();
         }

@@ -77,7 +77,7 @@ namespace TalveBex.Insurance
             sqlCommandText = "SELECT  Vendor.Id, Vendor.Code, Vendor.Name, Vendor.Address, Vendor.Phone, Vendor.Fax, Vendor.Email," +
                              " Vendor.Contact, Vendor.Mobile, Vendor.AccountCode, Vendor.City, Vendor.Description, Vendor.Manager," +
                              " Vendor.SwiftyAccount FROM Vendor ORDER BY Vendor.Name ASC";
-            OleDbDataReader reader = new OleDbCommand(sqlCommandText, ValdaLor.Code.Utils.MDBConnection).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand(sqlCommandText, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 int i = 0;
@@ -117,7 +117,7 @@ namespace TalveBex.Insurance
                 this.WSF_IS_ListView.Items.Add(item);
             }
             reader.Close();
-            ValdaLor.Code.Utils.MDBConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             this.WSF_IW_toolStripStatusLabel_stsLabelCount.Text = this.WSF_IS_ListView.Items.Count.ToString();
             // Items.Clear above drops any selection, so the buttons that need a selected row are
             // disabled to match.
@@ -187,7 +187,7 @@ namespace TalveBex.Insurance
                 int id = (int) this.WSF_IS_ListView.SelectedItems[0].Tag;
                 // A workshop referenced by any Claim row is not deleted. The user gets a message
                 // and the method returns before asking for confirmation.
-                if (ValdaLor.Code.Utils.IsRecordUsed("Claim", "WorkshopId", id))
+                if (TalveBex.Common.SqlHelper.IsReferenced("Claim", "WorkshopId", id))
                 {
                     ValdaLor.Controls.MessageBoxFa.Show("این رکورد در جای دیگری استفاده شده است و قابل حذف نیست",
                         "خطا", ValdaLor.Controls.MessageBoxFaButtons.OK,
@@ -200,8 +200,8 @@ namespace TalveBex.Insurance
                 {
                     ValdaLor.Code.Utils.OpenConnection();
                     // id is an int, so the concatenated SQL holds only digits.
-                    new OleDbCommand(("DELETE FROM Vendor WHERE Vendor.Id = " + id.ToString()), ValdaLor.Code.Utils.MDBConnection).ExecuteNonQuery();
-                    ValdaLor.Code.Utils.MDBConnection.Close();
+                    new OleDbCommand(("DELETE FROM Vendor WHERE Vendor.Id = " + id.ToString()), TalveBex.Common.SqlHelper.Connection).ExecuteNonQuery();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     this.WrshpLstF_KK_Refresh();
                 }
             }
@@ -328,8 +328,8 @@ namespace TalveBex.Insurance
                     this.WSF_IS_ListView.SelectedItems[0].BackColor = Color.Silver;
                 }
                 ValdaLor.Code.Utils.OpenConnection();
-                ValdaLor.Code.Utils.ExecuteNonQuery("UPDATE Vendor SET SwiftyAccount = not SwiftyAccount WHERE Vendor.Id = " + id.ToString());
-                ValdaLor.Code.Utils.MDBConnection.Close();
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE Vendor SET SwiftyAccount = not SwiftyAccount WHERE Vendor.Id = " + id.ToString());
+                TalveBex.Common.SqlHelper.Connection.Close();
                 // Clearing the selection raises SelectedIndexChanged, which disables the row
                 // buttons.
                 this.WSF_IS_ListView.SelectedItems.Clear();

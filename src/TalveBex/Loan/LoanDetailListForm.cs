@@ -78,7 +78,7 @@ namespace TalveBex.Loan
             ls.Id = 0;
             this.personComboBox.Items.Add(ls);
             OleDbDataReader r = new OleDbCommand("SELECT LoanPerson.[PersonID], [FirstName]+' '+[LastName] AS Name" +
-                " FROM LoanPerson INNER JOIN Person ON LoanPerson.PersonID=Person.PersonID WHERE LoanTypeID<>0" + s + " ORDER BY [Name]", Database.Instance.Connection).ExecuteReader();
+                " FROM LoanPerson INNER JOIN Person ON LoanPerson.PersonID=Person.PersonID WHERE LoanTypeID<>0" + s + " ORDER BY [Name]", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (r.Read())
             {
                 ls = new ComboItem();
@@ -96,7 +96,7 @@ namespace TalveBex.Loan
             ls.Text = " - ";
             ls.Id = 0;
             this.loanTypeComboBox.Items.Add(ls);
-            r = new OleDbCommand("SELECT * FROM LoanType WHERE LoanTypeID<>0 ORDER BY [LoanType]", Database.Instance.Connection).ExecuteReader();
+            r = new OleDbCommand("SELECT * FROM LoanType WHERE LoanTypeID<>0 ORDER BY [LoanType]", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (r.Read())
             {
                 ls = new ComboItem();
@@ -106,7 +106,7 @@ namespace TalveBex.Loan
             }
             r.Close();
 
-            Database.Instance.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // When opened for one loan person, period index 7 is selected. That fires
             // periodComboBox_SelectedIndexChanged, which sets the date range before LoadList runs.
@@ -237,7 +237,7 @@ namespace TalveBex.Loan
                 td5 += double.Parse(r["Debtor"].ToString());
             }
             r.Close();
-            Database.Instance.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             this.debtorSumLabel.Text = "" + Utils.ToNumberStringList(td5, true) + " " + CurrencyLabel.Currency;
             this.judgmentSumLabel.Text = " اصل سود سرسید شده: " + Utils.ToNumberStringList(tsm, true) + " " + CurrencyLabel.Currency;
@@ -379,13 +379,13 @@ namespace TalveBex.Loan
                     if (this.loanDetailListView.SelectedItems[i].SubItems[4].Text != "وصول وام" && this.loanDetailListView.SelectedItems[i].SubItems[4].Text != "وقت گذشته")
                     {
                         int td = (int)this.loanDetailListView.SelectedItems[i].Tag;
-                        Database.Instance.ExecuteNonQuery("insert into [LoanLog] VALUES " +
+                        TalveBex.Common.SqlHelper.ExecuteNonQuery("insert into [LoanLog] VALUES " +
                             "(Now,'حذف وصول' & vbCrLf & 'کارمند:'&(select JobTitle & ' ' &FirstName & ' ' & LastName from person where personid=" + User.CurrentUser.ID.ToString() +
                             "),(select JobTitle & ' ' &FirstName & ' ' & LastName from person where personid=" +
                             "(select personid from loanperson where lpid=(select lpid from loandetail where LDID=" + td.ToString());
                     }
                 }
-                Database.Instance.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 this.LoadList();
             }
         }
@@ -507,7 +507,7 @@ namespace TalveBex.Loan
             OleDbDataReader r = new OleDbCommand("SELECT c.FirstName,c.LastName,p.Mobile1,c.Debtor,c.LoanDate,c.ISDate,c.ISAmount" +
                 ",d.LoanDate AS dLoanDate,d.DelayDate,d.Debtor AS Amount,d.Paid" +
                 " ,d.Judgment,t.LoanType FROM ((LoanDetail AS d INNER JOIN LoanPerson AS c ON d.LPID=c.LPID)" +
-                " INNER JOIN LoanType AS t ON c.LoanTypeID=t.TypeID) INNER JOIN Person AS p ON c.PersonID=p.PersonID WHERE" + t, Database.Instance.Connection).ExecuteReader();
+                " INNER JOIN LoanType AS t ON c.LoanTypeID=t.TypeID) INNER JOIN Person AS p ON c.PersonID=p.PersonID WHERE" + t, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (r.Read())
             {
                 if (r["PayDate"].ToString() == "")
@@ -542,7 +542,7 @@ namespace TalveBex.Loan
                 this.smsMessages.Add(new SMSMessage(r["Mobile1"].ToString().Trim(), r["LoanDate"].ToString(), t2));
             }
             r.Close();
-            Database.Instance.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             new SMSSendingForm(this.smsMessages).ShowDialog();
         }
@@ -560,7 +560,7 @@ namespace TalveBex.Loan
                 // Otherwise the bank's Shortcut is stored in ManDoc.
                 string szh = "پرداخت شده";
                 OleDbDataReader r = new OleDbCommand("SELECT [Shortcut] FROM [Bank] WHERE [BID] IN" +
-                    " (SELECT [DefaultPayBank] FROM [Rules])", Database.Instance.Connection).ExecuteReader();
+                    " (SELECT [DefaultPayBank] FROM [Rules])", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 if (r.Read())
                 {
                     szh = r["Shortcut"].ToString();
@@ -573,7 +573,7 @@ namespace TalveBex.Loan
                     if (this.loanDetailListView.SelectedItems[i].SubItems[4].Text != "وصول شده" && this.loanDetailListView.SelectedItems[i].SubItems[4].Text != "چشم‌پوشی شده")
                     {
                         int td = (int)this.loanDetailListView.SelectedItems[i].Tag;
-                        r = new OleDbCommand("SELECT [LoanDate],[Debtor],[MRate] FROM [LoanDetail] WHERE [LDID]=" + td.ToString(), Database.Instance.Connection).ExecuteReader();
+                        r = new OleDbCommand("SELECT [LoanDate],[Debtor],[MRate] FROM [LoanDetail] WHERE [LDID]=" + td.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                         r.Read();
                         DateTime dt = (DateTime)r["LoanDate"];
                         double td3 = double.Parse(r["Debtor"].ToString()), td4 = double.Parse(r["MRate"].ToString());
@@ -597,7 +597,7 @@ namespace TalveBex.Loan
                         }
                         // The OleDb provider binds parameters by position, not by name. The
                         // AddWithValue calls must follow the placeholder order in this SQL.
-                        OleDbCommand c1 = new OleDbCommand("UPDATE [LoanDetail] SET [PayDate]=@p,[Amount]=@a,[Judgment]=@j,[ManDoc]=@m,[UID]=@u WHERE [LDID]=@l", Database.Instance.Connection);
+                        OleDbCommand c1 = new OleDbCommand("UPDATE [LoanDetail] SET [PayDate]=@p,[Amount]=@a,[Judgment]=@j,[ManDoc]=@m,[UID]=@u WHERE [LDID]=@l", TalveBex.Common.SqlHelper.Connection);
                         c1.Parameters.AddWithValue("@p", DateTime.Today);
                         c1.Parameters.AddWithValue("@a", tr);
                         c1.Parameters.AddWithValue("@j", tpe);
@@ -607,7 +607,7 @@ namespace TalveBex.Loan
                         c1.ExecuteNonQuery();
                     }
                 }
-                Database.Instance.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 this.LoadList();
             }
         }
@@ -630,7 +630,7 @@ namespace TalveBex.Loan
                     if (this.loanDetailListView.SelectedItems[i].SubItems[4].Text != "وصول شده" && this.loanDetailListView.SelectedItems[i].SubItems[4].Text != "چشم‌پوشی شده")
                     {
                         int td = (int)this.loanDetailListView.SelectedItems[i].Tag;
-                        OleDbDataReader r = new OleDbCommand("SELECT [LoanDate] FROM [LoanDetail] WHERE [LDID]=" + td.ToString(), Database.Instance.Connection).ExecuteReader();
+                        OleDbDataReader r = new OleDbCommand("SELECT [LoanDate] FROM [LoanDetail] WHERE [LDID]=" + td.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                         r.Read();
                         DateTime dt = (DateTime)r["LoanDate"];
                         r.Close();
@@ -641,14 +641,14 @@ namespace TalveBex.Loan
                         DateTime ds = Converter.Instance.FromYearMonth(ty, tm);
                         // Parameter order must match the placeholders, for the same positional
                         // binding reason as in collectButton_Click.
-                        OleDbCommand c1 = new OleDbCommand("UPDATE [LoanDetail] SET [DelayDate]=@d,[UID]=@u WHERE [LDID]=@l", Database.Instance.Connection);
+                        OleDbCommand c1 = new OleDbCommand("UPDATE [LoanDetail] SET [DelayDate]=@d,[UID]=@u WHERE [LDID]=@l", TalveBex.Common.SqlHelper.Connection);
                         c1.Parameters.AddWithValue("@d", ds);
                         c1.Parameters.AddWithValue("@u", User.CurrentUser.ID);
                         c1.Parameters.AddWithValue("@l", td);
                         c1.ExecuteNonQuery();
                     }
                 }
-                Database.Instance.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 this.LoadList();
             }
         }

@@ -76,7 +76,7 @@ namespace TalveBex.Loan
             firstInstallmentDatePicker.Value = calendar.AddMonths(DateTime.Today, 1);
             // This only switches how the pickers display dates. The stored values stay as they
             // are.
-            if (Utils.DisplayData.EnterDateLanguage == Utils.DisplayData.LanguageTypes.English)
+            if (Utils.DisplayData.EnterDateLanguage == ValdaLor.Classes.Constants.DateLanguage.English)
             {
                 loanDatePicker.UsePersianFormat = false;
                 firstInstallmentDatePicker.UsePersianFormat = false;
@@ -88,14 +88,14 @@ namespace TalveBex.Loan
             string witness = "";
             // The extra query fragment is inserted between the two query parts only in Specified
             // mode. In every other mode the empty string leaves the query unchanged.
-            if (Utils.DisplayData.PersonSeparation == Utils.DisplayData.PersonSeparationModes.Specified)
+            if (Utils.DisplayData.PersonSeparation == ValdaLor.Classes.Constants.PersonSeparationModes.Specified)
             {
                 witness = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-102519951 ^ -101470647);
             }
             ValdaLor.Code.Utils.OpenConnection();
             // The three lists are filled before edit mode runs, because the Find calls in that
             // branch search them.
-            OleDbDataReader reader = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(423162119 << 6 ^ 1311809418) + witness + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1161954368 + -1381905580) ^ -219205702), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(423162119 << 6 ^ 1311809418) + witness + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1161954368 + -1381905580) ^ -219205702), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 ListItem item = new ListItem();
@@ -103,7 +103,7 @@ namespace TalveBex.Loan
                 item.Title = reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1459781741 ^ -1459742333)].ToString();
                 // The mobile number is appended to the visible title only when the setting allows
                 // it and the field is not empty.
-                if (Utils.DisplayData.ShowMobile == Utils.DisplayData.ShowMobileState.Yes && reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1330167568 >> 3 ^ 166396760)].ToString() != "")
+                if (Utils.DisplayData.ShowMobile == ValdaLor.Classes.Constants.ShowMobileState.Yes && reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1330167568 >> 3 ^ 166396760)].ToString() != "")
                 {
                     item.Title += (Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-181260811 ^ -181167071) + reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-925280436 ^ -925154314)].ToString());
                 }
@@ -111,7 +111,7 @@ namespace TalveBex.Loan
                 persons.Add(item);
             }
             reader.Close();
-            reader = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1185986605 + -1007712080) ^ 178464585), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm).ExecuteReader();
+            reader = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1185986605 + -1007712080) ^ 178464585), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 ListItem item = new ListItem();
@@ -124,7 +124,7 @@ namespace TalveBex.Loan
             // Selecting index 0 needs at least one collateral row. With an empty list this
             // assignment throws.
             collateralComboBox.SelectedIndex = 0;
-            reader = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1933739638 >> 3 ^ -242816743), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm).ExecuteReader();
+            reader = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1933739638 >> 3 ^ -242816743), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 ListItem item = new ListItem();
@@ -149,7 +149,7 @@ namespace TalveBex.Loan
             if (loanPersonId != 0)
             {
                 // The loan id is appended to the query text, so only an int value ever reaches it.
-                reader = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1812476915 ^ -1814028845) + loanPersonId.ToString(), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm).ExecuteReader();
+                reader = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1812476915 ^ -1814028845) + loanPersonId.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 if (reader.Read())
                 {
                     int personID;
@@ -175,7 +175,7 @@ namespace TalveBex.Loan
             }
             // The connection is closed here on the normal path. okButton_Click opens it again on
             // its own.
-            H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
         private void cancelButton_Click(object sender, EventArgs e)
         {
@@ -205,11 +205,11 @@ namespace TalveBex.Loan
                     {
                         if (MessageBoxFa.Show(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1076683889 ^ -1077622328), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(1596581626)) ^ -1596551118), MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)
                         {
-                            H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+                            TalveBex.Common.SqlHelper.Connection.Close();
                             return;
                         }
                     }
-                    OleDbCommand cmd = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(807976326)) ^ -809463666), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                    OleDbCommand cmd = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(807976326)) ^ -809463666), TalveBex.Common.SqlHelper.Connection);
                     try
                     {
                         // The next loan number is the scalar result plus one. If the cast throws,
@@ -220,7 +220,7 @@ namespace TalveBex.Loan
                     catch
                     {
                     }
-                    cmd = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(247937210 ^ 248572906), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                    cmd = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(247937210 ^ 248572906), TalveBex.Common.SqlHelper.Connection);
                     cmd.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1561875805 + 929472971) ^ -631662216), loanNumber);
                     cmd.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1548764280 ^ -1548194116), plan.Id);
                     cmd.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2077970548 ^ -1550610043 ^ -666185633), person.Id);
@@ -232,7 +232,7 @@ namespace TalveBex.Loan
                     cmd.ExecuteNonQuery();
 
 
-                    cmd = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(520529216 >> 2 ^ 131497202), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                    cmd = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(520529216 >> 2 ^ 131497202), TalveBex.Common.SqlHelper.Connection);
                     int number = 0;
                     try
                     {
@@ -264,7 +264,7 @@ namespace TalveBex.Loan
                         // value plus one. If the scalar read above failed, number stays 0 and rows
                         // are numbered 1, 2, 3 and so on.
                         number++;
-                        cmd = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-964567666 ^ -963245160), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                        cmd = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-964567666 ^ -963245160), TalveBex.Common.SqlHelper.Connection);
                         cmd.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1320466367 ^ -1319312217), number);
                         cmd.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(1099524981)) ^ -1100922467), loanNumber);
                         cmd.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(187141105 ^ 619649569 ^ 803159394), date);
@@ -278,14 +278,14 @@ namespace TalveBex.Loan
                     // In edit mode only the note, the collateral and the user are updated for this
                     // loan id. Dates, person, plan and instalments are left as they were, which is
                     // why those controls are disabled on load.
-                    OleDbCommand cmd = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2058712238 ^ -2057478956), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                    OleDbCommand cmd = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2058712238 ^ -2057478956), TalveBex.Common.SqlHelper.Connection);
                     cmd.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1435525781 ^ -1434957589), descriptionTextBox.Text);
                     cmd.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1745344209 ^ 1745243185), collateral.Id);
                     cmd.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-351655097 ^ -351528463), ValdaLor.Classes.User.CurrentUser.ID);
                     cmd.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1812476915 ^ -1814030053), loanPersonId);
                     cmd.ExecuteNonQuery();
                 }
-                H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 // DialogResult is set before Close, so the caller sees OK even though the message
                 // is sent afterwards.
                 DialogResult = DialogResult.OK;

@@ -127,7 +127,7 @@ namespace TalveBex.Loan
             p.m_state = 0;
             tscPerson.Items.Add(p);
 
-            OleDbDataReader dr = new OleDbCommand($"Select {TranslateTable.ckID}, {TranslateTable.ckCode}, {TranslateTable.ckFullName}, {TranslateTable.ckMobile} from {TranslateTable.tablePerson} {strPers} order by {TranslateTable.ckFullName}", Database.Cnn).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand($"Select {TranslateTable.ckID}, {TranslateTable.ckCode}, {TranslateTable.ckFullName}, {TranslateTable.ckMobile} from {TranslateTable.tablePerson} {strPers} order by {TranslateTable.ckFullName}", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 p = new ComboItem();
@@ -147,7 +147,7 @@ namespace TalveBex.Loan
             p.m_state = 0;
             tscState2.Items.Add(p);
 
-            dr = new OleDbCommand($"Select {TranslateTable.ckTitle}, {TranslateTable.ckID} from {TranslateTable.tableLoanState}", Database.Cnn).ExecuteReader();
+            dr = new OleDbCommand($"Select {TranslateTable.ckTitle}, {TranslateTable.ckID} from {TranslateTable.tableLoanState}", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 p = new ComboItem();
@@ -158,7 +158,7 @@ namespace TalveBex.Loan
             dr.Close();
 
             // The connection is closed once both readers are done. SetView opens its own.
-            Database.Cnn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // Selecting "all" for both combos comes before the first SetView so that it loads
             // unfiltered by person and state.
@@ -220,7 +220,7 @@ namespace TalveBex.Loan
             var loanStates = new List<LoanBalance>();
             OleDbDataReader dr = new OleDbCommand($"Select {TranslateTable.ckID}, {TranslateTable.ckTotalAmount}, " +
                                                   $"{TranslateTable.ckInstallmentAmount}, {TranslateTable.ckRemainder} " +
-                                                  $"From {TranslateTable.tableLoan}", Database.Cnn).ExecuteReader();
+                                                  $"From {TranslateTable.tableLoan}", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 var loadnState = new LoanBalance();
@@ -370,7 +370,7 @@ order by {TranslateTable.ckState}, {TranslateTable.ckDate}, {TranslateTable.ckSt
             }
             dr1.Close();
 
-            Database.Cnn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             tslLoanPriceView.Text = @"مبلغ و خدمات: " + Utils.ToNumberStringList(allTotal, true) + @" " + CurrencyLabel.Currency;
             tslCurrentBalanceView.Text = @"پرداخت شده: " + Utils.ToNumberStringList(allTotal1, true) + @" " + CurrencyLabel.Currency;
@@ -481,7 +481,7 @@ order by {TranslateTable.ckState}, {TranslateTable.ckDate}, {TranslateTable.ckSt
             var id = Convert.ToInt32(liItems.SelectedItems[0].Tag);
 
             // A loan referenced by transactions is refused before any confirmation is asked.
-            if (Database.IsRecordUsed(TranslateTable.tableTransaction, TranslateTable.ckTransactionType, id, TranslateTable.subLoan))
+            if (TalveBex.Common.SqlHelper.IsReferenced(TranslateTable.tableTransaction, TranslateTable.ckTransactionType, id, TranslateTable.subLoan))
             {
                 MessageBoxFa.Show("در تراکنش ها استفاده شده است و قابل حذف نیست", "هشدار", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
@@ -491,9 +491,9 @@ order by {TranslateTable.ckState}, {TranslateTable.ckDate}, {TranslateTable.ckSt
             if (r == MBFDialogResult.Yes)
             {
                 Utils.OpenConnection();
-                Database.Execute($"Delete From {TranslateTable.tableKardex} Where HeaderID = " + id.ToString());
-                Database.Execute($"Delete From {TranslateTable.tableKardex} Where DetailID = " + id.ToString());
-                Database.Cnn.Close();
+                TalveBex.Common.SqlHelper.ExecuteNonQuery($"Delete From {TranslateTable.tableKardex} Where HeaderID = " + id.ToString());
+                TalveBex.Common.SqlHelper.ExecuteNonQuery($"Delete From {TranslateTable.tableKardex} Where DetailID = " + id.ToString());
+                TalveBex.Common.SqlHelper.Connection.Close();
 
                 SetView();
             }
@@ -561,7 +561,7 @@ order by {TranslateTable.ckState}, {TranslateTable.ckDate}, {TranslateTable.ckSt
 
             Utils.OpenConnection();
             OleDbDataReader dr = new OleDbCommand($@"select {TranslateTable.subLoan}.{TranslateTable.ckID}, {TranslateTable.ckFullName}, {TranslateTable.ckMobile}, {TranslateTable.ckSerial}, {TranslateTable.ckDate}, 
- {TranslateTable.ckTotalAmount}, {TranslateTable.ckNumberOfInstallments}, {TranslateTable.ckInstallmentAmount}, {TranslateTable.ckFirstPayment}, {TranslateTable.ckNumber}, {TranslateTable.ckDescription} from {TranslateTable.subLoan} inner join {TranslateTable.tablePerson} on {TranslateTable.subLoan}.{TranslateTable.ckPerson} = {TranslateTable.tablePerson}.{TranslateTable.ckID} Where {TranslateTable.subLoan}.{TranslateTable.ckID} in ({strids})", Database.Cnn).ExecuteReader();
+ {TranslateTable.ckTotalAmount}, {TranslateTable.ckNumberOfInstallments}, {TranslateTable.ckInstallmentAmount}, {TranslateTable.ckFirstPayment}, {TranslateTable.ckNumber}, {TranslateTable.ckDescription} from {TranslateTable.subLoan} inner join {TranslateTable.tablePerson} on {TranslateTable.subLoan}.{TranslateTable.ckPerson} = {TranslateTable.tablePerson}.{TranslateTable.ckID} Where {TranslateTable.subLoan}.{TranslateTable.ckID} in ({strids})", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 var text2 = smail.Text;
@@ -583,7 +583,7 @@ order by {TranslateTable.ckState}, {TranslateTable.ckDate}, {TranslateTable.ckSt
             }
             dr.Close();
 
-            Database.Cnn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             var f = new SMSSendingForm(m_smsMessages);
             f.ShowDialog();

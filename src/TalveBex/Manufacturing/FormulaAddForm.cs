@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using ValdaLor.Classes;
 using ValdaLor.Controls;
 using System.Data.OleDb;
-using ValdaLor.Code.Utils;
+using static ValdaLor.Code.Utils;
 
 namespace TalveBex.Manufacturing
 {
@@ -27,7 +27,7 @@ namespace TalveBex.Manufacturing
         private void FormulaAddForm_Load(object sender, EventArgs e)
         {
             OleDbDataReader DR;
-            DB.Conn.Open();
+            TalveBex.Common.SqlHelper.Connection.Open();
             OleDbCommand Cmd = new OleDbCommand (
                 "SELECT    ID, " +
                           "[Name], " +
@@ -35,7 +35,7 @@ namespace TalveBex.Manufacturing
                 "FROM Products " +
                 "WHERE " +
                     "IsGroup = FALSE " +
-                "ORDER BY [Name]", DB.Conn);
+                "ORDER BY [Name]", TalveBex.Common.SqlHelper.Connection);
             DR = Cmd.ExecuteReader();
             while (DR.Read ())
             {
@@ -57,7 +57,7 @@ namespace TalveBex.Manufacturing
                               "Formulate.Method " +
                     "FROM Formulate " +
                     "WHERE " +
-                        "Formulate.ID = " + id.ToString(), DB.Conn);
+                        "Formulate.ID = " + id.ToString(), TalveBex.Common.SqlHelper.Connection);
 
                 DR = Cmd.ExecuteReader();
                 DR.Read();
@@ -75,7 +75,7 @@ namespace TalveBex.Manufacturing
                               "FormulateItem.[Unit] " +
                     "FROM FormulateItem INNER JOIN Products ON FormulateItem.ProdID = Products.ID " +
                     "WHERE " +
-                        "FormulateItem.FormulateID = " + id.ToString(), DB.Conn);
+                        "FormulateItem.FormulateID = " + id.ToString(), TalveBex.Common.SqlHelper.Connection);
                 
                 DR = Cmd.ExecuteReader();
                 int i = 0;
@@ -96,7 +96,7 @@ namespace TalveBex.Manufacturing
                 }
                 DR.Close();
             }
-            DB.Conn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // In ADD-FORM mode an existing formula is loaded only as a template. Resetting id to 0
             // makes Save insert a new formula instead of updating the source.
@@ -158,13 +158,13 @@ namespace TalveBex.Manufacturing
 
             int Count = 0;
 
-            DB.Conn.Open();
+            TalveBex.Common.SqlHelper.Connection.Open();
             OleDbCommand Cmd;
 
             if (id == 0)
             {
                 Cmd = new OleDbCommand(
-                    "SELECT MAX(ID) FROM Formulate", DB.Conn);
+                    "SELECT MAX(ID) FROM Formulate", TalveBex.Common.SqlHelper.Connection);
 
                 int lID = 1;
                 try
@@ -191,7 +191,7 @@ namespace TalveBex.Manufacturing
                         "@ProdID, " +
                         "@Method, " +
                         "@UserID " +
-                     ")", DB.Conn);
+                     ")", TalveBex.Common.SqlHelper.Connection);
 
                 // OleDb binds parameters by position, not by name, so the AddWithValue calls must
                 // follow the placeholder order in the SQL. This is why "Name" without "@" still
@@ -216,7 +216,7 @@ namespace TalveBex.Manufacturing
                         "ProdID = @ProdID, " +
                         "Method = @Method," +
                         "UserID = @UserID " +
-                    "WHERE ID = @ID", DB.Conn);
+                    "WHERE ID = @ID", TalveBex.Common.SqlHelper.Connection);
 
                 // These follow the order of the placeholders: the four SET values first, then the
                 // WHERE ID.
@@ -230,11 +230,11 @@ namespace TalveBex.Manufacturing
 
                 // The whole material list is rewritten on save. Old rows are deleted here and
                 // every row in the list is inserted again below.
-                DB.ExecuteCommand("DELETE FROM FormulateItem WHERE FormulateID = " + id.ToString());
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("DELETE FROM FormulateItem WHERE FormulateID = " + id.ToString());
             }
 
             Cmd = new OleDbCommand(
-                "SELECT MAX(ID) FROM FormulateItem", DB.Conn);
+                "SELECT MAX(ID) FROM FormulateItem", TalveBex.Common.SqlHelper.Connection);
 
             try
             {
@@ -262,7 +262,7 @@ namespace TalveBex.Manufacturing
                         "@ProdID, " +
                         "@Count, " +
                         "@Unit " +
-                     ")", DB.Conn);
+                     ")", TalveBex.Common.SqlHelper.Connection);
 
                 Cmd.Parameters.AddWithValue("@ID", Count);
                 Cmd.Parameters.AddWithValue("@FormulateID", id);
@@ -275,7 +275,7 @@ namespace TalveBex.Manufacturing
                 Cmd.ExecuteNonQuery();
             }
 
-            DB.Conn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             this.DialogResult = DialogResult.OK;
             this.Close();

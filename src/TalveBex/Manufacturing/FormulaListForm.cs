@@ -59,7 +59,7 @@ namespace TalveBex.Manufacturing
 
             //کوئری
             Utils.OpenConnection();
-            global::System.Data.OleDb.OleDbDataReader RS = new global::System.Data.OleDb.OleDbCommand(global::TalveBex.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(632507157 ^ 631518797), global::TalveBex.H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm).ExecuteReader();
+            global::System.Data.OleDb.OleDbDataReader RS = new global::System.Data.OleDb.OleDbCommand(global::TalveBex.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(632507157 ^ 631518797), global::TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (RS.Read())
             {
                 //اطلاعات
@@ -85,7 +85,7 @@ namespace TalveBex.Manufacturing
                 ListView1.Items.Add(newitem);
             }
             RS.Close();
-            global::TalveBex.H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+            global::TalveBex.Common.SqlHelper.Connection.Close();
 
             //تعداد رکورد ها
             ToolStripStatusLabelCount.Text = ListView1.Items.Count.ToString();
@@ -167,7 +167,7 @@ namespace TalveBex.Manufacturing
             int CodeID = (int)ListView1.SelectedItems[0].Tag;
 
             //اگر در حالت در دست ورود باشد
-            if (global::TalveBex.H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.Rr6xY1bcUV(global::TalveBex.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(144235526 ^ 144288328), global::TalveBex.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1444247061 << 5 ^ 1028671664), CodeID))
+            if (global::TalveBex.Common.SqlHelper.IsReferenced(global::TalveBex.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(144235526 ^ 144288328), global::TalveBex.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1444247061 << 5 ^ 1028671664), CodeID))
             {
                 // A true result from this check stops the edit: a message is shown and no form
                 // opens.
@@ -195,7 +195,7 @@ namespace TalveBex.Manufacturing
             int CodeID = (int)ListView1.SelectedItems[0].Tag;
             // The same kind of check blocks deletion: a true result shows a message and returns
             // before the confirmation prompt.
-            if (global::TalveBex.H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.Rr6xY1bcUV(global::TalveBex.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1290231178 ^ 1290152900), global::TalveBex.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-785065101 ^ -785011037), CodeID))
+            if (global::TalveBex.Common.SqlHelper.IsReferenced(global::TalveBex.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1290231178 ^ 1290152900), global::TalveBex.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-785065101 ^ -785011037), CodeID))
             {
                 //عدم امکان حذف رکورد در حالت استفاده
                 MessageBoxFa.Show(
@@ -215,9 +215,9 @@ namespace TalveBex.Manufacturing
                 Utils.OpenConnection();
                 // Two statements run in this order, each built by appending the id to a fixed
                 // text. The connection is closed only after both have run.
-                global::TalveBex.H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.S3gxvHLMgx(global::TalveBex.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(1596581626)) ^ -1597938012) + CodeID.ToString());
-                global::TalveBex.H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.S3gxvHLMgx(global::TalveBex.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1681968941 ^ -1683470079) + CodeID.ToString());
-                global::TalveBex.H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+                global::TalveBex.Common.SqlHelper.ExecuteNonQuery(global::TalveBex.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(1596581626)) ^ -1597938012) + CodeID.ToString());
+                global::TalveBex.Common.SqlHelper.ExecuteNonQuery(global::TalveBex.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1681968941 ^ -1683470079) + CodeID.ToString());
+                global::TalveBex.Common.SqlHelper.Connection.Close();
 
                 //بارگذاری مجدد اطلاعات
                 LoadListView();
@@ -351,8 +351,8 @@ namespace TalveBex.Manufacturing
             Utils.OpenConnection();
             // The statement text gets the id appended. The connection is then closed, the same as
             // in the other database calls.
-            global::TalveBex.H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.S3gxvHLMgx(global::TalveBex.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-351655097 ^ -350399299) + CodeID.ToString());
-            global::TalveBex.H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+            global::TalveBex.Common.SqlHelper.ExecuteNonQuery(global::TalveBex.Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-351655097 ^ -350399299) + CodeID.ToString());
+            global::TalveBex.Common.SqlHelper.Connection.Close();
 
             //حذف انتخاب
             ListView1.SelectedItems.Clear();

@@ -166,7 +166,7 @@ namespace TalveBex.Manufacturing
 				LvList.Items.Add(item);
 			}
 			reader.Close();
-			DbManager.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			//---
 			lblCount.Text = LvList.Items.Count.ToString();
 
@@ -226,11 +226,11 @@ namespace TalveBex.Manufacturing
 			//---
 			int id = (int)LvList.SelectedItems[0].Tag;
 			//---
-			DbManager.Connection.Open();
+			TalveBex.Common.SqlHelper.Connection.Open();
 			// Editing is allowed only when this per-record check returns true. Otherwise a message
 			// is shown and no form opens. Copy uses the same check.
 			bool Check = (bool)DbManager.GetCellValue(StringDecoder.Get(1546678) + id.ToString());
-			DbManager.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			//---
 			if (Check == false)
 			{
@@ -257,10 +257,10 @@ namespace TalveBex.Manufacturing
 				for (int i = 0; i < LvList.SelectedItems.Count; i++)
 				{
 					int id = (int)LvList.SelectedItems[i].Tag;
-					DbManager.Execute(StringDecoder.Get(1547214) + id.ToString());
-					DbManager.Execute(StringDecoder.Get(1544264) + id.ToString());
+					TalveBex.Common.SqlHelper.ExecuteNonQuery(StringDecoder.Get(1547214) + id.ToString());
+					TalveBex.Common.SqlHelper.ExecuteNonQuery(StringDecoder.Get(1544264) + id.ToString());
 				}
-				DbManager.Connection.Close();
+				TalveBex.Common.SqlHelper.Connection.Close();
 
 				LoadList();
 			}
@@ -331,9 +331,9 @@ namespace TalveBex.Manufacturing
 
 			int pid = (int)LvList.SelectedItems[0].Tag;
 			//---
-			DbManager.Connection.Open();
+			TalveBex.Common.SqlHelper.Connection.Open();
 			bool Check = (bool)DbManager.GetCellValue(StringDecoder.Get(1546678) + pid.ToString());
-			DbManager.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			//---
 			if (Check == false)
 			{
@@ -426,8 +426,8 @@ namespace TalveBex.Manufacturing
 		{
 			int pid = (int)LvList.SelectedItems[0].Tag;
 			Utils.OpenConnection();
-			DbManager.Execute(StringDecoder.Get(1547502) + pid.ToString());
-			DbManager.Connection.Close();
+			TalveBex.Common.SqlHelper.ExecuteNonQuery(StringDecoder.Get(1547502) + pid.ToString());
+			TalveBex.Common.SqlHelper.Connection.Close();
 			//---
 			if (LvList.SelectedItems[0].ImageIndex == 0)
 				LvList.SelectedItems[0].ImageIndex = -1;

@@ -107,7 +107,7 @@ namespace TalveBex.Manufacturing {
 
             // Detail lines come back in id order, which fixes the printed serial numbers 1, 2, 3
             // ….
-            OleDbDataReader rs = new OleDbCommand("select * from manufacturePlan where mainId = " + this.mainId + " order by id", DataAccess.OleCon).ExecuteReader();
+            OleDbDataReader rs = new OleDbCommand("select * from manufacturePlan where mainId = " + this.mainId + " order by id", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             while (rs.Read()) {
                 BaseInfo b;
@@ -135,7 +135,7 @@ namespace TalveBex.Manufacturing {
             rs.Close();
             // Read() is called once without checking its result, so this expects exactly one
             // header row for mainId; with none, the column reads below throw.
-            rs = new OleDbCommand("select * from manufacturePlanMain where id = " + this.mainId, DataAccess.OleCon).ExecuteReader();
+            rs = new OleDbCommand("select * from manufacturePlanMain where id = " + this.mainId, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             rs.Read();
 
             // Footer values go in the same order as the header labels, pairing by position: the
@@ -192,7 +192,7 @@ namespace TalveBex.Manufacturing {
             rs.Close();
             // The connection is closed here only on success; an exception above leaves the reader
             // and connection open.
-            DataAccess.OleCon.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             wbDoc.DocumentText = ReportHtml.BaseInfoToHtml("生产任务单", colNames, rows, isVertical, headers, footers);
 
@@ -230,7 +230,7 @@ namespace TalveBex.Manufacturing {
 
             ValdaLor.Code.Utils.OpenConnection();
 
-            OleDbDataReader rs = new OleDbCommand("select * from manufacturePlan where mainId = " + this.mainId + " order by id", DataAccess.OleCon).ExecuteReader();
+            OleDbDataReader rs = new OleDbCommand("select * from manufacturePlan where mainId = " + this.mainId + " order by id", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             while (rs.Read()) {
                 BaseInfo b;
@@ -253,7 +253,7 @@ namespace TalveBex.Manufacturing {
                 temps.Add(b);
             }
             rs.Close();
-            rs = new OleDbCommand("select * from manufacturePlanMain where id = " + this.mainId, DataAccess.OleCon).ExecuteReader();
+            rs = new OleDbCommand("select * from manufacturePlanMain where id = " + this.mainId, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             rs.Read();
 
             footers.Add(rs["applyDeptName"].ToString());
@@ -297,7 +297,7 @@ namespace TalveBex.Manufacturing {
             footers.Add(rs["runDate"].ToString());
 
             rs.Close();
-            DataAccess.OleCon.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             wbDoc.DocumentText = ReportHtml.BaseInfoToHtml1("生产任务单", colNames, rows, headers, footers);
         }

@@ -47,7 +47,7 @@ namespace TalveBex.Payment
 
                 // OleDb binds parameters by position, not by name; the order of AddWithValue calls
                 // must match the order of the markers in the SQL.
-                OleDbCommand cmd = new OleDbCommand("Select * from A42_PayPayer where Pay_Payer_CodeNo=@a", Classes.ConnectionString.EasyAdmin);
+                OleDbCommand cmd = new OleDbCommand("Select * from A42_PayPayer where Pay_Payer_CodeNo=@a", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@a", payid);
                 OleDbDataReader dr = cmd.ExecuteReader();
                 // The result of Read is not checked, so a code with no matching row throws when
@@ -58,7 +58,7 @@ namespace TalveBex.Payment
                 txtManagerFamily.Text = dr["Pay_Payer_ManagerFamily"].ToString();
                 txtManagerPhone.Text = dr["Pay_Payer_ManagerTel"].ToString();
                 dr.Close();
-                Classes.ConnectionString.EasyAdmin.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
        
@@ -83,7 +83,7 @@ namespace TalveBex.Payment
             ValdaLor.Code.Utils.OpenConnection();
             if (payid == 0)
             {
-                OleDbCommand cmd = new OleDbCommand("Select max(Pay_Payer_CodeNo) from A42_PayPayer",Classes.ConnectionString.EasyAdmin);
+                OleDbCommand cmd = new OleDbCommand("Select max(Pay_Payer_CodeNo) from A42_PayPayer",TalveBex.Common.SqlHelper.Connection);
                 int codeno = 1;
                 try
                 {
@@ -95,7 +95,7 @@ namespace TalveBex.Payment
                 catch { }
                 // The new code is read and inserted as two separate commands, so two dialogs
                 // saving at once can both get the same number.
-                cmd = new OleDbCommand("Insert Into A42_PayPayer(Pay_Payer_CodeNo,Pay_Payer_Name,Pay_Payer_ManagerName,Pay_Payer_ManagerFamily,Pay_Payer_ManagerTel) Values(@a,@b,@c,@d,@e)", Classes.ConnectionString.EasyAdmin);
+                cmd = new OleDbCommand("Insert Into A42_PayPayer(Pay_Payer_CodeNo,Pay_Payer_Name,Pay_Payer_ManagerName,Pay_Payer_ManagerFamily,Pay_Payer_ManagerTel) Values(@a,@b,@c,@d,@e)", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@a", codeno);
                 cmd.Parameters.AddWithValue("@b", txtPayName.Text.Trim()); 
                 cmd.Parameters.AddWithValue("@c", txtManagerName .Text.Trim());
@@ -106,7 +106,7 @@ namespace TalveBex.Payment
             else
             {
                 // The code number itself is never changed by an edit; it only picks the row.
-                OleDbCommand cmd = new OleDbCommand("Update A42_PayPayer Set Pay_Payer_Name=@a,Pay_Payer_ManagerName=@b,Pay_Payer_ManagerFamily=@c,Pay_Payer_ManagerTel=@d where Pay_Payer_CodeNo=@e", Classes.ConnectionString.EasyAdmin);
+                OleDbCommand cmd = new OleDbCommand("Update A42_PayPayer Set Pay_Payer_Name=@a,Pay_Payer_ManagerName=@b,Pay_Payer_ManagerFamily=@c,Pay_Payer_ManagerTel=@d where Pay_Payer_CodeNo=@e", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@a", txtPayName.Text.Trim());
                 cmd.Parameters.AddWithValue("@b", txtManagerName.Text.Trim());
                 cmd.Parameters.AddWithValue("@c", txtManagerFamily.Text.Trim());
@@ -117,7 +117,7 @@ namespace TalveBex.Payment
 
             // DialogResult is set to OK only after the write succeeds, so the caller can use it to
             // decide whether to reload.
-            Classes.ConnectionString.EasyAdmin.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             DialogResult  = DialogResult.OK;
             this.Close();
         }

@@ -71,7 +71,7 @@ namespace TalveBex.Payment
 			// be cleared and refilled together or the filter shows stale rows.
 			allItems.Clear();
 			ValdaLor.Code.Utils.OpenConnection();
-			System.Data.OleDb.OleDbDataReader reader = new System.Data.OleDb.OleDbCommand(ProtectedStrings.StringDecoder.Get(812739800 ^ -1284414056 ^ -2095635144), DataAccess.Database.Connection).ExecuteReader();
+			System.Data.OleDb.OleDbDataReader reader = new System.Data.OleDb.OleDbCommand(ProtectedStrings.StringDecoder.Get(812739800 ^ -1284414056 ^ -2095635144), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (reader.Read())
 			{
 				int index = 0;
@@ -100,7 +100,7 @@ namespace TalveBex.Payment
 				payerListView.Items.Add(item);
 			}
 			reader.Close();
-			DataAccess.Database.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			countLabel.Text = payerListView.Items.Count.ToString();
 			// The selection is gone after a reload, so the row actions are disabled until a row is
 			// picked again.
@@ -188,8 +188,8 @@ namespace TalveBex.Payment
 			{
 				ValdaLor.Code.Utils.OpenConnection();
 				// The id comes from Tag as an int, so the appended text is always a plain number.
-				new System.Data.OleDb.OleDbCommand(ProtectedStrings.StringDecoder.Get(-793172157 ^ -793900489) + payerId.ToString(), DataAccess.Database.Connection).ExecuteNonQuery();
-				DataAccess.Database.Connection.Close();
+				new System.Data.OleDb.OleDbCommand(ProtectedStrings.StringDecoder.Get(-793172157 ^ -793900489) + payerId.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteNonQuery();
+				TalveBex.Common.SqlHelper.Connection.Close();
 				LoadPayers();
 			}
 		}
@@ -309,8 +309,8 @@ namespace TalveBex.Payment
 				payerListView.SelectedItems[0].BackColor = System.Drawing.Color.Silver;
 			}
 			ValdaLor.Code.Utils.OpenConnection();
-			DataAccess.Database.ExecuteNonQuery(ProtectedStrings.StringDecoder.Get(1088587136 ^ 1089841220) + payerId.ToString());
-			DataAccess.Database.Connection.Close();
+			TalveBex.Common.SqlHelper.ExecuteNonQuery(ProtectedStrings.StringDecoder.Get(1088587136 ^ 1089841220) + payerId.ToString());
+			TalveBex.Common.SqlHelper.Connection.Close();
 			// Clearing the selection fires SelectedIndexChanged, which disables the row buttons.
 			payerListView.SelectedItems.Clear();
 		}

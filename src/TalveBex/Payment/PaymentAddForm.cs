@@ -47,7 +47,7 @@ namespace TalveBex.Payment
 			// start in the state for method 0.
 			this.cmbPaymentMethod.SelectedIndex = 0;
 			ValdaLor.Code.Utils.OpenConnection();
-			System.Data.OleDb.OleDbDataReader dataReader = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(856544959 - -899942162) ^ 1755337861), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm).ExecuteReader();
+			System.Data.OleDb.OleDbDataReader dataReader = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(856544959 - -899942162) ^ 1755337861), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (dataReader.Read())
 			{
 				PaymentAddForm.PaymentKindItem kindItem = new PaymentAddForm.PaymentKindItem();
@@ -62,7 +62,7 @@ namespace TalveBex.Payment
 			item.Id = 0;
 			item.Name = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(483668412 ^ 484436270);
 			this.cmbGroup.Items.Add(item);
-			dataReader = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1046345579 ^ 1045835736), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm).ExecuteReader();
+			dataReader = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1046345579 ^ 1045835736), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (dataReader.Read())
 			{
 				item = default(PaymentAddForm.ListItem);
@@ -71,7 +71,7 @@ namespace TalveBex.Payment
 				this.cmbGroup.Items.Add(item);
 			}
 			dataReader.Close();
-			dataReader = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(1312398776)) ^ -1311908854), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm).ExecuteReader();
+			dataReader = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(1312398776)) ^ -1311908854), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (dataReader.Read())
 			{
 				item = default(PaymentAddForm.ListItem);
@@ -95,7 +95,7 @@ namespace TalveBex.Payment
 			dataReader.Close();
 			if (this.paymentId != 0)
 			{
-				dataReader = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1894780959 + 349886058) ^ -1543641061) + this.paymentId.ToString(), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm).ExecuteReader();
+				dataReader = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1894780959 + 349886058) ^ -1543641061) + this.paymentId.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 				// Assumes the payment row exists. On an empty result the reads below throw.
 				dataReader.Read();
 				this.dtpDate.Value = (System.DateTime)dataReader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1745344209 ^ 1746295047)];
@@ -118,7 +118,7 @@ namespace TalveBex.Payment
 				}
 				dataReader.Close();
 			}
-			H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			// Setting the group index fires cmbGroup_SelectedIndexChanged, which fills the person
 			// list. This needs allPersons to be loaded first.
 			this.cmbGroup.SelectedIndex = 0;
@@ -158,7 +158,7 @@ namespace TalveBex.Payment
 		            {
 		                // The connection is closed before the message box returns early. Otherwise
 		                // it would stay open after the form goes back to editing.
-		                H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+		                TalveBex.Common.SqlHelper.Connection.Close();
 		                ValdaLor.Controls.MessageBoxFa.Show(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1895174612 >> 5 ^ -59446299) + this.filteredPersons[i].Name + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(993018747 >> 4 ^ 62890113), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1416365556 ^ -1416400072), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
 		                return;
 		            }
@@ -168,7 +168,7 @@ namespace TalveBex.Payment
 		    // otherwise the existing row is updated in place.
 		    if (this.paymentId == 0 || this.mode == Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-181260811 ^ -180453595))
 		    {
-		        System.Data.OleDb.OleDbCommand oleDbCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(993018747 >> 4 ^ 61090595), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+		        System.Data.OleDb.OleDbCommand oleDbCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(993018747 >> 4 ^ 61090595), TalveBex.Common.SqlHelper.Connection);
 		        // Defaults to 1 so the first payment gets id 1. When the scalar query throws, for
 		        // example because it returns DBNull on an empty table and the int cast fails, the
 		        // catch leaves this default.
@@ -182,7 +182,7 @@ namespace TalveBex.Payment
 		        catch
 		        {
 		        }
-		        oleDbCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1613724798 ^ 1614304025), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+		        oleDbCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1613724798 ^ 1614304025), TalveBex.Common.SqlHelper.Connection);
 		        oleDbCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1590776606 ^ 1590059656), num);
 		        oleDbCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2077970548 ^ -1550610043 ^ -664802325), selectedKind.Id);
 		        // The method is stored as its list index, not its text. Reordering the items in
@@ -216,7 +216,7 @@ namespace TalveBex.Payment
 		            int num2 = 0;
 		            try
 		            {
-		                num2 = (int)H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.WAQxV8NhAk(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1061529284 ^ 1062376628));
+		                num2 = (int)TalveBex.Common.SqlHelper.ExecuteScalar(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1061529284 ^ 1062376628));
 		            }
 		            catch
 		            {
@@ -227,7 +227,7 @@ namespace TalveBex.Payment
 		            {
 		                if (this.lstPersons.CheckedList.GetItemCheckState(j) == System.Windows.Forms.CheckState.Checked)
 		                {
-		                    oleDbCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1450206819 ^ -1449612475), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+		                    oleDbCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1450206819 ^ -1449612475), TalveBex.Common.SqlHelper.Connection);
 		                    oleDbCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(464622313 ^ 463906807), ++num2);
 		                    // Each line item points at the payment id just inserted above, so this
 		                    // must run after that insert.
@@ -288,7 +288,7 @@ namespace TalveBex.Payment
 		    }
 		    else
 		    {
-		        System.Data.OleDb.OleDbCommand oleDbCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(1596581626)) ^ -1597952780), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+		        System.Data.OleDb.OleDbCommand oleDbCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(1596581626)) ^ -1597952780), TalveBex.Common.SqlHelper.Connection);
 		        oleDbCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(994147409 ^ 995513931), selectedKind.Id);
 		        oleDbCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(312821437 ^ 313685779), this.cmbPaymentMethod.SelectedIndex);
 		        oleDbCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1561875805 + 929472971) ^ -631669340), this.dtpDate.Value.Value);
@@ -313,7 +313,7 @@ namespace TalveBex.Payment
 		    }
 		    // The shared connection is closed on every path that gets here. Exceptions from the
 		    // commands above propagate with it still open.
-		    H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+		    TalveBex.Common.SqlHelper.Connection.Close();
 		    base.DialogResult = System.Windows.Forms.DialogResult.OK;
 		    base.Close();
 		}
@@ -327,7 +327,7 @@ namespace TalveBex.Payment
 			int num = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.eSytS52g8p(this.dtpDate.Value.Value);
 			int num2 = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HYFtpx4b7I(this.dtpDate.Value.Value);
 			int result = 0;
-			System.Data.OleDb.OleDbCommand oleDbCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1161954368 + -1381905580) ^ -219191230), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+			System.Data.OleDb.OleDbCommand oleDbCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1161954368 + -1381905580) ^ -219191230), TalveBex.Common.SqlHelper.Connection);
 			oleDbCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(875061464 ^ 875196790), personId);
 			oleDbCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1168003964 ^ 1167854772), num);
 			// The second date value is formatted as a string with the given format before binding,
@@ -513,7 +513,7 @@ namespace TalveBex.Payment
 			double result = 0.0;
 			int num = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.eSytS52g8p(this.dtpDate.Value.Value);
 			int num2 = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HYFtpx4b7I(this.dtpDate.Value.Value);
-			System.Data.OleDb.OleDbCommand oleDbCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(170044174 ^ 171283370), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+			System.Data.OleDb.OleDbCommand oleDbCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(170044174 ^ 171283370), TalveBex.Common.SqlHelper.Connection);
 			oleDbCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(483668412 ^ 483794962), personId);
 			oleDbCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(807976326)) ^ -808116814), num);
 			oleDbCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1061529284 ^ 1061761136), num2.ToString(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(483668412 ^ 483670508)));
@@ -534,7 +534,7 @@ namespace TalveBex.Payment
 		private void CopyPaymentItems(int newPaymentId)
 		{
             System.Collections.Generic.List<PaymentAddForm.PaymentItem> list = new System.Collections.Generic.List<PaymentAddForm.PaymentItem>();
-			System.Data.OleDb.OleDbCommand oleDbCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-793172157 ^ -793895191) + this.paymentId.ToString(), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+			System.Data.OleDb.OleDbCommand oleDbCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-793172157 ^ -793895191) + this.paymentId.ToString(), TalveBex.Common.SqlHelper.Connection);
 			System.Data.OleDb.OleDbDataReader dataReader = oleDbCommand.ExecuteReader();
 			while (dataReader.Read())
 			{
@@ -547,7 +547,7 @@ namespace TalveBex.Payment
 				list.Add(paymentItem);
 			}
 			dataReader.Close();
-			oleDbCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1283519245 - -1186934943) ^ -1823010340), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+			oleDbCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1283519245 - -1186934943) ^ -1823010340), TalveBex.Common.SqlHelper.Connection);
 			// New line ids continue from the scalar result with pre-increment. If that query
 			// fails, they start at 1.
 			int num = 0;
@@ -560,7 +560,7 @@ namespace TalveBex.Payment
 			}
 			foreach (PaymentAddForm.PaymentItem current in list)
 			{
-				oleDbCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(2065779766)) ^ -2067169006), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+				oleDbCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(2065779766)) ^ -2067169006), TalveBex.Common.SqlHelper.Connection);
 				oleDbCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-954350404 ^ -955584094), ++num);
 				oleDbCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(144235526 ^ 143650192), newPaymentId);
 				oleDbCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(408332891 >> 2 ^ 102218552), current.ItemId);

@@ -29,7 +29,7 @@ namespace TalveBex.Payment
             PaymentDetailID = pdiD;
             PaymentID = pID;
             // In the Diskette edition the amount lookup button is hidden and disabled.
-            if (Constants.Software == Constants.Softwares.Diskette)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Diskette)
             {
                 btnPayment.Enabled = btnPayment.Visible = false;
             }
@@ -41,7 +41,7 @@ namespace TalveBex.Payment
             Utils.OpenConnection();
             OleDbDataReader dataReader = new OleDbCommand("SELECT * " +
                                 "FROM Project " +
-                                "ORDER BY Project_Name", Utils.DBConnection).ExecuteReader();
+                                "ORDER BY Project_Name", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dataReader.Read())
             {
                 ComboItem projectInformation = new ComboItem();
@@ -56,7 +56,7 @@ namespace TalveBex.Payment
 
             dataReader = new OleDbCommand("SELECT * " +
                                 "FROM BankAccount " +
-                                "ORDER BY BankAccount_Name", Utils.DBConnection).ExecuteReader();
+                                "ORDER BY BankAccount_Name", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dataReader.Read())
             {
                 ComboItem bankAccount = new ComboItem();
@@ -74,7 +74,7 @@ namespace TalveBex.Payment
             if (PaymentID != 0)
             {
                 OleDbCommand paymentCommand = new OleDbCommand("SELECT * FROM Payment " +
-                                "WHERE Payment_ID =?", Utils.DBConnection);
+                                "WHERE Payment_ID =?", TalveBex.Common.SqlHelper.Connection);
                 paymentCommand.Parameters.AddWithValue("@Payment_ID", PaymentID);
                 dataReader = paymentCommand.ExecuteReader();
                 // Read is not checked here, so PaymentID is expected to name an existing Payment
@@ -103,7 +103,7 @@ namespace TalveBex.Payment
             if (PaymentDetailID != 0)
             {
                 OleDbCommand detailCommand = new OleDbCommand("SELECT * FROM PaymentDetail " +
-                                "WHERE PaymentDetail_ID =?", Utils.DBConnection);
+                                "WHERE PaymentDetail_ID =?", TalveBex.Common.SqlHelper.Connection);
                 detailCommand.Parameters.AddWithValue("@PaymentDetail_ID", PaymentDetailID);
                 dataReader = detailCommand.ExecuteReader();
                 if (dataReader.Read())
@@ -126,7 +126,7 @@ namespace TalveBex.Payment
                 // new rows in practice.
                 cmbBankAccount.Enabled = false;
             }
-            Utils.CloseConnection();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // The payment header is shown only for reference and is never written back by this
             // dialog.
@@ -184,7 +184,7 @@ namespace TalveBex.Payment
                     // database, so the insert must supply PaymentDetail_ID itself. Example: if the
                     // largest id is 41 the new row gets 42.
                     OleDbCommand Command1 = new OleDbCommand("SELECT MAX(PaymentDetail_ID) FROM PaymentDetail",
-                                                            Utils.DBConnection);
+                                                            TalveBex.Common.SqlHelper.Connection);
                     int maxCode = 1;
                     try
                     {
@@ -198,7 +198,7 @@ namespace TalveBex.Payment
                     // below must be added in the same order as the column list.
                     Command1 = new OleDbCommand("INSERT INTO PaymentDetail " +
                         "(PaymentDetail_ID,PaymentDetail_PaymentID,PaymentDetail_BankAccountID,PaymentDetail_Amount, PaymentDetail_Card,PaymentDetail_Account,PaymentDetail_Payer) " +
-                        "values (?,?,?,?,?,?,?)", Utils.DBConnection);
+                        "values (?,?,?,?,?,?,?)", TalveBex.Common.SqlHelper.Connection);
 
                     Command1.Parameters.AddWithValue("@PaymentDetail_ID", maxCode);
                     Command1.Parameters.AddWithValue("@PaymentDetail_PaymentID", PaymentID);
@@ -245,7 +245,7 @@ namespace TalveBex.Payment
                                                 "PaymentDetail_Card=?," +
                                                 "PaymentDetail_Account=?," +
                                                 "PaymentDetail_Payer=? " +
-                                            "WHERE PaymentDetail_ID=?", Utils.DBConnection);
+                                            "WHERE PaymentDetail_ID=?", TalveBex.Common.SqlHelper.Connection);
 
                     command.Parameters.AddWithValue("@PaymentDetail_PaymentID", PaymentID);
                     command.Parameters.AddWithValue("@PaymentDetail_BankAccountID", idBankAccount);
@@ -280,7 +280,7 @@ namespace TalveBex.Payment
 
                     command.ExecuteNonQuery();
                 }
-                Utils.CloseConnection();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 DialogResult = DialogResult.OK;
                 this.Close();
             #endregion
@@ -337,7 +337,7 @@ namespace TalveBex.Payment
 
             Utils.OpenConnection();
 
-            OleDbCommand Command1 = new OleDbCommand(query, Utils.DBConnection);
+            OleDbCommand Command1 = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
             Command1.Parameters.AddWithValue("@PaymentDetail_BankAccountID", accountId);
             Command1.Parameters.AddWithValue("@PaymentDetail_PaymentID", paymentId);
             Command1.Parameters.AddWithValue("@PaymentDetail_ID", paymentDetailId);
@@ -351,7 +351,7 @@ namespace TalveBex.Payment
                 result = int.Parse(DataReader1["PaymentDetail_ID"].ToString());
             }
             DataReader1.Close();
-            Utils.CloseConnection();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             return result;
 
@@ -384,7 +384,7 @@ namespace TalveBex.Payment
                         "ProjectTime_Year =?";
 
             Utils.OpenConnection();
-            OleDbCommand Command1 = new OleDbCommand(query, Utils.DBConnection);
+            OleDbCommand Command1 = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
             Command1.Parameters.AddWithValue("@ProjectTime_ProjectID", projectId);
             Command1.Parameters.AddWithValue("@ProjectTime_Month", monthPayment);
             // The year is sent as four-digit text, e.g. 1399 becomes "1399" and 985 becomes
@@ -400,7 +400,7 @@ namespace TalveBex.Payment
                 IsExists = true;
             }
             DataReader1.Close();            
-            Utils.CloseConnection();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             if (IsExists)
             {

@@ -65,7 +65,7 @@ namespace TalveBex.Payment
 
         private OleDbDataReader ReadPayData(string query)
         {
-            OleDbCommand command = new OleDbCommand(query, Global.DBench.CNInfo);
+            OleDbCommand command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
             command.Parameters.AddWithValue("@PayID", this._PayID);
             return command.ExecuteReader();
         }
@@ -92,7 +92,7 @@ namespace TalveBex.Payment
                 }
                 oleDbDataReader.Close();
             }
-            Global.DBench.CNInfo.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // Both radio buttons start disabled with Rb_OnSat checked. Types 0 and 10 force Rb_Ns
             // on without letting the user change it. Types 1 and 8 let the user choose. Every
             // other type keeps the account-number default.
@@ -350,25 +350,25 @@ namespace TalveBex.Payment
                 // ends up in the header.
                 if (text2 == "")
                 {
-                    Global.DBench.CNInfo.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     MessageBoxFa.Show("کد حسابداری بانک " + text5 + " تعریف نشده است!" + Global.Br + Global.Br + "لطفاً کد حسابداری بانک را برای این حساب تعریف کنید.", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
                 if (text2.Length != 26)
                 {
-                    Global.DBench.CNInfo.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     MessageBoxFa.Show("کد حسابداری بانک " + text5 + " به درستی تعریف نشده است!" + Global.Br + Global.Br + "لطفاً کد حسابداری بانک را برای این حساب به درستی تعریف کنید.", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
                 if (value == "")
                 {
-                    Global.DBench.CNInfo.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     MessageBoxFa.Show("نام بانک " + text4 + " برای حساب " + text5 + " تعریف نشده است!" + Global.Br + Global.Br + "لطفاً نام بانک را برای این حساب تعریف کنید.", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
                 if (value.Length != 26)
                 {
-                    Global.DBench.CNInfo.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     MessageBoxFa.Show("نام بانک " + text4 + " برای حساب " + text5 + " به درستی تعریف نشده است!" + Global.Br + Global.Br + "لطفاً نام بانک را برای این حساب به درستی تعریف کنید.", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
@@ -381,7 +381,7 @@ namespace TalveBex.Payment
                 num2 += double.Parse(oleDbDataReader["CountAccount"].ToString());
             }
             oleDbDataReader.Close();
-            Global.DBench.CNInfo.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // Header layout: "H," then CodPersonal with GenB's timestamp appended directly (no
             // comma), GenA's date-time, the count and the CountAccount total, then the period
             // code, the count and total again, GenC's date, the period code again, and CodPersonal
@@ -483,19 +483,19 @@ namespace TalveBex.Payment
                 }
                 if (text4 == "")
                 {
-                    Global.DBench.CNInfo.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     MessageBoxFa.Show("شماره حساب برای " + text2 + " " + text3 + " تعریف نشده است!" + Global.Br + Global.Br + "لطفاً شماره حساب را برای این شخص تعریف کنید.", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
                 if (this.Rb_OnSat.Checked && text4.Length != 13)
                 {
-                    Global.DBench.CNInfo.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     MessageBoxFa.Show("شماره حساب ۱۳ رقمی " + text2 + "  برای شماره حسابداری " + text3 + "  تعریف نشده است!", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
                 if (this.Rb_Ns.Checked && text4.Length != 26)
                 {
-                    Global.DBench.CNInfo.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     MessageBoxFa.Show("ساتنا ۲۶ رقمی شماره حساب " + text2 + " برای شماره حسابداری  " + text3 + " تعریف نشده است!", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
@@ -505,7 +505,7 @@ namespace TalveBex.Payment
                 text = text + text2 + Environment.NewLine;
             }
             oleDbDataReader.Close();
-            Global.DBench.CNInfo.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return text;
         }
         /// <summary>
@@ -526,7 +526,7 @@ namespace TalveBex.Payment
                 string value = oleDbDataReader["BankAccountNo"].ToString();
                 if (value == "")
                 {
-                    Global.DBench.CNInfo.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     MessageBoxFa.Show("شماره حسابداری برای شماره حساب " + text2 + " " + text3 + " تعریف نشده است!" + Global.Br + Global.Br + "لطفاً شماره حسابداری را برای این حساب تعریف کنید.", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
@@ -534,7 +534,7 @@ namespace TalveBex.Payment
                 // of 11 to 16 characters keep their full length and make that line longer.
                 if (value.Length < 6 || value.Length > 16)
                 {
-                    Global.DBench.CNInfo.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     MessageBoxFa.Show("حساب 10 رقمی" + text2 + "برای شماره حسابداری " + text3 + "تعریف نشده است!", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
@@ -551,7 +551,7 @@ namespace TalveBex.Payment
                 num2 += double.Parse(oleDbDataReader["TotalAmount"].ToString());
             }
             oleDbDataReader.Close();
-            Global.DBench.CNInfo.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // Even with no rows, this returns a non-empty header ("00000" plus 15 zeros), so an
             // empty list still produces a file.
             return string.Concat(num.ToString("00000") + num2.ToString("000000000000000"), text);
@@ -581,25 +581,25 @@ namespace TalveBex.Payment
                 string text4 = oleDbDataReader["NationalCode"].ToString();
                 if (text4 == "")
                 {
-                    Global.DBench.CNInfo.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     MessageBoxFa.Show("کد ملی برای " + text2 + "تعریف نشده است!", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
                 if (text4.Length != 13)
                 {
-                    Global.DBench.CNInfo.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     MessageBoxFa.Show("کد ملی " + text2 + "به درستی تعریف نشده است!", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
                 if (text3 == "")
                 {
-                    Global.DBench.CNInfo.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     MessageBoxFa.Show("شماره حساب برای " + text + " با کد ملی " + text2 + "تعریف نشده است!", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
                 if (text3.Length != 13)
                 {
-                    Global.DBench.CNInfo.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     MessageBoxFa.Show("شماره حساب ۱۳ رقمی برای " + text + " با کد ملی " + text2 + "تعریف نشده است!", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
@@ -614,7 +614,7 @@ namespace TalveBex.Payment
                 this.valuesData.Add(array);
             }
             oleDbDataReader.Close();
-            Global.DBench.CNInfo.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return "OK";
         }
         /// <summary>
@@ -634,13 +634,13 @@ namespace TalveBex.Payment
                 string value = oleDbDataReader["BankAccountNo"].ToString();
                 if (value == "")
                 {
-                    Global.DBench.CNInfo.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     MessageBoxFa.Show("شماره حساب " + text5 + " " + text2 + "تعریف نشده است." + Global.Br + Global.Br + "لطفاً شماره حساب را برای این شخص تعریف نمایید.", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
                 if (value.Length < 5 || value.Length > 13)
                 {
-                    Global.DBench.CNInfo.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     MessageBoxFa.Show("شماره حساب " + text5 + " " + text2 + "به درستی تعریف نگردیده است.", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
@@ -648,7 +648,7 @@ namespace TalveBex.Payment
                 text = text + double.Parse(oleDbDataReader["TotalAmount"].ToString()).ToString("000000000000000") + Environment.NewLine;
             }
             oleDbDataReader.Close();
-            Global.DBench.CNInfo.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return text;
         }
 
@@ -669,13 +669,13 @@ namespace TalveBex.Payment
                 string value = oleDbDataReader["BankAccountNo"].ToString();
                 if (value == "")
                 {
-                    Global.DBench.CNInfo.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     MessageBoxFa.Show("شماره حساب برای " + text2 + " " + text3 + " تعریف نشده است!" + Global.Br + Global.Br + "لطفاً شماره حساب را برای این شخص تعریف کنید.", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
                 if (value.Length < 11 || value.Length > 19)
                 {
-                    Global.DBench.CNInfo.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     MessageBoxFa.Show("شماره حساب " + text2 + " برای " + text3 + "  به درستی تعریف نشده است!", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
@@ -690,7 +690,7 @@ namespace TalveBex.Payment
                 text = text + double.Parse(oleDbDataReader["TotalAmount"].ToString()).ToString("000000000000000") + "," + Environment.NewLine;
             }
             oleDbDataReader.Close();
-            Global.DBench.CNInfo.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return text;
         }
         /// <summary>
@@ -709,13 +709,13 @@ namespace TalveBex.Payment
                 string text3 = oleDbDataReader["BankAccountNo"].ToString();
                 if (text3 == "")
                 {
-                    Global.DBench.CNInfo.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     MessageBoxFa.Show("شماره حساب " + text2 + " " + text4 + " تعریف نشده است!" + Global.Br + Global.Br + "لطفاً شماره حساب را برای این حساب تعریف کنید.", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
                 if (text3.Length < 9 || text3.Length > 19)
                 {
-                    Global.DBench.CNInfo.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     MessageBoxFa.Show("شماره حساب " + text2 + " " + text4 + "  به درستی تعریف نشده است!", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
@@ -724,7 +724,7 @@ namespace TalveBex.Payment
                 text = text + oleDbDataReader["YearlyOrderCode"].ToString() + Environment.NewLine;
             }
             oleDbDataReader.Close();
-            Global.DBench.CNInfo.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return text;
         }
 
@@ -746,7 +746,7 @@ namespace TalveBex.Payment
                 string text2 = oleDbDataReader["BankAccountNo"].ToString();
                 if (text2 == "")
                 {
-                    Global.DBench.CNInfo.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     MessageBoxFa.Show(string.Concat(new string[]
                     {
                         "شماره حساب برای ",
@@ -759,7 +759,7 @@ namespace TalveBex.Payment
                 }
                 if (text2.Length < 8 || text2.Length > 14)
                 {
-                    Global.DBench.CNInfo.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     MessageBoxFa.Show("شماره حساب " + text3 + " برای " + text4 + "  به درستی تعریف نشده است!", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
@@ -769,7 +769,7 @@ namespace TalveBex.Payment
                 num2 += double.Parse(oleDbDataReader["TotalAmount"].ToString());
             }
             oleDbDataReader.Close();
-            Global.DBench.CNInfo.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // With no payees, this still returns "1,0,0", so the file gets written.
             return string.Concat("1," + num.ToString() + "," + num2.ToString(), text);
         }
@@ -799,7 +799,7 @@ namespace TalveBex.Payment
                 }
                 if (text3 == "")
                 {
-                    Global.DBench.CNInfo.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     MessageBoxFa.Show(string.Concat(new string[]
                     {
                         "شماره برای ",
@@ -816,14 +816,14 @@ namespace TalveBex.Payment
                 {
                     if (text3.Length < 8 || text3.Length > 18)
                     {
-                        Global.DBench.CNInfo.Close();
+                        TalveBex.Common.SqlHelper.Connection.Close();
                         MessageBoxFa.Show("شماره حساب " + text2 + " " + text4 + " به درستی تعریف نشده است!", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                         return "";
                     }
                 }
                 if (this.Rb_Ns.Checked && text3.Length != 26)
                 {
-                    Global.DBench.CNInfo.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     MessageBoxFa.Show("شماره شبا ۲۶ رقمی " + text2 + " برای " + text4 + "  تعریف نشده است!", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
@@ -838,7 +838,7 @@ namespace TalveBex.Payment
                 text += oleDbDataReader["Mobile"].ToString();
             }
             oleDbDataReader.Close();
-            Global.DBench.CNInfo.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return text;
         }
         /// <summary>
@@ -864,7 +864,7 @@ namespace TalveBex.Payment
                 }
                 if (text4 == "")
                 {
-                    Global.DBench.CNInfo.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     MessageBoxFa.Show("شماره برای " + text2 + " " + text3 + " تعریف نشده است!", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
@@ -872,7 +872,7 @@ namespace TalveBex.Payment
                 // length passes.
                 if (this.Rb_OnSat.Checked && text4.Length != 13)
                 {
-                    Global.DBench.CNInfo.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     MessageBoxFa.Show("شماره حساب ۱۳ رقمی " + text2 + " برای " + text3 + " تعریف نشده است!", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
@@ -886,7 +886,7 @@ namespace TalveBex.Payment
                 num2 += double.Parse(oleDbDataReader["TotalAmount"].ToString());
             }
             oleDbDataReader.Close();
-            Global.DBench.CNInfo.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // Header layout: CodeOns and CodeOdt as 4 digits each, the period as 2 digits, the
             // form date without its first two characters and without slashes ("1402/05/10" gives
             // "020510"), the total as 15 digits, the count as 6 digits, then "0". The code order
@@ -914,13 +914,13 @@ namespace TalveBex.Payment
                 string value = oleDbDataReader["nazel"].ToString();
                 if (value == "")
                 {
-                    Global.DBench.CNInfo.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     MessageBoxFa.Show("شماره حساب برای " + text + " " + text2 + " تعریف نشده است!" + Global.Br + Global.Br + "لطفاً شماره حساب را برای این حساب تعریف کنید.", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
                 if (value.Length != 26)
                 {
-                    Global.DBench.CNInfo.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     MessageBoxFa.Show("شماره ۲۶ رقمی برای " + text + " " + text2 + "  تعریف نشده است!", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
@@ -932,7 +932,7 @@ namespace TalveBex.Payment
                 this.valuesData.Add(array);
             }
             oleDbDataReader.Close();
-            Global.DBench.CNInfo.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return "OK";
         }
 

@@ -66,7 +66,7 @@ namespace TalveBex.Payment
 
       // The client list is read once when the form loads. The connection opened above is closed
       // after the reader is done.
-      var cmd = new OleDbCommand("SELECT * FROM TblClients ORDER BY Title", Main.Connection);
+      var cmd = new OleDbCommand("SELECT * FROM TblClients ORDER BY Title", TalveBex.Common.SqlHelper.Connection);
 
       // اجرای دستور و پر کردن جدول پشتیبان ها
       IDataReader readerClients = cmd.ExecuteReader();
@@ -83,7 +83,7 @@ namespace TalveBex.Payment
       }
 
       readerClients.Close();
-      Main.Connection.Close();
+      TalveBex.Common.SqlHelper.Connection.Close();
 
       // Index 0 is selected before the first read, so the first list covers all clients.
       tscClient.SelectedIndex = 0;
@@ -144,7 +144,7 @@ namespace TalveBex.Payment
         // btnSupportCall_Click reads index 2 as the code, so reordering columns changes which text
         // it matches.
         a[i++] = reader["ClientTitle"].ToString();
-        a[i++] = Utils.PersianDate(DateTime.Parse(reader["PaymentDate"].ToString()));
+        a[i++] = Utilities.DateTools.ToPersianDateString(DateTime.Parse(reader["PaymentDate"].ToString()));
         a[i++] = Utils.PaymentTypes(int.Parse(reader["PaymentType"].ToString()));
         a[i++] = reader["RefId"].ToString();
         // Formats with thousands separators and no decimals, e.g. 1234567.8 becomes "1,234,568".
@@ -165,7 +165,7 @@ namespace TalveBex.Payment
       }
 
       reader.Close();
-      Main.Connection.Close();
+      TalveBex.Common.SqlHelper.Connection.Close();
 
       tsslStatus.Text = lvInformation.Items.Count.ToString();
 
@@ -255,10 +255,10 @@ namespace TalveBex.Payment
         Utils.OpenConnection();
 
 
-        Main.ExecuteCommand("DELETE FROM Payment WHERE Id=" + id);
-        Main.ExecuteCommand("DELETE FROM Payment WHERE Id=" + id);
+        TalveBex.Common.SqlHelper.ExecuteNonQuery("DELETE FROM Payment WHERE Id=" + id);
+        TalveBex.Common.SqlHelper.ExecuteNonQuery("DELETE FROM Payment WHERE Id=" + id);
 
-        Main.Connection.Close();
+        TalveBex.Common.SqlHelper.Connection.Close();
 
 
         ReadListInformation();
@@ -340,7 +340,7 @@ namespace TalveBex.Payment
       lvInformation.Items.Clear();
 
 
-      string term = Utils.NormalizeText(tstSearch.Text);
+      string term = Utilities.DateTools.NormalizeText(tstSearch.Text);
 
       // An empty term, after normalizing, restores every row kept from the last read.
       if (string.IsNullOrEmpty(term))
@@ -348,7 +348,7 @@ namespace TalveBex.Payment
       else
         foreach (ListViewItem item in listItems)
           for (int i = 0; i < item.SubItems.Count; i++)
-            if (Utils.NormalizeText(item.SubItems[i].Text).Contains(term))
+            if (Utilities.DateTools.NormalizeText(item.SubItems[i].Text).Contains(term))
             {
               lvInformation.Items.Add(item);
               break;

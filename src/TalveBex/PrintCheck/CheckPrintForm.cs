@@ -66,7 +66,7 @@ namespace TalveBex.PrintCheck
                     x = x.Replace("DocExtension", "SellDocExtension");
                 }
 
-                OleDbDataReader Rd2 = new OleDbCommand(x, C.Db).ExecuteReader();
+                OleDbDataReader Rd2 = new OleDbCommand(x, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 Rd2.Read();
                 DateTime dt = (DateTime)Rd2[0];
                 string pr = Rd2[1].ToString();
@@ -76,7 +76,7 @@ namespace TalveBex.PrintCheck
                 string d3 = (Rd2[3].ToString());
                 Rd2.Close();
 
-                C.Db.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
 
                 EnterDate.Value = dt;
                 txtDetail.Text = d2;
@@ -213,20 +213,20 @@ namespace TalveBex.PrintCheck
         {
             Utils.OpenConnection();
 
-            OleDbDataReader Rd = new OleDbCommand("Select Formats from Company", C.Db).ExecuteReader();
+            OleDbDataReader Rd = new OleDbCommand("Select Formats from Company", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             Rd.Read();
             string[] st = { "#" };
             string[] txt = Rd[0].ToString().Split(st, StringSplitOptions.None);
             Rd.Close();
 
-            Rd = new OleDbCommand("Select SanaLoc from Format", C.Db).ExecuteReader();
+            Rd = new OleDbCommand("Select SanaLoc from Format", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             Rd.Read();
             // The SanaLoc field supplies the print offsets: field 0 is the horizontal shift and
             // field 1 the vertical shift, added to every printed position.
             string[] txt2 = Rd[0].ToString().Split(st, StringSplitOptions.None);
             Rd.Close();
 
-            C.Db.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             Fc1 = Conv.StringToFont(txt[0]);
             Fc2 = Conv.StringToFont(txt[1]);
@@ -512,11 +512,11 @@ namespace TalveBex.PrintCheck
             txt = txt + ckAddVajh.Checked.ToString() + "#";
             txt += cbBillPrefix.Text;
 
-            OleDbCommand cmd = new OleDbCommand("Update Company Set Formats=?", C.Db);
+            OleDbCommand cmd = new OleDbCommand("Update Company Set Formats=?", TalveBex.Common.SqlHelper.Connection);
             cmd.Parameters.AddWithValue("@Formats", txt);
             cmd.ExecuteNonQuery();
 
-            C.Db.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         private void cbNum_SelectedIndexChanged(object sender, EventArgs e)

@@ -52,12 +52,12 @@ namespace TalveBex.PrintCheck
         public void ReadDB()
         {
             ValdaLor.Code.Utils.OpenConnection();
-            OleDbDataReader mdr= new OleDbCommand("PrintForm", Program.MyCnn).ExecuteReader();
+            OleDbDataReader mdr= new OleDbCommand("PrintForm", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             mdr.Read();
             char[] sToken = new char[1] { '#' };
             string[] result = mdr["Signature"].ToString().Split(sToken);
             mdr.Close();
-            Program.MyCnn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // Setting Text here changes the selection and so raises SelectedIndexChanged, which
             // calls SaveDB.
             cbLeftHome.Text = result[0];
@@ -70,10 +70,10 @@ namespace TalveBex.PrintCheck
         {
             ValdaLor.Code.Utils.OpenConnection();
             string s = cbLeftHome.Text + "#" + cbPointer.Text;
-            OleDbCommand cmd = new OleDbCommand("UPDATE [PrintForm] SET [Signature]=? WHERE " + "(ID=1)", Program.MyCnn);
+            OleDbCommand cmd = new OleDbCommand("UPDATE [PrintForm] SET [Signature]=? WHERE " + "(ID=1)", TalveBex.Common.SqlHelper.Connection);
             cmd.Parameters.AddWithValue("@Signature", s);
             cmd.ExecuteNonQuery();
-            Program.MyCnn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         private void btnOK_Click(object sender, System.EventArgs e)

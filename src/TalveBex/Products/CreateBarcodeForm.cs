@@ -73,7 +73,7 @@ namespace TalveBex.Products
             // first and the name second, because the loop reads the columns by position.
             if (ProgramInfo.Software == ValdaLor.Classes.Constants.Softwares.Order)
                 sql = "select Producer_ID,Producer_Name from Producer_Type ";
-            System.Data.OleDb.OleDbDataReader rs = new System.Data.OleDb.OleDbCommand(sql, CommonClass.DBConn).ExecuteReader();
+            System.Data.OleDb.OleDbDataReader rs = new System.Data.OleDb.OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             
             while (rs.Read())
             {
@@ -88,7 +88,7 @@ namespace TalveBex.Products
             rs.Close();
 
             sql = "select barcode,pro_id,pt_id,sign from t_barcode ";
-            rs = new System.Data.OleDb.OleDbCommand(sql, CommonClass.DBConn).ExecuteReader();
+            rs = new System.Data.OleDb.OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (rs.Read())
             {
                 BarcodeRow row = new BarcodeRow();
@@ -101,7 +101,7 @@ namespace TalveBex.Products
             }
             rs.Close();
 
-            CommonClass.DBConn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // The category list depends on the chosen producer, so it is rebuilt here before the
             // dialog is shown.
@@ -257,7 +257,7 @@ namespace TalveBex.Products
             if (ProgramInfo.Software == ValdaLor.Classes.Constants.Softwares.Order)
                 sql = "select Type_ID,Type_Name from Product_Type where Producer_ID=" + _cobPI.ID;
 
-            System.Data.OleDb.OleDbDataReader rs = new System.Data.OleDb.OleDbCommand(sql, CommonClass.DBConn).ExecuteReader();
+            System.Data.OleDb.OleDbDataReader rs = new System.Data.OleDb.OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             
             while (rs.Read())
             {
@@ -268,7 +268,7 @@ namespace TalveBex.Products
             }
 
             rs.Close();
-            CommonClass.DBConn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             cobPC.SelectedIndex = 0;
         }
@@ -366,7 +366,7 @@ namespace TalveBex.Products
                                 current.sign = txt_ProChar.Text.Trim() + star.ToString(ss[_i]) + txt_Last.Text.Trim();
                             }
                         }
-                        CommonClass.ExecuteSql("DELETE from T_Barcode WHERE pro_id='" + SqlText(current.sign) + "' AND pt_id=" + ValdaLor.Classes.User.CurrentUser.ID + " AND pro_class=" + L[i].barcode);
+                        TalveBex.Common.SqlHelper.ExecuteNonQuery("DELETE from T_Barcode WHERE pro_id='" + SqlText(current.sign) + "' AND pt_id=" + ValdaLor.Classes.User.CurrentUser.ID + " AND pro_class=" + L[i].barcode);
                         // Moves past the number just used so the next row gets a new serial. The
                         // same wrap rule applies.
                         star++;
@@ -416,7 +416,7 @@ namespace TalveBex.Products
                                     current.sign = txt_ProChar.Text.Trim() + star.ToString(ss[_i]) + txt_Last.Text.Trim();
                                 }
                             }
-                            CommonClass.ExecuteSql("DELETE from T_Barcode WHERE pro_id='" + SqlText(current.sign) + "' AND pt_id=" + ValdaLor.Classes.User.CurrentUser.ID + " AND pro_class=" + L[i].barcode);
+                            TalveBex.Common.SqlHelper.ExecuteNonQuery("DELETE from T_Barcode WHERE pro_id='" + SqlText(current.sign) + "' AND pt_id=" + ValdaLor.Classes.User.CurrentUser.ID + " AND pro_class=" + L[i].barcode);
                             star++;
                             if (star > 999999999)
                             {
@@ -476,7 +476,7 @@ namespace TalveBex.Products
                                 current.sign = txt_ProChar.Text.Trim() + star.ToString(ss[_i]) + txt_Last.Text.Trim();
                             }
                         }
-                        CommonClass.ExecuteSql("DELETE from T_Barcode WHERE pro_id='" + SqlText(current.sign) + "' AND pt_id=" + ValdaLor.Classes.User.CurrentUser.ID + " AND pro_class=" + L[i].barcode);
+                        TalveBex.Common.SqlHelper.ExecuteNonQuery("DELETE from T_Barcode WHERE pro_id='" + SqlText(current.sign) + "' AND pt_id=" + ValdaLor.Classes.User.CurrentUser.ID + " AND pro_class=" + L[i].barcode);
                         star++;
                         if (star > 999999999)
                         {
@@ -533,7 +533,7 @@ namespace TalveBex.Products
                                 current.sign = txt_ProChar.Text.Trim() + star.ToString(ss[_i]) + txt_Last.Text.Trim();
                             }
                         }
-                        CommonClass.ExecuteSql("DELETE from T_Barcode WHERE pro_id='" + SqlText(current.sign) + "' AND pt_id=" + ValdaLor.Classes.User.CurrentUser.ID + " AND pro_class=" + L[i].barcode);
+                        TalveBex.Common.SqlHelper.ExecuteNonQuery("DELETE from T_Barcode WHERE pro_id='" + SqlText(current.sign) + "' AND pt_id=" + ValdaLor.Classes.User.CurrentUser.ID + " AND pro_class=" + L[i].barcode);
                         star++;
                         if (star > 999999999)
                         {
@@ -542,7 +542,7 @@ namespace TalveBex.Products
                     }
                 }
             }
-            CommonClass.DBConn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         /// <summary>
@@ -596,7 +596,7 @@ namespace TalveBex.Products
                                 current.sign = txt_ProChar.Text.Trim() + star.ToString(ss[_i]) + txt_Last.Text.Trim();
                             }
                         }
-                        CommonClass.ExecuteSql("Delete from T_Barcode where ap_class=5 and  pro_id='" + SqlText(current.sign) + "' AND pt_id=" + ValdaLor.Classes.User.CurrentUser.ID + " AND pro_class=" + L[i].barcode);
+                        TalveBex.Common.SqlHelper.ExecuteNonQuery("Delete from T_Barcode where ap_class=5 and  pro_id='" + SqlText(current.sign) + "' AND pt_id=" + ValdaLor.Classes.User.CurrentUser.ID + " AND pro_class=" + L[i].barcode);
                         star++;
                         if (star > 999999999)
                         {
@@ -642,7 +642,7 @@ namespace TalveBex.Products
                                     current.sign = txt_ProChar.Text.Trim() + star.ToString(ss[_i]) + txt_Last.Text.Trim();
                                 }
                             }
-                            CommonClass.ExecuteSql("Delete from T_Barcode where ap_class=5 and  pro_id='" + SqlText(current.sign) + "' AND pt_id=" + ValdaLor.Classes.User.CurrentUser.ID + " AND pro_class=" + L[i].barcode);
+                            TalveBex.Common.SqlHelper.ExecuteNonQuery("Delete from T_Barcode where ap_class=5 and  pro_id='" + SqlText(current.sign) + "' AND pt_id=" + ValdaLor.Classes.User.CurrentUser.ID + " AND pro_class=" + L[i].barcode);
                             star++;
                             if (star > 999999999)
                             {
@@ -701,7 +701,7 @@ namespace TalveBex.Products
                                 current.sign = txt_ProChar.Text.Trim() + star.ToString(ss[_i]) + txt_Last.Text.Trim();
                             }
                         }
-                        CommonClass.ExecuteSql("Delete from T_Barcode where ap_class=5 and  pro_id='" + SqlText(current.sign) + "' AND pt_id=" + ValdaLor.Classes.User.CurrentUser.ID + " AND pro_class=" + L[i].barcode);
+                        TalveBex.Common.SqlHelper.ExecuteNonQuery("Delete from T_Barcode where ap_class=5 and  pro_id='" + SqlText(current.sign) + "' AND pt_id=" + ValdaLor.Classes.User.CurrentUser.ID + " AND pro_class=" + L[i].barcode);
                         star++;
                         if (star > 999999999)
                         {
@@ -757,7 +757,7 @@ namespace TalveBex.Products
                                 current.sign = txt_ProChar.Text.Trim() + star.ToString(ss[_i]) + txt_Last.Text.Trim();
                             }
                         }
-                        CommonClass.ExecuteSql("Delete from T_Barcode where ap_class=5 and  pro_id='" + SqlText(current.sign) + "' AND pt_id=" + ValdaLor.Classes.User.CurrentUser.ID + " AND pro_class=" + L[i].barcode);
+                        TalveBex.Common.SqlHelper.ExecuteNonQuery("Delete from T_Barcode where ap_class=5 and  pro_id='" + SqlText(current.sign) + "' AND pt_id=" + ValdaLor.Classes.User.CurrentUser.ID + " AND pro_class=" + L[i].barcode);
                         star++;
                         if (star > 999999999)
                         {
@@ -766,7 +766,7 @@ namespace TalveBex.Products
                     }
                 }
             }
-            CommonClass.DBConn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         /// <summary>
@@ -778,7 +778,7 @@ namespace TalveBex.Products
             ValdaLor.Code.Utils.OpenConnection();
             if (_proVerdor == 0)
             {
-                CommonClass.ExecuteSql("UPDATE t_barcode SET sign='' WHERE ap_class=5 AND pt_id=" + ValdaLor.Classes.User.CurrentUser.ID);
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE t_barcode SET sign='' WHERE ap_class=5 AND pt_id=" + ValdaLor.Classes.User.CurrentUser.ID);
 
             }
             else if (_proType == 0)
@@ -788,14 +788,14 @@ namespace TalveBex.Products
                 for (int i = 0; i < L.Count; i++)
                 {
                     if (L[i].pro_id == _proVerdor)
-                        CommonClass.ExecuteSql("UPDATE t_barcode SET sign='' WHERE pt_id=" + ValdaLor.Classes.User.CurrentUser.ID + " AND pro_class=" + L[i].barcode);
+                        TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE t_barcode SET sign='' WHERE pt_id=" + ValdaLor.Classes.User.CurrentUser.ID + " AND pro_class=" + L[i].barcode);
                 }
             }
             else
             {
-                CommonClass.ExecuteSql("UPDATE t_barcode SET sign='' WHERE pt_id=" + ValdaLor.Classes.User.CurrentUser.ID + " AND pro_class=" + _proType);
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE t_barcode SET sign='' WHERE pt_id=" + ValdaLor.Classes.User.CurrentUser.ID + " AND pro_class=" + _proType);
             }
-            CommonClass.DBConn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         /// <summary>
@@ -808,21 +808,21 @@ namespace TalveBex.Products
 
             if (_proVerdor == 0)
             {
-                CommonClass.ExecuteSql("Delete from T_Barcode where ap_class=5 and  pro_id=" + ValdaLor.Classes.User.CurrentUser.ID);
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("Delete from T_Barcode where ap_class=5 and  pro_id=" + ValdaLor.Classes.User.CurrentUser.ID);
             }
             else if (_proType == 0)
             {
                 for (int i = 0; i < L.Count; i++)
                 {
                     if (L[i].pro_id == _proVerdor)
-                        CommonClass.ExecuteSql("Delete from T_Barcode where ap_class=5 and  pt_id=" + ValdaLor.Classes.User.CurrentUser.ID + " and pro_class=" + L[i].barcode);
+                        TalveBex.Common.SqlHelper.ExecuteNonQuery("Delete from T_Barcode where ap_class=5 and  pt_id=" + ValdaLor.Classes.User.CurrentUser.ID + " and pro_class=" + L[i].barcode);
                 }
             }
             else
             {
-                CommonClass.ExecuteSql("Delete from T_Barcode where ap_class=5 and  pt_id=" + ValdaLor.Classes.User.CurrentUser.ID + " and pro_class=" + _proType);
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("Delete from T_Barcode where ap_class=5 and  pt_id=" + ValdaLor.Classes.User.CurrentUser.ID + " and pro_class=" + _proType);
             }
-            CommonClass.DBConn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         /// <summary>

@@ -96,7 +96,7 @@ namespace TalveBex.Products
                 sql = "SELECT category_id, category_name FROM tblTableCategory";
             }
 
-            OleDbDataReader reader = new OleDbCommand(sql, ADODBClient.ADODBClient.POSConnectionServer).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 item = new POSDITEM();
@@ -109,7 +109,7 @@ namespace TalveBex.Products
             // Only active, non-cancelled rows are loaded, so other terminals never get a serial
             // from this form.
             sql = "SELECT id, category_id, category_name, major_id FROM tblCategory where status = 'y' and cancel = 0";
-            reader = new OleDbCommand(sql, ADODBClient.ADODBClient.POSConnectionServer).ExecuteReader();
+            reader = new OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 POSITems POSItem = new POSITems();
@@ -123,7 +123,7 @@ namespace TalveBex.Products
 
             // Each method opens and closes the shared connection itself, so no reader may still be
             // open when it returns.
-            ADODBClient.ADODBClient.POSConnectionServer.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             this.cmbMajor.SelectedIndex = 0;
 
             cmbMajor_SelectedIndexChanged(sender, e);
@@ -183,7 +183,7 @@ namespace TalveBex.Products
             {
                 sql = "SELECT category_id, category_name FROM tblTable where major_id = " + item.category_id.ToString();
             }
-            OleDbDataReader reader = new OleDbCommand(sql, ADODBClient.ADODBClient.POSConnectionServer).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 item2 = new POSDITEM();
@@ -192,7 +192,7 @@ namespace TalveBex.Products
                 this.cmbCategory.Items.Add(item2);
             }
             reader.Close();
-            ADODBClient.ADODBClient.POSConnectionServer.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             this.cmbCategory.SelectedIndex = 0;
 
         }
@@ -254,7 +254,7 @@ namespace TalveBex.Products
                     {
                         fullMargin = txtUnitCode.Text.Trim() + marge.ToString(serialFormats[selectType])
                                      + txtControlCode.Text.Trim();
-                        ADODBClient.ADODBClient.ExecuteSql("INSERT tblControl_Serial(flag, serial, payment_id, laneNo, hardware_id) VALUES(5, '" + fullMargin.Replace("'", "''") + "', "
+                        TalveBex.Common.SqlHelper.ExecuteNonQuery("INSERT tblControl_Serial(flag, serial, payment_id, laneNo, hardware_id) VALUES(5, '" + fullMargin.Replace("'", "''") + "', "
                                                            + ValdaLor.Classes.User.CurrentUser.ID.ToString() + ", "
                                                            + this.MAPPosList[i].pos_id.ToString());
                         marge++;
@@ -288,7 +288,7 @@ namespace TalveBex.Products
                                 fullMargin = txtUnitCode.Text.Trim() + marge.ToString(serialFormats[selectType])
                                              + txtControlCode.Text.Trim();
                             }
-                            ADODBClient.ADODBClient.ExecuteSql("INSERT tblControl_Serial(flag, serial, payment_id, laneNo, hardware_id) VALUES(5, '" + fullMargin.Replace("'", "''") + "', "
+                            TalveBex.Common.SqlHelper.ExecuteNonQuery("INSERT tblControl_Serial(flag, serial, payment_id, laneNo, hardware_id) VALUES(5, '" + fullMargin.Replace("'", "''") + "', "
                                                                + ValdaLor.Classes.User.CurrentUser.ID.ToString() + ", "
                                                                + this.MAPPosList[i].pos_id.ToString());
                             marge++;
@@ -332,7 +332,7 @@ namespace TalveBex.Products
                             fullMargin = txtUnitCode.Text.Trim() + marge.ToString(serialFormats[selectType])
                                          + txtControlCode.Text.Trim();
                         }
-                        ADODBClient.ADODBClient.ExecuteSql("INSERT tblControl_Serial(flag, serial, payment_id, laneNo, hardware_id) VALUES(5, '" + fullMargin.Replace("'", "''") + "', "
+                        TalveBex.Common.SqlHelper.ExecuteNonQuery("INSERT tblControl_Serial(flag, serial, payment_id, laneNo, hardware_id) VALUES(5, '" + fullMargin.Replace("'", "''") + "', "
                                                            + ValdaLor.Classes.User.CurrentUser.ID.ToString() + ", "
                                                            + this.MAPPosList[i].pos_id.ToString());
                         marge++;
@@ -372,7 +372,7 @@ namespace TalveBex.Products
                             fullMargin = txtUnitCode.Text.Trim() + marge.ToString(serialFormats[selectType])
                                          + txtControlCode.Text.Trim();
                         }
-                        ADODBClient.ADODBClient.ExecuteSql("INSERT tblControl_Serial(flag, serial, payment_id, laneNo, hardware_id) VALUES(5, '" + fullMargin.Replace("'", "''") + "', "
+                        TalveBex.Common.SqlHelper.ExecuteNonQuery("INSERT tblControl_Serial(flag, serial, payment_id, laneNo, hardware_id) VALUES(5, '" + fullMargin.Replace("'", "''") + "', "
                                                            + ValdaLor.Classes.User.CurrentUser.ID.ToString() + ", "
                                                            + this.MAPPosList[i].pos_id.ToString());
                         marge++;
@@ -383,7 +383,7 @@ namespace TalveBex.Products
                     }
                 }
             }
-            ADODBClient.ADODBClient.POSConnectionServer.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         /// <summary>
@@ -395,7 +395,7 @@ namespace TalveBex.Products
             ValdaLor.Code.Utils.OpenConnection();
             if (majorid == 0)
             {
-                ADODBClient.ADODBClient.ExecuteSql("INSERT tblControl_MacAddress(flag, macAddress, payment_id) VALUES(7, '', " + ValdaLor.Classes.User.CurrentUser.ID.ToString());
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("INSERT tblControl_MacAddress(flag, macAddress, payment_id) VALUES(7, '', " + ValdaLor.Classes.User.CurrentUser.ID.ToString());
             }
             else if (ctgid == 0)
             {
@@ -403,7 +403,7 @@ namespace TalveBex.Products
                 {
                     if (this.MAPPosList[i].major_id == majorid)
                     {
-                        ADODBClient.ADODBClient.ExecuteSql(
+                        TalveBex.Common.SqlHelper.ExecuteNonQuery(
                             "INSERT tblControl_MacAddress(flag, macAddress, payment_id, hardware_id) VALUES(7, '', " + ValdaLor.Classes.User.CurrentUser.ID.ToString()
                             + ", " + this.MAPPosList[i].pos_id.ToString());
                     }
@@ -412,11 +412,11 @@ namespace TalveBex.Products
             else
             {
                 // hardware_id here receives the category id, not a pos_id from the list.
-                ADODBClient.ADODBClient.ExecuteSql(
+                TalveBex.Common.SqlHelper.ExecuteNonQuery(
                     "INSERT tblControl_MacAddress(flag, macAddress, payment_id, hardware_id) VALUES(7, '', " + ValdaLor.Classes.User.CurrentUser.ID.ToString()
                     + ", " + ctgid.ToString());
             }
-            ADODBClient.ADODBClient.POSConnectionServer.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         /// <summary>

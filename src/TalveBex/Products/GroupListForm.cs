@@ -69,7 +69,7 @@ namespace TalveBex.Products
             string sql = "SELECT CODE, [DESC] FROM PGROUP ORDER BY CODE";
             if (AConstant.Obj.myProductCode == Constants.Softwares.Order)
                 sql = "SELECT code, [desc] FROM pgroup ORDER BY code";
-            OleDbDataReader r = new OleDbCommand(sql, DB.cnnMain).ExecuteReader();
+            OleDbDataReader r = new OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (r.Read())
             {
                 string[] s = new string[2];
@@ -85,7 +85,7 @@ namespace TalveBex.Products
                 listView.Items.Add(v);
             }
             r.Close();
-            DB.cnnMain.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             tsCount.Text = listView.Items.Count.ToString();
             // Clearing the list drops the selection, so edit and delete are disabled until a row
             // is picked again.
@@ -222,9 +222,9 @@ namespace TalveBex.Products
                 {
                     myText = "DELETE FROM pgroup WHERE code=" + key.ToString();
                 }
-                OleDbCommand theCommand = new OleDbCommand(myText, DB.cnnMain);
+                OleDbCommand theCommand = new OleDbCommand(myText, TalveBex.Common.SqlHelper.Connection);
                 theCommand.ExecuteNonQuery();
-                DB.cnnMain.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 RefreshList();
             }
         }

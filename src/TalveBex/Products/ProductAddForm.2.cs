@@ -17,7 +17,7 @@ namespace TalveBex.Products
             string SQL = "SELECT CATEGORY_CODE, CATEGORY FROM CATEGORY_TABLE ORDER BY CATEGORY";
             if (Program.Software == Constants.Softwares.Order)
                 SQL = "SELECT CATEGORY_CODE, CATEGORY FROM CATEGORY_TABLE ORDER BY CATEGORY";
-            OleDbCommand DBcmd = new OleDbCommand(SQL, MainForm.DBConn);
+            OleDbCommand DBcmd = new OleDbCommand(SQL, TalveBex.Common.SqlHelper.Connection);
             OleDbDataReader dr = DBcmd.ExecuteReader();
 
             while (dr.Read())
@@ -31,7 +31,7 @@ namespace TalveBex.Products
             dr.Close();
 
             SQL = "SELECT NAME FROM CUSTOMERS_TABLE ORDER BY NAME";
-            DBcmd = new OleDbCommand(SQL, MainForm.DBConn);
+            DBcmd = new OleDbCommand(SQL, TalveBex.Common.SqlHelper.Connection);
             dr = DBcmd.ExecuteReader();
 
             while (dr.Read())
@@ -45,7 +45,7 @@ namespace TalveBex.Products
             dr.Close();
 
             SQL = "SELECT MAX(PRODUCT_CODE) AS MAXCODE FROM PRODUCT_TABLE";
-            DBcmd = new OleDbCommand(SQL, MainForm.DBConn);
+            DBcmd = new OleDbCommand(SQL, TalveBex.Common.SqlHelper.Connection);
             int code = 1;
             // On an empty table MAX returns DBNull, so the cast throws and the catch leaves code
             // at 1. With a highest code of 41 the default becomes 42.
@@ -60,7 +60,7 @@ namespace TalveBex.Products
                 SQL = "SELECT * FROM PRODUCT_TABLE WHERE PRODUCT_CODE=" + fiUFW4HovD3.ToString();
                 if (Program.Software == Constants.Softwares.Order)
                     SQL = "SELECT * FROM ORDERPRODUCT_TABLE WHERE PRODUCT_CODE=" + fiUFW4HovD3.ToString();
-                DBcmd = new OleDbCommand(SQL, MainForm.DBConn);
+                DBcmd = new OleDbCommand(SQL, TalveBex.Common.SqlHelper.Connection);
                 dr = DBcmd.ExecuteReader();
                 // The result of Read is not checked. If no row matches the code, the indexed reads
                 // below throw.
@@ -145,7 +145,7 @@ namespace TalveBex.Products
             }
             // The selections below use only the in-memory lists, so the connection can close
             // first.
-            MainForm.DBConn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // An empty first value selects the first entry in both lists. An empty second value
             // keeps the first value and picks the second list's first entry.

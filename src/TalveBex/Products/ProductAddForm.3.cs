@@ -27,7 +27,7 @@ namespace TalveBex.Products
             if (fiUFW4HovD3 == 0)
             {
                 string query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1933921780 << 4 ^ 877809186);
-                OleDbCommand command = new OleDbCommand(query, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                OleDbCommand command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                 // Default id used when the scalar lookup yields nothing usable; see the catch
                 // below.
                 int newId = 1;
@@ -51,7 +51,7 @@ namespace TalveBex.Products
                     query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1800961704 >> 3 ^ -226335987);
                 else if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.Order)
                     query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-200805825 ^ 200185892);
-                command = new OleDbCommand(query, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                 command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1861977500 ^ 1861910254), newId);
                 command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2058712238 ^ -2058611872), RTfFWJMws8a.Text.Trim());
                 command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-964567666 ^ -964214620), h2yFW9oRyV2.Text.Trim());
@@ -136,7 +136,7 @@ namespace TalveBex.Products
                     query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1590776606 ^ 1590161530);
                 else if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.Order)
                     query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-964567666 ^ -963150924);
-                OleDbCommand command = new OleDbCommand(query, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                OleDbCommand command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                 command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(922751694 ^ 923175676), RTfFWJMws8a.Text.Trim());
                 command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-102519951 ^ -102418853), h2yFW9oRyV2.Text.Trim());
                 // Same edition rule as the insert: this value is added only outside
@@ -200,7 +200,7 @@ namespace TalveBex.Products
             }
             // The connection is closed only on this normal path. An exception in parsing or
             // execution skips this line and leaves it open.
-            H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             DialogResult = DialogResult.OK;
             Close();
         }

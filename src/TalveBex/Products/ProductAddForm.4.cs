@@ -451,7 +451,7 @@ namespace TalveBex.Products
                 v = EnergyTotalArray[EnergyTotalCombo.SelectedIndex];
                 str1 = sqlst + v.Code.ToString() + " and LevelID=2";
             }
-            mreader = new OleDbCommand(str1, DbUtils.M_F2ICashOleDbProduction).ExecuteReader();
+            mreader = new OleDbCommand(str1, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             while (mreader.Read())
             {
@@ -463,7 +463,7 @@ namespace TalveBex.Products
             }
 
             mreader.Close();
-            DbUtils.M_F2ICashOleDbProduction.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             if (EnergyDepCombo.Items.Count > 0)
             {

@@ -28,7 +28,7 @@ namespace TalveBex.Products
                 {
                     query = "";
                 }
-                OleDbDataReader reader = new OleDbCommand(query, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm).ExecuteReader();
+                OleDbDataReader reader = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 // Assumes a row is returned. Column 0 must be an int for the cast to work.
                 reader.Read();
                 IdNameItem group = new IdNameItem();
@@ -37,7 +37,7 @@ namespace TalveBex.Products
                 rOYFW6L46vL.Add(group);
                 string groupName = reader[1].ToString();
                 reader.Close();
-                H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 vbtFmM5vdDJ.Items.Add(groupName);
                 vbtFmM5vdDJ.Text = groupName;
             }
@@ -57,7 +57,7 @@ namespace TalveBex.Products
                 {
                     query = "";
                 }
-                OleDbDataReader reader = new OleDbCommand(query, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm).ExecuteReader();
+                OleDbDataReader reader = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 // Assumes the query returns at least one row. Column 2 holds the parent group id.
                 reader.Read();
                 IdNameItem item = new IdNameItem();
@@ -75,7 +75,7 @@ namespace TalveBex.Products
                     {
                         query = "";
                     }
-                    reader = new OleDbCommand(query, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm).ExecuteReader();
+                    reader = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                     reader.Read();
                     item = new IdNameItem();
                     item.Id = (int)reader[0];
@@ -84,7 +84,7 @@ namespace TalveBex.Products
                     groupName = reader[1].ToString();
                     reader.Close();
                 }
-                H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 // groupName is only set when the group was newly loaded above, so a known group is
                 // not added to the box twice.
                 if (groupName != "")
@@ -113,7 +113,7 @@ namespace TalveBex.Products
             if (new TalveBex.Framework.UnitAddForm(0).ShowDialog() == DialogResult.OK)
             {
                 Utils.OpenConnection();
-                OleDbDataReader reader = new OleDbCommand("", H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm).ExecuteReader();
+                OleDbDataReader reader = new OleDbCommand("", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 reader.Read();
                 IdNameItem unit = new IdNameItem();
                 unit.Id = (int)reader[""];
@@ -121,7 +121,7 @@ namespace TalveBex.Products
                 DydFWuQJUod.Add(unit);
                 string unitName = reader[""].ToString();
                 reader.Close();
-                H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 RdOFWTY9QC6.Items.Add(unitName);
                 RdOFWTY9QC6.Text = unitName;
             }

@@ -144,7 +144,7 @@ namespace TalveBex.Products
 			cbo_Search.SelectedIndex = 0;
 			Utils.OpenConnection();
 			List<CustomShow> csList = CustomShow.GetList(Text);
-			Utils.dbCon.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			// Walks backwards so RemoveAt does not shift columns that have not been checked yet.
 			// Columns whose header appears in the saved list are hidden.
 			for (int i = lv_pro.Columns.Count - 1; i >= 0; i--)
@@ -208,7 +208,7 @@ namespace TalveBex.Products
 			string query = @"SELECT ID,Title FROM Categories";
 			if (WorkWithSoftware.Software == Softwares.Order)
 				query = @"SELECT ID,Title FROM OrderCategories";
-			OleDbDataReader dr = new OleDbCommand(query, Utils.dbCon).ExecuteReader();
+			OleDbDataReader dr = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (dr.Read())
 			{
 				TreeNode trn = new TreeNode(dr[1].ToString());
@@ -222,7 +222,7 @@ namespace TalveBex.Products
 					q = @"SELECT ID,Title FROM OrderSubCategories WHERE CategoryID=" + trn.Tag.ToString();
 				// A second reader opened on the same connection while the category reader is still
 				// open.
-				OleDbDataReader sdr = new OleDbCommand(q, Utils.dbCon).ExecuteReader();
+				OleDbDataReader sdr = new OleDbCommand(q, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 				while (sdr.Read())
 				{
 					string subText = sdr[1].ToString();
@@ -245,7 +245,7 @@ namespace TalveBex.Products
 				sdr.Close();
 			}
 			dr.Close();
-			Utils.dbCon.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			tree_pro.Nodes[0].Expand();
 			tree_pro.SelectedNode = tree_pro.Nodes[0];
 			// Selection is reset to "all groups", so the next item load is unfiltered.
@@ -264,7 +264,7 @@ namespace TalveBex.Products
 			lv_pro.Items.Clear();
 			ProductItems.Clear();
 			Utils.OpenConnection();
-			OleDbDataReader sdr = new OleDbCommand(GetSearchStatment(), Utils.dbCon).ExecuteReader();
+			OleDbDataReader sdr = new OleDbCommand(GetSearchStatment(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (sdr.Read())
 			{
 				// The price-sign filter needs CurrentPrice, which is only read outside Order mode.
@@ -331,7 +331,7 @@ namespace TalveBex.Products
 				lv_pro.Items.Add(lvi);
 			}
 			sdr.Close();
-			Utils.dbCon.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			
 			lbl_Counter.Text = lv_pro.Items.Count.ToString();
 			// Loading clears the selection, so the buttons that need a selected row are disabled.
@@ -404,7 +404,7 @@ namespace TalveBex.Products
 			if (id == 0)
 			{
 				edit = false;
-				cmd = new OleDbCommand("SELECT MAX(ID) FROM Products", Utils.dbCon);
+				cmd = new OleDbCommand("SELECT MAX(ID) FROM Products", TalveBex.Common.SqlHelper.Connection);
 				try
 				{
 					id = (int)cmd.ExecuteScalar();
@@ -415,7 +415,7 @@ namespace TalveBex.Products
 			}
 			// The query keeps the current tree filter, so a row saved under another category is
 			// not added or refreshed here.
-			cmd = new OleDbCommand(GetItemStatment(id), Utils.dbCon);
+			cmd = new OleDbCommand(GetItemStatment(id), TalveBex.Common.SqlHelper.Connection);
 			OleDbDataReader reader = cmd.ExecuteReader();
 			while (reader.Read())
 			{
@@ -463,7 +463,7 @@ namespace TalveBex.Products
 				}
 			}
 			reader.Close();
-			Utils.dbCon.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 
 			lbl_Counter.Text = lv_pro.Items.Count.ToString();
 			tbtn_Edit.Enabled = tbtn_Remove.Enabled = tbtn_stiea.Enabled = tbtn_PriceFactor.Enabled = tbtn_PricePurchase.Enabled = tbtn_Copy.Enabled = tbtnActive.Enabled = false;
@@ -565,12 +565,12 @@ namespace TalveBex.Products
 			if (MessageBoxFa.Show("آیا مطمئن به حذف آیتم انتخاب شده هستید؟", "حذف اطلاعات", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.Yes)
 			{
 				Utils.OpenConnection();
-				Utils.ExecuteNonQuery(@"DELETE FROM Products WHERE ID=" + ID.ToString());
+				TalveBex.Common.SqlHelper.ExecuteNonQuery(@"DELETE FROM Products WHERE ID=" + ID.ToString());
 				if (WorkWithSoftware.Software == Softwares.Inventory || WorkWithSoftware.Software == Softwares.AccountingPlus || WorkWithSoftware.Software == Softwares.AS)
 				{
-					Utils.ExecuteNonQuery(@"DELETE FROM Capital WHERE ID=" + ID.ToString());
+					TalveBex.Common.SqlHelper.ExecuteNonQuery(@"DELETE FROM Capital WHERE ID=" + ID.ToString());
 				}
-				Utils.dbCon.Close();
+				TalveBex.Common.SqlHelper.Connection.Close();
 				// Removes the row from the view only; ProductItems keeps it until the next full
 				// load.
 				lv_pro.SelectedItems[0].Remove();
@@ -728,8 +728,8 @@ namespace TalveBex.Products
 				lv_pro.SelectedItems[0].BackColor = Color.Silver;
 			}
 			Utils.OpenConnection();
-			Utils.ExecuteNonQuery(@"UPDATE Products SET Active=NOT Active WHERE ID=" + id.ToString());
-			Utils.dbCon.Close();
+			TalveBex.Common.SqlHelper.ExecuteNonQuery(@"UPDATE Products SET Active=NOT Active WHERE ID=" + id.ToString());
+			TalveBex.Common.SqlHelper.Connection.Close();
 			// Clearing the selection disables the row buttons through SelectedIndexChanged.
 			lv_pro.SelectedItems.Clear();
 		}

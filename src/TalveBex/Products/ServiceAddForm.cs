@@ -145,7 +145,7 @@ namespace TalveBex.Products
             // Column 0 must be the unit ID, as an int, and column 1 its name. Each row is added to
             // both units and the combo, keeping their indexes aligned.
             OleDbCommand command = new OleDbCommand(
-                Software.Software.SelectUnitsQuery, Database.Connection);
+                Software.Software.SelectUnitsQuery, TalveBex.Common.SqlHelper.Connection);
 
             OleDbDataReader reader = command.ExecuteReader();
             while (reader.Read())
@@ -162,7 +162,7 @@ namespace TalveBex.Products
 
             //Next Number
             command = new OleDbCommand(Software.Software.MaxProviderCodeTypeQuery,
-                                Database.Connection);
+                                TalveBex.Common.SqlHelper.Connection);
             // The next provider code type is the stored maximum plus 1. If the query returns no
             // value, the cast throws and the default of 1 is kept.
             int next = 1;
@@ -184,7 +184,7 @@ namespace TalveBex.Products
                 // where an ID belongs. The column indexes read below depend on that query's column
                 // order.
                 command = new OleDbCommand(Software.Software.SelectServiceQuery + serviceId,
-                    Database.Connection);
+                    TalveBex.Common.SqlHelper.Connection);
 
                 reader = command.ExecuteReader(); reader.Read();
                 textBoxName.Text = reader[1].ToString();
@@ -240,7 +240,7 @@ namespace TalveBex.Products
 
             // The connection is opened and closed around each database use rather than held for
             // the dialog's lifetime.
-            Database.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         //Cancel
@@ -265,7 +265,7 @@ namespace TalveBex.Products
                 {
                     string sql = Software.Software.MaxServiceNumberQuery;
 
-                    OleDbCommand command = new OleDbCommand(sql, Database.Connection);
+                    OleDbCommand command = new OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection);
 
                     //Next Number
                     int number = 1;
@@ -289,7 +289,7 @@ namespace TalveBex.Products
                     // OleDb binds parameters by position, not by name. The order of these
                     // AddWithValue calls must match the placeholder order in the chosen query,
                     // including the parameters that are skipped in Order mode.
-                    command = new OleDbCommand(sql, Database.Connection);
+                    command = new OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection);
                     command.Parameters.AddWithValue("Number", number);
                     command.Parameters.AddWithValue("Name", textBoxName.Text.Trim());
                     command.Parameters.AddWithValue("Code", textBoxCode.Text.Trim());
@@ -340,7 +340,7 @@ namespace TalveBex.Products
                     if (Software.Software.CurrentSoftware == Constants.Softwares.Order)
                         sql =Software.Software.UpdateServiceOrderQuery;
 
-                    OleDbCommand command = new OleDbCommand(sql, Database.Connection);
+                    OleDbCommand command = new OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection);
                     command.Parameters.AddWithValue("Name", textBoxName.Text.Trim());
                     command.Parameters.AddWithValue("Code", textBoxCode.Text.Trim());
                     if (Software.Software.CurrentSoftware != Constants.Softwares.Order)
@@ -380,7 +380,7 @@ namespace TalveBex.Products
                     command.ExecuteNonQuery();
                 }
 
-                Database.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 DialogResult = DialogResult.OK;
                 Close();
             }
@@ -648,7 +648,7 @@ namespace TalveBex.Products
             {
                 Utils.OpenConnection();
 
-                OleDbCommand command = new OleDbCommand(Software.Software.SelectLastUnitQuery, Database.Connection);
+                OleDbCommand command = new OleDbCommand(Software.Software.SelectLastUnitQuery, TalveBex.Common.SqlHelper.Connection);
                 OleDbDataReader reader = command.ExecuteReader();
                 reader.Read();
 
@@ -661,7 +661,7 @@ namespace TalveBex.Products
 
                 string name = reader[1].ToString(); reader.Close();
 
-                Database.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
 
                 comboBoxUnit.Items.Add(name);
                 comboBoxUnit.Text = name;

@@ -61,7 +61,7 @@ namespace TalveBex.Products
             {
                 command = "SELECT [Groups].[ID],[Groups].[Name] FROM [Groups]";
             }
-            OleDbDataReader dr = new OleDbCommand(command, Functions.DataConnection).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand(command, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 GroupInfo GI = new GroupInfo();
@@ -86,12 +86,12 @@ namespace TalveBex.Products
                 {
                     command = "SELECT * FROM [Subgroup] WHERE [ID]=" + _id.ToString();
                 }
-                dr = new OleDbCommand(command, Functions.DataConnection).ExecuteReader();
+                dr = new OleDbCommand(command, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 dr.Read();
                 txt_name.Text = dr[1].ToString();
                 dr.Close();
             }
-            Functions.DataConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
         private void btn_exit_Click(object sender, EventArgs e)
         {
@@ -113,7 +113,7 @@ namespace TalveBex.Products
                     if (Globals.Software == ValdaLor.Classes.Constants.Softwares.Order)
                     {
                         query = "SELECT Max(SubGroup.ID) FROM SubGroup";
-                        OleDbCommand cmd = new OleDbCommand(query, Functions.DataConnection);
+                        OleDbCommand cmd = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
 
                         int MatnID = 101;
                         try
@@ -129,7 +129,7 @@ namespace TalveBex.Products
 
                         query = "INSERT INTO SubGroup (ID,Name,GroupID) VALUES (@ID,@Name,@GroupID)";
 
-                        cmd = new OleDbCommand(query, Functions.DataConnection);
+                        cmd = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                         cmd.Parameters.AddWithValue("@ID", MatnID);
                         cmd.Parameters.AddWithValue("@Name", txt_name.Text.Trim());
                         // glist and cm_group.Items are filled in the same order, so the combo
@@ -140,7 +140,7 @@ namespace TalveBex.Products
                     else
                     {
                         query = "SELECT Max([SubGroup].[ID]) FROM [SubGroup]";
-                        OleDbCommand cmd = new OleDbCommand(query, Functions.DataConnection);
+                        OleDbCommand cmd = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
 
                         int MatnID = 1;
                         try
@@ -165,7 +165,7 @@ namespace TalveBex.Products
                         }
                         query = "INSERT INTO [SubGroup] ([ID],[Name],[GroupID]) VALUES (@ID,@Name,@GroupID)";
 
-                        cmd = new OleDbCommand(query, Functions.DataConnection);
+                        cmd = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                         cmd.Parameters.AddWithValue("@ID", MatnID);
                         cmd.Parameters.AddWithValue("@Name", txt_name.Text.Trim());
                         cmd.Parameters.AddWithValue("@GroupID", glist[cm_group.SelectedIndex].ID);
@@ -178,7 +178,7 @@ namespace TalveBex.Products
                     if (Globals.Software == ValdaLor.Classes.Constants.Softwares.Order)
                     {
                         string query = "UPDATE SubGroup SET [Name]=@Name , [GroupID]=@GroupID WHERE [ID]= @ID";
-                        OleDbCommand cmd = new OleDbCommand(query, Functions.DataConnection);
+                        OleDbCommand cmd = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
 
                         cmd.Parameters.AddWithValue("@Name", txt_name.Text.Trim());
                         cmd.Parameters.AddWithValue("@GroupID", glist[cm_group.SelectedIndex].ID);
@@ -188,7 +188,7 @@ namespace TalveBex.Products
                     else
                     {
                         string query = "UPDATE [SubGroup] SET [Name]=@Name , [GroupID]=@GroupID WHERE [ID]= @ID";
-                        OleDbCommand cmd = new OleDbCommand(query, Functions.DataConnection);
+                        OleDbCommand cmd = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
 
                         cmd.Parameters.AddWithValue("@Name", txt_name.Text.Trim());
                         cmd.Parameters.AddWithValue("@GroupID", glist[cm_group.SelectedIndex].ID);
@@ -196,7 +196,7 @@ namespace TalveBex.Products
                         cmd.ExecuteNonQuery();
                     }
                 }
-                Functions.DataConnection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 DialogResult = System.Windows.Forms.DialogResult.OK;
                 Close();
             }
@@ -294,7 +294,7 @@ namespace TalveBex.Products
                 {
                     command = "SELECT TOP 1 Groups.[ID],Groups.[Name] FROM Groups ORDER BY Groups.[ID] DESC";
                 }
-                OleDbDataReader dr = new OleDbCommand(command, Functions.DataConnection).ExecuteReader();
+                OleDbDataReader dr = new OleDbCommand(command, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 dr.Read();
                 GroupInfo GI = new GroupInfo();
                 GI.ID = (int)dr[0];
@@ -305,7 +305,7 @@ namespace TalveBex.Products
                 // Setting the text selects the new group as the parent.
                 cm_group.Text = dr[1].ToString();
                 dr.Close();
-                Functions.DataConnection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
     }

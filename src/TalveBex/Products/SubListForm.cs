@@ -71,7 +71,7 @@ namespace TalveBex.Products
             // Order builds keep their groups in a different table. The other builds read
             // Store_SerCats.
             if (Code.Global.Config.Software == Constants.Softwares.Order) { sqlSub = "select SerCatId,SerCatName from SubCat_Services"; };
-            System.Data.OleDb.OleDbDataReader dr = new System.Data.OleDb.OleDbCommand(sqlSub, Code.Global.Connection).ExecuteReader();
+            System.Data.OleDb.OleDbDataReader dr = new System.Data.OleDb.OleDbCommand(sqlSub, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 string catNa = dr[1].ToString();
@@ -94,7 +94,7 @@ namespace TalveBex.Products
                 }
             }
             dr.Close();
-            Code.Global.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             TVMain.ExpandAll();
             // Setting this selection can raise AfterSelect on its own. The explicit FillList below
             // still runs, so the list always matches the reset state.
@@ -123,7 +123,7 @@ namespace TalveBex.Products
             // The Order query returns its columns in a different order. Only positions 0, 1 and 5
             // are read below, so any change to either column list must keep those positions.
             if (Code.Global.Config.Software == Constants.Softwares.Order) { sql = "select cat_SubCode,cat_SubName,cat_SubParentId,cat_SubLeaf,cat_SubCodingOption,cat_ActiveStatus,cat_SubNoTag,cat_SubOpt1Value,''+0+0+0,cat_DefaultAccountCredit,cat_SubOpt2Value,cat_DefaultAccountDebit from SubCat_Services where cat_SubLeaf=-1" + where; }
-            System.Data.OleDb.OleDbCommand cmd = new System.Data.OleDb.OleDbCommand(sql, Code.Global.Connection);
+            System.Data.OleDb.OleDbCommand cmd = new System.Data.OleDb.OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection);
             if (_ParentCode != 0) { cmd.Parameters.AddWithValue("@ParentCode", _ParentCode); }
             System.Data.OleDb.OleDbDataReader dr = cmd.ExecuteReader();
             while (dr.Read())
@@ -142,7 +142,7 @@ namespace TalveBex.Products
                 LVMain.Items.Add(li);
             }
             dr.Close();
-            Code.Global.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             TSTXTAmoniSearch.Text = LVMain.Items.Count.ToString();
             // Clearing the list drops the selection, so edit and delete are disabled until a row
             // is picked again.
@@ -217,7 +217,7 @@ namespace TalveBex.Products
             {
                 // A sub-group still referenced by a service row is not deleted. Order builds check
                 // the Services table; other builds check Store_Services.
-                if (Code.Global.IsUsedInTable("Services", "ser_SubCode", _Code))
+                if (TalveBex.Common.SqlHelper.IsReferenced("Services", "ser_SubCode", _Code))
                 {
                     MessageBoxFa.Show("این زیرگروه دارای خدمات ثبت شده است و قابل حذف نمی باشد", "پیام", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return;
@@ -225,7 +225,7 @@ namespace TalveBex.Products
             }
             else
             {
-                if (Code.Global.IsUsedInTable("Store_Services", "SerCatId", _Code))
+                if (TalveBex.Common.SqlHelper.IsReferenced("Store_Services", "SerCatId", _Code))
                 {
                     #region ==== Check Are Systemic ================================================
                     if (Code.Global.Config.Software == Constants.Softwares.Bourse)
@@ -249,10 +249,10 @@ namespace TalveBex.Products
                 Utils.OpenConnection();
                 string sqlDel = "delete from Store_SerCats where SerCatId=?";
                 if (Code.Global.Config.Software == Constants.Softwares.Order) { sqlDel = "delete from SubCat_Services where cat_SubCode=?"; }
-                System.Data.OleDb.OleDbCommand cmdDel = new System.Data.OleDb.OleDbCommand(sqlDel, Code.Global.Connection);
+                System.Data.OleDb.OleDbCommand cmdDel = new System.Data.OleDb.OleDbCommand(sqlDel, TalveBex.Common.SqlHelper.Connection);
                 cmdDel.Parameters.AddWithValue("@Code", _Code);
                 cmdDel.ExecuteNonQuery();
-                Code.Global.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 FillList();
             }
         }

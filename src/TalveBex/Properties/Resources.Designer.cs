@@ -47,280 +47,280 @@ namespace TalveBex.Properties {
         internal static System.Drawing.Bitmap Add_16 {
             get {
                 object obj = ResourceManager.GetObject("Add_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Add16 {
             get {
                 object obj = ResourceManager.GetObject("Add16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap AddCircle_32 {
             get {
                 object obj = ResourceManager.GetObject("AddCircle_32", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap AS_16 {
             get {
                 object obj = ResourceManager.GetObject("AS_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Asset_16 {
             get {
                 object obj = ResourceManager.GetObject("Asset_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Asterrisk {
             get {
                 object obj = ResourceManager.GetObject("Asterrisk", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Back_BlueDark {
             get {
                 object obj = ResourceManager.GetObject("Back_BlueDark", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Back_BlueLight {
             get {
                 object obj = ResourceManager.GetObject("Back_BlueLight", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Back_BrownDark {
             get {
                 object obj = ResourceManager.GetObject("Back_BrownDark", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Back_BrownLight {
             get {
                 object obj = ResourceManager.GetObject("Back_BrownLight", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Back_GrayDark {
             get {
                 object obj = ResourceManager.GetObject("Back_GrayDark", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Back_GrayLight {
             get {
                 object obj = ResourceManager.GetObject("Back_GrayLight", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Back_GreenDark {
             get {
                 object obj = ResourceManager.GetObject("Back_GreenDark", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Back_GreenLight {
             get {
                 object obj = ResourceManager.GetObject("Back_GreenLight", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Back_PinkDark {
             get {
                 object obj = ResourceManager.GetObject("Back_PinkDark", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Back_PinkLight {
             get {
                 object obj = ResourceManager.GetObject("Back_PinkLight", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Back_PurpleDark {
             get {
                 object obj = ResourceManager.GetObject("Back_PurpleDark", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Back_PurpleLight {
             get {
                 object obj = ResourceManager.GetObject("Back_PurpleLight", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Back_RedDark {
             get {
                 object obj = ResourceManager.GetObject("Back_RedDark", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Back_RedLight {
             get {
                 object obj = ResourceManager.GetObject("Back_RedLight", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap bank_16 {
             get {
                 object obj = ResourceManager.GetObject("bank_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap bank_16_2 {
             get {
                 object obj = ResourceManager.GetObject("bank_16_2", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap banknotes_16 {
             get {
                 object obj = ResourceManager.GetObject("banknotes_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap banknotes_green_16 {
             get {
                 object obj = ResourceManager.GetObject("banknotes_green_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap banknotes_Red_16 {
             get {
                 object obj = ResourceManager.GetObject("banknotes_Red_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap BarcodeCircle_16 {
             get {
                 object obj = ResourceManager.GetObject("BarcodeCircle_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap book_16 {
             get {
                 object obj = ResourceManager.GetObject("book_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Bourse_16 {
             get {
                 object obj = ResourceManager.GetObject("Bourse_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap calc_16 {
             get {
                 object obj = ResourceManager.GetObject("calc_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap calc_2_16 {
             get {
                 object obj = ResourceManager.GetObject("calc_2_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap calendar_16 {
             get {
                 object obj = ResourceManager.GetObject("calendar_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Cancel_16 {
             get {
                 object obj = ResourceManager.GetObject("Cancel_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap cash_16 {
             get {
                 object obj = ResourceManager.GetObject("cash_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap CircleBlue {
             get {
                 object obj = ResourceManager.GetObject("CircleBlue", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap CircleGray {
             get {
                 object obj = ResourceManager.GetObject("CircleGray", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap CircleGreen {
             get {
                 object obj = ResourceManager.GetObject("CircleGreen", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap CircleWhite {
             get {
                 object obj = ResourceManager.GetObject("CircleWhite", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap CloseWhite_10 {
             get {
                 object obj = ResourceManager.GetObject("CloseWhite_10", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Comment_16 {
             get {
                 object obj = ResourceManager.GetObject("Comment_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap CommentAnswer_16 {
             get {
                 object obj = ResourceManager.GetObject("CommentAnswer_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
@@ -334,77 +334,77 @@ namespace TalveBex.Properties {
         internal static System.Drawing.Bitmap customerGreen16 {
             get {
                 object obj = ResourceManager.GetObject("customerGreen16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap customerRed16 {
             get {
                 object obj = ResourceManager.GetObject("customerRed16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Database_16 {
             get {
                 object obj = ResourceManager.GetObject("Database_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Database_48 {
             get {
                 object obj = ResourceManager.GetObject("Database_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Delete_16 {
             get {
                 object obj = ResourceManager.GetObject("Delete_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap DeselectAll_16 {
             get {
                 object obj = ResourceManager.GetObject("DeselectAll_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap down_1 {
             get {
                 object obj = ResourceManager.GetObject("down_1", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap down_1_16 {
             get {
                 object obj = ResourceManager.GetObject("down_1_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Down_16 {
             get {
                 object obj = ResourceManager.GetObject("Down_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap down_2 {
             get {
                 object obj = ResourceManager.GetObject("down_2", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap down_2_16 {
             get {
                 object obj = ResourceManager.GetObject("down_2_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
@@ -418,301 +418,301 @@ namespace TalveBex.Properties {
         internal static System.Drawing.Bitmap Easy2048_64 {
             get {
                 object obj = ResourceManager.GetObject("Easy2048_64", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap TalveBex_64 {
             get {
                 object obj = ResourceManager.GetObject("TalveBex_64", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap ValdaLor_64 {
             get {
                 object obj = ResourceManager.GetObject("ValdaLor_64", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap EasyTetris_64 {
             get {
                 object obj = ResourceManager.GetObject("EasyTetris_64", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Edit_13 {
             get {
                 object obj = ResourceManager.GetObject("Edit_13", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Edit_16 {
             get {
                 object obj = ResourceManager.GetObject("Edit_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Emp {
             get {
                 object obj = ResourceManager.GetObject("Emp", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Error {
             get {
                 object obj = ResourceManager.GetObject("Error", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap ES_White_128 {
             get {
                 object obj = ResourceManager.GetObject("ES_White_128", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Excel_16 {
             get {
                 object obj = ResourceManager.GetObject("Excel_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Exclamation {
             get {
                 object obj = ResourceManager.GetObject("Exclamation", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap FactorDown_48 {
             get {
                 object obj = ResourceManager.GetObject("FactorDown_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap FactorUp_48 {
             get {
                 object obj = ResourceManager.GetObject("FactorUp_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap FactorUpOrange_48 {
             get {
                 object obj = ResourceManager.GetObject("FactorUpOrange_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap FileBarcode_48 {
             get {
                 object obj = ResourceManager.GetObject("FileBarcode_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap FolderAdd_48 {
             get {
                 object obj = ResourceManager.GetObject("FolderAdd_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap FolderBimeh_48 {
             get {
                 object obj = ResourceManager.GetObject("FolderBimeh_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap FolderCancel_48 {
             get {
                 object obj = ResourceManager.GetObject("FolderCancel_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap FolderCopy_48 {
             get {
                 object obj = ResourceManager.GetObject("FolderCopy_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap FolderDelete_48 {
             get {
                 object obj = ResourceManager.GetObject("FolderDelete_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap FolderDown_48 {
             get {
                 object obj = ResourceManager.GetObject("FolderDown_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap FolderDown2_48 {
             get {
                 object obj = ResourceManager.GetObject("FolderDown2_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap FolderEdit_48 {
             get {
                 object obj = ResourceManager.GetObject("FolderEdit_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap FolderExcel_48 {
             get {
                 object obj = ResourceManager.GetObject("FolderExcel_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap FolderFishPrint_48 {
             get {
                 object obj = ResourceManager.GetObject("FolderFishPrint_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap FolderGreen_48 {
             get {
                 object obj = ResourceManager.GetObject("FolderGreen_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap FolderInfo_48 {
             get {
                 object obj = ResourceManager.GetObject("FolderInfo_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap FolderLoan_48 {
             get {
                 object obj = ResourceManager.GetObject("FolderLoan_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap FolderMelat_48 {
             get {
                 object obj = ResourceManager.GetObject("FolderMelat_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap FolderPrint_48 {
             get {
                 object obj = ResourceManager.GetObject("FolderPrint_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap FolderPrintGreen_48 {
             get {
                 object obj = ResourceManager.GetObject("FolderPrintGreen_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap FolderPrintOrange_48 {
             get {
                 object obj = ResourceManager.GetObject("FolderPrintOrange_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap FolderReport_48 {
             get {
                 object obj = ResourceManager.GetObject("FolderReport_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap FolderSettings_48 {
             get {
                 object obj = ResourceManager.GetObject("FolderSettings_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap FolderSMS_48 {
             get {
                 object obj = ResourceManager.GetObject("FolderSMS_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap FolderStar_48 {
             get {
                 object obj = ResourceManager.GetObject("FolderStar_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap FolderStarSilver_48 {
             get {
                 object obj = ResourceManager.GetObject("FolderStarSilver_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap FolderTax_48 {
             get {
                 object obj = ResourceManager.GetObject("FolderTax_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap FolderUp_48 {
             get {
                 object obj = ResourceManager.GetObject("FolderUp_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Formula_16 {
             get {
                 object obj = ResourceManager.GetObject("Formula_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap GameClub_16 {
             get {
                 object obj = ResourceManager.GetObject("GameClub_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Hand {
             get {
                 object obj = ResourceManager.GetObject("Hand", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Income_16 {
             get {
                 object obj = ResourceManager.GetObject("Income_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
@@ -726,84 +726,84 @@ namespace TalveBex.Properties {
         internal static System.Drawing.Bitmap info_16 {
             get {
                 object obj = ResourceManager.GetObject("info_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap InfoBlue_13 {
             get {
                 object obj = ResourceManager.GetObject("InfoBlue_13", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap InfoBlue_16 {
             get {
                 object obj = ResourceManager.GetObject("InfoBlue_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Information {
             get {
                 object obj = ResourceManager.GetObject("Information", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Ins_16 {
             get {
                 object obj = ResourceManager.GetObject("Ins_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Left_1_16 {
             get {
                 object obj = ResourceManager.GetObject("Left_1_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap LinkGreenCircle_16 {
             get {
                 object obj = ResourceManager.GetObject("LinkGreenCircle_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Logo_16 {
             get {
                 object obj = ResourceManager.GetObject("Logo_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap logout_16 {
             get {
                 object obj = ResourceManager.GetObject("logout_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Markazi_16 {
             get {
                 object obj = ResourceManager.GetObject("Markazi_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Markazi_48 {
             get {
                 object obj = ResourceManager.GetObject("Markazi_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Melli_48 {
             get {
                 object obj = ResourceManager.GetObject("Melli_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
@@ -817,63 +817,63 @@ namespace TalveBex.Properties {
         internal static System.Drawing.Bitmap money_16 {
             get {
                 object obj = ResourceManager.GetObject("money_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap moneyBlue_16 {
             get {
                 object obj = ResourceManager.GetObject("moneyBlue_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap package_16 {
             get {
                 object obj = ResourceManager.GetObject("package_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Pass_13 {
             get {
                 object obj = ResourceManager.GetObject("Pass_13", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Pay_16 {
             get {
                 object obj = ResourceManager.GetObject("Pay_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Pay_48 {
             get {
                 object obj = ResourceManager.GetObject("Pay_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Pdf_16 {
             get {
                 object obj = ResourceManager.GetObject("Pdf_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Person_16 {
             get {
                 object obj = ResourceManager.GetObject("Person_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Person_48 {
             get {
                 object obj = ResourceManager.GetObject("Person_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
@@ -894,392 +894,392 @@ namespace TalveBex.Properties {
         internal static System.Drawing.Bitmap Phone_16 {
             get {
                 object obj = ResourceManager.GetObject("Phone_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap plus {
             get {
                 object obj = ResourceManager.GetObject("plus", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Pos_16 {
             get {
                 object obj = ResourceManager.GetObject("Pos_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Print_16 {
             get {
                 object obj = ResourceManager.GetObject("Print_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap PrintPreview_16 {
             get {
                 object obj = ResourceManager.GetObject("PrintPreview_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap PrintSetup_16 {
             get {
                 object obj = ResourceManager.GetObject("PrintSetup_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Product_16 {
             get {
                 object obj = ResourceManager.GetObject("Product_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Product_48 {
             get {
                 object obj = ResourceManager.GetObject("Product_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap ProfileBlue_16 {
             get {
                 object obj = ResourceManager.GetObject("ProfileBlue_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Question {
             get {
                 object obj = ResourceManager.GetObject("Question", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Refresh_13 {
             get {
                 object obj = ResourceManager.GetObject("Refresh_13", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Refresh_16 {
             get {
                 object obj = ResourceManager.GetObject("Refresh_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Refresh_Orange_16 {
             get {
                 object obj = ResourceManager.GetObject("Refresh_Orange_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Report_16 {
             get {
                 object obj = ResourceManager.GetObject("Report_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Report_48 {
             get {
                 object obj = ResourceManager.GetObject("Report_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap ReportFactorDown_48 {
             get {
                 object obj = ResourceManager.GetObject("ReportFactorDown_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap ReportFactorUp_48 {
             get {
                 object obj = ResourceManager.GetObject("ReportFactorUp_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Resize_16 {
             get {
                 object obj = ResourceManager.GetObject("Resize_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Right_1_16 {
             get {
                 object obj = ResourceManager.GetObject("Right_1_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap SalaryPlus_16 {
             get {
                 object obj = ResourceManager.GetObject("SalaryPlus_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap SalaryPlus_48 {
             get {
                 object obj = ResourceManager.GetObject("SalaryPlus_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Save_16 {
             get {
                 object obj = ResourceManager.GetObject("Save_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Mirezo {
             get {
                 object obj = ResourceManager.GetObject("Mirezo", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Search_16 {
             get {
                 object obj = ResourceManager.GetObject("Search_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap SelectAll_16 {
             get {
                 object obj = ResourceManager.GetObject("SelectAll_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap SelectDefault_16 {
             get {
                 object obj = ResourceManager.GetObject("SelectDefault_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Settings_16 {
             get {
                 object obj = ResourceManager.GetObject("Settings_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap sinchronize_16 {
             get {
                 object obj = ResourceManager.GetObject("sinchronize_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap SiteBlue_13 {
             get {
                 object obj = ResourceManager.GetObject("SiteBlue_13", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap SiteBlue_16 {
             get {
                 object obj = ResourceManager.GetObject("SiteBlue_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap SMS_16 {
             get {
                 object obj = ResourceManager.GetObject("SMS_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap star {
             get {
                 object obj = ResourceManager.GetObject("star", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Star_16 {
             get {
                 object obj = ResourceManager.GetObject("Star_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap StarSilver_16 {
             get {
                 object obj = ResourceManager.GetObject("StarSilver_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Stop {
             get {
                 object obj = ResourceManager.GetObject("Stop", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Store_16 {
             get {
                 object obj = ResourceManager.GetObject("Store_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Store_48 {
             get {
                 object obj = ResourceManager.GetObject("Store_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Tax_16 {
             get {
                 object obj = ResourceManager.GetObject("Tax_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap tblue {
             get {
                 object obj = ResourceManager.GetObject("tblue", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap tgameover {
             get {
                 object obj = ResourceManager.GetObject("tgameover", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap tgreen {
             get {
                 object obj = ResourceManager.GetObject("tgreen", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap time_16 {
             get {
                 object obj = ResourceManager.GetObject("time_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap time_48 {
             get {
                 object obj = ResourceManager.GetObject("time_48", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap timeYellow_16 {
             get {
                 object obj = ResourceManager.GetObject("timeYellow_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap tlightblue {
             get {
                 object obj = ResourceManager.GetObject("tlightblue", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap tools_16 {
             get {
                 object obj = ResourceManager.GetObject("tools_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap torange {
             get {
                 object obj = ResourceManager.GetObject("torange", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap tpause {
             get {
                 object obj = ResourceManager.GetObject("tpause", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap tpurple {
             get {
                 object obj = ResourceManager.GetObject("tpurple", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap tred {
             get {
                 object obj = ResourceManager.GetObject("tred", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap tyellow {
             get {
                 object obj = ResourceManager.GetObject("tyellow", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap up_1 {
             get {
                 object obj = ResourceManager.GetObject("up_1", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap up_1_16 {
             get {
                 object obj = ResourceManager.GetObject("up_1_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Up_16 {
             get {
                 object obj = ResourceManager.GetObject("Up_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap up_2 {
             get {
                 object obj = ResourceManager.GetObject("up_2", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap up_2_16 {
             get {
                 object obj = ResourceManager.GetObject("up_2_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
@@ -1300,28 +1300,597 @@ namespace TalveBex.Properties {
         internal static System.Drawing.Bitmap UpOrange_16 {
             get {
                 object obj = ResourceManager.GetObject("UpOrange_16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap user16 {
             get {
                 object obj = ResourceManager.GetObject("user16", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Warning {
             get {
                 object obj = ResourceManager.GetObject("Warning", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
             }
         }
 
         internal static System.Drawing.Bitmap Webcam_32 {
             get {
                 object obj = ResourceManager.GetObject("Webcam_32", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
+            }
+        }
+
+        internal static string Account {
+            get {
+                return ResourceManager.GetString("Account", resourceCulture);
+            }
+        }
+
+        internal static string AccountsPayable {
+            get {
+                return ResourceManager.GetString("AccountsPayable", resourceCulture);
+            }
+        }
+
+        internal static string AccountsReceivable {
+            get {
+                return ResourceManager.GetString("AccountsReceivable", resourceCulture);
+            }
+        }
+
+        internal static string Amount {
+            get {
+                return ResourceManager.GetString("Amount", resourceCulture);
+            }
+        }
+
+        internal static string AreYouSure2DeleteExpenseFeeQ {
+            get {
+                return ResourceManager.GetString("AreYouSure2DeleteExpenseFeeQ", resourceCulture);
+            }
+        }
+
+        internal static string Buy {
+            get {
+                return ResourceManager.GetString("Buy", resourceCulture);
+            }
+        }
+
+        internal static string BuyPak {
+            get {
+                return ResourceManager.GetString("BuyPak", resourceCulture);
+            }
+        }
+
+        internal static string Check {
+            get {
+                return ResourceManager.GetString("Check", resourceCulture);
+            }
+        }
+
+        internal static string CheckDate {
+            get {
+                return ResourceManager.GetString("CheckDate", resourceCulture);
+            }
+        }
+
+        internal static string CheckFrom {
+            get {
+                return ResourceManager.GetString("CheckFrom", resourceCulture);
+            }
+        }
+
+        internal static string CheckNumber {
+            get {
+                return ResourceManager.GetString("CheckNumber", resourceCulture);
+            }
+        }
+
+        internal static string CheckStatus {
+            get {
+                return ResourceManager.GetString("CheckStatus", resourceCulture);
+            }
+        }
+
+        internal static string CheckTo {
+            get {
+                return ResourceManager.GetString("CheckTo", resourceCulture);
+            }
+        }
+
+        internal static string Cheque {
+            get {
+                return ResourceManager.GetString("Cheque", resourceCulture);
+            }
+        }
+
+        internal static string CHEQUENUMBER {
+            get {
+                return ResourceManager.GetString("CHEQUENUMBER", resourceCulture);
+            }
+        }
+
+        internal static string Closing_arrears_date {
+            get {
+                return ResourceManager.GetString("Closing_arrears_date", resourceCulture);
+            }
+        }
+
+        internal static string Code {
+            get {
+                return ResourceManager.GetString("Code", resourceCulture);
+            }
+        }
+
+        internal static string CONFIRM {
+            get {
+                return ResourceManager.GetString("CONFIRM", resourceCulture);
+            }
+        }
+
+        internal static string Cost {
+            get {
+                return ResourceManager.GetString("Cost", resourceCulture);
+            }
+        }
+
+        internal static string Costs {
+            get {
+                return ResourceManager.GetString("Costs", resourceCulture);
+            }
+        }
+
+        internal static string Creditor {
+            get {
+                return ResourceManager.GetString("Creditor", resourceCulture);
+            }
+        }
+
+        internal static string Dadeh {
+            get {
+                return ResourceManager.GetString("Dadeh", resourceCulture);
+            }
+        }
+
+        internal static string DATAERROR {
+            get {
+                return ResourceManager.GetString("DATAERROR", resourceCulture);
+            }
+        }
+
+        internal static string Date {
+            get {
+                return ResourceManager.GetString("Date", resourceCulture);
+            }
+        }
+
+        internal static string Dealing {
+            get {
+                return ResourceManager.GetString("Dealing", resourceCulture);
+            }
+        }
+
+        internal static string Debtor {
+            get {
+                return ResourceManager.GetString("Debtor", resourceCulture);
+            }
+        }
+
+        internal static string DELENERJIINUP {
+            get {
+                return ResourceManager.GetString("DELENERJIINUP", resourceCulture);
+            }
+        }
+
+        internal static string Description {
+            get {
+                return ResourceManager.GetString("Description", resourceCulture);
+            }
+        }
+
+        internal static string DODOYBELISTDELETE {
+            get {
+                return ResourceManager.GetString("DODOYBELISTDELETE", resourceCulture);
+            }
+        }
+
+        internal static string EmptyValue {
+            get {
+                return ResourceManager.GetString("EmptyValue", resourceCulture);
+            }
+        }
+
+        internal static string ExecutiveFree {
+            get {
+                return ResourceManager.GetString("ExecutiveFree", resourceCulture);
+            }
+        }
+
+        internal static string ExePak {
+            get {
+                return ResourceManager.GetString("ExePak", resourceCulture);
+            }
+        }
+
+        internal static string Expens {
+            get {
+                return ResourceManager.GetString("Expens", resourceCulture);
+            }
+        }
+
+        internal static string ExpensesFeeDoesntDeleted {
+            get {
+                return ResourceManager.GetString("ExpensesFeeDoesntDeleted", resourceCulture);
+            }
+        }
+
+        internal static string ExpensesFeeName {
+            get {
+                return ResourceManager.GetString("ExpensesFeeName", resourceCulture);
+            }
+        }
+
+        internal static string ExpensesFeesTitle {
+            get {
+                return ResourceManager.GetString("ExpensesFeesTitle", resourceCulture);
+            }
+        }
+
+        internal static string FACTORDATE1 {
+            get {
+                return ResourceManager.GetString("FACTORDATE1", resourceCulture);
+            }
+        }
+
+        internal static string FACTORID {
+            get {
+                return ResourceManager.GetString("FACTORID", resourceCulture);
+            }
+        }
+
+        internal static string FalseString {
+            get {
+                return ResourceManager.GetString("FalseString", resourceCulture);
+            }
+        }
+
+        internal static string FIRSTCHOCEPROE {
+            get {
+                return ResourceManager.GetString("FIRSTCHOCEPROE", resourceCulture);
+            }
+        }
+
+        internal static string GetDate {
+            get {
+                return ResourceManager.GetString("GetDate", resourceCulture);
+            }
+        }
+
+        internal static string Getit {
+            get {
+                return ResourceManager.GetString("Getit", resourceCulture);
+            }
+        }
+
+        internal static string[] HeaderRow {
+            get {
+                object obj = ResourceManager.GetObject("HeaderRow", resourceCulture);
+                return ((string[])(obj));
+            }
+        }
+
+        internal static string[] HeaderRowTitle {
+            get {
+                object obj = ResourceManager.GetObject("HeaderRowTitle", resourceCulture);
+                return ((string[])(obj));
+            }
+        }
+
+        internal static string Id {
+            get {
+                return ResourceManager.GetString("Id", resourceCulture);
+            }
+        }
+
+        internal static string ID_BANK {
+            get {
+                return ResourceManager.GetString("ID_BANK", resourceCulture);
+            }
+        }
+
+        internal static string ID_SOR {
+            get {
+                return ResourceManager.GetString("ID_SOR", resourceCulture);
+            }
+        }
+
+        internal static string ID_STR {
+            get {
+                return ResourceManager.GetString("ID_STR", resourceCulture);
+            }
+        }
+
+        internal static string Income {
+            get {
+                return ResourceManager.GetString("Income", resourceCulture);
+            }
+        }
+
+        internal static string Invoice {
+            get {
+                return ResourceManager.GetString("Invoice", resourceCulture);
+            }
+        }
+
+        internal static string Miscellaneous {
+            get {
+                return ResourceManager.GetString("Miscellaneous", resourceCulture);
+            }
+        }
+
+        internal static string NeverString {
+            get {
+                return ResourceManager.GetString("NeverString", resourceCulture);
+            }
+        }
+
+        internal static string NobatPardakht {
+            get {
+                return ResourceManager.GetString("NobatPardakht", resourceCulture);
+            }
+        }
+
+        internal static string NoData {
+            get {
+                return ResourceManager.GetString("NoData", resourceCulture);
+            }
+        }
+
+        internal static string NonPayment {
+            get {
+                return ResourceManager.GetString("NonPayment", resourceCulture);
+            }
+        }
+
+        internal static string NUM {
+            get {
+                return ResourceManager.GetString("NUM", resourceCulture);
+            }
+        }
+
+        internal static string Other {
+            get {
+                return ResourceManager.GetString("Other", resourceCulture);
+            }
+        }
+
+        internal static string OuterCode {
+            get {
+                return ResourceManager.GetString("OuterCode", resourceCulture);
+            }
+        }
+
+        internal static string PaidFee {
+            get {
+                return ResourceManager.GetString("PaidFee", resourceCulture);
+            }
+        }
+
+        internal static string Pardakht {
+            get {
+                return ResourceManager.GetString("Pardakht", resourceCulture);
+            }
+        }
+
+        internal static string Payment {
+            get {
+                return ResourceManager.GetString("Payment", resourceCulture);
+            }
+        }
+
+        internal static string PERSON {
+            get {
+                return ResourceManager.GetString("PERSON", resourceCulture);
+            }
+        }
+
+        internal static string Personel {
+            get {
+                return ResourceManager.GetString("Personel", resourceCulture);
+            }
+        }
+
+        internal static string Price {
+            get {
+                return ResourceManager.GetString("Price", resourceCulture);
+            }
+        }
+
+        internal static string PRICELACK {
+            get {
+                return ResourceManager.GetString("PRICELACK", resourceCulture);
+            }
+        }
+
+        internal static string[] PrintCommand {
+            get {
+                object obj = ResourceManager.GetObject("PrintCommand", resourceCulture);
+                return ((string[])(obj));
+            }
+        }
+
+        internal static string Receive {
+            get {
+                return ResourceManager.GetString("Receive", resourceCulture);
+            }
+        }
+
+        internal static string Receiver {
+            get {
+                return ResourceManager.GetString("Receiver", resourceCulture);
+            }
+        }
+
+        internal static string Referrer {
+            get {
+                return ResourceManager.GetString("Referrer", resourceCulture);
+            }
+        }
+
+        internal static string Relevant {
+            get {
+                return ResourceManager.GetString("Relevant", resourceCulture);
+            }
+        }
+
+        internal static string Row {
+            get {
+                return ResourceManager.GetString("Row", resourceCulture);
+            }
+        }
+
+        internal static string SaveDate {
+            get {
+                return ResourceManager.GetString("SaveDate", resourceCulture);
+            }
+        }
+
+        internal static System.Drawing.Bitmap Sayyad {
+            get {
+                object obj = ResourceManager.GetObject("Sayyad", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj)) ?? new System.Drawing.Bitmap(16, 16);
+            }
+        }
+
+        internal static string Sell {
+            get {
+                return ResourceManager.GetString("Sell", resourceCulture);
+            }
+        }
+
+        internal static string SELLSIDE {
+            get {
+                return ResourceManager.GetString("SELLSIDE", resourceCulture);
+            }
+        }
+
+        internal static string Sender {
+            get {
+                return ResourceManager.GetString("Sender", resourceCulture);
+            }
+        }
+
+        internal static string Span2Amount {
+            get {
+                return ResourceManager.GetString("Span2Amount", resourceCulture);
+            }
+        }
+
+        internal static string String_15 {
+            get {
+                return ResourceManager.GetString("String_15", resourceCulture);
+            }
+        }
+
+        internal static string String_64 {
+            get {
+                return ResourceManager.GetString("String_64", resourceCulture);
+            }
+        }
+
+        internal static string[] SumPostRow {
+            get {
+                object obj = ResourceManager.GetObject("SumPostRow", resourceCulture);
+                return ((string[])(obj));
+            }
+        }
+
+        internal static string SUMPRICEPRES {
+            get {
+                return ResourceManager.GetString("SUMPRICEPRES", resourceCulture);
+            }
+        }
+
+        internal static string Title {
+            get {
+                return ResourceManager.GetString("Title", resourceCulture);
+            }
+        }
+
+        internal static string Title14400 {
+            get {
+                return ResourceManager.GetString("Title14400", resourceCulture);
+            }
+        }
+
+        internal static string Title_Activity_17648 {
+            get {
+                return ResourceManager.GetString("Title_Activity_17648", resourceCulture);
+            }
+        }
+
+        internal static string TITLE_STATUS {
+            get {
+                return ResourceManager.GetString("TITLE_STATUS", resourceCulture);
+            }
+        }
+
+        internal static string TITLESAVE {
+            get {
+                return ResourceManager.GetString("TITLESAVE", resourceCulture);
+            }
+        }
+
+        internal static string Tolid {
+            get {
+                return ResourceManager.GetString("Tolid", resourceCulture);
+            }
+        }
+
+        internal static string TOMAN {
+            get {
+                return ResourceManager.GetString("TOMAN", resourceCulture);
+            }
+        }
+
+        internal static string TOTALPRICE {
+            get {
+                return ResourceManager.GetString("TOTALPRICE", resourceCulture);
+            }
+        }
+
+        internal static string Transfer {
+            get {
+                return ResourceManager.GetString("Transfer", resourceCulture);
+            }
+        }
+
+        internal static string TrueString {
+            get {
+                return ResourceManager.GetString("TrueString", resourceCulture);
+            }
+        }
+
+        internal static string Type {
+            get {
+                return ResourceManager.GetString("Type", resourceCulture);
+            }
+        }
+
+        internal static string WAIT_FOR_CARTSWIPE {
+            get {
+                return ResourceManager.GetString("WAIT_FOR_CARTSWIPE", resourceCulture);
+            }
+        }
+
+        internal static string WAIT_FOR_PRINTING {
+            get {
+                return ResourceManager.GetString("WAIT_FOR_PRINTING", resourceCulture);
             }
         }
     }

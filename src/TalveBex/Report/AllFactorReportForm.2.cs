@@ -266,7 +266,7 @@ namespace TalveBex.Report
             // The reader is closed before the shared connection, because an OLE DB connection
             // can't be closed cleanly while a reader still holds it.
             DrReader.Close();
-            Database.Conn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             if (Session.Software != Constants.Softwares.Factor && Session.Software != Constants.Softwares.Taxpayer && Session.Software != Constants.Softwares.Asset && JmJR64IRfQ0 != DocTypes.PreSellFactor)
             {

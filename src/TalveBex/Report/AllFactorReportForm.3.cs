@@ -230,7 +230,7 @@ namespace TalveBex.Report
                 factors.Add(item);
             }
             dr.Close();
-            DbConnection.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             double totalQuantity = 0.0;
             double totalAmount1 = 0.0;
             double totalAmount2 = 0.0;

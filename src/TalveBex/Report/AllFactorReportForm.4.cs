@@ -7,7 +7,6 @@ using ValdaLor.Code;
 using System.Data.OleDb;
 using ValdaLor.Controls;
 using ValdaLor.Classes;
-using EasyDateTime;
 
 namespace TalveBex.Report
 {
@@ -361,7 +360,7 @@ namespace TalveBex.Report
             // The query text is completed by appending the selected group's ID. Each call opens
             // the shared connection and closes it at the end. The reader is closed before the
             // connection.
-            _dr = new OleDbCommand(StrLib.Get(1927249465 ^ 1926365939) + _km.ID.ToString(), Globals.Connection).ExecuteReader();
+            _dr = new OleDbCommand(StrLib.Get(1927249465 ^ 1926365939) + _km.ID.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             while (_dr.Read())
             {
@@ -373,7 +372,7 @@ namespace TalveBex.Report
                 cmbCode3.Items.Add(_item);
             }
             _dr.Close();
-            Globals.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         private void cbxPersonKala_SelectedIndexChanged(object sender, EventArgs e)
@@ -429,7 +428,7 @@ namespace TalveBex.Report
             OleDbDataReader _dr;
             // The query is built from its fixed parts plus the optional person-type and separation
             // conditions, in that order.
-            _dr = new OleDbCommand(StrLib.Get(1804126683 ^ 1803818897) + _strCode + _strCode2 + StrLib.Get(-807976326 ^ -807689644), Globals.Connection).ExecuteReader();
+            _dr = new OleDbCommand(StrLib.Get(1804126683 ^ 1803818897) + _strCode + _strCode2 + StrLib.Get(-807976326 ^ -807689644), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (_dr.Read())
             {
                 PersonTypeClass _item = new PersonTypeClass();
@@ -444,7 +443,7 @@ namespace TalveBex.Report
                 cbPerson.Items.Add(_item);
             }
             _dr.Close();
-            Globals.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // Index 0 is the leading entry added before the loop, so this is valid even when the
             // query returns no rows.

@@ -2,7 +2,6 @@ namespace TalveBex.Report
 {
     using TalveBex;
     using TalveBex.Content;
-    using EasyDateTime;
     using ValdaLor;
     using ValdaLor.Controls;
     using ValdaLor.Forms;

@@ -289,7 +289,7 @@ namespace TalveBex.Report
             // Each reader is closed before the next command runs on the same shared connection.
             OleDbDataReader rdr = new OleDbCommand(
                 "select * from Ref_Person where IsFollowUp = 1 " + personSeparation + " order by Title",
-                    ValdaLor.Code.Utils.MainCon).ExecuteReader();
+                    TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (rdr.Read())
             {
                 RefItem rpi = new RefItem();
@@ -301,7 +301,7 @@ namespace TalveBex.Report
             // item
 
             rdr = new OleDbCommand(
-                "select * from Ref_Item order by Code", ValdaLor.Code.Utils.MainCon).ExecuteReader();
+                "select * from Ref_Item order by Code", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (rdr.Read())
             {
                 RefItem r_Item;
@@ -318,7 +318,7 @@ namespace TalveBex.Report
 
             //------------------------------------
             rdr = new OleDbCommand(
-                "select * from Ref_Bank order by Title", ValdaLor.Code.Utils.MainCon).ExecuteReader();
+                "select * from Ref_Bank order by Title", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (rdr.Read())
             {
                 bank = new BankItem();
@@ -332,7 +332,7 @@ namespace TalveBex.Report
  
             rdr = new OleDbCommand(
                "select * from AS_CFG_Filter order by Title",
-                       ValdaLor.Code.Utils.MainCon).ExecuteReader();
+                       TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (rdr.Read())
             {
                 RefItem rpi = new RefItem();
@@ -351,7 +351,7 @@ namespace TalveBex.Report
             List<CustomShow> rShowDetail = CustomShow.GetList(detailReportName);
 
             // If any query above throws, this line is never reached and the connection stays open.
-            ValdaLor.Code.Utils.MainCon.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             cmbPerson.SelectedIndex = 0;
             cmbBank.SelectedIndex = 0;

@@ -103,7 +103,7 @@ namespace TalveBex.Report
             comboBoxResponsibleName.Items.Add(element);
 
             Utils.OpenConnection();
-            OleDbDataReader dr = new OleDbCommand("select * from Categories", Utils.CnAs).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand("select * from Categories", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 element = new Element();
@@ -113,7 +113,7 @@ namespace TalveBex.Report
             }
             dr.Close();
             dr = new OleDbCommand("select * from Users where Type=4" + ppos + " order by LName, FName",
-                Utils.CnAs).ExecuteReader();
+                TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 ManPower mp = new ManPower();
@@ -125,7 +125,7 @@ namespace TalveBex.Report
             comboBoxAssetName.Items.Add("همه");
             comboBoxResponsiblePosition.Items.Add("همه");
             dr = new OleDbCommand("select * from Assets where Statuse=1 order by Code",
-                Utils.CnAs).ExecuteReader();
+                TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 element = new Element();
@@ -148,7 +148,7 @@ namespace TalveBex.Report
             List<CustomShow> customShows = CustomShow.GetList(Text);
             // CustomSort.Get and GetList are called while the connection is still open, and the
             // connection is closed only after they return.
-            Utils.CnAs.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             comboBoxResponsibleName.SelectedIndex = 0;
             comboBoxCenterName.SelectedIndex = 0;
@@ -428,7 +428,7 @@ namespace TalveBex.Report
                 newBody.Add(nb);
             }
             dr.Close();
-            Utils.CnAs.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             bool total = true;
             // The last three list items are taken to be the TotalCount, LastPrice and LastGrade
             // columns. A total is shown only when that column is checked and every row has the
@@ -468,7 +468,7 @@ namespace TalveBex.Report
             comboBoxCenterCode.Items.Add(m);
             Utils.OpenConnection();
             OleDbDataReader dr = new OleDbCommand("select * from Users where PPPOS=" + c.Code.ToString(),
-                Utils.CnAs).ExecuteReader();
+                TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 m = new Element();
@@ -477,7 +477,7 @@ namespace TalveBex.Report
                 comboBoxCenterCode.Items.Add(m);
             }
             dr.Close();
-            Utils.CnAs.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             comboBoxCenterCode.SelectedIndex = 0;
         }
 
@@ -711,7 +711,7 @@ namespace TalveBex.Report
             comboBoxPerson.Items.Add("همه");
             Utils.OpenConnection();
             OleDbDataReader dr = new OleDbCommand("select * from Users where Type=4" + filter + ppos + " order by LName, FName",
-                Utils.CnAs).ExecuteReader();
+                TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 ManPower m = new ManPower();
@@ -724,7 +724,7 @@ namespace TalveBex.Report
                 comboBoxPerson.Items.Add(m);
             }
             dr.Close();
-            Utils.CnAs.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             comboBoxPerson.SelectedIndex = 0;
         }
 

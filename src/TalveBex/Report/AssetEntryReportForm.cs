@@ -202,7 +202,7 @@ namespace TalveBex.Report
             ValdaLor.Code.Utils.OpenConnection();
             // The group list starts with an entry of Id 0, which reportButton_Click treats as no
             // group filter.
-            OleDbDataReader reader = new OleDbCommand(StringTable.Get(~-1070040343 ^ 1070266702), AppDatabase.Connection).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand(StringTable.Get(~-1070040343 ^ 1070266702), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 item = new ListItem();
@@ -213,7 +213,7 @@ namespace TalveBex.Report
             reader.Close();
             assetCombo.Items.Add(StringTable.Get(unchecked(1161954368 + -1381905580) ^ -219303258));
             assetCodeCombo.Items.Add(StringTable.Get(~1076683889 ^ -1076009284));
-            reader = new OleDbCommand(StringTable.Get(unchecked(-(807976326)) ^ -807882608), AppDatabase.Connection).ExecuteReader();
+            reader = new OleDbCommand(StringTable.Get(unchecked(-(807976326)) ^ -807882608), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 item = new ListItem();
@@ -235,7 +235,7 @@ namespace TalveBex.Report
             // the rest of the load.
             CustomSort savedSort = CustomSort.Get(this.Text);
             List<CustomShow> hiddenColumns = CustomShow.GetList(this.Text);
-            AppDatabase.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             groupCombo.SelectedIndex = 0;
             assetCombo.SelectedIndex = 0;
             assetCodeCombo.SelectedIndex = 0;
@@ -584,7 +584,7 @@ namespace TalveBex.Report
                 reportRows.Add(shownValues);
             }
             reader.Close();
-            AppDatabase.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             bool noTotals = true;
             // The totals read the last six checked states by position from the end of the column
             // list, so the six summed amount columns must stay the final six items in the list.
@@ -639,7 +639,7 @@ namespace TalveBex.Report
             item.Id = 0;
             subGroupCombo.Items.Add(item);
             ValdaLor.Code.Utils.OpenConnection();
-            OleDbDataReader reader = new OleDbCommand(StringTable.Get(1168003964 ^ 1166955182) + groupItem.Id, AppDatabase.Connection).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand(StringTable.Get(1168003964 ^ 1166955182) + groupItem.Id, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 item = new ListItem();
@@ -648,7 +648,7 @@ namespace TalveBex.Report
                 subGroupCombo.Items.Add(item);
             }
             reader.Close();
-            AppDatabase.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             subGroupCombo.SelectedIndex = 0;
         }
 

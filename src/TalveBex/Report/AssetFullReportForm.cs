@@ -117,7 +117,7 @@ namespace TalveBex.Report
             // 连接库
             Utils.OpenConnection();
             
-            OleDbDataReader d = new OleDbCommand("SELECT * FROM LINAssets" + vFilter + " ORDER BY F2", UFSql.Conn).ExecuteReader();
+            OleDbDataReader d = new OleDbCommand("SELECT * FROM LINAssets" + vFilter + " ORDER BY F2", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             // 构造表结构
             mFields.Add("序号");
             mFields.Add("资产编码");
@@ -207,7 +207,7 @@ namespace TalveBex.Report
             }
             // The reader must close before the connection.
             d.Close();
-            UFSql.Conn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             #region
             vTotalPrice[1] = Utils.ToNumberString(sum1, false);                      // 原价合计

@@ -148,7 +148,7 @@ namespace TalveBex.Report {
             cb_Info.Items.Add("همه");
             cb_SubCategory.Items.Add("همه");
 
-            OleDbCommand _Command = new OleDbCommand("Select ID,نام from Company", Utils.Connection);
+            OleDbCommand _Command = new OleDbCommand("Select ID,نام from Company", TalveBex.Common.SqlHelper.Connection);
             OleDbDataReader _Reader = _Command.ExecuteReader();
             while (_Reader.Read()) {
                 cb_Info.Items.Add(
@@ -160,7 +160,7 @@ namespace TalveBex.Report {
             _Reader.Close();
 
             _Command = new OleDbCommand(
-                "Select ID,کد,نام from SubCategory Where GroupID = 1 Order By کد", Utils.Connection);
+                "Select ID,کد,نام from SubCategory Where GroupID = 1 Order By کد", TalveBex.Common.SqlHelper.Connection);
             _Reader = _Command.ExecuteReader();
             while (_Reader.Read()) {
                 var item = new NumberItem {
@@ -180,7 +180,7 @@ namespace TalveBex.Report {
             var _CustomShows = CustomShow.GetList(Text);
             // The saved sort and column settings are read while the connection is still open.
             // After this point nothing else here needs it.
-            Utils.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             cb_Info.SelectedIndex = 0;
             cb_SubCategory.SelectedIndex = 0;
@@ -428,7 +428,7 @@ namespace TalveBex.Report {
                               " from c inner join d" +
                               " on d.ID = c.FreezingID" +
                               " Inner Join f on f.ID = c.FreezingKindID" + indexname +
-                              gr + GetSort(), Utils.Connection).ExecuteReader();
+                              gr + GetSort(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             while (_Reader.Read()) {
                 var j = 0;
@@ -485,7 +485,7 @@ namespace TalveBex.Report {
             }
 
             _Reader.Close();
-            Utils.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // Repetition applies only when a sub-group is chosen, which is what enables
             // txt_Repeat, and only when exactly one row came back. For example, repeat 3 gives 3
             // rows, all holding the same array.

@@ -270,7 +270,7 @@ namespace TalveBex.Report
             Code.Utils.OpenConnection();
             // "WHERE 1 = 1" lets Condition always begin with AND, whether or not a filter is
             // chosen.
-            OleDbDataReader dr = new OleDbCommand("SELECT Distinct DV.* FROM qrDocumentPart AS DV WHERE 1 = 1" + Condition + GetDetailSql(), Code.Utils.Conn).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand("SELECT Distinct DV.* FROM qrDocumentPart AS DV WHERE 1 = 1" + Condition + GetDetailSql(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             foreach (var a in SelColumnsChklst.CheckedItems)
             {
                 HeaderList.Add(a.ToString());
@@ -326,7 +326,7 @@ namespace TalveBex.Report
                 Sum += double.Parse(dr["Bestankar"].ToString());
             }
             dr.Close();
-            Code.Utils.Conn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // The total appears in the footer only when the last list item (the balance column) is
             // checked. Without it the footer is dropped entirely and the label cell is not shown

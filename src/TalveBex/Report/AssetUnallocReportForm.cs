@@ -138,7 +138,7 @@ namespace TalveBex.Report
                 " FROM     TblUnit" +
                 " WHERE  (UnitTypeID = 2)" +
                 " ORDER BY UnitName",
-                Database.Connection).ExecuteReader();
+                TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             while (reader.Read())
             {
@@ -152,7 +152,7 @@ namespace TalveBex.Report
             reader = new OleDbCommand("SELECT PersonID, dbo.Person.PersonName" +
                 " FROM (SELECT PersonID, PersonName FROM dbo.Person WHERE dbo.Person.PersonName IS NOT NULL " + PersonFilter + ") AS DT" +
                 " ORDER BY PersonName",
-                Database.Connection).ExecuteReader();
+                TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             while (reader.Read())
             {
@@ -168,7 +168,7 @@ namespace TalveBex.Report
             reader = new OleDbCommand("SELECT FieldID, FieldName, FieldCode" +
                 " FROM     TblField" +
                 " ORDER BY FieldName",
-                Database.Connection).ExecuteReader();
+                TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             while (reader.Read())
             {
@@ -195,7 +195,7 @@ namespace TalveBex.Report
 
             // The connection is closed before the selections are set, because the change handlers
             // open and close it themselves.
-            Database.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             cbUnitAlloc.SelectedIndex = 0;
             cbUnit.SelectedIndex = 0;
             cbField.SelectedIndex = 0;
@@ -553,7 +553,7 @@ namespace TalveBex.Report
                 reportList.Add(TempDataRow);
             }
             reader.Close();
-            Database.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             //-----------------------Footer--------------------------------//
             bool Show = true;
             // The total row is kept only when the last CBL column, cost, is checked and every row
@@ -592,7 +592,7 @@ namespace TalveBex.Report
                 "SELECT dbo.Person.PersonName, dbo.Person.PersonID" +
                 " FROM dbo.TblUnitIdentity INNER JOIN dbo.Person ON dbo.TblUnitIdentity.PersonID = dbo.Person.PersonID"
                  + " WHERE dbo.TblUnitIdentity.UnitID = " + MyComboU.ID.ToString(),
-                Database.Connection).ExecuteReader();
+                TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             while (reader.Read())
             {
@@ -602,7 +602,7 @@ namespace TalveBex.Report
                 cbPerson.Items.Add(person);
             }
             reader.Close();
-            Database.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             cbPerson.SelectedIndex = 0;
         }
 
@@ -888,7 +888,7 @@ namespace TalveBex.Report
             OleDbDataReader reader = new OleDbCommand("SELECT PersonID, PersonName, Mobile" +
                         " FROM (SELECT PersonID, PersonName, Mobile FROM dbo.Person WHERE dbo.Person.PersonName IS NOT NULL " + FUnit + PersonFilter + ") AS DT" +
                         " ORDER BY PersonName",
-                        Database.Connection).ExecuteReader();
+                        TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             while (reader.Read())
             {
@@ -902,7 +902,7 @@ namespace TalveBex.Report
                 cbPersonAlloc.Items.Add(person);
             }
             reader.Close();
-            Database.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             cbPersonAlloc.SelectedIndex = 0;
         }
 

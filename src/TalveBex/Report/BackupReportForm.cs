@@ -97,7 +97,7 @@ namespace TalveBex.Report
 
             ValdaLor.Code.Utils.OpenConnection();
 
-            OleDbDataReader reader = new OleDbCommand(StringTable.Decoder.Get(1088587136 ^ 1089717844), Database.Shared.Connection).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand(StringTable.Decoder.Get(1088587136 ^ 1089717844), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 AccountItem item;
@@ -113,7 +113,7 @@ namespace TalveBex.Report
             CustomSort customSort = CustomSort.Get(this.Text);
             List<CustomShow> customShows = CustomShow.GetList(this.Text);
 
-            Database.Shared.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // Set after the accounts load so index 0 is there to select.
             cmbAccount.SelectedIndex = 0;
@@ -277,7 +277,7 @@ namespace TalveBex.Report
             }
             reader.Close();
 
-            Database.Shared.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // DocumentText is set after this, so the new report replaces the old page.
             webBrowser.Refresh();

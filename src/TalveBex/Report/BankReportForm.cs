@@ -257,7 +257,7 @@ namespace TalveBex.Report
                 strQuery += EncodedStrings.Get(-925280436 ^ -926334992);
             }
             strQuery += EncodedStrings.Get(-1435525781 ^ -1434454193) + GetQueryString();
-            OleDbCommand myCommand = new OleDbCommand(strQuery, Database.Connection);
+            OleDbCommand myCommand = new OleDbCommand(strQuery, TalveBex.Common.SqlHelper.Connection);
             OleDbDataReader dsReader = myCommand.ExecuteReader();
             foreach (object item in clbAll.CheckedItems)
             {
@@ -319,7 +319,7 @@ namespace TalveBex.Report
             }
             else total = null;
             dsReader.Close();
-            Database.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             if (Session.Software == Constants.Softwares.Accounting || Session.Software == Constants.Softwares.AccountingPlus || Session.Software == Constants.Softwares.AS)
             {

@@ -82,7 +82,7 @@ namespace TalveBex.Report
             // The connection is opened here and closed after the reader is closed. Closing the
             // reader first is the required order.
             Utils.OpenConnection();
-            OleDbDataReader dr = new OleDbCommand("SELECT * FROM TblTrueHistory " + Conditions + " order by id DESC " + SortSuffix(), TrueDatabase.MainConnection).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand("SELECT * FROM TblTrueHistory " + Conditions + " order by id DESC " + SortSuffix(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             foreach (object item in this.dUtRPiO3U8t.CheckedItems)
             {
                 this.BEDRPDYxWgL.Add(item.ToString());
@@ -170,7 +170,7 @@ namespace TalveBex.Report
                 Number[14] += double.Parse(dr["تراز"].ToString());
             }
             dr.Close();
-            TrueDatabase.MainConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             bool checkfooter2 = true;
             int k = 1;
             // Each of the last 15 checklist items is paired in order with one running total. When
@@ -287,7 +287,7 @@ namespace TalveBex.Report
                                   + @" as ""کارمزد بانک واریز"", SUM(""کارمزد خدمات"") as ""کارمزد خدمات"", SUM(""مقدار مانده"") as ""مقدار مانده"", SUM(تراز)"
                                   + @" as تراز FROM TblTrueHistory " + Conditions + TotalsQuerySuffix();
 
-            OleDbDataReader OleDbDataDr_fa = new OleDbCommand(QueryCommand, TrueDatabase.MainConnection).ExecuteReader();
+            OleDbDataReader OleDbDataDr_fa = new OleDbCommand(QueryCommand, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             foreach (object item in this.rWlRJjY4i4V.CheckedItems)
             {
@@ -372,7 +372,7 @@ namespace TalveBex.Report
             }
 
             OleDbDataDr_fa.Close();
-            TrueDatabase.MainConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             bool checkfooter2 = true;
             int k = 1;
             // Same pairing as the detail report, but over the last 11 checklist items.

@@ -128,7 +128,7 @@ namespace TalveBex.Report
             ValdaLor.Code.Utils.OpenConnection();
             // Active routes (RECORD_STATUS = 1) fill the route combo. Inactive ones (status 0)
             // fill the operation combo below.
-            OleDbDataReader read = new OleDbCommand("select ROUTE_CODE , NAME_FA from ROUTE_BASE_INFORMATION where RECORD_STATUS = 1", ValdaLor.Code.Utils.sqlConn).ExecuteReader();
+            OleDbDataReader read = new OleDbCommand("select ROUTE_CODE , NAME_FA from ROUTE_BASE_INFORMATION where RECORD_STATUS = 1", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (read.Read())
             {
                 item = new SmsComboItem();
@@ -137,7 +137,7 @@ namespace TalveBex.Report
                 cboxRentType.Items.Add(item);
             }
             read.Close();
-            read = new OleDbCommand("select ROUTE_CODE , NAME_FA from ROUTE_BASE_INFORMATION where RECORD_STATUS = 0", ValdaLor.Code.Utils.sqlConn).ExecuteReader();
+            read = new OleDbCommand("select ROUTE_CODE , NAME_FA from ROUTE_BASE_INFORMATION where RECORD_STATUS = 0", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (read.Read())
             {
                 item = new SmsComboItem();
@@ -147,7 +147,7 @@ namespace TalveBex.Report
                 cbSmsRentType.Items.Add(item);
             }
             read.Close();
-            read = new OleDbCommand("select PERSON_TYPE_CODE , NAME_FA from PERSON_TYPE_INFORMATION where RECORD_STATUS = 1", ValdaLor.Code.Utils.sqlConn).ExecuteReader();
+            read = new OleDbCommand("select PERSON_TYPE_CODE , NAME_FA from PERSON_TYPE_INFORMATION where RECORD_STATUS = 1", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (read.Read())
             {
                 item = new SmsComboItem();
@@ -161,7 +161,7 @@ namespace TalveBex.Report
             CustomSort csort = CustomSort.Get(this.Text);
             List<CustomShow> csList = CustomShow.GetList(this.Text);
 
-            ValdaLor.Code.Utils.sqlConn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // Setting index 0 here raises cboxRentType_SelectedIndexChanged, which fills the
             // operator combo.
             cboxRentType.SelectedIndex = 0;
@@ -548,7 +548,7 @@ T1.TICKET_DATE >= @start and T1.TICKET_DATE <= @stop
                 additionalPrint = null;
             }
             read.Close();
-            ValdaLor.Code.Utils.sqlConn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
 
             Report.DocumentText = ValdaLor.Code.Report.TableReturn(temp, header,
@@ -783,7 +783,7 @@ T1.TICKET_DATE >= @start and T1.TICKET_DATE <= @stop
             
             ValdaLor.Code.Utils.OpenConnection();
             SmsComboItem item;
-            OleDbDataReader read = new OleDbCommand("select USER_CODE, NAME_FA,LOGIN_ID from USER_INFORMATION where RECORD_STATUS = 1 and STATION_CHECK = 2 and USER_GROUP_CODE != 1" + route_code + " order by NAME_FA", ValdaLor.Code.Utils.sqlConn).ExecuteReader();
+            OleDbDataReader read = new OleDbCommand("select USER_CODE, NAME_FA,LOGIN_ID from USER_INFORMATION where RECORD_STATUS = 1 and STATION_CHECK = 2 and USER_GROUP_CODE != 1" + route_code + " order by NAME_FA", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (read.Read())
             {
                 item = new SmsComboItem();
@@ -802,7 +802,7 @@ T1.TICKET_DATE >= @start and T1.TICKET_DATE <= @stop
                 cBoxUserFullName.Items.Add(item);
             }
             read.Close();
-            ValdaLor.Code.Utils.sqlConn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
       
             cBoxUserFullName.SelectedIndex = 0;
         }

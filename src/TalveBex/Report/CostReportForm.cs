@@ -116,9 +116,9 @@ namespace TalveBex.Report
 		private void TheReportForm_Load(object sender, System.EventArgs e)
 		{
 			tscbAz.SelectedIndex = 0;
-			if (ValdaLor.Code.Utils.DisplayData.PaperSize == ValdaLor.Code.Utils.DisplayData.FormPaperSize.Landscape)
+			if (ValdaLor.Code.Utils.DisplayData.PaperSize == ValdaLor.Classes.Constants.PaperSize.A5)
 				pageSizeControl.SelectedIndex = 1;
-			else if (ValdaLor.Code.Utils.DisplayData.PaperSize == ValdaLor.Code.Utils.DisplayData.FormPaperSize.Portrait)
+			else if (ValdaLor.Code.Utils.DisplayData.PaperSize == ValdaLor.Classes.Constants.PaperSize.A4)
 				pageSizeControl.SelectedIndex = 0;
 
 			tscbOpenItem.SelectedIndex = 0;
@@ -126,7 +126,7 @@ namespace TalveBex.Report
 			tsedtAz.Value = DateTime.Today.AddMonths(-1);
 			tsedtTa.Value = DateTime.Today;
 
-			if (ValdaLor.Code.Utils.DisplayData.DateLanguage == ValdaLor.Code.Utils.DisplayData.Lang.En)
+			if (ValdaLor.Code.Utils.DisplayData.DateLanguage == ValdaLor.Classes.Constants.DateLanguage.English)
 			{
 				tsedtAz.UsePersianFormat = false;
 				tsedtTa.UsePersianFormat = false;
@@ -157,7 +157,7 @@ namespace TalveBex.Report
 
 			// Each MyItem2 shows its Name in the combo through ToString, while its ID stays
 			// available for the filter.
-			OleDbDataReader myReader1 = new OleDbCommand(sqlSelect, (OleDbConnection)MyDB.DbCon).ExecuteReader();
+			OleDbDataReader myReader1 = new OleDbCommand(sqlSelect, (OleDbConnection)TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (myReader1.Read())
 			{
 				MyItem2 tmpItem;
@@ -170,7 +170,7 @@ namespace TalveBex.Report
 
 			sqlSelect = @"SELECT [AccItemID], [AccItemName] FROM AccountingItem WHERE [AccItemID] > 0";
 
-			OleDbDataReader myReader2 = new OleDbCommand(sqlSelect, (OleDbConnection)MyDB.DbCon).ExecuteReader();
+			OleDbDataReader myReader2 = new OleDbCommand(sqlSelect, (OleDbConnection)TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (myReader2.Read())
 			{
 				MyItem2 tmpItem;
@@ -185,7 +185,7 @@ namespace TalveBex.Report
 			CustomSort savedsort = CustomSort.Get(this.Text);
 			List<CustomShow> savedshow = CustomShow.GetList(this.Text);
 
-			((OleDbConnection)MyDB.DbCon).Close();
+			((OleDbConnection)TalveBex.Common.SqlHelper.Connection).Close();
 
 			tscbBastan.SelectedIndex = 0;
 			tscbChargeItem.SelectedIndex = 0;
@@ -353,8 +353,8 @@ namespace TalveBex.Report
 			}
 
 			string title1 = "ریز صورتحساب متفرقه" + tafsilinamebastan;
-			if (az != null) title1 = title1 + " از تاریخ " + Utils.ConvertToShow(Utils.ConvertFromDateToDateTimeString(az.Value));
-			if (ta != null) title1 = title1 + " تا تاریخ " + Utils.ConvertToShow(Utils.ConvertFromDateToDateTimeString(ta.Value));
+			if (az != null) title1 = title1 + " از تاریخ " + Utilities.DateTools.ToDisplayDate(az.Value);
+			if (ta != null) title1 = title1 + " تا تاریخ " + Utilities.DateTools.ToDisplayDate(ta.Value);
 
 			string[] footer = new string[] { "جمع کل", "" };
 
@@ -394,11 +394,11 @@ namespace TalveBex.Report
 				string[] items = new string[lstColumns.Items.Count];
 				int j = 0;
 				items[j++] = serialRecord.ToString();
-				items[j++] = Utils.ConvertToShow(DateTime.Parse(myReader[@"IncomingDate"].ToString()));
+				items[j++] = Utilities.DateTools.ToDisplayDate(DateTime.Parse(myReader[@"IncomingDate"].ToString()));
 				items[j++] = myReader[@"DocumentNo"].ToString();
 				items[j++] = myReader[@"TafsiliName"].ToString();
-				items[j++] = Utils.ConvertFromDateToDateTimeString(DateTime.Parse(myReader[@"CreatingDate"].ToString()));
-				items[j++] = Utils.ConvertToShowTime(DateTime.Parse(myReader[@"CreatingTime"].ToString()));
+				items[j++] = Utilities.DateTools.ToPersianDateString(DateTime.Parse(myReader[@"CreatingDate"].ToString()));
+				items[j++] = Utilities.DateTools.MinutesToTime((int)DateTime.Parse(myReader[@"CreatingTime"].ToString()).TimeOfDay.TotalMinutes);
 				items[j++] = replace;
 				items[j++] = myReader[@"ChequeNo"].ToString();
 				items[j++] = myReader[@"TafsiliName"].ToString();
@@ -431,7 +431,7 @@ namespace TalveBex.Report
 			}
 
 			myReader.Close();
-			((OleDbConnection)MyDB.DbCon).Close();
+			((OleDbConnection)TalveBex.Common.SqlHelper.Connection).Close();
 
 			// To Prev Browser Rewrite [Bug]
 			this.wbReport.Refresh();
@@ -472,8 +472,8 @@ namespace TalveBex.Report
 			}
 
 			string title1 = @"صورت حساب بابت " + tafsilinamebastan;
-			if (from != null) title1 = title1 + " از تاریخ " + Utils.ConvertToShow(Utils.ConvertFromDateToDateTimeString(from.Value));
-			if (to != null) title1 = title1 + " تا تاریخ " + Utils.ConvertToShow(Utils.ConvertFromDateToDateTimeString(to.Value));
+			if (from != null) title1 = title1 + " از تاریخ " + Utilities.DateTools.ToDisplayDate(from.Value);
+			if (to != null) title1 = title1 + " تا تاریخ " + Utilities.DateTools.ToDisplayDate(to.Value);
 
 			string[] footer = new string[] { "جمع کل", "" };
 
@@ -514,7 +514,7 @@ namespace TalveBex.Report
 			footer[1] = ValdaLor.Code.Utils.ToNumberString(sum, true);
 
 			myReader.Close();
-			((OleDbConnection)MyDB.DbCon).Close();
+			((OleDbConnection)TalveBex.Common.SqlHelper.Connection).Close();
 
 			// To Prev Browser Rewrite [Bug]
 			this.wbReport.Refresh();
@@ -553,8 +553,8 @@ namespace TalveBex.Report
 				ShowPrintSign = false;
 
 			string title1 = @"گزارش بدهکاران از موسسه ";
-			if (from != null) title1 = title1 + " از تاریخ " + Utils.ConvertToShow(Utils.ConvertFromDateToDateTimeString(from.Value));
-			if (to != null) title1 = title1 + " تا تاریخ " + Utils.ConvertToShow(Utils.ConvertFromDateToDateTimeString(to.Value));
+			if (from != null) title1 = title1 + " از تاریخ " + Utilities.DateTools.ToDisplayDate(from.Value);
+			if (to != null) title1 = title1 + " تا تاریخ " + Utilities.DateTools.ToDisplayDate(to.Value);
 
 			string[] footer = new string[] { "جمع کل", "" };
 
@@ -597,7 +597,7 @@ namespace TalveBex.Report
 
 			myReader.Close();
 
-			((OleDbConnection)MyDB.DbCon).Close();
+			((OleDbConnection)TalveBex.Common.SqlHelper.Connection).Close();
 
 			this.wbReport.Refresh();
 

@@ -242,7 +242,7 @@ namespace TalveBex.Report
 			// SelectedIndex is above 0.
 			accountComboBox.Items.Add((object)"حساب انتخابی...");
 			ValdaLor.Code.Utils.OpenConnection();
-			OleDbDataReader reader = new OleDbCommand("SELECT H00FAcc, H03FAccName AS AccTitle FROM AS_H00 WHERE (H00FIsActive <> 0) ORDER BY H03FAccName", DataAccess.Connection).ExecuteReader();
+			OleDbDataReader reader = new OleDbCommand("SELECT H00FAcc, H03FAccName AS AccTitle FROM AS_H00 WHERE (H00FIsActive <> 0) ORDER BY H03FAccName", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (reader.Read())
 			{
 				CreditorDebtorReportForm.AccountItem account = default(CreditorDebtorReportForm.AccountItem);
@@ -255,7 +255,7 @@ namespace TalveBex.Report
 			// is closed.
 			CustomSort customSort = CustomSort.Get(this.Text);
 			List<CustomShow> customShows = CustomShow.GetList(this.Text);
-			DataAccess.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			// This raises AccountComboBox_SelectedIndexChanged, which opens its own connection and
 			// refills the owner list. That is why it runs after the Close above.
 			accountComboBox.SelectedIndex = 0;
@@ -614,7 +614,7 @@ namespace TalveBex.Report
 				}
 			}
 			reader.Close();
-			DataAccess.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			string balanceTitle = "";
 			// A positive total is labelled debtor. A negative total is labelled creditor and its
 			// sign is flipped. For example, −500 is shown as 500 (بستانکار). A zero total gets no
@@ -731,7 +731,7 @@ namespace TalveBex.Report
 			ownerComboBox.Items.Clear();
 			ownerComboBox.Items.Add((object)" ");
 			ValdaLor.Code.Utils.OpenConnection();
-			OleDbDataReader reader = new OleDbCommand("SELECT AS_H00.H00FAcc AS AccID, AS_H00.H03FAccName AS AccName, ISNULL(AS_H06.H06FTel, '') AS Mobile FROM AS_H00 LEFT OUTER JOIN AS_H06 ON AS_H00.H00FAcc = AS_H06.H06AccID WHERE (AS_H00.H00FIsActive <> 0)" + accountFilter + " ORDER BY H03FAccName", DataAccess.Connection).ExecuteReader();
+			OleDbDataReader reader = new OleDbCommand("SELECT AS_H00.H00FAcc AS AccID, AS_H00.H03FAccName AS AccName, ISNULL(AS_H06.H06FTel, '') AS Mobile FROM AS_H00 LEFT OUTER JOIN AS_H06 ON AS_H00.H00FAcc = AS_H06.H06AccID WHERE (AS_H00.H00FIsActive <> 0)" + accountFilter + " ORDER BY H03FAccName", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (reader.Read())
 			{
 				CreditorDebtorReportForm.AccountItem owner = default(CreditorDebtorReportForm.AccountItem);
@@ -747,7 +747,7 @@ namespace TalveBex.Report
 				ownerComboBox.Items.Add((object)owner);
 			}
 			reader.Close();
-			DataAccess.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			ownerComboBox.SelectedIndex = 0;
 		}
 

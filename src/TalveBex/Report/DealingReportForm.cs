@@ -258,9 +258,9 @@ namespace TalveBex.Report
             #endregion Define Type OF  Flow
 
             if (date1 != null)
-                pageTitle += " از تاریخ " + Utils.FullDateTime(Utils.LongDate((DateTime)date1));
+                pageTitle += " از تاریخ " + Utilities.DateTools.ToPersianDateText((DateTime)date1);
             if (date2 != null)
-                pageTitle += " تا تاریخ " + Utils.FullDateTime(Utils.LongDate((DateTime)date2));
+                pageTitle += " تا تاریخ " + Utilities.DateTools.ToPersianDateText((DateTime)date2);
 
             #region Define Columns
 
@@ -292,10 +292,10 @@ namespace TalveBex.Report
                 // means changing both places.
                 string[] item = new string[chk_Columns.Items.Count];
                 item[columnIndex++] = Counter.ToString();
-                item[columnIndex++] = Utils.ShortDate(DateTime.Parse(dr["OperationDate"].ToString()));
+                item[columnIndex++] = Utilities.DateTools.ToDisplayDate(DateTime.Parse(dr["OperationDate"].ToString()));
                 item[columnIndex++] = dr["Code"].ToString();
-                item[columnIndex++] = Utils.LongDate(DateTime.Parse(dr["OperationDate"].ToString()));
-                item[columnIndex++] = Utils.TimeWithHhMmSs(DateTime.Parse(dr["OperationDate"].ToString()));
+                item[columnIndex++] = Utilities.DateTools.ToPersianDateText(DateTime.Parse(dr["OperationDate"].ToString()));
+                item[columnIndex++] = DateTime.Parse(dr["OperationDate"].ToString()).ToString("HH:mm:ss");
                 item[columnIndex++] = dr["Flow"].ToString();                
                 item[columnIndex++] = dr["Price"].ToString();
                 item[columnIndex++] = dr["Amount"].ToString();
@@ -335,7 +335,7 @@ namespace TalveBex.Report
             }
 
             dr.Close();
-            DataBase.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             #endregion Read Data From Data Base
 

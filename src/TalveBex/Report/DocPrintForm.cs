@@ -127,7 +127,7 @@ namespace TalveBex.Report
             string[] footData = new string[] { Str.GetStr(815), "", "" };
             Utils.OpenConnection();
             OleDbDataReader aReader =
-                new OleDbCommand(GetDetailSql(), Cache.Connection.aConnection).ExecuteReader();
+                new OleDbCommand(GetDetailSql(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             double val = 0;
             fDocDesign.Add("ردیف");
             fDocDesign.Add("تاریخ");
@@ -204,7 +204,7 @@ namespace TalveBex.Report
             // The reader is closed before the shared connection so that the connection opened by
             // Utils.OpenConnection is not left open for the next caller.
             aReader.Close();
-            Cache.Connection.aConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // This overwrites the placeholder text set when footData was created. With no rows val
             // stays 0, and the footer shows zero in words and figures.
             footData[0] = Str.GetStr(784) + val.ToWord() + " " + CurrencyLabel.Currency;

@@ -58,7 +58,7 @@ namespace TalveBex.Report
 
 		private void FinancialReportForm_Load(object sender, EventArgs e)
 		{
-			if (Utils.CurrentSoftware == Constants.Softwares.Check)
+			if (TalveBex.AppConstants.Software == Constants.Softwares.Check)
 			{
 				chb_wFinalFactorID.Checked =
 				chb_wDesc.Checked =
@@ -79,7 +79,7 @@ namespace TalveBex.Report
 				grpShows.Size = new System.Drawing.Size(grpShows.Size.Width, grpShows.Size.Height - 145);
 			}
 
-			if (Utils.CurrentSoftware == Constants.Softwares.Finance)
+			if (TalveBex.AppConstants.Software == Constants.Softwares.Finance)
 			{
 				chb_wPayer.Checked =
 				chb_wN2.Checked = false;
@@ -88,13 +88,13 @@ namespace TalveBex.Report
 				grpShows.Size = new System.Drawing.Size(grpShows.Size.Width, grpShows.Size.Height - 85);
 			}
 
-			if (Utils.CurrentSoftware == Constants.Softwares.Accounting ||
-				Utils.CurrentSoftware == Constants.Softwares.AccountingPlus)
+			if (TalveBex.AppConstants.Software == Constants.Softwares.Accounting ||
+				TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus)
 			{
 				grpShows.Size = new System.Drawing.Size(grpShows.Size.Width, grpShows.Size.Height - 60);
 			}
 
-			if (Utils.CurrentSoftware == Constants.Softwares.Loan)
+			if (TalveBex.AppConstants.Software == Constants.Softwares.Loan)
 			{
 				chb_wPayer.Checked =
 				chb_wN2.Checked = false;
@@ -109,7 +109,7 @@ namespace TalveBex.Report
 				grpShows.Size = new System.Drawing.Size(grpShows.Size.Width, grpShows.Size.Height - 60);
 			}
 
-			if (Utils.CurrentSoftware == Constants.Softwares.AS)
+			if (TalveBex.AppConstants.Software == Constants.Softwares.AS)
 			{
 				chb_wPO.Checked =
 				chb_wI1.Checked =
@@ -156,7 +156,7 @@ namespace TalveBex.Report
 			Utils.OpenConnection();
 			string cmdText = $@"SELECT {dt_Accounts.FileNo.Name}, {dt_Accounts.Aktion.Name} FROM {dt_Accounts.TblName} ORDER BY {dt_Accounts.Aktion.Name}";
 
-			var dr = new OleDbCommand(cmdText, Utils.access).ExecuteReader();
+			var dr = new OleDbCommand(cmdText, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (dr.Read())
 			{
 				AccountItem item = new AccountItem
@@ -173,7 +173,7 @@ namespace TalveBex.Report
 			// separates it from what was saved under the old title.
 			var cs = CustomSort.Get(this.Text);
 			var cshows = CustomShow.GetList(this.Text);
-			Utils.access.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			cmcFilter.SelectedIndex = 0;
 			SetDefaultCs(cs, cshows);
 		}
@@ -455,33 +455,33 @@ namespace TalveBex.Report
 				if (fromDate != null)
 				{
 					cmdText = cmdText + "" + tafFilter2 + "" + txtGetBalanceHesab + "";
-					if (Utils.CurrentSoftware == Constants.Softwares.Check ||
-						Utils.CurrentSoftware == Constants.Softwares.Accounting ||
-						Utils.CurrentSoftware == Constants.Softwares.AccountingPlus ||
-						Utils.CurrentSoftware == Constants.Softwares.AS)
+					if (TalveBex.AppConstants.Software == Constants.Softwares.Check ||
+						TalveBex.AppConstants.Software == Constants.Softwares.Accounting ||
+						TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus ||
+						TalveBex.AppConstants.Software == Constants.Softwares.AS)
 					{
 						cmdText = cmdText + "" + txtGetBalanceMoein + "" + txtGetBalanceMoein + "";
 					}
-					if (Utils.CurrentSoftware == Constants.Softwares.Finance ||
-						Utils.CurrentSoftware == Constants.Softwares.Loan ||
-						Utils.CurrentSoftware == Constants.Softwares.Accounting ||
-						Utils.CurrentSoftware == Constants.Softwares.AccountingPlus ||
-						Utils.CurrentSoftware == Constants.Softwares.AS)
+					if (TalveBex.AppConstants.Software == Constants.Softwares.Finance ||
+						TalveBex.AppConstants.Software == Constants.Softwares.Loan ||
+						TalveBex.AppConstants.Software == Constants.Softwares.Accounting ||
+						TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus ||
+						TalveBex.AppConstants.Software == Constants.Softwares.AS)
 					{
 						cmdText = cmdText + "" + txtGetBalanceMoein + "" + txtGetBalanceMoein + "" + txtGetBalanceMoein + "" + txtGetBalanceMoein + "" + txtGetBalanceMoein + "" + txtGetBalanceMoein + "";
 					}
-					if (Utils.CurrentSoftware == Constants.Softwares.Loan ||
-						Utils.CurrentSoftware == Constants.Softwares.AS)
+					if (TalveBex.AppConstants.Software == Constants.Softwares.Loan ||
+						TalveBex.AppConstants.Software == Constants.Softwares.AS)
 					{
 						cmdText = cmdText + "" + txtGetBalanceMoein + "" + txtGetBalanceMoein + "";
 					}
-					if (Utils.CurrentSoftware == Constants.Softwares.AS)
+					if (TalveBex.AppConstants.Software == Constants.Softwares.AS)
 					{
 						cmdText = cmdText + "" + txtGetBalanceMoein + "";
 					}
 				}
 
-				OleDbCommand cmd1 = new OleDbCommand(cmdText, Utils.access);
+				OleDbCommand cmd1 = new OleDbCommand(cmdText, TalveBex.Common.SqlHelper.Connection);
 				if (fromDate != null)
 				{
 					cmd1.Parameters.AddWithValue("@d1", (fromDate.Value));
@@ -574,7 +574,7 @@ namespace TalveBex.Report
 				sumRow = null;
 			}
 			dr.Close();
-			Utils.access.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			// Both the command and the reader are closed before the HTML is rendered, so the
 			// report itself does not depend on the connection staying open.
 			webReport.Refresh();

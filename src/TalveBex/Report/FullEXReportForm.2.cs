@@ -250,7 +250,7 @@ namespace TalveBex.Report
 
                 sql += Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1178129529 ^ 719633607 ^ 1825446240);
 
-                cmd = new OleDbCommand(sql, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                cmd = new OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection);
                 // The date parameter is added only when a start date exists, which matches the
                 // condition under which the date clauses were appended to the SQL.
                 if (fr.HasValue)
@@ -419,7 +419,7 @@ namespace TalveBex.Report
             drdr.Close();
 
             // The shared connection is closed only after the reader has been closed.
-            H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             if (validDt1 == true)
             {

@@ -226,7 +226,7 @@ namespace TalveBex.Report
                         " AND [تاریخ] < ?" });
                 }
                 sum += ") AS sbq";
-                OleDbCommand sumcomd = new OleDbCommand(sum, DataBase.Current.Connection);
+                OleDbCommand sumcomd = new OleDbCommand(sum, TalveBex.Common.SqlHelper.Connection);
                 if (date1.HasValue)
                 {
                     // The date is passed as an OleDb parameter, which binds by position, so the
@@ -362,7 +362,7 @@ namespace TalveBex.Report
             reader.Close();
             // The shared connection is closed here. An exception earlier in this method skips this
             // line and leaves both the reader and the connection open.
-            DataBase.Current.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             if (noneedTotalAll)
             {

@@ -6,7 +6,6 @@ using ValdaLor.Classes;
 using ValdaLor.Code;
 using ValdaLor.Controls;
 using ValdaLor.Forms;
-using H8jhY0h0kHjSrHF4Lri;
 using static Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB;
 namespace TalveBex.Report
 {
@@ -45,7 +44,7 @@ namespace TalveBex.Report
             Utils.OpenConnection();
             // The query text is built by appending the selected parent's V6kjc4tsodU value, so a
             // change in that field's type or meaning changes the SQL that runs.
-            using (OleDbDataReader reader = new OleDbCommand(rZjvg2FBcFa(~-1070040343 ^ 1071088836) + parent.V6kjc4tsodU, QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm).ExecuteReader())
+            using (OleDbDataReader reader = new OleDbCommand(rZjvg2FBcFa(~-1070040343 ^ 1071088836) + parent.V6kjc4tsodU, TalveBex.Common.SqlHelper.Connection).ExecuteReader())
             {
                 while (reader.Read())
                 {
@@ -58,7 +57,7 @@ namespace TalveBex.Report
                 // be closed cleanly while a reader still holds it open.
                 reader.Close();
             }
-            QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         private void UnitComboBox_SelectedIndexChanged(object sender, EventArgs e)
@@ -87,7 +86,7 @@ namespace TalveBex.Report
             // The clause order matters: whereR comes before tableR, and both sit between the fixed
             // head and tail fragments. A non-empty whereR or tableR must fit at that point in the
             // statement.
-            OleDbDataReader reader = new OleDbCommand(rZjvg2FBcFa(1178129529 ^ 719633607 ^ 1825617652) + whereR + tableR + rZjvg2FBcFa(~-1613724798 ^ 1612946515), QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand(rZjvg2FBcFa(1178129529 ^ 719633607 ^ 1825617652) + whereR + tableR + rZjvg2FBcFa(~-1613724798 ^ 1612946515), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 QHlg89jcKeiPsB1bWCMZ tmp = new QHlg89jcKeiPsB1bWCMZ();
@@ -103,7 +102,7 @@ namespace TalveBex.Report
             // The reader is closed before the connection here as well. This reader has no using
             // block, so an exception in the loop skips both closes.
             reader.Close();
-            QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // The index is set after all rows are added, so the placeholder is selected and any
             // handler on this list sees the final contents.
             aXwFITldZGu.SelectedIndex = 0;

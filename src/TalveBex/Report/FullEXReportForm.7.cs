@@ -4,7 +4,6 @@ namespace TalveBex.Report
     using EasyAS.DALC.ReportDALC;
     using EasyAS.Report;
     using EasyASPOS;
-    using EasyDateTime;
     using EasyExcel;
     using EasyExcel.Style;
     using EasyServer.Report;

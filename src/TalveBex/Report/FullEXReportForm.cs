@@ -9,7 +9,7 @@ using ValdaLor.Code;
 using ValdaLor.Controls;
 using ValdaLor.Forms;
 using TalveBex.Properties;
-using DisplayData = ValdaLor.Code.Utils.DisplayData;
+using static ValdaLor.Code.Utils;
 
 namespace TalveBex.Report
 {
@@ -100,7 +100,7 @@ namespace TalveBex.Report
 
             // Removing item 12 shifts every later column up by one. It happens before Load fills
             // the sort combos, so those combos never list it either.
-            if (DisplayData.Software == Constants.Softwares.Inventory)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Inventory)
             {
                 showFields.Items.RemoveAt(12);
             }
@@ -113,11 +113,11 @@ namespace TalveBex.Report
             cmbReportLayout.SelectedIndex = 0;
             cmbReportLanguage.SelectedIndex = 0;
             // Any other paper size leaves the designer's selection unchanged.
-            if (DisplayData.PaperSize == Constants.PrintPaper.A5)
+            if (DisplayData.PaperSize == Constants.PaperSize.A5)
             {
                 cmbPaperSize.SelectedIndex = 1;
             }
-            else if (DisplayData.PaperSize == Constants.PrintPaper.A4)
+            else if (DisplayData.PaperSize == Constants.PaperSize.A4)
             {
                 cmbPaperSize.SelectedIndex = 0;
             }
@@ -172,7 +172,7 @@ namespace TalveBex.Report
             if (DisplayData.PersonSeparation == 2)
                 cond = " WHERE Site_ID=" + DisplayData.PCID;
 
-            OleDbDataReader reader = new OleDbCommand("SELECT Personal_ID, Name FROM T_DoctorsInfo" + cond, Connections.AccessDB).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand("SELECT Personal_ID, Name FROM T_DoctorsInfo" + cond, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 AffiliatedPersonCombo A = new AffiliatedPersonCombo();
@@ -183,7 +183,7 @@ namespace TalveBex.Report
             }
             reader.Close();
 
-            reader = new OleDbCommand("SELECT SpecialityName, Special_ID FROM T_SpecialityService", Connections.AccessDB).ExecuteReader();
+            reader = new OleDbCommand("SELECT SpecialityName, Special_ID FROM T_SpecialityService", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 ComboItem itm = new ComboItem();
@@ -193,7 +193,7 @@ namespace TalveBex.Report
             }
             reader.Close();
 
-            reader = new OleDbCommand("SELECT Floor_Name, Floor_ID, FloorName_EN FROM T_Floor", Connections.AccessDB).ExecuteReader();
+            reader = new OleDbCommand("SELECT Floor_Name, Floor_ID, FloorName_EN FROM T_Floor", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 ComboItem itm = new ComboItem();
@@ -217,7 +217,7 @@ namespace TalveBex.Report
             }
             reader.Close();
 
-            reader = new OleDbCommand("SELECT CUSTOMER_NAME, CustomerPoolID FROM T_CustomerPool", Connections.AccessDB).ExecuteReader();
+            reader = new OleDbCommand("SELECT CUSTOMER_NAME, CustomerPoolID FROM T_CustomerPool", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 ComboItem itm = new ComboItem();
@@ -234,7 +234,7 @@ namespace TalveBex.Report
             List<CustomShow> cols = CustomShow.GetList(this.Text);
             CustomSort sort2 = CustomSort.Get(defaultServiceName);
             List<CustomShow> cols2 = CustomShow.GetList(defaultServiceName);
-            Connections.AccessDB.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // Selections are set only after every combo has been filled. Setting them earlier
             // would be out of range.

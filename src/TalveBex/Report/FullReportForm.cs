@@ -47,7 +47,7 @@ namespace TalveBex.Report
             Utils.OpenConnection();
             // Currencies are listed by name after the "all currencies" entry, which must stay at
             // index 0. Every filter check treats index 0 as "no filter".
-            OleDbDataReader oleDbDataReader = new OleDbCommand("SELECT * FROM tblCurrency ORDER BY Name", Database.Connection).ExecuteReader();
+            OleDbDataReader oleDbDataReader = new OleDbCommand("SELECT * FROM tblCurrency ORDER BY Name", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (oleDbDataReader.Read())
             {
                 var currency = new ListItem
@@ -58,7 +58,7 @@ namespace TalveBex.Report
                 this.cboCurrencies.Items.Add(currency);
             }
             oleDbDataReader.Close();
-            Database.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // Setting the index raises cboCurrencies_SelectedIndexChanged, which fills the
             // department list. The connection is closed just above so the handler can open it
             // again. The list must be filled before any report is built.
@@ -346,7 +346,7 @@ namespace TalveBex.Report
             }
             // The connection is closed only after every reader has been closed. An exception in
             // any query above leaves it open.
-            Database.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // There are three headers, one per column of each row: number, caption and amount.
             reportHeaders.Add("\t\r\n");
             reportHeaders.Add(GlobalStrings.S0229);
@@ -538,7 +538,7 @@ namespace TalveBex.Report
             this.cboDepts.Items.Clear();
             this.cboDepts.Items.Add(GlobalStrings.S0246);
             Utils.OpenConnection();
-            oleDbDataReader = new OleDbCommand("SELECT Id,Name FROM tblDepartmentInfo WHERE Id>0 " + currencyFilter + " ORDER BY Name", Database.Connection).ExecuteReader();
+            oleDbDataReader = new OleDbCommand("SELECT Id,Name FROM tblDepartmentInfo WHERE Id>0 " + currencyFilter + " ORDER BY Name", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (oleDbDataReader.Read())
             {
                 var department = new ListItem
@@ -556,7 +556,7 @@ namespace TalveBex.Report
                 cboDepts.Items.Add(department);
             }
             oleDbDataReader.Close();
-            Database.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // This resets to "all departments" after every currency change, so a department choice
             // does not carry over.
             this.cboDepts.SelectedIndex = 0;

@@ -180,7 +180,7 @@ namespace TalveBex.Report
 
             Utils.OpenConnection();
             OleDbDataReader reader;
-            reader = new OleDbCommand("SELECT ID, [Unit] FROM Units ORDER BY ID", ValdaLor.Code.DataConnection.C).ExecuteReader();
+            reader = new OleDbCommand("SELECT ID, [Unit] FROM Units ORDER BY ID", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 Head h = new Head();
@@ -190,7 +190,7 @@ namespace TalveBex.Report
                 cmbHeadDates.Items.Add(h);
             }
             reader.Close();
-            reader = new OleDbCommand("SELECT ID, Title FROM Titles ORDER BY ID", ValdaLor.Code.DataConnection.C).ExecuteReader();
+            reader = new OleDbCommand("SELECT ID, Title FROM Titles ORDER BY ID", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 Head h = new Head();
@@ -207,7 +207,7 @@ namespace TalveBex.Report
             CustomSort cs = CustomSort.Get(Text);
             List<CustomShow> list = CustomShow.GetList(Text);
 
-            DataConnection.C.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // These are selected only after the lists are filled, so that index 0, the "all"
             // entry, exists.
@@ -380,9 +380,9 @@ namespace TalveBex.Report
 
             HeadDate = "گزارش نهایی و یکپارچه تراز درآمد" + head2;
             if (Date1 != null)
-                HeadDate += " / از تاریخ: " + Utils.CastDate.Output_Persian(Utils.CastDate.Output_Numbers(Date1.Value));
+                HeadDate += " / از تاریخ: " + Utilities.DateTools.ToPersianDigits(Utilities.DateTools.ToPersianDateString(Date1.Value));
             if (Date2 != null)
-                HeadDate += " / تا تاریخ: " + Utils.CastDate.Output_Persian(Utils.CastDate.Output_Numbers(Date2.Value));
+                HeadDate += " / تا تاریخ: " + Utilities.DateTools.ToPersianDigits(Utilities.DateTools.ToPersianDateString(Date2.Value));
 
             Total = new string[] { "مجموع کل", "" };
 
@@ -426,12 +426,12 @@ namespace TalveBex.Report
                 // together.
                 string[] v = new string[chkList.Items.Count];
                 v[0] = RowNumber.ToString();
-                v[1] = Utils.CastDate.Output(DateTime.Parse(reader["تاریخ"].ToString()));
+                v[1] = Utilities.DateTools.ToDisplayDate(DateTime.Parse(reader["تاریخ"].ToString()));
                 v[2] = reader["شماره ردیف"].ToString();
                 v[3] = reader["شماره فاکتور"].ToString();
                 // The receipt number and the receipt prefix (v[4] and v[5]) are both formatted
                 // from the same field. For that reason ColName maps both labels to CodingNumber.
-                v[4] = Utils.CastDate.Output_Numbers(DateTime.Parse(reader["شماره رسید"].ToString()));
+                v[4] = Utilities.DateTools.ToPersianDateString(DateTime.Parse(reader["شماره رسید"].ToString()));
                 v[5] = Utils.CastDate.Output_Prefix(DateTime.Parse(reader["شماره رسید"].ToString()));
                 v[6] = Select;
                 v[7] = reader["کد کالا"].ToString();
@@ -466,7 +466,7 @@ namespace TalveBex.Report
 
             reader.Close();
 
-            DataConnection.C.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             webBrowser.Refresh();
             webBrowser.DocumentText = ReportPages.CreatePage(HeadDate, ColumnsWidth, Value, Total, rtl, null);
@@ -502,9 +502,9 @@ namespace TalveBex.Report
 
             string HeadDate = "گزارش نهایی و یکپارچه تراز درآمد" + head2;
             if (Date1 != null)
-                HeadDate += " / از تاریخ: " + Utils.CastDate.Output_Persian(Utils.CastDate.Output_Numbers(Date1.Value));
+                HeadDate += " / از تاریخ: " + Utilities.DateTools.ToPersianDigits(Utilities.DateTools.ToPersianDateString(Date1.Value));
             if (Date2 != null)
-                HeadDate += " / تا تاریخ: " + Utils.CastDate.Output_Persian(Utils.CastDate.Output_Numbers(Date2.Value));
+                HeadDate += " / تا تاریخ: " + Utilities.DateTools.ToPersianDigits(Utilities.DateTools.ToPersianDateString(Date2.Value));
 
             string[] Total = new string[] { "مجموع کل", "" };
 
@@ -550,7 +550,7 @@ namespace TalveBex.Report
             Total[1] = Utils.ToNumberString(TotalValue, true);
             reader.Close();
 
-            DataConnection.C.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             webBrowser.Refresh();
             webBrowser.DocumentText = ReportPages.CreatePage(HeadDate, ColumnsWidth, Value, Total, rtl, null);
@@ -585,9 +585,9 @@ namespace TalveBex.Report
 
             string HeadDate = "گزارش نهایی و یکپارچه تراز درآمد";
             if (Date1 != null)
-                HeadDate += " / از تاریخ: " + Utils.CastDate.Output_Persian(Utils.CastDate.Output_Numbers(Date1.Value));
+                HeadDate += " / از تاریخ: " + Utilities.DateTools.ToPersianDigits(Utilities.DateTools.ToPersianDateString(Date1.Value));
             if (Date2 != null)
-                HeadDate += " / تا تاریخ: " + Utils.CastDate.Output_Persian(Utils.CastDate.Output_Numbers(Date2.Value));
+                HeadDate += " / تا تاریخ: " + Utilities.DateTools.ToPersianDigits(Utilities.DateTools.ToPersianDateString(Date2.Value));
 
             string[] Total = new string[] { "مجموع کل", "" };
 
@@ -635,7 +635,7 @@ namespace TalveBex.Report
             Total[1] = Utils.ToNumberString(TotalValue, true);
             reader.Close();
 
-            DataConnection.C.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             webBrowser.Refresh();
             webBrowser.DocumentText = ReportPages.CreatePage(HeadDate, ColumnsWidth, Value, Total, rtl, null);

@@ -100,7 +100,7 @@ namespace TalveBex.Report
             }
             Utils.OpenConnection();
             tscb8.Items.Add("تمام شرکت ها");
-            OleDbDataReader rdr = new OleDbCommand("SELECT co.ID, co.CompanyName FROM Company AS co " + state + " ORDER BY co.CompanyName", DataBase.Connection).ExecuteReader();
+            OleDbDataReader rdr = new OleDbCommand("SELECT co.ID, co.CompanyName FROM Company AS co " + state + " ORDER BY co.CompanyName", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (rdr.Read())
             {
                 ComboItem cbi = new ComboItem();
@@ -115,7 +115,7 @@ namespace TalveBex.Report
             rNameID.ID = 0;
             tscb2.Items.Add(rNameID);
 
-            rdr = new OleDbCommand("SELECT * FROM BaseActivity ORDER BY Title", DataBase.Connection).ExecuteReader();
+            rdr = new OleDbCommand("SELECT * FROM BaseActivity ORDER BY Title", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (rdr.Read())
             {
                 rNameID = new ActivityItem();
@@ -129,7 +129,7 @@ namespace TalveBex.Report
             // serves as the settings key.
             CustomSort rCustomSort = CustomSort.Get(this.Text);
             List<CustomShow> rCustomShowList = CustomShow.GetList(this.Text);
-            DataBase.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // Setting index 0 fires tscb8_SelectedIndexChanged, which opens its own connection and
             // fills tscb1. For that reason it runs after the connection above is closed.
@@ -453,7 +453,7 @@ namespace TalveBex.Report
                 fasl = null;
             }
             rdr.Close();
-            DataBase.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             webBrowser1.Refresh();
             webBrowser1.DocumentText =ShmTauzin.CreateReport(foot, ColumnNames, ReportData, fasl, h, null);
@@ -547,7 +547,7 @@ namespace TalveBex.Report
             Utils.OpenConnection();
             OleDbDataReader rdr;
 
-            rdr = new OleDbCommand("SELECT bl.ID, bl.Title FROM BaseLoan AS bl " + sqlCompany + state + " ORDER BY bl.ID", DataBase.Connection).ExecuteReader();
+            rdr = new OleDbCommand("SELECT bl.ID, bl.Title FROM BaseLoan AS bl " + sqlCompany + state + " ORDER BY bl.ID", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (rdr.Read())
             {
                 ComboItem NameID = new ComboItem();
@@ -564,7 +564,7 @@ namespace TalveBex.Report
 
             }
             rdr.Close();
-            DataBase.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             tscb1.SelectedIndex = 0;
 

@@ -99,7 +99,7 @@ namespace TalveBex.Report
             qita1.Add("抵押金额(" + CurrencyLabel.Currency + ")");
 
             Utils.OpenConnection();
-            OleDbCommand Query1 = new OleDbCommand("select * from loan where id=" + No.ToString(), DataAccess.conn);
+            OleDbCommand Query1 = new OleDbCommand("select * from loan where id=" + No.ToString(), TalveBex.Common.SqlHelper.Connection);
             OleDbDataReader DataReader1 = Query1.ExecuteReader();
             // Read's result is not checked; if no loan has this id, the column reads below throw
             // instead of showing an empty register.
@@ -132,7 +132,7 @@ namespace TalveBex.Report
             qita2.Add(mortgagemoney);
 
 
-            Query1 = new OleDbCommand("select * from loanplan where loanid='" + No.ToString() + "'", DataAccess.conn);
+            Query1 = new OleDbCommand("select * from loanplan where loanid='" + No.ToString() + "'", TalveBex.Common.SqlHelper.Connection);
             OleDbDataReader DataReader = Query1.ExecuteReader();
             double Sum2 = 0;
             double Sum1 = 0;
@@ -184,7 +184,7 @@ namespace TalveBex.Report
             qita[1] = Utils.ToNumberString(Sum1, true);
             qita[2] = Utils.ToNumberString(Sum2, true);
             DataReader.Close();
-            DataAccess.conn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // The new DocumentText replaces the page, so the report always reflects the latest
             // Query call.

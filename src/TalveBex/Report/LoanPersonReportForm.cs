@@ -122,7 +122,7 @@ namespace TalveBex.Report
                 selection = " WHERE نوع = " + ((int)PersonTypeShit.حقیقی).ToString();
             Utils.OpenConnection();
             lblPersonType.Items.Add("همه اشخاص");
-            OleDbDataReader dr = new OleDbCommand("SELECT DISTINCT نوع, نام_نوع FROM اشخاص" + selection + " ORDER BY نوع", Utils.Connection).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand("SELECT DISTINCT نوع, نام_نوع FROM اشخاص" + selection + " ORDER BY نوع", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 mdl_m_iname a = new mdl_m_iname();
@@ -136,7 +136,7 @@ namespace TalveBex.Report
             b.number = "همه وام ها";
             b.id = 0;
             cmbTo.Items.Add(b);
-            dr = new OleDbCommand("SELECT کد, عنوان FROM وام ORDER BY عنوان", Utils.Connection).ExecuteReader();
+            dr = new OleDbCommand("SELECT کد, عنوان FROM وام ORDER BY عنوان", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 b = new mdl_m_number();
@@ -147,7 +147,7 @@ namespace TalveBex.Report
             dr.Close();
             CustomSort cs = CustomSort.Get(this.Text);
             var csh = CustomShow.GetList(this.Text);
-            Utils.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             cmbTo.SelectedIndex = 0;
             lblPersonType.SelectedIndex = 0;
             FillSettings(cs, csh);
@@ -314,11 +314,11 @@ namespace TalveBex.Report
             string title = "لیست معاملات مالی اشخاص" + TypeName + fromName + toName;
             if (fromdate.HasValue)
             {
-                title += " از تاریخ " + Utils.ToPersianDigits(Utils.toShamsi(fromdate.Value));
+                title += " از تاریخ " + Utilities.DateTools.ToPersianDigits(Utilities.DateTools.ToPersianDateString(fromdate.Value));
             }
             if (todate.HasValue)
             {
-                title += " تا تاریخ " + Utils.ToPersianDigits(Utils.toShamsi(todate.Value));
+                title += " تا تاریخ " + Utilities.DateTools.ToPersianDigits(Utilities.DateTools.ToPersianDateString(todate.Value));
             }
             // Summary row. Slot 0 is the label and slots 1 to 6 hold the six totals, in the order
             // of the last six list columns. A slot stays empty when its column is unchecked.
@@ -333,7 +333,7 @@ namespace TalveBex.Report
             // transaction query opens. This way only one reader is open on the shared connection
             // at a time.
             var totals = new List<PersonTotal>();
-            OleDbDataReader dr = new OleDbCommand("SELECT کد_شخص, جمع_بستانکار, جمع_بدهکار, جمع_مانده FROM مانده_اشخاص", Utils.Connection).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand("SELECT کد_شخص, جمع_بستانکار, جمع_بدهکار, جمع_مانده FROM مانده_اشخاص", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 PersonTotal pt = new PersonTotal();
@@ -363,8 +363,8 @@ namespace TalveBex.Report
                 // stay in the same order as the designer's item list, which has 21 entries.
                 string[] values = new string[checkedListBox1.Items.Count];
                 values[idx++] = row.ToString();
-                values[idx++] = Utils.toShamsi(DateTime.Parse(dr["تاریخ"].ToString()));
-                values[idx++] = Utils.toTime(DateTime.Parse(dr["ساعت"].ToString()));
+                values[idx++] = Utilities.DateTools.ToPersianDateString(DateTime.Parse(dr["تاریخ"].ToString()));
+                values[idx++] = Utilities.DateTools.MinutesToTime((int)DateTime.Parse(dr["ساعت"].ToString()).TimeOfDay.TotalMinutes);
                 values[idx++] = dr["کد"].ToString();
                 values[idx++] = dr["نام_شخص"].ToString();
                 values[idx++] = dr["نوع_شخص"].ToString();
@@ -375,7 +375,7 @@ namespace TalveBex.Report
                 values[idx++] = ValdaLor.Code.Utils.ToNumberStringList(double.Parse(dr["مبلغ_وام"].ToString()), true);
                 values[idx++] = ValdaLor.Code.Utils.ToNumberStringList(double.Parse(dr["مبلغ_قسط"].ToString()), true);
                 values[idx++] = double.Parse(dr["تعداد_اقساط"].ToString()).ToString();
-                values[idx++] = Utils.toShamsi(DateTime.Parse(dr["تاریخ_سررسید"].ToString()));
+                values[idx++] = Utilities.DateTools.ToPersianDateString(DateTime.Parse(dr["تاریخ_سررسید"].ToString()));
                 values[idx++] = dr["توضیحات"].ToString();
                 values[idx++] = Utils.ToNumberString(double.Parse(dr["بدهکار"].ToString()), true);
                 values[idx++] = Utils.ToNumberString(double.Parse(dr["بستانکار"].ToString()), true);
@@ -458,7 +458,7 @@ namespace TalveBex.Report
                 first = null;
             }
             dr.Close();
-            Utils.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             pageBrowser.Refresh();
             pageBrowser.DocumentText = HTMLGenerator.CreateLoanPersonReport(title, list_tabel, list_value, first, portrait, null);
         }
@@ -551,7 +551,7 @@ namespace TalveBex.Report
             cmbFrom.Items.Add("همه اشخاص");
             Utils.OpenConnection();
             OleDbDataReader dr = new OleDbCommand(@"SELECT شماره, نام & ' ' & نام_خانوادگی AS نام_کامل, همراه FROM اشخاص WHERE شماره > 0" + TypeCond + personSeparation + 
-                " ORDER BY نام", Utils.Connection).ExecuteReader();
+                " ORDER BY نام", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 mdl_m_iname itm = new mdl_m_iname();
@@ -566,7 +566,7 @@ namespace TalveBex.Report
                 cmbFrom.Items.Add(itm);
             }
             dr.Close();
-            Utils.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             cmbFrom.SelectedIndex = 0;
         }
 

@@ -229,7 +229,7 @@ namespace TalveBex.Report
             // The reader and connection are closed at the end. An exception while reading skips
             // that step.
             Utils.OpenConnection();
-            var cmd = new OleDbCommand("SELECT * FROM [Loan]" + SetOrderText(), Utils.DB_OleConnection);
+            var cmd = new OleDbCommand("SELECT * FROM [Loan]" + SetOrderText(), TalveBex.Common.SqlHelper.Connection);
 
             OleDbDataReader ter = cmd.ExecuteReader();
 
@@ -289,7 +289,7 @@ namespace TalveBex.Report
             }
 
             ter.Close();
-            Utils.DB_OleConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // _columnName and _columnValue are kept for the spreadsheet export, so it writes
             // exactly what is on screen.

@@ -243,7 +243,7 @@ namespace TalveBex.Report
 			this.CustomerCodeToolstrip.Items.Add("بدون فیلتر");
 			this.RowNoToolstrip.Items.Add("بدون فیلتر");
 			Utils.OpenConnection();
-			OleDbDataReader oleDbDataReader = new OleDbCommand("SELECT [EmployeeCode],[EmployeeName] FROM [Employees] order by [EmployeeCode]", Database.Connection).ExecuteReader();
+			OleDbDataReader oleDbDataReader = new OleDbCommand("SELECT [EmployeeCode],[EmployeeName] FROM [Employees] order by [EmployeeCode]", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (oleDbDataReader.Read())
 			{
 				ComboItem item = new ComboItem();
@@ -252,7 +252,7 @@ namespace TalveBex.Report
 				this.EmployeeCodeToolstrip.Items.Add(item);
 			}
 			oleDbDataReader.Close();
-			oleDbDataReader = new OleDbCommand("SELECT [CustomerCode],[CustomerName] FROM [Customers] order by [CustomerCode]", Database.Connection).ExecuteReader();
+			oleDbDataReader = new OleDbCommand("SELECT [CustomerCode],[CustomerName] FROM [Customers] order by [CustomerCode]", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (oleDbDataReader.Read())
 			{
 				ComboItem item = new ComboItem();
@@ -261,7 +261,7 @@ namespace TalveBex.Report
 				this.CustomerCodeToolstrip.Items.Add(item);
 			}
 			oleDbDataReader.Close();
-			oleDbDataReader = new OleDbCommand("SELECT [ProductCode],[ProductName],[ProductType] FROM [Products] order by [ProductCode]", Database.Connection).ExecuteReader();
+			oleDbDataReader = new OleDbCommand("SELECT [ProductCode],[ProductName],[ProductType] FROM [Products] order by [ProductCode]", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (oleDbDataReader.Read())
 			{
 				ComboItem item = new ComboItem();
@@ -279,7 +279,7 @@ namespace TalveBex.Report
 			oleDbDataReader.Close();
 			// Only RowNo values exactly two characters long are offered as top-level rows.
 			// Sub-rows are loaded later per chosen row.
-			oleDbDataReader = new OleDbCommand("SELECT distinct [RowNo] FROM [Stances] where len([RowNo])=2", Database.Connection).ExecuteReader();
+			oleDbDataReader = new OleDbCommand("SELECT distinct [RowNo] FROM [Stances] where len([RowNo])=2", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (oleDbDataReader.Read())
 			{
 				ComboItem item = new ComboItem();
@@ -291,7 +291,7 @@ namespace TalveBex.Report
 			// The saved sort and hidden-column list are read before the connection is closed.
 			CustomSort customSort = CustomSort.Get(this.Text);
 			List<CustomShow> list = CustomShow.GetList(this.Text);
-			Database.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			// The indices are set after the items are added. Setting RowNoToolstrip to 0 raises
 			// its change handler, which fills SubRowNoToolstrip with only the "no filter" entry.
 			this.EmployeeCodeToolstrip.SelectedIndex = 0;
@@ -669,7 +669,7 @@ namespace TalveBex.Report
 			{
 				array = null;
 			}
-			Database.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			// The HTML is replaced as a whole on every run.
 			this.webBrowser.Refresh();
 			this.webBrowser.DocumentText = ReportTools.CreateReport(text, this.reportColumns, this.reportRows, array, TodayPersian, null);
@@ -889,7 +889,7 @@ namespace TalveBex.Report
 			{
 				array = null;
 			}
-			Database.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			this.webBrowser.Refresh();
 			this.webBrowser.DocumentText = ReportTools.CreateReport(text, this.reportColumns, this.reportRows, array, TodayPersian, null);
 		}
@@ -988,7 +988,7 @@ namespace TalveBex.Report
 			}
 			ComboItem row = (ComboItem)this.RowNoToolstrip.SelectedItem;
 			Utils.OpenConnection();
-			OleDbDataReader oleDbDataReader = new OleDbCommand("SELECT [id],[RowNo] FROM [Stances] where [MaxRow]=" + row.ID.ToString(), Database.Connection).ExecuteReader();
+			OleDbDataReader oleDbDataReader = new OleDbCommand("SELECT [id],[RowNo] FROM [Stances] where [MaxRow]=" + row.ID.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (oleDbDataReader.Read())
 			{
 				ComboItem item = new ComboItem();
@@ -999,7 +999,7 @@ namespace TalveBex.Report
 				this.SubRowNoToolstrip.Items.Add(item);
 			}
 			oleDbDataReader.Close();
-			Database.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 		}
 
 		/// <summary>

@@ -121,7 +121,7 @@ namespace TalveBex.Report
             // This placeholder sits at index 0. ViewReport treats only index > 0 as a real branch.
             this.prv.Items.Add((object)"بدون ردیف");
             ValdaLor.Code.Utils.OpenConnection();
-            OleDbDataReader oleDbDataReader = new OleDbCommand("SELECT ID,Soheading FROM BankCust ORDER BY Soheading", Data.Connection).ExecuteReader();
+            OleDbDataReader oleDbDataReader = new OleDbCommand("SELECT ID,Soheading FROM BankCust ORDER BY Soheading", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (oleDbDataReader.Read())
             {
                 PersonReportForm.BranchItem branch;
@@ -135,7 +135,7 @@ namespace TalveBex.Report
             // keyed by the form's Text, so renaming the form detaches them.
             ValdaLor.Classes.CustomSort customSort = ValdaLor.Classes.CustomSort.Get(this.Text);
             List<ValdaLor.Classes.CustomShow> list = ValdaLor.Classes.CustomShow.GetList(this.Text);
-            Data.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // The filters must have a selection before ViewReport runs, because it reads their
             // indices.
             this.cboDevices.SelectedIndex = 0;
@@ -269,7 +269,7 @@ namespace TalveBex.Report
                          SPhoto.PersPhoto, SPhoto.Signature, SPhoto.RightFinger, SPhoto.FaceFeature, SPhoto.PalmPrint, SPhoto.LeftFinger, SPhoto.Iris,bank.Soheading,SPerson.PersCode,SPerson.NationalCode,SPerson.Kind, SPerson.ExpireDate, SPerson.Qualified,bank.ID, SPerson.AddDateTime
                          FROM SPhoto INNER JOIN SPerson ON SPhoto.PersCode = SPerson.PersCode
                          LEFT OUTER JOIN(select Bankcust.ID,BankCust.Soheading,persid as pid from bankcust , bankemp where bankcust.id=bankemp.customid) bank on SPerson.PersID=bank.pid
-)T {cd2}{cdType} {this.OtherFields()} ", Data.Connection).ExecuteReader();
+)T {cd2}{cdType} {this.OtherFields()} ", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 foreach (object checkedItem in this.clb.CheckedItems)
                     this.ExportHeader.Add(checkedItem.ToString());
                 // Dates on or before this value are shown as empty cells rather than formatted.
@@ -342,7 +342,7 @@ namespace TalveBex.Report
                     this.ExportData.Add(strArray);
                 }
                 odr.Close();
-                Data.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 // The report document is replaced only after the reader and connection are closed.
                 this.wbr.DocumentText = HtmlReport.Create("موجودی سر خط", this.ExportHeader, this.ExportData, null, all, null);
             }

@@ -73,7 +73,7 @@ namespace TalveBex.Report
             #endregion
 
             #region fill عناوین اصلی
-            cmd = new OleDbCommand("Select main_node_name, ID From main_nodes Order By main_node_name", ValdaLor.Code.Utils.GetData());
+            cmd = new OleDbCommand("Select main_node_name, ID From main_nodes Order By main_node_name", TalveBex.Common.SqlHelper.Connection);
             rdr = cmd.ExecuteReader();
             while (rdr.Read())
             {
@@ -84,7 +84,7 @@ namespace TalveBex.Report
             #endregion
 
             #region fill انبار ها
-            cmd = new OleDbCommand("Select storage_name, ID From storage Order By storage_name", ValdaLor.Code.Utils.GetData());
+            cmd = new OleDbCommand("Select storage_name, ID From storage Order By storage_name", TalveBex.Common.SqlHelper.Connection);
             rdr = cmd.ExecuteReader();
             while (rdr.Read())
             {
@@ -98,7 +98,7 @@ namespace TalveBex.Report
             productComboBox.Items.Add("همه کالا ها");
             natsProductComboBox.Items.Add("همه کالا ها");
 
-            cmd = new OleDbCommand("SELECT product.product_name, product.product_code, product.ID, nats.code FROM product LEFT OUTER JOIN nats ON product.product_code = nats.product_code Order By product.product_name", ValdaLor.Code.Utils.GetData());
+            cmd = new OleDbCommand("SELECT product.product_name, product.product_code, product.ID, nats.code FROM product LEFT OUTER JOIN nats ON product.product_code = nats.product_code Order By product.product_name", TalveBex.Common.SqlHelper.Connection);
             rdr = cmd.ExecuteReader();
             while (rdr.Read())
             {
@@ -128,7 +128,7 @@ namespace TalveBex.Report
             var css = ValdaLor.Classes.CustomShow.GetList(this.Text);
 
             #region close
-            ValdaLor.Code.Utils.GetData().Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             #endregion
 
             mainNodeComboBox.SelectedIndex = 0;
@@ -427,7 +427,7 @@ namespace TalveBex.Report
                 "LEFT OUTER JOIN main_nodes ON nodes.main_node_id = main_nodes.ID) " +
                 "INNER JOIN product_inv ON product.ID = product_inv.product_id) " +
                 "LEFT OUTER JOIN storage ON product_inv.storage_id = storage.ID) " +
-                "WHERE 1=1" + mainNodeWhere + where + activeWhere + GetSortString(), ValdaLor.Code.Utils.GetData());
+                "WHERE 1=1" + mainNodeWhere + where + activeWhere + GetSortString(), TalveBex.Common.SqlHelper.Connection);
             if (searchText != null)
             {
                 reportCmd.Parameters.AddWithValue("@search", "%" + searchText + "%");
@@ -520,7 +520,7 @@ namespace TalveBex.Report
                 {
                     // This runs a second reader on the shared connection while the main reader is
                     // still open, once per row.
-                    OleDbDataReader valueRdr = new OleDbCommand("Select node_value From main_node_values Where main_node_id=" + mainNode.ID.ToString() + " And product_id=" + rdr["ID"].ToString(), ValdaLor.Code.Utils.GetData()).ExecuteReader();
+                    OleDbDataReader valueRdr = new OleDbCommand("Select node_value From main_node_values Where main_node_id=" + mainNode.ID.ToString() + " And product_id=" + rdr["ID"].ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                     if (valueRdr.HasRows)
                     {
                         valueRdr.Read();
@@ -571,7 +571,7 @@ namespace TalveBex.Report
             }
 
             rdr.Close();
-            ValdaLor.Code.Utils.GetData().Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             reportWebBrowser.Refresh();
             reportWebBrowser.DocumentText = HtmlReport.Create(title, visableColList, allValuesList, footer, isA4, null);
@@ -934,14 +934,14 @@ namespace TalveBex.Report
 
             #region fill دوره های مالی
             ValdaLor.Code.Utils.OpenConnection();
-            OleDbDataReader rdr = new OleDbCommand("Select TimeScope_Name, ID From TimeScope Where storage_id=" + levelItem.ID.ToString(), ValdaLor.Code.Utils.GetData()).ExecuteReader();
+            OleDbDataReader rdr = new OleDbCommand("Select TimeScope_Name, ID From TimeScope Where storage_id=" + levelItem.ID.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (rdr.Read())
             {
                 rptNode = new ReportNode() { Name = rdr["TimeScope_Name"].ToString(), ID = (int)rdr["ID"] };
                 timeScopeComboBox.Items.Add(rptNode);
             }
             rdr.Close();
-            ValdaLor.Code.Utils.GetData().Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             #endregion
 
             timeScopeComboBox.SelectedIndex = 0;

@@ -206,7 +206,7 @@ namespace TalveBex.Report
             OleDbDataReader reader;
             Utils.OpenConnection();
             reader = new OleDbCommand(
-                "SELECT anb_AnbID, anb_Name FROM anb ORDER BY anb_Name;", Connection.sqlConnection).ExecuteReader();
+                "SELECT anb_AnbID, anb_Name FROM anb ORDER BY anb_Name;", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 CISelect = new ComboItemInt();
@@ -217,7 +217,7 @@ namespace TalveBex.Report
             reader.Close();
 
             reader = new OleDbCommand(
-                "SELECT tsGrp_Code, tsGrp_Name FROM tsGroup WHERE tsGrp_Parent=0 ORDER BY tsGrp_Name;", Connection.sqlConnection).ExecuteReader();
+                "SELECT tsGrp_Code, tsGrp_Name FROM tsGroup WHERE tsGrp_Parent=0 ORDER BY tsGrp_Name;", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 CISelect = new ComboItemInt();
@@ -230,7 +230,7 @@ namespace TalveBex.Report
             cbxProductName.Items.Add("همه");
             cbxProductCode.Items.Add("همه");
             reader = new OleDbCommand(
-                "SELECT tsItem_tsItemID, tsName, tsItem_Code FROM tsItem ORDER BY tsName;", Connection.sqlConnection).ExecuteReader();
+                "SELECT tsItem_tsItemID, tsName, tsItem_Code FROM tsItem ORDER BY tsName;", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 CISelect = new ComboItemInt();
@@ -251,7 +251,7 @@ namespace TalveBex.Report
             var sm = ValdaLor.Classes.CustomSort.Get(this.Text);
             var clist = ValdaLor.Classes.CustomShow.GetList(this.Text);
 
-            Connection.sqlConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             cmbStore.SelectedIndex = 0;
             cmbGroup.SelectedIndex = 0;
@@ -479,7 +479,7 @@ namespace TalveBex.Report
                 "SELECT t.item AS tsItem_tsItemID, t.InvDate AS Ent_InvDate, t.Count AS Ent_Count, " +
                 "t.UnitPriceIncreased AS Ent_UnitPriceIncreased, t.UnitPrice AS Ent_UnitPrice, " +
                 "t.Count*t.UnitPrice AS Ent_Value, t.Count*t.UnitPriceIncreased AS Ent_ValueIncreased " +
-                "FROM tabe AS t WHERE t.InOut=1 ORDER BY t.item, t.InvDate;", Connection.sqlConnection).ExecuteReader();
+                "FROM tabe AS t WHERE t.InOut=1 ORDER BY t.item, t.InvDate;", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 dt dtR = new dt();
@@ -510,7 +510,7 @@ namespace TalveBex.Report
                 ")) LEFT JOIN inv ON tabe.inv_InvID=inv.inv_InvID) LEFT JOIN prs ON inv.inv_PrsID=prs.prs_PrsID " +
                 "WHERE tsItem.tsItem_Status=1 AND EXISTS (SELECT * FROM tabe AS t WHERE t.item=tsItem.tsItem_tsItemID" + strStore +
                 ") AND (SELECT COUNT(*) FROM tabe AS t WHERE t.item=tsItem.tsItem_tsItemID" + strStore +
-                ") >= 0 " + strGroup + strStockFilter + " " + GetOrders(), Connection.sqlConnection);
+                ") >= 0 " + strGroup + strStockFilter + " " + GetOrders(), TalveBex.Common.SqlHelper.Connection);
             if (searchText != "")
                 command.Parameters.AddWithValue("@search", searchText);
             reader = command.ExecuteReader();
@@ -686,7 +686,7 @@ namespace TalveBex.Report
                 extra = null;
             reader.Close();
 
-            Connection.sqlConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             wbView.Refresh();
             wbView.DocumentText = TableBuilder.Report2(htmlString, HeaderList, DataList, extra, Rial, null);
@@ -803,7 +803,7 @@ namespace TalveBex.Report
             Utils.OpenConnection();
             OleDbDataReader reader = new OleDbCommand(
                 "SELECT tsGrp_Code, tsGrp_Name FROM tsGroup WHERE tsGrp_Parent=" + CISelectGroup.ID.ToString(),
-                Connection.sqlConnection).ExecuteReader();
+                TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 CISelect = new ComboItemInt();
@@ -812,7 +812,7 @@ namespace TalveBex.Report
                 cmbSubGroup.Items.Add(CISelect);
             }
             reader.Close();
-            Connection.sqlConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             cmbSubGroup.SelectedIndex = 0;
         }
 

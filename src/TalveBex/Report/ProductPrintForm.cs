@@ -2,7 +2,7 @@ namespace TalveBex.Report
 {
     using TalveBex.Properties;
     using ValdaLor.Classes;
-    using ValdaLor.Code.Utils;
+    using static ValdaLor.Code.Utils;
     using ValdaLor.Controls;
     using ValdaLor.Forms;
     using System;
@@ -146,7 +146,7 @@ namespace TalveBex.Report
             ValdaLor.Classes.ControlTools.SetFormFont(this);
             this.EasyPrintButton.Font = ValdaLor.Classes.ControlTools.GetSoftwareFont();
             this.tblSorts.Font = DisplayData.SoftwareFont;
-            DisplayData.EditCheckedListCurrency(ref this.lsbField);
+            ValdaLor.Code.Utils.EditCheckedListCurrency(ref this.lsbField);
             // The Inventory edition has no price columns, so the designer list of 20 items is
             // replaced by a list of 14. _Print writes exactly 14 values per row in this edition,
             // so both counts must change together.
@@ -228,9 +228,9 @@ namespace TalveBex.Report
             item.Name = Strings.Get(960989332 ^ 961172268);
             item.CategoryID = 0;
             this.SortToolStripComboBox1.Items.Add(item);
-            DisplayData.OpenConnection();
+            ValdaLor.Code.Utils.OpenConnection();
             string str = Strings.Get(unchecked(856544959 - -899942162) ^ 1757192585);
-            OleDbDataReader reader = new OleDbCommand(str, Database.Connection).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand(str, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 item = new ProductClassify();
@@ -248,7 +248,7 @@ namespace TalveBex.Report
             {
                 str = Strings.Get(1168003964 ^ 1166679790);
             }
-            reader = new OleDbCommand(str, Database.Connection).ExecuteReader();
+            reader = new OleDbCommand(str, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 item = new ProductClassify();
@@ -269,7 +269,7 @@ namespace TalveBex.Report
             reader.Close();
             CustomSort s = CustomSort.Get(this.Text);
             List<CustomShow> list = CustomShow.GetList(this.Text);
-            Database.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             this.SortToolStripComboBox1.SelectedIndex = 0;
             this.txtName.SelectedIndex = 0;
             this.txtName2.SelectedIndex = 0;
@@ -571,12 +571,12 @@ namespace TalveBex.Report
                                 {
                                     this._Titles.Add(obj2.ToString());
                                 }
-                                DisplayData.OpenConnection();
+                                ValdaLor.Code.Utils.OpenConnection();
                                 // The query is prefix + conditions + type condition + ORDER BY.
                                 // The condition strings must carry their own leading keywords and
                                 // spacing.
                                 str = Strings.Get(-2065875670 ^ -2067172772) + str + str6 + this.GetOrderBy();
-                                OleDbDataReader reader = new OleDbCommand(str, Database.Connection).ExecuteReader();
+                                OleDbDataReader reader = new OleDbCommand(str, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                                 while (reader.Read())
                                 {
                                     // Values are written in lsbField item order. Inventory writes
@@ -598,26 +598,26 @@ namespace TalveBex.Report
                                     strArray[num9++] = DateConverter.ToPersianDate(DateTime.Today);
                                     if (SoftwareInfo.Current != ValdaLor.Classes.Constants.Softwares.Inventory)
                                     {
-                                        strArray[num9++] = DisplayData.ToNumberString(double.Parse(reader[Strings.Get(-(807976326) ^ -809042600)].ToString()), true) + Strings.Get(-(1099524981) ^ -1099514629) + CurrencyLabel.Currency;
+                                        strArray[num9++] = ValdaLor.Code.Utils.ToNumberString(double.Parse(reader[Strings.Get(-(807976326) ^ -809042600)].ToString()), true) + Strings.Get(-(1099524981) ^ -1099514629) + CurrencyLabel.Currency;
                                         // When the checked column is 0 or less, the two derived
                                         // cells stay empty. Otherwise they show the difference of
                                         // the two prices and the second price. For example, 1200
                                         // and 1000 give a cell of 200.
                                         if (double.Parse(reader[Strings.Get(~634727282 ^ -633773337)].ToString()) > 0.0)
                                         {
-                                            strArray[num9++] = DisplayData.ToNumberString(double.Parse(reader[Strings.Get(1823214336 ^ 1824371746)].ToString()) - double.Parse(reader[Strings.Get(-925280436 ^ -926228186)].ToString()), true) + Strings.Get(1088587136 ^ 1088597488) + CurrencyLabel.Currency;
-                                            strArray[num9++] = DisplayData.ToNumberString(double.Parse(reader[Strings.Get(-(1099524981) ^ -1100668191)].ToString()), true) + Strings.Get(922751694 ^ 922761918) + CurrencyLabel.Currency;
+                                            strArray[num9++] = ValdaLor.Code.Utils.ToNumberString(double.Parse(reader[Strings.Get(1823214336 ^ 1824371746)].ToString()) - double.Parse(reader[Strings.Get(-925280436 ^ -926228186)].ToString()), true) + Strings.Get(1088587136 ^ 1088597488) + CurrencyLabel.Currency;
+                                            strArray[num9++] = ValdaLor.Code.Utils.ToNumberString(double.Parse(reader[Strings.Get(-(1099524981) ^ -1100668191)].ToString()), true) + Strings.Get(922751694 ^ 922761918) + CurrencyLabel.Currency;
                                         }
                                         else
                                         {
                                             strArray[num9++] = "";
                                             strArray[num9++] = "";
                                         }
-                                        strArray[num9++] = DisplayData.ToNumberString(double.Parse(reader[Strings.Get(-758537276 ^ -757588864)].ToString()), true) + Strings.Get(1469225308 + -332738239 ^ 1136476909) + CurrencyLabel.Currency;
+                                        strArray[num9++] = ValdaLor.Code.Utils.ToNumberString(double.Parse(reader[Strings.Get(-758537276 ^ -757588864)].ToString()), true) + Strings.Get(1469225308 + -332738239 ^ 1136476909) + CurrencyLabel.Currency;
                                         if (double.Parse(reader[Strings.Get(1448029553 ^ 1448909795)].ToString()) > 0.0)
                                         {
-                                            strArray[num9++] = DisplayData.ToNumberString(double.Parse(reader[Strings.Get(1178129529 ^ 719633607 ^ 1825429498)].ToString()) - double.Parse(reader[Strings.Get(-1416365556 ^ -1417655138)].ToString()), true) + Strings.Get(-415259143 ^ -415265399) + CurrencyLabel.Currency;
-                                            strArray[num9++] = DisplayData.ToNumberString(double.Parse(reader[Strings.Get(1549181892 ^ 1548031318)].ToString()), true) + Strings.Get(-1150421054 ^ -1150427214) + CurrencyLabel.Currency;
+                                            strArray[num9++] = ValdaLor.Code.Utils.ToNumberString(double.Parse(reader[Strings.Get(1178129529 ^ 719633607 ^ 1825429498)].ToString()) - double.Parse(reader[Strings.Get(-1416365556 ^ -1417655138)].ToString()), true) + Strings.Get(-415259143 ^ -415265399) + CurrencyLabel.Currency;
+                                            strArray[num9++] = ValdaLor.Code.Utils.ToNumberString(double.Parse(reader[Strings.Get(1549181892 ^ 1548031318)].ToString()), true) + Strings.Get(-1150421054 ^ -1150427214) + CurrencyLabel.Currency;
                                         }
                                         else
                                         {
@@ -642,7 +642,7 @@ namespace TalveBex.Report
                                     this._Values.Add(strArray2);
                                 }
                                 reader.Close();
-                                Database.Connection.Close();
+                                TalveBex.Common.SqlHelper.Connection.Close();
                                 // Copies are repeated only for a single group or subgroup that
                                 // returns exactly one row. With num = 5 the list ends with 5
                                 // entries that share one array.
@@ -718,13 +718,13 @@ namespace TalveBex.Report
             item.Name = Strings.Get(-1635851588 ^ -1636900082);
             item.CategoryID = 0;
             this.SortToolStripComboBox2.Items.Add(item);
-            DisplayData.OpenConnection();
+            ValdaLor.Code.Utils.OpenConnection();
             string str = Strings.Get(-1435525781 ^ -1434477383) + selectedItem.CategoryID.ToString();
             if (SoftwareInfo.Current == ValdaLor.Classes.Constants.Softwares.Order)
             {
                 str = Strings.Get(1988955134 + -1281636557 ^ 708608395) + selectedItem.CategoryID.ToString();
             }
-            OleDbDataReader reader = new OleDbCommand(str, Database.Connection).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand(str, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 item = new ProductClassify();
@@ -733,7 +733,7 @@ namespace TalveBex.Report
                 this.SortToolStripComboBox2.Items.Add(item);
             }
             reader.Close();
-            Database.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             this.SortToolStripComboBox2.SelectedIndex = 0;
         }
 
@@ -749,7 +749,7 @@ namespace TalveBex.Report
             }
             else if (this.SaveFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                DisplayData.ExportExcel(this.SaveFileDialog1.FileName, this._Titles, this._Values);
+                ValdaLor.Code.Utils.ExportExcel(this.SaveFileDialog1.FileName, this._Titles, this._Values);
             }
         }
 
@@ -761,7 +761,7 @@ namespace TalveBex.Report
             }
             else
             {
-                DisplayData.ExportPdf(this.PreviewWebBrowser);
+                ValdaLor.Code.Utils.ExportPdf(this.PreviewWebBrowser);
             }
         }
 

@@ -28,7 +28,7 @@ namespace TalveBex.Report
             createReportButton.Font = ValdaLor.Classes.ControlTools.GetSoftwareFont();
             sortTableLayoutPanel.Font = ValdaLor.Code.Utils.DisplayData.SoftwareFont;
             ValdaLor.Code.Utils.OpenConnection();
-            OleDbDataReader reader = new OleDbCommand("SELECT * FROM SettingTable WHERE AttrTable = 'RPLineNameTable'", Program.connectionAdmin).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand("SELECT * FROM SettingTable WHERE AttrTable = 'RPLineNameTable'", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 ComboItem w = new ComboItem();
@@ -40,7 +40,7 @@ namespace TalveBex.Report
             // The reader is closed before the shared connection, because the connection is closed
             // while the reader is still open.
             reader.Close();
-            Program.connectionAdmin.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             columnsCheckedListBox.Items.Add("قیمت کل");
         }
 
@@ -78,7 +78,7 @@ namespace TalveBex.Report
             w.ID = 0;
             shopComboBox.Items.Add(w);
             ValdaLor.Code.Utils.OpenConnection();
-            OleDbDataReader reader = new OleDbCommand("SELECT * FROM ShopNameTable ORDER BY ShopNameTable", Program.connectionAdmin).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand("SELECT * FROM ShopNameTable ORDER BY ShopNameTable", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 w = new ComboItem();
@@ -89,7 +89,7 @@ namespace TalveBex.Report
             reader.Close();
             groupComboBox.Items.Add("همه گروه ها");
             divisionComboBox.Items.Add("همه زیر گروه ها");
-            reader = new OleDbCommand("SELECT * FROM GroupTable ORDER BY ID", Program.connectionAdmin).ExecuteReader();
+            reader = new OleDbCommand("SELECT * FROM GroupTable ORDER BY ID", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 w = new ComboItem();
@@ -108,7 +108,7 @@ namespace TalveBex.Report
             // The saved settings are read before the shared connection is closed.
             CustomSort cs = CustomSort.Get(this.Text);
             List<CustomShow> csList = CustomShow.GetList(this.Text);
-            Program.connectionAdmin.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             shopComboBox.SelectedIndex = 0;
             groupComboBox.SelectedIndex = 0;
             divisionComboBox.SelectedIndex = 0;
@@ -383,7 +383,7 @@ namespace TalveBex.Report
                     + " AND ASM.StoreID" + storeCondition
                     + " GROUP BY SH.ShopName, GD.GroupDivision" + s + order + GetOrderBy();
 
-                OleDbCommand command = new OleDbCommand(query, Program.connectionAdmin);
+                OleDbCommand command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                 // The parameter is bound only while productName is set, which is exactly when the
                 // condition string holds the "?" placeholder. The two must stay paired.
                 if (productName != null)
@@ -427,7 +427,7 @@ namespace TalveBex.Report
                 }
                 reader.Close();
             }
-            Program.connectionAdmin.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             double sum = 0;
             bool yes2 = true;
             bool fi = true;
@@ -537,7 +537,7 @@ namespace TalveBex.Report
             t.ID = 0;
             shopGroupComboBox.Items.Add(t);
             ValdaLor.Code.Utils.OpenConnection();
-            OleDbDataReader reader = new OleDbCommand("SELECT * FROM GroupTable WHERE Division = " + w.ID.ToString(), Program.connectionAdmin).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand("SELECT * FROM GroupTable WHERE Division = " + w.ID.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 t = new ComboItem();
@@ -546,7 +546,7 @@ namespace TalveBex.Report
                 shopGroupComboBox.Items.Add(t);
             }
             reader.Close();
-            Program.connectionAdmin.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             shopGroupComboBox.SelectedIndex = 0;
         }
         private void ExcelButton_Click(object sender, EventArgs e)

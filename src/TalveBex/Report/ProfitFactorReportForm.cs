@@ -295,7 +295,7 @@ namespace TalveBex.Report
 			Utils.OpenConnection();
 			// The group list is held in this.groups rather than added to a combo box, because
 			// tscobReportType_SelectedIndexChanged filters it differently for each report type.
-			OleDbDataReader reader = new OleDbCommand("SELECT * FROM Groups ORDER BY Name", DataCore.Connection).ExecuteReader();
+			OleDbDataReader reader = new OleDbCommand("SELECT * FROM Groups ORDER BY Name", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (reader.Read())
 			{
 				// GroupItem is a struct, so each iteration builds a fresh value and the list holds
@@ -307,7 +307,7 @@ namespace TalveBex.Report
 				this.groups.Add(group);
 			}
 			reader.Close();
-			reader = new OleDbCommand("SELECT ID, Name FROM Kol ORDER BY Name", DataCore.Connection).ExecuteReader();
+			reader = new OleDbCommand("SELECT ID, Name FROM Kol ORDER BY Name", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (reader.Read())
 			{
 				kol = new ProfitFactorReportForm.AccountItem();
@@ -322,7 +322,7 @@ namespace TalveBex.Report
 			List<CustomShow> customShows = CustomShow.GetList(base.Text);
 			// The connection is closed before the selections below. Their handlers run their own
 			// queries, and the report-type handler can show a report straight away.
-			DataCore.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			this.tscobKol.SelectedIndex = 0;
 			// This fills tscobGroups. When a group id was passed to the constructor, it also locks
 			// the filters and shows the report.
@@ -660,7 +660,7 @@ namespace TalveBex.Report
 				this.reportRows.Add(shownRow);
 			}
 			reader.Close();
-			DataCore.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			bool noTotals = true;
 			// The last three columns, in order, map to total9, total10 and total11. This ties the
 			// totals to the fixed list of twelve columns.
@@ -922,7 +922,7 @@ namespace TalveBex.Report
 				this.reportRows.Add(shownRow);
 			}
 			reader.Close();
-			DataCore.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			bool noTotals = true;
 			if (this.clbColumns.GetItemChecked(this.clbColumns.Items.Count - 3))
 			{
@@ -1181,7 +1181,7 @@ namespace TalveBex.Report
 			}
 			ProfitFactorReportForm.AccountItem kol = (ProfitFactorReportForm.AccountItem)this.tscobKol.SelectedItem;
 			Utils.OpenConnection();
-			OleDbCommand command = new OleDbCommand("SELECT * FROM Moeen WHERE KolID=@p1 ORDER BY Name", DataCore.Connection);
+			OleDbCommand command = new OleDbCommand("SELECT * FROM Moeen WHERE KolID=@p1 ORDER BY Name", TalveBex.Common.SqlHelper.Connection);
 			command.Parameters.AddWithValue("@p1", kol.ID);
 			OleDbDataReader reader = command.ExecuteReader();
 			while (reader.Read())
@@ -1192,7 +1192,7 @@ namespace TalveBex.Report
 				this.tscobMoeen.Items.Add(item);
 			}
 			reader.Close();
-			DataCore.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 		}
 
 		/// <summary>

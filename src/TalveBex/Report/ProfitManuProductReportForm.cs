@@ -189,7 +189,7 @@ namespace TalveBex.Report
 
             Utils.OpenConnection();
             OleDbDataReader reader;
-            reader = new OleDbCommand(@"SELECT * FROM Customer", Content.DatabaseControl).ExecuteReader();
+            reader = new OleDbCommand(@"SELECT * FROM Customer", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 CustomerData customer;
@@ -207,7 +207,7 @@ namespace TalveBex.Report
             // Each reader is closed before the next command runs on the same shared connection.
             reader.Close();
 
-            reader = new OleDbCommand(@"SELECT * FROM Typeproduct WHERE GroupType = 1 ORDER BY Name", Content.DatabaseControl).ExecuteReader();
+            reader = new OleDbCommand(@"SELECT * FROM Typeproduct WHERE GroupType = 1 ORDER BY Name", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 item = new CbxItemDataBox();
@@ -225,7 +225,7 @@ namespace TalveBex.Report
 
             // The connection is closed before the selections below, because the product-type
             // handler opens its own connection when it runs.
-            Content.DatabaseControl.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // Setting index 0 fires productTypeComboBox_SelectedIndexChanged, which resets
             // partnerComboBox to just its "all" entry.
@@ -591,7 +591,7 @@ namespace TalveBex.Report
             }
             reader.Close();
 
-            Content.DatabaseControl.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // The footer total is shown only when the last item (index 9, filled from IG8) is
             // checked. Otherwise the footer is dropped entirely rather than showing a total under
@@ -803,7 +803,7 @@ namespace TalveBex.Report
             }
             reader.Close();
 
-            Content.DatabaseControl.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
 
             // Same rule as in BuildReport: the total appears only when the last item is checked,
@@ -1034,7 +1034,7 @@ namespace TalveBex.Report
 
             Utils.OpenConnection();
             OleDbDataReader reader;
-            reader = new OleDbCommand(@"SELECT * FROM [Customer] WHERE KalaTypeID = " + productType.ID.ToString(), Content.DatabaseControl).ExecuteReader();
+            reader = new OleDbCommand(@"SELECT * FROM [Customer] WHERE KalaTypeID = " + productType.ID.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 CbxItemDataBox partner = new CbxItemDataBox();
@@ -1043,7 +1043,7 @@ namespace TalveBex.Report
                 partnerComboBox.Items.Add(partner);
             }
             reader.Close();
-            Content.DatabaseControl.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         private void sortDirection1Button_Click(object sender, EventArgs e)

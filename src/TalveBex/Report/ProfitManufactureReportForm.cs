@@ -95,7 +95,7 @@ namespace TalveBex.Report
             CustomSort RC = CustomSort.Get(this.Text);
             List<CustomShow> RLC = CustomShow.GetList(this.Text);
 
-            Library.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             this.Level1_SetIndex(RC, RLC);
             this.ShowReportBtn_Click(sender, e);
@@ -493,7 +493,7 @@ namespace TalveBex.Report
             }
 
             Dr.Close();
-            Library.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             bool NeedColmn = true;
 
@@ -627,7 +627,7 @@ namespace TalveBex.Report
             }
 
             Dr.Close();
-            Library.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             bool NeedColmn = true;
 

@@ -91,8 +91,8 @@ namespace TalveBex.Report
                 dt2.UsePersianFormat = false;
             }
 
-            if (ValdaLor.Classes.Constants.Environmenst.Software == ValdaLor.Classes.Constants.Softwares.Finance ||
-                ValdaLor.Classes.Constants.Environmenst.Software == ValdaLor.Classes.Constants.Softwares.Loan)
+            if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Finance ||
+                TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Loan)
             {
                 // Finance and Loan builds hide the production-cost options, because the production
                 // row is never listed for them.
@@ -207,8 +207,8 @@ namespace TalveBex.Report
 
             double PaidFee = 0.0;
             double ExecutiveFee = 0.0;
-            if (ValdaLor.Classes.Constants.Environmenst.Software == ValdaLor.Classes.Constants.Softwares.Loan ||
-                ValdaLor.Classes.Constants.Environmenst.Software == ValdaLor.Classes.Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Loan ||
+                TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.AS)
             {
                 // Cheque fees are read only in Loan and AS builds. The same condition decides
                 // below whether their rows are shown, so the total and the table agree.
@@ -227,7 +227,7 @@ namespace TalveBex.Report
 
             //Salary
             double SalarySum = 0.0;
-            if (ValdaLor.Classes.Constants.Environmenst.Software == ValdaLor.Classes.Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.AS)
             {
                 // Salary is the sum of all the listed allowance columns for each record in the
                 // range.
@@ -248,8 +248,8 @@ namespace TalveBex.Report
                 CurProfit = ProductPriceSum();
             }
 
-            // Must stay after ProductPriceSum, because that method reads through GClass.TempCon.
-            GClass.TempCon.Close();
+            // Must stay after ProductPriceSum, because that method reads through TalveBex.Common.SqlHelper.Connection.
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // Net result. Sales, sale-side freight, executive fees, loans received and production
             // cost add to it; purchases, purchase freight, paid fees, loans paid and salaries
@@ -269,22 +269,22 @@ namespace TalveBex.Report
             DataList.Add(new string[] { (j++).ToString(), TalveBex.Properties.Resources.ExePak, Utils.ToNumberString(PackSaleSum, true) });
             DataList.Add(new string[] { (j++).ToString(), TalveBex.Properties.Resources.BuyPak, Utils.ToNumberString(PackBuySum, true) });
 
-            if (ValdaLor.Classes.Constants.Environmenst.Software == ValdaLor.Classes.Constants.Softwares.Loan ||
-                ValdaLor.Classes.Constants.Environmenst.Software == ValdaLor.Classes.Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Loan ||
+                TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.AS)
             {
                 DataList.Add(new string[] { (j++).ToString(), Properties.Resources.PaidFee, Utils.ToNumberString(PaidFee, true) });
                 DataList.Add(new string[] { (j++).ToString(), Properties.Resources.ExecutiveFree, Utils.ToNumberString(ExecutiveFee, true) });
             }
 
-            if (ValdaLor.Classes.Constants.Environmenst.Software == ValdaLor.Classes.Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.AS)
             {
                 DataList.Add(new string[] { (j++).ToString(), Properties.Resources.Pardakht, Utils.ToNumberString(SalarySum, true) });
             }
 
             if (chk_Production.Checked &&
-                ValdaLor.Classes.Constants.Environmenst.Software != ValdaLor.Classes.Constants.Softwares.Check &&
-                ValdaLor.Classes.Constants.Environmenst.Software != ValdaLor.Classes.Constants.Softwares.Finance &&
-                ValdaLor.Classes.Constants.Environmenst.Software != ValdaLor.Classes.Constants.Softwares.Loan)
+                TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Check &&
+                TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Finance &&
+                TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Loan)
             {
                 DataList.Add(new string[] { (j++).ToString(), Properties.Resources.Tolid, Utils.ToNumberString(CurProfit, true) });
             }
@@ -313,7 +313,7 @@ namespace TalveBex.Report
             // time.
             ProductSaleDates.Clear();
 
-            OleDbDataReader dR = new OleDbCommand("Select * from tb_FactorForoosh", GClass.TempCon).ExecuteReader();
+            OleDbDataReader dR = new OleDbCommand("Select * from tb_FactorForoosh", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             while (dR.Read())
             {
@@ -334,7 +334,7 @@ namespace TalveBex.Report
 
             double CurProfit = 0.0;
 
-            dR = new OleDbCommand(GetBackSaleCmdName(), GClass.TempCon).ExecuteReader();
+            dR = new OleDbCommand(GetBackSaleCmdName(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dR.Read())
             {
                 double Index = double.Parse(dR["ProductID"].ToString());
@@ -394,12 +394,12 @@ namespace TalveBex.Report
         private static string GetBackSaleCmdName()
         {
             string A = "";
-            if (ValdaLor.Classes.Constants.Environmenst.Software == ValdaLor.Classes.Constants.Softwares.Accounting)
+            if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Accounting)
             {
                 A = "Select * from tb_Backsale";
             }
-            else if (ValdaLor.Classes.Constants.Environmenst.Software == ValdaLor.Classes.Constants.Softwares.AccountingPlus ||
-                ValdaLor.Classes.Constants.Environmenst.Software == ValdaLor.Classes.Constants.Softwares.AS)
+            else if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.AccountingPlus ||
+                TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.AS)
             {
                 A = "Select * from tb_Backsale";
             }

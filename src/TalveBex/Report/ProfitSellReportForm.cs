@@ -87,7 +87,7 @@ namespace TalveBex.Report
             }
 
             Utils.OpenConnection();
-            OleDbDataReader reader = new OleDbCommand("" + PersonID.ToString(), Database.Connection).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand("" + PersonID.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             // If no row comes back, Inventory stays 0, and the inventory and remain rows are left
             // out of the report.
             if (reader.Read())
@@ -97,7 +97,7 @@ namespace TalveBex.Report
             reader.Close();
             CustomSort sort = CustomSort.Get(this.Text);
             List<CustomShow> hiddenColumns = CustomShow.GetList(this.Text);
-            Database.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             ApplyCustomSort(sort, hiddenColumns);
             btnReset_Click(sender, e);
@@ -328,7 +328,7 @@ namespace TalveBex.Report
                 lisRow.Add(row);
             }
             reader.Close();
-            Database.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             bool noTotals = true;
             // The last three filter items map to totals[1..3]. For example, with only the last
@@ -516,7 +516,7 @@ namespace TalveBex.Report
                 lisRow.Add(row);
             }
             reader.Close();
-            Database.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             bool noTotals = true;
             if (cklFilter.GetItemChecked(cklFilter.Items.Count - 3))

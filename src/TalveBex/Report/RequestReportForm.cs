@@ -119,7 +119,7 @@ namespace TalveBex.Report
 
 			Utils.OpenConnection();
 
-			OleDbDataReader dr = new OleDbCommand(ReportTexts.UnitsQuery, Database.Connection).ExecuteReader();
+			OleDbDataReader dr = new OleDbCommand(ReportTexts.UnitsQuery, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (dr.Read())
 			{
 				ListItem item = new ListItem();
@@ -130,7 +130,7 @@ namespace TalveBex.Report
 			}
 			dr.Close();
 
-			dr = new OleDbCommand(ReportTexts.TypesQuery, Database.Connection).ExecuteReader();
+			dr = new OleDbCommand(ReportTexts.TypesQuery, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (dr.Read())
 			{
 				ListItem item = new ListItem();
@@ -152,7 +152,7 @@ namespace TalveBex.Report
 			}
 			dr.Close();
 
-			dr = new OleDbCommand(ReportTexts.GroupsQuery, Database.Connection).ExecuteReader();
+			dr = new OleDbCommand(ReportTexts.GroupsQuery, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (dr.Read())
 			{
 				ListItem item = new ListItem();
@@ -167,7 +167,7 @@ namespace TalveBex.Report
 			CustomSort cs = CustomSort.Get(Text);
 			List<CustomShow> cw = CustomShow.GetList(Text);
 
-			Database.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 
 			// These selections are made only after the lists are filled. Selecting group index 0
 			// raises GroupComboBox_SelectedIndexChanged, which resets the subgroup list to its
@@ -528,7 +528,7 @@ namespace TalveBex.Report
 			{
 				footer = null;
 			}
-			Database.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 
 			epcPrintBrowser.Refresh();
 			// The document is rebuilt from headers and rows, which the Excel export also reuses.
@@ -627,7 +627,7 @@ namespace TalveBex.Report
 
 			Utils.OpenConnection();
 			OleDbDataReader dr = new OleDbCommand(ReportTexts.SubGroupsQuery + ui.Id.ToString()
-				, Database.Connection).ExecuteReader();
+				, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
 			while (dr.Read())
 			{
@@ -639,7 +639,7 @@ namespace TalveBex.Report
 			}
 			dr.Close();
 
-			Database.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 		}
 
 		private void RequestReportForm_KeyDown(object sender, KeyEventArgs e)

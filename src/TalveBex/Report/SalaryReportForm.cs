@@ -98,7 +98,7 @@ namespace TalveBex.Report
             ValdaLor.Code.Utils.OpenConnection();
             // Only people not marked Cancel are listed. The full name is built with '&', the text
             // join in the OleDb query.
-            System.Data.OleDb.OleDbDataReader dr = new System.Data.OleDb.OleDbCommand("SELECT ID, Family & ' ' & Name & ' ' & Other AS FullName FROM Person WHERE Cancel=False ORDER BY Family,Name,Other", TalveBex.Class.BaseConnection.SharetoData).ExecuteReader();
+            System.Data.OleDb.OleDbDataReader dr = new System.Data.OleDb.OleDbCommand("SELECT ID, Family & ' ' & Name & ' ' & Other AS FullName FROM Person WHERE Cancel=False ORDER BY Family,Name,Other", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 ComboItem newP = default(ComboItem);
@@ -108,7 +108,7 @@ namespace TalveBex.Report
             }
             dr.Close();
 
-            dr = new System.Data.OleDb.OleDbCommand("SELECT Description FROM Add", TalveBex.Class.BaseConnection.SharetoData).ExecuteReader();
+            dr = new System.Data.OleDb.OleDbCommand("SELECT Description FROM Add", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 string addDesc = dr["Description"].ToString();
@@ -136,7 +136,7 @@ namespace TalveBex.Report
             #endregion
 
             // The shared connection is closed only after the settings are read.
-            TalveBex.Class.BaseConnection.SharetoData.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             #endregion
 
@@ -378,7 +378,7 @@ namespace TalveBex.Report
             #region Ready To show
 
             ValdaLor.Code.Utils.OpenConnection();
-            System.Data.OleDb.OleDbDataReader dr = new System.Data.OleDb.OleDbCommand(sql, TalveBex.Class.BaseConnection.SharetoData).ExecuteReader();
+            System.Data.OleDb.OleDbDataReader dr = new System.Data.OleDb.OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             foreach (object o in clList.CheckedItems)
             {
@@ -458,7 +458,7 @@ namespace TalveBex.Report
                 footer = null;
 
             dr.Close();
-            TalveBex.Class.BaseConnection.SharetoData.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             webBrowser1.DocumentText = TalveBex.Report.DetailSalaryPrint.HTML_Generator(reportTitle, items, subitems, footer, landscape, null);
 
@@ -579,7 +579,7 @@ namespace TalveBex.Report
             #region Ready To show
 
             ValdaLor.Code.Utils.OpenConnection();
-            System.Data.OleDb.OleDbDataReader dr = new System.Data.OleDb.OleDbCommand(sql, TalveBex.Class.BaseConnection.SharetoData).ExecuteReader();
+            System.Data.OleDb.OleDbDataReader dr = new System.Data.OleDb.OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             foreach (object o in clList2.CheckedItems)
             {
@@ -634,7 +634,7 @@ namespace TalveBex.Report
                 footer = null;
 
             dr.Close();
-            TalveBex.Class.BaseConnection.SharetoData.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             webBrowser1.DocumentText = TalveBex.Report.DetailSalaryPrint.HTML_Generator(reportTitle, items, subitems, footer, landscape, null);
 
@@ -747,7 +747,7 @@ namespace TalveBex.Report
             ValdaLor.Code.Utils.OpenConnection();
             // This offers only executed entries named as used leave, either by amount or by count.
             // When a person is chosen, the list is narrowed to that person.
-            System.Data.OleDb.OleDbDataReader dr = new System.Data.OleDb.OleDbCommand("SELECT A.ID, CDate(A.Date) AS DD, A.Type FROM Person_Add AS A WHERE A.Selected=True AND (A.Name='مبلغ مرخصی استفاده شده' OR A.Name='تعداد مرخصی استفاده شده')" + personCondition + " ORDER BY A.Date", TalveBex.Class.BaseConnection.SharetoData).ExecuteReader();
+            System.Data.OleDb.OleDbDataReader dr = new System.Data.OleDb.OleDbCommand("SELECT A.ID, CDate(A.Date) AS DD, A.Type FROM Person_Add AS A WHERE A.Selected=True AND (A.Name='مبلغ مرخصی استفاده شده' OR A.Name='تعداد مرخصی استفاده شده')" + personCondition + " ORDER BY A.Date", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             while (dr.Read())
             {
@@ -761,7 +761,7 @@ namespace TalveBex.Report
             }
 
             dr.Close();
-            TalveBex.Class.BaseConnection.SharetoData.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // The leave choice is reset to "all" whenever the person changes, so an entry from
             // another person is never left selected.

@@ -178,7 +178,7 @@ namespace TalveBex.Report
             ValdaLor.Code.Utils.OpenConnection();
 
             //Sex
-            System.Data.OleDb.OleDbDataReader DataReader = new System.Data.OleDb.OleDbCommand("SELECT SexId, SexName FROM Sex ORDER BY SexID", DataBase.Connection).ExecuteReader();
+            System.Data.OleDb.OleDbDataReader DataReader = new System.Data.OleDb.OleDbCommand("SELECT SexId, SexName FROM Sex ORDER BY SexID", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             while (DataReader.Read())
             {
@@ -191,7 +191,7 @@ namespace TalveBex.Report
             DataReader.Close();
 
             //Tarakdad
-            DataReader = new System.Data.OleDb.OleDbCommand("SELECT TarakdadName FROM Tarakdad ORDER BY TarakdadName", DataBase.Connection).ExecuteReader();
+            DataReader = new System.Data.OleDb.OleDbCommand("SELECT TarakdadName FROM Tarakdad ORDER BY TarakdadName", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             while (DataReader.Read())
             {
@@ -226,7 +226,7 @@ namespace TalveBex.Report
             this._ColumnList.Items.Add("از");
 
             //ColumnsDeduction
-            DataReader = new System.Data.OleDb.OleDbCommand("SELECT * FROM ColumnsDeductionMain ORDER BY ColumnsDeductionMainOrder", DataBase.Connection).ExecuteReader();
+            DataReader = new System.Data.OleDb.OleDbCommand("SELECT * FROM ColumnsDeductionMain ORDER BY ColumnsDeductionMainOrder", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             while (DataReader.Read())
             {
@@ -256,7 +256,7 @@ namespace TalveBex.Report
             List<ValdaLor.Classes.CustomShow> CustomShowFieldList = ValdaLor.Classes.CustomShow.GetList(this.Text);
 
             // The saved sort and show settings are read before the connection is closed.
-            DataBase.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             //مقدار دهی کامبوبکس ماه
             this._SalaryMonthComboBox.SelectedIndex = 0;
@@ -487,7 +487,7 @@ namespace TalveBex.Report
 
             // The same WHERE clause is used for both views, so the per-person amounts come from
             // the same pay periods as the rows.
-            System.Data.OleDb.OleDbDataReader DataReader = new System.Data.OleDb.OleDbCommand("SELECT * FROM ViewColumnsSud" + filterCondition + " ORDER BY PersonID", DataBase.Connection).ExecuteReader();
+            System.Data.OleDb.OleDbDataReader DataReader = new System.Data.OleDb.OleDbCommand("SELECT * FROM ViewColumnsSud" + filterCondition + " ORDER BY PersonID", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             while (DataReader.Read())
             {
@@ -541,7 +541,7 @@ namespace TalveBex.Report
             DataReader.Close();
 
             // The per-person rows, using the same filter and the chosen sort order.
-            DataReader = new System.Data.OleDb.OleDbCommand("SELECT * FROM ViewPersonReport" + filterCondition + GetOrderDataString(), DataBase.Connection)
+            DataReader = new System.Data.OleDb.OleDbCommand("SELECT * FROM ViewPersonReport" + filterCondition + GetOrderDataString(), TalveBex.Common.SqlHelper.Connection)
                 .ExecuteReader();
 
             foreach (object item in this._ColumnList.CheckedItems)
@@ -684,7 +684,7 @@ namespace TalveBex.Report
             }
 
             DataReader.Close();
-            DataBase.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // The totals row. Slot 0 holds the label "جمع". Slots 1 onward follow the standard
             // columns and then the final six.
@@ -869,7 +869,7 @@ namespace TalveBex.Report
 
             ValdaLor.Code.Utils.OpenConnection();
 
-            System.Data.OleDb.OleDbDataReader DataReader = new System.Data.OleDb.OleDbCommand("SELECT * FROM viewFishYear " + filterCondition + "  ORDER BY SalaryYear", DataBase.Connection).ExecuteReader();
+            System.Data.OleDb.OleDbDataReader DataReader = new System.Data.OleDb.OleDbCommand("SELECT * FROM viewFishYear " + filterCondition + "  ORDER BY SalaryYear", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             while (DataReader.Read())
             {
@@ -889,7 +889,7 @@ namespace TalveBex.Report
             }
             DataReader.Close();
 
-            DataBase.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             this._SalaryYearComboBox.SelectedIndex = 0;
         }
 

@@ -159,7 +159,7 @@ namespace TalveBex.Report
             Utils.OpenConnection();
             // Customers with cus1>0 fill the paying-customer box, and customers with cus1<0 fill
             // the cash-customer box.
-            OleDbDataReader reader = new OleDbCommand("select * from 365_Customers where cus1>0", Database.Connection).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand("select * from 365_Customers where cus1>0", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 CustomerItem item;
@@ -169,7 +169,7 @@ namespace TalveBex.Report
                 this.customerComboBox.Items.Add(item);
             }
             reader.Close();
-            reader = new OleDbCommand("select * from 365_Customers where cus1<0", Database.Connection).ExecuteReader();
+            reader = new OleDbCommand("select * from 365_Customers where cus1<0", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 CustomerItem item;
@@ -185,7 +185,7 @@ namespace TalveBex.Report
             // is closed only afterwards.
             CustomSort customSort = CustomSort.Get(this.Text);
             List<CustomShow> customShows = CustomShow.GetList(this.Text);
-            (Database.Connection).Close();
+            (TalveBex.Common.SqlHelper.Connection).Close();
             // Setting index 0 fires customerComboBox_SelectedIndexChanged, which fills the
             // receiver box with every customer and selects "همه" there.
             this.customerComboBox.SelectedIndex = 0;
@@ -510,7 +510,7 @@ namespace TalveBex.Report
                     totals = null;
                 }
                 reader.Close();
-                (Database.Connection).Close();
+                (TalveBex.Common.SqlHelper.Connection).Close();
                 this.reportBrowser.DocumentText = ImportData.Ninja(title, this.columnTitles, this.reportRows, totals, portrait, null);
             }
         }
@@ -594,7 +594,7 @@ namespace TalveBex.Report
             this.receiverComboBox.Items.Clear();
             this.receiverComboBox.Items.Add("همه");
             Utils.OpenConnection();
-            OleDbDataReader reader = new OleDbCommand("select cus1,name from 365_customers " + text + " order by name", Database.Connection).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand("select cus1,name from 365_customers " + text + " order by name", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 CustomerItem receiver = new CustomerItem();
@@ -612,7 +612,7 @@ namespace TalveBex.Report
                 this.receiverComboBox.Items.Add(receiver);
             }
             reader.Close();
-            (Database.Connection).Close();
+            (TalveBex.Common.SqlHelper.Connection).Close();
             this.receiverComboBox.SelectedIndex = 0;
         }
 

@@ -81,7 +81,7 @@ namespace TalveBex.Report
             {
                 sSql = "Select top(100)Rcode,Rowid from Regcus order by Rcode ";
             }
-            OleDbDataReader odr = new OleDbCommand(sSql, Database.DB).ExecuteReader();
+            OleDbDataReader odr = new OleDbCommand(sSql, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (odr.Read())
             {
                 ComboItem ci = new ComboItem();
@@ -95,7 +95,7 @@ namespace TalveBex.Report
             // the caption leaves earlier saved settings unmatched.
             CustomSort SortInfo = CustomSort.Get(this.Text);
             List<CustomShow> CustomShowList = CustomShow.GetList(this.Text);
-            Database.DB.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             this.ddlCustomer.SelectedIndex = 0;
             SetControlsValue(SortInfo, CustomShowList);
@@ -323,7 +323,7 @@ namespace TalveBex.Report
             {
                 Tsql = "Select * from BillView where (SData " + CustomerName + TariffName + getOrderByText();
             }
-            OleDbDataReader odr = new OleDbCommand(Tsql, Database.DB).ExecuteReader();
+            OleDbDataReader odr = new OleDbCommand(Tsql, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             // counter supplies the row-number column. It is 1-based and follows the query's sort
             // order.
             int counter = 0;
@@ -388,7 +388,7 @@ namespace TalveBex.Report
             ColumnBillData = null;
 
             odr.Close();
-            Database.DB.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // The preview HTML is replaced only after the reader and connection are closed.
             wbPreview.Refresh();

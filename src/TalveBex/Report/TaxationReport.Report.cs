@@ -76,7 +76,7 @@ namespace TalveBex.Report
 
             Utils.OpenConnection();
             OleDbDataReader dataReader = new OleDbCommand("SELECT * FROM ((pos INNER JOIN RialPaymentMethod ON pos.RialPaymentTypeID=RialPaymentMethod.RialPaymentMethodID) INNER JOIN EasyExcel ON pos.ID=EasyExcel.eposId) INNER JOIN person ON EasyExcel.eAmir = person.username" +
-                whereString + " " + GetSelectedColumn(), DataModule.Connection).ExecuteReader();
+                whereString + " " + GetSelectedColumn(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             foreach (object column in this.chkColumns.CheckedItems)
             {
@@ -134,7 +134,7 @@ namespace TalveBex.Report
                 Sum += double.Parse(dataReader["arzAmount"].ToString());
             }
             dataReader.Close();
-            DataModule.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             bool noTotal = true;
             // The total shows only when the last column, the currency amount, is checked and at
             // least one other column is checked too; otherwise totalRow is null and no total line
@@ -223,7 +223,7 @@ namespace TalveBex.Report
 
             Utils.OpenConnection();
             OleDbDataReader dataReader = new OleDbCommand("SELECT * FROM EasyExcel INNER JOIN RialPaymentMethod ON EasyExcel.RialPaymentMethodID=RialPaymentMethod.RialPaymentMethodID" +
-                whereString + getSelectedDetailColumn(), DataModule.Connection).ExecuteReader();
+                whereString + getSelectedDetailColumn(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             foreach (object column in this.chkColumnsDetail.CheckedItems)
             {
@@ -295,7 +295,7 @@ namespace TalveBex.Report
                 sums[3] += double.Parse(dataReader["realcost"].ToString());
             }
             dataReader.Close();
-            DataModule.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             bool noTotal = true;
             int index = 1;
             // i runs from 4 to 1, so index 1 to 4 refers to the last four list items, which are

@@ -133,7 +133,7 @@ namespace TalveBex.Report
             this.ToolCmbPerson.Items.Add("بدون تنظیم خاص");
 
             Utils.OpenConnection();
-            OleDbDataReader dataReader = new OleDbCommand("SELECT ID,Competitor FROM pos", DataModule.Connection).ExecuteReader();
+            OleDbDataReader dataReader = new OleDbCommand("SELECT ID,Competitor FROM pos", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dataReader.Read())
             {
                 PosItem item = new PosItem();
@@ -145,7 +145,7 @@ namespace TalveBex.Report
 
             // Only ID and PersonName are selected, so the Mobile lookup below is reached only when
             // ShowMobile is 2.
-            dataReader = new OleDbCommand("SELECT ID,PersonName FROM pos_accounting", DataModule.Connection).ExecuteReader();
+            dataReader = new OleDbCommand("SELECT ID,PersonName FROM pos_accounting", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dataReader.Read())
             {
                 PosItem item = new PosItem();
@@ -168,7 +168,7 @@ namespace TalveBex.Report
             // title, and SaveDetailColumnPrimarySort is passed the same key.
             CustomSort primaryDetailSort = CustomSort.Get("برگه دوم");
             List<CustomShow> primaryDetailList = CustomShow.GetList("برگه دوم");
-            DataModule.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             this.CmbMonth.SelectedIndex = 0;
             this.CmbYear.SelectedItem = mojood.ToString();

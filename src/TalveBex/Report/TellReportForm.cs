@@ -63,7 +63,7 @@ namespace TalveBex.Report
 
 			Utils.OpenConnection();
 
-			OleDbDataReader dr = new OleDbCommand("Select * from Chat_Rooms Where Inactive=False Order By RoomName", Code.Database.Provider.AppConnection).ExecuteReader();
+			OleDbDataReader dr = new OleDbCommand("Select * from Chat_Rooms Where Inactive=False Order By RoomName", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (dr.Read())
 			{
 				LevelsStruct item = new LevelsStruct();
@@ -76,7 +76,7 @@ namespace TalveBex.Report
 			// form title, which is also the key used when saving.
 			CustomSort cs = CustomSort.Get(Text);
 			List<CustomShow> list = CustomShow.GetList(Text);
-			Code.Database.Provider.AppConnection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			Set(cs, list);
 			// Load builds the report once immediately, so Set must run first to give both sort
 			// combos a selection.
@@ -196,7 +196,7 @@ namespace TalveBex.Report
 			// The room filter goes in as a positional OLE DB parameter, so only the order of
 			// Parameters matters, not the "@RoomName" name; ORDER BY comes last because
 			// CheckOrderBy builds the whole clause.
-			OleDbCommand cmd = new OleDbCommand("SELECT * FROM Chat_Messages INNER JOIN Chat_Rooms ON Chat_Messages.RoomID=Chat_Rooms.RoomID" + roomID + CheckOrderBy(), Code.Database.Provider.AppConnection);
+			OleDbCommand cmd = new OleDbCommand("SELECT * FROM Chat_Messages INNER JOIN Chat_Rooms ON Chat_Messages.RoomID=Chat_Rooms.RoomID" + roomID + CheckOrderBy(), TalveBex.Common.SqlHelper.Connection);
 			if (roomName != null)
 				cmd.Parameters.AddWithValue("@RoomName", roomName);
 			OleDbDataReader dr = cmd.ExecuteReader();
@@ -232,7 +232,7 @@ namespace TalveBex.Report
 				RD.Add(TellResult);
 			}
 			dr.Close();
-			Code.Database.Provider.AppConnection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			webBrowser1.DocumentText = HtmlFileOperation.CreateReport("گزارش پیام ها", RH, RD, null, landscape, null);
 		}
 

@@ -276,7 +276,7 @@ namespace TalveBex.Report
                 total[1] = ValdaLor.Code.Utils.ToNumberString(sum, true);
             else total = null;
             dt.Close();
-            ADOconn.Connect_Accnet.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             webBrowser1.DocumentText = Report.clsStyle.MakeHtml(Note, colHeader, cols, total, isLandscape, null);
         }
         private void btnExportExcel_Click(object sender, EventArgs e)

@@ -141,7 +141,7 @@ namespace TalveBex.Report
             // stays open until the saved settings have been read, then it is closed.
             ValdaLor.Code.Utils.OpenConnection();
             OleDbDataReader reader;
-            reader = new System.Data.OleDb.OleDbCommand("Select * From Transit_Reason Order By Transit_Reason_Title", Data.DataModule.Connection).ExecuteReader();
+            reader = new System.Data.OleDb.OleDbCommand("Select * From Transit_Reason Order By Transit_Reason_Title", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 ListItem item = new ListItem();
@@ -151,7 +151,7 @@ namespace TalveBex.Report
                 sourceRegionComboBox.Items.Add(item);
             }
             reader.Close();
-            reader = new System.Data.OleDb.OleDbCommand("Select * From Transit_Region Order By ID,Title", Data.DataModule.Connection).ExecuteReader();
+            reader = new System.Data.OleDb.OleDbCommand("Select * From Transit_Region Order By ID,Title", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 ListItem item = new ListItem();
@@ -169,7 +169,7 @@ namespace TalveBex.Report
                 }
             }
             reader.Close();
-            reader = new System.Data.OleDb.OleDbCommand("Select * From Members Order By MemberCode", Data.DataModule.Connection).ExecuteReader();
+            reader = new System.Data.OleDb.OleDbCommand("Select * From Members Order By MemberCode", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 ListItem item = new ListItem();
@@ -182,7 +182,7 @@ namespace TalveBex.Report
             // previously saved sort and column choices.
             ValdaLor.Classes.CustomSort customSort = ValdaLor.Classes.CustomSort.Get(Text);
             List<ValdaLor.Classes.CustomShow> customShows = ValdaLor.Classes.CustomShow.GetList(Text);
-            Data.DataModule.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // Selecting index 0 on transiterComboBox raises its SelectedIndexChanged event. That
             // handler rebuilds sourceRegionChildComboBox, so it gets its "(all)" entry here.
@@ -493,7 +493,7 @@ namespace TalveBex.Report
             }
             else
                 totals = null;
-            Data.DataModule.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // The HTML is rendered by assigning DocumentText. Print, preview and PDF all work from
             // this browser content.
             reportBrowser.Refresh();
@@ -593,7 +593,7 @@ namespace TalveBex.Report
             {
                 ListItem transiter = (ListItem)transiterComboBox.SelectedItem;
                 ValdaLor.Code.Utils.OpenConnection();
-                OleDbDataReader reader = new System.Data.OleDb.OleDbCommand("Select * From Masir_Region Where Parent_ID=" + transiter.ID.ToString(), Data.DataModule.Connection).ExecuteReader();
+                OleDbDataReader reader = new System.Data.OleDb.OleDbCommand("Select * From Masir_Region Where Parent_ID=" + transiter.ID.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 while (reader.Read())
                 {
                     ListItem item = new ListItem();
@@ -602,7 +602,7 @@ namespace TalveBex.Report
                     sourceRegionChildComboBox.Items.Add(item);
                 }
                 reader.Close();
-                Data.DataModule.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
 

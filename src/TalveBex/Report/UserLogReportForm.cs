@@ -102,7 +102,7 @@ namespace TalveBex.Report
             // relies on when it tests SelectedIndex > 0.
             this.userComboBox.Items.Add("همه");
             Utils.OpenConnection();
-            OleDbDataReader reader = new OleDbCommand(("SELECT ID, [Surname] & SPACE(1) & [Name] FROM People WHERE ID < 0 OR IsActiveUser = YES ORDER BY [Surname] & SPACE(1) & [Name]"), App.Connection).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand(("SELECT ID, [Surname] & SPACE(1) & [Name] FROM People WHERE ID < 0 OR IsActiveUser = YES ORDER BY [Surname] & SPACE(1) & [Name]"), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 UserItem user = new UserItem
@@ -119,7 +119,7 @@ namespace TalveBex.Report
             // saved settings.
             CustomSort sort = CustomSort.Get(this.Text);
             List<CustomShow> hiddenColumns = CustomShow.GetList(this.Text);
-            App.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             this.userComboBox.SelectedIndex = 0;
             this.ApplySettings(sort, hiddenColumns);
         }
@@ -368,7 +368,7 @@ namespace TalveBex.Report
                 logs.Add(this.ReadLog(reader));
             }
             reader.Close();
-            App.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return logs;
         }
 

@@ -6,8 +6,7 @@ using TalveBex.Classes;
 using ValdaLor.Classes;
 using ValdaLor.Controls;
 using ValdaLor.Code;
-using ValdaLor.EasyDateTime;
-using ValdaLor.EasyDateTime.Controls;
+using static ValdaLor.EasyDateTime;
 using ValdaLor.Forms;
 using System.Data.OleDb;
 
@@ -282,7 +281,7 @@ namespace TalveBex.Report
             {
                 reportTotalTable1 = null;
             }
-            H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             this.g7DFu287LnG.Refresh();
             this.g7DFu287LnG.DocumentText = (qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W.TU4to3cLEg(condition, this.UUqFQo90tKw, this.JhIFQHFhVSi, 
                 reportTotalTable1, withoutColumn, null));

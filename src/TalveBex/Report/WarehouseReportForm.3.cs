@@ -291,7 +291,7 @@ namespace TalveBex.Report
 
 			// This closes the shared connection opened by Utils.OpenConnection before the report
 			// HTML is rendered.
-			H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			g7DFu287LnG.Refresh();
 			g7DFu287LnG.DocumentText = qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W.TU4to3cLEg(filterStr, UUqFQo90tKw, JhIFQHFhVSi, sumStr, isGeneralReport, null);
 		}
@@ -490,7 +490,7 @@ namespace TalveBex.Report
 			// directly to int, so that column must be a non-null integer.
 			var r = new OleDbCommand(
 				"SELECT invID, invName FROM Company.dbo.Inventory_parnts WHERE invLevel=1 AND inventory_parnts.[branch] = " + tmis.V0ZjoYdenVB.ToString()
-				, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm).ExecuteReader();
+				, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (r.Read())
 			{
 				var item = new WarehouseReportForm.hUFhjmjo8UxwiUHvJMXY();
@@ -501,7 +501,7 @@ namespace TalveBex.Report
 			r.Close();
 			// The reader is closed before the connection so the shared connection is released
 			// after each reload.
-			H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 		}
 
 		#endregion "Actions - Private Methods"

@@ -48,7 +48,7 @@ namespace TalveBex.Report
 			Utils.OpenConnection();
 			// Both optional clauses are joined in a fixed order before ORDER BY. Each must begin
 			// with its own connector, since the base WHERE already holds a condition.
-			OleDbDataReader oleDbDataReader = new OleDbCommand("SELECT Person.PersonId, Person.Name, Person.Mobile FROM Person WHERE Person.IsActive=True" + text2 + text + " ORDER BY Person.Name", H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm).ExecuteReader();
+			OleDbDataReader oleDbDataReader = new OleDbCommand("SELECT Person.PersonId, Person.Name, Person.Mobile FROM Person WHERE Person.IsActive=True" + text2 + text + " ORDER BY Person.Name", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (oleDbDataReader.Read())
 			{
 				SN33kAjogbk6CPnDBKFW person = default(SN33kAjogbk6CPnDBKFW);
@@ -65,7 +65,7 @@ namespace TalveBex.Report
 			oleDbDataReader.Close();
 			// The shared connection is closed only after the reader is closed. If the query or a
 			// read throws, neither is closed here.
-			H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			// This relies on the fixed first item added above. Without it, setting index 0 on an
 			// empty list would throw.
 			aqMFuLhTC8E.SelectedIndex = 0;

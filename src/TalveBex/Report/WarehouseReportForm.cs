@@ -176,7 +176,7 @@ namespace TalveBex.Report
                 pp = "WHERE IDFS.PERSTYPE IN(1,2) ";
             }
 
-            OleDbDataReader odr = new OleDbCommand(@"SELECT IDFS.IDFSEQ,IDFS.PERSNAME FROM IDFS " + pp + "ORDER BY IDFS.PERSNAME", ValdaLor.Code.Utils.DC).ExecuteReader();
+            OleDbDataReader odr = new OleDbCommand(@"SELECT IDFS.IDFSEQ,IDFS.PERSNAME FROM IDFS " + pp + "ORDER BY IDFS.PERSNAME", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             while (odr.Read())
             {
@@ -187,7 +187,7 @@ namespace TalveBex.Report
             }
             odr.Close();
 
-            odr = new OleDbCommand(@"SELECT GOOD.SN,GOOD.GNAME FROM GOOD ORDER BY GOOD.GNAME", ValdaLor.Code.Utils.DC).ExecuteReader();
+            odr = new OleDbCommand(@"SELECT GOOD.SN,GOOD.GNAME FROM GOOD ORDER BY GOOD.GNAME", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             while (odr.Read())
             {
@@ -207,7 +207,7 @@ namespace TalveBex.Report
             }
             odr.Close();
 
-            odr = new OleDbCommand(@"SELECT STORE.ST,STORE.SSN FROM STORE ORDER BY STORE.ST", ValdaLor.Code.Utils.DC).ExecuteReader();
+            odr = new OleDbCommand(@"SELECT STORE.ST,STORE.SSN FROM STORE ORDER BY STORE.ST", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             while (odr.Read())
             {
@@ -228,7 +228,7 @@ namespace TalveBex.Report
 
             ValdaLor.Classes.CustomSort.Get(usedTable);
             List<CustomShow> detailShows = CustomShow.GetList(usedTable);
-            ValdaLor.Code.Utils.DC.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             cmbPersons.SelectedIndex = 0;
             cmbGoodsGroup.SelectedIndex = 0;
             cmbGoodsSubGroup.SelectedIndex = 0;

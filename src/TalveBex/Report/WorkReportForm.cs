@@ -126,7 +126,7 @@ namespace TalveBex.Report {
             // and the filter code depends on this by only casting when the index is above 0.
             carParkComboBox.Items.Add("غنایم");
             ValdaLor.Code.Utils.OpenConnection();
-            var reader = new System.Data.OleDb.OleDbCommand("SELECT tblCarPark.CarParkDSCode, tblCarPark.Fname FROM tblCarPark ORDER BY tblCarPark.CarParkDSCode", DataLayer.Database.Connection).ExecuteReader();
+            var reader = new System.Data.OleDb.OleDbCommand("SELECT tblCarPark.CarParkDSCode, tblCarPark.Fname FROM tblCarPark ORDER BY tblCarPark.CarParkDSCode", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             TimingInfo timing;
             ValdaLor.Classes.CustomSort sort;
             List<ValdaLor.Classes.CustomShow> hiddenColumns;
@@ -138,7 +138,7 @@ namespace TalveBex.Report {
             }
             reader.Close();
             timing = new TimingInfo();
-            reader = new System.Data.OleDb.OleDbCommand("SELECT CarParkTimingDSCode, Value, WYF, WOJ, WRF, WF FROM tblCarParkTiming", DataLayer.Database.Connection).ExecuteReader();
+            reader = new System.Data.OleDb.OleDbCommand("SELECT CarParkTimingDSCode, Value, WYF, WOJ, WRF, WF FROM tblCarParkTiming", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read()) {
                 timing = new TimingInfo();
                 timing.Name = reader["Value"].ToString();
@@ -150,7 +150,7 @@ namespace TalveBex.Report {
             reader.Close();
             sort = ValdaLor.Classes.CustomSort.Get(this.Text);
             hiddenColumns = ValdaLor.Classes.CustomShow.GetList(this.Text);
-            DataLayer.Database.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // Setting index 0 raises carParkComboBox_SelectedIndexChanged, which refills
             // personComboBox. Only after that does the next line have an item to select. The
             // handler opens its own connection, so this connection must be closed first.
@@ -517,7 +517,7 @@ namespace TalveBex.Report {
                 totals = null;
             }
             reader.Close();
-            DataLayer.Database.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             reportBrowser.DocumentText = ReportTools.HtmlReportBuilder.Build(title, columnHeaders, reportRows, totals, portrait, null);
         }
 
@@ -624,7 +624,7 @@ namespace TalveBex.Report {
             personComboBox.Items.Clear();
             personComboBox.Items.Add("غنایم");
             ValdaLor.Code.Utils.OpenConnection();
-            var reader = new System.Data.OleDb.OleDbCommand("SELECT CarParkTimingDSCode,Value,Mobile FROM tblCarParkTiming" + filter + " ORDER BY Value", DataLayer.Database.Connection).ExecuteReader();
+            var reader = new System.Data.OleDb.OleDbCommand("SELECT CarParkTimingDSCode,Value,Mobile FROM tblCarParkTiming" + filter + " ORDER BY Value", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read()) {
                 ComboItem item = default(ComboItem);
                 item.Id = (int)reader["CarParkTimingDSCode"];
@@ -637,7 +637,7 @@ namespace TalveBex.Report {
                 personComboBox.Items.Add(item);
             }
             reader.Close();
-            DataLayer.Database.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             personComboBox.SelectedIndex = 0;
         }
 

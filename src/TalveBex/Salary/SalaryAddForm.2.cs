@@ -94,7 +94,7 @@ namespace TalveBex.Salary
       {
         Y14R4Y2ibQM = new List<double>();
         tKtR4ISLYiE = new List<double>();
-        OleDbCommand rateCommand = new OleDbCommand("select * from UcretOran where Yil = ?", Localhost.Sweeties);
+        OleDbCommand rateCommand = new OleDbCommand("select * from UcretOran where Yil = ?", TalveBex.Common.SqlHelper.Connection);
         rateCommand.Parameters.AddWithValue("@Yil", int.Parse(VpwRra16Qnk.Text));
         OleDbDataReader rateReader = rateCommand.ExecuteReader();
         // Both band lists start with a 0 entry so that the first database band has a lower bound.
@@ -127,7 +127,7 @@ namespace TalveBex.Salary
       if (ValdaLor.Classes.Constants.SoftwareGroups.Salary == ValdaLor.Forms.MainForm.OperationGroup)
       {
         string SQLString = "SELECT * FROM CalismaSakliTutulacak WHERE CalisanID=? and Yil=? and Ay=?";
-        OleDbCommand savedCommand = new OleDbCommand(SQLString, Localhost.Sweeties);
+        OleDbCommand savedCommand = new OleDbCommand(SQLString, TalveBex.Common.SqlHelper.Connection);
         savedCommand.Parameters.AddWithValue("@CalisanID", calisan_id);
         savedCommand.Parameters.AddWithValue("@Yil", int.Parse(VpwRra16Qnk.Text));
         savedCommand.Parameters.AddWithValue("@Ay", OgqR4iURrtv.SelectedIndex + 1);
@@ -145,7 +145,7 @@ namespace TalveBex.Salary
       else
       {
         DateTime TimeMonth = KursAyar.GetTimeEndMonth(yil, ay + 1);
-        OleDbCommand Command = new OleDbCommand(SqlQueries.SelectWhereMonth, Localhost.Sweeties);
+        OleDbCommand Command = new OleDbCommand(SqlQueries.SelectWhereMonth, TalveBex.Common.SqlHelper.Connection);
         Command.Parameters.AddWithValue("@CalisanID", calisan_id);
         Command.Parameters.AddWithValue("@Ay", TimeMonth);
         DR = Command.ExecuteReader();
@@ -180,7 +180,7 @@ namespace TalveBex.Salary
       TkLR4uV1rDp.Text = (jEKR4X0xUOv - J19R45vkx1y).ToString("N2");
       // This closes the connection opened at the start of the method, so every reader must already
       // be closed here.
-      Localhost.Sweeties.Close();
+      TalveBex.Common.SqlHelper.Connection.Close();
     }
 
     double Hesaplama(bool goturu, int calisan_id, double fm, double ik, double fo, double o)
@@ -199,7 +199,7 @@ namespace TalveBex.Salary
       int ay_gun = KursAyar.GetAyGun(int.Parse(VpwRra16Qnk.Text), OgqR4iURrtv.SelectedIndex + 1);
       double brutmaas = 0;
       OleDbDataReader ODR = new OleDbCommand(SqlQueries.SelectIdYear + calisan_id + SqlQueries.SetRegionCuruta("P_hesaplama") + goturu.ToString(),
-        Localhost.Sweeties).ExecuteReader();
+        TalveBex.Common.SqlHelper.Connection).ExecuteReader();
       while (ODR.Read())
       {
         string[] a_subitem = new string[2];
@@ -270,7 +270,7 @@ namespace TalveBex.Salary
         }
       }
       ODR.Close();
-      ODR = new OleDbCommand(SqlQueries.SelectPaymentPeriod + calisan_id, Localhost.Sweeties).ExecuteReader();
+      ODR = new OleDbCommand(SqlQueries.SelectPaymentPeriod + calisan_id, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
       // The result of Read is not checked, so the payment-period query is expected to return a row
       // for every employee.
       ODR.Read();

@@ -25,7 +25,7 @@ namespace TalveBex.Salary
             DateTime MyDateTimeT = new DateTime(1900, 1, 2);
             bool btest = false;
             DateTime dt1t = new DateTime(1900, 1, 2);
-            OleDbDataReader myReader = new OleDbCommand(LangCode.GeneralHelper.DecodeString(1448029553 ^ 1447114705) + pcode.ToString(), DataLayer.Database.MySqlConnection).ExecuteReader();
+            OleDbDataReader myReader = new OleDbCommand(LangCode.GeneralHelper.DecodeString(1448029553 ^ 1447114705) + pcode.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             // The result of Read is not checked here, so this step relies on a row existing for
             // pcode.
             myReader.Read();
@@ -63,7 +63,7 @@ namespace TalveBex.Salary
             if (iay == 0) return 0;
 
             double mgun = 0;
-            myReader = new OleDbCommand(LangCode.GeneralHelper.DecodeString(-1915102089 ^ -1915238627) + Iyear.ToString() + LangCode.GeneralHelper.DecodeString(2012715298 ^ 2012840662) + iay.ToString(), DataLayer.Database.MySqlConnection).ExecuteReader();
+            myReader = new OleDbCommand(LangCode.GeneralHelper.DecodeString(-1915102089 ^ -1915238627) + Iyear.ToString() + LangCode.GeneralHelper.DecodeString(2012715298 ^ 2012840662) + iay.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             // If no row matches the year and service count, mgun stays zero and the premium comes
             // out as zero. The row is still added to the list.
             if (myReader.Read())

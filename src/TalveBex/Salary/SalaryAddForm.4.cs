@@ -29,7 +29,7 @@ namespace TalveBex.Salary
             int nID = ((KH2XtrjlHf8kvXOaVyFl)oJWRrR5B2bk.SelectedItem).wA2jlT8YF8x;
             // The duplicate check receives the current record id as well as employee, month and
             // formatted year. A true result stops the save.
-            if (H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.DRWhPvuaWo("دي ولمو سمهؼكل", "سث لحذ", nID.ToString(), "شةال(لمم متنو لحذ", VpwRra16Qnk.SelectedItem.ToString(), "سمؽ سفهف(لمم متنو", jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.zlgtFjJvgM(OgqR4iURrtv.Text).ToString("0,00"), "تاريذ", ayuR4VbVoMB))
+            if (TalveBex.Common.SqlHelper.Exists("دي ولمو سمهؼكل", "سث لحذ", nID.ToString(), "شةال(لمم متنو لحذ", VpwRra16Qnk.SelectedItem.ToString(), "سمؽ سفهف(لمم متنو", jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.zlgtFjJvgM(OgqR4iURrtv.Text).ToString("0,00"), "تاريذ", ayuR4VbVoMB))
             {
                 MessageBoxFa.Show("دي ول سمهؼكل شةال(لمم متنو ضا ؤشةال تةهي(اينؿاهمرلك", "جشااذا", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
@@ -70,7 +70,7 @@ namespace TalveBex.Salary
 
             // OleDb binds parameters by position to the "?" markers, not by name. The order of the
             // AddWithValue calls must match the markers.
-            var cmd = new OleDbCommand("واؽباشف تثاممد تنو هدي ول = " + "?" + " - سنهي(لحذ = " + "?", H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            var cmd = new OleDbCommand("واؽباشف تثاممد تنو هدي ول = " + "?" + " - سنهي(لحذ = " + "?", TalveBex.Common.SqlHelper.Connection);
             cmd.Parameters.AddWithValue("@EmployeeID", nID);
             cmd.Parameters.AddWithValue("@Year", VpwRra16Qnk.Text);
             double daypsYear = 0;
@@ -98,7 +98,7 @@ namespace TalveBex.Salary
             if (ayuR4VbVoMB == 0)
             {
                 isNew = true;
-                cmd = new OleDbCommand("واؽباشف تزيااد سفتوذ سدي", H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                cmd = new OleDbCommand("واؽباشف تزيااد سفتوذ سدي", TalveBex.Common.SqlHelper.Connection);
                 int maxID = 1;
                 try
                 {
@@ -109,7 +109,7 @@ namespace TalveBex.Salary
                 catch { }
                 // The parameters below are positional, so adding, removing or reordering one
                 // shifts every later value into the wrong column.
-                cmd = new OleDbCommand("اخذال تتنةيم ثتان سمهؼكل سح - سنهي(لحذ -IDتاريذ دبنو -(دفهار سمهؼكل سمهر)تفعنل-(ؤيم شموؽلمول-سعاؼ سمهؼكل IDثرلاحال سؤا تزيااد سره تتح-IDثرلاحال سؤا ساعح سره تتح-(دفهار تمئى سمهؼكل)تنو سؤتنو سنهي(-عدد سايام-عدد سعمل دروو-عدد سساعال-(متصةرلال-مصرفال-يم ممو-ممح شةال هدي ول(ؤيم سشراز-(ؤيم سؤذب-سعاؼ سمعذص-تاريذ شداء سعمل-تنو سمدفهع لةمهضف-تاريذ سؤكةص-عدد سؤشةال سبضتح مدي سموعف-سعاؼ كص شةال ؤسذر شم لي سؤي لمهضف-ؤيم نمحذي عؿ-عدد سؤشةال سبضتح", H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                cmd = new OleDbCommand("اخذال تتنةيم ثتان سمهؼكل سح - سنهي(لحذ -IDتاريذ دبنو -(دفهار سمهؼكل سمهر)تفعنل-(ؤيم شموؽلمول-سعاؼ سمهؼكل IDثرلاحال سؤا تزيااد سره تتح-IDثرلاحال سؤا ساعح سره تتح-(دفهار تمئى سمهؼكل)تنو سؤتنو سنهي(-عدد سايام-عدد سعمل دروو-عدد سساعال-(متصةرلال-مصرفال-يم ممو-ممح شةال هدي ول(ؤيم سشراز-(ؤيم سؤذب-سعاؼ سمعذص-تاريذ شداء سعمل-تنو سمدفهع لةمهضف-تاريذ سؤكةص-عدد سؤشةال سبضتح مدي سموعف-سعاؼ كص شةال ؤسذر شم لي سؤي لمهضف-ؤيم نمحذي عؿ-عدد سؤشةال سبضتح", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("سفتوذ", maxID);
                 cmd.Parameters.AddWithValue("ؤيم", nID);
                 cmd.Parameters.AddWithValue("حذسمهؼكل", int.Parse(VpwRra16Qnk.Text));
@@ -164,7 +164,7 @@ namespace TalveBex.Salary
                 // added, so daypsYear becomes the query result + A6uR4A7BMNW − UTER48ALS2f.
                 daypsYear = daypsYear - UTER48ALS2f;
 
-                cmd = new OleDbCommand("اخذال تتنةيم ثتان سمهؼكل سح - سنهي(لحذ -ؤيم شموؽلمول -سعاؼ سمهؼكل حذسمهؼكل- شهزيزوعسمملحذ-شةالدءسمملحذ-ساعحسمملحذ-سعدسيامروسكيحض-مبتاروصهعيحوعسمؼمل-ساعحساعح-مبفالسمملحذ-مبفإنهم-سمهالحذسمتص-سمهالحذةيم-عدد سايام-ر1ةيم-ر2ةيم-سمحسبضتح-سمتروطساححتححذ-حة-سممعهدالموؽحح-سعدسيامسمعملسمفعةص-عدد سساعال-ةايانالؿساشهزيواحضور-سعاسمرات-مصدرتحصيل-IDسفتوذ سدي-حد-سؤساي-اياماضافي-رحلمبينايامحثور-HolidayCountFromCard-مؼدارسمعلاوةسمسنويةمنسفلحدقطع كود", H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                cmd = new OleDbCommand("اخذال تتنةيم ثتان سمهؼكل سح - سنهي(لحذ -ؤيم شموؽلمول -سعاؼ سمهؼكل حذسمهؼكل- شهزيزوعسمملحذ-شةالدءسمملحذ-ساعحسمملحذ-سعدسيامروسكيحض-مبتاروصهعيحوعسمؼمل-ساعحساعح-مبفالسمملحذ-مبفإنهم-سمهالحذسمتص-سمهالحذةيم-عدد سايام-ر1ةيم-ر2ةيم-سمحسبضتح-سمتروطساححتححذ-حة-سممعهدالموؽحح-سعدسيامسمعملسمفعةص-عدد سساعال-ةايانالؿساشهزيواحضور-سعاسمرات-مصدرتحصيل-IDسفتوذ سدي-حد-سؤساي-اياماضافي-رحلمبينايامحثور-HolidayCountFromCard-مؼدارسمعلاوةسمسنويةمنسفلحدقطع كود", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("حذسمهؼكل", int.Parse(VpwRra16Qnk.Text));
                 cmd.Parameters.AddWithValue("شهزيزوعسمملحذ", jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.zlgtFjJvgM(OgqR4iURrtv.Text).ToString("0,00"));
 
@@ -206,11 +206,11 @@ namespace TalveBex.Salary
 
                 // This runs only for an existing record. It executes before the detail inserts, so
                 // its effect on the old lines precedes the new ones.
-                cmd = new OleDbCommand("intIDox,'1'=stdhltd,IDox=ؤيم-مملحذهب-ؤساسمهؼكل وؤيم ؤساسفصلاتسمموجودةحالو" + ayuR4VbVoMB.ToString(), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                cmd = new OleDbCommand("intIDox,'1'=stdhltd,IDox=ؤيم-مملحذهب-ؤساسمهؼكل وؤيم ؤساسفصلاتسمموجودةحالو" + ayuR4VbVoMB.ToString(), TalveBex.Common.SqlHelper.Connection);
                 cmd.ExecuteNonQuery();
             }
 
-            cmd = new OleDbCommand("واؽباشف سفتوذ سمهؼكلسلى سفقةص تفاصةال سمهؼكل", H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            cmd = new OleDbCommand("واؽباشف سفتوذ سمهؼكلسلى سفقةص تفاصةال سمهؼكل", TalveBex.Common.SqlHelper.Connection);
             // Starts from the current top detail id, or 0 if the query fails. Each inserted line
             // takes the next number: with a top id of 100 and three lines, they get 101, 102 and
             // 103.
@@ -225,7 +225,7 @@ namespace TalveBex.Salary
             for (int i = 0; i < EJBR4Po9GHB.Items.Count; i++)
             {
                 intLastId++;
-                cmd = new OleDbCommand("اخذال تةثي تنو سؤتنو سنهي(شةال-حذ-سمحسب سدضتح", H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                cmd = new OleDbCommand("اخذال تةثي تنو سؤتنو سنهي(شةال-حذ-سمحسب سدضتح", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("سعرف", intLastId);
                 cmd.Parameters.AddWithValue("سفتوذ", ayuR4VbVoMB);
                 cmd.Parameters.AddWithValue("شةال", EJBR4Po9GHB.Items[i].SubItems[0].Text);
@@ -242,7 +242,7 @@ namespace TalveBex.Salary
             for (int i = 0; i < qBOR4J6AB8Z.Items.Count; i++)
             {
                 intLastId++;
-                cmd = new OleDbCommand("اخذال تةثي تنو سؤتنو سنهي(شةال-حذ-سمحسب سدضتح", H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                cmd = new OleDbCommand("اخذال تةثي تنو سؤتنو سنهي(شةال-حذ-سمحسب سدضتح", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("سعرف", intLastId);
                 cmd.Parameters.AddWithValue("سفتوذ", ayuR4VbVoMB);
                 cmd.Parameters.AddWithValue("شةال", qBOR4J6AB8Z.Items[i].SubItems[0].Text);
@@ -252,7 +252,7 @@ namespace TalveBex.Salary
                 cmd.ExecuteNonQuery();
             }
 
-            (H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm).Close();
+            (TalveBex.Common.SqlHelper.Connection).Close();
 
             // The dialog result is set and the form closed before UpdateSalary runs. UpdateSalary
             // is called only for a newly inserted record.

@@ -35,7 +35,7 @@ namespace TalveBex.Salary
                     "mKarmozdMokafatMazaya,mJam,mTatilKarkard,mDestkariASARYazdahom FROM((HrMaliHadd INNER JOIN Personnel " +
                     "ON HrMaliHadd.fPersonnel = Personnel.fPersonnel) INNER JOIN HrCardCaption ON " +
                     "Personnel.fCardCaption = HrCardCaption.fCardCaption) WHERE HrMaliHadd.fMaliHadd = " +
-                    ayuR4VbVoMB.ToString(), Utils.DbConnection).ExecuteReader();
+                    ayuR4VbVoMB.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 // Nothing is sent when the record is missing or the phone number is empty.
                 if (reader.Read() && reader["sPhone"].ToString() != "")
                 {
@@ -57,7 +57,7 @@ namespace TalveBex.Salary
                     SMS.SendSMS(reader["sPhone"].ToString(), text, out result);
                 }
                 reader.Close();
-                Utils.DbConnection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
 
@@ -165,7 +165,7 @@ namespace TalveBex.Salary
             // The join is on personnel only, so every shift row pairs with every attendance row of
             // that employee, and the date filter applies to dKarkardDate alone.
             OleDbCommand command = new OleDbCommand("select * from HrShiftWork INNER JOIN HrKarkard ON HrShiftWork.fPersonnel=HrKarkard.fPersonnel " +
-                "WHERE HrShiftWork.fPersonnel=@FPersonnel AND dKarkardDate>=@date1 AND dKarkardDate<@date2 ORDER BY dKarkardDate", Utils.DbConnection);
+                "WHERE HrShiftWork.fPersonnel=@FPersonnel AND dKarkardDate>=@date1 AND dKarkardDate<@date2 ORDER BY dKarkardDate", TalveBex.Common.SqlHelper.Connection);
             command.Parameters.AddWithValue("@FPersonnel", personnelId);
             command.Parameters.AddWithValue("@date1", fromDate);
             command.Parameters.AddWithValue("@date2", toDate);
@@ -300,7 +300,7 @@ namespace TalveBex.Salary
             {
                 this.cb9Rrh3wBHO.Text = Zaman.GetTime(timeTotal);
             }
-            Utils.DbConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         /// <summary>
@@ -342,7 +342,7 @@ namespace TalveBex.Salary
             int year = int.Parse(this.VpwRra16Qnk.Text);
             int monthDays = Functions.GetMonthDays(year, this.OgqR4iURrtv.SelectedIndex + 1);
             OleDbDataReader reader = new OleDbCommand("select bMonthSalary,fMonthSalary,aMonthSalary from ToolYearEnd where fYear="
-                + year.ToString(), Utils.DbConnection).ExecuteReader();
+                + year.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             if (reader.HasRows)
             {
                 reader.Read();
@@ -377,7 +377,7 @@ namespace TalveBex.Salary
             int year = int.Parse(this.VpwRra16Qnk.Text);
             int monthDays = Functions.GetMonthDays(year, this.OgqR4iURrtv.SelectedIndex + 1);
             OleDbDataReader reader = new OleDbCommand("select bMonthSalary,fMonthSalary,aMonthSalary from ToolYearEnd where fYear="
-                + year.ToString(), Utils.DbConnection).ExecuteReader();
+                + year.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             if (reader.HasRows)
             {
                 reader.Read();
@@ -408,7 +408,7 @@ namespace TalveBex.Salary
             int year = int.Parse(this.VpwRra16Qnk.Text);
             int monthDays = Functions.GetMonthDays(year, this.OgqR4iURrtv.SelectedIndex + 1);
             OleDbDataReader reader = new OleDbCommand("select bMonthSalary,fMonthSalary,aMonthSalary from ToolYearEnd where fYear="
-                + year.ToString(), Utils.DbConnection).ExecuteReader();
+                + year.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             if (reader.HasRows)
             {
                 reader.Read();

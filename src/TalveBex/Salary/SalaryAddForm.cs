@@ -163,7 +163,7 @@ namespace TalveBex.Salary
             {
                 Utils.OpenConnection();
 
-                OleDbDataReader dr = new OleDbCommand("Select * from Salary where ID=" + _ID.ToString(), DbManager.Connection).ExecuteReader();
+                OleDbDataReader dr = new OleDbCommand("Select * from Salary where ID=" + _ID.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 // Read's result is not checked, so a missing Salary row makes the next field
                 // access throw.
                 dr.Read();
@@ -229,7 +229,7 @@ namespace TalveBex.Salary
                 // The reader and connection are closed before the staff is selected, because
                 // selecting fires cmbStaff_SelectedIndexChanged, which runs CalculateSalary.
                 dr.Close();
-                DbManager.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
 
                 foreach (AllActiveStaffName p in cmbStaff.Items)
                 {
@@ -242,7 +242,7 @@ namespace TalveBex.Salary
 
                 Utils.OpenConnection();
 
-                dr = new OleDbCommand("Select * from SalaryValues where SalaryID=" + _ID.ToString(), DbManager.Connection).ExecuteReader();
+                dr = new OleDbCommand("Select * from SalaryValues where SalaryID=" + _ID.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
                 while (dr.Read())
                 {
@@ -272,7 +272,7 @@ namespace TalveBex.Salary
                 }
 
                 dr.Close();
-                DbManager.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
 
                 if (MoarefeType == "P")
                 {
@@ -297,7 +297,7 @@ namespace TalveBex.Salary
         {
             Utils.OpenConnection();
 
-            OleDbDataReader dr = new OleDbCommand("Select * from AllActiveStaff order by UserName", DbManager.Connection).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand("Select * from AllActiveStaff order by UserName", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             while (dr.Read())
             {
@@ -315,7 +315,7 @@ namespace TalveBex.Salary
             // The reader is read twice with no check of the result, so Hour1Name comes from the
             // first row with ID 0 and Hour2Name from the second; with fewer than two such rows the
             // field access throws.
-            dr = new OleDbCommand("Select * from HourSalaryName where ID=0", DbManager.Connection).ExecuteReader();
+            dr = new OleDbCommand("Select * from HourSalaryName where ID=0", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             dr.Read();
             Hour1Name = dr["Hour1Name"].ToString();
             dr.Read();
@@ -335,7 +335,7 @@ namespace TalveBex.Salary
 
                 // Each row read here becomes one OtherItem; the item made before the loop is
                 // replaced on the first row and never added.
-                dr = new OleDbCommand("Select * from OtherItems where ID=3", DbManager.Connection).ExecuteReader();
+                dr = new OleDbCommand("Select * from OtherItems where ID=3", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 while (dr.Read())
                 {
                     item = new OtherItem();
@@ -349,7 +349,7 @@ namespace TalveBex.Salary
                 dr.Close();
             }
 
-            DbManager.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         List<OtherItem> OtherItems = new List<OtherItem>();

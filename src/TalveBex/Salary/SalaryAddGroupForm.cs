@@ -5,7 +5,7 @@ using System.Globalization;
 using System.Windows.Forms;
 using ValdaLor.Code;
 using ValdaLor.Classes;
-using ValdaLor.Classes.Constants;
+using static ValdaLor.Classes.Constants;
 using ValdaLor.Controls;
 using ValdaLor.Forms;
 using TalveBex.Tools;
@@ -61,7 +61,7 @@ namespace TalveBex.Salary
             g.ID = 0;
             g.title = "همه گروه های پست";
             cmbgroup.Items.Add(g);
-            OleDbDataReader rdr = new OleDbCommand("select * from posit_group order by ID", TalveBex.TblManager.conMain).ExecuteReader();
+            OleDbDataReader rdr = new OleDbCommand("select * from posit_group order by ID", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (rdr.Read())
             {
                 g = new posit_group();
@@ -71,7 +71,7 @@ namespace TalveBex.Salary
             }
             rdr.Close();
             //ایجاد لیست پست های سازمانی
-            rdr = new OleDbCommand("select * from posit_tbl order by ID", TalveBex.TblManager.conMain).ExecuteReader();
+            rdr = new OleDbCommand("select * from posit_tbl order by ID", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (rdr.Read())
             {
                 g = new posit_group();
@@ -82,7 +82,7 @@ namespace TalveBex.Salary
             }
             rdr.Close();
             //تنظیمات حقوق و دستمزد را از پایگاه داده می خواند.
-            rdr = new OleDbCommand("select * from salary_setting order by id", TalveBex.TblManager.conMain).ExecuteReader();
+            rdr = new OleDbCommand("select * from salary_setting order by id", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             // The first row of salary_setting holds the attendance work mode and the second holds
             // the service-year mode. Both rows must exist, or the Read fails.
             rdr.Read();
@@ -98,7 +98,7 @@ namespace TalveBex.Salary
             if (OnDevice.EasyAS.CurrentVersion == Softwares.SalaryPlus || OnDevice.EasyAS.CurrentVersion == Softwares.AS)
             {
                 DayAmount d;
-                rdr = new OleDbCommand("select * from DayAmount order by DayOfWeek", TalveBex.TblManager.conMain).ExecuteReader();
+                rdr = new OleDbCommand("select * from DayAmount order by DayOfWeek", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 while (rdr.Read())
                 {
                     d = new DayAmount();
@@ -111,7 +111,7 @@ namespace TalveBex.Salary
                 rdr.Close();
             }
 
-            TblManager.conMain.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
 
             cmbgroup.SelectedIndex = 0;
@@ -142,7 +142,7 @@ namespace TalveBex.Salary
                     // curAttignation follows the checked list's item order. The search box is
                     // cleared first so the indexes match.
                     posit_group staff = curAttignation[i];
-                    if (TblManager.RecordExists("salary", "attignation_ID", staff.ID.ToString(), "[year]", cmbYear.SelectedItem.ToString(),
+                    if (TalveBex.Common.SqlHelper.Exists("salary", "attignation_ID", staff.ID.ToString(), "[year]", cmbYear.SelectedItem.ToString(),
                         "[month]", ShamsiDate.GetMonthNumber(cmbMonth.Text).ToString("00"), "ID", 0))
                     {
                         MessageBoxFa.Show("کارگر یا کارکنی که با نام " + curAttignation[i].title + " انتخاب کرده اید، قبلا برای ماه مورد نظر برگه حقوق و دستمزد صادر شده است.", "پیغام", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
@@ -188,7 +188,7 @@ namespace TalveBex.Salary
                 {
                     CalculateSalary(curAttignation[i].ID);
 
-                    OleDbCommand cmd = new OleDbCommand("select sum(leave_hours) from salary where attignation_ID=? and [year]=?", TblManager.conMain);
+                    OleDbCommand cmd = new OleDbCommand("select sum(leave_hours) from salary where attignation_ID=? and [year]=?", TalveBex.Common.SqlHelper.Connection);
                     cmd.Parameters.AddWithValue("@attID", curAttignation[i].ID);
                     cmd.Parameters.AddWithValue("@year", cmbYear.Text);
                     // A NULL sum, for the first payslip of the year, throws on the cast and leaves
@@ -208,7 +208,7 @@ namespace TalveBex.Salary
                     salaryID++;
                     cmd = new OleDbCommand("insert into salary (ID, attignation_ID, [year], [month], overtime_hours, deduction_hours, extra_hours, leave_hours, leave_total, " +
                         "insurance_worker, pay_total, deduction_total, net_amount, holiday_days, absence_days, work_days, description, insurance_type, salary_date, " +
-                        "no_tax, insurance_employer, user_ID, insurance_unemployment) values (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)", TblManager.conMain);
+                        "no_tax, insurance_employer, user_ID, insurance_unemployment) values (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)", TalveBex.Common.SqlHelper.Connection);
                     cmd.Parameters.AddWithValue("@ID", salaryID);
                     cmd.Parameters.AddWithValue("@attignation_ID", curAttignation[i].ID);
                     cmd.Parameters.AddWithValue("@year", int.Parse(cmbYear.Text));
@@ -244,7 +244,7 @@ namespace TalveBex.Salary
                     for (int j = 0; j < curWorkFlow.Count; j++)
                     {
                         itemID++;
-                        cmd = new OleDbCommand("insert into salary_items (ID, salary_ID, title, amount, is_pay) values (?, ?, ?, ?, ?)", TblManager.conMain);
+                        cmd = new OleDbCommand("insert into salary_items (ID, salary_ID, title, amount, is_pay) values (?, ?, ?, ?, ?)", TalveBex.Common.SqlHelper.Connection);
                         cmd.Parameters.AddWithValue("@ID", itemID);
                         cmd.Parameters.AddWithValue("@salary_ID", salaryID);
                         cmd.Parameters.AddWithValue("@title", curWorkFlow[j].title);
@@ -256,7 +256,7 @@ namespace TalveBex.Salary
                     for (int j = 0; j < Comp_curWorkFlow.Count; j++)
                     {
                         itemID++;
-                        cmd = new OleDbCommand("insert into salary_items (ID, salary_ID, title, amount, is_pay) values (?, ?, ?, ?, ?)", TblManager.conMain);
+                        cmd = new OleDbCommand("insert into salary_items (ID, salary_ID, title, amount, is_pay) values (?, ?, ?, ?, ?)", TalveBex.Common.SqlHelper.Connection);
                         cmd.Parameters.AddWithValue("@ID", itemID);
                         cmd.Parameters.AddWithValue("@salary_ID", salaryID);
                         cmd.Parameters.AddWithValue("@title", Comp_curWorkFlow[j].title);
@@ -269,7 +269,7 @@ namespace TalveBex.Salary
                 }
             }
 
-            TblManager.conMain.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             progress.Close();
 
             this.DialogResult = DialogResult.OK;
@@ -448,7 +448,7 @@ namespace TalveBex.Salary
             {
                 _periods = new List<double>();
                 _percents = new List<double>();
-                OleDbCommand taxCmd = new OleDbCommand("select * from salary_BCH_SDateMinos where [year]=? order by Period", TblManager.conMain);
+                OleDbCommand taxCmd = new OleDbCommand("select * from salary_BCH_SDateMinos where [year]=? order by Period", TalveBex.Common.SqlHelper.Connection);
                 taxCmd.Parameters.AddWithValue("@year", cmbYear.Text);
                 rdr = taxCmd.ExecuteReader();
 
@@ -491,7 +491,7 @@ namespace TalveBex.Salary
             // compared as text without zero padding, so month 3 is "3".
             if (OnDevice.EasyAS.SoftwareGroup == SoftwareGroups.Salary)
             {
-                OleDbCommand deductionCmd = new OleDbCommand("select * from salary_BCH_SDate where attignation_ID=? and [year]=? and [month]=?", TblManager.conMain);
+                OleDbCommand deductionCmd = new OleDbCommand("select * from salary_BCH_SDate where attignation_ID=? and [year]=? and [month]=?", TalveBex.Common.SqlHelper.Connection);
                 deductionCmd.Parameters.AddWithValue("@attID", attID);
                 deductionCmd.Parameters.AddWithValue("@year", cmbYear.Text);
                 deductionCmd.Parameters.AddWithValue("@month", (cmbMonth.SelectedIndex + 1).ToString());
@@ -509,7 +509,7 @@ namespace TalveBex.Salary
             else
             {
                 DateTime endDate = ShamsiDate.GetLastDayOfMonth(year, month + 1);
-                OleDbCommand loanCmd = new OleDbCommand("select * from loan_installment where attignation_ID=@attID and [date]<=@date and paid=false", TblManager.conMain);
+                OleDbCommand loanCmd = new OleDbCommand("select * from loan_installment where attignation_ID=@attID and [date]<=@date and paid=false", TalveBex.Common.SqlHelper.Connection);
                 loanCmd.Parameters.AddWithValue("@attID", attID);
                 loanCmd.Parameters.AddWithValue("@date", endDate);
                 rdr = loanCmd.ExecuteReader();
@@ -565,7 +565,7 @@ namespace TalveBex.Salary
             int maxResultForCutting = ShamsiDate.GetDaysOfMonth(int.Parse(cmbYear.Text), cmbMonth.SelectedIndex + 1);
 
             double result = 0;
-            OleDbCommand cmd = new OleDbCommand("select * from Salary_BCH_prose where attignation_ID=? and is_BCH=?", TblManager.conMain);
+            OleDbCommand cmd = new OleDbCommand("select * from Salary_BCH_prose where attignation_ID=? and is_BCH=?", TalveBex.Common.SqlHelper.Connection);
             cmd.Parameters.AddWithValue("@attID", attID);
             cmd.Parameters.AddWithValue("@isBCH", is_BCH);
             OleDbDataReader rdr = cmd.ExecuteReader();
@@ -625,7 +625,7 @@ namespace TalveBex.Salary
             rdr.Close();
 
             //محاسبه اضافه کاری
-            cmd = new OleDbCommand("select * from salary_amount_setting where attignation_ID=?", TblManager.conMain);
+            cmd = new OleDbCommand("select * from salary_amount_setting where attignation_ID=?", TalveBex.Common.SqlHelper.Connection);
             cmd.Parameters.AddWithValue("@attID", attID);
             rdr = cmd.ExecuteReader();
             rdr.Read();
@@ -739,7 +739,7 @@ namespace TalveBex.Salary
             DateTime sd = new DateTime(1900, 1, 2);
             bool is_cc = false;
             DateTime ec = new DateTime(1900, 1, 2);
-            OleDbCommand cmd = new OleDbCommand("SELECT add_to_workflow_date from attignation_ServiceHistory where attignation_ID=?", TblManager.conMain);
+            OleDbCommand cmd = new OleDbCommand("SELECT add_to_workflow_date from attignation_ServiceHistory where attignation_ID=?", TalveBex.Common.SqlHelper.Connection);
             cmd.Parameters.AddWithValue("@attID", attID);
             OleDbDataReader rdr = cmd.ExecuteReader();
             rdr.Read();
@@ -767,7 +767,7 @@ namespace TalveBex.Salary
 
             if (years == 0) return 0;
             double dailyAmount = 0d;
-            cmd = new OleDbCommand("select * from Salary_BCH_MD where [year]=? and years=?", TblManager.conMain);
+            cmd = new OleDbCommand("select * from Salary_BCH_MD where [year]=? and years=?", TalveBex.Common.SqlHelper.Connection);
             cmd.Parameters.AddWithValue("@year", year);
             cmd.Parameters.AddWithValue("@years", years);
             rdr = cmd.ExecuteReader();
@@ -817,7 +817,7 @@ namespace TalveBex.Salary
             }
             DateTime ToDate = ShamsiDate.GetStartOfMonth(year, month);
 
-            OleDbCommand cmd = new OleDbCommand("SELECT * from attignation_attendance where attignation_id=@attID AND [date]>=@fromdate and [date]<=@todate", TblManager.conMain);
+            OleDbCommand cmd = new OleDbCommand("SELECT * from attignation_attendance where attignation_id=@attID AND [date]>=@fromdate and [date]<=@todate", TalveBex.Common.SqlHelper.Connection);
             cmd.Parameters.AddWithValue("@attID", attID);
             cmd.Parameters.AddWithValue("@fromdate", FromDate);
             cmd.Parameters.AddWithValue("@todate", ToDate);
@@ -951,7 +951,7 @@ namespace TalveBex.Salary
         {
             double res1 = 0; int my = ShamsiDate.GetDaysOfMonth(int.Parse(cmbYear.Text), cmbMonth.SelectedIndex + 1);
 
-            OleDbCommand cmd = new OleDbCommand("select * from salary_year where ID=?", TblManager.conMain);
+            OleDbCommand cmd = new OleDbCommand("select * from salary_year where ID=?", TalveBex.Common.SqlHelper.Connection);
             cmd.Parameters.AddWithValue("@ID", cmbYear.Text);
             OleDbDataReader cmbMonthn2 = cmd.ExecuteReader();
 
@@ -978,7 +978,7 @@ namespace TalveBex.Salary
         {
             double res2 = 0; int my = ShamsiDate.GetDaysOfMonth(int.Parse(cmbYear.Text), cmbMonth.SelectedIndex + 1);
 
-            OleDbCommand cmd = new OleDbCommand("select * from salary_year where ID=?", TblManager.conMain);
+            OleDbCommand cmd = new OleDbCommand("select * from salary_year where ID=?", TalveBex.Common.SqlHelper.Connection);
             cmd.Parameters.AddWithValue("@ID", cmbYear.Text);
             OleDbDataReader yearMonthly2 = cmd.ExecuteReader();
 
@@ -1007,7 +1007,7 @@ namespace TalveBex.Salary
         {
             double res3 = 0; int my = ShamsiDate.GetDaysOfMonth(int.Parse(cmbYear.Text), cmbMonth.SelectedIndex + 1);
 
-            OleDbCommand cmd = new OleDbCommand("select * from salary_year where ID=?", TblManager.conMain);
+            OleDbCommand cmd = new OleDbCommand("select * from salary_year where ID=?", TalveBex.Common.SqlHelper.Connection);
             cmd.Parameters.AddWithValue("@ID", cmbYear.Text);
             OleDbDataReader yearMonthly3 = cmd.ExecuteReader();
 

@@ -90,7 +90,7 @@ namespace TalveBex.Salary
 
             System.Data.OleDb.OleDbDataReader dr;
 
-            dr = new System.Data.OleDb.OleDbCommand(StringDecoder.Decode(312821437 ^ 312877271), Database.Connection).ExecuteReader();
+            dr = new System.Data.OleDb.OleDbCommand(StringDecoder.Decode(312821437 ^ 312877271), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             ComboBoxItem item;
 
@@ -108,7 +108,7 @@ namespace TalveBex.Salary
             // so the period and employee cannot change.
             if (SalaryID != 0)
             {
-                dr = new System.Data.OleDb.OleDbCommand(StringDecoder.Decode(~1437605499 ^ -1438523846) + SalaryID.ToString(), Database.Connection).ExecuteReader();
+                dr = new System.Data.OleDb.OleDbCommand(StringDecoder.Decode(~1437605499 ^ -1438523846) + SalaryID.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 dr.Read();
 
                 MomStaff.Text = dr[StringDecoder.Decode(-1320466367 ^ -1320669615)].ToString();
@@ -126,7 +126,7 @@ namespace TalveBex.Salary
             // was shown.
             if (SalaryDetailID != 0)
             {
-                dr = new System.Data.OleDb.OleDbCommand(StringDecoder.Decode(1168003964 ^ 1167069512) + SalaryDetailID.ToString(), Database.Connection).ExecuteReader();
+                dr = new System.Data.OleDb.OleDbCommand(StringDecoder.Decode(1168003964 ^ 1167069512) + SalaryDetailID.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 dr.Read();
                 IbnYear.Text = dr[StringDecoder.Decode(1823214336 ^ 1822557624)].ToString();
                 NaeMonth.Text = DateAnsi.ToMonthName(dr[StringDecoder.Decode(1517244830 ^ 1516330830)].ToString());
@@ -167,7 +167,7 @@ namespace TalveBex.Salary
                 MomStaff.Enabled = OMbName.Enabled = false;
             }
 
-            Database.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         private void UdbCancel_Click(object sender, System.EventArgs e)
@@ -284,7 +284,7 @@ namespace TalveBex.Salary
                 int year = int.Parse(IbnYear.Text);
                 string month = DateAnsi.ToAnsiMonth(NaeMonth.Text).ToString(StringDecoder.Decode(2012715298 ^ 2012713330));
 
-                dc = new System.Data.OleDb.OleDbCommand(StringDecoder.Decode(-1967434004 ^ -1967844630), Database.Connection);
+                dc = new System.Data.OleDb.OleDbCommand(StringDecoder.Decode(-1967434004 ^ -1967844630), TalveBex.Common.SqlHelper.Connection);
                 dc.Parameters.AddWithValue(StringDecoder.Decode(-964567666 ^ -964441056), stafID);
                 dc.Parameters.AddWithValue(StringDecoder.Decode(unchecked(-1903696146 + -114195696) ^ -2017774026), year);
                 dc.Parameters.AddWithValue(StringDecoder.Decode(-846120889 >> 5 ^ -27254922), month);
@@ -307,14 +307,14 @@ namespace TalveBex.Salary
             if (SalaryID == 0)
             {
                 MessageBoxFa.Show(StringDecoder.Decode(-777899477 ^ -777226557), StringDecoder.Decode(1968068309 ^ 1968067015), MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
-                Database.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 return;
             }
 
             // اگر فیلد شماره به صفر باشد یعنی رکورد جدید ایجاد میشود
             if (SalaryDetailID == 0)
             {
-                dc = new System.Data.OleDb.OleDbCommand(StringDecoder.Decode(1852959844 ^ 1853866126), Database.Connection);
+                dc = new System.Data.OleDb.OleDbCommand(StringDecoder.Decode(1852959844 ^ 1853866126), TalveBex.Common.SqlHelper.Connection);
 
                 // محاسبه شماره رکورد اضافات و کسورات جدید
                 int fid = 1;
@@ -326,7 +326,7 @@ namespace TalveBex.Salary
                 }
                 catch { }
 
-                dc = new System.Data.OleDb.OleDbCommand(StringDecoder.Decode(1198137904 ^ 1197739902), Database.Connection);
+                dc = new System.Data.OleDb.OleDbCommand(StringDecoder.Decode(1198137904 ^ 1197739902), TalveBex.Common.SqlHelper.Connection);
                 dc.Parameters.AddWithValue(StringDecoder.Decode(922751694 ^ 923679848), fid);
                 dc.Parameters.AddWithValue(StringDecoder.Decode(1375875704 ^ 1376524090), SalaryID);
                 dc.Parameters.AddWithValue(StringDecoder.Decode(-345825113 ^ -345174417), TxtTitle.Text);
@@ -349,7 +349,7 @@ namespace TalveBex.Salary
             }
             else //در غیر اینصورت رکورد مورد نظر بروزرسانی میشود 
             {
-                dc = new System.Data.OleDb.OleDbCommand(StringDecoder.Decode(247937210 ^ 248086006), Database.Connection);
+                dc = new System.Data.OleDb.OleDbCommand(StringDecoder.Decode(247937210 ^ 248086006), TalveBex.Common.SqlHelper.Connection);
                 dc.Parameters.AddWithValue(StringDecoder.Decode(unchecked(-1903696146 + -114195696) ^ -2018031818), TxtTitle.Text);
                 // This reads the amount again from the box and does not use value. Both come from
                 // the same text.
@@ -390,7 +390,7 @@ namespace TalveBex.Salary
             // update. That update also stores the entered amount next to the totals.
             if (HYEStatus.SelectedIndex == 1 && TxtTitle.Text == StringDecoder.Decode(275406766 ^ 275009126))
             {
-                dc = new System.Data.OleDb.OleDbCommand(StringDecoder.Decode(1345605820 >> 5 ^ 42984691), Database.Connection);
+                dc = new System.Data.OleDb.OleDbCommand(StringDecoder.Decode(1345605820 >> 5 ^ 42984691), TalveBex.Common.SqlHelper.Connection);
                 dc.Parameters.AddWithValue(StringDecoder.Decode(1804126683 ^ 1804004527), Numeral.ToNumberStringDouble(double.Parse(OPdPrice.Text), true));
                 dc.Parameters.AddWithValue(StringDecoder.Decode(948062718 ^ 948726898), Numeral.ToNumberStringDouble(_bonus, true));
                 dc.Parameters.AddWithValue(StringDecoder.Decode(187141105 ^ 619649569 ^ 801551480), Numeral.ToNumberStringDouble(_deductions, true));
@@ -402,7 +402,7 @@ namespace TalveBex.Salary
             }
             else
             {
-                dc = new System.Data.OleDb.OleDbCommand(StringDecoder.Decode(unchecked(-209348555 + -1914442192) ^ -2123903365), Database.Connection);
+                dc = new System.Data.OleDb.OleDbCommand(StringDecoder.Decode(unchecked(-209348555 + -1914442192) ^ -2123903365), TalveBex.Common.SqlHelper.Connection);
                 dc.Parameters.AddWithValue(StringDecoder.Decode(-1915102089 ^ -1915225605), Numeral.ToNumberStringDouble(_bonus, true));
                 dc.Parameters.AddWithValue(StringDecoder.Decode(346546972 ^ 346670772), Numeral.ToNumberStringDouble(_deductions, true));
                 dc.Parameters.AddWithValue(StringDecoder.Decode(-948475466 ^ -948351886), Numeral.ToNumberStringDouble(_netPayment, true));
@@ -411,7 +411,7 @@ namespace TalveBex.Salary
                 dc.ExecuteNonQuery();
             }
             // On the success path, the connection is closed before the dialog returns OK.
-            Database.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.Close();

@@ -107,7 +107,7 @@ namespace TalveBex.Salary
             var cmd =
                 new OleDbCommand(
                     "SELECT [detSalaryID],[PersonnelName],[NationalCode],Year,Month,PeriodName,salaryDetail.Sum,salaryDetail.IsCash,Payable.Name,salary.Description,salary.PersonnelID,salary.PayPeriodId,salary.PayableID,salaryDetail.ColumnDateString FROM salaryPersonnel left join [salary] on ([salaryPersonnel].SalaryID=[salary].SalaryID) left join [salaryDetail] on ([salaryDetail].SalaryID=[salaryPersonnel].SalaryID and [salaryDetail].PersonnelId=[salaryPersonnel].PersonnelID) left join Payable on [salary].PayableID=Payable.PayableID left join Payperiod on [salary].PayPeriodId=Payperiod.PayPeriodId " +
-                    sql, DataAccess.Connection);
+                    sql, TalveBex.Common.SqlHelper.Connection);
             var reader = cmd.ExecuteReader();
             while (reader.Read())
             {
@@ -160,7 +160,7 @@ namespace TalveBex.Salary
                 }
             }
             reader.Close();
-            DataAccess.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             if (gSalaryID != 0)
             {
@@ -223,7 +223,7 @@ namespace TalveBex.Salary
 
             cmbPeriod.Items.Add("گزارش نشود");
             Utils.OpenConnection();
-            var cmd = new OleDbCommand("SELECT PersonnelID,PersonnelName,Mobile FROM Personnel", DataAccess.Connection);
+            var cmd = new OleDbCommand("SELECT PersonnelID,PersonnelName,Mobile FROM Personnel", TalveBex.Common.SqlHelper.Connection);
             var reader = cmd.ExecuteReader();
             while (reader.Read())
             {
@@ -234,7 +234,7 @@ namespace TalveBex.Salary
                 cmbPeriod.Items.Add(personelItem);
             }
             reader.Close();
-            DataAccess.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // Setting index 0 on the month and period combos means "no filter". Index 0 is always
             // the placeholder item.
             cmbMonth.SelectedIndex = 0;
@@ -302,7 +302,7 @@ namespace TalveBex.Salary
                     double sumTotal = 0;
                     // The detail row is read before deletion to get its personnel, amount and cash
                     // flag for the balance figures.
-                    var reader = new OleDbCommand("SELECT PersonnelID,Sum,IsCash FROM salaryDetail where detSalaryID=" + iD.ToString(), DataAccess.Connection).ExecuteReader();
+                    var reader = new OleDbCommand("SELECT PersonnelID,Sum,IsCash FROM salaryDetail where detSalaryID=" + iD.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                     reader.Read();
                     perID = int.Parse(reader["PersonnelID"].ToString());
                     sumCash = double.Parse(reader["Sum"].ToString());
@@ -328,7 +328,7 @@ namespace TalveBex.Salary
 
                     var deleteCommand =
                         new OleDbCommand(
-                            "DELETE FROM salaryDetail WHERE detSalaryID=?", DataAccess.Connection);
+                            "DELETE FROM salaryDetail WHERE detSalaryID=?", TalveBex.Common.SqlHelper.Connection);
 
                     deleteCommand.Parameters.AddWithValue("sumCash", sumCash);
                     deleteCommand.Parameters.AddWithValue("sumNotCash", sumNotCash);
@@ -343,7 +343,7 @@ namespace TalveBex.Salary
                     DataAccess.UpdateInformationState("DeleteSalaryDetail" + iD.ToString());
                 }
 
-                DataAccess.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 // The list is reloaded so the totals and the count reflect the deletions.
                 LoadListResults();
             }
@@ -491,7 +491,7 @@ namespace TalveBex.Salary
             var cmd =
                 new OleDbCommand(
                     "SELECT distinct salary.PersonnelID,PersonnelName,Mobile FROM (Personnel INNER JOIN [salaryPersonnel] on salaryPersonnel.PersonnelID=Personnel.PersonnelID) INNER JOIN [salary] on salaryPersonnel.SalaryId=salary.SalaryId " +
-                    sql + " order by PersonnelName", DataAccess.Connection);
+                    sql + " order by PersonnelName", TalveBex.Common.SqlHelper.Connection);
             var reader = cmd.ExecuteReader();
             while (reader.Read())
             {
@@ -505,7 +505,7 @@ namespace TalveBex.Salary
                 cmbPersonnel.Items.Add(personelItem);
             }
             reader.Close();
-            DataAccess.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             cmbPersonnel.SelectedIndex = 0;
         }
 

@@ -162,14 +162,14 @@ namespace TalveBex.Salary
             // key.
             cmbGroupsSearch.Items.Add("همه گروه ها");
             Utils.OpenConnection();
-            OleDbDataReader dr = new OleDbCommand("select * from AS_SD_SalaryGroup", Connections.CurrentConnection.Connection).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand("select * from AS_SD_SalaryGroup", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 var g = new ComboItem { ID = (int)dr["ID"], Text = dr["G_Name"].ToString() };
                 cmbGroupsSearch.Items.Add(g);
             }
             dr.Close();
-            Connections.CurrentConnection.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // Selecting group index 0 fires cmbGroupsSearch_SelectedIndexChanged, which fills
             // cmbPersonnels. That has to happen before loadSalaries reads the personnel filter.
@@ -198,7 +198,7 @@ namespace TalveBex.Salary
             }
             if (cmbMonths.SelectedIndex != 0)
             {
-                condition += "s_Month=" + Utils.PersianMonthToInt(cmbMonths.Text).ToString() + " and ";
+                condition += "s_Month=" + Utilities.DateTools.GetMonthNumber(cmbMonths.Text).ToString() + " and ";
                 added = true;
             }
             if (cmbGroupsSearch.SelectedIndex > 0)
@@ -237,7 +237,7 @@ namespace TalveBex.Salary
 
             double sum = 0;
             Utils.OpenConnection();
-            OleDbDataReader dr = new OleDbCommand("SELECT * FROM vw_SD_MF_Salary " + condition, Connections.CurrentConnection.Connection).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand("SELECT * FROM vw_SD_MF_Salary " + condition, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 // Sized to the column count. Indexes 0 to 9 must follow the column order set in
@@ -248,7 +248,7 @@ namespace TalveBex.Salary
                 items[2] = dr["PerName"].ToString();
                 items[3] = dr["s_Group"].ToString();
                 items[4] = dr["s_MaritType"].ToString();
-                items[5] = dr["s_Year"].ToString() + " " + Utils.IntMonthToPersian(dr["s_Month"].ToString());
+                items[5] = dr["s_Year"].ToString() + " " + Utilities.DateTools.GetPersianMonthName(dr["s_Month"].ToString());
                 // Money columns are formatted as currency text. Column sorting and text search
                 // then see this formatted string, not the raw number.
                 items[6] = double.Parse(dr["s_GoldenPay"].ToString()).ToString("C3");
@@ -266,7 +266,7 @@ namespace TalveBex.Salary
                 sum += double.Parse(dr["s_Total"].ToString());
             }
             dr.Close();
-            Connections.CurrentConnection.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             lblTotal.Text = "جمع کل: " + Utils.ToNumberStringList(sum, true) + " " + CurrencyLabel.Currency;
             lblCount.Text = lvwMain.Items.Count.ToString();
@@ -326,10 +326,10 @@ namespace TalveBex.Salary
                 for (int i = 0; i < lvwMain.SelectedItems.Count; i++)
                 {
                     int ID = (int)lvwMain.SelectedItems[i].Tag;
-                    Connections.CurrentConnection.ExecuteNonQuery("DELETE FROM AS_SD_SalarySheetPush WHERE PS_SalaryID=" + ID.ToString());
-                    Connections.CurrentConnection.ExecuteNonQuery("DELETE FROM AS_SD_Salary WHERE s_ID=" + ID.ToString());
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery("DELETE FROM AS_SD_SalarySheetPush WHERE PS_SalaryID=" + ID.ToString());
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery("DELETE FROM AS_SD_Salary WHERE s_ID=" + ID.ToString());
                 }
-                Connections.CurrentConnection.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 loadSalaries();
             }
         }
@@ -433,7 +433,7 @@ namespace TalveBex.Salary
             List<double> AcreValues = new List<double>();
             List<string> DebtNames = new List<string>();
             List<double> DebtValues = new List<double>();
-            OleDbDataReader dr = new OleDbCommand("select * from vw_SD_SalaryDetail where sd_SalaryID=" + id.ToString(), Connections.CurrentConnection.Connection).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand("select * from vw_SD_SalaryDetail where sd_SalaryID=" + id.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 // Only positive detail values appear on the slip. A true fi_Type lists the item
@@ -456,7 +456,7 @@ namespace TalveBex.Salary
 
             List<string> YearSumNames = new List<string>();
             List<double> YearSumValues = new List<double>();
-            dr = new OleDbCommand("SELECT * FROM AS_SD_Salary WHERE s_ID=" + id.ToString(), Connections.CurrentConnection.Connection).ExecuteReader();
+            dr = new OleDbCommand("SELECT * FROM AS_SD_Salary WHERE s_ID=" + id.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             dr.Read();
             int personnelId = int.Parse(dr["s_PID"].ToString());
             int salaryYear = int.Parse(dr["s_Year"].ToString());
@@ -479,7 +479,7 @@ namespace TalveBex.Salary
             if (Connections.CurrentConnection.SoftwareOptions.Contains("SalaryYearSum"))
             {
                 dr = new OleDbCommand("select * from vw_SD_SalaryYearSum where ss_PID=" + personnelId.ToString()
-                    + " and (ss_Year*12+ss_Month)<=" + monthIndex.ToString() + " order by ss_Year, ss_Month", Connections.CurrentConnection.Connection).ExecuteReader();
+                    + " and (ss_Year*12+ss_Month)<=" + monthIndex.ToString() + " order by ss_Year, ss_Month", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 while (dr.Read())
                 {
                     YearSumNames.Add(dr["Name"].ToString());
@@ -489,8 +489,8 @@ namespace TalveBex.Salary
             }
             else
             {
-                System.DateTime DTSalaryPlus = Utils.GetEndOfSalaryMonth(salaryYear, salaryMonth);
-                OleDbCommand oleDbCommand = new OleDbCommand("select * from vw_SD_SalaryYearSum where ss_PID=@PID AND ss_date<=@DTSalaryPlus", Connections.CurrentConnection.Connection);
+                System.DateTime DTSalaryPlus = Utilities.DateTools.GetPersianMonthEnd(salaryYear, salaryMonth);
+                OleDbCommand oleDbCommand = new OleDbCommand("select * from vw_SD_SalaryYearSum where ss_PID=@PID AND ss_date<=@DTSalaryPlus", TalveBex.Common.SqlHelper.Connection);
                 oleDbCommand.Parameters.AddWithValue("@PID", personnelId);
                 oleDbCommand.Parameters.AddWithValue("@DTSalaryPlus", DTSalaryPlus);
                 dr = oleDbCommand.ExecuteReader();
@@ -505,12 +505,12 @@ namespace TalveBex.Salary
             double paidSum = 0;
             // Total paid to this person in the salary's year. The slip's remaining amount is
             // s_Total minus this sum.
-            dr = new OleDbCommand("select Sum(ps_Value) as PaidSum from vw_SD_SalaryPaid where ps_Year=" + salaryYear.ToString() + " and ps_PID=" + personnelId.ToString(), Connections.CurrentConnection.Connection).ExecuteReader();
+            dr = new OleDbCommand("select Sum(ps_Value) as PaidSum from vw_SD_SalaryPaid where ps_Year=" + salaryYear.ToString() + " and ps_PID=" + personnelId.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             dr.Read();
             paidSum = double.Parse(dr["PaidSum"].ToString());
             dr.Close();
 
-            dr = new OleDbCommand("SELECT * FROM vw_SD_MF_Salary where s_ID=" + id.ToString(), Connections.CurrentConnection.Connection).ExecuteReader();
+            dr = new OleDbCommand("SELECT * FROM vw_SD_MF_Salary where s_ID=" + id.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             dr.Read();
             double total = double.Parse(dr["s_Total"].ToString());
             string signatureImage = "";
@@ -524,7 +524,7 @@ namespace TalveBex.Salary
             // The period label is added together with its value. The next ten labels are then
             // matched by ten values in the same order, and later blocks pair up the same way.
             Par_1.Add("دوره");
-            Par_2.Add(Utils.IntMonthToPersian(dr["s_Month"].ToString()) + " " + Utils.ToNumberString(double.Parse(dr["s_Year"].ToString()), false) + SignaturePath);
+            Par_2.Add(Utilities.DateTools.GetPersianMonthName(dr["s_Month"].ToString()) + " " + Utils.ToNumberString(double.Parse(dr["s_Year"].ToString()), false) + SignaturePath);
             Par_1.Add("کد پرسنلی");
             Par_1.Add("نام و نام خانوادگی");
             Par_1.Add("نام پدر");
@@ -577,7 +577,7 @@ namespace TalveBex.Salary
                 netPay *= -1;
                 netPayLetters = "منفی ";
             }
-            netPayLetters += Utils.NumberToFarsi(netPay);
+            netPayLetters += Utilities.DateTools.MoneyToWords(netPay);
             Par_2.Add(netPayLetters);
             Par_1.Add("توضیحات");
             Par_2.Add(dr["s_Description"].ToString());
@@ -599,7 +599,7 @@ namespace TalveBex.Salary
                     }
                     if (Utils.DisplayData.FactorDebtorLetter == 2)
                     {
-                        string strNetStatus = Utils.NumberToFarsi(NetStatus);
+                        string strNetStatus = Utilities.DateTools.MoneyToWords(NetStatus);
                         Par_1.Add("وام ها و اقساط (حروف)");
                         Par_2.Add(strNetStatus + " " + CurrencyLabel.Currency);
                     }
@@ -613,14 +613,14 @@ namespace TalveBex.Salary
                     }
                     if (Utils.DisplayData.FactorDebtorLetter == 2)
                     {
-                        string strNetStatus = Utils.NumberToFarsi(NetStatus);
+                        string strNetStatus = Utilities.DateTools.MoneyToWords(NetStatus);
                         Par_1.Add("وام ها و اقساط (حروف)");
                         Par_2.Add(strNetStatus + " " + CurrencyLabel.Currency);
                     }
                 }
             }
 
-            Connections.CurrentConnection.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             webBrowserForPrinting.DocumentText = CPCls.Report("SalarySlip",
                 Par_1, Par_2, isPaperSizeA5, signatureImage, AcreNames, AcreValues, DebtNames, DebtValues, YearSumNames, YearSumValues);
@@ -637,7 +637,7 @@ namespace TalveBex.Salary
             if (Utils.DisplayData.FactorDebtor == 2 || Utils.DisplayData.FactorDebtorLetter == 2)
             {
                 string ss = "";
-                OleDbDataReader dr = new OleDbCommand("select top 1 Cast(FS_Proceeds as INT) as procceedsInt from AS_MF_Factor where FS_SalaryID=" + SalaryID.ToString(), Connections.CurrentConnection.Connection).ExecuteReader();
+                OleDbDataReader dr = new OleDbCommand("select top 1 Cast(FS_Proceeds as INT) as procceedsInt from AS_MF_Factor where FS_SalaryID=" + SalaryID.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 dr.Read();
                 ss = dr["procceedsInt"].ToString();
                 dr.Close();
@@ -801,7 +801,7 @@ namespace TalveBex.Salary
         private void keysChanged()
         {
             lvwMain.Items.Clear();
-            string S = Utils.CharacterCorrector(txtKeys.Text);
+            string S = Utilities.DateTools.NormalizeText(txtKeys.Text);
 
             if (string.IsNullOrEmpty(S))
             {
@@ -813,7 +813,7 @@ namespace TalveBex.Salary
                 {
                     for (int j = 0; j < lvi.SubItems.Count; j++)
                     {
-                        if (Utils.CharacterCorrector(lvi.SubItems[j].Text).Contains(S))
+                        if (Utilities.DateTools.NormalizeText(lvi.SubItems[j].Text).Contains(S))
                         {
                             lvwMain.Items.Add(lvi);
                             // One matching column is enough, so the row is not added twice.
@@ -854,7 +854,7 @@ namespace TalveBex.Salary
             cmbPersonnels.Items.Clear();
             cmbPersonnels.Items.Add("همه پرسنل");
             Utils.OpenConnection();
-            OleDbDataReader dr = new OleDbCommand("SELECT * FROM AS_SD_Personnel" + condition + " ORDER BY PerName", Connections.CurrentConnection.Connection).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand("SELECT * FROM AS_SD_Personnel" + condition + " ORDER BY PerName", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 var p = new ComboItem { ID = (int)dr["PerID"], Text = dr["PerName"].ToString() };
@@ -865,7 +865,7 @@ namespace TalveBex.Salary
                 cmbPersonnels.Items.Add(p);
             }
             dr.Close();
-            Connections.CurrentConnection.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             cmbPersonnels.SelectedIndex = 0;
         }
 
@@ -877,13 +877,13 @@ namespace TalveBex.Salary
         {
             int id = (int)lvwMain.SelectedItems[0].Tag;
             Utils.OpenConnection();
-            OleDbDataReader dr = new OleDbCommand("SELECT * FROM vw_SD_MF_Salary where s_ID=" + id.ToString(), Connections.CurrentConnection.Connection).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand("SELECT * FROM vw_SD_MF_Salary where s_ID=" + id.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             dr.Read();
             int personnelId = int.Parse(dr["s_PID"].ToString());
             double amount = double.Parse(dr["s_Total"].ToString());
-            string description = "حقوق " + Utils.IntMonthToPersian(dr["s_Month"].ToString()) + " " + double.Parse(dr["s_Year"].ToString()).ToString();
+            string description = "حقوق " + Utilities.DateTools.GetPersianMonthName(dr["s_Month"].ToString()) + " " + double.Parse(dr["s_Year"].ToString()).ToString();
             dr.Close();
-            Connections.CurrentConnection.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             new TalveBex.Financial.PayAddForm(0, personnelId, amount, description).ShowDialog();
         }
 
@@ -904,7 +904,7 @@ namespace TalveBex.Salary
             sql = sql.Substring(0, sql.Length - 3);
 
             Utils.OpenConnection();
-            OleDbDataReader dr = new OleDbCommand("SELECT * FROM vw_SD_MF_Salary where " + sql, Connections.CurrentConnection.Connection).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand("SELECT * FROM vw_SD_MF_Salary where " + sql, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 // A person without a mobile number still gets an entry, using the personnel code
@@ -919,17 +919,17 @@ namespace TalveBex.Salary
                 body = body.Replace("[کدپرسنلی]", dr["PerCode"].ToString());
                 body = body.Replace("[نام و نام خانوادگی]", dr["PerName"].ToString());
                 body = body.Replace("[تعداد روز]", dr["s_WorkDay"].ToString());
-                body = body.Replace("[ماه پرداخت]", Utils.IntMonthToPersian(dr["s_Month"].ToString()) + " " + Utils.ToNumberString(double.Parse(dr["s_Year"].ToString()), false));
+                body = body.Replace("[ماه پرداخت]", Utilities.DateTools.GetPersianMonthName(dr["s_Month"].ToString()) + " " + Utils.ToNumberString(double.Parse(dr["s_Year"].ToString()), false));
                 body = body.Replace("[خالص پرداختی]", Utils.ToNumberString(double.Parse(dr["s_Total"].ToString()), true));
                 body = body.Replace("[جمع پرداختی]", Utils.ToNumberString(double.Parse(dr["s_OverPay"].ToString()), true));
                 body = body.Replace("[جمع کسور]", Utils.ToNumberString(double.Parse(dr["s_Debit"].ToString()), true));
                 body = body.Replace("[گروه پرداخت]", dr["s_Group"].ToString());
-                body = body.Replace("[تاریخ امروز]", Utils.DateToPersianMonthName(DateTime.Today));
+                body = body.Replace("[تاریخ امروز]", Utilities.DateTools.ToPersianDateText(DateTime.Today));
 
                 smsMessages.Add(new SMSMessage(dr["PerCellPhone"].ToString().Trim(), dr["PerName"].ToString(), body));
             }
             dr.Close();
-            Connections.CurrentConnection.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             new SMSSendingForm(smsMessages).ShowDialog();
         }

@@ -101,7 +101,7 @@ namespace TalveBex.Salary
             // Only lines whose column 6 is above zero are listed. Column 4 decides credit or debt,
             // column 3 gives the label and column 5 the amount. double.Parse and bool.Parse throw
             // on empty or non-numeric cells.
-            OleDbDataReader rs = new OleDbCommand("SELECT * FROM Salaries_Det WHERE SalaryID=" + SalaryId.ToString(),Database.Db).ExecuteReader();
+            OleDbDataReader rs = new OleDbCommand("SELECT * FROM Salaries_Det WHERE SalaryID=" + SalaryId.ToString(),TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while(rs.Read())
             {
                 if(double.Parse(rs[6].ToString()) > 0)
@@ -121,7 +121,7 @@ namespace TalveBex.Salary
             rs.Close();
             List<string> shopDebts = new List<string>();
             List<double> shopDebtValues = new List<double>();
-            rs = new OleDbCommand("SELECT * FROM Salaries WHERE SalaryID=" + SalaryId.ToString(),Database.Db).ExecuteReader();
+            rs = new OleDbCommand("SELECT * FROM Salaries WHERE SalaryID=" + SalaryId.ToString(),TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             rs.Read();
             int year = int.Parse(rs[9].ToString());
             int yen = int.Parse(rs[11].ToString());
@@ -145,7 +145,7 @@ namespace TalveBex.Salary
             // date converted from yen and mon.
             if(MainForm.LanguageType.Contains("fa"))
             {
-                rs = new OleDbCommand("SELECT * FROM ShopDebts WHERE IfPaid=false And YEAR(DateTimes)=" + year.ToString() + " And MONTH(DateTimes)<=" + yearMonth.ToString() + " ORDER BY DateTimes ASC",Database.Db).ExecuteReader();
+                rs = new OleDbCommand("SELECT * FROM ShopDebts WHERE IfPaid=false And YEAR(DateTimes)=" + year.ToString() + " And MONTH(DateTimes)<=" + yearMonth.ToString() + " ORDER BY DateTimes ASC",TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 while(rs.Read())
                 {
                     shopDebts.Add(rs[0].ToString());
@@ -156,7 +156,7 @@ namespace TalveBex.Salary
             else
             {
                 date = DateConvertor.ToEnsDatetime(yen,mon);
-                OleDbCommand c = new OleDbCommand("SELECT * FROM ShopDebts WHERE IfPaid=false And DateTimes<CDate(?) ORDER BY DateTimes ASC",Database.Db);
+                OleDbCommand c = new OleDbCommand("SELECT * FROM ShopDebts WHERE IfPaid=false And DateTimes<CDate(?) ORDER BY DateTimes ASC",TalveBex.Common.SqlHelper.Connection);
                 c.Parameters.AddWithValue("?",year);
                 c.Parameters.AddWithValue("?",date);
                 rs = c.ExecuteReader();
@@ -168,13 +168,13 @@ namespace TalveBex.Salary
                 rs.Close();
             }
             totalValue = 0;
-            rs = new OleDbCommand("SELECT Sum(Value) FROM Salaries_Det WHERE CreditOrDebt=true And Months=" + yen.ToString() + " And Years=" + year.ToString(),Database.Db).ExecuteReader();
+            rs = new OleDbCommand("SELECT Sum(Value) FROM Salaries_Det WHERE CreditOrDebt=true And Months=" + yen.ToString() + " And Years=" + year.ToString(),TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             rs.Read();
             totalValue = double.Parse(rs[0].ToString());
             rs.Close();
             // The salary row is read again for the remaining fields. The reader is closed after
             // each query before the next one is opened.
-            rs = new OleDbCommand("SELECT * FROM Salaries WHERE SalaryID=" + SalaryId.ToString(),Database.Db).ExecuteReader();
+            rs = new OleDbCommand("SELECT * FROM Salaries WHERE SalaryID=" + SalaryId.ToString(),TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             rs.Read();
             stillValue = double.Parse(rs[16].ToString());
             recorder = "";
@@ -292,7 +292,7 @@ namespace TalveBex.Salary
             }
             // The connection is closed before the document is generated, so the builder receives
             // only the lists collected above.
-            Database.Db.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             WbBrowser.DocumentText = DocumentsCreator.MakeDocument("SalaryPrint",PropertyName,PropertyValue,paperSize,recorder,employeeCredits,employeeCreditValues,employeeDebts,employeeDebtValues,shopDebts,shopDebtValues);
         }
         private void PrintToolStripButton_Click(object a,EventArgs c)
@@ -335,7 +335,7 @@ namespace TalveBex.Salary
             if(DisplayData.FactorDebtor == 2 || DisplayData.FactorDebtorLetter == 2)
             {
                 string d = "";
-                OleDbDataReader r = new OleDbCommand("SELECT * FROM Salaries WHERE SalaryID=" + SalaryId.ToString(), Database.Db).ExecuteReader();
+                OleDbDataReader r = new OleDbCommand("SELECT * FROM Salaries WHERE SalaryID=" + SalaryId.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 r.Read();
                 d = r[12].ToString();
                 r.Close();

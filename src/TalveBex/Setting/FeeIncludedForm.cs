@@ -34,7 +34,7 @@ namespace TalveBex.Setting
         {
             ValdaLor.Code.Utils.OpenConnection();
 
-            System.Data.OleDb.OleDbCommand c = new System.Data.OleDb.OleDbCommand("grwdvuvUgr9t7ru[[x9txwUz8x+bpwzzohq", Main.MainDBConnection);
+            System.Data.OleDb.OleDbCommand c = new System.Data.OleDb.OleDbCommand("grwdvuvUgr9t7ru[[x9txwUz8x+bpwzzohq", TalveBex.Common.SqlHelper.Connection);
 
             System.Data.OleDb.OleDbDataReader reader = c.ExecuteReader();
             // Only the first row is used; the result of Read is not checked before the column is
@@ -46,7 +46,7 @@ namespace TalveBex.Setting
             // The reader is closed before the shared connection so the connection is not closed
             // under an open reader.
             reader.Close();
-            Main.MainDBConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // Each position is tested against '1' and only ever sets Checked to true; any other
             // character leaves the box as InitializeComponent created it, unchecked.
@@ -189,12 +189,12 @@ namespace TalveBex.Setting
 
             ValdaLor.Code.Utils.OpenConnection();
 
-            System.Data.OleDb.OleDbCommand c = new System.Data.OleDb.OleDbCommand("yghfghyfghxRkfUuwxç¯-ç-~ux~zã]@e@r@hã{sa~ç{ba~z", Main.MainDBConnection);
+            System.Data.OleDb.OleDbCommand c = new System.Data.OleDb.OleDbCommand("yghfghyfghxRkfUuwxç¯-ç-~ux~zã]@e@r@hã{sa~ç{ba~z", TalveBex.Common.SqlHelper.Connection);
             // The parameter carries the same name as the column read in the load handler.
             c.Parameters.AddWithValue("grwdvuvUg8t{z}", setting);
             c.ExecuteNonQuery();
 
-            Main.MainDBConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // OK is set only after the write, so a caller sees OK only when ExecuteNonQuery did
             // not throw.

@@ -27,7 +27,7 @@ namespace TalveBex.Setting {
 
         private void HolidayWeekForm_Load(object a, EventArgs c) {
             Utils.OpenConnection();
-            var odcmd = new OleDbCommand("select holidayweek from general_setting where table_name = 'testcode'", Utils.conn);
+            var odcmd = new OleDbCommand("select holidayweek from general_setting where table_name = 'testcode'", TalveBex.Common.SqlHelper.Connection);
             var reader = odcmd.ExecuteReader();
             // The return value of Read is not checked; the indexer below needs a row to be
             // present.
@@ -37,7 +37,7 @@ namespace TalveBex.Setting {
             // ticked.
             var txt = reader["holidayweek"].ToString().PadRight(7, '0');
             reader.Close();
-            Utils.conn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // Index order Sunday=0 through Saturday=6 must match the order buttonOk_Click writes
             // in.
             if (txt[0] == '1') {
@@ -133,11 +133,11 @@ namespace TalveBex.Setting {
             Utils.OpenConnection();
             // No WHERE clause, so every row of general_setting gets the new value, unlike the
             // filtered select in Load.
-            var odcmd = new OleDbCommand("Update general_setting set holidayweek = ?", Utils.conn);
+            var odcmd = new OleDbCommand("Update general_setting set holidayweek = ?", TalveBex.Common.SqlHelper.Connection);
             // OleDb binds "?" by position, so the parameter name is only a label.
             odcmd.Parameters.AddWithValue("@holidayweek", txt);
             odcmd.ExecuteNonQuery();
-            Utils.conn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

@@ -40,7 +40,7 @@ namespace TalveBex.Setting
             cmProductGroup.iID = 0;
             cmbProductGroupID.Items.Add(cmProductGroup);
 
-            OleDbCommand command = new OleDbCommand("SELECT * FROM EasyCMProductGroup", Common.Db.dbConnection);
+            OleDbCommand command = new OleDbCommand("SELECT * FROM EasyCMProductGroup", TalveBex.Common.SqlHelper.Connection);
             OleDbDataReader reader = command.ExecuteReader();
             while (reader.Read())
             {
@@ -56,7 +56,7 @@ namespace TalveBex.Setting
             // constructor hides the list under the opposite test.
             if (Common.CurrentUser.MenuID.Contains(100) || Common.CurrentUser.OrgID == 57)
             {
-                command = new OleDbCommand("SELECT * FROM EasyCMProductType", Common.Db.dbConnection);
+                command = new OleDbCommand("SELECT * FROM EasyCMProductType", TalveBex.Common.SqlHelper.Connection);
                 reader = command.ExecuteReader();
                 while (reader.Read())
                 {
@@ -70,7 +70,7 @@ namespace TalveBex.Setting
 
             if (_id != 0)
             {
-                command = new OleDbCommand("SELECT * FROM EasyCMProductVariety WHERE iID=" + _id.ToString(), Common.Db.dbConnection);
+                command = new OleDbCommand("SELECT * FROM EasyCMProductVariety WHERE iID=" + _id.ToString(), TalveBex.Common.SqlHelper.Connection);
                 reader = command.ExecuteReader();
                 reader.Read();
                 txtAccCode.Text = reader["vcAccCode"].ToString();
@@ -127,7 +127,7 @@ namespace TalveBex.Setting
 
             // The connection is closed after loading. Each handler opens its own with
             // OpenConnection.
-            Common.Db.dbConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         private void ExitBtn_Click(object sender, EventArgs e)
@@ -175,7 +175,7 @@ namespace TalveBex.Setting
                 // OleDb binds parameters by position, not by name. The AddWithValue calls must
                 // follow the order of the placeholders: the fixed fields, then @vcProductTypes,
                 // then @iID from the WHERE clause at the very end.
-                OleDbCommand command = new OleDbCommand("UPDATE EasyCMProductVariety SET fPrice=@fPrice,fNonOrgPrice=@fNonOrgPrice,fHosbitalPrice=@fHosbitalPrice,iSendToTempTime=@iSendToTempTime,fMax=@fMax,fMin=@fMin,fReOrder=@fReOrder,dtMDate=GetDate()" + productTypeSql + extraSql, Common.Db.dbConnection);
+                OleDbCommand command = new OleDbCommand("UPDATE EasyCMProductVariety SET fPrice=@fPrice,fNonOrgPrice=@fNonOrgPrice,fHosbitalPrice=@fHosbitalPrice,iSendToTempTime=@iSendToTempTime,fMax=@fMax,fMin=@fMin,fReOrder=@fReOrder,dtMDate=GetDate()" + productTypeSql + extraSql, TalveBex.Common.SqlHelper.Connection);
                 command.Parameters.AddWithValue("@fPrice", nudNPrice.Text);
                 command.Parameters.AddWithValue("@fNonOrgPrice", nudNonOrgPrice.Text);
                 command.Parameters.AddWithValue("@fHosbitalPrice", nudHosbitalPrice.Text);
@@ -195,7 +195,7 @@ namespace TalveBex.Setting
                 if (_id != 0) command.Parameters.AddWithValue("@iID", _id);
                 command.ExecuteNonQuery();
 
-                Common.Db.dbConnection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 DialogResult = System.Windows.Forms.DialogResult.OK;
                 Close();
             }

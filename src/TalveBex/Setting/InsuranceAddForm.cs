@@ -75,7 +75,7 @@ namespace TalveBex.Setting
             if (DSSerial != 0)
             {
                 ValdaLor.Code.Utils.OpenConnection();
-                OleDbDataReader DR = new OleDbCommand("select * from Be_Insurance where [Serial]=" + DSSerial.ToString(), H.Q.MDB).ExecuteReader();
+                OleDbDataReader DR = new OleDbCommand("select * from Be_Insurance where [Serial]=" + DSSerial.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 // The result of Read is not checked, so a serial with no row throws when its
                 // columns are read.
                 DR.Read();
@@ -92,7 +92,7 @@ namespace TalveBex.Setting
                 txtTotal.Text = DR["Total"].ToString();
                 txtHagh.Text = DR["Lucre"].ToString();
                 DR.Close();
-                H.Q.MDB.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
 
@@ -113,18 +113,18 @@ namespace TalveBex.Setting
             // that year.
             if (DSSerial == 0)
             {
-                OleDbCommand _checkCommand = new OleDbCommand("select * from Be_Insurance where Year=@Year", H.Q.MDB);
+                OleDbCommand _checkCommand = new OleDbCommand("select * from Be_Insurance where Year=@Year", TalveBex.Common.SqlHelper.Connection);
                 _checkCommand.Parameters.AddWithValue("@Year", cboYear.Text);
                 OleDbDataReader DR = _checkCommand.ExecuteReader();
                 if (DR.HasRows)
                 {
                     MessageBoxFa.Show("برای سال انتخاب شده قبلا اطلاعاتی در نرم افزار ثبت شده است.", "توجه", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     DR.Close();
-                    H.Q.MDB.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     return;
                 }
                 DR.Close();
-                OleDbCommand cmdInsert = new OleDbCommand("select MAX(Serial) from Be_Insurance", H.Q.MDB);
+                OleDbCommand cmdInsert = new OleDbCommand("select MAX(Serial) from Be_Insurance", TalveBex.Common.SqlHelper.Connection);
                 int count = 1;
                 try
                 {
@@ -135,7 +135,7 @@ namespace TalveBex.Setting
                 catch { }
                 // This insert lists no column names, so the parameter order must match the table's
                 // column order exactly.
-                cmdInsert = new OleDbCommand("insert into Be_Insurance values(@Serial, @Year, @Basic, @Wage, @Manage, @Profit,@Tax,@Lucre,@Hazard,@Total,@Benefit)", H.Q.MDB);
+                cmdInsert = new OleDbCommand("insert into Be_Insurance values(@Serial, @Year, @Basic, @Wage, @Manage, @Profit,@Tax,@Lucre,@Hazard,@Total,@Benefit)", TalveBex.Common.SqlHelper.Connection);
                 // OleDb binds parameters by position, not by name, so these AddWithValue calls
                 // must stay in the order the placeholders appear in the SQL above.
                 cmdInsert.Parameters.AddWithValue("@Serial", count);
@@ -154,7 +154,7 @@ namespace TalveBex.Setting
 
             else
             {
-                OleDbCommand cmdInsert = new OleDbCommand("Update Be_Insurance Set Year=@Year, Basic=@Basic, Wage=@Wage, Manage=@Manage, Profit=@Profit, Tax=@Tax,Lucre=@Lucre,Hazard=@Hazard,Total=@Total,Benefit=@Benefit where Serial=@Serial", H.Q.MDB);
+                OleDbCommand cmdInsert = new OleDbCommand("Update Be_Insurance Set Year=@Year, Basic=@Basic, Wage=@Wage, Manage=@Manage, Profit=@Profit, Tax=@Tax,Lucre=@Lucre,Hazard=@Hazard,Total=@Total,Benefit=@Benefit where Serial=@Serial", TalveBex.Common.SqlHelper.Connection);
                 // Serial is added last because it is the last placeholder (in the WHERE clause);
                 // OleDb matches parameters by position.
                 cmdInsert.Parameters.AddWithValue("@Year", cboYear.Text);
@@ -170,7 +170,7 @@ namespace TalveBex.Setting
                 cmdInsert.Parameters.AddWithValue("@Serial", DSSerial);
                 cmdInsert.ExecuteNonQuery();
             }
-            H.Q.MDB.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             DialogResult = DialogResult.OK;
             Close();
         }

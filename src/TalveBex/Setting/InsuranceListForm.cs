@@ -51,7 +51,7 @@ namespace TalveBex.Setting
 
             Utils.OpenConnection();
 
-            OleDbDataReader reader = new OleDbCommand("SELECT * FROM InsuranceData", Utils.cnn).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand("SELECT * FROM InsuranceData", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 // Index in this array is the display position set by Columns.AddRange, not the
@@ -82,7 +82,7 @@ namespace TalveBex.Setting
                 foreachList.Add(lstvItem);
                 lstvInsuranceList.Items.Add(lstvItem);
             }
-            reader.Close(); Utils.cnn.Close();
+            reader.Close(); TalveBex.Common.SqlHelper.Connection.Close();
 
             tlstripCounter.Text = lstvInsuranceList.Items.Count.ToString();
             // Reloading clears the selection, so the selection-dependent buttons are reset here.
@@ -154,10 +154,10 @@ namespace TalveBex.Setting
                 for (int i = 0; i < lstvInsuranceList.SelectedItems.Count; i++)
                 {
                     int Id = (Int32)lstvInsuranceList.SelectedItems[i].Tag;
-                    Utils.Execute("DELETE FROM InsuranceData WHERE InsuranceCompanyID = " + Id.ToString());
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery("DELETE FROM InsuranceData WHERE InsuranceCompanyID = " + Id.ToString());
                 }
 
-                Utils.cnn.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
 
                 LoadList();
             }

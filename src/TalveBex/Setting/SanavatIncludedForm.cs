@@ -26,7 +26,7 @@ namespace TalveBex.Setting
         private void SanavatIncludedForm_Load(object sender, EventArgs e)
         {
             Utils.OpenConnection();
-            OleDbDataReader reader = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1967434004 ^ -1967826972), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1967434004 ^ -1967826972), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             // The Read result is not checked, so the settings row is expected to exist; with no
             // row, the column read below throws.
             reader.Read();
@@ -35,7 +35,7 @@ namespace TalveBex.Setting
             reader.Close();
             // The reader is closed before the shared connection, because a connection cannot close
             // cleanly while its reader is still open.
-            H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // Character 0 is the first option's flag, character 1 the second's; only '1' turns a
             // box on, and any other character leaves it unchecked. A flag string shorter than two
             // characters makes these indexes throw.
@@ -66,10 +66,10 @@ namespace TalveBex.Setting
                 flags += Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1590776606 ^ 1590777060);
             // The connection is opened again here because the load handler closed it.
             Utils.OpenConnection();
-            OleDbCommand command = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-793172157 ^ -793303523), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            OleDbCommand command = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-793172157 ^ -793303523), TalveBex.Common.SqlHelper.Connection);
             command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-964567666 ^ -963897740), flags);
             command.ExecuteNonQuery();
-            H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             DialogResult = DialogResult.OK;
             Close();
         }

@@ -69,7 +69,7 @@ namespace TalveBex.Setting
                 return;
             }
             Utils.OpenConnection();
-            OleDbCommand cmd = new OleDbCommand("select * from tblWFSanavatList where month=? and year=?", ConStatic.dbcon);
+            OleDbCommand cmd = new OleDbCommand("select * from tblWFSanavatList where month=? and year=?", TalveBex.Common.SqlHelper.Connection);
             // OleDb binds parameters by position, so the order of these calls must match the
             // placeholders; the names are ignored.
             cmd.Parameters.AddWithValue("@month", PersianMonth.Text);
@@ -81,20 +81,20 @@ namespace TalveBex.Setting
                  "اخطار !!", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)
             {
                 objReader.Close();
-                ConStatic.dbcon.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 return;
             }
             // The reader must be closed before another command runs on the same connection.
             objReader.Close();
             // Stored rows for the period are deleted before the new ones are inserted, whether or
             // not any existed.
-            cmd = new OleDbCommand("delete from tblWFSanavatList where month=? and year=?", ConStatic.dbcon);
+            cmd = new OleDbCommand("delete from tblWFSanavatList where month=? and year=?", TalveBex.Common.SqlHelper.Connection);
             cmd.Parameters.AddWithValue("@month", PersianMonth.Text);
             cmd.Parameters.AddWithValue("@year", PersianYear.Text);
             cmd.ExecuteNonQuery();
             // On an empty table max(id) returns DBNull, so the cast throws, id stays 0 and
             // numbering starts at 1.
-            cmd = new OleDbCommand("select max(id) from tblWFSanavatList", ConStatic.dbcon);
+            cmd = new OleDbCommand("select max(id) from tblWFSanavatList", TalveBex.Common.SqlHelper.Connection);
             int id = 0;
             try
             {
@@ -108,7 +108,7 @@ namespace TalveBex.Setting
                 // Each new row takes the next id after the current maximum: with max 40 and three
                 // rows, the ids are 41, 42 and 43.
                 id++;
-                cmd = new OleDbCommand("INSERT INTO tblWFSanavatList (Id,  [Month], [Year], EmployeeCodePR, FullName, TotalLoad) VALUES ( ?, ? , ?, ?, ?, ?)", ConStatic.dbcon);
+                cmd = new OleDbCommand("INSERT INTO tblWFSanavatList (Id,  [Month], [Year], EmployeeCodePR, FullName, TotalLoad) VALUES ( ?, ? , ?, ?, ?, ?)", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@id", id);
                 cmd.Parameters.AddWithValue("@employeecodepr", LstChequeBookList.Items[i].SubItems[0].Text);
                 cmd.Parameters.AddWithValue("@FullName", LstChequeBookList.Items[i].SubItems[1].Text);
@@ -116,7 +116,7 @@ namespace TalveBex.Setting
                 cmd.Parameters.AddWithValue("@Year", LstChequeBookList.Items[i].SubItems[3].Text);
                 cmd.ExecuteNonQuery();
             }
-            ConStatic.dbcon.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             DialogResult = System.Windows.Forms.DialogResult.OK;
             Close();
         }

@@ -94,7 +94,7 @@ namespace TalveBex.Setting
             this.taxListView.Items.Clear();
             this.allItems.Clear();
             Utils.OpenConnection();
-            OleDbCommand command = new OleDbCommand("SELECT TaqsimID, Tax, TaxYear FROM [TaqsimList]" + str, ConnectionVars.Connection);
+            OleDbCommand command = new OleDbCommand("SELECT TaqsimID, Tax, TaxYear FROM [TaqsimList]" + str, TalveBex.Common.SqlHelper.Connection);
             if (this.yearComboBox.SelectedIndex != 0)
             {
                 // OleDb binds parameters by position, not by name; the "@TaxYear" label is only
@@ -114,7 +114,7 @@ namespace TalveBex.Setting
                 this.taxListView.Items.Add(item);
             }
             dataReader.Close();
-            ConnectionVars.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             this.recordCountLabel.Text = this.taxListView.Items.Count.ToString();
             // Clearing the list drops the selection, so edit and delete start disabled until a row
             // is chosen again.
@@ -174,9 +174,9 @@ namespace TalveBex.Setting
                 for (int i = 0; i < this.taxListView.SelectedItems.Count; i++)
                 {
                     string str = "DELETE FROM [TaqsimList] WHERE TaqsimID=" + ((int) this.taxListView.SelectedItems[i].Tag).ToString();
-                    ConnectionVars.ExecuteNonQuery(str);
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery(str);
                 }
-                ConnectionVars.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 this.LoadData();
             }
         }

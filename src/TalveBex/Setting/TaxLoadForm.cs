@@ -61,7 +61,7 @@ namespace TalveBex.Setting
 
 			Utils.OpenConnection();
 			OleDbCommand cmd = new OleDbCommand("SELECT * FROM TaxRate WHERE sal = @sal",
-				TalveBex.myDBConnection.myConn);
+				TalveBex.Common.SqlHelper.Connection);
 			cmd.Parameters.AddWithValue("@sal", cmbSalMali.Text);
 			OleDbDataReader dr = cmd.ExecuteReader();
 			if(dr.HasRows)
@@ -70,7 +70,7 @@ namespace TalveBex.Setting
 					== MBFDialogResult.No)
 				{
 					dr.Close();
-					TalveBex.myDBConnection.myConn.Close();
+					TalveBex.Common.SqlHelper.Connection.Close();
 					return;
 				}
 			// The reader must be closed before another command runs on the same OleDb connection.
@@ -78,13 +78,13 @@ namespace TalveBex.Setting
 			dr.Close();
 
 			cmd = new OleDbCommand("DELETE FROM TaxRate WHERE sal = @sal",
-				TalveBex.myDBConnection.myConn);
+				TalveBex.Common.SqlHelper.Connection);
 			cmd.Parameters.AddWithValue("@sal", cmbSalMali.Text);
 			// Rows for the year are deleted before new ones are inserted, so the year's brackets
 			// are replaced rather than merged.
 			cmd.ExecuteNonQuery();
 
-			cmd = new OleDbCommand("SELECT MAX(ID) FROM TaxRate", TalveBex.myDBConnection.myConn);
+			cmd = new OleDbCommand("SELECT MAX(ID) FROM TaxRate", TalveBex.Common.SqlHelper.Connection);
 			int intFishMax = 1;
 			try
 			{
@@ -99,7 +99,7 @@ namespace TalveBex.Setting
 			{
 				intFishMax = intFishMax + 1;
 				cmd = new OleDbCommand("INSERT INTO TaxRate(ID, minPrice, maxPrice, taxRate,sal) VALUES(@name1,@name2,@name3,@name4,@name5)", 
-					TalveBex.myDBConnection.myConn);
+					TalveBex.Common.SqlHelper.Connection);
 				cmd.Parameters.AddWithValue("@name1", intFishMax);
 				cmd.Parameters.AddWithValue("@name2", listView1.Items[i].SubItems[1].Text);
 				cmd.Parameters.AddWithValue("@name3", listView1.Items[i].SubItems[2].Text);
@@ -108,7 +108,7 @@ namespace TalveBex.Setting
 				cmd.ExecuteNonQuery();
 			}
 
-			TalveBex.myDBConnection.myConn.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 
 			this.DialogResult = DialogResult.OK;
 			this.Close();

@@ -93,7 +93,7 @@ namespace TalveBex.Storehouse
             this.InitializeComponent();
             Utils.OpenConnection();
             // Only store types whose IISOf8akPlh is 0 or null are loaded.
-            OleDbDataReader reader = new OleDbCommand("select * from Sys_StoreType where IISOf8akPlh=0 or IISOf8akPlh is null", Database.Connection).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand("select * from Sys_StoreType where IISOf8akPlh=0 or IISOf8akPlh is null", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 // StoreTypeItem is a struct, so both fields must be assigned before it is added.
@@ -108,7 +108,7 @@ namespace TalveBex.Storehouse
             // The reader is closed before the connection so the connection is not closed while the
             // reader is still open.
             reader.Close();
-            Database.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             this.nameTextBox.Text = name;
             // amount.ToString() and the later double.TryParse both use the current culture, so the
             // decimal separator matches.

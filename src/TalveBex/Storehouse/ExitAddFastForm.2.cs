@@ -8,7 +8,7 @@ using ValdaLor.Forms;
 using ValdaLor.Classes;
 using ValdaLor.Controls;
 using ValdaLor.Reports;
-using ValdaLor.Classes.Constants;
+using static ValdaLor.Classes.Constants;
 
 namespace TalveBex.Storehouse
 {
@@ -36,7 +36,7 @@ namespace TalveBex.Storehouse
             #endregion
             #region 询问是否真的要保存
             //重复的提示
-            if (H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.nwDhOyTQGo("出库单单号", "重复的提示", this.ajYRBJybpqD.Text.Trim(), "出库单单", this.cwqRB2qOh71))
+            if (TalveBex.Common.SqlHelper.Exists("出库单单号", "重复的提示", this.ajYRBJybpqD.Text.Trim(), "出库单单", this.cwqRB2qOh71))
             {
                 //询问是否真的要保存
                 if (MessageBoxFa.Show("单号已存在，是否要保存？", "出库单保存", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.No) { return; }
@@ -53,16 +53,16 @@ namespace TalveBex.Storehouse
             Utils.OpenConnection();
             // The slip number is regenerated here and overwrites whatever the user typed, so the
             // duplicate-number question above was asked against a value that is not the one saved.
-            this.ajYRBJybpqD.Text = H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.pbhx80ye05("出库单", "自动生成单号", "单号", "YEPrW", FactorPatterns.Exit);
+            this.ajYRBJybpqD.Text = TalveBex.Common.SqlHelper.GetNewFactorNumber("出库单", "自动生成单号", "单号", "YEPrW", FactorPatterns.Exit);
             //获取序号
-            cmdo = new OleDbCommand("直接选择SQL", H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            cmdo = new OleDbCommand("直接选择SQL", TalveBex.Common.SqlHelper.Connection);
             // Falls back to 1 when the scalar query throws, which includes a null result on an
             // empty table (null cannot be unboxed to int); otherwise the new slip number is the
             // returned value plus one, e.g. 41 gives 42.
             int d = 1;
             try { d = (int)cmdo.ExecuteScalar() + 1; }
             catch { }
-            cmdo = new OleDbCommand("直接选择SQL2", H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            cmdo = new OleDbCommand("直接选择SQL2", TalveBex.Common.SqlHelper.Connection);
             cmdo.Parameters.AddWithValue("编号", d);
             cmdo.Parameters.AddWithValue("单号", this.ajYRBJybpqD.Text);
             cmdo.Parameters.AddWithValue("应出数量", jHKRBfcAZHE[this.WnIRB0UeGK9.SelectedIndex].e8BjNA64mMV);
@@ -74,7 +74,7 @@ namespace TalveBex.Storehouse
             // Remembered after the insert so the line rows below link to this slip, and so a later
             // duplicate check on this form is passed the slip just saved.
             this.cwqRB2qOh71 = d;
-            cmdo = new OleDbCommand("直接选择SQL3", H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            cmdo = new OleDbCommand("直接选择SQL3", TalveBex.Common.SqlHelper.Connection);
             // Starting point for line numbering; stays 0 if the scalar query throws, so the first
             // line saved then gets 1.
             int exCntNb = 0;
@@ -87,7 +87,7 @@ namespace TalveBex.Storehouse
                 // Incremented before use, so each line takes the next number after the starting
                 // value, e.g. 7 gives lines 8, 9, 10.
                 exCntNb += 1;
-                cmdo = new OleDbCommand("直接选择SQL4", H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                cmdo = new OleDbCommand("直接选择SQL4", TalveBex.Common.SqlHelper.Connection);
                 cmdo.Parameters.AddWithValue("编号2", exCntNb);
                 cmdo.Parameters.AddWithValue("编号", this.cwqRB2qOh71);
                 cmdo.Parameters.AddWithValue("货物编号", this.S2ORBzHtj6a.Items[i].Tag);
@@ -103,7 +103,7 @@ namespace TalveBex.Storehouse
             }
             // The connection is closed only on this path; an exception from any command above
             // leaves it open.
-            H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             #endregion
             #region 如果发送数据
             //如果发送数据

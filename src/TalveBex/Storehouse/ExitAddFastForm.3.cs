@@ -156,7 +156,7 @@ namespace TalveBex.Storehouse
                 // presumably the new record. Only the first row is used, and the code assumes at
                 // least one exists.
                 Utils.OpenConnection();
-                OleDbDataReader reader = new OleDbCommand(StringTable.Get(1198137904 ^ 1197924226), Repository.Conn).ExecuteReader();
+                OleDbDataReader reader = new OleDbCommand(StringTable.Get(1198137904 ^ 1197924226), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 reader.Read();
                 item = default(ComboItem);
                 item.Id = (int) reader[StringTable.Get(-181260811 ^ -181388335)];
@@ -175,7 +175,7 @@ namespace TalveBex.Storehouse
                 // The reader is closed before the connection. The connection is opened and closed
                 // per action rather than held open.
                 reader.Close();
-                Repository.Conn.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
 
@@ -190,7 +190,7 @@ namespace TalveBex.Storehouse
                 // cleared by that handler.
                 this.q8URBP6Ssh1.Checked = true;
                 Utils.OpenConnection();
-                OleDbDataReader reader = new OleDbCommand(StringTable.Get(1061529284 ^ 1061725898), Repository.Conn).ExecuteReader();
+                OleDbDataReader reader = new OleDbCommand(StringTable.Get(1061529284 ^ 1061725898), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 reader.Read();
                 item = default(ComboItem);
                 item.Id = (int) reader[StringTable.Get(-1884560593 ^ -1884569607)];
@@ -217,7 +217,7 @@ namespace TalveBex.Storehouse
                     this.NKwRB7rvri9.Items.Add(reader[StringTable.Get(-954350404 ^ -954508076)].ToString());
                 }
                 reader.Close();
-                Repository.Conn.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 this.g4lRBOEaDSQ.Text = item.Text;
             }
         }
@@ -273,7 +273,7 @@ namespace TalveBex.Storehouse
             Utils.OpenConnection();
             // The id is appended straight into the query text. It is a number, formatted with
             // ToString.
-            OleDbDataReader reader = new OleDbCommand(StringTable.Get(960989332 ^ 961190286) + this.cwqRB2qOh71.ToString(), Repository.Conn).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand(StringTable.Get(960989332 ^ 961190286) + this.cwqRB2qOh71.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 string str = "";
@@ -306,7 +306,7 @@ namespace TalveBex.Storehouse
                 list.Add(item);
             }
             reader.Close();
-            reader = new OleDbCommand(StringTable.Get(unchecked(-1408756045 + -752578939) ^ 2132914962) + this.cwqRB2qOh71.ToString(), Repository.Conn).ExecuteReader();
+            reader = new OleDbCommand(StringTable.Get(unchecked(-1408756045 + -752578939) ^ 2132914962) + this.cwqRB2qOh71.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             reader.Read();
             string s = CommaOperation.Compose(reader[StringTable.Get(-1459781741 ^ -1459742333)].ToString(), reader[StringTable.Get(1745344209 ^ 1745748309)].ToString(), reader[StringTable.Get(464622313 ^ 464750163)].ToString(), reader[StringTable.Get(-1800961704 >> 3 ^ -224581663)].ToString(), ValdaLor.Code.PrintTypes.Thermal);
             this.e1DRBeHY7BN.Add(reader[StringTable.Get(875061464 ^ 874867066)].ToString());
@@ -359,7 +359,7 @@ namespace TalveBex.Storehouse
             }
             this.e1DRBeHY7BN.Add(Utils.ToNumberString(num, false));
             reader.Close();
-            Repository.Conn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             string currHtm = HtmReportTools.GetCurrHtm(StringTable.Get(346546972 ^ 346749758), this.kv0RBXjflR1, this.eojRB5mWpY5, this.wlbRBGwHFY2, this.e1DRBeHY7BN);
             // Navigate creates a document that OpenNew and Write then replace with the generated
             // HTML. Print is called on the browser control right after that.

@@ -33,7 +33,7 @@ namespace TalveBex.Storehouse
             this.wlbRBGwHFY2.Add(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(270083595 ^ 270082017));
             this.wlbRBGwHFY2.Add(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1899181560)) ^ 1899170822));
             Utils.OpenConnection();
-            OleDbDataReader reader = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-226477188 << 6 ^ -1610363366) + this.cwqRB2qOh71.ToString(), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-226477188 << 6 ^ -1610363366) + this.cwqRB2qOh71.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 A3uDPDjNSCSdT3x25F8U item = new A3uDPDjNSCSdT3x25F8U {
@@ -67,7 +67,7 @@ namespace TalveBex.Storehouse
                 list.Add(item);
             }
             reader.Close();
-            reader = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1915102089 ^ -1915434403) + this.cwqRB2qOh71.ToString(), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm).ExecuteReader();
+            reader = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1915102089 ^ -1915434403) + this.cwqRB2qOh71.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             // The header query is expected to return a row; the result of Read is not checked, so
             // a missing bill makes the next field reads throw.
             reader.Read();
@@ -129,7 +129,7 @@ namespace TalveBex.Storehouse
             this.e1DRBeHY7BN.Add(Utils.ToNumberString(num2, false));
             reader.Close();
             // The shared connection is closed here after both readers have been closed.
-            H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             bool doHorizontal = true;
             // A paper-size setting of 1 prints in the non-horizontal layout; every other value
             // prints horizontally.

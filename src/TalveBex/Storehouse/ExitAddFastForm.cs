@@ -13,7 +13,7 @@ using static ValdaLor.Code.Utils;
 using static ValdaLor.Classes.ControlTools;
 
 using StringDecoder = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB;
-using Database = H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB;
+using Database = TalveBex.Common.SqlHelper;
 using ProductTools = My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf;
 
 namespace TalveBex.Storehouse
@@ -157,7 +157,7 @@ namespace TalveBex.Storehouse
             }
 
             Utils.OpenConnection();
-            OleDbDataReader reader = new OleDbCommand(StringDecoder.rZjvg2FBcFa(170044174 ^ 170815814), Database.dAhxQHM5Bm).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand(StringDecoder.rZjvg2FBcFa(170044174 ^ 170815814), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 ItemInfo product = new ItemInfo();
@@ -206,7 +206,7 @@ namespace TalveBex.Storehouse
                 personFilter = StringDecoder.rZjvg2FBcFa(-181260811 ^ -180423711);
             }
 
-            reader = new OleDbCommand(StringDecoder.rZjvg2FBcFa(1475742669 ^ 1476056455) + personFilter + StringDecoder.rZjvg2FBcFa(-2098359381 ^ -2099154043), Database.dAhxQHM5Bm).ExecuteReader();
+            reader = new OleDbCommand(StringDecoder.rZjvg2FBcFa(1475742669 ^ 1476056455) + personFilter + StringDecoder.rZjvg2FBcFa(-2098359381 ^ -2099154043), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 ItemInfo person = new ItemInfo();
@@ -222,7 +222,7 @@ namespace TalveBex.Storehouse
             }
             reader.Close();
 
-            reader = new OleDbCommand(StringDecoder.rZjvg2FBcFa(-2098359381 ^ -2099164407), Database.dAhxQHM5Bm).ExecuteReader();
+            reader = new OleDbCommand(StringDecoder.rZjvg2FBcFa(-2098359381 ^ -2099164407), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 ItemInfo store = new ItemInfo();
@@ -235,7 +235,7 @@ namespace TalveBex.Storehouse
                 cmbStore.Items.Add(reader[StringDecoder.rZjvg2FBcFa(1161954368 + -1381905580 ^ -219212076)].ToString());
             }
             reader.Close();
-            Database.dAhxQHM5Bm.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             ClearForm();
 
@@ -444,8 +444,8 @@ namespace TalveBex.Storehouse
             Utils.OpenConnection();
             // The voucher number is computed from the database using the exit pattern, so it has
             // to be read again after every reset so the number shown is the next one.
-            txtFactorNumber.Text = Database.pbhx80ye05(StringDecoder.rZjvg2FBcFa(-1561875805 + 929472971 ^ -633125628), StringDecoder.rZjvg2FBcFa(980341013 ^ 979621995), StringDecoder.rZjvg2FBcFa(~-967980411 ^ 968834292), StringDecoder.rZjvg2FBcFa(1061529284 ^ 1061728102), Constants.FactorPatterns.Exit);
-            Database.dAhxQHM5Bm.Close();
+            txtFactorNumber.Text = TalveBex.Common.SqlHelper.GetNewFactorNumber(StringDecoder.rZjvg2FBcFa(-1561875805 + 929472971 ^ -633125628), StringDecoder.rZjvg2FBcFa(980341013 ^ 979621995), StringDecoder.rZjvg2FBcFa(~-967980411 ^ 968834292), StringDecoder.rZjvg2FBcFa(1061529284 ^ 1061728102), Constants.FactorPatterns.Exit);
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             if (DisplayData.AutoSizeList != 2)
             {

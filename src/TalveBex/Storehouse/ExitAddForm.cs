@@ -44,8 +44,8 @@ namespace TalveBex.Storehouse
                 SimilarProductCheck.Checked = false;
             }
 
-            AutoClass.DataBaseConnection.Open();
-            OleDbCommand cmd = new OleDbCommand(@"Select * from tblProduct Order By PRD_Name", AutoClass.DataBaseConnection);
+            TalveBex.Common.SqlHelper.Connection.Open();
+            OleDbCommand cmd = new OleDbCommand(@"Select * from tblProduct Order By PRD_Name", TalveBex.Common.SqlHelper.Connection);
             OleDbDataReader DataReader = cmd.ExecuteReader();
             while (DataReader.Read())
             {
@@ -77,7 +77,7 @@ namespace TalveBex.Storehouse
                 addstr = @" AND PR_Reserv2 = 99 ";
             }
 
-            cmd = new OleDbCommand("select * from tblPerson where PR_Type=2" + addstr + " Order By PR_Family", AutoClass.DataBaseConnection);
+            cmd = new OleDbCommand("select * from tblPerson where PR_Type=2" + addstr + " Order By PR_Family", TalveBex.Common.SqlHelper.Connection);
             DataReader = cmd.ExecuteReader();
             while (DataReader.Read())
             {
@@ -102,7 +102,7 @@ namespace TalveBex.Storehouse
             }
             DataReader.Close();
 
-            cmd = new OleDbCommand("select * from tblStore where ST_Type=1 Order By ST_Order", AutoClass.DataBaseConnection);
+            cmd = new OleDbCommand("select * from tblStore where ST_Type=1 Order By ST_Order", TalveBex.Common.SqlHelper.Connection);
             DataReader = cmd.ExecuteReader();
             while (DataReader.Read())
             {
@@ -130,7 +130,7 @@ namespace TalveBex.Storehouse
             {
                 SellID = sellID;
 
-                cmd = new OleDbCommand("select * from tblTransaction where ID=" + sellID.ToString(), AutoClass.DataBaseConnection);
+                cmd = new OleDbCommand("select * from tblTransaction where ID=" + sellID.ToString(), TalveBex.Common.SqlHelper.Connection);
                 DataReader = cmd.ExecuteReader();
                 if (DataReader.HasRows)
                 {
@@ -144,7 +144,7 @@ namespace TalveBex.Storehouse
                 }
                 DataReader.Close();
 
-                cmd = new OleDbCommand("select tblProduct.ID, ProductDescription, PRD_SubName, PRD_GroupName, PRD_Unit, ProductAmount, ProductDesc from tblTransactionDetail Left Join tblProduct On tblProduct.ID=tblTransactionDetail.ProductCode where TransactionID=" + sellID.ToString(), AutoClass.DataBaseConnection);
+                cmd = new OleDbCommand("select tblProduct.ID, ProductDescription, PRD_SubName, PRD_GroupName, PRD_Unit, ProductAmount, ProductDesc from tblTransactionDetail Left Join tblProduct On tblProduct.ID=tblTransactionDetail.ProductCode where TransactionID=" + sellID.ToString(), TalveBex.Common.SqlHelper.Connection);
                 DataReader = cmd.ExecuteReader();
                 while (DataReader.Read())
                 {
@@ -171,7 +171,7 @@ namespace TalveBex.Storehouse
                 id = 0;
             }
 
-            AutoClass.DataBaseConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             WorkID = id;
 
@@ -204,7 +204,7 @@ namespace TalveBex.Storehouse
                 // loads the detail lines into the list.
                 if (WorkType == "L")
                 {
-                    OleDbCommand cmd = new OleDbCommand("Select * from tblTransaction where ID=" + WorkID.ToString(), AutoClass.DataBaseConnection);
+                    OleDbCommand cmd = new OleDbCommand("Select * from tblTransaction where ID=" + WorkID.ToString(), TalveBex.Common.SqlHelper.Connection);
                     OleDbDataReader DataReader = cmd.ExecuteReader();
                     DataReader.Read();
 
@@ -216,7 +216,7 @@ namespace TalveBex.Storehouse
                     DataReader.Close();
                 }
 
-                OleDbCommand cmd2 = new OleDbCommand("Select tblProduct.ID, ProductDescription, PRD_SubName, PRD_GroupName, PRD_Unit, ProductAmount, StoreID, StoreName, ProductDesc from tblTransactionDetail Left Join tblProduct On tblProduct.ID=tblTransactionDetail.ProductCode where TransactionID=" + WorkID.ToString() + " Order By tblTransactionDetail.ID", AutoClass.DataBaseConnection);
+                OleDbCommand cmd2 = new OleDbCommand("Select tblProduct.ID, ProductDescription, PRD_SubName, PRD_GroupName, PRD_Unit, ProductAmount, StoreID, StoreName, ProductDesc from tblTransactionDetail Left Join tblProduct On tblProduct.ID=tblTransactionDetail.ProductCode where TransactionID=" + WorkID.ToString() + " Order By tblTransactionDetail.ID", TalveBex.Common.SqlHelper.Connection);
                 OleDbDataReader DataReader2 = cmd2.ExecuteReader();
                 while (DataReader2.Read())
                 {
@@ -236,7 +236,7 @@ namespace TalveBex.Storehouse
                 DataReader2.Close();
             }
 
-            AutoClass.DataBaseConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // Column 0 holds the 1-based row number. It is renumbered after every load, add or
             // sort, because rows can be inserted and reordered.
@@ -304,7 +304,7 @@ namespace TalveBex.Storehouse
                 // example, with a maximum of 57 the new voucher gets ID 58.
                 string strcmd = "SELECT MAX(ID) from tblTransaction";
 
-                OleDbCommand cmd = new OleDbCommand(strcmd, AutoClass.DataBaseConnection);
+                OleDbCommand cmd = new OleDbCommand(strcmd, TalveBex.Common.SqlHelper.Connection);
                 MasterID = 1;
 
                 try
@@ -326,7 +326,7 @@ namespace TalveBex.Storehouse
                     strcmd = "INSERT INTO tblTransaction (ID, InventoryID, SubjectID, SubjectName, InventoryDate, Description, SellFactorID, UserID) VALUES (@ID, @InventoryID, @SubjectID, @SubjectName, @InventoryDate, @Description, @SellFactorID, @UserID)";
                 }
 
-                cmd = new OleDbCommand(strcmd, AutoClass.DataBaseConnection);
+                cmd = new OleDbCommand(strcmd, TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@ID", MasterID);
                 cmd.Parameters.AddWithValue("@InventoryID", ReceiptNumberText.Text);
                 cmd.Parameters.AddWithValue("@SubjectID", SubjectList[ExitSubjectCombo.SelectedIndex].ID);
@@ -355,7 +355,7 @@ namespace TalveBex.Storehouse
                 // list would write values into the wrong columns.
                 string strcmd = "UPDATE tblTransaction SET InventoryID=@InventoryID, SubjectID=@SubjectID, SubjectName=@SubjectName, InventoryDate=@InventoryDate, Description=@Description, UserID=@UserID WHERE ID=@MasterID";
 
-                OleDbCommand cmd = new OleDbCommand(strcmd, AutoClass.DataBaseConnection);
+                OleDbCommand cmd = new OleDbCommand(strcmd, TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@InventoryID", ReceiptNumberText.Text);
                 cmd.Parameters.AddWithValue("@SubjectID", SubjectList[ExitSubjectCombo.SelectedIndex].ID);
                 cmd.Parameters.AddWithValue("@SubjectName", SubjectList[ExitSubjectCombo.SelectedIndex].Name);
@@ -369,7 +369,7 @@ namespace TalveBex.Storehouse
                 // deleted here and the loop below reinserts them from the list view. The list view
                 // is therefore the single source of the lines that end up saved.
                 strcmd = "DELETE FROM tblTransactionDetail WHERE TransactionID=" + WorkID.ToString();
-                cmd = new OleDbCommand(strcmd, AutoClass.DataBaseConnection);
+                cmd = new OleDbCommand(strcmd, TalveBex.Common.SqlHelper.Connection);
                 cmd.ExecuteNonQuery();
             }
 
@@ -380,7 +380,7 @@ namespace TalveBex.Storehouse
             // throws and is swallowed, so DetailPlus stays 0 and the first row gets ID 1. For
             // example, with a maximum of 120 and three list rows, the rows get IDs 121, 122 and
             // 123.
-            OleDbCommand cmdFaisAfradi = new OleDbCommand(strcmd2, AutoClass.DataBaseConnection);
+            OleDbCommand cmdFaisAfradi = new OleDbCommand(strcmd2, TalveBex.Common.SqlHelper.Connection);
             int DetailPlus = 0;
 
             try
@@ -397,7 +397,7 @@ namespace TalveBex.Storehouse
 
                 strcmd2 = "INSERT INTO tblTransactionDetail (ID, TransactionID, ProductCode, ProductDescription, ProductAmount, StoreID, StoreName, ProductDesc) VALUES (@ID, @TransactionID, @ProductCode, @ProductDescription, @ProductAmount, @StoreID, @StoreName, @ProductDesc)";
 
-                cmdFaisAfradi = new OleDbCommand(strcmd2, AutoClass.DataBaseConnection);
+                cmdFaisAfradi = new OleDbCommand(strcmd2, TalveBex.Common.SqlHelper.Connection);
                 // Each parameter's position must match the column list in the INSERT. The list
                 // view columns are used as follows: 1 is the name, 3 is the amount, 4 is the store
                 // ID, 5 is the store name and 6 is the row description. The item Tag carries the
@@ -421,7 +421,7 @@ namespace TalveBex.Storehouse
             // The dialog result is set and the form is closed before the SMS is sent. The SMS
             // check still reads ExitSubjectCombo and SubjectList after Close, so it depends on
             // those members still being readable at that point.
-            AutoClass.DataBaseConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             this.DialogResult = DialogResult.OK;
             this.Close();
@@ -840,7 +840,7 @@ namespace TalveBex.Storehouse
 
                 // The newly added person is taken to be the highest ID other than 99. Its Mobile
                 // is not read, so a recipient added here gets no SMS in this session.
-                OleDbDataReader DataReader = new OleDbCommand("Select Top 1 * from tblPerson Where ID<>99 Order By ID Desc", AutoClass.DataBaseConnection).ExecuteReader();
+                OleDbDataReader DataReader = new OleDbCommand("Select Top 1 * from tblPerson Where ID<>99 Order By ID Desc", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 DataReader.Read();
 
                 ItemInfo sif = new ItemInfo();
@@ -861,7 +861,7 @@ namespace TalveBex.Storehouse
 
                 DataReader.Close();
 
-                AutoClass.DataBaseConnection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
 
@@ -877,7 +877,7 @@ namespace TalveBex.Storehouse
                 // The newest product is taken to be the highest ID. Its name is built from the
                 // FactorSelect flags here, not through GetProductName as in the constructor, so
                 // the two display formats can differ.
-                OleDbDataReader DataReader = new OleDbCommand("Select Top 1 * from tblProduct Order By ID Desc", AutoClass.DataBaseConnection).ExecuteReader();
+                OleDbDataReader DataReader = new OleDbCommand("Select Top 1 * from tblProduct Order By ID Desc", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 DataReader.Read();
 
                 ItemInfo pif = new ItemInfo();
@@ -911,7 +911,7 @@ namespace TalveBex.Storehouse
 
                 DataReader.Close();
 
-                AutoClass.DataBaseConnection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
 
                 ProductCombo.Text = pif.Name;
             }

@@ -71,11 +71,11 @@ namespace TalveBex.Storehouse
 
             // Open
 
-            H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Open();
+            TalveBex.Common.SqlHelper.Connection.Open();
 
             // Full Person
 
-            OleDbCommand c = new OleDbCommand("EXECUTE EasyAS_Person_Full;", H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            OleDbCommand c = new OleDbCommand("EXECUTE EasyAS_Person_Full;", TalveBex.Common.SqlHelper.Connection);
             // Each row goes into products and cboSearch in the same order, so
             // cboSearch.SelectedIndex indexes products.
             l = c.ExecuteReader();
@@ -108,7 +108,7 @@ namespace TalveBex.Storehouse
             c = new OleDbCommand("SELECT ID, IsNull(StoreFactorName, '') + (Case When StorePersonType = 0 Then '_حقیقى' When StorePersonType = 1 Then '_حقوقی' When StorePersonType = 2 Then '_بودجه' Else '' End) + (Case When IsNull(ProjectName, '') <> '' Then '_' + ProjectName Else '' End) AS Name " +
                 "FROM EasyAS_StoreFactors " +
                 "WHERE " + u + " StoreFactorName Is Not Null AND StoreFactorName <> '' " +
-                "ORDER BY Name", H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                "ORDER BY Name", TalveBex.Common.SqlHelper.Connection);
             l = c.ExecuteReader();
             while (l.Read())
             {
@@ -129,7 +129,7 @@ namespace TalveBex.Storehouse
 
             // Stores
 
-            c = new OleDbCommand("EXECUTE EasyAS_Stores;", H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            c = new OleDbCommand("EXECUTE EasyAS_Stores;", TalveBex.Common.SqlHelper.Connection);
             l = c.ExecuteReader();
             while (l.Read())
             {
@@ -154,7 +154,7 @@ namespace TalveBex.Storehouse
 
                 // The return record supplies the out factor and the date. If there is no row, both
                 // keep their defaults.
-                c = new OleDbCommand("SELECT EasyAS_OutBackFactors.OutFactorID AS FactorID, Date FROM EasyAS_OutBackFactors WHERE ID = " + returnID, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                c = new OleDbCommand("SELECT EasyAS_OutBackFactors.OutFactorID AS FactorID, Date FROM EasyAS_OutBackFactors WHERE ID = " + returnID, TalveBex.Common.SqlHelper.Connection);
                 l = c.ExecuteReader();
                 if (l.HasRows)
                 {
@@ -167,7 +167,7 @@ namespace TalveBex.Storehouse
                 c = new OleDbCommand("SELECT ProductID, ProductName, Mark, Amount, StoreID, EasyAS_Stores.Name AS StoreName, EasyAS_OutBackFactorDetails.Desc AS [Desc] " +
                     "FROM EasyAS_OutBackFactorDetails LEFT JOIN EasyAS_Products ON EasyAS_OutBackFactorDetails.ProductID = EasyAS_Products.ID " +
                     "   LEFT JOIN EasyAS_Stores ON EasyAS_OutBackFactorDetails.StoreID = EasyAS_Stores.ID " +
-                    "WHERE OutBackFactorID = " + returnID, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                    "WHERE OutBackFactorID = " + returnID, TalveBex.Common.SqlHelper.Connection);
                 l = c.ExecuteReader();
                 while (l.Read())
                 {
@@ -187,7 +187,7 @@ namespace TalveBex.Storehouse
 
             // Close
 
-            H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             this.factorID = id;
 
@@ -215,7 +215,7 @@ namespace TalveBex.Storehouse
             Utils.OpenConnection();
             // A generated code is filled in first. When an existing record is loaded, its own code
             // replaces it.
-            this.txtCode.Text = H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.pbhx80ye05("OutBackFactors", "OutBackFactorID", "Code", "InBackType", Constants.FactorPatterns.InBack);
+            this.txtCode.Text = TalveBex.Common.SqlHelper.GetNewFactorNumber("OutBackFactors", "OutBackFactorID", "Code", "InBackType", Constants.FactorPatterns.InBack);
 
             if (this.factorID != 0)
             {
@@ -226,7 +226,7 @@ namespace TalveBex.Storehouse
                 // loaded.
                 if (this.mode == "None")
                 {
-                    e = new OleDbCommand("SELECT Date, OutFactorID, CName, Code FROM EasyAS_OutBackFactors LEFT JOIN EasyAS_OutBackFactorOwners ON EasyAS_OutBackFactors.ID = EasyAS_OutBackFactorOwners.OutBackFactorID WHERE EasyAS_OutBackFactors.ID = " + this.factorID.ToString(), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                    e = new OleDbCommand("SELECT Date, OutFactorID, CName, Code FROM EasyAS_OutBackFactors LEFT JOIN EasyAS_OutBackFactorOwners ON EasyAS_OutBackFactors.ID = EasyAS_OutBackFactorOwners.OutBackFactorID WHERE EasyAS_OutBackFactors.ID = " + this.factorID.ToString(), TalveBex.Common.SqlHelper.Connection);
                     OleDbDataReader b = e.ExecuteReader();
                     // This assumes the row exists. Read returning false leaves no row to index.
                     b.Read();
@@ -237,7 +237,7 @@ namespace TalveBex.Storehouse
                     b.Close();
                 }
 
-                e = new OleDbCommand("SELECT OutBackFactorDetails.ID AS ID, Name, Family, CName, Mark, Amount, ProductID, EasyAS_Stores.Name AS StoreName, EasyAS_Stores.ID AS StoreID, OutBackFactorDetails.Desc AS [Desc] FROM OutBackFactorDetails LEFT JOIN EasyAS_Products ON OutBackFactorDetails.ProductID = EasyAS_Products.ID LEFT JOIN EasyAS_Stores ON OutBackFactorDetails.StoreID = EasyAS_Stores.ID WHERE OutBackFactorID = " + this.factorID.ToString() + " ORDER BY ID", H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                e = new OleDbCommand("SELECT OutBackFactorDetails.ID AS ID, Name, Family, CName, Mark, Amount, ProductID, EasyAS_Stores.Name AS StoreName, EasyAS_Stores.ID AS StoreID, OutBackFactorDetails.Desc AS [Desc] FROM OutBackFactorDetails LEFT JOIN EasyAS_Products ON OutBackFactorDetails.ProductID = EasyAS_Products.ID LEFT JOIN EasyAS_Stores ON OutBackFactorDetails.StoreID = EasyAS_Stores.ID WHERE OutBackFactorID = " + this.factorID.ToString() + " ORDER BY ID", TalveBex.Common.SqlHelper.Connection);
                 a1 = e.ExecuteReader();
                 while (a1.Read())
                 {
@@ -250,7 +250,7 @@ namespace TalveBex.Storehouse
                 a1.Close();
             }
 
-            H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // Column 0 holds display row numbers only, so it is rewritten after every change to
             // the list.
             for (int g = 0; g < this.lstProducts.Items.Count; g++) this.lstProducts.Items[g].SubItems[0].Text = (g + 1).ToString();
@@ -273,7 +273,7 @@ namespace TalveBex.Storehouse
 
             // A duplicate code does not block saving. It only asks for confirmation, and No
             // cancels.
-            if (H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.nwDhOyTQGo("OutBackFactors", "Code", this.txtCode.Text.Trim(), "ID", this.factorID) && MessageBoxFa.Show("آیا مایل به ادامه ذخیره کردن اطلاعات می باشید؟", "سؤال", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.No)
+            if (TalveBex.Common.SqlHelper.Exists("OutBackFactors", "Code", this.txtCode.Text.Trim(), "ID", this.factorID) && MessageBoxFa.Show("آیا مایل به ادامه ذخیره کردن اطلاعات می باشید؟", "سؤال", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.No)
             {
                 return;
             }
@@ -298,7 +298,7 @@ namespace TalveBex.Storehouse
                 OleDbCommand e;
 
                 q = "SELECT Max(ID) FROM EasyAS_OutBackFactors";
-                e = new OleDbCommand(q, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                e = new OleDbCommand(q, TalveBex.Common.SqlHelper.Connection);
                 bya = 1;
                 // The new ID is the current maximum plus one. On an empty table the cast of a null
                 // result throws and bya stays at 1. For example, a maximum of 57 gives 58.
@@ -311,7 +311,7 @@ namespace TalveBex.Storehouse
                 // When the form was opened for a return and the running software is not
                 // Constants.Softwares.Inventory, this statement leaves out the System column.
                 if (this.returnFactorID > 0 && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Inventory) { q = "INSERT INTO EasyAS_OutBackFactors (ID, Code, OutFactorID, Date, Desc, InBackType, UserID) VALUES (@ID, @Code, @OutFactorID, @Date, @Desc, 0, @UserID)"; }
-                e = new OleDbCommand(q, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                e = new OleDbCommand(q, TalveBex.Common.SqlHelper.Connection);
                 e.Parameters.AddWithValue("@ID", bya);
                 e.Parameters.AddWithValue("@Code", this.txtCode.Text);
                 e.Parameters.AddWithValue("@OutFactorID", this.outFactors[this.cboOut.SelectedIndex].ID);
@@ -333,7 +333,7 @@ namespace TalveBex.Storehouse
                 // Edit OutBackFactors
 
                 string q = "UPDATE EasyAS_OutBackFactors SET Code = @Code, OutFactorID = @OutFactorID, Date = @Date, Desc = @Desc WHERE ID = @ID";
-                OleDbCommand e = new OleDbCommand(q, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                OleDbCommand e = new OleDbCommand(q, TalveBex.Common.SqlHelper.Connection);
                 e.Parameters.AddWithValue("@Code", this.txtCode.Text);
                 e.Parameters.AddWithValue("@OutFactorID", this.outFactors[this.cboOut.SelectedIndex].ID);
                 e.Parameters.AddWithValue("@Desc", this.outFactors[this.cboOut.SelectedIndex].Name);
@@ -346,14 +346,14 @@ namespace TalveBex.Storehouse
                 // Delete Old OutBackFactorDetails
 
                 q = "DELETE FROM EasyAS_OutBackFactorDetails WHERE OutBackFactorID = " + factorID.ToString();
-                e = new OleDbCommand(q, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                e = new OleDbCommand(q, TalveBex.Common.SqlHelper.Connection);
                 e.ExecuteNonQuery();
             }
 
             // Get Old Detail ID
 
             string r = "SELECT Max(ID) FROM EasyAS_OutBackFactorDetails";
-            OleDbCommand t = new OleDbCommand(r, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            OleDbCommand t = new OleDbCommand(r, TalveBex.Common.SqlHelper.Connection);
             int z = 0;
             // If the table is empty, the throw leaves z at 0, so the first row gets 1.
             try { z = (int)t.ExecuteScalar(); }
@@ -367,7 +367,7 @@ namespace TalveBex.Storehouse
                 // gives 41, 42 and 43.
                 z++;
                 r = "INSERT INTO EasyAS_OutBackFactorDetails (ID, OutBackFactorID, ProductID, Amount, StoreID, Desc) VALUES (@ID, @OutBackFactorID, @ProductID, @Amount, @StoreID, @Desc)";
-                t = new OleDbCommand(r, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                t = new OleDbCommand(r, TalveBex.Common.SqlHelper.Connection);
                 t.Parameters.AddWithValue("@ID", z);
                 t.Parameters.AddWithValue("@OutBackFactorID", this.factorID);
                 t.Parameters.AddWithValue("@ProductID", this.lstProducts.Items[i].Tag);
@@ -382,7 +382,7 @@ namespace TalveBex.Storehouse
                 // This pauses 10 ms per row. For example, 50 rows add about half a second.
                 Thread.Sleep(10);
             }
-            H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // The dialog closes before the SMS is sent, so a slow SMS call happens after the
             // window is gone.
@@ -730,7 +730,7 @@ namespace TalveBex.Storehouse
 
                 // @@IDENTITY returns the last identity on this connection, so it must run right
                 // after the add dialog inserts.
-                OleDbCommand c1 = new OleDbCommand("SELECT ID, Name, Family, CName FROM EasyAS_Persons WHERE ID = @@IDENTITY", H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                OleDbCommand c1 = new OleDbCommand("SELECT ID, Name, Family, CName FROM EasyAS_Persons WHERE ID = @@IDENTITY", TalveBex.Common.SqlHelper.Connection);
                 OleDbDataReader r = c1.ExecuteReader();
                 r.Read();
                 ListEntry a1 = new ListEntry();
@@ -743,7 +743,7 @@ namespace TalveBex.Storehouse
                 this.cboOut.Text = a1.Name;
                 r.Close();
 
-                H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
         private void btnAddProduct_Click(object a, EventArgs c) // AddProduct
@@ -755,7 +755,7 @@ namespace TalveBex.Storehouse
 
                 Utils.OpenConnection();
 
-                OleDbCommand c1 = new OleDbCommand("SELECT ID, Name, Mark, Desc, GroupName, SubName FROM EasyAS_Products WHERE ID = @@IDENTITY", H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                OleDbCommand c1 = new OleDbCommand("SELECT ID, Name, Mark, Desc, GroupName, SubName FROM EasyAS_Products WHERE ID = @@IDENTITY", TalveBex.Common.SqlHelper.Connection);
                 OleDbDataReader r = c1.ExecuteReader();
                 r.Read();
                 ListEntry entry = new ListEntry();
@@ -779,7 +779,7 @@ namespace TalveBex.Storehouse
                 }
                 r.Close();
 
-                H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
 
                 this.cboSearch.Text = entry.Name;
             }

@@ -101,8 +101,8 @@ namespace TalveBex.Storehouse
 
             #region Fill Products And Persons
 
-            H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Open();
-            OleDbCommand command = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(491565248 ^ 490760840), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            TalveBex.Common.SqlHelper.Connection.Open();
+            OleDbCommand command = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(491565248 ^ 490760840), TalveBex.Common.SqlHelper.Connection);
             OleDbDataReader reader = command.ExecuteReader();
             while (reader.Read())
             {
@@ -125,7 +125,7 @@ namespace TalveBex.Storehouse
             if (ValdaLor.Code.Utils.DisplayData.PersonSeparation == 2)
                 personFilter = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(312821437 ^ 313104553);
 
-            command = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2012715298 ^ 2012956520) + personFilter + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1933921780 << 4 ^ 878198638), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            command = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2012715298 ^ 2012956520) + personFilter + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1933921780 << 4 ^ 878198638), TalveBex.Common.SqlHelper.Connection);
             reader = command.ExecuteReader();
             while (reader.Read())
             {
@@ -146,7 +146,7 @@ namespace TalveBex.Storehouse
 
             #region Stores And Back Factor
 
-            command = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2012715298 ^ 2012955008), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            command = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2012715298 ^ 2012955008), TalveBex.Common.SqlHelper.Connection);
             reader = command.ExecuteReader();
             while (reader.Read())
             {
@@ -164,7 +164,7 @@ namespace TalveBex.Storehouse
             {
                 backId = backID;
 
-                command = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1852959844)) ^ 1853664382) + backID, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                command = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1852959844)) ^ 1853664382) + backID, TalveBex.Common.SqlHelper.Connection);
                 reader = command.ExecuteReader();
                 if (reader.HasRows)
                 {
@@ -176,7 +176,7 @@ namespace TalveBex.Storehouse
                 }
                 reader.Close();
 
-                command = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-785065101 ^ -784753907) + backID, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                command = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-785065101 ^ -784753907) + backID, TalveBex.Common.SqlHelper.Connection);
                 reader = command.ExecuteReader();
                 while (reader.Read())
                 {
@@ -208,7 +208,7 @@ namespace TalveBex.Storehouse
             }
             #endregion
 
-            H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // Zero means the document is not saved yet. FormClosing and okButton_Click both branch
             // on this.
@@ -228,7 +228,7 @@ namespace TalveBex.Storehouse
 
             // Fills in a suggested document number from the OutBack pattern. A loaded header
             // overwrites it.
-            factorNumberTextBox.Text = H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.pbhx80ye05(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1926140698 + -1047873306) ^ 877922544), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(428726138 >> 2 ^ 107884756), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-351655097 ^ -351834521), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(960989332 ^ 961203630), Constants.FactorPatterns.OutBack);
+            factorNumberTextBox.Text = TalveBex.Common.SqlHelper.GetNewFactorNumber(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1926140698 + -1047873306) ^ 877922544), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(428726138 >> 2 ^ 107884756), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-351655097 ^ -351834521), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(960989332 ^ 961203630), Constants.FactorPatterns.OutBack);
 
             if (storeComboBox.Items.Count > 0)
                 storeComboBox.SelectedIndex = 0;
@@ -242,7 +242,7 @@ namespace TalveBex.Storehouse
                 if (mode == Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1494061677 ^ -1493286916))
                 {
                     command = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(270083595 ^ 269771603) + factorId, 
-                      H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                      TalveBex.Common.SqlHelper.Connection);
                     reader = command.ExecuteReader();
                     // Assumes the row exists. Read's return value is not checked.
                     reader.Read();
@@ -254,7 +254,7 @@ namespace TalveBex.Storehouse
 
                 }
                 command = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1549181892 ^ 1549526538) + factorId + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1217072273 ^ -1216759361),
-                    H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                    TalveBex.Common.SqlHelper.Connection);
                 reader = command.ExecuteReader();
                 while (reader.Read())
                 {
@@ -274,7 +274,7 @@ namespace TalveBex.Storehouse
                 }
                 reader.Close();
             }
-            H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // Row numbers are recomputed from position after every change to the list, so they are
             // never stored.
@@ -309,7 +309,7 @@ namespace TalveBex.Storehouse
             #region Check Exist Factor
             // A duplicate document number only triggers a warning. Answering Yes saves anyway.
             // factorId is passed so the document being edited can be excluded.
-            if (H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.nwDhOyTQGo(
+            if (TalveBex.Common.SqlHelper.Exists(
                         Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1345605820 >> 5 ^ 42788469),
                         Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1057651064 ^ 1057438786),
                         factorNumberTextBox.Text.Trim(),
@@ -341,7 +341,7 @@ namespace TalveBex.Storehouse
                 insert = true;
 
                 var factorQuery = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1070040343 ^ 1070255632);
-                var factorCommand = new OleDbCommand(factorQuery, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                var factorCommand = new OleDbCommand(factorQuery, TalveBex.Common.SqlHelper.Connection);
                 // The new id is the current maximum plus one, for example 41 becomes 42. If the
                 // scalar cannot be cast to int (for example an empty table), the catch leaves it
                 // at 1.
@@ -363,7 +363,7 @@ namespace TalveBex.Storehouse
                     new
                         OleDbCommand(
                             factorQuery,
-                            H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                            TalveBex.Common.SqlHelper.Connection);
                 // The order of parameters must follow the placeholder order of the chosen query:
                 // id, number, person id, person name, date, description, optional backId, user.
                 factorCommand.Parameters.AddWithValue(
@@ -401,7 +401,7 @@ namespace TalveBex.Storehouse
                 var factorCommand = new
                     OleDbCommand(
                         factorQuery,
-                        H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                        TalveBex.Common.SqlHelper.Connection);
                 // Update parameters: number, person id, person name, date, description and user
                 // come first, and the document id comes last, matching the query's placeholder
                 // order.
@@ -425,14 +425,14 @@ namespace TalveBex.Storehouse
                 factorQuery =
                     Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1450206819 ^ -1451046545) + factorId;
 
-                factorCommand = new OleDbCommand(factorQuery, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                factorCommand = new OleDbCommand(factorQuery, TalveBex.Common.SqlHelper.Connection);
                 factorCommand.ExecuteNonQuery();
             }
             #endregion
 
             #region Compare And Get ID Factor Store
             var storeQuery = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(75937559 ^ 76277313);
-            var storeCommand = new OleDbCommand(storeQuery, H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+            var storeCommand = new OleDbCommand(storeQuery, TalveBex.Common.SqlHelper.Connection);
             // Line ids continue from the current maximum. If the scalar fails the count starts at
             // 0, so the first line gets 1.
             Int32 maxOfIDFStore = 0;
@@ -454,7 +454,7 @@ namespace TalveBex.Storehouse
                     new
                         OleDbCommand(
                             storeQuery,
-                            H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                            TalveBex.Common.SqlHelper.Connection);
                 storeCommand.Parameters.AddWithValue(
                     Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1994744645 ^ 1994928367), maxOfIDFStore);
                 storeCommand.Parameters.AddWithValue(
@@ -480,7 +480,7 @@ namespace TalveBex.Storehouse
                 System.Threading.Thread.Sleep(10);
             }
 
-            H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // Closing a modal form only sets the result. Execution carries on, so the message
             // below still runs after the dialog is closed.
@@ -830,7 +830,7 @@ namespace TalveBex.Storehouse
             if (personForm.ShowDialog() == DialogResult.OK)
             {
                 ValdaLor.Code.Utils.OpenConnection();
-                OleDbCommand command = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1450206819 ^ -1451006929), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                OleDbCommand command = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1450206819 ^ -1451006929), TalveBex.Common.SqlHelper.Connection);
                 OleDbDataReader reader = command.ExecuteReader();
                 reader.Read();
                 ComboItem person = new ComboItem();
@@ -845,7 +845,7 @@ namespace TalveBex.Storehouse
                 personComboBox.Items.Add(person);
                 personComboBox.Text = person.Name;
                 reader.Close();
-                H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
 
@@ -858,7 +858,7 @@ namespace TalveBex.Storehouse
                 // switching clears productComboBox.Text.
                 byNameRadioButton.Checked = true;
                 ValdaLor.Code.Utils.OpenConnection();
-                OleDbCommand command = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(541223761 ^ 542075743), H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+                OleDbCommand command = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(541223761 ^ 542075743), TalveBex.Common.SqlHelper.Connection);
                 OleDbDataReader reader = command.ExecuteReader();
                 reader.Read();
                 ComboItem product = new ComboItem();
@@ -884,7 +884,7 @@ namespace TalveBex.Storehouse
                 if (reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1046345579 ^ 1046179586)].ToString() != "")
                     productCodeComboBox.Items.Add(reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(856544959 - -899942162) ^ 1756841401)].ToString());
                 reader.Close();
-                H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 // Set after the lists are updated, so the new item is already present when the
                 // text is matched.
                 productComboBox.Text = product.Name;

@@ -62,7 +62,7 @@ namespace TalveBex.Storehouse
                 OleDbDataReader reader;
                 if (PreAction == "Edit")
                 {
-                    reader = new OleDbCommand(DataBase.RequestTableCommand + id.ToString(), DataBase.CurrentConnection).ExecuteReader();
+                    reader = new OleDbCommand(DataBase.RequestTableCommand + id.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                     reader.Read();
                     tb_invoiceID.Text = reader["invno"].ToString();
                     dt_saleDate.Value = (DateTime)reader["invdate"];
@@ -70,7 +70,7 @@ namespace TalveBex.Storehouse
                     reader.Close();
                 }
                 // Lines are read in detail-id order, which is the order in which they were saved.
-                reader = new OleDbCommand(DataBase.RequestDetailTableCommand + id.ToString() + " ORDER BY dtlid", DataBase.CurrentConnection).ExecuteReader();
+                reader = new OleDbCommand(DataBase.RequestDetailTableCommand + id.ToString() + " ORDER BY dtlid", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 while (reader.Read())
                 {
                     string[] valnames = new string[lv_products.Columns.Count];
@@ -88,7 +88,7 @@ namespace TalveBex.Storehouse
                 }
                 reader.Close();
             }
-            CurrentConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             for (int i = 0; i < lv_products.Items.Count; i++)
             {
                 lv_products.Items[i].SubItems[0].Text = (i + 1).ToString();
@@ -134,14 +134,14 @@ namespace TalveBex.Storehouse
             int val = 0;
             if (id == 0)
             {
-                command = new OleDbCommand(InvoiceTableCommand, CurrentConnection);
+                command = new OleDbCommand(InvoiceTableCommand, TalveBex.Common.SqlHelper.Connection);
                 val = 1;
                 try
                 {
                     val = (((int)command.ExecuteScalar())) + 1;
                 }
                 catch { }
-                command = new OleDbCommand(InsertRequestCommand, CurrentConnection);
+                command = new OleDbCommand(InsertRequestCommand, TalveBex.Common.SqlHelper.Connection);
                 command.Parameters.AddWithValue("invno", val);
                 command.Parameters.AddWithValue("invno_format", tb_invoiceID.Text);
                 command.Parameters.AddWithValue("reqtype", 1);
@@ -156,7 +156,7 @@ namespace TalveBex.Storehouse
             }
             else
             {
-                command = new OleDbCommand(UpdateRequestCommand, CurrentConnection);
+                command = new OleDbCommand(UpdateRequestCommand, TalveBex.Common.SqlHelper.Connection);
                 command.Parameters.AddWithValue("invno_format", tb_invoiceID.Text);
                 command.Parameters.AddWithValue("reqtype", 1);
                 command.Parameters.AddWithValue("cusname", "");
@@ -168,10 +168,10 @@ namespace TalveBex.Storehouse
 
                 // On edit all old detail rows are deleted and every list line is inserted again,
                 // so the list must hold the full request, not only the changed lines.
-                command = new OleDbCommand("DELETE FROM " + DataBase.RequestDetailTable + " WHERE invid=" + id.ToString(), CurrentConnection);
+                command = new OleDbCommand("DELETE FROM " + DataBase.RequestDetailTable + " WHERE invid=" + id.ToString(), TalveBex.Common.SqlHelper.Connection);
                 command.ExecuteNonQuery();
             }
-            command = new OleDbCommand("SELECT MAX(dtlid) FROM " + DataBase.RequestDetailTable, CurrentConnection);
+            command = new OleDbCommand("SELECT MAX(dtlid) FROM " + DataBase.RequestDetailTable, TalveBex.Common.SqlHelper.Connection);
             // The next detail ids continue from the table-wide maximum, so ids stay unique across
             // all requests; on an empty table the cast of a null result throws, the catch swallows
             // it, and numbering starts at 1.
@@ -187,7 +187,7 @@ namespace TalveBex.Storehouse
                 // are stored as 41, 42 and 43; the saved order follows the order the user arranged
                 // in the list.
                 count++;
-                command = new OleDbCommand(InsertRequestDetailCommand, CurrentConnection);
+                command = new OleDbCommand(InsertRequestDetailCommand, TalveBex.Common.SqlHelper.Connection);
                 command.Parameters.AddWithValue(RequestDetailColumns.dtlid.ToString(), count);
                 command.Parameters.AddWithValue(RequestDetailColumns.invid.ToString(), id);
                 // Tag holds the category id as a string when loaded from the database and as an
@@ -205,7 +205,7 @@ namespace TalveBex.Storehouse
                 Thread.Sleep(10);
             }
 
-            CurrentConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             DialogResult = DialogResult.OK;
             Close();
         }
@@ -420,7 +420,7 @@ namespace TalveBex.Storehouse
                 OpenConnection();
                 // The newest category is taken to be the highest catid, so this relies on
                 // ProductAddForm having inserted a row with the largest id.
-                OleDbDataReader reader = new OleDbCommand("SELECT TOP 1 * FROM category ORDER BY catid DESC", CurrentConnection).ExecuteReader();
+                OleDbDataReader reader = new OleDbCommand("SELECT TOP 1 * FROM category ORDER BY catid DESC", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 reader.Read();
                 DataStruct product = new DataStruct();
                 product.ID = (int)reader["catid"];
@@ -446,7 +446,7 @@ namespace TalveBex.Storehouse
                     tb_customer.Items.Add(reader["shortname"].ToString());
                 }
                 reader.Close();
-                CurrentConnection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 tb_product.Text = product.Name;
             }
         }
@@ -603,8 +603,8 @@ namespace TalveBex.Storehouse
             }
             // The connection is opened directly here, while the other methods call OpenConnection;
             // each read closes it again when done.
-            CurrentConnection.Open();
-            OleDbDataReader reader = new OleDbCommand("SELECT * FROM category", CurrentConnection).ExecuteReader();
+            TalveBex.Common.SqlHelper.Connection.Open();
+            OleDbDataReader reader = new OleDbCommand("SELECT * FROM category", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 DataStruct product = new DataStruct();
@@ -622,7 +622,7 @@ namespace TalveBex.Storehouse
                 }
             }
             reader.Close();
-            reader = new OleDbCommand("SELECT * FROM stores", CurrentConnection).ExecuteReader();
+            reader = new OleDbCommand("SELECT * FROM stores", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 DataStruct store = new DataStruct();
@@ -634,7 +634,7 @@ namespace TalveBex.Storehouse
             reader.Close();
             // The warehouse combo is given index 0, which throws if the stores table is empty.
             cb_products.SelectedIndex = 0;
-            CurrentConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // id is set after the lists are filled; AddForm_Load uses it to load the existing
             // request and its lines.
             this.id = id;

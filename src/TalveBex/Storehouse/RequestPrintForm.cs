@@ -115,7 +115,7 @@ namespace TalveBex.Storehouse
             // The INNER JOINs drop any request whose product, group, subgroup or factor row is
             // missing, so such items never print. Rows are ordered by Requests.Id so they keep
             // their entry order.
-            OleDbCommand command = new OleDbCommand("SELECT *\r\nFROM         Requests INNER JOIN\r\n                      Products ON Requests.ProductId = Products.Id INNER JOIN\r\n                      Groups ON Products.GroupId = Groups.Id INNER JOIN\r\n                      SubGroups ON Products.SubGroupId = SubGroups.Id INNER JOIN\r\n                      Factors ON Requests.FactorId = Factors.Id Where Factors.Id=? order by Requests.Id", Database.Connection);
+            OleDbCommand command = new OleDbCommand("SELECT *\r\nFROM         Requests INNER JOIN\r\n                      Products ON Requests.ProductId = Products.Id INNER JOIN\r\n                      Groups ON Products.GroupId = Groups.Id INNER JOIN\r\n                      SubGroups ON Products.SubGroupId = SubGroups.Id INNER JOIN\r\n                      Factors ON Requests.FactorId = Factors.Id Where Factors.Id=? order by Requests.Id", TalveBex.Common.SqlHelper.Connection);
             command.Parameters.AddWithValue("@Id", this.m_Id);
             OleDbDataReader reader = command.ExecuteReader();
             while (reader.Read())
@@ -154,7 +154,7 @@ namespace TalveBex.Storehouse
                 list.Add(item);
             }
             reader.Close();
-            command = new OleDbCommand("SELECT Factors.ToDetailsText, Factors.FactorNo, Factors.Date, Users.Name + ' ' + Users.Family AS UserName, Factors.FactorStatus,Factors.FactorPurpose FROM Factors INNER JOIN Users ON Factors.UserId = Users.Id where Factors.Id=?", Database.Connection);
+            command = new OleDbCommand("SELECT Factors.ToDetailsText, Factors.FactorNo, Factors.Date, Users.Name + ' ' + Users.Family AS UserName, Factors.FactorStatus,Factors.FactorPurpose FROM Factors INNER JOIN Users ON Factors.UserId = Users.Id where Factors.Id=?", TalveBex.Common.SqlHelper.Connection);
             command.Parameters.AddWithValue("@Id", this.m_Id);
             reader = command.ExecuteReader();
             // The result of Read() is not checked. If no factor joins to a user, the column reads
@@ -219,7 +219,7 @@ namespace TalveBex.Storehouse
             reader.Close();
             // The connection is closed only on this success path. An exception earlier in the
             // method leaves it open.
-            Database.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             this.ReportBrowser.DocumentText = HtmlReport.RequestForm("فرم در خواست کالا", this.m_Headers, this.m_Rows, direction, this.m_Fonts, this.m_Details);
         }
 
@@ -248,7 +248,7 @@ namespace TalveBex.Storehouse
             this.m_Fonts.Add("Far");
             Utils.OpenConnection();
 
-            OleDbCommand command = new OleDbCommand("SELECT *\r\nFROM         Requests INNER JOIN\r\n                      Products ON Requests.ProductId = Products.Id INNER JOIN\r\n                      Groups ON Products.GroupId = Groups.Id INNER JOIN\r\n                      SubGroups ON Products.SubGroupId = SubGroups.Id INNER JOIN\r\n                      Factors ON Requests.FactorId = Factors.Id Where Factors.Id=? order by Requests.ProductId", Database.Connection);
+            OleDbCommand command = new OleDbCommand("SELECT *\r\nFROM         Requests INNER JOIN\r\n                      Products ON Requests.ProductId = Products.Id INNER JOIN\r\n                      Groups ON Products.GroupId = Groups.Id INNER JOIN\r\n                      SubGroups ON Products.SubGroupId = SubGroups.Id INNER JOIN\r\n                      Factors ON Requests.FactorId = Factors.Id Where Factors.Id=? order by Requests.ProductId", TalveBex.Common.SqlHelper.Connection);
             command.Parameters.AddWithValue("@Id", this.m_Id);
             OleDbDataReader reader = command.ExecuteReader();
             while (reader.Read())
@@ -280,7 +280,7 @@ namespace TalveBex.Storehouse
                 list.Add(item);
             }
             reader.Close();
-            command = new OleDbCommand("SELECT Factors.ToDetailsText, Factors.FactorNo, Factors.Date, Users.Name + ' ' + Users.Family AS UserName, Factors.FactorStatus,Factors.FactorPurpose FROM Factors INNER JOIN Users ON Factors.UserId = Users.Id where Factors.Id=?", Database.Connection);
+            command = new OleDbCommand("SELECT Factors.ToDetailsText, Factors.FactorNo, Factors.Date, Users.Name + ' ' + Users.Family AS UserName, Factors.FactorStatus,Factors.FactorPurpose FROM Factors INNER JOIN Users ON Factors.UserId = Users.Id where Factors.Id=?", TalveBex.Common.SqlHelper.Connection);
             command.Parameters.AddWithValue("@Id", this.m_Id);
             reader = command.ExecuteReader();
             reader.Read();
@@ -327,7 +327,7 @@ namespace TalveBex.Storehouse
             }
             this.m_Details.Add(Utils.ToNumberString(total, false));
             reader.Close();
-            Database.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             this.ReportBrowser.DocumentText = HtmlReport.ThermalForm("پیش فاکتور", this.m_Headers, this.m_Rows, this.m_Fonts, this.m_Details);
         }
 

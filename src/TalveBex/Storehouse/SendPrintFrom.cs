@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using ValdaLor.Controls;
 using ValdaLor.Code;
-using DisplayData = ValdaLor.Code.Utils.DisplayData;
+using static ValdaLor.Code.Utils;
 
 namespace TalveBex.Storehouse
 {
@@ -99,7 +99,7 @@ namespace TalveBex.Storehouse
 
             string XF = "";
             Utils.OpenConnection();
-            OleDbDataReader reader = new OleDbCommand("SELECT * FROM p_YD WHERE IID=" + iid.ToString(), DataBaseHelper.Ecs_conn).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand("SELECT * FROM p_YD WHERE IID=" + iid.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             // With no matching row, XF stays empty, and only the 收货信息 heading appears under the
             // rule.
             if (reader.HasRows)
@@ -130,7 +130,7 @@ namespace TalveBex.Storehouse
             // The reader is closed before the shared connection, so the connection is left closed
             // for the next OpenConnection call.
             reader.Close();
-            DataBaseHelper.Ecs_conn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // The logo is referenced by a local file URL, so it renders only where
             // AppSettings.LogoPath exists on this machine.

@@ -61,21 +61,21 @@ namespace TalveBex.Storehouse
 
             Utils.OpenConnection();
             
-            OleDbDataReader reader1 = new OleDbCommand("select * from FolderList where FolderID1=0 order by FolderID", DataBase.DBConn).ExecuteReader();
+            OleDbDataReader reader1 = new OleDbCommand("select * from FolderList where FolderID1=0 order by FolderID", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader1.Read())
             {
                 TreeNode node1 = new TreeNode(reader1["Title"].ToString());
                 node1.Tag = (int)reader1["FolderID"];
                 this.uiTreeView.Nodes.Add(node1);
 
-                OleDbDataReader reader2 = new OleDbCommand("select * from FolderList where FolderID1=0 order by FolderID", DataBase.DBConn).ExecuteReader();
+                OleDbDataReader reader2 = new OleDbCommand("select * from FolderList where FolderID1=0 order by FolderID", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 while (reader2.Read())
                 {
                     TreeNode node2 = new TreeNode(reader2["Title"].ToString());
                     node2.Tag = (int)reader2["FolderID"];
                     node1.Nodes.Add(node2);
 
-                    OleDbDataReader reader3 = new OleDbCommand("select * from FolderList where FolderID1=" + node2.Tag.ToString(), DataBase.DBConn).ExecuteReader();
+                    OleDbDataReader reader3 = new OleDbCommand("select * from FolderList where FolderID1=" + node2.Tag.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                     while (reader3.Read())
                     {
                         string text = reader3["Title"].ToString();
@@ -106,7 +106,7 @@ namespace TalveBex.Storehouse
 
             // Every reader is closed before the shared connection is closed. An OLE DB connection
             // cannot be closed cleanly while a reader on it is still open.
-            DataBase.DBConn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // Only the top-level warehouse nodes are expanded, so their categories are visible
             // while subcategories stay collapsed.
@@ -160,7 +160,7 @@ namespace TalveBex.Storehouse
             
             string sql1 = "select Product.*, Detail.StorehouseID, Detail.Amount from Product,Detail where Product.ProductID=Detail.ProductID and " + sql2; 
 
-            OleDbDataReader reader1 = new OleDbCommand(sql1, DataBase.DBConn).ExecuteReader();
+            OleDbDataReader reader1 = new OleDbCommand(sql1, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader1.Read())
             {
                 double amount = double.Parse(reader1["Amount"].ToString());
@@ -202,7 +202,7 @@ namespace TalveBex.Storehouse
 
                 // Column 10 ("Storehouse minimum") is read with a second query per row, keyed on
                 // warehouse and product. If no Detail row matches, it stays an empty string.
-                OleDbDataReader reader2 = new OleDbCommand("select BMAmount from Detail where StorehouseID=" + mFolderID.ToString() + " and ProductID=" + reader1["ProductID"].ToString(), DataBase.DBConn).ExecuteReader();
+                OleDbDataReader reader2 = new OleDbCommand("select BMAmount from Detail where StorehouseID=" + mFolderID.ToString() + " and ProductID=" + reader1["ProductID"].ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 if (reader2.HasRows)
                 {
                     reader2.Read();
@@ -226,7 +226,7 @@ namespace TalveBex.Storehouse
             }
             reader1.Close();
 
-            DataBase.DBConn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // The count reflects the rows after the quantity filter. Search overwrites it again if
             // a keyword is active.

@@ -105,7 +105,7 @@ namespace TalveBex.Storehouse
 				InfoListView.Items.Add(_ListViewItem);
 			}
 			_DBReader.Close();
-			DataAccess.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			lblInfoItemCount.Text = InfoListView.Items.Count.ToString();
 			// Actions stay disabled until a row is selected, since each handler reads
 			// SelectedItems[0].
@@ -216,10 +216,10 @@ namespace TalveBex.Storehouse
 				for (int i = 0; i < InfoListView.SelectedItems.Count; i++)
 				{
 					int _ID = (int)InfoListView.SelectedItems[i].Tag;
-					DataAccess.ExecuteCommand(lang.suy + _ID.ToString());
-					DataAccess.ExecuteCommand(lang.uon + _ID.ToString());
+					TalveBex.Common.SqlHelper.ExecuteNonQuery(lang.suy + _ID.ToString());
+					TalveBex.Common.SqlHelper.ExecuteNonQuery(lang.uon + _ID.ToString());
 				}
-				DataAccess.Connection.Close();
+				TalveBex.Common.SqlHelper.Connection.Close();
 				ShowData();
 			}
 		}
@@ -380,8 +380,8 @@ namespace TalveBex.Storehouse
 			Utils.OpenConnection();
 			// The icon is then flipped locally, with no reload, to match the stored state; the
 			// selection is cleared so the buttons disable.
-			DataAccess.ExecuteCommand(lang.ejf + _ID.ToString());
-			DataAccess.Connection.Close();
+			TalveBex.Common.SqlHelper.ExecuteNonQuery(lang.ejf + _ID.ToString());
+			TalveBex.Common.SqlHelper.Connection.Close();
 
 			if (InfoListView.SelectedItems[0].ImageIndex == 0)
 			{

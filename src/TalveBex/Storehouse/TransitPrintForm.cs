@@ -118,7 +118,7 @@ namespace TalveBex.Storehouse
             Utils.OpenConnection();
 
             OleDbDataReader reader = new OleDbCommand(@"select 客户,物料名称,型号,送货单号,本次进入数量 from 送货确认 where 编号='"
-                + id + @"' and 已收到送货单<>true and dtdate=false order by 客户,物料名称,型号", TalveBex.databasedocument.BackgroundCurrency.OuterSql).ExecuteReader();
+                + id + @"' and 已收到送货单<>true and dtdate=false order by 客户,物料名称,型号", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 TransitModel tmp = new TransitModel();
@@ -150,11 +150,11 @@ namespace TalveBex.Storehouse
                 models.Add(tmp);
             }
             reader.Close();
-            reader = new OleDbCommand(@"select 客户,编制人,编制时间,接收人,已收到送货单,备注 from 送货信息_索引 where 编号='" + id, TalveBex.databasedocument.BackgroundCurrency.OuterSql).ExecuteReader();
+            reader = new OleDbCommand(@"select 客户,编制人,编制时间,接收人,已收到送货单,备注 from 送货信息_索引 where 编号='" + id, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             reader.Read();
             tooltipValue.Add(reader["编制人"].ToString());
             // DateTime.Parse throws if the stored value is empty or not a date.
-            tooltipValue.Add(Utils.ToShortDateString(DateTime.Parse(reader["编制时间"].ToString())));
+            tooltipValue.Add(Utilities.DateTools.ToDisplayDate(DateTime.Parse(reader["编制时间"].ToString())));
             tooltipValue.Add(reader["客户"].ToString());
             tooltipValue.Add(reader["已收到送货单"].ToString());
             tooltipValue.Add(reader["备注"].ToString());
@@ -211,7 +211,7 @@ namespace TalveBex.Storehouse
 
             // The shared connection is closed only after both readers are done. The next fill
             // reopens it through Utils.OpenConnection.
-            TalveBex.databasedocument.BackgroundCurrency.OuterSql.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             webBrowser1.Refresh();
             // Assigning DocumentText replaces the whole page. Each fill rebuilds every list from
@@ -249,7 +249,7 @@ namespace TalveBex.Storehouse
             Utils.OpenConnection();
 
             OleDbDataReader reader = new OleDbCommand(@"select 物料名称,型号,送货单号,本次进入数量 from 送货确认 where 编号='"
-                + id + @"' and 已收到送货单<>true and dtdate=false order by 物料名称,型号", TalveBex.databasedocument.BackgroundCurrency.OuterSql).ExecuteReader();
+                + id + @"' and 已收到送货单<>true and dtdate=false order by 物料名称,型号", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 TransitModel tmp = new TransitModel();
@@ -278,10 +278,10 @@ namespace TalveBex.Storehouse
                 models.Add(tmp);
             }
             reader.Close();
-            reader = new OleDbCommand(@"select 客户,编制人,编制时间,接收人,已收到送货单,备注 from 送货信息_索引 where 编号='" + id, TalveBex.databasedocument.BackgroundCurrency.OuterSql).ExecuteReader();
+            reader = new OleDbCommand(@"select 客户,编制人,编制时间,接收人,已收到送货单,备注 from 送货信息_索引 where 编号='" + id, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             reader.Read();
             tooltipValue.Add(reader["编制人"].ToString());
-            tooltipValue.Add(Utils.ToShortDateString(DateTime.Parse(reader["编制时间"].ToString())));
+            tooltipValue.Add(Utilities.DateTools.ToDisplayDate(DateTime.Parse(reader["编制时间"].ToString())));
             tooltipValue.Add(reader["客户"].ToString());
             tooltipValue.Add(reader["已收到送货单"].ToString());
             tooltipValue.Add(reader["备注"].ToString());
@@ -327,7 +327,7 @@ namespace TalveBex.Storehouse
 
             reader.Close();
 
-            TalveBex.databasedocument.BackgroundCurrency.OuterSql.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             webBrowser1.Refresh();
             webBrowser1.DocumentText = ValdaLor.Declare.Html.Fill2(@"压缩报表送货单.html", gridColumn, gridData, tooltip, tooltipValue);//将表格数据写入报表页

@@ -206,7 +206,7 @@ namespace TalveBex.Storehouse
 				this.listView1.Items.Add(item);
 			}
 			MyReader.Close();
-			Utils.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			this.toolStripStatusLabel2.Text = this.listView1.Items.Count.ToString();
 			// Clearing the items drops the selection, so every selection-based button is disabled
 			// until a row is picked again.
@@ -352,8 +352,8 @@ namespace TalveBex.Storehouse
 					int TableID = (int)this.listView1.SelectedItems[i].Tag;
 					// The document's stock rows are removed before the document itself, and only
 					// those whose DocType names this table.
-					Utils.ExecuteQuery("DELETE FROM Main_Storehouse_StuffUnity WHERE DocType = '" + this.tablename + "' AND DocID IN (SELECT ID FROM " + this.tablename + ") AND DocID = " + TableID.ToString());
-					Utils.ExecuteQuery(string.Concat(new object[]
+					TalveBex.Common.SqlHelper.ExecuteNonQuery("DELETE FROM Main_Storehouse_StuffUnity WHERE DocType = '" + this.tablename + "' AND DocID IN (SELECT ID FROM " + this.tablename + ") AND DocID = " + TableID.ToString());
+					TalveBex.Common.SqlHelper.ExecuteNonQuery(string.Concat(new object[]
 					{
 						"DELETE FROM ",
 						this.tablename,
@@ -363,7 +363,7 @@ namespace TalveBex.Storehouse
 						TableID
 					}));
 				}
-				Utils.Connection.Close();
+				TalveBex.Common.SqlHelper.Connection.Close();
 				this.RefreshList();
 			}
 		}
@@ -521,7 +521,7 @@ namespace TalveBex.Storehouse
 				this.tablename,
 				".ManID = People.ID)  WHERE ",
 				ids
-			}), Utils.Connection).ExecuteReader();
+			}), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (myReader.Read())
 			{
 				// A document whose customer has no mobile still gets an entry, with empty text, so
@@ -546,7 +546,7 @@ namespace TalveBex.Storehouse
 				}
 			}
 			myReader.Close();
-			Utils.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			new SMSSendingForm(this.SMSMessages).ShowDialog();
 		}
 
@@ -616,7 +616,7 @@ namespace TalveBex.Storehouse
 		{
 			int TableID = (int)this.listView1.SelectedItems[0].Tag;
 			Utils.OpenConnection();
-			Utils.ExecuteQuery(string.Concat(new object[]
+			TalveBex.Common.SqlHelper.ExecuteNonQuery(string.Concat(new object[]
 			{
 				"UPDATE ",
 				this.tablename,
@@ -629,7 +629,7 @@ namespace TalveBex.Storehouse
 				".ID = ",
 				TableID
 			}));
-			Utils.Connection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			// The icon is flipped locally to mirror the NOT applied in the database, so no reload
 			// is needed.
 			if (this.listView1.SelectedItems[0].ImageIndex == 0)

@@ -55,7 +55,7 @@ namespace TalveBex.Taxation
             if (em_id != 0)
             {
                 Utils.OpenConnection();
-                OleDbDataReader reader = new OleDbCommand("SELECT * FROM sys_taxationmaster WHERE em_id=" + em_id.ToString(), MySql.MyConn).ExecuteReader();
+                OleDbDataReader reader = new OleDbCommand("SELECT * FROM sys_taxationmaster WHERE em_id=" + em_id.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 reader.Read(); 
                 // Assigning the stored type text selects the matching item and runs the
                 // enable/disable logic for that type.
@@ -68,7 +68,7 @@ namespace TalveBex.Taxation
                 txtTelephone.Text = reader["em_phone"].ToString(); 
                 txtAddr.Text = reader["em_address"].ToString(); 
                 reader.Close();
-                MySql.MyConn.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
 
@@ -88,7 +88,7 @@ namespace TalveBex.Taxation
             {
                 // The new id is the row count plus one, e.g. 5 rows give id 6. If the scalar query
                 // throws, the id stays 1.
-                OleDbCommand cmd = new OleDbCommand("SELECT count(*) FROM sys_taxationmaster", MySql.MyConn);
+                OleDbCommand cmd = new OleDbCommand("SELECT count(*) FROM sys_taxationmaster", TalveBex.Common.SqlHelper.Connection);
                 int id = 1;
                 try
                 { id = (int)cmd.ExecuteScalar() + 1; }
@@ -96,7 +96,7 @@ namespace TalveBex.Taxation
                 // OleDb binds parameters by position, not by name, so the AddWithValue calls must
                 // follow the placeholder order in the SQL text.
                 cmd = new OleDbCommand(@"INSERT INTO sys_taxationmaster (em_id, em_type, em_name, em_number, em_telephone, em_phone, em_address) 
-values (@em_id, @em_type, @em_name, @em_number, @em_telephone, @em_phone, @em_address)", MySql.MyConn);
+values (@em_id, @em_type, @em_name, @em_number, @em_telephone, @em_phone, @em_address)", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@em_id", id);
                 cmd.Parameters.AddWithValue("@em_type", cmbType.Text.Trim());
                 cmd.Parameters.AddWithValue("@em_name", txtName.Text.Trim());
@@ -120,7 +120,7 @@ values (@em_id, @em_type, @em_name, @em_number, @em_telephone, @em_phone, @em_ad
             {
                 // em_id is the last placeholder in this statement, so its parameter is added last.
                 OleDbCommand cmd = new OleDbCommand(@"UPDATE sys_taxationmaster SET em_type = @em_type, em_name = @em_name, em_number = @em_number, 
-em_telephone = @em_telephone, em_phone = @em_phone, em_address = @em_address WHERE em_id = @em_id", MySql.MyConn);
+em_telephone = @em_telephone, em_phone = @em_phone, em_address = @em_address WHERE em_id = @em_id", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@em_type", cmbType.Text.Trim());
                 cmd.Parameters.AddWithValue("@em_name", txtName.Text.Trim());
                 cmd.Parameters.AddWithValue("@em_number", txtNumber.Text.Trim());
@@ -138,7 +138,7 @@ em_telephone = @em_telephone, em_phone = @em_phone, em_address = @em_address WHE
                 cmd.Parameters.AddWithValue("@em_id", em_id);
                 cmd.ExecuteNonQuery();
             }
-            MySql.MyConn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             DialogResult = DialogResult.OK;
             Close();
@@ -191,7 +191,7 @@ em_telephone = @em_telephone, em_phone = @em_phone, em_address = @em_address WHE
                 }
                 // The ID-number uniqueness check runs for persons only. Companies are checked on
                 // the number and txtPhone pair instead.
-                if (cmbType.SelectedIndex == 0&& MySql.ExistsValue("sys_taxationmaster", "em_number", txtNumber.Text.Trim(), "em_id", em_id))
+                if (cmbType.SelectedIndex == 0&& TalveBex.Common.SqlHelper.Exists("sys_taxationmaster", "em_number", txtNumber.Text.Trim(), "em_id", em_id))
                 {
                     e.ErrorString = "该纳税人识别号已被使用";
                     e.ValidateOK = false;
@@ -213,7 +213,7 @@ em_telephone = @em_telephone, em_phone = @em_phone, em_address = @em_address WHE
 
                 // The number and txtPhone pair is checked against existing rows, with em_id passed
                 // to the lookup.
-                if (MySql.ExistsValue("sys_taxationmaster", "em_number", txtNumber.Text.Trim(), "em_telephone", txtPhone.Text.Trim(), "em_id", em_id))
+                if (TalveBex.Common.SqlHelper.Exists("sys_taxationmaster", "em_number", txtNumber.Text.Trim(), "em_telephone", txtPhone.Text.Trim(), "em_id", em_id))
                 {
                     e.ErrorString = "该纳税人识别号和联系方式已存在";
                     e.ValidateOK = false;

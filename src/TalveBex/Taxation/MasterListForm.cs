@@ -41,7 +41,7 @@ namespace TalveBex.Taxation
             MasterListView.Items.Clear();
             allItems.Clear();
             Utils.OpenConnection();
-            OleDbDataReader reader = new OleDbCommand(StringTable.Get(408332891 >> 2 ^ 102360342), DataBase.MasterDb).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand(StringTable.Get(408332891 >> 2 ^ 102360342), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 int index = 0;
@@ -66,7 +66,7 @@ namespace TalveBex.Taxation
                 MasterListView.Items.Add(item);
             }
             reader.Close();
-            DataBase.MasterDb.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             StatusCountValue.Text = MasterListView.Items.Count.ToString();
             DocumentEditToolStripButton.Enabled = DocumentDeleteToolStripButton.Enabled = ActiveToolStripButton.Enabled = false;
             if (!string.IsNullOrEmpty(txtSearch.Text)) FilterList();
@@ -126,7 +126,7 @@ namespace TalveBex.Taxation
             int id = (int)MasterListView.SelectedItems[0].Tag;
             // Deletion is refused while any referencing row uses this id, so entries in use cannot
             // be removed.
-            if (DataBase.Exists(StringTable.Get(1290231178 ^ 1290079124), StringTable.Get(unchecked(-(807976326)) ^ -807727730), id))
+            if (TalveBex.Common.SqlHelper.IsReferenced(StringTable.Get(1290231178 ^ 1290079124), StringTable.Get(unchecked(-(807976326)) ^ -807727730), id))
             {
                 MessageBoxFa.Show(StringTable.Get(-551650198 << 6 ^ -946648444), StringTable.Get(-948475466 ^ -948474204), MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
@@ -134,8 +134,8 @@ namespace TalveBex.Taxation
             if (MessageBoxFa.Show(StringTable.Get(-181260811 ^ -180470169), StringTable.Get(unchecked(1283519245 - -1186934943) ^ -1824512834), MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == ValdaLor.Controls.MBFDialogResult.Yes)
             {
                 Utils.OpenConnection();
-                new OleDbCommand(StringTable.Get(~-1046345579 ^ 1045538582) + id.ToString(), DataBase.MasterDb).ExecuteNonQuery();
-                DataBase.MasterDb.Close();
+                new OleDbCommand(StringTable.Get(~-1046345579 ^ 1045538582) + id.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteNonQuery();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 LoadData();
             }
         }
@@ -240,8 +240,8 @@ namespace TalveBex.Taxation
                 MasterListView.SelectedItems[0].BackColor = Color.Silver;
             }
             Utils.OpenConnection();
-            DataBase.Execute(StringTable.Get(994147409 ^ 994913409) + id.ToString());
-            DataBase.MasterDb.Close();
+            TalveBex.Common.SqlHelper.ExecuteNonQuery(StringTable.Get(994147409 ^ 994913409) + id.ToString());
+            TalveBex.Common.SqlHelper.Connection.Close();
             MasterListView.SelectedItems.Clear();
         }
     }

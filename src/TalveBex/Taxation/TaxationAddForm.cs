@@ -78,7 +78,7 @@ namespace TalveBex.Taxation
             Utils.OpenConnection();
             // Shows "ID-Name" but keeps the Employer column as the key. That key is what gets
             // stored in Taxation.NameEm and matched against it.
-            OleDbDataReader r = new OleDbCommand("Select [ID],[Employer],[CodeM],[Name] from [Employer] order by [Employer]", Connections.conn).ExecuteReader();
+            OleDbDataReader r = new OleDbCommand("Select [ID],[Employer],[CodeM],[Name] from [Employer] order by [Employer]", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             while (r.Read())
             {
@@ -96,7 +96,7 @@ namespace TalveBex.Taxation
             // column reads throw.
             if (tp != 0)
             {
-                r = new OleDbCommand("Select [Month],[Year],[Condation],[NameEm],[IDEmployer],[Branch] from Taxation where ID=" + tp.ToString(), Connections.conn).ExecuteReader();
+                r = new OleDbCommand("Select [Month],[Year],[Condation],[NameEm],[IDEmployer],[Branch] from Taxation where ID=" + tp.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 r.Read();
 
                 // In "e" mode the period comes from the stored record. Otherwise the
@@ -123,7 +123,7 @@ namespace TalveBex.Taxation
                 r.Close();
             }
 
-            Connections.conn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         private void button2_Click(object sender, EventArgs e)
@@ -146,7 +146,7 @@ namespace TalveBex.Taxation
             if (tp == 0 || m=="e")
             {
 
-                OleDbCommand comm = new OleDbCommand("Select [Code] from Taxation order by [Code]", Connections.conn);
+                OleDbCommand comm = new OleDbCommand("Select [Code] from Taxation order by [Code]", TalveBex.Common.SqlHelper.Connection);
 
                 // Used when the query fails or returns nothing. With an empty table ExecuteScalar
                 // returns null, the cast throws, and the catch keeps 1.
@@ -161,7 +161,7 @@ namespace TalveBex.Taxation
 
                 // OleDb binds parameters by position, not by name, so the AddWithValue calls must
                 // stay in the same order as the placeholders.
-                comm = new OleDbCommand("Insert Into Taxation([Code],[NameEm],[Year],[Month],[Condation],[User]) values (@Code,@NameEm,@Year,@Month,@Condation,@User)", Connections.conn);
+                comm = new OleDbCommand("Insert Into Taxation([Code],[NameEm],[Year],[Month],[Condation],[User]) values (@Code,@NameEm,@Year,@Month,@Condation,@User)", TalveBex.Common.SqlHelper.Connection);
                 comm.Parameters.AddWithValue("@Code", cd);
                 comm.Parameters.AddWithValue("@NameEm", it.id);
                 comm.Parameters.AddWithValue("@Year", int.Parse(cbY.Text));
@@ -181,7 +181,7 @@ namespace TalveBex.Taxation
             else
             {
                 // Same order rule: @ID is added last because its placeholder comes last.
-                OleDbCommand comm = new OleDbCommand("update Taxation set [NameEm]=@NameEm,[Year]=@Year,[Month]=@Month,[Condation]=@Condation,[User]=@User where ID=@ID", Connections.conn);
+                OleDbCommand comm = new OleDbCommand("update Taxation set [NameEm]=@NameEm,[Year]=@Year,[Month]=@Month,[Condation]=@Condation,[User]=@User where ID=@ID", TalveBex.Common.SqlHelper.Connection);
                 comm.Parameters.AddWithValue("@NameEm", it.id);
                 comm.Parameters.AddWithValue("@Year", int.Parse(cbY.Text));
                 comm.Parameters.AddWithValue("@Month", cbM.SelectedIndex+1);
@@ -193,7 +193,7 @@ namespace TalveBex.Taxation
 
 
             }
-            Connections.conn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
 
             // Closes with OK only after the write succeeds. A database exception leaves the dialog
@@ -240,7 +240,7 @@ namespace TalveBex.Taxation
             string q = "Select [ID] from Taxation where [NameEm]=@em and [Year]=@yr and [Month]=@ms  and [ID]<>@idt";
 
             Utils.OpenConnection();
-            OleDbCommand comm = new OleDbCommand(q, Connections.conn);
+            OleDbCommand comm = new OleDbCommand(q, TalveBex.Common.SqlHelper.Connection);
 
             comm.Parameters.AddWithValue("@em", em);
             comm.Parameters.AddWithValue("@yr", yr);
@@ -255,7 +255,7 @@ namespace TalveBex.Taxation
                 t = true;
             }
             r.Close();
-            Connections.conn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return t;
         }
 
@@ -270,7 +270,7 @@ namespace TalveBex.Taxation
 
             // Every column is read back with ToString and Parse. A null cell gives an empty string
             // and Parse throws, which stops the copy partway through.
-            OleDbCommand comm = new OleDbCommand("Select [Em],[Worker],[WorkNumber],[Off],[OffS],[Maj],[OffMaj],[OffMaM],[Absen],[STOf],[STAbs],[BonPer],[RiZam],[RiZamOff],[TazMen],[IdeMen],[Jobay],[SanMen],[FmoMen],[BimMen],[Pensi] from [WorkSheet] where Taxation=" + tp.ToString(), Connections.conn);
+            OleDbCommand comm = new OleDbCommand("Select [Em],[Worker],[WorkNumber],[Off],[OffS],[Maj],[OffMaj],[OffMaM],[Absen],[STOf],[STAbs],[BonPer],[RiZam],[RiZamOff],[TazMen],[IdeMen],[Jobay],[SanMen],[FmoMen],[BimMen],[Pensi] from [WorkSheet] where Taxation=" + tp.ToString(), TalveBex.Common.SqlHelper.Connection);
             OleDbDataReader r = comm.ExecuteReader();
             while (r.Read())
             {
@@ -303,7 +303,7 @@ namespace TalveBex.Taxation
             // same connection.
             r.Close();
 
-            comm = new OleDbCommand("Select max([ID]) from Engade", Connections.conn);
+            comm = new OleDbCommand("Select max([ID]) from Engade", TalveBex.Common.SqlHelper.Connection);
 
             // With an empty Engade table, max returns DBNull, the cast throws, and nid stays 0, so
             // numbering starts at 1.
@@ -317,7 +317,7 @@ namespace TalveBex.Taxation
 
             foreach (Val v in vals)
             {
-                comm = new OleDbCommand("INSERT INTO Engade([ID],Value,[Em],[Worker],[WorkNumber],[Off],[OffS],[Maj],[OffMaj],[OffMaM],[Absen],[STOf],[STAbs],[BonPer],[RiZam],[RiZamOff],[TazMen],[IdeMen],[Jobay],[SanMen],[FmoMen],[BimMen],[Pensi]) values (@ID,@Value,@Em,@Worker,@WorkNumber,@Off,@OffS,@Maj,@OffMaj,@OffMaM,@Absen,@STOf,@STAbs,@BonPer,@RiZam,@RiZamOff,@TazMen,@IdeMen,@Jobay,@SanMen,@FmoMen,@BimMen,@Pensi)", Connections.conn);
+                comm = new OleDbCommand("INSERT INTO Engade([ID],Value,[Em],[Worker],[WorkNumber],[Off],[OffS],[Maj],[OffMaj],[OffMaM],[Absen],[STOf],[STAbs],[BonPer],[RiZam],[RiZamOff],[TazMen],[IdeMen],[Jobay],[SanMen],[FmoMen],[BimMen],[Pensi]) values (@ID,@Value,@Em,@Worker,@WorkNumber,@Off,@OffS,@Maj,@OffMaj,@OffMaM,@Absen,@STOf,@STAbs,@BonPer,@RiZam,@RiZamOff,@TazMen,@IdeMen,@Jobay,@SanMen,@FmoMen,@BimMen,@Pensi)", TalveBex.Common.SqlHelper.Connection);
                 // IDs go on from the current maximum. For example, with max 40 and three rows, the
                 // new IDs are 41, 42 and 43.
                 nid++;

@@ -5,7 +5,6 @@ using Ygl0dgvIcbWMIV4FBHa7;
 using ValdaLor.Code;
 using ValdaLor.Controls;
 using ValdaLor.Forms;
-using H8jhY0h0kHjSrHF4Lri;
 
 namespace TalveBex.Taxation
 {
@@ -82,7 +81,7 @@ namespace TalveBex.Taxation
 			if (DUyRvxYtsJk == 0)
 			{
 				OleDbCommand oleDbCommand =
-					new OleDbCommand(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1320466367 ^ -1320741423), QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+					new OleDbCommand(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1320466367 ^ -1320741423), TalveBex.Common.SqlHelper.Connection);
 				// Default used when the scalar query fails, for example when it returns DBNull on
 				// an empty table and the cast to int throws; the first record then gets id 1. If
 				// the query returns 41, nextId becomes 42.
@@ -98,7 +97,7 @@ namespace TalveBex.Taxation
 				}
 
 				oleDbCommand =
-					new OleDbCommand(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1719753468 ^ -1720527226), QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+					new OleDbCommand(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1719753468 ^ -1720527226), TalveBex.Common.SqlHelper.Connection);
 				// OleDb binds parameters by position, not by name, so the order of these
 				// AddWithValue calls must match the order of the placeholders in the command text.
 				oleDbCommand.Parameters.AddWithValue(
@@ -168,7 +167,7 @@ namespace TalveBex.Taxation
 			{
 				OleDbCommand oleDbCommand =
 					new OleDbCommand(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1198137904 ^ 1197890634),
-						QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+						TalveBex.Common.SqlHelper.Connection);
 				// The update binds the same fields in its own placeholder order, and the id goes
 				// last because it fills the key condition at the end of the statement.
 				oleDbCommand.Parameters.AddWithValue(
@@ -235,7 +234,7 @@ namespace TalveBex.Taxation
 
 			// The connection is closed only on the success path; an exception from either command
 			// skips this line.
-			QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			// Setting DialogResult tells the caller the record was saved, so it can react, for
 			// example by reloading its list.
 			DialogResult = DialogResult.OK;

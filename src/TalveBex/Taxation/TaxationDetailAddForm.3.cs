@@ -306,7 +306,7 @@ namespace TalveBex.Taxation
             int ReturnValue = 0;
             string sql = "SELECT * FROM TaxSet Where CompNo=? And IOFlag=? And BusTypeNo=? ";
             ValdaLor.Code.Utils.OpenConnection();
-            OleDbCommand cmd = new OleDbCommand(sql, DbObject.dbMain);
+            OleDbCommand cmd = new OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection);
             // OLE DB binds "?" placeholders by position, not by name, so these parameters must
             // stay in the same order as the placeholders in the query.
             cmd.Parameters.AddWithValue("@CompNo", CompNo);
@@ -321,7 +321,7 @@ namespace TalveBex.Taxation
             dr.Close();
             // Closes the shared connection after every lookup, so each call reopens it through
             // OpenConnection and cannot rely on it staying open for the caller.
-            DbObject.dbMain.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return ReturnValue;
         }
 
@@ -334,7 +334,7 @@ namespace TalveBex.Taxation
             int ReturnValue = 0;
             string sql = "SELECT * FROM TaxSet Where CompNo=? And IOFlag=? And BusTypeNo=? ";
             ValdaLor.Code.Utils.OpenConnection();
-            OleDbCommand cmd = new OleDbCommand(sql, DbObject.dbMain);
+            OleDbCommand cmd = new OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection);
             cmd.Parameters.AddWithValue("@CompNo", CompNo);
             cmd.Parameters.AddWithValue("@IOFlag", IOFag);
             cmd.Parameters.AddWithValue("@BusTypeNo", BusTypeNo);
@@ -345,7 +345,7 @@ namespace TalveBex.Taxation
                 ReturnValue = int.Parse(dr["CountDecPlace"].ToString());
             }
             dr.Close();
-            DbObject.dbMain.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return ReturnValue;
         }
 
@@ -367,7 +367,7 @@ namespace TalveBex.Taxation
             DateTime CheckDate = new DateTime(1900, 1, 1);
             string SQL = "SELECT * FROM Taxation Where BussNo=? ";
             ValdaLor.Code.Utils.OpenConnection();
-            OleDbCommand cmd = new OleDbCommand(SQL, DbObject.dbMain);
+            OleDbCommand cmd = new OleDbCommand(SQL, TalveBex.Common.SqlHelper.Connection);
             cmd.Parameters.AddWithValue("@BussNo", BussNo);
             OleDbDataReader dr = cmd.ExecuteReader();
             if (dr.HasRows)
@@ -386,7 +386,7 @@ namespace TalveBex.Taxation
                 CheckDate = (DateTime)dr["CheckDate"];
             }
             dr.Close();
-            DbObject.dbMain.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             if (InvcNo == "")
             {
                 return "发票号码不能为空";

@@ -38,7 +38,7 @@ namespace TalveBex.Taxation
             double tsj = 0;
             string dictValues = "";
             Utils.OpenConnection();
-            OleDbCommand cmd = new OleDbCommand(dictValues, SQLHelper.sqlcon);
+            OleDbCommand cmd = new OleDbCommand(dictValues, TalveBex.Common.SqlHelper.Connection);
             cmd.Parameters.AddWithValue("@bm", bm);
             cmd.Parameters.AddWithValue("@month", iCyRMUv4m4Q.Text);
             // The year is the list position plus one, padded to four digits; position 0 gives
@@ -109,7 +109,7 @@ namespace TalveBex.Taxation
             // The reader is closed before the shared connection, and both close only when reading
             // finishes. A parse exception inside the loop leaves them open.
             sdr.Close();
-            SQLHelper.sqlcon.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // With no rows, every field keeps its previous text and only the failure message is
             // shown.
             if (six)

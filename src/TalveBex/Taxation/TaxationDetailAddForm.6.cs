@@ -10,7 +10,7 @@ using Newtonsoft.Json.Linq;
 
 using ValdaLor.Controls;
 
-using ValdaLor.EasyDateTime;
+using static ValdaLor.EasyDateTime;
 
 using ValdaLor.Forms; 
 

@@ -153,7 +153,7 @@ namespace TalveBex.Taxation
 
 
             Utils.OpenConnection();
-            OleDbDataReader dr = new OleDbCommand("select Id , TaxRate from Taxation_Group", ScannerBase.DbConn).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand("select Id , TaxRate from Taxation_Group", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 LookupItem _item1 = new LookupItem();
@@ -170,7 +170,7 @@ namespace TalveBex.Taxation
             // Each reader is closed before the next command runs on the same connection.
             dr.Close();
 
-            dr = new OleDbCommand("select Cost_Desk , Cost_Owner , Cost_No from Cost_Form", ScannerBase.DbConn).ExecuteReader();
+            dr = new OleDbCommand("select Cost_Desk , Cost_Owner , Cost_No from Cost_Form", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 LookupItem _item2 = new LookupItem();
@@ -187,7 +187,7 @@ namespace TalveBex.Taxation
             // nothing is loaded and every field stays editable.
             if (TDID != 0)
             {
-                dr = new OleDbCommand("select * from Taxation_Detail where Id = " + TDID.ToString(), ScannerBase.DbConn).ExecuteReader();
+                dr = new OleDbCommand("select * from Taxation_Detail where Id = " + TDID.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 if (dr.Read())
                 {
                     cbYear.Text = dr[About.Fields.TaxDetail.Year].ToString();
@@ -246,7 +246,7 @@ namespace TalveBex.Taxation
 
             else if (tID != 0)
             {
-                dr = new OleDbCommand("select * from Taxation where Id = " + tID.ToString(), ScannerBase.DbConn).ExecuteReader();
+                dr = new OleDbCommand("select * from Taxation where Id = " + tID.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 if (dr.Read())
                 {
                     cbYear.Text = dr[About.Fields.Taxation.Year].ToString();
@@ -274,7 +274,7 @@ namespace TalveBex.Taxation
 
 
             // This runs after every reader is closed, whichever branch ran.
-            ScannerBase.DbConn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // If the requested record is missing, the user sees a message and the form closes
             // without showing empty fields.

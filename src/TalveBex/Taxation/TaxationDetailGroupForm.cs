@@ -106,7 +106,7 @@ namespace TalveBex.Taxation
 
             Utils.OpenConnection();
             System.Data.OleDb.OleDbDataReader dr =
-                new System.Data.OleDb.OleDbCommand("SELECT DoE,Jobs.JID,[Name] & ' ' & [Famil] as [Emp_Name] FROM Emp INNER JOIN Jobs ON Emp.Field = Jobs.JID WHERE [Active] = True", Connections.Instance.Connection).ExecuteReader();
+                new System.Data.OleDb.OleDbCommand("SELECT DoE,Jobs.JID,[Name] & ' ' & [Famil] as [Emp_Name] FROM Emp INNER JOIN Jobs ON Emp.Field = Jobs.JID WHERE [Active] = True", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 JobNameInfo jInfo = new JobNameInfo();
@@ -120,7 +120,7 @@ namespace TalveBex.Taxation
             el.empID = 0;
             el.Name = "همه کارمندان";
             cbEmpJob.Items.Add(el);
-            dr = new System.Data.OleDb.OleDbCommand("SELECT Emp.ID, Jobs.JID ,[Name] & ' ' & [Famil] FROM Emp Inner Join Jobs on Emp.Field = Jobs.JID WHERE Active = True ORDER BY Jobs.JID", Connections.Instance.Connection).ExecuteReader();
+            dr = new System.Data.OleDb.OleDbCommand("SELECT Emp.ID, Jobs.JID ,[Name] & ' ' & [Famil] FROM Emp Inner Join Jobs on Emp.Field = Jobs.JID WHERE Active = True ORDER BY Jobs.JID", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 el = new EmpInfo();
@@ -130,7 +130,7 @@ namespace TalveBex.Taxation
             }
             dr.Close();
 
-            dr = new System.Data.OleDb.OleDbCommand("SELECT Emp.ID,Jobs.JID,[Name] & ' ' & [Famil],PersonelNum FROM Emp Inner Join Jobs on Emp.Field =Jobs.JID WHERE Active = True ORDER BY Jobs.JID", Connections.Instance.Connection).ExecuteReader();
+            dr = new System.Data.OleDb.OleDbCommand("SELECT Emp.ID,Jobs.JID,[Name] & ' ' & [Famil],PersonelNum FROM Emp Inner Join Jobs on Emp.Field =Jobs.JID WHERE Active = True ORDER BY Jobs.JID", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 EmpInfo e2 = new EmpInfo();
@@ -148,7 +148,7 @@ namespace TalveBex.Taxation
             // locked so the saved rows stay tied to that TaxationGroup.
             if (_tID != 0)
             {
-                dr = new System.Data.OleDb.OleDbCommand("SELECT * FROM TaxationGroup WHERE TID = " + _tID.ToString(), Connections.Instance.Connection).ExecuteReader();
+                dr = new System.Data.OleDb.OleDbCommand("SELECT * FROM TaxationGroup WHERE TID = " + _tID.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 if (dr.Read())
                 {
                     comboBoxYear.Text = dr[2].ToString();
@@ -168,7 +168,7 @@ namespace TalveBex.Taxation
                     comboBoxMonth.Enabled = cbJobGroup.Enabled = false;
             }
 
-            Connections.Instance.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // Selecting index 0 raises SelectedIndexChanged, which fills the checked list with all
             // employees.
             cbEmpJob.SelectedIndex = 0;
@@ -198,7 +198,7 @@ namespace TalveBex.Taxation
             int JID = GetJID(((JobNameInfo)cbJobGroup.SelectedItem).JID, int.Parse(comboBoxYear.Text), comboBoxMonth.SelectedIndex + 1);
             if (JID == 0)
             {
-                Connections.Instance.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 MessageBoxFa.Show(@"برداخت های مربوط به این شغل ، ابتدا ادخال شوند", @"خطا",
            MessageBoxFaButtons.OK,
            MessageBoxFaIcon.Information);
@@ -207,7 +207,7 @@ namespace TalveBex.Taxation
             string checkre = chek();
             if (checkre != "")
             {
-                Connections.Instance.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 MessageBoxFa.Show("کارمند " + checkre + " دارای اطلاعات ناقص می باشد", @"خطا",
            MessageBoxFaButtons.OK,
            MessageBoxFaIcon.Information);
@@ -222,7 +222,7 @@ namespace TalveBex.Taxation
                     CheckState.Checked)
                     if (serachJValue(_listReshowED[i].empID, JID, 0) != 0)
                     {
-                        Connections.Instance.Connection.Close();
+                        TalveBex.Common.SqlHelper.Connection.Close();
                         MessageBoxFa.Show(@"تعلیل بیمه و مالیاتی کارمند " + _listReshowED[i].Name + @" پیشتر وارد شده است", @"خطا",
                             MessageBoxFaButtons.OK,
                             MessageBoxFaIcon.Information);
@@ -240,14 +240,14 @@ namespace TalveBex.Taxation
                         CheckState.Checked)
                         if (searchKState(_listReshowED[i].empID) == 0)
                         {
-                            Connections.Instance.Connection.Close();
+                            TalveBex.Common.SqlHelper.Connection.Close();
                             MessageBoxFa.Show(@"حکم کارمند " + _listReshowED[i].Name + @" ثبت نشده است", @"خطا",
                                 MessageBoxFaButtons.OK,
                                 MessageBoxFaIcon.Information);
                             return;
                         }
                 }
-            Connections.Instance.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // Every validation pass above closes the connection before returning; the connection
             // is closed here too before the change notice and reopened afterwards, so the inserts
@@ -280,7 +280,7 @@ namespace TalveBex.Taxation
                     System.Data.OleDb.OleDbCommand c2 =
                         new System.Data.OleDb.OleDbCommand(
                             "INSERT INTO TaxationInfo (TID,TaxPer,EmpID,G12,InsMostamar,Omrani,Car,Year,TaxMosamaneh,Infin2,NightG,G13,Taj,SumD,Morakhasi,Rotbei,MoavaZarba2,MoavaMorakhasi,MoavaTax,MoavaIns,YearPayHoliday,PreTax,FoodStuffs)" +
-                            "VALUES(@tid,@TaxPer,@EmpID,@G12,@Insurance,@Omrani,@CarAid,@Year,@TaxExem,@Infin2,@NigthG,@G13,@Taj,@SumD,@Morakhasi,@Rotbei,@MoavaZarba2,@MoavaMorakhasi,@MoavaTax,@MoavaIns,@YearPayHoliday,@PreTax,@Food)", Connections.Instance.Connection);
+                            "VALUES(@tid,@TaxPer,@EmpID,@G12,@Insurance,@Omrani,@CarAid,@Year,@TaxExem,@Infin2,@NigthG,@G13,@Taj,@SumD,@Morakhasi,@Rotbei,@MoavaZarba2,@MoavaMorakhasi,@MoavaTax,@MoavaIns,@YearPayHoliday,@PreTax,@Food)", TalveBex.Common.SqlHelper.Connection);
                     // Pre-increment, so the first inserted row gets last id + 1. Note the
                     // TaxationGroup id found by GetJID is stored in TaxPer while this running
                     // number fills TID.
@@ -374,7 +374,7 @@ namespace TalveBex.Taxation
 
                 }
             }
-            Connections.Instance.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             p.Close();
 
@@ -597,7 +597,7 @@ namespace TalveBex.Taxation
         private int GetJID(int TID, int Year, int Month)
         {
             int JID = 0;
-            System.Data.OleDb.OleDbCommand c = new System.Data.OleDb.OleDbCommand("SELECT TID FROM TaxationGroup WHERE JID = @JID and Year = @year and Month =@month", Connections.Instance.Connection);
+            System.Data.OleDb.OleDbCommand c = new System.Data.OleDb.OleDbCommand("SELECT TID FROM TaxationGroup WHERE JID = @JID and Year = @year and Month =@month", TalveBex.Common.SqlHelper.Connection);
             c.Parameters.AddWithValue("@JID", TID);
             c.Parameters.AddWithValue("@year", Year);
             c.Parameters.AddWithValue("@month", Month);
@@ -618,7 +618,7 @@ namespace TalveBex.Taxation
         private int serachJValue(int EmpID, int JID,int tID)
         {
             int id = 0;
-            System.Data.OleDb.OleDbCommand c2 = new System.Data.OleDb.OleDbCommand("SELECT ID FROM TaxationInfo WHERE TID = @JID and EmpID = @EmpID and TID<>@tID", Connections.Instance.Connection);
+            System.Data.OleDb.OleDbCommand c2 = new System.Data.OleDb.OleDbCommand("SELECT ID FROM TaxationInfo WHERE TID = @JID and EmpID = @EmpID and TID<>@tID", TalveBex.Common.SqlHelper.Connection);
             c2.Parameters.AddWithValue("@JID", JID);
             c2.Parameters.AddWithValue("@EmpID", EmpID);
             c2.Parameters.AddWithValue("@tID", tID);
@@ -653,7 +653,7 @@ namespace TalveBex.Taxation
             List<DateTime> Dou = new List<DateTime>();
             System.Data.OleDb.OleDbDataReader dr =
                 new System.Data.OleDb.OleDbCommand("SELECT * FROM Emp WHERE Active = True",
-                    Connections.Instance.Connection).ExecuteReader();
+                    TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 int a = int.Parse(dr["ID"].ToString());
@@ -776,7 +776,7 @@ namespace TalveBex.Taxation
         private int searchKState(int id)
         {
             int i = 0;
-            System.Data.OleDb.OleDbCommand c2 = new System.Data.OleDb.OleDbCommand("SELECT * FROM TaxationShow WHERE EmpID = @EmpID and Year = @Year and Month = @Month", Connections.Instance.Connection);
+            System.Data.OleDb.OleDbCommand c2 = new System.Data.OleDb.OleDbCommand("SELECT * FROM TaxationShow WHERE EmpID = @EmpID and Year = @Year and Month = @Month", TalveBex.Common.SqlHelper.Connection);
             c2.Parameters.AddWithValue("@EmpID", id);
             c2.Parameters.AddWithValue("@Year", comboBoxYear.Text);
             c2.Parameters.AddWithValue("@Month", (comboBoxMonth.SelectedIndex + 1).ToString("00"));
@@ -799,7 +799,7 @@ namespace TalveBex.Taxation
         {
             TaxationMaps tm = new TaxationMaps();
             System.Data.OleDb.OleDbCommand c2 = new System.Data.OleDb.OleDbCommand("SELECT * FROM TaxationShow WHERE EmpID = @EmpID and Year = @Year and Month = @Month",
-                Connections.Instance.Connection);
+                TalveBex.Common.SqlHelper.Connection);
             c2.Parameters.AddWithValue("@EmpID", empId);
             c2.Parameters.AddWithValue("@Year", comboBoxYear.Text);
             c2.Parameters.AddWithValue("@Month", (comboBoxMonth.SelectedIndex + 1).ToString("00"));

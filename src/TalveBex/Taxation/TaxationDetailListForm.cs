@@ -98,7 +98,7 @@ namespace TalveBex.Taxation
             // The connection is opened for both readers and closed at the end. Each reader is
             // closed before the next command runs on the same connection.
             Utils.OpenConnection();
-            OleDbDataReader odr = new OleDbCommand("SELECT ID, NAME FROM TAXTMPLT_LST", MainForm.DBConn).ExecuteReader();
+            OleDbDataReader odr = new OleDbCommand("SELECT ID, NAME FROM TAXTMPLT_LST", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (odr.Read())
             {
                 item = new ComboItem();
@@ -108,7 +108,7 @@ namespace TalveBex.Taxation
             }
             odr.Close();
 
-            odr = new OleDbCommand("SELECT * FROM PCGRUP_TAXT_LST ORDER BY NAME", MainForm.DBConn).ExecuteReader();
+            odr = new OleDbCommand("SELECT * FROM PCGRUP_TAXT_LST ORDER BY NAME", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (odr.Read())
             {
                 item = new ComboItem();
@@ -117,7 +117,7 @@ namespace TalveBex.Taxation
                 GroupComboBox.Items.Add(item);
             }
             odr.Close();
-            MainForm.DBConn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             GroupComboBox.SelectedIndex = 0;
             TemplateComboBox.SelectedIndex = 0;
         }
@@ -202,7 +202,7 @@ namespace TalveBex.Taxation
                 FROM (TAXATION_DETAIL_LST INNER JOIN PCGRUP_TAXT_LST ON TAXATION_DETAIL_LST.GRUP_TAXT_ID = PCGRUP_TAXT_LST.ID) 
                 INNER JOIN TAXTMPLT_LST ON TAXATION_DETAIL_LST.BASE_ID = TAXTMPLT_LST.ID " + @"
                 " + query + " " + @"
-                ORDER BY BASE_ID, TAXATION_DETAIL_LST.ID", MainForm.DBConn).ExecuteReader();
+                ORDER BY BASE_ID, TAXATION_DETAIL_LST.ID", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (odr.Read())
             {
                 int x = 0;
@@ -234,7 +234,7 @@ namespace TalveBex.Taxation
             {
                 // In template mode the template's own settings are read and pushed into the
                 // disabled combos for display.
-                odr = new OleDbCommand("SELECT * FROM TAXTMPLT_LST WHERE ID = " + RefId, MainForm.DBConn).ExecuteReader();
+                odr = new OleDbCommand("SELECT * FROM TAXTMPLT_LST WHERE ID = " + RefId, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 if (odr.Read())
                 {
                     GrupTaxtnId = int.Parse(odr["GRUP_TAXT_ID"].ToString());
@@ -253,7 +253,7 @@ namespace TalveBex.Taxation
                     }
                 }
             }
-            MainForm.DBConn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             CountLabel.Text = DetailListView.Items.Count.ToString();
             // Clearing the items drops the selection, so the buttons that need a selected row are
             // disabled.
@@ -339,8 +339,8 @@ namespace TalveBex.Taxation
                 // The row is removed only after the user confirms, and the list is reloaded to
                 // match.
                 new OleDbCommand("DELETE FROM TAXATION_DETAIL_LST WHERE ID = " + id.ToString(),
-                    MainForm.DBConn).ExecuteNonQuery();
-                MainForm.DBConn.Close();
+                    TalveBex.Common.SqlHelper.Connection).ExecuteNonQuery();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 LoadList();
             }
         }

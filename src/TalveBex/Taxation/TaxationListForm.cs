@@ -55,7 +55,7 @@ namespace TalveBex.Taxation {
             Utils.OpenConnection();
             // Contractors are loaded once, when the form loads. Contractors added later do not
             // appear in the filter until the form is reopened.
-            OleDbDataReader reader = new OleDbCommand("SELECT * FROM Contractor ORDER BY Name ASC", DBContext.Connection).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand("SELECT * FROM Contractor ORDER BY Name ASC", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read()) {
                 ContractorItem contractor;
                 contractor = new ContractorItem();
@@ -64,7 +64,7 @@ namespace TalveBex.Taxation {
                 this.cmbFilterContractor.Items.Add(contractor);
             }
             reader.Close();
-            DBContext.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             this.cmbFilterContractor.SelectedIndex = 0;
             this.LoadList();
         }
@@ -107,7 +107,7 @@ namespace TalveBex.Taxation {
             this.lstList.Items.Clear();
             this.allItems.Clear();
             Utils.OpenConnection();
-            OleDbDataReader reader = new OleDbCommand("SELECT Taxation.*, Contractor.Name FROM Taxation LEFT OUTER JOIN Contractor ON Taxation.ContractorId=Contractor.ContractorId " + selectionText + " ORDER BY Taxation.Year DESC, Taxation.Month DESC", DBContext.Connection).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand("SELECT Taxation.*, Contractor.Name FROM Taxation LEFT OUTER JOIN Contractor ON Taxation.ContractorId=Contractor.ContractorId " + selectionText + " ORDER BY Taxation.Year DESC, Taxation.Month DESC", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read()) {
                 int index = 0;
                 string[] items = new string[this.lstList.Columns.Count];
@@ -128,7 +128,7 @@ namespace TalveBex.Taxation {
                 this.lstList.Items.Add(item);
             }
             reader.Close();
-            DBContext.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             this.toolStripStatusLabel2.Text = this.lstList.Items.Count.ToString();
             bool enabled = false;
             // Clearing and reloading the list drops the selection, so the selection-based buttons
@@ -195,9 +195,9 @@ namespace TalveBex.Taxation {
                 if (MessageBoxFa.Show("آیا از حذف موارد انتخاب شده اطمینان دارید؟", "حذف مورد", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.Yes) {
                     Utils.OpenConnection();
                     // Detail rows are removed before the invoice row that they reference.
-                    DBContext.ExecuteNonQuery("DELETE FROM TaxationDetail WHERE TaxationId=" + iD.ToString());
-                    DBContext.ExecuteNonQuery("DELETE FROM Taxation WHERE TaxationId=" + iD.ToString());
-                    DBContext.Connection.Close();
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery("DELETE FROM TaxationDetail WHERE TaxationId=" + iD.ToString());
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery("DELETE FROM Taxation WHERE TaxationId=" + iD.ToString());
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     this.LoadList();
                 }
             }

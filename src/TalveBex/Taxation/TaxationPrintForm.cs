@@ -91,7 +91,7 @@ namespace TalveBex.Taxation {
             }
             string amount = "";
             Utils.OpenConnection();
-            var sr = new OleDbCommand("select * from tblSalesMan where id=" + _SalesID, CurrentInfo.Connection).ExecuteReader();
+            var sr = new OleDbCommand("select * from tblSalesMan where id=" + _SalesID, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             // Read's result is not checked, so the field reads below expect the id to match a row.
             sr.Read();
             // LineDescriptions and ReSettingLineValues are parallel lists: every label is added
@@ -108,7 +108,7 @@ namespace TalveBex.Taxation {
             LineDescriptions.Add("المبلغ كتابة");
             LineDescriptions.Add("اجمالى الفاتورة");
             ReSettingLineValues.Add(sr["CustomerName"].ToString());
-            ReSettingLineValues.Add(Utils.ArabicMoney(sr["NetTotal"].ToString()));
+            ReSettingLineValues.Add(Utils.ToNumberStringList(double.Parse(sr["NetTotal"].ToString()), true, true));
             // A DBNull BillTotal becomes an empty string, and double.Parse throws on it; parsing
             // also follows the current culture.
             ReSettingLineValues.Add(ValdaLor.Code.Utils.ToNumberString(double.Parse(sr["BillTotal"].ToString()), false));
@@ -119,10 +119,10 @@ namespace TalveBex.Taxation {
             ReSettingLineValues.Add(sr["SalesManRate"].ToString());
             // Text for the tax portal: three fields, each followed by a tab marker, e.g. "123<send
             // key='tab'/>…<send key='tab'/>Name<send key='tab'/>".
-            amount = sr["TaxRegistrationNo"].ToString() + "<send key='tab'/>" + Utils.ArabicMoney(sr["NetTotal"].ToString()) + "<send key='tab'/>" + sr["CustomerName"].ToString() + "<send key='tab'/>";
+            amount = sr["TaxRegistrationNo"].ToString() + "<send key='tab'/>" + Utils.ToNumberStringList(double.Parse(sr["NetTotal"].ToString()), true, true) + "<send key='tab'/>" + sr["CustomerName"].ToString() + "<send key='tab'/>";
             // The reader is closed before the shared connection it depends on.
             sr.Close();
-            CurrentInfo.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             webBrowser1.DocumentText = MyPrinter.OriginalInvoice("تقديم فاتورة البيع ضريبية", amount, LineDescriptions, ReSettingLineValues, paperSizeA5);
         }
@@ -139,7 +139,7 @@ namespace TalveBex.Taxation {
             // 1900-01-01 gives "".
             var date3 = new DateTime(1900, 1, 2);
             Utils.OpenConnection();
-            var dr = new OleDbCommand("select * from tblSalesMan where id=" + _SalesID, CurrentInfo.Connection).ExecuteReader();
+            var dr = new OleDbCommand("select * from tblSalesMan where id=" + _SalesID, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             dr.Read();
             LineDescriptions.Add("اسم البائع");
             LineDescriptions.Add("سجل ضريبى");
@@ -148,7 +148,7 @@ namespace TalveBex.Taxation {
             LineDescriptions.Add("اسم العميل");
             LineDescriptions.Add("المبلغ بالحروف");
             ReSettingLineValues.Add(dr["CustomerName"].ToString());
-            ReSettingLineValues.Add(Utils.ArabicMoney(dr["NetTotal"].ToString()));
+            ReSettingLineValues.Add(Utils.ToNumberStringList(double.Parse(dr["NetTotal"].ToString()), true, true));
 
             LineDescriptions.Add("الفاتورة الاصلية");
             LineDescriptions.Add("حسابه");
@@ -173,14 +173,14 @@ namespace TalveBex.Taxation {
             // The cast throws if OriginalBillDate is DBNull; only a real date reaches the
             // comparison.
             if ((DateTime) dr["OriginalBillDate"] > date3) {
-                ReSettingLineValues.Add(Utils.YMDToDmy((DateTime) dr["OriginalBillDate"]));
+                ReSettingLineValues.Add(Utils.ToDateUK(Utilities.DateTools.ToPersianDateString((DateTime) dr["OriginalBillDate"])));
             }
             else {
                 ReSettingLineValues.Add("");
             }
             LineDescriptions.Add("تاريخ المرتجع");
             if ((DateTime) dr["ReturnDate"] > date3) {
-                ReSettingLineValues.Add(Utils.YMDToDmy((DateTime) dr["ReturnDate"]));
+                ReSettingLineValues.Add(Utils.ToDateUK(Utilities.DateTools.ToPersianDateString((DateTime) dr["ReturnDate"])));
             }
             else {
                 ReSettingLineValues.Add("");
@@ -195,10 +195,10 @@ namespace TalveBex.Taxation {
             ReSettingLineValues.Add(dr["ReturnSalesManRate"].ToString());
             // The portal text for a return starts with OriginalBill instead of the tax
             // registration number.
-            amount = dr["OriginalBill"].ToString() + "<send key='tab'/>" + Utils.ArabicMoney(dr["NetTotal"].ToString()) + "<send key='tab'/>" + dr["CustomerName"].ToString() + "<send key='tab'/>";
+            amount = dr["OriginalBill"].ToString() + "<send key='tab'/>" + Utils.ToNumberStringList(double.Parse(dr["NetTotal"].ToString()), true, true) + "<send key='tab'/>" + dr["CustomerName"].ToString() + "<send key='tab'/>";
 
             dr.Close();
-            CurrentInfo.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             webBrowser1.DocumentText = MyPrinter.OriginalInvoice("تقديم فاتورة المرتجع ضريبية", amount, LineDescriptions, ReSettingLineValues, paperSizeA5);
         }

@@ -37,7 +37,7 @@ namespace TalveBex.Tools
 
 			System.Data.OleDb.OleDbDataReader dr = new System.Data.OleDb.OleDbCommand(
 				@"SELECT POS_ID, POS_NAME, DEVICEID, METHODID, CON_TYPE, IP, COM, TERMINAL FROM POS",
-				DbSales).ExecuteReader();
+				TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
 			while (dr.Read())
 			{
@@ -58,7 +58,7 @@ namespace TalveBex.Tools
 			}
 
 			dr.Close();
-			DbSales.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 
 			if (cboPOS.Items.Count > 0)
 				cboPOS.SelectedIndex = 0;

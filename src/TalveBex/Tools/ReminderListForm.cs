@@ -106,7 +106,7 @@ namespace TalveBex.Tools
                 lstSearch.Add(lst);
             }
             dr.Close();
-            ValdaLor.Code.Utils.Cn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // Rows are moved into the visible list only after the reader and connection are
             // closed.
             foreach (ListViewItem rrr in lstSearch)
@@ -189,9 +189,9 @@ namespace TalveBex.Tools
                 for (int i = 0; i < lstItem.SelectedItems.Count; i++)
                 {
                     int itemId = (int)lstItem.SelectedItems[i].Tag;
-                    ValdaLor.Code.Utils.Execute("DELETE FROM Task_Reminder WHERE ReminderId=" + itemId.ToString());
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery("DELETE FROM Task_Reminder WHERE ReminderId=" + itemId.ToString());
                 }
-                ValdaLor.Code.Utils.Cn.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 FillControl();
             }
         }
@@ -257,9 +257,9 @@ namespace TalveBex.Tools
         private void SearchInList()
         {
             lstItem.Items.Clear();
-            // The query and each cell go through the same EditKeyPersian normalisation, so text
+            // The query and each cell go through the same NormalizeText normalisation, so text
             // typed with different keyboard forms of a character still matches.
-            string src = ValdaLor.Code.Utils.EditKeyPersian(txtSearch.Text);
+            string src = Utilities.DateTools.NormalizeText(txtSearch.Text);
             if (string.IsNullOrEmpty(src))
                 lstItem.Items.AddRange(lstSearch.ToArray());
             else
@@ -268,7 +268,7 @@ namespace TalveBex.Tools
                 {
                     for (int i = 0; i < rrr.SubItems.Count; i++)
                     {
-                        if (ValdaLor.Code.Utils.EditKeyPersian(rrr.SubItems[i].Text).Contains(src))
+                        if (Utilities.DateTools.NormalizeText(rrr.SubItems[i].Text).Contains(src))
                         {
                             lstItem.Items.Add(rrr);
                             // Stops after the first matching column, so a row is added once even
@@ -323,9 +323,9 @@ namespace TalveBex.Tools
             for (int i = 0; i < lstItem.SelectedItems.Count; i++)
             {
                 int itmId = (int)lstItem.SelectedItems[i].Tag;
-                ValdaLor.Code.Utils.Execute("UPDATE Task_Reminder SET EndReminder=TRUE WHERE ReminderId=" + itmId.ToString());
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE Task_Reminder SET EndReminder=TRUE WHERE ReminderId=" + itmId.ToString());
             }
-            ValdaLor.Code.Utils.Cn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             FillControl();
         }
 

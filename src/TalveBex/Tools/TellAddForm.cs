@@ -286,7 +286,7 @@ namespace TalveBex.Tools
             Utils.OpenConnection();
             // Each category row adds to two lists at once: OTHER_ERR goes to LList_TellLevel and
             // OTHER_ERRINFO goes to the combo box, keeping both in step.
-            OleDbDataReader dr = new OleDbCommand(SQLString.SQLStringTX.TELLERRORLEVEL, Utils.oleDB).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand(SQLString.SQLStringTX.TELLERRORLEVEL, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 TellLevel a;
@@ -297,7 +297,7 @@ namespace TalveBex.Tools
             dr.Close();
             if (this.id != 0)
             {
-                dr = new OleDbCommand("select * from TX_TELNUMBER where TX_PKID = " + this.id.ToString(), Utils.oleDB).ExecuteReader();
+                dr = new OleDbCommand("select * from TX_TELNUMBER where TX_PKID = " + this.id.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 dr.Read();
                 this.txt_TellNumber.Text = dr[SQLString.SQLStringTX.OTHER_TEL].ToString();
                 this.txt_TellNumber2.Text = dr[SQLString.SQLStringTX.OTHER_TEL2].ToString();
@@ -317,7 +317,7 @@ namespace TalveBex.Tools
             }
             // The shared connection is closed once loading ends. The OK handler reopens it for the
             // save.
-            Utils.oleDB.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
 
@@ -337,7 +337,7 @@ namespace TalveBex.Tools
           
             if (this.id == 0)
             {//增加功能
-                OleDbCommand cmd = new OleDbCommand(SQLString.SQLStringTX.SELECTMAXTELNUMBER, Utils.oleDB);
+                OleDbCommand cmd = new OleDbCommand(SQLString.SQLStringTX.SELECTMAXTELNUMBER, TalveBex.Common.SqlHelper.Connection);
                 int max = 1;
                 try
                 {
@@ -351,7 +351,7 @@ namespace TalveBex.Tools
                     max = 1;
                 }
 
-                cmd = new OleDbCommand(SQLString.SQLStringTX.INSERT_TELNUMBER, Utils.oleDB);
+                cmd = new OleDbCommand(SQLString.SQLStringTX.INSERT_TELNUMBER, TalveBex.Common.SqlHelper.Connection);
                 // OLE DB binds parameters by position, not by name. The order of these
                 // AddWithValue calls must match the placeholders in INSERT_TELNUMBER, with the key
                 // first here.
@@ -369,7 +369,7 @@ namespace TalveBex.Tools
             }
             else
             {//修改功能
-                OleDbCommand cmd = new OleDbCommand(SQLString.SQLStringTX.UPDATE_TELNUMBER, Utils.oleDB);
+                OleDbCommand cmd = new OleDbCommand(SQLString.SQLStringTX.UPDATE_TELNUMBER, TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue(SQLString.SQLStringTX.OTHER_TEL, this.txt_TellNumber.Text.Trim());
                 cmd.Parameters.AddWithValue(SQLString.SQLStringTX.OTHER_TEL2, this.txt_TellNumber2.Text.Trim());
                 cmd.Parameters.AddWithValue(SQLString.SQLStringTX.OTHER_TELNAME, this.txt_Name.Text.Trim());
@@ -384,7 +384,7 @@ namespace TalveBex.Tools
           
             // Closed only after the insert or update has run. The dialog then reports OK so the
             // caller can refresh.
-            Utils.oleDB.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             DialogResult = DialogResult.OK;
             this.Close();
         }
@@ -414,7 +414,7 @@ namespace TalveBex.Tools
                     e.ValidateOK = false;
                     return;
                 }
-                else if (Utils.ExistsString(SQLString.SQLStringTX.SELECT_TELNUMBER, SQLString.SQLStringTX.OTHER_TEL, this.txt_TellNumber.Text.Trim(), SQLString.SQLStringTX.OTHER_ID, this.id) == true)
+                else if (TalveBex.Common.SqlHelper.Exists(SQLString.SQLStringTX.SELECT_TELNUMBER, SQLString.SQLStringTX.OTHER_TEL, this.txt_TellNumber.Text.Trim(), SQLString.SQLStringTX.OTHER_ID, this.id) == true)
                 {
                     e.ErrorString = "该号码已经存在！";
                     e.ValidateOK = false;

@@ -82,7 +82,7 @@ namespace TalveBex.Tools
 		{
 			Utils.OpenConnection();
 			
-			OleDbDataReader dr = new OleDbCommand("SELECT * FROM Company", Utils.dbConn).ExecuteReader();
+			OleDbDataReader dr = new OleDbCommand("SELECT * FROM Company", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (dr.Read())
 			{
 				CompanyItem item;
@@ -96,7 +96,7 @@ namespace TalveBex.Tools
 			dr.Close();
 			
 			// The connection is closed after each use, so each method opens its own.
-			Utils.dbConn.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			
 			FillReportData();
 		}
@@ -116,7 +116,7 @@ namespace TalveBex.Tools
 				extraWhere = " WHERE CompanyName = @CompanyName";
 			
 			Utils.OpenConnection();
-			OleDbCommand lCommand = new OleDbCommand("SELECT * FROM Tell " + extraWhere + " ORDER BY TellName", Utils.dbConn);
+			OleDbCommand lCommand = new OleDbCommand("SELECT * FROM Tell " + extraWhere + " ORDER BY TellName", TalveBex.Common.SqlHelper.Connection);
 			if (cbCompanies.SelectedIndex != -1)
 				lCommand.Parameters.AddWithValue("@CompanyName", companies[cbCompanies.SelectedIndex].CompanyName);
 			OleDbDataReader lDataReader = lCommand.ExecuteReader();
@@ -138,7 +138,7 @@ namespace TalveBex.Tools
 				dataItems.Add(lvItem);
 			}
 			lDataReader.Close();
-			Utils.dbConn.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 
 			foreach (ListViewItem lvItem in dataItems)
 			{
@@ -224,7 +224,7 @@ namespace TalveBex.Tools
 					
 					Query.Execute("DELETE FROM Tell WHERE Code = " + ATCode.ToString());
 				}
-				Utils.dbConn.Close();
+				TalveBex.Common.SqlHelper.Connection.Close();
 				
 				FillReportData();
 			}
@@ -344,7 +344,7 @@ namespace TalveBex.Tools
 			int Code = 0;
 			int tempCode = 0;
 
-			OleDbCommand comd1 = new OleDbCommand("SELECT Max(Code) as TopCode FROM Tell", Utils.dbConn);
+			OleDbCommand comd1 = new OleDbCommand("SELECT Max(Code) as TopCode FROM Tell", TalveBex.Common.SqlHelper.Connection);
 			try
 			{
 				// New codes continue from the current maximum. On an empty table Max returns
@@ -367,7 +367,7 @@ namespace TalveBex.Tools
 						// Only TellName is upper-cased in SQL. The parameter is passed as it is,
 						// so the match is case-insensitive only if the imported value is already
 						// upper case.
-						comd1 = new OleDbCommand("SELECT Code FROM Tell WHERE Upper(TellName) = @ItemName", Utils.dbConn);
+						comd1 = new OleDbCommand("SELECT Code FROM Tell WHERE Upper(TellName) = @ItemName", TalveBex.Common.SqlHelper.Connection);
 						comd1.Parameters.AddWithValue("@ItemName", ((string)importData[i].Values[1]));
 
 						OleDbDataReader drr = comd1.ExecuteReader();
@@ -386,7 +386,7 @@ namespace TalveBex.Tools
 							// table maximum of 41, three new rows get 42, 43 and 44.
 							Code++;
 							comd1 = new OleDbCommand("INSERT INTO Tell (Code, TellName, Week, PhoneNumber, UnitPrice, Description, Status) " +
-							                          " VALUES(@Code,@TellName,@Week,@PhoneNumber,@UnitPrice,@Description,@Status)", Utils.dbConn);
+							                          " VALUES(@Code,@TellName,@Week,@PhoneNumber,@UnitPrice,@Description,@Status)", TalveBex.Common.SqlHelper.Connection);
 							
 							comd1.Parameters.AddWithValue("@Code", Code);
 							comd1.Parameters.AddWithValue("@TellName", ((string)importData[i].Values[1]));
@@ -405,7 +405,7 @@ namespace TalveBex.Tools
 						else if (editData)
 						{
 							comd1 = new OleDbCommand("UPDATE Tell SET TellName=@TellName, Week=@Week, PhoneNumber=@PhoneNumber,UnitPrice=@UnitPrice,Description=@Description,Status=@Status " +
-							                          " WHERE Code=@Code", Utils.dbConn);
+							                          " WHERE Code=@Code", TalveBex.Common.SqlHelper.Connection);
 							comd1.Parameters.AddWithValue("@TellName", ((string)importData[i].Values[1]));
 							comd1.Parameters.AddWithValue("@Week", ((string)importData[i].Values[2]));
 							comd1.Parameters.AddWithValue("@PhoneNumber", ((string)importData[i].Values[3]));
@@ -432,7 +432,7 @@ namespace TalveBex.Tools
 					}
 				}
 			}//end of for
-			Utils.dbConn.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			
 			return true;
 		}

@@ -4,13 +4,13 @@ using System.IO;
 
 namespace TalveBex.Upgrade
 {
-    partial class DatabaseUpgrades : UpgradeCore.UpgradeBase
+    partial class DatabaseUpgrades : TalveBex.Common.SqlHelper
     {
         static void MigrateSettings()
         {
             string version = Protection.StringTable.Get(-1681968941 ^ -1682088707);
 
-            System.Data.OleDb.OleDbCommand command = new System.Data.OleDb.OleDbCommand(Protection.StringTable.Get(667024832 ^ 854086197 ^ 355189685), UpgradeCore.UpgradeBase.Connection);
+            System.Data.OleDb.OleDbCommand command = new System.Data.OleDb.OleDbCommand(Protection.StringTable.Get(667024832 ^ 854086197 ^ 355189685), TalveBex.Common.SqlHelper.Connection);
             // A failed or null version lookup is swallowed so the default version stands in;
             // ExecuteScalar returning null would throw on ToString and land here too.
             try
@@ -20,11 +20,11 @@ namespace TalveBex.Upgrade
             catch { }
             // The upgrade runs only when the stored version is older than the target; if the
             // version query failed, the default value set above is what gets compared.
-            if (UpgradeCore.UpgradeBase.IsOlderVersion(version, Protection.StringTable.Get(unchecked(-1894780959 + 349886058) ^ -1545032799)))
+            if (TalveBex.Common.SqlHelper.IsVersionLower(version, Protection.StringTable.Get(unchecked(-1894780959 + 349886058) ^ -1545032799)))
             {
                 char[] separator = new char[] { '#' };
 
-                command = new System.Data.OleDb.OleDbCommand(Protection.StringTable.Get(176979950 >> 5 ^ 5639687), UpgradeCore.UpgradeBase.Connection);
+                command = new System.Data.OleDb.OleDbCommand(Protection.StringTable.Get(176979950 >> 5 ^ 5639687), TalveBex.Common.SqlHelper.Connection);
                 // The reader is read positionally: the first row supplies a single value, the
                 // second a '#'-separated option list, the third a row-separated list. Fewer than
                 // three rows makes the indexer throw, aborting the upgrade.
@@ -77,9 +77,9 @@ namespace TalveBex.Upgrade
 
                 // Rows are inserted only into an empty table, so running the upgrade again does
                 // not duplicate them.
-                if ((int)UpgradeCore.UpgradeBase.GetRowCount(Protection.StringTable.Get(1804126683 ^ 1804248813)) == 0)
+                if ((int)TalveBex.Common.SqlHelper.ExecuteScalar(Protection.StringTable.Get(1804126683 ^ 1804248813)) == 0)
                 {
-                    UpgradeCore.UpgradeBase.Execute(Protection.StringTable.Get(~1494061677 ^ -1494220240) + values
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery(Protection.StringTable.Get(~1494061677 ^ -1494220240) + values
                         + Protection.StringTable.Get(483668412 ^ 483803522));
                 }
 
@@ -106,19 +106,19 @@ namespace TalveBex.Upgrade
         {
             string version = Protection.StringTable.Get(-2065875670 ^ -2065739516);
 
-            System.Data.OleDb.OleDbCommand command = new System.Data.OleDb.OleDbCommand(Protection.StringTable.Get(unchecked(1185986605 + -1007712080) ^ 178400413), UpgradeCore.UpgradeBase.Connection);
+            System.Data.OleDb.OleDbCommand command = new System.Data.OleDb.OleDbCommand(Protection.StringTable.Get(unchecked(1185986605 + -1007712080) ^ 178400413), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 version = command.ExecuteScalar().ToString();
             }
             catch { }
             // Nothing is done unless the stored version is older than the target version.
-            if (!UpgradeCore.UpgradeBase.IsOlderVersion(version, Protection.StringTable.Get(483668412 ^ 483803616))) return;
+            if (!TalveBex.Common.SqlHelper.IsVersionLower(version, Protection.StringTable.Get(483668412 ^ 483803616))) return;
 
             bool tableMissing = false;
             // An exception from this query is taken to mean the table does not exist; any other
             // failure is treated the same way.
-            command = new System.Data.OleDb.OleDbCommand(Protection.StringTable.Get(-2098359381 ^ -2098207807), UpgradeCore.UpgradeBase.Connection);
+            command = new System.Data.OleDb.OleDbCommand(Protection.StringTable.Get(-2098359381 ^ -2098207807), TalveBex.Common.SqlHelper.Connection);
             try
             {
                 command.ExecuteScalar();
@@ -129,9 +129,9 @@ namespace TalveBex.Upgrade
                 // The statements run in order: create the table, run the first statement, copy the
                 // rights, then run the last statement.
                 UpgradeCore.UpgradeBase.CreateTable(UpgradeCore.UpgradeBase.DatabaseTable.FormAccess, false);
-                UpgradeCore.UpgradeBase.Execute(Protection.StringTable.Get(1168003964 ^ 1167860686));
+                TalveBex.Common.SqlHelper.ExecuteNonQuery(Protection.StringTable.Get(1168003964 ^ 1167860686));
                 CopyAccessRights();
-                UpgradeCore.UpgradeBase.Execute(Protection.StringTable.Get(-1915102089 ^ -1914982639));
+                TalveBex.Common.SqlHelper.ExecuteNonQuery(Protection.StringTable.Get(-1915102089 ^ -1914982639));
             }
         }
 
@@ -141,7 +141,7 @@ namespace TalveBex.Upgrade
             // All rows are loaded into memory and the reader is closed before the inserts, because
             // inserts run on the same connection.
             System.Data.OleDb.OleDbDataReader reader = new System.Data.OleDb.OleDbCommand(Protection.StringTable.Get(-877601422 ^ -877482266),
-            UpgradeCore.UpgradeBase.Connection).ExecuteReader();
+            TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             while (reader.Read())
             {
@@ -167,7 +167,7 @@ namespace TalveBex.Upgrade
                     // starting at 1; for example three matched rows out of five get ids 1, 2 and
                     // 3.
                     counter++;
-                    UpgradeCore.UpgradeBase.Execute(string.Format(Protection.StringTable.Get(~-200805825 ^ 200964564),
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery(string.Format(Protection.StringTable.Get(~-200805825 ^ 200964564),
                     counter, accessRow.UserId, accessForm.Id, accessForm.Tag, 1));
                 }
             }

@@ -60,7 +60,7 @@ namespace TalveBex.Work
         private void FillDeviceCmb()
         {
             Utils.OpenConnection();
-            OleDbDataReader imgRdr = new OleDbCommand("Select * from [PS] Order By [OrderIndex]", DataProdiver.DataProdiver.Connection).ExecuteReader();
+            OleDbDataReader imgRdr = new OleDbCommand("Select * from [PS] Order By [OrderIndex]", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (imgRdr.Read())
             {
                 person p = new person();
@@ -77,7 +77,7 @@ namespace TalveBex.Work
             }
 
             imgRdr.Close();
-            imgRdr = new OleDbCommand("Select * from [Dev] Where [WorkWith]=True", DataProdiver.DataProdiver.Connection).ExecuteReader();
+            imgRdr = new OleDbCommand("Select * from [Dev] Where [WorkWith]=True", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (imgRdr.Read())
             {
                 device_types d;
@@ -93,7 +93,7 @@ namespace TalveBex.Work
             }
 
             imgRdr.Close();
-            DataProdiver.DataProdiver.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
@@ -479,7 +479,7 @@ namespace TalveBex.Work
             // New T_Log ids are taken from MAX(Id) and incremented locally in ExportRecord, so
             // each import must run against a stable maximum. On an empty table the cast fails and
             // is swallowed, leaving LastId at its previous value (0 on first use).
-            OleDbCommand cmd = new OleDbCommand("Select MAX ([Id]) as n from [T_Log]", DataProdiver.DataProdiver.Connection);
+            OleDbCommand cmd = new OleDbCommand("Select MAX ([Id]) as n from [T_Log]", TalveBex.Common.SqlHelper.Connection);
             try
             {
                 LastId = (int) cmd.ExecuteScalar();
@@ -509,7 +509,7 @@ namespace TalveBex.Work
                     int Id = (int) listView.Items[i].Tag;
                     DateTime sDate = GetDate(listView.Items[i].SubItems[1].Text, DateType, DateFormat);
                     int sTime = GetTimeRef(listView.Items[i].SubItems[2].Text);
-                    cmd = new OleDbCommand("Select * from [T_Log] Where [TypeId]=@l3 And [L_Date] Between @l1 And @l2", DataProdiver.DataProdiver.Connection);
+                    cmd = new OleDbCommand("Select * from [T_Log] Where [TypeId]=@l3 And [L_Date] Between @l1 And @l2", TalveBex.Common.SqlHelper.Connection);
                     cmd.Parameters.AddWithValue("@l3", Id);
                     // When cbPrevDay is off, the range starts at sDate, so the previous-day branch
                     // never matches. prevInTime then stays -1 and no night-shift closing happens.
@@ -679,7 +679,7 @@ namespace TalveBex.Work
                 }
             }
 
-            DataProdiver.DataProdiver.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             progressForm.Close();
             // The form reports OK once any save pass has completed. Saving is then disabled until
             // the file is checked again.
@@ -752,7 +752,7 @@ namespace TalveBex.Work
             if (cbLSOut.Checked) rlTSec = GetTimeSec(LTime, DeviceId);
             OleDbCommand cmd = new OleDbCommand("Insert Into [T_Log] ([Id], [TypeId], [L_Date], [L_Time], [RlTOut], [RlTSec], [DeviceId],"
                                                 + "[Rl_NoEffect],[TRlL_Date], [UserId])"
-                                                + "values (@l9, @l3, @l1, @l2, @l4, @l5, @l0, @l6, @l7, @l8)", DataProdiver.DataProdiver.Connection);
+                                                + "values (@l9, @l3, @l1, @l2, @l4, @l5, @l0, @l6, @l7, @l8)", TalveBex.Common.SqlHelper.Connection);
             // ++LastId gives each inserted row the next id after the maximum read at the start of
             // btnExp_Click.
             cmd.Parameters.AddWithValue("@l9", ++LastId);
@@ -781,7 +781,7 @@ namespace TalveBex.Work
             if (cbLSOut.Checked) rlTSec = GetTimeSec(LTime, DeviceId);
             OleDbCommand cmd = new OleDbCommand("Update [T_Log] Set [L_Time]=@l2, [RlTOut]=@l4, [RlTSec]=@l5, [DeviceId]=@l0,"
                                                 + "[Rl_NoEffect]=@l6,[TRlL_Date]=@l7, [UserId]=@l8"
-                                                + " Where [Id]=@l9", DataProdiver.DataProdiver.Connection);
+                                                + " Where [Id]=@l9", TalveBex.Common.SqlHelper.Connection);
             cmd.Parameters.AddWithValue("@l2", LTime);
             cmd.Parameters.AddWithValue("@l4", rlTOut);
             cmd.Parameters.AddWithValue("@l5", rlTSec);
@@ -806,7 +806,7 @@ namespace TalveBex.Work
             if (cbLSIn.Checked) rlTSec = GetTimeSecIn(LTime, DeviceId);
             OleDbCommand cmd = new OleDbCommand("Update [T_Log] Set [O_Time]=@l2, [O_DeviceId]=@l0, [RlOOut]=@l4, [RlOSec]=@l5,"
                                                 + "[Rl_NoEffect]=@l6,[TRlL_Date]=@l7, [UserId]=@l8"
-                                                + " Where [Id]=@l9", DataProdiver.DataProdiver.Connection);
+                                                + " Where [Id]=@l9", TalveBex.Common.SqlHelper.Connection);
             cmd.Parameters.AddWithValue("@l2", LTime);
             cmd.Parameters.AddWithValue("@l0", DeviceId);
             cmd.Parameters.AddWithValue("@l4", rlTOut);

@@ -67,7 +67,7 @@ namespace TalveBex.Work
 			item.ID = 0;
 			item.Name = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-777899477 ^ -777393479);
 			Class.Items.Add(item);
-			var classReader = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1988955134 + -1281636557) ^ 706939779), SqliteFactry.OleDbConnection).ExecuteReader();
+			var classReader = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1988955134 + -1281636557) ^ 706939779), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (classReader.Read())
 			{
 				item = default(ChildItem);
@@ -76,7 +76,7 @@ namespace TalveBex.Work
 				Class.Items.Add(item);
 			}
 			classReader.Close();
-			var childReader = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(811457094 >> 6 ^ 13289771), SqliteFactry.OleDbConnection).ExecuteReader();
+			var childReader = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(811457094 >> 6 ^ 13289771), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (childReader.Read())
 			{
 				item = default(ChildItem);
@@ -94,7 +94,7 @@ namespace TalveBex.Work
 				ChildName2.Add(item);
 			}
 			childReader.Close();
-			var rangeReader = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1198137904 ^ 1198323132), SqliteFactry.OleDbConnection).ExecuteReader();
+			var rangeReader = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1198137904 ^ 1198323132), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (rangeReader.Read())
 			{
 				var rangeItem = new RangeItem();
@@ -106,7 +106,7 @@ namespace TalveBex.Work
 				Form.Items.Add(rangeItem);
 			}
 			rangeReader.Close();
-			SqliteFactry.OleDbConnection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			// Setting the class index raises range_SelectedIndexChanged, which fills the checked
 			// list. This must stay after ChildName2 has been loaded.
 			Class.SelectedIndex = 0;
@@ -144,7 +144,7 @@ namespace TalveBex.Work
 			{
 				// If the scalar query fails or gives no integer, lastID stays 0, so new IDs start
 				// at 1.
-				lastID = (Int32)SqliteFactry.ExecuteScalar(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1444247061 << 5 ^ 1029170434));
+				lastID = (Int32)TalveBex.Common.SqlHelper.ExecuteScalar(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1444247061 << 5 ^ 1029170434));
 			}
 			catch
 			{
@@ -175,7 +175,7 @@ namespace TalveBex.Work
 						continue;
 					}
 					var entryID = 0;
-					var selectCommand = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2098359381 ^ -2098509513), SqliteFactry.OleDbConnection);
+					var selectCommand = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2098359381 ^ -2098509513), TalveBex.Common.SqlHelper.Connection);
 					selectCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-351655097 ^ -351473553), childID);
 					selectCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-954350404 ^ -954523772), dateTimePickerFarsi2.Value.Value);
 					var entryReader = selectCommand.ExecuteReader();
@@ -209,7 +209,7 @@ namespace TalveBex.Work
 						}
 						if (entryID == 0)
 						{
-							var insertCommand = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~634727282 ^ -635368161), SqliteFactry.OleDbConnection);
+							var insertCommand = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~634727282 ^ -635368161), TalveBex.Common.SqlHelper.Connection);
 							// New record IDs come from this running counter, not from the
 							// database, so each insert in this loop gets the next number after the
 							// value read above.
@@ -232,7 +232,7 @@ namespace TalveBex.Work
 						}
 						else
 						{
-							var updateCommand = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1548764280 ^ -1549505702), SqliteFactry.OleDbConnection);
+							var updateCommand = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1548764280 ^ -1549505702), TalveBex.Common.SqlHelper.Connection);
 							updateCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1283519245 - -1186934943) ^ -1824064006), ValdaLor.Classes.Zaman.SetTime(dateTimePickerFarsi1.Text));
 							updateCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(423162119 << 6 ^ 1312464706), early);
 							updateCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(170044174 ^ 170161570), late);
@@ -249,7 +249,7 @@ namespace TalveBex.Work
 					}
 				}
 			}
-			SqliteFactry.OleDbConnection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			DialogResult = DialogResult.OK;
 			Close();
 			// SMs runs after the form has closed, so its notification dialog opens on its own once
@@ -274,7 +274,7 @@ namespace TalveBex.Work
 			}
 			DoZtsData = DoZtsData.Substring(0, DoZtsData.Length - 3);
 			Utils.OpenConnection();
-			var reader = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1099524981 ^ -1099085797) + DoZtsData, SqliteFactry.OleDbConnection).ExecuteReader();
+			var reader = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1099524981 ^ -1099085797) + DoZtsData, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (reader.Read())
 			{
 				// When this column is empty, the message is still queued, but with empty text and
@@ -300,7 +300,7 @@ namespace TalveBex.Work
 				}
 			}
 			reader.Close();
-			SqliteFactry.OleDbConnection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			new SMSSendingForm(SMSMessages).ShowDialog();
 		}
 

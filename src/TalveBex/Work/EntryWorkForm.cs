@@ -87,7 +87,7 @@ namespace TalveBex.Work
             Utils.OpenConnection();
             OleDbDataReader dr;
             //load worklist
-            OleDbCommand com = new OleDbCommand("select * from tblwork", Database.Connection);
+            OleDbCommand com = new OleDbCommand("select * from tblwork", TalveBex.Common.SqlHelper.Connection);
             dr = com.ExecuteReader();
             while (dr.Read())
             {
@@ -110,7 +110,7 @@ namespace TalveBex.Work
             dr.Close();
 
             //load lockStatuslist
-            com = new OleDbCommand("select * from tbllock", Database.Connection);
+            com = new OleDbCommand("select * from tbllock", TalveBex.Common.SqlHelper.Connection);
             dr = com.ExecuteReader();
             while (dr.Read())
             {
@@ -129,7 +129,7 @@ namespace TalveBex.Work
             if (WorkId != 0)
             {
                 OleDbCommand cmm = new OleDbCommand("select * from TblWorkEntry" +
-                    " where WorkId=?", Database.Connection);
+                    " where WorkId=?", TalveBex.Common.SqlHelper.Connection);
                 cmm.Parameters.AddWithValue("@id", WorkId);
                 dr = cmm.ExecuteReader();
                 // The row is assumed to exist. If it does not, reading fields from the reader
@@ -177,7 +177,7 @@ namespace TalveBex.Work
                 OleDbCommand cpidcom = new OleDbCommand("select pc.code,pc.Nid," +
                         "pc.EmployID,pc.Ename,pc.Fname " +
                         "from TblPerson as pc " +
-                        "where pc.id=?", Database.Connection);
+                        "where pc.id=?", TalveBex.Common.SqlHelper.Connection);
                 cpidcom.Parameters.AddWithValue("@pid", pid);
                 OleDbDataReader cpiddr = cpidcom.ExecuteReader();
                 cpiddr.Read();
@@ -194,7 +194,7 @@ namespace TalveBex.Work
             }
             // The connection is closed here and not in a finally block, so an exception above
             // leaves it open.
-            Database.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // Until this flag is set, date changes made during setup do not overwrite chkHoliday.
             isLoaded = true;
         }
@@ -378,7 +378,7 @@ namespace TalveBex.Work
             // Each work and date is treated as having at most one row. Only the first matching
             // row's Id is used for the update.
             OleDbCommand cmrow = new OleDbCommand("select * from TblWorkEntry where workid=? and" +
-                " workdate=Cdate(?) ", Database.Connection);
+                " workdate=Cdate(?) ", TalveBex.Common.SqlHelper.Connection);
             cmrow.Parameters.AddWithValue("@workid", Wid); 
             cmrow.Parameters.AddWithValue("@DateToday", dtDate.Value.Value);
 
@@ -406,12 +406,12 @@ namespace TalveBex.Work
                         MessageBoxFa.Show("این ردیف قبلا ثبت شده است۰بجای ثبت مجدد میتوانید نمایشگر حضور یا نمایشگر حضور پیشرفته را برای مشاهده اطلاعات استفاده کنید.",
                             "ردیف قبلا ثبت شده است",
                             MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
-                        Database.Connection.Close();
+                        TalveBex.Common.SqlHelper.Connection.Close();
                         return false;
                     }
                     else if (MessageBoxFa.Show("این ردیف قبلا ثبت شده است'در صورت تایید اطلاعات ردیف تغییر خواهد کرد'آیا ادامه میدهید?", "بروزرسانی رکورد؟", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)
                     {
-                        Database.Connection.Close();
+                        TalveBex.Common.SqlHelper.Connection.Close();
                         return false;
                     }
           
@@ -460,7 +460,7 @@ namespace TalveBex.Work
                 fillCbobackup = true;
 
                 OleDbCommand newIdCommand = new OleDbCommand("select max(Id) from TblWorkEntry",
-                    Database.Connection);
+                    TalveBex.Common.SqlHelper.Connection);
                 int newId = 1;
                 try
                 {
@@ -475,7 +475,7 @@ namespace TalveBex.Work
 
                 OleDbCommand com = new OleDbCommand("insert into TblWorkEntry (Id,WorkId,workdate,worktime," +
                     "overtime,latetime,LockStatus,IsEntery,Description,UserId) " +
-                    "values (?,?,?,?,?,?,?,?,?,?)", Database.Connection);
+                    "values (?,?,?,?,?,?,?,?,?,?)", TalveBex.Common.SqlHelper.Connection);
 
                 com.Parameters.AddWithValue("@newid", newId);
                 com.Parameters.AddWithValue("@id", Wid);
@@ -498,7 +498,7 @@ namespace TalveBex.Work
             {
                 OleDbCommand cm = new OleDbCommand("update tblworkentry set Worktime=?," +
                     "overtime=?,latetime=?,LockStatus=?," +
-                    "IsEntery=?,[Description]=? ,UserId=? where Id=?", Database.Connection);
+                    "IsEntery=?,[Description]=? ,UserId=? where Id=?", TalveBex.Common.SqlHelper.Connection);
 
                 cm.Parameters.AddWithValue("@ti", tytime);
                 cm.Parameters.AddWithValue("@ot", ToverTime);
@@ -511,7 +511,7 @@ namespace TalveBex.Work
 
                 cm.ExecuteNonQuery();
             }
-            Database.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             if (fillCbobackup)
             {

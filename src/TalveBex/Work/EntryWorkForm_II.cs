@@ -283,7 +283,7 @@ namespace TalveBex.Work
             // Only the newest row for that date (highest PKey) is used. Its ID goes into the new
             // row's SMSID and into the text message. Its IOType decides whether a warning is
             // shown.
-            OleDbCommand cmd = new OleDbCommand("SELECT TOP 1 ID,IOType,IOTime FROM tblIO WHERE PerID = @PID AND ShamsiDate = @SD ORDER BY PKey DESC", Code.Utils.CnnOLEDB);
+            OleDbCommand cmd = new OleDbCommand("SELECT TOP 1 ID,IOType,IOTime FROM tblIO WHERE PerID = @PID AND ShamsiDate = @SD ORDER BY PKey DESC", TalveBex.Common.SqlHelper.Connection);
             cmd.Parameters.AddWithValue("@PID", ID);
             cmd.Parameters.AddWithValue("@SD", txtaShamsiDate.Value.Value);
 
@@ -301,7 +301,7 @@ namespace TalveBex.Work
             if (sms == 0)
             {
                 MessageBoxFa.Show("ابتدا ورود کاربر را ثبت نمایید" , "", MessageBoxFaButtons.OK , MessageBoxFaIcon.Error);
-                Code.Utils.CnnOLEDB.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 return false;
             }
 
@@ -317,14 +317,14 @@ namespace TalveBex.Work
                 {
                     MessageBoxFa.Show("در صورت ثبت یک عملیات ورود و یا خروج جدید بین دو مرخصی این فرد در زمان حقوق احتساب نخواهد شد .", "عدم ثبت ساعت کاری منظم", 
                     MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
-                    Code.Utils.CnnOLEDB.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     return false;
                 }
 
                 if (MessageBoxFa.Show("آخرین وضعیت عملیات این شخص: در صورت ثبت یک عملیات ورود و یا خروج جدید بین دو مرخصی این فرد در زمان حقوق احتساب نخواهد شد. \nآیا مایل به ثبت اطلاعات هستید؟", 
                     "عدم ثبت ساعت کاری منظم", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)
                 {
-                    Code.Utils.CnnOLEDB.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     return false;
                 }
             }
@@ -365,7 +365,7 @@ namespace TalveBex.Work
                 AccOut = 0;
             }
 
-            OleDbCommand cmd4 = new OleDbCommand("INSERT INTO tblIO (IOTime,AccLate,AccOut,PerID,Description,ResponsibleID,SMSID) VALUES (@P1,@P2,@P3,@P4,@P5,@P6,@P7)", Code.Utils.CnnOLEDB);
+            OleDbCommand cmd4 = new OleDbCommand("INSERT INTO tblIO (IOTime,AccLate,AccOut,PerID,Description,ResponsibleID,SMSID) VALUES (@P1,@P2,@P3,@P4,@P5,@P6,@P7)", TalveBex.Common.SqlHelper.Connection);
             cmd4.Parameters.AddWithValue("@P1", AccAbsent);
             cmd4.Parameters.AddWithValue("@P2", AccLate);
             cmd4.Parameters.AddWithValue("@P3", AccOut);
@@ -375,7 +375,7 @@ namespace TalveBex.Work
             cmd4.Parameters.AddWithValue("@P7",sms);
             cmd4.ExecuteNonQuery();
 
-            Code.Utils.CnnOLEDB.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // The message is sent only after the insert and the closing of the connection, so a
             // failure to send cannot stop the record from being saved.
@@ -436,7 +436,7 @@ namespace TalveBex.Work
             // items that are already in the combos.
             Utils.OpenConnection();
 
-            OleDbDataReader dr = new OleDbCommand("SELECT P2.PTypeName FROM tblPersonType AS P2 WHERE ID IN(SELECT PTypeID FROM tblPerson WHERE PerType=3 GROUP BY PTypeID) ORDER BY P2.PTypeName ASC", Code.Utils.CnnOLEDB).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand("SELECT P2.PTypeName FROM tblPersonType AS P2 WHERE ID IN(SELECT PTypeID FROM tblPerson WHERE PerType=3 GROUP BY PTypeID) ORDER BY P2.PTypeName ASC", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 EmployeeItems wI = new EmployeeItems();
@@ -454,7 +454,7 @@ namespace TalveBex.Work
             dr.Close();
 
             // بارگیری اطلاعات پرسنل
-            dr = new OleDbCommand("SELECT P.PerCode FROM tblPerson AS P LEFT JOIN tblPersonType AS PT ON PT.ID = P.PTypeID WHERE PType=3 ORDER BY P.PTitle ASC", Code.Utils.CnnOLEDB).ExecuteReader();
+            dr = new OleDbCommand("SELECT P.PerCode FROM tblPerson AS P LEFT JOIN tblPersonType AS PT ON PT.ID = P.PTypeID WHERE PType=3 ORDER BY P.PTitle ASC", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 EmployeeItems wI = new EmployeeItems();
@@ -474,7 +474,7 @@ namespace TalveBex.Work
                 FROM tblIO AS IO
                 LEFT JOIN tblPersonType AS PT
                 ON ( IO.PerID = PT.ID )
-                WHERE IO.PerID=@P1", Code.Utils.CnnOLEDB);
+                WHERE IO.PerID=@P1", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@P1", W_ID);
                 dr = cmd.ExecuteReader();
                 dr.Read();
@@ -509,7 +509,7 @@ namespace TalveBex.Work
             if (P_ID != 0)
             {
                 OleDbCommand cmd = new OleDbCommand
-                    (@"SELECT PerType FROM tblPersonType AS PT WHERE ID=@P1", Code.Utils.CnnOLEDB);
+                    (@"SELECT PerType FROM tblPersonType AS PT WHERE ID=@P1", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@P1", P_ID);
                 dr = cmd.ExecuteReader();
                 dr.Read();
@@ -524,7 +524,7 @@ namespace TalveBex.Work
                 dr.Close();
             }
 
-            Code.Utils.CnnOLEDB.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
         #endregion
     }

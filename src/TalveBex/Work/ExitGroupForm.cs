@@ -64,7 +64,7 @@ namespace TalveBex.Work
             item.Name = "همه";
             sectionComboBox.Items.Add(item);
             // بخش بندى ها را مى خوانيم 
-            var dataReader = new OleDbCommand("VxbXjv206r_Wg1/P7ZmKX_qBvZ4MVxbZjv3VJowQhI", ServerDatabase.Connection).ExecuteReader();
+            var dataReader = new OleDbCommand("VxbXjv206r_Wg1/P7ZmKX_qBvZ4MVxbZjv3VJowQhI", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dataReader.Read())
             {
                 item = default(PersonItem);
@@ -73,7 +73,7 @@ namespace TalveBex.Work
                 sectionComboBox.Items.Add(item);
             }
             dataReader.Close();
-            dataReader = new OleDbCommand("VxbXjv206r_Wg1/P7ZmKX_qBvZ4MVxbZjv21QofQ8kCBCEdmPZCFTNjJCud82_OMgjumZUzkP784D6HPTwF6N_Q==", ServerDatabase.Connection).ExecuteReader();
+            dataReader = new OleDbCommand("VxbXjv206r_Wg1/P7ZmKX_qBvZ4MVxbZjv21QofQ8kCBCEdmPZCFTNjJCud82_OMgjumZUzkP784D6HPTwF6N_Q==", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dataReader.Read())
             {
                 item = default(PersonItem);
@@ -93,7 +93,7 @@ namespace TalveBex.Work
                 allPersons.Add(item);
             }
             dataReader.Close();
-            dataReader = new OleDbCommand("VxbXjv206r_Wg1/P7ZmKX_qBvZ4MVxbZjv21QofQ8kCBCEC_MivVfmCBwI_iNwOAcYF7c", ServerDatabase.Connection).ExecuteReader();
+            dataReader = new OleDbCommand("VxbXjv206r_Wg1/P7ZmKX_qBvZ4MVxbZjv21QofQ8kCBCEC_MivVfmCBwI_iNwOAcYF7c", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dataReader.Read())
             {
                 ExitType exitType = new ExitType();
@@ -107,7 +107,7 @@ namespace TalveBex.Work
                 exitTypeComboBox.Items.Add(exitType);
             }
             dataReader.Close();
-            ServerDatabase.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // Setting the index raises SelectedIndexChanged, which fills the personnel list for
             // the first time.
             sectionComboBox.SelectedIndex = 0;
@@ -162,7 +162,7 @@ namespace TalveBex.Work
                         int exitId = 0;
                         string rightTime = "";
                         string leftTime = "";
-                        var oleDbCommand = new OleDbCommand("VxbXjv206r_Wg16rEg9OvqOM5KI_bt4Qw", ServerDatabase.Connection);
+                        var oleDbCommand = new OleDbCommand("VxbXjv206r_Wg16rEg9OvqOM5KI_bt4Qw", TalveBex.Common.SqlHelper.Connection);
                         oleDbCommand.Parameters.AddWithValue("@bg", personId);
                         oleDbCommand.Parameters.AddWithValue("@enddate", (DateTime)exitDatePicker.Value);
                         var oleDbDataReader = oleDbCommand.ExecuteReader();
@@ -203,7 +203,7 @@ namespace TalveBex.Work
                                 {
                                     earlyLeave = GetEarlyLeave(exitTime, exitTypeId);
                                 }
-                                OleDbCommand oleDbCommand2 = new OleDbCommand("VxbPTKJjvZ4MVxbXjv2VvLh4vxiZXvx_WmTtvXrmcj7ey59T7u-E81zWmK-hG5J5WBT-WBJZBz8kRgg==", ServerDatabase.Connection);
+                                OleDbCommand oleDbCommand2 = new OleDbCommand("VxbPTKJjvZ4MVxbXjv2VvLh4vxiZXvx_WmTtvXrmcj7ey59T7u-E81zWmK-hG5J5WBT-WBJZBz8kRgg==", TalveBex.Common.SqlHelper.Connection);
                                 oleDbCommand2.Parameters.AddWithValue("@oo", exitTime);
                                 oleDbCommand2.Parameters.AddWithValue("@fr", exitTypeId);
                                 oleDbCommand2.Parameters.AddWithValue("@gee9f2a83295a4601ae1164f245ccc341", overtime);
@@ -221,7 +221,7 @@ namespace TalveBex.Work
                     }
                 }
             }
-            ServerDatabase.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             DialogResult = DialogResult.OK;
             Close();
             // Runs after the dialog has closed with OK, so the SMS sending dialog opens on its
@@ -245,7 +245,7 @@ namespace TalveBex.Work
             updatedIds = updatedIds.Substring(0, updatedIds.Length - 3);
             Utils.OpenConnection();
             // The stamped IDs are appended straight onto the query text.
-            OleDbDataReader oleDbDataReader = new OleDbCommand("VxbPTKJjOZeBM9Lw7KByvp07qh7wDusVxesCwQXmKLfQFu-NQWjaY1wrCvG5syw-" + updatedIds, ServerDatabase.Connection).ExecuteReader();
+            OleDbDataReader oleDbDataReader = new OleDbCommand("VxbPTKJjOZeBM9Lw7KByvp07qh7wDusVxesCwQXmKLfQFu-NQWjaY1wrCvG5syw-" + updatedIds, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (oleDbDataReader.Read())
             {
                 // A row with no FullName still gets an entry, but with an empty message.
@@ -268,7 +268,7 @@ namespace TalveBex.Work
                 smsMessages.Add(new SMSMessage(oleDbDataReader["Mobile"].ToString().Trim(), oleDbDataReader["FullName"].ToString(), message.PackToString()));
             }
             oleDbDataReader.Close();
-            ServerDatabase.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             new SMSSendingForm(smsMessages).ShowDialog();
         }
 

@@ -4,7 +4,7 @@ using System.Data.OleDb;
 using System.IO;
 using System.Windows.Forms;
 using ValdaLor.Code;
-using ValdaLor.Code.Utils;
+using static ValdaLor.Code.Utils;
 using ValdaLor.Controls;
 using ValdaLor.Classes;
 
@@ -47,7 +47,7 @@ namespace TalveBex.Work
         {
             DataBase.OpenConnection();
 
-            OleDbDataReader rd = new OleDbCommand(EmpDuty_DataAccess.QS_Users, DataBase.MainConnection).ExecuteReader();
+            OleDbDataReader rd = new OleDbCommand(EmpDuty_DataAccess.QS_Users, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (rd.Read())
             {
                 Duty d = new Duty();
@@ -67,7 +67,7 @@ namespace TalveBex.Work
             }
             rd.Close();
 
-            rd = new OleDbCommand(EmpDuty_DataAccess.QS_Store, DataBase.MainConnection).ExecuteReader();
+            rd = new OleDbCommand(EmpDuty_DataAccess.QS_Store, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (rd.Read())
             {
                 Duty d = new Duty();
@@ -83,7 +83,7 @@ namespace TalveBex.Work
             // name an existing row. Employee is selected before shift because selecting the
             // employee rebuilds comboBox1's items.
             if (DutyID != 0){
-                OleDbCommand cmd = new OleDbCommand(ExitWork_Config.DA_SelectItem, DataBase.MainConnection);
+                OleDbCommand cmd = new OleDbCommand(ExitWork_Config.DA_SelectItem, TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue(ACCESS_PREFIX + ExitWork_Config.FLD_ID, DutyID);
                 rd = cmd.ExecuteReader();
                 rd.Read();
@@ -114,7 +114,7 @@ namespace TalveBex.Work
             // Opening from a parent record only preselects the employee; date and time keep their
             // defaults.
             if (ParentID != 0){
-                OleDbCommand cmd = new OleDbCommand(ExitWork_Config.QS_GetUserData, DataBase.MainConnection);
+                OleDbCommand cmd = new OleDbCommand(ExitWork_Config.QS_GetUserData, TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue(ACCESS_PREFIX + ExitWork_Config.FLD_ID, ParentID);
                 rd = cmd.ExecuteReader();
                 rd.Read();
@@ -125,7 +125,7 @@ namespace TalveBex.Work
                     }
                 rd.Close();
             }
-            DataBase.MainConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // Set last so that E_Date changes made during loading do not overwrite the holiday
             // checkbox read from the record.
             E_Formed = true;
@@ -297,7 +297,7 @@ namespace TalveBex.Work
             int UserID = ((Duty)cbx_EmpName.SelectedItem).ID;
             int CDID = ((Duty)comboBox1.SelectedItem).ID;
             DataBase.OpenConnection();
-            OleDbCommand qs = new OleDbCommand(ExitWork_Config.QS_Flds, DataBase.MainConnection);
+            OleDbCommand qs = new OleDbCommand(ExitWork_Config.QS_Flds, TalveBex.Common.SqlHelper.Connection);
             qs.Parameters.AddWithValue(ACCESS_PREFIX + USERS_Config.FLD_ID, UserID);
             qs.Parameters.AddWithValue(ACCESS_PREFIX + ExitWork_Config.FLD_ExitDate, E_Date.Value);
             OleDbDataReader rd = qs.ExecuteReader();
@@ -315,7 +315,7 @@ namespace TalveBex.Work
             {
                 MessageBoxFa.Show("دسترسی به اطلاعات نوبتکاری کارمند صحیح نمیباشد. لطفا دوباره تلاش فرمائید.",
                     "خطا", MessageBoxFaButtons.OK, MessageBoxFaIcon.Error);
-                DataBase.MainConnection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 return false;
             }
 
@@ -329,13 +329,13 @@ namespace TalveBex.Work
                 {
                     MessageBoxFa.Show("کارمند مورد نظر دارای کارتخوان است و نمی توان برای این کارمند خروج دستی ثبت نمود.",
                         "موفقیت آمیز", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
-                    DataBase.MainConnection.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     return false;
                 }
                 else if (MessageBoxFa.Show("کارمند مورد نظر دارای کارتخوان است. آیا تائید می نمائید؟",
                     "اخطار", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)
                 {
-                    DataBase.MainConnection.Close();
+                    TalveBex.Common.SqlHelper.Connection.Close();
                     return false;
                 }
             }
@@ -380,7 +380,7 @@ namespace TalveBex.Work
                     "تائید زمان", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)                
                     fe2 = 0;                
             }
-            qs = new OleDbCommand(ExitWork_Config.DA_Update, DataBase.MainConnection);
+            qs = new OleDbCommand(ExitWork_Config.DA_Update, TalveBex.Common.SqlHelper.Connection);
             // The entry time is written back unchanged and the exit may be above 1440 for
             // overnight shifts; the Access parameters are positional, so this order must follow
             // the order in DA_Update.
@@ -395,7 +395,7 @@ namespace TalveBex.Work
             qs.Parameters.AddWithValue(ACCESS_PREFIX + ExitWork_Config.FLD_ADDUserID, User.CurrentUser.ID);
             qs.Parameters.AddWithValue(ACCESS_PREFIX + ExitWork_Config.FLD_ID, Radif);
             qs.ExecuteNonQuery();
-            DataBase.MainConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // The SMS is sent only after the update has been committed and the connection closed.
             if (send)
                 SendNotificationSMS(Radif);

@@ -83,7 +83,7 @@ namespace TalveBex.Work {
 		private void LoadData () {
 			ValdaLor.Code.Utils.OpenConnection ();
 
-			System.Data.OleDb.OleDbDataReader reader = new System.Data.OleDb.OleDbCommand ("SELECT Emp_Name, Emp_Code, [GroupName], [Emp_Code], [Emp_ShiftGroup] FROM EasyAS_Emps ORDER BY Emp_Code", H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm).ExecuteReader ();
+			System.Data.OleDb.OleDbDataReader reader = new System.Data.OleDb.OleDbCommand ("SELECT Emp_Name, Emp_Code, [GroupName], [Emp_Code], [Emp_ShiftGroup] FROM EasyAS_Emps ORDER BY Emp_Code", TalveBex.Common.SqlHelper.Connection).ExecuteReader ();
 			while (reader.Read ()) {
 				ListItem item = new ListItem ();
 				item.Name = reader ["Emp_Name"].ToString ();
@@ -105,7 +105,7 @@ namespace TalveBex.Work {
 			reader.Close ();
 
 
-			reader = new System.Data.OleDb.OleDbCommand ("SELECT * FROM Work_Ghatee ", H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm).ExecuteReader ();
+			reader = new System.Data.OleDb.OleDbCommand ("SELECT * FROM Work_Ghatee ", TalveBex.Common.SqlHelper.Connection).ExecuteReader ();
 			while (reader.Read ()) {
 				ListItem item = new ListItem ();
 				item.Name = reader ["Olgoo_Name"].ToString ();
@@ -121,7 +121,7 @@ namespace TalveBex.Work {
 			// employee is what fills K5ocS4asUJ, so if this order is swapped, the leave-type loop
 			// finds nothing.
 			if (workId != 0) {
-				System.Data.OleDb.OleDbCommand workCmd = new System.Data.OleDb.OleDbCommand ("SELECT * FROM Work_EmpReports WHERE ID=? ", H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+				System.Data.OleDb.OleDbCommand workCmd = new System.Data.OleDb.OleDbCommand ("SELECT * FROM Work_EmpReports WHERE ID=? ", TalveBex.Common.SqlHelper.Connection);
 				workCmd.Parameters.AddWithValue ("?", workId);
 				reader = workCmd.ExecuteReader ();
 
@@ -153,7 +153,7 @@ namespace TalveBex.Work {
 
 
 			if (permitId != 0) {
-				System.Data.OleDb.OleDbCommand permitCmd = new System.Data.OleDb.OleDbCommand ("SELECT * FROM Work_PermitRecord  WHERE ID=? ", H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+				System.Data.OleDb.OleDbCommand permitCmd = new System.Data.OleDb.OleDbCommand ("SELECT * FROM Work_PermitRecord  WHERE ID=? ", TalveBex.Common.SqlHelper.Connection);
 				permitCmd.Parameters.AddWithValue ("?", permitId);
 
 				reader = permitCmd.ExecuteReader ();
@@ -169,7 +169,7 @@ namespace TalveBex.Work {
 			}
 
 
-			H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close ();
+			TalveBex.Common.SqlHelper.Connection.Close ();
 
 
 		}
@@ -344,7 +344,7 @@ namespace TalveBex.Work {
 
 			// The date must be after EmpStartDate. When EmpEndDate is set, the date must also be
 			// on or before it.
-			System.Data.OleDb.OleDbCommand cmd = new System.Data.OleDb.OleDbCommand ("SELECT EasyAS_Emps.Emp_Code, EasyAS_Emps.EmpSen, Emps_PersonalDetail.zdP4970Ek from EasyAS_Emps INNER JOIN Emps_PersonalDetail ON EasyAS_Emps.Emp_Code=Emps_PersonalDetail.Emp_Code Where EasyAS_Emps.Emp_Code=? AND IIF(EasyAS_Emps.EmpEndDate  is Null , ?>EasyAS_Emps.EmpStartDate, ?>EasyAS_Emps.EmpStartDate AND ?<=EasyAS_Emps.EmpEndDate)", H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+			System.Data.OleDb.OleDbCommand cmd = new System.Data.OleDb.OleDbCommand ("SELECT EasyAS_Emps.Emp_Code, EasyAS_Emps.EmpSen, Emps_PersonalDetail.zdP4970Ek from EasyAS_Emps INNER JOIN Emps_PersonalDetail ON EasyAS_Emps.Emp_Code=Emps_PersonalDetail.Emp_Code Where EasyAS_Emps.Emp_Code=? AND IIF(EasyAS_Emps.EmpEndDate  is Null , ?>EasyAS_Emps.EmpStartDate, ?>EasyAS_Emps.EmpStartDate AND ?<=EasyAS_Emps.EmpEndDate)", TalveBex.Common.SqlHelper.Connection);
 			cmd.Parameters.AddWithValue ("?", selectedEmp);
 			cmd.Parameters.AddWithValue ("?", tG7c4i1HgB.Value.Value);
 
@@ -366,14 +366,14 @@ namespace TalveBex.Work {
 			if (empCode == 0) {
 				ValdaLor.Controls.MessageBoxFa.Show ("پرسنل هنوز ورود نکرده است.", "خطا", ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Error);
 
-				H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close ();
+				TalveBex.Common.SqlHelper.Connection.Close ();
 
 
 				return false;
 			} else if (empStart == "") {
 				ValdaLor.Controls.MessageBoxFa.Show ("زمان پایان مجوز پرسنل رکورد نشده است.", "خطا", ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Error);
 
-				H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close ();
+				TalveBex.Common.SqlHelper.Connection.Close ();
 
 
 				return false;
@@ -389,13 +389,13 @@ namespace TalveBex.Work {
 				if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.xYOpos28bn) {
 					ValdaLor.Controls.MessageBoxFa.Show ("بر اساس طرح مسکن، طی ماه پس از هر ساعت مرخصی بدون حقوق باید ۳ ساعت اضافه ماموریت انجام داده باشد", "اطلاعات", ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
 
-					H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close ();
+					TalveBex.Common.SqlHelper.Connection.Close ();
 
 					return false;
 				}
 
 				if (ValdaLor.Controls.MessageBoxFa.Show ("بر اساس طرح مسکن، طی هر ماه پس از هر ساعت مرخصی بدون حقوق کاربر باید ۳ ساعت اضافه ماموریت ثبت کرده باشد. آیا مایل به ادامه می باشید؟", "سؤال", ValdaLor.Controls.MessageBoxFaButtons.YesNo, ValdaLor.Controls.MessageBoxFaIcon.Information) == ValdaLor.Controls.MBFDialogResult.No) {
-					H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close ();
+					TalveBex.Common.SqlHelper.Connection.Close ();
 					return false;
 
 				}
@@ -432,7 +432,7 @@ namespace TalveBex.Work {
 
 			// The parameters are positional, so the order of the AddWithValue calls decides which
 			// column each value lands in.
-			System.Data.OleDb.OleDbCommand insertCmd = new System.Data.OleDb.OleDbCommand ("INSERT INTO Work_Ghatee(Emp, Job_DateP, ExitTime, GhateeID, ResonDaghighe, GetCharge, Penalty, UserID, ID) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?)", H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm);
+			System.Data.OleDb.OleDbCommand insertCmd = new System.Data.OleDb.OleDbCommand ("INSERT INTO Work_Ghatee(Emp, Job_DateP, ExitTime, GhateeID, ResonDaghighe, GetCharge, Penalty, UserID, ID) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?)", TalveBex.Common.SqlHelper.Connection);
 			insertCmd.Parameters.AddWithValue ("?", startTime);
 			insertCmd.Parameters.AddWithValue ("?", exitTime);
 			insertCmd.Parameters.AddWithValue ("?", leaveId);
@@ -443,7 +443,7 @@ namespace TalveBex.Work {
 			insertCmd.Parameters.AddWithValue ("?", empCode);
 			insertCmd.ExecuteNonQuery ();
 
-			H8jhY0h0kHjSrHF4Lri.QsUuIHh3llY5ZIDeduB.dAhxQHM5Bm.Close ();
+			TalveBex.Common.SqlHelper.Connection.Close ();
 
 
 			// The SMS goes out only after the insert has run and the connection is closed.

@@ -65,7 +65,7 @@ namespace TalveBex.Work
 
             // Managers: users not deleted whose OUA is below the current user's, plus the current
             // user themself.
-            OleDbDataReader rd = new OleDbCommand("SELECT Users.ID, [FamilyName] & ' ' & [FirstName] AS FullName, Users.UserName, Users.ProjectID FROM(Users) WHERE ((Users.IsDelete = 0)) AND ((Users.OUA < (SELECT Users.OUA FROM Users WHERE Users.ID=" + User.CurrentUser.ID + "))or(Users.ID=" + User.CurrentUser.ID + "))", Utils.Connection).ExecuteReader();
+            OleDbDataReader rd = new OleDbCommand("SELECT Users.ID, [FamilyName] & ' ' & [FirstName] AS FullName, Users.UserName, Users.ProjectID FROM(Users) WHERE ((Users.IsDelete = 0)) AND ((Users.OUA < (SELECT Users.OUA FROM Users WHERE Users.ID=" + User.CurrentUser.ID + "))or(Users.ID=" + User.CurrentUser.ID + "))", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (rd.Read())
             {
                 mwusers usr = new mwusers();
@@ -84,7 +84,7 @@ namespace TalveBex.Work
             rd.Close();
             // Staff: users not deleted with RPR 3 and an OUA below the current user's, ordered by
             // full name then ID.
-            rd = new OleDbCommand("SELECT Users.ID, [FamilyName] & ' ' & [FirstName] AS FullName, Users.UserName, Users.RPR, Users.IsDelete, Users.ProjectID FROM Users WHERE ((Users.IsDelete)=False) AND ((Users.RPR)=3) AND ((Users.OUA)<(SELECT Users.OUA FROM Users WHERE Users.ID=" + User.CurrentUser.ID + ")) ORDER BY [FamilyName] & ' ' & [FirstName], Users.ID;", Utils.Connection).ExecuteReader();
+            rd = new OleDbCommand("SELECT Users.ID, [FamilyName] & ' ' & [FirstName] AS FullName, Users.UserName, Users.RPR, Users.IsDelete, Users.ProjectID FROM Users WHERE ((Users.IsDelete)=False) AND ((Users.RPR)=3) AND ((Users.OUA)<(SELECT Users.OUA FROM Users WHERE Users.ID=" + User.CurrentUser.ID + ")) ORDER BY [FamilyName] & ' ' & [FirstName], Users.ID;", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (rd.Read())
             {
                 mwusers usr = new mwusers();
@@ -97,7 +97,7 @@ namespace TalveBex.Work
 
             if (wOrkID != 0)
             {
-                OleDbCommand cmd = new OleDbCommand("SELECT * FROM Mission WHERE ID=@id", Utils.Connection);
+                OleDbCommand cmd = new OleDbCommand("SELECT * FROM Mission WHERE ID=@id", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@id", wOrkID);
                 rd = cmd.ExecuteReader();
                 // Assumes the row exists; the result of Read is not checked.
@@ -147,7 +147,7 @@ namespace TalveBex.Work
             // mission's.
             if (pRjectID != 0)
             {
-                OleDbCommand cmd = new OleDbCommand("SELECT * FROM Projects WHERE ID=@id", Utils.Connection);
+                OleDbCommand cmd = new OleDbCommand("SELECT * FROM Projects WHERE ID=@id", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@id", pRjectID);
                 rd = cmd.ExecuteReader();
                 rd.Read();
@@ -162,7 +162,7 @@ namespace TalveBex.Work
                 rd.Close();
             }
 
-            Utils.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
@@ -311,7 +311,7 @@ namespace TalveBex.Work
 
             // Looks up by manager and date alone, ignoring wOrkID, so each manager gets at most
             // one entry per day and only the first match is updated.
-            OleDbCommand cmd = new OleDbCommand("SELECT Mission.ID AS NO FROM Mission WHERE Mission.ManagerID=@p AND Mission.[Date]=@dd", Utils.Connection);
+            OleDbCommand cmd = new OleDbCommand("SELECT Mission.ID AS NO FROM Mission WHERE Mission.ManagerID=@p AND Mission.[Date]=@dd", TalveBex.Common.SqlHelper.Connection);
             cmd.Parameters.AddWithValue("@p", MngrID);
             cmd.Parameters.AddWithValue("@dd", udDate.Value.Value);
             OleDbDataReader rd = cmd.ExecuteReader();
@@ -328,7 +328,7 @@ namespace TalveBex.Work
             {
                 // On an empty table Max returns DBNull, the cast throws and nm stays 1; with a
                 // largest MID of 41 the new entry gets 42.
-                cmd = new OleDbCommand("SELECT Max(Mission.MID) AS NO FROM Mission", Utils.Connection);
+                cmd = new OleDbCommand("SELECT Max(Mission.MID) AS NO FROM Mission", TalveBex.Common.SqlHelper.Connection);
                 int nm = 1;
                 try
                 {
@@ -341,7 +341,7 @@ namespace TalveBex.Work
 
                 // Parameters are bound by position under OLE DB, so their order must follow the
                 // placeholders.
-                cmd = new OleDbCommand("INSERT INTO Mission(MID,ManagerID,[Date],[ToDoerID],[StarTime],[Action],[OUA])values(@m,@sm,@dd,@ms,@st,@a,@ouaid)", Utils.Connection);
+                cmd = new OleDbCommand("INSERT INTO Mission(MID,ManagerID,[Date],[ToDoerID],[StarTime],[Action],[OUA])values(@m,@sm,@dd,@ms,@st,@a,@ouaid)", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@m", nm);
                 cmd.Parameters.AddWithValue("@sm", MngrID);
                 cmd.Parameters.AddWithValue("@dd", udDate.Value.Value);
@@ -356,7 +356,7 @@ namespace TalveBex.Work
             {
                 // The manager and date are left unchanged; only the staff member, time, text and
                 // OUA are rewritten.
-                cmd = new OleDbCommand("UPDATE Mission SET ToDoerID=@p1,StarTime=@st,[Action]=@pid,OUA=@ouaid WHERE ID=@id", Utils.Connection);
+                cmd = new OleDbCommand("UPDATE Mission SET ToDoerID=@p1,StarTime=@st,[Action]=@pid,OUA=@ouaid WHERE ID=@id", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@p1", UsrID);
                 cmd.Parameters.AddWithValue("@st", newstrt.ToString());
                 cmd.Parameters.AddWithValue("@pid", txtMissionAction.Text);
@@ -365,7 +365,7 @@ namespace TalveBex.Work
                 cmd.ExecuteNonQuery();
             }
 
-            Utils.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             this.DialogResult = DialogResult.OK;
             this.Close();

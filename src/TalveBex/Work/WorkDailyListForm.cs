@@ -83,7 +83,7 @@ namespace TalveBex.Work
 
             // ساخت لیست پرسنل
             Utils.OpenConnection();
-            belostoon = new OleDbCommand("SELECT * FROM [tblStaffs]", DataBase.Connection).ExecuteReader();
+            belostoon = new OleDbCommand("SELECT * FROM [tblStaffs]", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (belostoon.Read())
             {
                 ItemInfo staff = new ItemInfo();
@@ -103,7 +103,7 @@ namespace TalveBex.Work
             belostoon.Close();
 
             // ساخت لیست کارگاهها
-            belostoon = new OleDbCommand("SELECT * FROM [tblWorkshops] ORDER BY SortOrder", DataBase.Connection).ExecuteReader();
+            belostoon = new OleDbCommand("SELECT * FROM [tblWorkshops] ORDER BY SortOrder", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (belostoon.Read())
             {
                 ItemInfo workshop = new ItemInfo();
@@ -116,7 +116,7 @@ namespace TalveBex.Work
                 toolStripComboBoxGroups.Items.Add(workshop);
             }
             belostoon.Close();
-            DataBase.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // The scan needs a selected group. With no workshops loaded, the index stays at -1 and
             // scans are refused.
             if (toolStripComboBoxGroups.Items.Count > 0)
@@ -141,7 +141,7 @@ namespace TalveBex.Work
 
             Utils.OpenConnection();
 
-            OleDbCommand m_Command = new OleDbCommand(CommandText.SelectDailyWork, DataBase.Connection);
+            OleDbCommand m_Command = new OleDbCommand(CommandText.SelectDailyWork, TalveBex.Common.SqlHelper.Connection);
             m_Command.Parameters.AddWithValue("@Date", SelectedDay);
             OleDbDataReader reader = m_Command.ExecuteReader();
 
@@ -277,7 +277,7 @@ namespace TalveBex.Work
                 }
             }
             reader.Close();
-            DataBase.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             statusLabelCount.Text = "تعداد رکورد : " + ListViewDaily.Items.Count.ToString();
             toolStripButtonEdit.Enabled = toolStripButtonExitDelete.Enabled = false;
@@ -363,9 +363,9 @@ namespace TalveBex.Work
                 if (ListViewDaily.SelectedItems[c].Name != "")
                     continue;
                 int ID = (int)ListViewDaily.SelectedItems[c].Tag;
-                DataBase.Execute("DELETE * FROM [tblDailyWorkings] WHERE ID = " + ID.ToString());
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("DELETE * FROM [tblDailyWorkings] WHERE ID = " + ID.ToString());
             }
-            DataBase.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             ListViewDailyFill();
         }
@@ -722,7 +722,7 @@ namespace TalveBex.Work
             string EntryEnd = "";
 
             Utils.OpenConnection();
-            OleDbCommand m_Command = new OleDbCommand(CommandText.WorkScanScanStaff, DataBase.Connection);
+            OleDbCommand m_Command = new OleDbCommand(CommandText.WorkScanScanStaff, TalveBex.Common.SqlHelper.Connection);
             // The @PersonnelsCode parameter is given the staff's ID, not the personnels code.
             // OleDb binds parameters by position, so only their order matters.
             m_Command.Parameters.AddWithValue("@PersonnelsCode", staff.ID);
@@ -755,7 +755,7 @@ namespace TalveBex.Work
                 if (statusCheckboxBanned.Checked)
                     NewDelay = GetDelay(NewEnteringTime, SelectedGroupID);
 
-                m_Command = new OleDbCommand(CommandText.CountWorks, DataBase.Connection);
+                m_Command = new OleDbCommand(CommandText.CountWorks, TalveBex.Common.SqlHelper.Connection);
                 // The new ID is the count of rows plus one. If the count query fails or returns no
                 // integer, the exception is swallowed and ID 1 is used.
                 int NewID = 1;
@@ -765,7 +765,7 @@ namespace TalveBex.Work
                 }
                 catch { }
 
-                m_Command = new OleDbCommand(CommandText.InsertEnteringWork, DataBase.Connection);
+                m_Command = new OleDbCommand(CommandText.InsertEnteringWork, TalveBex.Common.SqlHelper.Connection);
                 m_Command.Parameters.AddWithValue("@ID", NewID);
                 m_Command.Parameters.AddWithValue("@StaffID", staff.ID);
                 m_Command.Parameters.AddWithValue("@DateEntering", DateTime.Today);
@@ -806,7 +806,7 @@ namespace TalveBex.Work
                 if (statusCheckboxBanned.Checked)
                     NewDelay = GetReduceDay(NewExitingTime, SelectedGroupID);
 
-                m_Command = new OleDbCommand(CommandText.UpdateExitingWork, DataBase.Connection);
+                m_Command = new OleDbCommand(CommandText.UpdateExitingWork, TalveBex.Common.SqlHelper.Connection);
                 m_Command.Parameters.AddWithValue("@ExitingTime", NewExitingTime);
                 m_Command.Parameters.AddWithValue("@OvertimeShiftWork", NewShiftWork);
                 m_Command.Parameters.AddWithValue("@DelayLate", NewDelay);
@@ -836,7 +836,7 @@ namespace TalveBex.Work
                     if (statusCheckboxBanned.Checked)
                         NewDelay = GetDelay(NewStartTime, SelectedGroupID);
 
-                    m_Command = new OleDbCommand(CommandText.UpdateWorkStaffOvertimeEntry, DataBase.Connection);
+                    m_Command = new OleDbCommand(CommandText.UpdateWorkStaffOvertimeEntry, TalveBex.Common.SqlHelper.Connection);
                     m_Command.Parameters.AddWithValue("@EnteringTime", NewStartTime);
                     m_Command.Parameters.AddWithValue("@OvertimeShiftWork", NewShiftWork);
                     m_Command.Parameters.AddWithValue("@DelayLate", NewDelay);
@@ -868,7 +868,7 @@ namespace TalveBex.Work
                     if (statusCheckboxBanned.Checked)
                         NewDelay = GetReduceDay(NewFinishTime, SelectedGroupID);
 
-                    m_Command = new OleDbCommand(CommandText.UpdateWorkStaffOvertimeExit, DataBase.Connection);
+                    m_Command = new OleDbCommand(CommandText.UpdateWorkStaffOvertimeExit, TalveBex.Common.SqlHelper.Connection);
                     m_Command.Parameters.AddWithValue("@ExitingTime", NewFinishTime);
                     m_Command.Parameters.AddWithValue("@Unit", SelectedGroupID);
                     m_Command.Parameters.AddWithValue("@OvertimeShiftWork", NewShiftWork);
@@ -895,7 +895,7 @@ namespace TalveBex.Work
                 toolStripTextBoxStaff.SelectAll();
             }
 
-            DataBase.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // Notices are sent only when the staff record has a mobile number. At most one of the
             // four flags is set per scan.

@@ -109,7 +109,7 @@ namespace TalveBex.Work { public class WorkListForm : LocalForm {
       }
       comboPeriods.SelectedIndex = 0;
       Utils.OpenConnection();
-      OleDbDataReader dr = new OleDbCommand(StringTable.Get(unchecked(1279388893 + 1142834247) ^ -1871999130), Database.Connection).ExecuteReader();
+      OleDbDataReader dr = new OleDbCommand(StringTable.Get(unchecked(1279388893 + 1142834247) ^ -1871999130), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
       while(dr.Read()) {
       WorkItem wl = new WorkItem();
       wl.Name = dr[StringTable.Get(-1416365556 ^ -1416586212)].ToString();
@@ -126,7 +126,7 @@ namespace TalveBex.Work { public class WorkListForm : LocalForm {
       persons.Add(wl);
       }
       dr.Close();
-      dr = new OleDbCommand(StringTable.Get(-551650198 << 6 ^ -946221812), Database.Connection).ExecuteReader();
+      dr = new OleDbCommand(StringTable.Get(-551650198 << 6 ^ -946221812), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
       while(dr.Read()) {
       WorkItem wl = new WorkItem();
       wl.Name = dr[StringTable.Get(-1812476915 ^ -1812917203)].ToString();
@@ -137,7 +137,7 @@ namespace TalveBex.Work { public class WorkListForm : LocalForm {
       comboFromWork.Items.Add(wl);
       }
       dr.Close();
-      Database.Connection.Close();
+      TalveBex.Common.SqlHelper.Connection.Close();
       // The card punch needs a selected period; with no periods the index stays -1 and punches are
       // refused.
       if (comboFromWork.Items.Count > 0) comboFromWork.SelectedIndex = 0;
@@ -272,7 +272,7 @@ namespace TalveBex.Work { public class WorkListForm : LocalForm {
       allItems.Add(listViewItem);
       } 
       dr.Close();
-      Database.Connection.Close();
+      TalveBex.Common.SqlHelper.Connection.Close();
       lblCount.Text = StringTable.Get(unchecked(1926140698 + -1047873306) ^ 878010228) + listView1.Items.Count.ToString();
       btnDelete1.Enabled = btnEdit1.Enabled = false;
       listView1.Visible = true;
@@ -319,9 +319,9 @@ namespace TalveBex.Work { public class WorkListForm : LocalForm {
       // refresh.
       for (var x = 0; x < listView1.SelectedItems.Count; x++) {
       int elementId = (int) listView1.SelectedItems[x].Tag;  
-      Database.Execute(StringTable.Get(-954350404 ^ -955132076) + elementId.ToString());
+      TalveBex.Common.SqlHelper.ExecuteNonQuery(StringTable.Get(-954350404 ^ -955132076) + elementId.ToString());
       }
-      Database.Connection.Close();
+      TalveBex.Common.SqlHelper.Connection.Close();
       RefreshList();
       }
       }
@@ -569,7 +569,7 @@ namespace TalveBex.Work { public class WorkListForm : LocalForm {
       string VIN = "";
       string VOUT = "";
       Utils.OpenConnection();
-      OleDbCommand cmd = new OleDbCommand(StringTable.Get(~-1046345579 ^ 1046162934), Database.Connection);
+      OleDbCommand cmd = new OleDbCommand(StringTable.Get(~-1046345579 ^ 1046162934), TalveBex.Common.SqlHelper.Connection);
       cmd.Parameters.AddWithValue(StringTable.Get(unchecked(2108210135 - 993256913) ^ 1114770734), w.Id);
       cmd.Parameters.AddWithValue(StringTable.Get(-846120889 >> 5 ^ -26586374), DateTime.Today);
       OleDbDataReader dr = cmd.ExecuteReader();
@@ -596,14 +596,14 @@ namespace TalveBex.Work { public class WorkListForm : LocalForm {
       if (checkShift.Checked) {
       realEx = GetMinutesAfterStart(curTime, periodId);
       }
-      cmd = new OleDbCommand(StringTable.Get(~1037563468 ^ -1037119023), Database.Connection);
+      cmd = new OleDbCommand(StringTable.Get(~1037563468 ^ -1037119023), TalveBex.Common.SqlHelper.Connection);
       // The new key is the current maximum plus one; on an empty table the scalar is not an int,
       // the cast throws, and the id stays 1.
       int newid=1;
       try {
       newid = (int)cmd.ExecuteScalar() + 1;
       } catch{}
-      cmd = new OleDbCommand(StringTable.Get(unchecked(-(2065779766)) ^ -2066569528), Database.Connection);
+      cmd = new OleDbCommand(StringTable.Get(unchecked(-(2065779766)) ^ -2066569528), TalveBex.Common.SqlHelper.Connection);
       cmd.Parameters.AddWithValue(StringTable.Get(unchecked(-(1596581626)) ^ -1596930238), newid);
       cmd.Parameters.AddWithValue(StringTable.Get(unchecked(-(2065779766)) ^ -2066192158), w.Id);
       cmd.Parameters.AddWithValue(StringTable.Get(428726138 >> 2 ^ 107327206), DateTime.Today);
@@ -636,7 +636,7 @@ namespace TalveBex.Work { public class WorkListForm : LocalForm {
       if (checkShift.Checked) {
       realExit=GetMinutesBeforeEnd(curTime, periodId);
       }
-      cmd = new OleDbCommand(StringTable.Get(811457094 >> 6 ^ 13459567), Database.Connection);
+      cmd = new OleDbCommand(StringTable.Get(811457094 >> 6 ^ 13459567), TalveBex.Common.SqlHelper.Connection);
       cmd.Parameters.AddWithValue(StringTable.Get(423162119 << 6 ^ 1312464814), curTime);
       cmd.Parameters.AddWithValue(StringTable.Get(~1436077993 ^ -1436422464), realOut);
       cmd.Parameters.AddWithValue(StringTable.Get(-321626550 ^ -321748854), realExit);
@@ -659,7 +659,7 @@ namespace TalveBex.Work { public class WorkListForm : LocalForm {
       if (checkShift.Checked) {
       realEx = GetMinutesAfterStart(curTime, periodId);
       }
-      cmd = new OleDbCommand(StringTable.Get(948062718 ^ 948851114), Database.Connection);
+      cmd = new OleDbCommand(StringTable.Get(948062718 ^ 948851114), TalveBex.Common.SqlHelper.Connection);
       cmd.Parameters.AddWithValue(StringTable.Get(unchecked(1283519245 - -1186934943) ^ -1824064314), curTime);
       cmd.Parameters.AddWithValue(StringTable.Get(-877601422 ^ -876923974), realID);
       cmd.Parameters.AddWithValue(StringTable.Get(1330167568 >> 3 ^ 165869824), realEx);
@@ -686,7 +686,7 @@ namespace TalveBex.Work { public class WorkListForm : LocalForm {
       realExit=GetMinutesBeforeEnd(curTime, periodId);
       }
       cmd = new OleDbCommand(StringTable.Get(-1303784569 ^ -1304049275),
-      Database.Connection);
+      TalveBex.Common.SqlHelper.Connection);
       cmd.Parameters.AddWithValue(StringTable.Get(-1450206819 ^ -1450621419), curTime);
       cmd.Parameters.AddWithValue(StringTable.Get(-1895174612 >> 5 ^ -58814253), periodId);
       cmd.Parameters.AddWithValue(StringTable.Get(-1722123590 ^ -1722386380), realOut);
@@ -708,7 +708,7 @@ namespace TalveBex.Work { public class WorkListForm : LocalForm {
       txtCardNo.SelectAll();
       }
       }
-      Database.Connection.Close();
+      TalveBex.Common.SqlHelper.Connection.Close();
       // Text messages go out only after the connection is closed and only for people with a mobile
       // number; at most one of the four flags is set per punch.
       if (w.Mobile != "") {

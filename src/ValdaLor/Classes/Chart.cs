@@ -1,4 +1,4 @@
-using ValdaLor.Code.Utils;
+using static ValdaLor.Code.Utils;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-using ValdaLor.Code.Utils;
+using static ValdaLor.Code.Utils;
 using System;
 
 namespace ValdaLor.Classes

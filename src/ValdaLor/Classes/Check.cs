@@ -294,7 +294,7 @@ namespace ValdaLor.Classes
                 // The finance type code and id are joined into the command text rather than passed
                 // as parameters. The type is always an int from GetFinanceType and the id is an
                 // int, so only digits and a minus sign reach the text.
-                System.Data.OleDb.OleDbDataReader dR = new System.Data.OleDb.OleDbCommand(Protection.StringDecoder.Decode(unchecked(2108210135 - 993256913) ^ 1115562544) + GetFinanceType(financeType).ToString() + Protection.StringDecoder.Decode(unchecked(-1239677399 + -1004297193) ^ 2050318040) + financeID.ToString(), DataAccess.Database.Connection).ExecuteReader();
+                System.Data.OleDb.OleDbDataReader dR = new System.Data.OleDb.OleDbCommand(Protection.StringDecoder.Decode(unchecked(2108210135 - 993256913) ^ 1115562544) + GetFinanceType(financeType).ToString() + Protection.StringDecoder.Decode(unchecked(-1239677399 + -1004297193) ^ 2050318040) + financeID.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 // Each row adds its ids to both lists, so both lists always have the same number
                 // of entries. Rows whose sheet column is zero or null are still added.
                 while (dR.Read())
@@ -318,8 +318,8 @@ namespace ValdaLor.Classes
                     // The cheques' dependent records are deleted first and the cheques second,
                     // using the same id list. Keeping this order means the dependent rows never
                     // point at cheques that are already gone.
-                    DataAccess.Database.ExecuteCommand(Protection.StringDecoder.Decode(-253919207 ^ -254315217) + sheetIDList);
-                    DataAccess.Database.ExecuteCommand(Protection.StringDecoder.Decode(~1494061677 ^ -1493657346) + sheetIDList);
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery(Protection.StringDecoder.Decode(-253919207 ^ -254315217) + sheetIDList);
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery(Protection.StringDecoder.Decode(~1494061677 ^ -1493657346) + sheetIDList);
                 }
                 if (checksheetIDList != Protection.StringDecoder.Decode(-1450206819 ^ -1450873413))
                 {
@@ -328,14 +328,14 @@ namespace ValdaLor.Classes
                     checksheetIDList = checksheetIDList.Substring(0, checksheetIDList.Length - 4);
                     // This only acts on the checksheet rows recorded against the deleted cheques.
                     // It undoes the sheet marking that CheckAdd applies.
-                    DataAccess.Database.ExecuteCommand(Protection.StringDecoder.Decode(408332891 >> 2 ^ 102719284) + checksheetIDList);
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery(Protection.StringDecoder.Decode(408332891 >> 2 ^ 102719284) + checksheetIDList);
                 }
             }
             else
             {
                 // For the other evidence kind, one command removes every cheque of the finance
                 // row. No cheque book, sheet or reminder data is changed here.
-                DataAccess.Database.ExecuteCommand(Protection.StringDecoder.Decode(-1812476915 ^ -1812121081) + GetFinanceType(financeType).ToString() + Protection.StringDecoder.Decode(-1217072273 ^ -1216477193) + financeID.ToString());
+                TalveBex.Common.SqlHelper.ExecuteNonQuery(Protection.StringDecoder.Decode(-1812476915 ^ -1812121081) + GetFinanceType(financeType).ToString() + Protection.StringDecoder.Decode(-1217072273 ^ -1216477193) + financeID.ToString());
             }
         }
         /// <summary>
@@ -354,7 +354,7 @@ namespace ValdaLor.Classes
             // branch.
             if (GetCheckEvidence(financeType) == Protection.StringDecoder.Decode(-1800961704 >> 3 ^ -225082783))
             {
-                System.Data.OleDb.OleDbCommand cMD = new System.Data.OleDb.OleDbCommand(Protection.StringDecoder.Decode(unchecked(1275744235 - 1203576093) ^ 71812260), DataAccess.Database.Connection);
+                System.Data.OleDb.OleDbCommand cMD = new System.Data.OleDb.OleDbCommand(Protection.StringDecoder.Decode(unchecked(1275744235 - 1203576093) ^ 71812260), TalveBex.Common.SqlHelper.Connection);
 
                 // Ids are allocated by reading the current value and incrementing it in code, not
                 // by the database. Two writers doing this at the same time can both get the same
@@ -370,7 +370,7 @@ namespace ValdaLor.Classes
                 catch { }
 
 
-                cMD = new System.Data.OleDb.OleDbCommand(Protection.StringDecoder.Decode(-253919207 ^ -254314841), DataAccess.Database.Connection);
+                cMD = new System.Data.OleDb.OleDbCommand(Protection.StringDecoder.Decode(-253919207 ^ -254314841), TalveBex.Common.SqlHelper.Connection);
 
                 // Reminder ids come from their own counter with the same read-then-increment
                 // pattern. They only advance for cheques that have HasReminder set.
@@ -392,7 +392,7 @@ namespace ValdaLor.Classes
                     // OleDb parameters are matched by position, not by name. The AddWithValue
                     // calls that follow must therefore stay in the same order as the placeholders
                     // in this command text.
-                    cMD = new System.Data.OleDb.OleDbCommand(Protection.StringDecoder.Decode(346546972 ^ 346887182), DataAccess.Database.Connection);
+                    cMD = new System.Data.OleDb.OleDbCommand(Protection.StringDecoder.Decode(346546972 ^ 346887182), TalveBex.Common.SqlHelper.Connection);
 
                     cMD.Parameters.AddWithValue(Protection.StringDecoder.Decode(-877601422 ^ -876992636), checkID);
                     cMD.Parameters.AddWithValue(Protection.StringDecoder.Decode(993018747 >> 4 ^ 62521127), check.CheckNumber);
@@ -451,7 +451,7 @@ namespace ValdaLor.Classes
                     {
                         reminderID++;
 
-                        cMD = new System.Data.OleDb.OleDbCommand(Protection.StringDecoder.Decode(-1367278326 ^ -1366687440), DataAccess.Database.Connection);
+                        cMD = new System.Data.OleDb.OleDbCommand(Protection.StringDecoder.Decode(-1367278326 ^ -1366687440), TalveBex.Common.SqlHelper.Connection);
 
                         cMD.Parameters.AddWithValue(Protection.StringDecoder.Decode(-351655097 ^ -352266501), reminderID);
 
@@ -474,7 +474,7 @@ namespace ValdaLor.Classes
                     {
                         // The sheet id is an int joined into the command text. CheckDelete
                         // reverses this change using the ids it reads back.
-                        DataAccess.Database.ExecuteCommand(Protection.StringDecoder.Decode(2012715298 ^ 2013095746) + check.ChecksheetID.ToString());
+                        TalveBex.Common.SqlHelper.ExecuteNonQuery(Protection.StringDecoder.Decode(2012715298 ^ 2013095746) + check.ChecksheetID.ToString());
                     }
                 }
             }
@@ -482,7 +482,7 @@ namespace ValdaLor.Classes
             {
                 // This branch stores the bank, branch and account fields but neither reminders nor
                 // cheque-book data. HasReminder, CheckbookID and ChecksheetID are ignored here.
-                System.Data.OleDb.OleDbCommand cMD = new System.Data.OleDb.OleDbCommand(Protection.StringDecoder.Decode(-2065875670 ^ -2066234402), DataAccess.Database.Connection);
+                System.Data.OleDb.OleDbCommand cMD = new System.Data.OleDb.OleDbCommand(Protection.StringDecoder.Decode(-2065875670 ^ -2066234402), TalveBex.Common.SqlHelper.Connection);
 
                 int checkID = 0;
                 try
@@ -498,7 +498,7 @@ namespace ValdaLor.Classes
                 {
                     checkID++;
 
-                    cMD = new System.Data.OleDb.OleDbCommand(Protection.StringDecoder.Decode(170044174 ^ 170415170), DataAccess.Database.Connection);
+                    cMD = new System.Data.OleDb.OleDbCommand(Protection.StringDecoder.Decode(170044174 ^ 170415170), TalveBex.Common.SqlHelper.Connection);
 
                     // These parameters are positional as well. Their order has to match this
                     // branch's own command text, which differs from the first branch.
@@ -561,7 +561,7 @@ namespace ValdaLor.Classes
 
             if (GetCheckEvidence(financeType) == Protection.StringDecoder.Decode(-415259143 ^ -415311949))
             {
-                System.Data.OleDb.OleDbDataReader dR = new System.Data.OleDb.OleDbCommand(Protection.StringDecoder.Decode(unchecked(1275744235 - 1203576093) ^ 71708966) + GetFinanceType(financeType).ToString() + Protection.StringDecoder.Decode(~1037563468 ^ -1037894357) + financeID.ToString(), DataAccess.Database.Connection).ExecuteReader();
+                System.Data.OleDb.OleDbDataReader dR = new System.Data.OleDb.OleDbCommand(Protection.StringDecoder.Decode(unchecked(1275744235 - 1203576093) ^ 71708966) + GetFinanceType(financeType).ToString() + Protection.StringDecoder.Decode(~1037563468 ^ -1037894357) + financeID.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 while (dR.Read())
                 {
                     Check check = new Check();
@@ -609,7 +609,7 @@ namespace ValdaLor.Classes
                 {
                     // One query runs per cheque, so N cheques cost N+1 round trips. Only the first
                     // matching reminder row is used.
-                    dR = new System.Data.OleDb.OleDbCommand(Protection.StringDecoder.Decode(1745344209 ^ 1745670493) + check.CheckID.ToString(), DataAccess.Database.Connection).ExecuteReader();
+                    dR = new System.Data.OleDb.OleDbCommand(Protection.StringDecoder.Decode(1745344209 ^ 1745670493) + check.CheckID.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                     if (dR.Read())
                     {
                         check.HasReminder = true;
@@ -622,7 +622,7 @@ namespace ValdaLor.Classes
             {
                 // This branch reads only the bank, branch and account fields that its insert
                 // wrote. HasReminder stays false and ReminderNumber stays 0.
-                System.Data.OleDb.OleDbDataReader dR = new System.Data.OleDb.OleDbCommand(Protection.StringDecoder.Decode(~1037563468 ^ -1037893185) + GetFinanceType(financeType).ToString() + Protection.StringDecoder.Decode(1927249465 ^ 1926597281) + financeID.ToString(), DataAccess.Database.Connection).ExecuteReader();
+                System.Data.OleDb.OleDbDataReader dR = new System.Data.OleDb.OleDbCommand(Protection.StringDecoder.Decode(~1037563468 ^ -1037893185) + GetFinanceType(financeType).ToString() + Protection.StringDecoder.Decode(1927249465 ^ 1926597281) + financeID.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 while (dR.Read())
                 {
                     Check check = new Check();

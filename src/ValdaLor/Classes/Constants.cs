@@ -9,6 +9,12 @@ namespace ValdaLor.Classes
     /// </summary>
     public static class Constants
     {
+        /// <summary>
+        /// A connection string is Part1 + file + Part2 + password. The provider and password text
+        /// are hidden; the stand-in names only the file.
+        /// </summary>
+        public const string ConnectionStringPart1 = "Data Source=";
+        public const string ConnectionStringPart2 = ";";
         public static class SoftwareColors
         {
             /// <summary>
@@ -101,5 +107,117 @@ namespace ValdaLor.Classes
             Coach		= 13,		// تخصیص مربی
             Asset		= 14,		// سند اموال
         }
+        /// <summary>
+        /// The stored paper size (DisplayInfo.PaperSize): 1 is A5, 2 is A4.
+        /// </summary>
+        public static class PaperSize
+        {
+            public const int A5 = 1;
+            public const int A4 = 2;
+        }
+        /// <summary>
+        /// The date language (DisplayInfo.DateLanguage, EnterDateLanguage): 1 is English, any other
+        /// value is Persian.
+        /// </summary>
+        public static class DateLanguage
+        {
+            public const int English = 1;
+        }
+        /// <summary>
+        /// DisplayInfo.PersonSeparation: 2 keeps each site's people apart.
+        /// </summary>
+        public static class PersonSeparationModes
+        {
+            public const int Specified = 2;
+        }
+        /// <summary>
+        /// DisplayInfo.ShowMobile: 2 shows the mobile number beside the name.
+        /// </summary>
+        public static class ShowMobileState
+        {
+            public const int Yes = 2;
+        }
+        public static class ReportPatterns
+        {
+            /// <summary>
+            /// The stored bill pattern (DisplayInfo.BillPattern), 0 to 3.
+            /// </summary>
+            public enum BillPattern
+            {
+                ELEMENTARY   = 0,
+                INTERMEDIATE = 1,
+                SUPERIOR     = 2,
+                SHOPPING     = 3,
+            }
+        }
+        /// <summary>
+        /// The automatic SMS kinds, the section types of the SMS settings: 2 for a document's
+        /// payment and 42 for each of its cheques.
+        /// </summary>
+        public static class SMSType
+        {
+            public const int FinanceSMS = 2;
+            public const int CheckSMS   = 42;
+        }
+        /// <summary>
+        /// Column titles of the cheque lists and of their Excel import.
+        /// </summary>
+        public static class AA
+        {
+            public const string Sum              = "جمع : ";
+            public const string CheckNumber      = "شماره چک";
+            public const string BankAccountInfo  = "اطلاعات حساب بانکی";
+            public const string CheckBranch      = "شعبه";
+            public const string CheckDueDate     = "تاریخ سررسید";
+            public const string CheckOwner       = "صاحب حساب";
+            public const string CheckIssueDate   = "تاریخ صدور";
+            public const string CheckAmountPrice = "مبلغ چک";
+            public const string CheckHolder      = "دارنده چک";
+            public const string DesPrefix        = "شرح";
+        }
+
+        /// <summary>
+        /// Words of the report headers and footers.
+        /// </summary>
+        public static class Translate
+        {
+            public const string Date                    = "تاریخ";
+            public const string From                    = "از";
+            public const string To                      = "تا";
+            public const string Code                    = "کد";
+            public const string Debtor                  = "بدهکار";
+            public const string Creditor                = "بستانکار";
+            public const string RemainedMoney           = "مانده";
+            public const string Error                   = "خطا";
+            public const string NoReportExistsForExport = "گزارشی برای خروجی وجود ندارد";
+        }
+        public static class Messages
+        {
+            public const string Question_CheckSalaryGreaterThanToday = "تاریخ پرداخت بعد از امروز است. آیا ادامه می دهید؟";
+        }
+        public static class Search
+        {
+            /// <summary>
+            /// Goes before the document's kind and number in the filter label of a list.
+            /// </summary>
+            public const string FinancialSearchText = "چک های مربوط به ";
+        }
+
+        // ثبت تردد روزانه
+        public const string Yes                          = "بله";
+        public const string Attention                    = "توجه";
+        public const string DeletingRecord               = "آیا رکورد انتخاب شده حذف شود؟";
+        public const string EnterPersonelCode            = "کد پرسنلی را وارد کنید";
+        public const string SelectGroupExit              = "گروه تردد را انتخاب کنید";
+        public const string CodeOfThisGroupNonExist      = "این کد در گروه انتخاب شده وجود ندارد";
+        public const string OtherOperationsArePerforming = "عملیات دیگری در حال انجام است، لطفا صبر کنید";
+        public const string EntryStaffSuccessfully       = "ورود پرسنل با موفقیت ثبت شد";
+        public const string ExitStaffSuccessfully        = "خروج پرسنل با موفقیت ثبت شد";
+        public const string ScanningNonValid             = "این تردد معتبر نیست";
+        public const string YouHaveAlreadyRecorded       = "تردد شما قبلا ثبت شده است";
+        /// <summary>
+        /// Hours and minutes, the form that Zaman.SetTime reads.
+        /// </summary>
+        public const string TimeFormat                   = "HH:mm";
     }
 }

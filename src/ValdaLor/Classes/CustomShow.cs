@@ -159,20 +159,20 @@ namespace ValdaLor.Classes
         public static List<CustomShow> GetList(string sort, bool asc, string formName)
         {
             List<CustomShow> a = new List<CustomShow>();
-            // Records whether the connection was already open so CloseConnection(b) can restore
+            // Records whether the connection was already open so CloseIf(b) can restore
             // the same state.
-            bool b = Code.Utils.ConnectionIsOpen();
+            bool b = TalveBex.Common.SqlHelper.OpenIfClosed();
             OleDbCommand cmd = new OleDbCommand("Select p.*,F.FormName From " +
                 (String.IsNullOrEmpty(formName) ? "" : "(Select * From PropertyShow Where FormName=?)") +
                 "P,FormConfig F Where P.FormName=F.FormName Order By " + sort + (asc ? "" : "  DESC"),
-                Code.Utils.Connection);
+                TalveBex.Common.SqlHelper.Connection);
             if (!String.IsNullOrEmpty(formName))
                 cmd.Parameters.AddWithValue("@FormName", formName);
             OleDbDataReader c = cmd.ExecuteReader();
             while (c.Read())
                 a.Add(FormData(c));
             c.Close();
-            Code.Utils.CloseConnection(b);
+            TalveBex.Common.SqlHelper.CloseIf(b);
             return a;
         }
         /// <summary>
@@ -185,7 +185,7 @@ namespace ValdaLor.Classes
             CustomShow a = null;
             ValdaLor.Code.Utils.OpenConnection();
             // id is an int, so formatting it into the SQL text yields only digits.
-            OleDbDataReader b = new OleDbCommand(String.Format("Select * From {0} Where {1}={2}","PropertyShow","ID",id), Code.Utils.Connection).ExecuteReader();
+            OleDbDataReader b = new OleDbCommand(String.Format("Select * From {0} Where {1}={2}","PropertyShow","ID",id), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             if (b.Read())
             {
@@ -193,7 +193,7 @@ namespace ValdaLor.Classes
             }
             b.Close();
             // The connection is always closed here, even if a caller had opened it before.
-            ValdaLor.Code.Utils.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return a;
         }
 
@@ -204,7 +204,7 @@ namespace ValdaLor.Classes
         /// <returns>Identity Key</returns>
         public static int Insert(CustomShow item)
         {
-            return Code.Utils.InsertIdentity(SQLColumn(item, false), "PropertyShow");
+            return TalveBex.Common.SqlHelper.InsertWithNewId(SQLColumn(item, false), "PropertyShow");
         }
         /// <summary>
         /// Insert Partial to Database
@@ -212,7 +212,7 @@ namespace ValdaLor.Classes
         /// <param name="item">Class</param>
         public static void InsertPartial(CustomShow item)
         {
-            Code.Utils.Insert(SQLColumn(item, false), "PropertyShow");
+            TalveBex.Common.SqlHelper.InsertWithNewId(SQLColumn(item, false), "PropertyShow");
         }
 
         /// <summary>
@@ -228,10 +228,10 @@ namespace ValdaLor.Classes
             // An empty list only deletes, leaving the form with no rows.
             if (items.Count < 1)
             {
-                Code.Utils.Connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 return;
             }
-            OleDbCommand cmd = new OleDbCommand("Select Max(ID) From " + "PropertyShow", Code.Utils.Connection);
+            OleDbCommand cmd = new OleDbCommand("Select Max(ID) From " + "PropertyShow", TalveBex.Common.SqlHelper.Connection);
             int t =1;
             try
             {
@@ -245,10 +245,10 @@ namespace ValdaLor.Classes
             {
                 // Overwrites each item's ID, so callers see the stored key afterwards.
                 c.ID = t++;
-                Code.Utils.Insert(SQLColumn(c, false), "PropertyShow");
+                TalveBex.Common.SqlHelper.InsertWithNewId(SQLColumn(c, false), "PropertyShow");
 
             }
-            Code.Utils.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
         }
         /// <summary>
@@ -257,7 +257,7 @@ namespace ValdaLor.Classes
         /// <param name="item">Entity Class</param>
         public static int Update(CustomShow item)
         {
-            return Code.Utils.Update(SQLColumn(item, true), "PropertyShow");
+            return TalveBex.Common.SqlHelper.Update(SQLColumn(item, true), "PropertyShow");
         }
         /// <summary>
         /// Update Partila Database
@@ -265,7 +265,7 @@ namespace ValdaLor.Classes
         /// <param name="item">Entity Class</param>
         public static void UpdatePartial(CustomShow item)
         {
-            Code.Utils.UpdatePartial(SQLColumn(item, true), "PropertyShow");
+            TalveBex.Common.SqlHelper.Update(SQLColumn(item, true), "PropertyShow");
         }
         #endregion
 

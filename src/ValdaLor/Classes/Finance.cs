@@ -178,14 +178,14 @@ namespace ValdaLor.Classes
             string financeFactor = GetFinanceFactor(factorType);
             // Cheques are removed one finance row at a time, before the finance rows themselves,
             // while their parent IDs can still be read.
-            OleDbDataReader oleDbDataReader = new OleDbCommand("Select " + financeFactor + " From Finance Where Finance_FactorType=" + GetFactorType(factorType).ToString() + " And Finance_FactorID=" + factorID.ToString(), DataManager.Connection).ExecuteReader();
+            OleDbDataReader oleDbDataReader = new OleDbCommand("Select " + financeFactor + " From Finance Where Finance_FactorType=" + GetFactorType(factorType).ToString() + " And Finance_FactorID=" + factorID.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (oleDbDataReader.Read())
             {
                 Check.CheckDelete(financeFactor, int.Parse(oleDbDataReader[financeFactor + "_FinanceID"].ToString()));
             }
             // The reader is closed before the next command runs on the same shared connection.
             oleDbDataReader.Close();
-            return DataManager.AccessCommand("Delete From Finance Where Finance_FactorType=" + GetFinanceFactor(factorType) + " From Finance Where Finance_FactorType=" + GetFactorType(factorType).ToString() + " And Finance_FactorID=" + factorID.ToString());
+            return TalveBex.Common.SqlHelper.ExecuteNonQuery("Delete From Finance Where Finance_FactorType=" + GetFinanceFactor(factorType) + " From Finance Where Finance_FactorType=" + GetFactorType(factorType).ToString() + " And Finance_FactorID=" + factorID.ToString());
         }
 
         /// <summary>
@@ -199,7 +199,7 @@ namespace ValdaLor.Classes
             {
                 // New IDs continue from the stored maximum. For example, with a maximum of 41 and
                 // three entries, the rows get IDs 42, 43 and 44.
-                OleDbCommand command = new OleDbCommand("Select Finance_Income_Max From Finance_Income_Max", DataManager.Connection);
+                OleDbCommand command = new OleDbCommand("Select Finance_Income_Max From Finance_Income_Max", TalveBex.Common.SqlHelper.Connection);
                 int id = 0;
                 try
                 {
@@ -211,7 +211,7 @@ namespace ValdaLor.Classes
                 foreach (Finance finance in financeList)
                 {
                     id++;
-                    command = new OleDbCommand("Insert Into Finance_Income(Finance_Income_ID,Finance_Income_Date,Finance_Income_PersonID,Finance_Income_PersonName,Finance_Income_Price,Finance_Income_Desc,Finance_Income_Type,Finance_Income_BankID,Finance_Income_BankName,Finance_Income_FactorType,Finance_Income_FactorID,Finance_Income_UserID,Finance_Income_Peygiri) Values(@financeID,@financeDate,@personID,@personName,@financePrice,@financeDesc,@financeType,@bankID,@bankName,@factorType,@factorID,@userID,@peygiri)", DataManager.Connection);
+                    command = new OleDbCommand("Insert Into Finance_Income(Finance_Income_ID,Finance_Income_Date,Finance_Income_PersonID,Finance_Income_PersonName,Finance_Income_Price,Finance_Income_Desc,Finance_Income_Type,Finance_Income_BankID,Finance_Income_BankName,Finance_Income_FactorType,Finance_Income_FactorID,Finance_Income_UserID,Finance_Income_Peygiri) Values(@financeID,@financeDate,@personID,@personName,@financePrice,@financeDesc,@financeType,@bankID,@bankName,@factorType,@factorID,@userID,@peygiri)", TalveBex.Common.SqlHelper.Connection);
                     // OleDb binds parameters by position, not by name, so these calls must stay in
                     // the same order as the Values list.
                     command.Parameters.AddWithValue("@financeID", id);
@@ -242,7 +242,7 @@ namespace ValdaLor.Classes
             else
             {
                 // Same numbering rule as the income branch, taken from Finance_Outcome_Max.
-                OleDbCommand command2 = new OleDbCommand("Select Finance_Outcome_Max From Finance_Outcome_Max", DataManager.Connection);
+                OleDbCommand command2 = new OleDbCommand("Select Finance_Outcome_Max From Finance_Outcome_Max", TalveBex.Common.SqlHelper.Connection);
                 int id2 = 0;
                 try
                 {
@@ -254,7 +254,7 @@ namespace ValdaLor.Classes
                 foreach (Finance finance2 in financeList)
                 {
                     id2++;
-                    command2 = new OleDbCommand("Insert Into Finance_Outcome(Finance_Outcome_ID,Finance_Outcome_Date,Finance_Outcome_PersonID,Finance_Outcome_PersonName,Finance_Outcome_Price,Finance_Outcome_Desc,Finance_Outcome_Type,Finance_Outcome_BankID,Finance_Outcome_BankName,Finance_Outcome_FactorType,Finance_Outcome_FactorID,Finance_Outcome_UserID,Finance_Outcome_Peygiri) Values(@financeID,@financeDate,@personID,@personName,@financePrice,@financeDesc,@financeType,@bankID,@bankName,@factorType,@factorID,@userID,@peygiri)", DataManager.Connection);
+                    command2 = new OleDbCommand("Insert Into Finance_Outcome(Finance_Outcome_ID,Finance_Outcome_Date,Finance_Outcome_PersonID,Finance_Outcome_PersonName,Finance_Outcome_Price,Finance_Outcome_Desc,Finance_Outcome_Type,Finance_Outcome_BankID,Finance_Outcome_BankName,Finance_Outcome_FactorType,Finance_Outcome_FactorID,Finance_Outcome_UserID,Finance_Outcome_Peygiri) Values(@financeID,@financeDate,@personID,@personName,@financePrice,@financeDesc,@financeType,@bankID,@bankName,@factorType,@factorID,@userID,@peygiri)", TalveBex.Common.SqlHelper.Connection);
                     // These parameters must also stay in the same order as the Values list.
                     command2.Parameters.AddWithValue("@financeID", id2);
                     command2.Parameters.AddWithValue("@financeDate", finance2.FinanceDate);
@@ -291,7 +291,7 @@ namespace ValdaLor.Classes
             OleDbDataReader reader;
             if (GetFinanceFactor(factorType) == "Finance_Income")
             {
-                reader = new OleDbCommand("Select * From Finance_Income Where Finance_Income_FactorType=" + GetFactorType(factorType).ToString() + " And Finance_FactorID=" + factorID.ToString(), DataManager.Connection).ExecuteReader();
+                reader = new OleDbCommand("Select * From Finance_Income Where Finance_Income_FactorType=" + GetFactorType(factorType).ToString() + " And Finance_FactorID=" + factorID.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 while (reader.Read())
                 {
                     Finance finance = new Finance();
@@ -326,7 +326,7 @@ namespace ValdaLor.Classes
             }
             else
             {
-                reader = new OleDbCommand("Select * From Finance_Outcome Where Finance_Outcome_FactorType=" + GetFactorType(factorType).ToString() + " And Finance_FactorID=" + factorID.ToString(), DataManager.Connection).ExecuteReader();
+                reader = new OleDbCommand("Select * From Finance_Outcome Where Finance_Outcome_FactorType=" + GetFactorType(factorType).ToString() + " And Finance_FactorID=" + factorID.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 while (reader.Read())
                 {
                     Finance finance = new Finance();

@@ -8,7 +8,6 @@ using System.Threading;
 using System.Windows.Forms;
 using ValdaLor.Code;
 using ValdaLor.Entities;
-using ValdaLor.Properties;
 using EasyWS.ir.valdalor.product_version;
 
 #endregion
@@ -71,12 +70,12 @@ namespace ValdaLor.Classes
 				if (Assembly.GetExecutingAssembly().GetName().Version.CompareTo(savedVersionName) > 0)
 				{
 					Utils.DisplayData.SendVersionStatus = false;
-					Utils.ExecuteNonQuery("UPDATE Info set SendVersionStatus=False");
+					TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE Info set SendVersionStatus=False");
 					return true;
 				}
 
 				// Otherwise a send is still needed while the stored flag reads false.
-				if (((string)Utils.ExecuteScalar("select SendVersionStatus from Info")).ToLower().Trim() == "false")
+				if (((string)TalveBex.Common.SqlHelper.ExecuteScalar("select SendVersionStatus from Info")).ToLower().Trim() == "false")
 					return true;
 			}
 			catch
@@ -91,7 +90,7 @@ namespace ValdaLor.Classes
 		/// </summary>
 		public static void SendVersion()
 		{
-			var programType = int.Parse(MyMenu.ProgramType);
+			var programType = int.Parse(Config.EasyAS.ProductID);
 			var version = Assembly.GetExecutingAssembly().GetName().Version.ToString();
 			// The web calls run on a separate thread, and the second service is tried only when
 			// the first one throws.
@@ -101,13 +100,13 @@ namespace ValdaLor.Classes
 
 					try
 					{
-						succ = new VersionWebService().AddVersion("Arzeshyar_ArzeshAfrini", Settings.Default.WorkStationID, programType, version);
+						succ = new VersionWebService().AddVersion("Arzeshyar_ArzeshAfrini", Config.CmptrInfo.CmptrID, programType, version);
 					}
 					catch
 					{
 						try
 						{
-							succ = new EasyWS.ir.valdalors_version.VersionWebService().AddVersion("Arzeshyar_ArzeshAfrini", Settings.Default.WorkStationID, programType, version);
+							succ = new EasyWS.ir.valdalors_version.VersionWebService().AddVersion("Arzeshyar_ArzeshAfrini", Config.CmptrInfo.CmptrID, programType, version);
 						}
 						catch
 						{
@@ -117,11 +116,11 @@ namespace ValdaLor.Classes
 					{
 						// Success is recorded only while the shared connection is closed;
 						// otherwise the flag stays false and the send is repeated later.
-						if (succ && Utils.dbConnection.State == ConnectionState.Closed)
+						if (succ && TalveBex.Common.SqlHelper.Connection.State == ConnectionState.Closed)
 						{
 							Utils.OpenConnection();
-							Utils.ExecuteNonQuery("UPDATE Info set SendVersionStatus=True, SendVersionName='" + version + "'");
-							Utils.dbConnection.Close();
+							TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE Info set SendVersionStatus=True, SendVersionName='" + version + "'");
+							TalveBex.Common.SqlHelper.Connection.Close();
 						}
 					}
 				}

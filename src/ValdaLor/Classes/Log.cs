@@ -84,7 +84,7 @@ namespace ValdaLor.Classes
 			while (reader.Read())
 				list.Add(GetObject(reader));
 			reader.Close();
-			Utils.dbConnection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			return list;
 		}
 
@@ -105,31 +105,31 @@ namespace ValdaLor.Classes
 				"Log",
 				"ID",
 				id),
-				Utils.dbConnection);
+				TalveBex.Common.SqlHelper.Connection);
 			var reader = cmd.ExecuteReader();
 			if (reader.Read())
 				item = GetObject(reader);
 			reader.Close();
-			Utils.dbConnection.Close();
+			TalveBex.Common.SqlHelper.Connection.Close();
 			return item;
 		}
 
 		public static int Insert(Log item)
 		{
-			// The next ID is taken and the row inserted between LockControl and UnLockLocal.
-			var state = Utils.LockControl();
-			var ID = Utils.GetNextID("Log", "ID");
+			// The next ID is taken and the row inserted between OpenIfClosed and CloseIf.
+			var state = TalveBex.Common.SqlHelper.OpenIfClosed();
+			var ID = TalveBex.Common.SqlHelper.GetNextId("Log", "ID");
 			var query = GetQueryFields(item, false);
 			// ID is always the first field, and it replaces whatever ID the item carried.
 			query[0].Value = ID;
-			Utils.InsertToDB(query, "Log");
-			Utils.UnLockLocal(state);
+			TalveBex.Common.SqlHelper.Insert(query, "Log");
+			TalveBex.Common.SqlHelper.CloseIf(state);
 			return ID;
 		}
 
 		public static int Update(Log item)
 		{
-			return Utils.UpdateDB(GetQueryFields(item, true), "Log");
+			return TalveBex.Common.SqlHelper.Update(GetQueryFields(item, true), "Log");
 		}
 
 		#region Helper

@@ -15,7 +15,7 @@ namespace ValdaLor.Classes
         }
         public static void TextLogError(string title, Exception ex)
         {
-            string crlf = Utils.GetCrLf(1);
+            string crlf = ValdaLor.Code.Utils.GetCrLf(1);
             string s = "";
             if (!string.IsNullOrEmpty(title))
                 s += title + crlf;
@@ -23,7 +23,7 @@ namespace ValdaLor.Classes
             s += "کد : " + Config.CmptrInfo.CmptrID + crlf;
             s += "شماره نسخه : " + Assembly.GetExecutingAssembly().GetName().Version.ToString() + crlf;
             s += "سیستم عامل : " + WinHelper.GetWindowsVersion(false) + crlf;
-            s += "زمان ارور : " + Utils.ConvertToPersianDate(DateTime.Now) + crlf;
+            s += "زمان ارور : " + Utilities.DateTools.ToPersianDateString(DateTime.Now) + crlf;
             s += "تاریخ : " + DateTime.Now.ToString("yyMMdd") + crlf;
             s += "زمان : " + DateTime.Now.ToString("HHmmss");
 

@@ -1147,14 +1147,14 @@ namespace ValdaLor.Classes
             List<Pos> list = new List<Pos>();
             ValdaLor.Code.Utils.OpenConnection();
             OleDbDataReader oleDbDataReader = new OleDbCommand(AppDomain_0.smethod_0("55905718945046275"
-                                                                                                            + "3") + ((!status.HasValue) ? "" : string.Format(AppDomain_0.smethod_19("02172472161" + "99735"), status)) + (useDefaultOrder ? AppDomain_0.smethod_0("8834743178" + "166208035") : AppDomain_0.smethod_0("911337318" + "7631733")), ValdaLor.Code.Utils.Classes.DB.Connection).ExecuteReader();
+                                                                                                            + "3") + ((!status.HasValue) ? "" : string.Format(AppDomain_0.smethod_19("02172472161" + "99735"), status)) + (useDefaultOrder ? AppDomain_0.smethod_0("8834743178" + "166208035") : AppDomain_0.smethod_0("911337318" + "7631733")), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (oleDbDataReader.Read())
             {
                 Pos item = Pos.ReadPos(oleDbDataReader);
                 list.Add(item);
             }
             oleDbDataReader.Close();
-            ValdaLor.Code.Utils.Classes.DB.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return list;
         }
 
@@ -1165,13 +1165,13 @@ namespace ValdaLor.Classes
         {
             Pos result = null;
             ValdaLor.Code.Utils.OpenConnection();
-            OleDbDataReader oleDbDataReader = new OleDbCommand(string.Format(AppDomain_0.smethod_19(" ID=" + "2187589201367" + "2187"), id), ValdaLor.Code.Utils.Classes.DB.Connection).ExecuteReader();
+            OleDbDataReader oleDbDataReader = new OleDbCommand(string.Format(AppDomain_0.smethod_19(" ID=" + "2187589201367" + "2187"), id), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             if (oleDbDataReader.Read())
             {
                 result = Pos.ReadPos(oleDbDataReader);
             }
             oleDbDataReader.Close();
-            ValdaLor.Code.Utils.Classes.DB.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return result;
         }
 
@@ -1182,13 +1182,13 @@ namespace ValdaLor.Classes
         {
             Pos result = null;
             ValdaLor.Code.Utils.OpenConnection();
-            OleDbDataReader oleDbDataReader = new OleDbCommand(AppDomain_0.smethod_1("129413012967" + "19150"), ValdaLor.Code.Utils.Classes.DB.Connection).ExecuteReader();
+            OleDbDataReader oleDbDataReader = new OleDbCommand(AppDomain_0.smethod_1("129413012967" + "19150"), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             if (oleDbDataReader.Read())
             {
                 result = Pos.ReadPos(oleDbDataReader);
             }
             oleDbDataReader.Close();
-            ValdaLor.Code.Utils.Classes.DB.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return result;
         }
 
@@ -1199,16 +1199,16 @@ namespace ValdaLor.Classes
         public static void SetDefault(int id)
         {
             ValdaLor.Code.Utils.OpenConnection();
-            ValdaLor.Code.Utils.Classes.DB.Excute(AppDomain_0.smethod_1("33732238100" + "1775"));
-            ValdaLor.Code.Utils.Classes.DB.Excute(string.Format(AppDomain_0.smethod_0("400013approx399710046113149" + "04"), id));
-            ValdaLor.Code.Utils.Classes.DB.Connection.Close();
+            TalveBex.Common.SqlHelper.ExecuteNonQuery(AppDomain_0.smethod_1("33732238100" + "1775"));
+            TalveBex.Common.SqlHelper.ExecuteNonQuery(string.Format(AppDomain_0.smethod_0("400013approx399710046113149" + "04"), id));
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         public static void SetStatus(int id, bool status)
         {
             ValdaLor.Code.Utils.OpenConnection();
-            ValdaLor.Code.Utils.Classes.DB.Excute(string.Format(AppDomain_0.smethod_0("44924511894414020213" + "37"), status, id));
-            ValdaLor.Code.Utils.Classes.DB.Connection.Close();
+            TalveBex.Common.SqlHelper.ExecuteNonQuery(string.Format(AppDomain_0.smethod_0("44924511894414020213" + "37"), status, id));
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         /// <summary>
@@ -1217,20 +1217,20 @@ namespace ValdaLor.Classes
         /// </summary>
         public static int Insert(Pos item)
         {
-            return ValdaLor.Code.Utils.Classes.DB.Insert(Pos.GetQueryFields(item, false), AppDomain_0.smethod_19("31964131417" + "90604"));
+            return TalveBex.Common.SqlHelper.InsertWithNewId(Pos.GetQueryFields(item, false), AppDomain_0.smethod_19("31964131417" + "90604"));
         }
 
         public static int Update(Pos item)
         {
-            return ValdaLor.Code.Utils.Classes.DB.Update(Pos.GetQueryFields(item, true), AppDomain_0.smethod_1("66316862134" + "49090"));
+            return TalveBex.Common.SqlHelper.Update(Pos.GetQueryFields(item, true), AppDomain_0.smethod_1("66316862134" + "49090"));
         }
 
         public static void Delete(int id)
         {
             ValdaLor.Code.Utils.OpenConnection();
-            ValdaLor.Code.Utils.Classes.DB.Excute(string.Format(AppDomain_0.smethod_0("03868387525730"
+            TalveBex.Common.SqlHelper.ExecuteNonQuery(string.Format(AppDomain_0.smethod_0("03868387525730"
                                                                                                             + "554"), id));
-            ValdaLor.Code.Utils.Classes.DB.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         /// <summary>
@@ -1239,7 +1239,7 @@ namespace ValdaLor.Classes
         /// </summary>
         public static bool CheckDuplicate(int id, string name)
         {
-            return ValdaLor.Code.Utils.Classes.DB.DuplicateCheck(AppDomain_0.smethod_1("262222263019" + "68651"), AppDomain_0.smethod_1("862722262017" + "56925"), name.Trim(), AppDomain_0.smethod_1("737" + "697"), id);
+            return TalveBex.Common.SqlHelper.Exists(AppDomain_0.smethod_1("262222263019" + "68651"), AppDomain_0.smethod_1("862722262017" + "56925"), name.Trim(), AppDomain_0.smethod_1("737" + "697"), id);
         }
 
         /// <summary>

@@ -123,22 +123,22 @@ namespace ValdaLor.Classes
 
             string where = useNetwork ? "Where usernetwork=TRUE" : "";
 
-            OleDbDataReader dr = new OleDbCommand("select * from users " + where, Utils.Connection).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand("select * from users " + where, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read()) 
             {
                 User item = GetFromDataReader(dr);
                 result.Add(item);
             }
             dr.Close();
-            Utils.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return result;
         }
         public static void SetDefault(int id) 
         {
             Utils.OpenConnection();
-            Utils.AddToLogs("update users set usrdefault=false");
-            Utils.AddToLogs("update users set usrdefault=true where usr_id=" + id);
-            Utils.Connection.Close();
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("update users set usrdefault=false");
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("update users set usrdefault=true where usr_id=" + id);
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
         public static User Get(int id) 
         {
@@ -149,13 +149,13 @@ namespace ValdaLor.Classes
                 string.Format("select * from {0} where {1}={2}",
                 "users",
                 "usr_ID",
-                id), Utils.Connection).ExecuteReader();
+                id), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             if (dr.Read())
             {
                 result = GetFromDataReader(dr);
             }
             dr.Close();
-            Utils.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return result;
         }
         public static User GetFirst() 
@@ -163,13 +163,13 @@ namespace ValdaLor.Classes
             User result = null;
 
             Utils.OpenConnection();
-            OleDbDataReader dr = new OleDbCommand("select * from users order by usr_id ", Utils.Connection).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand("select * from users order by usr_id ", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             if (dr.Read()) 
             {
                 result = GetFromDataReader(dr);
             }
             dr.Close();
-            Utils.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return result;
         }
         public static User GetDefaultFirst()
@@ -177,13 +177,13 @@ namespace ValdaLor.Classes
             User result = null;
 
             Utils.OpenConnection();
-            OleDbDataReader dr = new OleDbCommand("select * from users where usrdefault=true order by usr_id ", Utils.Connection).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand("select * from users where usrdefault=true order by usr_id ", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             if (dr.Read())
             {
                 result = GetFromDataReader(dr);
             }
             dr.Close();
-            Utils.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return result;
         }
         public static int Insert(User item) 
@@ -191,14 +191,14 @@ namespace ValdaLor.Classes
             List<DBQueryField> fields = GetSQLFields(item, false);
             fields.Add(new DBQueryField("usrdefault", 1, DBDataType.Integer));
 
-            int id = Utils.Insert(fields, "users");
+            int id = TalveBex.Common.SqlHelper.InsertWithNewId(fields, "users");
             UserAccess.InsertGroup(item.AccessList, id);
 
             return id;
         }
         public static int Update(User item) 
         {
-            int result = Utils.Update(User.GetSQLFields(item, true), "users");
+            int result = TalveBex.Common.SqlHelper.Update(User.GetSQLFields(item, true), "users");
             DeleteAccessList(item.ID);
             UserAccess.InsertGroup(item.AccessList, item.ID);
 
@@ -215,10 +215,10 @@ namespace ValdaLor.Classes
             if (check) result = CanDelete(id);
             if (result == UserDeleteState.OK) 
             {
-                Utils.AddToLogs(string.Format("delete from users where usr_id={0}",id));
-                Utils.AddToLogs(string.Format("delete from {0} where {1}={2}", "users", "usr_ID", id));
+                TalveBex.Common.SqlHelper.ExecuteNonQuery(string.Format("delete from users where usr_id={0}",id));
+                TalveBex.Common.SqlHelper.ExecuteNonQuery(string.Format("delete from {0} where {1}={2}", "users", "usr_ID", id));
             }
-            Utils.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return result;
         }
         public static void DeleteAccessList(int id) 
@@ -227,7 +227,7 @@ namespace ValdaLor.Classes
         }
         public static bool CheckDuplicate(int id, string name) 
         {
-            return Utils.CheckDuplicate("users", "username", name.Trim(), "usr_ID", id);
+            return TalveBex.Common.SqlHelper.Exists("users", "username", name.Trim(), "usr_ID", id);
         }
 
         private static User GetFromDataReader(OleDbDataReader dr) 
@@ -242,7 +242,7 @@ namespace ValdaLor.Classes
             result.SavePass = dr["usersavepass"] != DBNull.Value ? (bool)dr["usersavepass"] : false;
             result.LockDateTime = "";
             result.IncDec = "";
-            if (Constants.Current.CurrentSoftware == Constants.Softwares.Rollcall || Constants.Current.CurrentSoftware == Constants.Softwares.SalaryPlus || Constants.Current.CurrentSoftware == Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Rollcall || TalveBex.AppConstants.Software == Constants.Softwares.SalaryPlus || TalveBex.AppConstants.Software == Constants.Softwares.AS)
             {
                 result.LockDateTime = dr["LockDateTime"].ToString();
                 result.IncDec = dr["IncDec"].ToString();
@@ -260,7 +260,7 @@ namespace ValdaLor.Classes
             result.Add(new DBQueryField("lastname", item.LastName.Trim(), DBDataType.String));
             result.Add(new DBQueryField("usersavename", item.SaveName, DBDataType.Boolean));
             result.Add(new DBQueryField("usersavepass", item.SavePass, DBDataType.Boolean));
-            if (Constants.Current.CurrentSoftware == Constants.Softwares.Rollcall || Constants.Current.CurrentSoftware == Constants.Softwares.SalaryPlus || Constants.Current.CurrentSoftware == Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Rollcall || TalveBex.AppConstants.Software == Constants.Softwares.SalaryPlus || TalveBex.AppConstants.Software == Constants.Softwares.AS)
             {
                 result.Add(new DBQueryField("LockDateTime", item.LockDateTime.Trim(), DBDataType.String));
                 result.Add(new DBQueryField("IncDec", item.IncDec.Trim(), DBDataType.String));
@@ -270,12 +270,12 @@ namespace ValdaLor.Classes
 
         public static UserDeleteState CanDelete(int id)
         {
-            bool useNetwork = Utils.UseNetwork();
+            bool useNetwork = TalveBex.Common.SqlHelper.IsNetwork;
             UserDeleteState result=UserDeleteState.OK;
             if (id == 1)
                 result = UserDeleteState.IDError;
 
-            Utils.SetUseNetwork(useNetwork);
+            TalveBex.Common.SqlHelper.IsNetwork = useNetwork;
             return result;
         }
         public static string GetHasError(int id)
@@ -289,10 +289,10 @@ namespace ValdaLor.Classes
                 String[] tables = new String[] { };
                 String[] names = new String[] { };
                 string result = "";
-                bool useNetwork = Utils.UseNetwork();
+                bool useNetwork = TalveBex.Common.SqlHelper.IsNetwork;
                 for (int i = 0; i < tables.Length; i++)
                 {
-                    int foundedCount = (int)Utils.ExecuteScalar(
+                    int foundedCount = (int)TalveBex.Common.SqlHelper.ExecuteScalar(
                         string.Format("Select count(*) from {0} where usr_ID={1}",
                         tables[i], id.ToString()));
                     if (foundedCount > 0)
@@ -301,7 +301,7 @@ namespace ValdaLor.Classes
                         break;
                     }
                 }
-                Utils.SetUseNetwork(useNetwork);
+                TalveBex.Common.SqlHelper.IsNetwork = useNetwork;
 
                 return result;
             }

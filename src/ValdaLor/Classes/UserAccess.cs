@@ -151,16 +151,16 @@ namespace ValdaLor.Classes
             var items = new List<UserAccess>();
             // The flag returned here is passed back to ReturnConnection so the connection is given
             // back only in the case this call asked for.
-            var returnConnection = AccessToMsSql.DataAccess.ShouldReturnConnection();
+            var returnConnection = TalveBex.Common.SqlHelper.OpenIfClosed();
 
                 // With no userID, every user's rows are read; rows come ordered by ID.
-                var dr = new OleDbCommand("SELECT * FROM [Users_AccessList] " + (userID == null ? "" : "Where [UserID]=" + userID) + " ORDER BY ID", AccessToMsSql.DataAccess.Connection).ExecuteReader();
+                var dr = new OleDbCommand("SELECT * FROM [Users_AccessList] " + (userID == null ? "" : "Where [UserID]=" + userID) + " ORDER BY ID", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 while (dr.Read())
                     items.Add(ReadItem(dr));
                 dr.Close();
 
 
-            AccessToMsSql.DataAccess.ReturnConnection(returnConnection);
+            TalveBex.Common.SqlHelper.CloseIf(returnConnection);
 
 
             return items;
@@ -170,16 +170,16 @@ namespace ValdaLor.Classes
         public static UserAccess Get(int id)
         {
             UserAccess item = null;
-            var returnConnection = AccessToMsSql.DataAccess.ShouldReturnConnection();
+            var returnConnection = TalveBex.Common.SqlHelper.OpenIfClosed();
 
-                var dr = new OleDbCommand(string.Format("SELECT * FROM [{0}] WHERE [{1}]={2}", "Users_AccessList", "ID", id), AccessToMsSql.DataAccess.Connection).ExecuteReader();
+                var dr = new OleDbCommand(string.Format("SELECT * FROM [{0}] WHERE [{1}]={2}", "Users_AccessList", "ID", id), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 // Only the first matching row is read; null is returned when no row has this id.
                 if (dr.Read())
                     item = ReadItem(dr);
                 dr.Close();
 
 
-            AccessToMsSql.DataAccess.ReturnConnection(returnConnection);
+            TalveBex.Common.SqlHelper.CloseIf(returnConnection);
 
 
             return item;
@@ -190,18 +190,18 @@ namespace ValdaLor.Classes
         {
             
             // The update flag is not read, so the same field list serves any call.
-            return AccessToMsSql.DataAccess.ExecuteInsert( InitAccessFields(item, false), "Users_AccessList");            
+            return TalveBex.Common.SqlHelper.InsertWithNewId( InitAccessFields(item, false), "Users_AccessList");            
         }
 
         public static void InsertGroup(List<UserAccess> items, int userId)
         {
-            var returnConnection = AccessToMsSql.DataAccess.ShouldReturnConnection();
+            var returnConnection = TalveBex.Common.SqlHelper.OpenIfClosed();
 
 
             // IDs are assigned here from the current maximum rather than left to the database; if
             // the cast fails, as when the table is empty and MAX returns DBNull, numbering starts
             // after 1, so the first ID is 2.
-            var cmd = new OleDbCommand("Select Max(ID) From [Users_AccessList]", AccessToMsSql.DataAccess.Connection);
+            var cmd = new OleDbCommand("Select Max(ID) From [Users_AccessList]", TalveBex.Common.SqlHelper.Connection);
             var maxId = 1;
             try { maxId = (int)cmd.ExecuteScalar(); }
             catch { }
@@ -212,23 +212,23 @@ namespace ValdaLor.Classes
                 // before insert.
                 item.ID = maxId;
                 item.UserID = userId;
-                AccessToMsSql.DataAccess.ExecuteInsert(InitAccessFields(item, false), "Users_AccessList");
+                TalveBex.Common.SqlHelper.Insert(InitAccessFields(item, false), "Users_AccessList");
             }
             
 
-            AccessToMsSql.DataAccess.ReturnConnection(returnConnection);
+            TalveBex.Common.SqlHelper.CloseIf(returnConnection);
         }
 
         public static void DeleteGroup(int userId)
         {
-            var returnConnection = AccessToMsSql.DataAccess.ShouldReturnConnection();
+            var returnConnection = TalveBex.Common.SqlHelper.OpenIfClosed();
             
             // Removes every permission row of the user, usually before InsertGroup writes the new
             // set.
-            AccessToMsSql.DataAccess.ExecuteNonQuery(string.Format("Delete From [Users_AccessList] Where [UserID]={0} ", userId));
+            TalveBex.Common.SqlHelper.ExecuteNonQuery(string.Format("Delete From [Users_AccessList] Where [UserID]={0} ", userId));
                         
 
-            AccessToMsSql.DataAccess.ReturnConnection(returnConnection);
+            TalveBex.Common.SqlHelper.CloseIf(returnConnection);
         }
 
         private static UserAccess ReadItem(OleDbDataReader dr)

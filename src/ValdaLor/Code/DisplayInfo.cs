@@ -146,6 +146,10 @@ namespace ValdaLor.Code
         public int          DateLanguage              = 2;
         public int          EnterDateLanguage         = 2;
         public int          ShowMobile                = 2;
+        /// <summary>
+        /// Goes between a name and its mobile number when ShowMobile is 2.
+        /// </summary>
+        public string       ShowMobileChar            = " - ";
         public int          AutoStore                 = 2;
         public int          ShowYourProfit            = 2;
         public int          DiscountUnit              = 2;
@@ -238,7 +242,7 @@ namespace ValdaLor.Code
             Utils.OpenConnection();
             OleDbDataReader Reader = 
                 new OleDbCommand("SELECT * FROM [TB_DisplayInfo]", 
-                Utils.Connection).ExecuteReader();
+                TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             //------------------------------------------
             Reader.Read();
             NameText = Reader[1].ToString();
@@ -344,9 +348,9 @@ namespace ValdaLor.Code
 
                 // Inserts the default background row only when the scalar check returns 0, so a
                 // row that exists but is malformed is not duplicated.
-                if ((int)Utils.ExecuteScalar("?1") == 0)
+                if ((int)TalveBex.Common.SqlHelper.ExecuteScalar("?1") == 0)
                 {
-                    Utils.ExecuteNonQuery("INSERT INTO [TB_DisplayInfo] ([Name], [Value], [Date]) VALUES ('Background', '0#0#0#0#0', NULL)");
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery("INSERT INTO [TB_DisplayInfo] ([Name], [Value], [Date]) VALUES ('Background', '0#0#0#0#0', NULL)");
                 }
             }
             //------------------------------------------
@@ -445,7 +449,7 @@ namespace ValdaLor.Code
             // The reader and connection are closed before the remaining parsing, so the steps
             // below work only on the strings captured above.
             Reader.Close();
-            Utils.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             //-----------------------------------------------------------------------
             var Descs = SignDesclist.Split(Utils.SepRows, StringSplitOptions.None);
             // One SignDesc per "#" entry, with columns split by Utils.SepCols. SignDescList has 5
@@ -629,10 +633,10 @@ namespace ValdaLor.Code
 
             // Parameters are positional in OleDb, so the "@Value" name is only a label; what
             // matters is that it is the one "?" in the statement.
-            var Command = new OleDbCommand("UPDATE [TB_DisplayInfo] SET [Value]=? WHERE [Name]='Values'", Utils.Connection);
+            var Command = new OleDbCommand("UPDATE [TB_DisplayInfo] SET [Value]=? WHERE [Name]='Values'", TalveBex.Common.SqlHelper.Connection);
             Command.Parameters.AddWithValue("@Value", ValSaveValues);
             Command.ExecuteNonQuery();
-            Utils.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             //---------------------------------------
             Read();
         }
@@ -747,10 +751,10 @@ namespace ValdaLor.Code
             // indexes up to 93, so these spare slots are never parsed.
             for (int i = 0; i < 50; i++) Values += SepVals;
 
-            var Command = new OleDbCommand("UPDATE [TB_DisplayInfo] SET [Value]=? WHERE [Name]='Values'", Utils.Connection);
+            var Command = new OleDbCommand("UPDATE [TB_DisplayInfo] SET [Value]=? WHERE [Name]='Values'", TalveBex.Common.SqlHelper.Connection);
             Command.Parameters.AddWithValue("@Value", Values);
             Command.ExecuteNonQuery();
-            Utils.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
     }
 }

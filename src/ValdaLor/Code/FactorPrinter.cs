@@ -74,7 +74,7 @@ namespace ValdaLor.Code
             // this list afterwards, so the reader can be closed before any HTML is written.
             List<FactorPrinterData> va1 = new List<FactorPrinterData>();
 
-            System.Data.OleDb.OleDbDataReader rd = new System.Data.OleDb.OleDbCommand(q, clsGlobal.CSDB).ExecuteReader();
+            System.Data.OleDb.OleDbDataReader rd = new System.Data.OleDb.OleDbCommand(q, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (rd.Read())
             {
                 FactorPrinterData sn = new FactorPrinterData();
@@ -204,7 +204,7 @@ namespace ValdaLor.Code
             // Reads the three balance figures from columns named with the report-type prefix. Only
             // the first returned record is used.
             q = "SELECT " + dbT1 + "Mande, " + dbT1 + "TypeNum, " + dbT1 + "OverNum FROM Balance as A INNER JOIN Users AS X2 ON A.ClientId=X2.ClientId WHERE " + dbT1 + "ProductCode=" + p_sql;
-            rd = new System.Data.OleDb.OleDbCommand(q, clsGlobal.CSDB).ExecuteReader();
+            rd = new System.Data.OleDb.OleDbCommand(q, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             rd.Read();
 
 

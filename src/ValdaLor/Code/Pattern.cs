@@ -4,7 +4,6 @@ using System.Data.OleDb;
 namespace ValdaLor.Code
 {
     using Classes;
-    using global::Settings;
 
     public class Pattern
     {
@@ -71,13 +70,13 @@ namespace ValdaLor.Code
 
             OleDbDataReader oleDbDataReader = new OleDbCommand(
                 "SELECT SettingsValue FROM [Settings] WHERE SettingsName='FactorDesign'",
-                Database.accessConnection).ExecuteReader();
+                TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             oleDbDataReader.Read();
             string s = oleDbDataReader["SettingsValue"].ToString();
             oleDbDataReader.Close();
             // The connection is closed before parsing, so nothing below touches the database.
-            Database.accessConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             string[] separator = s.Split(Utils.SepRows, StringSplitOptions.RemoveEmptyEntries);
             foreach (string pat in separator)
@@ -89,8 +88,8 @@ namespace ValdaLor.Code
                 if (!int.TryParse(spat[0], out t))
                     return;
                 int index = Int32.Parse(spat[0]);
-                // Rows whose ID matches no entry in Data.Patterns are ignored.
-                foreach (Pattern var in Data.Patterns)
+                // Rows whose ID matches no entry in TalveBex.AppConstants.Patterns are ignored.
+                foreach (Pattern var in TalveBex.AppConstants.Patterns)
                 {
                     if (var.ID == index)
                     {
@@ -127,17 +126,17 @@ namespace ValdaLor.Code
 
         public static void SaveDB()
         {
-            string rs = Resources.Constants.VerticalLineSeperatorString;
+            string rs = Utils.SepCol;
 
             Utils.OpenConnection();
 
             // Each pattern becomes ID, code, reset, Start, MaxNumber and a yyyy/MM/dd date joined
-            // by the same separator, the six fields ReadDB expects.
+            // by SepCol, and patterns are joined by SepRow: the six fields ReadDB expects.
             string setValue = "";
-            foreach (Pattern pat in Data.Patterns)
+            foreach (Pattern pat in TalveBex.AppConstants.Patterns)
             {
                 if (setValue != "")
-                    setValue += Resources.Constants.VerticalLineSeperatorString;
+                    setValue += Utils.SepRow;
 
                 setValue = setValue + pat.ID.ToString() + rs;
                 setValue = setValue + pat.PatternCode + rs;
@@ -149,12 +148,12 @@ namespace ValdaLor.Code
             }
 
             OleDbCommand command =
-                new OleDbCommand("UPDATE [Settings] SET SettingsValue=@value WHERE SettingsName='FactorDesign'", Database.accessConnection);
+                new OleDbCommand("UPDATE [Settings] SET SettingsValue=@value WHERE SettingsName='FactorDesign'", TalveBex.Common.SqlHelper.Connection);
             command.Parameters.AddWithValue("@value", setValue);
 
             command.ExecuteNonQuery();
 
-            Database.accessConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
         /// <summary>
         /// Returns the number after calculating
@@ -199,9 +198,9 @@ namespace ValdaLor.Code
         {
             // If no pattern has this ID, index stays 0 and the first pattern is updated.
             int index = 0;
-            for (int i = 0; i < Data.Patterns.Length; i++)
+            for (int i = 0; i < TalveBex.AppConstants.Patterns.Length; i++)
             {
-                if (Data.Patterns[i].ID == (int)pat)
+                if (TalveBex.AppConstants.Patterns[i].ID == (int)pat)
                 {
                     index = i;
                     break;
@@ -209,8 +208,8 @@ namespace ValdaLor.Code
             }
             // The working number becomes the saved maximum, stamped with today's date, and all
             // patterns are written back.
-            Data.Patterns[index].MaxNumber = Data.Patterns[index].TempNumber;
-            Data.Patterns[index].MaxDate = DateTime.Today;
+            TalveBex.AppConstants.Patterns[index].MaxNumber = TalveBex.AppConstants.Patterns[index].TempNumber;
+            TalveBex.AppConstants.Patterns[index].MaxDate = DateTime.Today;
 
             SaveDB();
         }

@@ -64,7 +64,7 @@ namespace ValdaLor.Code
         public static void ReadDB()
         {
             Utils.OpenConnection();
-            OleDbDataReader dr = new OleDbCommand("SELECT * From SMS", Globals.SMS_DBConnection).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand("SELECT * From SMS", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             dr.Read();
             string SMSPanels = dr["Panels"].ToString();
             dr.Read();
@@ -75,7 +75,7 @@ namespace ValdaLor.Code
             dr.Read();
             string sections = dr["Sections"].ToString();
             dr.Close();
-            Globals.SMS_DBConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             SetPanelsData(SMSPanels);
             SMS.Enable = Boolean.Parse(Enable);
             string[] ss = Config.Split(Utils.SepCols, StringSplitOptions.None);
@@ -116,7 +116,7 @@ namespace ValdaLor.Code
                 catch { }
                 if (section > 0)
                 {
-                    SMSSection text = Array.Find(Globals.SMSSections, sec => sec.ID == section);
+                    SMSSection text = Array.Find(TalveBex.AppConstants.SmsSections, sec => sec.ID == section);
                     if (text != null)
                     {
                         text.AutoSend = auto;
@@ -144,7 +144,7 @@ namespace ValdaLor.Code
                 panels += (panel.SendPattern + sepCol);
                 panels += (panel.ResultFunction);
             }
-            OleDbCommand comm = new OleDbCommand("UPDATE SMS SET Panels = ? WHERE ID = " + (int)SMSTables.Panels, Globals.SMS_DBConnection);
+            OleDbCommand comm = new OleDbCommand("UPDATE SMS SET Panels = ? WHERE ID = " + (int)SMSTables.Panels, TalveBex.Common.SqlHelper.Connection);
             comm.Parameters.AddWithValue("@Panels", panels);
             comm.ExecuteNonQuery();
             string config = "";
@@ -153,28 +153,28 @@ namespace ValdaLor.Code
             config += (UserName + sepCol);
             config += (Password + sepCol);
             config += (ApiKey);
-            comm = new OleDbCommand("UPDATE SMS SET Config = ?, Enable = ? WHERE ID = " + (int)SMSTables.Config, Globals.SMS_DBConnection);
+            comm = new OleDbCommand("UPDATE SMS SET Config = ?, Enable = ? WHERE ID = " + (int)SMSTables.Config, TalveBex.Common.SqlHelper.Connection);
             comm.Parameters.AddWithValue("@Panels", config);
             comm.Parameters.AddWithValue("@Enable", Enable.ToString());
             comm.ExecuteNonQuery();
             string sections = "";
-            foreach (SMSSection section in Globals.SMSSections)
+            foreach (SMSSection section in TalveBex.AppConstants.SmsSections)
             {
                 sections += section.ID.ToString() + sepCol;
                 sections += section.AutoSend.ToString() + sepCol;
                 sections += section.Text + Utils.SepRows[0];
             }
-            comm = new OleDbCommand("UPDATE SMS SET Sections = ? WHERE ID = " + (int)SMSTables.Sections, Globals.SMS_DBConnection);
+            comm = new OleDbCommand("UPDATE SMS SET Sections = ? WHERE ID = " + (int)SMSTables.Sections, TalveBex.Common.SqlHelper.Connection);
             comm.Parameters.AddWithValue("@Panels", sections);
             comm.ExecuteNonQuery();
-            Globals.SMS_DBConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
         }
 
         public static void UpdateSMSCount()
         {
             bool mode = Globals.IsDemo;
             string count = SMS.SMSCount.ToString() + Utils.SepCols[0] + SMS.LastCountDate.ToShortDateString();
-            Utils.SQLServerConnection("INSERT INTO SMS_Instance (Config) Values ('" + count + "')");
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("INSERT INTO SMS_Instance (Config) Values ('" + count + "')");
             Globals.IsDemo = mode;
         }
 
@@ -336,7 +336,7 @@ namespace ValdaLor.Code
 
         private static bool SendSectionSMS(int sec, string mobile, string text, out string msgResult, bool isAuto)
         {
-            SMSSection section = Array.Find(Globals.SMSSections, s => s.ID == sec);
+            SMSSection section = Array.Find(TalveBex.AppConstants.SmsSections, s => s.ID == sec);
             if (section == null)
             {
                 msgResult = "بخش مورد نظر جهت  ارسال پیامک تعریف نشده است.";
@@ -361,7 +361,7 @@ namespace ValdaLor.Code
 
         private static string GetSectionText(int sec, string query, string[] fileds, out string mobile)
         {
-            SMSSection section = Array.Find(Globals.SMSSections, s => s.ID == sec);
+            SMSSection section = Array.Find(TalveBex.AppConstants.SmsSections, s => s.ID == sec);
             if (section == null)
             {
                 mobile = "";
@@ -369,13 +369,13 @@ namespace ValdaLor.Code
             }
             string text = section.Text;
             Utils.OpenConnection();
-            OleDbDataReader dr = new OleDbCommand(query, Globals.SMS_DBConnection).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             dr.Read();
             mobile = dr["CstmMobile"].ToString();
             if (mobile == "")
             {
                 dr.Close();
-                Globals.SMS_DBConnection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 return "";
             }
             for (int n = 0; n < section.Keywords.Length; n++)
@@ -395,10 +395,10 @@ namespace ValdaLor.Code
                             text = text.Replace("@" + SMSKeywords[i] + "@", Utils.ToNumberString((double)dr[fileds[n]], true));
                             break;
                         case SMSDataType.Date:
-                            text = text.Replace("@" + SMSKeywords[i] + "@", Utils.GetDBDate((DateTime)dr[fileds[n]]));
+                            text = text.Replace("@" + SMSKeywords[i] + "@", Utilities.DateTools.ToDisplayDate((DateTime)dr[fileds[n]]));
                             break;
                         case SMSDataType.Time:
-                            text = text.Replace("@" + SMSKeywords[i] + "@", Utils.GetDBTime((int)dr[fileds[n]]));
+                            text = text.Replace("@" + SMSKeywords[i] + "@", Utilities.DateTools.MinutesToTime((int)dr[fileds[n]]));
                             break;
                     }
                 }
@@ -408,7 +408,7 @@ namespace ValdaLor.Code
                 }
             }
             dr.Close();
-            Globals.SMS_DBConnection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             return text.Verify();
         }
 

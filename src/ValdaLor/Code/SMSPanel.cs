@@ -2,6 +2,18 @@ using System;
 
 namespace ValdaLor.Code
 {
+    /// <summary>
+    /// Row IDs of the SMS table: SMS.ReadDB reads the rows in this order and SMS.SaveDB updates
+    /// them by ID.
+    /// </summary>
+    public enum SMSTables
+    {
+        Panels = 1,
+        Config = 2,
+        Count = 3,
+        Sections = 4
+    }
+
     public class SMSPanel
     {
         public int ID = 0;

@@ -48,7 +48,7 @@ namespace ValdaLor.Code
                 // user code, the second supplies hash as the activation code, and the third
                 // supplies value2 and allow_insert. Reordering the ids or removing a row changes
                 // which column is read from which row.
-                OleDbDataReader odr = new OleDbCommand("Select value1,hash,value2,allow_insert from other order by id asc", Global.ConnectionLocal).ExecuteReader();
+                OleDbDataReader odr = new OleDbCommand("Select value1,hash,value2,allow_insert from other order by id asc", TalveBex.Common.SqlHelper.LocalConnection).ExecuteReader();
 
                 odr.Read();
                 string uCode = odr["value1"].ToString();
@@ -64,7 +64,7 @@ namespace ValdaLor.Code
                 bool allowInsert = bool.Parse(odr["allow_insert"].ToString());
 
                 odr.Close();
-                Global.ConnectionLocal.Close();
+                TalveBex.Common.SqlHelper.LocalConnection.Close();
 
                 // The fingerprint depends on the user code, the machine code and the current WMI
                 // readings. Any change in hardware details produces a different value, which
@@ -96,11 +96,11 @@ namespace ValdaLor.Code
                     // Returning while the connection is already open reports success without
                     // running the local statement. This avoids reopening a connection that another
                     // caller is using.
-                    if (Global.ConnectionLocal.State == ConnectionState.Open)
+                    if (TalveBex.Common.SqlHelper.LocalConnection.State == ConnectionState.Open)
                         return true;
-                    Global.ConnectionLocal.Open();
-                    Global.NonQueryLocal(StringTable.Get(75937559 ^ 76320045));
-                    Global.ConnectionLocal.Close();
+                    TalveBex.Common.SqlHelper.LocalConnection.Open();
+                    TalveBex.Common.SqlHelper.ExecuteNonQueryLocal(StringTable.Get(75937559 ^ 76320045));
+                    TalveBex.Common.SqlHelper.LocalConnection.Close();
                 }
                 catch
                 {
@@ -124,14 +124,14 @@ namespace ValdaLor.Code
             {
                 // If the local connection is already open, this leaves without writing the hash or
                 // contacting the remote service.
-                if (Global.ConnectionLocal.State == ConnectionState.Open)
+                if (TalveBex.Common.SqlHelper.LocalConnection.State == ConnectionState.Open)
                     return;
 
-                Global.ConnectionLocal.Open();
+                TalveBex.Common.SqlHelper.LocalConnection.Open();
             
                 try
                 {
-                    OleDbCommand cmd = new OleDbCommand(StringTable.Get(1549181892 ^ 1549572450), Global.ConnectionLocal);
+                    OleDbCommand cmd = new OleDbCommand(StringTable.Get(1549181892 ^ 1549572450), TalveBex.Common.SqlHelper.LocalConnection);
 
                     // With no stored hash, the new fingerprint becomes the whole list, so the list
                     // never starts with an empty entry.
@@ -148,7 +148,7 @@ namespace ValdaLor.Code
                 {
                 }
 
-                Global.ConnectionLocal.Close();
+                TalveBex.Common.SqlHelper.LocalConnection.Close();
              }
             
             // The remote update runs when the fingerprint is new, or when allow_insert is false.

@@ -257,7 +257,7 @@ namespace ValdaLor.Code
 
             // OleDb binds parameters by position, not by name, so they are added in the same order
             // as their placeholders appear in the filter.
-            OleDbCommand cmd = new OleDbCommand(query, DbHelper.myCon);
+            OleDbCommand cmd = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
             if (date1 != null)
                 cmd.Parameters.AddWithValue("@value2", date1.Value.Date);
             if (date2 != null)
@@ -295,7 +295,7 @@ namespace ValdaLor.Code
             part = part.Replace("$F", field);
             query = query.Replace("$W", part);
 
-            OleDbCommand cmd = new OleDbCommand(query, DbHelper.myCon);
+            OleDbCommand cmd = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
             if (date1 != null)
                 cmd.Parameters.AddWithValue("@value2", date1.Value.Date);
             if (date2 != null)
@@ -357,7 +357,7 @@ namespace ValdaLor.Code
             query = query.Replace("$F", part);
 
 
-            OleDbCommand cmd = new OleDbCommand(query, DbHelper.myCon);
+            OleDbCommand cmd = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
             // Parameters are added in the order @value2, @value3, @value5, @value6, which matches
             // the order the placeholders take in the query, because OleDb binds by position.
             if (date1 != null)
@@ -592,7 +592,7 @@ namespace ValdaLor.Code
             
             // The second section of the pattern formats negatives with the minus sign after the
             // number, which suits right-to-left text.
-            return Converter.FixNumber(val.ToString(before + ";" + before + "-"));
+            return Utilities.DateTools.LocalizeDigits(val.ToString(before + ";" + before + "-"));
         }
         public static string ToNumberStringList(Double value, bool money)
         {
@@ -636,7 +636,7 @@ namespace ValdaLor.Code
             // must make sure it is closed first.
             OpenConnection();
             //چک کردن مقدار خواندن و نوشتن سر
-            OleDbDataReader reader = new OleDbCommand("SELECT [SHop] FROM [Des] WHERE NOT [ID]=0", DbHelper.myCon).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand("SELECT [SHop] FROM [Des] WHERE NOT [ID]=0", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             if (reader.Read())
             {
                 char[] sep = new char[] { '#' };
@@ -656,42 +656,42 @@ namespace ValdaLor.Code
                     val += parts[10] + "#" + parts[11] + "#RW";
                     // The update targets ID 0, while the SELECT above reads a row whose ID is not
                     // 0.
-                    DbHelper.ExecuteQuery("UPDATE [Des] SET [SHop]='" + val + "' WHERE [ID]=0");
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [Des] SET [SHop]='" + val + "' WHERE [ID]=0");
                 }
             }
             else
             {
                 // With no matching row, a default row with ID 0 is inserted.
-                DbHelper.ExecuteQuery("INSERT INTO [Des] ([ID],[SHop]) VALUES (0,'F0#F0#F0#R#F0#F0#F0#F0#R#R#ROF0#F0#F0#1393/10/16#RW#R#F0#R#R#R#R#R#R#R#R#R#R#R#R#R#R#R#R')");
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("INSERT INTO [Des] ([ID],[SHop]) VALUES (0,'F0#F0#F0#R#F0#F0#F0#F0#R#R#ROF0#F0#F0#1393/10/16#RW#R#F0#R#R#R#R#R#R#R#R#R#R#R#R#R#R#R#R')");
             }
             reader.Close();
             //============
             //چک کردن مثالهای قدیمی فاکتور فروش
-            if ((int)DbHelper.ExecuteScalar("SELECT CostKey FROM Des") == 0)
-                DbHelper.ExecuteQuery("UPDATE [Des] SET [CostKey]=RW");
-            if ((int)DbHelper.ExecuteScalar("SELECT VatKey1 FROM Des") == 0)
-                DbHelper.ExecuteQuery("UPDATE [Des] SET [VatKey1]=RW");
-            if ((int)DbHelper.ExecuteScalar("SELECT VatKey2 FROM Des") == 0)
-                DbHelper.ExecuteQuery("UPDATE [Des] SET [VatKey2]=RW");
-            if ((int)DbHelper.ExecuteScalar("SELECT DateValueKey FROM Des") == 0)
-                DbHelper.ExecuteQuery("UPDATE [Des] SET [DateValueKey]=RW");
-            if ((int)DbHelper.ExecuteScalar("SELECT NamePaperOfTotalKey FROM Des") == 0)
-                DbHelper.ExecuteQuery("UPDATE [Des] SET [NamePaperOfTotalKey]=R");
-            if ((int)DbHelper.ExecuteScalar("SELECT NamePaperOfSuffixKey FROM Des") == 0)
-                DbHelper.ExecuteQuery("UPDATE [Des] SET [NamePaperOfSuffixKey]=F0");
+            if ((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT CostKey FROM Des") == 0)
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [Des] SET [CostKey]=RW");
+            if ((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT VatKey1 FROM Des") == 0)
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [Des] SET [VatKey1]=RW");
+            if ((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT VatKey2 FROM Des") == 0)
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [Des] SET [VatKey2]=RW");
+            if ((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT DateValueKey FROM Des") == 0)
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [Des] SET [DateValueKey]=RW");
+            if ((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT NamePaperOfTotalKey FROM Des") == 0)
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [Des] SET [NamePaperOfTotalKey]=R");
+            if ((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT NamePaperOfSuffixKey FROM Des") == 0)
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [Des] SET [NamePaperOfSuffixKey]=F0");
 
             DisplayInfo info = new DisplayInfo();
             bool flag = false;
             // When Name1 is zero, the first four Logo rows are read one after another and their
             // empty fields turn on matching display flags. Those flags are saved only at the end,
             // after the connection is closed.
-            if ((int)DbHelper.ExecuteScalar("SELECT Name1 FROM Logo") == 0)
+            if ((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT Name1 FROM Logo") == 0)
             {
-                DbHelper.ExecuteQuery("UPDATE [Logo] SET [Name1]=''");
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [Logo] SET [Name1]=''");
                 info = new DisplayInfo();
                 // Only File1 is selected here, so reading the other column names from this reader
                 // depends on what the provider does.
-                reader = new OleDbCommand("SELECT File1 FROM logo", DbHelper.myCon).ExecuteReader();
+                reader = new OleDbCommand("SELECT File1 FROM logo", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 reader.Read();
                 if (reader["File1"].ToString() == "")
                 {
@@ -727,63 +727,63 @@ namespace ValdaLor.Code
                 reader.Close();
                 flag = true;
             }
-            if ((int)DbHelper.ExecuteScalar("SELECT FRowCommentKey FROM Logo") == 0)
-                DbHelper.ExecuteQuery("UPDATE [Logo] SET [FRowCommentKey]=RO");
-            if ((int)DbHelper.ExecuteScalar("SELECT BRowCommentKey FROM Logo") == 0)
-                DbHelper.ExecuteQuery("UPDATE [Logo] SET [BRowCommentKey]=RO");
-            if ((int)DbHelper.ExecuteScalar("SELECT FARowCommentKey FROM Logo") == 0)
-                DbHelper.ExecuteQuery("UPDATE [Logo] SET [FARowCommentKey]=RO");
+            if ((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT FRowCommentKey FROM Logo") == 0)
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [Logo] SET [FRowCommentKey]=RO");
+            if ((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT BRowCommentKey FROM Logo") == 0)
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [Logo] SET [BRowCommentKey]=RO");
+            if ((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT FARowCommentKey FROM Logo") == 0)
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [Logo] SET [FARowCommentKey]=RO");
             // The date is written as text in the local short date format.
-            if((int)DbHelper.ExecuteScalar("SELECT LastCheckUpdate FROM Settings") == 0)
-                DbHelper.ExecuteQuery("UPDATE [Settings] SET [LastCheckUpdate]='" + DateTime.Today.ToShortDateString() + "'");
+            if((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT LastCheckUpdate FROM Settings") == 0)
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [Settings] SET [LastCheckUpdate]='" + DateTime.Today.ToShortDateString() + "'");
 
-            if ((int)DbHelper.ExecuteScalar("SELECT SanadSpot FROM Logo") == 0)
-                DbHelper.ExecuteQuery("UPDATE [Logo] SET [SanadSpot]=1");
-            if ((int)DbHelper.ExecuteScalar("SELECT BuyNumberForSell FROM Logo") == 0)
-                DbHelper.ExecuteQuery("UPDATE [Logo] SET [BuyNumberForSell]=0");
-            if ((int)DbHelper.ExecuteScalar("SELECT [Entity]FROM Logo") == 0)
-                DbHelper.ExecuteQuery("UPDATE [Logo] SET [Entity]=0");
-            if ((int)DbHelper.ExecuteScalar("SELECT GroupName FROM Persons") == 0)
-                DbHelper.ExecuteQuery("UPDATE [Persons] SET [GroupName]='گروه پیشفرض'");
-            if ((int)DbHelper.ExecuteScalar("SELECT PhotoPropertyKey FROM PhotoProperty") == 0)
-                DbHelper.ExecuteQuery("UPDATE [PhotoProperty] SET [PhotoPropertyKey]=RO");
-            if ((int)DbHelper.ExecuteScalar("SELECT FPrintKey3 FROM PrinterSettings") == 0)
-                DbHelper.ExecuteQuery("UPDATE [PrinterSettings] SET [FPrintKey3]=R");
-            if ((int)DbHelper.ExecuteScalar("SELECT BPrintKey3 FROM PrinterSettings") == 0)
-                DbHelper.ExecuteQuery("UPDATE [PrinterSettings] SET [BPrintKey3]=R");
-            if ((int)DbHelper.ExecuteScalar("SELECT FInvoiceTypeKey FROM PrinterSettings") == 0)
-                DbHelper.ExecuteQuery("UPDATE [PrinterSettings] SET [FInvoiceTypeKey]=R");
-            if ((int)DbHelper.ExecuteScalar("SELECT BInvoiceTypeKey FROM PrinterSettings") == 0)
-                DbHelper.ExecuteQuery("UPDATE [PrinterSettings] SET [BInvoiceTypeKey]=R");
-            if((int)DbHelper.ExecuteScalar("SELECT NormalBuyCount FROM Logo") == 0)
-                DbHelper.ExecuteQuery("UPDATE Logo SET [NormalBuyCount]=20");
-            if((int)DbHelper.ExecuteScalar("SELECT RApartmentCount FROM Logo") == 0)
-                DbHelper.ExecuteQuery("UPDATE Logo SET [RApartmentCount]=5");
-            if((int)DbHelper.ExecuteScalar("SELECT WelcomeSound FROM Logo") == 0)
-                DbHelper.ExecuteQuery("UPDATE Logo SET [WelcomeSound]=''");
-            if((int)DbHelper.ExecuteScalar("SELECT ThemeColor FROM Logo") == 0)
-                DbHelper.ExecuteQuery("UPDATE [Logo] SET [ThemeColor]='DarkSkyBlue'");
+            if ((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT SanadSpot FROM Logo") == 0)
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [Logo] SET [SanadSpot]=1");
+            if ((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT BuyNumberForSell FROM Logo") == 0)
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [Logo] SET [BuyNumberForSell]=0");
+            if ((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT [Entity]FROM Logo") == 0)
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [Logo] SET [Entity]=0");
+            if ((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT GroupName FROM Persons") == 0)
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [Persons] SET [GroupName]='گروه پیشفرض'");
+            if ((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT PhotoPropertyKey FROM PhotoProperty") == 0)
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [PhotoProperty] SET [PhotoPropertyKey]=RO");
+            if ((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT FPrintKey3 FROM PrinterSettings") == 0)
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [PrinterSettings] SET [FPrintKey3]=R");
+            if ((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT BPrintKey3 FROM PrinterSettings") == 0)
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [PrinterSettings] SET [BPrintKey3]=R");
+            if ((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT FInvoiceTypeKey FROM PrinterSettings") == 0)
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [PrinterSettings] SET [FInvoiceTypeKey]=R");
+            if ((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT BInvoiceTypeKey FROM PrinterSettings") == 0)
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [PrinterSettings] SET [BInvoiceTypeKey]=R");
+            if((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT NormalBuyCount FROM Logo") == 0)
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE Logo SET [NormalBuyCount]=20");
+            if((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT RApartmentCount FROM Logo") == 0)
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE Logo SET [RApartmentCount]=5");
+            if((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT WelcomeSound FROM Logo") == 0)
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE Logo SET [WelcomeSound]=''");
+            if((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT ThemeColor FROM Logo") == 0)
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [Logo] SET [ThemeColor]='DarkSkyBlue'");
             
-            if ((int)DbHelper.ExecuteScalar("SELECT MenuStyle FROM Logo") == 0)
-                DbHelper.ExecuteQuery("UPDATE [Logo] SET [MenuStyle]=1");
-            if ((int)DbHelper.ExecuteScalar("SELECT RowLimit FROM Logo") == 0)
-                DbHelper.ExecuteQuery("UPDATE [Logo] SET [RowLimit]=10");
-            if ((int)DbHelper.ExecuteScalar("SELECT ListRowLimit FROM Logo") == 0)
-                DbHelper.ExecuteQuery("UPDATE [Logo] SET [ListRowLimit]=5");
-            if ((int)DbHelper.ExecuteScalar("SELECT FFaktorLimitA FROM Logo") == 0)
-                DbHelper.ExecuteQuery("UPDATE [Logo] SET [FFaktorLimitA]=10");
-            if ((int)DbHelper.ExecuteScalar("SELECT FFaktorLimitB FROM Logo") == 0)
-                DbHelper.ExecuteQuery("UPDATE [Logo] SET [FFaktorLimitB]=10");
-            if ((int)DbHelper.ExecuteScalar("SELECT BFaktorLimitA FROM Logo") == 0)
-                DbHelper.ExecuteQuery("UPDATE [Logo] SET [BFaktorLimitA]=10");
-            if ((int)DbHelper.ExecuteScalar("SELECT BFaktorLimitB FROM Logo") == 0)
-                DbHelper.ExecuteQuery("UPDATE [Logo] SET [BFaktorLimitB]=10");
-            if((int)DbHelper.ExecuteScalar("SELECT WinItemKey10 From Logo") == 0)
-                DbHelper.ExecuteQuery("UPDATE [Logo] SET [WinItemKey10]=RO");
+            if ((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT MenuStyle FROM Logo") == 0)
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [Logo] SET [MenuStyle]=1");
+            if ((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT RowLimit FROM Logo") == 0)
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [Logo] SET [RowLimit]=10");
+            if ((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT ListRowLimit FROM Logo") == 0)
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [Logo] SET [ListRowLimit]=5");
+            if ((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT FFaktorLimitA FROM Logo") == 0)
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [Logo] SET [FFaktorLimitA]=10");
+            if ((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT FFaktorLimitB FROM Logo") == 0)
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [Logo] SET [FFaktorLimitB]=10");
+            if ((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT BFaktorLimitA FROM Logo") == 0)
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [Logo] SET [BFaktorLimitA]=10");
+            if ((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT BFaktorLimitB FROM Logo") == 0)
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [Logo] SET [BFaktorLimitB]=10");
+            if((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT WinItemKey10 From Logo") == 0)
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [Logo] SET [WinItemKey10]=RO");
             // FurtherInformation is cleared on every run, not only when it is empty.
-            DbHelper.ExecuteQuery("Update Logo Set FurtherInformation=''");
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("Update Logo Set FurtherInformation=''");
             // The connection is closed before info.Save so that Save can open its own connection.
-            DbHelper.myCon.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             if (flag)
             {
                 info.Save();
@@ -825,25 +825,25 @@ namespace ValdaLor.Code
         {
             // An open connection at this point is treated as a broken state: the user is told, and
             // the program restarts and exits.
-            if(DbHelper.myCon.State == ConnectionState.Open)
+            if(TalveBex.Common.SqlHelper.Connection.State == ConnectionState.Open)
             {
                 MessageBoxFa.Show("اتصال به پایگاه داده بسته بوده!\nبرنامه بازنشانی خواهد شد.","خطا",MessageBoxFaButtons.OK,MessageBoxFaIcon.Error);
-                DbHelper.myCon.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 RestartApp();
                 Environment.Exit(0);
             }
             else try
             {
-                DbHelper.myCon.Open();
+                TalveBex.Common.SqlHelper.Connection.Open();
             }
             catch
             {
                 // A failed open is retried only for remote or network databases. A failed local
                 // open is swallowed, and the connection stays closed.
-                if (DbHelper.DbIsRemote || Form1.TempValue.IsNetwork)
+                if (TalveBex.Common.SqlHelper.IsNetwork || TalveBex.Common.SqlHelper.IsNetwork)
                 {
                     string msg = "خطایی در اتصال به پایگاه داده رخ داده است.\r\n" + "در صورت نیاز به تلاش مجدد بله وگرنه خیر را انتخاب کنید.";
-                    if (Form1.TempValue.IsNetwork)
+                    if (TalveBex.Common.SqlHelper.IsNetwork)
                         msg = "خطایی در اتصال به سرور شبکه رخ داده است.\r\nدر صورت نیاز به تلاش مجدد بله وگرنه خیر را انتخاب کنید.";
                     // The loop repeats until an open succeeds or the user picks No, which ends the
                     // process.
@@ -853,7 +853,7 @@ namespace ValdaLor.Code
                         {
                             try
                             {
-                                DbHelper.myCon.Open();
+                                TalveBex.Common.SqlHelper.Connection.Open();
                                 break;
                             }
                             catch
@@ -872,15 +872,15 @@ namespace ValdaLor.Code
         }
         public static void OpenConnectionLocal()
         {
-            if (DbHelper.myConLocal.State == ConnectionState.Open)
+            if (TalveBex.Common.SqlHelper.LocalConnection.State == ConnectionState.Open)
             {
                 MessageBoxFa.Show("اتصال به پایگاه داده بسته بوده!\nبرنامه بازنشانی خواهد شد.", "خطا", MessageBoxFaButtons.OK, MessageBoxFaIcon.Error);
-                DbHelper.myConLocal.Close();
+                TalveBex.Common.SqlHelper.LocalConnection.Close();
                 RestartApp();
                 Environment.Exit(0);
                 return;
             }
-            DbHelper.myConLocal.Open();
+            TalveBex.Common.SqlHelper.LocalConnection.Open();
         }
         public static void RestartApp()
         {
@@ -888,7 +888,7 @@ namespace ValdaLor.Code
             {
                 // The new instance is launched before this one exits. If the launch fails, the
                 // program still exits.
-                System.Diagnostics.Process.Start(Path.Combine(Form1.TempValue.AppPath, Form1.TempValue.AppFileName + ".exe"));
+                System.Diagnostics.Process.Start(Application.ExecutablePath);
             }
             catch { }
             ExitApp();
@@ -916,6 +916,24 @@ namespace ValdaLor.Code
         public static void ExceptionHandler(Exception exp)
         {
             LogHelper.TextLogError(exp);
+        }
+        public static string PaymentTypes(int type)
+        {
+            // The stored payment type is the index in the payment form's type list, whose entries
+            // read "نوع 1" to "نوع 11".
+            return "نوع " + (type + 1);
+        }
+        public static string ToDateUK(string date)
+        {
+            // year/month/day becomes day/month/year: 1402/05/09 gives 09/05/1402.
+            string[] parts = date.Split('/');
+            Array.Reverse(parts);
+            return string.Join("/", parts);
+        }
+        public static string GetCrLf(int count)
+        {
+            // count line breaks, each a CR and an LF, the separator the log reader looks for.
+            return string.Concat(Enumerable.Repeat("\r\n", count));
         }
         [DllImport("wininet.dll")]
         private extern static bool InternetGetConnectedState(out int Description, int ReservedValue);
@@ -1074,13 +1092,13 @@ namespace ValdaLor.Code
             if ((new TimeSpan(DateTime.Now.Ticks)).Subtract(
                 new TimeSpan(DisplayData.LastCheckUpdate.Ticks)).TotalDays > 1)
             {
-                DbHelper.ExecuteQuery("UPDATE Settings SET LastCheckUpdate=#" + Converter.ToSqlDate(DateTime.Today) + "#");
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE Settings SET LastCheckUpdate=#" + DateTime.Today.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "#");
                 DisplayData.LastCheckUpdate = DateTime.Today;
                 // The update dialog is shown from a background thread, so it runs without the main
                 // form as its owner.
                 Thread t = new Thread(() =>
                 {
-                    if (UpdateChecker.HadUpdates(System.Reflection.Assembly.GetExecutingAssembly().GetName().Version))
+                    if (Updater.UpdateChecker.NewVersionArrived(System.Reflection.Assembly.GetExecutingAssembly().GetName().Version))
                         new TalveBex.About.UpdateForm(true).ShowDialog();
                 });
                 t.Start();
@@ -1088,7 +1106,7 @@ namespace ValdaLor.Code
         }
         public static void CheckUpdatesNet()
         {
-            if (UpdateChecker.HadUpdates(System.Reflection.Assembly.GetExecutingAssembly().GetName().Version))
+            if (Updater.UpdateChecker.NewVersionArrived(System.Reflection.Assembly.GetExecutingAssembly().GetName().Version))
                 new TalveBex.About.UpdateForm(true).ShowDialog();
         }
 
@@ -1097,7 +1115,7 @@ namespace ValdaLor.Code
         public static PrivateFontCollection PfcKoodak = new PrivateFontCollection();
         public static void InitSoftwareFonts()
         {
-            string path = Path.Combine(Form1.TempValue.AppPath, "Yekan.ttf");
+            string path = Path.Combine(TalveBex.AppConstants.ApplicationPath, "Yekan.ttf");
             // Each font is written out of the program's resources only when the file is missing. A
             // failed write is ignored, and then AddFontFile throws when no file exists.
             if (!File.Exists(path))
@@ -1111,7 +1129,7 @@ namespace ValdaLor.Code
             }
             PfcYekan.AddFontFile(path);
 
-            path = Path.Combine(Form1.TempValue.AppPath, "YekanEn.ttf");
+            path = Path.Combine(TalveBex.AppConstants.ApplicationPath, "YekanEn.ttf");
             if (!File.Exists(path))
             {
                 try
@@ -1122,7 +1140,7 @@ namespace ValdaLor.Code
                 { }
             }
             PfcYekanEn.AddFontFile(path);
-            path = Path.Combine(Form1.TempValue.AppPath, "Koodak.ttf");
+            path = Path.Combine(TalveBex.AppConstants.ApplicationPath, "Koodak.ttf");
             if (!File.Exists(path))
             {
                 try
@@ -1183,7 +1201,7 @@ namespace ValdaLor.Code
 
         public static void DeletePersonPics()
         {
-            string[] files = Directory.GetFiles(Form1.TempValue.DocumentsPath + @"\" + Form1.TempValue.FolderName);
+            string[] files = Directory.GetFiles(TalveBex.AppConstants.ApplicationPath + @"\" + TalveBex.AppConstants.FilesFolder);
             foreach (string file in files)
             {
                 // Only .jpg files in the folder are deleted, and any file that cannot be deleted

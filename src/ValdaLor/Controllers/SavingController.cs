@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data.OleDb;
 using ValdaLor.Classes;
 using ValdaLor.Code;
-using ValdaLor.Data;
-using ValdaLor.Data.Models;
 
 
 
@@ -13,7 +11,7 @@ using ValdaLor.Data.Models;
 
 namespace ValdaLor.Controllers
 {
-    class SavingController : DataAccess
+    class SavingController : TalveBex.Common.SqlHelper
     {
         public static bool HasSavingsAfter(DateTime date)
         {
@@ -49,15 +47,15 @@ namespace ValdaLor.Controllers
             {
                 // Each id is added straight to the command text, so the two deletes act on the
                 // records for that id. Both deletes run for every id found on or after the date.
-                RunCommand(Hebrew.GetString(158504609 ^ -149079393 ^ -26338118) + id);
-                RunCommand(Hebrew.GetString(247937210 ^ 247892050) + id);
+                ExecuteNonQuery(Hebrew.GetString(158504609 ^ -149079393 ^ -26338118) + id);
+                ExecuteNonQuery(Hebrew.GetString(247937210 ^ 247892050) + id);
             }
         }
 
         public static void ClearSavings()
         {
-          RunCommand(Hebrew.GetString(-758537276 ^ -758639972));
-            RunCommand(Hebrew.GetString(2141036344 ^ 2140941992));
+          ExecuteNonQuery(Hebrew.GetString(-758537276 ^ -758639972));
+            ExecuteNonQuery(Hebrew.GetString(2141036344 ^ 2140941992));
         }
     }
 }

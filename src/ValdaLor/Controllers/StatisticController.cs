@@ -2,36 +2,31 @@ using System;
 using System.Collections.Generic;
 using System.Data.OleDb;
 using ValdaLor.Classes;
-using ValdaLor.Classes.Constants;
+using static ValdaLor.Classes.Constants;
 using ValdaLor.Forms;
 using ValdaLor.Code;
-using ValdaLor.Forms.MyControls;
-using ValdaLor.Classes.HelperClasses;
-using ValdaLor.Data;
-using ValdaLor.Data.Constants;
-using ValdaLor.Data.Models;
 
 
 
 
 namespace ValdaLor.Controllers
 {
-    class StatisticController : DataAccess
+    class StatisticController : TalveBex.Common.SqlHelper
     {
     public static void ClearStatistics()
     {
-      RunCommand(Hebrew.GetString(-226477188 << 6 ^ -1609610362));
+      ExecuteNonQuery(Hebrew.GetString(-226477188 << 6 ^ -1609610362));
 
-      if (Software.SoftwareType == Softwares.Check || Software.SoftwareType == Softwares.Accounting ||
-          Software.SoftwareType == Softwares.AccountingPlus || Software.SoftwareType == Softwares.AS)
+      if (TalveBex.AppConstants.Software == Softwares.Check || TalveBex.AppConstants.Software == Softwares.Accounting ||
+          TalveBex.AppConstants.Software == Softwares.AccountingPlus || TalveBex.AppConstants.Software == Softwares.AS)
       {
-        RunCommand(Hebrew.GetString(1590776606 ^ 1590740900));
-        RunCommand(Hebrew.GetString(-1812476915 ^ -1812571933));
+        ExecuteNonQuery(Hebrew.GetString(1590776606 ^ 1590740900));
+        ExecuteNonQuery(Hebrew.GetString(-1812476915 ^ -1812571933));
       }
-      if (Software.SoftwareType == Softwares.Finance || Software.SoftwareType == Softwares.Accounting ||
-          Software.SoftwareType == Softwares.AccountingPlus || Software.SoftwareType == Softwares.AS)
+      if (TalveBex.AppConstants.Software == Softwares.Finance || TalveBex.AppConstants.Software == Softwares.Accounting ||
+          TalveBex.AppConstants.Software == Softwares.AccountingPlus || TalveBex.AppConstants.Software == Softwares.AS)
       {
-        RunCommand(Hebrew.GetString(~-1544833299 ^ 1544936502));
+        ExecuteNonQuery(Hebrew.GetString(~-1544833299 ^ 1544936502));
       }
     }
 
@@ -40,23 +35,23 @@ namespace ValdaLor.Controllers
     {
       // Bourse and Coin rebuild with their own commands, while every other edition goes to the
       // else branch.
-      if (Software.SoftwareType == Softwares.Bourse || Software.SoftwareType == Softwares.Coin)
+      if (TalveBex.AppConstants.Software == Softwares.Bourse || TalveBex.AppConstants.Software == Softwares.Coin)
       {
-        RunCommand(Hebrew.GetString(993018747 >> 4 ^ 62034273));
-        if (Software.SoftwareType == Softwares.Bourse)
+        ExecuteNonQuery(Hebrew.GetString(993018747 >> 4 ^ 62034273));
+        if (TalveBex.AppConstants.Software == Softwares.Bourse)
         {
-          RunCommand(Hebrew.GetString(-948475466 ^ -948503534));
+          ExecuteNonQuery(Hebrew.GetString(-948475466 ^ -948503534));
         }
       }
       else
       {
-        RunCommand(Hebrew.GetString(~-1544833299 ^ 1544937240));
-        RunCommand(Hebrew.GetString(-321626550 ^ -321533828));
+        ExecuteNonQuery(Hebrew.GetString(~-1544833299 ^ 1544937240));
+        ExecuteNonQuery(Hebrew.GetString(-321626550 ^ -321533828));
         // The Check edition runs only the first two rebuild commands.
-        if (Software.SoftwareType != Softwares.Check)
+        if (TalveBex.AppConstants.Software != Softwares.Check)
         {
-          RunCommand(Hebrew.GetString(346546972 ^ 346453164));
-          RunCommand(Hebrew.GetString(unchecked(-(807976326)) ^ -808003618));
+          ExecuteNonQuery(Hebrew.GetString(346546972 ^ 346453164));
+          ExecuteNonQuery(Hebrew.GetString(unchecked(-(807976326)) ^ -808003618));
         }
       }
     }
@@ -69,8 +64,8 @@ namespace ValdaLor.Controllers
       command.ExecuteNonQuery();
       // The extra deletions here and below follow the same edition groups that ClearStatistics
       // uses.
-      if (Software.SoftwareType == Softwares.Check || Software.SoftwareType == Softwares.Accounting ||
-          Software.SoftwareType == Softwares.AccountingPlus || Software.SoftwareType == Softwares.AS)
+      if (TalveBex.AppConstants.Software == Softwares.Check || TalveBex.AppConstants.Software == Softwares.Accounting ||
+          TalveBex.AppConstants.Software == Softwares.AccountingPlus || TalveBex.AppConstants.Software == Softwares.AS)
       {
         OleDbCommand checkCommand = new OleDbCommand(Hebrew.GetString(632507157 ^ 632476573), Connection);
         checkCommand.Parameters.AddWithValue(Hebrew.GetString(~-1544833299 ^ 1544933736), date);
@@ -80,8 +75,8 @@ namespace ValdaLor.Controllers
         secondCheckCommand.Parameters.AddWithValue(Hebrew.GetString(unchecked(2108210135 - 993256913) ^ 1114984060), date);
         secondCheckCommand.ExecuteNonQuery();
       }
-      if (Software.SoftwareType == Softwares.Finance || Software.SoftwareType == Softwares.Accounting ||
-          Software.SoftwareType == Softwares.AccountingPlus || Software.SoftwareType == Softwares.AS)
+      if (TalveBex.AppConstants.Software == Softwares.Finance || TalveBex.AppConstants.Software == Softwares.Accounting ||
+          TalveBex.AppConstants.Software == Softwares.AccountingPlus || TalveBex.AppConstants.Software == Softwares.AS)
       {
         OleDbCommand financeCommand = new OleDbCommand(Hebrew.GetString(-925280436 ^ -925315558), Connection);
         financeCommand.Parameters.AddWithValue(Hebrew.GetString(unchecked(-1894780959 + 349886058) ^ -1544856015), date);
@@ -153,22 +148,22 @@ namespace ValdaLor.Controllers
                  secondFilter + Hebrew.GetString(1745344209 ^ 1745242253);
         // Which clauses are added depends on the edition, so two editions can give different
         // totals for the same id and date.
-        if (Software.SoftwareType == Softwares.Accounting || Software.SoftwareType == Softwares.AccountingPlus ||
-            Software.SoftwareType == Softwares.Check || Software.SoftwareType == Softwares.AS)
+        if (TalveBex.AppConstants.Software == Softwares.Accounting || TalveBex.AppConstants.Software == Softwares.AccountingPlus ||
+            TalveBex.AppConstants.Software == Softwares.Check || TalveBex.AppConstants.Software == Softwares.AS)
         {
           query = query + Hebrew.GetString(1079162343 ^ 1079192405) + thirdFilter + Hebrew.GetString(~-200805825 ^ 200905322) +
                    thirdFilter + Hebrew.GetString(-1915102089 ^ -1915192011);
         }
-        if (Software.SoftwareType == Softwares.Accounting || Software.SoftwareType == Softwares.AccountingPlus ||
-            Software.SoftwareType == Softwares.Finance || Software.SoftwareType == Softwares.Loan ||
-            Software.SoftwareType == Softwares.AS)
+        if (TalveBex.AppConstants.Software == Softwares.Accounting || TalveBex.AppConstants.Software == Softwares.AccountingPlus ||
+            TalveBex.AppConstants.Software == Softwares.Finance || TalveBex.AppConstants.Software == Softwares.Loan ||
+            TalveBex.AppConstants.Software == Softwares.AS)
         {
           query = query + Hebrew.GetString(960989332 ^ 960899722) + thirdFilter + Hebrew.GetString(unchecked(-(1099524981)) ^ -1099483219) +
                    thirdFilter + Hebrew.GetString(~-967980411 ^ 968069420) + thirdFilter + Hebrew.GetString(491565248 ^ 491590994) +
                    thirdFilter +
                    Hebrew.GetString(~634727282 ^ -634686899);
         }
-        if (Software.SoftwareType == Softwares.AS)
+        if (TalveBex.AppConstants.Software == Softwares.AS)
         {
           query = query + Hebrew.GetString(-1435525781 ^ -1435616649) + thirdFilter + Hebrew.GetString(541223761 ^ 541311865);
         }
@@ -190,7 +185,7 @@ namespace ValdaLor.Controllers
         }
       }
       reader.Close();
-      if (Software.SoftwareType == Softwares.Loan || Software.SoftwareType == Softwares.AS)
+      if (TalveBex.AppConstants.Software == Softwares.Loan || TalveBex.AppConstants.Software == Softwares.AS)
       {
         // This second pass runs only for the Loan and AS editions, and only for the prefix
         // compared here.

@@ -5,7 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Design;
-using PopupControl;
+using ControlHosting;
 using System.Windows.Forms.Design;
 
 namespace ValdaLor.Controls
@@ -19,7 +19,7 @@ namespace ValdaLor.Controls
         /// The popup hosts _container, which hosts _dgv; it is created once in the constructor and
         /// disposed with this control.
         /// </summary>
-        private readonly Popup _popup;
+        private readonly ControlHostDropDown _popup;
         private DataGridView _dgv;
         private UserControl _container;
         /// <summary>
@@ -129,7 +129,7 @@ namespace ValdaLor.Controls
             FontChanged += ComboBox_FontChanged;
 
             // The popup wraps _container, so InitializeGrid must run before this line.
-            _popup = new Popup(_container);
+            _popup = new ControlHostDropDown(_container);
             // Called directly once so the grid starts with the control's initial font.
             ComboBox_FontChanged(null, null);
         }
@@ -498,7 +498,7 @@ namespace ValdaLor.Controls
             _dgv.Size = _popup.Size;
             _container.Size = _popup.Size;
 
-            _popup.ShowPopup(this, new Size(0, 0));
+            _popup.ShowForControl(this, new Size(0, 0));
         }
 
         private void HideDropDown()

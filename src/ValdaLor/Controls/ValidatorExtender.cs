@@ -4,7 +4,7 @@ using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using ValdaLor.EasyMaskedTextBox;
+using EasyTimePicker = ValdaLor.EasyDateTime;
 
 namespace ValdaLor.Controls
 {

@@ -10,6 +10,7 @@ using ValdaLor.DB;
 using ValdaLor.Web;
 using ValdaLor.Controls;
 using ValdaLor.Code;
+using ThreadSafeUI;
 
 using KF;
 
@@ -128,9 +129,9 @@ namespace ValdaLor.EasyLock
                         return false;
 
                     case 100:
-                        // Goes through FormInvoker because this runs off the UI thread, and a
+                        // Goes through CrossThread because this runs off the UI thread, and a
                         // Windows Forms control must not be changed from another thread.
-                        FormInvoker.SetDialogResult(this, DialogResult.OK);
+                        CrossThread.CloseFormWithResult(this, DialogResult.OK);
                         break;
 
                     default:

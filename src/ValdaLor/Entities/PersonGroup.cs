@@ -49,14 +49,14 @@ namespace ValdaLor.Entities
 
             // CompanyGroups is shared, so only rows flagged PersonsGroup count as person groups;
             // the filter and ordering from the search filter are appended after that condition.
-            var reader = new System.Data.OleDb.OleDbCommand("SELECT * FROM [CompanyGroups] WHERE [CompanyGroups.PersonsGroup] = true" + QueryBuilder.GetWhereAndOrder("CompanyGroups", true, sf), Database.Connection).ExecuteReader();
+            var reader = new System.Data.OleDb.OleDbCommand("SELECT * FROM [CompanyGroups] WHERE [CompanyGroups.PersonsGroup] = true" + QueryBuilder.GetWhereAndOrder("CompanyGroups", true, sf), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 list.Add(GetFromReader(reader));
             }
             reader.Close();
 
-            Database.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             return list;
         }
@@ -67,14 +67,14 @@ namespace ValdaLor.Entities
 
             Code.Utils.OpenConnection();
 
-            var reader = new System.Data.OleDb.OleDbCommand(string.Format("SELECT * FROM [{0}] WHERE [{0}.PersonsGroup] = true AND [{1}] = {2}", "CompanyGroups", "ID", id), Database.Connection).ExecuteReader();
+            var reader = new System.Data.OleDb.OleDbCommand(string.Format("SELECT * FROM [{0}] WHERE [{0}.PersonsGroup] = true AND [{1}] = {2}", "CompanyGroups", "ID", id), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             // Returns null when no person group has this id, including when the id belongs to a
             // group that is not a person group.
             if (reader.Read())
                 tmp = GetFromReader(reader);
             reader.Close();
 
-            Database.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             return tmp;
         }
@@ -85,15 +85,15 @@ namespace ValdaLor.Entities
 
         public static int Insert(PersonGroup item)
         {
-            return Database.Insert(FillFields(item, false), "CompanyGroups");
+            return TalveBex.Common.SqlHelper.InsertWithNewId(FillFields(item, false), "CompanyGroups");
         }
 
         /// <summary>
-        /// This fires the insert without waiting and gives no new ID back, unlike Insert.
+        /// This inserts and gives no new ID back, unlike Insert.
         /// </summary>
         public static void InsertPartial(PersonGroup item)
         {
-            Database.AsyncInsert(FillFields(item, false), "CompanyGroups");
+            TalveBex.Common.SqlHelper.InsertWithNewId(FillFields(item, false), "CompanyGroups");
         }
 
         #endregion
@@ -102,12 +102,12 @@ namespace ValdaLor.Entities
 
         public static int Update(PersonGroup item)
         {
-            return Database.Update(FillFields(item, true), "CompanyGroups");
+            return TalveBex.Common.SqlHelper.Update(FillFields(item, true), "CompanyGroups");
         }
 
         public static void UpdatePartial(PersonGroup item)
         {
-            Database.AsyncUpdate(FillFields(item, true), "CompanyGroups");
+            TalveBex.Common.SqlHelper.Update(FillFields(item, true), "CompanyGroups");
         }
 
         #endregion
@@ -134,10 +134,10 @@ namespace ValdaLor.Entities
 
             if (state == PersonGroupDeleteState.OK)
             {
-                Database.ExecuteNonQuery(string.Format("DELETE FROM [{0}] WHERE [{1}] = {2}", "CompanyGroups", "ID", id));
+                TalveBex.Common.SqlHelper.ExecuteNonQuery(string.Format("DELETE FROM [{0}] WHERE [{1}] = {2}", "CompanyGroups", "ID", id));
             }
 
-            Database.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             return state;
         }
@@ -157,7 +157,7 @@ namespace ValdaLor.Entities
                 // Single quotes are doubled so the name stays inside the SQL literal, and a null
                 // name is searched as empty. Any query error is swallowed, and the method then
                 // reports 0 duplicates.
-                count = (int)Database.ExecuteScalar("SELECT COUNT([ID]) FROM [CompanyGroups] WHERE [CompanyGroups.PersonsGroup] = true AND [Name] = '" + (name ?? string.Empty).Replace("'", "''") + "'");
+                count = (int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT COUNT([ID]) FROM [CompanyGroups] WHERE [CompanyGroups.PersonsGroup] = true AND [Name] = '" + (name ?? string.Empty).Replace("'", "''") + "'");
             }
             catch
             {
@@ -211,12 +211,12 @@ namespace ValdaLor.Entities
             bool conn_opened = ConnectionManager.Open();
             int accessNo = 0;
             // Group ID 1 is the default group and can never be deleted. The reasons are added
-            // together, so one result can carry both Default and HasPerson; if neither applies,
+            // together, so one result can carry both IDError and PersonError; if neither applies,
             // the value 0 is returned.
             if (id == 1)
-                accessNo += (int)PersonGroupDeleteState.Default;
+                accessNo += (int)PersonGroupDeleteState.IDError;
             if (HasPerson(id))
-                accessNo += (int)PersonGroupDeleteState.HasPerson;
+                accessNo += (int)PersonGroupDeleteState.PersonError;
 
             ConnectionManager.Close(conn_opened);
 
@@ -225,7 +225,7 @@ namespace ValdaLor.Entities
 
         public static bool HasPerson(int id)
         {
-            return Database.HasRecord("Persons", "PersonGroup", id, false);
+            return TalveBex.Common.SqlHelper.IsReferenced("Persons", "PersonGroup", id, false);
         }
 
         public static Code.SortItem[] SortItems = {

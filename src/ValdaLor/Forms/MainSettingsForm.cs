@@ -5,6 +5,7 @@ using System.Drawing.Printing;
 using System.Globalization;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
+using StringDecoder = ResourceTable.StringDecoder;
 namespace ValdaLor.Forms
 {
 	/// <summary>
@@ -120,9 +121,9 @@ namespace ValdaLor.Forms
 		private string TranslateNumber(string text)
 		{
 			if (Info.NumberLanguage == 1)
-				return ValdaLor.Code.Utils.TranslateToEnglishNumbers(text).Replace('/', '.');
+				return Utilities.DateTools.ToLatinDigits(text).Replace('/', '.');
 			else
-				return ValdaLor.Code.Utils.TranslateToArabicNumbers(text).Replace('.', '/');
+				return Utilities.DateTools.ToPersianDigits(text).Replace('.', '/');
 		}
 		/// <summary>
 		/// Same digit choice as TranslateNumber, but separators are left as they are, because this
@@ -131,20 +132,20 @@ namespace ValdaLor.Forms
 		private string TranslateText(string text)
 		{
 			if (Info.NumberLanguage == 1)
-				return ValdaLor.Code.Utils.TranslateToEnglishNumbers(text);
+				return Utilities.DateTools.ToLatinDigits(text);
 			else
-				return ValdaLor.Code.Utils.TranslateToArabicNumbers(text);
+				return Utilities.DateTools.ToPersianDigits(text);
 		}
 
 		/// <summary>
 		/// DateLanguage 1 uses a fixed format pattern. Every other value falls back to
-		/// Utils.ToShortString.
+		/// DateTools.ToPersianDateString.
 		/// </summary>
 		private string TranslateDate(DateTime d)
 		{
 			if (Info.DateLanguage == 1)
 				return d.ToString(StringDecoder.Decode(unchecked(-(-1693323376)) ^ 1693362018));
-			return ValdaLor.Code.Utils.ToShortString(d);
+			return Utilities.DateTools.ToPersianDateString(d);
 		}
 
 		/// <summary>

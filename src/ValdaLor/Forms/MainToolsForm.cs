@@ -3,10 +3,8 @@ namespace ValdaLor.Forms
     using System;
     using MdiTabStrip;
     using System.Drawing;
-    using EasyControl;
     using System.Windows.Forms;
     using System.ComponentModel;
-    using Msc = Model.Msc;
 
     public class MainToolsForm : Forms.LocalForm
     {

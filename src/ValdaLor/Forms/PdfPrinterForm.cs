@@ -3,10 +3,8 @@ namespace ValdaLor.Forms
     using System.Data;
     using MdiTabStrip;
     using System.Drawing;
-    using EasyControl;
     using System.Windows.Forms;
     using System.ComponentModel;
-    using Msc = Model.Msc;
     using System.Diagnostics;
 
     public class PdfPrinterForm : Forms.LocalProForm

@@ -2,6 +2,7 @@ namespace ValdaLor.Forms
 {
     using ValdaLor.Code;
     using ValdaLor.Controls;
+    using ThreadSafeUI;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -79,8 +80,8 @@ namespace ValdaLor.Forms
                 // Only sets the flag; the worker sees it before the next message, so one more send
                 // may still finish.
                 _stopSending = true;
-                btnClose.SetEnabled(true);
-                btnStop.SetEnabled(false);
+                CrossThread.SetEnabled(btnClose, true);
+                CrossThread.SetEnabled(btnStop, false);
             }
         }
 
@@ -230,15 +231,15 @@ namespace ValdaLor.Forms
                 _sendcount += 1;
                 // These calls run on the worker thread, so they rely on PerformStepValue,
                 // AddRowItem and SetEnabled to reach the controls safely from there.
-                prgb.PerformStepValue();
+                CrossThread.StepProgress(prgb);
                 string[] items = { _sendcount.ToString(), msg.Name, msg.Mobile, msg.Result };
-                lvw.AddRowItem(items, null);
+                CrossThread.AddListItem(lvw, items, null);
             }
             // The Close button stays disabled until this box is dismissed, because the form has no
             // control box.
             MessageBoxFa.Show("پیامهای ارسال شده", "تمام شد", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
-            btnClose.SetEnabled(true);
-            btnStop.SetEnabled(false);
+            CrossThread.SetEnabled(btnClose, true);
+            CrossThread.SetEnabled(btnStop, false);
         }
     }
 }

@@ -166,7 +166,7 @@ namespace ValdaLor.SettingsUC
             // sizes and FishWidth joined by ';'. Only the A4 size comes from this panel.
             string t = text + text1 + text2 + Info.LogoSizeA4 + ";" + Utils.DisplayData.LogoSizeA5 + ";" + Utils.DisplayData.LogoSizeFish + ";" + Utils.DisplayData.FishWidth;
 
-            StaticLibrary.EnSoftConnection.ExecuteNonQuery("Update Settings set A4Settings='" + t.Replace("'", "''") + "'");
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("Update Settings set A4Settings='" + t.Replace("'", "''") + "'");
 
             string text3 = "";
             for (int i = 0; i < 3; i++)
@@ -175,9 +175,9 @@ namespace ValdaLor.SettingsUC
                 text3 += converter.ConvertToString(null, System.Globalization.CultureInfo.InvariantCulture, Info.ExtraFonts[i]) + "#";
             }
 
-            StaticLibrary.EnSoftConnection.ExecuteNonQuery("Update Settings set ExtraA4Settings='" + text3.Replace("'", "''") + "'");
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("Update Settings set ExtraA4Settings='" + text3.Replace("'", "''") + "'");
             // The connection is closed only after both updates have run.
-            StaticLibrary.EnSoftConnection.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             MessageBoxFa.Show("تنظیمات با موفقیت ذخیره شد", "عملیات موفق", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
         }

@@ -140,14 +140,14 @@ namespace ValdaLor.SettingsUC
 			// LogoSizeFish and FishWidth. Only slots 5-9 and LogoSizeA5 come from this panel; the
 			// rest are written back from Utils.DisplayData so the other panels' values are kept.
 			String str5 = str + str2 + str3 +Utils.DisplayData.LogoSizeA4+ "#" + info.LogoSizeA5 + "#" + Utils.DisplayData.LogoSizeFish + "#" + Utils.DisplayData.FishWidth;
-			Program.ExecuteNonQuery(String.Concat("UPDATE DisplayInfo SET FontText = '", str5.Replace("'", "''"), "'"));
+			TalveBex.Common.SqlHelper.ExecuteNonQuery(String.Concat("UPDATE DisplayInfo SET FontText = '", str5.Replace("'", "''"), "'"));
 			String str6 = "";
 			for(int i=0; i<3; i++) {
 				Utils.DisplayData.ExtraFonts[i] = info.ExtraFonts[i];
 				str6 = str6 + converter.ConvertToString(null, System.Globalization.CultureInfo.InvariantCulture, info.ExtraFonts[i]) + "#";
 			}
-			Program.ExecuteNonQuery(String.Concat("UPDATE DisplayInfo SET ExtraFontText = '", str6.Replace("'", "''"), "'"));
-			Program.SqlCeConnection2.Close();
+			TalveBex.Common.SqlHelper.ExecuteNonQuery(String.Concat("UPDATE DisplayInfo SET ExtraFontText = '", str6.Replace("'", "''"), "'"));
+			TalveBex.Common.SqlHelper.Connection.Close();
 			MessageBoxFa.Show("تنظیمات با موفقیت انجام شد.", "پیام", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 		}
 		

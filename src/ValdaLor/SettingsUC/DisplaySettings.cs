@@ -289,7 +289,7 @@ namespace ValdaLor.SettingsUC
             Code.Utils.DisplayData.FormatValue = cmbFormatValue.SelectedIndex - 10;
             // This uses the same "money#value" layout that Init splits on '#', for example "2#-1".
             string roundText = (cmbFormatMoney.SelectedIndex - 10).ToString() + "#" + (cmbFormatValue.SelectedIndex - 10).ToString();
-            DataBase.Current.ExecuteNonQuery("UPDATE Show SET ShowValue='" + roundText + "' WHERE ShowName='FormatName'");
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE Show SET ShowValue='" + roundText + "' WHERE ShowName='FormatName'");
             #endregion
             #region عملة البرنامج
             // This is a chained assignment, so DisplayData, CurrencyLabel and the saved row all
@@ -297,7 +297,7 @@ namespace ValdaLor.SettingsUC
             Code.Utils.DisplayData.Currency =
             ValdaLor.Controls.CurrencyLabel.Currency =
             cmbCurrency.Text;
-            DataBase.Current.ExecuteNonQuery("UPDATE Show SET ShowValue='" + ValdaLor.Controls.CurrencyLabel.Currency.Replace("'", "''") + "' WHERE ShowName='Currency'");
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE Show SET ShowValue='" + ValdaLor.Controls.CurrencyLabel.Currency.Replace("'", "''") + "' WHERE ShowName='Currency'");
             #endregion
             #region شكل خطوط الجدول
             Code.Utils.DisplayData.Line = GetLineHtml();
@@ -314,20 +314,20 @@ namespace ValdaLor.SettingsUC
             {
                 lineText = lineText + " " + color;
             }
-            DataBase.Current.ExecuteNonQuery("UPDATE Show SET ShowValue='" + lineText + "' WHERE ShowName='Line'");
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE Show SET ShowValue='" + lineText + "' WHERE ShowName='Line'");
             #endregion
-            DataBase.Current.ExecuteNonQuery("UPDATE Show SET ShowValue='" + IndexToSearchCount(cmbSearchCount.SelectedIndex).ToString() + "' WHERE ShowName='SearchCount'");
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE Show SET ShowValue='" + IndexToSearchCount(cmbSearchCount.SelectedIndex).ToString() + "' WHERE ShowName='SearchCount'");
             string taxText = txtTax.Text.Trim();
             // An empty tax number is stored as "-" so the row always holds a non-empty value.
             if (taxText == "")
             {
                 taxText = "-";
             }
-            DataBase.Current.ExecuteNonQuery("UPDATE Show SET ShowValue='" + taxText.Replace("'", "''") + "' WHERE ShowName='TaxText'");
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE Show SET ShowValue='" + taxText.Replace("'", "''") + "' WHERE ShowName='TaxText'");
             #region حفظ
             // SaveValues runs after the connection is closed, so any database work it needs is
             // done by the code behind that call.
-            DataBase.Current.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             Code.Utils.DisplayData.SaveValues(); 
             #endregion
             ValdaLor.Controls.MessageBoxFa.Show("تم حفظ الإعدادات بنجاح", "البيانات", ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information); 

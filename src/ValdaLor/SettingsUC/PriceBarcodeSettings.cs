@@ -27,7 +27,7 @@ namespace ValdaLor.SettingsUC
         public void Init()
         {
             Utils.OpenConnection();
-            OleDbDataReader a = new OleDbCommand(GetString(@"1EB51EB98A8257C195A25F1E90A6D7F4BD2A13FB8D7E095F57565AD0A2BCDBB3"), DataAccess.Connection).ExecuteReader();
+            OleDbDataReader a = new OleDbCommand(GetString(@"1EB51EB98A8257C195A25F1E90A6D7F4BD2A13FB8D7E095F57565AD0A2BCDBB3"), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (a.Read())
             {
                 var b = new ProductItem();
@@ -40,7 +40,7 @@ namespace ValdaLor.SettingsUC
             // The reader is closed before the connection so the connection can be closed without
             // an open reader on it.
             a.Close();
-            DataAccess.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             // Setting Checked to true raises CheckedChanged, which enables the inputs. If the
             // stored value is false, no event fires and the inputs stay disabled as the designer
             // left them.
@@ -99,8 +99,8 @@ namespace ValdaLor.SettingsUC
             var values = ValdaLor.Classes.PriceBarcodes.PriceBarcodeEnable.ToString() + GetString(@"57A94E1E6F56EC811A82E80662775F2B") + ValdaLor.Classes.PriceBarcodes.ProductID.ToString() + GetString(@"57A94E1E6F56EC811A82E80662775F2B") + ValdaLor.Classes.PriceBarcodes.ProductAmount.ToString() + GetString(@"57A94E1E6F56EC811A82E80662775F2B") + ValdaLor.Classes.PriceBarcodes.BarcodePreCount.ToString() + GetString(@"57A94E1E6F56EC811A82E80662775F2B") + ValdaLor.Classes.PriceBarcodes.BarcodeCount.ToString() + GetString(@"57A94E1E6F56EC811A82E80662775F2B") + ValdaLor.Classes.PriceBarcodes.BarcodePostCount.ToString();
             // The connection is opened just for this one statement and closed right after it.
             Utils.OpenConnection();
-            DataAccess.Execute(GetString(@"10ED4E50D5B96A2319F3C53AAE87EECD42636F371E6927860398CD3AA9FA9E51C5BA0934A9334BFA77D973673C02E549B70704B3C21A2E02F2BE8FB474DE97E159") + values + GetString(@"E6230E3BD6522E60378B60E775CF4B8B604043EC4DC96FAA25F7830A118ECE3622188F43F163F57016C92B8DFC088B9F"));
-            DataAccess.Connection.Close();
+            TalveBex.Common.SqlHelper.ExecuteNonQuery(GetString(@"10ED4E50D5B96A2319F3C53AAE87EECD42636F371E6927860398CD3AA9FA9E51C5BA0934A9334BFA77D973673C02E549B70704B3C21A2E02F2BE8FB474DE97E159") + values + GetString(@"E6230E3BD6522E60378B60E775CF4B8B604043EC4DC96FAA25F7830A118ECE3622188F43F163F57016C92B8DFC088B9F"));
+            TalveBex.Common.SqlHelper.Connection.Close();
             MessageBoxFa.Show(GetString(@"67C17FA640D8D61BF6B9E812FD661E42"), GetString(@"74B9A00906410B74EBAB1BAF21739D45"), MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
         }
 

@@ -487,11 +487,11 @@ namespace ValdaLor.SettingsUC
             // The statement has no WHERE clause, so every row of DisplayInfos gets the same
             // SignDescList. The value is bound as a parameter rather than joined into the SQL
             // text.
-            OleDbCommand cmd = new OleDbCommand("UPDATE DisplayInfos SET SignDescList = ?", Database.cnn);
+            OleDbCommand cmd = new OleDbCommand("UPDATE DisplayInfos SET SignDescList = ?", TalveBex.Common.SqlHelper.Connection);
             cmd.Parameters.Add("?", OleDbType.LongVarWChar).Value = Values;
             cmd.ExecuteNonQuery();
 
-            Database.cnn.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             // i is the position in lstColumns, and columnIndexes[i] maps it back to the ShowValues
             // slot. This relies on the list items staying in the order Init added them.

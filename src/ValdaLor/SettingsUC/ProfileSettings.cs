@@ -322,7 +322,7 @@ namespace ValdaLor.SettingsUC
 
             // If any command throws, the connection stays open and SaveValues and the name label
             // refresh are skipped.
-            Ado.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
             Utils.DisplayData.SaveValues();
             // This refreshes the company name shown on the main form.

@@ -3,9 +3,10 @@ using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 using EasyWS.ir.valdalor.product_sms;
-using ValdaLor.Classes.Constants;
+using static ValdaLor.Classes.Constants;
 using ValdaLor.Code;
 using ValdaLor.Controls;
+using ThreadSafeUI;
 
 
 namespace ValdaLor.SettingsUC
@@ -30,11 +31,11 @@ namespace ValdaLor.SettingsUC
         public void Init()
         {
             // These products have no message templates, so the template box is hidden.
-            if (E_Met_Soft.soft == Softwares.Diskette || E_Met_Soft.soft == Softwares.Shift || E_Met_Soft.soft == Softwares.Guard)
+            if (TalveBex.AppConstants.Software == Softwares.Diskette || TalveBex.AppConstants.Software == Softwares.Shift || TalveBex.AppConstants.Software == Softwares.Guard)
                 Text_Application_Box.Visible = false;
 
             //--
-            foreach (SMSSection s in E_Met_Soft.SMSSection_List)
+            foreach (SMSSection s in TalveBex.AppConstants.SmsSections)
                 cmb_Template_Category.Items.Add(s.Name);
 
             chk_enable.Checked = SMS.Enable;
@@ -101,8 +102,8 @@ namespace ValdaLor.SettingsUC
             // were already written back when the selection changed.
             if (cmb_Template_Category.SelectedIndex > -1)
             {
-                E_Met_Soft.SMSSection_List[cmb_Template_Category.SelectedIndex].AutoSend = chk_send_sms.Checked;
-                E_Met_Soft.SMSSection_List[cmb_Template_Category.SelectedIndex].Text = txt_SmsText.Text.Replace("\r\n", "\n");
+                TalveBex.AppConstants.SmsSections[cmb_Template_Category.SelectedIndex].AutoSend = chk_send_sms.Checked;
+                TalveBex.AppConstants.SmsSections[cmb_Template_Category.SelectedIndex].Text = txt_SmsText.Text.Replace("\r\n", "\n");
             }
 
             SMS.SaveDB();
@@ -170,8 +171,8 @@ namespace ValdaLor.SettingsUC
 
             if (!SMS.SetPanelsData(data))
             {
-                lbl_connection.SetLinkState(Color.Red);
-                lbl_connection.SetName("خطا در دریافت اطلاعات");
+                CrossThread.SetForeColor(lbl_connection, Color.Red);
+                CrossThread.SetText(lbl_connection, "خطا در دریافت اطلاعات");
                 return false;
             }
             else
@@ -181,8 +182,8 @@ namespace ValdaLor.SettingsUC
                 // downloading it again.
                 SMS.SaveDB();
 
-                lbl_connection.SetLinkState(Color.Green);
-                lbl_connection.SetName("اتصال برقرار است");
+                CrossThread.SetForeColor(lbl_connection, Color.Green);
+                CrossThread.SetText(lbl_connection, "اتصال برقرار است");
                 return true;
             }
         }
@@ -228,14 +229,14 @@ namespace ValdaLor.SettingsUC
             // first. After __sections_index is replaced below, those edits would be lost.
             if (__sections_index > -1)
             {
-                E_Met_Soft.SMSSection_List[__sections_index].AutoSend = chk_send_sms.Checked;
-                E_Met_Soft.SMSSection_List[__sections_index].Text = txt_SmsText.Text.Replace("\r\n", "\n");
+                TalveBex.AppConstants.SmsSections[__sections_index].AutoSend = chk_send_sms.Checked;
+                TalveBex.AppConstants.SmsSections[__sections_index].Text = txt_SmsText.Text.Replace("\r\n", "\n");
             }
             __sections_index = cmb_Template_Category.SelectedIndex;
 
             bool r = (cmb_Template_Category.SelectedIndex > -1);
             list_Tags.Enabled = txt_SmsText.Enabled = chk_send_sms.Enabled = r;
-            SMSSection p = E_Met_Soft.SMSSection_List[this.cmb_Template_Category.SelectedIndex];
+            SMSSection p = TalveBex.AppConstants.SmsSections[this.cmb_Template_Category.SelectedIndex];
             chk_send_sms.Checked = p.AutoSend;
             // Templates are stored with "\n" line breaks. The multiline TextBox needs "\r\n", so
             // the text is converted here and converted back when it is stored.
@@ -292,8 +293,8 @@ namespace ValdaLor.SettingsUC
                 {
                     bool inter = ValdaLor.Code.Utils.IsConnectedtoInternet();
 
-                    lbl_connection.SetLinkState(Color.Red);
-                    lbl_connection.SetName(inter ? "خطا در اردتباط با سایت" : "عدم دسترسی به اینترنت");
+                    CrossThread.SetForeColor(lbl_connection, Color.Red);
+                    CrossThread.SetText(lbl_connection, inter ? "خطا در اردتباط با سایت" : "عدم دسترسی به اینترنت");
                 }
             }
         }

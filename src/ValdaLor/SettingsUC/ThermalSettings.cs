@@ -205,7 +205,7 @@ namespace ValdaLor.SettingsUC
             // The saved row puts the 15 fonts in slot order 0–4, 5–9, 10–14, then A4 logo size, A5
             // logo size, thermal logo size and thermal width; Init reads thermal font texts back
             // from positions 10–14 of the '#'-split FontText, so this order must not change.
-            DataLayer.SqlHelper.ExecuteCommand("" + fontText + "");
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("" + fontText + "");
 
             string extraFontText = "";
             for (int i = 0; i < 3; i++)
@@ -213,9 +213,9 @@ namespace ValdaLor.SettingsUC
                 Utils.DisplayData.ExtraFonts[i] = displayInfo.ExtraFonts[i];
                 extraFontText += converter.ConvertToString(null, CultureInfo.InvariantCulture, displayInfo.ExtraFonts[i]) + "";
             }
-            DataLayer.SqlHelper.ExecuteCommand("" + extraFontText + "");
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("" + extraFontText + "");
 
-            DataLayer.SqlHelper.Connection.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
             MessageBoxFa.Show("", "", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
         }
 

@@ -51,7 +51,7 @@ namespace TalveBex.Tools.Dialog
                 // The shared connection is opened here and closed after the read; an exception
                 // before the close leaves it open.
                 Utils.OpenConnection();
-                OleDbCommand selectCommand = new OleDbCommand("Select * From  REMINDER Where ID_REMINDER = ?", Classes.CommonCls.connection);
+                OleDbCommand selectCommand = new OleDbCommand("Select * From  REMINDER Where ID_REMINDER = ?", TalveBex.Common.SqlHelper.Connection);
                 selectCommand.Parameters.AddWithValue("ID_REMINDER", this._id);
                 OleDbDataReader reader = selectCommand.ExecuteReader();
                 // The result of Read is not checked, so an id with no row makes the column reads
@@ -62,7 +62,7 @@ namespace TalveBex.Tools.Dialog
                 // The cast assumes ACTION_DATE is never null for an existing row.
                 this.ukeyDate.Value = new DateTime?((DateTime) reader["ACTION_DATE"]);
                 reader.Close();
-                Classes.CommonCls.connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
             }
         }
 
@@ -82,7 +82,7 @@ namespace TalveBex.Tools.Dialog
                 {
                     // The new id is one more than the current maximum, e.g. a largest id of 41
                     // gives 42.
-                    OleDbCommand command = new OleDbCommand("Select MAX (ID_REMINDER) From REMINDER", Classes.CommonCls.connection);
+                    OleDbCommand command = new OleDbCommand("Select MAX (ID_REMINDER) From REMINDER", TalveBex.Common.SqlHelper.Connection);
                     int num = 1;
                     try
                     {
@@ -93,7 +93,7 @@ namespace TalveBex.Tools.Dialog
                     catch
                     {
                     }
-                    command = new OleDbCommand("Insert Into REMINDER (ID_REMINDER, ACTION_DATE, CONTENT, IS_TIME, USER_ID) Values (?, ?, ?, ?, ?)", Classes.CommonCls.connection);
+                    command = new OleDbCommand("Insert Into REMINDER (ID_REMINDER, ACTION_DATE, CONTENT, IS_TIME, USER_ID) Values (?, ?, ?, ?, ?)", TalveBex.Common.SqlHelper.Connection);
                     // OLE DB binds parameters by position, so they must be added in the order of
                     // the question marks.
                     command.Parameters.AddWithValue("ID_REMINDER", num);
@@ -106,7 +106,7 @@ namespace TalveBex.Tools.Dialog
                 }
                 else
                 {
-                    OleDbCommand command2 = new OleDbCommand("Update REMINDER Set ACTION_DATE = ?, CONTENT = ?, IS_TIME = ?, USER_ID = ? Where ID_REMINDER = ?", Classes.CommonCls.connection);
+                    OleDbCommand command2 = new OleDbCommand("Update REMINDER Set ACTION_DATE = ?, CONTENT = ?, IS_TIME = ?, USER_ID = ? Where ID_REMINDER = ?", TalveBex.Common.SqlHelper.Connection);
                     command2.Parameters.AddWithValue("ACTION_DATE", this.ukeyDate.Value.Value);
                     command2.Parameters.AddWithValue("CONTENT", this.tbxText.Text);
                     command2.Parameters.AddWithValue("IS_TIME", this.tbxTime.Text);
@@ -115,7 +115,7 @@ namespace TalveBex.Tools.Dialog
                     command2.Parameters.AddWithValue("ID_REMINDER", this._id);
                     command2.ExecuteNonQuery();
                 }
-                Classes.CommonCls.connection.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
                 base.DialogResult = DialogResult.OK;
                 base.Close();
             }

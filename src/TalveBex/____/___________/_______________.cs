@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using ValdaLor.Classes;
-using ValdaLor.Classes.Chart;
+using static ValdaLor.Classes.Chart;
 using System.Drawing;
 using ValdaLor.Code;
 using 资源;

@@ -1,0 +1,11 @@
+namespace DeviceClient
+{
+    /// <summary>
+    /// How DeviceConnection reaches the terminal.
+    /// </summary>
+    public enum ConnectionMode
+    {
+        SERIAL,
+        ETHERNET
+    }
+}
