@@ -9,20 +9,13 @@ using System.Drawing.Design;
 using System.Data.SqlClient;
 using Newtonsoft.Json;
 using Ygl0dgvIcbWMIV4FBHa7;
-using AForge.Video.DirectShow;
 
-using ValdaLor.EasyExcel;
 using ValdaLor.AnalogClock;
 using Newtonsoft.Json.Converters;
 using ValdaLor.Controls;
 
 
-using ValdaLor.ExcelOV.OXml;
-using ValdaLor.ExcelOV.Export;
 
-using IEYoAySTAdsDIjgx7iD.pTDkgjWjUeopvXxU829;
-using IEYoAySTAdsDIjgx7iD.PEsALW7flFWOQaHHb5Y;
-using ValdaLor.Aspose;
 using qs8BeXtnXri1c1DLM8D;
 
 
@@ -44,7 +37,7 @@ namespace IEYoAySTAdsDIjgx7iD
             List<string> discper, List<string> charity_amt, List<string> charity_per, bool isPostPaid)
         {
             // Read here but not used later in this method.
-            int page_number = ValdaLor.Code.Utils.DisplayData;
+            var page_number = ValdaLor.Code.Utils.DisplayData;
             string duplicate = "";
 
             // This array is replaced through the out parameter below, so its size of five is not

@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using static ValdaLor.Code.Utils;
-using PersianStrings;
 
 namespace PersianDateTools
 {

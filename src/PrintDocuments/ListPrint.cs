@@ -319,3 +319,45 @@ namespace PrintDocuments
         }
     }
 }
+
+namespace HtmlPrinting
+{
+    /// <summary>
+    /// The print base of the list prints: HtmlPrintBuilder's header, font pieces and footer
+    /// under the names they call.
+    /// </summary>
+    class HtmlPrintBase : TalveBex.Printing.HtmlPrintBuilder
+    {
+        public static string BeginPage(bool isA4, out Font[] fonts, out string pageStyle) => BuildReportHeader(isA4, out fonts, out pageStyle);
+
+        public static string EndPage(string pageStyle) => BuildFooter(pageStyle);
+
+        public static string FontCss(Font font) => FontStyleCss(font);
+
+        public static string FontText(Font font, string text) => FormatText(font, text);
+    }
+}
+
+namespace TextHelpers
+{
+    /// <summary>
+    /// The cell encoders the list prints call, which are those of the print pages' text helper.
+    /// </summary>
+    static class TextConverter
+    {
+        public static string ConvertText(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text);
+
+        public static string ConvertPhone(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text);
+    }
+}
+
+namespace Signatures
+{
+    /// <summary>
+    /// Where the list prints find the digital signature: the program's image folder.
+    /// </summary>
+    static class SignatureSettings
+    {
+        public static string DigitalSignImage => OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm;
+    }
+}

@@ -4,9 +4,6 @@ using System.Drawing.Printing;
 using System.Text;
 using System.Windows.Forms;
 using System;
-using ReceiptCore;
-using SignatureTools;
-using TextTools;
 
 namespace ReceiptPrinters
 {
@@ -1007,5 +1004,43 @@ namespace ReceiptPrinters
 			stringBuilder.Append("{/cutter}");
 			return stringBuilder.ToString();
 		}
+	}
+}
+
+namespace ReceiptPrinters
+{
+	/// <summary>
+	/// The print base of the small receipts: HtmlPrintBuilder's receipt header and font style
+	/// under the names they call; FormatText is inherited as it is.
+	/// </summary>
+	class ReceiptFormatterBase : TalveBex.Printing.HtmlPrintBuilder
+	{
+		protected static string BuildHeader(out Font[] fonts, out string pageStyle) => BuildReceiptHeader(out fonts, out pageStyle);
+
+		protected static string FontSpec(Font font, int width) => FontStyleCss(font, width);
+	}
+
+	/// <summary>
+	/// The digital signature and the footer line of the small receipts, from the program's settings.
+	/// </summary>
+	static class SignatureStore
+	{
+		public static string DigitalSignature => OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm;
+
+		public static string FooterText => OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.FUFpxhXPVM;
+	}
+
+	/// <summary>
+	/// The cell encoders the small receipts call, which are those of the print pages' text helper.
+	/// </summary>
+	static class PrintTextHelper
+	{
+		public static string Normalize(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text);
+
+		public static string FormatAmount(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(text);
+
+		public static bool IsBlank(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(text);
+
+		public static string FormatDate(DateTime date) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(date);
 	}
 }

@@ -4,9 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Drawing;
 using ValdaLor.Code;
-using PrintBase;
-using PrintSettings;
-using TextTools;
 
 namespace Receipts
 {

@@ -358,3 +358,21 @@ namespace ReportPrinting
         }
     }
 }
+
+namespace ReportPrinting
+{
+    /// <summary>
+    /// The print base of the statements: HtmlPrintBuilder's company block, font pieces and
+    /// footer under the names they call.
+    /// </summary>
+    class ReportBase : TalveBex.Printing.HtmlPrintBuilder
+    {
+        protected static string BuildLogo(System.Drawing.Font[] fonts, string logoSize) => BuildCompanyInfo(fonts, logoSize);
+
+        public static string BuildPageEnd(string pageStyle) => BuildFooter(pageStyle);
+
+        public static string FontCss(System.Drawing.Font font) => FontStyleCss(font);
+
+        public static string StyledText(System.Drawing.Font font, string text) => FormatText(font, text);
+    }
+}

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Text;
 using System.Drawing;
+using Printing = Receipts.Printing;
 
 namespace Reporting
 {

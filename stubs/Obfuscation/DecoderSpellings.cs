@@ -144,3 +144,13 @@ namespace TalveBex.Factor
 {
     internal static class Lang { internal static string T(int key) => rZjvg2FBcFa(key); }
 }
+
+// The decoder as ValdaLor.Classes.Pos calls it, with string keys.
+internal static class AppDomain_0
+{
+    internal static string smethod_0(string key) => WIDA0rFA4Z3(key, "");
+    internal static string smethod_1(string key) => WIDA0rFA4Z3(key, "");
+    internal static string smethod_1(string text, string key) => WIDA0rFA4Z3(text, key);
+    internal static string smethod_18(string key) => WIDA0rFA4Z3(key, "");
+    internal static string smethod_19(string key) => WIDA0rFA4Z3(key, "");
+}

@@ -1,4 +1,3 @@
-using MaP2K3ChWT7MidxJNMs;
 using PersianDateTools;
 using System.Collections.Generic;
 using System.Drawing;

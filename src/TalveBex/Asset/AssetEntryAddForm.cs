@@ -314,7 +314,7 @@ namespace TalveBex.Asset
 					e.ErrorString = "شماره مرجع را مشخص نمایید.";
 					e.ValidateOK = false;
 				}
-				else if (DatabaseHelper.IsDuplicate("[AS]", "No", ReferenceNoTextBox.Text.Trim(), "ID", ParameterId))
+				else if (TalveBex.Common.SqlHelper.Exists("[AS]", "No", ReferenceNoTextBox.Text.Trim(), "ID", ParameterId))
 				{
 					e.ErrorString = "شماره مرجع تکراری است.";
 					e.ValidateOK = false;
@@ -373,7 +373,7 @@ namespace TalveBex.Asset
 				e.PerformDefault = false;
 				// Model is only checked for duplicates when non-empty. Blank models are never
 				// reported as repeats here.
-				if (ModelTextBox.Text.Trim() != "" && DatabaseHelper.IsDuplicate("[AS]", "Model", ModelTextBox.Text.Trim(), "ID", ParameterId))
+				if (ModelTextBox.Text.Trim() != "" && TalveBex.Common.SqlHelper.Exists("[AS]", "Model", ModelTextBox.Text.Trim(), "ID", ParameterId))
 				{
 					e.ErrorString = "مدل وارد شده تکراری است.";
 					e.ValidateOK = false;
@@ -384,7 +384,7 @@ namespace TalveBex.Asset
 				e.PerformDefault = false;
 				// The register value is checked against both the Register and Serial columns, so
 				// one string cannot serve as a plate on one asset and a serial on another.
-				if (RegisterTextBox.Text.Trim() != "" && DatabaseHelper.IsDuplicateInFields("[AS]", "Register", RegisterTextBox.Text.Trim(), "Serial", RegisterTextBox.Text.Trim(), "ID", ParameterId))
+				if (RegisterTextBox.Text.Trim() != "" && TalveBex.Common.SqlHelper.Exists("[AS]", "Register", RegisterTextBox.Text.Trim(), "Serial", RegisterTextBox.Text.Trim(), "ID", ParameterId))
 				{
 					e.ErrorString = "شماره سریال وارد شده تکراری است.";
 					e.ValidateOK = false;
@@ -398,7 +398,7 @@ namespace TalveBex.Asset
 					// This is the mirror of the register check: a serial may not match any stored
 					// serial or register. The record's own ID is passed so an edit does not clash
 					// with itself.
-					if (DatabaseHelper.IsDuplicateInFields("[AS]", "Serial", SerialTextBox.Text.Trim(), "Register", SerialTextBox.Text.Trim(), "ID", ParameterId))
+					if (TalveBex.Common.SqlHelper.Exists("[AS]", "Serial", SerialTextBox.Text.Trim(), "Register", SerialTextBox.Text.Trim(), "ID", ParameterId))
 					{
 						e.ErrorString = "شماره سریال وارد شده تکراری است.";
 						e.ValidateOK = false;

@@ -144,7 +144,7 @@ namespace TalveBex.Assets
             {
                 // A new record starts with a generated number so the user need not type one. The
                 // pattern argument sets its format.
-                txtAsset.Text = Database.Instance.GetNewNumber(
+                txtAsset.Text = TalveBex.Common.SqlHelper.GetNewFactorNumber(
                     StringTable.Current.Get(-1416365556 ^ -1416784952),
                     StringTable.Current.Get(1168003964 ^ 1166955086),
                     StringTable.Current.Get(428726138 >> 2 ^ 108862522),
@@ -654,7 +654,7 @@ namespace TalveBex.Assets
             cmdRefreshPersianName.Enabled = false;
             ValdaLor.Code.Utils.OpenConnection();
             txtAsset.Text =
-                Database.Instance.GetNewNumber(
+                TalveBex.Common.SqlHelper.GetNewFactorNumber(
                     StringTable.Current.Get(-1722123590 ^ -1723591810),
                     StringTable.Current.Get(1745344209 ^ 1746393059),
                     StringTable.Current.Get(1823214336 ^ 1823630052),

@@ -217,7 +217,7 @@ namespace TalveBex.Backup
                     OleDbConnection cnnBackup = new OleDbConnection(cnnStr);
                     // The table list comes from the backup. Tables that exist only in the live
                     // database are neither cleared nor filled.
-                    List<string> TablesName = DataUtils.GetAllTablesName(cnnBackup);
+                    List<string> TablesName = TalveBex.Common.SqlHelper.GetTableNames(cnnBackup);
 
                     // One step after clearing, one per restored table and one after the settings
                     // are written back. Example: 10 tables including EasySettings gives a maximum
@@ -235,7 +235,7 @@ namespace TalveBex.Backup
                             // EasySettings is never cleared or copied, so the current database
                             // keeps its own settings rows. A ']' in a table name is doubled to
                             // keep it inside the bracketed identifier.
-                            DataUtils.SqlQuery("delete from [" + TableName.Replace("]", "]]") + "]");
+                            TalveBex.Common.SqlHelper.ExecuteNonQuery("delete from [" + TableName.Replace("]", "]]") + "]");
                         }
                     }
                     // The live connection is closed and reopened around each phase.

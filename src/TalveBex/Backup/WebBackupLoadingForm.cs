@@ -84,11 +84,11 @@ namespace TalveBex.Backup
             // The value returned is a path relative to Glb.BackupPathTemp, under the database-name
             // folder. The same relative path is reused as the FTP target and the attachment path.
             // Because "hh" is a 12-hour clock, 09:00 and 21:00 give the same name.
-            var backupLoc = Glb.DatabaseName + @"\backup_cloud_" + DateTime.Now.ToString("dd_MM_yyyy-hh_mm_ss") + ".zip";
+            var backupLoc = AppConstants.DatabaseName + @"\backup_cloud_" + DateTime.Now.ToString("dd_MM_yyyy-hh_mm_ss") + ".zip";
 
             using (var zip = new ZipFile())
             {
-                var path = Path.Combine(Glb.BackupPath, Glb.BackupName + Glb.BackupFormat);
+                var path = Path.Combine(Glb.BackupPath, AppConstants.BackupName + Glb.BackupFormat);
                 // The empty directory argument puts the backup at the root of the archive instead
                 // of copying its folder structure.
                 zip.AddFile(path, "");

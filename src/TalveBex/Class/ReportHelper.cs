@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Text;
 using global::ValdaLor.Code;
-using L4vMoTykT6Lfo8GF1x3.N1Ei0mxaozrq23OZwfn;
 using global::qs8BeXtnXri1c1DLM8D;
 using System.Linq;
 

@@ -706,7 +706,7 @@ namespace TalveBex.Dafater
             lastLine[4] = Utils.ToNumberString(sum, true);
             // The browser is refreshed before the new HTML is assigned as DocumentText.
             this.webBrowser1.Refresh();
-            this.webBrowser1.DocumentText = ESGlobal.ReportHTML(reportTitle, this.headerLine, this.writeLine, lastLine, header, null);
+            this.webBrowser1.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(reportTitle, this.headerLine, this.writeLine, lastLine, header, null);
         }
 
         /// <summary>

@@ -595,7 +595,7 @@ namespace TalveBex.Dafater
             // DocumentText replaces the page content. A print or PDF export afterwards uses this
             // latest HTML.
             this.ReportWebBrowser.Refresh();
-            this.ReportWebBrowser.DocumentText = PrintHelper.TabelToHtml(
+            this.ReportWebBrowser.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(
                 title,
                 this.ColumnsName,
                 this.Rows,

@@ -10,7 +10,7 @@ namespace TalveBex.Dafater
     using static ValdaLor.Code.Utils;
     using ValdaLor.Controls;
     using ValdaLor.Forms;
-    using EasyTools;
+    using static EasyTools;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -371,7 +371,7 @@ namespace TalveBex.Dafater
             // DocumentText replaces the whole page. The report HTML is built only from the lists
             // filled above.
             this.webBrowser1.Refresh();
-            this.webBrowser1.DocumentText = rdReport.TashkilList(reportHeaderString, this._totalLabels, this._dataStringsList, TableTotal, IsSortByCreationDateTime, null);
+            this.webBrowser1.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(reportHeaderString, this._totalLabels, this._dataStringsList, TableTotal, IsSortByCreationDateTime, null);
         }
 
         /// <summary>

@@ -516,7 +516,7 @@ namespace TalveBex.Dafater
             TalveBex.Common.SqlHelper.Connection.Close();
 
             myWebBrowser.Refresh();
-            myWebBrowser.DocumentText = HtmlPrinter.PrintListHtml(reportTitle, titrs, rows, null, landscape, null);
+            myWebBrowser.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(reportTitle, titrs, rows, null, landscape, null);
         }
 
         /// <summary>

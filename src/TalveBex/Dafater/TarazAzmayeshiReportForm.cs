@@ -206,7 +206,7 @@ namespace TalveBex.Dafater
             wbShower.Refresh();
             // The relative table width produced by CreateHtml is replaced with a fixed 1070 so
             // that the table lays out the same regardless of window size.
-            wbShower.DocumentText = ReportDocFa.CreateHtml(_footer, header, data, _total, _showRowNumbers, null).Replace(
+            wbShower.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(_footer, header, data, _total, _showRowNumbers, null).Replace(
                 @"width=""85%""", @"width=""1070""");
         }
 
@@ -301,7 +301,7 @@ namespace TalveBex.Dafater
             _total[4] = _totalRemainedMoney.ToNumberString();
 
             wbShower.Refresh();
-            wbShower.DocumentText = ReportDocFa.CreateHtml(_footer, header, data, _total, _showRowNumbers, null).Replace(
+            wbShower.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(_footer, header, data, _total, _showRowNumbers, null).Replace(
                 @"width=""85%""", @"width=""1070""");
         }
 

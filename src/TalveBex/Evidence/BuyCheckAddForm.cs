@@ -209,7 +209,7 @@ namespace TalveBex.Evidence
             // A duplicate check number only triggers a confirmation; answering Yes saves it
             // anyway. The current ID is passed so that, when editing, the row does not count
             // against itself.
-            if (Common.CheckExistingBankNo("CheckTb", "Number", txtCheckNo.Text.Trim(), "ID", ID))
+            if (TalveBex.Common.SqlHelper.Exists("CheckTb", "Number", txtCheckNo.Text.Trim(), "ID", ID))
             {
                 if (MessageBoxFa.Show("شماره چك ثبت شده است. آيا مايل به ذخيره آن هستيد؟", "شماره چک تکراری، ادامه ذخیره؟", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.No)
                     return false;

@@ -237,11 +237,11 @@ namespace TalveBex.Evidence
             if (CurrencyLabel.Currency == "هزار تومان")
             {
                 calculateAmount = calculateAmount / 10;
-                AmountTextLabel.Text = TalveBex.Evidence.Utils.NumberToText(calculateAmount) + " تومان";
+                AmountTextLabel.Text = Utilities.DateTools.MoneyToWords(calculateAmount) + " تومان";
             }
             else
             {
-                AmountTextLabel.Text = TalveBex.Evidence.Utils.NumberToText(calculateAmount) + " " + CurrencyLabel.Currency;
+                AmountTextLabel.Text = Utilities.DateTools.MoneyToWords(calculateAmount) + " " + CurrencyLabel.Currency;
             }
         }
     }

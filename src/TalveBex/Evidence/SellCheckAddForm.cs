@@ -264,7 +264,7 @@ namespace TalveBex.Evidence
                 return false;
 
             // The number is trimmed for the duplicate check but stored untrimmed.
-            if(Numbering.Exists(Formulas.TalveBex.Evidence.SellCheckAddForm.NumberTable,"Sell",Number.Text.Trim(),Formulas.TalveBex.Evidence.SellCheckAddForm.NumberField,id)
+            if(TalveBex.Common.SqlHelper.Exists(Formulas.TalveBex.Evidence.SellCheckAddForm.NumberTable,"Sell",Number.Text.Trim(),Formulas.TalveBex.Evidence.SellCheckAddForm.NumberField,id)
                 && MessageBoxFa.Show(Formulas.TalveBex.Evidence.SellCheckAddForm.DuplicateMessage,Formulas.TalveBex.Evidence.SellCheckAddForm.DuplicateTitle,MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.No)
                 return false;
 

@@ -22,7 +22,7 @@ namespace TalveBex.Factor
 			{
 				MessageBoxFa.Show("لیست کالاها خالی است و قابل ذخیره سازی نیست!", "خطا در ذخیره سازی فاکتور", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 			}
-			else if (WEvaO7k9Jtq.Validate() && (!DataBase.HasRelations("SellBack", "Factors", kGna9F3R86J.Text.Trim(), "Sabt", rBraOphHIty) ? true : (MessageBoxFa.Show("این فاکتور دارای اسناد مرتبط است، آیا مطمئن به ادامه هستید؟", "هشدار مهم در مورد فاکتور جاری!", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) != MBFDialogResult.No)))
+			else if (WEvaO7k9Jtq.Validate() && (!TalveBex.Common.SqlHelper.Exists("SellBack", "Factors", kGna9F3R86J.Text.Trim(), "Sabt", rBraOphHIty) ? true : (MessageBoxFa.Show("این فاکتور دارای اسناد مرتبط است، آیا مطمئن به ادامه هستید؟", "هشدار مهم در مورد فاکتور جاری!", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) != MBFDialogResult.No)))
 			{
 				// The date warning comes after the checks above and before any database work, so
 				// answering No leaves nothing half saved.

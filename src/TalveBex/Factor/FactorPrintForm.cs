@@ -574,7 +574,7 @@ namespace TalveBex.Factor
                 {
                     if ((Utils.DisplayData.FactorA4 == 5) || (Utils.DisplayData.FactorA4 == 6) || (Utils.DisplayData.FactorA4 == 7))
                     {
-                        return PrintFactor.PrintPageModern(
+                        return easy_as_server.BackupService.BackUpNow(
                             headerTitle,
                             columnHeaders,
                             tableRows,
@@ -592,7 +592,7 @@ namespace TalveBex.Factor
                 }
                 if ((Utils.DisplayData.FactorA5 == 5) || (Utils.DisplayData.FactorA5 == 6) || (Utils.DisplayData.FactorA5 == 7))
                 {
-                    return PrintFactor.PrintPageModern(
+                    return easy_as_server.BackupService.BackUpNow(
                             headerTitle,
                             columnHeaders, 
                             tableRows, 
@@ -616,7 +616,7 @@ namespace TalveBex.Factor
                 }
                 if ((Utils.DisplayData.FactorRoll == 5) || (Utils.DisplayData.FactorRoll == 6) || (Utils.DisplayData.FactorRoll == 7))
                 {
-                    return PrintFactor.PrintRollModern(this.headerTitle, this.columnHeaders, this.tableRows, this.footerLabels, this.footerValues, strFinance);
+                    return GvXIrnSOCDP2mEGRp3p.zIio8hS7rDfI2SrmNBZ.OUKSJvUgYL(this.headerTitle, this.columnHeaders, this.tableRows, this.footerLabels, this.footerValues, strFinance);
                 }
                 // A roll setting outside 2 to 7 renders nothing.
                 return "";
@@ -625,11 +625,11 @@ namespace TalveBex.Factor
             {
                 if ((Utils.DisplayData.FactorRasmi == 2) || (Utils.DisplayData.FactorRasmi == 3) || (Utils.DisplayData.FactorRasmi == 4))
                 {
-                    return PrintFactor.PrintOfficial(this.factorTitle, this.columnHeaders, this.tableRows, c, this.footerLabels, this.footerValues, strFinance);
+                    return GvXIrnSOCDP2mEGRp3p.zIio8hS7rDfI2SrmNBZ.HlZSlWKDlM(this.factorTitle, this.columnHeaders, this.tableRows, c, this.footerLabels, this.footerValues, strFinance);
                 }
                 if ((Utils.DisplayData.FactorRasmi == 5) || (Utils.DisplayData.FactorRasmi == 6) || (Utils.DisplayData.FactorRasmi == 7))
                 {
-                    return PrintFactor.PrintOfficialModern(this.factorTitle, this.columnHeaders, this.tableRows, c, this.footerLabels, this.footerValues, strFinance);
+                    return GvXIrnSOCDP2mEGRp3p.zIio8hS7rDfI2SrmNBZ.Ud1SPn1qAf(this.factorTitle, this.columnHeaders, this.tableRows, c, this.footerLabels, this.footerValues, strFinance);
                 }
             }
             return "";

@@ -26,7 +26,7 @@ namespace TalveBex.Factor
 
             // A duplicate invoice number only triggers a warning. The user can answer Yes and save
             // it anyway, so FactorNumber is not kept unique here.
-            if (DataAccess.CheckCustomCode("PreSell", "FactorNumber", o1haHclGZVj.Text.Trim(), "FactorPreId", icqaHhMXFoV)
+            if (TalveBex.Common.SqlHelper.Exists("PreSell", "FactorNumber", o1haHclGZVj.Text.Trim(), "FactorPreId", icqaHhMXFoV)
                 && MessageBoxFa.Show("شماره فاکتور تکراری است. آیا تمایل به ثبت فاکتور می باشید؟", "توجه",
                 MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.No)
                 return;

@@ -288,7 +288,7 @@ namespace TalveBex.Factor
                 {
                     temp[i++] = D.FinanceID.ToString();
                 }
-                temp[i++] = Classes.DateTools.ToPersianDate(D.FinanceDate);
+                temp[i++] = DateTools.ToPersianDate(D.FinanceDate);
                 temp[i++] = Utils.ToNumberStringList(D.FinancePrice, true);
                 temp[i++] = Finance.GetFinanceType(D.FinanceType);
                 temp[i++] = D.BankName;

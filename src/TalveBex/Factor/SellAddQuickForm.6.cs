@@ -34,7 +34,7 @@ namespace TalveBex.Factor
                 // The displayed invoice number comes from the Sell pattern here, but that pattern
                 // is advanced only after every row is written, so two saves running together can
                 // get the same number.
-                this.factorNo = DataAccess.Instance.GenerateNumber(StringTable.Get(-1894780959 + 349886058 ^ -1544509823), StringTable.Get(856544959 - -899942162 ^ 1756085519), StringTable.Get(-(-1852959844) ^ 1853094158), StringTable.Get(unchecked(1283519245 - -1186934943) ^ -1824377240), ValdaLor.Classes.Constants.FactorPatterns.Sell);
+                this.factorNo = TalveBex.Common.SqlHelper.GetNewFactorNumber(StringTable.Get(-1894780959 + 349886058 ^ -1544509823), StringTable.Get(856544959 - -899942162 ^ 1756085519), StringTable.Get(-(-1852959844) ^ 1853094158), StringTable.Get(unchecked(1283519245 - -1186934943) ^ -1824377240), ValdaLor.Classes.Constants.FactorPatterns.Sell);
                 // This is the numeric key, separate from the pattern-based factorNo. It is read as
                 // the current maximum and then incremented, so it stays 0 + 1 = 1 when the table
                 // is empty.

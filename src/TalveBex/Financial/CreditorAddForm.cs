@@ -4,6 +4,7 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using ValdaLor.Controls;
 using ValdaLor.Forms;
+using ValdaLor.Code;
 
 
 namespace TalveBex.Financial

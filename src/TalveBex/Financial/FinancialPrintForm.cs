@@ -389,7 +389,7 @@ namespace TalveBex.Financial
                 case FinanceTypes.Fund:
                 case FinanceTypes.Harvest:
                 case FinanceTypes.Wage:
-                    StrHeader = Printing.AuthorityAffairs(dr["ItemFrom"].ToString(), dr["cdTitle"].ToString(), dr["ChargId"].ToString(), dr["Description"].ToString(),
+                    StrHeader = TalveBex.Printing.HtmlPrintBuilder.BuildPersonInfo(dr["ItemFrom"].ToString(), dr["cdTitle"].ToString(), dr["ChargId"].ToString(), dr["Description"].ToString(),
                         _PrintMode == PrintTypes.Thermal ? PrintTypes.Thermal : PrintTypes.Preview);
                     break;
                 case FinanceTypes.Cost:
@@ -400,7 +400,7 @@ namespace TalveBex.Financial
                     break;
                 case FinanceTypes.PayLoan:
                 case FinanceTypes.ReceivedLoan:
-                    StrHeader = Printing.AuthorityAffairs(dr["ItemhId"].ToString(), dr["cdTitle"].ToString(), dr["ChargId"].ToString(), dr["Description"].ToString(),
+                    StrHeader = TalveBex.Printing.HtmlPrintBuilder.BuildPersonInfo(dr["ItemhId"].ToString(), dr["cdTitle"].ToString(), dr["ChargId"].ToString(), dr["Description"].ToString(),
                         _PrintMode == PrintTypes.Thermal ? PrintTypes.Thermal : PrintTypes.Preview);
                     break;
                 case FinanceTypes.Transfer:

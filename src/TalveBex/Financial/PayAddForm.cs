@@ -647,7 +647,7 @@ namespace TalveBex.Financial
                 values[i++] = ch.CheckNumber;//2
                 values[i++] = ch.CheckTo;//3
                 values[i++] = ch.BankName;//4
-                values[i++] = Tools.ToDateString(ch.CheckDate);//5
+                values[i++] = DateTools.ToDateString(ch.CheckDate);//5
                 values[i++] = Utils.ToNumberStringList(ch.CheckPrice, true);//6
                 values[i++] = ch.CheckType;//7
                 if (ch.CheckStatus == "0")
@@ -732,11 +732,11 @@ namespace TalveBex.Financial
             {
                 // One toman is ten rials, so 25,000 rials is shown as 2,500 toman in words.
                 price /= 10;
-                labelToman.Text = Tools.NumberToWords(price) + " تومان";
+                labelToman.Text = Utilities.DateTools.MoneyToWords(price) + " تومان";
                 return;
             }
 
-            labelToman.Text = Tools.NumberToWords(price) + "  " + CurrencyLabel.Currency;
+            labelToman.Text = Utilities.DateTools.MoneyToWords(price) + "  " + CurrencyLabel.Currency;
         }
         #endregion
 

@@ -335,7 +335,7 @@ namespace TalveBex.Financial
 	                // MAX(r_id) on an empty table yields DBNull, so the cast throws and the catch
 	                // leaves eid at 0. The first row then gets id 1. Two concurrent saves could
 	                // read the same maximum.
-	                eid = (int) Program.GetTableData("SELECT MAX(r_id) FROM receive");
+	                eid = (int) TalveBex.Common.SqlHelper.ExecuteScalar("SELECT MAX(r_id) FROM receive");
 	            }
 	            catch {}
 
@@ -666,10 +666,10 @@ namespace TalveBex.Financial
 				if(ValdaLor.Controls.CurrencyLabel.Currency == "تومان")
 				{
 					val = val / 10;
-					this.label6.Text = DisplayHelper.NumberToText(val) + " " + "ریال";
+					this.label6.Text = Utilities.DateTools.MoneyToWords(val) + " " + "ریال";
 				}
 				else
-					this.label6.Text = DisplayHelper.NumberToText(val) + " " + CurrencyLabel.Currency;
+					this.label6.Text = Utilities.DateTools.MoneyToWords(val) + " " + CurrencyLabel.Currency;
 			}
 		}
 

@@ -506,7 +506,7 @@ namespace TalveBex.Financial
                         new SMSMessage(
                             oleDbDataReader["#" + 49997].ToString().Trim(),
                             oleDbDataReader["#" + 1441419].ToString(),
-                            Utils.NormalizeSmsText(text2)));
+                            text2.Verify()));
                 }
             }
 

@@ -212,7 +212,7 @@ namespace TalveBex.Framework
         {
             double sumPrice = 0, price = 0;
             tBanksPOSListView.Items.Clear();
-            var s = Class.Utils.ConvertPersian(find_ToolStripTextBox.Text);
+            var s = Utilities.DateTools.NormalizeText(find_ToolStripTextBox.Text);
             if (string.IsNullOrEmpty(s))
             {
                 // An empty search restores every cached row and the sum computed in List_Show, so
@@ -225,7 +225,7 @@ namespace TalveBex.Framework
                 foreach (var i in items)
                 {
                     for (int j = 0; j < i.SubItems.Count; j++)
-                        if (Class.Utils.ConvertPersian(i.SubItems[j].Text).Contains(s))
+                        if (Utilities.DateTools.NormalizeText(i.SubItems[j].Text).Contains(s))
                         {
                             tBanksPOSListView.Items.Add(i);
 

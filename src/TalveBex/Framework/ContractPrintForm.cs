@@ -1,7 +1,6 @@
 namespace TalveBex.Framework
 {
     using DataAccess;
-    using Dates;
     using TalveBex.Properties;
     using ValdaLor.Classes;
     using ValdaLor.Code;

@@ -137,7 +137,7 @@ namespace TalveBex.Framework
                     c.ErrorString = "请填写名称。";
                     c.ValidateOK = false;
                 }
-                else if (Program.CheckRepeated("Name_Chr", "GroupMember_Table", ((Control) this.nameTextBox).Text.Trim(), "Hid_Int", this.groupId))
+                else if (TalveBex.Common.SqlHelper.Exists("GroupMember_Table", "Name_Chr", ((Control) this.nameTextBox).Text.Trim(), "Hid_Int", this.groupId))
                 {
                     c.ErrorString = "已存在相同名称。";
                     c.ValidateOK = false;

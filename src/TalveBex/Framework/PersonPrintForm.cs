@@ -178,7 +178,7 @@ namespace TalveBex.Framework
 
             if ((DateTime)reader["StartCard"] > oldDate)
             {
-                d.Add(ValdaLor.Classes.DateTools.ToPersianDate((DateTime)reader["StartCard"]));
+                d.Add(DateTools.ToPersianDate((DateTime)reader["StartCard"]));
             }
             else
             {
@@ -219,7 +219,7 @@ namespace TalveBex.Framework
             columns.Add("Column45");
             if ((DateTime)reader["MarriageDate"] > oldDate)
             {
-                d.Add(ValdaLor.Classes.DateTools.ToPersianDate((DateTime)reader["MarriageDate"]));
+                d.Add(DateTools.ToPersianDate((DateTime)reader["MarriageDate"]));
             }
             else
             {
@@ -227,7 +227,7 @@ namespace TalveBex.Framework
             }
             if ((DateTime)reader["FaceDate"] > oldDate)
             {
-                d.Add(ValdaLor.Classes.DateTools.ToPersianDate((DateTime)reader["FaceDate"]));
+                d.Add(DateTools.ToPersianDate((DateTime)reader["FaceDate"]));
             }
             else
             {

@@ -169,13 +169,13 @@ namespace TalveBex.Framework
       {
         // The check depends on the software: Guard uses User_Info.UserUnit, and all others use
         // StaffInfo.UnitIndex. Deletion stops while any row refers to the unit.
-        if (DataTools.ExistResult("User_Info", "UserUnit", tag))
+        if (TalveBex.Common.SqlHelper.IsReferenced("User_Info", "UserUnit", tag))
         {
           MessageBoxFa.Show("用户信息表使用了此核算单元,不能删除", "提示", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
           return;
         }
       }
-      else if (DataTools.ExistResult("StaffInfo", "UnitIndex", tag))
+      else if (TalveBex.Common.SqlHelper.IsReferenced("StaffInfo", "UnitIndex", tag))
       {
         MessageBoxFa.Show("员工信息表使用了此核算单元,不能删除", "提示", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
         return;

@@ -237,7 +237,7 @@ namespace TalveBex.Manufacturing
             // The query and each cell pass through the same function before Contains. This keeps
             // both sides in one form when they are compared, and the match is case- and
             // culture-sensitive ordinal.
-            query = global::TalveBex.jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.JsAtyAQ8IT(query);
+            query = global::jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.JsAtyAQ8IT(query);
             // An empty query, after that function runs, shows all rows in their ListData order.
             if (string.IsNullOrEmpty(query))
                 ListView1.Items.AddRange(ListData.ToArray());

@@ -33,7 +33,7 @@ namespace TalveBex.Manufacturing
 
             // The next header number is looked up from the Manufacture pattern while the
             // connection is open. Edit mode later replaces it with the saved number.
-            TBNumber.Text = DataBase.Lookup("REC_Manufactures", "ID", "DateTime", "R_Number", ValdaLor.Classes.Constants.FactorPatterns.Manufacture);
+            TBNumber.Text = TalveBex.Common.SqlHelper.GetNewFactorNumber("REC_Manufactures", "ID", "DateTime", "R_Number", ValdaLor.Classes.Constants.FactorPatterns.Manufacture);
 
             OleDbDataReader DR = new OleDbCommand("SELECT * FROM CONS_Units ORDER BY Name", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (DR.Read())

@@ -180,7 +180,7 @@ namespace TalveBex.Payment
 			int payerId = (int)payerListView.SelectedItems[0].Tag;
 			// A payer still referenced elsewhere is refused with a message, and no delete is
 			// attempted.
-			if (DataAccess.Database.IsInUse(ProtectedStrings.StringDecoder.Get(~-200805825 ^ 200956766), ProtectedStrings.StringDecoder.Get(-1812476915 ^ -1813978901), payerId))
+			if (TalveBex.Common.SqlHelper.IsReferenced(ProtectedStrings.StringDecoder.Get(~-200805825 ^ 200956766), ProtectedStrings.StringDecoder.Get(-1812476915 ^ -1813978901), payerId))
 			{
 				ValdaLor.Controls.MessageBoxFa.Show(ProtectedStrings.StringDecoder.Get(~1436077993 ^ -1435493214), ProtectedStrings.StringDecoder.Get(unchecked(-(-1899181560)) ^ 1899180778), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
 			}

@@ -443,3 +443,31 @@ namespace TalveBex.PrintTemplates
         }
     }
 }
+
+namespace TalveBex.PrintTemplates
+{
+    /// <summary>
+    /// The print base of the print templates: HtmlPrintBuilder's header, font pieces and footer
+    /// under the names they call.
+    /// </summary>
+    class PrintTemplateBase : TalveBex.Printing.HtmlPrintBuilder
+    {
+        protected static string HtmlHeader(bool isA4, out Font[] fonts, out string pageStyle) => BuildReportHeader(isA4, out fonts, out pageStyle);
+
+        protected static string HtmlFooter(string pageStyle) => BuildFooter(pageStyle);
+
+        protected static string StyleOf(Font font) => FontStyleCss(font);
+
+        protected static string FontText(Font font, string text) => FormatText(font, text);
+    }
+
+    /// <summary>
+    /// The cell encoders the print templates call, which are those of the print pages' text helper.
+    /// </summary>
+    static class TextUtils
+    {
+        public static string Encode(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text);
+
+        public static string FormatTel(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text);
+    }
+}

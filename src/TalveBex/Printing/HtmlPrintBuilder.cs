@@ -1061,3 +1061,234 @@ namespace TalveBex.Printing
 		}
 	}
 }
+
+namespace qs8BeXtnXri1c1DLM8D
+{
+	/// <summary>
+	/// The print base of the print pages, under the name they use: HtmlPrintBuilder's members
+	/// under their short names.
+	/// </summary>
+	internal class GnLx5qtulAnYvQHx45W : TalveBex.Printing.HtmlPrintBuilder
+	{
+		public static string aHHtqI21gm(Font font, string text) => FormatText(font, text);
+
+		public static string bcs2(Font font, string text) => FormatText(font, text);
+
+		public static string MmItWcjl8Y(Font font) => FontStyleCss(font);
+
+		public static string bcs(Font font) => FontStyleCss(font);
+
+		public static string PRSt3hTg9m(Font font, int value) => FontStyleCss(font, value);
+
+		public static string oIutOFGUgE(bool isA4, out Font[] fonts, out string pageStyle) => BuildReportHeader(isA4, out fonts, out pageStyle);
+
+		public static string Default_Prnt_Settings(bool isA4, out Font[] fonts, out string pageStyle) => BuildReportHeader(isA4, out fonts, out pageStyle);
+
+		public static string NJctNEGZH2(bool isA4, out Font[] fonts, out string pageStyle, string numberLabel, string number, string dateLabel, string date) => BuildInvoiceHeader(isA4, out fonts, out pageStyle, numberLabel, number, dateLabel, date);
+
+		public static string KIOtP2KgJp(out Font[] fonts, out string pageStyle) => BuildReceiptHeader(out fonts, out pageStyle);
+
+		public static string ATjtlvbo10(string pageStyle) => BuildFooter(pageStyle);
+
+		public static string TU4to3cLEg(string title, List<string> columns, List<string[]> rows, string[] totalRow, bool isA4, string[] topRow) => BuildTableReport(title, columns, rows, totalRow, isA4, topRow);
+
+		public static string MakeReport(string title, List<string> columns, List<string[]> rows, string[] totalRow, bool isA4, string[] topRow) => BuildTableReport(title, columns, rows, totalRow, isA4, topRow);
+
+		public static string X6AtTF2GC8(string name, string tel, string mobile, string address, PrintTypes printType) => BuildPersonInfo(name, tel, mobile, address, printType);
+	}
+}
+
+namespace jKSZk1xlnn40pcHHGBV
+{
+	/// <summary>
+	/// Text helpers of the print pages and reports: the HTML encoders that each cell goes through
+	/// before it is wrapped in a font, and the date and digit conversions of Utilities.DateTools
+	/// under the names the callers use.
+	/// </summary>
+	internal class sUoII4xNRkW921q4mG6
+	{
+		/// <summary>
+		/// HTML-encodes a cell text and writes its digits in the language the display settings
+		/// choose. A null cell gives "", so a table with empty cells still builds.
+		/// </summary>
+		public static string hTetv6L9ou(string text)
+		{
+			if (text == null)
+			{
+				return "";
+			}
+			return System.Net.WebUtility.HtmlEncode(N2etYAVEKs(text));
+		}
+
+		/// <summary>
+		/// Same as hTetv6L9ou, and every space becomes a non-breaking one, so an amount with its
+		/// unit or a time range stays on one line in its cell.
+		/// </summary>
+		public static string mDitj3K0OO(string text)
+		{
+			return hTetv6L9ou(text).Replace(" ", "&nbsp;");
+		}
+
+		/// <summary>
+		/// Digits in the language the display settings choose, with no encoding, so markup already
+		/// in the text, such as a line break put in by the caller, is kept.
+		/// </summary>
+		public static string N2etYAVEKs(string text)
+		{
+			return Utilities.DateTools.LocalizeDigits(text);
+		}
+
+		/// <summary>
+		/// True when a total has nothing to show: blank, or a number equal to zero. The print pages
+		/// leave out the column or the total line then.
+		/// </summary>
+		public static bool BpTtkcsBWw(string text)
+		{
+			if (text == null || text.Trim() == "")
+			{
+				return true;
+			}
+			return zlgtFjJvgM(text) == 0;
+		}
+
+		/// <summary>
+		/// The number in a text box or a formatted amount: group separators and spaces are dropped
+		/// and Persian digits read as Latin ones. Text that is no number gives 0.
+		/// </summary>
+		public static double zlgtFjJvgM(string text)
+		{
+			if (text == null)
+			{
+				return 0;
+			}
+			string value = Utilities.DateTools.ToLatinDigits(text).Replace(",", "").Replace("\u066c", "").Replace(" ", "").Replace('\u066b', '.');
+			double result;
+			if (double.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out result))
+			{
+				return result;
+			}
+			return 0;
+		}
+
+		public static string JsAtyAQ8IT(string text) => Utilities.DateTools.NormalizeText(text);
+
+		public static string OmptgwNwcA(string text) => Utilities.DateTools.ToLatinDigits(text);
+
+		public static string YeRtMki5gW(DateTime date) => Utilities.DateTools.ToPersianDateString(date);
+
+		public static string VOUxHXL9f6(DateTime date) => Utilities.DateTools.ToPersianDateString(date);
+
+		public static string WqExP4Wv3j(DateTime date) => Utilities.DateTools.ToPersianDateText(date);
+
+		public static string gT9tar4PPT(DateTime date) => Utilities.DateTools.GetDayOfWeekName(date);
+
+		public static string SNStVStdQr(DateTime date) => Utilities.DateTools.ToDisplayDate(date);
+
+		public static string fQJt8ZqK79(DateTime date) => Utilities.DateTools.FormatDate(date);
+
+		public static int eSytS52g8p(DateTime date) => Utilities.DateTools.GetPersianYear(date);
+
+		public static int HYFtpx4b7I(DateTime date) => Utilities.DateTools.GetPersianMonth(date);
+
+		public static DateTime CmXt4PXymJ(int year, int month) => Utilities.DateTools.GetPersianMonthStart(year, month);
+
+		public static string wkVtXITvSd(double value) => Utilities.DateTools.MoneyToWords(value);
+	}
+}
+
+namespace ValdaLor
+{
+	/// <summary>
+	/// The print pieces the settings page's preview calls: HtmlPrintBuilder's font wrapper, font
+	/// styles and footer under the names it uses.
+	/// </summary>
+	internal static class HtmlHelper
+	{
+		public static string FontText(Font font, string text) => TalveBex.Printing.HtmlPrintBuilder.FormatText(font, text);
+
+		public static string GetFontCss(Font font) => TalveBex.Printing.HtmlPrintBuilder.FontStyleCss(font);
+
+		public static string GetTopMargin(Font font, int width) => TalveBex.Printing.HtmlPrintBuilder.FontStyleCss(font, width);
+
+		public static string GetPrintHtmlEndTable(string pageStyle) => TalveBex.Printing.HtmlPrintBuilder.BuildFooter(pageStyle);
+	}
+}
+
+namespace Receipts.Printing
+{
+	/// <summary>
+	/// The print base of the label and receipt builders: HtmlPrintBuilder's members under the
+	/// names they call.
+	/// </summary>
+	class LabelReportBase : TalveBex.Printing.HtmlPrintBuilder
+	{
+		public static string BuildHeader(bool isA4, out Font[] fonts, out string pageStyle) => BuildReportHeader(isA4, out fonts, out pageStyle);
+
+		protected static string _HtmlHead(bool isA4, out Font[] fonts, out string pageStyle) => BuildReportHeader(isA4, out fonts, out pageStyle);
+
+		public static string BuildMessage(string pageStyle) => BuildFooter(pageStyle);
+
+		protected static string _HtmlSec(string pageStyle) => BuildFooter(pageStyle);
+
+		public static string FontMarkup(Font font) => FontStyleCss(font);
+
+		protected static string Convert(Font font) => FontStyleCss(font);
+
+		public static string StyledText(Font font, string text) => FormatText(font, text);
+
+		protected static string FontHtml(Font font, string text) => FormatText(font, text);
+	}
+}
+
+/// <summary>
+/// The print base of the report builders: HtmlPrintBuilder's members under the names they call.
+/// </summary>
+class FormattedTextBase : TalveBex.Printing.HtmlPrintBuilder
+{
+	protected static string GetTabAlign(bool isA4, out Font[] fonts, out string pageStyle) => BuildReportHeader(isA4, out fonts, out pageStyle);
+
+	public static string HjxCqILeLs(bool isA4, out Font[] fonts, out string pageStyle) => BuildReportHeader(isA4, out fonts, out pageStyle);
+
+	protected static string GetFooter(string pageStyle) => BuildFooter(pageStyle);
+
+	public static string r4LCgX56y0(string pageStyle) => BuildFooter(pageStyle);
+
+	protected static string FontTag(Font font) => FontStyleCss(font);
+
+	protected static string zPtCvwh7Lc(Font font) => FontStyleCss(font);
+
+	protected static string WithFont(Font font, string text) => FormatText(font, text);
+
+	public static string LRkCWDQelm(Font font, string text) => FormatText(font, text);
+}
+
+namespace easy_as_server
+{
+	/// <summary>
+	/// The print base of the invoice page builder: HtmlPrintBuilder's header, font pieces and
+	/// footer under the names it calls.
+	/// </summary>
+	internal class FontClass : TalveBex.Printing.HtmlPrintBuilder
+	{
+		public static string CreateFont(bool isA4, out Font[] fonts, out string pageStyle) => BuildReportHeader(isA4, out fonts, out pageStyle);
+
+		public static string HTMLFooterString(string pageStyle) => BuildFooter(pageStyle);
+
+		public static string HTMLDisplayStringP(Font font) => FontStyleCss(font);
+
+		public static string HTMLLabelString(Font font, string text) => FormatText(font, text);
+	}
+
+	/// <summary>
+	/// The cell encoders the invoice page builder calls, which are those of the print pages' text
+	/// helper.
+	/// </summary>
+	internal static class TextConvert
+	{
+		public static string ChageToUni(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text);
+
+		public static string ImportChangeToUni(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(text);
+
+		public static bool IsEmpty(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(text);
+	}
+}

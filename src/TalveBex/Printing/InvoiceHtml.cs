@@ -773,3 +773,36 @@ namespace TalveBex.Printing
         }
     }
 }
+
+namespace TalveBex.Printing
+{
+    /// <summary>
+    /// The page pieces InvoiceHtml builds on: HtmlPrintBuilder's style header, font wrapper and
+    /// footer under the names InvoiceHtml uses.
+    /// </summary>
+    class PrintHtmlBase : HtmlPrintBuilder
+    {
+        protected static string StyleA4A5(bool isA4, out Font[] fonts, out string pageStyle) => BuildSimpleHeader(isA4, out fonts, out pageStyle);
+
+        protected static string StyleEnd(string pageStyle) => BuildFooter(pageStyle);
+
+        protected static string FontText(Font font, string text) => FormatText(font, text);
+
+        /// <summary>
+        /// The font's size for a font-size style, in points.
+        /// </summary>
+        protected static string FontSize(Font font) => font.Size.ToString(System.Globalization.CultureInfo.InvariantCulture) + "pt";
+    }
+
+    /// <summary>
+    /// The cell encoders InvoiceHtml calls, which are those of the print pages' text helper.
+    /// </summary>
+    static class HtmlText
+    {
+        public static string Encode(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text);
+
+        public static string EncodeSpaces(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(text);
+
+        public static bool IsZero(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(text);
+    }
+}

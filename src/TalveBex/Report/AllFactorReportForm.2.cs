@@ -332,7 +332,7 @@ namespace TalveBex.Report
                     TotalItems = null;
 
                 HBRR6PLJWq1.Refresh();
-                HBRR6PLJWq1.DocumentText = Factor.Content.AllFactorReport.Get(Title, BysR6pZkmVj, nrdR6hj948g, TotalItems, IsR, null);
+                HBRR6PLJWq1.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(Title, BysR6pZkmVj, nrdR6hj948g, TotalItems, IsR, null);
             }
             else
             {
@@ -352,7 +352,7 @@ namespace TalveBex.Report
                     TotalItems = null;
 
                 HBRR6PLJWq1.Refresh();
-                HBRR6PLJWq1.DocumentText = Factor.Content.AllFactorReport.Get(Title, BysR6pZkmVj, nrdR6hj948g, TotalItems, IsR, null);
+                HBRR6PLJWq1.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(Title, BysR6pZkmVj, nrdR6hj948g, TotalItems, IsR, null);
             }
         }
         /// <summary>

@@ -262,15 +262,15 @@ namespace TalveBex.Report
                 cells[index++] = factors[i].u3TjP9qX3jM;
                 cells[index++] = factors[i].KGfjPNaB3GB;
                 cells[index++] = factors[i].FcOjPb82Je3;
-                cells[index++] = Utils.ToNumberString(factors[i].HVSjPP6NT00, onlyInt: false);
+                cells[index++] = Utils.ToNumberString(factors[i].HVSjPP6NT00, false);
                 cells[index++] = factors[i].THSjPlKADNe;
-                cells[index++] = Utils.ToNumberString(factors[i].MCXjPJ2Mwvm, onlyInt: true);
-                cells[index++] = Utils.ToNumberString(factors[i].Gv7jPTOAdlW, onlyInt: true);
-                cells[index++] = Utils.ToNumberString(factors[i].uqTjPzsGuR4, onlyInt: true);
-                cells[index++] = Utils.ToNumberString(factors[i].pEsjPc6TJuR, onlyInt: true);
-                cells[index++] = Utils.ToNumberString(factors[i].dU3jPomUiNj, onlyInt: true);
-                cells[index++] = Utils.ToNumberString(factors[i].jObjPHETENu, onlyInt: true);
-                cells[index++] = Utils.ToNumberString(factors[i].XsvjJU8ga1M, onlyInt: true);
+                cells[index++] = Utils.ToNumberString(factors[i].MCXjPJ2Mwvm, true);
+                cells[index++] = Utils.ToNumberString(factors[i].Gv7jPTOAdlW, true);
+                cells[index++] = Utils.ToNumberString(factors[i].uqTjPzsGuR4, true);
+                cells[index++] = Utils.ToNumberString(factors[i].pEsjPc6TJuR, true);
+                cells[index++] = Utils.ToNumberString(factors[i].dU3jPomUiNj, true);
+                cells[index++] = Utils.ToNumberString(factors[i].jObjPHETENu, true);
+                cells[index++] = Utils.ToNumberString(factors[i].XsvjJU8ga1M, true);
                 int column = 0;
                 string[] row = new string[BysR6pZkmVj.Count];
                 for (int k = 0; k < ClSRqhdkmF2.Items.Count; k++)
@@ -314,7 +314,7 @@ namespace TalveBex.Report
                 };
                 if (ClSRqhdkmF2.GetItemChecked(ClSRqhdkmF2.Items.Count - 9) && checkedCount > 1)
                 {
-                    sumRow[1] = Utils.ToNumberString(totalQuantity, onlyInt: false);
+                    sumRow[1] = Utils.ToNumberString(totalQuantity, false);
                 }
                 if (ClSRqhdkmF2.GetItemChecked(ClSRqhdkmF2.Items.Count - 8) && checkedCount > 1)
                 {
@@ -322,31 +322,31 @@ namespace TalveBex.Report
                 }
                 if (ClSRqhdkmF2.GetItemChecked(ClSRqhdkmF2.Items.Count - 7) && checkedCount > 1)
                 {
-                    sumRow[3] = Utils.ToNumberString(totalAmount1 / totalQuantity, onlyInt: true);
+                    sumRow[3] = Utils.ToNumberString(totalAmount1 / totalQuantity, true);
                 }
                 if (ClSRqhdkmF2.GetItemChecked(ClSRqhdkmF2.Items.Count - 6) && checkedCount > 1)
                 {
-                    sumRow[4] = Utils.ToNumberString(totalAmount2 / totalQuantity, onlyInt: true);
+                    sumRow[4] = Utils.ToNumberString(totalAmount2 / totalQuantity, true);
                 }
                 if (ClSRqhdkmF2.GetItemChecked(ClSRqhdkmF2.Items.Count - 5) && checkedCount > 1)
                 {
-                    sumRow[5] = Utils.ToNumberString(totalAmount4 / totalQuantity, onlyInt: true);
+                    sumRow[5] = Utils.ToNumberString(totalAmount4 / totalQuantity, true);
                 }
                 if (ClSRqhdkmF2.GetItemChecked(ClSRqhdkmF2.Items.Count - 4) && checkedCount > 1)
                 {
-                    sumRow[6] = Utils.ToNumberString(totalAmount1, onlyInt: true);
+                    sumRow[6] = Utils.ToNumberString(totalAmount1, true);
                 }
                 if (ClSRqhdkmF2.GetItemChecked(ClSRqhdkmF2.Items.Count - 3) && checkedCount > 1)
                 {
-                    sumRow[7] = Utils.ToNumberString(totalAmount2, onlyInt: true);
+                    sumRow[7] = Utils.ToNumberString(totalAmount2, true);
                 }
                 if (ClSRqhdkmF2.GetItemChecked(ClSRqhdkmF2.Items.Count - 2) && checkedCount > 1)
                 {
-                    sumRow[8] = Utils.ToNumberString(totalAmount3, onlyInt: true);
+                    sumRow[8] = Utils.ToNumberString(totalAmount3, true);
                 }
                 if (ClSRqhdkmF2.GetItemChecked(ClSRqhdkmF2.Items.Count - 1) && checkedCount > 1)
                 {
-                    sumRow[9] = Utils.ToNumberString(totalAmount4, onlyInt: true);
+                    sumRow[9] = Utils.ToNumberString(totalAmount4, true);
                 }
                 if (sumRow[1] == "" && sumRow[6] == "" && sumRow[7] == "" && sumRow[8] == "" && sumRow[9] == "")
                 {
@@ -357,7 +357,7 @@ namespace TalveBex.Report
                     sumRow = null;
                 }
                 HBRR6PLJWq1.Refresh();
-                HBRR6PLJWq1.DocumentText = HtmlReportGenerator.ShowHtml(FilePath, BysR6pZkmVj, nrdR6hj948g, sumRow, clearHeader, null);
+                HBRR6PLJWq1.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(FilePath, BysR6pZkmVj, nrdR6hj948g, sumRow, clearHeader, null);
                 return;
             }
             {
@@ -371,26 +371,26 @@ namespace TalveBex.Report
                 };
                 if (ClSRqhdkmF2.GetItemChecked(ClSRqhdkmF2.Items.Count - 4) && checkedCount > 1)
                 {
-                    totalRow[1] = Utils.ToNumberString(totalAmount1, onlyInt: true);
+                    totalRow[1] = Utils.ToNumberString(totalAmount1, true);
                 }
                 if (ClSRqhdkmF2.GetItemChecked(ClSRqhdkmF2.Items.Count - 3) && checkedCount > 1)
                 {
-                    totalRow[2] = Utils.ToNumberString(totalAmount2, onlyInt: true);
+                    totalRow[2] = Utils.ToNumberString(totalAmount2, true);
                 }
                 if (ClSRqhdkmF2.GetItemChecked(ClSRqhdkmF2.Items.Count - 2) && checkedCount > 1)
                 {
-                    totalRow[3] = Utils.ToNumberString(totalAmount3, onlyInt: true);
+                    totalRow[3] = Utils.ToNumberString(totalAmount3, true);
                 }
                 if (ClSRqhdkmF2.GetItemChecked(ClSRqhdkmF2.Items.Count - 1) && checkedCount > 1)
                 {
-                    totalRow[4] = Utils.ToNumberString(totalAmount4, onlyInt: true);
+                    totalRow[4] = Utils.ToNumberString(totalAmount4, true);
                 }
                 if (totalRow[1] == "" && totalRow[2] == "" && totalRow[3] == "" && totalRow[4] == "")
                 {
                     totalRow = null;
                 }
                 HBRR6PLJWq1.Refresh();
-                HBRR6PLJWq1.DocumentText = HtmlReportGenerator.ShowHtml(FilePath, BysR6pZkmVj, nrdR6hj948g, totalRow, clearHeader, null);
+                HBRR6PLJWq1.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(FilePath, BysR6pZkmVj, nrdR6hj948g, totalRow, clearHeader, null);
             }
         }
     }

@@ -453,7 +453,7 @@ namespace TalveBex.Report
             // totals row.
             if (total) rpt3 = null;
             webBrowser.Refresh();
-            webBrowser.DocumentText = HtmlHelpForm.Report3(rptTitle, newHead, newBody, rpt3, portrait, null);
+            webBrowser.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(rptTitle, newHead, newBody, rpt3, portrait, null);
         }
 
         private void comboBoxDepartment_SelectedIndexChanged(object sender, EventArgs e)

@@ -562,13 +562,13 @@ namespace TalveBex.Report
                 {
                     rowValues[column++] = StringTable.Get(1168003964 ^ 1166954008);
                 }
-                rowValues[column++] = ValdaLor.Code.Utils.ToNumberString(double.Parse(reader[StringTable.Get(-1812476915 ^ -1813524107)].ToString()), includeFloats: true);
-                rowValues[column++] = ValdaLor.Code.Utils.ToNumberString(double.Parse(reader[StringTable.Get(-1895174612 >> 5 ^ -60271427)].ToString()), includeFloats: true);
-                rowValues[column++] = ValdaLor.Code.Utils.ToNumberString(double.Parse(reader[StringTable.Get(275406766 ^ 276448350)].ToString()), includeFloats: true);
-                rowValues[column++] = ValdaLor.Code.Utils.ToNumberString(double.Parse(reader[StringTable.Get(960989332 ^ 962040612)].ToString()), includeFloats: true);
-                rowValues[column++] = ValdaLor.Code.Utils.ToNumberString(double.Parse(reader[StringTable.Get(-321626550 ^ -322682280)].ToString()), includeFloats: true);
-                rowValues[column++] = ValdaLor.Code.Utils.ToNumberString(double.Parse(reader[StringTable.Get(922751694 ^ 923799292)].ToString()), includeFloats: true);
-                rowValues[column++] = ValdaLor.Code.Utils.ToNumberString(double.Parse(reader[StringTable.Get(-1444247061 << 5 ^ 1029625914)].ToString()), includeFloats: true);
+                rowValues[column++] = ValdaLor.Code.Utils.ToNumberString(double.Parse(reader[StringTable.Get(-1812476915 ^ -1813524107)].ToString()), true);
+                rowValues[column++] = ValdaLor.Code.Utils.ToNumberString(double.Parse(reader[StringTable.Get(-1895174612 >> 5 ^ -60271427)].ToString()), true);
+                rowValues[column++] = ValdaLor.Code.Utils.ToNumberString(double.Parse(reader[StringTable.Get(275406766 ^ 276448350)].ToString()), true);
+                rowValues[column++] = ValdaLor.Code.Utils.ToNumberString(double.Parse(reader[StringTable.Get(960989332 ^ 962040612)].ToString()), true);
+                rowValues[column++] = ValdaLor.Code.Utils.ToNumberString(double.Parse(reader[StringTable.Get(-321626550 ^ -322682280)].ToString()), true);
+                rowValues[column++] = ValdaLor.Code.Utils.ToNumberString(double.Parse(reader[StringTable.Get(922751694 ^ 923799292)].ToString()), true);
+                rowValues[column++] = ValdaLor.Code.Utils.ToNumberString(double.Parse(reader[StringTable.Get(-1444247061 << 5 ^ 1029625914)].ToString()), true);
                 // Only checked columns are copied, keeping their list order, so each row has
                 // exactly as many cells as columnHeaders.
                 int shownIndex = 0;
@@ -590,32 +590,32 @@ namespace TalveBex.Report
             // list, so the six summed amount columns must stay the final six items in the list.
             if (columnsList.GetItemChecked(columnsList.Items.Count - 6) & uniformUnit)
             {
-                totals[1] = ValdaLor.Code.Utils.ToNumberString(sum1, includeFloats: false);
+                totals[1] = ValdaLor.Code.Utils.ToNumberString(sum1, false);
                 noTotals = false;
             }
             if (columnsList.GetItemChecked(columnsList.Items.Count - 5) & uniformUnit)
             {
-                totals[2] = ValdaLor.Code.Utils.ToNumberString(sum2, includeFloats: false);
+                totals[2] = ValdaLor.Code.Utils.ToNumberString(sum2, false);
                 noTotals = false;
             }
             if (columnsList.GetItemChecked(columnsList.Items.Count - 4) & uniformUnit)
             {
-                totals[3] = ValdaLor.Code.Utils.ToNumberString(sum3, includeFloats: false);
+                totals[3] = ValdaLor.Code.Utils.ToNumberString(sum3, false);
                 noTotals = false;
             }
             if (columnsList.GetItemChecked(columnsList.Items.Count - 3) & uniformUnit)
             {
-                totals[4] = ValdaLor.Code.Utils.ToNumberString(sum4, includeFloats: false);
+                totals[4] = ValdaLor.Code.Utils.ToNumberString(sum4, false);
                 noTotals = false;
             }
             if (columnsList.GetItemChecked(columnsList.Items.Count - 2) & uniformUnit)
             {
-                totals[5] = ValdaLor.Code.Utils.ToNumberString(sum5, includeFloats: true);
+                totals[5] = ValdaLor.Code.Utils.ToNumberString(sum5, true);
                 noTotals = false;
             }
             if (columnsList.GetItemChecked(columnsList.Items.Count - 1))
             {
-                totals[6] = ValdaLor.Code.Utils.ToNumberString(sum6, includeFloats: true);
+                totals[6] = ValdaLor.Code.Utils.ToNumberString(sum6, true);
                 noTotals = false;
             }
             if (noTotals)
@@ -623,7 +623,7 @@ namespace TalveBex.Report
                 totals = null;
             }
             reportBrowser.Refresh();
-            reportBrowser.DocumentText = ReportBuilder.CreateHtml(title, columnHeaders, reportRows, totals, portrait, null);
+            reportBrowser.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(title, columnHeaders, reportRows, totals, portrait, null);
         }
 
         /// <summary>
@@ -735,7 +735,7 @@ namespace TalveBex.Report
         /// </summary>
         private bool IsFilteredOut(double value)
         {
-            double rounded = double.Parse(ValdaLor.Code.Utils.ToNumberStringList(value, includeFloats: false).Replace(StringTable.Get(unchecked(-1408756045 + -752578939) ^ 2133626354), ""));
+            double rounded = double.Parse(ValdaLor.Code.Utils.ToNumberStringList(value, false).Replace(StringTable.Get(unchecked(-1408756045 + -752578939) ^ 2133626354), ""));
             if (value < 0.0)
             {
                 rounded *= -1.0;

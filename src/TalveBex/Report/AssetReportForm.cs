@@ -339,7 +339,7 @@ namespace TalveBex.Report
             {
                 footer = null;
             }
-            ReportWebView.DocumentText = Global.FrmHtml.GetAssetReport("گزارش موجودی تفصیلی کالا", HeaderList, BodyList, footer, IsRightToLeftPaper, null);
+            ReportWebView.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport("گزارش موجودی تفصیلی کالا", HeaderList, BodyList, footer, IsRightToLeftPaper, null);
         }
 
         void ShowPrintDialogBtn_Click(object sender, EventArgs e)

@@ -281,7 +281,7 @@ namespace TalveBex.Report
 
             // DocumentText is set after this, so the new report replaces the old page.
             webBrowser.Refresh();
-            webBrowser.DocumentText = HtmlReport.Generator.Create(title, headers, rows, null, portrait, null);
+            webBrowser.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(title, headers, rows, null, portrait, null);
         }
 
         private void btnExcel_Click(object sender, EventArgs e)

@@ -10,7 +10,6 @@ using ValdaLor.Controls;
 using StringProtection;
 using AppGlobals;
 using DbAccess;
-using DateTools;
 using ChartReports;
 using HtmlReports;
 
@@ -327,18 +326,18 @@ namespace TalveBex.Report
                 {
                     // The browser is refreshed before new DocumentText is assigned, on every path.
                     wbReport.Refresh();
-                    wbReport.DocumentText = ChartReportBuilder.Create(header, columnTitles, reportRows, total, onlyDate, models, ValdaLor.Classes.Chart.ChartModel.Pie, 5);
+                    wbReport.DocumentText = ReportPrinting.StatementPrinter.BuildTableReport(header, columnTitles, reportRows, total, onlyDate, models, ValdaLor.Classes.Chart.ChartModel.Pie, 5);
                 }
                 else
                 {
                     wbReport.Refresh();
-                    wbReport.DocumentText = HtmlReportBuilder.Create(header, columnTitles, reportRows, total, onlyDate, null);
+                    wbReport.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(header, columnTitles, reportRows, total, onlyDate, null);
                 }
             }
             else
             {
                 wbReport.Refresh();
-                wbReport.DocumentText = HtmlReportBuilder.Create(header, columnTitles, reportRows, total, onlyDate, null);
+                wbReport.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(header, columnTitles, reportRows, total, onlyDate, null);
             }
         }
         void btnPrint_Click(object sender, EventArgs e)

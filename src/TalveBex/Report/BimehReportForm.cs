@@ -200,7 +200,7 @@ namespace TalveBex.Report
             }
             // The report is rendered into the browser control, whose DocumentText the print and
             // export handlers check.
-            this.BRHRPGjGKfc.DocumentText = ReportHtml.Create(strheader, BEDRPDYxWgL, HAARPLKEFuH, footer, HasCompletion, null);
+            this.BRHRPGjGKfc.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(strheader, BEDRPDYxWgL, HAARPLKEFuH, footer, HasCompletion, null);
         }
 
         /// <summary>
@@ -394,7 +394,7 @@ namespace TalveBex.Report
             {
                 footer = null;
             }
-            this.BRHRPGjGKfc.DocumentText = ReportHtml.Create(strheader, BEDRPDYxWgL, HAARPLKEFuH, footer, HasCompletion, null);
+            this.BRHRPGjGKfc.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(strheader, BEDRPDYxWgL, HAARPLKEFuH, footer, HasCompletion, null);
         }
 
         private void clickPrint(object sender, EventArgs e)

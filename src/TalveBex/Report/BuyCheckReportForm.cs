@@ -551,7 +551,7 @@ T1.TICKET_DATE >= @start and T1.TICKET_DATE <= @stop
             TalveBex.Common.SqlHelper.Connection.Close();
 
 
-            Report.DocumentText = ValdaLor.Code.Report.TableReturn(temp, header,
+            Report.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(temp, header,
                 body, additionalPrint, roundPrice, null);
         }
 

@@ -437,7 +437,7 @@ namespace TalveBex.Report
 			this.wbReport.Refresh();
 
 			// Write The Result To Browser
-			wbReport.DocumentText = (Html.FinalTable(title1, ColName, ColValue, footer, ShowPrintSign, null));
+			wbReport.DocumentText = (TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(title1, ColName, ColValue, footer, ShowPrintSign, null));
 		}
 
 		/// <summary>
@@ -520,7 +520,7 @@ namespace TalveBex.Report
 			this.wbReport.Refresh();
 
 			// Write The Result To Browser
-			wbReport.DocumentText = (Html.FinalTable(title1, ColName, ColValue, footer, ShowPrintSign, null));
+			wbReport.DocumentText = (TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(title1, ColName, ColValue, footer, ShowPrintSign, null));
 		}
 
 		/// <summary>
@@ -602,7 +602,7 @@ namespace TalveBex.Report
 			this.wbReport.Refresh();
 
 			// Write The Result To Browser
-			wbReport.DocumentText = (Html.FinalTable(title1, ColName, ColValue, footer, ShowPrintSign, null));
+			wbReport.DocumentText = (TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(title1, ColName, ColValue, footer, ShowPrintSign, null));
 		}
 
 		/// <summary>

@@ -639,7 +639,7 @@ namespace TalveBex.Report
 				totalRow = null;
 			}
 			webBrowser.Refresh();
-			webBrowser.DocumentText = HtmlReportBuilder.Build(title, columns, rows, totalRow, portrait, null);
+			webBrowser.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(title, columns, rows, totalRow, portrait, null);
 		}
 
 		private void ExcelButton_Click(object sender, EventArgs e)

@@ -339,7 +339,7 @@ namespace TalveBex.Report
 
             #endregion Read Data From Data Base
 
-            webLists.DocumentText = WebBrowserTools.GetHtmlPage(pageTitle, ListTitle, ListBody, footer, printRow, null);
+            webLists.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(pageTitle, ListTitle, ListBody, footer, printRow, null);
         }
 
         private void btn_Excel_Click(object sender, EventArgs e)

@@ -579,7 +579,7 @@ namespace TalveBex.Report
 			// report itself does not depend on the connection staying open.
 			webReport.Refresh();
 
-			webReport.DocumentText = PrepareHTML.Prepare(txtMatn, dataHeaders, dataInfos, sumRow, showDate, openingRow);
+			webReport.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(txtMatn, dataHeaders, dataInfos, sumRow, showDate, openingRow);
 		}
 
 		#endregion

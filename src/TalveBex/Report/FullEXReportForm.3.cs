@@ -392,7 +392,7 @@ namespace TalveBex.Report
                 total_field = null;
             }
             UhmFIcD5gLL.Refresh();
-            UhmFIcD5gLL.DocumentText = HtmlReport.Generator.CreateTable(Detail, VyAFI4KGSgJ, xjUFIr2ntfQ, total_field, small, totalh_field);
+            UhmFIcD5gLL.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(Detail, VyAFI4KGSgJ, xjUFIr2ntfQ, total_field, small, totalh_field);
         }
 
         private void ExportExcelBtn_Click(object sender, EventArgs e)

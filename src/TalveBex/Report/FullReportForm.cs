@@ -475,7 +475,7 @@ namespace TalveBex.Report
             this.webBrowser.Refresh();
             // Printing, preview and PDF export all work from this rendered document, while Excel
             // export uses reportHeaders and reportRows.
-            this.webBrowser.DocumentText = WebPrinting.FullReport(title, reportHeaders, reportRows, null, useA4, null);
+            this.webBrowser.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(title, reportHeaders, reportRows, null, useA4, null);
         }
 
         private void btnExportExcel_Click(object sender, EventArgs e)

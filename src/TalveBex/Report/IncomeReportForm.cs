@@ -432,7 +432,7 @@ namespace TalveBex.Report
                 // The receipt number and the receipt prefix (v[4] and v[5]) are both formatted
                 // from the same field. For that reason ColName maps both labels to CodingNumber.
                 v[4] = Utilities.DateTools.ToPersianDateString(DateTime.Parse(reader["شماره رسید"].ToString()));
-                v[5] = Utils.CastDate.Output_Prefix(DateTime.Parse(reader["شماره رسید"].ToString()));
+                v[5] = Utilities.DateTools.ToPersianDateString(DateTime.Parse(reader["شماره رسید"].ToString()));
                 v[6] = Select;
                 v[7] = reader["کد کالا"].ToString();
                 v[8] = reader["کالا"].ToString();
@@ -469,7 +469,7 @@ namespace TalveBex.Report
             TalveBex.Common.SqlHelper.Connection.Close();
 
             webBrowser.Refresh();
-            webBrowser.DocumentText = ReportPages.CreatePage(HeadDate, ColumnsWidth, Value, Total, rtl, null);
+            webBrowser.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(HeadDate, ColumnsWidth, Value, Total, rtl, null);
         }
 
         /// <summary>
@@ -553,7 +553,7 @@ namespace TalveBex.Report
             TalveBex.Common.SqlHelper.Connection.Close();
 
             webBrowser.Refresh();
-            webBrowser.DocumentText = ReportPages.CreatePage(HeadDate, ColumnsWidth, Value, Total, rtl, null);
+            webBrowser.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(HeadDate, ColumnsWidth, Value, Total, rtl, null);
 
         }
 
@@ -638,7 +638,7 @@ namespace TalveBex.Report
             TalveBex.Common.SqlHelper.Connection.Close();
 
             webBrowser.Refresh();
-            webBrowser.DocumentText = ReportPages.CreatePage(HeadDate, ColumnsWidth, Value, Total, rtl, null);
+            webBrowser.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(HeadDate, ColumnsWidth, Value, Total, rtl, null);
 
         }
 

@@ -456,7 +456,7 @@ namespace TalveBex.Report
             TalveBex.Common.SqlHelper.Connection.Close();
 
             webBrowser1.Refresh();
-            webBrowser1.DocumentText =ShmTauzin.CreateReport(foot, ColumnNames, ReportData, fasl, h, null);
+            webBrowser1.DocumentText =TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(foot, ColumnNames, ReportData, fasl, h, null);
         }
 
         private void tsbSaveExcel_Click(object sender, EventArgs e)

@@ -460,7 +460,7 @@ namespace TalveBex.Report
             dr.Close();
             TalveBex.Common.SqlHelper.Connection.Close();
             pageBrowser.Refresh();
-            pageBrowser.DocumentText = HTMLGenerator.CreateLoanPersonReport(title, list_tabel, list_value, first, portrait, null);
+            pageBrowser.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(title, list_tabel, list_value, first, portrait, null);
         }
 
 

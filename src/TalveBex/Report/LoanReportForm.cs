@@ -293,7 +293,7 @@ namespace TalveBex.Report
 
             // _columnName and _columnValue are kept for the spreadsheet export, so it writes
             // exactly what is on screen.
-            wbBill.DocumentText = Utils.CreateHtmlReport("LoanReport", _columnName, _columnValue, null, firstRow);
+            wbBill.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport("LoanReport", _columnName, _columnValue, null, firstRow);
         }
 
         #endregion private method

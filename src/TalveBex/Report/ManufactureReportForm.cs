@@ -672,7 +672,7 @@ namespace TalveBex.Report
 			TalveBex.Common.SqlHelper.Connection.Close();
 			// The HTML is replaced as a whole on every run.
 			this.webBrowser.Refresh();
-			this.webBrowser.DocumentText = ReportTools.CreateReport(text, this.reportColumns, this.reportRows, array, TodayPersian, null);
+			this.webBrowser.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(text, this.reportColumns, this.reportRows, array, TodayPersian, null);
 		}
 
 		/// <summary>
@@ -891,7 +891,7 @@ namespace TalveBex.Report
 			}
 			TalveBex.Common.SqlHelper.Connection.Close();
 			this.webBrowser.Refresh();
-			this.webBrowser.DocumentText = ReportTools.CreateReport(text, this.reportColumns, this.reportRows, array, TodayPersian, null);
+			this.webBrowser.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(text, this.reportColumns, this.reportRows, array, TodayPersian, null);
 		}
 
 		/// <summary>

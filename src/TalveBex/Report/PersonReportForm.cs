@@ -344,7 +344,7 @@ namespace TalveBex.Report
                 odr.Close();
                 TalveBex.Common.SqlHelper.Connection.Close();
                 // The report document is replaced only after the reader and connection are closed.
-                this.wbr.DocumentText = HtmlReport.Create("موجودی سر خط", this.ExportHeader, this.ExportData, null, all, null);
+                this.wbr.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport("موجودی سر خط", this.ExportHeader, this.ExportData, null, all, null);
             }
         }
 

@@ -574,7 +574,7 @@ namespace TalveBex.Report
             TalveBex.Common.SqlHelper.Connection.Close();
 
             reportWebBrowser.Refresh();
-            reportWebBrowser.DocumentText = HtmlReport.Create(title, visableColList, allValuesList, footer, isA4, null);
+            reportWebBrowser.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(title, visableColList, allValuesList, footer, isA4, null);
         }
         #endregion
 

@@ -689,7 +689,7 @@ namespace TalveBex.Report
             TalveBex.Common.SqlHelper.Connection.Close();
 
             wbView.Refresh();
-            wbView.DocumentText = TableBuilder.Report2(htmlString, HeaderList, DataList, extra, Rial, null);
+            wbView.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(htmlString, HeaderList, DataList, extra, Rial, null);
         }
 
         /// <summary>

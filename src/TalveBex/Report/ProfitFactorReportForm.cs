@@ -686,7 +686,7 @@ namespace TalveBex.Report
 				totals = null;
 			}
 			this.webBrowser.Refresh();
-			this.webBrowser.DocumentText = MeghdarKol.CreateDoc(reportName, this.columnHeaders, this.reportRows, totals, portrait, null);
+			this.webBrowser.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(reportName, this.columnHeaders, this.reportRows, totals, portrait, null);
 		}
 
 		/// <summary>
@@ -944,7 +944,7 @@ namespace TalveBex.Report
 				totals = null;
 			}
 			this.webBrowser.Refresh();
-			this.webBrowser.DocumentText = MeghdarKol.CreateDoc(reportName, this.columnHeaders, this.reportRows, totals, portrait, null);
+			this.webBrowser.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(reportName, this.columnHeaders, this.reportRows, totals, portrait, null);
 		}
 
 		/// <summary>

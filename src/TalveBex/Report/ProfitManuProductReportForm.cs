@@ -611,7 +611,7 @@ namespace TalveBex.Report
 
             reportBrowser.Refresh();
 
-            reportBrowser.DocumentText = GridTableHtmlBuilder.BuildHTML(title, WebLines, GridLines, footer, portrait, null);
+            reportBrowser.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(title, WebLines, GridLines, footer, portrait, null);
         }
 
         /// <summary>
@@ -823,7 +823,7 @@ namespace TalveBex.Report
 
             reportBrowser.Refresh();
 
-            reportBrowser.DocumentText = GridTableHtmlBuilder.BuildHTML(title, WebLines, GridLines, footer, portrait, null);
+            reportBrowser.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(title, WebLines, GridLines, footer, portrait, null);
         }
 
         /// <summary>

@@ -509,7 +509,7 @@ namespace TalveBex.Report
                 Colmn = null;
 
             this.Rp.Refresh();
-            this.Rp.DocumentText = MainCode.MakeReport(Title, this.Columns, Rows, Colmn, Portrait, null);
+            this.Rp.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(Title, this.Columns, Rows, Colmn, Portrait, null);
         }
 
 
@@ -641,7 +641,7 @@ namespace TalveBex.Report
                 Colmn = null;
 
             this.Rp.Refresh();
-            this.Rp.DocumentText = MainCode.MakeReport(Title, this.Columns, this.Rows, Colmn, Portrait, null);
+            this.Rp.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(Title, this.Columns, this.Rows, Colmn, Portrait, null);
         }
 
 

@@ -299,7 +299,7 @@ namespace TalveBex.Report
             Keys[1] = Utils.ToNumberString(TotalPrice, true);
 
             webBrowser1.Refresh();
-            webBrowser1.DocumentText = RTDBFunctions.TranslateAndSendReport(RFileUrl, Header, DataList, Keys, Horizontal2, null);
+            webBrowser1.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(RFileUrl, Header, DataList, Keys, Horizontal2, null);
         }
 
         /// <summary>

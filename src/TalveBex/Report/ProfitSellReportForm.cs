@@ -369,7 +369,7 @@ namespace TalveBex.Report
 
             // Updates the browser before new HTML is assigned to DocumentText.
             wbrPrint.Refresh();
-            wbrPrint.DocumentText = HtmlReport.Build(title, lisColumn, lisRow, totals, receipt, null, inventoryRow, remainRow);
+            wbrPrint.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(title, lisColumn, lisRow, totals, receipt, null, inventoryRow, remainRow);
         }
 
         private string GetItemsQuery()
@@ -551,7 +551,7 @@ namespace TalveBex.Report
             }
 
             wbrPrint.Refresh();
-            wbrPrint.DocumentText = HtmlReport.Build(title, lisColumn, lisRow, totals, receipt, null, inventoryRow, remainRow);
+            wbrPrint.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(title, lisColumn, lisRow, totals, receipt, null, inventoryRow, remainRow);
         }
 
         private string GetListQuery()

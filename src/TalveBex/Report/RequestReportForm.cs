@@ -532,7 +532,7 @@ namespace TalveBex.Report
 
 			epcPrintBrowser.Refresh();
 			// The document is rebuilt from headers and rows, which the Excel export also reuses.
-			epcPrintBrowser.DocumentText = ReportsStringClass.ReportAs(filterText, headers, rows, footer, isPortrait, null);
+			epcPrintBrowser.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(filterText, headers, rows, footer, isPortrait, null);
 		}
 
 		private void ExcelButton_Click(object sender, EventArgs e)

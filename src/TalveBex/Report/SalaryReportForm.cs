@@ -460,7 +460,7 @@ namespace TalveBex.Report
             dr.Close();
             TalveBex.Common.SqlHelper.Connection.Close();
 
-            webBrowser1.DocumentText = TalveBex.Report.DetailSalaryPrint.HTML_Generator(reportTitle, items, subitems, footer, landscape, null);
+            webBrowser1.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(reportTitle, items, subitems, footer, landscape, null);
 
             #endregion
         }
@@ -636,7 +636,7 @@ namespace TalveBex.Report
             dr.Close();
             TalveBex.Common.SqlHelper.Connection.Close();
 
-            webBrowser1.DocumentText = TalveBex.Report.DetailSalaryPrint.HTML_Generator(reportTitle, items, subitems, footer, landscape, null);
+            webBrowser1.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(reportTitle, items, subitems, footer, landscape, null);
 
             #endregion
         }

@@ -748,7 +748,7 @@ namespace TalveBex.Report
             if (flag1)
                 cols1 = null;
 
-            this._webBrowerPreview.DocumentText = HtmlMode.Create(filterValue, ColumnName, ColumnValue, cols1, landscape, null);
+            this._webBrowerPreview.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(filterValue, ColumnName, ColumnValue, cols1, landscape, null);
         }
 
         /// <summary>

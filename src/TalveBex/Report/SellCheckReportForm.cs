@@ -511,7 +511,7 @@ namespace TalveBex.Report
                 }
                 reader.Close();
                 (TalveBex.Common.SqlHelper.Connection).Close();
-                this.reportBrowser.DocumentText = ImportData.Ninja(title, this.columnTitles, this.reportRows, totals, portrait, null);
+                this.reportBrowser.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(title, this.columnTitles, this.reportRows, totals, portrait, null);
             }
         }
 

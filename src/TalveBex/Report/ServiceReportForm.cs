@@ -392,7 +392,7 @@ namespace TalveBex.Report
 
             // The preview HTML is replaced only after the reader and connection are closed.
             wbPreview.Refresh();
-            wbPreview.DocumentText = BodyGeneratorFixFr.CreateBody(CustomerNameText, ListColumn, ListValue, ColumnBillData, ReportType, null);
+            wbPreview.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(CustomerNameText, ListColumn, ListValue, ColumnBillData, ReportType, null);
         }
 
         private void btnExportExcel_Click(object sender, EventArgs e)

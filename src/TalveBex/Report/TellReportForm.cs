@@ -233,7 +233,7 @@ namespace TalveBex.Report
 			}
 			dr.Close();
 			TalveBex.Common.SqlHelper.Connection.Close();
-			webBrowser1.DocumentText = HtmlFileOperation.CreateReport("گزارش پیام ها", RH, RD, null, landscape, null);
+			webBrowser1.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport("گزارش پیام ها", RH, RD, null, landscape, null);
 		}
 
 		private void btnPrint_Click(object sender, EventArgs e)

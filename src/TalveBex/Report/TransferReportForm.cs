@@ -277,7 +277,7 @@ namespace TalveBex.Report
             else total = null;
             dt.Close();
             TalveBex.Common.SqlHelper.Connection.Close();
-            webBrowser1.DocumentText = Report.clsStyle.MakeHtml(Note, colHeader, cols, total, isLandscape, null);
+            webBrowser1.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(Note, colHeader, cols, total, isLandscape, null);
         }
         private void btnExportExcel_Click(object sender, EventArgs e)
         {

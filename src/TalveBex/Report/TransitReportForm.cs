@@ -391,9 +391,9 @@ namespace TalveBex.Report
 
             string caption = "" + reasonCaption + sourceCaption + transiterCaption + sourceChildCaption + targetCaption;
             if (dt1 != null)
-                caption = caption + "\r\nتاریخ شروع: " + Classes.DateTools.FormatDate(Classes.DateTools.ToPersianDate(dt1.Value));
+                caption = caption + "\r\nتاریخ شروع: " + DateTools.FormatDate(DateTools.ToPersianDate(dt1.Value));
             if (dt2 != null)
-                caption = caption + "\r\nتاریخ پایان: " + Classes.DateTools.FormatDate(Classes.DateTools.ToPersianDate(dt2.Value));
+                caption = caption + "\r\nتاریخ پایان: " + DateTools.FormatDate(DateTools.ToPersianDate(dt2.Value));
             // totals[0] is the label cell and totals[1] receives the summed fee. The whole array
             // is set to null when no total row should be printed.
             string[] totals = new string[2];
@@ -430,11 +430,11 @@ namespace TalveBex.Report
                 // not a database field.
                 values[index++] = rowNumber.ToString();//ردیف
                 values[index++] = reader["Transit_Number"].ToString();
-                values[index++] = Classes.DateTools.ToPersianDateTime(DateTime.Parse(reader["Transit_Date"].ToString()));
+                values[index++] = DateTools.ToPersianDateTime(DateTime.Parse(reader["Transit_Date"].ToString()));
                 values[index++] = reader["Transit_Reason_Title"].ToString();
                 values[index++] = reader["Target_Region_Title"].ToString();
-                values[index++] = Classes.DateTools.ToPersianDate(DateTime.Parse(reader["Stamp_Date"].ToString()));
-                values[index++] = Classes.DateTools.ToPersianShortDate(DateTime.Parse(reader["Last_Transit_Date"].ToString()));
+                values[index++] = DateTools.ToPersianDate(DateTime.Parse(reader["Stamp_Date"].ToString()));
+                values[index++] = DateTools.ToPersianShortDate(DateTime.Parse(reader["Last_Transit_Date"].ToString()));
                 values[index++] = reader["Last_Commodity_Code"].ToString();
                 values[index++] = reader["Last_Commodity_Name"].ToString();
                 values[index++] = reader["Owner_Name"].ToString();
@@ -497,7 +497,7 @@ namespace TalveBex.Report
             // The HTML is rendered by assigning DocumentText. Print, preview and PDF all work from
             // this browser content.
             reportBrowser.Refresh();
-            reportBrowser.DocumentText = Classes.HtmlReport.Build(caption, columnTitles, reportRows, totals, portrait, null);
+            reportBrowser.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(caption, columnTitles, reportRows, totals, portrait, null);
         }
 
         private void excelButton_Click(object sender, EventArgs e)

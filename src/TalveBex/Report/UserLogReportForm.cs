@@ -283,7 +283,7 @@ namespace TalveBex.Report
                 this.reportRows.Add(cells);
             }
             this.webBrowser1.Refresh();
-            this.webBrowser1.DocumentText = HtmlReport.Create(title, this.reportColumns, this.reportRows, null, pageA4, null);
+            this.webBrowser1.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(title, this.reportColumns, this.reportRows, null, pageA4, null);
         }
 
         private void excelToolStripButton_Click(object sender, EventArgs e)

@@ -518,7 +518,7 @@ namespace TalveBex.Report {
             }
             reader.Close();
             TalveBex.Common.SqlHelper.Connection.Close();
-            reportBrowser.DocumentText = ReportTools.HtmlReportBuilder.Build(title, columnHeaders, reportRows, totals, portrait, null);
+            reportBrowser.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(title, columnHeaders, reportRows, totals, portrait, null);
         }
 
         /// <summary>

@@ -2,6 +2,7 @@ using System;
 using ValdaLor.Forms;
 using ValdaLor.Classes;
 using ValdaLor.Code;
+using ControlHelper = ThreadSafeUI.CrossThread;
 
 namespace TalveBex.Tools
 {

@@ -222,7 +222,7 @@ namespace TalveBex.Tools
 				{
 					int ATCode = (int)lvList.SelectedItems[i].Tag;
 					
-					Query.Execute("DELETE FROM Tell WHERE Code = " + ATCode.ToString());
+					TalveBex.Common.SqlHelper.ExecuteNonQuery("DELETE FROM Tell WHERE Code = " + ATCode.ToString());
 				}
 				TalveBex.Common.SqlHelper.Connection.Close();
 				

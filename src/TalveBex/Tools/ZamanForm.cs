@@ -37,7 +37,7 @@ namespace TalveBex.Tools
             // The offset is read once at load and not refreshed while the dialog stays open.
             this.clock1.UtcOffset = TimeZone.CurrentTimeZone.GetUtcOffset(DateTime.Now);
 
-            this.label1.Text = FormatHelpers.DateFormatter.GetShamsiWeekDayName(DateTime.Today) + " " + FormatHelpers.DateFormatter.GetLongShamsiDate(DateTime.Today);
+            this.label1.Text = Utilities.DateTools.GetDayOfWeekName(DateTime.Today) + " " + Utilities.DateTools.ToPersianDateText(DateTime.Today);
             this.label2.Text = DateTime.Today.ToLongDateString();
             this.label3.Text = Zaman.GetQamariDay(DateTime.Today) + "ام " + Zaman.GetLongQamariDate(DateTime.Today);
         }

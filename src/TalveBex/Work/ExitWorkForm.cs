@@ -45,7 +45,7 @@ namespace TalveBex.Work
 
         private void Get_EmpFormData()
         {
-            DataBase.OpenConnection();
+            ValdaLor.Code.Utils.OpenConnection();
 
             OleDbDataReader rd = new OleDbCommand(EmpDuty_DataAccess.QS_Users, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (rd.Read())
@@ -296,7 +296,7 @@ namespace TalveBex.Work
             string Barcode = "";
             int UserID = ((Duty)cbx_EmpName.SelectedItem).ID;
             int CDID = ((Duty)comboBox1.SelectedItem).ID;
-            DataBase.OpenConnection();
+            ValdaLor.Code.Utils.OpenConnection();
             OleDbCommand qs = new OleDbCommand(ExitWork_Config.QS_Flds, TalveBex.Common.SqlHelper.Connection);
             qs.Parameters.AddWithValue(ACCESS_PREFIX + USERS_Config.FLD_ID, UserID);
             qs.Parameters.AddWithValue(ACCESS_PREFIX + ExitWork_Config.FLD_ExitDate, E_Date.Value);

@@ -154,6 +154,14 @@ namespace ValdaLor.Classes
             return true;
         }
 
+        /// <summary>
+        /// Text made comparable for a search: lower case, Arabic Yeh and Kaf as the Persian ones.
+        /// </summary>
+        public static string MakePersianString(string str)
+        {
+            return Utilities.DateTools.NormalizeText(str);
+        }
+
 		public static string Reverse(string s)
 		{
 			char[] charArray = s.ToCharArray();

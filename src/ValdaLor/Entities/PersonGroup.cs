@@ -172,7 +172,7 @@ namespace ValdaLor.Entities
         {
             // The name is trimmed before comparing, which matches how FillFields stores it, so "A
             // " and "A" collide. A null name throws here.
-            return Database.CheckDuplicate("CompanyGroups", "Name", name.Trim(), "ID", id);
+            return TalveBex.Common.SqlHelper.Exists("CompanyGroups", "Name", name.Trim(), "ID", id);
         }
 
         #endregion

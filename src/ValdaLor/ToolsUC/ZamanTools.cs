@@ -29,7 +29,7 @@ namespace ValdaLor.ToolsUC
             // The offset is read once at this moment, so a later daylight-saving change does not
             // move the analog clock.
             clock1.UtcOffset = System.TimeZone.CurrentTimeZone.GetUtcOffset(DateTime.Now);
-            lblFa.Text = DateTime.Today.ToPersianDayOfWeek() + ", " + MyDateTools.GetLongPersianDate(DateTime.Today);
+            lblFa.Text = DateTime.Today.ToPersianDayOfWeek() + ", " + Utilities.DateTools.ToPersianDateText(DateTime.Today);
             lblEn.Text = DateTime.Today.ToLongDateString();
             lblQamariDate.Text = Zaman.GetQamariDay(DateTime.Today) + ", " + Zaman.GetLongQamariDate(DateTime.Today);
         }
