@@ -153,7 +153,7 @@ namespace IEYoAySTAdsDIjgx7iD
 
             // The footer is written only when this flag is false; when it is true, the receipt
             // ends straight after the summary rows.
-            if (KrP97TqOQ4wqm3DR1lX.a3U1caq77dawKsiNk1y.iuNqzxmoR2.T7p5r34t3N == false)
+            if (KrP97TqOQ4wqm3DR1lX.Program.License.IsUnlimited == false)
             {
                 // duplicate comes from Default_Prnt_Settings and is inserted into the footer as it
                 // stands.

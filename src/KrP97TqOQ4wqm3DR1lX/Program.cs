@@ -1,6 +1,6 @@
 using KrP97TqOQ4wqm3DR1lX;
 using OnQ9KHpeM1Ypf43tWRR;
-using S8rheC5AXCnYk60pYKD;
+using TalveBex.Licensing;
 using System;
 using System.Data.OleDb;
 using System.Globalization;
@@ -12,7 +12,7 @@ namespace KrP97TqOQ4wqm3DR1lX
 {
     static class Program
     {
-        public static Sprmiu5Lqy6Ndlpkj35 License;
+        public static LicenseManager License;
         public static TalveBex.MainForm MainWindow;
         static TalveBex.SplashForm Splash;
         private static System.Windows.Forms.Timer DateTimer;
@@ -74,7 +74,7 @@ namespace KrP97TqOQ4wqm3DR1lX
         {
             try
             {
-                y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.JbdhwulUhm(Splash);
+                ThreadSafeUI.CrossThread.CloseForm(Splash);
             }
             catch
             {
@@ -100,7 +100,7 @@ namespace KrP97TqOQ4wqm3DR1lX
             nQxoRHCkFmaqLRX4wHU.v8Qq4NCe7tnNqQqQugl.EVMCSvd5vJ();
             Splash.IncreaseProgress();
 
-            if (!License.Yok5phktJY(TalveBex.Common.SqlHelper.LocalConnection))
+            if (!License.CheckLicense(TalveBex.Common.SqlHelper.LocalConnection))
             {
                 CloseSplash();
                 return;
@@ -135,11 +135,12 @@ namespace KrP97TqOQ4wqm3DR1lX
 
         /// <summary>
         /// This applies only to the calling thread. The splash thread was started earlier and keeps
-        /// its own culture.
+        /// its own culture. If the culture cannot be built, the thread keeps the machine's culture.
         /// </summary>
         private static void SetCulture()
         {
-            
+            try
+            {
                 //1) Declare an Object of CultureInfo
                 CultureInfo objCul = new CultureInfo(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(170044174 ^ 170514906));
                 //2) Declare an Object of NumberFormatInfo 
@@ -165,7 +166,8 @@ namespace KrP97TqOQ4wqm3DR1lX
 
                 //5) Assign Current UICulture Property with CurrentThread
                 Thread.CurrentThread.CurrentUICulture = objCul;
-            
+            }
+            catch { }
         }
 
         private static bool CheckLicense()
@@ -182,7 +184,7 @@ namespace KrP97TqOQ4wqm3DR1lX
                 // The database and period checks below run only when this flag is set.
                 if (TalveBex.Common.SqlHelper.IsNetwork)
                 {
-                    if (!Sprmiu5Lqy6Ndlpkj35.OFe5hojD5q(TalveBex.Common.SqlHelper.Connection, Xy1EdGpG2gEDpRvEkNP.TrNp0g5PYQ))
+                    if (!LicenseManager.ValidateLicense(TalveBex.Common.SqlHelper.Connection, Xy1EdGpG2gEDpRvEkNP.TrNp0g5PYQ))
                     {
                         TalveBex.Common.SqlHelper.AskResetNetworkSettings();
                         return false;
@@ -229,7 +231,7 @@ namespace KrP97TqOQ4wqm3DR1lX
 
             // When this licence flag is set, no stored-date check is made and only the main
             // window's date and the timer are refreshed.
-            if (License.T7p5r34t3N)
+            if (License.IsUnlimited)
             {
                 ChangingDate = false;
                 return;
@@ -237,7 +239,7 @@ namespace KrP97TqOQ4wqm3DR1lX
 
             try
             {
-                DateTime? dt = Sprmiu5Lqy6Ndlpkj35.mfw5kwmjKj(TalveBex.Common.SqlHelper.LocalConnection);
+                DateTime? dt = LicenseManager.GetLastRunDate(TalveBex.Common.SqlHelper.LocalConnection);
 
                 // If there is no stored date, or the stored date equals today, nothing happens.
                 if (dt == null || dt == DateTime.Today)
@@ -251,7 +253,7 @@ namespace KrP97TqOQ4wqm3DR1lX
                 if (flag)
                 {
                     // Reaching or passing this licence date ends the application.
-                    if (DateTime.Today >= License.qOS54YA2l2)
+                    if (DateTime.Today >= License.ExpireDate)
                     {
                         ValdaLor.Controls.MessageBoxFa.Show(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(346546972 ^ 346853886), QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1681968941 ^ -1681967167), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Error);
                         ValdaLor.Code.Utils.ExitApp();
@@ -260,7 +262,7 @@ namespace KrP97TqOQ4wqm3DR1lX
                     {
                         // The stored date is moved forward only when today is later than it. An
                         // earlier date here falls through without any action.
-                        Sprmiu5Lqy6Ndlpkj35.HmH5ysKS56(TalveBex.Common.SqlHelper.LocalConnection);
+                        LicenseManager.SaveLastRunDate(TalveBex.Common.SqlHelper.LocalConnection);
                         ValdaLor.Controls.MessageBoxFa.Show(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1217072273 ^ -1216380727), QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(247937210 ^ 247938984), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Error);
                     }
                 }
@@ -325,7 +327,7 @@ namespace KrP97TqOQ4wqm3DR1lX
         static Program()
         {
             YSA2hHvEPXjT1QvtCjsr.TVrt0nvElRlGXNKEGD2S.kLjw4iIsCLsZtxc4lksN0j();
-            License = new Sprmiu5Lqy6Ndlpkj35(Xy1EdGpG2gEDpRvEkNP.NpdpkiYnqu());
+            License = new LicenseManager(Xy1EdGpG2gEDpRvEkNP.NpdpkiYnqu());
             DateTimer = new System.Windows.Forms.Timer();
         }
     }

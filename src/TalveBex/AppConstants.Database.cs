@@ -28,6 +28,10 @@ namespace TalveBex
         public static string NetworkDatabaseName = DatabaseName;
         public static string NetworkDatabasePassword = "";
         public static bool IsStandalone;
+        /// <summary>
+        /// حالت نمایشی (نسخه آزمایشی)
+        /// </summary>
+        public static bool IsDemo;
         public static string BackupName = DatabaseName;
         public static string NetworkBackupName = DatabaseName;
         /// <summary>

@@ -408,9 +408,8 @@ namespace TalveBex
 
         private void m_factorsSaveMenuItem(object sender, EventArgs e)
         {
-            // Opens the activation dialog for the extension code, not for the main product
-            // licence.
-            new ActivationForm(ValdaLor.EasyLock.ActivationType.Extension, ProductInfo.ProductCode, LockInfo.ExtensionCode).ShowDialog();
+            // Opens the activation wizard in extension mode, on the program's licence.
+            new kFViQt1Pvnfq7uopkQq.oToPaB1lNGpEux4pKFa(ValdaLor.EasyLock.ActivationType.Extension, KrP97TqOQ4wqm3DR1lX.Program.License, TalveBex.Common.SqlHelper.LocalConnection).ShowDialog();
         }
 
         private void m_updateMenuItem(object sender, EventArgs e)

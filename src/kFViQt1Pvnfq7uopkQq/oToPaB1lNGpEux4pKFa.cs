@@ -14,7 +14,7 @@ namespace kFViQt1Pvnfq7uopkQq
         /// Builds the wizard for one activation mode; localDB validates manual codes and the
         /// connection is where SaveActivation writes the result.
         /// </summary>
-        public oToPaB1lNGpEux4pKFa(ValdaLor.EasyLock.ActivationType activationType, S8rheC5AXCnYk60pYKD.Sprmiu5Lqy6Ndlpkj35 _localDB, System.Data.OleDb.OleDbConnection Connection)
+        public oToPaB1lNGpEux4pKFa(ValdaLor.EasyLock.ActivationType activationType, TalveBex.Licensing.LicenseManager _localDB, System.Data.OleDb.OleDbConnection Connection)
         {
             InitializeComponent();
             activationMode = activationType;
@@ -45,13 +45,13 @@ namespace kFViQt1Pvnfq7uopkQq
             this.activationMode = activationType;
         }
         private ValdaLor.EasyLock.ActivationType activationMode;
-        private S8rheC5AXCnYk60pYKD.Sprmiu5Lqy6Ndlpkj35 localDB;
+        private TalveBex.Licensing.LicenseManager localDB;
         private System.Data.OleDb.OleDbConnection connection;
         /// <summary>
         /// Computed once per form instance; every service call and the website link send this same
         /// value.
         /// </summary>
-        private string systemId = S8rheC5AXCnYk60pYKD.Sprmiu5Lqy6Ndlpkj35.Ibc55RjngN();
+        private string systemId = TalveBex.Licensing.LicenseManager.GetHardwareCode();
         /// <summary>
         /// Holds the page indexes left by forward moves so Back can return along the path actually
         /// taken.
@@ -67,7 +67,7 @@ namespace kFViQt1Pvnfq7uopkQq
         /// </summary>
         private void ActivationWizard_Load(object sender, System.EventArgs e)
         {
-            KrP97TqOQ4wqm3DR1lX.a3U1caq77dawKsiNk1y.oNeqNsvSrw();
+            KrP97TqOQ4wqm3DR1lX.Program.CloseSplash();
             switch (activationMode)
             {
                 case ValdaLor.EasyLock.ActivationType.Activation:
@@ -75,7 +75,7 @@ namespace kFViQt1Pvnfq7uopkQq
                     {
                         // If the OS name cannot be read, a fixed fallback is sent so registration
                         // still goes ahead.
-                        this.osName = S8rheC5AXCnYk60pYKD.Sprmiu5Lqy6Ndlpkj35.suy5G0W5K6();
+                        this.osName = ValdaLor.Classes.WinHelper.GetWindowsVersion(false);
                     }
                     catch
                     {
@@ -109,10 +109,10 @@ namespace kFViQt1Pvnfq7uopkQq
                         this.Close();
                         return;
                     }
-                    y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.Y66hjHpTwJ(this.txtSerial, serialNumber);
-                    y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.MEqhMvBfnC(this.lblSerial, true);
-                    y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.MEqhMvBfnC(this.btnActivateOnline, false);
-                    y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.MEqhMvBfnC(this.lblActivateDescription, true);
+                    ThreadSafeUI.CrossThread.SetText(this.txtSerial, serialNumber);
+                    ThreadSafeUI.CrossThread.SetVisible(this.lblSerial, true);
+                    ThreadSafeUI.CrossThread.SetVisible(this.btnActivateOnline, false);
+                    ThreadSafeUI.CrossThread.SetVisible(this.lblActivateDescription, true);
                     // Page 3 is the activate page; switching with events on runs UpdatePageState,
                     // which clears history and hides Back.
                     this.wizard.SwitchPage(3, true);
@@ -202,7 +202,7 @@ namespace kFViQt1Pvnfq7uopkQq
         {
             // Disabled until the worker thread finishes so a second request cannot start in
             // parallel.
-            y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.K2Ihv9phhf(this.btnActivateOnline, false);
+            ThreadSafeUI.CrossThread.SetEnabled(this.btnActivateOnline, false);
             System.Threading.Thread th = new System.Threading.Thread(ActivateThread);
             th.Start();
         }
@@ -212,7 +212,7 @@ namespace kFViQt1Pvnfq7uopkQq
             {
                 // The system id, serial and product value are packed into one encoded query
                 // parameter for the browser link.
-                string data = S8rheC5AXCnYk60pYKD.Sprmiu5Lqy6Ndlpkj35.QV15CeUhgK(systemId + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-181260811 ^ -181192729) + serialNumber + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1898077380)) ^ 1898137302) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.E3WpKiaCqO, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(812739800 ^ -1284414056 ^ -2097146394));
+                string data = TalveBex.Licensing.LicenseManager.Encrypt(systemId + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-181260811 ^ -181192729) + serialNumber + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1898077380)) ^ 1898137302) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.E3WpKiaCqO, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(812739800 ^ -1284414056 ^ -2097146394));
                 System.Diagnostics.Process.Start(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-777899477 ^ -777836493) + data);
             }
             catch

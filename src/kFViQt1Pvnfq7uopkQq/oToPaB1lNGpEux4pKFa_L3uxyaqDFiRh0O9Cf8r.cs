@@ -132,16 +132,16 @@ namespace kFViQt1Pvnfq7uopkQq
                 case 0:
                     this.wizard.NextEnabled = true;
                     this.wizard.NextVisible = true;
-                    y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.Y66hjHpTwJ(this.lblStatus, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(350750903));
+                    ThreadSafeUI.CrossThread.SetText(this.lblStatus, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(350750903));
                     lnkSupport2.Visible = lblSupport.Visible = lnkSupport1.Visible = true;
                     break;
 
                 case 1:
-                    y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.Y66hjHpTwJ(this.lblStatus, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(980341013 ^ 980290367));
+                    ThreadSafeUI.CrossThread.SetText(this.lblStatus, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(980341013 ^ 980290367));
                     break;
 
                 case 2:
-                    y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.Y66hjHpTwJ(this.lblStatus, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1290231178 ^ 1290241994));
+                    ThreadSafeUI.CrossThread.SetText(this.lblStatus, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1290231178 ^ 1290241994));
                     break;
 
                 case 3:
@@ -150,25 +150,25 @@ namespace kFViQt1Pvnfq7uopkQq
                     pageHistory.Clear();
                     this.wizard.BackEnabled = false;
                     this.wizard.BackVisible = false;
-                    y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.Y66hjHpTwJ(this.lblStatus, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1702711823 - -1384621116) ^ -318076853));
+                    ThreadSafeUI.CrossThread.SetText(this.lblStatus, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1702711823 - -1384621116) ^ -318076853));
                     break;
 
                 case 4:
                     this.wizard.NextEnabled = true;
                     this.wizard.NextVisible = true;
-                    y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.Y66hjHpTwJ(this.lblStatus, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1469225308 + -332738239) ^ 1136504859));
+                    ThreadSafeUI.CrossThread.SetText(this.lblStatus, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1469225308 + -332738239) ^ 1136504859));
                     break;
 
                 case 5:
-                    y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.Y66hjHpTwJ(this.lblStatus, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1852959844)) ^ 1852913356));
+                    ThreadSafeUI.CrossThread.SetText(this.lblStatus, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1852959844)) ^ 1852913356));
                     break;
 
                 case 6:
-                    y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.Y66hjHpTwJ(this.lblStatus, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(948062718 ^ 948081450));
+                    ThreadSafeUI.CrossThread.SetText(this.lblStatus, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(948062718 ^ 948081450));
                     break;
 
                 case 7:
-                    y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.Y66hjHpTwJ(this.lblStatus, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1303784569 ^ -1303836303));
+                    ThreadSafeUI.CrossThread.SetText(this.lblStatus, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1303784569 ^ -1303836303));
                     break;
             }
         }
@@ -245,13 +245,13 @@ namespace kFViQt1Pvnfq7uopkQq
                 if (!ValidateEmail(email))
                     return;
             }
-            y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.K2Ihv9phhf(this.btnRegister, false);
+            ThreadSafeUI.CrossThread.SetEnabled(this.btnRegister, false);
             // Repeating the same mobile and e-mail as a rejected attempt replays the last server
             // message without calling again.
             if (lastMobile == mobile && lastEmail == email)
             {
                 ValdaLor.Controls.MessageBoxFa.Show(lastRegisterMessage, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1590776606 ^ 1590776844), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
-                y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.K2Ihv9phhf(this.btnRegister, true);
+                ThreadSafeUI.CrossThread.SetEnabled(this.btnRegister, true);
                 return;
             }
             System.Threading.Thread th = new System.Threading.Thread(RegisterThread);
@@ -351,24 +351,24 @@ namespace kFViQt1Pvnfq7uopkQq
             string msgUnknownError = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1320466367 ^ -1320528887);
             string msgInvalidActivationCode = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1693323376)) ^ 1693387914);
             // Checked locally against localDB; only Activated saves and restarts.
-            switch (localDB.UAi5S4uEqd(txtActivationCode.Text, this.txtSerialNumber.Text))
+            switch (localDB.CheckRegistration(txtActivationCode.Text, this.txtSerialNumber.Text))
             {
-                case nxFmwK5DEMMw4CMnTC6.at4dUv5sWMhqiKusKrW.Invalid:
-                // Non-permanent and locked results get the same message as invalid data.
-                case nxFmwK5DEMMw4CMnTC6.at4dUv5sWMhqiKusKrW.NonPermanent:
-                case nxFmwK5DEMMw4CMnTC6.at4dUv5sWMhqiKusKrW.SystemLocked:
+                case TalveBex.Licensing.LicenseManager.Type.Fault:
+                // Expired and other-machine results get the same message as invalid data.
+                case TalveBex.Licensing.LicenseManager.Type.Successed:
+                case TalveBex.Licensing.LicenseManager.Type.Invalid:
                     ValdaLor.Controls.MessageBoxFa.Show(msgInvalidData, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-527679507 ^ -527637747), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Error);
                     break;
 
-                case nxFmwK5DEMMw4CMnTC6.at4dUv5sWMhqiKusKrW.ActivationError:
+                case TalveBex.Licensing.LicenseManager.Type.TimeErr:
                     ValdaLor.Controls.MessageBoxFa.Show(msgActivationError, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(423162119 << 6 ^ 1312595232), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Error);
                     break;
 
-                case nxFmwK5DEMMw4CMnTC6.at4dUv5sWMhqiKusKrW.InvalidActivation:
+                case TalveBex.Licensing.LicenseManager.Type.HWCodeInvalid:
                     ValdaLor.Controls.MessageBoxFa.Show(msgInvalidActivationCode, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(980341013 ^ 980291061), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Error);
                     break;
 
-                case nxFmwK5DEMMw4CMnTC6.at4dUv5sWMhqiKusKrW.Activated:
+                case TalveBex.Licensing.LicenseManager.Type.Successed_OK:
                     serialNumber = txtSerialNumber.Text;
                     activationCode = txtActivationCode.Text;
                     SaveActivation(serialNumber, activationCode, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1590776606 ^ 1590709972));
@@ -409,12 +409,12 @@ namespace kFViQt1Pvnfq7uopkQq
                 ValdaLor.Controls.MessageBoxFa.Show(msgPlzEnterPass, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1635851588 ^ -1635893668), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                 return;
             }
-            y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.K2Ihv9phhf(this.btnCustomerLogin, false);
+            ThreadSafeUI.CrossThread.SetEnabled(this.btnCustomerLogin, false);
             // An unchanged code and password replays the cached rejection without a network call.
             if (lastCustomerCode == this.txtCustomerCode.Text && lastCustomerPassword == this.txtPassword.Text)
             {
                 ValdaLor.Controls.MessageBoxFa.Show(lastCustomerMessage, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1994744645 ^ 1994744919), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
-                y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.K2Ihv9phhf(this.btnCustomerLogin, true);
+                ThreadSafeUI.CrossThread.SetEnabled(this.btnCustomerLogin, true);
                 return;
             }
             System.Threading.Thread th = new System.Threading.Thread(CheckCustomerThread);
@@ -498,8 +498,8 @@ namespace kFViQt1Pvnfq7uopkQq
         /// </summary>
         private void lnkMakePermanent_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
-            y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.K2Ihv9phhf(lnkMakePermanent, false);
-            y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.K2Ihv9phhf(lnkMakePermanentManual, false);
+            ThreadSafeUI.CrossThread.SetEnabled(lnkMakePermanent, false);
+            ThreadSafeUI.CrossThread.SetEnabled(lnkMakePermanentManual, false);
             System.Threading.Thread th = new System.Threading.Thread(MakePermanentThread);
             th.Start();
         }

@@ -68,8 +68,8 @@ namespace kFViQt1Pvnfq7uopkQq
                     char[] Seperator = { '_' };
                     var Parts = msg.Data.Split(Seperator);
                     serialNumber = Parts[0];
-                    y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.Y66hjHpTwJ(this.txtSerial, serialNumber);
-                    y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.MEqhMvBfnC(this.lblSerial, true);
+                    ThreadSafeUI.CrossThread.SetText(this.txtSerial, serialNumber);
+                    ThreadSafeUI.CrossThread.SetVisible(this.lblSerial, true);
                     try
                     {
                         ValdaLor.Code.Utils.OpenConnectionLocal();
@@ -130,8 +130,8 @@ namespace kFViQt1Pvnfq7uopkQq
                 // Code 5 hides the online button and shows the alternative instructions.
                 case 5:
                     ValdaLor.Controls.MessageBoxFa.Show(msg.Message, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(2065779766)) ^ -2065779496), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
-                    y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.MEqhMvBfnC(this.btnActivateOnline, false);
-                    y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.MEqhMvBfnC(this.lblActivateDescription, true);
+                    ThreadSafeUI.CrossThread.SetVisible(this.btnActivateOnline, false);
+                    ThreadSafeUI.CrossThread.SetVisible(this.lblActivateDescription, true);
                     return false;
                 #endregion
 
@@ -191,8 +191,8 @@ namespace kFViQt1Pvnfq7uopkQq
                 // page and keeps Login disabled until the thread ends.
                 case 106:
                     serialNumber = this.txtCustomerCode.Text;
-                    y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.Y66hjHpTwJ(this.txtSerial, serialNumber);
-                    y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.MEqhMvBfnC(this.lblSerial, true);
+                    ThreadSafeUI.CrossThread.SetText(this.txtSerial, serialNumber);
+                    ThreadSafeUI.CrossThread.SetVisible(this.lblSerial, true);
                     SwitchPage(wizard, 3, true);
                     return false;
                 #endregion

@@ -1138,7 +1138,7 @@ namespace kFViQt1Pvnfq7uopkQq
             {
                 // Register is re-enabled even on success; a repeat is caught by the last-attempt
                 // cache.
-                y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.K2Ihv9phhf(this.btnRegister, true);
+                ThreadSafeUI.CrossThread.SetEnabled(this.btnRegister, true);
             }
         }
         /// <summary>
@@ -1151,7 +1151,7 @@ namespace kFViQt1Pvnfq7uopkQq
             {
                 if (!ActivateOnline(1))
                 {
-                    y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.K2Ihv9phhf(this.btnActivateOnline, true);
+                    ThreadSafeUI.CrossThread.SetEnabled(this.btnActivateOnline, true);
                 }
             }
             catch
@@ -1160,13 +1160,13 @@ namespace kFViQt1Pvnfq7uopkQq
                 {
                     if (!ActivateOnline(2))
                     {
-                        y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.K2Ihv9phhf(this.btnActivateOnline, true);
+                        ThreadSafeUI.CrossThread.SetEnabled(this.btnActivateOnline, true);
                     }
                 }
                 catch
                 {
                     ShowConnectionError();
-                    y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.K2Ihv9phhf(this.btnActivateOnline, true);
+                    ThreadSafeUI.CrossThread.SetEnabled(this.btnActivateOnline, true);
                 }
             }
         }
@@ -1193,7 +1193,7 @@ namespace kFViQt1Pvnfq7uopkQq
                 // Stays disabled after success because SaveActivation restarts the application.
                 if (IsCallSuccessfull == false)
                 {
-                    y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.K2Ihv9phhf(this.btnCustomerLogin, true);
+                    ThreadSafeUI.CrossThread.SetEnabled(this.btnCustomerLogin, true);
                 }
             }
         }
@@ -1216,8 +1216,8 @@ namespace kFViQt1Pvnfq7uopkQq
             }
             finally
             {
-                y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.K2Ihv9phhf(this.lnkMakePermanent, true);
-                y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.K2Ihv9phhf(this.lnkMakePermanentManual, true);
+                ThreadSafeUI.CrossThread.SetEnabled(this.lnkMakePermanent, true);
+                ThreadSafeUI.CrossThread.SetEnabled(this.lnkMakePermanentManual, true);
             }
         }
     }

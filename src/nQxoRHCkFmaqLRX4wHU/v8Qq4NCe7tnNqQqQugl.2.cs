@@ -5,7 +5,7 @@ namespace nQxoRHCkFmaqLRX4wHU
     internal partial class v8Qq4NCe7tnNqQqQugl : TalveBex.Common.SqlHelper
     {
         /// <summary>
-        /// Returns the position of the first entry in UserAccess.AccessForms whose FormName equals
+        /// Returns the position of the first entry in UserAccess.AccessForms whose Name equals
         /// formName, or -1 when none matches. The comparison is ordinal and case-sensitive, so
         /// "Sales" and "sales" are different names. With duplicate names only the first index is
         /// returned.
@@ -13,8 +13,8 @@ namespace nQxoRHCkFmaqLRX4wHU
         static int FindAccessFormIndex(string formName)
         {
             // Array.FindIndex throws ArgumentNullException if AccessForms is null; a null formName
-            // matches only an entry whose FormName is also null.
-            return Array.FindIndex(ValdaLor.Classes.UserAccess.AccessForms, form => form.FormName == formName);
+            // matches only an entry whose Name is also null.
+            return Array.FindIndex(ValdaLor.Classes.UserAccess.AccessForms, form => form.Name == formName);
 
         }
         /// <summary>

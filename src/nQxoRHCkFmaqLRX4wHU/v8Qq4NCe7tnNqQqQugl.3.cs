@@ -1,9 +1,6 @@
 using System;
 
 using nQxoRHCkFmaqLRX4wHU;
-using FEB5lNJve4DQmI2RcCq;
-using wZwMoXJ3OHtoZQKPoJZ;
-using ARfme8f6CR2WTifbdkZ;
 
 namespace nQxoRHCkFmaqLRX4wHU
 {
@@ -28,8 +25,8 @@ namespace nQxoRHCkFmaqLRX4wHU
                 TalveBex.Common.SqlHelper.ExecuteNonQuery(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-954350404 ^ -954256824));
 				// These two calls run inside the same try block, after the scripts above, so they
 				// do not run if an earlier script fails.
-				uDLC7Bp5Lb();
-				sICCOE0t4K();
+				InsertUpdate1Defaults();
+				InsertUpdate2Defaults();
             }
 			catch (Exception)
             {
@@ -155,7 +152,7 @@ namespace nQxoRHCkFmaqLRX4wHU
 		}
 
 		/// <summary>
-		/// Runs its scripts, then calls Y49C9fLpGd while the connection is still open.
+		/// Runs its scripts, then calls InsertDefaultItems while the connection is still open.
 		/// </summary>
 		private static void UffCZd8QfT()
 		{
@@ -171,7 +168,7 @@ namespace nQxoRHCkFmaqLRX4wHU
                 TalveBex.Common.SqlHelper.ExecuteNonQuery(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(75937559 ^ 75862355));
                 // This call relies on the scripts above having run and on the connection not yet
                 // being closed. It is skipped if any of them throws.
-                Y49C9fLpGd();
+                InsertDefaultItems();
 			}
 			catch (Exception)
             {
@@ -179,7 +176,7 @@ namespace nQxoRHCkFmaqLRX4wHU
             }
 			finally
 			{
-				// Closes the connection after Y49C9fLpGd, so that call must not close it itself if
+				// Closes the connection after InsertDefaultItems, so that call must not close it itself if
 				// later code here needs it.
 				TalveBex.Common.SqlHelper.Connection.Close();
 			}

@@ -238,27 +238,27 @@ public static void wCsCiaV1aS ()
 string setting = GetDatabaseVersion();
 if (IsVersionLower(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( 856544959 - -899942162 ^ 1756608241)))
 {
-jNrCKQ928a ();
+UpgradeDatabaseStep1 ();
 }
 if (IsVersionLower(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( -1416365556 ^ -1416523458)))
 {
-nhHCQGYk05 ();
+UpgradeDatabaseStep2 ();
 }
 if (IsVersionLower(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( 811457094 >> 6 ^ 12786733)))
 {
-rjPCuCIGO2 ();
+UpgradeDatabaseStep3 ();
 }
 if (IsVersionLower(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( 922751694 ^ 922909080)))
 {
-Y5ECnxPDBR ();
+UpgradeDatabaseStep4 ();
 }
 if (IsVersionLower(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( -1702711823 - -1384621116 ^ -318228155)))
 {
-dA5C6ZWSLm ();
+UpgradeDatabaseStep5 ();
 }
 if (IsVersionLower(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( 428726138 >> 2 ^ 107028132)))
 {
-QhNCqDRDGp ();
+UpgradeDatabaseStep6 ();
 }
 if (IsVersionLower(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( -925280436 ^ -925156160)))
 {
@@ -282,19 +282,19 @@ UffCZd8QfT ();
 }
 if (IsVersionLower(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( -1681968941 ^ -1682089163)))
 {
-PflCN4YlCu ();
+ApplySchemaUpdate1 ();
 }
 if (IsVersionLower(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( 1475742669 ^ 1475633205)))
 {
-m5XCPI0r9B ();
+ApplySchemaUpdate2 ();
 }
 if (IsVersionLower(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( -(1312398776) ^ -1312551358)))
 {
-eJ7CcWaN5T ();
+ApplySchemaUpdate3 ();
 }
 if (IsVersionLower(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( -1894780959 + 349886058 ^ -1545033129)))
 {
-pjLCbALm8F ();
+ApplySchemaUpdate4 ();
 }
 }
 

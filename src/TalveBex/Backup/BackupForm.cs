@@ -1,6 +1,5 @@
 namespace TalveBex.Backup
 {
-    using DataAccess;
     using ValdaLor.Code;
     using ValdaLor.Controls;
     using ValdaLor.Forms;

@@ -64,7 +64,7 @@ namespace TalveBex.Charting
             // With PersonSeparation equal to 2, only the buyer list is limited to the current
             // branch. The seller, counterparty and store lists are not limited.
             if (ValdaLor.Code.Utils.DisplayData.PersonSeparation == 2)
-                conditionS = " AND tb_Person.BranchCode=" + TalveBex.Code.Utils.CurrentBranch.ToString();
+                conditionS = " AND tb_Person.BranchCode=" + ValdaLor.Code.Utils.CurrentBranch.ToString();
             cmbBuyer.Items.Add("همه خریداران");
             cmbSeller.Items.Add("همه فروشندگان");
             cmbOtherPerson.Items.Add("همه اشخاص");
@@ -297,9 +297,9 @@ namespace TalveBex.Charting
                 moreConditions = chartTitle + storeTitle + personTitle;
 
             if (startDate != null)
-                moreConditions += Environment.NewLine + "از تاریخ: " + ValdaLor.Classes.Functions.ViewDateText(ValdaLor.Classes.Functions.GregorianToPersian((DateTime)startDate));
+                moreConditions += Environment.NewLine + "از تاریخ: " + Utilities.DateTools.LocalizeDateDigits(Utilities.DateTools.ToPersianDateString((DateTime)startDate));
             if (endDate != null)
-                moreConditions += Environment.NewLine + "تا تاریخ: " + ValdaLor.Classes.Functions.ViewDateText(ValdaLor.Classes.Functions.GregorianToPersian((DateTime)endDate));
+                moreConditions += Environment.NewLine + "تا تاریخ: " + Utilities.DateTools.LocalizeDateDigits(Utilities.DateTools.ToPersianDateString((DateTime)endDate));
             bool legend = true;
             // Only A5, at index 1, turns off the legend.
             if (PaperSize.SelectedIndex == 1)
@@ -363,14 +363,14 @@ namespace TalveBex.Charting
                     // On the Gregorian setting the month key is the year times 100 plus the month.
                     // For example, March 2024 becomes 202403, so keys sort by time across years.
                     chartData.month = int.Parse(chartData.date.Year.ToString() + chartData.date.Month.ToString("00"));
-                    chartData.season = ValdaLor.Classes.Functions.SeasonGregorianOfDate(chartData.date);
+                    chartData.season = Utilities.DateTools.GetGregorianYearQuarter(chartData.date);
                     chartData.year = chartData.date.Year;
                 }
                 else
                 {
-                    chartData.month = ValdaLor.Classes.Functions.MonthOfDate(chartData.date);
-                    chartData.season = ValdaLor.Classes.Functions.SeasonOfDate(chartData.date);
-                    chartData.year = ValdaLor.Classes.Functions.YearOfDate(chartData.date);
+                    chartData.month = Utilities.DateTools.GetPersianYearMonth(chartData.date);
+                    chartData.season = Utilities.DateTools.GetPersianYearQuarter(chartData.date);
+                    chartData.year = Utilities.DateTools.GetPersianYear(chartData.date);
                 }
                 data.Add(chartData);
             }
@@ -386,20 +386,20 @@ namespace TalveBex.Charting
                 string[] items = new string[3];
                 items[0] = (i + 1).ToString();
                 if (cmbGroup.SelectedIndex == 0)
-                    items[1] = ValdaLor.Classes.Functions.GregorianToPersian(dataGroup[i].date);
+                    items[1] = Utilities.DateTools.ToPersianDateString(dataGroup[i].date);
                 else if (cmbGroup.SelectedIndex == 1)
                 {
                     if (ValdaLor.Code.Utils.DisplayData.DateLanguage == 1)
-                        items[1] = ValdaLor.Classes.Functions.ViewMonthTextGregorian(dataGroup[i].month);
+                        items[1] = Utilities.DateTools.GetGregorianMonthYearTitle(dataGroup[i].month);
                     else
-                        items[1] = ValdaLor.Classes.Functions.ViewMonthText(dataGroup[i].month);
+                        items[1] = Utilities.DateTools.GetPersianMonthYearTitle(dataGroup[i].month);
                 }
                 else if (cmbGroup.SelectedIndex == 2)
                 {
                     if (ValdaLor.Code.Utils.DisplayData.DateLanguage == 1)
-                        items[1] = ValdaLor.Classes.Functions.ViewSeasonTextGregorian(dataGroup[i].season);
+                        items[1] = Utilities.DateTools.GetGregorianQuarterYearTitle(dataGroup[i].season);
                     else
-                        items[1] = ValdaLor.Classes.Functions.ViewSeasonText(dataGroup[i].season);
+                        items[1] = Utilities.DateTools.GetPersianQuarterYearTitle(dataGroup[i].season);
                 }
                 else if (cmbGroup.SelectedIndex == 3)
                     items[1] = dataGroup[i].year.ToString();
@@ -418,7 +418,7 @@ namespace TalveBex.Charting
                 }
 
                 webChart.Refresh();
-                webChart.DocumentText = ValdaLor.FaSvgChart.Chart.CreateXHtml(moreConditions.Replace(Environment.NewLine, "<br>"), header, dataGroup, legend, GetChartModel(), cmbGroup.SelectedIndex + 1);
+                webChart.DocumentText = ReportPrinting.StatementPrinter.BuildChartReport(moreConditions.Replace(Environment.NewLine, "<br>"), header, dataGroup, legend, GetChartModel(), cmbGroup.SelectedIndex + 1);
             }
             else
             {
@@ -426,7 +426,7 @@ namespace TalveBex.Charting
                 // The dynamic chart is built from the formatted string rows in itemList, not from
                 // dataGroup. Its title keeps the raw newlines, while the simple chart turns them
                 // into <br>.
-                webChart.DocumentText = ValdaLor.HighChart.Chart.CreartXHtml(moreConditions, header, itemList, null, legend);
+                webChart.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(moreConditions, header, itemList, null, legend);
             }
         }
 
@@ -511,7 +511,7 @@ namespace TalveBex.Charting
         {
             string conditionC = "";
             if (ValdaLor.Code.Utils.DisplayData.PersonSeparation == 2)
-                conditionC = " AND tb_Person.BranchCode=" + TalveBex.Code.Utils.CurrentBranch.ToString();
+                conditionC = " AND tb_Person.BranchCode=" + ValdaLor.Code.Utils.CurrentBranch.ToString();
 
             string customer = "";
             if (cmbBuyer.SelectedIndex > 0)

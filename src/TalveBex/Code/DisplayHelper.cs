@@ -6,6 +6,7 @@ using System.Data;
 using ValdaLor.Code;
 using ValdaLor.Controls;
 using ValdaLor.Entities;
+using IEntity = ValdaLor.Entities.IEntity;
 using System.Linq;
 using System.Windows.Forms;
 using Ygl0dgvIcbWMIV4FBHa7;

@@ -11,8 +11,6 @@ using ValdaLor.Controls;
 using static ValdaLor.Classes.Constants;
 using static ValdaLor.Classes.Finance;
 using ValdaLor.Code;
-using ValdaLor.Classes.GAPortal.Ga2StandardRelatedToTafsili;
-using ValdaLor.Classes.Accounting;
 
 namespace TalveBex.Dafater
 {
@@ -421,7 +419,7 @@ namespace TalveBex.Dafater
             {
                 // IsDaily holds a numeric code, not a flag. It must parse as an int, or int.Parse
                 // throws and the whole report fails.
-                bool isDaily = EasyDocument.IsDailyCode(int.Parse(reader["IsDaily"].ToString()));
+                bool isDaily = coRSFbyl5VwsTN1orxF.PeriodClosing.IsDebitSide(int.Parse(reader["IsDaily"].ToString()));
 
                 string code = "";
                 //شماره حوزه
@@ -490,7 +488,7 @@ namespace TalveBex.Dafater
                 string[] row = new string[8];
                 row[0] = rowNumber.ToString();
                 row[1] = TextTools.ToDateString(DateTime.Parse(reader["Date"].ToString()));
-                row[2] = EasyDocument.RefNumberText(int.Parse(reader["IsDaily"].ToString()), int.Parse(reader["DocumentNumber"].ToString()));
+                row[2] = coRSFbyl5VwsTN1orxF.PeriodClosing.FormatCode(int.Parse(reader["IsDaily"].ToString()), int.Parse(reader["DocumentNumber"].ToString()));
                 row[3] = TextTools.ReplaceDailyExp(reader["MoienName"].ToString() + "-" + reader["DocumentNumber"].ToString() + explanation + moeenName + tafsiliName + state) + code;
                 // For daily-coded rows, the Bd column shows AddToMoien and the balance moves by
                 // Bs, which is -AddToMoien. For example, AddToMoien 300 shows Bd 300 and lowers

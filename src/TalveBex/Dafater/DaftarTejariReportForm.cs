@@ -6,7 +6,6 @@ using System.Drawing;
 
 using ValdaLor;
 using ValdaLor.Classes;
-using ValdaLor.Contracts;
 using ValdaLor.Code;
 using ValdaLor.Controls;
 using ValdaLor.Forms;
@@ -380,9 +379,9 @@ namespace TalveBex.Dafater
             string reportTitle = "دفتر تجاری";
 
             if (from != null)
-                reportTitle += " از تاریخ " + from.Value.ToPersianDate().ToPersianDigits();
+                reportTitle += " از تاریخ " + Utilities.DateTools.ToPersianDigits(from.Value.ToPersianDate());
             if (to != null)
-                reportTitle += " تا تاریخ " + to.Value.ToPersianDate().ToPersianDigits();
+                reportTitle += " تا تاریخ " + Utilities.DateTools.ToPersianDigits(to.Value.ToPersianDate());
             
             // Only paper index 1 gives portrait. Index 0 gives landscape, and so does the case
             // where nothing was selected.

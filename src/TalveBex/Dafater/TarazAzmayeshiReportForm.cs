@@ -56,7 +56,7 @@ namespace TalveBex.Dafater
         public TarazAzmayeshiReportForm()
         {
             InitializeComponent();
-            this.SetFormFont();
+            ControlTools.SetFormFont(this);
         }
 
         private void TarazAzmayeshiReport_Load(object sender, EventArgs e)

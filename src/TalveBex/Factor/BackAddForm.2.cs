@@ -2,7 +2,6 @@
 using System;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using TalveBex.Classes;
 
 namespace TalveBex.Factor
 {
@@ -230,7 +229,7 @@ namespace TalveBex.Factor
 
                     // Column 0 is left empty here; it gets the row number after all rows are
                     // loaded.
-                    var item = new string[sCXaNA6FrTN.Columns.Count];
+                    var item = new string[rowsListView.Columns.Count];
                     item[1] = Program.AnalyzeName(reader["ServiceName"].ToString(), reader["ServiceFamily"].ToString(), reader["ServiceExtra"].ToString());
                     item[2] = reader["ServiceCode"].ToString();
                     item[3] = number.ToString();
@@ -245,7 +244,7 @@ namespace TalveBex.Factor
                     var lvi = new ListViewItem(item);
                     lvi.Tag = reader["FactorItemServiceType"].ToString();
 
-                    sCXaNA6FrTN.Items.Add(lvi);
+                    rowsListView.Items.Add(lvi);
 
                     var SF = default(xhGuktvafHa50ibdSZMv);
                     SF.Jf3vasjXdir = (int) reader["ServiceID"];
@@ -302,10 +301,10 @@ namespace TalveBex.Factor
             // leaves it open.
             TalveBex.Common.SqlHelper.Connection.Close();
 
-            for (var i = 0; i < sCXaNA6FrTN.Items.Count; i++)
+            for (var i = 0; i < rowsListView.Items.Count; i++)
             {
                 // Rows are numbered from 1 after all rows are added.
-                sCXaNA6FrTN.Items[i].SubItems[0].Text = (i + 1).ToString();
+                rowsListView.Items[i].SubItems[0].Text = (i + 1).ToString();
             }
 
             if (PkSaO3bCLB5 == "Copy")
@@ -316,7 +315,7 @@ namespace TalveBex.Factor
             // AutoSizeList 2 turns off column auto-sizing.
             if (ValdaLor.Code.Utils.DisplayData.AutoSizeList != 2)
             {
-                ValdaLor.Classes.ControlTools.ListAutoSizeColumns(sCXaNA6FrTN);
+                ValdaLor.Classes.ControlTools.ListAutoSizeColumns(rowsListView);
             }
         }
     }

@@ -18,11 +18,11 @@ namespace TalveBex.Factor
 	{
         private void InSave_Button_Click(object sender, EventArgs e)
 		{
-			if (sCXaNA6FrTN.Items.Count == 0)
+			if (rowsListView.Items.Count == 0)
 			{
 				MessageBoxFa.Show("لیست کالاها خالی است و قابل ذخیره سازی نیست!", "خطا در ذخیره سازی فاکتور", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 			}
-			else if (WEvaO7k9Jtq.Validate() && (!TalveBex.Common.SqlHelper.Exists("SellBack", "Factors", kGna9F3R86J.Text.Trim(), "Sabt", rBraOphHIty) ? true : (MessageBoxFa.Show("این فاکتور دارای اسناد مرتبط است، آیا مطمئن به ادامه هستید؟", "هشدار مهم در مورد فاکتور جاری!", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) != MBFDialogResult.No)))
+			else if (headerValidator.Validate() && (!TalveBex.Common.SqlHelper.Exists("SellBack", "Factors", kGna9F3R86J.Text.Trim(), "Sabt", rBraOphHIty) ? true : (MessageBoxFa.Show("این فاکتور دارای اسناد مرتبط است، آیا مطمئن به ادامه هستید؟", "هشدار مهم در مورد فاکتور جاری!", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) != MBFDialogResult.No)))
 			{
 				// The date warning comes after the checks above and before any database work, so
 				// answering No leaves nothing half saved.
@@ -153,7 +153,7 @@ namespace TalveBex.Factor
 				catch
 				{
 				}
-				for (int i = 0; i < sCXaNA6FrTN.Items.Count; i++)
+				for (int i = 0; i < rowsListView.Items.Count; i++)
 				{
 					num2++;
 					text = "insert into FactorValue (ID,FactorID,GoodCode,GoodName,Number,Capacity,Weight,Price,GoodType) values (@ID,@FactorID,@GoodCode,@GoodName,@Number,@Capacity,@Weight,@Price,@GoodType)";
@@ -163,14 +163,14 @@ namespace TalveBex.Factor
 					// Each row's Tag must hold an integer good code, and sub-items 3, 4, 6 and 7
 					// must parse as numbers, or the save stops partway with earlier rows already
 					// written.
-					valueCommand.Parameters.AddWithValue("@GoodCode", (object)int.Parse(sCXaNA6FrTN.Items[i].Tag.ToString()));
-					valueCommand.Parameters.AddWithValue("@GoodName", (object)sCXaNA6FrTN.Items[i].SubItems[1].Text);
-					valueCommand.Parameters.AddWithValue("@Number", (object)double.Parse(sCXaNA6FrTN.Items[i].SubItems[3].Text));
-					valueCommand.Parameters.AddWithValue("@Capacity", (object)double.Parse(sCXaNA6FrTN.Items[i].SubItems[4].Text));
-					valueCommand.Parameters.AddWithValue("@Weight", (object)double.Parse(sCXaNA6FrTN.Items[i].SubItems[6].Text));
+					valueCommand.Parameters.AddWithValue("@GoodCode", (object)int.Parse(rowsListView.Items[i].Tag.ToString()));
+					valueCommand.Parameters.AddWithValue("@GoodName", (object)rowsListView.Items[i].SubItems[1].Text);
+					valueCommand.Parameters.AddWithValue("@Number", (object)double.Parse(rowsListView.Items[i].SubItems[3].Text));
+					valueCommand.Parameters.AddWithValue("@Capacity", (object)double.Parse(rowsListView.Items[i].SubItems[4].Text));
+					valueCommand.Parameters.AddWithValue("@Weight", (object)double.Parse(rowsListView.Items[i].SubItems[6].Text));
 					// Price is stored as the row text, not parsed like the other numeric columns.
-					valueCommand.Parameters.AddWithValue("@Price", (object)sCXaNA6FrTN.Items[i].SubItems[9].Text);
-					valueCommand.Parameters.AddWithValue("@GoodType", (object)double.Parse(sCXaNA6FrTN.Items[i].SubItems[7].Text));
+					valueCommand.Parameters.AddWithValue("@Price", (object)rowsListView.Items[i].SubItems[9].Text);
+					valueCommand.Parameters.AddWithValue("@GoodType", (object)double.Parse(rowsListView.Items[i].SubItems[7].Text));
 					valueCommand.ExecuteNonQuery();
 					Thread.Sleep(10);
 				}

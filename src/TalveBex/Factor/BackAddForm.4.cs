@@ -31,17 +31,17 @@ namespace TalveBex.Factor
         /// </summary>
         private void BackList_SelectedIndexChanged(object a, EventArgs c)
         {
-            if (sCXaNA6FrTN.SelectedItems.Count > 0)
+            if (rowsListView.SelectedItems.Count > 0)
             {
                 Byva9UWvbcc.Enabled = skOa9nNQOp4.Enabled = true;
                 Byva9UWvbcc.BackColor = Color.FromArgb(255, 192, 192);
                 skOa9nNQOp4.BackColor = Color.FromArgb(255, 192, 128);
-                if (sCXaNA6FrTN.Items.Count > 1) {
+                if (rowsListView.Items.Count > 1) {
                     rZba9xYAiZt.Enabled = y0ra9tEacBi.Enabled = OBga9hDv0Dv.Enabled = vbra9p84c1A.Enabled = true;
-                    if (sCXaNA6FrTN.SelectedItems[0].Index == 0) {
+                    if (rowsListView.SelectedItems[0].Index == 0) {
                         rZba9xYAiZt.Enabled = y0ra9tEacBi.Enabled = false;
                     }
-                    if (sCXaNA6FrTN.SelectedItems[0].Index == sCXaNA6FrTN.Items.Count - 1) {
+                    if (rowsListView.SelectedItems[0].Index == rowsListView.Items.Count - 1) {
                         OBga9hDv0Dv.Enabled = vbra9p84c1A.Enabled = false;
                     }
                 }
@@ -62,23 +62,23 @@ namespace TalveBex.Factor
         /// </summary>
         private void AddButton_Click(object a, EventArgs c)
         {
-            if (q4qaO9fk3HM.Validate()) {
+            if (rowValidator.Validate()) {
                 var isNewItem = true;
                 // Merging only happens when this box is checked; otherwise every add makes a new
                 // row, even for the same product and price.
                 if (zb2a9LH40D5.Checked) {
-                    for (var f = 0; f < sCXaNA6FrTN.Items.Count; f++) {
+                    for (var f = 0; f < rowsListView.Items.Count; f++) {
                         // A row matches only when both the product id in its Tag and the unit
                         // price in column 4 are equal, so the same product at a different price
                         // always gets its own row.
-                        if (int.Parse(sCXaNA6FrTN.Items[f].Tag.ToString()) == Cn7aO6tgR9c[O6Sa9wNYRyw.SelectedIndex].ProductId && double.Parse(sCXaNA6FrTN.Items[f].SubItems[4].Text) == double.Parse(s5Ka9vDb8hZ.Text)) {
+                        if (int.Parse(rowsListView.Items[f].Tag.ToString()) == Cn7aO6tgR9c[O6Sa9wNYRyw.SelectedIndex].ProductId && double.Parse(rowsListView.Items[f].SubItems[4].Text) == double.Parse(s5Ka9vDb8hZ.Text)) {
                             // Quantity and columns 5 to 8 are summed into the matched row; the
                             // price in column 4 stays as it was.
-                            sCXaNA6FrTN.Items[f].SubItems[3].Text = (double.Parse(sCXaNA6FrTN.Items[f].SubItems[3].Text) + double.Parse(dfHa9IIKJxx.Text)).ToString();
-                            sCXaNA6FrTN.Items[f].SubItems[5].Text = (double.Parse(sCXaNA6FrTN.Items[f].SubItems[5].Text) + double.Parse(GHAa936KhlJ.Text)).ToString();
-                            sCXaNA6FrTN.Items[f].SubItems[6].Text = (double.Parse(sCXaNA6FrTN.Items[f].SubItems[6].Text) + double.Parse(pcJa9Wt0GiZ.Text)).ToString();
-                            sCXaNA6FrTN.Items[f].SubItems[7].Text = (double.Parse(sCXaNA6FrTN.Items[f].SubItems[7].Text) + double.Parse(E9KaNseDTkk.Text)).ToString();
-                            sCXaNA6FrTN.Items[f].SubItems[8].Text = (double.Parse(sCXaNA6FrTN.Items[f].SubItems[8].Text) + double.Parse(WRia96ZiuKt.Text)).ToString();
+                            rowsListView.Items[f].SubItems[3].Text = (double.Parse(rowsListView.Items[f].SubItems[3].Text) + double.Parse(dfHa9IIKJxx.Text)).ToString();
+                            rowsListView.Items[f].SubItems[5].Text = (double.Parse(rowsListView.Items[f].SubItems[5].Text) + double.Parse(GHAa936KhlJ.Text)).ToString();
+                            rowsListView.Items[f].SubItems[6].Text = (double.Parse(rowsListView.Items[f].SubItems[6].Text) + double.Parse(pcJa9Wt0GiZ.Text)).ToString();
+                            rowsListView.Items[f].SubItems[7].Text = (double.Parse(rowsListView.Items[f].SubItems[7].Text) + double.Parse(E9KaNseDTkk.Text)).ToString();
+                            rowsListView.Items[f].SubItems[8].Text = (double.Parse(rowsListView.Items[f].SubItems[8].Text) + double.Parse(WRia96ZiuKt.Text)).ToString();
                             isNewItem = false;
                             break;
                         }
@@ -86,7 +86,7 @@ namespace TalveBex.Factor
                 }
                 // Column 0 stays empty here and is filled by the renumbering loop below.
                 if (isNewItem) {
-                    var cs = new string[sCXaNA6FrTN.Columns.Count];
+                    var cs = new string[rowsListView.Columns.Count];
                     // The product list is indexed by the combo's SelectedIndex, so the list must
                     // stay in the same order as the combo items.
                     cs[1] = Cn7aO6tgR9c[O6Sa9wNYRyw.SelectedIndex].ProductCode;
@@ -101,7 +101,7 @@ namespace TalveBex.Factor
                     // The Tag holds the product id as an int; the merge check reads it back
                     // through ToString and int.Parse.
                     var lvtBackScope = new ListViewItem(cs) { Tag = Cn7aO6tgR9c[O6Sa9wNYRyw.SelectedIndex].ProductId };
-                    sCXaNA6FrTN.Items.Add(lvtBackScope);
+                    rowsListView.Items.Add(lvtBackScope);
                 }
                 // The running total grows by this entry's column 8 value, whether the line was
                 // merged or new.
@@ -119,7 +119,7 @@ namespace TalveBex.Factor
                 T9Ua9iIY6x1.Enabled = false;
                 // After a merge the last row may not be the one that changed; this only scrolls to
                 // the end of the list.
-                sCXaNA6FrTN.Items[sCXaNA6FrTN.Items.Count - 1].EnsureVisible();
+                rowsListView.Items[rowsListView.Items.Count - 1].EnsureVisible();
                 // Focus goes back to the product, code or barcode field depending on which radio
                 // button is checked, so repeated entry can start from the chosen field.
                 if (rAda9EhkVCj.Checked) {
@@ -132,12 +132,12 @@ namespace TalveBex.Factor
                     R8oa9X2sEW5.Focus();
                 }
                 // Rows are renumbered from 1 after every add so that column 0 matches their order.
-                for (var f = 0; f < sCXaNA6FrTN.Items.Count; f++) {
-                    sCXaNA6FrTN.Items[f].SubItems[0].Text = (f + 1).ToString();
+                for (var f = 0; f < rowsListView.Items.Count; f++) {
+                    rowsListView.Items[f].SubItems[0].Text = (f + 1).ToString();
                 }
                 // A setting of 2 leaves the column widths as they are.
                 if (ValdaLor.Code.Utils.DisplayData.AutoSizeList != 2) {
-                    ControlTools.ListAutoSizeColumns(sCXaNA6FrTN);
+                    ControlTools.ListAutoSizeColumns(rowsListView);
                 }
             }
         }

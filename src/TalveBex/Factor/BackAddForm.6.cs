@@ -104,43 +104,43 @@ namespace TalveBex.Factor
 
             // The comparer is created once and updated afterwards, so repeated clicks reuse its
             // state.
-            if (sCXaNA6FrTN.ListViewItemSorter == null)
+            if (rowsListView.ListViewItemSorter == null)
             {
-                sCXaNA6FrTN.ListViewItemSorter = new ListViewItemComparer(e.Column);
+                rowsListView.ListViewItemSorter = new ListViewItemComparer(e.Column);
             }
             else
             {
-                ((ListViewItemComparer)sCXaNA6FrTN.ListViewItemSorter).UpdateComparer(e.Column);
+                ((ListViewItemComparer)rowsListView.ListViewItemSorter).UpdateComparer(e.Column);
             }
 
-            sCXaNA6FrTN.Sort();
+            rowsListView.Sort();
 
             // Row numbers start at 1.
-            for (int i = 0; i < sCXaNA6FrTN.Items.Count; i++)
+            for (int i = 0; i < rowsListView.Items.Count; i++)
             {
-                sCXaNA6FrTN.Items[i].SubItems[0].Text = (i + 1).ToString();
+                rowsListView.Items[i].SubItems[0].Text = (i + 1).ToString();
             }
 
         }
 
         private void UpbutTon_Click(object sender, EventArgs e)
         {
-            ValdaLor.Code.Utils.MoveListViewItems(sCXaNA6FrTN, ValdaLor.Code.Utils.MoveDirection.Up);
+            ValdaLor.Code.Utils.MoveListViewItems(rowsListView, ValdaLor.Code.Utils.MoveDirection.Up);
         }
 
         private void DownButton_Click(object sender, EventArgs e)
         {
-            ValdaLor.Code.Utils.MoveListViewItems(sCXaNA6FrTN, ValdaLor.Code.Utils.MoveDirection.Down);
+            ValdaLor.Code.Utils.MoveListViewItems(rowsListView, ValdaLor.Code.Utils.MoveDirection.Down);
         }
 
         private void UpEndButton_Click(object sender, EventArgs e)
         {
-            ValdaLor.Code.Utils.MoveListViewItems(sCXaNA6FrTN, ValdaLor.Code.Utils.MoveDirection.UpEnd);
+            ValdaLor.Code.Utils.MoveListViewItems(rowsListView, ValdaLor.Code.Utils.MoveDirection.UpEnd);
         }
 
         private void DownEndButton_Click(object sender, EventArgs e)
         {
-            ValdaLor.Code.Utils.MoveListViewItems(sCXaNA6FrTN, ValdaLor.Code.Utils.MoveDirection.DownEnd);
+            ValdaLor.Code.Utils.MoveListViewItems(rowsListView, ValdaLor.Code.Utils.MoveDirection.DownEnd);
         }
 
         #endregion
@@ -160,11 +160,11 @@ namespace TalveBex.Factor
 
                     // If no row has a depot, nothing is written, not even the header statement
                     // below.
-                    for (int i = 0; i < sCXaNA6FrTN.Items.Count; i++)
+                    for (int i = 0; i < rowsListView.Items.Count; i++)
                     {
                         // Rows are matched to their source items by comparing the integer in Tag
                         // with the item's ID. A Tag that is not an integer makes int.Parse throw.
-                        if (Cn7aO6tgR9c.Find(delegate(xhGuktvafHa50ibdSZMv item) { if (int.Parse(sCXaNA6FrTN.Items[i].Tag.ToString()) == item.Jf3vasjXdir) { return true; } else { return false; } }).D7hvaGPq1C5 > 0)
+                        if (Cn7aO6tgR9c.Find(delegate(xhGuktvafHa50ibdSZMv item) { if (int.Parse(rowsListView.Items[i].Tag.ToString()) == item.Jf3vasjXdir) { return true; } else { return false; } }).D7hvaGPq1C5 > 0)
                         {
                             IsNotDepot = false;
                             break;
@@ -224,10 +224,10 @@ namespace TalveBex.Factor
                     }
                     catch { }
 
-                    for (int i = 0; i < sCXaNA6FrTN.Items.Count; i++)
+                    for (int i = 0; i < rowsListView.Items.Count; i++)
                     {
                         // Rows without a depot are skipped and consume no line ID.
-                        if (Cn7aO6tgR9c.Find(delegate(xhGuktvafHa50ibdSZMv item) { if (int.Parse(sCXaNA6FrTN.Items[i].Tag.ToString()) == item.Jf3vasjXdir) { return true; } else { return false; } }).D7hvaGPq1C5 == 0)
+                        if (Cn7aO6tgR9c.Find(delegate(xhGuktvafHa50ibdSZMv item) { if (int.Parse(rowsListView.Items[i].Tag.ToString()) == item.Jf3vasjXdir) { return true; } else { return false; } }).D7hvaGPq1C5 == 0)
                             continue;
 
                         ItemID++;
@@ -238,14 +238,14 @@ namespace TalveBex.Factor
 
                         Command2.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1436077993 ^ -1435868164), ItemID);
                         Command2.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1198137904 ^ 1197960324), FactorID);
-                        Command2.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(408332891 >> 2 ^ 101994980), sCXaNA6FrTN.Items[i].Tag);
-                        Command2.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(980341013 ^ 979912999), sCXaNA6FrTN.Items[i].SubItems[1].Text);
+                        Command2.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(408332891 >> 2 ^ 101994980), rowsListView.Items[i].Tag);
+                        Command2.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(980341013 ^ 979912999), rowsListView.Items[i].SubItems[1].Text);
                         // Column 3 must hold a number. A non-numeric cell makes double.Parse throw
                         // midway through the loop, after earlier lines are already written.
-                        Command2.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1898077380)) ^ 1898882710), double.Parse(sCXaNA6FrTN.Items[i].SubItems[3].Text));
+                        Command2.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1898077380)) ^ 1898882710), double.Parse(rowsListView.Items[i].SubItems[3].Text));
                         Command2.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(464622313 ^ 465024919), CustomerID);
                         Command2.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1345605820 >> 5 ^ 42817781), InsertDate);
-                        Command2.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1927249465 ^ 1926464689), sCXaNA6FrTN.Items[i].SubItems[9].Text);
+                        Command2.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1927249465 ^ 1926464689), rowsListView.Items[i].SubItems[9].Text);
 
                         Command2.ExecuteNonQuery();
 
@@ -270,9 +270,9 @@ namespace TalveBex.Factor
                     bool IsNotDepot = true;
                     string SqlCommand;
 
-                    for (int i = 0; i < sCXaNA6FrTN.Items.Count; i++)
+                    for (int i = 0; i < rowsListView.Items.Count; i++)
                     {
-                        if (Cn7aO6tgR9c.Find(delegate(xhGuktvafHa50ibdSZMv item) { if (int.Parse(sCXaNA6FrTN.Items[i].Tag.ToString()) == item.Jf3vasjXdir) { return true; } else { return false; } }).D7hvaGPq1C5 > 0)
+                        if (Cn7aO6tgR9c.Find(delegate(xhGuktvafHa50ibdSZMv item) { if (int.Parse(rowsListView.Items[i].Tag.ToString()) == item.Jf3vasjXdir) { return true; } else { return false; } }).D7hvaGPq1C5 > 0)
                         {
                             IsNotDepot = false;
                             break;
@@ -364,9 +364,9 @@ namespace TalveBex.Factor
 
                     // Only depot-backed rows are written. Line IDs continue from the scalar read
                     // above.
-                    for (int i = 0; i < sCXaNA6FrTN.Items.Count; i++)
+                    for (int i = 0; i < rowsListView.Items.Count; i++)
                     {
-                        if (Cn7aO6tgR9c.Find(delegate(xhGuktvafHa50ibdSZMv item) { if (int.Parse(sCXaNA6FrTN.Items[i].Tag.ToString()) == item.Jf3vasjXdir) { return true; } else { return false; } }).D7hvaGPq1C5 == 0)
+                        if (Cn7aO6tgR9c.Find(delegate(xhGuktvafHa50ibdSZMv item) { if (int.Parse(rowsListView.Items[i].Tag.ToString()) == item.Jf3vasjXdir) { return true; } else { return false; } }).D7hvaGPq1C5 == 0)
                             continue;
 
                         ItemID++;
@@ -377,13 +377,13 @@ namespace TalveBex.Factor
 
                         Command2.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1475742669 ^ 1476089959), ItemID);
                         Command2.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(520529216 >> 2 ^ 130869220), FactorID);
-                        Command2.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(922751694 ^ 922872252), sCXaNA6FrTN.Items[i].Tag);
-                        Command2.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1150421054 ^ -1150586896), sCXaNA6FrTN.Items[i].SubItems[1].Text);
-                        Command2.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(423162119 << 6 ^ 1311816594), double.Parse(sCXaNA6FrTN.Items[i].SubItems[3].Text));
+                        Command2.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(922751694 ^ 922872252), rowsListView.Items[i].Tag);
+                        Command2.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1150421054 ^ -1150586896), rowsListView.Items[i].SubItems[1].Text);
+                        Command2.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(423162119 << 6 ^ 1311816594), double.Parse(rowsListView.Items[i].SubItems[3].Text));
                         Command2.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2098359381 ^ -2098481451), CustomerID);
                         Command2.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1076683889 ^ -1075846658), InsertDate);
                         // This method takes the last value from column 8.
-                        Command2.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1290231178 ^ 1290512130), sCXaNA6FrTN.Items[i].SubItems[8].Text);
+                        Command2.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1290231178 ^ 1290512130), rowsListView.Items[i].SubItems[8].Text);
 
                         Command2.ExecuteNonQuery();
 
@@ -402,7 +402,7 @@ namespace TalveBex.Factor
         /// </summary>
         private void BackAddForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (rBraOphHIty == 0 && sCXaNA6FrTN.Items.Count > 0)
+            if (rBraOphHIty == 0 && rowsListView.Items.Count > 0)
             {
                 if (MessageBoxFa.Show(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1968068309 ^ 1968462543), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(1312398776)) ^ -1312397990), MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)
                 {

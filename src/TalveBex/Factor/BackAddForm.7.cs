@@ -4,13 +4,8 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using ValdaLor.Classes;
 using ValdaLor.Code;
-using ValdaLor.Code.Constants;
-using ValdaLor.Code.Idaret;
 using ValdaLor.Controls;
 using ValdaLor.Forms;
-using TalveBex.Code.Common;
-using TalveBex.Code.Other;
-using TalveBex.Code.Settings;
 using TalveBex.Financial;
 
 namespace TalveBex.Factor
@@ -80,18 +75,18 @@ namespace TalveBex.Factor
 
         private void tsmCollopseAll_Click(object sender, EventArgs e)
         {
-            ControlTools.ListAutoSizeColumns(zvWa9lu3k6F);
+            ControlTools.ListAutoSizeColumns(paymentListView);
         }
 
         private void lvFinance_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (zvWa9lu3k6F.SelectedItems.Count > 0)
+            if (paymentListView.SelectedItems.Count > 0)
             {
-                PY2aNUAITMF.Enabled = true;
+                deletePaymentButton.Enabled = true;
             }
             else
             {
-                PY2aNUAITMF.Enabled = false;
+                deletePaymentButton.Enabled = false;
             }
         }
 
@@ -109,7 +104,7 @@ namespace TalveBex.Factor
 
                 if (Utils.DisplayData.AutoSizeList != 2)
                 {
-                    ControlTools.ListAutoSizeColumns(zvWa9lu3k6F);
+                    ControlTools.ListAutoSizeColumns(paymentListView);
                 }
 
             }
@@ -121,15 +116,15 @@ namespace TalveBex.Factor
             {
                 // Selected rows are matched to payments by tag rather than by position, because
                 // the list view is rebuilt from the collection and its order carries no identity.
-                for (int i = 0; i < zvWa9lu3k6F.SelectedItems.Count; i++)
+                for (int i = 0; i < paymentListView.SelectedItems.Count; i++)
                 {
-                    int tag = (int)zvWa9lu3k6F.SelectedItems[i].Tag;
+                    int tag = (int)paymentListView.SelectedItems[i].Tag;
                     aIPaOxFlmwl.Remove(aIPaOxFlmwl.Find(x => x.FinanceTag == tag));
                 }
                 FillFinanceList();
                 if (Utils.DisplayData.AutoSizeList != 2)
                 {
-                    ControlTools.ListAutoSizeColumns(zvWa9lu3k6F);
+                    ControlTools.ListAutoSizeColumns(paymentListView);
                 }
             }
         }
@@ -154,14 +149,14 @@ namespace TalveBex.Factor
 
         private void FillFinanceList()
         {
-            zvWa9lu3k6F.Items.Clear();
+            paymentListView.Items.Clear();
             double financeTotal = 0;
             foreach (var item in aIPaOxFlmwl)
             {
                 int index = 0;
-                // The row is sized by the column count of sCXaNA6FrTN, and the six values below
+                // The row is sized by the column count of rowsListView, and the six values below
                 // fill it in that fixed order.
-                string[] strItem = new string[sCXaNA6FrTN.Columns.Count];
+                string[] strItem = new string[rowsListView.Columns.Count];
 
                 #region Set Value
 
@@ -185,7 +180,7 @@ namespace TalveBex.Factor
                 #endregion
                 var lvItem = new System.Windows.Forms.ListViewItem(strItem);
                 lvItem.Tag = item.FinanceTag;
-                zvWa9lu3k6F.Items.Add(lvItem);
+                paymentListView.Items.Add(lvItem);
                 financeTotal += item.FinancePrice;
             }
 
@@ -195,10 +190,10 @@ namespace TalveBex.Factor
             // negative when more has been paid than that amount.
             r8DaNwuD33o.Text = "مانده دستمزد:" + Utils.ToNumberStringList(umOaOmxBKHk - financeTotal, true) + " " + CurrencyLabel.Currency;
 
-            KdjaNjUpsBX.Text = zvWa9lu3k6F.Items.Count.ToString();
+            KdjaNjUpsBX.Text = paymentListView.Items.Count.ToString();
             // The list was just rebuilt with nothing selected, so the delete button is turned off
             // to match.
-            PY2aNUAITMF.Enabled = false;
+            deletePaymentButton.Enabled = false;
         }
 
         private void SaveFaralgir()

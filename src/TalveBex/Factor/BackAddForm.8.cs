@@ -145,7 +145,7 @@ namespace TalveBex.Factor {
             this.okButton.TabIndex = 1;
             this.okButton.Text = StringTable.Default.Get( -1435525781 ^ -1436263727 );
             this.okButton.UseVisualStyleBackColor = true;
-            this.okButton.Click += new EventHandler( this.okButton_Click );
+            this.okButton.Click += new EventHandler( this.InSave_Button_Click );
             // 
             // cancelButton
             // 
@@ -157,11 +157,11 @@ namespace TalveBex.Factor {
             this.cancelButton.TabIndex = 2;
             this.cancelButton.Text = StringTable.Default.Get( 1057651064 ^ 1057666300 );
             this.cancelButton.UseVisualStyleBackColor = true;
-            this.cancelButton.Click += new EventHandler( this.cancelButton_Click );
+            this.cancelButton.Click += new EventHandler( this.Cancel_Button_Click );
             // 
             // headerValidator
             // 
-            this.headerValidator.ValidatePro += new EventHandler<ValidateProEventArgs>( this.headerValidator_ValidatePro );
+            this.headerValidator.ValidatePro += new EventHandler<ValidateProEventArgs>( this.FactorValidator_ValidatePro );
             // 
             // customerComboBox
             // 
@@ -276,11 +276,11 @@ namespace TalveBex.Factor {
             this.quantityTextBox.Size = new Size( 90, 21 );
             this.quantityTextBox.TabIndex = 6;
             this.quantityTextBox.Text = StringTable.Default.Get( ~-200805825 ^ 200810386 );
-            this.quantityTextBox.TextChanged += new EventHandler( this.quantityTextBox_TextChanged );
+            this.quantityTextBox.TextChanged += new EventHandler( this.CountBox_TextChanged );
             // 
             // rowValidator
             // 
-            this.rowValidator.ValidatePro += new EventHandler<ValidateProEventArgs>( this.rowValidator_ValidatePro );
+            this.rowValidator.ValidatePro += new EventHandler<ValidateProEventArgs>( this.ItemValidator_ValidatePro );
             // 
             // productComboBox
             // 
@@ -294,7 +294,7 @@ namespace TalveBex.Factor {
             this.rowValidator.SetRequired( this.productComboBox, true );
             this.productComboBox.Size = new Size( 280, 21 );
             this.productComboBox.TabIndex = 3;
-            this.productComboBox.SelectedIndexChanged += new EventHandler( this.productComboBox_SelectedIndexChanged );
+            this.productComboBox.SelectedIndexChanged += new EventHandler( this.ProductsComboBox1_SelectedIndexChanged );
             // 
             // serviceComboBox
             // 
@@ -613,7 +613,7 @@ namespace TalveBex.Factor {
             this.moveLastButton.Size = new Size( 21, 21 );
             this.moveLastButton.TabIndex = 104;
             this.moveLastButton.UseVisualStyleBackColor = true;
-            this.moveLastButton.Click += new EventHandler( this.moveLastButton_Click );
+            this.moveLastButton.Click += new EventHandler( this.DownEndButton_Click );
             // 
             // moveDownButton
             // 
@@ -624,7 +624,7 @@ namespace TalveBex.Factor {
             this.moveDownButton.Size = new Size( 21, 21 );
             this.moveDownButton.TabIndex = 103;
             this.moveDownButton.UseVisualStyleBackColor = true;
-            this.moveDownButton.Click += new EventHandler( this.moveDownButton_Click );
+            this.moveDownButton.Click += new EventHandler( this.DownButton_Click );
             // 
             // moveUpButton
             // 
@@ -635,7 +635,7 @@ namespace TalveBex.Factor {
             this.moveUpButton.Size = new Size( 21, 21 );
             this.moveUpButton.TabIndex = 102;
             this.moveUpButton.UseVisualStyleBackColor = true;
-            this.moveUpButton.Click += new EventHandler( this.moveUpButton_Click );
+            this.moveUpButton.Click += new EventHandler( this.UpbutTon_Click );
             // 
             // moveFirstButton
             // 
@@ -646,7 +646,7 @@ namespace TalveBex.Factor {
             this.moveFirstButton.Size = new Size( 21, 21 );
             this.moveFirstButton.TabIndex = 101;
             this.moveFirstButton.UseVisualStyleBackColor = true;
-            this.moveFirstButton.Click += new EventHandler( this.moveFirstButton_Click );
+            this.moveFirstButton.Click += new EventHandler( this.UpEndButton_Click );
             // 
             // editItemButton
             // 
@@ -709,7 +709,7 @@ namespace TalveBex.Factor {
             this.newProductButton.TabIndex = 16;
             this.toolTip.SetToolTip( this.newProductButton, StringTable.Default.Get( -226477188 << 6 ^ -1610359838 ) );
             this.newProductButton.UseVisualStyleBackColor = true;
-            this.newProductButton.Click += new EventHandler( this.newProductButton_Click );
+            this.newProductButton.Click += new EventHandler( this.BackAddProductButton_Click );
             // 
             // newCustomerButton
             // 
@@ -720,7 +720,7 @@ namespace TalveBex.Factor {
             this.newCustomerButton.TabIndex = 204;
             this.toolTip.SetToolTip( this.newCustomerButton, StringTable.Default.Get( -351655097 ^ -351850927 ) );
             this.newCustomerButton.UseVisualStyleBackColor = true;
-            this.newCustomerButton.Click += new EventHandler( this.newCustomerButton_Click );
+            this.newCustomerButton.Click += new EventHandler( this.BackAddPersonButton_Click );
             // 
             // serviceRadioButton
             // 
@@ -790,7 +790,7 @@ namespace TalveBex.Factor {
             this.addRowButton.TabIndex = 20;
             this.addRowButton.Text = StringTable.Default.Get( 1475742669 ^ 1475085683 );
             this.addRowButton.UseVisualStyleBackColor = false;
-            this.addRowButton.Click += new EventHandler( this.addRowButton_Click );
+            this.addRowButton.Click += new EventHandler( this.AddButton_Click );
             // 
             // descriptionTextBox
             // 
@@ -844,8 +844,8 @@ namespace TalveBex.Factor {
             this.rowsListView.TabIndex = 101;
             this.rowsListView.UseCompatibleStateImageBehavior = false;
             this.rowsListView.View = View.Details;
-            this.rowsListView.ColumnClick += new ColumnClickEventHandler( this.rowsListView_ColumnClick );
-            this.rowsListView.SelectedIndexChanged += new EventHandler( this.rowsListView_SelectedIndexChanged );
+            this.rowsListView.ColumnClick += new ColumnClickEventHandler( this.OrderListView_ColumnClick );
+            this.rowsListView.SelectedIndexChanged += new EventHandler( this.BackList_SelectedIndexChanged );
             this.rowsListView.DoubleClick += new EventHandler( this.editRowButton_Click );
             // 
             // rowsColumn1
@@ -960,7 +960,7 @@ namespace TalveBex.Factor {
             this.paymentListView.TabIndex = 69;
             this.paymentListView.UseCompatibleStateImageBehavior = false;
             this.paymentListView.View = View.Details;
-            this.paymentListView.SelectedIndexChanged += new EventHandler( this.paymentListView_SelectedIndexChanged );
+            this.paymentListView.SelectedIndexChanged += new EventHandler( this.lvFinance_SelectedIndexChanged );
             // 
             // paymentsColumn1
             // 
@@ -1010,7 +1010,7 @@ namespace TalveBex.Factor {
             this.addPaymentButton.Size = new Size( 52, 22 );
             this.addPaymentButton.Text = StringTable.Default.Get( ~104558742 ^ -103816585 );
             this.addPaymentButton.ToolTipText = StringTable.Default.Get( -1877390468 ^ -1877647118 );
-            this.addPaymentButton.Click += new EventHandler( this.addPaymentButton_Click );
+            this.addPaymentButton.Click += new EventHandler( this.btnAddFinance_Click );
             // 
             // deletePaymentButton
             // 
@@ -1022,7 +1022,7 @@ namespace TalveBex.Factor {
             this.deletePaymentButton.Size = new Size( 52, 22 );
             this.deletePaymentButton.Text = StringTable.Default.Get( unchecked( -1408756045 + -752578939 ) ^ 2133313538 );
             this.deletePaymentButton.ToolTipText = StringTable.Default.Get( 1861977500 ^ 1861723582 );
-            this.deletePaymentButton.Click += new EventHandler( this.deletePaymentButton_Click );
+            this.deletePaymentButton.Click += new EventHandler( this.btnDeleteFinance_Click );
             // 
             // resizePaymentListButton
             // 
@@ -1114,7 +1114,7 @@ namespace TalveBex.Factor {
             this.paymentTypeComboBox.Name = StringTable.Default.Get( 1057651064 ^ 1057371906 );
             this.paymentTypeComboBox.Size = new Size( 158, 21 );
             this.paymentTypeComboBox.TabIndex = 308;
-            this.paymentTypeComboBox.SelectedIndexChanged += new EventHandler( this.paymentTypeComboBox_SelectedIndexChanged );
+            this.paymentTypeComboBox.SelectedIndexChanged += new EventHandler( this.cmbFactorTarigh_SelectedIndexChanged );
             // 
             // paymentTypeLabel
             // 
@@ -1333,6 +1333,114 @@ namespace TalveBex.Factor {
             this.ResumeLayout( false );
             this.PerformLayout();
         }
+
+        private Button okButton;
+        private Button cancelButton;
+        private ValidatorExtender headerValidator;
+        private EasyCompletionComboBox customerComboBox;
+        private NumericTextBox cashAmountTextBox;
+        private NumericTextBox creditAmountTextBox;
+        private TextBox barNoTextBox;
+        private ValdaLor.EasyDateTime datePicker;
+        private ComboBox paymentMethodComboBox;
+        private NumericTextBox priceTextBox;
+        private NumericTextBox quantityTextBox;
+        private ValidatorExtender rowValidator;
+        private EasyCompletionComboBox productComboBox;
+        private EasyCompletionComboBox serviceComboBox;
+        private TextBox otherItemTextBox;
+        private NumericTextBox discountTextBox;
+        private NumericTextBox taxTextBox;
+        private GroupBox mainGroupBox;
+        private Button customerInfoButton;
+        private NumericTextBox taxPercentTextBox;
+        private Label taxPercentLabel;
+        private Label taxLabel;
+        private NumericTextBox discountPercentTextBox;
+        private Label discountPercentLabel;
+        private NumericTextBox rowAmountTextBox;
+        private Label rowAmountLabel;
+        private NumericTextBox netAmountTextBox;
+        private Label netAmountLabel;
+        private Label discountLabel;
+        private Button editRowButton;
+        private TextBox rowDescriptionTextBox;
+        private Label rowDescriptionLabel;
+        private NumericTextBox stockTextBox;
+        private Label stockLabel;
+        private Button moveLastButton;
+        private Button moveDownButton;
+        private Button moveUpButton;
+        private Button moveFirstButton;
+        private Button editItemButton;
+        private Label serviceLabel;
+        private Label productLabel;
+        private Label otherItemLabel;
+        private RadioButton otherRadioButton;
+        private Button newProductButton;
+        private Button newCustomerButton;
+        private RadioButton serviceRadioButton;
+        private RadioButton productRadioButton;
+        private Label rowKindLabel;
+        private Label barNoLabel;
+        private Button deleteRowButton;
+        private Button addRowButton;
+        private TextBox descriptionTextBox;
+        private Label descriptionLabel;
+        private Label customerLabel;
+        private Label dateLabel;
+        private ListView rowsListView;
+        private ColumnHeader rowsColumn1;
+        private ColumnHeader rowsColumn2;
+        private ColumnHeader rowsColumn3;
+        private ColumnHeader rowsColumn4;
+        private ColumnHeader rowsColumn5;
+        private ColumnHeader rowsColumn6;
+        private ColumnHeader rowsColumn7;
+        private ColumnHeader rowsColumn8;
+        private ColumnHeader rowsColumn9;
+        private ColumnHeader rowsColumn10;
+        private Label priceLabel;
+        private Label stockUnitLabel;
+        private Label quantityLabel;
+        private GroupBox paymentGroupBox;
+        private Panel paymentListPanel;
+        private ListView paymentListView;
+        private ColumnHeader paymentsColumn1;
+        private ColumnHeader paymentsColumn2;
+        private ColumnHeader paymentsColumn3;
+        private ColumnHeader paymentsColumn4;
+        private ColumnHeader paymentsColumn5;
+        private ColumnHeader paymentsColumn6;
+        private ToolStrip paymentToolStrip;
+        private ToolStripButton addPaymentButton;
+        private ToolStripButton deletePaymentButton;
+        private ToolStripButton resizePaymentListButton;
+        private StatusStrip paymentStatusStrip;
+        private ToolStripStatusLabel paymentStatusLabel1;
+        private ToolStripStatusLabel paymentStatusLabel2;
+        private ToolStripStatusLabel paymentStatusLabel3;
+        private ToolStripStatusLabel paymentStatusLabel4;
+        private ToolStripStatusLabel paymentStatusLabel5;
+        private ToolStripStatusLabel paymentStatusLabel6;
+        private TextBox paymentDescriptionTextBox;
+        private Label paymentDescriptionLabel;
+        private ComboBox paymentTypeComboBox;
+        private Label paymentTypeLabel;
+        private Panel totalsPanel;
+        private NumericTextBox totalAmountTextBox;
+        private Label totalAmountLabel;
+        private Label cashAmountLabel;
+        private Label creditAmountLabel;
+        private Label creditPercentLabel;
+        private Label cashPercentLabel;
+        private NumericTextBox creditPercentTextBox;
+        private NumericTextBox cashPercentTextBox;
+        private Label payableAmountLabel;
+        private NumericTextBox payableAmountTextBox;
+        private CheckBox optionCheckBox;
+        private Label bottomLineLabel;
+        private Label hintLabel;
 
         #endregion
     }

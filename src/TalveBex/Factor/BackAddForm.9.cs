@@ -5,7 +5,6 @@ using ValdaLor.Controls;
 using ValdaLor.Classes;
 using ValdaLor.Forms;
 using System.Data.OleDb;
-using ValdaLor.Tools;
 
 namespace TalveBex.Factor
 {
@@ -78,11 +77,11 @@ namespace TalveBex.Factor
         /// </summary>
         private bool SelectedCardMatches1(ProductItem item)
         {
-            return item.ID == int.Parse(sCXaNA6FrTN.SelectedItems[0].Tag.ToString());
+            return item.ID == int.Parse(rowsListView.SelectedItems[0].Tag.ToString());
         }
         private bool SelectedCardMatches2(ProductItem item)
         {
-            return item.ID == int.Parse(sCXaNA6FrTN.SelectedItems[0].Tag.ToString());
+            return item.ID == int.Parse(rowsListView.SelectedItems[0].Tag.ToString());
         }
         /// <summary>
         /// Exact match on type name; an empty type box matches only items whose TypeName is empty.

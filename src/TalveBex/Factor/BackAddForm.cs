@@ -28,10 +28,10 @@ namespace TalveBex.Factor
         private double commodityAmount;
         private DateTime commoditySelectTime;
 
-        private List<fclFactor> AssetList = new List<fclFactor>();
-        private List<fclFactor> STList = new List<fclFactor>();
-        private List<fclFactor> PECList = new List<fclFactor>();
-        private List<fclFactor> STiList = new List<fclFactor>();
+        private List<ProductItem> AssetList = new List<ProductItem>();
+        private List<ProductItem> STList = new List<ProductItem>();
+        private List<ProductItem> PECList = new List<ProductItem>();
+        private List<ProductItem> STiList = new List<ProductItem>();
 
         private double currencyRate, factorAmount;
         private string TitleText = "";

@@ -16,15 +16,15 @@ namespace TalveBex.Factor
         /// </summary>
         private void BuyAddFormLoad(object sender, EventArgs e)
         {
-            KRjaP5HyU8Q.Value = DateTime.Today;
+            dateTimePicker.Value = DateTime.Today;
 
             if (ValdaLor.Code.Utils.DisplayData.EnterDateLanguage == 1)
             {
-                KRjaP5HyU8Q.UsePersianFormat = false;
+                dateTimePicker.UsePersianFormat = false;
             }
 
             // Default payment mode; a saved invoice may override it further down.
-            ENpaJBxwYYq.SelectedIndex = 0;
+            ownershipTypeComboBox.SelectedIndex = 0;
 
             // One connection serves every reader below and is closed only after the last one; an
             // exception on the way leaves it open.
@@ -50,13 +50,13 @@ namespace TalveBex.Factor
                 fRow.CardNumber = reader[Strings.BuyAdd13].ToString();
 
                 rdsal4gZSIj.Add(fRow);
-                UNMaPMChVEm.Items.Add(fRow);
+                supplierComboBox.Items.Add(fRow);
 
                 // Only rows whose BuyAdd14 column differs from BuyAdd15 add an entry to
-                // Vd2aPVEMhcY, so that list can be shorter than the supplier list.
+                // customerComboBox, so that list can be shorter than the supplier list.
                 if (reader[Strings.BuyAdd14].ToString() != Strings.BuyAdd15)
                 {
-                    Vd2aPVEMhcY.Items.Add(reader[Strings.BuyAdd16].ToString());
+                    customerComboBox.Items.Add(reader[Strings.BuyAdd16].ToString());
                 }
             }
             reader.Close();
@@ -84,11 +84,11 @@ namespace TalveBex.Factor
                 fRow.SellerCode = reader[Strings.BuyAdd25].ToString();
 
                 iKnalx48VmM.Add(fRow);
-                jNLaPv0nx0r.Items.Add(fRow);
+                printTemplateComboBox.Items.Add(fRow);
             }
             reader.Close();
 
-            fXvalcXPWQT.Text = Factor.Code.Utils.BuzPattern(Strings.BuyAdd56, Strings.BuyAdd57, Strings.BuyAdd58, Strings.BuyAdd59,
+            plateTextBox.Text = Factor.Code.Utils.BuzPattern(Strings.BuyAdd56, Strings.BuyAdd57, Strings.BuyAdd58, Strings.BuyAdd59,
                 Constants.FactorPatterns.Buy);
             // Bank accounts are loaded only for editions other than Factor, Taxpayer and Asset;
             // for those, qIqaltU44Pn stays empty and the bank combo is left untouched.
@@ -105,12 +105,12 @@ namespace TalveBex.Factor
                     fRow.Name = reader[Strings.BuyAdd82].ToString();
 
                     qIqaltU44Pn.Add(fRow);
-                    cxuaJE5mjNS.Items.Add(fRow);
+                    assetComboBox.Items.Add(fRow);
                 }
                 reader.Close();
 
                 // Throws if the bank query returned no rows.
-                cxuaJE5mjNS.SelectedIndex = 0;
+                assetComboBox.SelectedIndex = 0;
             }
 
             if (cXgaleS22Y1 != 0)
@@ -123,14 +123,14 @@ namespace TalveBex.Factor
                     // throw.
                     reader.Read();
 
-                    fXvalcXPWQT.Text = reader[Strings.BuyAdd27].ToString();
+                    plateTextBox.Text = reader[Strings.BuyAdd27].ToString();
                     // Find returns null when the seller ID is not in the list, and .Name then
                     // throws.
-                    jNLaPv0nx0r.Text = iKnalx48VmM.Find(r => r.ID == (int)reader[Strings.BuyAdd28]).Name;
-                    KRjaP5HyU8Q.Value = (DateTime)reader[Strings.BuyAdd29];
-                    mEPaPUkNkhO.Text = reader[Strings.BuyAdd30].ToString();
-                    kx4aPFCf1Mu.Text = reader[Strings.BuyAdd31].ToString();
-                    zy1alPuUMoN.Text = reader[Strings.BuyAdd32].ToString();
+                    printTemplateComboBox.Text = iKnalx48VmM.Find(r => r.ID == (int)reader[Strings.BuyAdd28]).Name;
+                    dateTimePicker.Value = (DateTime)reader[Strings.BuyAdd29];
+                    totalDiscountTextBox.Text = reader[Strings.BuyAdd30].ToString();
+                    grandTotalTextBox.Text = reader[Strings.BuyAdd31].ToString();
+                    notesTextBox.Text = reader[Strings.BuyAdd32].ToString();
                     RR1alCKSOnD = int.Parse(reader[Strings.BuyAdd33].ToString());
                     n5malpBh76f = Numeral.ToDouble(reader[Strings.BuyAdd34].ToString());
                     UD7alhWDudL = DateTime.Parse(reader[Strings.BuyAdd35].ToString());
@@ -150,24 +150,24 @@ namespace TalveBex.Factor
                     // give index 0, 1 and 2 give bank (index 1), and 3 gives index 2.
                     if (bbRalyQnw8V.Count == 0)
                     {
-                        ENpaJBxwYYq.SelectedIndex = 0;
+                        ownershipTypeComboBox.SelectedIndex = 0;
                         if (BxGalS5Mbyi == 0 || BxGalS5Mbyi == 4)
                         {
-                            ENpaJBxwYYq.SelectedIndex = 0;
+                            ownershipTypeComboBox.SelectedIndex = 0;
                         }
                         else if (BxGalS5Mbyi == 1 || BxGalS5Mbyi == 2)
                         {
-                            ENpaJBxwYYq.SelectedIndex = 1;
+                            ownershipTypeComboBox.SelectedIndex = 1;
                             // A bank ID of -1 means no bank was recorded, so the combo is left as
                             // it is.
                             if (DdHaliFA2Hq > -1)
                             {
-                                cxuaJE5mjNS.Text = qIqaltU44Pn.Find(r => r.ID == DdHaliFA2Hq).Name;
+                                assetComboBox.Text = qIqaltU44Pn.Find(r => r.ID == DdHaliFA2Hq).Name;
                             }
                         }
                         else if (BxGalS5Mbyi == 3)
                         {
-                            ENpaJBxwYYq.SelectedIndex = 2;
+                            ownershipTypeComboBox.SelectedIndex = 2;
                         }
                     }
                     else if (bbRalyQnw8V.Count == 1)
@@ -183,34 +183,34 @@ namespace TalveBex.Factor
                             {
                                 if (bbRalyQnw8V[0].CheckList.Count == 0)
                                 {
-                                    ENpaJBxwYYq.SelectedIndex = 2;
+                                    ownershipTypeComboBox.SelectedIndex = 2;
                                     // The row is cleared because the simple mode shows it through
                                     // the combo instead of the finance list.
                                     bbRalyQnw8V.Clear();
                                 }
                                 else
                                 {
-                                    ENpaJBxwYYq.SelectedIndex = 3;
+                                    ownershipTypeComboBox.SelectedIndex = 3;
                                     splitFinance();
                                 }
                             }
                             else if (bbRalyQnw8V[0].BankID > -1)
                             {
-                                ENpaJBxwYYq.SelectedIndex = 1;
-                                cxuaJE5mjNS.Text = qIqaltU44Pn.Find(r => r.ID == bbRalyQnw8V[0].BankID).Name;
+                                ownershipTypeComboBox.SelectedIndex = 1;
+                                assetComboBox.Text = qIqaltU44Pn.Find(r => r.ID == bbRalyQnw8V[0].BankID).Name;
 
                                 bbRalyQnw8V.Clear();
                             }
                         }
                         else
                         {
-                            ENpaJBxwYYq.SelectedIndex = 3;
+                            ownershipTypeComboBox.SelectedIndex = 3;
                             splitFinance();
                         }
                     }
                     else if (bbRalyQnw8V.Count > 1)
                     {
-                        ENpaJBxwYYq.SelectedIndex = 3;
+                        ownershipTypeComboBox.SelectedIndex = 3;
                         splitFinance();
                     }
                 }
@@ -224,7 +224,7 @@ namespace TalveBex.Factor
                     double fVat = Numeral.ToDouble(reader[Strings.BuyAdd42].ToString());
                     double fToll = Numeral.ToDouble(reader[Strings.BuyAdd43].ToString());
 
-                    string[] itemTexts = new string[QDWaPxKSK7e.Columns.Count];
+                    string[] itemTexts = new string[itemsListView.Columns.Count];
                     itemTexts[1] = Factor.Code.Utils.FarsiCorrection(reader[Strings.BuyAdd45].ToString(),
                         reader[Strings.BuyAdd46].ToString(), reader[Strings.BuyAdd47].ToString());
                     itemTexts[2] = reader[Strings.BuyAdd48].ToString();
@@ -242,7 +242,7 @@ namespace TalveBex.Factor
                     ListViewItem item = new ListViewItem(itemTexts);
                     // The tag keeps the BuyAdd50 value as text for the row.
                     item.Tag = reader[Strings.BuyAdd50].ToString();
-                    QDWaPxKSK7e.Items.Add(item);
+                    itemsListView.Items.Add(item);
 
                     FactorRow fRow = default(FactorRow);
                     fRow.ID = (int)reader[Strings.BuyAdd51];
@@ -255,22 +255,22 @@ namespace TalveBex.Factor
                 }
                 reader.Close();
 
-                gXtaPaE6WnG.Text = dnIalK6d4VH.ToString();
-                // Payable equals the line total minus the mEPaPUkNkhO field plus the kx4aPFCf1Mu
+                returnedTotalTextBox.Text = dnIalK6d4VH.ToString();
+                // Payable equals the line total minus the totalDiscountTextBox field plus the grandTotalTextBox
                 // field. double.Parse throws if either field is empty or not numeric.
-                zHfalQORV8k = dnIalK6d4VH - double.Parse(mEPaPUkNkhO.Text) + double.Parse(kx4aPFCf1Mu.Text);
-                ByfaP1epnxN.Text = zHfalQORV8k.ToString();
+                zHfalQORV8k = dnIalK6d4VH - double.Parse(totalDiscountTextBox.Text) + double.Parse(grandTotalTextBox.Text);
+                paymentAmountTextBox.Text = zHfalQORV8k.ToString();
 
                 // In split mode the label shows the remainder still unpaid, e.g. payable 1000 with
                 // splits of 300 and 200 gives 500.
-                if (ENpaJBxwYYq.SelectedIndex == 3)
+                if (ownershipTypeComboBox.SelectedIndex == 3)
                 {
                     double fPrice = 0;
                     foreach (Finance f in bbRalyQnw8V)
                     {
                         fPrice += f.FinancePrice;
                     }
-                    xy1aJsna7J9.Text = Strings.BuyAdd53 +
+                    itemsCaptionLabel.Text = Strings.BuyAdd53 +
                         ValdaLor.Code.Utils.ToNumberStringList(zHfalQORV8k - fPrice, true) + Strings.VoidCharacter + ValdaLor.Controls.CurrencyLabel.Currency;
                 }
             }
@@ -281,20 +281,20 @@ namespace TalveBex.Factor
                 // the list without a count check, so an empty bank list throws here.
                 if (qIqaltU44Pn[0].ID != 0)
                 {
-                    cxuaJE5mjNS.Text = qIqaltU44Pn[0].Name;
+                    assetComboBox.Text = qIqaltU44Pn[0].Name;
                 }
-                else if (cxuaJE5mjNS.Items.Count > 0)
+                else if (assetComboBox.Items.Count > 0)
                 {
-                    cxuaJE5mjNS.SelectedIndex = 0;
+                    assetComboBox.SelectedIndex = 0;
                 }
             }
 
             TalveBex.Common.SqlHelper.Connection.Close();
 
             // Row numbers are filled only now, after all lines are added, starting at 1.
-            for (int i = 0; i < QDWaPxKSK7e.Items.Count; i++)
+            for (int i = 0; i < itemsListView.Items.Count; i++)
             {
-                QDWaPxKSK7e.Items[i].SubItems[0].Text = (i + 1).ToString();
+                itemsListView.Items[i].SubItems[0].Text = (i + 1).ToString();
             }
 
             // For the BuyAdd84 mode the saved data serves only as a template, and resetting the ID
@@ -306,7 +306,7 @@ namespace TalveBex.Factor
 
             if (ValdaLor.Code.Utils.DisplayData.AutoSizeList != 2)
             {
-                ControlTools.ListAutoSizeColumns(QDWaPxKSK7e);
+                ControlTools.ListAutoSizeColumns(itemsListView);
             }
         }
     }

@@ -13,7 +13,7 @@ namespace TalveBex.Factor
         private void btnSave_Click(object sender, EventArgs e)
         {
             // An invoice without items is refused before any database work begins.
-            if (this.QDWaPxKSK7e.Items.Count == 0)
+            if (this.itemsListView.Items.Count == 0)
             {
                 MessageBoxFa.Show("لطفا کالاها و خدمات مورد نظر را به لیست فاکتور اضافه نمایید", "هشدار", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
@@ -27,10 +27,10 @@ namespace TalveBex.Factor
             // Duplicate numbers only warn. Answering Yes carries on and saves with the same text,
             // and the current record (by DelID) is excluded from the check so editing does not
             // flag itself.
-            if (TalveBex.Common.SqlHelper.Exists("deliver", "StoreCode", this.fXvalcXPWQT.Text.Trim(), "DelID", this.cXgaleS22Y1) && MessageBoxFa.Show("شماره فاکتور وارد شده تکراری می باشد، در صورت ادامه ثبت شماره فاکتور تغییر خواهد کرد.آیا مایل به ادامه عملیات می باشید؟", "سوال", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.No)
+            if (TalveBex.Common.SqlHelper.Exists("deliver", "StoreCode", this.plateTextBox.Text.Trim(), "DelID", this.cXgaleS22Y1) && MessageBoxFa.Show("شماره فاکتور وارد شده تکراری می باشد، در صورت ادامه ثبت شماره فاکتور تغییر خواهد کرد.آیا مایل به ادامه عملیات می باشید؟", "سوال", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.No)
                 return;
 
-            DateTime? TempDate = this.KRjaP5HyU8Q.Value;
+            DateTime? TempDate = this.dateTimePicker.Value;
             // A missing date never counts as future, so only a set date later than today asks for
             // confirmation. Today itself passes without a prompt.
             if (TempDate.HasValue ? (TempDate.GetValueOrDefault() > DateTime.Today) : false)
@@ -43,19 +43,19 @@ namespace TalveBex.Factor
             // gives 2 and index 2 gives 3. Index 1 can still be reset to 1 below when the chosen
             // pay order has ID 0.
             int Markazi = 0;
-            if (this.ENpaJBxwYYq.SelectedIndex > 0)
-                Markazi = this.ENpaJBxwYYq.SelectedIndex + 1;
+            if (this.ownershipTypeComboBox.SelectedIndex > 0)
+                Markazi = this.ownershipTypeComboBox.SelectedIndex + 1;
 
             int PayID = -1;
             string PayDate = "";
             // Pay order details only apply outside the Factor and Taxpayer editions and only for
             // the second choice. Otherwise PayID stays -1 and PayDate stays empty.
-            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Factor && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Taxpayer && this.ENpaJBxwYYq.SelectedIndex == 1)
+            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Factor && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Taxpayer && this.ownershipTypeComboBox.SelectedIndex == 1)
             {
-                zr5r1JvaTvW7OQHoTsh3 order = (zr5r1JvaTvW7OQHoTsh3)this.cxuaJE5mjNS.SelectedItem;
-                PayID = order.W1gvazrgrx5;
-                PayDate = order.ssRvjULh7JJ;
-                if (order.W1gvazrgrx5 == 0)
+                zr5r1JvaTvW7OQHoTsh3 order = (zr5r1JvaTvW7OQHoTsh3)this.assetComboBox.SelectedItem;
+                PayID = order.ID;
+                PayDate = order.Name;
+                if (order.ID == 0)
                     Markazi = 1;
             }
             bool IsNew = false, IncNumber = false;
@@ -83,14 +83,14 @@ namespace TalveBex.Factor
 
                 OleDbCommand cmd = new OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@StoreCode", storeCode);
-                cmd.Parameters.AddWithValue("@Describe", this.fXvalcXPWQT.Text);
-                cmd.Parameters.AddWithValue("@DelCode", this.iKnalx48VmM[this.jNLaPv0nx0r.SelectedIndex].W1gvazrgrx5);
-                cmd.Parameters.AddWithValue("@DelName", this.iKnalx48VmM[this.jNLaPv0nx0r.SelectedIndex].ssRvjULh7JJ);
-                cmd.Parameters.AddWithValue("@DelDate", this.KRjaP5HyU8Q.Value);
-                cmd.Parameters.AddWithValue("@PriceAll", double.Parse(this.mEPaPUkNkhO.Text));
-                cmd.Parameters.AddWithValue("@PriceOff", double.Parse(this.kx4aPFCf1Mu.Text));
+                cmd.Parameters.AddWithValue("@Describe", this.plateTextBox.Text);
+                cmd.Parameters.AddWithValue("@DelCode", this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].ID);
+                cmd.Parameters.AddWithValue("@DelName", this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].Name);
+                cmd.Parameters.AddWithValue("@DelDate", this.dateTimePicker.Value);
+                cmd.Parameters.AddWithValue("@PriceAll", double.Parse(this.totalDiscountTextBox.Text));
+                cmd.Parameters.AddWithValue("@PriceOff", double.Parse(this.grandTotalTextBox.Text));
                 cmd.Parameters.AddWithValue("@Tottal", this.zHfalQORV8k);
-                cmd.Parameters.AddWithValue("@PayBy", this.zy1alPuUMoN.Text);
+                cmd.Parameters.AddWithValue("@PayBy", this.notesTextBox.Text);
                 // These three parameters sit between @PayBy and @UserFinal to match the column
                 // order of the longer statement. Moving them breaks the positional binding.
                 if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Factor && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Taxpayer)
@@ -114,14 +114,14 @@ namespace TalveBex.Factor
                     sql = "Update deliver set [Describe]=@Describe,[DelCode]=@DelCode,[DelName]=@DelName,[DelDate]=@DelDate,[PriceAll]=@PriceAll,[PriceOff]=@PriceOff,[Tottal]=@Tottal,[PayBy]=@PayBy,[IsReturn]=@IsReturn,[MrkzPayID]=@MrkzPayID,[MrkzPayName]=@MrkzPayName,[UserFinal]=@UserFinal where [DelID]=@val";
 
                 OleDbCommand cmd = new OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection);
-                cmd.Parameters.AddWithValue("@Describe", this.fXvalcXPWQT.Text);
-                cmd.Parameters.AddWithValue("@DelCode", this.iKnalx48VmM[this.jNLaPv0nx0r.SelectedIndex].W1gvazrgrx5);
-                cmd.Parameters.AddWithValue("@DelName", this.iKnalx48VmM[this.jNLaPv0nx0r.SelectedIndex].ssRvjULh7JJ);
-                cmd.Parameters.AddWithValue("@DelDate", this.KRjaP5HyU8Q.Value);
-                cmd.Parameters.AddWithValue("@PriceAll", double.Parse(this.mEPaPUkNkhO.Text));
-                cmd.Parameters.AddWithValue("@PriceOff", double.Parse(this.kx4aPFCf1Mu.Text));
+                cmd.Parameters.AddWithValue("@Describe", this.plateTextBox.Text);
+                cmd.Parameters.AddWithValue("@DelCode", this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].ID);
+                cmd.Parameters.AddWithValue("@DelName", this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].Name);
+                cmd.Parameters.AddWithValue("@DelDate", this.dateTimePicker.Value);
+                cmd.Parameters.AddWithValue("@PriceAll", double.Parse(this.totalDiscountTextBox.Text));
+                cmd.Parameters.AddWithValue("@PriceOff", double.Parse(this.grandTotalTextBox.Text));
                 cmd.Parameters.AddWithValue("@Tottal", this.zHfalQORV8k);
-                cmd.Parameters.AddWithValue("@PayBy", this.zy1alPuUMoN.Text);
+                cmd.Parameters.AddWithValue("@PayBy", this.notesTextBox.Text);
                 if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Factor && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Taxpayer)
                 {
                     cmd.Parameters.AddWithValue("@IsReturn", Markazi);
@@ -149,7 +149,7 @@ namespace TalveBex.Factor
             {
             }
             // Rows are inserted for every list item on both new and edited invoices.
-            for (int i = 0; i < this.QDWaPxKSK7e.Items.Count; i++)
+            for (int i = 0; i < this.itemsListView.Items.Count; i++)
             {
                 rowID += 1;
                 string sqlRow = "Insert into deliverrows ([ID],[DelID],[FID],[Describe],[Count],[Price],[Service],[RealPrice],[CFID]) Values (@ID,@DelID,@FID,@Describe,@Count,@Price,@Service,@RealPrice,@CFID)";
@@ -159,15 +159,15 @@ namespace TalveBex.Factor
                 // The item's Tag must hold an integer text, and columns 3, 4, 6 and 7 must parse
                 // as double. Otherwise the save stops partway, after the header is already
                 // written.
-                cmd.Parameters.AddWithValue("@FID", int.Parse(this.QDWaPxKSK7e.Items[i].Tag.ToString()));
-                cmd.Parameters.AddWithValue("@Describe", this.QDWaPxKSK7e.Items[i].SubItems[1].Text);
-                cmd.Parameters.AddWithValue("@Count", double.Parse(this.QDWaPxKSK7e.Items[i].SubItems[3].Text));
-                cmd.Parameters.AddWithValue("@Price", double.Parse(this.QDWaPxKSK7e.Items[i].SubItems[4].Text));
-                cmd.Parameters.AddWithValue("@Service", double.Parse(this.QDWaPxKSK7e.Items[i].SubItems[6].Text));
+                cmd.Parameters.AddWithValue("@FID", int.Parse(this.itemsListView.Items[i].Tag.ToString()));
+                cmd.Parameters.AddWithValue("@Describe", this.itemsListView.Items[i].SubItems[1].Text);
+                cmd.Parameters.AddWithValue("@Count", double.Parse(this.itemsListView.Items[i].SubItems[3].Text));
+                cmd.Parameters.AddWithValue("@Price", double.Parse(this.itemsListView.Items[i].SubItems[4].Text));
+                cmd.Parameters.AddWithValue("@Service", double.Parse(this.itemsListView.Items[i].SubItems[6].Text));
                 // RealPrice is passed as the raw column text, unlike the other numeric columns,
                 // which are parsed first.
-                cmd.Parameters.AddWithValue("@RealPrice", this.QDWaPxKSK7e.Items[i].SubItems[9].Text);
-                cmd.Parameters.AddWithValue("@CFID", double.Parse(this.QDWaPxKSK7e.Items[i].SubItems[7].Text));
+                cmd.Parameters.AddWithValue("@RealPrice", this.itemsListView.Items[i].SubItems[9].Text);
+                cmd.Parameters.AddWithValue("@CFID", double.Parse(this.itemsListView.Items[i].SubItems[7].Text));
                 _ = cmd.ExecuteNonQuery();
                 System.Threading.Thread.Sleep(10);
             }
@@ -193,7 +193,7 @@ namespace TalveBex.Factor
         {
             // Nothing is sent when this field of the selected party is empty, or when SMS is
             // disabled.
-            if (this.iKnalx48VmM[this.jNLaPv0nx0r.SelectedIndex].JdEvjgqlkjh == "")
+            if (this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].JdEvjgqlkjh == "")
                 return;
             if (!ValdaLor.Code.SMS.Enable)
                 return;

@@ -1,7 +1,5 @@
-using ValdaLor.Code.Server;
 using static ValdaLor.Code.Utils;
 using ValdaLor.Controls;
-using ValdaLor.DataSet.Server;
 using ValdaLor.Forms;
 using System;
 using System.Data.SqlClient;
@@ -29,31 +27,31 @@ namespace TalveBex.Factor
             double temp;
             if (this.chkMergeRows.Checked)
             {
-                for (int i = 0; i < this.lvItems.Items.Count; i++)
+                for (int i = 0; i < this.itemsListView.Items.Count; i++)
                 {
                     //اگر کتل و سریال وجود داشت
-                    if (int.Parse(this.lvItems.Items[i].Tag.ToString()) == this.stuffList[this.cboStuff.SelectedIndex].Id
-                        && double.Parse(this.lvItems.Items[i].SubItems[4].Text.ToString()) == double.Parse(this.txtSq.Text))
+                    if (int.Parse(this.itemsListView.Items[i].Tag.ToString()) == this.stuffList[this.cboStuff.SelectedIndex].Id
+                        && double.Parse(this.itemsListView.Items[i].SubItems[4].Text.ToString()) == double.Parse(this.txtSq.Text))
                     {
 
                         // A merged row adds columns 3, 5, 6, 7 and 8 to what is already there.
                         // Column 4 is kept because it is part of the match, and the description in
                         // column 9 is left unchanged. For example, a buy price of 200 merged into
                         // a row holding 300 becomes 500.
-                        temp = double.Parse(this.lvItems.Items[i].SubItems[3].Text) + double.Parse(this.txtBuyPrice.Text);
-                        this.lvItems.Items[i].SubItems[3].Text = temp.ToString();
+                        temp = double.Parse(this.itemsListView.Items[i].SubItems[3].Text) + double.Parse(this.txtBuyPrice.Text);
+                        this.itemsListView.Items[i].SubItems[3].Text = temp.ToString();
 
-                        temp = double.Parse(this.lvItems.Items[i].SubItems[5].Text) + double.Parse(this.txtPrice.Text);
-                        this.lvItems.Items[i].SubItems[5].Text = temp.ToString();
+                        temp = double.Parse(this.itemsListView.Items[i].SubItems[5].Text) + double.Parse(this.txtPrice.Text);
+                        this.itemsListView.Items[i].SubItems[5].Text = temp.ToString();
 
-                        temp = double.Parse(this.lvItems.Items[i].SubItems[6].Text) + double.Parse(this.txtCost.Text);
-                        this.lvItems.Items[i].SubItems[6].Text = temp.ToString();
+                        temp = double.Parse(this.itemsListView.Items[i].SubItems[6].Text) + double.Parse(this.txtCost.Text);
+                        this.itemsListView.Items[i].SubItems[6].Text = temp.ToString();
 
-                        temp = double.Parse(this.lvItems.Items[i].SubItems[7].Text) + double.Parse(this.txtTotalPrice.Text);
-                        this.lvItems.Items[i].SubItems[7].Text = temp.ToString();
+                        temp = double.Parse(this.itemsListView.Items[i].SubItems[7].Text) + double.Parse(this.txtTotalPrice.Text);
+                        this.itemsListView.Items[i].SubItems[7].Text = temp.ToString();
 
-                        temp = double.Parse(this.lvItems.Items[i].SubItems[8].Text) + double.Parse(this.txtNetPrice.Text);
-                        this.lvItems.Items[i].SubItems[8].Text = temp.ToString();
+                        temp = double.Parse(this.itemsListView.Items[i].SubItems[8].Text) + double.Parse(this.txtNetPrice.Text);
+                        this.itemsListView.Items[i].SubItems[8].Text = temp.ToString();
                         newRecord = false;
                         // Only the first matching row takes the merge.
                         break;
@@ -63,7 +61,7 @@ namespace TalveBex.Factor
             if (newRecord)
             {
                 // Column 0 is left empty here and filled in by the renumbering loop below.
-                string[] strArray = new string[this.lvItems.Columns.Count];
+                string[] strArray = new string[this.itemsListView.Columns.Count];
                 strArray[1] = this.stuffList[this.cboStuff.SelectedIndex].Code;
                 strArray[2] = this.stuffList[this.cboStuff.SelectedIndex].Title;
 
@@ -89,7 +87,7 @@ namespace TalveBex.Factor
                 // The stuff id goes in the Tag because the merge check reads it back with
                 // int.Parse.
                 oLVItem.Tag = this.stuffList[this.cboStuff.SelectedIndex].Id;
-                this.lvItems.Items.Add(oLVItem);
+                this.itemsListView.Items.Add(oLVItem);
             }
 
             // The running total grows by this line's net price whether the line was merged or
@@ -111,7 +109,7 @@ namespace TalveBex.Factor
             this.btnApplyEdit.Enabled = false;
             // The list holds at least one row at this point, since a row was either merged or
             // added, so the last index is valid.
-            this.lvItems.Items[this.lvItems.Items.Count - 1].EnsureVisible();
+            this.itemsListView.Items[this.itemsListView.Items.Count - 1].EnsureVisible();
 
             if (this.rdoFocusStuff.Checked)
                 this.cboStuff.Focus();
@@ -121,11 +119,11 @@ namespace TalveBex.Factor
                 this.txtQuantity.Focus();
 
             // Row numbers are rewritten from 1 after every add, so they stay in sequence.
-            for (int i = 0; i < this.lvItems.Items.Count; i++)
-                this.lvItems.Items[i].SubItems[0].Text = (i + 1).ToString();
+            for (int i = 0; i < this.itemsListView.Items.Count; i++)
+                this.itemsListView.Items[i].SubItems[0].Text = (i + 1).ToString();
 
             if (DisplayData.AutoSizeList != 2)
-                ControlTools.ListAutoSizeColumns(this.lvItems);
+                ControlTools.ListAutoSizeColumns(this.itemsListView);
         }
 
         /// <summary>
@@ -477,36 +475,36 @@ namespace TalveBex.Factor
         /// </summary>
         private void lvItems_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (this.lvItems.SelectedItems.Count > 0)
+            if (this.itemsListView.SelectedItems.Count > 0)
             {
 
-                this.btnDeleteItem.Enabled = this.btnEditItem.Enabled = true;
+                this.btnDeleteItem.Enabled = this.editItemButton.Enabled = true;
                 this.btnDeleteItem.BackColor = Color.FromArgb(255, 192, 192);
-                this.btnEditItem.BackColor = Color.FromArgb(255, 192, 128);
-                if (this.lvItems.Items.Count > 1)
+                this.editItemButton.BackColor = Color.FromArgb(255, 192, 128);
+                if (this.itemsListView.Items.Count > 1)
                 {
-                    this.btnMoveUp.Enabled = this.btnMoveFirst.Enabled = this.btnMoveDown.Enabled = this.btnMoveLast.Enabled = true;
+                    this.moveUpButton.Enabled = this.moveFirstButton.Enabled = this.moveDownButton.Enabled = this.moveLastButton.Enabled = true;
                     // The first row cannot move up or to the top.
-                    if (this.lvItems.SelectedItems[0].Index == 0)
+                    if (this.itemsListView.SelectedItems[0].Index == 0)
                     {
-                        this.btnMoveUp.Enabled = this.btnMoveFirst.Enabled = false;
+                        this.moveUpButton.Enabled = this.moveFirstButton.Enabled = false;
                     }
                     // The last row cannot move down or to the bottom.
-                    if (this.lvItems.SelectedItems[0].Index == this.lvItems.Items.Count - 1)
+                    if (this.itemsListView.SelectedItems[0].Index == this.itemsListView.Items.Count - 1)
                     {
-                        this.btnMoveLast.Enabled = this.btnMoveDown.Enabled = false;
+                        this.moveLastButton.Enabled = this.moveDownButton.Enabled = false;
                     }
                 }
                 else
                 {
-                    this.btnMoveUp.Enabled = this.btnMoveFirst.Enabled = this.btnMoveDown.Enabled = this.btnMoveLast.Enabled = false;
+                    this.moveUpButton.Enabled = this.moveFirstButton.Enabled = this.moveDownButton.Enabled = this.moveLastButton.Enabled = false;
                 }
             }
             else
             {
                 // The move buttons are left in their previous state when nothing is selected.
-                this.btnDeleteItem.Enabled = this.btnEditItem.Enabled = false;
-                this.btnDeleteItem.BackColor = this.btnEditItem.BackColor = SystemColors.Control;
+                this.btnDeleteItem.Enabled = this.editItemButton.Enabled = false;
+                this.btnDeleteItem.BackColor = this.editItemButton.BackColor = SystemColors.Control;
             }
         }
 

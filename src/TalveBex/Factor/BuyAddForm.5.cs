@@ -6,7 +6,6 @@ using ValdaLor.Classes;
 using ValdaLor.Controls;
 using ValdaLor.Forms;
 
-using TalveBex.Classes;
 using TalveBex.Framework;
 using TalveBex.Products;
 using System.Drawing;
@@ -25,7 +24,7 @@ namespace TalveBex.Factor
             // Column 8 holds the line's total; the running sum must drop it before the row goes,
             // since the row is no longer readable after removal. Throws if nothing is selected or
             // the cell is not a number.
-            sum -= double.Parse(lvItems.SelectedItems[0].SubItems[8].Text);
+            sum -= double.Parse(itemsListView.SelectedItems[0].SubItems[8].Text);
             txtSum.Text = sum.ToString();
             // Invoice total is sum minus discount plus tax, e.g. 1000 - 50 + 95 = 1045. Discount
             // and tax are fixed amounts here, not recomputed from the percentages.
@@ -34,12 +33,12 @@ namespace TalveBex.Factor
 
             // Removing the row clears the selection, so the controls that act on a selected row
             // are disabled below.
-            lvItems.SelectedItems[0].Remove();
+            itemsListView.SelectedItems[0].Remove();
 
             radioButton15.Enabled = radioButton14.Enabled = false;
             radioButton15.BackColor = radioButton14.BackColor = SystemColors.Control;
 
-            Button btnEdit = this.btnEditItem;
+            Button btnEdit = this.editItemButton;
             Button btnDelete = this.btnDeleteItem;
 
             bool e2;
@@ -50,12 +49,12 @@ namespace TalveBex.Factor
 
             // Column 0 is the row number shown to the user; renumber from 1 so there is no gap
             // where the row was.
-            for (int i = 0; i < lvItems.Items.Count; i++)
-                lvItems.Items[i].SubItems[0].Text = (i + 1).ToString();
+            for (int i = 0; i < itemsListView.Items.Count; i++)
+                itemsListView.Items[i].SubItems[0].Text = (i + 1).ToString();
 
             // Setting 2 turns off column auto-sizing.
             if (ValdaLor.Code.Utils.DisplayData.AutoSizeList != 2)
-                ControlTools.ListAutoSizeColumns(lvItems);
+                ControlTools.ListAutoSizeColumns(itemsListView);
         }
 
         /// <summary>
@@ -98,14 +97,14 @@ namespace TalveBex.Factor
         {
             // Reads the selected row by fixed column positions: 1 code, 3 amount, 4 price, 5 sum,
             // 6 discount, 7 tax, 8 total, 9 description.
-            string sItemCode = lvItems.SelectedItems[0].SubItems[1].Text;
-            double dbItemAmount = double.Parse(lvItems.SelectedItems[0].SubItems[3].Text);
-            double dbItemPrice = double.Parse(lvItems.SelectedItems[0].SubItems[4].Text);
-            double dbItemSum = double.Parse(lvItems.SelectedItems[0].SubItems[5].Text);
-            double dbItemDiscount = double.Parse(lvItems.SelectedItems[0].SubItems[6].Text);
-            double dbItemTax = double.Parse(lvItems.SelectedItems[0].SubItems[7].Text);
-            double dbItemTotal = double.Parse(lvItems.SelectedItems[0].SubItems[8].Text);
-            string sItemDesc = lvItems.SelectedItems[0].SubItems[9].Text;
+            string sItemCode = itemsListView.SelectedItems[0].SubItems[1].Text;
+            double dbItemAmount = double.Parse(itemsListView.SelectedItems[0].SubItems[3].Text);
+            double dbItemPrice = double.Parse(itemsListView.SelectedItems[0].SubItems[4].Text);
+            double dbItemSum = double.Parse(itemsListView.SelectedItems[0].SubItems[5].Text);
+            double dbItemDiscount = double.Parse(itemsListView.SelectedItems[0].SubItems[6].Text);
+            double dbItemTax = double.Parse(itemsListView.SelectedItems[0].SubItems[7].Text);
+            double dbItemTotal = double.Parse(itemsListView.SelectedItems[0].SubItems[8].Text);
+            string sItemDesc = itemsListView.SelectedItems[0].SubItems[9].Text;
             double fltRawPrice = 0;
             double fltTmpPrice = 0;
 
@@ -149,16 +148,16 @@ namespace TalveBex.Factor
                 total = sum - double.Parse(txtDiscount.Text) + double.Parse(txtTax.Text);
                 txtTotal.Text = total.ToString();
 
-                lvItems.SelectedItems[0].SubItems[3].Text = frmDetailEdit.ReturnAmount;
-                lvItems.SelectedItems[0].SubItems[4].Text = frmDetailEdit.ReturnPrice;
-                lvItems.SelectedItems[0].SubItems[5].Text = frmDetailEdit.ReturnSum;
-                lvItems.SelectedItems[0].SubItems[6].Text = frmDetailEdit.ReturnDiscount;
-                lvItems.SelectedItems[0].SubItems[7].Text = frmDetailEdit.ReturnTax;
-                lvItems.SelectedItems[0].SubItems[8].Text = frmDetailEdit.ReturnTotal;
-                lvItems.SelectedItems[0].SubItems[9].Text = frmDetailEdit.ReturnDesc;
+                itemsListView.SelectedItems[0].SubItems[3].Text = frmDetailEdit.ReturnAmount;
+                itemsListView.SelectedItems[0].SubItems[4].Text = frmDetailEdit.ReturnPrice;
+                itemsListView.SelectedItems[0].SubItems[5].Text = frmDetailEdit.ReturnSum;
+                itemsListView.SelectedItems[0].SubItems[6].Text = frmDetailEdit.ReturnDiscount;
+                itemsListView.SelectedItems[0].SubItems[7].Text = frmDetailEdit.ReturnTax;
+                itemsListView.SelectedItems[0].SubItems[8].Text = frmDetailEdit.ReturnTotal;
+                itemsListView.SelectedItems[0].SubItems[9].Text = frmDetailEdit.ReturnDesc;
 
                 if (ValdaLor.Code.Utils.DisplayData.AutoSizeList != 2)
-                    ControlTools.ListAutoSizeColumns(lvItems);
+                    ControlTools.ListAutoSizeColumns(itemsListView);
             }
         }
 
@@ -301,7 +300,7 @@ namespace TalveBex.Factor
             else if (e.KeyCode == Keys.F10)
                 btnSave_Click(sender, e);
 
-            if (lvItems.SelectedItems.Count > 0)
+            if (itemsListView.SelectedItems.Count > 0)
             {
                 if (e.Control && e.KeyCode == Keys.E)
                     btnEditItem_Click(sender, e);
@@ -483,21 +482,21 @@ namespace TalveBex.Factor
                 return;
 
             // One comparer is made and then reused; UpdateComparer gets each later column click.
-            if (lvItems.ListViewItemSorter == null)
-                lvItems.ListViewItemSorter = new ListViewItemComparer(e.Column);
+            if (itemsListView.ListViewItemSorter == null)
+                itemsListView.ListViewItemSorter = new ListViewItemComparer(e.Column);
             else
-                ((ListViewItemComparer)lvItems.ListViewItemSorter).UpdateComparer(e.Column);
+                ((ListViewItemComparer)itemsListView.ListViewItemSorter).UpdateComparer(e.Column);
 
-            lvItems.Sort();
+            itemsListView.Sort();
 
             // Renumber after sorting so column 0 shows the new order.
-            for (int i = 0; i < lvItems.Items.Count; i++)
-                lvItems.Items[i].SubItems[0].Text = (i + 1).ToString();
+            for (int i = 0; i < itemsListView.Items.Count; i++)
+                itemsListView.Items[i].SubItems[0].Text = (i + 1).ToString();
         }
 
         private void btnSubjectsUp_Click(object sender, EventArgs e)
         {
-            ValdaLor.Code.Utils.MoveListViewItems(lvItems, ValdaLor.Code.Utils.MoveDirection.Up);
+            ValdaLor.Code.Utils.MoveListViewItems(itemsListView, ValdaLor.Code.Utils.MoveDirection.Up);
         }
     }
 

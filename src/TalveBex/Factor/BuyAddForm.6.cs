@@ -15,17 +15,17 @@ namespace TalveBex.Factor
     {
         private void MoveDownButton_Click(object sender, EventArgs e)
         {
-            ValdaLor.Code.Utils.MoveListViewItems(this.QDWaPxKSK7e, ValdaLor.Code.Utils.MoveDirection.Down);
+            ValdaLor.Code.Utils.MoveListViewItems(this.itemsListView, ValdaLor.Code.Utils.MoveDirection.Down);
         }
 
         private void MoveFirstButton_Click(object sender, EventArgs e)
         {
-            Utils.MoveListViewItems(this.QDWaPxKSK7e, Utils.MoveDirection.UpEnd);
+            Utils.MoveListViewItems(this.itemsListView, Utils.MoveDirection.UpEnd);
         }
 
         private void MoveLastButton_Click(object sender, EventArgs e)
         {
-            Utils.MoveListViewItems(this.QDWaPxKSK7e, Utils.MoveDirection.DownEnd);
+            Utils.MoveListViewItems(this.itemsListView, Utils.MoveDirection.DownEnd);
         }
 
         private void SaveInventoryEntry()
@@ -38,14 +38,14 @@ namespace TalveBex.Factor
                 {
                     bool noStock = true;
 
-                    for (int i = 0; i < this.QDWaPxKSK7e.Items.Count; i++)
+                    for (int i = 0; i < this.itemsListView.Items.Count; i++)
                     {
                         // Each row's Tag must hold an integer string, since int.Parse throws on
                         // anything else.
-                        int id = int.Parse(this.QDWaPxKSK7e.Items[i].Tag.ToString());
+                        int id = int.Parse(this.itemsListView.Items[i].Tag.ToString());
                         // List.Find returns null when no entry matches, so every row's Tag must
                         // match an entry in rdsal4gZSIj or this line throws.
-                        if (this.rdsal4gZSIj.Find(p => p.W1gvazrgrx5 == id).VYxvjVlFrxv > 0)
+                        if (this.rdsal4gZSIj.Find(p => p.ID == id).VYxvjVlFrxv > 0)
                         {
                             noStock = false;
                             break;
@@ -85,9 +85,9 @@ namespace TalveBex.Factor
                     OleDbCommand command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                     command.Parameters.AddWithValue("@ID", newId);
                     command.Parameters.AddWithValue("@UniqueID", uniqueId);
-                    command.Parameters.AddWithValue("@DebtorAccountID", this.iKnalx48VmM[this.jNLaPv0nx0r.SelectedIndex].W1gvazrgrx5);
-                    command.Parameters.AddWithValue("@CreditorAccountID", this.iKnalx48VmM[this.jNLaPv0nx0r.SelectedIndex].ssRvjULh7JJ);
-                    command.Parameters.AddWithValue("@Date", this.KRjaP5HyU8Q.Value);
+                    command.Parameters.AddWithValue("@DebtorAccountID", this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].ID);
+                    command.Parameters.AddWithValue("@CreditorAccountID", this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].Name);
+                    command.Parameters.AddWithValue("@Date", this.dateTimePicker.Value);
                     command.Parameters.AddWithValue("@FiscalYearID", this.cXgaleS22Y1);
                     command.Parameters.AddWithValue("@UserID", User.CurrentUser.ID);
                     command.ExecuteNonQuery();
@@ -103,12 +103,12 @@ namespace TalveBex.Factor
                     }
                     catch { }
 
-                    for (int i = 0; i < this.QDWaPxKSK7e.Items.Count; i++)
+                    for (int i = 0; i < this.itemsListView.Items.Count; i++)
                     {
-                        int id = int.Parse(this.QDWaPxKSK7e.Items[i].Tag.ToString());
+                        int id = int.Parse(this.itemsListView.Items[i].Tag.ToString());
                         // Here any non-zero value is written, including negative ones, while the
                         // check above lets only a positive value allow writing.
-                        if (this.rdsal4gZSIj.Find(p => p.W1gvazrgrx5 == id).VYxvjVlFrxv != 0)
+                        if (this.rdsal4gZSIj.Find(p => p.ID == id).VYxvjVlFrxv != 0)
                         {
                             dataId++;
 
@@ -121,12 +121,12 @@ namespace TalveBex.Factor
                             // Code ties every item line to the header row inserted above through
                             // newId.
                             command2.Parameters.AddWithValue("@Code", newId);
-                            command2.Parameters.AddWithValue("@InventoryID", this.QDWaPxKSK7e.Items[i].Tag);
-                            command2.Parameters.AddWithValue("@InventoryName", this.QDWaPxKSK7e.Items[i].SubItems[1].Text);
-                            command2.Parameters.AddWithValue("@PriceEntry", double.Parse(this.QDWaPxKSK7e.Items[i].SubItems[3].Text));
+                            command2.Parameters.AddWithValue("@InventoryID", this.itemsListView.Items[i].Tag);
+                            command2.Parameters.AddWithValue("@InventoryName", this.itemsListView.Items[i].SubItems[1].Text);
+                            command2.Parameters.AddWithValue("@PriceEntry", double.Parse(this.itemsListView.Items[i].SubItems[3].Text));
                             command2.Parameters.AddWithValue("@AmountEntry", amountEntry);
                             command2.Parameters.AddWithValue("@TotalPriceEntry", totalPriceEntry);
-                            command2.Parameters.AddWithValue("@TotalPrice", this.QDWaPxKSK7e.Items[i].SubItems[9].Text);
+                            command2.Parameters.AddWithValue("@TotalPrice", this.itemsListView.Items[i].SubItems[9].Text);
 
                             command2.ExecuteNonQuery();
 
@@ -146,10 +146,10 @@ namespace TalveBex.Factor
                 {
                     bool noStock = true;
 
-                    for (int i = 0; i < this.QDWaPxKSK7e.Items.Count; i++)
+                    for (int i = 0; i < this.itemsListView.Items.Count; i++)
                     {
-                        int id = int.Parse(this.QDWaPxKSK7e.Items[i].Tag.ToString());
-                        if (this.rdsal4gZSIj.Find(p => p.W1gvazrgrx5 == id).VYxvjVlFrxv > 0)
+                        int id = int.Parse(this.itemsListView.Items[i].Tag.ToString());
+                        if (this.rdsal4gZSIj.Find(p => p.ID == id).VYxvjVlFrxv > 0)
                         {
                             noStock = false;
                             break;
@@ -199,9 +199,9 @@ namespace TalveBex.Factor
                         OleDbCommand command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                         command.Parameters.AddWithValue("@ID", newId);
                         command.Parameters.AddWithValue("@UniqueID", uniqueId);
-                        command.Parameters.AddWithValue("@DebtorAccountID", this.iKnalx48VmM[this.jNLaPv0nx0r.SelectedIndex].W1gvazrgrx5);
-                        command.Parameters.AddWithValue("@CreditorAccountID", this.iKnalx48VmM[this.jNLaPv0nx0r.SelectedIndex].ssRvjULh7JJ);
-                        command.Parameters.AddWithValue("@Date", this.KRjaP5HyU8Q.Value);
+                        command.Parameters.AddWithValue("@DebtorAccountID", this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].ID);
+                        command.Parameters.AddWithValue("@CreditorAccountID", this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].Name);
+                        command.Parameters.AddWithValue("@Date", this.dateTimePicker.Value);
                         command.Parameters.AddWithValue("@FiscalYearID", this.cXgaleS22Y1);
                         command.Parameters.AddWithValue("@UserID", User.CurrentUser.ID);
                         command.ExecuteNonQuery();
@@ -214,10 +214,10 @@ namespace TalveBex.Factor
                         query = "UPDATE BuyFactorInv SET DebtorAccountID = @DebtorAccountID, CreditorAccountID = @CreditorAccountID, " +
                             "[Date] = @Date, Credit = @Credit, UserID = @UserID WHERE ID = @ID";
                         OleDbCommand command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
-                        command.Parameters.AddWithValue("@DebtorAccountID", this.iKnalx48VmM[this.jNLaPv0nx0r.SelectedIndex].W1gvazrgrx5);
-                        command.Parameters.AddWithValue("@CreditorAccountID", this.iKnalx48VmM[this.jNLaPv0nx0r.SelectedIndex].ssRvjULh7JJ);
-                        command.Parameters.AddWithValue("@Date", this.KRjaP5HyU8Q.Value);
-                        command.Parameters.AddWithValue("@Credit", this.zy1alPuUMoN.Text);
+                        command.Parameters.AddWithValue("@DebtorAccountID", this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].ID);
+                        command.Parameters.AddWithValue("@CreditorAccountID", this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].Name);
+                        command.Parameters.AddWithValue("@Date", this.dateTimePicker.Value);
+                        command.Parameters.AddWithValue("@Credit", this.notesTextBox.Text);
                         command.Parameters.AddWithValue("@UserID", User.CurrentUser.ID);
                         command.Parameters.AddWithValue("@ID", entryId);
                         command.ExecuteNonQuery();
@@ -231,10 +231,10 @@ namespace TalveBex.Factor
                     }
                     catch { }
 
-                    for (int i = 0; i < this.QDWaPxKSK7e.Items.Count; i++)
+                    for (int i = 0; i < this.itemsListView.Items.Count; i++)
                     {
-                        int id = int.Parse(this.QDWaPxKSK7e.Items[i].Tag.ToString());
-                        if (this.rdsal4gZSIj.Find(p => p.W1gvazrgrx5 == id).VYxvjVlFrxv != 0)
+                        int id = int.Parse(this.itemsListView.Items[i].Tag.ToString());
+                        if (this.rdsal4gZSIj.Find(p => p.ID == id).VYxvjVlFrxv != 0)
                         {
                             dataId++;
 
@@ -247,12 +247,12 @@ namespace TalveBex.Factor
                             command2.Parameters.AddWithValue("@ID", dataId);
                             // entryId is either the existing header or the one just inserted.
                             command2.Parameters.AddWithValue("@Code", entryId);
-                            command2.Parameters.AddWithValue("@InventoryID", this.QDWaPxKSK7e.Items[i].Tag);
-                            command2.Parameters.AddWithValue("@InventoryName", this.QDWaPxKSK7e.Items[i].SubItems[1].Text);
-                            command2.Parameters.AddWithValue("@PriceEntry", double.Parse(this.QDWaPxKSK7e.Items[i].SubItems[3].Text));
+                            command2.Parameters.AddWithValue("@InventoryID", this.itemsListView.Items[i].Tag);
+                            command2.Parameters.AddWithValue("@InventoryName", this.itemsListView.Items[i].SubItems[1].Text);
+                            command2.Parameters.AddWithValue("@PriceEntry", double.Parse(this.itemsListView.Items[i].SubItems[3].Text));
                             command2.Parameters.AddWithValue("@AmountEntry", amountEntry);
                             command2.Parameters.AddWithValue("@TotalPriceEntry", totalPriceEntry);
-                            command2.Parameters.AddWithValue("@TotalPrice", this.QDWaPxKSK7e.Items[i].SubItems[8].Text);
+                            command2.Parameters.AddWithValue("@TotalPrice", this.itemsListView.Items[i].SubItems[8].Text);
 
                             command2.ExecuteNonQuery();
                             Thread.Sleep(10);
@@ -266,7 +266,7 @@ namespace TalveBex.Factor
         {
             // The prompt appears only while cXgaleS22Y1 is 0 and the list has rows. Answering No
             // cancels the close.
-            if (this.cXgaleS22Y1 == 0 && this.QDWaPxKSK7e.Items.Count > 0)
+            if (this.cXgaleS22Y1 == 0 && this.itemsListView.Items.Count > 0)
                 if (MessageBoxFa.Show(
                     "خروج از صفحه",
                     "اطلاعاتی در واحد مربوطه ثبت نشده, " + Environment.NewLine + " در صورت خروج از صفحه اطلاعات از دست خواهند رفت, " + Environment.NewLine + " آیا اطمینان به خروج از برنامه دارید؟",
@@ -280,42 +280,42 @@ namespace TalveBex.Factor
             // value is overwritten by each TryParse and is never read. The checks only make sure
             // both texts parse before multiplying.
             if (
-                double.TryParse(this.VXxaPj5o8OM.Text, out value) &&
-                double.TryParse(this.yimalzAKD89.Text, out value)
+                double.TryParse(this.discountAmountTextBox.Text, out value) &&
+                double.TryParse(this.discountPercentTextBox.Text, out value)
                 )
             {
-                try { this.iiuaPWqntSI.Text = (double.Parse(this.VXxaPj5o8OM.Text) * double.Parse(this.yimalzAKD89.Text)).ToString(); }
+                try { this.cashPaymentTextBox.Text = (double.Parse(this.discountAmountTextBox.Text) * double.Parse(this.discountPercentTextBox.Text)).ToString(); }
                 catch { }
             }
 
-            if (double.TryParse(this.VXxaPj5o8OM.Text, out value))
+            if (double.TryParse(this.discountAmountTextBox.Text, out value))
             {
                 try
                 {
                     // Setting the percent to "0" fires its TextChanged handler, which sets the
                     // discount to 0. The next line must come after it, or the per-unit discount
                     // written there would be wiped.
-                    this.xa8aPNSjpIb.Text = "0";
+                    this.currencyFromTextBox.Text = "0";
                     // The discount is amount times the selected item's per-unit figure: 3 × 500 =
                     // 1500. SelectedIndex of -1 throws and is swallowed, leaving the discount at
                     // 0.
-                    this.E2saP3mI697.Text = (double.Parse(this.VXxaPj5o8OM.Text) * this.rdsal4gZSIj[this.UNMaPMChVEm.SelectedIndex].XgdvjvBXeuZ).ToString();
+                    this.exchangeFromTextBox.Text = (double.Parse(this.discountAmountTextBox.Text) * this.rdsal4gZSIj[this.supplierComboBox.SelectedIndex].XgdvjvBXeuZ).ToString();
                 }
                 catch { }
             }
 
-            if (double.TryParse(this.VXxaPj5o8OM.Text, out value) &&
-                double.TryParse(this.twiaJAQ8apH.Text, out value) &&
-                double.TryParse(this.E2saP3mI697.Text, out value)
+            if (double.TryParse(this.discountAmountTextBox.Text, out value) &&
+                double.TryParse(this.currencyToTextBox.Text, out value) &&
+                double.TryParse(this.exchangeFromTextBox.Text, out value)
                 )
             {
                 try
                 {
-                    double taxPercent = double.Parse(this.twiaJAQ8apH.Text);
+                    double taxPercent = double.Parse(this.currencyToTextBox.Text);
                     // The tax base is amount × price minus discount, for example 3 × 1000 − 300 =
                     // 2700. At 9% the tax is 243.
-                    double netTotal = (double.Parse(this.VXxaPj5o8OM.Text) * double.Parse(this.yimalzAKD89.Text)) - (double.Parse(this.E2saP3mI697.Text));
-                    this.KwZaJd4HA2v.Text = ((netTotal * taxPercent) / 100).ToString();
+                    double netTotal = (double.Parse(this.discountAmountTextBox.Text) * double.Parse(this.discountPercentTextBox.Text)) - (double.Parse(this.exchangeFromTextBox.Text));
+                    this.exchangeToTextBox.Text = ((netTotal * taxPercent) / 100).ToString();
                 }
                 catch { }
             }
@@ -327,13 +327,13 @@ namespace TalveBex.Factor
             try
             {
                 if (
-                    double.TryParse(this.VXxaPj5o8OM.Text, out value) &&
-                    double.TryParse(this.yimalzAKD89.Text, out value)
+                    double.TryParse(this.discountAmountTextBox.Text, out value) &&
+                    double.TryParse(this.discountPercentTextBox.Text, out value)
                     )
                 {
                     // The gross is updated only when amount and price both parse, so a half-typed
                     // number leaves the last value.
-                    this.iiuaPWqntSI.Text = (double.Parse(this.VXxaPj5o8OM.Text) * double.Parse(this.yimalzAKD89.Text)).ToString();
+                    this.cashPaymentTextBox.Text = (double.Parse(this.discountAmountTextBox.Text) * double.Parse(this.discountPercentTextBox.Text)).ToString();
                 }
             }
             catch { }
@@ -343,14 +343,14 @@ namespace TalveBex.Factor
         {
             double value = 0;
             if (
-                double.TryParse(this.iiuaPWqntSI.Text, out value) &&
-                double.TryParse(this.E2saP3mI697.Text, out value) &&
-                double.TryParse(this.KwZaJd4HA2v.Text, out value))
+                double.TryParse(this.cashPaymentTextBox.Text, out value) &&
+                double.TryParse(this.exchangeFromTextBox.Text, out value) &&
+                double.TryParse(this.exchangeToTextBox.Text, out value))
                 try
                 {
                     // The total is gross minus discount plus tax: 3000 − 300 + 243 = 2943. It is
                     // updated only when all three texts parse.
-                    this.bO1aP6vGZr1.Text = (double.Parse(this.iiuaPWqntSI.Text) - double.Parse(this.E2saP3mI697.Text) + double.Parse(this.KwZaJd4HA2v.Text)).ToString();
+                    this.totalAmountTextBox.Text = (double.Parse(this.cashPaymentTextBox.Text) - double.Parse(this.exchangeFromTextBox.Text) + double.Parse(this.exchangeToTextBox.Text)).ToString();
                 }
                 catch { }
         }
@@ -360,31 +360,31 @@ namespace TalveBex.Factor
             double percent = 0; double netTotal = 0;
             try
             {
-                percent = double.Parse(this.xa8aPNSjpIb.Text);
+                percent = double.Parse(this.currencyFromTextBox.Text);
                 // The percent is capped at 100, with no lower bound. If parsing fails, the percent
                 // or the gross stays 0, so the discount becomes 0.
                 if (percent > 100) percent = 100;
-                netTotal = double.Parse(this.VXxaPj5o8OM.Text) * double.Parse(this.yimalzAKD89.Text);
+                netTotal = double.Parse(this.discountAmountTextBox.Text) * double.Parse(this.discountPercentTextBox.Text);
             }
             catch { }
 
             // This is outside the try, so the discount text is always rewritten, and becomes "0"
             // on any parse failure.
-            this.E2saP3mI697.Text = ((netTotal * percent) / 100).ToString();
+            this.exchangeFromTextBox.Text = ((netTotal * percent) / 100).ToString();
         }
 
         private void PaymentsAutoSize_Click(object sender, EventArgs e)
         {
-            ControlTools.ListAutoSizeColumns(this.C8faPcR5AIs);
+            ControlTools.ListAutoSizeColumns(this.assetsListView);
         }
 
         private void PaymentsListView_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Delete is enabled only while at least one payment row is selected.
-            if (this.C8faPcR5AIs.SelectedItems.Count > 0)
-                this.zY0aJaGu9Y1.Enabled = true;
+            if (this.assetsListView.SelectedItems.Count > 0)
+                this.deleteAssetButton.Enabled = true;
             else
-                this.zY0aJaGu9Y1.Enabled = false;
+                this.deleteAssetButton.Enabled = false;
         }
 
         private void AddPaymentButton_Click(object sender, EventArgs e)
@@ -402,7 +402,7 @@ namespace TalveBex.Factor
                 // Columns are auto-sized unless AutoSizeList is 2.
                 if (ValdaLor.Code.Utils.DisplayData.AutoSizeList != 2)
                 {
-                    ControlTools.ListAutoSizeColumns(this.C8faPcR5AIs);
+                    ControlTools.ListAutoSizeColumns(this.assetsListView);
                 }
             }
         }
@@ -412,11 +412,11 @@ namespace TalveBex.Factor
             if (MBFDialogResult.Yes == MessageBoxFa.Show("حذف فاکتور", "آیا از حذف رکوردهای انتخابی اطمینان دارید؟",
                 MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information))
             {
-                for (int i = 0; i < this.C8faPcR5AIs.SelectedItems.Count; i++)
+                for (int i = 0; i < this.assetsListView.SelectedItems.Count; i++)
                 {
                     // Each selected row's Tag must hold a boxed int, or the cast throws. Remove
                     // returns false, with no error, when Find returns null.
-                    int tag = (int)this.C8faPcR5AIs.SelectedItems[i].Tag;
+                    int tag = (int)this.assetsListView.SelectedItems[i].Tag;
                     this.bbRalyQnw8V.Remove(this.bbRalyQnw8V.Find(p => p.FinanceTag == tag));
                 }
 
@@ -426,7 +426,7 @@ namespace TalveBex.Factor
 
                 if (ValdaLor.Code.Utils.DisplayData.AutoSizeList != 2)
                 {
-                    ControlTools.ListAutoSizeColumns(this.C8faPcR5AIs);
+                    ControlTools.ListAutoSizeColumns(this.assetsListView);
                 }
             }
         }
@@ -438,14 +438,14 @@ namespace TalveBex.Factor
             {
                 // If any field fails to parse, the values stay at 0 and the tax below is written
                 // as "0".
-                percent = double.Parse(this.twiaJAQ8apH.Text);
-                netTotal = (double.Parse(this.VXxaPj5o8OM.Text) * double.Parse(this.yimalzAKD89.Text)) - (double.Parse(this.E2saP3mI697.Text));
+                percent = double.Parse(this.currencyToTextBox.Text);
+                netTotal = (double.Parse(this.discountAmountTextBox.Text) * double.Parse(this.discountPercentTextBox.Text)) - (double.Parse(this.exchangeFromTextBox.Text));
             }
             catch { }
 
             // This uses the same formula as the tax step in AmountTextBox_TextChanged, so both
             // paths give the same tax.
-            this.KwZaJd4HA2v.Text = ((netTotal * percent) / 100).ToString();
+            this.exchangeToTextBox.Text = ((netTotal * percent) / 100).ToString();
         }
     }
 }

@@ -20,12 +20,12 @@ namespace TalveBex.Factor
         /// </summary>
         private void ShowFinanceList()
         {
-            this.C8faPcR5AIs.Items.Clear();
+            this.assetsListView.Items.Clear();
             double total = 0.0;
             foreach (Finance finance in this.bbRalyQnw8V)
             {
                 int column = 0;
-                string[] items = new string[this.QDWaPxKSK7e.Columns.Count];
+                string[] items = new string[this.itemsListView.Columns.Count];
                 // A FinanceID of 0 marks a payment not yet saved, so its ID cell is left blank.
                 if (finance.FinanceID == 0)
                 {
@@ -44,16 +44,16 @@ namespace TalveBex.Factor
                 {
                     Tag = finance.FinanceTag
                 };
-                this.C8faPcR5AIs.Items.Add(item);
+                this.assetsListView.Items.Add(item);
                 total += finance.FinancePrice;
             }
-            this.GeSaJYa8vTy.Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-2057710072)) ^ 2057856600) + Utils.ToNumberStringList(total, true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1877390468 ^ -1877384436) + CurrencyLabel.Currency;
+            this.totalCaptionLabel.Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-2057710072)) ^ 2057856600) + Utils.ToNumberStringList(total, true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1877390468 ^ -1877384436) + CurrencyLabel.Currency;
             // Remaining is the invoice amount minus the paid total; e.g. 1,000 invoiced with 600
             // paid shows 400, and overpayment shows a negative value.
-            this.xy1aJsna7J9.Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(807976326)) ^ -808537548) + Utils.ToNumberStringList(this.zHfalQORV8k - total, true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(144235526 ^ 144241782) + CurrencyLabel.Currency;
-            this.MB0aJVL5iCT.Text = this.C8faPcR5AIs.Items.Count.ToString();
+            this.itemsCaptionLabel.Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(807976326)) ^ -808537548) + Utils.ToNumberStringList(this.zHfalQORV8k - total, true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(144235526 ^ 144241782) + CurrencyLabel.Currency;
+            this.spacerStatusLabel.Text = this.assetsListView.Items.Count.ToString();
             // Disabled after every refresh, since the list was rebuilt and no row is selected.
-            this.zY0aJaGu9Y1.Enabled = false;
+            this.deleteAssetButton.Enabled = false;
         }
 
         /// <summary>
@@ -81,24 +81,24 @@ namespace TalveBex.Factor
             }
             // Index 1 or 2 saves a single payment covering the whole invoice amount; index 3 saves
             // the existing list as it stands.
-            if ((this.ENpaJBxwYYq.SelectedIndex == 1) || (this.ENpaJBxwYYq.SelectedIndex == 2))
+            if ((this.ownershipTypeComboBox.SelectedIndex == 1) || (this.ownershipTypeComboBox.SelectedIndex == 2))
             {
                 int financeType = 0;
-                if (this.ENpaJBxwYYq.SelectedIndex > 0)
+                if (this.ownershipTypeComboBox.SelectedIndex > 0)
                 {
                     // Stored type is the selected index plus one, so index 1 stores 2 and index 2
                     // stores 3.
-                    financeType = this.ENpaJBxwYYq.SelectedIndex + 1;
+                    financeType = this.ownershipTypeComboBox.SelectedIndex + 1;
                 }
                 int bankId = -1;
                 string bankName = "";
-                if (this.ENpaJBxwYYq.SelectedIndex == 1)
+                if (this.ownershipTypeComboBox.SelectedIndex == 1)
                 {
-                    BuyAddForm.zr5r1JvaTvW7OQHoTsh3 selectedItem = (BuyAddForm.zr5r1JvaTvW7OQHoTsh3) this.cxuaJE5mjNS.SelectedItem;
-                    bankId = selectedItem.W1gvazrgrx5;
-                    bankName = selectedItem.ssRvjULh7JJ;
+                    BuyAddForm.zr5r1JvaTvW7OQHoTsh3 selectedItem = (BuyAddForm.zr5r1JvaTvW7OQHoTsh3) this.assetComboBox.SelectedItem;
+                    bankId = selectedItem.ID;
+                    bankName = selectedItem.Name;
                     // A bank entry with ID 0 is saved with type 1 rather than the bank type.
-                    if (selectedItem.W1gvazrgrx5 == 0)
+                    if (selectedItem.ID == 0)
                     {
                         financeType = 1;
                     }
@@ -109,9 +109,9 @@ namespace TalveBex.Factor
                 Finance item = new Finance
                 {
                     FinanceID = 0,
-                    FinanceDate = this.KRjaP5HyU8Q.Value.Value,
+                    FinanceDate = this.dateTimePicker.Value.Value,
                     FinancePrice = this.zHfalQORV8k,
-                    FinanceDesc = this.DrEaJIrsSAZ.Text,
+                    FinanceDesc = this.assetDescriptionTextBox.Text,
                     FinancePeygiri = "",
                     FinanceType = financeType.ToString(),
                     BankID = bankId,
@@ -119,11 +119,11 @@ namespace TalveBex.Factor
                 };
                 this.bbRalyQnw8V.Add(item);
                 // The person combo index must be valid here, or the lookup throws.
-                Finance.FinanceAdd(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2058712238 ^ -2058623128), this.cXgaleS22Y1, this.bbRalyQnw8V, this.iKnalx48VmM[this.jNLaPv0nx0r.SelectedIndex].W1gvazrgrx5, this.iKnalx48VmM[this.jNLaPv0nx0r.SelectedIndex].ssRvjULh7JJ);
+                Finance.FinanceAdd(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2058712238 ^ -2058623128), this.cXgaleS22Y1, this.bbRalyQnw8V, this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].ID, this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].Name);
             }
-            else if ((this.ENpaJBxwYYq.SelectedIndex == 3) && (this.bbRalyQnw8V.Count > 0))
+            else if ((this.ownershipTypeComboBox.SelectedIndex == 3) && (this.bbRalyQnw8V.Count > 0))
             {
-                Finance.FinanceAdd(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1894780959 + 349886058) ^ -1544836495), this.cXgaleS22Y1, this.bbRalyQnw8V, this.iKnalx48VmM[this.jNLaPv0nx0r.SelectedIndex].W1gvazrgrx5, this.iKnalx48VmM[this.jNLaPv0nx0r.SelectedIndex].ssRvjULh7JJ);
+                Finance.FinanceAdd(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1894780959 + 349886058) ^ -1544836495), this.cXgaleS22Y1, this.bbRalyQnw8V, this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].ID, this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].Name);
             }
         }
 
@@ -147,23 +147,23 @@ namespace TalveBex.Factor
         {
             // No supplier chosen: an information message is shown instead of opening the details
             // form.
-            if (this.jNLaPv0nx0r.SelectedIndex < 0)
+            if (this.printTemplateComboBox.SelectedIndex < 0)
             {
                 MessageBoxFa.Show(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2012715298 ^ 2012108282), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1345605820 >> 5 ^ 42019761), MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
             }
             else
             {
-                new ShowPersonForm(this.iKnalx48VmM[this.jNLaPv0nx0r.SelectedIndex].W1gvazrgrx5).ShowDialog();
+                new ShowPersonForm(this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].ID).ShowDialog();
             }
         }
 
         private void PersonComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The details button is enabled only while a supplier is selected.
-            this.F7gaJGZsrEQ.Enabled = false;
-            if (this.jNLaPv0nx0r.SelectedIndex >= 0)
+            this.viewDocumentButton.Enabled = false;
+            if (this.printTemplateComboBox.SelectedIndex >= 0)
             {
-                this.F7gaJGZsrEQ.Enabled = true;
+                this.viewDocumentButton.Enabled = true;
             }
         }
 

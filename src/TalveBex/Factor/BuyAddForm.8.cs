@@ -1,19 +1,11 @@
 using System.Data.OleDb;
 using System.Windows.Forms;
-using TalveBex.Classes;
-using TalveBex.Extex;
-using TalveBex.Features;
-using TalveBex.Forms;
-using TalveBex.Prints;
 using TalveBex.Tools;
 using ValdaLor.Classes;
 using ValdaLor.Code;
 using ValdaLor.Controls;
 using ValdaLor.Forms;
-using ValdaLor.Tools;
-using MdiTab;
 using Newtonsoft.Json.Linq;
-using SSP1126.PcPos.Net;
 
 namespace TalveBex.Factor
 {
@@ -47,34 +39,34 @@ namespace TalveBex.Factor
         /// Exact, case-sensitive string comparison with the control's text, so surrounding spaces
         /// make a scanned barcode miss.
         /// </summary>
-        private bool IsBarcodeMatch1(ItemInfo a) => a.Barcode == this.KC3aPLMutYO.Text;
+        private bool IsBarcodeMatch1(ItemInfo a) => a.Barcode == this.customerNameTextBox.Text;
 
-        private bool IsBarcodeMatch2(ItemInfo a) => a.Barcode == this.KC3aPLMutYO.Text;
+        private bool IsBarcodeMatch2(ItemInfo a) => a.Barcode == this.customerNameTextBox.Text;
 
         /// <summary>
         /// Matches against the second barcode field, so an item can be found by either of its two
         /// barcodes.
         /// </summary>
-        private bool IsSecondBarcodeMatch1(ItemInfo a) => a.SecondBarcode == this.KC3aPLMutYO.Text;
+        private bool IsSecondBarcodeMatch1(ItemInfo a) => a.SecondBarcode == this.customerNameTextBox.Text;
 
-        private bool IsSecondBarcodeMatch2(ItemInfo a) => a.SecondBarcode == this.KC3aPLMutYO.Text;
+        private bool IsSecondBarcodeMatch2(ItemInfo a) => a.SecondBarcode == this.customerNameTextBox.Text;
 
-        private bool IsBarcodeMatch3(ItemInfo a) => a.Barcode == this.KC3aPLMutYO.Text;
+        private bool IsBarcodeMatch3(ItemInfo a) => a.Barcode == this.customerNameTextBox.Text;
 
-        private bool IsBarcodeMatch4(ItemInfo a) => a.Barcode == this.KC3aPLMutYO.Text;
+        private bool IsBarcodeMatch4(ItemInfo a) => a.Barcode == this.customerNameTextBox.Text;
 
-        private bool IsSecondBarcodeMatch3(ItemInfo a) => a.SecondBarcode == this.KC3aPLMutYO.Text;
+        private bool IsSecondBarcodeMatch3(ItemInfo a) => a.SecondBarcode == this.customerNameTextBox.Text;
 
-        private bool IsSecondBarcodeMatch4(ItemInfo a) => a.SecondBarcode == this.KC3aPLMutYO.Text;
+        private bool IsSecondBarcodeMatch4(ItemInfo a) => a.SecondBarcode == this.customerNameTextBox.Text;
 
         /// <summary>
         /// Throws if nothing is selected in the list, since SelectedItems[0] is out of range; also
         /// throws if the selected row's Tag is null or not an integer string.
         /// </summary>
-        private bool IsSelectedItem1(ItemInfo a) => a.ID == int.Parse(this.QDWaPxKSK7e.SelectedItems[0].Tag.ToString());
+        private bool IsSelectedItem1(ItemInfo a) => a.ID == int.Parse(this.itemsListView.SelectedItems[0].Tag.ToString());
 
-        private bool IsSelectedItem2(ItemInfo a) => a.ID == int.Parse(this.QDWaPxKSK7e.SelectedItems[0].Tag.ToString());
+        private bool IsSelectedItem2(ItemInfo a) => a.ID == int.Parse(this.itemsListView.SelectedItems[0].Tag.ToString());
 
-        private bool IsCodeMatch(ItemInfo a) => a.Code == this.Vd2aPVEMhcY.Text;
+        private bool IsCodeMatch(ItemInfo a) => a.Code == this.customerComboBox.Text;
     }
 }

@@ -312,7 +312,7 @@ namespace TalveBex.Factor
             this.viewDocumentButton.TabIndex = 401;
             this.toolTip.SetToolTip(this.viewDocumentButton, "سند هزینه مربوطه را مشاهده کنید");
             this.viewDocumentButton.UseVisualStyleBackColor = true;
-            this.viewDocumentButton.Click += new System.EventHandler(this.ViewDocumentButton_Click);
+            this.viewDocumentButton.Click += new System.EventHandler(this.ShowPersonButton_Click);
 
             this.descriptionTextBox.AccessibleName = "H9zIh1mVgCe";
             this.descriptionTextBox.Location = new System.Drawing.Point(505, 83);
@@ -358,7 +358,7 @@ namespace TalveBex.Factor
             this.cashPaymentTextBox.Size = new System.Drawing.Size(90, 21);
             this.cashPaymentTextBox.TabIndex = 12;
             this.cashPaymentTextBox.Text = "0";
-            this.cashPaymentTextBox.TextChanged += new System.EventHandler(this.Amount_TextChanged);
+            this.cashPaymentTextBox.TextChanged += new System.EventHandler(this.TotalsTextBox_TextChanged);
             this.cashPaymentLabel.AutoSize = true;
             this.cashPaymentLabel.Location = new System.Drawing.Point(372, 86);
             this.cashPaymentLabel.Name = "bxiaPmeLZFh";
@@ -440,7 +440,7 @@ namespace TalveBex.Factor
             this.editItemButton.TabIndex = 17;
             this.toolTip.SetToolTip(this.editItemButton, "ویرایش اطلاعات کالای انتخاب شده");
             this.editItemButton.UseVisualStyleBackColor = true;
-            this.editItemButton.Click += new System.EventHandler(this.EditItemButton_Click);
+            this.editItemButton.Click += new System.EventHandler(this.btnEditItem_Click);
             this.moveLastButton.Enabled = false;
             this.moveLastButton.Image = global::TalveBex.Properties.Resources.down_2;
             this.moveLastButton.Location = new System.Drawing.Point(17, 239);
@@ -464,7 +464,7 @@ namespace TalveBex.Factor
             this.moveUpButton.Size = new System.Drawing.Size(21, 21);
             this.moveUpButton.TabIndex = 103;
             this.moveUpButton.UseVisualStyleBackColor = true;
-            this.moveUpButton.Click += new System.EventHandler(this.MoveUpButton_Click);
+            this.moveUpButton.Click += new System.EventHandler(this.btnSubjectsUp_Click);
             this.moveFirstButton.Enabled = false;
             this.moveFirstButton.Image = global::TalveBex.Properties.Resources.up_2;
             this.moveFirstButton.Location = new System.Drawing.Point(17, 149);
@@ -480,7 +480,7 @@ namespace TalveBex.Factor
             this.newItemButton.TabIndex = 16;
             this.toolTip.SetToolTip(this.newItemButton, "تعریف کالا جدید در فهرست کالا");
             this.newItemButton.UseVisualStyleBackColor = true;
-            this.newItemButton.Click += new System.EventHandler(this.NewItemButton_Click);
+            this.newItemButton.Click += new System.EventHandler(this.btnAddItem_Click);
             this.newPersonButton.Image = global::TalveBex.Properties.Resources.plus;
             this.newPersonButton.Location = new System.Drawing.Point(505, 302);
             this.newPersonButton.Name = "X4raPw8hBx2";
@@ -550,7 +550,7 @@ namespace TalveBex.Factor
             this.sheetValidator.SetRequired(this.printTemplateComboBox, true);
             this.printTemplateComboBox.Size = new System.Drawing.Size(253, 21);
             this.printTemplateComboBox.TabIndex = 203;
-            this.printTemplateComboBox.SelectedIndexChanged += new System.EventHandler(this.PrintTemplateComboBox_SelectedIndexChanged);
+            this.printTemplateComboBox.SelectedIndexChanged += new System.EventHandler(this.PersonComboBox_SelectedIndexChanged);
             this.discountAmountTextBox.AcceptNegative = false;
             this.discountAmountTextBox.AccessibleName = "hh2e6gkQjCP";
             this.discountAmountTextBox.Format = "0";
@@ -563,7 +563,7 @@ namespace TalveBex.Factor
             this.discountAmountTextBox.Size = new System.Drawing.Size(90, 21);
             this.discountAmountTextBox.TabIndex = 6;
             this.discountAmountTextBox.Text = "%";
-            this.discountAmountTextBox.TextChanged += new System.EventHandler(this.DiscountAmountTextBox_TextChanged);
+            this.discountAmountTextBox.TextChanged += new System.EventHandler(this.AmountTextBox_TextChanged);
             this.currencyToTextBox.AcceptNegative = false;
             this.currencyToTextBox.AccessibleName = "fjcSCFEMyBC";
             this.currencyToTextBox.Format = "0";
@@ -575,7 +575,7 @@ namespace TalveBex.Factor
             this.currencyToTextBox.Size = new System.Drawing.Size(30, 21);
             this.currencyToTextBox.TabIndex = 10;
             this.currencyToTextBox.Text = "0";
-            this.currencyToTextBox.TextChanged += new System.EventHandler(this.CurrencyToTextBox_TextChanged);
+            this.currencyToTextBox.TextChanged += new System.EventHandler(this.TaxPercentTextBox_TextChanged);
             this.currencyFromTextBox.AcceptNegative = false;
             this.currencyFromTextBox.AccessibleName = "Er6tIj4MOik";
             this.currencyFromTextBox.Format = "0";
@@ -587,7 +587,7 @@ namespace TalveBex.Factor
             this.currencyFromTextBox.Size = new System.Drawing.Size(30, 21);
             this.currencyFromTextBox.TabIndex = 8;
             this.currencyFromTextBox.Text = "0";
-            this.currencyFromTextBox.TextChanged += new System.EventHandler(this.CurrencyFromTextBox_TextChanged);
+            this.currencyFromTextBox.TextChanged += new System.EventHandler(this.DiscountPercentTextBox_TextChanged);
             this.toLabel.AutoSize = true;
             this.toLabel.Location = new System.Drawing.Point(96, 60);
             this.toLabel.Name = "pscaJ1Lay1U";
@@ -612,7 +612,7 @@ namespace TalveBex.Factor
             this.exchangeToTextBox.Size = new System.Drawing.Size(73, 21);
             this.exchangeToTextBox.TabIndex = 11;
             this.exchangeToTextBox.Text = "0";
-            this.exchangeToTextBox.TextChanged += new System.EventHandler(this.Amount_TextChanged);
+            this.exchangeToTextBox.TextChanged += new System.EventHandler(this.TotalsTextBox_TextChanged);
             this.exchangeFromTextBox.AcceptNegative = false;
             this.exchangeFromTextBox.AccessibleName = "FbLMr5FttDx";
             this.exchangeFromTextBox.Format = "#,0";
@@ -625,7 +625,7 @@ namespace TalveBex.Factor
             this.exchangeFromTextBox.Size = new System.Drawing.Size(73, 21);
             this.exchangeFromTextBox.TabIndex = 9;
             this.exchangeFromTextBox.Text = "0";
-            this.exchangeFromTextBox.TextChanged += new System.EventHandler(this.Amount_TextChanged);
+            this.exchangeFromTextBox.TextChanged += new System.EventHandler(this.TotalsTextBox_TextChanged);
             this.discountPercentTextBox.AcceptNegative = false;
             this.discountPercentTextBox.AccessibleName = "dazdYwwF7fR";
             this.discountPercentTextBox.Format = "#,0";
@@ -743,8 +743,8 @@ namespace TalveBex.Factor
             this.itemsListView.TabIndex = 101;
             this.itemsListView.UseCompatibleStateImageBehavior = false;
             this.itemsListView.View = System.Windows.Forms.View.Details;
-            this.itemsListView.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.ItemsListView_ColumnClick);
-            this.itemsListView.SelectedIndexChanged += new System.EventHandler(this.ItemsListView_SelectedIndexChanged);
+            this.itemsListView.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.lvItems_ColumnClick);
+            this.itemsListView.SelectedIndexChanged += new System.EventHandler(this.lvItems_SelectedIndexChanged);
             this.itemsListView.DoubleClick += new System.EventHandler(this.Auxiliary2Button_Click);
 
             this.rowColumn.Text = "#";
@@ -827,7 +827,7 @@ namespace TalveBex.Factor
             this.assetsListView.TabIndex = 69;
             this.assetsListView.UseCompatibleStateImageBehavior = false;
             this.assetsListView.View = System.Windows.Forms.View.Details;
-            this.assetsListView.SelectedIndexChanged += new System.EventHandler(this.AssetsListView_SelectedIndexChanged);
+            this.assetsListView.SelectedIndexChanged += new System.EventHandler(this.PaymentsListView_SelectedIndexChanged);
             this.assetIdColumn.Text = "شناسه اموال";
 
             this.assetNumberColumn.Text = "شماره با عنوان اموال";
@@ -861,7 +861,7 @@ namespace TalveBex.Factor
             this.addAssetButton.Size = new System.Drawing.Size(52, 22);
             this.addAssetButton.Text = "تعریف";
             this.addAssetButton.ToolTipText = "تعریف انواع اصلاحیه شماره";
-            this.addAssetButton.Click += new System.EventHandler(this.AddAssetButton_Click);
+            this.addAssetButton.Click += new System.EventHandler(this.AddPaymentButton_Click);
             this.deleteAssetButton.Enabled = false;
             this.deleteAssetButton.Image = global::TalveBex.Properties.Resources.Delete_16;
             this.deleteAssetButton.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
@@ -870,7 +870,7 @@ namespace TalveBex.Factor
             this.deleteAssetButton.Size = new System.Drawing.Size(52, 22);
             this.deleteAssetButton.Text = "حذف";
             this.deleteAssetButton.ToolTipText = "حذف اموال از این لیست";
-            this.deleteAssetButton.Click += new System.EventHandler(this.DeleteAssetButton_Click);
+            this.deleteAssetButton.Click += new System.EventHandler(this.DeletePaymentButton_Click);
             this.resizeButton.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.resizeButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             this.resizeButton.Image = global::TalveBex.Properties.Resources.Resize_16;
@@ -879,7 +879,7 @@ namespace TalveBex.Factor
             this.resizeButton.Name = "ugUaJjl72mP";
             this.resizeButton.Size = new System.Drawing.Size(23, 22);
             this.resizeButton.Text = "toolStripButton3";
-            this.resizeButton.Click += new System.EventHandler(this.ResizeButton_Click);
+            this.resizeButton.Click += new System.EventHandler(this.PaymentsAutoSize_Click);
             this.assetsStatusStrip.Font = new System.Drawing.Font("B Mitra", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.assetsStatusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
 			this.countCaptionLabel,
@@ -1087,7 +1087,7 @@ namespace TalveBex.Factor
             this.saveButton.TabIndex = 1;
             this.saveButton.Text = "ثبت و تغییر";
             this.saveButton.UseVisualStyleBackColor = true;
-            this.saveButton.Click += new System.EventHandler(this.SaveButton_Click);
+            this.saveButton.Click += new System.EventHandler(this.btnSave_Click);
             this.cancelButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.cancelButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cancelButton.Location = new System.Drawing.Point(807, 512);
@@ -1096,9 +1096,9 @@ namespace TalveBex.Factor
             this.cancelButton.TabIndex = 2;
             this.cancelButton.Text = "انصراف";
             this.cancelButton.UseVisualStyleBackColor = true;
-            this.cancelButton.Click += new System.EventHandler(this.CancelButton_Click);
-            this.sheetValidator.ValidatePro += new System.EventHandler<ValdaLor.Controls.ValidateProEventArgs>(this.SheetValidator_ValidatePro);
-            this.itemValidator.ValidatePro += new System.EventHandler<ValdaLor.Controls.ValidateProEventArgs>(this.ItemValidator_ValidatePro);
+            this.cancelButton.Click += new System.EventHandler(this.btnExit_Click);
+            this.sheetValidator.ValidatePro += new System.EventHandler<ValdaLor.Controls.ValidateProEventArgs>(this.headerValidator_ValidatePro);
+            this.itemValidator.ValidatePro += new System.EventHandler<ValdaLor.Controls.ValidateProEventArgs>(this.itemValidator_ValidatePro);
             this.statusBarLabel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
             this.statusBarLabel.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.statusBarLabel.Location = new System.Drawing.Point(0, 542);
@@ -1132,7 +1132,7 @@ namespace TalveBex.Factor
             this.Name = "060aNE5sAGs";
             this.Text = "ثبت برگه خرید";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.BuyAddForm_FormClosing);
-            this.Load += new System.EventHandler(this.BuyAddForm_Load);
+            this.Load += new System.EventHandler(this.BuyAddFormLoad);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.BuyAddForm_KeyDown);
             this.detailsGroupBox.ResumeLayout(false);
             this.detailsGroupBox.PerformLayout();

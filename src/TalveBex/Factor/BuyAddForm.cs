@@ -5,12 +5,10 @@ using ValdaLor.Classes;
 using System.Collections.Generic;
 using System.Transactions;
 using ValdaLor;
-using POSClassLibrary;
 using System.Data.SqlClient;
 using ValdaLor.Code;
 using ValdaLor.Controls;
 using ValdaLor.Forms;
-using ValdaLor.Settings;
 
 namespace TalveBex.Factor
 {
@@ -25,10 +23,61 @@ namespace TalveBex.Factor
         /// The current invoice rows, with deleted, added and edited rows kept in separate lists so
         /// a save can act on each kind of change on its own.
         /// </summary>
-        List<ItemRow> items = new List<ItemRow>();
-        List<ItemRow> deletedItems = new List<ItemRow>();
-        List<ItemRow> addedItems = new List<ItemRow>();
-        List<ItemRow> editedItems = new List<ItemRow>() ;
+        List<FactorRow> items = new List<FactorRow>();
+        List<FactorRow> deletedItems = new List<FactorRow>();
+        List<FactorRow> addedItems = new List<FactorRow>();
+        List<FactorRow> editedItems = new List<FactorRow>() ;
+
+        /// <summary>
+        /// One entry of the invoice's lookup and row lists (sellers, banks, accounts and saved
+        /// rows); ToString gives Name so the combos show it.
+        /// </summary>
+        struct FactorRow
+        {
+            public int ID;
+            public string Name;
+            public string SellerCode;
+            public double Number;
+            public string Code;
+            public string Mobile;
+            public double NationalCode;
+            public int BankID;
+            public string BankName;
+            public double AccNumber;
+            public string CardNumber;
+            public string BankBranch;
+            public string Phone;
+
+            public override string ToString()
+            {
+                return Name;
+            }
+        }
+
+        /// <summary>
+        /// A purchasable item or subject as read from the Products and Subjects tables.
+        /// </summary>
+        class ItemRecord
+        {
+            public int Id;
+            public string Name;
+            public string ItemCode;
+            public string ItemGroup;
+            public int Kind;
+            public string Model;
+            public string Pic;
+            public double PurchasePrice;
+            public double SellPrice;
+            public string Storage;
+            public string Tag;
+            public string Unit;
+            public double VAT;
+
+            public override string ToString()
+            {
+                return Name;
+            }
+        }
         double totalPrice, totalTax;
 
         /// <summary>
@@ -36,7 +85,6 @@ namespace TalveBex.Factor
         /// </summary>
         string mode = "";
 
-        System.ComponentModel.IContainer components;
         System.Windows.Forms.Button button1;
         ValdaLor.Controls.ValidatorExtender validatorExtender1;
         System.Windows.Forms.Button button2;
@@ -49,7 +97,6 @@ namespace TalveBex.Factor
         System.Windows.Forms.Label label6;
         System.Windows.Forms.Label label7;
         System.Windows.Forms.Label label8;
-        System.Windows.Forms.TextBox descriptionTextBox;
         System.Windows.Forms.Label taxPercentLabel;
         System.Windows.Forms.TextBox textBox1;
         System.Windows.Forms.Button button3;
@@ -82,7 +129,6 @@ namespace TalveBex.Factor
         System.Windows.Forms.Label label15;
         System.Windows.Forms.Button editButton;
         ValdaLor.EasyDateTime factorDateTime;
-        System.Windows.Forms.ToolTip toolTip;
         System.Windows.Forms.Button button5;
         System.Windows.Forms.Button button6;
         System.Windows.Forms.Button button7;
@@ -91,7 +137,6 @@ namespace TalveBex.Factor
         ValdaLor.Controls.NumericTextBox numericTextBox9;
         System.Windows.Forms.Label label17;
         System.Windows.Forms.Label label18;
-        System.Windows.Forms.ListView itemsListView;
         System.Windows.Forms.ColumnHeader columnHeader1;
         System.Windows.Forms.ColumnHeader columnHeader2;
         System.Windows.Forms.ColumnHeader columnHeader3;

@@ -4,7 +4,6 @@ using System.Drawing;
 
 
 using ValdaLor.Classes;
-using ValdaLor.EasyMaskedTextBox;
 using TalveBex.Factor;
 
 namespace TalveBex.Factor

@@ -1,4 +1,3 @@
-using TalveBex.MyClass;
 using ValdaLor;
 using ValdaLor.Classes;
 using ValdaLor.Code;
@@ -7,14 +6,13 @@ using ValdaLor.Forms;
 using System;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using TalveBex.Factor.TaxModels;
 
 namespace TalveBex.Factor
 {
     public partial class FactorListForm : LocalForm
     {
         /// <summary>
-        /// Builds the table name for the current Mode by starting from the documents table name and
+        /// Builds the table name for the current DocType by starting from the documents table name and
         /// swapping in each mode's own tables. The replacements run in order on the same string, so
         /// only names present after the earlier swaps can still match.
         /// </summary>
@@ -23,7 +21,7 @@ namespace TalveBex.Factor
             // This is the buy-invoice table name; BuyFactor and any unlisted mode return it
             // unchanged.
             string convert = DB.DraladexR3.Instance.TblDocuments;
-            switch (Mode)
+            switch (DocType)
             {
                 case DocTypes.SellFactor:
                     convert = convert.Replace(DB.DraladexR3.Instance.TblDocuments, DB.DraladexR3.Instance.TblOrders);
@@ -42,7 +40,7 @@ namespace TalveBex.Factor
                     break;
                 case DocTypes.PreSellFactor:
                     // Pre-sale invoices use the separate mapping in GetConvertQuery_SSP, which
-                    // switches on the same Mode and so always takes its PreSellFactor branch here.
+                    // switches on the same DocType and so always takes its PreSellFactor branch here.
                     convert = GetConvertQuery_SSP();
                     break;
                 case DocTypes.BuyFactor:
@@ -57,7 +55,7 @@ namespace TalveBex.Factor
         private string GetConvertQuery_SSP()
         {
             string convert = DB.DraladexR3.Instance.TblDocuments;
-            switch (Mode)
+            switch (DocType)
             {
                 case DocTypes.SellFactor:
                     convert = convert.Replace(DB.DraladexR3.Instance.TblDocuments, DB.DraladexR3.Instance.TblOrders);
@@ -88,15 +86,15 @@ namespace TalveBex.Factor
         /// </summary>
         private void HList_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (HList.SelectedItems.Count > 0)
+            if (factorListView.SelectedItems.Count > 0)
             {
                 // Stays -1 when no column header matches either label; the row-type check below is
                 // then skipped.
                 int id = -1;
-                for (int i = 0; i < HList.Columns.Count; i++)
+                for (int i = 0; i < factorListView.Columns.Count; i++)
                 {
-                    if (HList.Columns[i].Text == Messages.FNumber ||
-                        HList.Columns[i].Text == Messages.FLabelNumber)
+                    if (factorListView.Columns[i].Text == Messages.FNumber ||
+                        factorListView.Columns[i].Text == Messages.FLabelNumber)
                     {
                         id = i;
                         break;
@@ -120,7 +118,7 @@ namespace TalveBex.Factor
                 // whatever row is selected.
                 if (DraladexR3.Instance.VersionName == Constants.Softwares.Factor ||
                     DraladexR3.Instance.VersionName == Constants.Softwares.Asset ||
-                    DraladexR3.Instance.VersionName == Constants.Softwares.Taxpayer || Mode == DocTypes.PreSellFactor)
+                    DraladexR3.Instance.VersionName == Constants.Softwares.Taxpayer || DocType == DocTypes.PreSellFactor)
                 {
                     ToolBtn_ConvertToDoc.Enabled = false;
                     return;
@@ -129,8 +127,8 @@ namespace TalveBex.Factor
                 // Rows whose number column shows the back or return label cannot be converted to a
                 // document.
                 if (id >= 0
-                    && (HList.SelectedItems[0].SubItems[id].Text == Messages.MBackDocument
-                    || HList.SelectedItems[0].SubItems[id].Text == Messages.MReturnDocument))
+                    && (factorListView.SelectedItems[0].SubItems[id].Text == Messages.MBackDocument
+                    || factorListView.SelectedItems[0].SubItems[id].Text == Messages.MReturnDocument))
                 {
                     ToolBtn_ConvertToDoc.Enabled = false;
                     return;
@@ -162,16 +160,16 @@ namespace TalveBex.Factor
         /// </summary>
         private void HList_ColumnClick(object sender, ColumnClickEventArgs e)
         {
-            if (HList.ListViewItemSorter == null)
+            if (factorListView.ListViewItemSorter == null)
             {
-                HList.ListViewItemSorter = new ListViewItemComparer(e.Column);
+                factorListView.ListViewItemSorter = new ListViewItemComparer(e.Column);
             }
             else
             {
-                ((ListViewItemComparer)HList.ListViewItemSorter).UpdateComparer(e.Column);
+                ((ListViewItemComparer)factorListView.ListViewItemSorter).UpdateComparer(e.Column);
             }
 
-            HList.Sort();
+            factorListView.Sort();
         }
 
         private void ToolBtn_Find_Click(object sender, EventArgs e)
@@ -197,13 +195,13 @@ namespace TalveBex.Factor
         {
             // The access check comes before any form opens, so users without the right get nothing
             // past the check.
-            if (!ua.HasAccess(AccessRules.Add, true))
+            if (!UserAccess.HasAccess(AccessRules.Add, true))
             {
                 return;
             }
 
             Form frm;
-            switch (Mode)
+            switch (DocType)
             {
                 case DocTypes.BuyFactor:
                     // Id 0 with the new action opens an empty invoice. Any mode not listed falls
@@ -231,15 +229,15 @@ namespace TalveBex.Factor
         }
         private void ToolBtn_Edit_Click(object sender, EventArgs e)
         {
-            if (!ua.HasAccess(AccessRules.Edit, true))
+            if (!UserAccess.HasAccess(AccessRules.Edit, true))
             {
                 return;
             }
 
             // Edits only the first selected row. Each row's Tag holds its invoice id as an int.
-            int id = (int)HList.SelectedItems[0].Tag;
+            int id = (int)factorListView.SelectedItems[0].Tag;
             Form frm;
-            switch (Mode)
+            switch (DocType)
             {
                 case DocTypes.BuyFactor:
                     frm = new BuyAddForm(id, Messages.ActEdit);
@@ -270,7 +268,7 @@ namespace TalveBex.Factor
         /// </summary>
         private void ToolBtn_Delete_Click(object sender, EventArgs e)
         {
-            if (!ua.HasAccess(AccessRules.Delete, true))
+            if (!UserAccess.HasAccess(AccessRules.Delete, true))
             {
                 return;
             }
@@ -279,15 +277,15 @@ namespace TalveBex.Factor
             {
                 Utils.OpenConnection();
 
-                for (int i = 0; i < HList.SelectedItems.Count; i++)
+                for (int i = 0; i < factorListView.SelectedItems.Count; i++)
                 {
-                    int factorId = (int)HList.SelectedItems[i].Tag;
+                    int factorId = (int)factorListView.SelectedItems[i].Tag;
                     // The && chain stops early, so FinanceDelete runs only outside the Factor and
                     // Taxpayer editions and outside pre-sale mode. The number-keeping step below
                     // runs only when it returns 0.
                     if (DraladexR3.Instance.VersionName != Constants.Softwares.Factor
                         && DraladexR3.Instance.VersionName != Constants.Softwares.Taxpayer
-                        && Mode != DocTypes.PreSellFactor
+                        && DocType != DocTypes.PreSellFactor
                         && Finance.FinanceDelete(tableName, factorId) == 0)
                     {
                         OleDbCommand selectCmd =
@@ -333,11 +331,11 @@ namespace TalveBex.Factor
                     // have reference tables logged here.
                     if (DraladexR3.Instance.VersionName != Constants.Softwares.Factor)
                     {
-                        if (Mode == DocTypes.SellFactor)
+                        if (DocType == DocTypes.SellFactor)
                         {
                             DB.DraladexR3.Instance.WriteToLogFile("DELETE FROM EasyAccounting.dbo.DetailRef WHERE " + DB.DraladexR3.Instance.FldDocumentId + "=" + factorId);
                         }
-                        else if (Mode == DocTypes.BackFactor)
+                        else if (DocType == DocTypes.BackFactor)
                         {
                             DB.DraladexR3.Instance.WriteToLogFile("DELETE FROM EasyAccounting.dbo.DetailTempFactorRef WHERE " + DB.DraladexR3.Instance.FldDocumentId + "=" + factorId);
                         }
@@ -352,7 +350,7 @@ namespace TalveBex.Factor
         private void ToolBtn_Print_Black_Click(object sender, EventArgs e)
         {
             // Argument 1 selects black printing. The colour handler passes 2.
-            new FactorPrintForm((int)HList.SelectedItems[0].Tag, 1, Mode).ShowDialog();
+            new FactorPrintForm((int)factorListView.SelectedItems[0].Tag, 1, DocType).ShowDialog();
         }
         private void ToolBoxCB_FindMode_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -369,7 +367,7 @@ namespace TalveBex.Factor
         }
         private void ToolBtn_Print_Color_Click(object sender, EventArgs e)
         {
-            new FactorPrintForm((int)HList.SelectedItems[0].Tag, 2, Mode).ShowDialog();
+            new FactorPrintForm((int)factorListView.SelectedItems[0].Tag, 2, DocType).ShowDialog();
         }
         private void ToolBtn_Settings_Click(object sender, EventArgs e)
         {
@@ -401,7 +399,7 @@ namespace TalveBex.Factor
             {
                 ToolTxt_Search.Focus();
             }
-            if (HList.SelectedItems.Count > 0)
+            if (factorListView.SelectedItems.Count > 0)
             {
                 if (e.Control && e.KeyCode == Keys.E)
                 {
@@ -443,7 +441,7 @@ namespace TalveBex.Factor
                 {
                     // Ctrl+T converts a pre-sale invoice to a sale invoice. Otherwise it converts
                     // to taxpayer, but only in the AccountingPlus and AS editions.
-                    if (Mode == DocTypes.PreSellFactor)
+                    if (DocType == DocTypes.PreSellFactor)
                     {
                         ToolBtn_ConvertToSellFactor_Click(sender, e);
                     }
@@ -455,14 +453,14 @@ namespace TalveBex.Factor
                 }
                 else if (e.Control && e.KeyCode == Keys.G)
                 {
-                    if (Mode == DocTypes.SellFactor)
+                    if (DocType == DocTypes.SellFactor)
                     {
                         ToolBtn_ConvertToBuy_Click(sender, e);
                     }
                 }
                 else if (e.Control && e.KeyCode == Keys.V && ToolBtn_Convert.Visible)
                 {
-                    if (Mode == DocTypes.SellFactor)
+                    if (DocType == DocTypes.SellFactor)
                     {
                         ToolBtn_ConvertToReturn_Click(sender, e);
                     }
@@ -470,7 +468,7 @@ namespace TalveBex.Factor
                 else if (e.Control && e.KeyCode == Keys.Y)
                 {
                     // Ctrl+Y does nothing for pre-sale invoices.
-                    if (Mode != DocTypes.PreSellFactor)
+                    if (DocType != DocTypes.PreSellFactor)
                     {
                         ToolBtn_Convert_Click(sender, e);
                     }

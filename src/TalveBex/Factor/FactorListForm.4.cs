@@ -17,7 +17,7 @@ namespace TalveBex.Factor
         private void QuickMenu_Load(object sender, EventArgs e)
         {
             // Only the first selected row is used, and a selection must exist or the index throws.
-            int RId = (int)qSSabBrX8sn.SelectedItems[0].Tag;
+            int RId = (int)factorListView.SelectedItems[0].Tag;
 
             //Check Bijac Exist
 
@@ -26,7 +26,7 @@ namespace TalveBex.Factor
 
             // This mapping must stay in step with the form choice below. Buy maps to Enter, sell
             // to Exit, return to InBack, and every other type falls through to OutBack.
-            switch (this.JYuacJb3yX8)
+            switch (this.DocType)
             {
                 case DocTypes.BuyFactor:
                     DetailName = "Enters";
@@ -73,7 +73,7 @@ namespace TalveBex.Factor
             else
             {
                 Form QmForm;
-                switch (this.JYuacJb3yX8)
+                switch (this.DocType)
                 {
                     case DocTypes.BuyFactor:
                         QmForm = new EnterAddForm(-1, RId, "QuickMenu");
@@ -94,7 +94,7 @@ namespace TalveBex.Factor
                     ValdaLor.Code.Utils.OpenConnection();
                     // HasBijac is set only after the warehouse form closes with OK, so a cancelled
                     // dialog leaves the flag unchanged.
-                    TalveBex.Common.SqlHelper.ExecuteNonQuery("Update " + this.y45accqqjUf + " Set HasBijac = True Where " + this.y45accqqjUf + ".ID = " + RId.ToString());
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery("Update " + this.tableName + " Set HasBijac = True Where " + this.tableName + ".ID = " + RId.ToString());
 
                     TalveBex.Common.SqlHelper.Connection.Close();
 
@@ -108,19 +108,19 @@ namespace TalveBex.Factor
         private void RoghaniPrint_Click(object sender, EventArgs e)
         {
             // Layout 3 is passed to the invoice print form. Its meaning is defined by that form.
-            new FactorPrintForm((int)qSSabBrX8sn.SelectedItems[0].Tag, 3, this.JYuacJb3yX8).ShowDialog();
+            new FactorPrintForm((int)factorListView.SelectedItems[0].Tag, 3, this.DocType).ShowDialog();
         }
 
         private void Edit_Click(object sender, EventArgs e)
         {
             // Opening for edit is gated by the Add right.
-            if (!leQac96r8qc.HasAccess(AccessRules.Add, true))
+            if (!UserAccess.HasAccess(AccessRules.Add, true))
                 return;
 
-            int RId = (int)qSSabBrX8sn.SelectedItems[0].Tag;
+            int RId = (int)factorListView.SelectedItems[0].Tag;
             Form EditForm;
 
-            switch (this.JYuacJb3yX8)
+            switch (this.DocType)
             {
                 case DocTypes.BuyFactor:
                     EditForm = new BuyAddForm(RId, "ViewEdit");
@@ -149,16 +149,16 @@ namespace TalveBex.Factor
         private void Sms_Click(object sender, EventArgs e)
         {
             //Find Section OF Menu...
-            SMSSection DocSection = Array.Find<SMSSection>(SecondClass.FrameObjects.SMSSections, this.LoadSmsSection);
+            SMSSection DocSection = Array.Find<SMSSection>(SecondClass.FrameObjects.SMSSections, this.IsDocTypeSection);
 
             // The list is rebuilt on every send so messages from an earlier run are not resent.
-            mJ0acbyI3gu.Clear();
+            SmsMessages.Clear();
 
             string Key = "";
 
-            for (int i = 0; i < this.qSSabBrX8sn.SelectedItems.Count; i++)
+            for (int i = 0; i < this.factorListView.SelectedItems.Count; i++)
             {
-                Key += this.y45accqqjUf + "." + "ID = " + this.qSSabBrX8sn.SelectedItems[i].Tag?.ToString() + " Or ";
+                Key += this.tableName + "." + "ID = " + this.factorListView.SelectedItems[i].Tag?.ToString() + " Or ";
             }
 
             // Each selected ID appends a trailing " Or " (4 chars), but only 3 are cut, leaving a
@@ -168,14 +168,14 @@ namespace TalveBex.Factor
 
             ValdaLor.Code.Utils.OpenConnection();
 
-            OleDbDataReader Reader = new OleDbCommand("SELECT Partners.Mobile, Partners.PName, " + this.y45accqqjUf + ".* FROM `" + this.y45accqqjUf + "` INNER JOIN Partners On " + this.y45accqqjUf + ".ParID = Partners.ID WHERE " + Key, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
+            OleDbDataReader Reader = new OleDbCommand("SELECT Partners.Mobile, Partners.PName, " + this.tableName + ".* FROM `" + this.tableName + "` INNER JOIN Partners On " + this.tableName + ".ParID = Partners.ID WHERE " + Key, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (Reader.Read())
             {
                 // A row with no mobile still gets an entry with empty text, so the sending form
                 // lists every selected invoice, not just the ones that can be texted.
                 if (Reader["Mobile"].ToString() == "")
                 {
-                    mJ0acbyI3gu.Add(new SMSMessage(Reader["PName"].ToString().Trim(), Reader["Mobile"].ToString(), ""));
+                    SmsMessages.Add(new SMSMessage(Reader["PName"].ToString().Trim(), Reader["Mobile"].ToString(), ""));
                     continue;
                 }
 
@@ -186,13 +186,13 @@ namespace TalveBex.Factor
                 SMSMessage = SMSMessage.Replace("<PAYABLE>", Reader["Pay"].ToString());
                 // Columns of the invoice table are read by their table-qualified name, because the
                 // join also brings in Partners columns.
-                SMSMessage = SMSMessage.Replace("<ENG_DATE>", DateUtils.DateConvert(((DateTime)Reader[this.y45accqqjUf + ".DocDate"])));
-                SMSMessage = SMSMessage.Replace("<PRICE>", ValdaLor.Code.Utils.ToNumberString(Numeral.ToDouble(Reader[this.y45accqqjUf + ".Price"].ToString()), true));
-                SMSMessage = SMSMessage.Replace("<DISCOUNT>", Reader[this.y45accqqjUf + ".Discount"].ToString());
-                SMSMessage = SMSMessage.Replace("<TAX>", Reader[this.y45accqqjUf + ".Tax"].ToString());
+                SMSMessage = SMSMessage.Replace("<ENG_DATE>", DateUtils.DateConvert(((DateTime)Reader[this.tableName + ".DocDate"])));
+                SMSMessage = SMSMessage.Replace("<PRICE>", ValdaLor.Code.Utils.ToNumberString(Numeral.ToDouble(Reader[this.tableName + ".Price"].ToString()), true));
+                SMSMessage = SMSMessage.Replace("<DISCOUNT>", Reader[this.tableName + ".Discount"].ToString());
+                SMSMessage = SMSMessage.Replace("<TAX>", Reader[this.tableName + ".Tax"].ToString());
                 SMSMessage = SMSMessage.Replace("<TODAY>", DateUtils.DateConvert(DateTime.Today));
 
-                if (this.JYuacJb3yX8 == DocTypes.SellFactor)
+                if (this.DocType == DocTypes.SellFactor)
                 {
                     if (SecondClass.FrameObjects.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.Accounting || SecondClass.FrameObjects.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.AccountingPlus)
                     {
@@ -214,30 +214,30 @@ namespace TalveBex.Factor
                     }
                 }
 
-                mJ0acbyI3gu.Add(new SMSMessage(Reader["PName"].ToString().Trim(), Reader["Mobile"].ToString(), SMSMessage));
+                SmsMessages.Add(new SMSMessage(Reader["PName"].ToString().Trim(), Reader["Mobile"].ToString(), SMSMessage));
             }
 
             Reader.Close();
             TalveBex.Common.SqlHelper.Connection.Close();
 
-            new ValdaLor.Forms.SMSSendingForm(mJ0acbyI3gu).ShowDialog();
+            new ValdaLor.Forms.SMSSendingForm(SmsMessages).ShowDialog();
         }
 
         private void FPrint_Click(object sender, EventArgs e)
         {
-            new DocPrintForm((int)qSSabBrX8sn.SelectedItems[0].Tag, this.JYuacJb3yX8, ValdaLor.Code.PrintTypes.A5).ShowDialog();
+            new DocPrintForm((int)factorListView.SelectedItems[0].Tag, this.DocType, ValdaLor.Code.PrintTypes.A5).ShowDialog();
         }
 
         private void Delete_Click(object sender, EventArgs e)
         {
             // Deleting is gated by the Edit right, not a delete right.
-            if (!leQac96r8qc.HasAccess(AccessRules.Edit, true))
+            if (!UserAccess.HasAccess(AccessRules.Edit, true))
                 return;
 
             if (MessageBoxFa.Show("Are you sure you want to delete the selected items?", "Delete", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)
                 return;
 
-            int RId = (int)qSSabBrX8sn.SelectedItems[0].Tag;
+            int RId = (int)factorListView.SelectedItems[0].Tag;
 
             ValdaLor.Code.Utils.OpenConnection();
             // This marks the invoice deleted by recording the current user instead of removing the

@@ -2,7 +2,6 @@ using ValdaLor.Classes;
 using ValdaLor.Code;
 using ValdaLor.Controls;
 using ValdaLor.Forms;
-using TalveBex.Classes;
 using TalveBex.Financial;
 using TalveBex.Properties;
 using TalveBex.Report;
@@ -29,7 +28,7 @@ namespace TalveBex.Factor
                 {
                     // Acts on the first selected invoice only; with nothing selected this index
                     // throws before any query runs.
-                    int num = (int)this.qSSabBrX8sn.SelectedItems[0].Tag;
+                    int num = (int)this.factorListView.SelectedItems[0].Tag;
                     // The four lists below are filled in step from one reader, so index i in each
                     // refers to the same source row.
                     List<int> list = new List<int>();
@@ -62,7 +61,7 @@ namespace TalveBex.Factor
                     if (oleDbDataReader.HasRows)
                     {
                         oleDbDataReader.Read();
-                        _ = new string[this.qSSabBrX8sn.Columns.Count];
+                        _ = new string[this.factorListView.Columns.Count];
                         num2 = int.Parse(oleDbDataReader[Global._ONsWRfGTfnxRWoogrZ2].ToString());
                         text = oleDbDataReader[Global.kyeXO8N7cZgel1AcXB3].ToString();
                         today = DateTime.Parse(oleDbDataReader[Global._ONxAgSp0t4DPwAV49lw].ToString());
@@ -141,7 +140,7 @@ namespace TalveBex.Factor
         private void DeleteStoreDocument(int factorId)
         {
             // Pre-sell invoices never get a warehouse document, so there is nothing to remove.
-            if (this.JYuacJb3yX8 == DocTypes.PreSellFactor)
+            if (this.DocType == DocTypes.PreSellFactor)
             {
                 return;
             }
@@ -150,7 +149,7 @@ namespace TalveBex.Factor
                 string text = "";
                 // Picks the table-name fragment that matches this list's table; an unmatched name
                 // leaves it empty and still runs the statements below.
-                string tableName = this.y45accqqjUf;
+                string tableName = this.tableName;
                 if (!(tableName == Global._25byqvMi41k4uQAVpEQ))
                 {
                     if (tableName == Global._rwyjFxKaKKzo6jdVfcJ)
@@ -204,9 +203,9 @@ namespace TalveBex.Factor
         private void OnFilterChanged(object sender, EventArgs e)
         {
             // The list is hidden while it is rebuilt and shown again afterwards.
-            this.qSSabBrX8sn.Visible = false;
+            this.factorListView.Visible = false;
             this.ApplyFilter();
-            this.qSSabBrX8sn.Visible = true;
+            this.factorListView.Visible = true;
         }
 
         private void ApplyFilter()
@@ -214,9 +213,9 @@ namespace TalveBex.Factor
             // Finds the first column whose header contains the amount marker; -1 means nothing is
             // summed.
             int num = -1;
-            for (int i = 0; i < this.qSSabBrX8sn.Columns.Count; i++)
+            for (int i = 0; i < this.factorListView.Columns.Count; i++)
             {
-                if (this.qSSabBrX8sn.Columns[i].Text.Contains(Global._c6H1uhDVVSjsfA9lZuw))
+                if (this.factorListView.Columns[i].Text.Contains(Global._c6H1uhDVVSjsfA9lZuw))
                 {
                     num = i;
                     break;
@@ -224,20 +223,20 @@ namespace TalveBex.Factor
             }
             double num2 = 0.0;
             double num3 = 0.0;
-            this.qSSabBrX8sn.Items.Clear();
+            this.factorListView.Items.Clear();
             // The search text and each cell go through the same Logic().Out(true) step, so they
             // are compared in one normalised form.
-            string text = this.TC9abaWphg4.Text.Logic().Out(true);
+            string text = this.searchTextBox.Text.Logic().Out(true);
             if (string.IsNullOrEmpty(text))
             {
                 // With an empty filter all cached items are shown, and the total is the
-                // precomputed IKdacPPwfs7 rather than a new sum.
-                this.qSSabBrX8sn.Items.AddRange(this.PpMacNS4QWB.ToArray());
-                num2 = this.IKdacPPwfs7;
+                // precomputed TotalAmount rather than a new sum.
+                this.factorListView.Items.AddRange(this.RemovedRows.ToArray());
+                num2 = this.TotalAmount;
             }
             else
             {
-                foreach (ListViewItem pp in this.PpMacNS4QWB)
+                foreach (ListViewItem pp in this.RemovedRows)
                 {
                     for (int j = 0; j < pp.SubItems.Count; j++)
                     {
@@ -245,7 +244,7 @@ namespace TalveBex.Factor
                         // any further cells being checked.
                         if (pp.SubItems[j].Text.Logic().Out(true).Contains(text))
                         {
-                            this.qSSabBrX8sn.Items.Add(pp);
+                            this.factorListView.Items.Add(pp);
                             // The amount is taken from the sum column, not from the matching cell;
                             // text that does not parse adds nothing but the item is still listed.
                             if (num >= 0 && double.TryParse(pp.SubItems[num].Text, out num3))
@@ -258,31 +257,31 @@ namespace TalveBex.Factor
                     }
                 }
             }
-            this.qS1abpBpy5a.Text = Global._hN9X7Q7lsXWxjIjXGaC + Utils.ToNumberStringList(num2, true) + Global._TpVM7pHJTGV1IJHR9Z0 + CurrencyLabel.Currency;
-            this.UjPabUBnW7I.Text = this.qSSabBrX8sn.Items.Count.ToString();
-            ToolStripButton toolStripButton = this.oOZabEaHj9S;
-            ToolStripButton toolStripButton2 = this.MutabgCVpnC;
-            ToolStripButton toolStripButton3 = this.kVSab7oPee1;
+            this.copyrightStatusLabel.Text = Global._hN9X7Q7lsXWxjIjXGaC + Utils.ToNumberStringList(num2, true) + Global._TpVM7pHJTGV1IJHR9Z0 + CurrencyLabel.Currency;
+            this.infoStatusLabel.Text = this.factorListView.Items.Count.ToString();
+            ToolStripButton toolStripButton = this.deleteFactorButton;
+            ToolStripButton toolStripButton2 = this.editFactorButton;
+            ToolStripButton toolStripButton3 = this.filterButton;
             bool enabled;
             bool enabled2;
             bool enabled3;
             // Every per-item button is disabled after refiltering, because the selection is
             // cleared along with the items.
-            this.kaxabwvMZgV.Enabled = (enabled3 = (this.eP0ab5CZpcK.Enabled = false));
+            this.printFactorButton.Enabled = (enabled3 = (this.printDepositSlipButton.Enabled = false));
             toolStripButton3.Enabled = enabled3;
             toolStripButton2.Enabled = (enabled2 = enabled3);
             toolStripButton.Enabled = enabled2;
-            ToolStripButton toolStripButton4 = this.vD2abtxAm6B;
-            ToolStripButton toolStripButton5 = this.xm7abiKY18g;
-            ToolStripButton toolStripButton6 = this.x1NabCOyp6K;
-            this.JMWabhSSyEC.Enabled = (enabled3 = false);
+            ToolStripButton toolStripButton4 = this.factorAnswerButton;
+            ToolStripButton toolStripButton5 = this.printSimpleDepositSlipButton;
+            ToolStripButton toolStripButton6 = this.moveToArchiveButton;
+            this.copyFactorButton.Enabled = (enabled3 = false);
             toolStripButton6.Enabled = enabled2 = enabled3;
             toolStripButton5.Enabled = enabled = enabled2;
             toolStripButton4.Enabled = enabled;
-            ToolStripButton toolStripButton7 = this.WxMabxnKoWB;
-            ToolStripButton toolStripButton8 = this.TEcab47eZ2G;
-            ToolStripButton toolStripButton9 = this.OeJabQlF4PX;
-            this.dOtab6o7FEK.Enabled = (enabled3 = (this.YxlabqAq3Nu.Enabled = false));
+            ToolStripButton toolStripButton7 = this.sendSmsButton;
+            ToolStripButton toolStripButton8 = this.moveFromArchiveButton;
+            ToolStripButton toolStripButton9 = this.printFactorAnswerButton;
+            this.sendToBankButton.Enabled = (enabled3 = (this.reportsButton.Enabled = false));
             toolStripButton9.Enabled = enabled2 = enabled3;
             toolStripButton8.Enabled = enabled = enabled2;
             toolStripButton7.Enabled = enabled;
@@ -290,42 +289,42 @@ namespace TalveBex.Factor
 
         private void ToggleToolStrip(object sender, EventArgs e)
         {
-            if (this.uHRabYExKV3.Visible)
+            if (this.mainToolStrip.Visible)
             {
-                this.uHRabYExKV3.Visible = false;
-                this.Ni4abuoNYdB.Image = Resources.down_1_16;
+                this.mainToolStrip.Visible = false;
+                this.upButton.Image = Resources.down_1_16;
             }
             else
             {
-                this.uHRabYExKV3.Visible = true;
-                this.Ni4abuoNYdB.Image = Resources.up_1_16;
+                this.mainToolStrip.Visible = true;
+                this.upButton.Image = Resources.up_1_16;
             }
         }
 
         private void AutoSizeColumns(object sender, EventArgs e)
         {
-            ControlTools.ListAutoSizeColumns(this.qSSabBrX8sn);
+            ControlTools.ListAutoSizeColumns(this.factorListView);
         }
 
         private void ShowPostPrint(object sender, EventArgs e)
         {
             // As in the other handlers, these assume one item is selected.
-            new PostPrintFrom((int)this.qSSabBrX8sn.SelectedItems[0].Tag).ShowDialog();
+            new PostPrintFrom((int)this.factorListView.SelectedItems[0].Tag).ShowDialog();
         }
 
         private void ShowFinancialList(object sender, EventArgs e)
         {
-            int iD = (int)this.qSSabBrX8sn.SelectedItems[0].Tag;
+            int iD = (int)this.factorListView.SelectedItems[0].Tag;
             // Buy and back invoices open the payment list; all other types open the received list.
-            if (this.JYuacJb3yX8 == DocTypes.BuyFactor || this.JYuacJb3yX8 == DocTypes.BackFactor)
+            if (this.DocType == DocTypes.BuyFactor || this.DocType == DocTypes.BackFactor)
             {
-                new FinancialListForm(DocTypes.Pay, iD, this.y45accqqjUf)
+                new FinancialListForm(DocTypes.Pay, iD, this.tableName)
                 {
                     MdiParent = base.ParentForm
                 }.Show();
                 return;
             }
-            new FinancialListForm(DocTypes.Received, iD, this.y45accqqjUf)
+            new FinancialListForm(DocTypes.Received, iD, this.tableName)
             {
                 MdiParent = base.ParentForm
             }.Show();
@@ -334,11 +333,11 @@ namespace TalveBex.Factor
         private void ShowProfitReport(object sender, EventArgs e)
         {
             int num = -1;
-            for (int i = 0; i < this.qSSabBrX8sn.Columns.Count; i++)
+            for (int i = 0; i < this.factorListView.Columns.Count; i++)
             {
                 // The profit column is matched by its exact header text; if it is missing, an
                 // empty profit string is passed on.
-                if (this.qSSabBrX8sn.Columns[i].Text == Global._VkHD5JwvFJhPDj1SmXb)
+                if (this.factorListView.Columns[i].Text == Global._VkHD5JwvFJhPDj1SmXb)
                 {
                     num = i;
                     break;
@@ -347,9 +346,9 @@ namespace TalveBex.Factor
             string profit = "";
             if (num >= 0)
             {
-                profit = this.qSSabBrX8sn.SelectedItems[0].SubItems[num].Text;
+                profit = this.factorListView.SelectedItems[0].SubItems[num].Text;
             }
-            new ProfitSellReportForm((int)this.qSSabBrX8sn.SelectedItems[0].Tag, profit)
+            new ProfitSellReportForm((int)this.factorListView.SelectedItems[0].Tag, profit)
             {
                 MdiParent = base.ParentForm
             }.Show();
@@ -357,26 +356,26 @@ namespace TalveBex.Factor
 
         private void ToggleMark(object sender, EventArgs e)
         {
-            int num = (int)this.qSSabBrX8sn.SelectedItems[0].Tag;
+            int num = (int)this.factorListView.SelectedItems[0].Tag;
             // Opens the connection for this one statement and closes it afterwards.
             Utils.OpenConnection();
             // The same table name is joined in four times, with the selected invoice id at the
             // end.
-            TalveBex.Common.SqlHelper.ExecuteNonQuery(Global._eu7a76oXlgjLPI6fO3T + this.y45accqqjUf + Global._E3WurEs3w2jQiLk13q7 + this.y45accqqjUf + Global._yXwssrXxsMlWC8ewzca + this.y45accqqjUf + Global._urNMs5nJv13CmU4h2mu + this.y45accqqjUf + Global._qh4veITkrLL1zHGfvTS + num.ToString());
+            TalveBex.Common.SqlHelper.ExecuteNonQuery(Global._eu7a76oXlgjLPI6fO3T + this.tableName + Global._E3WurEs3w2jQiLk13q7 + this.tableName + Global._yXwssrXxsMlWC8ewzca + this.tableName + Global._urNMs5nJv13CmU4h2mu + this.tableName + Global._qh4veITkrLL1zHGfvTS + num.ToString());
             TalveBex.Common.SqlHelper.Connection.Close();
             // The icon is flipped locally instead of reloading: image 0 marks the item and -1
             // clears the mark.
-            if (this.qSSabBrX8sn.SelectedItems[0].ImageIndex == 0)
+            if (this.factorListView.SelectedItems[0].ImageIndex == 0)
             {
-                this.qSSabBrX8sn.SelectedItems[0].ImageIndex = -1;
+                this.factorListView.SelectedItems[0].ImageIndex = -1;
             }
             else
             {
-                this.qSSabBrX8sn.SelectedItems[0].ImageIndex = 0;
+                this.factorListView.SelectedItems[0].ImageIndex = 0;
             }
             // Clearing the selection stops a repeat click from toggling the item back before the
             // list is refreshed.
-            this.qSSabBrX8sn.SelectedItems.Clear();
+            this.factorListView.SelectedItems.Clear();
         }
 
         private void ShowSettings(object sender, EventArgs e)
@@ -385,23 +384,23 @@ namespace TalveBex.Factor
             // current column.
             FactorListForm.gc gc = new FactorListForm.gc();
             gc.R8Evj0gjrK7 = this;
-            if (new ShowSettingsForm(this.Text, this.QFoaclrXgV0).ShowDialog() == DialogResult.OK)
+            if (new ShowSettingsForm(this.Text, this.CreatedColumns).ShowDialog() == DialogResult.OK)
             {
                 AutoProgressForm autoProgressForm = new AutoProgressForm();
                 autoProgressForm.Show();
-                this.qSSabBrX8sn.Visible = false;
+                this.factorListView.Visible = false;
                 this.WLRac3qKE5e();
                 List<CustomShow> list = CustomShow.GetList(this.Text);
                 // Columns are walked from last to first so that RemoveAt does not shift the
                 // indexes still to be checked.
-                gc.d0lvjZkSgkE = this.qSSabBrX8sn.Columns.Count - 1;
+                gc.d0lvjZkSgkE = this.factorListView.Columns.Count - 1;
                 while (gc.d0lvjZkSgkE >= 0)
                 {
                     // The predicate delegate is created once and cached on the closure object,
                     // then reused for every column.
                     if (list.FindIndex(gc.J6Qvj7d5cp9 ?? (gc.J6Qvj7d5cp9 = new Predicate<CustomShow>(gc.istvj3v2Hhq))) >= 0)
                     {
-                        this.qSSabBrX8sn.Columns.RemoveAt(gc.d0lvjZkSgkE);
+                        this.factorListView.Columns.RemoveAt(gc.d0lvjZkSgkE);
                     }
                     gc.d0lvjZkSgkE--;
                 }

@@ -108,9 +108,9 @@ namespace TalveBex.Factor
             this.factorListView.TabIndex = 7;
             this.factorListView.UseCompatibleStateImageBehavior = false;
             this.factorListView.View = System.Windows.Forms.View.Details;
-            this.factorListView.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.factorListView_ColumnClick);
-            this.factorListView.SelectedIndexChanged += new System.EventHandler(this.factorListView_SelectedIndexChanged);
-            this.factorListView.DoubleClick += new System.EventHandler(this.editFactor_Click);
+            this.factorListView.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.HList_ColumnClick);
+            this.factorListView.SelectedIndexChanged += new System.EventHandler(this.HList_SelectedIndexChanged);
+            this.factorListView.DoubleClick += new System.EventHandler(this.Edit_Click);
             // 
             // iconColumn
             // 
@@ -267,7 +267,7 @@ namespace TalveBex.Factor
             this.searchTextBox.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.searchTextBox.Name = "TC9abaWphg4";
             this.searchTextBox.Size = new System.Drawing.Size(100, 25);
-            this.searchTextBox.TextChanged += new System.EventHandler(this.searchTextBox_TextChanged);
+            this.searchTextBox.TextChanged += new System.EventHandler(this.OnFilterChanged);
             // 
             // searchButton
             // 
@@ -277,7 +277,7 @@ namespace TalveBex.Factor
             this.searchButton.Size = new System.Drawing.Size(65, 22);
             this.searchButton.Text = "تازه سازی";
             this.searchButton.Visible = false;
-            this.searchButton.Click += new System.EventHandler(this.searchButton_Click);
+            this.searchButton.Click += new System.EventHandler(this.ToolBtn_Find_Click);
             // 
             // statusFilterLabel
             // 
@@ -368,7 +368,7 @@ namespace TalveBex.Factor
             this.refreshButton.Size = new System.Drawing.Size(91, 22);
             this.refreshButton.Text = "تازه سازی";
             this.refreshButton.ToolTipText = "تازه سازی";
-            this.refreshButton.Click += new System.EventHandler(this.refreshButton_Click);
+            this.refreshButton.Click += new System.EventHandler(this.ToolBtn_Refresh_Click);
             // 
             // upButton
             // 
@@ -379,7 +379,7 @@ namespace TalveBex.Factor
             this.upButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.upButton.Name = "Ni4abuoNYdB";
             this.upButton.Size = new System.Drawing.Size(23, 22);
-            this.upButton.Click += new System.EventHandler(this.upButton_Click);
+            this.upButton.Click += new System.EventHandler(this.ToggleToolStrip);
             // 
             // resizeButton
             // 
@@ -391,7 +391,7 @@ namespace TalveBex.Factor
             this.resizeButton.Name = "sKmabn0VPFr";
             this.resizeButton.Size = new System.Drawing.Size(23, 22);
             this.resizeButton.Text = "اجرااندازه دلخواه";
-            this.resizeButton.Click += new System.EventHandler(this.resizeButton_Click);
+            this.resizeButton.Click += new System.EventHandler(this.AutoSizeColumns);
             // 
             // groupByButton
             // 
@@ -416,7 +416,7 @@ namespace TalveBex.Factor
             this.filterButton.Name = "kVSab7oPee1";
             this.filterButton.Size = new System.Drawing.Size(23, 22);
             this.filterButton.Text = "فعال کردن فیلترینگ";
-            this.filterButton.Click += new System.EventHandler(this.filterButton_Click);
+            this.filterButton.Click += new System.EventHandler(this.ToggleMark);
             // 
             // mainToolStrip
             // 
@@ -454,7 +454,7 @@ namespace TalveBex.Factor
             this.newFactorButton.Text = "حواله جدید";
             this.newFactorButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.newFactorButton.ToolTipText = "صدور حواله جدید";
-            this.newFactorButton.Click += new System.EventHandler(this.newFactorButton_Click);
+            this.newFactorButton.Click += new System.EventHandler(this.ToolBtn_Add_Click);
             // 
             // editFactorButton
             // 
@@ -467,7 +467,7 @@ namespace TalveBex.Factor
             this.editFactorButton.Text = "ویرایش حواله";
             this.editFactorButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.editFactorButton.ToolTipText = "ویرایش حواله جاری";
-            this.editFactorButton.Click += new System.EventHandler(this.editFactor_Click);
+            this.editFactorButton.Click += new System.EventHandler(this.Edit_Click);
             // 
             // deleteFactorButton
             // 
@@ -480,7 +480,7 @@ namespace TalveBex.Factor
             this.deleteFactorButton.Text = "حذف حواله";
             this.deleteFactorButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.deleteFactorButton.ToolTipText = "حذف حواله جاری";
-            this.deleteFactorButton.Click += new System.EventHandler(this.deleteFactorButton_Click);
+            this.deleteFactorButton.Click += new System.EventHandler(this.Delete_Click);
             // 
             // printFactorButton
             // 
@@ -493,7 +493,7 @@ namespace TalveBex.Factor
             this.printFactorButton.Text = "چاپ حواله";
             this.printFactorButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.printFactorButton.ToolTipText = "چاپ حواله عادی";
-            this.printFactorButton.Click += new System.EventHandler(this.printFactorButton_Click);
+            this.printFactorButton.Click += new System.EventHandler(this.ToolBtn_Print_Black_Click);
             // 
             // printDepositSlipButton
             // 
@@ -506,7 +506,7 @@ namespace TalveBex.Factor
             this.printDepositSlipButton.Text = "چاپ فیش واریز";
             this.printDepositSlipButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.printDepositSlipButton.ToolTipText = "چاپ فیش واریز مشخصات حواله کننده و گیرنده حواله";
-            this.printDepositSlipButton.Click += new System.EventHandler(this.printDepositSlipButton_Click);
+            this.printDepositSlipButton.Click += new System.EventHandler(this.ToolBtn_Print_Color_Click);
             // 
             // printSimpleDepositSlipButton
             // 
@@ -558,7 +558,7 @@ namespace TalveBex.Factor
             this.sendSmsButton.Text = "ارسال اس ام اس";
             this.sendSmsButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.sendSmsButton.ToolTipText = "ارسال متن حواله به صورت اس ام اس";
-            this.sendSmsButton.Click += new System.EventHandler(this.sendSmsButton_Click);
+            this.sendSmsButton.Click += new System.EventHandler(this.Sms_Click);
             // 
             // moveToArchiveButton
             // 
@@ -596,7 +596,7 @@ namespace TalveBex.Factor
             this.displaySettingsButton.Text = "تنظیمات نمایش";
             this.displaySettingsButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.displaySettingsButton.ToolTipText = "تنظیمات نمایش لیست حواله";
-            this.displaySettingsButton.Click += new System.EventHandler(this.displaySettingsButton_Click);
+            this.displaySettingsButton.Click += new System.EventHandler(this.ShowSettings);
             // 
             // printFactorAnswerButton
             // 
@@ -635,7 +635,7 @@ namespace TalveBex.Factor
             this.reportsButton.Text = "گزارشات";
             this.reportsButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.reportsButton.ToolTipText = "گزارشات حواله ها";
-            this.reportsButton.Click += new System.EventHandler(this.reportsButton_Click);
+            this.reportsButton.Click += new System.EventHandler(this.ShowProfitReport);
             // 
             // FactorListForm
             // 
@@ -651,7 +651,7 @@ namespace TalveBex.Factor
             this.Name = "FactorListForm";
             this.Text = ".:: لیست حواله ها ::.";
             this.Load += new System.EventHandler(this.FactorListForm_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FactorListForm_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmList_KeyDown);
             this.statusStrip.ResumeLayout(false);
             this.statusStrip.PerformLayout();
             this.filterToolStrip.ResumeLayout(false);
@@ -662,6 +662,55 @@ namespace TalveBex.Factor
             this.PerformLayout();
         }
         #endregion
+
+        private System.Windows.Forms.ColumnHeader iconColumn;
+        private System.Windows.Forms.ColumnHeader codeColumn;
+        private System.Windows.Forms.ColumnHeader registerDateColumn;
+        private System.Windows.Forms.ColumnHeader factorDateColumn;
+        private System.Windows.Forms.ColumnHeader timeColumn;
+        private System.Windows.Forms.ColumnHeader documentTypeColumn;
+        private System.Windows.Forms.ColumnHeader documentNumberColumn;
+        private System.Windows.Forms.ColumnHeader documentDateColumn;
+        private System.Windows.Forms.ColumnHeader serialNumberColumn;
+        private System.Windows.Forms.ColumnHeader issuedByColumn;
+        private System.Windows.Forms.ColumnHeader senderColumn;
+        private System.Windows.Forms.ColumnHeader bearerColumn;
+        private System.Windows.Forms.ColumnHeader receiverNameColumn;
+        private System.Windows.Forms.ColumnHeader totalAmountColumn;
+        private System.Windows.Forms.ColumnHeader currencyColumn;
+        private System.Windows.Forms.ToolStripStatusLabel productStatusLabel;
+        private System.Windows.Forms.ToolStripStatusLabel infoStatusLabel;
+        private System.Windows.Forms.ToolStripStatusLabel separatorStatusLabel;
+        private System.Windows.Forms.ToolStripStatusLabel copyrightStatusLabel;
+        private System.Windows.Forms.ToolStrip filterToolStrip;
+        private System.Windows.Forms.ToolStripLabel searchLabel;
+        private System.Windows.Forms.ToolStripButton searchButton;
+        private System.Windows.Forms.ToolStripLabel statusFilterLabel;
+        private System.Windows.Forms.ToolStripComboBox statusFilterComboBox;
+        private System.Windows.Forms.ToolStripLabel toDateLabel;
+        private System.Windows.Forms.ToolStripLabel fromDateLabel;
+        private System.Windows.Forms.ToolStripLabel lockNumberLabel;
+        private System.Windows.Forms.ToolStripComboBox lockNumberComboBox;
+        private System.Windows.Forms.ToolStripButton refreshButton;
+        private System.Windows.Forms.ToolStripButton upButton;
+        private System.Windows.Forms.ToolStripButton resizeButton;
+        private System.Windows.Forms.ToolStripButton groupByButton;
+        private System.Windows.Forms.ToolStripButton filterButton;
+        private System.Windows.Forms.ToolStripButton newFactorButton;
+        private System.Windows.Forms.ToolStripButton editFactorButton;
+        private System.Windows.Forms.ToolStripButton deleteFactorButton;
+        private System.Windows.Forms.ToolStripButton printFactorButton;
+        private System.Windows.Forms.ToolStripButton printDepositSlipButton;
+        private System.Windows.Forms.ToolStripButton printSimpleDepositSlipButton;
+        private System.Windows.Forms.ToolStripButton factorAnswerButton;
+        private System.Windows.Forms.ToolStripButton copyFactorButton;
+        private System.Windows.Forms.ToolStripButton sendSmsButton;
+        private System.Windows.Forms.ToolStripButton moveToArchiveButton;
+        private System.Windows.Forms.ToolStripButton moveFromArchiveButton;
+        private System.Windows.Forms.ToolStripButton displaySettingsButton;
+        private System.Windows.Forms.ToolStripButton printFactorAnswerButton;
+        private System.Windows.Forms.ToolStripButton sendToBankButton;
+        private System.Windows.Forms.ToolStripButton reportsButton;
         #endregion
     }
 }

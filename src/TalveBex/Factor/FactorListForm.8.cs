@@ -6,13 +6,12 @@ namespace TalveBex.Factor
 {
     public partial class FactorListForm : LocalForm
     {
-        private DocTypes docType;
         /// <summary>
-        /// True when the section's ID equals the numeric value mapped from the current docType.
+        /// True when the section's ID equals the numeric value mapped from the current DocType.
         /// </summary>
         private bool IsDocTypeSection(SMSSection a)
         {
-            return a.ID == (int)TalveBex.Common.SqlHelper.ToSmsSection(docType);
+            return a.ID == (int)TalveBex.Common.SqlHelper.ToSmsSection(DocType);
         }
     }
 }

@@ -16,12 +16,12 @@ namespace TalveBex.Factor
         private void PreSellAddForm_ButtonOKClick(object sender, EventArgs e)
         {
             // An empty item list is rejected before validation and before any database work.
-            if (NYQaTu6KBOm.Items.Count == 0)
+            if (rowsListView.Items.Count == 0)
             {
                 MessageBoxFa.Show("هیچ کالایی وارد نشده است.", "خطا در ثبت", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
             }
-            if (!VJ9aHnnjDu3.Validate())
+            if (!formValidator.Validate())
                 return;
 
             // A duplicate invoice number only triggers a warning. The user can answer Yes and save
@@ -160,7 +160,7 @@ namespace TalveBex.Factor
             // One row is inserted per list item, in list order. Each row takes the next id, e.g. a
             // maximum of 20 with three items gives ids 21, 22 and 23. Values come from fixed
             // sub-item columns, so reordering the list columns changes what is saved.
-            for (int j = 0; j < NYQaTu6KBOm.Items.Count; j++)
+            for (int j = 0; j < rowsListView.Items.Count; j++)
             {
                 i++;
                 cmd1 = new OleDbCommand(
@@ -168,13 +168,13 @@ namespace TalveBex.Factor
                     ", TedadIN) Values(@FZId, @FID, @CommID, @CommCode, @CommName, @Tedad, @Value, @Price, @ScrapValue, @TedadIN)", TalveBex.Common.SqlHelper.Connection);
                 cmd1.Parameters.AddWithValue("@FZId", i);
                 cmd1.Parameters.AddWithValue("@FID", icqaHhMXFoV);
-                cmd1.Parameters.AddWithValue("@CommID", int.Parse(NYQaTu6KBOm.Items[j].Tag.ToString()));
-                cmd1.Parameters.AddWithValue("@CommCode", NYQaTu6KBOm.Items[j].SubItems[1].Text);
-                cmd1.Parameters.AddWithValue("@CommName", double.Parse(NYQaTu6KBOm.Items[j].SubItems[3].Text));
-                cmd1.Parameters.AddWithValue("@Tedad", double.Parse(NYQaTu6KBOm.Items[j].SubItems[4].Text));
-                cmd1.Parameters.AddWithValue("@Value", double.Parse(NYQaTu6KBOm.Items[j].SubItems[6].Text));
-                cmd1.Parameters.AddWithValue("@Price", NYQaTu6KBOm.Items[j].SubItems[9].Text);
-                cmd1.Parameters.AddWithValue("@ScrapValue", double.Parse(NYQaTu6KBOm.Items[j].SubItems[7].Text));
+                cmd1.Parameters.AddWithValue("@CommID", int.Parse(rowsListView.Items[j].Tag.ToString()));
+                cmd1.Parameters.AddWithValue("@CommCode", rowsListView.Items[j].SubItems[1].Text);
+                cmd1.Parameters.AddWithValue("@CommName", double.Parse(rowsListView.Items[j].SubItems[3].Text));
+                cmd1.Parameters.AddWithValue("@Tedad", double.Parse(rowsListView.Items[j].SubItems[4].Text));
+                cmd1.Parameters.AddWithValue("@Value", double.Parse(rowsListView.Items[j].SubItems[6].Text));
+                cmd1.Parameters.AddWithValue("@Price", rowsListView.Items[j].SubItems[9].Text);
+                cmd1.Parameters.AddWithValue("@ScrapValue", double.Parse(rowsListView.Items[j].SubItems[7].Text));
                 cmd1.ExecuteNonQuery();
                 Thread.Sleep(10);
             }

@@ -21,13 +21,13 @@ namespace TalveBex.Factor
 			if (e.Control.Name == "cmbProduct")
 			{
 				e.PerformDefault = false;
-				if (this.lCYaTMdhPBl.Text == "")
+				if (this.goodsComboBox.Text == "")
 				{
 					e.ErrorString = "חبرچھ هلندچهܧ";
 					e.ValidateOK = false;
 					return;
 				}
-				if (this.lCYaTMdhPBl.SelectedIndex == -1)
+				if (this.goodsComboBox.SelectedIndex == -1)
 				{
 					e.ErrorString = "חبرچھ هلندچھ چٰ™ٲ Û”ٲٳءٍچ ٛندśࢩ™˜";
 					e.ValidateOK = false;
@@ -37,13 +37,13 @@ namespace TalveBex.Factor
 			else if (e.Control.Name == "cmbCustomer")
 			{
 				e.PerformDefault = false;
-				if (this.Di4aTVj2ZAJ.Text == "")
+				if (this.serviceComboBox.Text == "")
 				{
 					e.ErrorString = "חبرچh ںبⴙٽ˜";
 					e.ValidateOK = false;
 					return;
 				}
-				if (this.Di4aTVj2ZAJ.SelectedIndex == -1)
+				if (this.serviceComboBox.SelectedIndex == -1)
 				{
 					e.ErrorString = "חبرچ ںبⴙٽ چٰ™ٲ Û”ٲٳءٍچ ٛندśࢩ™˜";
 					e.ValidateOK = false;
@@ -53,7 +53,7 @@ namespace TalveBex.Factor
 			else if (e.Control.Name == "txtBarcode")
 			{
 				e.PerformDefault = false;
-				if (this.jX3aTsg0biQ.Text == "")
+				if (this.otherItemTextBox.Text == "")
 				{
 					e.ErrorString = "Ù„ÛŒ÷ ÛFٱ خØہ˜";
 					e.ValidateOK = false;
@@ -62,22 +62,22 @@ namespace TalveBex.Factor
 				// A price barcode is recognised only by its total length: prefix count plus the
 				// price digits plus suffix count. With counts 2, 5 and 6, any 13-character entry
 				// takes this branch, and the characters at positions 2 to 6 are read as the price.
-				if (ValdaLor.Classes.PriceBarcodes.PriceBarcodeEnable && this.jX3aTsg0biQ.Text.Length == ValdaLor.Classes.PriceBarcodes.BarcodePreCount + ValdaLor.Classes.PriceBarcodes.BarcodeCount + ValdaLor.Classes.PriceBarcodes.BarcodePostCount)
+				if (ValdaLor.Classes.PriceBarcodes.PriceBarcodeEnable && this.otherItemTextBox.Text.Length == ValdaLor.Classes.PriceBarcodes.BarcodePreCount + ValdaLor.Classes.PriceBarcodes.BarcodeCount + ValdaLor.Classes.PriceBarcodes.BarcodePostCount)
 				{
 					double num;
 					// The slice must parse as a double. When it does, the product found by the
 					// shared predicate is selected and the slice becomes the sale price.
-					if (this.QaLaHt58aEp.Exists(ge.oKrvvpU4Kn9.LUbvvyIsdU8) && double.TryParse(this.jX3aTsg0biQ.Text.Substring(ValdaLor.Classes.PriceBarcodes.BarcodePreCount, ValdaLor.Classes.PriceBarcodes.BarcodeCount), out num))
+					if (this.QaLaHt58aEp.Exists(ge.oKrvvpU4Kn9.LUbvvyIsdU8) && double.TryParse(this.otherItemTextBox.Text.Substring(ValdaLor.Classes.PriceBarcodes.BarcodePreCount, ValdaLor.Classes.PriceBarcodes.BarcodeCount), out num))
 					{
-						this.lCYaTMdhPBl.SelectedItem = this.QaLaHt58aEp.Find(ge.oKrvvpU4Kn9.XLdvvCc9Oy2);
-						this.XG6aHHGXCc0.Text = this.jX3aTsg0biQ.Text.Substring(ValdaLor.Classes.PriceBarcodes.BarcodePreCount, ValdaLor.Classes.PriceBarcodes.BarcodeCount);
+						this.goodsComboBox.SelectedItem = this.QaLaHt58aEp.Find(ge.oKrvvpU4Kn9.XLdvvCc9Oy2);
+						this.XG6aHHGXCc0.Text = this.otherItemTextBox.Text.Substring(ValdaLor.Classes.PriceBarcodes.BarcodePreCount, ValdaLor.Classes.PriceBarcodes.BarcodeCount);
 						// The sale sum is reset to zero for a price-barcode product, because the
 						// price comes from the barcode and not from the product record.
 						this.YYvaTKOxsyj.Text = 0.ToString();
 						return;
 					}
 					e.ErrorString = "چhÙ… ٳ ء™ ÙªÙ„ÛŒ÷ چٰ™ٲ ÛFٱ خØہ˜ ÙٳÙ„ÛŒ ÙªÙ„ÛŒ÷ Ùچسâˆپ˜";
-					this.jX3aTsg0biQ.SelectAll();
+					this.otherItemTextBox.SelectAll();
 					e.ValidateOK = false;
 					return;
 				}
@@ -89,34 +89,34 @@ namespace TalveBex.Factor
 					// only when both fail.
 					if (this.QaLaHt58aEp.Exists(this.DbIaHdbbWoI))
 					{
-						this.lCYaTMdhPBl.SelectedItem = this.QaLaHt58aEp.Find(this.HGPaHXqc8KH);
+						this.goodsComboBox.SelectedItem = this.QaLaHt58aEp.Find(this.HGPaHXqc8KH);
 						NumericTextBox priceBox = this.XG6aHHGXCc0;
-						product = this.QaLaHt58aEp[this.lCYaTMdhPBl.SelectedIndex];
+						product = this.QaLaHt58aEp[this.goodsComboBox.SelectedIndex];
 						priceBox.Text = product.iKwvvB9bKnG.ToString();
 						double num = default(double);
 						// The sale sum is recomputed from the quantity only when the quantity
 						// parses. Otherwise it keeps its previous value.
 						if (double.TryParse(this.JZKaTFrfqxp.Text, out num))
 						{
-							this.YYvaTKOxsyj.Text = (double.Parse(this.JZKaTFrfqxp.Text) * this.QaLaHt58aEp[this.lCYaTMdhPBl.SelectedIndex].xpBvvsdnWI1).ToString();
+							this.YYvaTKOxsyj.Text = (double.Parse(this.JZKaTFrfqxp.Text) * this.QaLaHt58aEp[this.goodsComboBox.SelectedIndex].xpBvvsdnWI1).ToString();
 						}
 					}
 					else if (this.QaLaHt58aEp.Exists(this.cjNaH5ZqTgk))
 					{
-						this.lCYaTMdhPBl.SelectedItem = this.QaLaHt58aEp.Find(this.HqaaHGwa0Bb);
+						this.goodsComboBox.SelectedItem = this.QaLaHt58aEp.Find(this.HqaaHGwa0Bb);
 						NumericTextBox priceBox = this.XG6aHHGXCc0;
-						product = this.QaLaHt58aEp[this.lCYaTMdhPBl.SelectedIndex];
+						product = this.QaLaHt58aEp[this.goodsComboBox.SelectedIndex];
 						priceBox.Text = product.iKwvvB9bKnG.ToString();
 						double num = default(double);
 						if (double.TryParse(this.JZKaTFrfqxp.Text, out num))
 						{
-							this.YYvaTKOxsyj.Text = (double.Parse(this.JZKaTFrfqxp.Text) * this.QaLaHt58aEp[this.lCYaTMdhPBl.SelectedIndex].xpBvvsdnWI1).ToString();
+							this.YYvaTKOxsyj.Text = (double.Parse(this.JZKaTFrfqxp.Text) * this.QaLaHt58aEp[this.goodsComboBox.SelectedIndex].xpBvvsdnWI1).ToString();
 						}
 					}
 					else
 					{
 						e.ErrorString = "چhÙ… ٳ ء™ ÙªÙ„ÛŒ÷ چٰ™ٲ ÛFٱ خØہ˜ ÙٳÙ„ÛŒ ÙªÙ„ÛŒ÷ Ùچسâˆپ˜";
-						this.jX3aTsg0biQ.SelectAll();
+						this.otherItemTextBox.SelectAll();
 						e.ValidateOK = false;
 					}
 				}
@@ -209,20 +209,20 @@ namespace TalveBex.Factor
 		/// </summary>
 		private void OnPreSellSelectionChanged(object sender, EventArgs e)
 		{
-			if (this.NYQaTu6KBOm.SelectedItems.Count > 0)
+			if (this.rowsListView.SelectedItems.Count > 0)
 			{
 				this.zMKaHPvgx6t.Enabled = (this.sMgaThyGlL9.Enabled = true);
 				this.zMKaHPvgx6t.BackColor = Color.FromArgb(255, 192, 192);
 				this.sMgaThyGlL9.BackColor = Color.FromArgb(255, 192, 128);
-				if (this.NYQaTu6KBOm.Items.Count > 1)
+				if (this.rowsListView.Items.Count > 1)
 				{
 					this.uIDaTeUihj3.Enabled = (this.slEaTk7JGgJ.Enabled = (this.TfUaTGSlIfG.Enabled = (this.cOZaT5352MM.Enabled = true)));
-					if (this.NYQaTu6KBOm.SelectedItems[0].Index == 0)
+					if (this.rowsListView.SelectedItems[0].Index == 0)
 					{
 						this.uIDaTeUihj3.Enabled = (this.slEaTk7JGgJ.Enabled = false);
 						return;
 					}
-					if (this.NYQaTu6KBOm.SelectedItems[0].Index == this.NYQaTu6KBOm.Items.Count - 1)
+					if (this.rowsListView.SelectedItems[0].Index == this.rowsListView.Items.Count - 1)
 					{
 						this.TfUaTGSlIfG.Enabled = (this.cOZaT5352MM.Enabled = false);
 						return;
@@ -257,7 +257,7 @@ namespace TalveBex.Factor
 				{
 					try
 					{
-						if (this.QaLaHt58aEp[this.lCYaTMdhPBl.SelectedIndex].LvLvvAXovF3 > 0)
+						if (this.QaLaHt58aEp[this.goodsComboBox.SelectedIndex].LvLvvAXovF3 > 0)
 						{
 							double amount = double.Parse(this.JZKaTFrfqxp.Text);
 							double stock = double.Parse(this.RbVaTiQrEsq.Text);
@@ -279,15 +279,15 @@ namespace TalveBex.Factor
 				if (this.er2aTgwX3p7.Checked)
 				{
 					int i;
-					for (i = 0; i < this.NYQaTu6KBOm.Items.Count; i++)
+					for (i = 0; i < this.rowsListView.Items.Count; i++)
 					{
-						if (int.Parse(this.NYQaTu6KBOm.Items[i].Tag.ToString()) == this.QaLaHt58aEp[this.lCYaTMdhPBl.SelectedIndex].iIuvvgDBVpe && double.Parse(this.NYQaTu6KBOm.Items[i].SubItems[4].Text.ToString()) == double.Parse(this.XG6aHHGXCc0.Text))
+						if (int.Parse(this.rowsListView.Items[i].Tag.ToString()) == this.QaLaHt58aEp[this.goodsComboBox.SelectedIndex].iIuvvgDBVpe && double.Parse(this.rowsListView.Items[i].SubItems[4].Text.ToString()) == double.Parse(this.XG6aHHGXCc0.Text))
 						{
-							this.NYQaTu6KBOm.Items[i].SubItems[3].Text = (double.Parse(this.NYQaTu6KBOm.Items[i].SubItems[3].Text) + double.Parse(this.JZKaTFrfqxp.Text)).ToString();
-							this.NYQaTu6KBOm.Items[i].SubItems[5].Text = (double.Parse(this.NYQaTu6KBOm.Items[i].SubItems[5].Text) + double.Parse(this.H0SaTxdcX4w.Text)).ToString();
-							this.NYQaTu6KBOm.Items[i].SubItems[6].Text = (double.Parse(this.NYQaTu6KBOm.Items[i].SubItems[6].Text) + double.Parse(this.YYvaTKOxsyj.Text)).ToString();
-							this.NYQaTu6KBOm.Items[i].SubItems[7].Text = (double.Parse(this.NYQaTu6KBOm.Items[i].SubItems[7].Text) + double.Parse(this.X5caTo9ChwC.Text)).ToString();
-							this.NYQaTu6KBOm.Items[i].SubItems[8].Text = (double.Parse(this.NYQaTu6KBOm.Items[i].SubItems[8].Text) + double.Parse(this.VEEaT4vhr5Z.Text)).ToString();
+							this.rowsListView.Items[i].SubItems[3].Text = (double.Parse(this.rowsListView.Items[i].SubItems[3].Text) + double.Parse(this.JZKaTFrfqxp.Text)).ToString();
+							this.rowsListView.Items[i].SubItems[5].Text = (double.Parse(this.rowsListView.Items[i].SubItems[5].Text) + double.Parse(this.H0SaTxdcX4w.Text)).ToString();
+							this.rowsListView.Items[i].SubItems[6].Text = (double.Parse(this.rowsListView.Items[i].SubItems[6].Text) + double.Parse(this.YYvaTKOxsyj.Text)).ToString();
+							this.rowsListView.Items[i].SubItems[7].Text = (double.Parse(this.rowsListView.Items[i].SubItems[7].Text) + double.Parse(this.X5caTo9ChwC.Text)).ToString();
+							this.rowsListView.Items[i].SubItems[8].Text = (double.Parse(this.rowsListView.Items[i].SubItems[8].Text) + double.Parse(this.VEEaT4vhr5Z.Text)).ToString();
 							flag = false;
 							break;
 						}
@@ -296,9 +296,9 @@ namespace TalveBex.Factor
 				if (flag)
 				{
 					// Column 0 is left empty here because the renumbering loop below fills it in.
-					string[] columns = new string[this.NYQaTu6KBOm.Columns.Count];
-					columns[1] = this.QaLaHt58aEp[this.lCYaTMdhPBl.SelectedIndex].kmlvvEEfjh2;
-					columns[2] = this.QaLaHt58aEp[this.lCYaTMdhPBl.SelectedIndex].W4MvvXGRTjh;
+					string[] columns = new string[this.rowsListView.Columns.Count];
+					columns[1] = this.QaLaHt58aEp[this.goodsComboBox.SelectedIndex].kmlvvEEfjh2;
+					columns[2] = this.QaLaHt58aEp[this.goodsComboBox.SelectedIndex].W4MvvXGRTjh;
 					columns[3] = double.Parse(this.JZKaTFrfqxp.Text).ToString();
 					columns[4] = double.Parse(this.XG6aHHGXCc0.Text).ToString();
 					columns[5] = double.Parse(this.H0SaTxdcX4w.Text).ToString();
@@ -309,8 +309,8 @@ namespace TalveBex.Factor
 					ListViewItem value = new ListViewItem(columns);
 					// The product id is kept in Tag. The merge check parses it back with
 					// int.Parse.
-					value.Tag = this.QaLaHt58aEp[this.lCYaTMdhPBl.SelectedIndex].iIuvvgDBVpe;
-					this.NYQaTu6KBOm.Items.Add(value);
+					value.Tag = this.QaLaHt58aEp[this.goodsComboBox.SelectedIndex].iIuvvgDBVpe;
+					this.rowsListView.Items.Add(value);
 				}
 				this.XUTaH4FlUpd += double.Parse(this.VEEaT4vhr5Z.Text);
 				this.tEIaTReFA5l.Text = this.XUTaH4FlUpd.ToString();
@@ -319,7 +319,7 @@ namespace TalveBex.Factor
 				// repeated on delete, so the two must stay in step.
 				this.D5kaHrF8ZBV = this.XUTaH4FlUpd - double.Parse(this.R94aHTkhOHF.Text) + double.Parse(this.R5qaTUWnYc1.Text);
 				this.IhEaTLVc0XY.Text = this.D5kaHrF8ZBV.ToString();
-				this.Di4aTVj2ZAJ.Text = (this.lCYaTMdhPBl.Text = (this.jX3aTsg0biQ.Text = (this.RbVaTiQrEsq.Text = (this.bSsaTyy5RwK.Text = (this.xT4aTpeDNb4.Text = "")))));
+				this.serviceComboBox.Text = (this.goodsComboBox.Text = (this.otherItemTextBox.Text = (this.RbVaTiQrEsq.Text = (this.bSsaTyy5RwK.Text = (this.xT4aTpeDNb4.Text = "")))));
 				this.JZKaTFrfqxp.Text = "0";
 				this.XG6aHHGXCc0.Text = (this.H0SaTxdcX4w.Text = (this.YYvaTKOxsyj.Text = (this.VEEaT4vhr5Z.Text = (this.eHcaT980dKG.Text = "0"))));
 				this.X5caTo9ChwC.Text = (this.QfVaTcwkEeS.Text = "0");
@@ -327,28 +327,28 @@ namespace TalveBex.Factor
 				// The list is never empty at this point, because a row was just added or merged.
 				// Scrolling to the last row still happens after a merge, even when the merged row
 				// is elsewhere.
-				this.NYQaTu6KBOm.Items[this.NYQaTu6KBOm.Items.Count - 1].EnsureVisible();
-				if (this.xreaTja0Fhh.Checked)
+				this.rowsListView.Items[this.rowsListView.Items.Count - 1].EnsureVisible();
+				if (this.goodsRadioButton.Checked)
 				{
-					this.lCYaTMdhPBl.Focus();
+					this.goodsComboBox.Focus();
 				}
-				else if (this.oaqaTavFbHu.Checked)
+				else if (this.serviceRadioButton.Checked)
 				{
-					this.Di4aTVj2ZAJ.Focus();
+					this.serviceComboBox.Focus();
 				}
-				else if (this.kpbaTDdxx5p.Checked)
+				else if (this.otherRadioButton.Checked)
 				{
-					this.jX3aTsg0biQ.Focus();
+					this.otherItemTextBox.Focus();
 				}
 				// Renumbering is 1-based and runs over every row after each change, so row numbers
 				// stay contiguous.
-				for (int j = 0; j < this.NYQaTu6KBOm.Items.Count; j++)
+				for (int j = 0; j < this.rowsListView.Items.Count; j++)
 				{
-					this.NYQaTu6KBOm.Items[j].SubItems[0].Text = (j + 1).ToString();
+					this.rowsListView.Items[j].SubItems[0].Text = (j + 1).ToString();
 				}
 				if (ValdaLor.Code.Utils.DisplayData.AutoSizeList != 2)
 				{
-					ControlTools.ListAutoSizeColumns(this.NYQaTu6KBOm);
+					ControlTools.ListAutoSizeColumns(this.rowsListView);
 				}
 			}
 		}
@@ -362,13 +362,13 @@ namespace TalveBex.Factor
 		{
 			if (e.KeyData == Keys.Return)
 			{
-				if (ValdaLor.Classes.PriceBarcodes.PriceBarcodeEnable && this.jX3aTsg0biQ.Text.Length == ValdaLor.Classes.PriceBarcodes.BarcodePreCount + ValdaLor.Classes.PriceBarcodes.BarcodeCount + ValdaLor.Classes.PriceBarcodes.BarcodePostCount)
+				if (ValdaLor.Classes.PriceBarcodes.PriceBarcodeEnable && this.otherItemTextBox.Text.Length == ValdaLor.Classes.PriceBarcodes.BarcodePreCount + ValdaLor.Classes.PriceBarcodes.BarcodeCount + ValdaLor.Classes.PriceBarcodes.BarcodePostCount)
 				{
 					double num;
-					if (this.QaLaHt58aEp.Exists(ge.oKrvvpU4Kn9.VgRvviG7p36) && double.TryParse(this.jX3aTsg0biQ.Text.Substring(ValdaLor.Classes.PriceBarcodes.BarcodePreCount, ValdaLor.Classes.PriceBarcodes.BarcodeCount), out num))
+					if (this.QaLaHt58aEp.Exists(ge.oKrvvpU4Kn9.VgRvviG7p36) && double.TryParse(this.otherItemTextBox.Text.Substring(ValdaLor.Classes.PriceBarcodes.BarcodePreCount, ValdaLor.Classes.PriceBarcodes.BarcodeCount), out num))
 					{
-						this.lCYaTMdhPBl.SelectedItem = this.QaLaHt58aEp.Find(ge.oKrvvpU4Kn9.sidvvSg4JTk);
-						this.XG6aHHGXCc0.Text = this.jX3aTsg0biQ.Text.Substring(ValdaLor.Classes.PriceBarcodes.BarcodePreCount, ValdaLor.Classes.PriceBarcodes.BarcodeCount);
+						this.goodsComboBox.SelectedItem = this.QaLaHt58aEp.Find(ge.oKrvvpU4Kn9.sidvvSg4JTk);
+						this.XG6aHHGXCc0.Text = this.otherItemTextBox.Text.Substring(ValdaLor.Classes.PriceBarcodes.BarcodePreCount, ValdaLor.Classes.PriceBarcodes.BarcodeCount);
 						this.YYvaTKOxsyj.Text = 0.ToString();
 					}
 				}
@@ -377,21 +377,21 @@ namespace TalveBex.Factor
 					FSQeMbvvI2ykK8ALZFll product;
 					if (this.QaLaHt58aEp.Exists(this.OcVaHe4aX3r))
 					{
-						this.lCYaTMdhPBl.SelectedItem = this.QaLaHt58aEp.Find(this.EXTaHk46vsI);
+						this.goodsComboBox.SelectedItem = this.QaLaHt58aEp.Find(this.EXTaHk46vsI);
 						NumericTextBox priceBox = this.XG6aHHGXCc0;
-						product = this.QaLaHt58aEp[this.lCYaTMdhPBl.SelectedIndex];
+						product = this.QaLaHt58aEp[this.goodsComboBox.SelectedIndex];
 						priceBox.Text = product.iKwvvB9bKnG.ToString();
 						// Unlike the validator, this path sets the sale sum from the product's
 						// field without multiplying it by the quantity.
-						this.YYvaTKOxsyj.Text = this.QaLaHt58aEp[this.lCYaTMdhPBl.SelectedIndex].xpBvvsdnWI1.ToString();
+						this.YYvaTKOxsyj.Text = this.QaLaHt58aEp[this.goodsComboBox.SelectedIndex].xpBvvsdnWI1.ToString();
 					}
 					else if (this.QaLaHt58aEp.Exists(this.qvbaHyKqs2S))
 					{
-						this.lCYaTMdhPBl.SelectedItem = this.QaLaHt58aEp.Find(this.lssaHCvUkSH);
+						this.goodsComboBox.SelectedItem = this.QaLaHt58aEp.Find(this.lssaHCvUkSH);
 						NumericTextBox priceBox = this.XG6aHHGXCc0;
-						product = this.QaLaHt58aEp[this.lCYaTMdhPBl.SelectedIndex];
+						product = this.QaLaHt58aEp[this.goodsComboBox.SelectedIndex];
 						priceBox.Text = product.iKwvvB9bKnG.ToString();
-						this.YYvaTKOxsyj.Text = this.QaLaHt58aEp[this.lCYaTMdhPBl.SelectedIndex].xpBvvsdnWI1.ToString();
+						this.YYvaTKOxsyj.Text = this.QaLaHt58aEp[this.goodsComboBox.SelectedIndex].xpBvvsdnWI1.ToString();
 					}
 				}
 				this.OnAddProduct(sender, e);
@@ -406,22 +406,22 @@ namespace TalveBex.Factor
 		/// </summary>
 		private void OnDeleteProduct(object sender, EventArgs e)
 		{
-			this.XUTaH4FlUpd -= double.Parse(this.NYQaTu6KBOm.SelectedItems[0].SubItems[8].Text);
+			this.XUTaH4FlUpd -= double.Parse(this.rowsListView.SelectedItems[0].SubItems[8].Text);
 			this.tEIaTReFA5l.Text = this.XUTaH4FlUpd.ToString();
 			this.D5kaHrF8ZBV = this.XUTaH4FlUpd - double.Parse(this.R94aHTkhOHF.Text) + double.Parse(this.R5qaTUWnYc1.Text);
 			this.IhEaTLVc0XY.Text = this.D5kaHrF8ZBV.ToString();
-			this.NYQaTu6KBOm.SelectedItems[0].Remove();
+			this.rowsListView.SelectedItems[0].Remove();
 			this.zMKaHPvgx6t.Enabled = false;
 			this.zMKaHPvgx6t.BackColor = SystemColors.Control;
 			// All move buttons are turned off because removing the row clears the selection.
 			this.uIDaTeUihj3.Enabled = (this.slEaTk7JGgJ.Enabled = (this.TfUaTGSlIfG.Enabled = (this.cOZaT5352MM.Enabled = false)));
-			for (int i = 0; i < this.NYQaTu6KBOm.Items.Count; i++)
+			for (int i = 0; i < this.rowsListView.Items.Count; i++)
 			{
-				this.NYQaTu6KBOm.Items[i].SubItems[0].Text = (i + 1).ToString();
+				this.rowsListView.Items[i].SubItems[0].Text = (i + 1).ToString();
 			}
 			if (ValdaLor.Code.Utils.DisplayData.AutoSizeList != 2)
 			{
-				ControlTools.ListAutoSizeColumns(this.NYQaTu6KBOm);
+				ControlTools.ListAutoSizeColumns(this.rowsListView);
 			}
 		}
 	}

@@ -16,16 +16,16 @@ namespace TalveBex.Factor
         {
             // Every step below reads SelectedItems[0], so a line must be selected; the Ctrl+E path
             // checks this, and any other caller must check it too.
-            string prName = NYQaTu6KBOm.SelectedItems[0].SubItems[1].Text;
+            string prName = rowsListView.SelectedItems[0].SubItems[1].Text;
             // Columns 3 to 8 must hold numbers in the current culture, because double.Parse throws
             // on empty or non-numeric text.
-            double prAmount = double.Parse(NYQaTu6KBOm.SelectedItems[0].SubItems[3].Text);
-            double prPrice = double.Parse(NYQaTu6KBOm.SelectedItems[0].SubItems[4].Text);
-            double prSum = double.Parse(NYQaTu6KBOm.SelectedItems[0].SubItems[5].Text);
-            double prDiscount = double.Parse(NYQaTu6KBOm.SelectedItems[0].SubItems[6].Text);
-            double prTax = double.Parse(NYQaTu6KBOm.SelectedItems[0].SubItems[7].Text);
-            double prTotal = double.Parse(NYQaTu6KBOm.SelectedItems[0].SubItems[8].Text);
-            string prDesc = NYQaTu6KBOm.SelectedItems[0].SubItems[9].Text;
+            double prAmount = double.Parse(rowsListView.SelectedItems[0].SubItems[3].Text);
+            double prPrice = double.Parse(rowsListView.SelectedItems[0].SubItems[4].Text);
+            double prSum = double.Parse(rowsListView.SelectedItems[0].SubItems[5].Text);
+            double prDiscount = double.Parse(rowsListView.SelectedItems[0].SubItems[6].Text);
+            double prTax = double.Parse(rowsListView.SelectedItems[0].SubItems[7].Text);
+            double prTotal = double.Parse(rowsListView.SelectedItems[0].SubItems[8].Text);
+            string prDesc = rowsListView.SelectedItems[0].SubItems[9].Text;
 
             double prRealPrice = 0.0;
             double prRealDiscount = 0.0;
@@ -35,8 +35,8 @@ namespace TalveBex.Factor
                 // The line's product id is in column 10, and both values come from the matching
                 // product in QaLaHt58aEp. If the id does not parse or no product matches, the
                 // catch leaves both values at 0.0.
-                prRealPrice = QaLaHt58aEp.Find(x => x.id == int.Parse(NYQaTu6KBOm.SelectedItems[0].SubItems[10].Text)).discountAppend;
-                prRealDiscount = QaLaHt58aEp.Find(x => x.id == int.Parse(NYQaTu6KBOm.SelectedItems[0].SubItems[10].Text)).numericPriceAppend;
+                prRealPrice = QaLaHt58aEp.Find(x => x.id == int.Parse(rowsListView.SelectedItems[0].SubItems[10].Text)).discountAppend;
+                prRealDiscount = QaLaHt58aEp.Find(x => x.id == int.Parse(rowsListView.SelectedItems[0].SubItems[10].Text)).numericPriceAppend;
             }
             catch { }
 
@@ -57,17 +57,17 @@ namespace TalveBex.Factor
                 IhEaTLVc0XY.Text = D5kaHrF8ZBV.ToString();
                 // The row cells are written after the totals, so the old line total read at the
                 // top is the one taken away.
-                NYQaTu6KBOm.SelectedItems[0].SubItems[3].Text = f.ReturnAmount;
-                NYQaTu6KBOm.SelectedItems[0].SubItems[4].Text = f.ReturnPrice;
-                NYQaTu6KBOm.SelectedItems[0].SubItems[5].Text = f.ReturnSum;
-                NYQaTu6KBOm.SelectedItems[0].SubItems[6].Text = f.ReturnDiscount;
-                NYQaTu6KBOm.SelectedItems[0].SubItems[7].Text = f.ReturnTax;
-                NYQaTu6KBOm.SelectedItems[0].SubItems[8].Text = f.ReturnTotal;
-                NYQaTu6KBOm.SelectedItems[0].SubItems[9].Text = f.ReturnDesc;
+                rowsListView.SelectedItems[0].SubItems[3].Text = f.ReturnAmount;
+                rowsListView.SelectedItems[0].SubItems[4].Text = f.ReturnPrice;
+                rowsListView.SelectedItems[0].SubItems[5].Text = f.ReturnSum;
+                rowsListView.SelectedItems[0].SubItems[6].Text = f.ReturnDiscount;
+                rowsListView.SelectedItems[0].SubItems[7].Text = f.ReturnTax;
+                rowsListView.SelectedItems[0].SubItems[8].Text = f.ReturnTotal;
+                rowsListView.SelectedItems[0].SubItems[9].Text = f.ReturnDesc;
                 // A setting value of 2 turns off automatic column resizing.
                 if (Utils.DisplayData.AutoSizeList != 2)
                 {
-                    ControlTools.ListAutoSizeColumns(NYQaTu6KBOm);
+                    ControlTools.ListAutoSizeColumns(rowsListView);
                 }
             }
         }
@@ -79,28 +79,28 @@ namespace TalveBex.Factor
         {
             // Exactly one of three input modes is shown and enabled at a time, as a pair of
             // controls for each mode. Only the third mode takes focus.
-            if (xreaTja0Fhh.Checked)
+            if (goodsRadioButton.Checked)
             {
-                PeraT23w4uD.Visible = lCYaTMdhPBl.Visible = lCYaTMdhPBl.Enabled = true;
-                YiFaTwufhpj.Visible = Di4aTVj2ZAJ.Visible = Di4aTVj2ZAJ.Enabled = false;
-                nZlaTfwu5OD.Visible = jX3aTsg0biQ.Visible = jX3aTsg0biQ.Enabled = false;
+                goodsLabel.Visible = goodsComboBox.Visible = goodsComboBox.Enabled = true;
+                serviceLabel.Visible = serviceComboBox.Visible = serviceComboBox.Enabled = false;
+                otherItemLabel.Visible = otherItemTextBox.Visible = otherItemTextBox.Enabled = false;
             }
-            else if (oaqaTavFbHu.Checked)
+            else if (serviceRadioButton.Checked)
             {
-                PeraT23w4uD.Visible = lCYaTMdhPBl.Visible = lCYaTMdhPBl.Enabled = false;
-                YiFaTwufhpj.Visible = Di4aTVj2ZAJ.Visible = Di4aTVj2ZAJ.Enabled = true;
-                nZlaTfwu5OD.Visible = jX3aTsg0biQ.Visible = jX3aTsg0biQ.Enabled = false;
+                goodsLabel.Visible = goodsComboBox.Visible = goodsComboBox.Enabled = false;
+                serviceLabel.Visible = serviceComboBox.Visible = serviceComboBox.Enabled = true;
+                otherItemLabel.Visible = otherItemTextBox.Visible = otherItemTextBox.Enabled = false;
             }
-            else if (kpbaTDdxx5p.Checked)
+            else if (otherRadioButton.Checked)
             {
-                PeraT23w4uD.Visible = lCYaTMdhPBl.Visible = lCYaTMdhPBl.Enabled = false;
-                YiFaTwufhpj.Visible = Di4aTVj2ZAJ.Visible = Di4aTVj2ZAJ.Enabled = false;
-                nZlaTfwu5OD.Visible = jX3aTsg0biQ.Visible = jX3aTsg0biQ.Enabled = true;
-                jX3aTsg0biQ.Focus();
+                goodsLabel.Visible = goodsComboBox.Visible = goodsComboBox.Enabled = false;
+                serviceLabel.Visible = serviceComboBox.Visible = serviceComboBox.Enabled = false;
+                otherItemLabel.Visible = otherItemTextBox.Visible = otherItemTextBox.Enabled = true;
+                otherItemTextBox.Focus();
             }
             // Switching mode always clears all three inputs, so a value from the previous mode is
             // not carried over.
-            lCYaTMdhPBl.Text = Di4aTVj2ZAJ.Text = jX3aTsg0biQ.Text = "";
+            goodsComboBox.Text = serviceComboBox.Text = otherItemTextBox.Text = "";
         }
 
         //========================================================================
@@ -110,13 +110,13 @@ namespace TalveBex.Factor
         private void ButtonAssociateProductNewProduct_Click(object sender, EventArgs e)
         {
             // Nothing is selected, so the detail fields are left unchanged.
-            if (lCYaTMdhPBl.SelectedIndex < 0)
+            if (goodsComboBox.SelectedIndex < 0)
             {
                 return;
             }
-            double prPrice = QaLaHt58aEp[lCYaTMdhPBl.SelectedIndex].priceAppend;
-            double prDiscount = QaLaHt58aEp[lCYaTMdhPBl.SelectedIndex].discountAppend;
-            double prNumericPrice = QaLaHt58aEp[lCYaTMdhPBl.SelectedIndex].numericPriceAppend;
+            double prPrice = QaLaHt58aEp[goodsComboBox.SelectedIndex].priceAppend;
+            double prDiscount = QaLaHt58aEp[goodsComboBox.SelectedIndex].discountAppend;
+            double prNumericPrice = QaLaHt58aEp[goodsComboBox.SelectedIndex].numericPriceAppend;
 
             // A newly picked product starts with a quantity of 1.
             eHcaT980dKG.Text = "1";
@@ -134,28 +134,28 @@ namespace TalveBex.Factor
             {
                 X5caTo9ChwC.Text = "";
             }
-            xT4aTpeDNb4.Text = QaLaHt58aEp[lCYaTMdhPBl.SelectedIndex].cFactor;
+            xT4aTpeDNb4.Text = QaLaHt58aEp[goodsComboBox.SelectedIndex].cFactor;
 
             RbVaTiQrEsq.Text = "";
             // A times value of 0 means no stock list is shown. ButtonSellSelectProduct_Click
             // treats the same value as not selectable.
-            if (QaLaHt58aEp[lCYaTMdhPBl.SelectedIndex].times != 0)
+            if (QaLaHt58aEp[goodsComboBox.SelectedIndex].times != 0)
             {
                 // Two of the software editions load stock through Initialization and then read
                 // warehouseList. The other editions ask GetWarehouseList directly.
                 if (SoftwareInfo.CurrentSoftware == Constants.Softwares.AccountingPlus || SoftwareInfo.CurrentSoftware == Constants.Softwares.AS)
                 {
-                    WarehouseStock.Initialization(QaLaHt58aEp[lCYaTMdhPBl.SelectedIndex].id, 0, 0d);
+                    WarehouseStock.Initialization(QaLaHt58aEp[goodsComboBox.SelectedIndex].id, 0, 0d);
                     RbVaTiQrEsq.Text = Utils.ToNumberStringList(WarehouseStock.warehouseList, false, true);
                 }
                 else
                 {
-                    RbVaTiQrEsq.Text = Utils.ToNumberStringList(WarehouseStock.GetWarehouseList(QaLaHt58aEp[lCYaTMdhPBl.SelectedIndex].id), false, true);
+                    RbVaTiQrEsq.Text = Utils.ToNumberStringList(WarehouseStock.GetWarehouseList(QaLaHt58aEp[goodsComboBox.SelectedIndex].id), false, true);
                 }
             }
 
             // The three buttons are enabled only while a product is selected.
-            RoHaTdKOaL2.Enabled = JM1aTPwDUXq.Enabled = f8qazUo1fIG.Enabled = lCYaTMdhPBl.SelectedIndex >= 0;
+            RoHaTdKOaL2.Enabled = JM1aTPwDUXq.Enabled = f8qazUo1fIG.Enabled = goodsComboBox.SelectedIndex >= 0;
         }
 
         //========================================================================
@@ -163,7 +163,7 @@ namespace TalveBex.Factor
         {
             // This finds the entry by its display text, so a later duplicate text is never
             // selected; Find returns the first match.
-            lCYaTMdhPBl.SelectedItem = QaLaHt58aEp.Find(x => x.text == oldText);
+            goodsComboBox.SelectedItem = QaLaHt58aEp.Find(x => x.text == oldText);
         }
         //========================================================================
         private void ButtonSellClientAdd_Click(object sender, EventArgs e)
@@ -211,7 +211,7 @@ namespace TalveBex.Factor
             {
                 // Switching to the first input mode makes the product combo visible before the new
                 // product is selected in it.
-                xreaTja0Fhh.Checked = true;
+                goodsRadioButton.Checked = true;
 
                 Utils.OpenConnection();
 
@@ -248,17 +248,17 @@ namespace TalveBex.Factor
                 // QaLaHt58aEp by the combo's SelectedIndex, so the two must stay in the same
                 // order.
                 QaLaHt58aEp.Add(FSPClass);
-                lCYaTMdhPBl.Items.Add(FSPClass);
+                goodsComboBox.Items.Add(FSPClass);
                 // Only a non-empty memo is offered in the memo-mode list.
                 if (dR["pMemo"].ToString() != "")
                 {
-                    Di4aTVj2ZAJ.Items.Add(dR["pMemo"].ToString());
+                    serviceComboBox.Items.Add(dR["pMemo"].ToString());
                 }
 
                 dR.Close();
                 TalveBex.Common.SqlHelper.Connection.Close();
 
-                lCYaTMdhPBl.Text = FSPClass.text;
+                goodsComboBox.Text = FSPClass.text;
             }
         }
         //========================================================================
@@ -324,7 +324,7 @@ namespace TalveBex.Factor
             }
             // Ctrl+E and Ctrl+D act only when a line is selected. F9 and F10 are handled whether
             // or not one is.
-            if (NYQaTu6KBOm.SelectedItems.Count > 0)
+            if (rowsListView.SelectedItems.Count > 0)
             {
                 if (e.Control && e.KeyCode == Keys.E)
                 {
@@ -343,21 +343,21 @@ namespace TalveBex.Factor
         //========================================================================
         private void ButtonSellSelectProduct_Click(object sender, EventArgs e)
         {
-            if (lCYaTMdhPBl.SelectedIndex < 0)
+            if (goodsComboBox.SelectedIndex < 0)
             {
                 MessageBoxFa.Show(Language.CM_DataNotSelect, Language.CM_Tip, MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
             }
-            int productID = QaLaHt58aEp[lCYaTMdhPBl.SelectedIndex].id;
-            int productTimes = QaLaHt58aEp[lCYaTMdhPBl.SelectedIndex].times;
+            int productID = QaLaHt58aEp[goodsComboBox.SelectedIndex].id;
+            int productTimes = QaLaHt58aEp[goodsComboBox.SelectedIndex].times;
             // Products with a times value of 0 are rejected here, before the edit dialog opens.
             if (productTimes == 0)
             {
                 MessageBoxFa.Show(Language.Message_ItemsCannotSellDirectly, Language.CM_NotSelectable, MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
             }
-            string productNo = QaLaHt58aEp[lCYaTMdhPBl.SelectedIndex].qNo;
-            string productGroup = QaLaHt58aEp[lCYaTMdhPBl.SelectedIndex].group;
+            string productNo = QaLaHt58aEp[goodsComboBox.SelectedIndex].qNo;
+            string productGroup = QaLaHt58aEp[goodsComboBox.SelectedIndex].group;
             TalveBex.Products.ProductAddForm pAddForm = new TalveBex.Products.ProductAddForm(productID, productTimes, productNo, productGroup, true, "");
             if (pAddForm.ShowDialog() == DialogResult.OK)
             {
@@ -368,12 +368,12 @@ namespace TalveBex.Factor
 
                 // The product is taken by the combo's SelectedIndex, so this relies on the list
                 // and the combo being in the same order.
-                FSClass FSPClass = QaLaHt58aEp[lCYaTMdhPBl.SelectedIndex];
+                FSClass FSPClass = QaLaHt58aEp[goodsComboBox.SelectedIndex];
                 FSPClass.priceAppend = double.Parse(dR["pRetailSellPrice"].ToString());
                 FSPClass.discountAppend = double.Parse(dR["pNumericEditOut"].ToString());
                 FSPClass.numericPriceAppend = double.Parse(dR["pNumericPriceOut"].ToString());
                 // The updated entry is written back so that later picks see the refreshed prices.
-                QaLaHt58aEp[lCYaTMdhPBl.SelectedIndex] = FSPClass;
+                QaLaHt58aEp[goodsComboBox.SelectedIndex] = FSPClass;
 
                 XG6aHHGXCc0.Text = dR["pRetailSellPrice"].ToString();
                 // The discount shown is the stored discount multiplied by the rate. Parse throws
@@ -397,38 +397,38 @@ namespace TalveBex.Factor
                 return;
             }
             // One comparer is created once and then reused, with only its column changed.
-            if (NYQaTu6KBOm.ListViewItemSorter == null)
+            if (rowsListView.ListViewItemSorter == null)
             {
-                NYQaTu6KBOm.ListViewItemSorter = new ListViewItemComparer(e.Column);
+                rowsListView.ListViewItemSorter = new ListViewItemComparer(e.Column);
             }
             else
             {
-                ((ListViewItemComparer)NYQaTu6KBOm.ListViewItemSorter).UpdateComparer(e.Column);
+                ((ListViewItemComparer)rowsListView.ListViewItemSorter).UpdateComparer(e.Column);
             }
-            NYQaTu6KBOm.Sort();
+            rowsListView.Sort();
             // After sorting, rows are renumbered from 1 so the row number follows the new display
             // order.
-            for (int i = 0; i < NYQaTu6KBOm.Items.Count; i++)
+            for (int i = 0; i < rowsListView.Items.Count; i++)
             {
-                NYQaTu6KBOm.Items[i].SubItems[0].Text = (i + 1) + "";
+                rowsListView.Items[i].SubItems[0].Text = (i + 1) + "";
             }
         }
         //========================================================================
         private void ButtonMoveUp_Click(object sender, EventArgs e)
         {
-            Utils.MoveListViewItems(NYQaTu6KBOm, Utils.MoveDirection.Up);
+            Utils.MoveListViewItems(rowsListView, Utils.MoveDirection.Up);
         }
         private void ButtonMoveDown_Click(object sender, EventArgs e)
         {
-            Utils.MoveListViewItems(NYQaTu6KBOm, Utils.MoveDirection.Down);
+            Utils.MoveListViewItems(rowsListView, Utils.MoveDirection.Down);
         }
         private void ButtonMoveUpEnd_Click(object sender, EventArgs e)
         {
-            Utils.MoveListViewItems(NYQaTu6KBOm, Utils.MoveDirection.UpEnd);
+            Utils.MoveListViewItems(rowsListView, Utils.MoveDirection.UpEnd);
         }
         private void ButtonMoveDownEnd_Click(object sender, EventArgs e)
         {
-            Utils.MoveListViewItems(NYQaTu6KBOm, Utils.MoveDirection.DownEnd);
+            Utils.MoveListViewItems(rowsListView, Utils.MoveDirection.DownEnd);
         }
         //========================================================================
         private void FactorSellAddForm_FormClosing(object sender, FormClosingEventArgs e)
@@ -437,7 +437,7 @@ namespace TalveBex.Factor
             // confirmation, and answering No keeps the form open.
             if (icqaHhMXFoV == 0)
             {
-                if (NYQaTu6KBOm.Items.Count > 0)
+                if (rowsListView.Items.Count > 0)
                 {
                     if (MessageBoxFa.Show("修改的数据尚未保存，是否继续退出操作？", Language.CM_Tip, MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)
                     {

@@ -30,7 +30,7 @@ namespace TalveBex.Factor
                     // The discount is the quantity times a per-unit value from the selected
                     // product. With no selection the index is -1, which throws, and the empty
                     // catch leaves the old discount.
-                    YYvaTKOxsyj.Text = (double.Parse(JZKaTFrfqxp.Text) * QaLaHt58aEp[lCYaTMdhPBl.SelectedIndex].xpBvvsdnWI1).ToString();
+                    YYvaTKOxsyj.Text = (double.Parse(JZKaTFrfqxp.Text) * QaLaHt58aEp[goodsComboBox.SelectedIndex].xpBvvsdnWI1).ToString();
                 }
                 catch
                 {
@@ -111,12 +111,12 @@ namespace TalveBex.Factor
 
         private void hnTaHf2qn19(object sender, EventArgs e)
         {
-            if (lCYaTMdhPBl.SelectedIndex < 0)
+            if (goodsComboBox.SelectedIndex < 0)
             {
                 MessageBoxFa.Show(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1459781741 ^ -1460639981), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1719753468 ^ -1719784400), MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
             }
-            new ShowPriceForm(QaLaHt58aEp[lCYaTMdhPBl.SelectedIndex].iIuvvgDBVpe).ShowDialog();
+            new ShowPriceForm(QaLaHt58aEp[goodsComboBox.SelectedIndex].iIuvvgDBVpe).ShowDialog();
         }
 
         private void cnhaHsEi7PY(object sender, EventArgs e)
@@ -159,12 +159,12 @@ namespace TalveBex.Factor
 
         private void BoyaHAl3awD(object sender, EventArgs e)
         {
-            if (lCYaTMdhPBl.SelectedIndex < 0)
+            if (goodsComboBox.SelectedIndex < 0)
             {
                 MessageBoxFa.Show(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1933739638 >> 3 ^ -241518671), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-785065101 ^ -785100217), MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
             }
-            bSsaTyy5RwK.Text = QaLaHt58aEp[lCYaTMdhPBl.SelectedIndex].TlVvvLMEdN8;
+            bSsaTyy5RwK.Text = QaLaHt58aEp[goodsComboBox.SelectedIndex].TlVvvLMEdN8;
         }
 
         protected override void Dispose(bool disposing)

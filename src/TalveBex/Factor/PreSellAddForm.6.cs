@@ -320,7 +320,7 @@ namespace TalveBex.Factor
             this.okButton.TabIndex = 1;
             this.okButton.Text = ProtectedStrings.Get(176979950 >> 5 ^ 6267973);
             this.okButton.UseVisualStyleBackColor = true;
-            this.okButton.Click += new System.EventHandler(this.okButton_Click);
+            this.okButton.Click += new System.EventHandler(this.PreSellAddForm_ButtonOKClick);
             this.cancelButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             this.cancelButton.DialogResult = DialogResult.Cancel;
             this.cancelButton.Location = new System.Drawing.Point(807, 423);
@@ -329,8 +329,8 @@ namespace TalveBex.Factor
             this.cancelButton.TabIndex = 2;
             this.cancelButton.Text = ProtectedStrings.Get(187141105 ^ 619649569 ^ 801659988);
             this.cancelButton.UseVisualStyleBackColor = true;
-            this.cancelButton.Click += new System.EventHandler(this.cancelButton_Click);
-            this.formValidator.ValidatePro += new EventHandler<ValidateProEventArgs>(this.formValidator_ValidatePro);
+            this.cancelButton.Click += new System.EventHandler(this.Cancel_Click);
+            this.formValidator.ValidatePro += new EventHandler<ValidateProEventArgs>(this.ExtenderValidator_ValidateProElementBegin);
             this.customerComboBox.AccessibleName = ProtectedStrings.Get(1590776606 ^ 1590386258);
             this.customerComboBox.DropDownHeight = 300;
             this.customerComboBox.FormattingEnabled = true;
@@ -413,7 +413,7 @@ namespace TalveBex.Factor
             this.quantityTextBox.TabIndex = 6;
             this.quantityTextBox.Text = ProtectedStrings.Get(-1367278326 ^ -1367281832);
             this.quantityTextBox.TextChanged += new System.EventHandler(this.quantityTextBox_TextChanged);
-            this.rowValidator.ValidatePro += new EventHandler<ValidateProEventArgs>(this.rowValidator_ValidatePro);
+            this.rowValidator.ValidatePro += new EventHandler<ValidateProEventArgs>(this.OnValidatePro);
             this.goodsComboBox.AccessibleName = ProtectedStrings.Get(1549181892 ^ 1549179790);
             this.goodsComboBox.DropDownWidth = 390;
             this.goodsComboBox.FormattingEnabled = true;
@@ -611,8 +611,8 @@ namespace TalveBex.Factor
             this.rowsListView.TabIndex = 101;
             this.rowsListView.UseCompatibleStateImageBehavior = false;
             this.rowsListView.View = View.Details;
-            this.rowsListView.ColumnClick += new ColumnClickEventHandler(this.rowsListView_ColumnClick);
-            this.rowsListView.SelectedIndexChanged += new System.EventHandler(this.rowsListView_SelectedIndexChanged);
+            this.rowsListView.ColumnClick += new ColumnClickEventHandler(this.POSShowListViewDetail_ColumnClick);
+            this.rowsListView.SelectedIndexChanged += new System.EventHandler(this.OnPreSellSelectionChanged);
             this.rowsListView.DoubleClick += new System.EventHandler(this.editRow_Click);
             this.rowNumberColumnHeader.Text = ProtectedStrings.Get(-1702711823 - -1384621116 ^ -318084537);
             this.rowNumberColumnHeader.Width = 35;
@@ -725,7 +725,7 @@ namespace TalveBex.Factor
             this.moveLastButton.Size = new System.Drawing.Size(21, 21);
             this.moveLastButton.TabIndex = 105;
             this.moveLastButton.UseVisualStyleBackColor = true;
-            this.moveLastButton.Click += new System.EventHandler(this.moveLastButton_Click);
+            this.moveLastButton.Click += new System.EventHandler(this.ButtonMoveDownEnd_Click);
             this.moveDownButton.Enabled = false;
             this.moveDownButton.Image = Resources.down_1;
             this.moveDownButton.Location = new System.Drawing.Point(17, 207);
@@ -733,7 +733,7 @@ namespace TalveBex.Factor
             this.moveDownButton.Size = new System.Drawing.Size(21, 21);
             this.moveDownButton.TabIndex = 104;
             this.moveDownButton.UseVisualStyleBackColor = true;
-            this.moveDownButton.Click += new System.EventHandler(this.moveDownButton_Click);
+            this.moveDownButton.Click += new System.EventHandler(this.ButtonMoveDown_Click);
             this.moveUpButton.Enabled = false;
             this.moveUpButton.Image = Resources.up_1;
             this.moveUpButton.Location = new System.Drawing.Point(17, 177);
@@ -741,7 +741,7 @@ namespace TalveBex.Factor
             this.moveUpButton.Size = new System.Drawing.Size(21, 21);
             this.moveUpButton.TabIndex = 103;
             this.moveUpButton.UseVisualStyleBackColor = true;
-            this.moveUpButton.Click += new System.EventHandler(this.moveUpButton_Click);
+            this.moveUpButton.Click += new System.EventHandler(this.ButtonMoveUp_Click);
             this.moveFirstButton.Enabled = false;
             this.moveFirstButton.Image = Resources.up_2;
             this.moveFirstButton.Location = new System.Drawing.Point(17, 147);
@@ -749,7 +749,7 @@ namespace TalveBex.Factor
             this.moveFirstButton.Size = new System.Drawing.Size(21, 21);
             this.moveFirstButton.TabIndex = 102;
             this.moveFirstButton.UseVisualStyleBackColor = true;
-            this.moveFirstButton.Click += new System.EventHandler(this.moveFirstButton_Click);
+            this.moveFirstButton.Click += new System.EventHandler(this.ButtonMoveUpEnd_Click);
             this.editGoodsButton.Enabled = false;
             this.editGoodsButton.Image = Resources.Edit_13;
             this.editGoodsButton.Location = new System.Drawing.Point(451, 56);
@@ -794,7 +794,7 @@ namespace TalveBex.Factor
             this.addGoodsButton.TabIndex = 16;
             this.toolTip.SetToolTip(this.addGoodsButton, ProtectedStrings.Get(unchecked(856544959 - -899942162) ^ 1757206835));
             this.addGoodsButton.UseVisualStyleBackColor = true;
-            this.addGoodsButton.Click += new System.EventHandler(this.addGoodsButton_Click);
+            this.addGoodsButton.Click += new System.EventHandler(this.ButtonProductsAdd_Click);
             this.addCustomerButton.Image = Resources.plus;
             this.addCustomerButton.Location = new System.Drawing.Point(505, 303);
             this.addCustomerButton.Name = ProtectedStrings.Get(-2098359381 ^ -2099210415);
@@ -802,7 +802,7 @@ namespace TalveBex.Factor
             this.addCustomerButton.TabIndex = 204;
             this.toolTip.SetToolTip(this.addCustomerButton, ProtectedStrings.Get(170044174 ^ 170896920));
             this.addCustomerButton.UseVisualStyleBackColor = true;
-            this.addCustomerButton.Click += new System.EventHandler(this.addCustomerButton_Click);
+            this.addCustomerButton.Click += new System.EventHandler(this.ButtonSellClientAdd_Click);
             this.serviceRadioButton.AccessibleName = ProtectedStrings.Get(1345605820 >> 5 ^ 42772187);
             this.serviceRadioButton.AutoSize = true;
             this.serviceRadioButton.Location = new System.Drawing.Point(612, 29);
@@ -811,7 +811,7 @@ namespace TalveBex.Factor
             this.serviceRadioButton.TabIndex = 1;
             this.serviceRadioButton.Text = ProtectedStrings.Get(1590776606 ^ 1591262378);
             this.serviceRadioButton.UseVisualStyleBackColor = true;
-            this.serviceRadioButton.CheckedChanged += new System.EventHandler(this.itemTypeRadioButton_CheckedChanged);
+            this.serviceRadioButton.CheckedChanged += new System.EventHandler(this.ChoiceAType);
             this.goodsRadioButton.AccessibleName = ProtectedStrings.Get(-1877390468 ^ -1877717214);
             this.goodsRadioButton.AutoSize = true;
             this.goodsRadioButton.Checked = true;
@@ -822,7 +822,7 @@ namespace TalveBex.Factor
             this.goodsRadioButton.TabStop = true;
             this.goodsRadioButton.Text = ProtectedStrings.Get(-351655097 ^ -351661299);
             this.goodsRadioButton.UseVisualStyleBackColor = true;
-            this.goodsRadioButton.CheckedChanged += new System.EventHandler(this.itemTypeRadioButton_CheckedChanged);
+            this.goodsRadioButton.CheckedChanged += new System.EventHandler(this.ChoiceAType);
             this.itemTypeLabel.AutoSize = true;
             this.itemTypeLabel.Location = new System.Drawing.Point(790, 31);
             this.itemTypeLabel.Name = ProtectedStrings.Get(-1719753468 ^ -1719742948);
@@ -845,7 +845,7 @@ namespace TalveBex.Factor
             this.deleteRowButton.Text = ProtectedStrings.Get(-(-1852959844) ^ 1853522270);
             this.toolTip.SetToolTip(this.deleteRowButton, ProtectedStrings.Get(-1548764280 ^ -1549558870));
             this.deleteRowButton.UseVisualStyleBackColor = false;
-            this.deleteRowButton.Click += new System.EventHandler(this.deleteRowButton_Click);
+            this.deleteRowButton.Click += new System.EventHandler(this.OnDeleteProduct);
             this.addRowButton.BackColor = Color.FromArgb(192, 255, 192);
             this.addRowButton.Font = new System.Drawing.Font(ProtectedStrings.Get(-351655097 ^ -351655743), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.addRowButton.Location = new System.Drawing.Point(181, 110);
@@ -1050,9 +1050,9 @@ namespace TalveBex.Factor
             base.MinimizeBox = false;
             base.Name = ProtectedStrings.Get(-527679507 ^ -527020619);
             this.Text = ProtectedStrings.Get(-(345825113) ^ -344370465);
-            base.FormClosing += new FormClosingEventHandler(this.PreSellAddForm_FormClosing);
+            base.FormClosing += new FormClosingEventHandler(this.FactorSellAddForm_FormClosing);
             base.Load += new System.EventHandler(this.PreSellAddForm_Load);
-            base.KeyDown += new System.Windows.Forms.KeyEventHandler(this.PreSellAddForm_KeyDown);
+            base.KeyDown += new System.Windows.Forms.KeyEventHandler(this.POSForm_KeyDown);
             this.mainGroupBox.ResumeLayout(false);
             this.mainGroupBox.PerformLayout();
             this.totalsPanel.ResumeLayout(false);

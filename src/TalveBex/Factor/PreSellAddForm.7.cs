@@ -3,27 +3,10 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using ValdaLor.Code;
 using ValdaLor.Forms;
-using ValdaLor.Interfaces;
-using SSP1126.PcPos.Net2;
 using ValdaLor.Classes;
-using ValdaLor.EasyExcel;
-using ValdaLor.DateDemo;
-using POS_PC;
-using TalveBex.Nach;
 using TalveBex.Factor;
-using TalveBex.BuyAndSale;
-using TalveBex.Member;
 using TalveBex.Products;
-using TalveBex.WareManagement;
-using TalveBex.FactorCommon;
-using TalveBex.Storage;
-using TalveBex.BuyAndSale.SaleContract;
-using TalveBex.AccountPgm;
-using TalveBex.FactorCommon.facDbMgr;
-using TalveBex.Proper;
 using ValdaLor.Controls;
-using ValdaLor.Common;
-using ValdaLor.Design;
 using Sadad.PcPos.Core;
 using System.Xml.Serialization;
 using PcPosClassLibrary;
@@ -78,12 +61,12 @@ namespace TalveBex.Factor
         /// </summary>
         private bool IsBarcodeMatch(PreSellAddForm.ProductItem a)
         {
-            return a.Barcode == this.jX3aTsg0biQ.Text;
+            return a.Barcode == this.otherItemTextBox.Text;
         }
 
         private bool IsBarcodeMatch2(PreSellAddForm.ProductItem a)
         {
-            return a.Barcode == this.jX3aTsg0biQ.Text;
+            return a.Barcode == this.otherItemTextBox.Text;
         }
 
         /// <summary>
@@ -92,32 +75,32 @@ namespace TalveBex.Factor
         /// </summary>
         private bool IsSecondBarcodeMatch(PreSellAddForm.ProductItem a)
         {
-            return a.SecondBarcode == this.jX3aTsg0biQ.Text;
+            return a.SecondBarcode == this.otherItemTextBox.Text;
         }
 
         private bool IsSecondBarcodeMatch2(PreSellAddForm.ProductItem a)
         {
-            return a.SecondBarcode == this.jX3aTsg0biQ.Text;
+            return a.SecondBarcode == this.otherItemTextBox.Text;
         }
 
         private bool IsBarcodeMatch3(PreSellAddForm.ProductItem a)
         {
-            return a.Barcode == this.jX3aTsg0biQ.Text;
+            return a.Barcode == this.otherItemTextBox.Text;
         }
 
         private bool IsBarcodeMatch4(PreSellAddForm.ProductItem a)
         {
-            return a.Barcode == this.jX3aTsg0biQ.Text;
+            return a.Barcode == this.otherItemTextBox.Text;
         }
 
         private bool IsSecondBarcodeMatch3(PreSellAddForm.ProductItem a)
         {
-            return a.SecondBarcode == this.jX3aTsg0biQ.Text;
+            return a.SecondBarcode == this.otherItemTextBox.Text;
         }
 
         private bool IsSecondBarcodeMatch4(PreSellAddForm.ProductItem a)
         {
-            return a.SecondBarcode == this.jX3aTsg0biQ.Text;
+            return a.SecondBarcode == this.otherItemTextBox.Text;
         }
 
         /// <summary>
@@ -126,19 +109,19 @@ namespace TalveBex.Factor
         /// </summary>
         private bool IsSelectedItemMatch(PreSellAddForm.ProductItem a)
         {
-            return a.Id == int.Parse(this.NYQaTu6KBOm.SelectedItems[0].Tag.ToString());
+            return a.Id == int.Parse(this.rowsListView.SelectedItems[0].Tag.ToString());
         }
 
         private bool IsSelectedItemMatch2(PreSellAddForm.ProductItem a)
         {
-            return a.Id == int.Parse(this.NYQaTu6KBOm.SelectedItems[0].Tag.ToString());
+            return a.Id == int.Parse(this.rowsListView.SelectedItems[0].Tag.ToString());
         }
 
         private bool IsCodeMatch(PreSellAddForm.ProductItem a)
         {
             // Compares the code box text with Code exactly, so leading or trailing spaces or a
             // different letter case prevent a match.
-            return a.Code == this.Di4aTVj2ZAJ.Text;
+            return a.Code == this.serviceComboBox.Text;
         }
     }
 }

@@ -12,11 +12,35 @@ namespace TalveBex.Factor
 {
     public partial class PreSellAddForm : LocalForm
     {
+        /// <summary>
+        /// A product as read from Products_Product for the goods combo; ToString gives text.
+        /// </summary>
+        private class FSClass
+        {
+            public int id;
+            public string text;
+            public string name;
+            public string group;
+            public string qNo;
+            public string model;
+            public string unit;
+            public string memo;
+            public string cFactor;
+            public int times;
+            public double priceAppend;
+            public double discountAppend;
+            public double numericPriceAppend;
+
+            public override string ToString()
+            {
+                return text;
+            }
+        }
+
         int RowId;
         double TotalPrice = 0;
         double FinalPrice = 0;
 
-        private System.ComponentModel.IContainer components;
         private Button button1;
         private ValidatorExtender validatorExtender1;
         private Button button2;
@@ -105,6 +129,32 @@ namespace TalveBex.Factor
 
         private List<ComboBoxInfo> lstDefs = new List<ComboBoxInfo>();
         private List<ComboBoxInfo> lstPersons = new List<ComboBoxInfo>();
+
+        /// <summary>
+        /// Entry of the goods and customer combos; ToString gives DisplayMember so the combo shows it.
+        /// </summary>
+        private class ComboBoxInfo
+        {
+            public int Id;
+            public string DisplayMember;
+            public string Mobile;
+            public double PrevValue;
+            public string CommercialText;
+            public string Employee;
+            public double InfoBox;
+            public int Status;
+            public string WorkTitle;
+            public string FileBranch;
+            public double WorkPrice;
+            public string UCode;
+            public string PathImage;
+            public string Category;
+
+            public override string ToString()
+            {
+                return DisplayMember;
+            }
+        }
         string Mode = "";
         /// <summary>
         /// فرم افزودن و ویرایش فاکتور فروش

@@ -63,13 +63,13 @@ namespace TalveBex.Factor
 				}
 				// A price-embedded barcode is recognised only by its total length, which must
 				// equal the pre, code and post counts added together. The middle segment must
-				// match an item's DGavvO9jAvF and also parse as a number. That segment is then
+				// match an item's Barcode and also parse as a number. That segment is then
 				// copied into the unit price, and the discount is reset to 0.
 				if ( PriceBarcodes.PriceBarcodeEnable && uxSjUTvAFaH.Text.Length == ( PriceBarcodes.BarcodePreCount + PriceBarcodes.BarcodeCount + PriceBarcodes.BarcodePostCount ) )
 				{
-					if ( P6wjUYEJKMU.Exists ( ( jwskI1vvKIigkGeGebiv s ) => s.DGavvO9jAvF == uxSjUTvAFaH.Text.Substring ( PriceBarcodes.BarcodePreCount , PriceBarcodes.BarcodeCount ) ) && double.TryParse ( uxSjUTvAFaH.Text.Substring ( PriceBarcodes.BarcodePreCount , PriceBarcodes.BarcodeCount ) , out double a1 ) )
+					if ( P6wjUYEJKMU.Exists ( ( ProductItem s ) => s.Barcode == uxSjUTvAFaH.Text.Substring ( PriceBarcodes.BarcodePreCount , PriceBarcodes.BarcodeCount ) ) && double.TryParse ( uxSjUTvAFaH.Text.Substring ( PriceBarcodes.BarcodePreCount , PriceBarcodes.BarcodeCount ) , out double a1 ) )
 					{
-						DZvjU7W3kj7.SelectedItem = P6wjUYEJKMU.Find ( ( jwskI1vvKIigkGeGebiv s ) => s.DGavvO9jAvF == uxSjUTvAFaH.Text.Substring ( PriceBarcodes.BarcodePreCount , PriceBarcodes.BarcodeCount ) ) ;
+						DZvjU7W3kj7.SelectedItem = P6wjUYEJKMU.Find ( ( ProductItem s ) => s.Barcode == uxSjUTvAFaH.Text.Substring ( PriceBarcodes.BarcodePreCount , PriceBarcodes.BarcodeCount ) ) ;
 						WvnjUuNj7ir.Text = uxSjUTvAFaH.Text.Substring ( PriceBarcodes.BarcodePreCount , PriceBarcodes.BarcodeCount ) ;
 						Fb1jRd3p9Rf.Text = 0.ToString ( ) ;
 						return ;
@@ -82,26 +82,26 @@ namespace TalveBex.Factor
 				// If the barcode is not price-embedded, the text minus its last two characters is
 				// tried first, then the full text. So a barcode that matches both ways resolves to
 				// the item found by the shortened form.
-				if ( P6wjUYEJKMU.Exists ( ( jwskI1vvKIigkGeGebiv s ) => s.DGavvO9jAvF == uxSjUTvAFaH.Text.Substring ( 0 , uxSjUTvAFaH.Text.Length - 2 ) ) )
+				if ( P6wjUYEJKMU.Exists ( ( ProductItem s ) => s.Barcode == uxSjUTvAFaH.Text.Substring ( 0 , uxSjUTvAFaH.Text.Length - 2 ) ) )
 				{
-					DZvjU7W3kj7.SelectedItem = P6wjUYEJKMU.Find ( ( jwskI1vvKIigkGeGebiv s ) => s.DGavvO9jAvF == uxSjUTvAFaH.Text.Substring ( 0 , uxSjUTvAFaH.Text.Length - 2 ) ) ;
-					WvnjUuNj7ir.Text = P6wjUYEJKMU [ DZvjU7W3kj7.SelectedIndex ].be7vvnUWt03.ToString ( ) ;
+					DZvjU7W3kj7.SelectedItem = P6wjUYEJKMU.Find ( ( ProductItem s ) => s.Barcode == uxSjUTvAFaH.Text.Substring ( 0 , uxSjUTvAFaH.Text.Length - 2 ) ) ;
+					WvnjUuNj7ir.Text = P6wjUYEJKMU [ DZvjU7W3kj7.SelectedIndex ].Price.ToString ( ) ;
 					if ( double.TryParse ( hXqjUmEpmwH.Text , out double a1 ) )
 					{
-						// The discount is the quantity times the item's lkAvvm15aVq, for example 3
+						// The discount is the quantity times the item's Discount, for example 3
 						// × 500 = 1500. If the quantity does not parse yet, the discount is left
 						// as it was.
-						Fb1jRd3p9Rf.Text = ( double.Parse ( hXqjUmEpmwH.Text ) * P6wjUYEJKMU [ DZvjU7W3kj7.SelectedIndex ].lkAvvm15aVq ).ToString ( ) ;
+						Fb1jRd3p9Rf.Text = ( double.Parse ( hXqjUmEpmwH.Text ) * P6wjUYEJKMU [ DZvjU7W3kj7.SelectedIndex ].Discount ).ToString ( ) ;
 					}
 					return ;
 				}
-				else if ( P6wjUYEJKMU.Exists ( ( jwskI1vvKIigkGeGebiv s ) => s.DGavvO9jAvF == uxSjUTvAFaH.Text ) )
+				else if ( P6wjUYEJKMU.Exists ( ( ProductItem s ) => s.Barcode == uxSjUTvAFaH.Text ) )
 				{
-					DZvjU7W3kj7.SelectedItem = P6wjUYEJKMU.Find ( ( jwskI1vvKIigkGeGebiv s ) => s.DGavvO9jAvF == uxSjUTvAFaH.Text ) ;
-					WvnjUuNj7ir.Text = P6wjUYEJKMU [ DZvjU7W3kj7.SelectedIndex ].be7vvnUWt03.ToString ( ) ;
+					DZvjU7W3kj7.SelectedItem = P6wjUYEJKMU.Find ( ( ProductItem s ) => s.Barcode == uxSjUTvAFaH.Text ) ;
+					WvnjUuNj7ir.Text = P6wjUYEJKMU [ DZvjU7W3kj7.SelectedIndex ].Price.ToString ( ) ;
 					if ( double.TryParse ( hXqjUmEpmwH.Text , out double a1 ) )
 					{
-						Fb1jRd3p9Rf.Text = ( double.Parse ( hXqjUmEpmwH.Text ) * P6wjUYEJKMU [ DZvjU7W3kj7.SelectedIndex ].lkAvvm15aVq ).ToString ( ) ;
+						Fb1jRd3p9Rf.Text = ( double.Parse ( hXqjUmEpmwH.Text ) * P6wjUYEJKMU [ DZvjU7W3kj7.SelectedIndex ].Discount ).ToString ( ) ;
 					}
 					return ;
 				}
@@ -289,7 +289,7 @@ namespace TalveBex.Factor
 					{
 						// Rows merge only when the item id in Tag and the unit price in column 4
 						// both match. The same item at a different price gets its own row.
-						if ( int.Parse ( B6ojUya1oTi.Items [ i1 ].Tag.ToString ( ) ) == P6wjUYEJKMU [ DZvjU7W3kj7.SelectedIndex ].BYpvvQUrYi0 && double.Parse ( B6ojUya1oTi.Items [ i1 ].SubItems [ 4 ].Text.ToString ( ) ) == double.Parse ( WvnjUuNj7ir.Text ) )
+						if ( int.Parse ( B6ojUya1oTi.Items [ i1 ].Tag.ToString ( ) ) == P6wjUYEJKMU [ DZvjU7W3kj7.SelectedIndex ].ID && double.Parse ( B6ojUya1oTi.Items [ i1 ].SubItems [ 4 ].Text.ToString ( ) ) == double.Parse ( WvnjUuNj7ir.Text ) )
 						{
 							B6ojUya1oTi.Items [ i1 ].SubItems [ 3 ].Text = ( double.Parse ( B6ojUya1oTi.Items [ i1 ].SubItems [ 3 ].Text ) + double.Parse ( hXqjUmEpmwH.Text ) ).ToString ( ) ;
 							B6ojUya1oTi.Items [ i1 ].SubItems [ 5 ].Text = ( double.Parse ( B6ojUya1oTi.Items [ i1 ].SubItems [ 5 ].Text ) + double.Parse ( r3ijRANUXOQ.Text ) ).ToString ( ) ;
@@ -306,8 +306,8 @@ namespace TalveBex.Factor
 				{
 					// Column 0 is left empty here and filled by the renumbering loop below.
 					string [ ] en = new string [ B6ojUya1oTi.Columns.Count ] ;
-					en [ 1 ] = P6wjUYEJKMU [ DZvjU7W3kj7.SelectedIndex ].i4DvvubbCLZ ;
-					en [ 2 ] = P6wjUYEJKMU [ DZvjU7W3kj7.SelectedIndex ].DGavvO9jAvF ;
+					en [ 1 ] = P6wjUYEJKMU [ DZvjU7W3kj7.SelectedIndex ].Name ;
+					en [ 2 ] = P6wjUYEJKMU [ DZvjU7W3kj7.SelectedIndex ].Barcode ;
 					en [ 3 ] = double.Parse ( hXqjUmEpmwH.Text ).ToString ( ) ;
 					en [ 4 ] = double.Parse ( WvnjUuNj7ir.Text ).ToString ( ) ;
 					en [ 5 ] = double.Parse ( r3ijRANUXOQ.Text ).ToString ( ) ;
@@ -318,7 +318,7 @@ namespace TalveBex.Factor
 					var u = new ListViewItem ( en ) ;
 					// Tag holds the item id and is read back with int.Parse when merging, so it
 					// must stay an integer.
-					u.Tag = P6wjUYEJKMU [ DZvjU7W3kj7.SelectedIndex ].BYpvvQUrYi0 ;
+					u.Tag = P6wjUYEJKMU [ DZvjU7W3kj7.SelectedIndex ].ID ;
 					B6ojUya1oTi.Items.Add ( u ) ;
 				}
 				// Mr7jUEMKbEC is a running sum of nUSjRD9lZJI over all adds, whether the row was
@@ -378,29 +378,29 @@ namespace TalveBex.Factor
 			{
 				if ( PriceBarcodes.PriceBarcodeEnable && uxSjUTvAFaH.Text.Length == ( PriceBarcodes.BarcodePreCount + PriceBarcodes.BarcodeCount + PriceBarcodes.BarcodePostCount ) )
 				{
-					if ( P6wjUYEJKMU.Exists ( ( jwskI1vvKIigkGeGebiv s ) => s.DGavvO9jAvF == uxSjUTvAFaH.Text.Substring ( PriceBarcodes.BarcodePreCount , PriceBarcodes.BarcodeCount ) ) && double.TryParse ( uxSjUTvAFaH.Text.Substring ( PriceBarcodes.BarcodePreCount , PriceBarcodes.BarcodeCount ) , out double a1 ) )
+					if ( P6wjUYEJKMU.Exists ( ( ProductItem s ) => s.Barcode == uxSjUTvAFaH.Text.Substring ( PriceBarcodes.BarcodePreCount , PriceBarcodes.BarcodeCount ) ) && double.TryParse ( uxSjUTvAFaH.Text.Substring ( PriceBarcodes.BarcodePreCount , PriceBarcodes.BarcodeCount ) , out double a1 ) )
 					{
-						DZvjU7W3kj7.SelectedItem = P6wjUYEJKMU.Find ( ( jwskI1vvKIigkGeGebiv s ) => s.DGavvO9jAvF == uxSjUTvAFaH.Text.Substring ( PriceBarcodes.BarcodePreCount , PriceBarcodes.BarcodeCount ) ) ;
+						DZvjU7W3kj7.SelectedItem = P6wjUYEJKMU.Find ( ( ProductItem s ) => s.Barcode == uxSjUTvAFaH.Text.Substring ( PriceBarcodes.BarcodePreCount , PriceBarcodes.BarcodeCount ) ) ;
 						WvnjUuNj7ir.Text = uxSjUTvAFaH.Text.Substring ( PriceBarcodes.BarcodePreCount , PriceBarcodes.BarcodeCount ) ;
 						Fb1jRd3p9Rf.Text = 0.ToString ( ) ;
 					}
 				}
 				else
 				{
-					// On Enter, the shortened barcode is matched against kEyvvGYRuPq rather than
-					// DGavvO9jAvF. The discount here is the item's lkAvvm15aVq on its own, not
+					// On Enter, the shortened barcode is matched against Code rather than
+					// Barcode. The discount here is the item's Discount on its own, not
 					// multiplied by the quantity.
-					if ( P6wjUYEJKMU.Exists ( ( jwskI1vvKIigkGeGebiv s ) => s.kEyvvGYRuPq == uxSjUTvAFaH.Text.Substring ( 0 , uxSjUTvAFaH.Text.Length - 2 ) ) )
+					if ( P6wjUYEJKMU.Exists ( ( ProductItem s ) => s.Code == uxSjUTvAFaH.Text.Substring ( 0 , uxSjUTvAFaH.Text.Length - 2 ) ) )
 					{
-						DZvjU7W3kj7.SelectedItem = P6wjUYEJKMU.Find ( ( jwskI1vvKIigkGeGebiv s ) => s.kEyvvGYRuPq == uxSjUTvAFaH.Text.Substring ( 0 , uxSjUTvAFaH.Text.Length - 2 ) ) ;
-						WvnjUuNj7ir.Text = P6wjUYEJKMU [ DZvjU7W3kj7.SelectedIndex ].be7vvnUWt03.ToString ( ) ;
-						Fb1jRd3p9Rf.Text = P6wjUYEJKMU [ DZvjU7W3kj7.SelectedIndex ].lkAvvm15aVq.ToString ( ) ;
+						DZvjU7W3kj7.SelectedItem = P6wjUYEJKMU.Find ( ( ProductItem s ) => s.Code == uxSjUTvAFaH.Text.Substring ( 0 , uxSjUTvAFaH.Text.Length - 2 ) ) ;
+						WvnjUuNj7ir.Text = P6wjUYEJKMU [ DZvjU7W3kj7.SelectedIndex ].Price.ToString ( ) ;
+						Fb1jRd3p9Rf.Text = P6wjUYEJKMU [ DZvjU7W3kj7.SelectedIndex ].Discount.ToString ( ) ;
 					}
-					else if ( P6wjUYEJKMU.Exists ( ( jwskI1vvKIigkGeGebiv s ) => s.DGavvO9jAvF == uxSjUTvAFaH.Text ) )
+					else if ( P6wjUYEJKMU.Exists ( ( ProductItem s ) => s.Barcode == uxSjUTvAFaH.Text ) )
 					{
-						DZvjU7W3kj7.SelectedItem = P6wjUYEJKMU.Find ( ( jwskI1vvKIigkGeGebiv s ) => s.DGavvO9jAvF == uxSjUTvAFaH.Text ) ;
-						WvnjUuNj7ir.Text = P6wjUYEJKMU [ DZvjU7W3kj7.SelectedIndex ].be7vvnUWt03.ToString ( ) ;
-						Fb1jRd3p9Rf.Text = P6wjUYEJKMU [ DZvjU7W3kj7.SelectedIndex ].lkAvvm15aVq.ToString ( ) ;
+						DZvjU7W3kj7.SelectedItem = P6wjUYEJKMU.Find ( ( ProductItem s ) => s.Barcode == uxSjUTvAFaH.Text ) ;
+						WvnjUuNj7ir.Text = P6wjUYEJKMU [ DZvjU7W3kj7.SelectedIndex ].Price.ToString ( ) ;
+						Fb1jRd3p9Rf.Text = P6wjUYEJKMU [ DZvjU7W3kj7.SelectedIndex ].Discount.ToString ( ) ;
 					}
 				}
 				// Enter always goes on to the add step, even if no item was matched. The add

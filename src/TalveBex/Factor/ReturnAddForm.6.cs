@@ -44,9 +44,9 @@ namespace TalveBex.Factor
                 { 
                     ouqjRyjR9fY.Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(423162119 << 6 ^ 1312572986);
                     // Assigning the percent box may raise its own change handlers before this line
-                    // runs. The discount is the total taken from the selected item's lkAvvm15aVq
+                    // runs. The discount is the total taken from the selected item's Discount
                     // field, and an index of -1 throws and is swallowed.
-                    Fb1jRd3p9Rf.Text = (double.Parse(hXqjUmEpmwH.Text) * P6wjUYEJKMU[DZvjU7W3kj7.SelectedIndex].lkAvvm15aVq).ToString();
+                    Fb1jRd3p9Rf.Text = (double.Parse(hXqjUmEpmwH.Text) * P6wjUYEJKMU[DZvjU7W3kj7.SelectedIndex].Discount).ToString();
                 }
                 catch { }
             }
@@ -212,7 +212,7 @@ namespace TalveBex.Factor
                     for (int i = 0; i < B6ojUya1oTi.Items.Count; i++)
                     {
                         int goodId = int.Parse(B6ojUya1oTi.Items[i].Tag.ToString());
-                        if (P6wjUYEJKMU.Find(item => item.BYpvvQUrYi0 == goodId).mYXvv0ZrKxk > 0)
+                        if (P6wjUYEJKMU.Find(item => item.ID == goodId).mYXvv0ZrKxk > 0)
                         {
                             allEmpty = false;
                             break;
@@ -250,8 +250,8 @@ namespace TalveBex.Factor
                     OleDbCommand CommandResult = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                     CommandResult.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1462897363 ^ 1463762289), ResultId);
                     CommandResult.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-181260811 ^ -180413875), Flowcode);
-                    CommandResult.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1968068309 ^ 1967933307), nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].BYpvvQUrYi0);
-                    CommandResult.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1088587136 ^ 1088731078), nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].i4DvvubbCLZ);
+                    CommandResult.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1968068309 ^ 1967933307), nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].ID);
+                    CommandResult.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1088587136 ^ 1088731078), nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].Name);
                     CommandResult.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1345605820 >> 5 ^ 42767699), YAbjRFyPh3H.Value);
                     CommandResult.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1367278326 ^ -1366561818), NojazzwkufN);
                     CommandResult.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1279388893 + 1142834247) ^ -1872362606), ValdaLor.Classes.User.CurrentUser.ID);
@@ -271,7 +271,7 @@ namespace TalveBex.Factor
                         // This test uses != 0 while the earlier check uses > 0. A good with a
                         // negative value is skipped by the emptiness check but still gets a line
                         // here.
-                        if (P6wjUYEJKMU.Find(item => item.BYpvvQUrYi0 == goodId).mYXvv0ZrKxk != 0)
+                        if (P6wjUYEJKMU.Find(item => item.ID == goodId).mYXvv0ZrKxk != 0)
                         {
                             val++;
 
@@ -317,7 +317,7 @@ namespace TalveBex.Factor
                     for (int i = 0; i < B6ojUya1oTi.Items.Count; i++)
                     {
                         int goodId = int.Parse(B6ojUya1oTi.Items[i].Tag.ToString());
-                        if (P6wjUYEJKMU.Find(item => item.BYpvvQUrYi0 == goodId).mYXvv0ZrKxk > 0)
+                        if (P6wjUYEJKMU.Find(item => item.ID == goodId).mYXvv0ZrKxk > 0)
                         {
                             allEmpty = false;
                             break;
@@ -363,8 +363,8 @@ namespace TalveBex.Factor
                         OleDbCommand insertCommand = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                         insertCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~104558742 ^ -104220469), val);
                         insertCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-967980411 ^ 968819394), Flowcode);
-                        insertCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-527679507 ^ -527552957), nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].BYpvvQUrYi0);
-                        insertCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1046345579 ^ 1046201644), nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].i4DvvubbCLZ);
+                        insertCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-527679507 ^ -527552957), nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].ID);
+                        insertCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1046345579 ^ 1046201644), nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].Name);
                         insertCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(464622313 ^ 465347903), YAbjRFyPh3H.Value);
                         insertCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(464622313 ^ 465208325), NojazzwkufN);
                         insertCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(491565248 ^ 491422326), ValdaLor.Classes.User.CurrentUser.ID);
@@ -378,8 +378,8 @@ namespace TalveBex.Factor
                         // maps it to the last placeholder.
                         query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1076683889 ^ -1077310918);
                         OleDbCommand Command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
-                        Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1861977500 ^ 1861850162), nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].BYpvvQUrYi0);
-                        Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-785065101 ^ -785192651), nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].i4DvvubbCLZ);
+                        Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1861977500 ^ 1861850162), nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].ID);
+                        Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-785065101 ^ -785192651), nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].Name);
                         Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1462897363 ^ 1463762181), YAbjRFyPh3H.Value);
                         Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1217072273 ^ -1216756577), Q2JjUdFygmF.Text);
                         Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1549181892 ^ 1548783986), ValdaLor.Classes.User.CurrentUser.ID);
@@ -396,7 +396,7 @@ namespace TalveBex.Factor
                     for (int i = 0; i < B6ojUya1oTi.Items.Count; i++)
                     {
                         int goodId = int.Parse(B6ojUya1oTi.Items[i].Tag.ToString());
-                        if (P6wjUYEJKMU.Find(item => item.BYpvvQUrYi0 == goodId).mYXvv0ZrKxk != 0)
+                        if (P6wjUYEJKMU.Find(item => item.ID == goodId).mYXvv0ZrKxk != 0)
                         {
                             val2++;
                             query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1693323376)) ^ 1692609272);

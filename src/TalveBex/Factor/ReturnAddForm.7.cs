@@ -102,10 +102,10 @@ namespace TalveBex.Factor
 				String text = "";
 				if (RYRjR9Ba7aV.SelectedIndex == 1)
 				{
-					ReturnAddForm.jwskI1vvKIigkGeGebiv bankPerson = (ReturnAddForm.jwskI1vvKIigkGeGebiv)p1ojRO1dI06.SelectedItem;
-					num3 = bankPerson.BYpvvQUrYi0;
-					text = bankPerson.i4DvvubbCLZ;
-					if (bankPerson.BYpvvQUrYi0 == 0)
+					ReturnAddForm.ProductItem bankPerson = (ReturnAddForm.ProductItem)p1ojRO1dI06.SelectedItem;
+					num3 = bankPerson.ID;
+					text = bankPerson.Name;
+					if (bankPerson.ID == 0)
 					{
 						num2 = 1;
 					}
@@ -122,13 +122,13 @@ namespace TalveBex.Factor
 				finance.BankID = num3;
 				finance.BankName = text;
 				JBEjUR4Kahx.Add(finance);
-				Finance.FinanceAdd("add", NojazzwkufN, JBEjUR4Kahx, nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].BYpvvQUrYi0, nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].i4DvvubbCLZ);
+				Finance.FinanceAdd("add", NojazzwkufN, JBEjUR4Kahx, nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].ID, nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].Name);
 				return;
 			}
 			// Index 3 saves the existing list, only when it has rows.
 			if (RYRjR9Ba7aV.SelectedIndex == 3 && JBEjUR4Kahx.Count > 0)
 			{
-				Finance.FinanceAdd("remainder", NojazzwkufN, JBEjUR4Kahx, nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].BYpvvQUrYi0, nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].i4DvvubbCLZ);
+				Finance.FinanceAdd("remainder", NojazzwkufN, JBEjUR4Kahx, nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].ID, nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].Name);
 			}
 		}
 		private void Finance_Fill()
@@ -144,7 +144,7 @@ namespace TalveBex.Factor
 		{
 			if (TI0jUlkW5I5.SelectedIndex >= 0)
 			{
-				new ShowPersonForm(nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].BYpvvQUrYi0).ShowDialog();
+				new ShowPersonForm(nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].ID).ShowDialog();
 				return;
 			}
 			MessageBoxFa.Show("ابتدا شخص مورد نظر را انتخاب کنید", "انتخاب شخص", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);

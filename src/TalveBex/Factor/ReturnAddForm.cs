@@ -9,20 +9,9 @@ using ValdaLor.Classes;
 using ValdaLor.Code;
 using static ValdaLor.Code.Utils;
 using ValdaLor.Controls;
-using ValdaLor.Locality;
 using ValdaLor.Forms;
-using ValdaLor.External;
-using ValdaLor.Localisation;
-using POS_PC;
 using PcPosClassLibrary;
-using ValdaLor.Services.SadadPayment;
-using ValdaLor.Services.SBP_Warehouse;
-using ValdaLor.Services.SBP_Store;
-using ValdaLor.EasySerialIO;
 using Newtonsoft.Json;
-using ValdaLor.Code.HelperService;
-using vpcpos.Transaction;
-using Yazd;
 
 
 
@@ -46,13 +35,13 @@ namespace TalveBex.Factor
 
         private DateTime _date;
 
-        private List<jwskI1vvKIigkGeGebiv> _itemList1;
+        private List<ProductItem> _itemList1;
 
-        private List<jwskI1vvKIigkGeGebiv> _itemList2;
+        private List<ProductItem> _itemList2;
 
-        private List<jwskI1vvKIigkGeGebiv> _itemList3;
+        private List<ProductItem> _itemList3;
 
-        private List<jwskI1vvKIigkGeGebiv> _itemList4;
+        private List<ProductItem> _itemList4;
 
         private List<Pos> _posList;
 
@@ -62,11 +51,9 @@ namespace TalveBex.Factor
 
         private string _mode;
 
-        private IContainer components;
 
         private Button button1;
 
-        private ValidatorExtender validatorExtender1;
 
         private Button button2;
 
@@ -78,29 +65,20 @@ namespace TalveBex.Factor
 
         private TextBox descriptionTextBox;
 
-        private Label label1;
 
-        private Label label2;
 
-        private Label label3;
 
-        private Label label4;
 
         private Label label5;
 
         private ListView itemsListView;
 
-        private ColumnHeader columnHeader1;
 
-        private ColumnHeader columnHeader2;
 
-        private ColumnHeader columnHeader3;
 
-        private ColumnHeader columnHeader4;
 
         private Label label6;
 
-        private Label label7;
 
         private Button button3;
 
@@ -108,7 +86,6 @@ namespace TalveBex.Factor
 
         private TextBox textBox1;
 
-        private Label label8;
 
         private Label label9;
 
@@ -164,9 +141,7 @@ namespace TalveBex.Factor
 
         private Button editButton;
 
-        private ToolTip toolTip1;
 
-        private ColumnHeader columnHeader5;
 
         private Button button5;
 
@@ -176,11 +151,9 @@ namespace TalveBex.Factor
 
         private Button button8;
 
-        private ColumnHeader columnHeader6;
 
         private TextBox textBox3;
 
-        private Label label16;
 
         private NumericTextBox numericTextBox9;
 
@@ -188,13 +161,11 @@ namespace TalveBex.Factor
 
         private ColumnHeader columnHeader7;
 
-        private Label label18;
 
         private Button button9;
 
         private NumericTextBox numericTextBox10;
 
-        private Label label19;
 
         private NumericTextBox numericTextBox11;
 
@@ -208,13 +179,11 @@ namespace TalveBex.Factor
 
         private ColumnHeader columnHeader9;
 
-        private Label label22;
 
         private Button posPaymentButton;
 
         private NumericTextBox numericTextBox13;
 
-        private Label label23;
 
         private GroupBox paymentGroupBox;
 
@@ -254,7 +223,6 @@ namespace TalveBex.Factor
 
         private TextBox textBox4;
 
-        private Label label24;
 
         private ComboBox comboBox1;
 
@@ -274,7 +242,6 @@ namespace TalveBex.Factor
 
         private NumericTextBox numericTextBox14;
 
-        private Label label26;
 
         private NumericTextBox numericTextBox15;
 
@@ -295,10 +262,10 @@ namespace TalveBex.Factor
             // The lists are created before the designer runs, so event handlers raised during
             // initialization never see null collections.
             _finances = new List<Finance>();
-            _itemList1 = new List<jwskI1vvKIigkGeGebiv>();
-            _itemList2 = new List<jwskI1vvKIigkGeGebiv>();
-            _itemList3 = new List<jwskI1vvKIigkGeGebiv>();
-            _itemList4 = new List<jwskI1vvKIigkGeGebiv>();
+            _itemList1 = new List<ProductItem>();
+            _itemList2 = new List<ProductItem>();
+            _itemList3 = new List<ProductItem>();
+            _itemList4 = new List<ProductItem>();
             // _mode is set to empty first, so it is never null while the designer runs. The
             // caller's value replaces it afterwards.
             _mode = "";

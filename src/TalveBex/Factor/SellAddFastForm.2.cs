@@ -10,6 +10,32 @@ namespace TalveBex.Factor
 {
 	public partial class SellAddFastForm : LocalForm
     {
+		/// <summary>
+		/// Entry of the bank, person and place combos; ToString gives Title so the combos show it.
+		/// </summary>
+		private class ComboItem
+		{
+			public int Code;
+			public string Title;
+			public string Address;
+			public double Balance;
+			public string BalanceText;
+			public string AccountNumber;
+			public string Note;
+			public double AccountType;
+			public int OwnerCode;
+			public string PersonName;
+			public string PersonCode;
+			public string PersonAddress;
+			public double PersonBalance;
+			public string Phone;
+
+			public override string ToString()
+			{
+				return Title;
+			}
+		}
+
 		private void SellAddFastForm_Load(object sender, System.EventArgs e)
 		{
 			RtFjamxrtPo.Value = DateTime.Today;

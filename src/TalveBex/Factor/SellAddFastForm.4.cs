@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using ValdaLor.Classes;
 using ValdaLor.Code;
 using ValdaLor.Controls;
-using ValdaLor.Data;
-using ValdaLor.Exceptions;
 using ValdaLor.Forms;
 
 namespace TalveBex.Factor

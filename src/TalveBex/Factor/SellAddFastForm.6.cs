@@ -1,6 +1,5 @@
 namespace TalveBex.Factor
 {
-    using TalveBex.Descriptive;
     using TalveBex.Financial;
     using TalveBex.Products;
     using ValdaLor.Classes;

@@ -157,12 +157,6 @@ namespace TalveBex.Factor
             pos.PosSend(this.opUjadwiQBi);
         }
 
-        private void Pos_ResultReceived(string receivedMsg)
-        {
-            y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.vyKhGjScNQ(this, this.C7tjj7ndYdj, receivedMsg, this.os6jvG0N8TQ);
-            y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.K2Ihv9phhf(this.os6jvG0N8TQ, true);
-        }
-
         private void FillFromSelection_Click(object a, EventArgs c)
         {
             if (this.eqfjjaso6Gx.SelectedIndex < 0)

@@ -1,13 +1,10 @@
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using ValdaLor.Classes;
-using ValdaLor.MsSQL;
-using TalveBex.General;
 using ValdaLor.Forms;
 using ValdaLor.Controls;
 using ValdaLor.Code;
 using ValdaLor.MdiTabStrip;
-using ValdaLor.Reports;
 
 namespace TalveBex.Factor
 {

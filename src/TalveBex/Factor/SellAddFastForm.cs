@@ -27,11 +27,11 @@ namespace TalveBex.Factor
 		private double SumCommPrice;
 		private double SumMoney;
 
-		private List<CommoditySellInfo> MyCommodityList = new List<CommoditySellInfo>();
+		private List<ProductItem> MyCommodityList = new List<ProductItem>();
 
-		private List<CommoditySellInfo> ListDetailFactor = new List<CommoditySellInfo>();
+		private List<ProductItem> ListDetailFactor = new List<ProductItem>();
 
-		private List<CommoditySellInfo> ListSellFactor = new List<CommoditySellInfo>();
+		private List<ProductItem> ListSellFactor = new List<ProductItem>();
 
 		#endregion - Fields -
 

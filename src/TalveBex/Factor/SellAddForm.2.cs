@@ -3,7 +3,6 @@ using System.Data.Common;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using ValdaLor.Classes;
-using ValdaLor.DataGridViewEx;
 using ValdaLor.Forms;
 using ValdaLor.Controls;
 

@@ -21,10 +21,10 @@ namespace TalveBex.Factor
 		private int number4;
 		private double amount1;
 		private DateTime date;
-		private List<ItemEntry> firstEntries = new List<ItemEntry>();
-		private List<ItemEntry> secondEntries = new List<ItemEntry>();
-		private List<ItemEntry> thirdEntries = new List<ItemEntry>();
-		private List<ItemEntry> fourthEntries = new List<ItemEntry>();
+		private List<ProductItem> firstEntries = new List<ProductItem>();
+		private List<ProductItem> secondEntries = new List<ProductItem>();
+		private List<ProductItem> thirdEntries = new List<ProductItem>();
+		private List<ProductItem> fourthEntries = new List<ProductItem>();
 		private List<Pos> posList;
 		private double amount2;
 		private double amount3;

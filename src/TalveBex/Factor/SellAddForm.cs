@@ -15,6 +15,33 @@ namespace TalveBex.Factor
     public partial class SellAddForm : LocalForm
     {
         /// <summary>
+        /// Entry of the store, customer and cash-desk combos; ToString gives Name so the combos
+        /// show it.
+        /// </summary>
+        private struct ComboEntry
+        {
+            public int ID;
+            public string Name;
+            public string Code;
+            public string Phone;
+            public int Count;
+            public string Description;
+            public string EnterDate;
+            public string EnterHour;
+            public double MinCount;
+            public string Number;
+            public string Number2;
+            public double Price;
+            public double Price2;
+            public string Unit;
+
+            public override string ToString()
+            {
+                return Name;
+            }
+        }
+
+        /// <summary>
         /// Loads every list the invoice screen needs, then, for a non-zero invoice ID, fills the
         /// header, payment mode, line items and totals from the stored invoice.
         /// </summary>

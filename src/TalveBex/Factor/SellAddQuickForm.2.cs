@@ -107,20 +107,20 @@ public partial class SellAddQuickForm : LocalForm
 		bool addNewRow = true;
 		if (aKhjIvCH4s6.Checked)
 		{
-			for (int i = 0; i < NspjItD7D5A.Items.Count; i++)
+			for (int i = 0; i < itemsListView.Items.Count; i++)
 			{
 				// Lines merge only when both the goods id in the Tag and the unit price in column
 				// 4 match, so the same goods at a different price get their own line. Merging
 				// happens only while this option is checked.
-				if (int.Parse(NspjItD7D5A.Items[i].Tag.ToString()) == matcher.bEAv8Ip9IUV && double.Parse(NspjItD7D5A.Items[i].SubItems[4].Text) == (double)goods.CRBvV6FVpev)
+				if (int.Parse(itemsListView.Items[i].Tag.ToString()) == matcher.bEAv8Ip9IUV && double.Parse(itemsListView.Items[i].SubItems[4].Text) == (double)goods.CRBvV6FVpev)
 				{
-					NspjItD7D5A.Items[i].SubItems[3].Text = (double.Parse(NspjItD7D5A.Items[i].SubItems[3].Text) + (double)goods.dfwvV7kpPfK).ToString();
-					NspjItD7D5A.Items[i].SubItems[5].Text = (double.Parse(NspjItD7D5A.Items[i].SubItems[5].Text) + (double)goods.dfwvV7kpPfK * (double)goods.CRBvV6FVpev).ToString();
-					NspjItD7D5A.Items[i].SubItems[6].Text = (double.Parse(NspjItD7D5A.Items[i].SubItems[6].Text) + (double)goods.dfwvV7kpPfK * (double)goods.kwlvV3JgMj5).ToString();
+					itemsListView.Items[i].SubItems[3].Text = (double.Parse(itemsListView.Items[i].SubItems[3].Text) + (double)goods.dfwvV7kpPfK).ToString();
+					itemsListView.Items[i].SubItems[5].Text = (double.Parse(itemsListView.Items[i].SubItems[5].Text) + (double)goods.dfwvV7kpPfK * (double)goods.CRBvV6FVpev).ToString();
+					itemsListView.Items[i].SubItems[6].Text = (double.Parse(itemsListView.Items[i].SubItems[6].Text) + (double)goods.dfwvV7kpPfK * (double)goods.kwlvV3JgMj5).ToString();
 					// These use the same tax and total formulas as a new line, added onto the
 					// existing cell values so that repeated taps accumulate.
-					NspjItD7D5A.Items[i].SubItems[7].Text = (double.Parse(NspjItD7D5A.Items[i].SubItems[7].Text) + (double)goods.dfwvV7kpPfK * ((double)goods.CRBvV6FVpev - (double)goods.kwlvV3JgMj5) * (double)goods.SKyvV05Mq09 / 100.0).ToString();
-					NspjItD7D5A.Items[i].SubItems[8].Text = (double.Parse(NspjItD7D5A.Items[i].SubItems[8].Text) + (double)goods.dfwvV7kpPfK * ((double)goods.CRBvV6FVpev - (double)goods.kwlvV3JgMj5 + ((double)goods.CRBvV6FVpev - (double)goods.kwlvV3JgMj5) * (double)goods.SKyvV05Mq09 / 100.0)).ToString();
+					itemsListView.Items[i].SubItems[7].Text = (double.Parse(itemsListView.Items[i].SubItems[7].Text) + (double)goods.dfwvV7kpPfK * ((double)goods.CRBvV6FVpev - (double)goods.kwlvV3JgMj5) * (double)goods.SKyvV05Mq09 / 100.0).ToString();
+					itemsListView.Items[i].SubItems[8].Text = (double.Parse(itemsListView.Items[i].SubItems[8].Text) + (double)goods.dfwvV7kpPfK * ((double)goods.CRBvV6FVpev - (double)goods.kwlvV3JgMj5 + ((double)goods.CRBvV6FVpev - (double)goods.kwlvV3JgMj5) * (double)goods.SKyvV05Mq09 / 100.0)).ToString();
 					addNewRow = false;
 					break;
 				}
@@ -130,7 +130,7 @@ public partial class SellAddQuickForm : LocalForm
 		{
 			// The array is sized to the column count, so the list needs at least ten columns.
 			// cells[0] stays null until the renumbering below fills it.
-			string[] cells = new string[NspjItD7D5A.Columns.Count];
+			string[] cells = new string[itemsListView.Columns.Count];
 			cells[1] = goods.UXgvVnTsrpD;
 			cells[2] = goods.bK1vVPedtES;
 			cells[3] = goods.dfwvV7kpPfK.ToString();
@@ -146,7 +146,7 @@ public partial class SellAddQuickForm : LocalForm
 			cells[9] = string.Empty;
 			ListViewItem item = new ListViewItem(cells);
 			item.Tag = matcher.bEAv8Ip9IUV;
-			NspjItD7D5A.Items.Add(item);
+			itemsListView.Items.Add(item);
 		}
 		// The running total gets this tap's line total whether the line was merged or new. It
 		// stays equal to the sum of column 8 only while nothing else edits the cells.
@@ -155,9 +155,9 @@ public partial class SellAddQuickForm : LocalForm
 		bool sameGoods = true;
 		// The loop starts at 1 and compares column 2 of every row with the first row. With zero or
 		// one row, sameGoods stays true and the quantity sum is shown.
-		for (int j = 1; j < NspjItD7D5A.Items.Count; j++)
+		for (int j = 1; j < itemsListView.Items.Count; j++)
 		{
-			if (NspjItD7D5A.Items[j].SubItems[2].Text != NspjItD7D5A.Items[0].SubItems[2].Text)
+			if (itemsListView.Items[j].SubItems[2].Text != itemsListView.Items[0].SubItems[2].Text)
 			{
 				sameGoods = false;
 				break;
@@ -175,15 +175,15 @@ public partial class SellAddQuickForm : LocalForm
 		((Control)KdsjI9MtD6K).Text = Utils.ToNumberStringList(wttjYZ6R93m, true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-1719753468) ^ (-1719759500)) + CurrencyLabel.Currency;
 		((Control)this).Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-351655097) ^ (-351224189)) + Utils.ToNumberStringList(wttjYZ6R93m, true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(158504609 ^ -149079393 ^ -26246066) + CurrencyLabel.Currency;
 		// The list cannot be empty here, because a row was either added or merged above.
-		NspjItD7D5A.Items[NspjItD7D5A.Items.Count - 1].EnsureVisible();
+		itemsListView.Items[itemsListView.Items.Count - 1].EnsureVisible();
 		// Every row is renumbered after each tap, so column 0 always runs 1..n in list order.
-		for (int k = 0; k < NspjItD7D5A.Items.Count; k++)
+		for (int k = 0; k < itemsListView.Items.Count; k++)
 		{
-			NspjItD7D5A.Items[k].SubItems[0].Text = (k + 1).ToString();
+			itemsListView.Items[k].SubItems[0].Text = (k + 1).ToString();
 		}
 		if (Utils.DisplayData.AutoSizeList != 2)
 		{
-			ControlTools.ListAutoSizeColumns(NspjItD7D5A);
+			ControlTools.ListAutoSizeColumns(itemsListView);
 		}
 	}
 
@@ -194,7 +194,7 @@ public partial class SellAddQuickForm : LocalForm
 		((Control)tIjjIeh5AGn).Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1903696146 + -114195696) ^ -2017890812);
 		((Control)aWYjISC3foF).Text = (((Control)pFLjIhXQ1GZ).Text = (((Control)bAjjICV5Xuh).Text = (((Control)q3DjgjpSoEx).Text = (((Control)BsmjgfLhs5n).Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(((-1800961704) >> 3) ^ -225118255)))));
 		// Rows are cleared before the totals are reset, keeping the list and the totals in step.
-		NspjItD7D5A.Items.Clear();
+		itemsListView.Items.Clear();
 		((Control)KdsjI9MtD6K).Text = Utils.ToNumberStringList(0.0, true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1852959844)) ^ 1852949524) + CurrencyLabel.Currency;
 		((Control)this).Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-2065875670) ^ (-2067293736));
 		((Control)WXcjIwenPVV).Text = "";
@@ -229,7 +229,7 @@ public partial class SellAddQuickForm : LocalForm
 		((DbConnection)TalveBex.Common.SqlHelper.Connection).Close();
 		if (Utils.DisplayData.AutoSizeList != 2)
 		{
-			ControlTools.ListAutoSizeColumns(NspjItD7D5A);
+			ControlTools.ListAutoSizeColumns(itemsListView);
 		}
 	}
 

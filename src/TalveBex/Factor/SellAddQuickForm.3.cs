@@ -191,19 +191,19 @@ namespace TalveBex.Factor
         {
             // The two selection buttons need a selected row. The four move buttons also need at
             // least two rows.
-            if (NspjItD7D5A.SelectedItems.Count > 0)
+            if (itemsListView.SelectedItems.Count > 0)
             {
                 MusjYHdKeAX.Enabled = xoHjYTbWj6y.Enabled = true;
-                if (NspjItD7D5A.Items.Count > 1)
+                if (itemsListView.Items.Count > 1)
                 {
                     fm6jIRPEmVK.Enabled = wqBjIUtYO2q.Enabled = LMZjIF4NaPk.Enabled = zIXjIawBqQn.Enabled = true;
                     // Only the first row is checked. With exactly two rows, selecting the second
                     // row never disables the other pair of buttons.
-                    if (NspjItD7D5A.SelectedItems[0].Index == 0)
+                    if (itemsListView.SelectedItems[0].Index == 0)
                     {
                         fm6jIRPEmVK.Enabled = wqBjIUtYO2q.Enabled = false;
                     }
-                    else if (NspjItD7D5A.SelectedItems[0].Index == NspjItD7D5A.Items.Count - 1)
+                    else if (itemsListView.SelectedItems[0].Index == itemsListView.Items.Count - 1)
                     {
                         LMZjIF4NaPk.Enabled = zIXjIawBqQn.Enabled = false;
                     }
@@ -255,9 +255,9 @@ namespace TalveBex.Factor
             // unit price in column 4 match. The same product at another price gets its own line.
             if (aKhjIvCH4s6.Checked)
             {
-                for (int i = 0; i < NspjItD7D5A.Items.Count; i++)
+                for (int i = 0; i < itemsListView.Items.Count; i++)
                 {
-                    ListViewItem row = NspjItD7D5A.Items[i];
+                    ListViewItem row = itemsListView.Items[i];
                     if (int.Parse(row.Tag.ToString()) == cWpjYW6wsSs[ctEjIXbnyx0.SelectedIndex].MQWvVuQb7oI && double.Parse(row.SubItems[4].Text) == double.Parse(tIjjIeh5AGn.Text))
                     {
                         // A merge adds this entry's values into columns 3 and 5–8. It does not
@@ -277,7 +277,7 @@ namespace TalveBex.Factor
                 yUl2nsvVQQdXpMa3VHvo product = cWpjYW6wsSs[ctEjIXbnyx0.SelectedIndex];
                 // The cell array is sized to the column count. Cell 0 is filled by the renumbering
                 // loop at the end of this method.
-                string[] cells = new string[NspjItD7D5A.Columns.Count];
+                string[] cells = new string[itemsListView.Columns.Count];
                 cells[1] = product.UXgvVnTsrpD;
                 cells[2] = product.bK1vVPedtES;
                 cells[3] = double.Parse(UnhjIyXAZ51.Text).ToString();
@@ -290,7 +290,7 @@ namespace TalveBex.Factor
                 ListViewItem newRow = new ListViewItem(cells);
                 // The Tag holds the product id that later merges compare against.
                 newRow.Tag = product.MQWvVuQb7oI;
-                NspjItD7D5A.Items.Add(newRow);
+                itemsListView.Items.Add(newRow);
             }
 
             // The running totals are increased by this entry whether it merged or made a new line.
@@ -301,9 +301,9 @@ namespace TalveBex.Factor
             // The summed quantity is shown only when every line has the same text in column 2.
             // Mixed values show a fixed text instead, because their sum has no meaning.
             bool sameUnit = true;
-            for (int i = 1; i < NspjItD7D5A.Items.Count; i++)
+            for (int i = 1; i < itemsListView.Items.Count; i++)
             {
-                if (NspjItD7D5A.Items[i].SubItems[2].Text != NspjItD7D5A.Items[0].SubItems[2].Text)
+                if (itemsListView.Items[i].SubItems[2].Text != itemsListView.Items[0].SubItems[2].Text)
                 {
                     sameUnit = false;
                     break;
@@ -332,7 +332,7 @@ namespace TalveBex.Factor
             GgxjIYUeSMu.Enabled = BExjgMjeJEg.Enabled = false;
 
             // At least one row exists here, because a row was either added or merged above.
-            NspjItD7D5A.Items[NspjItD7D5A.Items.Count - 1].EnsureVisible();
+            itemsListView.Items[itemsListView.Items.Count - 1].EnsureVisible();
             // Focus returns to whichever lookup field the user chose, so the next entry can start
             // at once.
             if (F6KjIIVwGfE.Checked)
@@ -350,14 +350,14 @@ namespace TalveBex.Factor
 
             // Rows are renumbered from 1 after every add, so column 0 always matches the row's
             // position.
-            for (int i = 0; i < NspjItD7D5A.Items.Count; i++)
+            for (int i = 0; i < itemsListView.Items.Count; i++)
             {
-                NspjItD7D5A.Items[i].SubItems[0].Text = (i + 1).ToString();
+                itemsListView.Items[i].SubItems[0].Text = (i + 1).ToString();
             }
             // Columns are resized unless the display setting is 2.
             if (ValdaLor.Code.Utils.DisplayData.AutoSizeList != 2)
             {
-                ControlTools.ListAutoSizeColumns(NspjItD7D5A);
+                ControlTools.ListAutoSizeColumns(itemsListView);
             }
         }
 

@@ -102,21 +102,21 @@ public partial class SellAddQuickForm : LocalForm
         }
 
         // The comparer is created once and then reused with the new column on later clicks.
-        if (this.NspjItD7D5A.ListViewItemSorter == null)
+        if (this.itemsListView.ListViewItemSorter == null)
         {
-            this.NspjItD7D5A.ListViewItemSorter = new ListViewItemComparer(e.Column);
+            this.itemsListView.ListViewItemSorter = new ListViewItemComparer(e.Column);
         }
         else
         {
-            ((ListViewItemComparer)this.NspjItD7D5A.ListViewItemSorter)
+            ((ListViewItemComparer)this.itemsListView.ListViewItemSorter)
                 .UpdateComparer(e.Column);
         }
 
-        this.NspjItD7D5A.Sort();
+        this.itemsListView.Sort();
         // After sorting, the first column is renumbered 1, 2, 3 … to follow the new visual order.
-        for (int i = 0; i < this.NspjItD7D5A.Items.Count; i++)
+        for (int i = 0; i < this.itemsListView.Items.Count; i++)
         {
-            this.NspjItD7D5A.Items[i].SubItems[0].Text = (i + 1).ToString();
+            this.itemsListView.Items[i].SubItems[0].Text = (i + 1).ToString();
         }
     }
 
@@ -124,28 +124,28 @@ public partial class SellAddQuickForm : LocalForm
         object sender,
         EventArgs e)
     {
-        Utils.MoveListViewItems(this.NspjItD7D5A, Utils.MoveDirection.Up);
+        Utils.MoveListViewItems(this.itemsListView, Utils.MoveDirection.Up);
     }
 
     private void btnDown_Click(
         object sender,
         EventArgs e)
     {
-        Utils.MoveListViewItems(this.NspjItD7D5A, Utils.MoveDirection.Down);
+        Utils.MoveListViewItems(this.itemsListView, Utils.MoveDirection.Down);
     }
 
     private void btnUpEnd_Click(
         object sender,
         EventArgs e)
     {
-        Utils.MoveListViewItems(this.NspjItD7D5A, Utils.MoveDirection.UpEnd);
+        Utils.MoveListViewItems(this.itemsListView, Utils.MoveDirection.UpEnd);
     }
 
     private void btnDownEnd_Click(
         object sender,
         EventArgs e)
     {
-        Utils.MoveListViewItems(this.NspjItD7D5A, Utils.MoveDirection.DownEnd);
+        Utils.MoveListViewItems(this.itemsListView, Utils.MoveDirection.DownEnd);
     }
 
     private void SaveAutoStoreExitFactor()
@@ -163,9 +163,9 @@ public partial class SellAddQuickForm : LocalForm
                 // the default element when there is no match, so each row's Tag must match an item
                 // in the list.
                 bool isAllZero = true;
-                for (int i = 0; i < this.NspjItD7D5A.Items.Count; i++)
+                for (int i = 0; i < this.itemsListView.Items.Count; i++)
                 {
-                    int productId = int.Parse(this.NspjItD7D5A.Items[i].Tag.ToString());
+                    int productId = int.Parse(this.itemsListView.Items[i].Tag.ToString());
                     if (this.cWpjYW6wsSs.Find(item => item.AtuvVNxOYaS == productId).B9kvV92Lbhb > 0)
                     {
                         isAllZero = false;
@@ -262,9 +262,9 @@ public partial class SellAddQuickForm : LocalForm
                 {
                 }
 
-                for (int j = 0; j < this.NspjItD7D5A.Items.Count; j++)
+                for (int j = 0; j < this.itemsListView.Items.Count; j++)
                 {
-                    int productId = int.Parse(this.NspjItD7D5A.Items[j].Tag.ToString());
+                    int productId = int.Parse(this.itemsListView.Items[j].Tag.ToString());
                     // Only rows whose matching item has a non-zero stock value get a line;
                     // zero-stock items are skipped, unlike the check above, which treats only
                     // positive values as non-zero.
@@ -288,22 +288,22 @@ public partial class SellAddQuickForm : LocalForm
                             .AddWithValue("FactorNumber", value);
                         oleDbCommand.Parameters
                             .AddWithValue("ProductID",
-                                this.NspjItD7D5A.Items[j].Tag);
+                                this.itemsListView.Items[j].Tag);
                         oleDbCommand.Parameters.AddWithValue("ProductName",
-                            this.NspjItD7D5A.Items[j].SubItems[1]
+                            this.itemsListView.Items[j].SubItems[1]
                                 .Text);
                         // The quantity is taken from the fourth column of the list row and must
                         // parse as a double.
                         oleDbCommand.Parameters.AddWithValue(
                             "Qty",
-                            double.Parse(this.NspjItD7D5A.Items[j].SubItems[3].Text));
+                            double.Parse(this.itemsListView.Items[j].SubItems[3].Text));
                         oleDbCommand.Parameters
                             .AddWithValue("Price", number);
                         oleDbCommand.Parameters
                             .AddWithValue("Tax", numberText);
                         oleDbCommand.Parameters
                             .AddWithValue("Description",
-                                this.NspjItD7D5A.Items[j].SubItems[9]
+                                this.itemsListView.Items[j].SubItems[9]
                                     .Text);
                         oleDbCommand.ExecuteNonQuery();
                         Thread.Sleep(10);
@@ -319,7 +319,7 @@ public partial class SellAddQuickForm : LocalForm
     {
         // Closing asks for confirmation only when the list has rows; answering No cancels the
         // close.
-        bool flag = this.NspjItD7D5A.Items.Count > 0 &&
+        bool flag = this.itemsListView.Items.Count > 0 &&
                     MessageBoxFa
                         .Show("آیا می خواهید از ثبت اطلاعات فاکتور فعلی صرف نظر کنید؟", "پرسش",
                             MessageBoxFaButtons.YesNo,

@@ -129,8 +129,8 @@ namespace TalveBex.Factor
                 command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                 command.Parameters.AddWithValue(StringTable.Get(-2098359381 ^ -2097677315), factorNumber);
                 command.Parameters.AddWithValue(StringTable.Get(1375875704 ^ 1377327632), this.factorNo);
-                command.Parameters.AddWithValue(StringTable.Get(-415259143 ^ -415386537), this.customers[this.cbxCustomerSel.SelectedIndex].ID);
-                command.Parameters.AddWithValue(StringTable.Get(-102519951 ^ -102393545), this.customers[this.cbxCustomerSel.SelectedIndex].Name);
+                command.Parameters.AddWithValue(StringTable.Get(-415259143 ^ -415386537), this.customers[this.customerComboBox.SelectedIndex].ID);
+                command.Parameters.AddWithValue(StringTable.Get(-102519951 ^ -102393545), this.customers[this.customerComboBox.SelectedIndex].Name);
                 command.Parameters.AddWithValue(StringTable.Get(428726138 >> 2 ^ 108600668), DateTime.Today);
                 // Two amount columns are always written as 0 for a quick sale.
                 command.Parameters.AddWithValue(StringTable.Get(275406766 ^ 275789622), 0);
@@ -205,8 +205,8 @@ namespace TalveBex.Factor
                         command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                         command.Parameters.AddWithValue(StringTable.Get(-1933739638 >> 3 ^ -241388269), receiptNumber);
                         command.Parameters.AddWithValue(StringTable.Get(-1894780959 + 349886058 ^ -1545479055), DateTime.Today);
-                        command.Parameters.AddWithValue(StringTable.Get(~-1613724798 ^ 1613589971), this.customers[this.cbxCustomerSel.SelectedIndex].ID);
-                        command.Parameters.AddWithValue(StringTable.Get(-351655097 ^ -351528703), this.customers[this.cbxCustomerSel.SelectedIndex].Name);
+                        command.Parameters.AddWithValue(StringTable.Get(~-1613724798 ^ 1613589971), this.customers[this.customerComboBox.SelectedIndex].ID);
+                        command.Parameters.AddWithValue(StringTable.Get(-351655097 ^ -351528703), this.customers[this.customerComboBox.SelectedIndex].Name);
                         command.Parameters.AddWithValue(StringTable.Get(1198137904 ^ 1197553766), this.sumTotal);
                         command.Parameters.AddWithValue(StringTable.Get(-(-1899181560) ^ 1899507596), "");
                         command.Parameters.AddWithValue(StringTable.Get(247937210 ^ 248259114), payType);
@@ -250,7 +250,7 @@ namespace TalveBex.Factor
             // Nothing is sent when the customer has no mobile number or SMS is disabled.
             // Array.Find returns null when no section setting matches, so reading AutoSend would
             // then throw.
-            if (this.customers[this.cbxCustomerSel.SelectedIndex].Mobile != "")
+            if (this.customers[this.customerComboBox.SelectedIndex].Mobile != "")
             {
                 if (SMS.Enable)
                 {
@@ -358,7 +358,7 @@ namespace TalveBex.Factor
         private void cbxCustomerSel_SelectedIndexChanged(object sender, EventArgs e)
         {
             this.btnSaleClosing.Enabled = false;
-            if (this.cbxCustomerSel.SelectedIndex >= 0)
+            if (this.customerComboBox.SelectedIndex >= 0)
             {
                 this.btnSaleClosing.Enabled = true;
             }
@@ -366,13 +366,13 @@ namespace TalveBex.Factor
 
         private void btnShowPerson_Click(object sender, EventArgs e)
         {
-            if (this.cbxCustomerSel.SelectedIndex < 0)
+            if (this.customerComboBox.SelectedIndex < 0)
             {
                 MessageBoxFa.Show(StringTable.Get(~-967980411 ^ 967571874), StringTable.Get(994147409 ^ 994178405), MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
             }
             else
             {
-                new ShowPersonForm(this.customers[this.cbxCustomerSel.SelectedIndex].ID).ShowDialog();
+                new ShowPersonForm(this.customers[this.customerComboBox.SelectedIndex].ID).ShowDialog();
             }
         }
 

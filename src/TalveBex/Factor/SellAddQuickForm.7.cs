@@ -346,7 +346,7 @@ namespace TalveBex.Factor
             customerValidator.SetRequired(customerComboBox, true);
             customerComboBox.Size = new System.Drawing.Size(262, 21);
             customerComboBox.TabIndex = 101;
-            customerComboBox.SelectedIndexChanged += new EventHandler(customerComboBox_SelectedIndexChanged);
+            customerComboBox.SelectedIndexChanged += new EventHandler(cbxCustomerSel_SelectedIndexChanged);
             //
             // itemValidator
             //
@@ -379,7 +379,7 @@ namespace TalveBex.Factor
             itemNameComboBox.Size = new System.Drawing.Size(235, 21);
             itemNameComboBox.TabIndex = 2;
             itemNameComboBox.Visible = false;
-            itemNameComboBox.SelectedIndexChanged += new EventHandler(itemNameComboBox_SelectedIndexChanged);
+            itemNameComboBox.SelectedIndexChanged += new EventHandler(ProductComboBox_SelectedIndexChanged);
             //
             // itemCodeComboBox
             //
@@ -412,7 +412,7 @@ namespace TalveBex.Factor
             unitPriceTextBox.Size = new System.Drawing.Size(80, 21);
             unitPriceTextBox.TabIndex = 7;
             unitPriceTextBox.Text = "0";
-            unitPriceTextBox.TextChanged += new EventHandler(unitPriceTextBox_TextChanged);
+            unitPriceTextBox.TextChanged += new EventHandler(txtPrice_TextChanged);
             //
             // quantityTextBox
             //
@@ -429,7 +429,7 @@ namespace TalveBex.Factor
             quantityTextBox.Size = new System.Drawing.Size(80, 21);
             quantityTextBox.TabIndex = 6;
             quantityTextBox.Text = "0";
-            quantityTextBox.TextChanged += new EventHandler(quantityTextBox_TextChanged);
+            quantityTextBox.TextChanged += new EventHandler(txtCount_TextChanged);
             //
             // discountAmountTextBox
             //
@@ -474,7 +474,7 @@ namespace TalveBex.Factor
             editItemButton.TabIndex = 16;
             toolTip.SetToolTip(editItemButton, "Edit item");
             editItemButton.UseVisualStyleBackColor = true;
-            editItemButton.Click += new EventHandler(editItemButton_Click);
+            editItemButton.Click += new EventHandler(btnEditProduct_Click);
             //
             // addItemButton
             //
@@ -498,7 +498,7 @@ namespace TalveBex.Factor
             addCustomerButton.TabIndex = 102;
             toolTip.SetToolTip(addCustomerButton, "New customer");
             addCustomerButton.UseVisualStyleBackColor = true;
-            addCustomerButton.Click += new EventHandler(addCustomerButton_Click);
+            addCustomerButton.Click += new EventHandler(AddPerson_Click);
             //
             // actionButton5
             //
@@ -545,7 +545,7 @@ namespace TalveBex.Factor
             itemInfoButton.TabIndex = 17;
             toolTip.SetToolTip(itemInfoButton, "Item information");
             itemInfoButton.UseVisualStyleBackColor = true;
-            itemInfoButton.Click += new EventHandler(itemInfoButton_Click);
+            itemInfoButton.Click += new EventHandler(btnShowPrice_Click);
             //
             // customerInfoButton
             //
@@ -557,7 +557,7 @@ namespace TalveBex.Factor
             customerInfoButton.TabIndex = 103;
             toolTip.SetToolTip(customerInfoButton, "Customer information");
             customerInfoButton.UseVisualStyleBackColor = true;
-            customerInfoButton.Click += new EventHandler(customerInfoButton_Click);
+            customerInfoButton.Click += new EventHandler(btnShowPerson_Click);
             //
             // saveButton
             //
@@ -859,7 +859,7 @@ namespace TalveBex.Factor
             itemNameRadioButton.TabIndex = 1;
             itemNameRadioButton.Text = "Name";
             itemNameRadioButton.UseVisualStyleBackColor = true;
-            itemNameRadioButton.CheckedChanged += new EventHandler(searchModeRadioButton_CheckedChanged);
+            itemNameRadioButton.CheckedChanged += new EventHandler(SearchMode_CheckedChanged);
             //
             // barcodeLabel
             //
@@ -926,7 +926,7 @@ namespace TalveBex.Factor
             itemCodeRadioButton.TabIndex = 1;
             itemCodeRadioButton.Text = "Code";
             itemCodeRadioButton.UseVisualStyleBackColor = true;
-            itemCodeRadioButton.CheckedChanged += new EventHandler(searchModeRadioButton_CheckedChanged);
+            itemCodeRadioButton.CheckedChanged += new EventHandler(SearchMode_CheckedChanged);
             //
             // searchModeLabel
             //
@@ -994,8 +994,8 @@ namespace TalveBex.Factor
             itemsListView.TabIndex = 102;
             itemsListView.UseCompatibleStateImageBehavior = false;
             itemsListView.View = View.Details;
-            itemsListView.ColumnClick += new ColumnClickEventHandler(itemsListView_ColumnClick);
-            itemsListView.SelectedIndexChanged += new EventHandler(itemsListView_SelectedIndexChanged);
+            itemsListView.ColumnClick += new ColumnClickEventHandler(lvGoodServices_ColumnClick);
+            itemsListView.SelectedIndexChanged += new EventHandler(ItemsListSelectedIndexChanged);
             itemsListView.DoubleClick += new EventHandler(itemsListView_DoubleClick);
             //
             // column headers
@@ -1075,7 +1075,7 @@ namespace TalveBex.Factor
             moveTopToolStripButton.Size = new System.Drawing.Size(23, 22);
             moveTopToolStripButton.Text = "Move to top";
             moveTopToolStripButton.ToolTipText = "Move to top";
-            moveTopToolStripButton.Click += new EventHandler(moveTopToolStripButton_Click);
+            moveTopToolStripButton.Click += new EventHandler(btnUpEnd_Click);
             //
             // moveUpToolStripButton
             //
@@ -1087,7 +1087,7 @@ namespace TalveBex.Factor
             moveUpToolStripButton.Size = new System.Drawing.Size(23, 22);
             moveUpToolStripButton.Text = "Move up";
             moveUpToolStripButton.ToolTipText = "Move up";
-            moveUpToolStripButton.Click += new EventHandler(moveUpToolStripButton_Click);
+            moveUpToolStripButton.Click += new EventHandler(btnUp_Click);
             //
             // moveDownToolStripButton
             //
@@ -1099,7 +1099,7 @@ namespace TalveBex.Factor
             moveDownToolStripButton.Size = new System.Drawing.Size(23, 22);
             moveDownToolStripButton.Text = "Move down";
             moveDownToolStripButton.ToolTipText = "Move down";
-            moveDownToolStripButton.Click += new EventHandler(moveDownToolStripButton_Click);
+            moveDownToolStripButton.Click += new EventHandler(btnDown_Click);
             //
             // moveBottomToolStripButton
             //
@@ -1111,7 +1111,7 @@ namespace TalveBex.Factor
             moveBottomToolStripButton.Size = new System.Drawing.Size(23, 22);
             moveBottomToolStripButton.Text = "Move to bottom";
             moveBottomToolStripButton.ToolTipText = "Move to bottom";
-            moveBottomToolStripButton.Click += new EventHandler(moveBottomToolStripButton_Click);
+            moveBottomToolStripButton.Click += new EventHandler(btnDownEnd_Click);
             //
             // toolStripSeparator2
             //
@@ -1236,7 +1236,7 @@ namespace TalveBex.Factor
             cancelButton.TabIndex = 1;
             cancelButton.Text = "Cancel";
             cancelButton.UseVisualStyleBackColor = false;
-            cancelButton.Click += new EventHandler(cancelButton_Click);
+            cancelButton.Click += new EventHandler(CancelButton_Click);
             //
             // actionButton4
             //

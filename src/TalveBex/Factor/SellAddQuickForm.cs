@@ -139,6 +139,34 @@ namespace TalveBex.Factor
 		private List<ComboItem> itemList = new List<ComboItem>();
 		private List<ComboItem> productList = new List<ComboItem>();
 		private List<ComboItem> groupProductList = new List<ComboItem>();
+
+		/// <summary>
+		/// Entry of the product and person lists; ToString gives Name so the combos show it.
+		/// </summary>
+		private class ComboItem
+		{
+			public int Id;
+			public string Name;
+			public string PersonType;
+			public string BarCode;
+			public double ByerPrice;
+			public string Category;
+			public double ExistCount;
+			public int ExistStates;
+			public string GroupKey;
+			public string GroupName;
+			public int GroupType;
+			public double Percent;
+			public double Rate;
+			public string StockState;
+			public string Type;
+			public string Unit;
+
+			public override string ToString()
+			{
+				return Name;
+			}
+		}
 		//------------
 		private string searchText = "";
 		private WebBrowser webBrowser = new WebBrowser();
@@ -289,7 +317,6 @@ namespace TalveBex.Factor
 			}
 		}
 		//------------
-		private System.ComponentModel.IContainer components;
 		private ValidatorExtender validatorExtender1;
 		private ValidatorExtender validatorExtender2;
 		private ToolTip toolTip1;
@@ -298,12 +325,10 @@ namespace TalveBex.Factor
 		private ToolStripButton toolStripButton1;
 		private ToolStripButton toolStripButton2;
 		private ToolStripButton toolStripButton3;
-		private ToolStripSeparator toolStripSeparator1;
 		private ToolStripButton toolStripButton4;
 		private ToolStripButton toolStripButton5;
 		private ToolStripButton toolStripButton6;
 		private ToolStripButton toolStripButton7;
-		private ToolStripSeparator toolStripSeparator2;
 		private ToolStripCheckBox chkSimilarProduct;
 		private GroupBox groupBox1;
 		private NumericTextBox numericTextBox1;

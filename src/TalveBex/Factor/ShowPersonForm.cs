@@ -9,7 +9,6 @@ using ValdaLor.Code;
 using ValdaLor.Classes;
 using ValdaLor.Controls;
 using ValdaLor.Forms;
-using ValdaLor.Win32;
 
 namespace TalveBex.Factor
 {

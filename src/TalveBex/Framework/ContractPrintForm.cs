@@ -1,6 +1,5 @@
 namespace TalveBex.Framework
 {
-    using DataAccess;
     using TalveBex.Properties;
     using ValdaLor.Classes;
     using ValdaLor.Code;

@@ -8,9 +8,9 @@ using TalveBex.Framework; using TalveBex.Properties;
 using System.Data.OleDb;
 using System.Collections.Generic;
 using System.Drawing;
-using Code = ValdaLor.Code;
 namespace TalveBex.Framework
 {
+    using Code = ValdaLor.Code;
     public partial class ItemListForm : LocalSoftForm
     {     
 

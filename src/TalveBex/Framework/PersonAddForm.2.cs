@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using ValdaLor.Classes;
 using ValdaLor.Forms;
 using ValdaLor.Code;
-using static ValdaLor.Lol;
 namespace TalveBex.Framework
 {
     public partial class PersonAddForm : LocalForm
@@ -15,7 +14,7 @@ namespace TalveBex.Framework
         /// otherwise. The dialog closes with OK only after validation passes, so a rejected form
         /// stays open and writes nothing.
         /// </summary>
-        private void CmButton1_Click(object sender, EventArgs e)
+        private void OkButton_Click(object sender, EventArgs e)
         {
             if (formValidator.Validate())
             {

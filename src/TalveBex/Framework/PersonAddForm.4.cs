@@ -23,7 +23,7 @@ namespace TalveBex.Framework
         /// and a failed check sets ErrorString, clears ValidateOK and usually moves to the tab
         /// holding the field.
         /// </summary>
-        private void ValidatePro(object sender, ValidateProEventArgs e)
+        private void ValidatorExtender_ValidatePro(object sender, ValidateProEventArgs e)
         {
             switch (e.Control.Name)
             {
@@ -40,9 +40,9 @@ namespace TalveBex.Framework
 
                     // The name alone is checked for duplicates only when both the card and
                     // employee numbers are empty; otherwise those fields carry the duplicate
-                    // check. MyPersonId is passed so the person being edited is not matched
+                    // check. ID is passed so the person being edited is not matched
                     // against itself.
-                    if (TxtCardNo.Text.Trim() == "" && TxtEmpNo.Text.Trim() == "" && Fn.Member_ExistPersonDetail("vnOrgJobDesc", Constants.NameKeyString, PersonName.Text.Trim(), Constants.EmpNoKeyString, "", Constants.CardNoKeyString, "", Constants.PersonIdKeyString, MyPersonId))
+                    if (TxtCardNo.Text.Trim() == "" && TxtEmpNo.Text.Trim() == "" && Fn.Member_ExistPersonDetail("vnOrgJobDesc", Constants.NameKeyString, PersonName.Text.Trim(), Constants.EmpNoKeyString, "", Constants.CardNoKeyString, "", Constants.PersonIdKeyString, ID))
                     {
                         TabControl.SelectedIndex = 0;
                         e.ErrorString = "هذا الشخص موجود بالفعل بمجموعة بطاقاته";
@@ -56,7 +56,7 @@ namespace TalveBex.Framework
                 case nameof(TxtEmpNo):
                     e.PerformDefault = false;
                     // The employee number is required only for user types M and U, and only while
-                    // four tabs are shown, which CboType_SelectedIndexChanged allows only for type
+                    // four tabs are shown, which Page1ComboBox1_SelectedIndexChanged allows only for type
                     // 2.
                     if ((Gc.UserType == "M" || Gc.UserType == "U") && TabControl.TabCount == 4)
                     {
@@ -72,7 +72,7 @@ namespace TalveBex.Framework
 
                     // Skipped when a card number is entered, since the card number case then runs
                     // the check with all three values.
-                    if (TxtCardNo.Text.Trim() == "" && Fn.Member_ExistPersonDetail("vnOrgJobDesc", Constants.NameKeyString, PersonName.Text.Trim(), Constants.EmpNoKeyString, TxtEmpNo.Text.Trim(), Constants.CardNoKeyString, "", Constants.PersonIdKeyString, MyPersonId))
+                    if (TxtCardNo.Text.Trim() == "" && Fn.Member_ExistPersonDetail("vnOrgJobDesc", Constants.NameKeyString, PersonName.Text.Trim(), Constants.EmpNoKeyString, TxtEmpNo.Text.Trim(), Constants.CardNoKeyString, "", Constants.PersonIdKeyString, ID))
                     {
                         TabControl.SelectedIndex = 0;
                         e.ErrorString = "هذا الرقم موجود بالفعل بمجموعة بطاقاته";
@@ -85,7 +85,7 @@ namespace TalveBex.Framework
 
                 case nameof(TxtCardNo):
                     e.PerformDefault = false;
-                    if (Fn.Member_ExistPersonDetail("vnOrgJobDesc", Constants.NameKeyString, PersonName.Text.Trim(), Constants.EmpNoKeyString, TxtEmpNo.Text.Trim(), Constants.CardNoKeyString, TxtCardNo.Text.Trim(), Constants.PersonIdKeyString, MyPersonId))
+                    if (Fn.Member_ExistPersonDetail("vnOrgJobDesc", Constants.NameKeyString, PersonName.Text.Trim(), Constants.EmpNoKeyString, TxtEmpNo.Text.Trim(), Constants.CardNoKeyString, TxtCardNo.Text.Trim(), Constants.PersonIdKeyString, ID))
                     {
                         TabControl.SelectedIndex = 0;
                         e.ErrorString = "هذا الكود موجود بالفعل لشخص آخر";
@@ -107,9 +107,9 @@ namespace TalveBex.Framework
                         return;
                     }
 
-                    // The picture path must not already belong to another person; MyPersonId
+                    // The picture path must not already belong to another person; ID
                     // excludes the current record.
-                    if (Fn.Member_ExistValue("vnOrgJobDesc", Constants.JobDescription, TxtPicPath.Text.Trim(), Constants.PersonIdKeyString, MyPersonId))
+                    if (Fn.Member_ExistValue("vnOrgJobDesc", Constants.JobDescription, TxtPicPath.Text.Trim(), Constants.PersonIdKeyString, ID))
                     {
                         TabControl.SelectedIndex = 0;
                         e.ErrorString = "هذة الصورة مسجلة بالفعل لشخص آخر";
@@ -150,7 +150,7 @@ namespace TalveBex.Framework
                     e.PerformDefault = false;
                     // An empty job description is allowed; a non-empty one must not already exist
                     // for another person.
-                    if (TxtJobDescription.Text.Trim() != "" && Fn.Member_ExistValue("vnOrgJobDesc", "نسب = CHAR(34)", TxtJobDescription.Text.Trim(), Constants.PersonIdKeyString, MyPersonId))
+                    if (TxtJobDescription.Text.Trim() != "" && Fn.Member_ExistValue("vnOrgJobDesc", "نسب = CHAR(34)", TxtJobDescription.Text.Trim(), Constants.PersonIdKeyString, ID))
                     {
                         e.ErrorString = Msgs.InvalidString;
                         e.ValidateOK = false;
@@ -178,7 +178,7 @@ namespace TalveBex.Framework
         /// The parking and car tabs are removed first so that choosing type 2 again does not add
         /// them twice; every other type leaves them hidden and the related inputs disabled.
         /// </summary>
-        private void CboType_SelectedIndexChanged(object sender, EventArgs e)
+        private void Page1ComboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
             int type = MyPersonTypeList[CboType.SelectedIndex].Selected;
 
@@ -193,7 +193,7 @@ namespace TalveBex.Framework
             }
         }
 
-        private void BtnSelectPersonImg_Click(object sender, EventArgs e)
+        private void AddPhotoPictureBox_Click(object sender, EventArgs e)
         {
             if ((SelectPersonImage.ShowDialog()) == DialogResult.OK)
             {
@@ -205,19 +205,19 @@ namespace TalveBex.Framework
             }
         }
 
-        private void BtnDeleteImg_Click(object sender, EventArgs e)
+        private void StopCameraPictureBox_Click(object sender, EventArgs e)
         {
             if (MessageBoxFa.Show(Msgs.DeleteImgMessage, Msgs.DeleteMessageText, MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.Yes)
             {
-                // Only the stored picture named after MyPersonId is deleted; a pending temp.jpg is
+                // Only the stored picture named after ID is deleted; a pending temp.jpg is
                 // left on disk, and clearing MyPicPath drops it from the form.
-                File.Delete(Gc.ImageFilePath + @"\" + MyPersonId.ToString() + ".jpg");
+                File.Delete(Gc.ImageFilePath + @"\" + ID.ToString() + ".jpg");
                 PicPerson.Image = Resources.Emp;
                 MyPicPath = "";
             }
         }
 
-        private void BtnCapture_Click(object sender, EventArgs e)
+        private void CameraPictureBox_Click(object sender, EventArgs e)
         {
             if ((new WebcamForm().ShowDialog()) == DialogResult.OK)
             {
@@ -227,7 +227,7 @@ namespace TalveBex.Framework
             }
         }
 
-        private void LnkJobDesc_Click(object sender, EventArgs e)
+        private void Page1RefreshButton_Click(object sender, EventArgs e)
         {
             // The button stays disabled while the lookup runs so that it cannot be started twice.
             BtnLnkJobDesc.Enabled = false;
@@ -242,7 +242,7 @@ namespace TalveBex.Framework
             BtnLnkJobDesc.Enabled = true;
         }
 
-        private void SelectBoxNew_SelectedOK(object sender, EventArgs e)
+        private void Page4CompletionComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             TextBox TmpTxt = TxtJobCode;
 
@@ -253,7 +253,7 @@ namespace TalveBex.Framework
             TmpTxt.Text = obj.Value.ToString(CultureInfo.InvariantCulture);
         }
 
-        private void CboShowById_SelectedIndexChanged(object sender, EventArgs e)
+        private void Page1ComboBox2_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Any index other than 1 relabels the field as the employee number and enables the
             // card controls.

@@ -10,6 +10,17 @@ namespace TalveBex.Framework
 {
 	public partial class PersonAddForm : ValdaLor.Forms.LocalForm
 	{
+		// The person being edited; 0 adds a new one.
+		private int ID;
+		// Units are filtered by this parent when it is positive; -1 lists them all.
+		private int ParentUnitId;
+
+		public PersonAddForm(int id, int parentUnitId)
+		{
+			this.InitializeComponent();
+			this.ID = id;
+			this.ParentUnitId = parentUnitId;
+		}
 
 		private void PersonAddForm_Load(object a, EventArgs c)
 		{
@@ -89,9 +100,9 @@ namespace TalveBex.Framework
 			// A fresh number is proposed for every open. Editing overwrites it once the stored row
 			// is read.
 			this.txtProccessDate.Text = Operation.GenerateNumber(Invariant._127449, Invariant._127847, Invariant._127862, Invariant._127874, Constants.FactorPatterns.Member);
-			if (this.LastPerprocessPerson != 0)
+			if (this.ID != 0)
 			{
-				oleDbCommand = new OleDbCommand(Invariant._127476 + this.LastPerprocessPerson.ToString(), TalveBex.Common.SqlHelper.Connection);
+				oleDbCommand = new OleDbCommand(Invariant._127476 + this.ID.ToString(), TalveBex.Common.SqlHelper.Connection);
                 reader = oleDbCommand.ExecuteReader();
                 // The result of Read is ignored. If no row has this id, the first column access
                 // below throws.
@@ -166,15 +177,15 @@ namespace TalveBex.Framework
                 // The photo is shown only if a file named from the person id exists under the
                 // photo folder. The existence check and the assigned path are built from separate
                 // string constants.
-                if (File.Exists(Program.PersonPhotoPath + Invariant._128412 + this.LastPerprocessPerson.ToString() + Invariant._128422))
+                if (File.Exists(Program.PersonPhotoPath + Invariant._128412 + this.ID.ToString() + Invariant._128422))
 				{
-					this.pcbPhoto.ImageLocation = Program.PersonPhotoPath + Invariant._128452 + this.LastPerprocessPerson.ToString() + Invariant._128462;
+					this.pcbPhoto.ImageLocation = Program.PersonPhotoPath + Invariant._128452 + this.ID.ToString() + Invariant._128462;
 				}
 			}
 			TalveBex.Common.SqlHelper.Connection.Close();
         }
 
-		private void btnCancel_Click(object a, EventArgs c)
+		private void CancelButton_Click(object a, EventArgs c)
 		{
 			// Setting Cancel tells a caller using ShowDialog that nothing was saved.
 			base.DialogResult = DialogResult.Cancel;

@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
-using TalveBex.RenleraDataSetBills;
 using ValdaLor.Classes;
 using ValdaLor.Code;
 using ValdaLor.Controls;
@@ -79,7 +78,7 @@ namespace TalveBex.Insurance
         {
             InitializeComponent();
             _BimehID = bimehID;
-            if (Params.SoftwareType == Constants.Softwares.Diskette)
+            if (AppConstants.Software == Constants.Softwares.Diskette)
             {
                 cbxNegocharKol.Enabled = cbxNegocharKol.Visible = false;
             }
@@ -171,7 +170,7 @@ namespace TalveBex.Insurance
             drBimehGonit.Close();
             // Only these software types read the provider flags from GeneralInfo. All others keep
             // the field defaults "011100" and "11".
-            if ((Params.SoftwareType == Constants.Softwares.Salary) || (Params.SoftwareType == Constants.Softwares.SalaryPlus) || (Params.SoftwareType == Constants.Softwares.AS))
+            if ((AppConstants.Software == Constants.Softwares.Salary) || (AppConstants.Software == Constants.Softwares.SalaryPlus) || (AppConstants.Software == Constants.Softwares.AS))
             {
                 drBimehGonit = new OleDbCommand("SELECT Taminkonande, Vaziat FROM GeneralInfo", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 drBimehGonit.Read();

@@ -9,7 +9,6 @@ using ValdaLor.Classes;
 using ValdaLor.Code;
 using ValdaLor.Controls;
 using ValdaLor.Forms;
-using TalveBex.Com;
 using TalveBex.Properties;
 
 namespace TalveBex.Insurance

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using TalveBex.Print;
 using ValdaLor.Classes;
 using ValdaLor.Code;
 using ValdaLor.Controls;

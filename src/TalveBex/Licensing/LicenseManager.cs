@@ -9,6 +9,7 @@ using System.Security.Cryptography;
 using System.Windows.Forms;
 using ValdaLor.Controls;
 using ValdaLor.EasyLock;
+using sendF = kFViQt1Pvnfq7uopkQq.oToPaB1lNGpEux4pKFa;
 
 
 

@@ -580,7 +580,7 @@ namespace TalveBex.Printing
 		public static string BuildFooter(string pageStyle)
 		{
 			StringBuilder stringBuilder = new StringBuilder();
-			if (!KrP97TqOQ4wqm3DR1lX.a3U1caq77dawKsiNk1y.iuNqzxmoR2.T7p5r34t3N)
+			if (!KrP97TqOQ4wqm3DR1lX.Program.License.IsUnlimited)
 			{
 				stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1161954368 + -1381905580) ^ -219513192) + pageStyle + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1239677399 + -1004297193) ^ 2050326678));
 				stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1070040343 ^ 1070444062));

@@ -91,7 +91,7 @@ namespace TalveBex.Products
 
 
             // The Order program keeps its groupings in table tables instead of category tables.
-            if (TalveBex.Products.POS.UIs.ServerApplication.CurrentProgram == ValdaLor.Classes.Constants.Softwares.Order)
+            if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Order)
             {
                 sql = "SELECT category_id, category_name FROM tblTableCategory";
             }
@@ -179,7 +179,7 @@ namespace TalveBex.Products
 
             ValdaLor.Code.Utils.OpenConnection();
             string sql = "SELECT category_id, category_name FROM tblCategory where major_id = " + item.category_id.ToString();
-            if (TalveBex.Products.POS.UIs.ServerApplication.CurrentProgram == ValdaLor.Classes.Constants.Softwares.Order)
+            if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Order)
             {
                 sql = "SELECT category_id, category_name FROM tblTable where major_id = " + item.category_id.ToString();
             }

@@ -6,7 +6,6 @@ using ValdaLor;
 using ValdaLor.Classes;
 using ValdaLor.Code;
 using ValdaLor.Controls;
-using TalveBex.Classes;
 
 using f = ValdaLor.Forms;
 using utils = ValdaLor.Code.Utils;
@@ -198,7 +197,7 @@ namespace TalveBex.Products
             // pick their spelling from the product code.
             if (AConstant.Obj.myProductCode == Constants.Softwares.Order)
             {
-                if (DB.HasAnyRelation("pusers", "pgroup", key))
+                if (TalveBex.Common.SqlHelper.IsReferenced("pusers", "pgroup", key))
                 {
                     MessageBoxFa.Show(DLanguage.UseGroupSec, DLanguage.Information, MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return;
@@ -206,7 +205,7 @@ namespace TalveBex.Products
             }
             else
             {
-                if (DB.HasAnyRelation("PUSER", "PGROUP", key))
+                if (TalveBex.Common.SqlHelper.IsReferenced("PUSER", "PGROUP", key))
                 {
                     MessageBoxFa.Show(DLanguage.UseGroupSec, DLanguage.Information, MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return;

@@ -11,20 +11,20 @@ namespace TalveBex.Products
     public partial class ProductAddForm : LocalForm
     {
         /// <summary>
-        /// Saves the form: inserts a new product when fiUFW4HovD3 is 0, otherwise updates the row
-        /// whose key is fiUFW4HovD3. On success the dialog closes with DialogResult.OK.
+        /// Saves the form: inserts a new product when groupId is 0, otherwise updates the row
+        /// whose key is groupId. On success the dialog closes with DialogResult.OK.
         /// </summary>
-        private void saveProductButton_Click(object sender, EventArgs e)
+        private void btnSave_Click(object sender, EventArgs e)
         {
             // Stops before opening the connection so that invalid input never reaches the parsing
             // calls below.
-            if (!LKyFW35Noe7.Validate())
+            if (!validator.Validate())
                 return;
             // The category id is read from the list item that matches the combo box's selected
             // index, so the list and the combo items must stay in the same order.
-            int categoryId = DydFWuQJUod[RdOFWTY9QC6.SelectedIndex].J0ZjH25cxif;
+            int categoryId = DydFWuQJUod[ddlProductSupplier.SelectedIndex].Id;
             Utils.OpenConnection();
-            if (fiUFW4HovD3 == 0)
+            if (groupId == 0)
             {
                 string query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1933921780 << 4 ^ 877809186);
                 OleDbCommand command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
@@ -53,58 +53,58 @@ namespace TalveBex.Products
                     query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-200805825 ^ 200185892);
                 command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                 command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1861977500 ^ 1861910254), newId);
-                command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2058712238 ^ -2058611872), RTfFWJMws8a.Text.Trim());
-                command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-964567666 ^ -964214620), h2yFW9oRyV2.Text.Trim());
+                command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2058712238 ^ -2058611872), txtProductColor.Text.Trim());
+                command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-964567666 ^ -964214620), txtProductBarcode.Text.Trim());
                 // This price field is stored only by editions other than AccountingPlus, AS,
                 // Inventory and Order; those four editions use statements without this
                 // placeholder.
                 if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.AccountingPlus && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.AS && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Inventory && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Order)
                 {
-                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(158504609 ^ -149079393 ^ -26323092), double.Parse(rIuFmFXnvwe.Text));
+                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(158504609 ^ -149079393 ^ -26323092), double.Parse(txtMemberDesc.Text));
                 }
-                // Order stores the same rIuFmFXnvwe value under a differently named parameter, in
+                // Order stores the same txtMemberDesc value under a differently named parameter, in
                 // the same position.
                 if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.Order)
-                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1933739638 >> 3 ^ -242150423), double.Parse(rIuFmFXnvwe.Text));
+                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1933739638 >> 3 ^ -242150423), double.Parse(txtMemberDesc.Text));
                 // Inventory and Order statements have no slot for this value, so it must not be
                 // added for them or every later parameter shifts by one.
                 if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Inventory && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Order)
-                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-948475466 ^ -948833028), double.Parse(rpLFmUpDOuA.Text));
+                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-948475466 ^ -948833028), double.Parse(txtTaxRate.Text));
                 // Only Inventory omits this field.
                 if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Inventory)
-                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(312821437 ^ 312728531), double.Parse(AY4FmR5ELCn.Text));
-                command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1046345579 ^ 1046178534), tytFWOoqFJJ.Text.Trim());
+                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(312821437 ^ 312728531), double.Parse(txtCost.Text));
+                command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1046345579 ^ 1046178534), txtProductRemark.Text.Trim());
                 // Same list item and value for every edition; only the parameter name differs for
                 // Order. SelectedIndex must be valid, or indexing qKxFWnsrUsP throws.
                 if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.Order)
-                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1037563468 ^ -1037132469), qKxFWnsrUsP[dp9FmvkTrEh.SelectedIndex].J0ZjH25cxif);
+                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1037563468 ^ -1037132469), qKxFWnsrUsP[cbProductType.SelectedIndex].Id);
                 else
-                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1544833299 ^ 1544740440), qKxFWnsrUsP[dp9FmvkTrEh.SelectedIndex].J0ZjH25cxif);
+                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1544833299 ^ 1544740440), qKxFWnsrUsP[cbProductType.SelectedIndex].Id);
                 command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2077970548 ^ -1550610043 ^ -665955609), categoryId);
                 // Order uses a different parameter name for the same trimmed text; the position is
                 // unchanged.
                 if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.Order)
-                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1239677399 + -1004297193) ^ 2050561722), VTBFmIGnfbl.Text.Trim());
+                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1239677399 + -1004297193) ^ 2050561722), txtHelpKey.Text.Trim());
                 else
-                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-102519951 ^ -102418727), VTBFmIGnfbl.Text.Trim());
-                command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(270083595 ^ 270515123), T1fFmEwB0f7.Text.Trim());
+                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-102519951 ^ -102418727), txtHelpKey.Text.Trim());
+                command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(270083595 ^ 270515123), txtProductUnit.Text.Trim());
                 // Inventory and Order statements leave out this value.
                 if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Inventory && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Order)
                 {
-                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1590776606 ^ 1591201474), double.Parse(pvRFmfbxPbG.Text));
+                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1590776606 ^ 1591201474), double.Parse(txtIntegralRate.Text));
                 }
                 if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Inventory)
                 {
-                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1681968941 ^ -1682329899), double.Parse(ggeFmsWZcRX.Text));
+                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1681968941 ^ -1682329899), double.Parse(txtTransfer.Text));
                 }
                 // When the checkbox is off, both bundle values are stored as 0 so the placeholders
                 // are still filled and the positions stay aligned.
-                if (EDkFmyXLt9o.Checked)
+                if (chkForeignCurrency.Checked)
                 {
                     // int.Parse and double.Parse throw on empty or non-numeric text. The code
                     // relies on the validator above having rejected such input.
-                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1968068309 ^ 1968754549), int.Parse(XmKFmpCB7IN.Text));
-                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1613724798 ^ 1614407093), double.Parse(kcoFmS8IHO5.Text));
+                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1968068309 ^ 1968754549), int.Parse(txtPrecise.Text));
+                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1613724798 ^ 1614407093), double.Parse(txtExchangeRate.Text));
                 }
                 else
                 {
@@ -117,8 +117,8 @@ namespace TalveBex.Products
                 // Order, so they must stay last and be added together.
                 if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Inventory && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Order)
                 {
-                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1198137904 ^ 1198308354), H5GFm6B71Oi.Text.Trim());
-                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1681968941 ^ -1682329977), double.Parse(uAOFmKD2eIh.Text));
+                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1198137904 ^ 1198308354), txtProductKeyword.Text.Trim());
+                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1681968941 ^ -1682329977), double.Parse(txtProductShowOrder.Text));
                 }
                 // The insert runs on the shared connection opened above. Nothing here wraps it in
                 // a transaction against another save picking the same newId.
@@ -137,50 +137,50 @@ namespace TalveBex.Products
                 else if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.Order)
                     query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-964567666 ^ -963150924);
                 OleDbCommand command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
-                command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(922751694 ^ 923175676), RTfFWJMws8a.Text.Trim());
-                command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-102519951 ^ -102418853), h2yFW9oRyV2.Text.Trim());
+                command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(922751694 ^ 923175676), txtProductColor.Text.Trim());
+                command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-102519951 ^ -102418853), txtProductBarcode.Text.Trim());
                 // Same edition rule as the insert: this value is added only outside
                 // AccountingPlus, AS, Inventory and Order.
                 if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.AccountingPlus && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.AS && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Inventory && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Order)
                 {
-                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1877390468 ^ -1877430226), double.Parse(rIuFmFXnvwe.Text));
+                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1877390468 ^ -1877430226), double.Parse(txtMemberDesc.Text));
                 }
                 if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.Order)
-                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~634727282 ^ -634623915), double.Parse(rIuFmFXnvwe.Text));
+                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~634727282 ^ -634623915), double.Parse(txtMemberDesc.Text));
                 // Skipped for Inventory and Order, as in the insert.
                 if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Inventory && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Order)
                 {
-                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-877601422 ^ -877248456), double.Parse(rpLFmUpDOuA.Text));
+                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-877601422 ^ -877248456), double.Parse(txtTaxRate.Text));
                 }
                 if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Inventory)
                 {
-                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1076683889 ^ -1076525344), double.Parse(AY4FmR5ELCn.Text));
+                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1076683889 ^ -1076525344), double.Parse(txtCost.Text));
                 }
-                command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(1312398776)) ^ -1312751676), tytFWOoqFJJ.Text.Trim());
+                command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(1312398776)) ^ -1312751676), txtProductRemark.Text.Trim());
                 if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.Order)
-                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-2057710072)) ^ 2057354496), qKxFWnsrUsP[dp9FmvkTrEh.SelectedIndex].J0ZjH25cxif);
+                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-2057710072)) ^ 2057354496), qKxFWnsrUsP[cbProductType.SelectedIndex].Id);
                 else
-                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(980341013 ^ 979912287), qKxFWnsrUsP[dp9FmvkTrEh.SelectedIndex].J0ZjH25cxif);
+                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(980341013 ^ 979912287), qKxFWnsrUsP[cbProductType.SelectedIndex].Id);
                 command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1444247061 << 5 ^ 1029156470), categoryId);
                 if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.Order)
-                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1517244830)) ^ 1516891492), VTBFmIGnfbl.Text.Trim());
+                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1517244830)) ^ 1516891492), txtHelpKey.Text.Trim());
                 else
-                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1894780959 + 349886058) ^ -1544791069), VTBFmIGnfbl.Text.Trim());
-                command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~104558742 ^ -104721711), T1fFmEwB0f7.Text.Trim());
+                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1894780959 + 349886058) ^ -1544791069), txtHelpKey.Text.Trim());
+                command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~104558742 ^ -104721711), txtProductUnit.Text.Trim());
                 if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Inventory && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Order)
                 {
-                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(464622313 ^ 464981813), double.Parse(pvRFmfbxPbG.Text));
+                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(464622313 ^ 464981813), double.Parse(txtIntegralRate.Text));
                 }
                 if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Inventory)
                 {
-                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1494061677 ^ -1493896300), double.Parse(ggeFmsWZcRX.Text));
+                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1494061677 ^ -1493896300), double.Parse(txtTransfer.Text));
                 }
                 // The bundle fields are written as 0 when unchecked, so unchecking clears
                 // previously saved bundle values.
-                if (EDkFmyXLt9o.Checked)
+                if (chkForeignCurrency.Checked)
                 {
-                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1307431465 ^ 1308314505), int.Parse(XmKFmpCB7IN.Text));
-                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1491505953 ^ -1492126441), double.Parse(kcoFmS8IHO5.Text));
+                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1307431465 ^ 1308314505), int.Parse(txtPrecise.Text));
+                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1491505953 ^ -1492126441), double.Parse(txtExchangeRate.Text));
                 }
                 else
                 {
@@ -190,12 +190,12 @@ namespace TalveBex.Products
                 command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-351655097 ^ -351528463), User.CurrentUser.ID);
                 if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Inventory && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Order)
                 {
-                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1239677399 + -1004297193) ^ 2050569330), H5GFm6B71Oi.Text.Trim());
-                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1330167568 >> 3 ^ 166693302), double.Parse(uAOFmKD2eIh.Text));
+                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1239677399 + -1004297193) ^ 2050569330), txtProductKeyword.Text.Trim());
+                    command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1330167568 >> 3 ^ 166693302), double.Parse(txtProductShowOrder.Text));
                 }
                 // The key goes last because the statement's closing placeholder identifies the row
                 // to update.
-                command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-846120889 >> 5 ^ -26381648), fiUFW4HovD3);
+                command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-846120889 >> 5 ^ -26381648), groupId);
                 command.ExecuteNonQuery();
             }
             // The connection is closed only on this normal path. An exception in parsing or

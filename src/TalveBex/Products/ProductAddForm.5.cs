@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data.OleDb;
 using System.Diagnostics;
 using System.Windows.Forms;
@@ -15,10 +16,51 @@ namespace TalveBex.Products
             public string Name;
         }
 
+        // The groups, sub-groups and units, each in the order of its combo box's items.
+        private List<IdNameItem> rOYFW6L46vL = new List<IdNameItem>();
+        private List<IdNameItem> qKxFWnsrUsP = new List<IdNameItem>();
+        private List<IdNameItem> DydFWuQJUod = new List<IdNameItem>();
+
+        /// <summary>
+        /// The boxes that the designer marks required keep the extender's own checks (text filled
+        /// in, combo item chosen); no box has a rule of its own.
+        /// </summary>
+        private void validator_ValidatePro(object sender, ValdaLor.Controls.ValidateProEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Fills the sub-group box with the sub-groups of the selected group, so that qKxFWnsrUsP
+        /// and cbProductType.Items stay in the same order.
+        /// </summary>
+        private void cbProductClass_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            cbProductType.Items.Clear();
+            qKxFWnsrUsP.Clear();
+            if (cbProductClass.SelectedIndex < 0)
+            {
+                return;
+            }
+            Utils.OpenConnection();
+            OleDbCommand command = new OleDbCommand("SELECT ID, Name FROM SubGroup WHERE GroupID=@GroupID ORDER BY Name", TalveBex.Common.SqlHelper.Connection);
+            command.Parameters.AddWithValue("@GroupID", rOYFW6L46vL[cbProductClass.SelectedIndex].Id);
+            OleDbDataReader reader = command.ExecuteReader();
+            while (reader.Read())
+            {
+                IdNameItem item = new IdNameItem();
+                item.Id = (int)reader[0];
+                item.Name = reader[1].ToString();
+                qKxFWnsrUsP.Add(item);
+                cbProductType.Items.Add(item.Name);
+            }
+            reader.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
+        }
+
         /// <summary>
         /// Adds the newly created group to the cached list and to the combo box, then selects it.
         /// </summary>
-        private void AddGroupButton_Click(object sender, EventArgs e)
+        private void btnProductClass_Click(object sender, EventArgs e)
         {
             if (new GroupAddForm(0).ShowDialog() == DialogResult.OK)
             {
@@ -38,8 +80,8 @@ namespace TalveBex.Products
                 string groupName = reader[1].ToString();
                 reader.Close();
                 TalveBex.Common.SqlHelper.Connection.Close();
-                vbtFmM5vdDJ.Items.Add(groupName);
-                vbtFmM5vdDJ.Text = groupName;
+                cbProductClass.Items.Add(groupName);
+                cbProductClass.Text = groupName;
             }
         }
 
@@ -47,7 +89,7 @@ namespace TalveBex.Products
         /// After a subgroup is added, its parent group is fetched and cached as well if it is not
         /// in the group list yet. The parent group is then shown in the group box.
         /// </summary>
-        private void AddSubGroupButton_Click(object sender, EventArgs e)
+        private void btnProductUnit_Click(object sender, EventArgs e)
         {
             if (new SubAddForm(0, 0, "").ShowDialog() == DialogResult.OK)
             {
@@ -89,26 +131,26 @@ namespace TalveBex.Products
                 // not added to the box twice.
                 if (groupName != "")
                 {
-                    vbtFmM5vdDJ.Items.Add(groupName);
+                    cbProductClass.Items.Add(groupName);
                 }
                 // The subgroup is added to the subgroup box only while its parent group is already
                 // the one selected. Otherwise the selected group is switched to the parent.
-                if (vbtFmM5vdDJ.Text == rOYFW6L46vL.Find(x => x.Id == groupId).Name)
+                if (cbProductClass.Text == rOYFW6L46vL.Find(x => x.Id == groupId).Name)
                 {
-                    dp9FmvkTrEh.Items.Add(subGroupName);
+                    cbProductType.Items.Add(subGroupName);
                 }
                 else
                 {
-                    vbtFmM5vdDJ.Text = rOYFW6L46vL.Find(x => x.Id == groupId).Name;
+                    cbProductClass.Text = rOYFW6L46vL.Find(x => x.Id == groupId).Name;
                 }
-                dp9FmvkTrEh.Text = subGroupName;
+                cbProductType.Text = subGroupName;
             }
         }
 
         /// <summary>
         /// Same flow as adding a group, applied to units.
         /// </summary>
-        private void AddUnitButton_Click(object sender, EventArgs e)
+        private void btnAddSubCategory_Click(object sender, EventArgs e)
         {
             if (new TalveBex.Framework.UnitAddForm(0).ShowDialog() == DialogResult.OK)
             {
@@ -122,20 +164,20 @@ namespace TalveBex.Products
                 string unitName = reader[""].ToString();
                 reader.Close();
                 TalveBex.Common.SqlHelper.Connection.Close();
-                RdOFWTY9QC6.Items.Add(unitName);
-                RdOFWTY9QC6.Text = unitName;
+                ddlProductSupplier.Items.Add(unitName);
+                ddlProductSupplier.Text = unitName;
             }
         }
 
         /// <summary>
         /// Recomputes the discount from price and final price. The price and discount handlers are
         /// detached first, so writing the discount box here does not fire
-        /// FirstPriceOrDiscount_TextChanged and rewrite the final price the user is typing.
+        /// RateText_TextChanged and rewrite the final price the user is typing.
         /// </summary>
-        private void FirstFinalPrice_TextChanged(object sender, EventArgs e)
+        private void txtReceptionRate_TextChanged(object sender, EventArgs e)
         {
-            rpLFmUpDOuA.TextChanged -= FirstPriceOrDiscount_TextChanged;
-            pvRFmfbxPbG.TextChanged -= FirstPriceOrDiscount_TextChanged;
+            txtTaxRate.TextChanged -= RateText_TextChanged;
+            txtIntegralRate.TextChanged -= RateText_TextChanged;
             double price = 0d;
             double finalPrice = 0d;
             double discount = 0d;
@@ -144,8 +186,8 @@ namespace TalveBex.Products
             // discount becomes the whole price.
             try
             {
-                price = double.Parse(rpLFmUpDOuA.Text);
-                finalPrice = double.Parse(QL8Fmdogh7u.Text);
+                price = double.Parse(txtTaxRate.Text);
+                finalPrice = double.Parse(txtReceptionRate.Text);
             }
             catch
             {
@@ -156,25 +198,25 @@ namespace TalveBex.Products
             {
                 discount = price - finalPrice;
             }
-            pvRFmfbxPbG.Text = discount.ToString();
-            rpLFmUpDOuA.TextChanged += FirstPriceOrDiscount_TextChanged;
-            pvRFmfbxPbG.TextChanged += FirstPriceOrDiscount_TextChanged;
+            txtIntegralRate.Text = discount.ToString();
+            txtTaxRate.TextChanged += RateText_TextChanged;
+            txtIntegralRate.TextChanged += RateText_TextChanged;
         }
 
         /// <summary>
         /// Reverse direction: final price = price - discount. Only the final-price handler is
         /// detached, so writing the final price cannot loop back into this method.
         /// </summary>
-        private void FirstPriceOrDiscount_TextChanged(object sender, EventArgs e)
+        private void RateText_TextChanged(object sender, EventArgs e)
         {
-            QL8Fmdogh7u.TextChanged -= FirstFinalPrice_TextChanged;
+            txtReceptionRate.TextChanged -= txtReceptionRate_TextChanged;
             double price = 0d;
             double finalPrice = 0d;
             double discount = 0d;
             try
             {
-                price = double.Parse(rpLFmUpDOuA.Text);
-                discount = double.Parse(pvRFmfbxPbG.Text);
+                price = double.Parse(txtTaxRate.Text);
+                discount = double.Parse(txtIntegralRate.Text);
             }
             catch
             {
@@ -185,24 +227,24 @@ namespace TalveBex.Products
             {
                 finalPrice = price - discount;
             }
-            QL8Fmdogh7u.Text = finalPrice.ToString();
-            QL8Fmdogh7u.TextChanged += FirstFinalPrice_TextChanged;
+            txtReceptionRate.Text = finalPrice.ToString();
+            txtReceptionRate.TextChanged += txtReceptionRate_TextChanged;
         }
 
         /// <summary>
-        /// Same rules as FirstFinalPrice_TextChanged, applied to the second price set.
+        /// Same rules as txtReceptionRate_TextChanged, applied to the second price set.
         /// </summary>
-        private void SecondFinalPrice_TextChanged(object sender, EventArgs e)
+        private void txtPoint_TextChanged(object sender, EventArgs e)
         {
-            AY4FmR5ELCn.TextChanged -= SecondPriceOrDiscount_TextChanged;
-            ggeFmsWZcRX.TextChanged -= SecondPriceOrDiscount_TextChanged;
+            txtCost.TextChanged -= CostText_TextChanged;
+            txtTransfer.TextChanged -= CostText_TextChanged;
             double price = 0d;
             double finalPrice = 0d;
             double discount = 0d;
             try
             {
-                price = double.Parse(AY4FmR5ELCn.Text);
-                finalPrice = double.Parse(BpaFmXuPAO6.Text);
+                price = double.Parse(txtCost.Text);
+                finalPrice = double.Parse(txtPoint.Text);
             }
             catch
             {
@@ -211,24 +253,24 @@ namespace TalveBex.Products
             {
                 discount = price - finalPrice;
             }
-            ggeFmsWZcRX.Text = discount.ToString();
-            AY4FmR5ELCn.TextChanged += SecondPriceOrDiscount_TextChanged;
-            ggeFmsWZcRX.TextChanged += SecondPriceOrDiscount_TextChanged;
+            txtTransfer.Text = discount.ToString();
+            txtCost.TextChanged += CostText_TextChanged;
+            txtTransfer.TextChanged += CostText_TextChanged;
         }
 
         /// <summary>
-        /// Same rules as FirstPriceOrDiscount_TextChanged, applied to the second price set.
+        /// Same rules as RateText_TextChanged, applied to the second price set.
         /// </summary>
-        private void SecondPriceOrDiscount_TextChanged(object sender, EventArgs e)
+        private void CostText_TextChanged(object sender, EventArgs e)
         {
-            BpaFmXuPAO6.TextChanged -= SecondFinalPrice_TextChanged;
+            txtPoint.TextChanged -= txtPoint_TextChanged;
             double price = 0d;
             double finalPrice = 0d;
             double discount = 0d;
             try
             {
-                price = double.Parse(AY4FmR5ELCn.Text);
-                discount = double.Parse(ggeFmsWZcRX.Text);
+                price = double.Parse(txtCost.Text);
+                discount = double.Parse(txtTransfer.Text);
             }
             catch
             {
@@ -237,62 +279,62 @@ namespace TalveBex.Products
             {
                 finalPrice = price - discount;
             }
-            BpaFmXuPAO6.Text = finalPrice.ToString();
-            BpaFmXuPAO6.TextChanged += SecondFinalPrice_TextChanged;
+            txtPoint.Text = finalPrice.ToString();
+            txtPoint.TextChanged += txtPoint_TextChanged;
         }
 
         /// <summary>
         /// The checkbox enables or disables all five dependent controls together.
         /// </summary>
-        private void OptionCheckBox_CheckedChanged(object sender, EventArgs e)
+        private void chkForeignCurrency_CheckedChanged(object sender, EventArgs e)
         {
-            if (EDkFmyXLt9o.Checked)
+            if (chkForeignCurrency.Checked)
             {
-                kcoFmS8IHO5.Enabled = XmKFmpCB7IN.Enabled = true;
-                EHQFmCo80jn.Enabled = baXFmxsWKNr.Enabled = FOBFmikmaZn.Enabled = true;
+                txtExchangeRate.Enabled = txtPrecise.Enabled = true;
+                lblPrecise.Enabled = lblCurrency.Enabled = lblExchangeRate.Enabled = true;
                 return;
             }
-            kcoFmS8IHO5.Enabled = XmKFmpCB7IN.Enabled = false;
-            EHQFmCo80jn.Enabled = baXFmxsWKNr.Enabled = FOBFmikmaZn.Enabled = false;
+            txtExchangeRate.Enabled = txtPrecise.Enabled = false;
+            lblPrecise.Enabled = lblCurrency.Enabled = lblExchangeRate.Enabled = false;
         }
 
-        private void GenerateCodeButton_Click(object sender, EventArgs e)
+        private void btnProductCate_Click(object sender, EventArgs e)
         {
             // Random.Next excludes its upper bound, so the number is in the range 1 to 9999.
             int number = new Random().Next(1, 10000);
-            h2yFW9oRyV2.Text = "" + number.ToString("");
+            txtProductBarcode.Text = "" + number.ToString("");
         }
 
-        private void GenerateBarcodeButton_Click(object sender, EventArgs e)
+        private void btnProductType_Click(object sender, EventArgs e)
         {
             // The number is in the range 1 to 999,999,999. One check digit from
             // Numeral.GetCheckSum is then appended to the end.
             int number = new Random().Next(1, 1000000000);
             string barcode = "" + number.ToString("");
             barcode += Numeral.GetCheckSum(barcode).ToString();
-            VTBFmIGnfbl.Text = barcode;
+            txtHelpKey.Text = barcode;
         }
 
-        private void GenerateSecondBarcodeButton_Click(object sender, EventArgs e)
+        private void btnMethodProvider_Click(object sender, EventArgs e)
         {
             int number = new Random().Next(1, 1000000000);
             string barcode = "" + number.ToString("");
             barcode += Numeral.GetCheckSum(barcode).ToString();
-            T1fFmEwB0f7.Text = barcode;
+            txtProductUnit.Text = barcode;
         }
 
         /// <summary>
         /// F10 acts as a shortcut that forwards to the same handler with the key event's arguments.
         /// </summary>
-        private void Form_KeyDown(object sender, KeyEventArgs e)
+        private void ProductAddForm_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.F10)
             {
-                CGEFWsfS4uu(sender, e);
+                btnSave_Click(sender, e);
             }
         }
 
-        private void HelpLink_Click(object sender, EventArgs e)
+        private void btnSiteType_Click(object sender, EventArgs e)
         {
             // Any failure to start the process is ignored, so the form stays open.
             try
@@ -306,17 +348,17 @@ namespace TalveBex.Products
 
         /// <summary>
         /// Converts a percentage into an absolute discount. The discount box stays wired to
-        /// FirstPriceOrDiscount_TextChanged, so the final price follows. Example: price 200 at 15%
+        /// RateText_TextChanged, so the final price follows. Example: price 200 at 15%
         /// gives 30, then a final price of 170.
         /// </summary>
-        private void FirstDiscountPercent_TextChanged(object sender, EventArgs e)
+        private void txtSettlementRate_TextChanged(object sender, EventArgs e)
         {
             double price = 0d;
             double percent = 0d;
             try
             {
-                price = double.Parse(rpLFmUpDOuA.Text);
-                percent = double.Parse(TypFmmrjC2N.Text);
+                price = double.Parse(txtTaxRate.Text);
+                percent = double.Parse(txtSettlementRate.Text);
                 // The percentage is capped at 100, so the discount never exceeds the price. 150%
                 // on 200 gives 200.
                 if (percent > 100d)
@@ -327,20 +369,20 @@ namespace TalveBex.Products
             catch
             {
             }
-            pvRFmfbxPbG.Text = (price * percent / 100d).ToString();
+            txtIntegralRate.Text = (price * percent / 100d).ToString();
         }
 
         /// <summary>
-        /// Same as FirstDiscountPercent_TextChanged, applied to the second price set.
+        /// Same as txtSettlementRate_TextChanged, applied to the second price set.
         /// </summary>
-        private void SecondDiscountPercent_TextChanged(object sender, EventArgs e)
+        private void txtMaxUseIntegralRate_TextChanged(object sender, EventArgs e)
         {
             double price = 0d;
             double percent = 0d;
             try
             {
-                price = double.Parse(AY4FmR5ELCn.Text);
-                percent = double.Parse(LWmFm0BNeqd.Text);
+                price = double.Parse(txtCost.Text);
+                percent = double.Parse(txtMaxUseIntegralRate.Text);
                 if (percent > 100d)
                 {
                     percent = 100d;
@@ -349,7 +391,7 @@ namespace TalveBex.Products
             catch
             {
             }
-            ggeFmsWZcRX.Text = (price * percent / 100d).ToString();
+            txtTransfer.Text = (price * percent / 100d).ToString();
         }
 
         /// <summary>
@@ -357,9 +399,9 @@ namespace TalveBex.Products
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            if (disposing && uIwFWWR4eCV != null)
+            if (disposing && components != null)
             {
-                uIwFWWR4eCV.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -22,5 +22,13 @@ namespace TalveBex.Products
                 return this.Text;
             }
         }
+
+        /// <summary>
+        /// One ware, colour or size part joined to the product (productWareItems, productColorParts,
+        /// productSizeParts).
+        /// </summary>
+        private class ProductJoinItem
+        {
+        }
     }
 }

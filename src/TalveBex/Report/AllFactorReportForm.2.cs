@@ -2,7 +2,6 @@ using ValdaLor.Classes;
 using ValdaLor.Code;
 using ValdaLor.Controls;
 using ValdaLor.Forms;
-using ValdaLor.Sessions;
 using System;
 using System.Collections.Generic;
 using System.Data.OleDb;
@@ -62,20 +61,20 @@ namespace TalveBex.Report
             return s;
         }
 
-        void PrintToolStripMenuItemClick(object sender, EventArgs e)
+        void SaveInExcelToolStripButton_Click(object sender, EventArgs e)
         {
             HBRR6PLJWq1.ShowPrintDialog();
         }
-        void PrintPreviewToolStripMenuItemClick(object sender, EventArgs e)
+        void SaveInWordToolStripButton_Click(object sender, EventArgs e)
         {
             HBRR6PLJWq1.ShowPrintPreviewDialog();
         }
-        void PageSetupToolStripMenuItemClick(object sender, EventArgs e)
+        void SaveInPDFToolStripButton_Click(object sender, EventArgs e)
         {
             HBRR6PLJWq1.ShowPageSetupDialog();
         }
 
-        void LastButtonClick(object sender, EventArgs e)
+        void bPriview_Click(object sender, EventArgs e)
         {
             // The first view mode shows the chosen columns; every other mode shows the detailed
             // layout.

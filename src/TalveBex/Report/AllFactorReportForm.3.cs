@@ -5,7 +5,6 @@ using ValdaLor.Classes;
 using ValdaLor.Code;
 using ValdaLor.Controls;
 using ValdaLor.Forms;
-using ValdaLor.Views;
 
 namespace TalveBex.Report
 {

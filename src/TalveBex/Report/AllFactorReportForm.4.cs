@@ -14,7 +14,7 @@ namespace TalveBex.Report
     {
         #region Common
 
-        private void btn_Excel_Click(object sender, EventArgs e)
+        private void bReport_Click(object sender, EventArgs e)
         {
             // Excel export needs rendered report text and loaded rows. Printing below checks only
             // the rendered text.
@@ -30,7 +30,7 @@ namespace TalveBex.Report
             }
         }
 
-        private void cbxType_SelectedIndexChanged(object sender, EventArgs e)
+        private void BrowseType_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Index 0 is summary mode. It shows the person group and the header column list, and
             // it disables every person, item and group filter.
@@ -123,7 +123,7 @@ namespace TalveBex.Report
             }
         }
 
-        private void btn_Print_Click(object sender, EventArgs e)
+        private void ExportToExcelToolStripButton_Click(object sender, EventArgs e)
         {
             if (reportViewer.DocumentText == "")
             {
@@ -134,13 +134,13 @@ namespace TalveBex.Report
             Utils.ExportPdf(reportViewer);
         }
  
-        private void AllFactorReport_KeyDown(object sender, KeyEventArgs e)
+        private void AllFactorReportForm_KeyDown(object sender, KeyEventArgs e)
         {
             // Ctrl+R searches and Ctrl+P opens the print dialog. Ctrl+Q shows the preview, Ctrl+X
             // exports to Excel and Ctrl+T exports to PDF.
             if (e.Control && e.KeyCode == Keys.R)
             {
-                btn_Search_Click(sender, e);
+                bPriview_Click(sender, e);
             }
             else if (e.Control && e.KeyCode == Keys.P)
             {
@@ -152,15 +152,15 @@ namespace TalveBex.Report
             }
             else if (e.Control && e.KeyCode == Keys.X)
             {
-                btn_Excel_Click(sender, e);
+                bReport_Click(sender, e);
             }
             else if (e.Control && e.KeyCode == Keys.T)
             {
-                btn_Print_Click(sender, e);
+                ExportToExcelToolStripButton_Click(sender, e);
             }
         }
 
-        private void cbxRange_SelectedIndexChanged(object sender, EventArgs e)
+        private void cbUsersFromBranches_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Index 0 leaves both dates as they are, so the user can type them by hand. Any other
             // index lets Utils.SetDates replace both dates, starting from today.
@@ -323,7 +323,7 @@ namespace TalveBex.Report
             return _txt;
         }
 
-        private void splitContainer1_DoubleClick(object sender, EventArgs e)
+        private void BackToolStripButton_Click(object sender, EventArgs e)
         {
             // Collapsing the panel and showing or hiding it are done together. The toolbar arrow
             // is switched to point the way the next double-click will move the panel.
@@ -341,7 +341,7 @@ namespace TalveBex.Report
             }
         }
 
-        private void cbxCode1_Click(object sender, EventArgs e)
+        private void cbServers_SelectedIndexChanged(object sender, EventArgs e)
         {
             // cmbCode3 is reset to its single leading entry before the early return. That way,
             // codes from an earlier group never remain when no group is chosen.
@@ -375,7 +375,7 @@ namespace TalveBex.Report
             TalveBex.Common.SqlHelper.Connection.Close();
         }
 
-        private void cbxPersonKala_SelectedIndexChanged(object sender, EventArgs e)
+        private void BrowserWord_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Exactly one filter control is visible at a time: index 0 shows the person list,
             // index 1 shows the item list, and any other index shows free text.
@@ -396,7 +396,7 @@ namespace TalveBex.Report
             }
         }
 
-        private void cboPerson_SelectedIndexChanged(object sender, EventArgs e)
+        private void SearchKeywordComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             string _strCode2 = "";
 
@@ -450,7 +450,7 @@ namespace TalveBex.Report
             cbPerson.SelectedIndex = 0;
         }
 
-        private void lblShowFilter_Click(object sender, EventArgs e)
+        private void SaveToolStripButton_Click(object sender, EventArgs e)
         {
             // Both filter panels always toggle together, and the arrow icon shows the next action.
             if (pnlFilter.Visible)
@@ -468,7 +468,7 @@ namespace TalveBex.Report
         #endregion Common
 
         #region Sort
-        private void cmdSellect1_Click(object sender, EventArgs e)
+        private void dsbAll_Click(object sender, EventArgs e)
         {
             // The loop bound is re-read on every pass, and it follows the same test as the body.
             // Summary mode (type 0) walks lstShowColumns; any other type walks
@@ -480,7 +480,7 @@ namespace TalveBex.Report
             }
         }
 
-        private void cmdUnSellect1_Click(object sender, EventArgs e)
+        private void tsbDeselectAll_Click(object sender, EventArgs e)
         {
             for (int i = 0; i < ((cbxType.SelectedIndex == 0) ? lstShowColumns.Items.Count : lstShowColumnsDetail.Items.Count); i++)
             {
@@ -488,7 +488,7 @@ namespace TalveBex.Report
             }
         }
 
-        private void cmdSellectAll1_Click(object sender, EventArgs e)
+        private void tsbSelectVerified_Click(object sender, EventArgs e)
         {
             if (cbxType.SelectedIndex == 0)
             {
@@ -527,7 +527,7 @@ namespace TalveBex.Report
             }
         }
 
-        private void chk_Asc1_CheckedChanged(object sender, EventArgs e)
+        private void bUserUp_Click(object sender, EventArgs e)
         {
             // This flips the field instead of reading the checkbox. It stays in step only if the
             // field's starting value matches the box's initial state. Every CheckedChanged event
@@ -535,17 +535,17 @@ namespace TalveBex.Report
             Asc1 = !Asc1;
         }
 
-        private void chk_Asc2_CheckedChanged(object sender, EventArgs e)
+        private void bConUp_Click(object sender, EventArgs e)
         {
             Asc2 = !Asc2;
         }
 
-        private void chk_Asc1Detail_CheckedChanged(object sender, EventArgs e)
+        private void bFromDate_Click(object sender, EventArgs e)
         {
             Asc1Detail = !Asc1Detail;
         }
 
-        private void chk_Asc2Detail_CheckedChanged(object sender, EventArgs e)
+        private void bToDate_Click(object sender, EventArgs e)
         {
             Asc2Detail = !Asc2Detail;
         }
@@ -553,7 +553,7 @@ namespace TalveBex.Report
         /// <summary>
         /// Summary mode saves under the form's Text. Detail modes save under detailFormName.
         /// </summary>
-        private void cmdSort_Click(object sender, EventArgs e)
+        private void tsbSave_Click(object sender, EventArgs e)
         {
             if (cbxType.SelectedIndex == 0)
             {

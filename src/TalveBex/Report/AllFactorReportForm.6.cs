@@ -1,21 +1,10 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ValdaLor.Args;
 using ValdaLor.Controls;
-using ValdaLor.Data;
 using TalveBex.Properties;
 using ValdaLor.Forms;
-using TalveBex.Support;
-using TalveBex.Station;
-using TalveBex.Vehicle;
-using TalveBex.Business;
-using TalveBex.DataBase;
 using TalveBex.Setting;
-using TalveBex.Loading;
-using TalveBex.StationLocal;
-using TalveBex.BillBussiness;
-using ValdaLor.Excel;
 
 #pragma warning disable 0168 // variable declared but not used.
 #pragma warning disable 0219 // variable assigned but not used.

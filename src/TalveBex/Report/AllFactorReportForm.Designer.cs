@@ -1,11 +1,9 @@
 namespace TalveBex.Report
 {
     using TalveBex;
-    using TalveBex.Content;
     using ValdaLor;
     using ValdaLor.Controls;
     using ValdaLor.Forms;
-    using ValdaLor.LicenceManager;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -623,5 +621,68 @@ namespace TalveBex.Report
             base.PerformLayout();
         }
 
+
+        private SaveFileDialog sfdSaveFileDialog;
+        private SplitContainer scMain;
+        private CheckedListBox chlcbServers;
+        private CheckedListBox chlcbSources;
+        private GroupBox gbConires;
+        private TableLayoutPanel tlpnlConires;
+        private Button bConUp;
+        private ComboBox cbBranch;
+        private ComboBox cbUsers;
+        private Button bUserUp;
+        private Label lblUser;
+        private Label lblBranch;
+        private GroupBox gbTimeConstraint;
+        private TableLayoutPanel tlpnlTimeConstraint;
+        private Button bToDate;
+        private ComboBox cbFromDate;
+        private ComboBox cbToDate;
+        private Button bFromDate;
+        private Label lblToDate;
+        private Label lblFromDate;
+        private Button bPreview;
+        private StatusStrip statusStrip1;
+        private ToolStripButton tsbSelectAll;
+        private ToolStripButton tsbDeselectAll;
+        private ToolStripButton tsbSelectVerified;
+        private WebBrowser wbReport;
+        private ToolStrip OpenToolStrip;
+        private ToolStripLabel WebToolStripLabel;
+        private ToolStripComboBox BrowseType;
+        private ToolStripLabel ServersToolStripLabel;
+        private EasyCompletionToolStripComboBox cbServers;
+        private ToolStripLabel SourcesToolStripLabel;
+        private EasyCompletionToolStripComboBox cbSources;
+        private ToolStripLabel FromDateToolStripLabel;
+        private ToolStripEasyDateTime txtFromDate;
+        private ToolStripLabel ToDateToolStripLabel;
+        private ToolStripEasyDateTime txtToDate;
+        private ToolStripLabel UsersToolStripLabel;
+        private ToolStripComboBox cbUsersFromBranches;
+        private ToolStrip ReportToolStrip;
+        private ToolStripButton SaveInExcelToolStripButton;
+        private ToolStripButton SaveInWordToolStripButton;
+        private ToolStripButton SaveInPDFToolStripButton;
+        private ToolStripSeparator ReportSeperatorToolStripSeparator;
+        private ToolStripComboBox FilesFormatToolStripComboBox;
+        private ToolStripButton PrintToolStripButton;
+        private ToolStripButton ReportToolStripButton;
+        private ToolStripButton ExportToExcelToolStripButton;
+        private ToolStripButton SaveToolStripButton;
+        private ToolStrip notSearchToolStrip;
+        private ToolStripButton BackToolStripButton;
+        private ToolStripLabel Searchword;
+        private EasyCompletionToolStripComboBox SearchKeywordComboBox;
+        private ToolStripLabel BrowserLocation;
+        private EasyCompletionToolStripComboBox cbLocations;
+        private ToolStripComboBox BrowserWord;
+        private EasyCompletionToolStripComboBox cbKeywordRanges;
+        private EasyCompletionToolStripComboBox cbKeyword;
+        private ToolStripTextBox txtKeyword;
+        private ToolStripLabel KeywordLabel;
+        private EasyCompletionToolStripComboBox cbKeywords;
+        private ToolTip tt;
     }
 }

@@ -211,7 +211,7 @@ namespace TalveBex.Report
 
         string detailReportName = "";
 
-        private void Base_Button1_Click(object sender, EventArgs e)
+        private void AllFactorReportForm_Load(object sender, EventArgs e)
         {
             // The load handler sets defaults, fills the lookup combos from the database, and then
             // restores the saved sort and column choices. The restore has to come last because it

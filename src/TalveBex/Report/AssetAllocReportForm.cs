@@ -2,8 +2,6 @@ using ValdaLor.Classes;
 using ValdaLor.Code;
 using ValdaLor.Controls;
 using ValdaLor.Forms;
-using ValdaLor.Table;
-using ValdaLor.Web;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -92,21 +92,21 @@ namespace TalveBex.Report
             this.InitializeComponent();
             ControlTools.SetFormFont(this);
             SettingBtn.Font = ControlTools.GetSoftwareFont();
-            Panel.Font = Code.Utils.DisplayData.SoftwareFont;
+            Panel.Font = ValdaLor.Code.Utils.DisplayData.SoftwareFont;
             // The checked list is passed by reference and adjusted once, before Load reads its
             // items into the sort combos.
-            Code.Utils.EditCheckedListCurrency(ref SelColumnsChklst);
+            ValdaLor.Code.Utils.EditCheckedListCurrency(ref SelColumnsChklst);
         }
 
         void Param1ReportForm_Load(object sender, EventArgs e)
         {
             // PaperSize 1 selects Landscape and 2 selects Portrait. Any other value leaves the
             // paper combo with no selection.
-            if (Code.Utils.DisplayData.PaperSize == 1)
+            if (ValdaLor.Code.Utils.DisplayData.PaperSize == 1)
             {
                 PaperWidthCbo.SelectedIndex = 1;
             }
-            else if (Code.Utils.DisplayData.PaperSize == 2)
+            else if (ValdaLor.Code.Utils.DisplayData.PaperSize == 2)
             {
                 PaperWidthCbo.SelectedIndex = 0;
             }
@@ -267,7 +267,7 @@ namespace TalveBex.Report
                 Condition = " AND DP.DocumentFlag1 = 2 ";
             }
 
-            Code.Utils.OpenConnection();
+            ValdaLor.Code.Utils.OpenConnection();
             // "WHERE 1 = 1" lets Condition always begin with AND, whether or not a filter is
             // chosen.
             OleDbDataReader dr = new OleDbCommand("SELECT Distinct DV.* FROM qrDocumentPart AS DV WHERE 1 = 1" + Condition + GetDetailSql(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
@@ -305,9 +305,9 @@ namespace TalveBex.Report
                     items0[i++] = "خیر";
                 }
                 items0[i++] = dr["EDebitor"].ToString();
-                items0[i++] = Code.Utils.ToNumberString(double.Parse(dr["Meqdar"].ToString()), false);
-                items0[i++] = Code.Utils.ToNumberString(double.Parse(dr["Bedehkar"].ToString()), true);
-                items0[i++] = Code.Utils.ToNumberString(double.Parse(dr["Bestankar"].ToString()), true);
+                items0[i++] = ValdaLor.Code.Utils.ToNumberString(double.Parse(dr["Meqdar"].ToString()), false);
+                items0[i++] = ValdaLor.Code.Utils.ToNumberString(double.Parse(dr["Bedehkar"].ToString()), true);
+                items0[i++] = ValdaLor.Code.Utils.ToNumberString(double.Parse(dr["Bestankar"].ToString()), true);
 
                 // items is sized to the number of checked columns, so each body row has exactly as
                 // many cells as HeaderList.
@@ -333,7 +333,7 @@ namespace TalveBex.Report
             // either.
             if (SelColumnsChklst.GetItemChecked(SelColumnsChklst.Items.Count - 1))
             {
-                footer[1] = Code.Utils.ToNumberString(Sum, true);
+                footer[1] = ValdaLor.Code.Utils.ToNumberString(Sum, true);
             }
             else
             {
@@ -375,7 +375,7 @@ namespace TalveBex.Report
             {
                 return;
             }
-            Code.Utils.ExportExcel(SaveFileDialog.FileName, HeaderList, BodyList);
+            ValdaLor.Code.Utils.ExportExcel(SaveFileDialog.FileName, HeaderList, BodyList);
         }
 
         void ExportToPDFBtn_Click(object sender, EventArgs e)
@@ -385,7 +385,7 @@ namespace TalveBex.Report
                 MessageBoxFa.Show("گزارش موجودی تفصیلی کالا خالی است", "توجه", MessageBoxFaButtons.OK, MessageBoxFaIcon.Error);
                 return;
             }
-            Code.Utils.ExportPdf(ReportWebView);
+            ValdaLor.Code.Utils.ExportPdf(ReportWebView);
         }
 
         /// <summary>

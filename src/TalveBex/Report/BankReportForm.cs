@@ -8,10 +8,6 @@ using ValdaLor.Code;
 using ValdaLor.Classes;
 using ValdaLor.Controls;
 using StringProtection;
-using AppGlobals;
-using DbAccess;
-using ChartReports;
-using HtmlReports;
 
 namespace TalveBex.Report
 {

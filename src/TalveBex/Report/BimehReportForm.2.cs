@@ -10,41 +10,41 @@ namespace TalveBex.Report
 {
     public partial class BimehReportForm : LocalForm
     {
-        private void toolStripComboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void ReportKindComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Index 0 selects the first report level and any other index the second; the shortcut,
             // check-all, reset and save handlers all branch the same way.
-            if (ue4RPZxMNfT.SelectedIndex == 0)
+            if (reportKindComboBox.SelectedIndex == 0)
             {
-                KtTRPbFBtXr.Visible = dUtRPiO3U8t.Visible = true;
-                aQxRJv9hr5T.Visible = rWlRJjY4i4V.Visible = false;
+                parentCompanyGroupBox.Visible = columnsCheckedListBox.Visible = true;
+                companyGroupBox.Visible = soldCheckedListBox.Visible = false;
 
-                Iw2RPnpZENl.Enabled = r48RPK3k7rF.Enabled = false;
+                storageListComboBox.Enabled = monthLabel.Enabled = false;
             }
             else
             {
-                KtTRPbFBtXr.Visible = dUtRPiO3U8t.Visible = false;
-                aQxRJv9hr5T.Visible = rWlRJjY4i4V.Visible = true;
+                parentCompanyGroupBox.Visible = columnsCheckedListBox.Visible = false;
+                companyGroupBox.Visible = soldCheckedListBox.Visible = true;
 
-                Iw2RPnpZENl.Enabled = r48RPK3k7rF.Enabled = true;
+                storageListComboBox.Enabled = monthLabel.Enabled = true;
             }
         }
 
-        private void toolStripButton1_Click(object sender, EventArgs e)
+        private void CollapseButton_Click(object sender, EventArgs e)
         {
             // Collapsing the split panel and hiding it are done together, and the arrow icon is
             // swapped to point the way the next click will move it.
-            if (dvHRPtndZMP.Panel1Collapsed)
+            if (mainSplitContainer.Panel1Collapsed)
             {
-                dvHRPtndZMP.Panel1Collapsed = false;
-                dvHRPtndZMP.Panel1.Show();
-                sXGRP7IcFef.Image = Properties.Resources.Right_1_16;
+                mainSplitContainer.Panel1Collapsed = false;
+                mainSplitContainer.Panel1.Show();
+                collapseButton.Image = Properties.Resources.Right_1_16;
             }
             else
             {
-                dvHRPtndZMP.Panel1Collapsed = true;
-                dvHRPtndZMP.Panel1.Hide();
-                sXGRP7IcFef.Image = Properties.Resources.Left_1_16;
+                mainSplitContainer.Panel1Collapsed = true;
+                mainSplitContainer.Panel1.Hide();
+                collapseButton.Image = Properties.Resources.Left_1_16;
             }
         }
 
@@ -52,103 +52,103 @@ namespace TalveBex.Report
         /// Ctrl+R runs the report for the level currently selected; the other shortcuts apply the
         /// same way on either level.
         /// </summary>
-        private void Form_KeyUp(object sender, KeyEventArgs e)
+        private void BimehReportForm_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.Control && e.KeyCode == Keys.R)
             {
-                if (ue4RPZxMNfT.SelectedIndex == 0)
-                    Ok_Level_1();
+                if (reportKindComboBox.SelectedIndex == 0)
+                    ShowDetailReport();
                 else
-                    Ok_Level_2();
+                    ShowTotalReport();
             }
             else if (e.Control && e.KeyCode == Keys.P)
             {
-                BRHRPGjGKfc.ShowPrintDialog();
+                reportBrowser.ShowPrintDialog();
             }
             else if (e.Control && e.KeyCode == Keys.Q)
             {
-                BRHRPGjGKfc.ShowPrintPreviewDialog();
+                reportBrowser.ShowPrintPreviewDialog();
             }
             else if (e.Control && e.KeyCode == Keys.X)
             {
-                Export(sender, e);
+                ExcelButton_Click(sender, e);
             }
             else if (e.Control && e.KeyCode == Keys.T)
             {
-                TopReportByDuration(sender, e);
+                PdfButton_Click(sender, e);
             }
         }
 
-        private void toolStripButton2_Click(object sender, EventArgs e)
+        private void MoveToDwhButton_Click(object sender, EventArgs e)
         {
             // Toggles the panel's visibility and swaps the arrow icon to match the new state.
-            if (rV2RPrReskj.Visible)
+            if (filterToolStrip.Visible)
             {
-                rV2RPrReskj.Visible = false;
-                AJdRPJcX4cf.Image = Properties.Resources.down_1_16;
+                filterToolStrip.Visible = false;
+                moveToDwhButton.Image = Properties.Resources.down_1_16;
             }
             else
             {
-                rV2RPrReskj.Visible = true;
-                AJdRPJcX4cf.Image = Properties.Resources.up_1_16;
+                filterToolStrip.Visible = true;
+                moveToDwhButton.Image = Properties.Resources.up_1_16;
             }
         }
 
-        private void toolStripButton3_Click(object sender, EventArgs e)
+        private void SelectAllButton_Click(object sender, EventArgs e)
         {
-            if (ue4RPZxMNfT.SelectedIndex == 0)
+            if (reportKindComboBox.SelectedIndex == 0)
             {
-                for (int i = 0; i < dUtRPiO3U8t.Items.Count; i++)
+                for (int i = 0; i < columnsCheckedListBox.Items.Count; i++)
                 {
-                    dUtRPiO3U8t.SetItemChecked(i, true);
-                }
-            }
-            else
-            {
-                for (int i = 0; i < rWlRJjY4i4V.Items.Count; i++)
-                {
-                    rWlRJjY4i4V.SetItemChecked(i, true);
-                }
-            }
-        }
-
-        private void toolStripButton4_Click(object sender, EventArgs e)
-        {
-            if (ue4RPZxMNfT.SelectedIndex == 0)
-            {
-                for (int i = 0; i < dUtRPiO3U8t.Items.Count; i++)
-                {
-                    dUtRPiO3U8t.SetItemChecked(i, false);
+                    columnsCheckedListBox.SetItemChecked(i, true);
                 }
             }
             else
             {
-                for (int i = 0; i < rWlRJjY4i4V.Items.Count; i++)
+                for (int i = 0; i < soldCheckedListBox.Items.Count; i++)
                 {
-                    rWlRJjY4i4V.SetItemChecked(i, false);
+                    soldCheckedListBox.SetItemChecked(i, true);
                 }
             }
         }
 
-        private void toolStripButton5_Click(object sender, EventArgs e)
+        private void DeselectAllButton_Click(object sender, EventArgs e)
         {
-            if (ue4RPZxMNfT.SelectedIndex == 0)
+            if (reportKindComboBox.SelectedIndex == 0)
+            {
+                for (int i = 0; i < columnsCheckedListBox.Items.Count; i++)
+                {
+                    columnsCheckedListBox.SetItemChecked(i, false);
+                }
+            }
+            else
+            {
+                for (int i = 0; i < soldCheckedListBox.Items.Count; i++)
+                {
+                    soldCheckedListBox.SetItemChecked(i, false);
+                }
+            }
+        }
+
+        private void SelectDefaultButton_Click(object sender, EventArgs e)
+        {
+            if (reportKindComboBox.SelectedIndex == 0)
             {
                 // Stored entries list the hidden columns for this form, keyed by the form's Text.
                 // Everything is checked first, then each stored name is unchecked.
                 List<CustomShow> customs = CustomShow.GetList(Text);
-                for (int i = 0; i < dUtRPiO3U8t.Items.Count; i++)
+                for (int i = 0; i < columnsCheckedListBox.Items.Count; i++)
                 {
-                    dUtRPiO3U8t.SetItemChecked(i, true);
+                    columnsCheckedListBox.SetItemChecked(i, true);
                 }
 
                 foreach (CustomShow custom in customs)
                 {
                     // Matching is by displayed column title; stored names no longer in the list
                     // return -1 and are skipped.
-                    int index = dUtRPiO3U8t.Items.IndexOf(custom.ColumnNameFa);
+                    int index = columnsCheckedListBox.Items.IndexOf(custom.ColumnNameFa);
                     if (index >= 0)
-                        dUtRPiO3U8t.SetItemChecked(index, false);
+                        columnsCheckedListBox.SetItemChecked(index, false);
                 }
             }
             else
@@ -156,36 +156,36 @@ namespace TalveBex.Report
                 // The second level is stored under a fixed key rather than the form's Text, so its
                 // settings stay apart from the first level's.
                 List<CustomShow> customs = CustomShow.GetList("گزارش سطح دوم");
-                for (int i = 0; i < rWlRJjY4i4V.Items.Count; i++)
+                for (int i = 0; i < soldCheckedListBox.Items.Count; i++)
                 {
-                    rWlRJjY4i4V.SetItemChecked(i, true);
+                    soldCheckedListBox.SetItemChecked(i, true);
                 }
 
                 foreach (CustomShow custom in customs)
                 {
 
-                    int index = rWlRJjY4i4V.Items.IndexOf(custom.ColumnNameFa);
+                    int index = soldCheckedListBox.Items.IndexOf(custom.ColumnNameFa);
                     if (index >= 0)
-                        rWlRJjY4i4V.SetItemChecked(index, false);
+                        soldCheckedListBox.SetItemChecked(index, false);
                 }
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void ParentCompanyNextButton_Click(object sender, EventArgs e)
         {
             // Flips the direction for the first level's primary sort; the value is only persisted
             // when the layout is saved.
             Asc1 = !Asc1;
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void ParentCompanyPreviousButton_Click(object sender, EventArgs e)
         {
             Asc2 = !Asc2;
         }
 
-        private void toolStripButton6_Click(object sender, EventArgs e)
+        private void SaveButton_Click(object sender, EventArgs e)
         {
-            if (ue4RPZxMNfT.SelectedIndex == 0)
+            if (reportKindComboBox.SelectedIndex == 0)
                 ToSave_Level_1();
             else
                 ToSave_Level_2("گزارش سطح دوم");
@@ -202,9 +202,9 @@ namespace TalveBex.Report
             CustomSort customSort = CustomSort.Get(Text);
             CustomSort customSortTemp = new CustomSort(0, Text)
             {
-                Level1Name = KrERPTseLbi.Text,
+                Level1Name = parentCompanyComboBox.Text,
                 Level1Asc = Asc1,
-                Level2Name = XxiRPzroGbN.Text,
+                Level2Name = parentCompanySerieComboBox.Text,
                 Level2Asc = Asc2,
                 UseCustomShow = true
             };
@@ -217,14 +217,14 @@ namespace TalveBex.Report
             }
             // Only unchecked columns are recorded, so an empty list means every column is shown.
             List<CustomShow> customs = new List<CustomShow>();
-            for (int i = 0; i < dUtRPiO3U8t.Items.Count; i++)
+            for (int i = 0; i < columnsCheckedListBox.Items.Count; i++)
             {
-                if (!dUtRPiO3U8t.GetItemChecked(i))
+                if (!columnsCheckedListBox.GetItemChecked(i))
                 {
                     CustomShow custom = new CustomShow()
                     {
                         FormName = Text,
-                        ColumnNameFa = (string)dUtRPiO3U8t.Items[i]
+                        ColumnNameFa = (string)columnsCheckedListBox.Items[i]
                     };
                     customs.Add(custom);
                 }
@@ -244,9 +244,9 @@ namespace TalveBex.Report
             CustomSort customSort = CustomSort.Get(FormName);
             CustomSort customSortTemp = new CustomSort(0, FormName)
             {
-                Level1Name = dY3RJ8nrTX2.Text,
+                Level1Name = companyComboBox.Text,
                 Level1Asc = Asc1Detail,
-                Level2Name = nbkRJYmqydT.Text,
+                Level2Name = companySerieComboBox.Text,
                 Level2Asc = Asc2Detail,
                 UseCustomShow = true
             };
@@ -258,14 +258,14 @@ namespace TalveBex.Report
                 CustomSort.Update(customSortTemp);
             }
             List<CustomShow> customs = new List<CustomShow>();
-            for (int i = 0; i < rWlRJjY4i4V.Items.Count; i++)
+            for (int i = 0; i < soldCheckedListBox.Items.Count; i++)
             {
-                if (!rWlRJjY4i4V.GetItemChecked(i))
+                if (!soldCheckedListBox.GetItemChecked(i))
                 {
                     CustomShow custom = new CustomShow()
                     {
                         FormName = FormName,
-                        ColumnNameFa = (string)rWlRJjY4i4V.Items[i]
+                        ColumnNameFa = (string)soldCheckedListBox.Items[i]
                     };
                     customs.Add(custom);
                 }
@@ -274,12 +274,12 @@ namespace TalveBex.Report
             MessageBoxFa.Show("با موفقیت ذخیره گردید", "ذخیره سازی", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void CompanyPreviousButton_Click(object sender, EventArgs e)
         {
             Asc1Detail = !Asc1Detail;
         }
 
-        private void button2_Click_1(object sender, EventArgs e)
+        private void CompanyNextButton_Click(object sender, EventArgs e)
         {
             Asc2Detail = !Asc2Detail;
         }

@@ -652,5 +652,57 @@ namespace TalveBex.Report
             ResumeLayout(false);
             PerformLayout();
         }
+
+        private Container components;
+        private WebBrowser reportBrowser;
+        private ToolStrip mainToolStrip;
+        private ToolStripButton printButton;
+        private ToolStripButton printPreviewButton;
+        private ToolStripButton printSetupButton;
+        private ToolStripSeparator toolStripSeparator1;
+        private ToolStripComboBox stateComboBox;
+        private ToolStripButton reportButton;
+        private ToolStripButton excelButton;
+        private ToolStripButton pdfButton;
+        private ToolStripButton moveToDwhButton;
+        private CheckedListBox columnsCheckedListBox;
+        private SplitContainer mainSplitContainer;
+        private CheckedListBox soldCheckedListBox;
+        private GroupBox parentCompanyGroupBox;
+        private TableLayoutPanel parentCompanyTableLayoutPanel;
+        private Button parentCompanyPreviousButton;
+        private ComboBox parentCompanyComboBox;
+        private ComboBox parentCompanySerieComboBox;
+        private Button parentCompanyNextButton;
+        private Label parentCompanyTitleLabel;
+        private Label parentCompanyInfoLabel;
+        private GroupBox companyGroupBox;
+        private TableLayoutPanel companyTableLayoutPanel;
+        private Button companyNextButton;
+        private ComboBox companyComboBox;
+        private ComboBox companySerieComboBox;
+        private Button companyPreviousButton;
+        private Label companyTitleLabel;
+        private Label companySerieLabel;
+        private StatusStrip columnsStatusStrip;
+        private ToolStripButton selectAllButton;
+        private ToolStripButton deselectAllButton;
+        private ToolStripButton selectDefaultButton;
+        private ToolStripButton saveButton;
+        private Button showReportButton;
+        private SaveFileDialog saveFileDialog;
+        private ToolStrip filterToolStrip;
+        private ToolStripButton collapseButton;
+        private ToolStripLabel reportKindLabel;
+        private ToolStripComboBox reportKindComboBox;
+        private ToolStripLabel tableLabel;
+        private ValdaLor.Controls.EasyCompletionToolStripComboBox storageComboBox;
+        private ToolStripLabel yearLabel;
+        private ToolStripComboBox endComboBox;
+        private ToolStripLabel periodLabel;
+        private ToolStripComboBox yearComboBox;
+        private ToolStripLabel monthLabel;
+        private ValdaLor.Controls.EasyCompletionToolStripComboBox storageListComboBox;
+        private ToolTip toolTip;
     }
 }

@@ -11,9 +11,9 @@ namespace TalveBex.Report
     /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
     protected override void Dispose( bool disposing )
     {
-      if ( disposing && ( XwGRP56LZ0y != null ) )
+      if ( disposing && ( components != null ) )
       {
-        XwGRP56LZ0y.Dispose();
+        components.Dispose();
       }
       base.Dispose( disposing );
     }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.OleDb;
 using System.Windows.Forms;
+using ValdaLor.Classes;
 using EasyAS;
 using ValdaLor.Code;
 using ValdaLor.Controls;
@@ -11,6 +12,171 @@ namespace TalveBex.Report
 {
     public partial class BimehReportForm : LocalForm
     {
+        List<string> BEDRPDYxWgL = new List<string>();
+        List<string[]> HAARPLKEFuH = new List<string[]>();
+
+        bool asc1 = true;
+        bool asc2 = true;
+        bool asc1Detail = true;
+        bool asc2Detail = true;
+
+        public BimehReportForm()
+        {
+            InitializeComponent();
+
+            ValdaLor.Classes.ControlTools.SetFormFont(this);
+            showReportButton.Font = ValdaLor.Classes.ControlTools.GetSoftwareFont();
+            parentCompanyTableLayoutPanel.Font = Utils.DisplayData.SoftwareFont;
+            companyTableLayoutPanel.Font = Utils.DisplayData.SoftwareFont;
+        }
+
+        /// <summary>
+        /// Setting a sort direction also swaps its button's icon and tooltip, so the flag and what
+        /// the user sees stay in step.
+        /// </summary>
+        protected bool Asc1
+        {
+            get { return asc1; }
+            set
+            {
+                asc1 = value;
+                parentCompanyNextButton.Image = value ? TalveBex.Properties.Resources.up_1_16 : TalveBex.Properties.Resources.down_1_16;
+                toolTip.SetToolTip(parentCompanyNextButton, value ? "تصاعدی" : "نزولی");
+            }
+        }
+        protected bool Asc2
+        {
+            get { return asc2; }
+            set
+            {
+                asc2 = value;
+                parentCompanyPreviousButton.Image = value ? TalveBex.Properties.Resources.up_1_16 : TalveBex.Properties.Resources.down_1_16;
+                toolTip.SetToolTip(parentCompanyPreviousButton, value ? "تصاعدی" : "نزولی");
+            }
+        }
+        protected bool Asc1Detail
+        {
+            get { return asc1Detail; }
+            set
+            {
+                asc1Detail = value;
+                companyPreviousButton.Image = value ? TalveBex.Properties.Resources.up_1_16 : TalveBex.Properties.Resources.down_1_16;
+                toolTip.SetToolTip(companyPreviousButton, value ? "تصاعدی" : "نزولی");
+            }
+        }
+        protected bool Asc2Detail
+        {
+            get { return asc2Detail; }
+            set
+            {
+                asc2Detail = value;
+                companyNextButton.Image = value ? TalveBex.Properties.Resources.up_1_16 : TalveBex.Properties.Resources.down_1_16;
+                toolTip.SetToolTip(companyNextButton, value ? "تصاعدی" : "نزولی");
+            }
+        }
+
+        /// <summary>
+        /// A person or insurer entry of the filter lists; the list shows name, the filter uses id.
+        /// </summary>
+        private class ComboItem
+        {
+            public int id;
+            public string name;
+            public override string ToString()
+            {
+                return name;
+            }
+        }
+
+        private void BimehReportForm_Load(object sender, EventArgs e)
+        {
+            // Index 0 of every filter list means no filter.
+            yearComboBox.Items.Insert(0, "(همه)");
+            endComboBox.Items.Insert(0, "(همه)");
+            storageComboBox.Items.Add("(همه)");
+            storageListComboBox.Items.Add("(همه)");
+            yearComboBox.SelectedIndex = 0;
+            endComboBox.SelectedIndex = 0;
+            storageComboBox.SelectedIndex = 0;
+            storageListComboBox.SelectedIndex = 0;
+            stateComboBox.SelectedIndex = 0;
+
+            // Column 0 is the row number and is not offered for sorting.
+            for (int x = 0; x < columnsCheckedListBox.Items.Count; x++)
+            {
+                columnsCheckedListBox.SetItemChecked(x, true);
+                if (x != 0)
+                {
+                    parentCompanyComboBox.Items.Add(columnsCheckedListBox.Items[x]);
+                    parentCompanySerieComboBox.Items.Add(columnsCheckedListBox.Items[x]);
+                }
+            }
+            for (int x = 0; x < soldCheckedListBox.Items.Count; x++)
+            {
+                soldCheckedListBox.SetItemChecked(x, true);
+                if (x != 0)
+                {
+                    companyComboBox.Items.Add(soldCheckedListBox.Items[x]);
+                    companySerieComboBox.Items.Add(soldCheckedListBox.Items[x]);
+                }
+            }
+
+            // The saved sort of each level is stored as ToSave_Level_1 and ToSave_Level_2 write it.
+            CustomSort rSort = CustomSort.Get(Text);
+            CustomSort rSortDetail = CustomSort.Get("گزارش سطح دوم");
+            parentCompanyComboBox.SelectedIndex = rSort != null && parentCompanyComboBox.Items.IndexOf(rSort.Level1Name) >= 0 ? parentCompanyComboBox.Items.IndexOf(rSort.Level1Name) : (parentCompanyComboBox.Items.Count > 0 ? 0 : -1);
+            parentCompanySerieComboBox.SelectedIndex = rSort != null && parentCompanySerieComboBox.Items.IndexOf(rSort.Level2Name) >= 0 ? parentCompanySerieComboBox.Items.IndexOf(rSort.Level2Name) : (parentCompanySerieComboBox.Items.Count > 1 ? 1 : -1);
+            companyComboBox.SelectedIndex = rSortDetail != null && companyComboBox.Items.IndexOf(rSortDetail.Level1Name) >= 0 ? companyComboBox.Items.IndexOf(rSortDetail.Level1Name) : (companyComboBox.Items.Count > 0 ? 0 : -1);
+            companySerieComboBox.SelectedIndex = rSortDetail != null && companySerieComboBox.Items.IndexOf(rSortDetail.Level2Name) >= 0 ? companySerieComboBox.Items.IndexOf(rSortDetail.Level2Name) : (companySerieComboBox.Items.Count > 1 ? 1 : -1);
+            Asc1 = rSort == null || rSort.Level1Asc;
+            Asc2 = rSort == null || rSort.Level2Asc;
+            Asc1Detail = rSortDetail == null || rSortDetail.Level1Asc;
+            Asc2Detail = rSortDetail == null || rSortDetail.Level2Asc;
+
+            // Selecting level one shows its list and sort group; then the saved hidden columns of
+            // both levels are unchecked.
+            reportKindComboBox.SelectedIndex = 0;
+            SelectDefaultButton_Click(sender, e);
+            reportKindComboBox.SelectedIndex = 1;
+            SelectDefaultButton_Click(sender, e);
+            reportKindComboBox.SelectedIndex = 0;
+        }
+
+        /// <summary>
+        /// The first level's two sort fields, appended after the query's own "order by id DESC".
+        /// </summary>
+        private string SortSuffix()
+        {
+            string order = "";
+            if (parentCompanyComboBox.Text != "")
+                order += " , \"" + parentCompanyComboBox.Text + "\"" + (Asc1 ? "" : " DESC");
+            if (parentCompanySerieComboBox.Text != "")
+                order += " , \"" + parentCompanySerieComboBox.Text + "\"" + (Asc2 ? "" : " DESC");
+            return order;
+        }
+
+        /// <summary>
+        /// The totals query returns a single row of sums, so nothing follows its WHERE clause.
+        /// </summary>
+        private string TotalsQuerySuffix()
+        {
+            return "";
+        }
+
+        /// <summary>
+        /// TblTrueHistory names its columns with the titles the lists show, as the totals query
+        /// does, so a title is its column name.
+        /// </summary>
+        private string ColumnNamePerReport(string title)
+        {
+            return title;
+        }
+
+        private string ColumnNamePerTotalReport(string title)
+        {
+            return title;
+        }
+
         #region Functions
 
         /// <summary>
@@ -19,7 +185,7 @@ namespace TalveBex.Report
         /// </summary>
         private void ShowDetailReport()
         {
-            int SelectObjectCount = this.dUtRPiO3U8t.CheckedItems.Count;
+            int SelectObjectCount = this.columnsCheckedListBox.CheckedItems.Count;
             if (SelectObjectCount == 0)
             {
                 MessageBoxFa.Show("هیچ فیلدی انتخاب نشده است .", "اخطار",
@@ -32,33 +198,33 @@ namespace TalveBex.Report
             HAARPLKEFuH = new List<string[]>();
             bool HasCompletion = true;
             // Selection index 1 turns HasCompletion off for the generated HTML.
-            if (OpFRPx8DCxi.SelectedIndex == 1)
+            if (stateComboBox.SelectedIndex == 1)
                 HasCompletion = false;
             bool HasConditions = false;
             string Conditions = "";
             string Test1 = "";
-            if (this.YQ7RPqYqTvd.SelectedIndex != 0)
+            if (this.yearComboBox.SelectedIndex != 0)
             {
-                Conditions += " تاریخ > " + this.YQ7RPqYqTvd.Text + " and";
+                Conditions += " تاریخ > " + this.yearComboBox.Text + " and";
                 // The header text shows the chosen date value formatted as a number.
-                Test1 = " و تاریخ :" + Utils.ToNumberString(double.Parse(this.YQ7RPqYqTvd.Text), false);
+                Test1 = " و تاریخ :" + Utils.ToNumberString(double.Parse(this.yearComboBox.Text), false);
                 HasConditions = true;
             }
             string Con2 = "";
-            if (this.jWfRP66cASn.SelectedIndex != 0)
+            if (this.endComboBox.SelectedIndex != 0)
             {
-                Conditions += " تراز like '%" + this.jWfRP66cASn.SelectedIndex + "%' and";
-                Con2 = " و تراز:" + this.jWfRP66cASn.Text;
+                Conditions += " تراز like '%" + this.endComboBox.SelectedIndex + "%' and";
+                Con2 = " و تراز:" + this.endComboBox.Text;
                 HasConditions = true;
             }
             string NewPerson = "";
             // Index 0 means no person filter. A selected item that is not a ComboItem is skipped
             // silently, and no condition is added.
-            if (this.GndRP3eTxWM.SelectedIndex > 0)
+            if (this.storageComboBox.SelectedIndex > 0)
             {
                 try
                 {
-                    ComboItem temp = (ComboItem)this.GndRP3eTxWM.SelectedItem;
+                    ComboItem temp = (ComboItem)this.storageComboBox.SelectedItem;
                     Conditions = Conditions + " شماره = " + temp.id + " and";
                     NewPerson = " و پرسنل : " + temp.name;
                     HasConditions = true;
@@ -83,7 +249,7 @@ namespace TalveBex.Report
             // reader first is the required order.
             Utils.OpenConnection();
             OleDbDataReader dr = new OleDbCommand("SELECT * FROM TblTrueHistory " + Conditions + " order by id DESC " + SortSuffix(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
-            foreach (object item in this.dUtRPiO3U8t.CheckedItems)
+            foreach (object item in this.columnsCheckedListBox.CheckedItems)
             {
                 this.BEDRPDYxWgL.Add(item.ToString());
             }
@@ -99,8 +265,8 @@ namespace TalveBex.Report
             {
                 a += 1;
                 int i1 = 0;
-                string[] Line = new string[this.dUtRPiO3U8t.CheckedItems.Count];
-                foreach (object item in this.dUtRPiO3U8t.CheckedItems)
+                string[] Line = new string[this.columnsCheckedListBox.CheckedItems.Count];
+                foreach (object item in this.columnsCheckedListBox.CheckedItems)
                 {
                     if (item.ToString() == "شماره قبض")
                     {
@@ -145,7 +311,7 @@ namespace TalveBex.Report
                 // the same checked items, so both have the same length.
                 int j = 0;
                 string[] newLine = new string[this.BEDRPDYxWgL.Count];
-                for (int i = 0; i < this.dUtRPiO3U8t.CheckedItems.Count; i++)
+                for (int i = 0; i < this.columnsCheckedListBox.CheckedItems.Count; i++)
                 {
                     newLine[j] = Line[i];
                     j += 1;
@@ -179,7 +345,7 @@ namespace TalveBex.Report
             // up if the checklist ends with those 15 columns in this order.
             for (int i2 = 15; i2 > 0; i2--)
             {
-                if (dUtRPiO3U8t.GetItemChecked(dUtRPiO3U8t.Items.Count - i2))
+                if (columnsCheckedListBox.GetItemChecked(columnsCheckedListBox.Items.Count - i2))
                 {
                     // A footer total is written only when more than one column is selected. With a
                     // single column, footer cell 0 would hold the "total" label and there would be
@@ -200,7 +366,7 @@ namespace TalveBex.Report
             }
             // The report is rendered into the browser control, whose DocumentText the print and
             // export handlers check.
-            this.BRHRPGjGKfc.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(strheader, BEDRPDYxWgL, HAARPLKEFuH, footer, HasCompletion, null);
+            this.reportBrowser.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(strheader, BEDRPDYxWgL, HAARPLKEFuH, footer, HasCompletion, null);
         }
 
         /// <summary>
@@ -209,7 +375,7 @@ namespace TalveBex.Report
         /// </summary>
         private void ShowTotalReport()
         {
-            int SelectObjectCount = this.rWlRJjY4i4V.CheckedItems.Count;
+            int SelectObjectCount = this.soldCheckedListBox.CheckedItems.Count;
             if (SelectObjectCount == 0)
             {
                 MessageBoxFa.Show("هیچ فیلدی انتخاب نشده است .", "اخطار",
@@ -219,30 +385,30 @@ namespace TalveBex.Report
             BEDRPDYxWgL = new List<string>();
             HAARPLKEFuH = new List<string[]>();
             bool HasCompletion = true;
-            if (OpFRPx8DCxi.SelectedIndex == 1)
+            if (stateComboBox.SelectedIndex == 1)
                 HasCompletion = false;
             bool HasConditions = false;
             string Conditions = "";
             string Test1 = "";
-            if (this.YQ7RPqYqTvd.SelectedIndex != 0)
+            if (this.yearComboBox.SelectedIndex != 0)
             {
-                Conditions += " تاریخ > " + this.YQ7RPqYqTvd.Text + " and";
-                Test1 = " و تاریخ :" + Utils.ToNumberString(double.Parse(this.YQ7RPqYqTvd.Text), false);
+                Conditions += " تاریخ > " + this.yearComboBox.Text + " and";
+                Test1 = " و تاریخ :" + Utils.ToNumberString(double.Parse(this.yearComboBox.Text), false);
                 HasConditions = true;
             }
             string Con2 = "";
-            if (this.jWfRP66cASn.SelectedIndex != 0)
+            if (this.endComboBox.SelectedIndex != 0)
             {
-                Conditions += " تراز like '%" + this.jWfRP66cASn.SelectedIndex + "%' and";
-                Con2 = " و تراز:" + this.jWfRP66cASn.Text;
+                Conditions += " تراز like '%" + this.endComboBox.SelectedIndex + "%' and";
+                Con2 = " و تراز:" + this.endComboBox.Text;
                 HasConditions = true;
             }
             string NewPerson = "";
-            if (this.GndRP3eTxWM.SelectedIndex > 0)
+            if (this.storageComboBox.SelectedIndex > 0)
             {
                 try
                 {
-                    ComboItem temp = (ComboItem)this.GndRP3eTxWM.SelectedItem;
+                    ComboItem temp = (ComboItem)this.storageComboBox.SelectedItem;
                     Conditions = Conditions + " شماره = " + temp.id + " and";
                     NewPerson = " و پرسنل : " + temp.name;
                     HasConditions = true;
@@ -253,11 +419,11 @@ namespace TalveBex.Report
                 }
             }
             string NewPerson2 = "";
-            if (this.Iw2RPnpZENl.SelectedIndex > 0)
+            if (this.storageListComboBox.SelectedIndex > 0)
             {
                 try
                 {
-                    ComboItem temp = (ComboItem)this.Iw2RPnpZENl.SelectedItem;
+                    ComboItem temp = (ComboItem)this.storageListComboBox.SelectedItem;
                     // The insurer filter is appended with the same " and" suffix. It can combine
                     // with the person filter and is trimmed along with it.
                     Conditions = Conditions + " شماره = " + temp.id + " and";
@@ -289,7 +455,7 @@ namespace TalveBex.Report
 
             OleDbDataReader OleDbDataDr_fa = new OleDbCommand(QueryCommand, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
-            foreach (object item in this.rWlRJjY4i4V.CheckedItems)
+            foreach (object item in this.soldCheckedListBox.CheckedItems)
             {
                 this.BEDRPDYxWgL.Add(item.ToString());
             }
@@ -308,8 +474,8 @@ namespace TalveBex.Report
             {
                 a += 1;
                 int i1 = 0;
-                string[] Line = new string[this.rWlRJjY4i4V.CheckedItems.Count];
-                foreach (object item in this.rWlRJjY4i4V.CheckedItems)
+                string[] Line = new string[this.soldCheckedListBox.CheckedItems.Count];
+                foreach (object item in this.soldCheckedListBox.CheckedItems)
                 {
                     if (item.ToString() == "شماره قبض")
                     {
@@ -350,7 +516,7 @@ namespace TalveBex.Report
                 }
                 int j = 0;
                 string[] newLine = new string[this.BEDRPDYxWgL.Count];
-                for (int i = 0; i < this.rWlRJjY4i4V.CheckedItems.Count; i++)
+                for (int i = 0; i < this.soldCheckedListBox.CheckedItems.Count; i++)
                 {
                     newLine[j] = Line[i];
                     j += 1;
@@ -380,7 +546,7 @@ namespace TalveBex.Report
             // in footer[11]. The 12-slot footer array depends on this count of 11.
             for (int i2 = 11; i2 > 0; i2--)
             {
-                if (rWlRJjY4i4V.GetItemChecked(rWlRJjY4i4V.Items.Count - i2))
+                if (soldCheckedListBox.GetItemChecked(soldCheckedListBox.Items.Count - i2))
                 {
                     if (SelectObjectCount > 1)
                     {
@@ -394,57 +560,57 @@ namespace TalveBex.Report
             {
                 footer = null;
             }
-            this.BRHRPGjGKfc.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(strheader, BEDRPDYxWgL, HAARPLKEFuH, footer, HasCompletion, null);
+            this.reportBrowser.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(strheader, BEDRPDYxWgL, HAARPLKEFuH, footer, HasCompletion, null);
         }
 
-        private void clickPrint(object sender, EventArgs e)
+        private void PrintButton_Click(object sender, EventArgs e)
         {
-            this.BRHRPGjGKfc.ShowPrintDialog();
+            this.reportBrowser.ShowPrintDialog();
         }
 
-        private void clickPrintPreview(object sender, EventArgs e)
+        private void PrintPreviewButton_Click(object sender, EventArgs e)
         {
-            this.BRHRPGjGKfc.ShowPrintPreviewDialog();
+            this.reportBrowser.ShowPrintPreviewDialog();
         }
 
-        private void clickSetupPrint(object sender, EventArgs e)
+        private void PrintSetupButton_Click(object sender, EventArgs e)
         {
-            this.BRHRPGjGKfc.ShowPageSetupDialog();
+            this.reportBrowser.ShowPageSetupDialog();
         }
 
-        private void clickShow(object sender, EventArgs e)
+        private void ReportButton_Click(object sender, EventArgs e)
         {
             // Index 0 selects the detailed list, and any other index selects the aggregated list.
-            if (ue4RPZxMNfT.SelectedIndex == 0)
+            if (reportKindComboBox.SelectedIndex == 0)
                 ShowDetailReport();
             else
                 ShowTotalReport();
         }
 
-        private void clickXls(object sender, EventArgs e)
+        private void ExcelButton_Click(object sender, EventArgs e)
         {
             // Export needs both rendered content and headers from the last run. Otherwise the user
             // is told to search again.
-            if (this.BRHRPGjGKfc.DocumentText == "" || this.BEDRPDYxWgL.Count == 0)
+            if (this.reportBrowser.DocumentText == "" || this.BEDRPDYxWgL.Count == 0)
             {
                 MessageBoxFa.Show("گزارشی وجود ندارد . مجددا جستجو کنید", "خطا", MessageBoxFaButtons.OK, MessageBoxFaIcon.Error);
             }
-            else if (this.ncrRP4NFF7Y.ShowDialog() == DialogResult.OK)
+            else if (this.saveFileDialog.ShowDialog() == DialogResult.OK)
             {
-                Utils.ExportExcel(this.ncrRP4NFF7Y.FileName, this.BEDRPDYxWgL, this.HAARPLKEFuH);
+                Utils.ExportExcel(this.saveFileDialog.FileName, this.BEDRPDYxWgL, this.HAARPLKEFuH);
             }
         }
 
-        private void clickPdf(object sender, EventArgs e)
+        private void PdfButton_Click(object sender, EventArgs e)
         {
             // A PDF needs rendered content. Unlike the Excel export, the header list is not
             // checked here.
-            if (this.BRHRPGjGKfc.DocumentText == "")
+            if (this.reportBrowser.DocumentText == "")
             {
                 MessageBoxFa.Show("گزارشی وجود ندارد . مجددا جستجو کنید", "خطا", MessageBoxFaButtons.OK, MessageBoxFaIcon.Error);
                 return;
             }
-            Utils.ExportPdf(this.BRHRPGjGKfc);
+            Utils.ExportPdf(this.reportBrowser);
         }
         #endregion
     }

@@ -7,8 +7,6 @@ namespace TalveBex.Report
 {
     public partial class FullEXReportForm : ValdaLor.Forms.LocalForm
     {
-        private SplitContainer splitContainer1;
-
         private void LoadReport()
         {
             int checkCount = laeFg0IKH9b.CheckedItems.Count;
@@ -395,7 +393,7 @@ namespace TalveBex.Report
             UhmFIcD5gLL.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(Detail, VyAFI4KGSgJ, xjUFIr2ntfQ, total_field, small, totalh_field);
         }
 
-        private void ExportExcelBtn_Click(object sender, EventArgs e)
+        private void excelButton_Click(object sender, EventArgs e)
         {
             // Excel export needs the column list as well as the page. The PDF export below checks
             // only the HTML.
@@ -411,7 +409,7 @@ namespace TalveBex.Report
             }
         }
 
-        private void ExportPdfBtn_Click(object sender, EventArgs e)
+        private void pdfButton_Click(object sender, EventArgs e)
         {
             if (UhmFIcD5gLL.DocumentText == "")
             {
@@ -421,7 +419,7 @@ namespace TalveBex.Report
             ValdaLor.Code.Utils.ExportPdf(UhmFIcD5gLL);
         }
 
-        private void cbxRange_SelectedIndexChanged(object sender, EventArgs e)
+        private void periodComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (tUaFgV28Bcg.SelectedIndex > 0)
             {
@@ -436,7 +434,7 @@ namespace TalveBex.Report
 
         }
 
-        private void cbxOrder_SelectedIndexChanged(object sender, EventArgs e)
+        private void searchFieldComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (UF9Fg8OryAv.SelectedIndex == 0)
             {
@@ -455,7 +453,7 @@ namespace TalveBex.Report
             }
         }
 
-        private void hideMenuBtn_Click(object sender, EventArgs e)
+        private void togglePanelButton_Click(object sender, EventArgs e)
         {
             if (splitContainer1.Panel1Collapsed)
             {

@@ -11,7 +11,7 @@ namespace TalveBex.Report
 {
     public partial class FullEXReportForm : LocalForm
     {
-        private void ReportModeComboBox_SelectedIndexChanged(
+        private void typeComboBox_SelectedIndexChanged(
           object sender,
           EventArgs e)
         {
@@ -27,7 +27,7 @@ namespace TalveBex.Report
             }
         }
 
-        private void ParentUnitComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        private void groupComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The child list is cleared and given its placeholder first, so it is reset even when
             // no real parent is chosen and the method returns early.
@@ -60,7 +60,7 @@ namespace TalveBex.Report
             TalveBex.Common.SqlHelper.Connection.Close();
         }
 
-        private void UnitComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        private void categoryComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             string tableR = "";
             // An extra SQL fragment is added only when PersonSeparation is 2. Any other value
@@ -115,7 +115,7 @@ namespace TalveBex.Report
             // Each shortcut runs exactly one action.
             if (e.Control && e.KeyCode == Keys.R)
             {
-                this.zkiFIIjjJF8(sender, e);
+                this.showReportButton_Click(sender, e);
             }
             else
             {
@@ -131,17 +131,17 @@ namespace TalveBex.Report
                 }
                 if (e.Control && e.KeyCode == Keys.X)
                 {
-                    this.t6jFIBKLiub(sender, e);
+                    this.excelButton_Click(sender, e);
                     return;
                 }
                 if (e.Control && e.KeyCode == Keys.T)
                 {
-                    this.aejFIwskktZ(sender, e);
+                    this.pdfButton_Click(sender, e);
                 }
             }
         }
 
-        private void CheckAllButton_Click(object sender, EventArgs e)
+        private void selectAllButton_Click(object sender, EventArgs e)
         {
             if (this.IpZFgfJCKar.SelectedIndex == 0)
             {
@@ -159,7 +159,7 @@ namespace TalveBex.Report
             }
         }
 
-        private void UncheckAllButton_Click(object sender, EventArgs e)
+        private void deselectAllButton_Click(object sender, EventArgs e)
         {
             if (this.IpZFgfJCKar.SelectedIndex == 0)
             {
@@ -181,7 +181,7 @@ namespace TalveBex.Report
         /// A column is restored as visible unless a CustomShow record names it. The records hold
         /// hidden columns, which matches what the save methods write.
         /// </summary>
-        private void LoadColumnsButton_Click(object sender, EventArgs e)
+        private void selectDefaultButton_Click(object sender, EventArgs e)
         {
             if (this.IpZFgfJCKar.SelectedIndex == 0)
             {
@@ -224,7 +224,7 @@ namespace TalveBex.Report
             }
         }
 
-        private void ToggleToolbarsButton_Click(object sender, EventArgs e)
+        private void collapseButton_Click(object sender, EventArgs e)
         {
             // JMoFINVWMQe's visibility decides the state, and N45FgaJYi0m is always set to match
             // it. The image is down while they are hidden and up while they are shown.
@@ -244,22 +244,22 @@ namespace TalveBex.Report
         /// Only the flag is flipped here. The new direction takes effect the next time Asc1 is
         /// read.
         /// </summary>
-        private void SortOrder1Button_Click(object sender, EventArgs e)
+        private void upButton1A_Click(object sender, EventArgs e)
         {
             Asc1 = !Asc1;
         }
 
-        private void SortOrder2Button_Click(object sender, EventArgs e)
+        private void upButton1B_Click(object sender, EventArgs e)
         {
             Asc2 = !Asc2;
         }
 
-        private void DetailSortOrder1Button_Click(object sender, EventArgs e)
+        private void upButton2A_Click(object sender, EventArgs e)
         {
             Asc1Detail = !Asc1Detail;
         }
 
-        private void DetailSortOrder2Button_Click(object sender, EventArgs e)
+        private void upButton2B_Click(object sender, EventArgs e)
         {
             Asc2Detail = !Asc2Detail;
         }
@@ -268,7 +268,7 @@ namespace TalveBex.Report
         /// Mode index 0 saves the summary settings, and any other index saves the detail settings
         /// under DIVFI6xORn9.
         /// </summary>
-        private void SaveSettingsButton_Click(object sender, EventArgs e)
+        private void saveColumnsButton_Click(object sender, EventArgs e)
         {
             if (this.IpZFgfJCKar.SelectedIndex == 0)
             {

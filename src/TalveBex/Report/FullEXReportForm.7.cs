@@ -1,34 +1,7 @@
 namespace TalveBex.Report
 {
-    using EasyAS.DALC;
-    using EasyAS.DALC.ReportDALC;
-    using EasyAS.Report;
-    using EasyASPOS;
-    using EasyExcel;
-    using EasyExcel.Style;
-    using EasyServer.Report;
     using ValdaLor;
-    using ValdaLor.ClassExtend;
-    using ValdaLor.Collections;
-    using ValdaLor.ControlLib;
-    using ValdaLor.Data;
-    using ValdaLor.DBBuilder;
-    using ValdaLor.Enums;
-    using ValdaLor.EventArgs;
     using ValdaLor.Forms;
-    using ValdaLor.General;
-    using ValdaLor.General.CustomRE;
-    using ValdaLor.JobTimer;
-    using ValdaLor.JobTimer.Jobs;
-    using ValdaLor.Json;
-    using ValdaLor.MessageBoxEx;
-    using ValdaLor.SyncEx;
-    using ValdaLor.TextBoxArrow;
-    using ValdaLor.Transaction;
-    using ValdaLor.UI;
-    using ValdaLor.Win32;
-    using ValdaLor.XmlBuilder;
-    using MdiTabStripClass;
     using System.Data.OleDb;
     using System.Drawing.Drawing2D;
     using System.Windows.Forms;

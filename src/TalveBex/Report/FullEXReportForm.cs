@@ -256,7 +256,7 @@ namespace TalveBex.Report
                 cmbFloor.Text = floorName;
                 cmbFloor.Enabled = cmbReportLayout.Enabled = cmbGroup.Enabled = cmbCustomer.Enabled = false;
                 lblGroup.Enabled = lblCustomer.Enabled = false;
-                cmbReportType_SelectedIndexChanged(sender, e);
+                showReportButton_Click(sender, e);
             }
         }
 
@@ -467,22 +467,22 @@ namespace TalveBex.Report
             return sortText;
         }
 
-        private void btnPrint_Click(object sender, EventArgs e)
+        private void printButton_Click(object sender, EventArgs e)
         {
             webBrowser1.ShowPrintDialog();
         }
 
-        private void btnPrintPreview_Click(object sender, EventArgs e)
+        private void printPreviewButton_Click(object sender, EventArgs e)
         {
             webBrowser1.ShowPrintPreviewDialog();
         }
 
-        private void btnPageSetup_Click(object sender, EventArgs e)
+        private void pageSetupButton_Click(object sender, EventArgs e)
         {
             webBrowser1.ShowPageSetupDialog();
         }
 
-        private void cmbReportType_SelectedIndexChanged(object sender, EventArgs e)
+        private void showReportButton_Click(object sender, EventArgs e)
         {
             // Index 0 is the combined report. Every other index builds the detail report.
             if (cmbReportType.SelectedIndex == 0)		// Combine report

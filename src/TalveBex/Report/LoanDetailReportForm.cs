@@ -5,7 +5,6 @@ using System.Data.OleDb;
 using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
-using TalveBex.Classes;
 using TalveBex.Properties;
 using ValdaLor;
 using ValdaLor.Classes;

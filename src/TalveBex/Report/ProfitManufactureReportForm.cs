@@ -7,7 +7,6 @@ using ValdaLor.Code;
 using ValdaLor.Classes;
 using ValdaLor.Forms;
 using TalveBex.Code;
-using TalveBex.Data;
 using ValdaLor.Controls;
 using ValdaLor;
 

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using ValdaLor.Classes;
 using ValdaLor.Code;
 using ValdaLor.Controls;
-using ValdaLor.DBModel;
 using ValdaLor.Forms;
 namespace TalveBex.Report
 {

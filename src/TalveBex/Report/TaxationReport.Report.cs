@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.OleDb;
 using TalveBex.Code;
-using TalveBex.Report.Templates;
 using ValdaLor.Code;
 using ValdaLor.Controls;
 

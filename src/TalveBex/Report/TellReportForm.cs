@@ -8,11 +8,9 @@ using System.Collections.Generic;
 using ValdaLor;
 using ValdaLor.Code;
 
-using ValdaLor.Tools;
 using ValdaLor.Forms;
 using ValdaLor.Controls;
 using ValdaLor.Classes;
-using ValdaLor.Management;
 
 namespace TalveBex.Report
 {

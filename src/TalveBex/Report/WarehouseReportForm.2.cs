@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using TalveBex;
-using TalveBex.Classes;
 using ValdaLor.Classes;
 using ValdaLor.Controls;
 using ValdaLor.Code;

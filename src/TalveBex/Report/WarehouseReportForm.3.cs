@@ -374,7 +374,7 @@ namespace TalveBex.Report
 			return newStr;
 		}
 
-		private void exportToExcelButton_Click(object sender, EventArgs e)
+		private void ExportToExcel_Click(object sender, EventArgs e)
 		{
 			// Excel export needs both the rendered report and the column headers from the last
 			// run. PDF export checks only the rendered document.
@@ -394,7 +394,7 @@ namespace TalveBex.Report
 			}
 		}
 
-		private void exportToPdfButton_Click(object sender, EventArgs e)
+		private void toolStripButtonPlus_Click(object sender, EventArgs e)
 		{
 			if (g7DFu287LnG.DocumentText == "")
 			{
@@ -409,7 +409,7 @@ namespace TalveBex.Report
 			Utils.ExportPdf(g7DFu287LnG);
 		}
 
-		private void cfbDates_SelectedIndexChanged(object sender, EventArgs e)
+		private void toolStripComboBoxDepartment_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			if (this.GD8Fuya87uD.SelectedIndex > 0)
 			{
@@ -427,7 +427,7 @@ namespace TalveBex.Report
 		/// Only the input matching the selector is visible, which mirrors the three branches used
 		/// in sendData.
 		/// </summary>
-		private void DocType_SelectedIndexChanged(object sender, EventArgs e)
+		private void tscPreFunc_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			if (this.BbaFuCvtcqC.SelectedIndex == 0)
 			{
@@ -446,7 +446,7 @@ namespace TalveBex.Report
 			}
 		}
 
-		private void ShowHideComboBoxes(object sender, System.EventArgs e)
+		private void toolStripButtonRefresh_Click(object sender, System.EventArgs e)
 		{
 			if (this.PcBFuBhIdr2.Panel1Collapsed)
 			{
@@ -462,7 +462,7 @@ namespace TalveBex.Report
 			}
 		}
 
-		private void GeneralDetailBox(object sender, System.EventArgs e)
+		private void toolStripComboReportType_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			if (this.OCCFuKx3eoN.SelectedIndex == 0)
 			{
@@ -476,7 +476,7 @@ namespace TalveBex.Report
 			}
 		}
 
-		private void GetItemFromCompany(object sender, EventArgs e)
+		private void tscGroup_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			// The dependent combo is always reset to a single placeholder at index 0. This keeps
 			// the "SelectedIndex > 0" checks in sendData valid when no customer is chosen.

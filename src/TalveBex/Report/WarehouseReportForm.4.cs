@@ -20,7 +20,7 @@ namespace TalveBex.Report
 		/// always the fixed first item and is selected afterwards, so an empty result still leaves
 		/// a valid selection.
 		/// </summary>
-		private void LoadPersons(object sender, EventArgs e)
+		private void tscPreRow_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			string text = "";
 			if (Utils.DisplayData.PersonSeparation == 2)
@@ -80,7 +80,7 @@ namespace TalveBex.Report
 		{
 			if (e.Control && e.KeyCode == Keys.R)
 			{
-				nbpFQC3PICh(sender, e);
+				btnGenerateReport_Click(sender, e);
 				return;
 			}
 			if (e.Control && e.KeyCode == Keys.P)
@@ -95,12 +95,12 @@ namespace TalveBex.Report
 			}
 			if (e.Control && e.KeyCode == Keys.X)
 			{
-				CYDFQtNUN7l(sender, e);
+				ExportToExcel_Click(sender, e);
 				return;
 			}
 			if (e.Control && e.KeyCode == Keys.T)
 			{
-				sT9FQ44DYUW(sender, e);
+				toolStripButtonPlus_Click(sender, e);
 			}
 		}
 
@@ -108,7 +108,7 @@ namespace TalveBex.Report
 		/// Tab 0 of OCCFuKx3eoN works on the main table's column list. Any other tab works on the
 		/// detail list. The same split is used by the deselect, load and save handlers.
 		/// </summary>
-		private void SelectAllColumns_Click(object sender, EventArgs e)
+		private void toolStripSelectAll_Click(object sender, EventArgs e)
 		{
 			if (OCCFuKx3eoN.SelectedIndex == 0)
 			{
@@ -124,7 +124,7 @@ namespace TalveBex.Report
 			}
 		}
 
-		private void DeselectAllColumns_Click(object sender, EventArgs e)
+		private void toolStripDeSelectAll_Click(object sender, EventArgs e)
 		{
 			if (OCCFuKx3eoN.SelectedIndex == 0)
 			{
@@ -144,7 +144,7 @@ namespace TalveBex.Report
 		/// Saved rows record only the hidden columns. So every column is checked first, and then
 		/// each saved name is unchecked. Saved names that no longer match an item are skipped.
 		/// </summary>
-		private void LoadSavedColumns_Click(object sender, EventArgs e)
+		private void toolStripSelectDefault_Click(object sender, EventArgs e)
 		{
 			if (OCCFuKx3eoN.SelectedIndex == 0)
 			{
@@ -184,7 +184,7 @@ namespace TalveBex.Report
 		/// Both toolbars are shown or hidden together, and the arrow icon shows which action the
 		/// next click will take.
 		/// </summary>
-		private void ToggleToolbars_Click(object sender, EventArgs e)
+		private void toolStripButtonAdd_Click(object sender, EventArgs e)
 		{
 			if (TdYFugLZJjV.Visible)
 			{
@@ -196,27 +196,27 @@ namespace TalveBex.Report
 			QgmFuWbteC4.Image = Resources.up_1_16;
 		}
 
-		private void SortDirection1_Click(object sender, EventArgs e)
+		private void btnColumnUp_Click(object sender, EventArgs e)
 		{
 			Asc1 = !Asc1;
 		}
 
-		private void SortDirection2_Click(object sender, EventArgs e)
+		private void btnColumnDown_Click(object sender, EventArgs e)
 		{
 			Asc2 = !Asc2;
 		}
 
-		private void DetailSortDirection1_Click(object sender, EventArgs e)
+		private void btnRowUp_Click(object sender, EventArgs e)
 		{
 			Asc1Detail = !Asc1Detail;
 		}
 
-		private void DetailSortDirection2_Click(object sender, EventArgs e)
+		private void btnDown_Click(object sender, EventArgs e)
 		{
 			Asc2Detail = !Asc2Detail;
 		}
 
-		private void SaveSettings_Click(object sender, EventArgs e)
+		private void toolStripButtonPrint_Click(object sender, EventArgs e)
 		{
 			if (OCCFuKx3eoN.SelectedIndex == 0)
 			{

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using ValdaLor.EasyExcel;
 
 namespace TalveBex.Report
 {

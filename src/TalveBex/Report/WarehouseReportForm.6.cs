@@ -1,16 +1,9 @@
 using System.Windows.Forms;
 
-using ValdaLor.Common;
 using ValdaLor.Forms;
 
-using ValdaLor.EasyData;
-using ValdaLor.EasyData.SQLServer;
 
-using TalveBex.DAL;
 using TalveBex.Common;
-using TalveBex.Core;
-using TalveBex.UserControls;
-using TalveBex.PosAPI;
 
 using TalveBex.Report;
 

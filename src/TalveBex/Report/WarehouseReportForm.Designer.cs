@@ -877,8 +877,8 @@ namespace TalveBex.Report
             this.KeyPreview = true;
             this.Name = ResourceTable.Get(unchecked(-1408756045 + -752578939) ^ 2134570580);
             this.Text = ResourceTable.Get(-415259143 ^ -415460191);
-            this.Load += new System.EventHandler(this.CashInCashOutReportForm_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.InsuranceReportForm_KeyDown);
+            this.Load += new System.EventHandler(this.WarehouseReportForm_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.WarehouseReportForm_KeyDown);
             this.splitContainer1.Panel1.ResumeLayout(false);
             this.splitContainer1.Panel1.PerformLayout();
             this.splitContainer1.Panel2.ResumeLayout(false);
@@ -903,5 +903,62 @@ namespace TalveBex.Report
             this.PerformLayout();
 
         }
+
+        private System.Windows.Forms.CheckedListBox chkColumnFields;
+        private System.Windows.Forms.CheckedListBox chkRowFields;
+        private System.Windows.Forms.GroupBox pvtColCombo;
+        private System.Windows.Forms.Button btnColumnDown;
+        private System.Windows.Forms.ComboBox cbxColumn;
+        private System.Windows.Forms.ComboBox cbxValueColumn;
+        private System.Windows.Forms.Button btnColumnUp;
+        private System.Windows.Forms.Label lbColColumn;
+        private System.Windows.Forms.Label lbValueColumn;
+        private System.Windows.Forms.GroupBox pvtRowCombo;
+        private System.Windows.Forms.Button btnDown;
+        private System.Windows.Forms.ComboBox cbxRow;
+        private System.Windows.Forms.ComboBox cbxValueRow;
+        private System.Windows.Forms.Button btnRowUp;
+        private System.Windows.Forms.Label lbRow;
+        private System.Windows.Forms.Label lbValueRow;
+        private System.Windows.Forms.Button btnGenerateReport;
+        private System.Windows.Forms.StatusStrip statusStrip;
+        private System.Windows.Forms.ToolStripButton toolStripSelectAll;
+        private System.Windows.Forms.ToolStripButton toolStripDeSelectAll;
+        private System.Windows.Forms.ToolStripButton toolStripSelectDefault;
+        private System.Windows.Forms.ToolStripButton toolStripButtonPrint;
+        private System.Windows.Forms.WebBrowser webBrowserCtl;
+        private System.Windows.Forms.ToolStrip easyToolStripMain;
+        private System.Windows.Forms.ToolStripButton toolStripButtonRefresh;
+        private System.Windows.Forms.ToolStripLabel toolStripLabelType;
+        private System.Windows.Forms.ToolStripComboBox toolStripComboReportType;
+        private System.Windows.Forms.ToolStripLabel toolStripLabelGroup;
+        private ValdaLor.Controls.EasyCompletionToolStripComboBox tscGroup;
+        private System.Windows.Forms.ToolStripLabel toolStripLabelBrand;
+        private ValdaLor.Controls.EasyCompletionToolStripComboBox tscBrand;
+        private System.Windows.Forms.ToolStripLabel toolStripLabelDate1;
+        private ValdaLor.ToolStripEasyDateTime toolStripEasyDateTime1;
+        private System.Windows.Forms.ToolStripLabel toolStripLabel10;
+        private ValdaLor.ToolStripEasyDateTime toolStripEasyDateTime2;
+        private System.Windows.Forms.ToolStripLabel toolStripLabel3Department;
+        private System.Windows.Forms.ToolStripComboBox toolStripComboBoxDepartment;
+        private System.Windows.Forms.ToolStrip easyToolStripPivot;
+        private ValdaLor.Controls.EasyCompletionToolStripComboBox tscPreRow;
+        private ValdaLor.Controls.EasyCompletionToolStripComboBox tscPreColumn;
+        private ValdaLor.Controls.EasyCompletionToolStripComboBox tscPreValue;
+        private System.Windows.Forms.ToolStripComboBox toolStripComboBoxPreFunc;
+        private ValdaLor.Controls.EasyCompletionToolStripComboBox tscPreFilterColumn;
+        private ValdaLor.Controls.EasyCompletionToolStripComboBox tscPreFilter;
+        private System.Windows.Forms.ToolStripTextBox toolStripFilter;
+        private ValdaLor.Controls.ToolStripCheckBox chkRemoveDuplicateRow;
+        private System.Windows.Forms.ToolStrip easyToolStripReport;
+        private System.Windows.Forms.ToolStripButton ftpToolStripButton;
+        private System.Windows.Forms.ToolStripButton PrintPreview;
+        private System.Windows.Forms.ToolStripButton PrintDialog;
+        private System.Windows.Forms.ToolStripComboBox toolStripComboBoxRotate;
+        private System.Windows.Forms.ToolStripButton toolStripButtonMinus;
+        private System.Windows.Forms.ToolStripButton toolStripButtonReduce;
+        private System.Windows.Forms.ToolStripButton toolStripButtonPlus;
+        private System.Windows.Forms.ToolStripButton toolStripButtonAdd;
+        private System.Windows.Forms.ToolTip ToolTip;
     }
 }

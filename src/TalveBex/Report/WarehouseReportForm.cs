@@ -405,17 +405,17 @@ namespace TalveBex.Report
 
         private bool asc1 = true, asc2 = true, asc1A = true, asc2A = true;
 
-        private void txtPrint_Click(object sender, EventArgs e)
+        private void btnFtpPrinter_Click(object sender, EventArgs e)
         {
             txtResult.ShowPrintDialog();
         }
 
-        private void txtPrintPreview_Click(object sender, System.EventArgs e)
+        private void PrintPreview_Click(object sender, System.EventArgs e)
         {
             txtResult.ShowPrintPreviewDialog();
         }
 
-        private void txtPageSetup_Click(object sender, System.EventArgs e)
+        private void PrintDialog_Click(object sender, System.EventArgs e)
         {
             txtResult.ShowPageSetupDialog();
         }
@@ -475,7 +475,7 @@ namespace TalveBex.Report
         /// <summary>
         /// Cleanup level 0 runs the summary report, and any other selection runs the detail report.
         /// </summary>
-        private void btnReset_Click(object sender, EventArgs e)
+        private void btnGenerateReport_Click(object sender, EventArgs e)
         {
             if (cboLevel0.SelectedIndex == 0)
             {

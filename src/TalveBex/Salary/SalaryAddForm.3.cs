@@ -101,7 +101,7 @@ namespace TalveBex.Salary
         /// Custom validation for each input by control name. Each branch turns off the default
         /// check, and the first failing rule sets the message and stops.
         /// </summary>
-        private void ControlControl_ValidatePro(object sender, ValidateProEventArgs e)
+        private void ValidatorExtender_ValidatePro(object sender, ValidateProEventArgs e)
         {
             if (e.Control.Name == LangCode.GeneralHelper.DecodeString(~1436077993 ^ -1435700848))
             {

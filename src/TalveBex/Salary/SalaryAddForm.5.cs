@@ -22,7 +22,7 @@ namespace TalveBex.Salary
             if (!SMS.Enable)
                 return;
             string result = "";
-            SMSSection section = Array.Find(Program.Settings.SmsSections,
+            SMSSection section = Array.Find(AppConstants.SmsSections,
                     delegate (SMSSection item) { return item.ISendableOnPersonnelSalaryUpdate; });
             if (section.AutoSend)
             {
@@ -134,8 +134,8 @@ namespace TalveBex.Salary
         {
             if (!enabled)
                 return;
-            if (Program.Settings.Software != Constants.Softwares.SalaryPlus
-                && Program.Settings.Software != Constants.Softwares.AS)
+            if (AppConstants.Software != Constants.Softwares.SalaryPlus
+                && AppConstants.Software != Constants.Softwares.AS)
                 return;
             int personnelId = 0;
             // If the selected item is not a PersonnelItem, the id stays 0 and the method returns.
@@ -443,15 +443,6 @@ namespace TalveBex.Salary
             {
                 this.cb9Rrh3wBHO.Enabled = this.cU2RrpJG2fe.Enabled = false;
             }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (fuPR4yGya9B != null))
-            {
-                fuPR4yGya9B.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

@@ -5,21 +5,32 @@ namespace TalveBex.Salary
 {
     public partial class SalaryAddForm : LocalSoftForm
     {
-        class EmployeeComboItem
+        class AllActiveStaffName
         {
-            public int EmplyeeID;
-            public string FullName;
-            public string EmplyeeCode;
+            public int UserId;
+            public string UserName;
+            public string UserCode;
             #region ToString
             /// <summary>
             /// The list shows items by calling ToString, so each employee appears by full name; a
-            /// null FullName shows as an empty entry.
+            /// null UserName shows as an empty entry.
             /// </summary>
             public override string ToString()
             {
-                return FullName;
+                return UserName;
             }
             #endregion
+        }
+
+        /// <summary>
+        /// One extra pay item of OtherItems (SalaryPlus and AS only), as LoadStaff reads it.
+        /// </summary>
+        class OtherItem
+        {
+            public string Name;
+            public int Count;
+            public int ID;
+            public int AccountID;
         }
 
         class EmplyeeAttentList

@@ -1,5 +1,4 @@
 using TalveBex.About;
-using TalveBex.PersonalCode;
 using ValdaLor;
 using ValdaLor.Classes;
 using ValdaLor.Code;
@@ -35,7 +34,6 @@ namespace TalveBex.Salary
         private double WorkPlaceWage;
         private double DailySalary;
         private double WorkDaysCount;
-        private IContainer components = null;
         private ValidatorExtender validatorExtender1;
         private ComboBox comboBox1;
         private Button button1;
@@ -118,7 +116,7 @@ namespace TalveBex.Salary
 
             // The extra-item controls are hidden for other products, matching LoadStaff, which
             // loads OtherItems only for these two.
-            if (ProgramInfo.CurrentSoftware != Constants.Softwares.SalaryPlus && ProgramInfo.CurrentSoftware != Constants.Softwares.AS)
+            if (AppConstants.Software != Constants.Softwares.SalaryPlus && AppConstants.Software != Constants.Softwares.AS)
             {
                 checkBox4.Visible = false;
                 checkBox3.Visible = false;
@@ -329,7 +327,7 @@ namespace TalveBex.Salary
                 Hour1Name += "/";
             }
 
-            if (ProgramInfo.CurrentSoftware == Constants.Softwares.SalaryPlus || ProgramInfo.CurrentSoftware == Constants.Softwares.AS)
+            if (AppConstants.Software == Constants.Softwares.SalaryPlus || AppConstants.Software == Constants.Softwares.AS)
             {
                 OtherItem item = new OtherItem();
 
@@ -354,7 +352,7 @@ namespace TalveBex.Salary
 
         List<OtherItem> OtherItems = new List<OtherItem>();
 
-        private void Cancel_Click(object a, EventArgs c)
+        private void btnCancel_Click(object a, EventArgs c)
         {
             DialogResult = DialogResult.Cancel;
             Close();
@@ -402,7 +400,7 @@ namespace TalveBex.Salary
             }
         }
 
-        private void Save_Click(object a, EventArgs c)
+        private void ToolStripSave_Click(object a, EventArgs c)
         {
             #region Check Data
 

@@ -95,7 +95,7 @@ namespace TalveBex.Salary
             if (_workMode.Length == 6)
                 _workMode = _workMode + "0";
 
-            if (OnDevice.EasyAS.CurrentVersion == Softwares.SalaryPlus || OnDevice.EasyAS.CurrentVersion == Softwares.AS)
+            if (AppConstants.Software == Softwares.SalaryPlus || AppConstants.Software == Softwares.AS)
             {
                 DayAmount d;
                 rdr = new OleDbCommand("select * from DayAmount order by DayOfWeek", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
@@ -489,7 +489,7 @@ namespace TalveBex.Salary
             // The Salary software group takes monthly deductions from salary_BCH_SDate. Every
             // other group takes unpaid loan installments due by the month's last day. The month is
             // compared as text without zero padding, so month 3 is "3".
-            if (OnDevice.EasyAS.SoftwareGroup == SoftwareGroups.Salary)
+            if (AppConstants.SoftwareGroup == SoftwareGroups.Salary)
             {
                 OleDbCommand deductionCmd = new OleDbCommand("select * from salary_BCH_SDate where attignation_ID=? and [year]=? and [month]=?", TalveBex.Common.SqlHelper.Connection);
                 deductionCmd.Parameters.AddWithValue("@attID", attID);
@@ -803,7 +803,7 @@ namespace TalveBex.Salary
         /// </summary>
         private void CalculateWorkTimes(int attID)
         {
-            if (OnDevice.EasyAS.CurrentVersion != Softwares.SalaryPlus && OnDevice.EasyAS.CurrentVersion != Softwares.AS)
+            if (AppConstants.Software != Softwares.SalaryPlus && AppConstants.Software != Softwares.AS)
                 return;
 
             int year = int.Parse(cmbYear.Text);

@@ -118,8 +118,8 @@ namespace TalveBex.Salary
 
             // The payment button is hidden both for salary-only software and for users without Add
             // rights on the payment tag below. Either condition alone hides it.
-            if (Connections.CurrentConnection.Software == Constants.Softwares.Salary ||
-                Connections.CurrentConnection.Software == Constants.Softwares.SalaryPlus)
+            if (AppConstants.Software == Constants.Softwares.Salary ||
+                AppConstants.Software == Constants.Softwares.SalaryPlus)
                 btnFinancialMove.Enabled = btnFinancialMove.Visible = false;
 
             if (!UserAccess.GetFromTag("{37D9C976-6C9C-4E50-A689-B45CC20A47C7}").HasAccess(AccessRules.View, false))
@@ -516,10 +516,10 @@ namespace TalveBex.Salary
             string signatureImage = "";
             // Uses the person's own signature image if a file named after s_PID exists, otherwise
             // Blank.jpg in the same folder.
-            if (File.Exists(Connections.CurrentConnection.ApplicationPath + "\\Signatures\\" + dr["s_PID"].ToString() + ".jpg"))
-                signatureImage = Connections.CurrentConnection.ApplicationPath + "\\Signatures\\" + dr["s_PID"].ToString() + ".jpg";
+            if (File.Exists(AppConstants.ApplicationPath + "\\Signatures\\" + dr["s_PID"].ToString() + ".jpg"))
+                signatureImage = AppConstants.ApplicationPath + "\\Signatures\\" + dr["s_PID"].ToString() + ".jpg";
             else
-                signatureImage = Connections.CurrentConnection.ApplicationPath + "\\Signatures\\Blank.jpg";
+                signatureImage = AppConstants.ApplicationPath + "\\Signatures\\Blank.jpg";
 
             // The period label is added together with its value. The next ten labels are then
             // matched by ten values in the same order, and later blocks pair up the same way.
@@ -586,7 +586,7 @@ namespace TalveBex.Salary
             // The loan line is added only for the AS software, and each part only when its display
             // option is 2. The sign of NetStatus picks the wording, and the amount is always shown
             // as a positive number.
-            if (Connections.CurrentConnection.Software == Constants.Softwares.AS)
+            if (AppConstants.Software == Constants.Softwares.AS)
             {
                 long NetStatus = getNetStatus(id);
                 if (NetStatus < 0)
@@ -891,7 +891,7 @@ namespace TalveBex.Salary
         {
             // Message template with section ID 24. Placeholders in brackets are replaced per row
             // below.
-            var msm = Array.Find(Connections.CurrentConnection.SMSSections, s => s.ID == 24);
+            var msm = Array.Find(AppConstants.SmsSections, s => s.ID == 24);
             smsMessages.Clear();
 
             string sql = " ";

@@ -12,8 +12,6 @@ namespace TalveBex.Setting
     using System.Globalization;
     using System.Windows.Forms;
     using TalveBex;
-    using TalveBex.Data;
-    using TalveBex.Helpers;
     using System.Data.OleDb;
 
     /// <summary>

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using ValdaLor.Code;
-using ValdaLor.Data;
 using ValdaLor.Controls;
 using ValdaLor.Forms;
 

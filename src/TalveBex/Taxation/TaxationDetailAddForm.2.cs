@@ -12,33 +12,33 @@ namespace TalveBex.Taxation
 	{
 		/// <summary>
 		/// Handles Save: runs every check first and returns at the first failure without touching
-		/// the database, then inserts when DUyRvxYtsJk is 0 or updates the record it identifies,
+		/// the database, then inserts when TDID is 0 or updates the record it identifies,
 		/// and closes the form with DialogResult.OK only after the write has run.
 		/// </summary>
-		private void SaveButton_Click(object sender, EventArgs e)
+		private void OkButton_Click(object sender, EventArgs e)
 		{
 			// Control-level validation runs before the selection checks, so invalid input is
 			// reported before a missing selection.
-			if (!P5lRvrRb0kv.Validate()) return;
+			if (!validator.Validate()) return;
 
 			// SelectedIndex is -1 when nothing is chosen; casting SelectedItem below would then
 			// fail, so this check must stay ahead of the cast.
-			if (wLZRMF9YGaM.SelectedIndex < 0)
+			if (modeComboBox.SelectedIndex < 0)
 			{
 				MessageBoxFa.Show(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1375875704 ^ 1376666322), QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked((-(-1693323376)) ^ 1693358404)), MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 				return;
 			}
 
-			if (KvERvbvRYJt.SelectedIndex < 0)
+			if (mainComboBox.SelectedIndex < 0)
 			{
 				MessageBoxFa.Show(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-253919207 ^ -254676671), QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~((-200805825) ^ 200836340)), MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 				return;
 			}
 
-			int selectedId = ((acYP5Aj9i98o43ZFweB8) wLZRMF9YGaM.SelectedItem).E6rj9SU9IQG;
+			int selectedId = ((ComboItem) modeComboBox.SelectedItem).CODE_ID;
 			// An empty string means no conflict for this selection; any other text is shown to the
 			// user and stops the save.
-			string message = Vo4RveHH5St(selectedId);
+			string message = FormCheck(selectedId);
 
 			if (message != "")
 			{
@@ -49,8 +49,8 @@ namespace TalveBex.Taxation
 			// SelectedIndex + 1 turns the zero-based list position into a one-based value, so the
 			// first item passes 1. int.Parse throws on text that is not an integer, so this relies
 			// on the earlier validation having accepted the field.
-			int branchId = dvjRv5nd8Va(((acYP5Aj9i98o43ZFweB8) KvERvbvRYJt.SelectedItem).E6rj9SU9IQG,
-				int.Parse(iCyRMUv4m4Q.Text), xnHRvzhZsfM.SelectedIndex + 1);
+			int branchId = dvjRv5nd8Va(((ComboItem) mainComboBox.SelectedItem).CODE_ID,
+				int.Parse(itemComboBox2.Text), itemComboBox1.SelectedIndex + 1);
 			// Zero means no matching branch was found; the save stops, since a record cannot be
 			// written without one.
 			if (branchId == 0)
@@ -61,10 +61,10 @@ namespace TalveBex.Taxation
 				return;
 			}
 
-			// The current id DUyRvxYtsJk is passed so the duplicate check can leave the record
+			// The current id TDID is passed so the duplicate check can leave the record
 			// being edited out of the comparison; a non-zero result means another record already
 			// uses this selection and branch.
-			if (mYKRvGRSE1U(selectedId, branchId, DUyRvxYtsJk) != 0)
+			if (mYKRvGRSE1U(selectedId, branchId, TDID) != 0)
 			{
 				MessageBoxFa.Show(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1462897363 ^ 1463711755),
 					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(2065779766)) ^ -2065779496),
@@ -76,9 +76,9 @@ namespace TalveBex.Taxation
 			// it.
 			Utils.OpenConnection();
 
-			// DUyRvxYtsJk equal to 0 marks a new record; any other value is the id of the record
+			// TDID equal to 0 marks a new record; any other value is the id of the record
 			// to update.
-			if (DUyRvxYtsJk == 0)
+			if (TDID == 0)
 			{
 				OleDbCommand oleDbCommand =
 					new OleDbCommand(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1320466367 ^ -1320741423), TalveBex.Common.SqlHelper.Connection);
@@ -106,59 +106,59 @@ namespace TalveBex.Taxation
 				oleDbCommand.Parameters.AddWithValue(
 					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((unchecked((-1903696146) + -114195696)) ^ -2017757104), selectedId);
 				oleDbCommand.Parameters.AddWithValue(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-1416365556) ^ -1415602982),
-					D23RMvlywqg.Text);
+					summaryTextBox2.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((((-1150421054) ^ -1151233856))), d0wRMMK3jrC.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((((-1150421054) ^ -1151233856))), summaryTextBox1.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((unchecked(-1704178505 - 1243417761) ^ 1346578214)), sloRvnNkZ5D.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((unchecked(-1704178505 - 1243417761) ^ 1346578214)), rightValueTextBox7.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((unchecked(((667024832) ^ 854086197) ^ 354797741))), X2HRMK0DVcY.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((unchecked(((667024832) ^ 854086197) ^ 354797741))), extraTextBox1.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(75937559 ^ 76206235), (nX2RvJLeYf3.Text).Trim());
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(75937559 ^ 76206235), (remarksTextBox.Text).Trim());
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((unchecked(-(1312398776)) ^ -1312160258)), L6QRvqJG4Mp.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((unchecked(-(1312398776)) ^ -1312160258)), rightValueTextBox1.Text);
 				oleDbCommand.Parameters.AddWithValue(
 					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((unchecked(1283519245 - -1186934943) ^
-					                                  -1823718330)), VjqRv0xGwIo.Text);
+					                                  -1823718330)), rightValueTextBox2.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-1217072273) ^ -1216832653), mxVRv7ne5hR.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-1217072273) ^ -1216832653), rightValueTextBox8.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((491565248 ^ 490789000)), u0ARvmPw87E.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((491565248 ^ 490789000)), rightValueTextBox9.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((1375875704 ^ 1376672256)), wD9RMEFQSta.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((1375875704 ^ 1376672256)), rightValueTextBox10.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(75937559 ^ 76210111), YXSRMIBkDpd.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(75937559 ^ 76210111), leftValueTextBox1.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((unchecked((-1408756045) + -752578939) ^ 2132856294)), qCNRMebV227.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((unchecked((-1408756045) + -752578939) ^ 2132856294)), leftValueTextBox2.Text);
 				oleDbCommand.Parameters.AddWithValue(
 					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-877601422) ^ -876825500),
-					SWZRM56FE5c.Text);
+					leftValueTextBox3.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-415259143 ^ -416035651), REGRMdbDYYC.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-415259143 ^ -416035651), leftValueTextBox4.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1079162343 ^ 1079958665), tY9RMDSnGsJ.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1079162343 ^ 1079958665), leftValueTextBox5.Text);
 				oleDbCommand.Parameters.AddWithValue(
 					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1927249465 ^ 1926436761),
-					owYRM6mUo4E.Text);
+					leftValueTextBox6.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(((-((-1517244830))) ^ 1516451914)), L6wRMAyY0i2.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(((-((-1517244830))) ^ 1516451914)), leftValueTextBox7.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((~(1037563468)) ^ -1037802569), GH9RMfTyOBW.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((~(1037563468)) ^ -1037802569), leftValueTextBox8.Text);
 				oleDbCommand.Parameters.AddWithValue(
 					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((unchecked(-(-1898077380)) ^ 1898854140)),
-					mdiRMwJ4Qoj.Text);
+					leftValueTextBox9.Text);
 				oleDbCommand.Parameters.AddWithValue(
 					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((unchecked(-(-2057710072)) ^ 2057978780)),
-					fIfRMn0H8oT.Text);
+					extraTextBox2.Text);
 				oleDbCommand.Parameters.AddWithValue(
 					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(1596581626)) ^ -1596300112),
-					dpfRM9RLUkN.Text);
+					rightValueTextBox3.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((unchecked((-1702711823) - -1384621116)) ^ -318361657), alMRMOKjXjU.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((unchecked((-1702711823) - -1384621116)) ^ -318361657), rightValueTextBox4.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((unchecked(-(1312398776)) ^ -1312154538)), oxZRM778PRp.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((unchecked(-(1312398776)) ^ -1312154538)), rightValueTextBox5.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((unchecked((993018747 >> 4)) ^ 62880379)), We4RMZb93YL.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((unchecked((993018747 >> 4)) ^ 62880379)), rightValueTextBox6.Text);
 				// The insert runs outside the try block, so a failure here throws out of the
 				// handler and the form stays open.
 				oleDbCommand.ExecuteNonQuery();
@@ -175,60 +175,60 @@ namespace TalveBex.Taxation
 				oleDbCommand.Parameters.AddWithValue(
 					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1088587136 ^ 1088459822), selectedId);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(980341013 ^ 979548099), D23RMvlywqg.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(980341013 ^ 979548099), summaryTextBox2.Text);
 				oleDbCommand.Parameters.AddWithValue(
 					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((unchecked((unchecked(-226477188) << 6)) ^ -1610434558)),
-					d0wRMMK3jrC.Text);
+					summaryTextBox1.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((unchecked((428726138 >> 2) ^ 107942638))), sloRvnNkZ5D.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((unchecked((428726138 >> 2) ^ 107942638))), rightValueTextBox7.Text);
 				oleDbCommand.Parameters.AddWithValue(
 					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(((unchecked((158504609 ^ -149079393) ^ -27014298)))),
-					X2HRMK0DVcY.Text);
+					extraTextBox1.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(((~(1494061677)) ^ -1493300706)), (nX2RvJLeYf3.Text).Trim());
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(((~(1494061677)) ^ -1493300706)), (remarksTextBox.Text).Trim());
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-415259143 ^ -416038321), L6QRvqJG4Mp.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-415259143 ^ -416038321), rightValueTextBox1.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-321626550 ^ -321373792), VjqRv0xGwIo.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-321626550 ^ -321373792), rightValueTextBox2.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-1719753468) ^ -1720529640), mxVRv7ne5hR.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-1719753468) ^ -1720529640), rightValueTextBox8.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-321626550 ^ -321374718), u0ARvmPw87E.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-321626550 ^ -321374718), rightValueTextBox9.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2058712238 ^ -2058951894), wD9RMEFQSta.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2058712238 ^ -2058951894), rightValueTextBox10.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1290231178 ^ 1290482978), YXSRMIBkDpd.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1290231178 ^ 1290482978), leftValueTextBox1.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((667024832 ^ 854086197) ^ 354797355), qCNRMebV227.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((667024832 ^ 854086197) ^ 354797355), leftValueTextBox2.Text);
 				oleDbCommand.Parameters.AddWithValue(
 					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-846120889 >> 5) ^ -27205420),
-					SWZRM56FE5c.Text);
+					leftValueTextBox3.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((667024832 ^ 854086197) ^ 354797233), REGRMdbDYYC.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((667024832 ^ 854086197) ^ 354797233), leftValueTextBox4.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1450206819 ^ -1450970893), tY9RMDSnGsJ.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1450206819 ^ -1450970893), leftValueTextBox5.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((~(-200805825)) ^ 200565856), owYRM6mUo4E.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((~(-200805825)) ^ 200565856), leftValueTextBox6.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-846120889 >> 5) ^ -27205610), L6wRMAyY0i2.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-846120889 >> 5) ^ -27205610), leftValueTextBox7.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-1444247061 << 5) ^ 1029527396), GH9RMfTyOBW.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-1444247061 << 5) ^ 1029527396), leftValueTextBox8.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((1330167568 >> 3) ^ 166034906), mdiRMwJ4Qoj.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((1330167568 >> 3) ^ 166034906), leftValueTextBox9.Text);
 				oleDbCommand.Parameters.AddWithValue(
 					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((1933921780 << 4) ^ 878228772),
-					fIfRMn0H8oT.Text);
+					extraTextBox2.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((993018747 >> 4) ^ 62880129), dpfRM9RLUkN.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((993018747 >> 4) ^ 62880129), rightValueTextBox3.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((unchecked(1926140698 + -1047873306)) ^ 877998570), alMRMOKjXjU.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((unchecked(1926140698 + -1047873306)) ^ 877998570), rightValueTextBox4.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((1345605820 >> 5) ^ 42851483), oxZRM778PRp.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((1345605820 >> 5) ^ 42851483), rightValueTextBox5.Text);
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((unchecked((247937210 ^ 248202998)))), We4RMZb93YL.Text);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((unchecked((247937210 ^ 248202998)))), rightValueTextBox6.Text);
 				// The record id is bound last, to fill the final placeholder.
 				oleDbCommand.Parameters.AddWithValue(
-					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((176979950 >> 5) ^ 5768527), DUyRvxYtsJk);
+					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((176979950 >> 5) ^ 5768527), TDID);
 				oleDbCommand.ExecuteNonQuery();
 			}
 

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ValdaLor.DB;
 using ValdaLor.Code;
 using ValdaLor.Forms;
 using System.Data.OleDb;
@@ -12,16 +11,16 @@ namespace TalveBex.Taxation
         /// <summary>
         /// 验证数据的合法性
         /// </summary>
-        private void LocalForm_ValidateProEvent(object sender, ValdaLor.Controls.ValidateProEventArgs e)
+        private void Validator_ValidatePro(object sender, ValdaLor.Controls.ValidateProEventArgs e)
         {
             if (e.Control.Name == "MasterCombo")
             {
                 // The combo counts as empty only when nothing is selected. Trim is not applied
                 // here because the check is on SelectedIndex.
                 e.PerformDefault = false;
-                if (KvERvbvRYJt.SelectedIndex == -1)
+                if (mainComboBox.SelectedIndex == -1)
                 {
-                    oVMRv9AWD8F.SelectedIndex = 0;
+                    tabControl.SelectedIndex = 0;
                     e.ErrorString = "必填项不能为空";
                     e.ValidateOK = false;
                     return;
@@ -30,9 +29,9 @@ namespace TalveBex.Taxation
             else if (e.Control.Name == "InvcNoCombo")
             {
                 e.PerformDefault = false;
-                if (wLZRMF9YGaM.SelectedIndex == -1)
+                if (modeComboBox.SelectedIndex == -1)
                 {
-                    oVMRv9AWD8F.SelectedIndex = 0;
+                    tabControl.SelectedIndex = 0;
                     e.ErrorString = "必填项不能为空";
                     e.ValidateOK = false;
                     return;
@@ -42,9 +41,9 @@ namespace TalveBex.Taxation
             {
                 e.PerformDefault = false;
                 // Text boxes count as empty when they hold only whitespace.
-                if (d0wRMMK3jrC.Text.Trim() == "")
+                if (summaryTextBox1.Text.Trim() == "")
                 {
-                    oVMRv9AWD8F.SelectedIndex = 0;
+                    tabControl.SelectedIndex = 0;
                     e.ErrorString = "必填项不能为空";
                     e.ValidateOK = false;
                     return;
@@ -53,9 +52,9 @@ namespace TalveBex.Taxation
             else if (e.Control.Name == "InvcDateTxt")
             {
                 e.PerformDefault = false;
-                if (D23RMvlywqg.Text.Trim() == "")
+                if (summaryTextBox2.Text.Trim() == "")
                 {
-                    oVMRv9AWD8F.SelectedIndex = 0;
+                    tabControl.SelectedIndex = 0;
                     e.ErrorString = "必填项不能为空";
                     e.ValidateOK = false;
                     return;
@@ -64,9 +63,9 @@ namespace TalveBex.Taxation
             else if (e.Control.Name == "CustIdNmTxt")
             {
                 e.PerformDefault = false;
-                if (L6QRvqJG4Mp.Text.Trim() == "")
+                if (rightValueTextBox1.Text.Trim() == "")
                 {
-                    oVMRv9AWD8F.SelectedIndex = 1;
+                    tabControl.SelectedIndex = 1;
                     e.ErrorString = "必填项不能为空";
                     e.ValidateOK = false;
                     return;
@@ -75,9 +74,9 @@ namespace TalveBex.Taxation
             else if (e.Control.Name == "CustIdentifyTxt")
             {
                 e.PerformDefault = false;
-                if (VjqRv0xGwIo.Text.Trim() == "")
+                if (rightValueTextBox2.Text.Trim() == "")
                 {
-                    oVMRv9AWD8F.SelectedIndex = 1;
+                    tabControl.SelectedIndex = 1;
                     e.ErrorString = "必填项不能为空";
                     e.ValidateOK = false;
                     return;
@@ -86,9 +85,9 @@ namespace TalveBex.Taxation
             else if (e.Control.Name == "CustCompanyTxt")
             {
                 e.PerformDefault = false;
-                if (dpfRM9RLUkN.Text.Trim() == "")
+                if (rightValueTextBox3.Text.Trim() == "")
                 {
-                    oVMRv9AWD8F.SelectedIndex = 1;
+                    tabControl.SelectedIndex = 1;
                     e.ErrorString = "必填项不能为空";
                     e.ValidateOK = false;
                     return;
@@ -97,9 +96,9 @@ namespace TalveBex.Taxation
             else if (e.Control.Name == "CustPhoneTxt")
             {
                 e.PerformDefault = false;
-                if (alMRMOKjXjU.Text.Trim() == "")
+                if (rightValueTextBox4.Text.Trim() == "")
                 {
-                    oVMRv9AWD8F.SelectedIndex = 1;
+                    tabControl.SelectedIndex = 1;
                     e.ErrorString = "必填项不能为空";
                     e.ValidateOK = false;
                     return;
@@ -108,9 +107,9 @@ namespace TalveBex.Taxation
             else if (e.Control.Name == "CustEMailTxt")
             {
                 e.PerformDefault = false;
-                if (oxZRM778PRp.Text.Trim() == "")
+                if (rightValueTextBox5.Text.Trim() == "")
                 {
-                    oVMRv9AWD8F.SelectedIndex = 1;
+                    tabControl.SelectedIndex = 1;
                     e.ErrorString = "必填项不能为空";
                     e.ValidateOK = false;
                     return;
@@ -119,9 +118,9 @@ namespace TalveBex.Taxation
             else if (e.Control.Name == "CustProvCityTxt")
             {
                 e.PerformDefault = false;
-                if (We4RMZb93YL.Text.Trim() == "")
+                if (rightValueTextBox6.Text.Trim() == "")
                 {
-                    oVMRv9AWD8F.SelectedIndex = 1;
+                    tabControl.SelectedIndex = 1;
                     e.ErrorString = "必填项不能为空";
                     e.ValidateOK = false;
                     return;
@@ -130,9 +129,9 @@ namespace TalveBex.Taxation
             else if (e.Control.Name == "CustCountyTxt")
             {
                 e.PerformDefault = false;
-                if (sloRvnNkZ5D.Text.Trim() == "")
+                if (rightValueTextBox7.Text.Trim() == "")
                 {
-                    oVMRv9AWD8F.SelectedIndex = 1;
+                    tabControl.SelectedIndex = 1;
                     e.ErrorString = "必填项不能为空";
                     e.ValidateOK = false;
                     return;
@@ -141,9 +140,9 @@ namespace TalveBex.Taxation
             else if (e.Control.Name == "CustAddrTxt")
             {
                 e.PerformDefault = false;
-                if (mxVRv7ne5hR.Text.Trim() == "")
+                if (rightValueTextBox8.Text.Trim() == "")
                 {
-                    oVMRv9AWD8F.SelectedIndex = 1;
+                    tabControl.SelectedIndex = 1;
                     e.ErrorString = "必填项不能为空";
                     e.ValidateOK = false;
                     return;
@@ -152,9 +151,9 @@ namespace TalveBex.Taxation
             else if (e.Control.Name == "CustBankTxt")
             {
                 e.PerformDefault = false;
-                if (u0ARvmPw87E.Text.Trim() == "")
+                if (rightValueTextBox9.Text.Trim() == "")
                 {
-                    oVMRv9AWD8F.SelectedIndex = 1;
+                    tabControl.SelectedIndex = 1;
                     e.ErrorString = "必填项不能为空";
                     e.ValidateOK = false;
                     return;
@@ -163,9 +162,9 @@ namespace TalveBex.Taxation
             else if (e.Control.Name == "CustAcctIdTxt")
             {
                 e.PerformDefault = false;
-                if (wD9RMEFQSta.Text.Trim() == "")
+                if (rightValueTextBox10.Text.Trim() == "")
                 {
-                    oVMRv9AWD8F.SelectedIndex = 1;
+                    tabControl.SelectedIndex = 1;
                     e.ErrorString = "必填项不能为空";
                     e.ValidateOK = false;
                     return;
@@ -174,9 +173,9 @@ namespace TalveBex.Taxation
             else if (e.Control.Name == "CustBankCodeTxt")
             {
                 e.PerformDefault = false;
-                if (YXSRMIBkDpd.Text.Trim() == "")
+                if (leftValueTextBox1.Text.Trim() == "")
                 {
-                    oVMRv9AWD8F.SelectedIndex = 1;
+                    tabControl.SelectedIndex = 1;
                     e.ErrorString = "必填项不能为空";
                     e.ValidateOK = false;
                     return;
@@ -185,9 +184,9 @@ namespace TalveBex.Taxation
             else if (e.Control.Name == "CheckCodeTxt")
             {
                 e.PerformDefault = false;
-                if (qCNRMebV227.Text.Trim() == "")
+                if (leftValueTextBox2.Text.Trim() == "")
                 {
-                    oVMRv9AWD8F.SelectedIndex = 1;
+                    tabControl.SelectedIndex = 1;
                     e.ErrorString = "必填项不能为空";
                     e.ValidateOK = false;
                     return;
@@ -196,9 +195,9 @@ namespace TalveBex.Taxation
             else if (e.Control.Name == "PayerNoTxt")
             {
                 e.PerformDefault = false;
-                if (SWZRM56FE5c.Text.Trim() == "")
+                if (leftValueTextBox3.Text.Trim() == "")
                 {
-                    oVMRv9AWD8F.SelectedIndex = 1;
+                    tabControl.SelectedIndex = 1;
                     e.ErrorString = "必填项不能为空";
                     e.ValidateOK = false;
                     return;
@@ -207,9 +206,9 @@ namespace TalveBex.Taxation
             else if (e.Control.Name == "PayerNmTxt")
             {
                 e.PerformDefault = false;
-                if (REGRMdbDYYC.Text.Trim() == "")
+                if (leftValueTextBox4.Text.Trim() == "")
                 {
-                    oVMRv9AWD8F.SelectedIndex = 1;
+                    tabControl.SelectedIndex = 1;
                     e.ErrorString = "必填项不能为空";
                     e.ValidateOK = false;
                     return;
@@ -218,9 +217,9 @@ namespace TalveBex.Taxation
             else if (e.Control.Name == "PayerDetailAddrTxt")
             {
                 e.PerformDefault = false;
-                if (tY9RMDSnGsJ.Text.Trim() == "")
+                if (leftValueTextBox5.Text.Trim() == "")
                 {
-                    oVMRv9AWD8F.SelectedIndex = 1;
+                    tabControl.SelectedIndex = 1;
                     e.ErrorString = "必填项不能为空";
                     e.ValidateOK = false;
                     return;
@@ -229,9 +228,9 @@ namespace TalveBex.Taxation
             else if (e.Control.Name == "PayerAcctIdTxt")
             {
                 e.PerformDefault = false;
-                if (owYRM6mUo4E.Text.Trim() == "")
+                if (leftValueTextBox6.Text.Trim() == "")
                 {
-                    oVMRv9AWD8F.SelectedIndex = 1;
+                    tabControl.SelectedIndex = 1;
                     e.ErrorString = "必填项不能为空";
                     e.ValidateOK = false;
                     return;
@@ -240,9 +239,9 @@ namespace TalveBex.Taxation
             else if (e.Control.Name == "PayerAddrTxt")
             {
                 e.PerformDefault = false;
-                if (L6wRMAyY0i2.Text.Trim() == "")
+                if (leftValueTextBox7.Text.Trim() == "")
                 {
-                    oVMRv9AWD8F.SelectedIndex = 1;
+                    tabControl.SelectedIndex = 1;
                     e.ErrorString = "必填项不能为空";
                     e.ValidateOK = false;
                     return;
@@ -251,9 +250,9 @@ namespace TalveBex.Taxation
             else if (e.Control.Name == "PayerPhoneTxt")
             {
                 e.PerformDefault = false;
-                if (GH9RMfTyOBW.Text.Trim() == "")
+                if (leftValueTextBox8.Text.Trim() == "")
                 {
-                    oVMRv9AWD8F.SelectedIndex = 1;
+                    tabControl.SelectedIndex = 1;
                     e.ErrorString = "必填项不能为空";
                     e.ValidateOK = false;
                     return;
@@ -262,9 +261,9 @@ namespace TalveBex.Taxation
             else if (e.Control.Name == "PayeeNoTxt")
             {
                 e.PerformDefault = false;
-                if (mdiRMwJ4Qoj.Text.Trim() == "")
+                if (leftValueTextBox9.Text.Trim() == "")
                 {
-                    oVMRv9AWD8F.SelectedIndex = 1;
+                    tabControl.SelectedIndex = 1;
                     e.ErrorString = "必填项不能为空";
                     e.ValidateOK = false;
                     return;
@@ -273,9 +272,9 @@ namespace TalveBex.Taxation
             else if (e.Control.Name == "DrawerTxt")
             {
                 e.PerformDefault = false;
-                if (X2HRMK0DVcY.Text.Trim() == "")
+                if (extraTextBox1.Text.Trim() == "")
                 {
-                    oVMRv9AWD8F.SelectedIndex = 2;
+                    tabControl.SelectedIndex = 2;
                     e.ErrorString = "必填项不能为空";
                     e.ValidateOK = false;
                     return;
@@ -284,9 +283,9 @@ namespace TalveBex.Taxation
             else if (e.Control.Name == "TaxRateTxt")
             {
                 e.PerformDefault = false;
-                if (fIfRMn0H8oT.Text.Trim() == "")
+                if (extraTextBox2.Text.Trim() == "")
                 {
-                    oVMRv9AWD8F.SelectedIndex = 2;
+                    tabControl.SelectedIndex = 2;
                     e.ErrorString = "必填项不能为空";
                     e.ValidateOK = false;
                     return;
@@ -442,42 +441,42 @@ namespace TalveBex.Taxation
         /// case-sensitively and without trimming. When nothing matches, the selection is cleared,
         /// which InvcNoCombo validation then reports as empty.
         /// </summary>
-        private void MasterCombo_SelectedIndexChanged(object sender, EventArgs e)
+        private void CodeTextBox_TextChanged(object sender, EventArgs e)
         {
             // Despite its name, this stays true when no match is found.
             bool IsFind = true;
-            foreach (MNmItem ColVal in wLZRMF9YGaM.Items)
+            foreach (MNmItem ColVal in modeComboBox.Items)
             {
-                if (ColVal.Col1 == pVrRMaW7jJ8.Text)
+                if (ColVal.Col1 == codeTextBox.Text)
                 {
-                    wLZRMF9YGaM.SelectedItem = ColVal;
+                    modeComboBox.SelectedItem = ColVal;
                     IsFind = false;
                     break;
                 }
             }
             if (IsFind)
             {
-                wLZRMF9YGaM.SelectedIndex = -1;
+                modeComboBox.SelectedIndex = -1;
             }
         }
 
         /// <summary>
         /// Copies the selected item's Col1 back into the text box, the reverse direction of
-        /// MasterCombo_SelectedIndexChanged. A null selection, for example after the index is set
+        /// CodeTextBox_TextChanged. A null selection, for example after the index is set
         /// to -1, leaves the text unchanged.
         /// </summary>
-        private void PayerNmTxt_SelectedIndexChanged(object sender, EventArgs e)
+        private void ModeComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             // A selected item that is not an MNmItem makes the cast throw, and the exception is
             // swallowed so the text stays as it was.
             try
             {
-                MNmItem meItem = (MNmItem)wLZRMF9YGaM.SelectedItem;
+                MNmItem meItem = (MNmItem)modeComboBox.SelectedItem;
                 if (meItem == null)
                 {
                     return;
                 }
-                pVrRMaW7jJ8.Text = meItem.Col1;
+                codeTextBox.Text = meItem.Col1;
             }
             catch
             {

@@ -8,23 +8,23 @@ namespace TalveBex.Taxation
 {
     public partial class TaxationDetailAddForm : LocalForm
     {
-        private void button30_Click(object sender, EventArgs e)
+        private void ActionButton_Click(object sender, EventArgs e)
         {
-            if (KvERvbvRYJt.SelectedIndex == -1)
+            if (mainComboBox.SelectedIndex == -1)
             {
                 MessageBoxFa.Show("请选择科室", "提示", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 
                 return;
             }
-            if (wLZRMF9YGaM.SelectedIndex == -1)
+            if (modeComboBox.SelectedIndex == -1)
             {
                 MessageBoxFa.Show("请选择部门", "提示", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
             }
             bool six = false;
-            // XiangMuBianMa of the chosen department is the @bm parameter, so the section choice
+            // CODE_ID of the chosen department is the @bm parameter, so the section choice
             // checked above is not passed to the query.
-            int bm = ((DepartmentItem)wLZRMF9YGaM.SelectedItem).XiangMuBianMa;
+            int bm = ((ComboItem)modeComboBox.SelectedItem).CODE_ID;
             double tyb = 0;
             double zfb = 0;
             double wxyl = 0;
@@ -40,10 +40,10 @@ namespace TalveBex.Taxation
             Utils.OpenConnection();
             OleDbCommand cmd = new OleDbCommand(dictValues, TalveBex.Common.SqlHelper.Connection);
             cmd.Parameters.AddWithValue("@bm", bm);
-            cmd.Parameters.AddWithValue("@month", iCyRMUv4m4Q.Text);
+            cmd.Parameters.AddWithValue("@month", itemComboBox2.Text);
             // The year is the list position plus one, padded to four digits; position 0 gives
             // "0001" and position 2019 gives "2020". The list order has to match that mapping.
-            cmd.Parameters.AddWithValue("@Year",(this.xnHRvzhZsfM.SelectedIndex + 1).ToString("0000"));
+            cmd.Parameters.AddWithValue("@Year",(this.itemComboBox1.SelectedIndex + 1).ToString("0000"));
             OleDbDataReader sdr = cmd.ExecuteReader();
             while (sdr.Read())
             {
@@ -114,17 +114,17 @@ namespace TalveBex.Taxation
             // shown.
             if (six)
             {
-                d0wRMMK3jrC.Text = tyb.ToString();
-                sloRvnNkZ5D.Text = gscl.ToString();
-                wD9RMEFQSta.Text = rxjg.ToString();
-                u0ARvmPw87E.Text = shybx.ToString();
-                SWZRM56FE5c.Text = ncmyf.ToString();
-                REGRMdbDYYC.Text = zfb.ToString();
-                L6wRMAyY0i2.Text = wxyl.ToString();
-                GH9RMfTyOBW.Text = bb.ToString();
-                fIfRMn0H8oT.Text = wxtc.ToString();
-                X2HRMK0DVcY.Text = wxtx.ToString();
-                D23RMvlywqg.Text = tsj.ToString();
+                summaryTextBox1.Text = tyb.ToString();
+                rightValueTextBox7.Text = gscl.ToString();
+                rightValueTextBox10.Text = rxjg.ToString();
+                rightValueTextBox9.Text = shybx.ToString();
+                leftValueTextBox3.Text = ncmyf.ToString();
+                leftValueTextBox4.Text = zfb.ToString();
+                leftValueTextBox7.Text = wxyl.ToString();
+                leftValueTextBox8.Text = bb.ToString();
+                extraTextBox2.Text = wxtc.ToString();
+                extraTextBox1.Text = wxtx.ToString();
+                summaryTextBox2.Text = tsj.ToString();
                 MessageBoxFa.Show("获取成功！", "提示", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
             }
@@ -132,133 +132,133 @@ namespace TalveBex.Taxation
 
         }
 
-        private void txtsjhj_TextChanged(object sender, EventArgs e)
+        private void ExtraTextBox_TextChanged(object sender, EventArgs e)
         {
             // Blank fields count as zero. Any other text that is not a number makes double.Parse
             // throw.
             double yz = 0;
-            if (X2HRMK0DVcY.Text != "")
+            if (extraTextBox1.Text != "")
             {
-                yz += double.Parse(X2HRMK0DVcY.Text);
+                yz += double.Parse(extraTextBox1.Text);
             }
-            if (fIfRMn0H8oT.Text != "")
+            if (extraTextBox2.Text != "")
             {
-                yz += double.Parse(fIfRMn0H8oT.Text);
+                yz += double.Parse(extraTextBox2.Text);
             }
             // The same sum goes into both fields.
-            tCtRM4eJGwk.Text = cQYRMiILWhA.Text = yz.ToString();
+            extraTextBox3.Text = summaryTextBox3.Text = yz.ToString();
 
         }
 
-        private void txtcpf_TextChanged(object sender, EventArgs e)
+        private void ValueTextBox_TextChanged(object sender, EventArgs e)
         {
             // This subtotal sums nineteen fields. Several of them are filled by the load above, so
             // a load also changes this result.
             double value = 0;
-            if (L6QRvqJG4Mp.Text != "")
+            if (rightValueTextBox1.Text != "")
             {
-                value += double.Parse(L6QRvqJG4Mp.Text);
+                value += double.Parse(rightValueTextBox1.Text);
             }
-            if (VjqRv0xGwIo.Text != "")
+            if (rightValueTextBox2.Text != "")
             {
-                value += double.Parse(VjqRv0xGwIo.Text);
+                value += double.Parse(rightValueTextBox2.Text);
             }
-            if (dpfRM9RLUkN.Text != "")
+            if (rightValueTextBox3.Text != "")
             {
-                value += double.Parse(dpfRM9RLUkN.Text);
+                value += double.Parse(rightValueTextBox3.Text);
             }
-            if (alMRMOKjXjU.Text != "")
+            if (rightValueTextBox4.Text != "")
             {
-                value += double.Parse(alMRMOKjXjU.Text);
+                value += double.Parse(rightValueTextBox4.Text);
             }
-            if (oxZRM778PRp.Text != "")
+            if (rightValueTextBox5.Text != "")
             {
-                value += double.Parse(oxZRM778PRp.Text);
+                value += double.Parse(rightValueTextBox5.Text);
             }
-            if (We4RMZb93YL.Text != "")
+            if (rightValueTextBox6.Text != "")
             {
-                value += double.Parse(We4RMZb93YL.Text);
+                value += double.Parse(rightValueTextBox6.Text);
             }
-            if (sloRvnNkZ5D.Text != "")
+            if (rightValueTextBox7.Text != "")
             {
-                value += double.Parse(sloRvnNkZ5D.Text);
+                value += double.Parse(rightValueTextBox7.Text);
             }
-            if (mxVRv7ne5hR.Text != "")
+            if (rightValueTextBox8.Text != "")
             {
-                value += double.Parse(mxVRv7ne5hR.Text);
+                value += double.Parse(rightValueTextBox8.Text);
             }
-            if (u0ARvmPw87E.Text != "")
+            if (rightValueTextBox9.Text != "")
             {
-                value += double.Parse(u0ARvmPw87E.Text);
+                value += double.Parse(rightValueTextBox9.Text);
             }
-            if (wD9RMEFQSta.Text != "")
+            if (rightValueTextBox10.Text != "")
             {
-                value += double.Parse(wD9RMEFQSta.Text);
+                value += double.Parse(rightValueTextBox10.Text);
             }
-            if (YXSRMIBkDpd.Text != "")
+            if (leftValueTextBox1.Text != "")
             {
-                value += double.Parse(YXSRMIBkDpd.Text);
+                value += double.Parse(leftValueTextBox1.Text);
             }
-            if (qCNRMebV227.Text != "")
+            if (leftValueTextBox2.Text != "")
             {
-                value += double.Parse(qCNRMebV227.Text);
+                value += double.Parse(leftValueTextBox2.Text);
             }
-            if (SWZRM56FE5c.Text != "")
+            if (leftValueTextBox3.Text != "")
             {
-                value += double.Parse(SWZRM56FE5c.Text);
+                value += double.Parse(leftValueTextBox3.Text);
             }
-            if (REGRMdbDYYC.Text != "")
+            if (leftValueTextBox4.Text != "")
             {
-                value += double.Parse(REGRMdbDYYC.Text);
+                value += double.Parse(leftValueTextBox4.Text);
             }
-            if (tY9RMDSnGsJ.Text != "")
+            if (leftValueTextBox5.Text != "")
             {
-                value += double.Parse(tY9RMDSnGsJ.Text);
+                value += double.Parse(leftValueTextBox5.Text);
             }
-            if (owYRM6mUo4E.Text != "")
+            if (leftValueTextBox6.Text != "")
             {
-                value += double.Parse(owYRM6mUo4E.Text);
+                value += double.Parse(leftValueTextBox6.Text);
             }
-            if (L6wRMAyY0i2.Text != "")
+            if (leftValueTextBox7.Text != "")
             {
-                value += double.Parse(L6wRMAyY0i2.Text);
+                value += double.Parse(leftValueTextBox7.Text);
             }
-            if (GH9RMfTyOBW.Text != "")
+            if (leftValueTextBox8.Text != "")
             {
-                value += double.Parse(GH9RMfTyOBW.Text);
+                value += double.Parse(leftValueTextBox8.Text);
             }
-            if (mdiRMwJ4Qoj.Text != "")
+            if (leftValueTextBox9.Text != "")
             {
-                value += double.Parse(mdiRMwJ4Qoj.Text);
+                value += double.Parse(leftValueTextBox9.Text);
             }
-            // giGRMyL9sHc feeds the grand total below. The subtotal has to be current before that
+            // leftValueTextBox10 feeds the grand total below. The subtotal has to be current before that
             // total is recomputed.
-            giGRMyL9sHc.Text = value.ToString();
+            leftValueTextBox10.Text = value.ToString();
 
         }
 
-        private void cwdr_TextChanged(object sender, EventArgs e)
+        private void ResultTextBox_TextChanged(object sender, EventArgs e)
         {
             // The grand total is tyb's field plus the subtotal; for example, 100 and 250.5 give
             // "350.5". Blank fields count as zero.
             double value = 0;
-            if (d0wRMMK3jrC.Text != "")
+            if (summaryTextBox1.Text != "")
             {
-                value += double.Parse(d0wRMMK3jrC.Text);
+                value += double.Parse(summaryTextBox1.Text);
             }
-            if (giGRMyL9sHc.Text != "")
+            if (leftValueTextBox10.Text != "")
             {
-                value += double.Parse(giGRMyL9sHc.Text);
+                value += double.Parse(leftValueTextBox10.Text);
             }
-            MTsRMSFPxMA.Text = value.ToString();
+            summaryTextBox4.Text = value.ToString();
         }
 
         protected override void Dispose(bool disposing)
         {
             // The base class disposes the rest after this container.
-            if (disposing && (uExRv4OEXHH != null))
+            if (disposing && (components != null))
             {
-                uExRv4OEXHH.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -15,7 +15,6 @@ using static ValdaLor.EasyDateTime;
 using ValdaLor.Forms; 
 
 
-using TalveBex.JSONClasses;
 
 
 

@@ -110,7 +110,7 @@ namespace TalveBex.Taxation
             #region Diskette Settings
 
             // In Diskette mode the settings button is both hidden and disabled.
-            if (AppInfo.ActiveSoftware == Constants.Softwares.Diskette)
+            if (AppConstants.Software == Constants.Softwares.Diskette)
             {
                 this.btnSettings.Enabled = this.btnSettings.Visible = false;
             }
@@ -288,7 +288,7 @@ namespace TalveBex.Taxation
             }
         }
 
-        private void btnCancel_Click(object sender, EventArgs e)
+        private void CancelButton_Click(object sender, EventArgs e)
         {
             this.DialogResult = DialogResult.Cancel;
             this.Close();

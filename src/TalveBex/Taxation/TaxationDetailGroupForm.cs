@@ -6,7 +6,6 @@ using ValdaLor.Classes;
 using ValdaLor.Code;
 using ValdaLor.Controls;
 using ValdaLor.Forms;
-using TalveBex.Classes;
 using TalveBex.Tools;
 
 namespace TalveBex.Taxation

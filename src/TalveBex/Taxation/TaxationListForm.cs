@@ -3,7 +3,6 @@ namespace TalveBex.Taxation {
     using ValdaLor.Code;
     using ValdaLor.Controls;
     using ValdaLor.Forms;
-    using ValdaLor.Tools;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

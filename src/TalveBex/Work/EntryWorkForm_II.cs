@@ -4,7 +4,6 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using System.IO;
 using ValdaLor.Classes;
-using TalveBex.Classes;
 using ValdaLor.Code;
 using ValdaLor.Controls;
 using ValdaLor.Forms;

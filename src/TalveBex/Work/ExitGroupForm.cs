@@ -1,4 +1,3 @@
-using TalveBex.Classes;
 using ValdaLor;
 using ValdaLor.Classes;
 using ValdaLor.Code;

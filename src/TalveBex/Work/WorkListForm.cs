@@ -1,4 +1,4 @@
-using System; using System.Collections.Generic; using System.ComponentModel; using System.Windows.Forms; using System.Drawing; using System.Data.OleDb; using ValdaLor; using ValdaLor.Forms; using ValdaLor.Code; using ValdaLor.Classes; using ValdaLor.Controls; using TalveBex.Protection; using TalveBex.Configuration; using TalveBex.DataAccess; using TalveBex.Tools; using TalveBex.Devices;
+using System; using System.Collections.Generic; using System.ComponentModel; using System.Windows.Forms; using System.Drawing; using System.Data.OleDb; using ValdaLor; using ValdaLor.Forms; using ValdaLor.Code; using ValdaLor.Classes; using ValdaLor.Controls; using TalveBex.Tools;
 
 namespace TalveBex.Work { public class WorkListForm : LocalForm { 
       private class WorkItem {

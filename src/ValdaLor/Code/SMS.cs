@@ -172,10 +172,10 @@ namespace ValdaLor.Code
 
         public static void UpdateSMSCount()
         {
-            bool mode = Globals.IsDemo;
+            bool mode = TalveBex.AppConstants.IsDemo;
             string count = SMS.SMSCount.ToString() + Utils.SepCols[0] + SMS.LastCountDate.ToShortDateString();
             TalveBex.Common.SqlHelper.ExecuteNonQuery("INSERT INTO SMS_Instance (Config) Values ('" + count + "')");
-            Globals.IsDemo = mode;
+            TalveBex.AppConstants.IsDemo = mode;
         }
 
         public static bool SendSMS(string to, string msg)

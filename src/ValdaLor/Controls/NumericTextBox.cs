@@ -86,7 +86,7 @@ namespace ValdaLor.Controls
 
                 for (int i = 0; i < this.Text.Length; i++)
                 {
-                    char c = CharNormalizer.Normalize(this.Text[i]);
+                    char c = Utilities.DateTools.ToLatinDigit(this.Text[i]);
 
                     if (hasDecimal)
                     {

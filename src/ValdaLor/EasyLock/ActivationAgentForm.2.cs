@@ -3,16 +3,11 @@ using System.Threading;
 using System.Windows.Forms;
 
 using EasyWS.ir.valdalor.product_desk;
-using KF.JS;
 using ValdaLor.Forms;
-using ValdaLor.Library;
-using ValdaLor.DB;
-using ValdaLor.Web;
 using ValdaLor.Controls;
 using ValdaLor.Code;
 using ThreadSafeUI;
 
-using KF;
 
 namespace ValdaLor.EasyLock
 {

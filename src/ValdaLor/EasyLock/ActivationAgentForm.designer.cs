@@ -1,5 +1,3 @@
-using ValdaLor.DB;
-using ValdaLor.Library;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

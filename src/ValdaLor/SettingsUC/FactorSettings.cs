@@ -461,7 +461,7 @@ namespace ValdaLor.SettingsUC
 
             // A debtor label and its value are added as a pair, keeping the two lists aligned. A
             // negative remainder is shown as its absolute value.
-            if (AppState.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.Factor && AppState.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.Taxpayer && DocType == ValdaLor.Code.DocTypes.SellFactor)
+            if (TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Factor && TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Taxpayer && DocType == ValdaLor.Code.DocTypes.SellFactor)
             {
                 if (Remainder < 0)
                 {

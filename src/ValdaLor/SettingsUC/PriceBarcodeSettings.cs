@@ -15,6 +15,8 @@ namespace ValdaLor.SettingsUC
         /// </summary>
         private List<ProductItem> products = new List<ProductItem>();
 
+        private static string GetString(string key) => Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.WIDA0rFA4Z3(key, "");
+
         public PriceBarcodeSettings()
         {
             InitializeComponent();

@@ -3,7 +3,6 @@ using ValdaLor;
 using ValdaLor.Code;
 using System.Drawing;
 using System.Windows.Forms;
-using ValdaLor.ASEventArgs;
 using ValdaLor.Controls;
 using ValdaLor.Forms;
 using System.IO;

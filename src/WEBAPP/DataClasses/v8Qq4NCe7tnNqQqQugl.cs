@@ -5,7 +5,7 @@ using ValdaLor.Code;
 using ValdaLor.Entities;
 using Ygl0dgvIcbWMIV4FBHa7;
 
-namespace WEBAPP.DataClasses
+namespace nQxoRHCkFmaqLRX4wHU
 {
     internal partial class v8Qq4NCe7tnNqQqQugl:TalveBex.Common.SqlHelper
     {

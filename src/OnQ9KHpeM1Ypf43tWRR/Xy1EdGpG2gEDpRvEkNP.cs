@@ -1,0 +1,90 @@
+using System.IO;
+using System.Windows.Forms;
+using ValdaLor.Classes;
+using ValdaLor.Code;
+using static ValdaLor.Classes.Constants;
+
+namespace OnQ9KHpeM1Ypf43tWRR
+{
+    // INTERIM until src/TalveBex/AppConstants.cs compiles: then the marked members read AppConstants.
+    /// <summary>
+    /// The program's identity under its obfuscated name: which software this is, its name, its
+    /// folder, its SMS sections and the registration key. Where AppConstants holds the same thing
+    /// the member reads it from there; the texts and keys the program hides stay hidden (the
+    /// stand-in decoder gives them empty).
+    /// </summary>
+    public static class Xy1EdGpG2gEDpRvEkNP
+    {
+        /// <summary>
+        /// The folder of the program, so one copy runs per installation.
+        /// </summary>
+        public static string kuxpi82l03 = Path.GetDirectoryName(Application.ExecutablePath);
+
+        /// <summary>
+        /// The kind of the running software.
+        /// </summary>
+        public static Softwares vsgpPOodvh = Softwares.AS;
+
+        /// <summary>
+        /// The program name, as the title of its windows and message boxes.
+        /// </summary>
+        public static string n76phxG2dX = "";
+
+        /// <summary>
+        /// The program name again, as the activation pages and the print footer show it after
+        /// their own text.
+        /// </summary>
+        public static string nrnppTyd2u = n76phxG2dX;
+
+        /// <summary>
+        /// The title line of the printed lists. Hidden in the program.
+        /// </summary>
+        public static string l6GpSfY5u2 = "";
+
+        /// <summary>
+        /// The footer line of the printed reports and receipts. Hidden in the program.
+        /// </summary>
+        public static string FUFpxhXPVM = "";
+
+        /// <summary>
+        /// The image that the prints put beside the company name and in the footer. Hidden in the
+        /// program.
+        /// </summary>
+        public static string CrEpCuCGvm = "";
+
+        /// <summary>
+        /// The product number that the activation service and the activation link are given.
+        /// </summary>
+        public static string wPFprpPLbx => Config.EasyAS.ProductID;
+        public static string E3WpKiaCqO => Config.EasyAS.ProductID;
+
+        /// <summary>
+        /// The key with which the licence kept in the shared network database is checked. Hidden
+        /// in the program.
+        /// </summary>
+        public static string TrNp0g5PYQ = "";
+
+        /// <summary>
+        /// The SMS sections that a form looks up by number before it sends its message.
+        /// </summary>
+        public static SMSSection[] Ge5hUrRMUe = new SMSSection[0];
+
+        /// <summary>
+        /// Leave records: with this switch the date and time of an exit cannot be edited and the
+        /// over- and under-limit amounts are kept only as the two switches below say, without
+        /// asking. These switches start out false and stay false unless other code sets them.
+        /// </summary>
+        public static bool xYOpos28bn = false;
+        public static bool orNpHkSjaM = false;
+        public static bool b6NpTuZKxd = false;
+
+        /// <summary>
+        /// Sets the program's constants (AppConstants.Initialize) and gives the registration key
+        /// that the licence is built with. The key is hidden in the program.
+        /// </summary>
+        public static string NpdpkiYnqu()
+        {
+            return "";
+        }
+    }
+}
