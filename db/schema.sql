@@ -59,6 +59,12 @@ CREATE TABLE [SMS] (
   [Sections] TEXT
 );
 
+-- The four rows that ReadDB reads in turn (panels, config and enable, count, sections), empty and disabled
+INSERT INTO [SMS] ([ID], [Panels], [Config], [Enable], [Count], [Sections]) VALUES (1, '', '', 'False', '', '');
+INSERT INTO [SMS] ([ID], [Panels], [Config], [Enable], [Count], [Sections]) VALUES (2, '', '', 'False', '', '');
+INSERT INTO [SMS] ([ID], [Panels], [Config], [Enable], [Count], [Sections]) VALUES (3, '', '', 'False', '', '');
+INSERT INTO [SMS] ([ID], [Panels], [Config], [Enable], [Count], [Sections]) VALUES (4, '', '', 'False', '', '');
+
 -- Settings (ValdaLor/Code/Pattern.cs, Utils.cs, SettingsUC/A4Settings.cs)
 CREATE TABLE [Settings] (
   [SettingsName] TEXT,
@@ -67,6 +73,9 @@ CREATE TABLE [Settings] (
   [A4Settings] TEXT,
   [ExtraA4Settings] TEXT
 );
+
+-- The invoice number patterns that Pattern.ReadDB reads (none saved yet)
+INSERT INTO [Settings] ([SettingsName], [SettingsValue]) VALUES ('FactorDesign', '');
 
 -- Key/value settings (TalveBex/Backup/RestoreForm.cs)
 CREATE TABLE [EasySettings] (
@@ -254,4 +263,16 @@ CREATE TABLE [t_banks] (
   [true] BIT,
   [b_merchant] TEXT,
   [user_des] TEXT
+);
+
+-- Network settings (ValdaLor/SettingsUC/NetworkSettings.cs) and the SMS counter log (ValdaLor/Code/SMS.cs)
+CREATE TABLE [SETUPPROPERTIES] (
+  [CONNECTIONPATH] TEXT,
+  [SETASSERVER] BIT DEFAULT 0
+);
+INSERT INTO [SETUPPROPERTIES] ([CONNECTIONPATH], [SETASSERVER]) VALUES ('', 0);
+
+CREATE TABLE [SMS_Instance] (
+  [ID] INTEGER PRIMARY KEY,
+  [Config] TEXT
 );

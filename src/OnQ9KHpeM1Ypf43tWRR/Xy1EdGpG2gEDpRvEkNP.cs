@@ -1,12 +1,9 @@
-using System.IO;
-using System.Windows.Forms;
 using ValdaLor.Classes;
 using ValdaLor.Code;
 using static ValdaLor.Classes.Constants;
 
 namespace OnQ9KHpeM1Ypf43tWRR
 {
-    // INTERIM until src/TalveBex/AppConstants.cs compiles: then the marked members read AppConstants.
     /// <summary>
     /// The program's identity under its obfuscated name: which software this is, its name, its
     /// folder, its SMS sections and the registration key. Where AppConstants holds the same thing
@@ -18,23 +15,23 @@ namespace OnQ9KHpeM1Ypf43tWRR
         /// <summary>
         /// The folder of the program, so one copy runs per installation.
         /// </summary>
-        public static string kuxpi82l03 = Path.GetDirectoryName(Application.ExecutablePath);
+        public static string kuxpi82l03 => TalveBex.AppConstants.ApplicationPath;
 
         /// <summary>
         /// The kind of the running software.
         /// </summary>
-        public static Softwares vsgpPOodvh = Softwares.AS;
+        public static Softwares vsgpPOodvh => TalveBex.AppConstants.Software;
 
         /// <summary>
         /// The program name, as the title of its windows and message boxes.
         /// </summary>
-        public static string n76phxG2dX = "";
+        public static string n76phxG2dX => TalveBex.AppConstants.ProgramName;
 
         /// <summary>
         /// The program name again, as the activation pages and the print footer show it after
         /// their own text.
         /// </summary>
-        public static string nrnppTyd2u = n76phxG2dX;
+        public static string nrnppTyd2u => TalveBex.AppConstants.ProgramName;
 
         /// <summary>
         /// The title line of the printed lists. Hidden in the program.
@@ -67,7 +64,7 @@ namespace OnQ9KHpeM1Ypf43tWRR
         /// <summary>
         /// The SMS sections that a form looks up by number before it sends its message.
         /// </summary>
-        public static SMSSection[] Ge5hUrRMUe = new SMSSection[0];
+        public static SMSSection[] Ge5hUrRMUe => TalveBex.AppConstants.SmsSections;
 
         /// <summary>
         /// Leave records: with this switch the date and time of an exit cannot be edited and the
@@ -84,7 +81,7 @@ namespace OnQ9KHpeM1Ypf43tWRR
         /// </summary>
         public static string NpdpkiYnqu()
         {
-            return "";
+            return TalveBex.AppConstants.Initialize();
         }
     }
 }

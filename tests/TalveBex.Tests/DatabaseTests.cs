@@ -1,6 +1,5 @@
 using System;
 using System.Data.Common;
-using System.IO;
 using TalveBex.Common;
 using ValdaLor.Classes;
 using Xunit;
@@ -9,17 +8,6 @@ namespace TalveBex.Tests
 {
     public class DatabaseTests
     {
-        /// <summary>
-        /// Points the program's shared connection at a fresh database made from db/schema.sql.
-        /// </summary>
-        static void UseFreshDatabase()
-        {
-            string file = Path.Combine(Path.GetTempPath(), "TalveBex-" + Guid.NewGuid().ToString("N") + ".Data");
-            EmptyDatabase.CreateIfMissing(file);
-            SqlHelper.Connection.Close();
-            SqlHelper.Connection.ConnectionString = "Data Source=" + file;
-        }
-
         static void AddUser(string name)
         {
             DbCommand command = SqlHelper.Connection.CreateCommand();
@@ -36,7 +24,7 @@ namespace TalveBex.Tests
         [Fact]
         public void LoginOffersTheUserMadeDefault()
         {
-            UseFreshDatabase();
+            TestDatabase.UseFresh();
             ValdaLor.Code.Utils.OpenConnection();
             AddUser("admin");
             AddUser("sara");

@@ -8,8 +8,8 @@ namespace TalveBex.Factor
     public partial class BackAddForm : ValdaLor.Forms.LocalForm
     {
         /// <summary>
-        /// Runs on form load. When rBraOphHIty is nonzero the stored invoice is loaded; in "Copy"
-        /// mode it is loaded and then rBraOphHIty is reset to 0, so the copy is saved as a new
+        /// Runs on form load. When fisId is nonzero the stored invoice is loaded; in "Copy"
+        /// mode it is loaded and then fisId is reset to 0, so the copy is saved as a new
         /// invoice.
         /// </summary>
         private void BackAddForm_Load(object a, EventArgs c)
@@ -110,11 +110,11 @@ namespace TalveBex.Factor
                 KEYaNYjOpMc.SelectedIndex = 0;
             }
 
-            if (rBraOphHIty != 0)
+            if (fisId != 0)
             {
-                if (PkSaO3bCLB5 == "Edit")
+                if (TitleText == "Edit")
                 {
-                    cmd = new OleDbCommand("SELECT * FROM Factor WHERE FactorID=" + rBraOphHIty, TalveBex.Common.SqlHelper.Connection);
+                    cmd = new OleDbCommand("SELECT * FROM Factor WHERE FactorID=" + fisId, TalveBex.Common.SqlHelper.Connection);
                     reader = cmd.ExecuteReader();
                     reader.Read();
 
@@ -148,7 +148,7 @@ namespace TalveBex.Factor
                     // With no payment rows, the stored price type picks the mode. 0 and 4 map to
                     // index 0, 1 and 2 to bank (index 1), and 3 to index 2. Any other value keeps
                     // index 0.
-                    if (aIPaOxFlmwl.Count == 0)
+                    if (faclist.Count == 0)
                     {
                         IXmaNISZPs9.SelectedIndex = 0;
                         if (UjmaOrnRwb3 == 0 || UjmaOrnRwb3 == 4)
@@ -171,24 +171,24 @@ namespace TalveBex.Factor
                             IXmaNISZPs9.SelectedIndex = 2;
                         }
                     }
-                    else if (aIPaOxFlmwl.Count == 1)
+                    else if (faclist.Count == 1)
                     {
                         // A single payment that matches the invoice total and save date exactly is
                         // treated as the invoice's own payment mode, not a separate payment. The
                         // comparison is exact double equality, so any rounding difference sends it
                         // to the payment list instead.
-                        if (qelaOKfRF6j == aIPaOxFlmwl[0].FinancePrice && Dg3aOQNipej == aIPaOxFlmwl[0].FinanceDate)
+                        if (qelaOKfRF6j == faclist[0].FinancePrice && Dg3aOQNipej == faclist[0].FinanceDate)
                         {
                             // BankID -1 with no cheques maps to index 2; BankID -1 with cheques
                             // maps to index 3 (payment list). A BankID of 0 or more is a bank
                             // payment at index 1, and its list is cleared because the bank box
                             // then carries that payment.
-                            if (aIPaOxFlmwl[0].BankID == -1)
+                            if (faclist[0].BankID == -1)
                             {
-                                if (aIPaOxFlmwl[0].CheckList.Count == 0)
+                                if (faclist[0].CheckList.Count == 0)
                                 {
                                     IXmaNISZPs9.SelectedIndex = 2;
-                                    aIPaOxFlmwl.Clear();
+                                    faclist.Clear();
                                 }
                                 else
                                 {
@@ -196,11 +196,11 @@ namespace TalveBex.Factor
                                     ekvaO2ZJy4e();
                                 }
                             }
-                            else if (aIPaOxFlmwl[0].BankID > -1)
+                            else if (faclist[0].BankID > -1)
                             {
                                 IXmaNISZPs9.SelectedIndex = 1;
-                                KEYaNYjOpMc.Text = rxbaOn8N7SD.Find(b => b.Jf3vasjXdir == aIPaOxFlmwl[0].BankID).H6ivaDIM5kH;
-                                aIPaOxFlmwl.Clear();
+                                KEYaNYjOpMc.Text = rxbaOn8N7SD.Find(b => b.Jf3vasjXdir == faclist[0].BankID).H6ivaDIM5kH;
+                                faclist.Clear();
                             }
                         }
                         else
@@ -209,7 +209,7 @@ namespace TalveBex.Factor
                             ekvaO2ZJy4e();
                         }
                     }
-                    else if (aIPaOxFlmwl.Count > 1)
+                    else if (faclist.Count > 1)
                     {
                         IXmaNISZPs9.SelectedIndex = 3;
                         ekvaO2ZJy4e();
@@ -218,7 +218,7 @@ namespace TalveBex.Factor
 
                 // Lines are read for both Edit and Copy modes, ordered by FactorItemID so the
                 // display order matches the order they were entered.
-                cmd = new OleDbCommand("SELECT * FROM FactorItem INNER JOIN Service ON FactorItem.ServiceID=Service.ServiceID WHERE FactorID=" + rBraOphHIty + " ORDER BY FactorItemID", TalveBex.Common.SqlHelper.Connection);
+                cmd = new OleDbCommand("SELECT * FROM FactorItem INNER JOIN Service ON FactorItem.ServiceID=Service.ServiceID WHERE FactorID=" + fisId + " ORDER BY FactorItemID", TalveBex.Common.SqlHelper.Connection);
                 reader = cmd.ExecuteReader();
                 while (reader.Read())
                 {
@@ -266,7 +266,7 @@ namespace TalveBex.Factor
                 if (IXmaNISZPs9.SelectedIndex == 3)
                 {
                     double cost = 0;
-                    foreach (var finance in aIPaOxFlmwl)
+                    foreach (var finance in faclist)
                     {
                         cost += finance.FinancePrice;
                     }
@@ -307,9 +307,9 @@ namespace TalveBex.Factor
                 rowsListView.Items[i].SubItems[0].Text = (i + 1).ToString();
             }
 
-            if (PkSaO3bCLB5 == "Copy")
+            if (TitleText == "Copy")
             {
-                rBraOphHIty = 0;
+                fisId = 0;
             }
 
             // AutoSizeList 2 turns off column auto-sizing.

@@ -22,7 +22,7 @@ namespace TalveBex.Factor
 			{
 				MessageBoxFa.Show("لیست کالاها خالی است و قابل ذخیره سازی نیست!", "خطا در ذخیره سازی فاکتور", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 			}
-			else if (headerValidator.Validate() && (!TalveBex.Common.SqlHelper.Exists("SellBack", "Factors", kGna9F3R86J.Text.Trim(), "Sabt", rBraOphHIty) ? true : (MessageBoxFa.Show("این فاکتور دارای اسناد مرتبط است، آیا مطمئن به ادامه هستید؟", "هشدار مهم در مورد فاکتور جاری!", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) != MBFDialogResult.No)))
+			else if (headerValidator.Validate() && (!TalveBex.Common.SqlHelper.Exists("SellBack", "Factors", kGna9F3R86J.Text.Trim(), "Sabt", fisId) ? true : (MessageBoxFa.Show("این فاکتور دارای اسناد مرتبط است، آیا مطمئن به ادامه هستید؟", "هشدار مهم در مورد فاکتور جاری!", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) != MBFDialogResult.No)))
 			{
 				// The date warning comes after the checks above and before any database work, so
 				// answering No leaves nothing half saved.
@@ -60,7 +60,7 @@ namespace TalveBex.Factor
 				bool flag2 = false;
 				// A zero invoice ID means this dialog is creating a new invoice; any other value
 				// is an existing invoice being edited in place.
-				if (rBraOphHIty == 0)
+				if (fisId == 0)
 				{
 					flag = true;
 					flag2 = true;
@@ -103,9 +103,9 @@ namespace TalveBex.Factor
 		            }
 		            insertCommand.Parameters.AddWithValue("@Employee", (object)ValdaLor.Classes.User.CurrentUser.ID);
 		            insertCommand.ExecuteNonQuery();
-		            // From here on rBraOphHIty holds the new ID, so the line inserts below attach
+		            // From here on fisId holds the new ID, so the line inserts below attach
 		            // to the invoice just written.
-		            rBraOphHIty = num;
+		            fisId = num;
 		            Save2();
 	            }
 	            else
@@ -133,11 +133,11 @@ namespace TalveBex.Factor
 		            updateCommand.Parameters.AddWithValue("@Employee", (object)ValdaLor.Classes.User.CurrentUser.ID);
 		            // @FactorID is added last because it is the last placeholder, in the WHERE
 		            // clause.
-		            updateCommand.Parameters.AddWithValue("@FactorID", (object)rBraOphHIty);
+		            updateCommand.Parameters.AddWithValue("@FactorID", (object)fisId);
 		            updateCommand.ExecuteNonQuery();
 		            // Editing rewrites all lines: old rows are removed here and the loop below
 		            // reinserts every row in the list.
-		            TalveBex.Common.SqlHelper.ExecuteNonQuery("!DELETE FROM FactorValue WHERE FactorID=" + rBraOphHIty);
+		            TalveBex.Common.SqlHelper.ExecuteNonQuery("!DELETE FROM FactorValue WHERE FactorID=" + fisId);
 		            Save();
 				}
 				string text = "select max(ID) from FactorValue";
@@ -159,7 +159,7 @@ namespace TalveBex.Factor
 					text = "insert into FactorValue (ID,FactorID,GoodCode,GoodName,Number,Capacity,Weight,Price,GoodType) values (@ID,@FactorID,@GoodCode,@GoodName,@Number,@Capacity,@Weight,@Price,@GoodType)";
 					valueCommand = new OleDbCommand(text, TalveBex.Common.SqlHelper.Connection);
 					valueCommand.Parameters.AddWithValue("@ID", (object)num2);
-					valueCommand.Parameters.AddWithValue("@FactorID", (object)rBraOphHIty);
+					valueCommand.Parameters.AddWithValue("@FactorID", (object)fisId);
 					// Each row's Tag must hold an integer good code, and sub-items 3, 4, 6 and 7
 					// must parse as numbers, or the save stops partway with earlier rows already
 					// written.
@@ -194,7 +194,7 @@ namespace TalveBex.Factor
 		}
 
 		/// <summary>
-		/// Sends automatic texts for the invoice (section 39), for each payment in aIPaOxFlmwl
+		/// Sends automatic texts for the invoice (section 39), for each payment in faclist
 		/// (section 1) and for each cheque on those payments (section 41). Nothing is sent if the
 		/// selected customer has no phone number or SMS is off.
 		/// </summary>
@@ -232,7 +232,7 @@ namespace TalveBex.Factor
 			}
 			SMSSection sMSSection = Array.Find(Software_.SMS_Sections, (SMSSection x) => x.Section == 1);
 			SMSSection sMSSection2 = Array.Find(Software_.SMS_Sections, (SMSSection x) => x.Section == 41);
-			foreach (Finance item in aIPaOxFlmwl)
+			foreach (Finance item in faclist)
 			{
 				if (sMSSection.AutoSend)
 				{

@@ -68,7 +68,7 @@ namespace TalveBex.Factor
                 product.Barcode = dr[13].ToString();
                 product.ProductType = dr[14].ToString();
                 products.Add(product);
-                productsComboBox1.Items.Add(product);
+                productComboBox.Items.Add(product);
                 // The second list holds plain strings, not product items, and an empty value is
                 // never added.
                 if (dr[15].ToString() != "")
@@ -76,7 +76,7 @@ namespace TalveBex.Factor
                 dr.Close();
                 TalveBex.Common.SqlHelper.Connection.Close();
                 // The text is set after the reader and connection are closed.
-                productsComboBox1.Text = product.Name;
+                productComboBox.Text = product.Name;
             }
         }
 
@@ -90,7 +90,7 @@ namespace TalveBex.Factor
 
             // The Ctrl shortcuts act only while a row is selected. Return after editing so Ctrl+E
             // is never also treated as Ctrl+D.
-            if (DetailListView.SelectedItems.Count > 0)
+            if (rowsListView.SelectedItems.Count > 0)
             {
                 if (e.Control && e.KeyCode == Keys.E)
                 {
@@ -168,7 +168,7 @@ namespace TalveBex.Factor
                     // before anything is selected.
                     if (products.Exists(__product => __product.Barcode == BarcodeTextBox.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount)) && double.TryParse(BarcodeTextBox.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount), out price))
                     {
-                        productsComboBox1.SelectedItem = products.Find(__product => __product.Barcode == BarcodeTextBox.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount));
+                        productComboBox.SelectedItem = products.Find(__product => __product.Barcode == BarcodeTextBox.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount));
                         // The price comes from the same middle segment, and the amount field is
                         // set to 0 rather than to the product's Buy value.
                         PriceTextBox.Text = BarcodeTextBox.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount);
@@ -181,18 +181,18 @@ namespace TalveBex.Factor
                     // product matched by Code wins.
                     if (products.Exists(s => s.Code == BarcodeTextBox.Text))
                     {
-                        productsComboBox1.SelectedItem = products.Find(s => s.Code == BarcodeTextBox.Text);
+                        productComboBox.SelectedItem = products.Find(s => s.Code == BarcodeTextBox.Text);
                         // The list and the combo box are read by the same index, so products and
-                        // productsComboBox1.Items must stay in the same order. The add-product
+                        // productComboBox.Items must stay in the same order. The add-product
                         // handler appends to both together.
-                        PriceTextBox.Text = products[productsComboBox1.SelectedIndex].Price.ToString();
-                        numBarcodeAmount.Text = products[productsComboBox1.SelectedIndex].Buy.ToString();
+                        PriceTextBox.Text = products[productComboBox.SelectedIndex].Price.ToString();
+                        numBarcodeAmount.Text = products[productComboBox.SelectedIndex].Buy.ToString();
                     }
                     else if (products.Exists(s => s.Barcode == BarcodeTextBox.Text))
                     {
-                        productsComboBox1.SelectedItem = products.Find(s => s.Barcode == BarcodeTextBox.Text);
-                        PriceTextBox.Text = products[productsComboBox1.SelectedIndex].Price.ToString();
-                        numBarcodeAmount.Text = products[productsComboBox1.SelectedIndex].Buy.ToString();
+                        productComboBox.SelectedItem = products.Find(s => s.Barcode == BarcodeTextBox.Text);
+                        PriceTextBox.Text = products[productComboBox.SelectedIndex].Price.ToString();
+                        numBarcodeAmount.Text = products[productComboBox.SelectedIndex].Buy.ToString();
                     }
                 }
                 // This runs on every Enter, even when nothing matched. In that case whatever
@@ -205,21 +205,21 @@ namespace TalveBex.Factor
         {
             // Column order is assumed to be: 1 name, 3 amount, 4 price, 5 sum, 6 discount, 7 tax,
             // 8 total, 9 description.
-            string Name = DetailListView.SelectedItems[0].SubItems[1].Text;
-            double Amount = double.Parse(DetailListView.SelectedItems[0].SubItems[3].Text);
-            double Price = double.Parse(DetailListView.SelectedItems[0].SubItems[4].Text);
-            double Sum = double.Parse(DetailListView.SelectedItems[0].SubItems[5].Text);
-            double Discount = double.Parse(DetailListView.SelectedItems[0].SubItems[6].Text);
-            double Tax = double.Parse(DetailListView.SelectedItems[0].SubItems[7].Text);
-            double Total = double.Parse(DetailListView.SelectedItems[0].SubItems[8].Text);
-            string Description = DetailListView.SelectedItems[0].SubItems[9].Text;
+            string Name = rowsListView.SelectedItems[0].SubItems[1].Text;
+            double Amount = double.Parse(rowsListView.SelectedItems[0].SubItems[3].Text);
+            double Price = double.Parse(rowsListView.SelectedItems[0].SubItems[4].Text);
+            double Sum = double.Parse(rowsListView.SelectedItems[0].SubItems[5].Text);
+            double Discount = double.Parse(rowsListView.SelectedItems[0].SubItems[6].Text);
+            double Tax = double.Parse(rowsListView.SelectedItems[0].SubItems[7].Text);
+            double Total = double.Parse(rowsListView.SelectedItems[0].SubItems[8].Text);
+            string Description = rowsListView.SelectedItems[0].SubItems[9].Text;
             double proTax = 0; double proDiscount = 0;
             // If no product matches the code in column 0, Find returns null and both values stay
             // 0.
             try
             {
-                proTax = products.Find(pro => pro.Code == DetailListView.SelectedItems[0].SubItems[0].Text).Buy;
-                proDiscount = products.Find(pro => pro.Code == DetailListView.SelectedItems[0].SubItems[0].Text).Sell;
+                proTax = products.Find(pro => pro.Code == rowsListView.SelectedItems[0].SubItems[0].Text).Buy;
+                proDiscount = products.Find(pro => pro.Code == rowsListView.SelectedItems[0].SubItems[0].Text).Sell;
             }
             catch
             {
@@ -239,15 +239,15 @@ namespace TalveBex.Factor
 
                 // Cells are rewritten after the totals, because the old total at column 8 was read
                 // before the dialog opened.
-                DetailListView.SelectedItems[0].SubItems[3].Text = frmDetail.ReturnAmount;
-                DetailListView.SelectedItems[0].SubItems[4].Text = frmDetail.ReturnPrice;
-                DetailListView.SelectedItems[0].SubItems[5].Text = frmDetail.ReturnSum;
-                DetailListView.SelectedItems[0].SubItems[6].Text = frmDetail.ReturnDiscount;
-                DetailListView.SelectedItems[0].SubItems[7].Text = frmDetail.ReturnTax;
-                DetailListView.SelectedItems[0].SubItems[8].Text = frmDetail.ReturnTotal;
-                DetailListView.SelectedItems[0].SubItems[9].Text = frmDetail.ReturnDesc;
+                rowsListView.SelectedItems[0].SubItems[3].Text = frmDetail.ReturnAmount;
+                rowsListView.SelectedItems[0].SubItems[4].Text = frmDetail.ReturnPrice;
+                rowsListView.SelectedItems[0].SubItems[5].Text = frmDetail.ReturnSum;
+                rowsListView.SelectedItems[0].SubItems[6].Text = frmDetail.ReturnDiscount;
+                rowsListView.SelectedItems[0].SubItems[7].Text = frmDetail.ReturnTax;
+                rowsListView.SelectedItems[0].SubItems[8].Text = frmDetail.ReturnTotal;
+                rowsListView.SelectedItems[0].SubItems[9].Text = frmDetail.ReturnDesc;
                 if (Utils.DisplayData.AutoSizeList != 2)
-                    ControlTools.ListAutoSizeColumns(DetailListView);
+                    ControlTools.ListAutoSizeColumns(rowsListView);
             }
         }
 
@@ -256,17 +256,17 @@ namespace TalveBex.Factor
             // Only one input is visible and enabled at a time, and it receives focus.
             if (ProductRadioButton.Checked)
             {
-                productsComboBox1.Visible = productsComboBox1.Enabled = true;
+                productComboBox.Visible = productComboBox.Enabled = true;
                 lbl1.Visible = true;
                 productsComboBox2.Visible = productsComboBox2.Enabled = false;
                 lbl2.Visible = false;
                 BarcodeTextBox.Visible = BarcodeTextBox.Enabled = false;
                 lblBarcode.Visible = false;
-                productsComboBox1.Focus();
+                productComboBox.Focus();
             }
             else if (PersonRadioButton.Checked)
             {
-                productsComboBox1.Visible = productsComboBox1.Enabled = false;
+                productComboBox.Visible = productComboBox.Enabled = false;
                 lbl1.Visible = false;
                 productsComboBox2.Visible = productsComboBox2.Enabled = true;
                 lbl2.Visible = true;
@@ -276,7 +276,7 @@ namespace TalveBex.Factor
             }
             else if (BarcodeRadioButton.Checked)
             {
-                productsComboBox1.Visible = productsComboBox1.Enabled = false;
+                productComboBox.Visible = productComboBox.Enabled = false;
                 lbl1.Visible = false;
                 productsComboBox2.Visible = productsComboBox2.Enabled = false;
                 lbl2.Visible = false;
@@ -286,7 +286,7 @@ namespace TalveBex.Factor
             }
             // Switching mode clears all three inputs, so no text from the previous mode carries
             // over.
-            productsComboBox1.Text = productsComboBox2.Text = BarcodeTextBox.Text = "";
+            productComboBox.Text = productsComboBox2.Text = BarcodeTextBox.Text = "";
         }
 
         #region Kh
@@ -294,11 +294,11 @@ namespace TalveBex.Factor
         void ProductsComboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
             // SelectedIndex is -1 when the box is cleared, so no product is read.
-            if (productsComboBox1.SelectedIndex < 0)
+            if (productComboBox.SelectedIndex < 0)
                 return;
-            double PriceF = products[productsComboBox1.SelectedIndex].Price;
-            double BuyF = products[productsComboBox1.SelectedIndex].Buy;
-            double OffF = products[productsComboBox1.SelectedIndex].Sell;
+            double PriceF = products[productComboBox.SelectedIndex].Price;
+            double BuyF = products[productComboBox.SelectedIndex].Buy;
+            double OffF = products[productComboBox.SelectedIndex].Sell;
 
             numBarcodeCount.Text = "";
             PriceTextBox.Text = PriceF.ToString();
@@ -309,24 +309,24 @@ namespace TalveBex.Factor
                 numPoin.Text = ((PriceF * val - BuyF) * (OffF / 100)).ToString();
             else
                 numPoin.Text = AppMessages.Calculation;
-            lblBarcodeCount.Text = products[productsComboBox1.SelectedIndex].ProductType;
+            lblBarcodeCount.Text = products[productComboBox.SelectedIndex].ProductType;
             numMore.Text = "";
             // Stock is only looked up when Exists is non-zero.
-            if (products[productsComboBox1.SelectedIndex].Exists != 0)
+            if (products[productComboBox.SelectedIndex].Exists != 0)
             {
                 // These two software modes read stock through the Storage property after a call.
                 // Other modes use the call's return value directly.
                 if (Soft.ActiveSoft == Constants.Softwares.AccountingPlus || Soft.ActiveSoft == Constants.Softwares.AS)
                 {
-                    Expenses.AccountingVersion_50.PageProduct.ManageProductStorageCount(products[productsComboBox1.SelectedIndex].Id, 0, 0);
+                    Expenses.AccountingVersion_50.PageProduct.ManageProductStorageCount(products[productComboBox.SelectedIndex].Id, 0, 0);
                     numMore.Text = Utils.ToNumberStringList(Expenses.AccountingVersion_50.PageProduct.Storage, false, true);
                 }
                 else
-                    numMore.Text = Utils.ToNumberStringList(Expenses.AccountingVersion_50.PageProduct.ManageProductStorageCount(products[productsComboBox1.SelectedIndex].Id), false, true);
+                    numMore.Text = Utils.ToNumberStringList(Expenses.AccountingVersion_50.PageProduct.ManageProductStorageCount(products[productComboBox.SelectedIndex].Id), false, true);
             }
 
             BackAddButton.Enabled = false;
-            if (productsComboBox1.SelectedIndex >= 0)
+            if (productComboBox.SelectedIndex >= 0)
                 BackAddButton.Enabled = true;
         }
 
@@ -334,18 +334,18 @@ namespace TalveBex.Factor
         {
             // The item is picked by an exact name match with the general-product message. If there
             // is none, Find returns null.
-            productsComboBox1.SelectedItem = products.Find(delegate(__ProductItem tp) { return tp.Name == AppMessages.GeneralProduct; });
+            productComboBox.SelectedItem = products.Find(delegate(__ProductItem tp) { return tp.Name == AppMessages.GeneralProduct; });
         }      
 
         void BackDeleteButton_Click(object sender, EventArgs e)
         {
             // The line total is subtracted before the row is removed, since it is read from that
             // row.
-            sumFactor -= double.Parse(DetailListView.SelectedItems[0].SubItems[8].Text);
+            sumFactor -= double.Parse(rowsListView.SelectedItems[0].SubItems[8].Text);
             SumTextBox.Text = sumFactor.ToString();
             totalFactor = sumFactor - double.Parse(DiscountUpTextBox.Text) + double.Parse(PaymentTextBox.Text);
             TotalTextBox.Text = totalFactor.ToString();
-            DetailListView.SelectedItems[0].Remove();
+            rowsListView.SelectedItems[0].Remove();
             // The save and add buttons are disabled after any deletion, including when rows
             // remain.
             AddButton.Enabled = SaveFactorButton.Enabled = false;
@@ -353,12 +353,12 @@ namespace TalveBex.Factor
             BackEditButton.Enabled = BackDeleteButton.Enabled = 
                 EditButton.Enabled = BackProductSelectButton.Enabled = false;
             // Rows are renumbered from 1 so the numbering has no gaps after a removal.
-            for (int i = 0; i < DetailListView.Items.Count; i++)
+            for (int i = 0; i < rowsListView.Items.Count; i++)
             {
-                DetailListView.Items[i].SubItems[0].Text = (i + 1).ToString();
+                rowsListView.Items[i].SubItems[0].Text = (i + 1).ToString();
             }
             if (Utils.DisplayData.AutoSizeList != 2)
-                ControlTools.ListAutoSizeColumns(DetailListView);
+                ControlTools.ListAutoSizeColumns(rowsListView);
         }
 
         void BackEditDateTimeButton_Click(object sender, EventArgs e)

@@ -176,8 +176,8 @@ namespace TalveBex.Factor
                         return;
                     }
                     
-                    // This statement is keyed by rBraOphHIty and runs before any insert.
-                    SqlCommand = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1517244830)) ^ 1517639452) + rBraOphHIty.ToString();
+                    // This statement is keyed by fisId and runs before any insert.
+                    SqlCommand = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1517244830)) ^ 1517639452) + fisId.ToString();
 
                     TalveBex.Common.SqlHelper.ExecuteNonQuery(SqlCommand);
 
@@ -209,7 +209,7 @@ namespace TalveBex.Factor
                     Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1804126683 ^ 1804261493), EGraOutYV3s[twga9ff3mbT.SelectedIndex].Jf3vasjXdir);
                     Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1345605820 >> 5 ^ 42438851), EGraOutYV3s[twga9ff3mbT.SelectedIndex].H6ivaDIM5kH);
                     Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-415259143 ^ -416093419), pLLa9Cx1RMZ.Value);
-                    Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1800961704 >> 3 ^ -224401721), rBraOphHIty);
+                    Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1800961704 >> 3 ^ -224401721), fisId);
                     Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1448029553 ^ 1447632839), User.CurrentUser.ID);
 
                     Command.ExecuteNonQuery();
@@ -257,7 +257,7 @@ namespace TalveBex.Factor
         }
 
         /// <summary>
-        /// Like ApplyButton_Click, but it reuses the document already tied to rBraOphHIty when one
+        /// Like ApplyButton_Click, but it reuses the document already tied to fisId when one
         /// exists. Otherwise it inserts a new one.
         /// </summary>
         private void ApplyManuel()
@@ -281,7 +281,7 @@ namespace TalveBex.Factor
                     // 0 means no existing document was found, including when the scalar is null or
                     // not an int.
                     int FactorID = 0;
-                    SqlCommand = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1436077993 ^ -1434633828) + rBraOphHIty.ToString();
+                    SqlCommand = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1436077993 ^ -1434633828) + fisId.ToString();
                     try
                     {
                         FactorID = (int)TalveBex.Common.SqlHelper.ExecuteScalar(SqlCommand);
@@ -330,7 +330,7 @@ namespace TalveBex.Factor
                         Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1994744645 ^ 1994879723), EGraOutYV3s[twga9ff3mbT.SelectedIndex].Jf3vasjXdir);
                         Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2098359381 ^ -2098486803), EGraOutYV3s[twga9ff3mbT.SelectedIndex].H6ivaDIM5kH);
                         Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-877601422 ^ -876768354), pLLa9Cx1RMZ.Value);
-                        Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(144235526 ^ 143903466), rBraOphHIty);
+                        Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(144235526 ^ 143903466), fisId);
                         Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1852959844)) ^ 1853349586), User.CurrentUser.ID);
 
                         Command.ExecuteNonQuery();
@@ -397,12 +397,12 @@ namespace TalveBex.Factor
 
        
         /// <summary>
-        /// rBraOphHIty of 0 with rows present is treated as unsaved work. Answering No keeps the
+        /// fisId of 0 with rows present is treated as unsaved work. Answering No keeps the
         /// form open.
         /// </summary>
         private void BackAddForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (rBraOphHIty == 0 && rowsListView.Items.Count > 0)
+            if (fisId == 0 && rowsListView.Items.Count > 0)
             {
                 if (MessageBoxFa.Show(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1968068309 ^ 1968462543), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(1312398776)) ^ -1312397990), MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)
                 {

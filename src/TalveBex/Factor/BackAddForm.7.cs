@@ -99,7 +99,7 @@ namespace TalveBex.Factor
                 // back to entries in the list. The same counter is used when loading, so added and
                 // loaded payments never share a tag.
                 frm.pay.FinanceTag = ++zgpaOhxkQAN;
-                aIPaOxFlmwl.Add(frm.pay);
+                faclist.Add(frm.pay);
                 FillFinanceList();
 
                 if (Utils.DisplayData.AutoSizeList != 2)
@@ -119,7 +119,7 @@ namespace TalveBex.Factor
                 for (int i = 0; i < paymentListView.SelectedItems.Count; i++)
                 {
                     int tag = (int)paymentListView.SelectedItems[i].Tag;
-                    aIPaOxFlmwl.Remove(aIPaOxFlmwl.Find(x => x.FinanceTag == tag));
+                    faclist.Remove(faclist.Find(x => x.FinanceTag == tag));
                 }
                 FillFinanceList();
                 if (Utils.DisplayData.AutoSizeList != 2)
@@ -151,7 +151,7 @@ namespace TalveBex.Factor
         {
             paymentListView.Items.Clear();
             double financeTotal = 0;
-            foreach (var item in aIPaOxFlmwl)
+            foreach (var item in faclist)
             {
                 int index = 0;
                 // The row is sized by the column count of rowsListView, and the six values below
@@ -200,9 +200,9 @@ namespace TalveBex.Factor
         {
             // A factor that already exists has its stored payments removed first, so the ones
             // saved below replace them rather than being added again.
-            if (rBraOphHIty != 0)
+            if (fisId != 0)
             {
-                int result = Finance.FinanceDelete("BackFactors", rBraOphHIty);
+                int result = Finance.FinanceDelete("BackFactors", fisId);
 
                 if (UjmaOrnRwb3 == 1 || UjmaOrnRwb3 == 2 || UjmaOrnRwb3 == 3)
                 {
@@ -243,7 +243,7 @@ namespace TalveBex.Factor
                     }
                 }
 
-                aIPaOxFlmwl.Clear();
+                faclist.Clear();
                 Finance finance = new Finance();
                 finance.FinanceID = 0;
                 finance.FinanceDate = pLLa9Cx1RMZ.Value.Value;
@@ -253,12 +253,12 @@ namespace TalveBex.Factor
                 finance.FinanceType = typeKala.ToString();
                 finance.BankID = bankID;
                 finance.BankName = bankName;
-                aIPaOxFlmwl.Add(finance);
-                Finance.FinanceAdd("BackFactors", rBraOphHIty, aIPaOxFlmwl, EGraOutYV3s[twga9ff3mbT.SelectedIndex].BankCode, EGraOutYV3s[twga9ff3mbT.SelectedIndex].BankName);
+                faclist.Add(finance);
+                Finance.FinanceAdd("BackFactors", fisId, faclist, EGraOutYV3s[twga9ff3mbT.SelectedIndex].BankCode, EGraOutYV3s[twga9ff3mbT.SelectedIndex].BankName);
             }
-            else if (IXmaNISZPs9.SelectedIndex == 3 && aIPaOxFlmwl.Count > 0)
+            else if (IXmaNISZPs9.SelectedIndex == 3 && faclist.Count > 0)
             {
-                Finance.FinanceAdd("BackFactors", rBraOphHIty, aIPaOxFlmwl, EGraOutYV3s[twga9ff3mbT.SelectedIndex].BankCode, EGraOutYV3s[twga9ff3mbT.SelectedIndex].BankName);
+                Finance.FinanceAdd("BackFactors", fisId, faclist, EGraOutYV3s[twga9ff3mbT.SelectedIndex].BankCode, EGraOutYV3s[twga9ff3mbT.SelectedIndex].BankName);
             }
 
             return;
@@ -266,8 +266,8 @@ namespace TalveBex.Factor
 
         private void GetFinanceData()
         {
-            aIPaOxFlmwl = Finance.FinanceFill("BackFactors", rBraOphHIty);
-            foreach (var item in aIPaOxFlmwl)
+            faclist = Finance.FinanceFill("BackFactors", fisId);
+            foreach (var item in faclist)
             {
                 // Loaded payments take tags from the same counter that new ones use.
                 item.FinanceTag = ++zgpaOhxkQAN;
@@ -299,7 +299,7 @@ namespace TalveBex.Factor
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (IxWaO0sO6mD != null)) IxWaO0sO6mD.Dispose();
+            if (disposing && (components != null)) components.Dispose();
             base.Dispose(disposing);
         }
     }

@@ -103,7 +103,6 @@ namespace TalveBex.Factor
         private Label label21;
         private GroupBox pnlPersian;
         private Panel pnlMPES;
-        private ListView lstMPES;
         private ColumnHeader clhReceiptNo;
         private ColumnHeader clhOperationRow;
         private ColumnHeader clhDebitReceipt;
@@ -132,7 +131,6 @@ namespace TalveBex.Factor
         private NumericTextBox numericTextBoxTax;
         private Label label14;
         private Label label12;
-        private ListView lvDetails;
         private ColumnHeader clhDetailNo;
         private ColumnHeader clhProductPfoCode;
         private ColumnHeader clhProductName;
@@ -164,15 +162,15 @@ namespace TalveBex.Factor
             InitializeComponent();
             // This must run after InitializeComponent, because both list views are created there
             // and are passed by ref.
-            ValdaLor.Code.Utils.EditListViewCurrency(ref lvDetails);
-            ValdaLor.Code.Utils.EditListViewCurrency(ref lstMPES);
+            ValdaLor.Code.Utils.EditListViewCurrency(ref rowsListView);
+            ValdaLor.Code.Utils.EditListViewCurrency(ref paymentListView);
 
             // The tax caption is read again on every open, so both labels and the list column show
             // the same term.
             label17.Text = label14.Text = ValdaLor.Code.Utils.DisplayData.TaxText + ":";
             // Index 7 is the eighth column in the designer's order, clhProductAddTax. Reordering
             // or inserting columns changes which header gets the tax caption.
-            lvDetails.Columns[7].Text = ValdaLor.Code.Utils.DisplayData.TaxText;
+            rowsListView.Columns[7].Text = ValdaLor.Code.Utils.DisplayData.TaxText;
             // The currency caption is followed by a fixed rial suffix.
             label12.Text = ValdaLor.Code.Utils.DisplayData.Currency + " ریال :";
 

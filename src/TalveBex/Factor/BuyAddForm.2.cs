@@ -10,7 +10,7 @@ namespace TalveBex.Factor
     public partial class BuyAddForm : ValdaLor.Forms.LocalForm
     {
         /// <summary>
-        /// Loads lookup lists, then, when cXgaleS22Y1 is non-zero, the saved invoice with its
+        /// Loads lookup lists, then, when factorId is non-zero, the saved invoice with its
         /// payments and item lines. The header must be read before LoadFinances, because the
         /// payment-mode choice compares the saved amount and date against the loaded finance rows.
         /// </summary>
@@ -113,11 +113,11 @@ namespace TalveBex.Factor
                 assetComboBox.SelectedIndex = 0;
             }
 
-            if (cXgaleS22Y1 != 0)
+            if (factorId != 0)
             {
-                if (RxXalupaOia == Strings.BuyAdd83)
+                if (mode == Strings.BuyAdd83)
                 {
-                    cmd = new OleDbCommand(Strings.BuyAdd26 + cXgaleS22Y1.ToString(), TalveBex.Common.SqlHelper.Connection);
+                    cmd = new OleDbCommand(Strings.BuyAdd26 + factorId.ToString(), TalveBex.Common.SqlHelper.Connection);
                     reader = cmd.ExecuteReader();
                     // The result of Read is not checked; if no header row exists, the reads below
                     // throw.
@@ -148,7 +148,7 @@ namespace TalveBex.Factor
 
                     // No finance rows: the payment mode comes from the stored type, where 0 and 4
                     // give index 0, 1 and 2 give bank (index 1), and 3 gives index 2.
-                    if (bbRalyQnw8V.Count == 0)
+                    if (finances.Count == 0)
                     {
                         ownershipTypeComboBox.SelectedIndex = 0;
                         if (BxGalS5Mbyi == 0 || BxGalS5Mbyi == 4)
@@ -170,23 +170,23 @@ namespace TalveBex.Factor
                             ownershipTypeComboBox.SelectedIndex = 2;
                         }
                     }
-                    else if (bbRalyQnw8V.Count == 1)
+                    else if (finances.Count == 1)
                     {
                         // A single finance row that matches the header amount and date exactly is
                         // shown as a simple payment rather than a split. Any difference, even in
                         // the date, falls through to split mode.
-                        if (n5malpBh76f == bbRalyQnw8V[0].FinancePrice && UD7alhWDudL == bbRalyQnw8V[0].FinanceDate)
+                        if (n5malpBh76f == finances[0].FinancePrice && UD7alhWDudL == finances[0].FinanceDate)
                         {
                             // BankID -1 with no checks maps to index 2; with checks it maps to
                             // split mode (index 3).
-                            if (bbRalyQnw8V[0].BankID == -1)
+                            if (finances[0].BankID == -1)
                             {
-                                if (bbRalyQnw8V[0].CheckList.Count == 0)
+                                if (finances[0].CheckList.Count == 0)
                                 {
                                     ownershipTypeComboBox.SelectedIndex = 2;
                                     // The row is cleared because the simple mode shows it through
                                     // the combo instead of the finance list.
-                                    bbRalyQnw8V.Clear();
+                                    finances.Clear();
                                 }
                                 else
                                 {
@@ -194,12 +194,12 @@ namespace TalveBex.Factor
                                     splitFinance();
                                 }
                             }
-                            else if (bbRalyQnw8V[0].BankID > -1)
+                            else if (finances[0].BankID > -1)
                             {
                                 ownershipTypeComboBox.SelectedIndex = 1;
-                                assetComboBox.Text = qIqaltU44Pn.Find(r => r.ID == bbRalyQnw8V[0].BankID).Name;
+                                assetComboBox.Text = qIqaltU44Pn.Find(r => r.ID == finances[0].BankID).Name;
 
-                                bbRalyQnw8V.Clear();
+                                finances.Clear();
                             }
                         }
                         else
@@ -208,14 +208,14 @@ namespace TalveBex.Factor
                             splitFinance();
                         }
                     }
-                    else if (bbRalyQnw8V.Count > 1)
+                    else if (finances.Count > 1)
                     {
                         ownershipTypeComboBox.SelectedIndex = 3;
                         splitFinance();
                     }
                 }
 
-                cmd = new OleDbCommand(Strings.BuyAdd38 + cXgaleS22Y1.ToString() + Strings.BuyAdd39, TalveBex.Common.SqlHelper.Connection);
+                cmd = new OleDbCommand(Strings.BuyAdd38 + factorId.ToString() + Strings.BuyAdd39, TalveBex.Common.SqlHelper.Connection);
                 reader = cmd.ExecuteReader();
                 while (reader.Read())
                 {
@@ -266,7 +266,7 @@ namespace TalveBex.Factor
                 if (ownershipTypeComboBox.SelectedIndex == 3)
                 {
                     double fPrice = 0;
-                    foreach (Finance f in bbRalyQnw8V)
+                    foreach (Finance f in finances)
                     {
                         fPrice += f.FinancePrice;
                     }
@@ -299,9 +299,9 @@ namespace TalveBex.Factor
 
             // For the BuyAdd84 mode the saved data serves only as a template, and resetting the ID
             // makes the later save create a new invoice.
-            if (RxXalupaOia == Strings.BuyAdd84)
+            if (mode == Strings.BuyAdd84)
             {
-                cXgaleS22Y1 = 0;
+                factorId = 0;
             }
 
             if (ValdaLor.Code.Utils.DisplayData.AutoSizeList != 2)

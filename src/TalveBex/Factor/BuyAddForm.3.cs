@@ -27,7 +27,7 @@ namespace TalveBex.Factor
             // Duplicate numbers only warn. Answering Yes carries on and saves with the same text,
             // and the current record (by DelID) is excluded from the check so editing does not
             // flag itself.
-            if (TalveBex.Common.SqlHelper.Exists("deliver", "StoreCode", this.plateTextBox.Text.Trim(), "DelID", this.cXgaleS22Y1) && MessageBoxFa.Show("شماره فاکتور وارد شده تکراری می باشد، در صورت ادامه ثبت شماره فاکتور تغییر خواهد کرد.آیا مایل به ادامه عملیات می باشید؟", "سوال", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.No)
+            if (TalveBex.Common.SqlHelper.Exists("deliver", "StoreCode", this.plateTextBox.Text.Trim(), "DelID", this.factorId) && MessageBoxFa.Show("شماره فاکتور وارد شده تکراری می باشد، در صورت ادامه ثبت شماره فاکتور تغییر خواهد کرد.آیا مایل به ادامه عملیات می باشید؟", "سوال", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.No)
                 return;
 
             DateTime? TempDate = this.dateTimePicker.Value;
@@ -60,7 +60,7 @@ namespace TalveBex.Factor
             }
             bool IsNew = false, IncNumber = false;
             int storeCode = 0;
-            if (this.cXgaleS22Y1 == 0)
+            if (this.factorId == 0)
             {
                 IsNew = true;
                 IncNumber = true;
@@ -104,7 +104,7 @@ namespace TalveBex.Factor
 
                 // The new StoreCode becomes the form's key so the row inserts below link to this
                 // invoice. This also makes a second save from the same form take the update path.
-                this.cXgaleS22Y1 = storeCode;
+                this.factorId = storeCode;
                 this.trVaNH4LDoY();
             }
             else
@@ -129,9 +129,9 @@ namespace TalveBex.Factor
                     cmd.Parameters.AddWithValue("@MrkzPayName", PayDate);
                 }
                 cmd.Parameters.AddWithValue("@UserFinal", ValdaLor.Classes.User.CurrentUser.ID);
-                cmd.Parameters.AddWithValue("@val", this.cXgaleS22Y1);
+                cmd.Parameters.AddWithValue("@val", this.factorId);
                 _ = cmd.ExecuteNonQuery();
-                TalveBex.Common.SqlHelper.ExecuteNonQuery("Cod=" + this.cXgaleS22Y1.ToString());
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("Cod=" + this.factorId.ToString());
                 this.BLUaNTRQ2KK();
             }
 
@@ -155,7 +155,7 @@ namespace TalveBex.Factor
                 string sqlRow = "Insert into deliverrows ([ID],[DelID],[FID],[Describe],[Count],[Price],[Service],[RealPrice],[CFID]) Values (@ID,@DelID,@FID,@Describe,@Count,@Price,@Service,@RealPrice,@CFID)";
                 OleDbCommand cmd = new OleDbCommand(sqlRow, TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@ID", rowID);
-                cmd.Parameters.AddWithValue("@DelID", this.cXgaleS22Y1);
+                cmd.Parameters.AddWithValue("@DelID", this.factorId);
                 // The item's Tag must hold an integer text, and columns 3, 4, 6 and 7 must parse
                 // as double. Otherwise the save stops partway, after the header is already
                 // written.
@@ -216,7 +216,7 @@ namespace TalveBex.Factor
             // One financial message goes out per payment. Cheque messages go out for each cheque
             // of a payment that has a cheque list, and depend only on the cheque section's
             // setting.
-            foreach (Finance Mablaqh in this.bbRalyQnw8V)
+            foreach (Finance Mablaqh in this.finances)
             {
                 if (section.AutoSend)
                 {

@@ -57,7 +57,7 @@ namespace TalveBex.Factor
                     if (noStock)
                         return;
 
-                    string query = "SELECT InventoryID FROM BuyFactorInv WHERE FiscalYearID = " + this.cXgaleS22Y1.ToString();
+                    string query = "SELECT InventoryID FROM BuyFactorInv WHERE FiscalYearID = " + this.factorId.ToString();
                     Variables.Variable(query);
 
                     query = "SELECT InventoryID FROM BuyFactorInv WHERE FiscalYearID = ";
@@ -88,7 +88,7 @@ namespace TalveBex.Factor
                     command.Parameters.AddWithValue("@DebtorAccountID", this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].ID);
                     command.Parameters.AddWithValue("@CreditorAccountID", this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].Name);
                     command.Parameters.AddWithValue("@Date", this.dateTimePicker.Value);
-                    command.Parameters.AddWithValue("@FiscalYearID", this.cXgaleS22Y1);
+                    command.Parameters.AddWithValue("@FiscalYearID", this.factorId);
                     command.Parameters.AddWithValue("@UserID", User.CurrentUser.ID);
                     command.ExecuteNonQuery();
 
@@ -157,7 +157,7 @@ namespace TalveBex.Factor
                     }
 
                     int entryId = 0;
-                    string query = "SELECT Max(ID) FROM BuyFactorInv WHERE FiscalYearID = " + this.cXgaleS22Y1.ToString();
+                    string query = "SELECT Max(ID) FROM BuyFactorInv WHERE FiscalYearID = " + this.factorId.ToString();
                     try
                     {
                         entryId = (int)Variables.GetVariable(query);
@@ -202,7 +202,7 @@ namespace TalveBex.Factor
                         command.Parameters.AddWithValue("@DebtorAccountID", this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].ID);
                         command.Parameters.AddWithValue("@CreditorAccountID", this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].Name);
                         command.Parameters.AddWithValue("@Date", this.dateTimePicker.Value);
-                        command.Parameters.AddWithValue("@FiscalYearID", this.cXgaleS22Y1);
+                        command.Parameters.AddWithValue("@FiscalYearID", this.factorId);
                         command.Parameters.AddWithValue("@UserID", User.CurrentUser.ID);
                         command.ExecuteNonQuery();
                         entryId = newId;
@@ -264,9 +264,9 @@ namespace TalveBex.Factor
 
         private void BuyAddForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // The prompt appears only while cXgaleS22Y1 is 0 and the list has rows. Answering No
+            // The prompt appears only while factorId is 0 and the list has rows. Answering No
             // cancels the close.
-            if (this.cXgaleS22Y1 == 0 && this.itemsListView.Items.Count > 0)
+            if (this.factorId == 0 && this.itemsListView.Items.Count > 0)
                 if (MessageBoxFa.Show(
                     "خروج از صفحه",
                     "اطلاعاتی در واحد مربوطه ثبت نشده, " + Environment.NewLine + " در صورت خروج از صفحه اطلاعات از دست خواهند رفت, " + Environment.NewLine + " آیا اطمینان به خروج از برنامه دارید؟",
@@ -396,7 +396,7 @@ namespace TalveBex.Factor
                 // The pre-increment gives every added payment a FinanceTag unique within this
                 // form. Delete finds payments by this value.
                 payForm.pay.FinanceTag = ++this.q8OalkYJCpF;
-                this.bbRalyQnw8V.Add(payForm.pay);
+                this.finances.Add(payForm.pay);
                 this.HfdalYTdCm5();
 
                 // Columns are auto-sized unless AutoSizeList is 2.
@@ -417,10 +417,10 @@ namespace TalveBex.Factor
                     // Each selected row's Tag must hold a boxed int, or the cast throws. Remove
                     // returns false, with no error, when Find returns null.
                     int tag = (int)this.assetsListView.SelectedItems[i].Tag;
-                    this.bbRalyQnw8V.Remove(this.bbRalyQnw8V.Find(p => p.FinanceTag == tag));
+                    this.finances.Remove(this.finances.Find(p => p.FinanceTag == tag));
                 }
 
-                // The list is rebuilt from bbRalyQnw8V only after all removals, so the selected
+                // The list is rebuilt from finances only after all removals, so the selected
                 // items stay valid during the loop.
                 this.HfdalYTdCm5();
 

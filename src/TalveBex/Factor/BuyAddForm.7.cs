@@ -22,7 +22,7 @@ namespace TalveBex.Factor
         {
             this.assetsListView.Items.Clear();
             double total = 0.0;
-            foreach (Finance finance in this.bbRalyQnw8V)
+            foreach (Finance finance in this.finances)
             {
                 int column = 0;
                 string[] items = new string[this.itemsListView.Columns.Count];
@@ -62,9 +62,9 @@ namespace TalveBex.Factor
         /// </summary>
         private void SaveFinance()
         {
-            if (this.cXgaleS22Y1 != 0)
+            if (this.factorId != 0)
             {
-                int deleted = Finance.FinanceDelete(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1375875704 ^ 1375952450), this.cXgaleS22Y1);
+                int deleted = Finance.FinanceDelete(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1375875704 ^ 1375952450), this.factorId);
                 // For types 1 to 3, when the delete removed nothing, a separate command keyed on
                 // these three values is run instead.
                 if ((this.BxGalS5Mbyi == 1 || this.BxGalS5Mbyi == 2) || this.BxGalS5Mbyi == 3)
@@ -105,7 +105,7 @@ namespace TalveBex.Factor
                 }
                 // The list is cleared so only the single whole-amount payment is saved, replacing
                 // any listed entries.
-                this.bbRalyQnw8V.Clear();
+                this.finances.Clear();
                 Finance item = new Finance
                 {
                     FinanceID = 0,
@@ -117,13 +117,13 @@ namespace TalveBex.Factor
                     BankID = bankId,
                     BankName = bankName
                 };
-                this.bbRalyQnw8V.Add(item);
+                this.finances.Add(item);
                 // The person combo index must be valid here, or the lookup throws.
-                Finance.FinanceAdd(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2058712238 ^ -2058623128), this.cXgaleS22Y1, this.bbRalyQnw8V, this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].ID, this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].Name);
+                Finance.FinanceAdd(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2058712238 ^ -2058623128), this.factorId, this.finances, this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].ID, this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].Name);
             }
-            else if ((this.ownershipTypeComboBox.SelectedIndex == 3) && (this.bbRalyQnw8V.Count > 0))
+            else if ((this.ownershipTypeComboBox.SelectedIndex == 3) && (this.finances.Count > 0))
             {
-                Finance.FinanceAdd(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1894780959 + 349886058) ^ -1544836495), this.cXgaleS22Y1, this.bbRalyQnw8V, this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].ID, this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].Name);
+                Finance.FinanceAdd(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1894780959 + 349886058) ^ -1544836495), this.factorId, this.finances, this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].ID, this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].Name);
             }
         }
 
@@ -133,8 +133,8 @@ namespace TalveBex.Factor
         /// </summary>
         private void LoadFinance()
         {
-            this.bbRalyQnw8V = Finance.FinanceFill(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1239677399 + -1004297193) ^ 2050934394), this.cXgaleS22Y1);
-            foreach (Finance finance in this.bbRalyQnw8V)
+            this.finances = Finance.FinanceFill(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1239677399 + -1004297193) ^ 2050934394), this.factorId);
+            foreach (Finance finance in this.finances)
             {
                 BuyAddForm form = this;
                 int tag = form.q8OalkYJCpF + 1;
@@ -169,9 +169,9 @@ namespace TalveBex.Factor
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && this.UHdalnVOfMK != null)
+            if (disposing && this.components != null)
             {
-                this.UHdalnVOfMK.Dispose();
+                this.components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -26,7 +26,7 @@ namespace TalveBex.Factor
 
             // A duplicate invoice number only triggers a warning. The user can answer Yes and save
             // it anyway, so FactorNumber is not kept unique here.
-            if (TalveBex.Common.SqlHelper.Exists("PreSell", "FactorNumber", o1haHclGZVj.Text.Trim(), "FactorPreId", icqaHhMXFoV)
+            if (TalveBex.Common.SqlHelper.Exists("PreSell", "FactorNumber", o1haHclGZVj.Text.Trim(), "FactorPreId", RowId)
                 && MessageBoxFa.Show("شماره فاکتور تکراری است. آیا تمایل به ثبت فاکتور می باشید؟", "توجه",
                 MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.No)
                 return;
@@ -45,7 +45,7 @@ namespace TalveBex.Factor
             bool IsNew2 = false;
             // A record id of zero means a new invoice, so insert. Any other value means an
             // existing PreSellFactor row, so update.
-            if (icqaHhMXFoV == 0)
+            if (RowId == 0)
             {
                 IsNew = true;
                 IsNew2 = true;
@@ -119,7 +119,7 @@ namespace TalveBex.Factor
                 cmd.ExecuteNonQuery();
 
                 // Keeps the new id so the detail rows below are written against this invoice.
-                icqaHhMXFoV = factorID;
+                RowId = factorID;
             }
             else
             {
@@ -138,12 +138,12 @@ namespace TalveBex.Factor
                 cmd.Parameters.AddWithValue("@FactorRemain", D5kaHrF8ZBV);
                 cmd.Parameters.AddWithValue("@FCustomID", KhaaH3RWt5i.Text);
                 cmd.Parameters.AddWithValue("@UserID", User.CurrentUser.ID);
-                cmd.Parameters.AddWithValue("@FID", icqaHhMXFoV);
+                cmd.Parameters.AddWithValue("@FID", RowId);
                 cmd.ExecuteNonQuery();
 
                 // Editing replaces the item lines wholesale. Every existing line of this invoice
                 // is deleted and the list is written again below.
-                cmd = new OleDbCommand("Delete From PreSellFactorDetail Where FactorPreId = " + icqaHhMXFoV.ToString(), TalveBex.Common.SqlHelper.Connection);
+                cmd = new OleDbCommand("Delete From PreSellFactorDetail Where FactorPreId = " + RowId.ToString(), TalveBex.Common.SqlHelper.Connection);
                 cmd.ExecuteNonQuery();
             }
 
@@ -167,7 +167,7 @@ namespace TalveBex.Factor
                     "Insert into PreSellFactorDetail (FZId, FactorPreId, CommodityID, CommodityCode, CommodityName, Tedad, Value, Price, ScrapValue" +
                     ", TedadIN) Values(@FZId, @FID, @CommID, @CommCode, @CommName, @Tedad, @Value, @Price, @ScrapValue, @TedadIN)", TalveBex.Common.SqlHelper.Connection);
                 cmd1.Parameters.AddWithValue("@FZId", i);
-                cmd1.Parameters.AddWithValue("@FID", icqaHhMXFoV);
+                cmd1.Parameters.AddWithValue("@FID", RowId);
                 cmd1.Parameters.AddWithValue("@CommID", int.Parse(rowsListView.Items[j].Tag.ToString()));
                 cmd1.Parameters.AddWithValue("@CommCode", rowsListView.Items[j].SubItems[1].Text);
                 cmd1.Parameters.AddWithValue("@CommName", double.Parse(rowsListView.Items[j].SubItems[3].Text));

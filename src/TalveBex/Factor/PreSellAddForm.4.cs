@@ -435,7 +435,7 @@ namespace TalveBex.Factor
         {
             // A value of 0 means not yet saved. Closing with lines present then asks for
             // confirmation, and answering No keeps the form open.
-            if (icqaHhMXFoV == 0)
+            if (RowId == 0)
             {
                 if (rowsListView.Items.Count > 0)
                 {

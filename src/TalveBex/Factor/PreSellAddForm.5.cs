@@ -171,9 +171,9 @@ namespace TalveBex.Factor
         {
             // Disposes the designer component container before the base form releases its own
             // resources.
-            if (disposing && kyEaHQTuQNJ != null)
+            if (disposing && components != null)
             {
-                kyEaHQTuQNJ.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -103,7 +103,6 @@ namespace TalveBex.Factor
         private Label label20;
         private NumericTextBox numericTextBox8;
         private Label label21;
-        private ListView listView1;
         private ColumnHeader columnHeader1;
         private ColumnHeader columnHeader2;
         private ColumnHeader columnHeader3;
@@ -162,11 +161,11 @@ namespace TalveBex.Factor
         public PreSellAddForm(int id, string m)
         {
             InitializeComponent();
-            Utils.EditListViewCurrency(ref listView1);
+            Utils.EditListViewCurrency(ref rowsListView);
 
             labelTX1.Text = labelTX21.Text = Utils.DisplayData.TaxText + Language.GetString("2");
             // Column 7 holds the tax amount and receives tP when the lines are loaded.
-            listView1.Columns[7].Text = Utils.DisplayData.TaxText;
+            rowsListView.Columns[7].Text = Utils.DisplayData.TaxText;
             labelCurrency.Text = Language.GetString("3") + Utils.DisplayData.Currency + Language.GetString("4");
 
             RowId = id;
@@ -329,7 +328,7 @@ namespace TalveBex.Factor
 
                     // The array is sized to the column count so each index matches its column.
                     // Index 0 stays empty here and is filled by the numbering loop after loading.
-                    var itemOfList = new string[listView1.Columns.Count];
+                    var itemOfList = new string[rowsListView.Columns.Count];
                     itemOfList[1] = Misc.ConvertNumbers(r[0].ToString(), r[1].ToString(),
                         r[2].ToString());
                     itemOfList[2] = r[19].ToString();
@@ -345,7 +344,7 @@ namespace TalveBex.Factor
                     itemOfList[9] = r[10].ToString();
                     ListViewItem lvi = new ListViewItem(itemOfList);
                     lvi.Tag = r[11].ToString();
-                    this.listView1.Items.Add(lvi);
+                    this.rowsListView.Items.Add(lvi);
                     // TotalPrice starts at 0 and only grows here. The sum is correct only because
                     // Load runs once per form instance.
                     TotalPrice += Q * E - pD + tP;
@@ -366,8 +365,8 @@ namespace TalveBex.Factor
 
             // Rows are numbered only after all of them are added, so the first row gets 1 and each
             // later row counts up in insertion order.
-            for (int i = 0; i < this.listView1.Items.Count; i++)
-                this.listView1.Items[i].SubItems[0].Text = (i + 1).ToString();
+            for (int i = 0; i < this.rowsListView.Items.Count; i++)
+                this.rowsListView.Items[i].SubItems[0].Text = (i + 1).ToString();
 
             // In New mode the lines of record RowId are copied into the list. RowId is then reset
             // to 0 so the form no longer refers to the record it loaded from.
@@ -378,7 +377,7 @@ namespace TalveBex.Factor
 
             // Columns are auto-sized after the rows are filled, unless AutoSizeList is 2.
             if (Utils.DisplayData.AutoSizeList != 2)
-                ControlTools.ListAutoSizeColumns(listView1);
+                ControlTools.ListAutoSizeColumns(rowsListView);
         }
     }
 }

@@ -114,11 +114,11 @@ namespace TalveBex.Factor
             }
             // A nonzero id loads a saved return. Its line items below are read in both Add and
             // Edit modes, but the header fields are read only in Edit.
-            if (NojazzwkufN != 0)
+            if (_id != 0)
             {
                 if (Vj1jUwDRKmx == "Edit")
                 {
-                    cmd = new OleDbCommand("SELECT Returns.* FROM Returns WHERE ReturnID=" + NojazzwkufN.ToString(), TalveBex.Common.SqlHelper.Connection);
+                    cmd = new OleDbCommand("SELECT Returns.* FROM Returns WHERE ReturnID=" + _id.ToString(), TalveBex.Common.SqlHelper.Connection);
                     reader = cmd.ExecuteReader();
                     reader.Read();
                     wP8jUrsD0Ki.Text = reader["ReturnFPNumber"].ToString();
@@ -146,7 +146,7 @@ namespace TalveBex.Factor
                     // With no finance entries, the payment option comes from the saved InFactorPR
                     // value. 0 or 4 maps to index 0, 1 or 2 to index 1 plus the category, and 3 to
                     // index 2. Any other value stays at index 0.
-                    if (JBEjUR4Kahx.Count == 0)
+                    if (_finances.Count == 0)
                     {
                         RYRjR9Ba7aV.SelectedIndex = 0;
                         if (STXjUjdtdY5 == 0 || STXjUjdtdY5 == 4)
@@ -166,22 +166,22 @@ namespace TalveBex.Factor
                             RYRjR9Ba7aV.SelectedIndex = 2;
                         }
                     }
-                    else if (JBEjUR4Kahx.Count == 1)
+                    else if (_finances.Count == 1)
                     {
                         // A single finance entry whose price and date both equal the saved
                         // InFactor values is a plain one-step payment. It is shown as the simple
                         // option and then cleared, so it is not kept as a list of entries.
-                        if (pTHjUvCRXY2 == JBEjUR4Kahx[0].FinancePrice &&
-                            eXkjUMC1gf4 == JBEjUR4Kahx[0].FinanceDate)
+                        if (pTHjUvCRXY2 == _finances[0].FinancePrice &&
+                            eXkjUMC1gf4 == _finances[0].FinanceDate)
                         {
                             // A BankID of -1 means no bank. With no checks this is option 2; with
                             // checks the entry stays and option 3 shows the status.
-                            if (JBEjUR4Kahx[0].BankID == -1)
+                            if (_finances[0].BankID == -1)
                             {
-                                if (JBEjUR4Kahx[0].CheckList.Count == 0)
+                                if (_finances[0].CheckList.Count == 0)
                                 {
                                     RYRjR9Ba7aV.SelectedIndex = 2;
-                                    JBEjUR4Kahx.Clear();
+                                    _finances.Clear();
                                 }
                                 else
                                 {
@@ -189,13 +189,13 @@ namespace TalveBex.Factor
                                     ShowFinanceStatus();
                                 }
                             }
-                            else if (JBEjUR4Kahx[0].BankID > -1)
+                            else if (_finances[0].BankID > -1)
                             {
                                 RYRjR9Ba7aV.SelectedIndex = 1;
                                 // Find returns a default entry when no category has this BankID,
                                 // and the combo text then gets null.
-                                p1ojRO1dI06.Text = NySjU8JG8Hc.Find(delegate(ListEntry t) { return t.ID == JBEjUR4Kahx[0].BankID; }).Value1;
-                                JBEjUR4Kahx.Clear();
+                                p1ojRO1dI06.Text = NySjU8JG8Hc.Find(delegate(ListEntry t) { return t.ID == _finances[0].BankID; }).Value1;
+                                _finances.Clear();
                             }
                         }
                         else
@@ -204,14 +204,14 @@ namespace TalveBex.Factor
                             ShowFinanceStatus();
                         }
                     }
-                    else if (JBEjUR4Kahx.Count > 1)
+                    else if (_finances.Count > 1)
                     {
                         RYRjR9Ba7aV.SelectedIndex = 3;
                         ShowFinanceStatus();
                     }
                 }
 
-                cmd = new OleDbCommand("SELECT ReturnItems.* FROM ReturnItems where (ReturnID=" + NojazzwkufN.ToString() + ")", TalveBex.Common.SqlHelper.Connection);
+                cmd = new OleDbCommand("SELECT ReturnItems.* FROM ReturnItems where (ReturnID=" + _id.ToString() + ")", TalveBex.Common.SqlHelper.Connection);
                 reader = cmd.ExecuteReader();
                 while (reader.Read())
                 {
@@ -221,7 +221,7 @@ namespace TalveBex.Factor
                     double pri = Numeral.ToDouble(reader["Profit"].ToString());
                     // The array is sized to the column count. Index 0 stays empty here and gets
                     // the row number once all rows are loaded.
-                    string[] item = new string[B6ojUya1oTi.Columns.Count];
+                    string[] item = new string[itemsListView.Columns.Count];
                     item[1] = PersonName.Complate(reader["ProductName"].ToString(),
                         reader["ProductBrand"].ToString(),
                         reader["ProductModel"].ToString());
@@ -239,7 +239,7 @@ namespace TalveBex.Factor
                     ListViewItem lvi = new ListViewItem(item);
                     lvi.Tag = reader["ProID"].ToString();
 
-                    B6ojUya1oTi.Items.Add(lvi);
+                    itemsListView.Items.Add(lvi);
 
                     ListEntry p = new ListEntry();
                     p.ID = (int)reader["ReturnItemID"];
@@ -263,7 +263,7 @@ namespace TalveBex.Factor
                 if (RYRjR9Ba7aV.SelectedIndex == 3)
                 {
                     double sum = 0;
-                    foreach (Finance f in JBEjUR4Kahx)
+                    foreach (Finance f in _finances)
                     {
                         sum += f.FinancePrice;
                     }
@@ -293,20 +293,20 @@ namespace TalveBex.Factor
             // before the next command runs.
             TalveBex.Common.SqlHelper.Connection.Close();
             // Row numbers are 1-based and are set after every row has been added.
-            for (int i = 0; i < B6ojUya1oTi.Items.Count; i++)
+            for (int i = 0; i < itemsListView.Items.Count; i++)
             {
-                B6ojUya1oTi.Items[i].SubItems[0].Text = (i + 1).ToString();
+                itemsListView.Items[i].SubItems[0].Text = (i + 1).ToString();
             }
             // In Add mode the id is reset after the items have been copied. A return opened this
             // way is therefore saved as a new one, not over the original.
             if (Vj1jUwDRKmx == "Add")
             {
-                NojazzwkufN = 0;
+                _id = 0;
             }
             // Columns are auto-sized unless AutoSizeList is 2.
             if (Utils.DisplayData.AutoSizeList != 2)
             {
-                ControlTools.ListAutoSizeColumns(B6ojUya1oTi);
+                ControlTools.ListAutoSizeColumns(itemsListView);
             }
         }
     }

@@ -201,7 +201,7 @@ namespace TalveBex.Factor
 		  void ItemsListSelectedIndexChanged ( object a ,
 		  EventArgs c )
 		{
-			if ( B6ojUya1oTi.SelectedItems.Count > 0 )
+			if ( itemsListView.SelectedItems.Count > 0 )
 			{
 				BLZjUt61uFo.Enabled =
 				  RByjRs5gWBX.Enabled = true ;
@@ -211,7 +211,7 @@ namespace TalveBex.Factor
 				RByjRs5gWBX.BackColor = Color.FromArgb ( 255 ,
 				  192 ,
 				  128 ) ;
-				if ( B6ojUya1oTi.Items.Count > 1 )
+				if ( itemsListView.Items.Count > 1 )
 				{
 					uWjjRVqBQmh.Enabled =
 					  PDTjRMVK52N.Enabled =
@@ -220,13 +220,13 @@ namespace TalveBex.Factor
 					// With more than one row, the first row disables sJ9jR8l3WNu and U59jRYCD2Uu,
 					// and the last row disables uWjjRVqBQmh and PDTjRMVK52N. A single row disables
 					// all four in the else branch.
-					if ( B6ojUya1oTi.SelectedItems [ 0 ].Index == 0 )
+					if ( itemsListView.SelectedItems [ 0 ].Index == 0 )
 					{
 						sJ9jR8l3WNu.Enabled =
 						  U59jRYCD2Uu.Enabled = false ;
 						return ;
 					}
-					else if ( B6ojUya1oTi.SelectedItems [ 0 ].Index == B6ojUya1oTi.Items.Count - 1 )
+					else if ( itemsListView.SelectedItems [ 0 ].Index == itemsListView.Items.Count - 1 )
 					{
 						uWjjRVqBQmh.Enabled =
 						  PDTjRMVK52N.Enabled = false ;
@@ -284,19 +284,19 @@ namespace TalveBex.Factor
 				if ( UETjUcmiMkl.Checked )
 				{
 					for ( int i1 = 0 ;
-					i1 < B6ojUya1oTi.Items.Count ;
+					i1 < itemsListView.Items.Count ;
 					i1 ++ )
 					{
 						// Rows merge only when the item id in Tag and the unit price in column 4
 						// both match. The same item at a different price gets its own row.
-						if ( int.Parse ( B6ojUya1oTi.Items [ i1 ].Tag.ToString ( ) ) == P6wjUYEJKMU [ DZvjU7W3kj7.SelectedIndex ].ID && double.Parse ( B6ojUya1oTi.Items [ i1 ].SubItems [ 4 ].Text.ToString ( ) ) == double.Parse ( WvnjUuNj7ir.Text ) )
+						if ( int.Parse ( itemsListView.Items [ i1 ].Tag.ToString ( ) ) == P6wjUYEJKMU [ DZvjU7W3kj7.SelectedIndex ].ID && double.Parse ( itemsListView.Items [ i1 ].SubItems [ 4 ].Text.ToString ( ) ) == double.Parse ( WvnjUuNj7ir.Text ) )
 						{
-							B6ojUya1oTi.Items [ i1 ].SubItems [ 3 ].Text = ( double.Parse ( B6ojUya1oTi.Items [ i1 ].SubItems [ 3 ].Text ) + double.Parse ( hXqjUmEpmwH.Text ) ).ToString ( ) ;
-							B6ojUya1oTi.Items [ i1 ].SubItems [ 5 ].Text = ( double.Parse ( B6ojUya1oTi.Items [ i1 ].SubItems [ 5 ].Text ) + double.Parse ( r3ijRANUXOQ.Text ) ).ToString ( ) ;
-							B6ojUya1oTi.Items [ i1 ].SubItems [ 6 ].Text = ( double.Parse ( B6ojUya1oTi.Items [ i1 ].SubItems [ 6 ].Text ) + double.Parse ( Fb1jRd3p9Rf.Text ) ).ToString ( ) ;
+							itemsListView.Items [ i1 ].SubItems [ 3 ].Text = ( double.Parse ( itemsListView.Items [ i1 ].SubItems [ 3 ].Text ) + double.Parse ( hXqjUmEpmwH.Text ) ).ToString ( ) ;
+							itemsListView.Items [ i1 ].SubItems [ 5 ].Text = ( double.Parse ( itemsListView.Items [ i1 ].SubItems [ 5 ].Text ) + double.Parse ( r3ijRANUXOQ.Text ) ).ToString ( ) ;
+							itemsListView.Items [ i1 ].SubItems [ 6 ].Text = ( double.Parse ( itemsListView.Items [ i1 ].SubItems [ 6 ].Text ) + double.Parse ( Fb1jRd3p9Rf.Text ) ).ToString ( ) ;
 							// Columns 7 and 8 both accumulate nUSjRD9lZJI.
-							B6ojUya1oTi.Items [ i1 ].SubItems [ 7 ].Text = ( double.Parse ( B6ojUya1oTi.Items [ i1 ].SubItems [ 7 ].Text ) + double.Parse ( nUSjRD9lZJI.Text ) ).ToString ( ) ;
-							B6ojUya1oTi.Items [ i1 ].SubItems [ 8 ].Text = ( double.Parse ( B6ojUya1oTi.Items [ i1 ].SubItems [ 8 ].Text ) + double.Parse ( nUSjRD9lZJI.Text ) ).ToString ( ) ;
+							itemsListView.Items [ i1 ].SubItems [ 7 ].Text = ( double.Parse ( itemsListView.Items [ i1 ].SubItems [ 7 ].Text ) + double.Parse ( nUSjRD9lZJI.Text ) ).ToString ( ) ;
+							itemsListView.Items [ i1 ].SubItems [ 8 ].Text = ( double.Parse ( itemsListView.Items [ i1 ].SubItems [ 8 ].Text ) + double.Parse ( nUSjRD9lZJI.Text ) ).ToString ( ) ;
 							g1 = false ;
 							break ;
 						}
@@ -305,7 +305,7 @@ namespace TalveBex.Factor
 				if ( g1 )
 				{
 					// Column 0 is left empty here and filled by the renumbering loop below.
-					string [ ] en = new string [ B6ojUya1oTi.Columns.Count ] ;
+					string [ ] en = new string [ itemsListView.Columns.Count ] ;
 					en [ 1 ] = P6wjUYEJKMU [ DZvjU7W3kj7.SelectedIndex ].Name ;
 					en [ 2 ] = P6wjUYEJKMU [ DZvjU7W3kj7.SelectedIndex ].Barcode ;
 					en [ 3 ] = double.Parse ( hXqjUmEpmwH.Text ).ToString ( ) ;
@@ -319,7 +319,7 @@ namespace TalveBex.Factor
 					// Tag holds the item id and is read back with int.Parse when merging, so it
 					// must stay an integer.
 					u.Tag = P6wjUYEJKMU [ DZvjU7W3kj7.SelectedIndex ].ID ;
-					B6ojUya1oTi.Items.Add ( u ) ;
+					itemsListView.Items.Add ( u ) ;
 				}
 				// Mr7jUEMKbEC is a running sum of nUSjRD9lZJI over all adds, whether the row was
 				// merged or new. Removing a row subtracts its column 8, which keeps this sum equal
@@ -341,7 +341,7 @@ namespace TalveBex.Factor
 				pcMjRTkLAjl.Text = ADejRotipKr.Text = "0" ;
 				QmsjRa2uhW7.Enabled = false ;
 				// The list cannot be empty here, because a row was either added or merged.
-				B6ojUya1oTi.Items [ B6ojUya1oTi.Items.Count - 1 ].EnsureVisible ( ) ;
+				itemsListView.Items [ itemsListView.Items.Count - 1 ].EnsureVisible ( ) ;
 				if ( MxfjU0lWfNw.Checked )
 				{
 					DZvjU7W3kj7.Focus ( ) ;
@@ -357,14 +357,14 @@ namespace TalveBex.Factor
 				// Rows are renumbered from 1 after every change, so column 0 always shows the
 				// row's position.
 				for ( int i1 = 0 ;
-				i1 < B6ojUya1oTi.Items.Count ;
+				i1 < itemsListView.Items.Count ;
 				i1 ++ )
 				{
-					B6ojUya1oTi.Items [ i1 ].SubItems [ 0 ].Text = ( i1 + 1 ).ToString ( ) ;
+					itemsListView.Items [ i1 ].SubItems [ 0 ].Text = ( i1 + 1 ).ToString ( ) ;
 				}
 				if ( DisplayData.AutoSizeList != 2 )
 				{
-					ValdaLor.Classes.ControlTools.ListAutoSizeColumns ( B6ojUya1oTi ) ;
+					ValdaLor.Classes.ControlTools.ListAutoSizeColumns ( itemsListView ) ;
 				}
 			}
 		}
@@ -415,11 +415,11 @@ namespace TalveBex.Factor
 		{
 			// This needs a selected row. The remove control is enabled only while a selection
 			// exists.
-			Mr7jUEMKbEC -= double.Parse ( B6ojUya1oTi.SelectedItems [ 0 ].SubItems [ 8 ].Text ) ;
+			Mr7jUEMKbEC -= double.Parse ( itemsListView.SelectedItems [ 0 ].SubItems [ 8 ].Text ) ;
 			qxvjUWiJhP3.Text = Mr7jUEMKbEC.ToString ( ) ;
 			HRNjUBIJ5ON = Mr7jUEMKbEC - double.Parse ( tPdjUnIE3b5.Text ) + double.Parse ( DONjUq0hicw.Text ) ;
 			q5TjRUr5VKl.Text = HRNjUBIJ5ON.ToString ( ) ;
-			B6ojUya1oTi.SelectedItems [ 0 ].Remove ( ) ;
+			itemsListView.SelectedItems [ 0 ].Remove ( ) ;
 			// After a removal nothing is selected, so every row-dependent control is disabled
 			// until the selection changes again.
 			BLZjUt61uFo.Enabled =
@@ -431,14 +431,14 @@ namespace TalveBex.Factor
 			BLZjUt61uFo.BackColor =
 			  RByjRs5gWBX.BackColor = SystemColors.Control ;
 			for ( int i1 = 0 ;
-			i1 < B6ojUya1oTi.Items.Count ;
+			i1 < itemsListView.Items.Count ;
 			i1 ++ )
 			{
-				B6ojUya1oTi.Items [ i1 ].SubItems [ 0 ].Text = ( i1 + 1 ).ToString ( ) ;
+				itemsListView.Items [ i1 ].SubItems [ 0 ].Text = ( i1 + 1 ).ToString ( ) ;
 			}
 			if ( DisplayData.AutoSizeList != 2 )
 			{
-				ValdaLor.Classes.ControlTools.ListAutoSizeColumns ( B6ojUya1oTi ) ;
+				ValdaLor.Classes.ControlTools.ListAutoSizeColumns ( itemsListView ) ;
 			}
 		}
 	}

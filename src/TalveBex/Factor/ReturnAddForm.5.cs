@@ -66,14 +66,14 @@ namespace TalveBex.Factor
             // Reads the first selected row. The keyboard path only calls this when at least one
             // row is selected. Sub-item positions 1 to 9 must match the column layout written back
             // below.
-            string ProductBarcode = B6ojUya1oTi.SelectedItems[0].SubItems[1].Text;
-            double ReturnAmount = double.Parse(B6ojUya1oTi.SelectedItems[0].SubItems[3].Text);
-            double ReturnPrice = double.Parse(B6ojUya1oTi.SelectedItems[0].SubItems[4].Text);
-            double ReturnSum = double.Parse(B6ojUya1oTi.SelectedItems[0].SubItems[5].Text);
-            double ReturnDiscount = double.Parse(B6ojUya1oTi.SelectedItems[0].SubItems[6].Text);
-            double ReturnTax = double.Parse(B6ojUya1oTi.SelectedItems[0].SubItems[7].Text);
-            double ReturnTotal = double.Parse(B6ojUya1oTi.SelectedItems[0].SubItems[8].Text);
-            string ReturnDesc = B6ojUya1oTi.SelectedItems[0].SubItems[9].Text;
+            string ProductBarcode = itemsListView.SelectedItems[0].SubItems[1].Text;
+            double ReturnAmount = double.Parse(itemsListView.SelectedItems[0].SubItems[3].Text);
+            double ReturnPrice = double.Parse(itemsListView.SelectedItems[0].SubItems[4].Text);
+            double ReturnSum = double.Parse(itemsListView.SelectedItems[0].SubItems[5].Text);
+            double ReturnDiscount = double.Parse(itemsListView.SelectedItems[0].SubItems[6].Text);
+            double ReturnTax = double.Parse(itemsListView.SelectedItems[0].SubItems[7].Text);
+            double ReturnTotal = double.Parse(itemsListView.SelectedItems[0].SubItems[8].Text);
+            string ReturnDesc = itemsListView.SelectedItems[0].SubItems[9].Text;
             double ItemDiscount = 0;
             double ItemTaxRate = 0;
 
@@ -103,18 +103,18 @@ namespace TalveBex.Factor
                 HRNjUBIJ5ON = Mr7jUEMKbEC - double.Parse(tPdjUnIE3b5.Text) + double.Parse(DONjUq0hicw.Text);
                 q5TjRUr5VKl.Text = HRNjUBIJ5ON.ToString();
 
-                B6ojUya1oTi.SelectedItems[0].SubItems[3].Text = form.ReturnAmount;
-                B6ojUya1oTi.SelectedItems[0].SubItems[4].Text = form.ReturnPrice;
-                B6ojUya1oTi.SelectedItems[0].SubItems[5].Text = form.ReturnSum;
-                B6ojUya1oTi.SelectedItems[0].SubItems[6].Text = form.ReturnDiscount;
-                B6ojUya1oTi.SelectedItems[0].SubItems[7].Text = form.ReturnTax;
-                B6ojUya1oTi.SelectedItems[0].SubItems[8].Text = form.ReturnTotal;
-                B6ojUya1oTi.SelectedItems[0].SubItems[9].Text = form.ReturnDesc;
+                itemsListView.SelectedItems[0].SubItems[3].Text = form.ReturnAmount;
+                itemsListView.SelectedItems[0].SubItems[4].Text = form.ReturnPrice;
+                itemsListView.SelectedItems[0].SubItems[5].Text = form.ReturnSum;
+                itemsListView.SelectedItems[0].SubItems[6].Text = form.ReturnDiscount;
+                itemsListView.SelectedItems[0].SubItems[7].Text = form.ReturnTax;
+                itemsListView.SelectedItems[0].SubItems[8].Text = form.ReturnTotal;
+                itemsListView.SelectedItems[0].SubItems[9].Text = form.ReturnDesc;
 
                 // Auto-sizes the columns unless the AutoSizeList setting is 2.
                 if (Utils.DisplayData.AutoSizeList != 2)
                 {
-                    ControlTools.ListAutoSizeColumns(B6ojUya1oTi);
+                    ControlTools.ListAutoSizeColumns(itemsListView);
                 }
             }
         }
@@ -369,7 +369,7 @@ namespace TalveBex.Factor
             }
 
             // The row shortcuts only act while a row is selected.
-            if (B6ojUya1oTi.SelectedItems.Count > 0)
+            if (itemsListView.SelectedItems.Count > 0)
             {
                 if (e.Control && e.KeyCode == Keys.E)
                 {
@@ -444,43 +444,43 @@ namespace TalveBex.Factor
             }
 
             // A single comparer is created once and then reused, with only its column updated.
-            if (B6ojUya1oTi.ListViewItemSorter == null)
+            if (itemsListView.ListViewItemSorter == null)
             {
-                B6ojUya1oTi.ListViewItemSorter = new ListViewItemComparer(e.Column);
+                itemsListView.ListViewItemSorter = new ListViewItemComparer(e.Column);
             }
             else
             {
-                ((ListViewItemComparer)B6ojUya1oTi.ListViewItemSorter).UpdateComparer(e.Column);
+                ((ListViewItemComparer)itemsListView.ListViewItemSorter).UpdateComparer(e.Column);
             }
 
-            B6ojUya1oTi.Sort();
+            itemsListView.Sort();
 
             // Renumbers column 0 after sorting so that row numbers follow the new order.
-            for (int x = 0; x < B6ojUya1oTi.Items.Count; ++x)
+            for (int x = 0; x < itemsListView.Items.Count; ++x)
             {
-                B6ojUya1oTi.Items[x].SubItems[0].Text = (x + 1).ToString();
+                itemsListView.Items[x].SubItems[0].Text = (x + 1).ToString();
             }
         }
 
         private void btnUp_Click(object sender, EventArgs e)
         {
-            B6ojUya1oTi.Refresh();
-            Utils.MoveListViewItems(B6ojUya1oTi, Utils.MoveDirection.Up);
+            itemsListView.Refresh();
+            Utils.MoveListViewItems(itemsListView, Utils.MoveDirection.Up);
         }
 
         private void btnDown_Click(object sender, EventArgs e)
         {
-            Utils.MoveListViewItems(B6ojUya1oTi, Utils.MoveDirection.Down);
+            Utils.MoveListViewItems(itemsListView, Utils.MoveDirection.Down);
         }
 
         private void btnUpEnd_Click(object sender, EventArgs e)
         {
-            Utils.MoveListViewItems(B6ojUya1oTi, Utils.MoveDirection.UpEnd);
+            Utils.MoveListViewItems(itemsListView, Utils.MoveDirection.UpEnd);
         }
 
         private void btnDownEnd_Click(object sender, EventArgs e)
         {
-            Utils.MoveListViewItems(B6ojUya1oTi, Utils.MoveDirection.DownEnd);
+            Utils.MoveListViewItems(itemsListView, Utils.MoveDirection.DownEnd);
         }
     }
 }

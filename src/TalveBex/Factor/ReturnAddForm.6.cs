@@ -19,12 +19,12 @@ namespace TalveBex.Factor
         #region Events
 
         /// <summary>
-        /// Asks for confirmation only when NojazzwkufN is 0 and the goods list has rows. Answering
+        /// Asks for confirmation only when _id is 0 and the goods list has rows. Answering
         /// No cancels the close, while closing in any other state goes ahead without a prompt.
         /// </summary>
         private void ReturnAddForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (NojazzwkufN == 0 && B6ojUya1oTi.Items.Count > 0 && ValdaLor.Controls.MessageBoxFa.Show(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(275406766 ^ 275796916), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-351655097 ^ -351654827), MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)
+            if (_id == 0 && itemsListView.Items.Count > 0 && ValdaLor.Controls.MessageBoxFa.Show(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(275406766 ^ 275796916), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-351655097 ^ -351654827), MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)
                 e.Cancel = true;
         }
 
@@ -133,12 +133,12 @@ namespace TalveBex.Factor
 
         private void ReceiveList_SizeChanged(object sender, EventArgs e)
         {
-            ValdaLor.Classes.ControlTools.ListAutoSizeColumns(L5hjRpyKjgB);
+            ValdaLor.Classes.ControlTools.ListAutoSizeColumns(paymentsListView);
         }
 
         private void ReceiveList_SelectedIndexChanged(object sender, EventArgs e)
         {
-            sIqjRnxR9y0.Enabled = L5hjRpyKjgB.SelectedItems.Count > 0;
+            sIqjRnxR9y0.Enabled = paymentsListView.SelectedItems.Count > 0;
         }
 
         private void AddReceiveButton_Click(object sender, EventArgs e)
@@ -150,11 +150,11 @@ namespace TalveBex.Factor
                 // increases. Tags therefore stay unique after deletions, and deletion finds list
                 // rows by that tag.
                 receiveForm.Receive.FinanceTag = ++eDCjUUdf18G;
-                JBEjUR4Kahx.Add(receiveForm.Receive);
+                _finances.Add(receiveForm.Receive);
                 WiHazWiaPiE();
                 if (DisplayData.AutoSizeList != 2)
                 {
-                    ValdaLor.Classes.ControlTools.ListAutoSizeColumns(L5hjRpyKjgB);
+                    ValdaLor.Classes.ControlTools.ListAutoSizeColumns(paymentsListView);
                 }
             }
         }
@@ -163,16 +163,16 @@ namespace TalveBex.Factor
         {
             if (ValdaLor.Controls.MessageBoxFa.Show(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-846120889 >> 5 ^ -27223472), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2077970548 ^ -1550610043 ^ -666572039), MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.Yes)
             {
-                for (int i = 0; i < L5hjRpyKjgB.SelectedItems.Count; i++)
+                for (int i = 0; i < paymentsListView.SelectedItems.Count; i++)
                 {
                     // If no payment matches the tag, Find returns null and Remove(null) removes
                     // nothing.
-                    JBEjUR4Kahx.Remove(JBEjUR4Kahx.Find(finance => finance.FinanceTag == ((int)L5hjRpyKjgB.SelectedItems[i].Tag)));
+                    _finances.Remove(_finances.Find(finance => finance.FinanceTag == ((int)paymentsListView.SelectedItems[i].Tag)));
                 }
                 WiHazWiaPiE();
                 if (DisplayData.AutoSizeList != 2)
                 {
-                    ValdaLor.Classes.ControlTools.ListAutoSizeColumns(L5hjRpyKjgB);
+                    ValdaLor.Classes.ControlTools.ListAutoSizeColumns(paymentsListView);
                 }
             }
         }
@@ -209,9 +209,9 @@ namespace TalveBex.Factor
                     // returns null for a missing id and reading the field from null throws.
                     bool allEmpty = true;
 
-                    for (int i = 0; i < B6ojUya1oTi.Items.Count; i++)
+                    for (int i = 0; i < itemsListView.Items.Count; i++)
                     {
-                        int goodId = int.Parse(B6ojUya1oTi.Items[i].Tag.ToString());
+                        int goodId = int.Parse(itemsListView.Items[i].Tag.ToString());
                         if (P6wjUYEJKMU.Find(item => item.ID == goodId).mYXvv0ZrKxk > 0)
                         {
                             allEmpty = false;
@@ -222,10 +222,10 @@ namespace TalveBex.Factor
                     if (allEmpty)
                         return;
 
-                    // Runs a statement built by appending NojazzwkufN to the query text before the
+                    // Runs a statement built by appending _id to the query text before the
                     // header insert. Because the id is concatenated rather than passed as a
                     // parameter, it must stay an integer.
-                    string query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1168003964 ^ 1166335084) + NojazzwkufN.ToString();
+                    string query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1168003964 ^ 1166335084) + _id.ToString();
                     TalveBex.Common.SqlHelper.ExecuteNonQuery(query);
 
                     query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1804126683 ^ 1804783423);
@@ -253,7 +253,7 @@ namespace TalveBex.Factor
                     CommandResult.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1968068309 ^ 1967933307), nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].ID);
                     CommandResult.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1088587136 ^ 1088731078), nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].Name);
                     CommandResult.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1345605820 >> 5 ^ 42767699), YAbjRFyPh3H.Value);
-                    CommandResult.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1367278326 ^ -1366561818), NojazzwkufN);
+                    CommandResult.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1367278326 ^ -1366561818), _id);
                     CommandResult.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1279388893 + 1142834247) ^ -1872362606), ValdaLor.Classes.User.CurrentUser.ID);
                     CommandResult.ExecuteNonQuery();
                     
@@ -265,9 +265,9 @@ namespace TalveBex.Factor
                     try { val = (int)TalveBex.Common.SqlHelper.ExecuteScalar(query); }
                     catch { }
 
-                    for (int i = 0; i < B6ojUya1oTi.Items.Count; i++)
+                    for (int i = 0; i < itemsListView.Items.Count; i++)
                     {
-                        int goodId = int.Parse(B6ojUya1oTi.Items[i].Tag.ToString());
+                        int goodId = int.Parse(itemsListView.Items[i].Tag.ToString());
                         // This test uses != 0 while the earlier check uses > 0. A good with a
                         // negative value is skipped by the emptiness check but still gets a line
                         // here.
@@ -280,15 +280,15 @@ namespace TalveBex.Factor
                             OleDbCommand Command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                             Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-209348555 + -1914442192) ^ -2124105201), val);
                             Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-964567666 ^ -963843540), ResultId);
-                            Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-777899477 ^ -777795239), B6ojUya1oTi.Items[i].Tag);
-                            Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1613724798 ^ 1613358159), B6ojUya1oTi.Items[i].SubItems[1].Text);
+                            Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-777899477 ^ -777795239), itemsListView.Items[i].Tag);
+                            Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1613724798 ^ 1613358159), itemsListView.Items[i].SubItems[1].Text);
                             // Column 3 of the list row is parsed with the current culture. Text
                             // that does not parse throws here, after the header row has already
                             // been inserted.
-                            Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1804126683 ^ 1803826057), double.Parse(B6ojUya1oTi.Items[i].SubItems[3].Text));
+                            Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1804126683 ^ 1803826057), double.Parse(itemsListView.Items[i].SubItems[3].Text));
                             Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-846120889 >> 5 ^ -26563396), StoreId);
                             Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1168003964 ^ 1167239436), ResultNumber);
-                            Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1384077923 ^ 1383309546), B6ojUya1oTi.Items[i].SubItems[9].Text);
+                            Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1384077923 ^ 1383309546), itemsListView.Items[i].SubItems[9].Text);
                             Command.ExecuteNonQuery();
                             // A 10 ms pause follows each line insert. Removing it changes the
                             // timing of consecutive inserts on the shared connection.
@@ -314,9 +314,9 @@ namespace TalveBex.Factor
                 {
                     bool allEmpty = true;
 
-                    for (int i = 0; i < B6ojUya1oTi.Items.Count; i++)
+                    for (int i = 0; i < itemsListView.Items.Count; i++)
                     {
-                        int goodId = int.Parse(B6ojUya1oTi.Items[i].Tag.ToString());
+                        int goodId = int.Parse(itemsListView.Items[i].Tag.ToString());
                         if (P6wjUYEJKMU.Find(item => item.ID == goodId).mYXvv0ZrKxk > 0)
                         {
                             allEmpty = false;
@@ -325,7 +325,7 @@ namespace TalveBex.Factor
                     }
 
                     int ResultId = 0;
-                    string query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1895174612 >> 5 ^ -60629109) + NojazzwkufN.ToString();
+                    string query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1895174612 >> 5 ^ -60629109) + _id.ToString();
 
                     // A failed lookup or a non-int result leaves ResultId at 0. That sends the
                     // code down the insert branch further on.
@@ -366,7 +366,7 @@ namespace TalveBex.Factor
                         insertCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-527679507 ^ -527552957), nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].ID);
                         insertCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1046345579 ^ 1046201644), nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].Name);
                         insertCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(464622313 ^ 465347903), YAbjRFyPh3H.Value);
-                        insertCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(464622313 ^ 465208325), NojazzwkufN);
+                        insertCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(464622313 ^ 465208325), _id);
                         insertCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(491565248 ^ 491422326), ValdaLor.Classes.User.CurrentUser.ID);
                         insertCommand.ExecuteNonQuery();
                         ResultId = val;
@@ -393,9 +393,9 @@ namespace TalveBex.Factor
                     try { val2 = (int)TalveBex.Common.SqlHelper.ExecuteScalar(query); }
                     catch { }
 
-                    for (int i = 0; i < B6ojUya1oTi.Items.Count; i++)
+                    for (int i = 0; i < itemsListView.Items.Count; i++)
                     {
-                        int goodId = int.Parse(B6ojUya1oTi.Items[i].Tag.ToString());
+                        int goodId = int.Parse(itemsListView.Items[i].Tag.ToString());
                         if (P6wjUYEJKMU.Find(item => item.ID == goodId).mYXvv0ZrKxk != 0)
                         {
                             val2++;
@@ -403,14 +403,14 @@ namespace TalveBex.Factor
                             OleDbCommand Command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                             Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-948475466 ^ -948283940), val2);
                             Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1448029553 ^ 1447172819), ResultId);
-                            Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(632507157 ^ 632467559), B6ojUya1oTi.Items[i].Tag);
-                            Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-793172157 ^ -792739983), B6ojUya1oTi.Items[i].SubItems[1].Text);
-                            Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-351655097 ^ -351874795), double.Parse(B6ojUya1oTi.Items[i].SubItems[3].Text));
+                            Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(632507157 ^ 632467559), itemsListView.Items[i].Tag);
+                            Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-793172157 ^ -792739983), itemsListView.Items[i].SubItems[1].Text);
+                            Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-351655097 ^ -351874795), double.Parse(itemsListView.Items[i].SubItems[3].Text));
                             Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(811457094 >> 6 ^ 13062679), StoreId);
                             Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1469225308 + -332738239) ^ 1135710445), ResultNumber);
                             // Update writes SubItems[8] into this column, while
                             // InsertStoreDocument writes SubItems[9] into its matching parameter.
-                            Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1546810757 + 1155095977) ^ -1593366106), B6ojUya1oTi.Items[i].SubItems[8].Text);
+                            Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1546810757 + 1155095977) ^ -1593366106), itemsListView.Items[i].SubItems[8].Text);
                             Command.ExecuteNonQuery();
                             Thread.Sleep(10);
                         }

@@ -35,12 +35,12 @@ namespace TalveBex.Factor
 		/// </summary>
 		private void li_Financies_View()
 		{
-			L5hjRpyKjgB.Items.Clear();
+			paymentsListView.Items.Clear();
 			Double num = 0.0;
-			foreach (Finance finance in JBEjUR4Kahx)
+			foreach (Finance finance in _finances)
 			{
 				int num2 = 0;
-				string[] array = new string[B6ojUya1oTi.Columns.Count];
+				string[] array = new string[itemsListView.Columns.Count];
 				// Rows not yet saved have ID 0 and show a blank ID cell.
 				if (finance.FinanceID == 0)
 				{
@@ -56,14 +56,14 @@ namespace TalveBex.Factor
 				array[num2++] = finance.BankName;
 				array[num2++] = finance.FinanceDesc;
 				ListViewItem listViewItem = new ListViewItem(array);
-				// The tag links the row to its entry in JBEjUR4Kahx.
+				// The tag links the row to its entry in _finances.
 				listViewItem.Tag = finance.FinanceTag;
-				L5hjRpyKjgB.Items.Add(listViewItem);
+				paymentsListView.Items.Add(listViewItem);
 				num += finance.FinancePrice;
 			}
 			nJpjR0ei1R4.Text = "مجموع پرداخت شده : " + Utils.ToNumberStringList(num, true) + " " + CurrencyLabel.Currency;
 			wdLjRcWASKi.Text = "مجموع مانده حساب : " + Utils.ToNumberStringList(HRNjUBIJ5ON - num, true) + " " + CurrencyLabel.Currency;
-			ddIjRm8JswN.Text = L5hjRpyKjgB.Items.Count.ToString();
+			ddIjRm8JswN.Text = paymentsListView.Items.Count.ToString();
 			sIqjRnxR9y0.Enabled = false;
 		}
 		/// <summary>
@@ -72,9 +72,9 @@ namespace TalveBex.Factor
 		/// </summary>
 		private void Finance_Save()
 		{
-			if (NojazzwkufN != 0)
+			if (_id != 0)
 			{
-				int num = Finance.FinanceDelete("restore", NojazzwkufN);
+				int num = Finance.FinanceDelete("restore", _id);
 				if (STXjUjdtdY5 == 1 || STXjUjdtdY5 == 2 || STXjUjdtdY5 == 3)
 				{
 					// The invoice's pay fields are rewritten only when the delete reported zero
@@ -111,7 +111,7 @@ namespace TalveBex.Factor
 					}
 				}
 				// The list is cleared so only this single payment is saved.
-				JBEjUR4Kahx.Clear();
+				_finances.Clear();
 				Finance finance = new Finance();
 				finance.FinanceID = 0;
 				finance.FinanceDate = YAbjRFyPh3H.Value.Value;
@@ -121,20 +121,20 @@ namespace TalveBex.Factor
 				finance.FinanceType = num2.ToString();
 				finance.BankID = num3;
 				finance.BankName = text;
-				JBEjUR4Kahx.Add(finance);
-				Finance.FinanceAdd("add", NojazzwkufN, JBEjUR4Kahx, nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].ID, nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].Name);
+				_finances.Add(finance);
+				Finance.FinanceAdd("add", _id, _finances, nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].ID, nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].Name);
 				return;
 			}
 			// Index 3 saves the existing list, only when it has rows.
-			if (RYRjR9Ba7aV.SelectedIndex == 3 && JBEjUR4Kahx.Count > 0)
+			if (RYRjR9Ba7aV.SelectedIndex == 3 && _finances.Count > 0)
 			{
-				Finance.FinanceAdd("remainder", NojazzwkufN, JBEjUR4Kahx, nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].ID, nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].Name);
+				Finance.FinanceAdd("remainder", _id, _finances, nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].ID, nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].Name);
 			}
 		}
 		private void Finance_Fill()
 		{
-			JBEjUR4Kahx = Finance.FinanceFill("factor", NojazzwkufN);
-			foreach (Finance current in JBEjUR4Kahx)
+			_finances = Finance.FinanceFill("factor", _id);
+			foreach (Finance current in _finances)
 			{
 				// Each filled payment gets the next running tag number.
 				current.FinanceTag = eDCjUUdf18G += 1;
@@ -162,9 +162,9 @@ namespace TalveBex.Factor
 		}
 		protected override void Dispose(bool disposing)
 		{
-			if (disposing && x9IjU25O5kL != null)
+			if (disposing && components != null)
 			{
-				x9IjU25O5kL.Dispose();
+				components.Dispose();
 			}
 			base.Dispose(disposing);
 		}

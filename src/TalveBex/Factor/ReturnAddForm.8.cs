@@ -60,12 +60,12 @@ namespace TalveBex.Factor
         {
             // Throws when no list row is selected or the row's Tag is missing or not an integer,
             // so call only with a numeric-tagged row selected.
-            return (a.ID == int.Parse(B6ojUya1oTi.SelectedItems[0].Tag.ToString()));
+            return (a.ID == int.Parse(itemsListView.SelectedItems[0].Tag.ToString()));
         }
 
         private bool IsSelectedProduct2(ProductItem a)
         {
-            return (a.ID == int.Parse(B6ojUya1oTi.SelectedItems[0].Tag.ToString()));
+            return (a.ID == int.Parse(itemsListView.SelectedItems[0].Tag.ToString()));
         }
 
         private bool IsCategoryMatch(ProductItem a)

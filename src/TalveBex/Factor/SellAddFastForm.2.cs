@@ -128,7 +128,7 @@ namespace TalveBex.Factor
 			// Closes the connection before ResetForm, which opens its own connection and closes it
 			// again.
 			TalveBex.Common.SqlHelper.Connection.Close();
-			if (ValdaLor.Code.Utils.DisplayData.AutoSizeList != 2) { ValdaLor.Classes.ControlTools.ListAutoSizeColumns(SlnjjGM1uNC); }
+			if (ValdaLor.Code.Utils.DisplayData.AutoSizeList != 2) { ValdaLor.Classes.ControlTools.ListAutoSizeColumns(LsvCommodities); }
 			ResetForm();
 		}
 		private void LoadSafes()
@@ -190,7 +190,7 @@ namespace TalveBex.Factor
 			SDrjvDulBQC.Text = uKyjaTsPd06.Text = eqfjjaso6Gx.Text = zyhjjvpiG6N.Text = spcja63vjsC.Text = JFwjjX1KWEk.Text = "";
 			beEjjEtOe9h.Text = Hk1jjBgo2bc.Text = kAhjj258DVb.Text = SPijj8yoUAx.Text = StringTable.Get(2042);
 			uWHjjLMHeMi.Text = rRDjj1e9oaS.Text = PsFjjsh0eqD.Text = AW1jjfnhFRC.Text = WSOjjw3sxpG.Text = ALVjvkwCF2S.Text = StringTable.Get(2042);
-			SlnjjGM1uNC.Items.Clear();
+			LsvCommodities.Items.Clear();
 			uZ7jj0HIJvC.Text = ValdaLor.Code.Utils.ToNumberStringList(0, true) + StringTable.Get(10352) + ValdaLor.Controls.CurrencyLabel.Currency;
 			this.Text = StringTable.Get(1742296);
 			qj6ja70wWGl.Text = "";
@@ -204,12 +204,12 @@ namespace TalveBex.Factor
 			else if (a8gjaHVGM5B.Checked) { SDrjvDulBQC.Focus(); }
 			zQJjaprst7f.Enabled = SKCjahWXL0G.Enabled = false;
 			NsZja4VsHfB.Enabled = RwMjat1WKTL.Enabled = ECDjarawBUa.Enabled = TpbjaKQ8bLs.Enabled = false;
-			TIHjafItrJW.Clear();
-			SEXjjcTQGIM.Items.Clear();
+			CurrencyInfoCollection.Clear();
+			LsvDisCommodities.Items.Clear();
 			fepjvY2ay0J.Text = StringTable.Get(1742332) + ValdaLor.Controls.CurrencyLabel.Currency;
 			kdFjvfhcJs2.Text = StringTable.Get(1742356) + ValdaLor.Controls.CurrencyLabel.Currency;
 			// This is always zero here, because the list was cleared just above.
-			HtHjvVDjlKH.Text = SEXjjcTQGIM.Items.Count.ToString();
+			HtHjvVDjlKH.Text = LsvDisCommodities.Items.Count.ToString();
 			SKCjahWXL0G.Enabled = false;
 			ValdaLor.Code.Utils.OpenConnection();
 			// Fetches the next invoice number while the connection is open, before LoadSafes uses
@@ -217,7 +217,7 @@ namespace TalveBex.Factor
 			nM1jjjvRgmu.Text = TalveBex.Common.SqlHelper.GetNewFactorNumber(StringTable.Get(1728714), StringTable.Get(1728734), StringTable.Get(136554), StringTable.Get(136644), ValdaLor.Classes.Constants.FactorPatterns.Sell);
 			LoadSafes();
 			TalveBex.Common.SqlHelper.Connection.Close();
-			if (ValdaLor.Code.Utils.DisplayData.AutoSizeList != 2) { ValdaLor.Classes.ControlTools.ListAutoSizeColumns(SlnjjGM1uNC); }
+			if (ValdaLor.Code.Utils.DisplayData.AutoSizeList != 2) { ValdaLor.Classes.ControlTools.ListAutoSizeColumns(LsvCommodities); }
 		}
 		private void SaveButton_Click(object sender, System.EventArgs e)
 		{

@@ -12,7 +12,7 @@ namespace TalveBex.Factor
 	{
 		void CheckValid()
 		{
-			if (lvQuantity.Items.Count == 0)
+			if (LsvCommodities.Items.Count == 0)
 			{
 				MessageBoxFa.Show("لطفا درحوزه فروش کالا را وارد نمایید", "خطا", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 				return;
@@ -145,7 +145,7 @@ namespace TalveBex.Factor
 			{
 			}
 
-			for (int ind = 0; ind < lvQuantity.Items.Count; ind++)
+			for (int ind = 0; ind < LsvCommodities.Items.Count; ind++)
 			{
 				count++;
 
@@ -158,13 +158,13 @@ namespace TalveBex.Factor
 				cm.Parameters.AddWithValue("@RepasyNumber", iGeneratedNumber);
 				// Each list item's Tag holds the service group number as text; a Tag that is not
 				// an integer makes int.Parse throw and stops the save partway through.
-				cm.Parameters.AddWithValue("@ServiceGroupNumber", int.Parse(lvQuantity.Items[ind].Tag.ToString()));
-				cm.Parameters.AddWithValue("@ServiceName", lvQuantity.Items[ind].SubItems[1].Text);
-				cm.Parameters.AddWithValue("@UnitValue", double.Parse(lvQuantity.Items[ind].SubItems[3].Text));
-				cm.Parameters.AddWithValue("@FundsThV", double.Parse(lvQuantity.Items[ind].SubItems[4].Text));
-				cm.Parameters.AddWithValue("@Quantity", double.Parse(lvQuantity.Items[ind].SubItems[6].Text));
-				cm.Parameters.AddWithValue("@Discribe", lvQuantity.Items[ind].SubItems[9].Text);
-				cm.Parameters.AddWithValue("@rate", double.Parse(lvQuantity.Items[ind].SubItems[7].Text));
+				cm.Parameters.AddWithValue("@ServiceGroupNumber", int.Parse(LsvCommodities.Items[ind].Tag.ToString()));
+				cm.Parameters.AddWithValue("@ServiceName", LsvCommodities.Items[ind].SubItems[1].Text);
+				cm.Parameters.AddWithValue("@UnitValue", double.Parse(LsvCommodities.Items[ind].SubItems[3].Text));
+				cm.Parameters.AddWithValue("@FundsThV", double.Parse(LsvCommodities.Items[ind].SubItems[4].Text));
+				cm.Parameters.AddWithValue("@Quantity", double.Parse(LsvCommodities.Items[ind].SubItems[6].Text));
+				cm.Parameters.AddWithValue("@Discribe", LsvCommodities.Items[ind].SubItems[9].Text);
+				cm.Parameters.AddWithValue("@rate", double.Parse(LsvCommodities.Items[ind].SubItems[7].Text));
 
 
 				cm.ExecuteNonQuery();

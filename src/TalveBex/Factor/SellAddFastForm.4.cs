@@ -195,10 +195,10 @@ namespace TalveBex.Factor
         /// </summary>
         private void ItemsListSelectedIndexChanged(object sender, EventArgs e)
         {
-            if (this.SlnjjGM1uNC.SelectedItems.Count > 0)
+            if (this.LsvCommodities.SelectedItems.Count > 0)
             {
                 this.zQJjaprst7f.Enabled = (this.SKCjahWXL0G.Enabled = true);
-                if (this.SlnjjGM1uNC.Items.Count <= 1)
+                if (this.LsvCommodities.Items.Count <= 1)
                 {
                     this.NsZja4VsHfB.Enabled = (this.RwMjat1WKTL.Enabled = (this.TpbjaKQ8bLs.Enabled = (this.ECDjarawBUa.Enabled = false)));
                     return;
@@ -206,12 +206,12 @@ namespace TalveBex.Factor
                 this.NsZja4VsHfB.Enabled = (this.RwMjat1WKTL.Enabled = (this.TpbjaKQ8bLs.Enabled = (this.ECDjarawBUa.Enabled = true)));
                 // Only the first selected item is checked, so the buttons reflect that row even
                 // when several rows are selected.
-                if (this.SlnjjGM1uNC.SelectedItems[0].Index == 0)
+                if (this.LsvCommodities.SelectedItems[0].Index == 0)
                 {
                     this.NsZja4VsHfB.Enabled = (this.RwMjat1WKTL.Enabled = false);
                     return;
                 }
-                if (this.SlnjjGM1uNC.SelectedItems[0].Index == this.SlnjjGM1uNC.Items.Count - 1)
+                if (this.LsvCommodities.SelectedItems[0].Index == this.LsvCommodities.Items.Count - 1)
                 {
                     this.TpbjaKQ8bLs.Enabled = (this.ECDjarawBUa.Enabled = false);
                     return;
@@ -258,33 +258,33 @@ namespace TalveBex.Factor
                 // price gets its own row.
                 if (this.KlmjauxAPCE.Checked)
                 {
-                    for (int i = 0; i < this.SlnjjGM1uNC.Items.Count; i++)
+                    for (int i = 0; i < this.LsvCommodities.Items.Count; i++)
                     {
                         // Tag is compared through its string form, so it must always hold the int
                         // set at creation.
-                        if (int.Parse(this.SlnjjGM1uNC.Items[i].Tag.ToString()) == this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex].fP3vM1mNcBT && double.Parse(this.SlnjjGM1uNC.Items[i].SubItems[4].Text) == double.Parse(this.SPijj8yoUAx.Text))
+                        if (int.Parse(this.LsvCommodities.Items[i].Tag.ToString()) == this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex].fP3vM1mNcBT && double.Parse(this.LsvCommodities.Items[i].SubItems[4].Text) == double.Parse(this.SPijj8yoUAx.Text))
                         {
                             // The entered values are added to columns 3 and 5 through 8 of the
                             // matched row. For example, an amount of 2 merged into a row holding 3
                             // gives 5. Column 4, the price, is left as it is because it matched.
-                            ListViewItem.ListViewSubItem amountItem = this.SlnjjGM1uNC.Items[i].SubItems[3];
-                            double current = double.Parse(this.SlnjjGM1uNC.Items[i].SubItems[3].Text);
+                            ListViewItem.ListViewSubItem amountItem = this.LsvCommodities.Items[i].SubItems[3];
+                            double current = double.Parse(this.LsvCommodities.Items[i].SubItems[3].Text);
                             double added = double.Parse(this.IX6jjgQNt0E.Text);
                             amountItem.Text = (current + added).ToString();
-                            ListViewItem.ListViewSubItem totalItem = this.SlnjjGM1uNC.Items[i].SubItems[5];
-                            current = double.Parse(this.SlnjjGM1uNC.Items[i].SubItems[5].Text);
+                            ListViewItem.ListViewSubItem totalItem = this.LsvCommodities.Items[i].SubItems[5];
+                            current = double.Parse(this.LsvCommodities.Items[i].SubItems[5].Text);
                             added = double.Parse(this.uWHjjLMHeMi.Text);
                             totalItem.Text = (current + added).ToString();
-                            ListViewItem.ListViewSubItem discountItem = this.SlnjjGM1uNC.Items[i].SubItems[6];
-                            current = double.Parse(this.SlnjjGM1uNC.Items[i].SubItems[6].Text);
+                            ListViewItem.ListViewSubItem discountItem = this.LsvCommodities.Items[i].SubItems[6];
+                            current = double.Parse(this.LsvCommodities.Items[i].SubItems[6].Text);
                             added = double.Parse(this.PsFjjsh0eqD.Text);
                             discountItem.Text = (current + added).ToString();
-                            ListViewItem.ListViewSubItem coinItem = this.SlnjjGM1uNC.Items[i].SubItems[7];
-                            current = double.Parse(this.SlnjjGM1uNC.Items[i].SubItems[7].Text);
+                            ListViewItem.ListViewSubItem coinItem = this.LsvCommodities.Items[i].SubItems[7];
+                            current = double.Parse(this.LsvCommodities.Items[i].SubItems[7].Text);
                             added = double.Parse(this.B9WjvdBdTc9.Text);
                             coinItem.Text = (current + added).ToString();
-                            ListViewItem.ListViewSubItem netItem = this.SlnjjGM1uNC.Items[i].SubItems[8];
-                            current = double.Parse(this.SlnjjGM1uNC.Items[i].SubItems[8].Text);
+                            ListViewItem.ListViewSubItem netItem = this.LsvCommodities.Items[i].SubItems[8];
+                            current = double.Parse(this.LsvCommodities.Items[i].SubItems[8].Text);
                             added = double.Parse(this.rRDjj1e9oaS.Text);
                             netItem.Text = (current + added).ToString();
                             isNew = false;
@@ -296,7 +296,7 @@ namespace TalveBex.Factor
                 if (isNew)
                 {
                     // Column 0 is left empty here and numbered later, after every add.
-                    string[] row = new string[this.SlnjjGM1uNC.Columns.Count];
+                    string[] row = new string[this.LsvCommodities.Columns.Count];
                     row[1] = this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex].hQmvMdPNphj;
                     row[2] = this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex].ukCvMhOlH6Z;
                     double value = double.Parse(this.IX6jjgQNt0E.Text);
@@ -316,7 +316,7 @@ namespace TalveBex.Factor
                     {
                         Tag = this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex].fP3vM1mNcBT
                     };
-                    this.SlnjjGM1uNC.Items.Add(listViewItem);
+                    this.LsvCommodities.Items.Add(listViewItem);
                 }
                 // RXOja1ffBXZ and Fq0jaXlE9SJ are running sums that are added to on every add,
                 // whether the row was merged or new. They must be kept in step if rows are removed
@@ -327,9 +327,9 @@ namespace TalveBex.Factor
                 bool sameUnit = true;
                 // Column 2 of every row is compared with the first row. The summed count is shown
                 // only when all rows share the same value.
-                for (int i = 1; i < this.SlnjjGM1uNC.Items.Count; i++)
+                for (int i = 1; i < this.LsvCommodities.Items.Count; i++)
                 {
-                    if (this.SlnjjGM1uNC.Items[i].SubItems[2].Text != this.SlnjjGM1uNC.Items[0].SubItems[2].Text)
+                    if (this.LsvCommodities.Items[i].SubItems[2].Text != this.LsvCommodities.Items[0].SubItems[2].Text)
                     {
                         sameUnit = false;
                         break;
@@ -357,7 +357,7 @@ namespace TalveBex.Factor
                 this.ES5jaWSgZji.Enabled = (this.UaSjvske51D.Enabled = (this.iOdjvykPi43.Enabled = false));
                 // The last row is always the one brought into view. A merge into an earlier row
                 // does not scroll to that row.
-                this.SlnjjGM1uNC.Items[this.SlnjjGM1uNC.Items.Count - 1].EnsureVisible();
+                this.LsvCommodities.Items[this.LsvCommodities.Items.Count - 1].EnsureVisible();
                 // LCWja3Bw1jC, jk3jaz52c35 and a8gjaHVGM5B choose the next field to focus, checked
                 // in that order. If none is checked, focus stays where it is.
                 if (this.LCWja3Bw1jC.Checked)
@@ -374,14 +374,14 @@ namespace TalveBex.Factor
                 }
                 // Every row is renumbered from 1, so the numbers stay in sequence after adds and
                 // merges.
-                for (int i = 0; i < this.SlnjjGM1uNC.Items.Count; i++)
+                for (int i = 0; i < this.LsvCommodities.Items.Count; i++)
                 {
-                    this.SlnjjGM1uNC.Items[i].SubItems[0].Text = (i + 1).ToString();
+                    this.LsvCommodities.Items[i].SubItems[0].Text = (i + 1).ToString();
                 }
                 // The list is sized automatically for any setting other than 2.
                 if (Utils.DisplayData.AutoSizeList != 2)
                 {
-                    ControlTools.ListAutoSizeColumns(this.SlnjjGM1uNC);
+                    ControlTools.ListAutoSizeColumns(this.LsvCommodities);
                 }
             }
         }

@@ -20,11 +20,11 @@ namespace TalveBex.Factor
             // Subtract the removed line's total (column 8) from the running invoice sum before the
             // row is removed, because after Remove the selected item is gone and its values can no
             // longer be read.
-            RXOja1ffBXZ = RXOja1ffBXZ - double.Parse(SlnjjGM1uNC.SelectedItems[0].SubItems[8].Text);
+            RXOja1ffBXZ = RXOja1ffBXZ - double.Parse(LsvCommodities.SelectedItems[0].SubItems[8].Text);
             WSOjjw3sxpG.Text = RXOja1ffBXZ.ToString();
             // The quantity total drops by the row's amount (column 3), so it stays equal to the
             // sum of the amounts still in the list.
-            Fq0jaXlE9SJ = Fq0jaXlE9SJ - double.Parse(SlnjjGM1uNC.SelectedItems[0].SubItems[3].Text);
+            Fq0jaXlE9SJ = Fq0jaXlE9SJ - double.Parse(LsvCommodities.SelectedItems[0].SubItems[3].Text);
 
             // Payable = running sum - discount + tax; for example 1000 - 50 + 95 = 1045. Both text
             // boxes must hold parseable numbers or this throws.
@@ -34,26 +34,26 @@ namespace TalveBex.Factor
 
             // Removing the row clears the selection, so the buttons that act on the selected line
             // are disabled next.
-            SlnjjGM1uNC.SelectedItems[0].Remove();
+            LsvCommodities.SelectedItems[0].Remove();
             SKCjahWXL0G.Enabled = zQJjaprst7f.Enabled = false;
             // Renumber the row column so it runs 1..n again; after removing row 2 of 4, the old
             // rows 3 and 4 become 2 and 3.
-            for (int i = 0; i < SlnjjGM1uNC.Items.Count; i++)
+            for (int i = 0; i < LsvCommodities.Items.Count; i++)
             {
-                SlnjjGM1uNC.Items[i].SubItems[0].Text = (i + 1).ToString();
+                LsvCommodities.Items[i].SubItems[0].Text = (i + 1).ToString();
             }
             NsZja4VsHfB.Enabled = RwMjat1WKTL.Enabled = ECDjarawBUa.Enabled = TpbjaKQ8bLs.Enabled = false;
             if (Utils.DisplayData.AutoSizeList != 2)
             {
-                ControlTools.ListAutoSizeColumns(SlnjjGM1uNC);
+                ControlTools.ListAutoSizeColumns(LsvCommodities);
             }
             // Column 2 holds the unit. A quantity total is shown only when every line shares the
             // first line's unit, since adding different units gives no meaningful sum. An empty
             // list counts as same-unit.
             bool sameunit = true;
-            for (int i = 1; i < SlnjjGM1uNC.Items.Count; i++)
+            for (int i = 1; i < LsvCommodities.Items.Count; i++)
             {
-                if (SlnjjGM1uNC.Items[i].SubItems[2].Text != SlnjjGM1uNC.Items[0].SubItems[2].Text)
+                if (LsvCommodities.Items[i].SubItems[2].Text != LsvCommodities.Items[0].SubItems[2].Text)
                 {
                     sameunit = false;
                     break;
@@ -77,14 +77,14 @@ namespace TalveBex.Factor
         {
             // Read every column before the dialog opens, because the old amount and total are
             // needed to back the old line out of the sums.
-            string ProductName = SlnjjGM1uNC.SelectedItems[0].SubItems[1].Text;
-            double Amount = double.Parse(SlnjjGM1uNC.SelectedItems[0].SubItems[3].Text);
-            double Price = double.Parse(SlnjjGM1uNC.SelectedItems[0].SubItems[4].Text);
-            double Sum = double.Parse(SlnjjGM1uNC.SelectedItems[0].SubItems[5].Text);
-            double Discount = double.Parse(SlnjjGM1uNC.SelectedItems[0].SubItems[6].Text);
-            double AdditionalTax = double.Parse(SlnjjGM1uNC.SelectedItems[0].SubItems[7].Text);
-            double Total = double.Parse(SlnjjGM1uNC.SelectedItems[0].SubItems[8].Text);
-            string Desc = SlnjjGM1uNC.SelectedItems[0].SubItems[9].Text;
+            string ProductName = LsvCommodities.SelectedItems[0].SubItems[1].Text;
+            double Amount = double.Parse(LsvCommodities.SelectedItems[0].SubItems[3].Text);
+            double Price = double.Parse(LsvCommodities.SelectedItems[0].SubItems[4].Text);
+            double Sum = double.Parse(LsvCommodities.SelectedItems[0].SubItems[5].Text);
+            double Discount = double.Parse(LsvCommodities.SelectedItems[0].SubItems[6].Text);
+            double AdditionalTax = double.Parse(LsvCommodities.SelectedItems[0].SubItems[7].Text);
+            double Total = double.Parse(LsvCommodities.SelectedItems[0].SubItems[8].Text);
+            string Desc = LsvCommodities.SelectedItems[0].SubItems[9].Text;
             double sePrice = 0;
             double bue = 0;
             // Any exception from these lookups is swallowed, so the two values passed to the
@@ -110,9 +110,9 @@ namespace TalveBex.Factor
                 Fq0jaXlE9SJ = Fq0jaXlE9SJ + double.Parse(f.ReturnAmount);
 
                 bool sameunit = true;
-                for (int i = 1; i < SlnjjGM1uNC.Items.Count; i++)
+                for (int i = 1; i < LsvCommodities.Items.Count; i++)
                 {
-                    if (SlnjjGM1uNC.Items[i].SubItems[2].Text != SlnjjGM1uNC.Items[0].SubItems[2].Text)
+                    if (LsvCommodities.Items[i].SubItems[2].Text != LsvCommodities.Items[0].SubItems[2].Text)
                     {
                         sameunit = false;
                         break;
@@ -133,16 +133,16 @@ namespace TalveBex.Factor
 
                 // The row is rewritten only after the sums have used the old Total and Amount read
                 // above.
-                SlnjjGM1uNC.SelectedItems[0].SubItems[3].Text = f.ReturnAmount;
-                SlnjjGM1uNC.SelectedItems[0].SubItems[4].Text = f.ReturnPrice;
-                SlnjjGM1uNC.SelectedItems[0].SubItems[5].Text = f.ReturnSum;
-                SlnjjGM1uNC.SelectedItems[0].SubItems[6].Text = f.ReturnDiscount;
-                SlnjjGM1uNC.SelectedItems[0].SubItems[7].Text = f.ReturnTax;
-                SlnjjGM1uNC.SelectedItems[0].SubItems[8].Text = f.ReturnTotal;
-                SlnjjGM1uNC.SelectedItems[0].SubItems[9].Text = f.ReturnDesc;
+                LsvCommodities.SelectedItems[0].SubItems[3].Text = f.ReturnAmount;
+                LsvCommodities.SelectedItems[0].SubItems[4].Text = f.ReturnPrice;
+                LsvCommodities.SelectedItems[0].SubItems[5].Text = f.ReturnSum;
+                LsvCommodities.SelectedItems[0].SubItems[6].Text = f.ReturnDiscount;
+                LsvCommodities.SelectedItems[0].SubItems[7].Text = f.ReturnTax;
+                LsvCommodities.SelectedItems[0].SubItems[8].Text = f.ReturnTotal;
+                LsvCommodities.SelectedItems[0].SubItems[9].Text = f.ReturnDesc;
                 if (Utils.DisplayData.AutoSizeList != 2)
                 {
-                    ControlTools.ListAutoSizeColumns(SlnjjGM1uNC);
+                    ControlTools.ListAutoSizeColumns(LsvCommodities);
                 }
             }
         }
@@ -413,7 +413,7 @@ namespace TalveBex.Factor
             }
             // Edit (Ctrl+E) and delete (Ctrl+D) act on SelectedItems[0], so they run only when a
             // row is selected.
-            if (SlnjjGM1uNC.SelectedItems.Count > 0)
+            if (LsvCommodities.SelectedItems.Count > 0)
             {
                 if (e.Control && e.KeyCode == Keys.E)
                 {

@@ -82,44 +82,44 @@ namespace TalveBex.Factor
             // Column 0 holds the row number and is not sortable.
             if (e.Column != 0)
             {
-                if (this.SlnjjGM1uNC.ListViewItemSorter == null)
+                if (this.LsvCommodities.ListViewItemSorter == null)
                 {
                     // One comparer is kept and reused, so clicking again only changes the sort
                     // column or direction instead of making a new comparer.
-                    this.SlnjjGM1uNC.ListViewItemSorter = new ValdaLor.Code.ListViewItemComparer(e.Column);
+                    this.LsvCommodities.ListViewItemSorter = new ValdaLor.Code.ListViewItemComparer(e.Column);
                 }
                 else
                 {
-                    ((ValdaLor.Code.ListViewItemComparer)this.SlnjjGM1uNC.ListViewItemSorter).UpdateComparer(e.Column);
+                    ((ValdaLor.Code.ListViewItemComparer)this.LsvCommodities.ListViewItemSorter).UpdateComparer(e.Column);
                 }
-                this.SlnjjGM1uNC.Sort();
-                for (int i = 0; i < this.SlnjjGM1uNC.Items.Count; i++)
+                this.LsvCommodities.Sort();
+                for (int i = 0; i < this.LsvCommodities.Items.Count; i++)
                 {
                     // After sorting, column 0 is renumbered from 1 so the row numbers follow the
                     // new order instead of moving with the rows.
-                    this.SlnjjGM1uNC.Items[i].SubItems[0].Text = (i + 1).ToString();
+                    this.LsvCommodities.Items[i].SubItems[0].Text = (i + 1).ToString();
                 }
             }
         }
 
         private void MoveUp_Click(object sender, EventArgs e)
         {
-            ValdaLor.Code.Utils.MoveListViewItems(this.SlnjjGM1uNC, ValdaLor.Code.Utils.MoveDirection.Up);
+            ValdaLor.Code.Utils.MoveListViewItems(this.LsvCommodities, ValdaLor.Code.Utils.MoveDirection.Up);
         }
 
         private void MoveDown_Click(object sender, EventArgs e)
         {
-            ValdaLor.Code.Utils.MoveListViewItems(this.SlnjjGM1uNC, ValdaLor.Code.Utils.MoveDirection.Down);
+            ValdaLor.Code.Utils.MoveListViewItems(this.LsvCommodities, ValdaLor.Code.Utils.MoveDirection.Down);
         }
 
         private void MoveTop_Click(object sender, EventArgs e)
         {
-            ValdaLor.Code.Utils.MoveListViewItems(this.SlnjjGM1uNC, ValdaLor.Code.Utils.MoveDirection.UpEnd);
+            ValdaLor.Code.Utils.MoveListViewItems(this.LsvCommodities, ValdaLor.Code.Utils.MoveDirection.UpEnd);
         }
 
         private void MoveBottom_Click(object sender, EventArgs e)
         {
-            ValdaLor.Code.Utils.MoveListViewItems(this.SlnjjGM1uNC, ValdaLor.Code.Utils.MoveDirection.DownEnd);
+            ValdaLor.Code.Utils.MoveListViewItems(this.LsvCommodities, ValdaLor.Code.Utils.MoveDirection.DownEnd);
         }
 
         private void CreateStoreExitDocument()
@@ -134,9 +134,9 @@ namespace TalveBex.Factor
                     // is deleted or written, and any earlier exit document for this invoice stays
                     // as it is.
                     bool noStoreItems = true;
-                    for (int i = 0; i < this.SlnjjGM1uNC.Items.Count; i++)
+                    for (int i = 0; i < this.LsvCommodities.Items.Count; i++)
                     {
-                        int productId = int.Parse(this.SlnjjGM1uNC.Items[i].Tag.ToString());
+                        int productId = int.Parse(this.LsvCommodities.Items[i].Tag.ToString());
                         // Find returns the first product whose id matches this line's Tag; a line
                         // whose Tag matches no product in the list makes this throw.
                         if (this.p2KjaL6nyVG.Find(x => x.fP3vM1mNcBT == productId).ngdvMiO8fF9 > 0)
@@ -193,9 +193,9 @@ namespace TalveBex.Factor
                     catch
                     {
                     }
-                    for (int j = 0; j < this.SlnjjGM1uNC.Items.Count; j++)
+                    for (int j = 0; j < this.LsvCommodities.Items.Count; j++)
                     {
-                        int itemProductId = int.Parse(this.SlnjjGM1uNC.Items[j].Tag.ToString());
+                        int itemProductId = int.Parse(this.LsvCommodities.Items[j].Tag.ToString());
                         int storeId = this.p2KjaL6nyVG.Find(x => x.fP3vM1mNcBT == itemProductId).ngdvMiO8fF9;
                         // Only lines whose product has a store id are written; lines with store id
                         // 0 get no stock-exit row and use up no row id.
@@ -206,15 +206,15 @@ namespace TalveBex.Factor
                             OleDbCommand itemCommand = new OleDbCommand(itemQuery, TalveBex.Common.SqlHelper.Connection);
                             itemCommand.Parameters.AddWithValue(R.E4e3, rowId);
                             itemCommand.Parameters.AddWithValue(R.E3c, factorNo);
-                            itemCommand.Parameters.AddWithValue(R.E294, this.SlnjjGM1uNC.Items[j].Tag);
-                            itemCommand.Parameters.AddWithValue(R.E149, this.SlnjjGM1uNC.Items[j].SubItems[1].Text);
+                            itemCommand.Parameters.AddWithValue(R.E294, this.LsvCommodities.Items[j].Tag);
+                            itemCommand.Parameters.AddWithValue(R.E149, this.LsvCommodities.Items[j].SubItems[1].Text);
                             // Column 3 must hold a number parseable in the current culture; any
                             // other text throws here after the document header has already been
                             // inserted.
-                            itemCommand.Parameters.AddWithValue(R.E4e4, double.Parse(this.SlnjjGM1uNC.Items[j].SubItems[3].Text));
+                            itemCommand.Parameters.AddWithValue(R.E4e4, double.Parse(this.LsvCommodities.Items[j].SubItems[3].Text));
                             itemCommand.Parameters.AddWithValue(R.E3c1, firstValue);
                             itemCommand.Parameters.AddWithValue(R.E3c2, secondValue);
-                            itemCommand.Parameters.AddWithValue(R.E4e6, this.SlnjjGM1uNC.Items[j].SubItems[9].Text);
+                            itemCommand.Parameters.AddWithValue(R.E4e6, this.LsvCommodities.Items[j].SubItems[9].Text);
                             itemCommand.ExecuteNonQuery();
                             Thread.Sleep(10);
                         }
@@ -227,7 +227,7 @@ namespace TalveBex.Factor
         {
             // Closing with lines on the list needs confirmation; an empty list closes without
             // asking.
-            if ((this.SlnjjGM1uNC.Items.Count > 0) && (MessageBoxFa.Show(R.E27a, R.E3d9, MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No))
+            if ((this.LsvCommodities.Items.Count > 0) && (MessageBoxFa.Show(R.E27a, R.E3d9, MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No))
             {
                 e.Cancel = true;
             }
@@ -344,7 +344,7 @@ namespace TalveBex.Factor
             this.tBvjjZtwjVM.Enabled = false;
             // A copy of the first terminal setup is used, so the event handler attached here goes
             // only on this one request.
-            Pos pos = Pos.CreateCopy(this.HUfjaA8uVIG[0]);
+            Pos pos = Pos.CreateCopy(this.PosList[0]);
             pos.ResultReceived += new ValdaLor.Classes.Pos.ResultReceivedHandler(this.Pos_ResultReceived);
             pos.PosSend(this.opUjadwiQBi);
         }
@@ -358,7 +358,7 @@ namespace TalveBex.Factor
 
         private void ItemsList_AutoSize(object sender, EventArgs e)
         {
-            ControlTools.ListAutoSizeColumns(this.SlnjjGM1uNC);
+            ControlTools.ListAutoSizeColumns(this.LsvCommodities);
         }
 
         private void DiscountPercent_TextChanged(object sender, EventArgs e)
@@ -386,7 +386,7 @@ namespace TalveBex.Factor
 
         private void ReceiptsList_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (this.SEXjjcTQGIM.SelectedItems.Count > 0)
+            if (this.LsvDisCommodities.SelectedItems.Count > 0)
             {
                 this.oK7jvadlqL2.Enabled = true;
             }
@@ -398,7 +398,7 @@ namespace TalveBex.Factor
 
         private void ReceiptsList_AutoSize(object sender, EventArgs e)
         {
-            ControlTools.ListAutoSizeColumns(this.SEXjjcTQGIM);
+            ControlTools.ListAutoSizeColumns(this.LsvDisCommodities);
         }
 
         private void AddReceipt_Click(object sender, EventArgs e)
@@ -409,11 +409,11 @@ namespace TalveBex.Factor
                 // Each receipt gets the next counter value as its FinanceTag, which is how a
                 // selected list row is matched back to its receipt on delete.
                 form.Receive.FinanceTag = ++this.Ah4ja2LpnfI;
-                this.TIHjafItrJW.Add(form.Receive);
+                this.CurrencyInfoCollection.Add(form.Receive);
                 this.RIPjFJ32d3X();
                 if (Utils.DisplayData.AutoSizeList != 2)
                 {
-                    ControlTools.ListAutoSizeColumns(this.SEXjjcTQGIM);
+                    ControlTools.ListAutoSizeColumns(this.LsvDisCommodities);
                 }
             }
         }
@@ -424,16 +424,16 @@ namespace TalveBex.Factor
             {
                 // Counting is done against SelectedItems while only the backing list changes; the
                 // ListView itself is rebuilt only after the loop.
-                for (int i = 0; i < this.SEXjjcTQGIM.SelectedItems.Count; i++)
+                for (int i = 0; i < this.LsvDisCommodities.SelectedItems.Count; i++)
                 {
-                    int financeTag = (int)this.SEXjjcTQGIM.SelectedItems[i].Tag;
+                    int financeTag = (int)this.LsvDisCommodities.SelectedItems[i].Tag;
                     // If no receipt matches a tag, Find returns null and Remove removes nothing.
-                    this.TIHjafItrJW.Remove(this.TIHjafItrJW.Find(x => x.FinanceTag == financeTag));
+                    this.CurrencyInfoCollection.Remove(this.CurrencyInfoCollection.Find(x => x.FinanceTag == financeTag));
                 }
                 this.RIPjFJ32d3X();
                 if (Utils.DisplayData.AutoSizeList != 2)
                 {
-                    ControlTools.ListAutoSizeColumns(this.SEXjjcTQGIM);
+                    ControlTools.ListAutoSizeColumns(this.LsvDisCommodities);
                 }
             }
         }

@@ -13,14 +13,14 @@ namespace TalveBex.Factor
     {
         private void RefreshFinanceList()
         {
-            this.SEXjjcTQGIM.Items.Clear();
+            this.LsvDisCommodities.Items.Clear();
             double num = 0.0;
-            foreach (Finance finance in this.TIHjafItrJW)
+            foreach (Finance finance in this.CurrencyInfoCollection)
             {
                 // The column counter has to follow the list view's column order, and the array is
                 // sized from the column count of that other list.
                 int num2 = 0;
-                string[] items = new string[this.SlnjjGM1uNC.Columns.Count];
+                string[] items = new string[this.LsvCommodities.Columns.Count];
                 // A payment not yet stored has id 0 and is shown with a blank id cell.
                 if (finance.FinanceID == 0)
                     items[num2++] = "";
@@ -33,7 +33,7 @@ namespace TalveBex.Factor
                 items[num2++] = finance.FinanceDesc;
                 ListViewItem listViewItem = new ListViewItem(items);
                 listViewItem.Tag = (object)finance.FinanceTag;
-                this.SEXjjcTQGIM.Items.Add(listViewItem);
+                this.LsvDisCommodities.Items.Add(listViewItem);
                 // The running paid total is summed in the same pass, so the remaining amount below
                 // equals the sale amount minus the displayed rows.
                 num += finance.FinancePrice;
@@ -42,7 +42,7 @@ namespace TalveBex.Factor
             // The remaining amount goes negative when payments exceed the sale, and it is shown as
             // it is.
             this.kdFjvfhcJs2.Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-317480349 ^ -1702711823 - -1384621116) + Utils.ToNumberStringList(this.opUjadwiQBi - num, true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(428726138 >> 2 ^ 107175342) + CurrencyLabel.Currency;
-            this.HtHjvVDjlKH.Text = this.SEXjjcTQGIM.Items.Count.ToString();
+            this.HtHjvVDjlKH.Text = this.LsvDisCommodities.Items.Count.ToString();
             // Rebuilding the list removes any selection, so the control that acts on a selected
             // row is disabled again.
             this.SKCjahWXL0G.Enabled = false;
@@ -72,7 +72,7 @@ namespace TalveBex.Factor
                 }
                 // Any payments already in the list are cleared, so a saved bank or cheque payment
                 // always stands alone and carries the whole sale amount.
-                this.TIHjafItrJW.Clear();
+                this.CurrencyInfoCollection.Clear();
 
                 Finance finance = new Finance();
                 finance.FinanceID = 0;
@@ -83,17 +83,17 @@ namespace TalveBex.Factor
                 finance.FinanceType = num.ToString();
                 finance.BankID = bankId;
                 finance.BankName = bankName;
-                this.TIHjafItrJW.Add(finance);
+                this.CurrencyInfoCollection.Add(finance);
                 // The customer passed with the payments is the one at the combo box's selected
                 // index, which is assumed to be 0 or more here.
-                Finance.FinanceAdd(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1462986339 ^ 1462897363), this.yLejawCoO3j, this.TIHjafItrJW, this.ifbjaspF6dr[this.QMVjabRI2Jn.SelectedIndex].fP3vM1mNcBT, this.ifbjaspF6dr[this.QMVjabRI2Jn.SelectedIndex].hQmvMdPNphj);
+                Finance.FinanceAdd(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1462986339 ^ 1462897363), this.yLejawCoO3j, this.CurrencyInfoCollection, this.ifbjaspF6dr[this.QMVjabRI2Jn.SelectedIndex].fP3vM1mNcBT, this.ifbjaspF6dr[this.QMVjabRI2Jn.SelectedIndex].hQmvMdPNphj);
             }
             else
             {
                 // With index 3 and an empty list, nothing is saved.
-                if (this.iIOjvBfoqua.SelectedIndex != 3 || this.TIHjafItrJW.Count <= 0)
+                if (this.iIOjvBfoqua.SelectedIndex != 3 || this.CurrencyInfoCollection.Count <= 0)
                     return;
-                Finance.FinanceAdd(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked (-114195696 + -1903696146) ^ -2017983154), this.yLejawCoO3j, this.TIHjafItrJW, this.ifbjaspF6dr[this.QMVjabRI2Jn.SelectedIndex].fP3vM1mNcBT, this.ifbjaspF6dr[this.QMVjabRI2Jn.SelectedIndex].hQmvMdPNphj);
+                Finance.FinanceAdd(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked (-114195696 + -1903696146) ^ -2017983154), this.yLejawCoO3j, this.CurrencyInfoCollection, this.ifbjaspF6dr[this.QMVjabRI2Jn.SelectedIndex].fP3vM1mNcBT, this.ifbjaspF6dr[this.QMVjabRI2Jn.SelectedIndex].hQmvMdPNphj);
             }
         }
 
@@ -152,7 +152,7 @@ namespace TalveBex.Factor
 
             // A copy of the terminal object is used, so the handler is attached to this one
             // request only.
-            Pos pos = Pos.CreateCopy(this.HUfjaA8uVIG[1]);
+            Pos pos = Pos.CreateCopy(this.PosList[1]);
             pos.ResultReceived += new Pos.ResultReceivedHandler(this.Pos_ResultReceived);
             pos.PosSend(this.opUjadwiQBi);
         }
@@ -169,8 +169,8 @@ namespace TalveBex.Factor
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && this.wMAjaG2h6nj != null)
-                this.wMAjaG2h6nj.Dispose();
+            if (disposing && this.components != null)
+                this.components.Dispose();
             base.Dispose(disposing);
         }
     }

@@ -19,7 +19,7 @@ namespace TalveBex.Factor
         private void btnOK_Click(object sender, EventArgs e)
         {
             #region بررسی نهایی
-            if (k8ojMTK0mQ5.Items.Count == 0)
+            if (itemsListView.Items.Count == 0)
             {
                 ValdaLor.Controls.MessageBoxFa.Show("فاکتور خالی می باشد. موردی برای ذخیره وجود ندارد"
                     , "ذخیره اطلاعات"
@@ -33,7 +33,7 @@ namespace TalveBex.Factor
             }
 
             //صورت وجود شماره با همان شماره فاکتور درون بانک
-            if (ValdaLor.Code.Utils.BkDataBase.SameNumberFactor(AppStrings.TBFactorsFieldpid, AppStrings.TBFactors, jyYjVvHoHUA.Text.Trim(), AppStrings.TbFactorsFieldID, BtDjMSM5w29))
+            if (ValdaLor.Code.Utils.BkDataBase.SameNumberFactor(AppStrings.TBFactorsFieldpid, AppStrings.TBFactors, jyYjVvHoHUA.Text.Trim(), AppStrings.TbFactorsFieldID, recordId))
             {
                 if (ValdaLor.Controls.MessageBoxFa.Show("فاکتوری با این شماره در سیستم ثبت شده،در صورت ذخیره این فاکتور با همین شماره، ثبت خواهد شد. آیا ادامه میدهید؟", "ذخیره اطلاعات", ValdaLor.Controls.MessageBoxFaButtons.YesNo, ValdaLor.Controls.MessageBoxFaIcon.Question) == ValdaLor.Controls.MBFDialogResult.No)
                 {
@@ -92,7 +92,7 @@ namespace TalveBex.Factor
             // Zero here means the form is not yet bound to a saved invoice, so this branch inserts
             // a new header; any other value is the existing record's key, and the else branch
             // updates that row and then rewrites its lines.
-            if (BtDjMSM5w29 == 0)
+            if (recordId == 0)
             {
                 writeTekTolid = true;
 
@@ -190,7 +190,7 @@ namespace TalveBex.Factor
 
                 // From here on the form's key holds the new invoice number, so the item lines
                 // written below are linked to it through @FactorId.
-                BtDjMSM5w29 = number;
+                recordId = number;
 
                 Gotofirst();
             }
@@ -226,13 +226,13 @@ namespace TalveBex.Factor
                 comm.Parameters.AddWithValue( AppStrings.TBFactorsFieldOdeId,Branch_Code);
                 }
                 comm.Parameters.AddWithValue(AppStrings.TbFactorsFieldUserID, ValdaLor.Classes.User.CurrentUser.ID);
-                comm.Parameters.AddWithValue(AppStrings.TbFactorsFieldID, BtDjMSM5w29);
+                comm.Parameters.AddWithValue(AppStrings.TbFactorsFieldID, recordId);
 
                 comm.ExecuteNonQuery();
 
 
                 //پاک سازی تمام اجزای فاکتور برای ثبت مجدد خطوط فاکتور
-                ValdaLor.Code.Utils.BkDataBase.Log("دستور حذف روی دیتابیس رن شد " + this.BtDjMSM5w29.ToString());
+                ValdaLor.Code.Utils.BkDataBase.Log("دستور حذف روی دیتابیس رن شد " + this.recordId.ToString());
                 DeleteFactorItems();
             }
 
@@ -257,7 +257,7 @@ namespace TalveBex.Factor
             }
 
             //درج خطوط هزینه
-            for (int i = 0; i < k8ojMTK0mQ5.Items.Count; i++)
+            for (int i = 0; i < itemsListView.Items.Count; i++)
             {
                 // Each line's key is the previous key plus one, e.g. a start of 120 gives keys
                 // 121, 122 and so on for three lines.
@@ -267,16 +267,16 @@ namespace TalveBex.Factor
                 OleDbCommand comm3 = new OleDbCommand(insert2, TalveBex.Common.SqlHelper.Connection);
 
                 comm3.Parameters.AddWithValue("@AddBill", addBillID);
-                comm3.Parameters.AddWithValue("@FactorId", BtDjMSM5w29);
+                comm3.Parameters.AddWithValue("@FactorId", recordId);
                 // The line's Tag must hold an integer string, or int.Parse throws partway through
                 // the loop, after earlier lines have already been written.
-                comm3.Parameters.AddWithValue("@Name", int.Parse(k8ojMTK0mQ5.Items[i].Tag.ToString()));
-                comm3.Parameters.AddWithValue("@Price", k8ojMTK0mQ5.Items[i].SubItems[1].Text);
-                comm3.Parameters.AddWithValue("@Discount", double.Parse(k8ojMTK0mQ5.Items[i].SubItems[3].Text));
-                comm3.Parameters.AddWithValue("@Tax", double.Parse(k8ojMTK0mQ5.Items[i].SubItems[4].Text));
-                comm3.Parameters.AddWithValue("@Total", double.Parse(k8ojMTK0mQ5.Items[i].SubItems[6].Text));
-                 comm3.Parameters.AddWithValue("@Remarks", k8ojMTK0mQ5.Items[i].SubItems[9].Text);
-                comm3.Parameters.AddWithValue("@Count", double.Parse(k8ojMTK0mQ5.Items[i].SubItems[7].Text));
+                comm3.Parameters.AddWithValue("@Name", int.Parse(itemsListView.Items[i].Tag.ToString()));
+                comm3.Parameters.AddWithValue("@Price", itemsListView.Items[i].SubItems[1].Text);
+                comm3.Parameters.AddWithValue("@Discount", double.Parse(itemsListView.Items[i].SubItems[3].Text));
+                comm3.Parameters.AddWithValue("@Tax", double.Parse(itemsListView.Items[i].SubItems[4].Text));
+                comm3.Parameters.AddWithValue("@Total", double.Parse(itemsListView.Items[i].SubItems[6].Text));
+                 comm3.Parameters.AddWithValue("@Remarks", itemsListView.Items[i].SubItems[9].Text);
+                comm3.Parameters.AddWithValue("@Count", double.Parse(itemsListView.Items[i].SubItems[7].Text));
                 comm3.ExecuteNonQuery();
 
                 // Adds a short pause between line inserts; a long list is slowed by about 10 ms
@@ -342,7 +342,7 @@ namespace TalveBex.Factor
 
             ValdaLor.Code.SMSSection checkSection = Array.Find(ValdaLor.Code.Variable.SmsSections, section => section.Type == 42);
 
-            foreach (Finance finance in XjWjMhkSJL2)
+            foreach (Finance finance in finances)
             {
                 if (financeSection.AutoSend)
                 {

@@ -301,19 +301,19 @@ namespace TalveBex.Factor
         /// </summary>
         private void lstFactor_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (k8ojMTK0mQ5.SelectedItems.Count > 0)
+            if (itemsListView.SelectedItems.Count > 0)
             {
                 R1HjVaPXRiP.Enabled = M1ZjV6jjgmY.Enabled = true;
                 R1HjVaPXRiP.BackColor = Color.FromArgb(255, 192, 192);
                 M1ZjV6jjgmY.BackColor = Color.FromArgb(255, 192, 128);
-                if (k8ojMTK0mQ5.Items.Count > 1)
+                if (itemsListView.Items.Count > 1)
                 {
                     nFmjV4x8ZoX.Enabled = KghjVrouflW.Enabled = pvsjVt4UbBM.Enabled = yrPjVxZceBB.Enabled = true;
-                    if (k8ojMTK0mQ5.SelectedItems[0].Index == 0)
+                    if (itemsListView.SelectedItems[0].Index == 0)
                     {
                         nFmjV4x8ZoX.Enabled = KghjVrouflW.Enabled = false;
                     }
-                    else if (k8ojMTK0mQ5.SelectedItems[0].Index == k8ojMTK0mQ5.Items.Count - 1)
+                    else if (itemsListView.SelectedItems[0].Index == itemsListView.Items.Count - 1)
                     {
                         pvsjVt4UbBM.Enabled = yrPjVxZceBB.Enabled = false;
                     }
@@ -371,9 +371,9 @@ namespace TalveBex.Factor
             // and the other columns keep their existing values.
             if (sI0jVdwwrKO.Checked)
             {
-                for (int i = 0; i < k8ojMTK0mQ5.Items.Count; i++)
+                for (int i = 0; i < itemsListView.Items.Count; i++)
                 {
-                    ListViewItem row = k8ojMTK0mQ5.Items[i];
+                    ListViewItem row = itemsListView.Items[i];
                     // Tag is set from w1FvMbsIBSi when a row is created, and it is parsed back as
                     // an int here. Rows must always carry that id.
                     if (int.Parse(row.Tag.ToString()) == uU2jMn4AbYH[LpNjV2nkfOk.SelectedIndex].w1FvMbsIBSi && double.Parse(row.SubItems[4].Text) == double.Parse(tcFj8Le3XJP.Text))
@@ -392,7 +392,7 @@ namespace TalveBex.Factor
             if (addNewRow)
             {
                 // Column 0 is left empty here. The renumbering loop below fills it.
-                string[] columns = new string[k8ojMTK0mQ5.Columns.Count];
+                string[] columns = new string[itemsListView.Columns.Count];
                 columns[1] = uU2jMn4AbYH[LpNjV2nkfOk.SelectedIndex].i7pvMoTcJpY;
                 columns[2] = uU2jMn4AbYH[LpNjV2nkfOk.SelectedIndex].dfgvVVj45SL;
                 columns[3] = double.Parse(Mvcj8DObX1K.Text).ToString();
@@ -404,7 +404,7 @@ namespace TalveBex.Factor
                 columns[9] = YkjjVQw3GC0.Text;
                 ListViewItem item = new ListViewItem(columns);
                 item.Tag = uU2jMn4AbYH[LpNjV2nkfOk.SelectedIndex].w1FvMbsIBSi;
-                k8ojMTK0mQ5.Items.Add(item);
+                itemsListView.Items.Add(item);
             }
 
             // The invoice total grows by the line amount from AKej8B7Eqad, whether the line was
@@ -425,7 +425,7 @@ namespace TalveBex.Factor
 
             // The list is never empty at this point, because a line was either added or merged.
             // The last row is scrolled into view, even when a different row received the merge.
-            k8ojMTK0mQ5.Items[k8ojMTK0mQ5.Items.Count - 1].EnsureVisible();
+            itemsListView.Items[itemsListView.Items.Count - 1].EnsureVisible();
             // Focus returns to whichever search mode is checked (by name, by group or by barcode),
             // ready for the next item.
             if (mUwjVB0UC8D.Checked)
@@ -442,14 +442,14 @@ namespace TalveBex.Factor
             }
 
             // Rows are renumbered from 1 on every add, which also fills column 0 of the new row.
-            for (int i = 0; i < k8ojMTK0mQ5.Items.Count; i++)
+            for (int i = 0; i < itemsListView.Items.Count; i++)
             {
-                k8ojMTK0mQ5.Items[i].SubItems[0].Text = (i + 1).ToString();
+                itemsListView.Items[i].SubItems[0].Text = (i + 1).ToString();
             }
             // Columns are resized unless this setting equals 2.
             if (DisplayData.AutoSizeList != 2)
             {
-                ControlTools.ListAutoSizeColumns(k8ojMTK0mQ5);
+                ControlTools.ListAutoSizeColumns(itemsListView);
             }
         }
     }

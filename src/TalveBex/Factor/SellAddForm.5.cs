@@ -68,20 +68,20 @@ namespace TalveBex.Factor
             {
                 // A single comparer is created once and then reused. Later clicks only change the
                 // column it compares on.
-                if (k8ojMTK0mQ5.ListViewItemSorter == null)
+                if (itemsListView.ListViewItemSorter == null)
                 {
-                    k8ojMTK0mQ5.ListViewItemSorter = new ListViewItemComparer(e.Column);
+                    itemsListView.ListViewItemSorter = new ListViewItemComparer(e.Column);
                 }
                 else
                 {
-                    ((ListViewItemComparer)k8ojMTK0mQ5.ListViewItemSorter).UpdateComparer(e.Column);
+                    ((ListViewItemComparer)itemsListView.ListViewItemSorter).UpdateComparer(e.Column);
                 }
-                k8ojMTK0mQ5.Sort();
+                itemsListView.Sort();
                 // Sorting scrambles the row numbers. Rewrite them as 1..n in the new display
                 // order.
-                for (int i = 0; i < k8ojMTK0mQ5.Items.Count; i++)
+                for (int i = 0; i < itemsListView.Items.Count; i++)
                 {
-                    k8ojMTK0mQ5.Items[i].SubItems[0].Text = (i + 1).ToString();
+                    itemsListView.Items[i].SubItems[0].Text = (i + 1).ToString();
                 }
             }
         }
@@ -90,23 +90,23 @@ namespace TalveBex.Factor
         {
             // Only the up move refreshes the list first. The other three moves call
             // Utils.MoveListViewItems directly.
-            k8ojMTK0mQ5.Refresh();
-            Utils.MoveListViewItems(k8ojMTK0mQ5, Utils.MoveDirection.Up);
+            itemsListView.Refresh();
+            Utils.MoveListViewItems(itemsListView, Utils.MoveDirection.Up);
         }
 
         private void MoveListItemDown_Click(object sender, EventArgs e)
         {
-            Utils.MoveListViewItems(k8ojMTK0mQ5, Utils.MoveDirection.Down);
+            Utils.MoveListViewItems(itemsListView, Utils.MoveDirection.Down);
         }
 
         private void MoveListItemUpEnd_Click(object sender, EventArgs e)
         {
-            Utils.MoveListViewItems(k8ojMTK0mQ5, Utils.MoveDirection.UpEnd);
+            Utils.MoveListViewItems(itemsListView, Utils.MoveDirection.UpEnd);
         }
 
         private void MoveListItemDownEnd_Click(object sender, EventArgs e)
         {
-            Utils.MoveListViewItems(k8ojMTK0mQ5, Utils.MoveDirection.DownEnd);
+            Utils.MoveListViewItems(itemsListView, Utils.MoveDirection.DownEnd);
         }
 
         private void UpdateStoreSale()
@@ -125,9 +125,9 @@ namespace TalveBex.Factor
             // If no listed product has stock left (MaxNumber 0 for all), nothing is written to the
             // store tables.
             bool allEmpty = true;
-            for (int i = 0; i < k8ojMTK0mQ5.Items.Count; i++)
+            for (int i = 0; i < itemsListView.Items.Count; i++)
             {
-                if (uU2jMn4AbYH.Find((FactorItem b2) => b2.wNo == int.Parse(k8ojMTK0mQ5.Items[i].Tag.ToString())).MaxNumber > 0)
+                if (uU2jMn4AbYH.Find((FactorItem b2) => b2.wNo == int.Parse(itemsListView.Items[i].Tag.ToString())).MaxNumber > 0)
                 {
                     allEmpty = false;
                     break;
@@ -137,7 +137,7 @@ namespace TalveBex.Factor
             {
                 return;
             }
-            string query = "Update Fct_InitialSales set TotalPrice=" + BtDjMSM5w29;
+            string query = "Update Fct_InitialSales set TotalPrice=" + recordId;
             TalveBex.Common.SqlHelper.ExecuteNonQuery(query);
             query = "Select MAX(TotalPrice) from Fct_InitialSales";
             int maxTotalPrice = (int)TalveBex.Common.SqlHelper.ExecuteScalar(query);
@@ -162,7 +162,7 @@ namespace TalveBex.Factor
             oleDbCommand.Parameters.AddWithValue("@CustomerNo", GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].wNo);
             oleDbCommand.Parameters.AddWithValue("@ShopNo", GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].wMsNo);
             oleDbCommand.Parameters.AddWithValue("@BillDate", zGqjViEZv9Z.Value);
-            oleDbCommand.Parameters.AddWithValue("@TotalPrice", BtDjMSM5w29);
+            oleDbCommand.Parameters.AddWithValue("@TotalPrice", recordId);
             oleDbCommand.Parameters.AddWithValue("@UserID", User.CurrentUser.ID);
             oleDbCommand.ExecuteNonQuery();
             query = "Select MAX(ID) from Fct_InitialSaleItems";
@@ -176,11 +176,11 @@ namespace TalveBex.Factor
             catch
             {
             }
-            for (int j = 0; j < k8ojMTK0mQ5.Items.Count; j++)
+            for (int j = 0; j < itemsListView.Items.Count; j++)
             {
                 // Rows whose product has zero stock are skipped. They consume no ID and are not
                 // written to the voucher.
-                if (uU2jMn4AbYH.Find((FactorItem b) => b.wNo == int.Parse(k8ojMTK0mQ5.Items[j].Tag.ToString())).MaxNumber != 0)
+                if (uU2jMn4AbYH.Find((FactorItem b) => b.wNo == int.Parse(itemsListView.Items[j].Tag.ToString())).MaxNumber != 0)
                 {
                     itemId++;
                     query = "Insert Into Fct_InitialSaleItems(ID,T_No,wNo,wName,wQnt,wPrice,wSumPrice,VatPerc,VatPrice,SumVatPrice) values(@ID,@T_No,@wNo,@wName,@wQnt,@wPrice,@wSumPrice,@VatPerc,@VatPrice,@SumVatPrice)";
@@ -188,12 +188,12 @@ namespace TalveBex.Factor
                     itemCommand.Parameters.AddWithValue("@ID", itemId);
                     // T_No links every item row to the voucher header inserted above with ID = no.
                     itemCommand.Parameters.AddWithValue("@T_No", no);
-                    itemCommand.Parameters.AddWithValue("@wNo", k8ojMTK0mQ5.Items[j].Tag);
-                    itemCommand.Parameters.AddWithValue("@wName", k8ojMTK0mQ5.Items[j].SubItems[1].Text);
-                    itemCommand.Parameters.AddWithValue("@wQnt", double.Parse(k8ojMTK0mQ5.Items[j].SubItems[3].Text));
+                    itemCommand.Parameters.AddWithValue("@wNo", itemsListView.Items[j].Tag);
+                    itemCommand.Parameters.AddWithValue("@wName", itemsListView.Items[j].SubItems[1].Text);
+                    itemCommand.Parameters.AddWithValue("@wQnt", double.Parse(itemsListView.Items[j].SubItems[3].Text));
                     itemCommand.Parameters.AddWithValue("@wPrice", maxTotalPrice);
                     itemCommand.Parameters.AddWithValue("@VatPrice", maxBillNo);
-                    itemCommand.Parameters.AddWithValue("@SumVatPrice", k8ojMTK0mQ5.Items[j].SubItems[9].Text);
+                    itemCommand.Parameters.AddWithValue("@SumVatPrice", itemsListView.Items[j].SubItems[9].Text);
                     itemCommand.ExecuteNonQuery();
                     // A 10 ms pause follows every inserted item row.
                     Thread.Sleep(10);
@@ -212,9 +212,9 @@ namespace TalveBex.Factor
                 return;
             }
             bool allEmpty = true;
-            for (int i = 0; i < k8ojMTK0mQ5.Items.Count; i++)
+            for (int i = 0; i < itemsListView.Items.Count; i++)
             {
-                if (uU2jMn4AbYH.Find((FactorItem a) => a.wNo == int.Parse(k8ojMTK0mQ5.Items[i].Tag.ToString())).MaxNumber > 0)
+                if (uU2jMn4AbYH.Find((FactorItem a) => a.wNo == int.Parse(itemsListView.Items[i].Tag.ToString())).MaxNumber > 0)
                 {
                     allEmpty = false;
                     break;
@@ -223,7 +223,7 @@ namespace TalveBex.Factor
             // Stays 0 when the lookup returns nothing or fails. A zero value selects the insert
             // branch below.
             int saleId = 0;
-            string query = "Select top 1 ID from Fct_InitialSales order by ID Desc " + BtDjMSM5w29;
+            string query = "Select top 1 ID from Fct_InitialSales order by ID Desc " + recordId;
             try
             {
                 saleId = (int)TalveBex.Common.SqlHelper.ExecuteScalar(query);
@@ -262,7 +262,7 @@ namespace TalveBex.Factor
                 oleDbCommand.Parameters.AddWithValue("@CustomerNo", GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].wNo);
                 oleDbCommand.Parameters.AddWithValue("@ShopNo", GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].wMsNo);
                 oleDbCommand.Parameters.AddWithValue("@BillDate", zGqjViEZv9Z.Value);
-                oleDbCommand.Parameters.AddWithValue("@TotalPrice", BtDjMSM5w29);
+                oleDbCommand.Parameters.AddWithValue("@TotalPrice", recordId);
                 oleDbCommand.Parameters.AddWithValue("@UserID", User.CurrentUser.ID);
                 oleDbCommand.ExecuteNonQuery();
                 // From here on saleId refers to the new header, so the item rows below attach to
@@ -290,9 +290,9 @@ namespace TalveBex.Factor
             catch
             {
             }
-            for (int j = 0; j < k8ojMTK0mQ5.Items.Count; j++)
+            for (int j = 0; j < itemsListView.Items.Count; j++)
             {
-                if (uU2jMn4AbYH.Find((FactorItem b) => b.wNo == int.Parse(k8ojMTK0mQ5.Items[j].Tag.ToString())).MaxNumber != 0)
+                if (uU2jMn4AbYH.Find((FactorItem b) => b.wNo == int.Parse(itemsListView.Items[j].Tag.ToString())).MaxNumber != 0)
                 {
                     itemId++;
                     query = "Insert Into Fct_InitialSaleItems(ID,T_No,wNo,wName,wQnt,wPrice,wSumPrice,VatPerc,VatPrice,SumVatPrice) values(@ID,@T_No,@wNo,@wName,@wQnt,@wPrice,@wSumPrice,@VatPerc,@VatPrice,@SumVatPrice)";
@@ -301,12 +301,12 @@ namespace TalveBex.Factor
                     // Item rows always take the header ID resolved above, whether that header was
                     // new or existing.
                     itemCommand.Parameters.AddWithValue("@T_No", saleId);
-                    itemCommand.Parameters.AddWithValue("@wNo", k8ojMTK0mQ5.Items[j].Tag);
-                    itemCommand.Parameters.AddWithValue("@wName", k8ojMTK0mQ5.Items[j].SubItems[1].Text);
-                    itemCommand.Parameters.AddWithValue("@wQnt", double.Parse(k8ojMTK0mQ5.Items[j].SubItems[3].Text));
+                    itemCommand.Parameters.AddWithValue("@wNo", itemsListView.Items[j].Tag);
+                    itemCommand.Parameters.AddWithValue("@wName", itemsListView.Items[j].SubItems[1].Text);
+                    itemCommand.Parameters.AddWithValue("@wQnt", double.Parse(itemsListView.Items[j].SubItems[3].Text));
                     itemCommand.Parameters.AddWithValue("@wPrice", maxTotalPrice);
                     itemCommand.Parameters.AddWithValue("@VatPrice", maxBillNo);
-                    itemCommand.Parameters.AddWithValue("@SumVatPrice", k8ojMTK0mQ5.Items[j].SubItems[8].Text);
+                    itemCommand.Parameters.AddWithValue("@SumVatPrice", itemsListView.Items[j].SubItems[8].Text);
                     itemCommand.ExecuteNonQuery();
                     Thread.Sleep(10);
                 }
@@ -315,9 +315,9 @@ namespace TalveBex.Factor
 
         private void SellAddForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // The warning appears only when lines exist and BtDjMSM5w29 is still 0. Answering No
+            // The warning appears only when lines exist and recordId is still 0. Answering No
             // cancels the close and keeps the form open.
-            if (BtDjMSM5w29 == 0 && k8ojMTK0mQ5.Items.Count > 0 && MessageBoxFa.Show("هل أنت متأكد أنك تريد الخروج دون التسديد؟", "رسائل برنامج المحاسب الذكي", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)
+            if (recordId == 0 && itemsListView.Items.Count > 0 && MessageBoxFa.Show("هل أنت متأكد أنك تريد الخروج دون التسديد؟", "رسائل برنامج المحاسب الذكي", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)
             {
                 e.Cancel = true;
             }

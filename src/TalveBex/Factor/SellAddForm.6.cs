@@ -142,12 +142,12 @@ namespace TalveBex.Factor
 
         private void lstrefFinance_SizeChanged(object sender, EventArgs e) //مرتب سازی لیست
         {
-            ControlTools.ListAutoSizeColumns(GRljV7lnnQL);
+            ControlTools.ListAutoSizeColumns(listView2);
         }
 
         private void lstrefFinance_SelectedIndexChanged(object sender, EventArgs e) //دکمه حذف
         {
-            if (GRljV7lnnQL.SelectedItems.Count > 0)
+            if (listView2.SelectedItems.Count > 0)
             {
                 rL6jVo3JvXt.Enabled = true;
             }
@@ -166,12 +166,12 @@ namespace TalveBex.Factor
                 // The counter is shared with LoadFinance, so every entry in this form gets a
                 // distinct tag, whether loaded or added.
                 Temp.FinanceTag = ++nh9jMpxaw1M;
-                XjWjMhkSJL2.Add(frm.Receive);
+                finances.Add(frm.Receive);
                 FillFinanceList();
                 // A setting of 2 disables automatic column sizing.
                 if (Utils.DisplayData.AutoSizeList != 2)
                 {
-                    ControlTools.ListAutoSizeColumns(GRljV7lnnQL);
+                    ControlTools.ListAutoSizeColumns(listView2);
                 }
             }
         }
@@ -180,17 +180,17 @@ namespace TalveBex.Factor
         {
             if (MessageBoxFa.Show(Resources.DODOYBELISTDELETE, Resources.CONFIRM, MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.Yes)
             {
-                for (int i = 0; i < GRljV7lnnQL.SelectedItems.Count; i++)
+                for (int i = 0; i < listView2.SelectedItems.Count; i++)
                 {
-                    int tag = (int)GRljV7lnnQL.SelectedItems[i].Tag;
+                    int tag = (int)listView2.SelectedItems[i].Tag;
                     // Entries are matched by tag and not by list position, since the list view
                     // shows them in its own order.
-                    XjWjMhkSJL2.Remove(XjWjMhkSJL2.Find(A => A.FinanceTag == tag));
+                    finances.Remove(finances.Find(A => A.FinanceTag == tag));
                 }
                 FillFinanceList();
                 if (Utils.DisplayData.AutoSizeList != 2)
                 {
-                    ControlTools.ListAutoSizeColumns(GRljV7lnnQL);
+                    ControlTools.ListAutoSizeColumns(listView2);
                 }
             }
         }
@@ -273,12 +273,12 @@ namespace TalveBex.Factor
 
         private void FillFinanceList() //مقدار دهی لیست مالیهای فاکتور
         {
-            GRljV7lnnQL.Items.Clear();
+            listView2.Items.Clear();
             double PPrice = 0;
-            foreach (Finance D in XjWjMhkSJL2)
+            foreach (Finance D in finances)
             {
                 int i = 0;
-                string[] temp = new string[k8ojMTK0mQ5.Columns.Count];
+                string[] temp = new string[itemsListView.Columns.Count];
                 // A FinanceID of 0 marks a payment not yet stored, so its id cell is shown blank.
                 if (D.FinanceID == 0)
                 {
@@ -297,14 +297,14 @@ namespace TalveBex.Factor
                 // The tag links the row to its Finance entry through FinanceTag, and the delete
                 // handler uses it to find the entry.
                 T.Tag = D.FinanceTag;
-                GRljV7lnnQL.Items.Add(T);
+                listView2.Items.Add(T);
                 PPrice += D.FinancePrice;
             }
             WZ7j8FxQyY4.Text = Resources.SUMPRICEPRES + Utils.ToNumberStringList(PPrice, true) + Resources.TOMAN + CurrencyLabel.Currency;
             // The amount still owed is the invoice amount minus the payments, for example 1000 -
             // 400 = 600. It goes negative when the payments exceed the invoice.
             zKVj8eR5eNO.Text = Resources.PRICELACK + Utils.ToNumberStringList(cenjMm9Ng1m - PPrice, true) + Resources.TOMAN + CurrencyLabel.Currency;
-            kiEj8UyBNbI.Text = GRljV7lnnQL.Items.Count.ToString();
+            kiEj8UyBNbI.Text = listView2.Items.Count.ToString();
             // Rebuilding clears the selection, so the delete button is turned off until a row is
             // picked again.
             rL6jVo3JvXt.Enabled = false;
@@ -315,9 +315,9 @@ namespace TalveBex.Factor
             // When the invoice already has an id, its stored payments are deleted first, because
             // both branches below add the whole payment set again and would otherwise leave
             // duplicates.
-            if (BtDjMSM5w29 != 0)
+            if (recordId != 0)
             {
-                int Temp = Finance.FinanceDelete(Resources.SELLSIDE, BtDjMSM5w29);
+                int Temp = Finance.FinanceDelete(Resources.SELLSIDE, recordId);
                 // For xHKjM4QwyMt values 1 to 3, DELENERJIINUP runs only when FinanceDelete
                 // returned 0.
                 if (xHKjM4QwyMt == 1 || xHKjM4QwyMt == 2 || xHKjM4QwyMt == 3)
@@ -360,7 +360,7 @@ namespace TalveBex.Factor
                 }
                 // The list is cleared so FinanceAdd receives exactly the single payment built
                 // here.
-                XjWjMhkSJL2.Clear();
+                finances.Clear();
                 Finance F = new Finance();
                 F.FinanceID = 0;
                 F.FinanceDate = zGqjViEZv9Z.Value.Value;
@@ -370,21 +370,21 @@ namespace TalveBex.Factor
                 F.FinanceType = type.ToString();
                 F.BankID = bankaccount;
                 F.BankName = bankname;
-                XjWjMhkSJL2.Add(F);
+                finances.Add(F);
                 // This needs a customer selected in mZ4jVLAgoim, because a SelectedIndex of -1
                 // would index outside GmgjMQ9bilB.
-                Finance.FinanceAdd(Resources.SELLSIDE, BtDjMSM5w29, XjWjMhkSJL2, GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].ID, GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].Display);
+                Finance.FinanceAdd(Resources.SELLSIDE, recordId, finances, GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].ID, GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].Display);
             }
-            else if (smJj8MAOBpr.SelectedIndex == 3 && XjWjMhkSJL2.Count > 0)
+            else if (smJj8MAOBpr.SelectedIndex == 3 && finances.Count > 0)
             {
-                Finance.FinanceAdd(Resources.SELLSIDE, BtDjMSM5w29, XjWjMhkSJL2, GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].ID, GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].Display);
+                Finance.FinanceAdd(Resources.SELLSIDE, recordId, finances, GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].ID, GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].Display);
             }
         }
 
         private void LoadFinance() //بارگذاری مالیهای فاکتور
         {
-            XjWjMhkSJL2 = Finance.FinanceFill(Resources.SELLSIDE, BtDjMSM5w29);
-            foreach (Finance D in XjWjMhkSJL2)
+            finances = Finance.FinanceFill(Resources.SELLSIDE, recordId);
+            foreach (Finance D in finances)
             {
                 // Loaded entries are given fresh tags from the same counter used when adding.
                 D.FinanceTag = ++nh9jMpxaw1M;
@@ -393,10 +393,10 @@ namespace TalveBex.Factor
 
         protected override void Dispose(bool disposing)
         {
-            // z1VjM0ivqSw is released together with the form, and only when disposing explicitly.
-            if (disposing && z1VjM0ivqSw != null)
+            // components is released together with the form, and only when disposing explicitly.
+            if (disposing && components != null)
             {
-                z1VjM0ivqSw.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -52,9 +52,9 @@ private bool IsCodeMatch4(ProductItem a)
 /// Throws if no row is selected, or if the first selected row's Tag is null or not an integer.
 /// </summary>
 private bool IsSelectedProduct(ProductItem a)
-{ return a.ProductId == int.Parse(k8ojMTK0mQ5.SelectedItems[0].Tag.ToString()); }
+{ return a.ProductId == int.Parse(itemsListView.SelectedItems[0].Tag.ToString()); }
 private bool IsSelectedProduct2(ProductItem a)
-{ return a.ProductId == int.Parse(k8ojMTK0mQ5.SelectedItems[0].Tag.ToString()); }
+{ return a.ProductId == int.Parse(itemsListView.SelectedItems[0].Tag.ToString()); }
 private bool IsUnitMatch(ProductItem a)
 { return a.Unit == L77jVfkKuJX.Text; }
 }

@@ -128,13 +128,13 @@ namespace TalveBex.Factor
                 // Picking the first desk throws if no cash desk exists.
                 o1Mj8vhdm9Z.SelectedIndex = 0;
             }
-            if (BtDjMSM5w29 != 0)
+            if (recordId != 0)
             {
                 // Only the "Default" mode reads the header and payment; other modes load just the
                 // line items.
-                if (P7YjM3Ppnmq == "Default")
+                if (mode == "Default")
                 {
-                    command = new OleDbCommand("SELECT * FROM SellFactors WHERE Checked=False AND SellFactorID=" + BtDjMSM5w29, TalveBex.Common.SqlHelper.Connection);
+                    command = new OleDbCommand("SELECT * FROM SellFactors WHERE Checked=False AND SellFactorID=" + recordId, TalveBex.Common.SqlHelper.Connection);
                     loadState.Reader = command.ExecuteReader();
                     // The result of Read is not checked, so an invoice that is missing or already
                     // checked fails on the first field access.
@@ -160,7 +160,7 @@ namespace TalveBex.Factor
                     // With no finance records, the payment mode comes only from the stored code: 0
                     // or 4 is index 0, 1 or 2 is the cash desk, 3 is index 2. Any other code
                     // leaves index 0.
-                    if (XjWjMhkSJL2.Count == 0)
+                    if (finances.Count == 0)
                     {
                         smJj8MAOBpr.SelectedIndex = 0;
                         if (xHKjM4QwyMt == 0 || xHKjM4QwyMt == 4)
@@ -182,22 +182,22 @@ namespace TalveBex.Factor
                             smJj8MAOBpr.SelectedIndex = 2;
                         }
                     }
-                    else if (XjWjMhkSJL2.Count == 1)
+                    else if (finances.Count == 1)
                     {
                         // A single finance record that matches the invoice's own price and date is
                         // read as a one-shot payment; any mismatch falls through to the cheque
                         // view, where the record is shown as an instalment.
-                        if (q2yjMrmuivH == XjWjMhkSJL2[0].FinancePrice && kSmjMKBsllv == XjWjMhkSJL2[0].FinanceDate)
+                        if (q2yjMrmuivH == finances[0].FinancePrice && kSmjMKBsllv == finances[0].FinanceDate)
                         {
                             // A BankID of -1 means no cash desk; with no cheques attached that is
                             // a credit sale, and the list is cleared so the record is not shown
                             // again as a cheque entry.
-                            if (XjWjMhkSJL2[0].BankID == -1)
+                            if (finances[0].BankID == -1)
                             {
-                                if (XjWjMhkSJL2[0].CheckList.Count == 0)
+                                if (finances[0].CheckList.Count == 0)
                                 {
                                     smJj8MAOBpr.SelectedIndex = 2;
-                                    XjWjMhkSJL2.Clear();
+                                    finances.Clear();
                                 }
                                 else
                                 {
@@ -205,11 +205,11 @@ namespace TalveBex.Factor
                                     FillChecksForm();
                                 }
                             }
-                            else if (XjWjMhkSJL2[0].BankID > -1)
+                            else if (finances[0].BankID > -1)
                             {
                                 smJj8MAOBpr.SelectedIndex = 1;
                                 o1Mj8vhdm9Z.Text = FEZjMujLHxX.Find(loadState.IsFinanceCashDesk).Name;
-                                XjWjMhkSJL2.Clear();
+                                finances.Clear();
                             }
                         }
                         else
@@ -218,13 +218,13 @@ namespace TalveBex.Factor
                             FillChecksForm();
                         }
                     }
-                    else if (XjWjMhkSJL2.Count > 1)
+                    else if (finances.Count > 1)
                     {
                         smJj8MAOBpr.SelectedIndex = 3;
                         FillChecksForm();
                     }
                 }
-                command = new OleDbCommand("SELECT * FROM SellItemsFactor WHERE Checked=False AND SellFactorID=" + BtDjMSM5w29 + " ORDER BY SellItemsFactorID", TalveBex.Common.SqlHelper.Connection);
+                command = new OleDbCommand("SELECT * FROM SellItemsFactor WHERE Checked=False AND SellFactorID=" + recordId + " ORDER BY SellItemsFactorID", TalveBex.Common.SqlHelper.Connection);
                 loadState.Reader = command.ExecuteReader();
                 while (loadState.Reader.Read())
                 {
@@ -234,7 +234,7 @@ namespace TalveBex.Factor
                     var add = Numeral.ToDouble(loadState.Reader["SellItemsFactorAdd"].ToString());
                     // The array is sized to the column count, so the list layout needs at least
                     // ten columns; index 0 is left empty here and numbered after loading.
-                    var items = new string[k8ojMTK0mQ5.Columns.Count];
+                    var items = new string[itemsListView.Columns.Count];
                     items[1] = TransFunc.Con3(loadState.Reader["StoreName"].ToString(), loadState.Reader["StoreName2"].ToString(), loadState.Reader["StoreName3"].ToString());
                     items[2] = loadState.Reader["SellItemsFactorDescription"].ToString();
                     items[3] = count.ToString();
@@ -249,7 +249,7 @@ namespace TalveBex.Factor
                     items[9] = loadState.Reader["SellItemsFactorNumber"].ToString();
                     var item = new ListViewItem(items);
                     item.Tag = loadState.Reader["SellItemsFactorID"].ToString();
-                    k8ojMTK0mQ5.Items.Add(item);
+                    itemsListView.Items.Add(item);
                     ComboEntry itemEntry;
                     itemEntry = default(ComboEntry);
                     itemEntry.ID = (int)loadState.Reader["StoreID"];
@@ -273,7 +273,7 @@ namespace TalveBex.Factor
                 if (smJj8MAOBpr.SelectedIndex == 3)
                 {
                     var paid = 0.0;
-                    foreach (var finance in XjWjMhkSJL2)
+                    foreach (var finance in finances)
                     {
                         paid += finance.FinancePrice;
                     }
@@ -295,20 +295,20 @@ namespace TalveBex.Factor
             }
             TalveBex.Common.SqlHelper.Connection.Close();
             // Rows are numbered from 1 in the first column after all items are added.
-            for (var i = 0; i < k8ojMTK0mQ5.Items.Count; i++)
+            for (var i = 0; i < itemsListView.Items.Count; i++)
             {
-                k8ojMTK0mQ5.Items[i].SubItems[0].Text = (i + 1).ToString();
+                itemsListView.Items[i].SubItems[0].Text = (i + 1).ToString();
             }
             // A copy keeps the loaded contents but resets the ID to zero, so saving creates a new
             // invoice instead of overwriting the source.
-            if (P7YjM3Ppnmq == "Copy")
+            if (mode == "Copy")
             {
-                BtDjMSM5w29 = 0;
+                recordId = 0;
             }
             // Columns are auto-sized unless the setting is 2.
             if (Utils.DisplayData.AutoSizeList != 2)
             {
-                ControlTools.ListAutoSizeColumns(k8ojMTK0mQ5);
+                ControlTools.ListAutoSizeColumns(itemsListView);
             }
         }
     }

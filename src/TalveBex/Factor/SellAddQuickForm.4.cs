@@ -142,36 +142,36 @@ namespace TalveBex.Factor
         /// </summary>
         private void SearchMode_CheckedChanged(object a, EventArgs c)
         {
-            if (this.byNameRadioButton.Checked)
+            if (this.itemNameRadioButton.Checked)
             {
-                this.productComboBox.Visible = this.productComboBox.Enabled = this.productLabel.Visible = true;
+                this.itemNameComboBox.Visible = this.itemNameComboBox.Enabled = this.productLabel.Visible = true;
                 this.codeLabel.Visible = this.barcodeComboBox.Visible = this.barcodeComboBox.Enabled = this.barcodeLabel.Visible = this.codeTextBox.Visible = this.codeTextBox.Enabled = false;
-                this.productComboBox.Focus();
+                this.itemNameComboBox.Focus();
             }
             else if (this.byBarcodeRadioButton.Checked)
             {
                 this.barcodeLabel.Visible = this.barcodeComboBox.Visible = this.barcodeComboBox.Enabled = true;
-                this.productLabel.Visible = this.productComboBox.Visible = this.productComboBox.Enabled = this.codeLabel.Visible = this.codeTextBox.Visible = this.codeTextBox.Enabled = false;
+                this.productLabel.Visible = this.itemNameComboBox.Visible = this.itemNameComboBox.Enabled = this.codeLabel.Visible = this.codeTextBox.Visible = this.codeTextBox.Enabled = false;
                 this.barcodeComboBox.Focus();
             }
             else if (this.byCodeRadioButton.Checked)
             {
                 this.codeLabel.Visible = this.codeTextBox.Visible = this.codeTextBox.Enabled = true;
-                this.productLabel.Visible = this.productComboBox.Visible = this.productComboBox.Enabled = this.barcodeLabel.Visible = this.barcodeComboBox.Visible = this.barcodeComboBox.Enabled = false;
+                this.productLabel.Visible = this.itemNameComboBox.Visible = this.itemNameComboBox.Enabled = this.barcodeLabel.Visible = this.barcodeComboBox.Visible = this.barcodeComboBox.Enabled = false;
                 this.codeTextBox.Focus();
             }
-            this.productComboBox.Text = this.barcodeComboBox.Text = this.codeTextBox.Text = "";
+            this.itemNameComboBox.Text = this.barcodeComboBox.Text = this.codeTextBox.Text = "";
         }
 
         private void ProductComboBox_SelectedIndexChanged(object a, EventArgs c)
         {
             // SelectedIndex indexes products directly. The combo items and the products list must
             // keep the same order. AddProduct_Click appends to both together to keep it.
-            if (this.productComboBox.SelectedIndex >= 0)
+            if (this.itemNameComboBox.SelectedIndex >= 0)
             {
-                double buyPrice = this.products[this.productComboBox.SelectedIndex].BuyPrice;
-                double cashboxCommission = this.products[this.productComboBox.SelectedIndex].Commission;
-                double cashboxMaximum = this.products[this.productComboBox.SelectedIndex].CommissionPercent;
+                double buyPrice = this.products[this.itemNameComboBox.SelectedIndex].BuyPrice;
+                double cashboxCommission = this.products[this.itemNameComboBox.SelectedIndex].Commission;
+                double cashboxMaximum = this.products[this.itemNameComboBox.SelectedIndex].CommissionPercent;
                 this.discountTextBox.Text = StringPool.Shared.Get(0x7FA);
                 this.priceTextBox.Text = buyPrice.ToString();
                 this.commissionTextBox.Text = cashboxCommission.ToString();
@@ -188,25 +188,25 @@ namespace TalveBex.Factor
                 {
                     this.commissionSumTextBox.Text = StringPool.Shared.Get(0x7FA);
                 }
-                this.productNotesTextBox.Text = this.products[this.productComboBox.SelectedIndex].Notes;
+                this.productNotesTextBox.Text = this.products[this.itemNameComboBox.SelectedIndex].Notes;
                 // The stock label stays empty for products whose InventoryMode is 0.
                 this.stockLabel.Text = "";
-                if (this.products[this.productComboBox.SelectedIndex].InventoryMode != 0)
+                if (this.products[this.itemNameComboBox.SelectedIndex].InventoryMode != 0)
                 {
                     // These two editions compute stock through CalculateStock and read LastStock.
                     // The other editions ask GetStock directly.
                     if ((AppSettings.Current.Software == Constants.Softwares.AccountingPlus) || (AppSettings.Current.Software == Constants.Softwares.AS))
                     {
-                        InventoryTools.Default.CalculateStock(this.products[this.productComboBox.SelectedIndex].Id, 0, 0.0);
+                        InventoryTools.Default.CalculateStock(this.products[this.itemNameComboBox.SelectedIndex].Id, 0, 0.0);
                         this.stockLabel.Text = Utils.ToNumberStringList(InventoryTools.Default.LastStock, false, true);
                     }
                     else
                     {
-                        this.stockLabel.Text = Utils.ToNumberStringList(InventoryTools.Default.GetStock(this.products[this.productComboBox.SelectedIndex].Id), false, true);
+                        this.stockLabel.Text = Utils.ToNumberStringList(InventoryTools.Default.GetStock(this.products[this.itemNameComboBox.SelectedIndex].Id), false, true);
                     }
                 }
                 this.addItemButton.Enabled = this.productInfoButton.Enabled = false;
-                if (this.productComboBox.SelectedIndex >= 0)
+                if (this.itemNameComboBox.SelectedIndex >= 0)
                 {
                     this.addItemButton.Enabled = this.productInfoButton.Enabled = true;
                 }
@@ -216,7 +216,7 @@ namespace TalveBex.Factor
         private void CodeTextBox_TextChanged(object a, EventArgs c)
         {
             // Find returns null when no code matches, which clears the combo selection.
-            this.productComboBox.SelectedItem = this.products.Find(new Predicate<ListEntry>(this.MatchesEnteredCode));
+            this.itemNameComboBox.SelectedItem = this.products.Find(new Predicate<ListEntry>(this.MatchesEnteredCode));
         }
 
         /// <summary>
@@ -261,7 +261,7 @@ namespace TalveBex.Factor
             {
                 // Switching to name search first makes the product combo visible, so setting its
                 // text at the end shows the new product.
-                this.byNameRadioButton.Checked = true;
+                this.itemNameRadioButton.Checked = true;
                 Utils.OpenConnection();
                 OleDbDataReader reader = new OleDbCommand(StringPool.Shared.Get(0xD000E), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 reader.Read();
@@ -293,7 +293,7 @@ namespace TalveBex.Factor
                 }
                 entry.ShortName = reader[StringPool.Shared.Get(0x5CEC)].ToString();
                 this.products.Add(entry);
-                this.productComboBox.Items.Add(entry);
+                this.itemNameComboBox.Items.Add(entry);
                 // Only products with a barcode are offered in the barcode combo.
                 if (reader[StringPool.Shared.Get(0x69868)].ToString() != "")
                 {
@@ -352,7 +352,7 @@ namespace TalveBex.Factor
                 }
                 reader.Close();
                 TalveBex.Common.SqlHelper.Connection.Close();
-                this.productComboBox.Text = entry.Title;
+                this.itemNameComboBox.Text = entry.Title;
             }
         }
 

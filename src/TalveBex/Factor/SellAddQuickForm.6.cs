@@ -303,7 +303,7 @@ namespace TalveBex.Factor
             this.splitContainer2.Enabled = false;
             // Works on a copy of terminal 0 so the handler attached here does not build up on the
             // shared instance.
-            Pos pos = Pos.CreateCopy(this.pos[0]);
+            Pos pos = Pos.CreateCopy(this.posList[0]);
             pos.ResultReceived += new Pos.ResultReceivedHandler(this.Pos_ResultReceived);
             pos.PosSend(this.sumTotal);
         }
@@ -426,7 +426,7 @@ namespace TalveBex.Factor
             this.tpgMain.Show(StringTable.Get(2077970548 ^ -1550610043 ^ -666570851), this.eBtnArticle, location, 0x1388);
             this.eBtnArticle.Enabled = false;
             // Sends the same total to terminal 1, with its own result handler.
-            Pos pos = Pos.CreateCopy(this.pos[1]);
+            Pos pos = Pos.CreateCopy(this.posList[1]);
             pos.ResultReceived += new Pos.ResultReceivedHandler(this.EPos_ResultReceived);
             pos.PosSend(this.sumTotal);
         }

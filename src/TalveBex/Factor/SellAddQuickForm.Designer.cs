@@ -10,9 +10,9 @@ namespace TalveBex.Factor
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (g5yjYNFa5c9 != null))
+            if (disposing && (components != null))
             {
-                g5yjYNFa5c9.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -32,9 +32,9 @@ namespace TalveBex.Factor
 			this.cmbPosPort.Font = this.chkSimilarProduct.Font = this.chkAction.Font = DisplayData.SoftwareFont;
 			this.tlPrice.Font = GetFont();
 			this.tableLayoutPanel1.Font = DisplayData.SoftwareFont;
-			Utils.EditListViewCurrency(ref this.lvOperation);
+			Utils.EditListViewCurrency(ref this.itemsListView);
 			this.label20.Text = DisplayData.TaxText + StringResources.Get(unchecked(-(1099524981)) ^ -1099122847);
-			this.lvOperation.Columns[7].Text = DisplayData.TaxText;
+			this.itemsListView.Columns[7].Text = DisplayData.TaxText;
 			if (Global.Application == Constants.Softwares.Factor ||
 				Global.Application == Constants.Softwares.Taxpayer ||
 				Global.Application == Constants.Softwares.Asset)
@@ -359,7 +359,6 @@ namespace TalveBex.Factor
 		private Label label11;
 		private NumericTextBox numericTextBox6;
 		private Label label12;
-		private ListView lvOperation;
 		private ColumnHeader columnHeader1;
 		private ColumnHeader columnHeader2;
 		private ColumnHeader columnHeader3;

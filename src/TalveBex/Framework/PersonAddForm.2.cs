@@ -249,7 +249,7 @@ namespace TalveBex.Framework
                 // The connection is closed only on the success path. Any exception above leaves it
                 // open.
                 TalveBex.Common.SqlHelper.Connection.Close();
-                if ((Program.programSoftware == Constants.Softwares.Salary) || (Program.programSoftware == Constants.Softwares.SalaryPlus) || (Program.programSoftware == Constants.Softwares.AS))
+                if ((AppConstants.Software == Constants.Softwares.Salary) || (AppConstants.Software == Constants.Softwares.SalaryPlus) || (AppConstants.Software == Constants.Softwares.AS))
                 {
                     // The refresh runs only when more than two tabs exist, meaning the extra tabs
                     // were added for payroll editions, and only for the three editions listed. It

@@ -28,7 +28,7 @@ namespace TalveBex.Framework
 
 			// The expiry-date label is kept only for these four editions. Every other edition
 			// hides it and closes the gap.
-			if (Program.Software != Constants.Softwares.Salary && Program.Software != Constants.Softwares.SalaryPlus && Program.Software != Constants.Softwares.AS && Program.Software != Constants.Softwares.Guard)
+			if (AppConstants.Software != Constants.Softwares.Salary && AppConstants.Software != Constants.Softwares.SalaryPlus && AppConstants.Software != Constants.Softwares.AS && AppConstants.Software != Constants.Softwares.Guard)
 			{
 				// The two moves must stay in this order: lblEmployer takes lblSex's old spot
 				// before lblSex moves to the hidden expiry label's place.
@@ -83,7 +83,7 @@ namespace TalveBex.Framework
 			this.cboUnit.SelectedIndex = 0;
 			// Wards are loaded only for these editions. In other editions cboWard stays empty, and
 			// a stored ward text will not match any item.
-			if (Program.Software == Constants.Softwares.Rollcall || Program.Software == Constants.Softwares.Salary || Program.Software == Constants.Softwares.SalaryPlus || Program.Software == Constants.Softwares.Loan || Program.Software == Constants.Softwares.AS || Program.Software == Constants.Softwares.Diskette)
+			if (AppConstants.Software == Constants.Softwares.Rollcall || AppConstants.Software == Constants.Softwares.Salary || AppConstants.Software == Constants.Softwares.SalaryPlus || AppConstants.Software == Constants.Softwares.Loan || AppConstants.Software == Constants.Softwares.AS || AppConstants.Software == Constants.Softwares.Diskette)
 			{
 				oleDbCommand = new OleDbCommand(Invariant._127405, TalveBex.Common.SqlHelper.Connection);
                 reader = oleDbCommand.ExecuteReader();

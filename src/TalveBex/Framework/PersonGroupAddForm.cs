@@ -33,7 +33,7 @@ namespace TalveBex.Framework
             this.groupId = id;
             // The required/optional choice is shown only for the Guard and AS editions, and every
             // other edition hides it.
-            if ((Program.Config.Software != Constants.Softwares.Guard) && (Program.Config.Software != Constants.Softwares.AS))
+            if ((AppConstants.Software != Constants.Softwares.Guard) && (AppConstants.Software != Constants.Softwares.AS))
             {
                 ((Control) this.necessaryLabel).Visible = false;
                 ((Control) this.necessaryComboBox).Visible = false;
@@ -60,7 +60,7 @@ namespace TalveBex.Framework
                 sqlReader.Close();
                 TalveBex.Common.SqlHelper.Connection.Close();
                 // In these editions, groups with an id below 3 keep their flag locked.
-                if (((Program.Config.Software == Constants.Softwares.Guard) || (Program.Config.Software == Constants.Softwares.AS)) && (this.groupId < 3))
+                if (((AppConstants.Software == Constants.Softwares.Guard) || (AppConstants.Software == Constants.Softwares.AS)) && (this.groupId < 3))
                 {
                     ((Control) this.necessaryComboBox).Enabled = false;
                 }
@@ -84,7 +84,7 @@ namespace TalveBex.Framework
                 {
                     isNecessary = 2;
                 }
-                if ((Program.Config.Software == Constants.Softwares.Guard) || (Program.Config.Software == Constants.Softwares.AS))
+                if ((AppConstants.Software == Constants.Softwares.Guard) || (AppConstants.Software == Constants.Softwares.AS))
                 {
                     isNecessary = ((ListControl) this.necessaryComboBox).SelectedIndex + 1;
                 }

@@ -146,19 +146,19 @@ namespace TalveBex.Framework
             {
                 tsbPrint.Visible=tsbPrint.Enabled=tsbContract.Visible=tsbContract.Enabled = false;
             }
-            if (AppSession.Software == Constants.Softwares.Guard)
+            if (AppConstants.Software == Constants.Softwares.Guard)
             {
                 tsbContract.Enabled = tsbContract.Visible = false;
             }
-            if (AppSession.Software == Constants.Softwares.Accounting || AppSession.Software == Constants.Softwares.AccountingPlus || AppSession.Software == Constants.Softwares.AS)
+            if (AppConstants.Software == Constants.Softwares.Accounting || AppConstants.Software == Constants.Softwares.AccountingPlus || AppConstants.Software == Constants.Softwares.AS)
             {
                 tsbReport.Visible = tsbPersonInfo.Visible = true;
             }
-            if (AppSession.Software == Constants.Softwares.Loan || AppSession.Software == Constants.Softwares.Finance)
+            if (AppConstants.Software == Constants.Softwares.Loan || AppConstants.Software == Constants.Softwares.Finance)
             {
                 tsbReport.Visible = true;
             }
-            if (AppSession.Software == Constants.Softwares.AS)
+            if (AppConstants.Software == Constants.Softwares.AS)
             {
                 tsbExcelSend.Visible = tsbExcelSend.Enabled = true;
                 tsbExcel.ToolTipText = "نمایش تابلو اعتبار شرکت نمونه";
@@ -416,7 +416,7 @@ namespace TalveBex.Framework
                 Utils.OpenConnection();
                 // In the salary products, the person's work rows are deleted first so that no work
                 // records point to a person who no longer exists.
-                if (AppSession.Software== Constants.Softwares.Salary || AppSession.Software == Constants.Softwares.SalaryPlus || AppSession.Software == Constants.Softwares.AS)
+                if (AppConstants.Software== Constants.Softwares.Salary || AppConstants.Software == Constants.Softwares.SalaryPlus || AppConstants.Software == Constants.Softwares.AS)
                 {
                     TalveBex.Common.SqlHelper.ExecuteNonQuery("DELETE FROM PersonnelWorkTable WHERE PersonnelId=" + pi.ToString());
                 }
@@ -448,7 +448,7 @@ namespace TalveBex.Framework
             if (!ua.HasAccess(AccessRules.Add | AccessRules.Edit, true)) return;
             // With "chek1" and any software other than AS, the credit board goes through the send
             // path. Everything else uses the plain export.
-            if (AppSession.AccessGroups.Contains("chek1") && AppSession.Software != Constants.Softwares.AS)
+            if (AppSession.AccessGroups.Contains("chek1") && AppConstants.Software != Constants.Softwares.AS)
             {
                 TabloExcel.TableExcelSend();
             }
@@ -484,7 +484,7 @@ namespace TalveBex.Framework
             // software that shows the send button.
             if (e.Control && e.Alt && e.KeyCode == Keys.X)
             {
-                if (AppSession.Software== Constants.Softwares.AS)
+                if (AppConstants.Software== Constants.Softwares.AS)
                 {
                     tsbExcelSend_Click(sender, e);
                 }
@@ -555,7 +555,7 @@ namespace TalveBex.Framework
             // Person 1 cannot be deactivated under the listed access group or in Guard.
             if (pi == 1)
             {
-                if (AppSession.AccessGroups.Contains("IsL呦nuser") || AppSession.Software == Constants.Softwares.Guard)
+                if (AppSession.AccessGroups.Contains("IsL呦nuser") || AppConstants.Software == Constants.Softwares.Guard)
                 {
                     MessageBoxFa.Show("امکان غیر فعال سازی این شخص وجود ندارد", "غیرفعال سازی شخص", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return;

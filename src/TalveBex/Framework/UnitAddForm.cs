@@ -26,10 +26,10 @@ namespace TalveBex.Framework
             this.InitializeComponent();
             this.SupDwCode = id;
             //隐藏税务字段
-            if (AppInfo.g_thisSoftware != ValdaLor.Classes.Constants.Softwares.Taxpayer &&
-                AppInfo.g_thisSoftware != ValdaLor.Classes.Constants.Softwares.Accounting &&
-                AppInfo.g_thisSoftware != ValdaLor.Classes.Constants.Softwares.AccountingPlus &&
-                AppInfo.g_thisSoftware != ValdaLor.Classes.Constants.Softwares.AS)
+            if (AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Taxpayer &&
+                AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Accounting &&
+                AppConstants.Software != ValdaLor.Classes.Constants.Softwares.AccountingPlus &&
+                AppConstants.Software != ValdaLor.Classes.Constants.Softwares.AS)
             {
                 this.lb_swbm.Enabled = this.lb_swbm.Visible = false;
                 this.txt_Swbm.Enabled = this.txt_Swbm.Visible = false;

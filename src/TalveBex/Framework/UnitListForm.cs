@@ -33,7 +33,7 @@ namespace TalveBex.Framework
       {
         ControlTools.SetToolStripImage(tBarMain);
       }
-      if (Softwares.Current != Constants.Softwares.Taxpayer && Softwares.Current != Constants.Softwares.Accounting && Softwares.Current != Constants.Softwares.AccountingPlus && Softwares.Current != Constants.Softwares.AS)
+      if (AppConstants.Software != Constants.Softwares.Taxpayer && AppConstants.Software != Constants.Softwares.Accounting && AppConstants.Software != Constants.Softwares.AccountingPlus && AppConstants.Software != Constants.Softwares.AS)
       {
         eFoldImpButton.Enabled = eFoldImpButton.Visible = false;
         // The third column is dropped only here, so each row's text array has no slot 2; the same
@@ -63,7 +63,7 @@ namespace TalveBex.Framework
         string[] lvInfoText = new string[lvInfo.Columns.Count];
         lvInfoText[0] = myReader["UnitName"].ToString();
         lvInfoText[1] = myReader["HostName"].ToString();
-        if (Softwares.Current == Constants.Softwares.Taxpayer || Softwares.Current == Constants.Softwares.Accounting || Softwares.Current == Constants.Softwares.AccountingPlus || Softwares.Current == Constants.Softwares.AS)
+        if (AppConstants.Software == Constants.Softwares.Taxpayer || AppConstants.Software == Constants.Softwares.Accounting || AppConstants.Software == Constants.Softwares.AccountingPlus || AppConstants.Software == Constants.Softwares.AS)
         {
           lvInfoText[2] = myReader["UnitIndex"].ToString();
         }
@@ -165,7 +165,7 @@ namespace TalveBex.Framework
         MessageBoxFa.Show("不能删除默认核算单元", "提示", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
         return;
       }
-      if (Softwares.Current == Constants.Softwares.Guard)
+      if (AppConstants.Software == Constants.Softwares.Guard)
       {
         // The check depends on the software: Guard uses User_Info.UserUnit, and all others use
         // StaffInfo.UnitIndex. Deletion stops while any row refers to the unit.

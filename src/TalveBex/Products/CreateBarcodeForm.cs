@@ -884,7 +884,7 @@ namespace TalveBex.Products
                 CreatBarCodeSome_Only(_cobPI.ID, _cobPC.ID);
             }
 
-            DialogResult = DialogResult.OK;
+            DialogResult = System.Windows.Forms.DialogResult.OK;
             Close();
         }
 

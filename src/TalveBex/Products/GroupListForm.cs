@@ -48,7 +48,7 @@ namespace TalveBex.Products
                 ControlTools.SetToolStripImage(stripTools);
             }
             // Bourse and Coin editions use their own title for this screen.
-            if (AConstant.Obj.myProductCode == Constants.Softwares.Bourse || AConstant.Obj.myProductCode == Constants.Softwares.Coin)
+            if (AppConstants.Software == Constants.Softwares.Bourse || AppConstants.Software == Constants.Softwares.Coin)
                 Text = DLanguage.GroupName;
             utils.EditListViewCurrency(ref listView);
         }
@@ -66,7 +66,7 @@ namespace TalveBex.Products
             _viewItems.Clear();
             utils.OpenConnection();
             string sql = "SELECT CODE, [DESC] FROM PGROUP ORDER BY CODE";
-            if (AConstant.Obj.myProductCode == Constants.Softwares.Order)
+            if (AppConstants.Software == Constants.Softwares.Order)
                 sql = "SELECT code, [desc] FROM pgroup ORDER BY code";
             OleDbDataReader r = new OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (r.Read())
@@ -154,7 +154,7 @@ namespace TalveBex.Products
             // The list is single-select, so index 0 is the only selected item. The double-click
             // handler also lands here, and it relies on a row being under the pointer.
             int key = (int)listView.SelectedItems[0].Tag;
-            if (AConstant.Obj.myProductCode == Constants.Softwares.Bourse || AConstant.Obj.myProductCode == Constants.Softwares.Coin)
+            if (AppConstants.Software == Constants.Softwares.Bourse || AppConstants.Software == Constants.Softwares.Coin)
             {
                 // In these editions codes below 1001 are built-in groups and cannot be edited,
                 // e.g. 1000 is refused and 1001 opens the editor.
@@ -178,7 +178,7 @@ namespace TalveBex.Products
                 return;
             }
             int key = (int)listView.SelectedItems[0].Tag;
-            if(AConstant.Obj.myProductCode == Constants.Softwares.Bourse || AConstant.Obj.myProductCode == Constants.Softwares.Coin)
+            if(AppConstants.Software == Constants.Softwares.Bourse || AppConstants.Software == Constants.Softwares.Coin)
             {
                 if (key < 1001)
                 {
@@ -195,7 +195,7 @@ namespace TalveBex.Products
             }
             // Order edition tables use lower-case names, so both the relation check and the DELETE
             // pick their spelling from the product code.
-            if (AConstant.Obj.myProductCode == Constants.Softwares.Order)
+            if (AppConstants.Software == Constants.Softwares.Order)
             {
                 if (TalveBex.Common.SqlHelper.IsReferenced("pusers", "pgroup", key))
                 {
@@ -217,7 +217,7 @@ namespace TalveBex.Products
                 utils.OpenConnection();
                 // key is an int taken from the item Tag, so only digits reach the SQL text.
                 myText = "DELETE FROM PGROUP WHERE CODE=" + key.ToString();
-                if (AConstant.Obj.myProductCode == Constants.Softwares.Order)
+                if (AppConstants.Software == Constants.Softwares.Order)
                 {
                     myText = "DELETE FROM pgroup WHERE code=" + key.ToString();
                 }

@@ -15,7 +15,7 @@ namespace TalveBex.Products
         {
             Utils.OpenConnection();
             string SQL = "SELECT CATEGORY_CODE, CATEGORY FROM CATEGORY_TABLE ORDER BY CATEGORY";
-            if (Program.Software == Constants.Softwares.Order)
+            if (AppConstants.Software == Constants.Softwares.Order)
                 SQL = "SELECT CATEGORY_CODE, CATEGORY FROM CATEGORY_TABLE ORDER BY CATEGORY";
             OleDbCommand DBcmd = new OleDbCommand(SQL, TalveBex.Common.SqlHelper.Connection);
             OleDbDataReader dr = DBcmd.ExecuteReader();
@@ -58,7 +58,7 @@ namespace TalveBex.Products
             if (groupId != 0)
             {
                 SQL = "SELECT * FROM PRODUCT_TABLE WHERE PRODUCT_CODE=" + groupId.ToString();
-                if (Program.Software == Constants.Softwares.Order)
+                if (AppConstants.Software == Constants.Softwares.Order)
                     SQL = "SELECT * FROM ORDERPRODUCT_TABLE WHERE PRODUCT_CODE=" + groupId.ToString();
                 DBcmd = new OleDbCommand(SQL, TalveBex.Common.SqlHelper.Connection);
                 dr = DBcmd.ExecuteReader();
@@ -68,15 +68,15 @@ namespace TalveBex.Products
                 txtProductColor.Text = dr[5].ToString();
                 txtProductBarcode.Text = dr[6].ToString();
 
-                if (Program.Software != Constants.Softwares.Inventory &&
-                    Program.Software != Constants.Softwares.Order &&
-                    Program.Software != Constants.Softwares.AS &&
-                    Program.Software != Constants.Softwares.AccountingPlus)
+                if (AppConstants.Software != Constants.Softwares.Inventory &&
+                    AppConstants.Software != Constants.Softwares.Order &&
+                    AppConstants.Software != Constants.Softwares.AS &&
+                    AppConstants.Software != Constants.Softwares.AccountingPlus)
                     txtMemberDesc.Text = dr[12].ToString();
 
                 // The Order edition reads this field from column 13, not 12, because its table
                 // layout differs.
-                if (Program.Software == Constants.Softwares.Order)
+                if (AppConstants.Software == Constants.Softwares.Order)
                 {
                     txtMemberDesc.Text = dr[13].ToString();
                     groupName = dr[14].ToString();
@@ -88,14 +88,14 @@ namespace TalveBex.Products
                     subGroupName = dr[15].ToString();
                 }
 
-                if (Program.Software != Constants.Softwares.Inventory &&
-                    Program.Software != Constants.Softwares.Order)
+                if (AppConstants.Software != Constants.Softwares.Inventory &&
+                    AppConstants.Software != Constants.Softwares.Order)
                 {
                     txtTaxRate.Text = dr[16].ToString();
                     txtIntegralRate.Text = dr[17].ToString();
                 }
 
-                if (Program.Software != Constants.Softwares.Inventory)
+                if (AppConstants.Software != Constants.Softwares.Inventory)
                 {
                     txtCost.Text = dr[25].ToString();
                     txtTransfer.Text = dr[26].ToString();
@@ -105,7 +105,7 @@ namespace TalveBex.Products
 
                 // The Order edition takes this value from column 18; the other editions take it
                 // from column 19.
-                if (Program.Software == Constants.Softwares.Order)
+                if (AppConstants.Software == Constants.Softwares.Order)
                     txtHelpKey.Text = dr[18].ToString();
                 else
                     txtHelpKey.Text = dr[19].ToString();
@@ -130,8 +130,8 @@ namespace TalveBex.Products
                     txtPrecise.Text = code.ToString();
                 }
 
-                if (Program.Software != Constants.Softwares.Inventory &&
-                    Program.Software != Constants.Softwares.Order)
+                if (AppConstants.Software != Constants.Softwares.Inventory &&
+                    AppConstants.Software != Constants.Softwares.Order)
                 {
                     txtProductKeyword.Text = dr[10].ToString();
                     txtProductShowOrder.Text = dr[11].ToString();

@@ -104,12 +104,12 @@ namespace TalveBex.Products
             label2.Text = Robot.GetResource("T1812") + ValdaLor.Code.Utils.DisplayData.TaxText + Robot.GetResource("T947");
             // AccountingPlus and AS hide only the numericTextBox10 field and its label. All other
             // fields keep their designer state.
-            if (Robot.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.AccountingPlus || Robot.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.AS)
+            if (AppConstants.Software == ValdaLor.Classes.Constants.Softwares.AccountingPlus || AppConstants.Software == ValdaLor.Classes.Constants.Softwares.AS)
             {
                 label14.Visible = false;
                 numericTextBox10.Visible = false;
             }
-            else if (Robot.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.Inventory)
+            else if (AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Inventory)
             {
                 button16.Enabled = button16.Visible = false;
                 label14.Visible = false;
@@ -143,7 +143,7 @@ namespace TalveBex.Products
                 // hidden fields leave behind.
                 this.Size = new Size(base.Width - 30, base.Height - 75);
             }
-            else if (Robot.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.Order)
+            else if (AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Order)
             {
                 button16.Enabled = button16.Visible = false;
                 panel1.Visible = false;
@@ -184,7 +184,7 @@ namespace TalveBex.Products
             }
             // This check is separate from the chain above, so it runs for every edition. It hides
             // the same three buttons as the Order branch.
-            if (Robot.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.Factor || Robot.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.Taxpayer)
+            if (AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Factor || AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Taxpayer)
             {
                 button13.Enabled = button3.Enabled = button14.Enabled = false;
                 button13.Visible = button3.Visible = button14.Visible = false;

@@ -53,7 +53,7 @@ namespace TalveBex.Products
 			// Columns are removed by index from the designer order, so each RemoveAt shifts the
 			// rest left. These indices depend on both the designer column order and the order of
 			// the calls.
-			if (WorkWithSoftware.Software == Softwares.Inventory)
+			if (AppConstants.Software == Softwares.Inventory)
 			{
 				// The four calls at index 10 remove the purchase, sales, purchase-return and
 				// break-even columns. Order reminder then sits at 10, status at 11 and tax at 12.
@@ -70,7 +70,7 @@ namespace TalveBex.Products
 				tbtn_PricePurchase.Visible = tbtn_PricePurchase.Enabled = false;
 				tbtn_PriceFactor.Visible = tbtn_PriceFactor.Enabled = false;
 			}
-			else if (WorkWithSoftware.Software == Softwares.Order)
+			else if (AppConstants.Software == Softwares.Order)
 			{
 				// Order mode reuses the designer's column 5 as the sale-price column. The header
 				// text is also the key CastFieldName maps to the Price field.
@@ -94,13 +94,13 @@ namespace TalveBex.Products
 				tbtn_stiea.Visible = tbtn_stiea.Enabled = false;
 				lbl_price.Visible = cbo_Search_Prices.Visible = false;
 			}
-			else if (WorkWithSoftware.Software == Softwares.Factor)
+			else if (AppConstants.Software == Softwares.Factor)
 			{
 				tbtn_Serial.Visible = tbtn_Serial.Enabled = false;
 				tbtn_Barcode.Visible = tbtn_Barcode.Enabled = false;
 				tbtn_Print.Visible = tbtn_Print.Enabled = false;
 			}
-			else if (WorkWithSoftware.Software == Softwares.Taxpayer)
+			else if (AppConstants.Software == Softwares.Taxpayer)
 			{
 				tbtn_Serial.Visible = tbtn_Serial.Enabled = false;
 				tbtn_Barcode.Visible = tbtn_Barcode.Enabled = false;
@@ -206,7 +206,7 @@ namespace TalveBex.Products
 			tree_pro.Nodes[0].Nodes.Clear();
 			Utils.OpenConnection();
 			string query = @"SELECT ID,Title FROM Categories";
-			if (WorkWithSoftware.Software == Softwares.Order)
+			if (AppConstants.Software == Softwares.Order)
 				query = @"SELECT ID,Title FROM OrderCategories";
 			OleDbDataReader dr = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (dr.Read())
@@ -218,7 +218,7 @@ namespace TalveBex.Products
 				tree_pro.Nodes[0].Nodes.Add(trn);
 
 				string q = @"SELECT ID,Title FROM SubCategories WHERE CategoryID=" + trn.Tag.ToString();
-				if (WorkWithSoftware.Software == Softwares.Order)
+				if (AppConstants.Software == Softwares.Order)
 					q = @"SELECT ID,Title FROM OrderSubCategories WHERE CategoryID=" + trn.Tag.ToString();
 				// A second reader opened on the same connection while the category reader is still
 				// open.
@@ -269,7 +269,7 @@ namespace TalveBex.Products
 			{
 				// The price-sign filter needs CurrentPrice, which is only read outside Order mode.
 				// In Order mode the price combo is hidden and ignored.
-				if (WorkWithSoftware.Software != Softwares.Order)
+				if (AppConstants.Software != Softwares.Order)
 				{
 					double cprice = double.Parse(sdr["CurrentPrice"].ToString());
 					if (cbo_Search_Prices.SelectedIndex > 0)
@@ -364,7 +364,7 @@ namespace TalveBex.Products
 			else if (cbo_Search.SelectedIndex == 2)
 				activeWhere = " AND Active=FALSE ";
 			string idWhere = "";
-			if (WorkWithSoftware.Software == Softwares.Order)
+			if (AppConstants.Software == Softwares.Order)
 			{
 				if (CategoryID == 0)
 					idWhere = "1=1";
@@ -383,11 +383,11 @@ namespace TalveBex.Products
 			// The table depends on the software mode. Products is the default when no other mode
 			// matches.
 			string query = "SELECT * FROM Products WHERE " + idWhere + activeWhere + order;
-			if (WorkWithSoftware.Software == Softwares.Inventory)
+			if (AppConstants.Software == Softwares.Inventory)
 				query = "SELECT * FROM Warehouse WHERE " + idWhere + activeWhere + order;
-			else if (WorkWithSoftware.Software == Softwares.AccountingPlus || WorkWithSoftware.Software == Softwares.AS)
+			else if (AppConstants.Software == Softwares.AccountingPlus || AppConstants.Software == Softwares.AS)
 				query = "SELECT * FROM Capital WHERE " + idWhere + activeWhere + order;
-			else if (WorkWithSoftware.Software == Softwares.Order)
+			else if (AppConstants.Software == Softwares.Order)
 				query = "SELECT * FROM Menu WHERE " + idWhere + activeWhere + order;
 
 			return query;
@@ -483,7 +483,7 @@ namespace TalveBex.Products
 		{
 			string order = GetOrderBy();
 			string idWhere = "";
-			if (WorkWithSoftware.Software == Softwares.Order)
+			if (AppConstants.Software == Softwares.Order)
 			{
 				if (CategoryID == 0)
 					idWhere = "1=1";
@@ -500,11 +500,11 @@ namespace TalveBex.Products
 				idWhere = "SubCategoryID=" + SubCategoryID.ToString();
 
 			string query = "SELECT * FROM Products WHERE " + idWhere + " AND ID=" + id.ToString() + order;
-			if (WorkWithSoftware.Software == Softwares.Inventory)
+			if (AppConstants.Software == Softwares.Inventory)
 				query = "SELECT * FROM Warehouse WHERE " + idWhere + " AND ID=" + id.ToString() + order;
-			else if (WorkWithSoftware.Software == Softwares.AccountingPlus || WorkWithSoftware.Software == Softwares.AS)
+			else if (AppConstants.Software == Softwares.AccountingPlus || AppConstants.Software == Softwares.AS)
 				query = "SELECT * FROM Capital WHERE " + idWhere + " AND ID=" + id.ToString() + order;
-			else if (WorkWithSoftware.Software == Softwares.Order)
+			else if (AppConstants.Software == Softwares.Order)
 				query = "SELECT * FROM Menu WHERE " + idWhere + " AND ID=" + id.ToString() + order;
 
 			return query;
@@ -566,7 +566,7 @@ namespace TalveBex.Products
 			{
 				Utils.OpenConnection();
 				TalveBex.Common.SqlHelper.ExecuteNonQuery(@"DELETE FROM Products WHERE ID=" + ID.ToString());
-				if (WorkWithSoftware.Software == Softwares.Inventory || WorkWithSoftware.Software == Softwares.AccountingPlus || WorkWithSoftware.Software == Softwares.AS)
+				if (AppConstants.Software == Softwares.Inventory || AppConstants.Software == Softwares.AccountingPlus || AppConstants.Software == Softwares.AS)
 				{
 					TalveBex.Common.SqlHelper.ExecuteNonQuery(@"DELETE FROM Capital WHERE ID=" + ID.ToString());
 				}
@@ -641,7 +641,7 @@ namespace TalveBex.Products
 			}
 			else if (e.Control && e.KeyCode == Keys.I)
 			{
-				if (WorkWithSoftware.Software != Softwares.Inventory)
+				if (AppConstants.Software != Softwares.Inventory)
 					tbtn_Price_Click(sender, e);
 			}
 			else if (e.Control && e.KeyCode == Keys.X)
@@ -686,21 +686,21 @@ namespace TalveBex.Products
 				}
 				else if (e.Control && e.KeyCode == Keys.J)
 				{
-					if (WorkWithSoftware.Software != Softwares.Inventory)
+					if (AppConstants.Software != Softwares.Inventory)
 						tbtn_PricePurchase_Click(sender, e);
 				}
 				else if (e.Control && e.KeyCode == Keys.V)
 				{
-					if (WorkWithSoftware.Software != Softwares.Inventory &&
-						WorkWithSoftware.Software != Softwares.Taxpayer)
+					if (AppConstants.Software != Softwares.Inventory &&
+						AppConstants.Software != Softwares.Taxpayer)
 						tbtn_PriceFactor_Click(sender, e);
 				}
 				else if (e.Control && e.KeyCode == Keys.R)
 				{
-					if (WorkWithSoftware.Software == Softwares.Factor ||
-						WorkWithSoftware.Software == Softwares.Accounting ||
-						WorkWithSoftware.Software == Softwares.Asset ||
-						WorkWithSoftware.Software == Softwares.Taxpayer)
+					if (AppConstants.Software == Softwares.Factor ||
+						AppConstants.Software == Softwares.Accounting ||
+						AppConstants.Software == Softwares.Asset ||
+						AppConstants.Software == Softwares.Taxpayer)
 						tbtn_stiea_Click(sender, e);
 				}
 			}
@@ -902,26 +902,26 @@ namespace TalveBex.Products
             lv_pro.Columns.Add("بارکد");
             lv_pro.Columns.Add("شرح", 130);
             lv_pro.Columns.Add("واحد");
-            if (WorkWithSoftware.Software == Softwares.Order)
+            if (AppConstants.Software == Softwares.Order)
                 lv_pro.Columns.Add("قیمت فروش",80);
             else
                 lv_pro.Columns.Add("عمده فروش",80);
-            if (WorkWithSoftware.Software != Softwares.Order)
+            if (AppConstants.Software != Softwares.Order)
                 lv_pro.Columns.Add("دانه ای",80);
             lv_pro.Columns.Add("موجودی کل",70);
             lv_pro.Columns.Add("حداقل موجودی",70);
             lv_pro.Columns.Add("حداکثر موجودی",70);
-			if (WorkWithSoftware.Software != Softwares.Inventory)
+			if (AppConstants.Software != Softwares.Inventory)
 			{
-				if (WorkWithSoftware.Software != Softwares.Order)
+				if (AppConstants.Software != Softwares.Order)
 					lv_pro.Columns.Add("خرید (" + CurrencyLabel.Currency + ")", 105);
 				lv_pro.Columns.Add("فروش (" + CurrencyLabel.Currency + ")", 105);
-				if (WorkWithSoftware.Software != Softwares.Order)
+				if (AppConstants.Software != Softwares.Order)
 					lv_pro.Columns.Add("برگشت از خرید (" + CurrencyLabel.Currency + ")", 105);
 				lv_pro.Columns.Add("سربه سر (" + CurrencyLabel.Currency + ")", 105);
 			}
             lv_pro.Columns.Add("یادآوری سفارش", 120);
-			if (WorkWithSoftware.Software != Softwares.Inventory && WorkWithSoftware.Software != Softwares.Order)
+			if (AppConstants.Software != Softwares.Inventory && AppConstants.Software != Softwares.Order)
 			{
 				lv_pro.Columns.Add("وضعیت", 90);
 				lv_pro.Columns.Add("افزوده مالیاتی", 80);
@@ -944,7 +944,7 @@ namespace TalveBex.Products
 					retField = "ProductCode";
 					break;
 				case "بارکد":
-					retField = WorkWithSoftware.Software == Softwares.Order ? "ProductCode" : "Barcodes";
+					retField = AppConstants.Software == Softwares.Order ? "ProductCode" : "Barcodes";
 					break;
 				case "شرح":
 					retField = "Title";
@@ -1010,7 +1010,7 @@ namespace TalveBex.Products
 					retField = "ProductCode";
 					break;
 				case "بارکد":
-					retField = WorkWithSoftware.Software == Softwares.Order ? "ProductCode" : "Barcodes";
+					retField = AppConstants.Software == Softwares.Order ? "ProductCode" : "Barcodes";
 					break;
 				case "شرح":
 					retField = "Title";

@@ -99,7 +99,7 @@ namespace TalveBex.Products
             // In Order mode the tax-provider group and the bill fields are hidden and disabled.
             // The description is moved up into the bill row, and the group box and form are shrunk
             // to close the gap.
-            if (Software.Software.CurrentSoftware == Constants.Softwares.Order)
+            if (AppConstants.Software == Constants.Softwares.Order)
             {
                 groupBoxProvider.Visible = labelBillIdentity.Visible = labelBillPayment.Visible = labelBillPaymentPercent.Visible = textBoxBillIdentity.Visible = numericBillPayment.Visible = false;
                 
@@ -121,7 +121,7 @@ namespace TalveBex.Products
 
             // Factor and Taxpayer keep the bill and provider fields but hide the random code
             // generators.
-            if (Software.Software.CurrentSoftware == Constants.Softwares.Factor || Software.Software.CurrentSoftware == Constants.Softwares.Taxpayer)
+            if (AppConstants.Software == Constants.Softwares.Factor || AppConstants.Software == Constants.Softwares.Taxpayer)
             {
                 buttonNewBuyerCode.Enabled = buttonNewProductCode.Enabled = buttonNewCode.Enabled = false;
                 buttonNewBuyerCode.Visible = buttonNewProductCode.Visible = buttonNewCode.Visible = false;
@@ -195,7 +195,7 @@ namespace TalveBex.Products
                 // The product code is read from column 10 in Order mode and from column 24
                 // otherwise. This matches the separate ProductCode and SadadCode parameters used
                 // when saving.
-                if (Software.Software.CurrentSoftware == Constants.Softwares.Order)
+                if (AppConstants.Software == Constants.Softwares.Order)
                     textBoxProductCode.Text = reader[10].ToString();
                 else
                     textBoxProductCode.Text = reader[24].ToString();
@@ -225,7 +225,7 @@ namespace TalveBex.Products
 
                 // Bill identity and bill payment exist only outside Order mode, in columns 23 and
                 // 25.
-                if (Software.Software.CurrentSoftware != Constants.Softwares.Order)
+                if (AppConstants.Software != Constants.Softwares.Order)
                 {
                     textBoxBillIdentity.Text = reader[23].ToString();
                     numericBillPayment.Text = reader[25].ToString();
@@ -277,11 +277,11 @@ namespace TalveBex.Products
                     // AccountingPlus and AS use their own insert statement and Order uses another.
                     // Each must expect exactly the parameters added below, for its mode.
                     sql = Software.Software.InsertServiceQuery;
-                    if (Software.Software.CurrentSoftware == Constants.Softwares.AccountingPlus || Software.Software.CurrentSoftware == Constants.Softwares.AS)
+                    if (AppConstants.Software == Constants.Softwares.AccountingPlus || AppConstants.Software == Constants.Softwares.AS)
                     {
                         sql = Software.Software.InsertServiceAccountingQuery;
                     }
-                    else if (Software.Software.CurrentSoftware == Constants.Softwares.Order)
+                    else if (AppConstants.Software == Constants.Softwares.Order)
                     {
                         sql = Software.Software.InsertServiceOrderQuery;
                     }
@@ -293,17 +293,17 @@ namespace TalveBex.Products
                     command.Parameters.AddWithValue("Number", number);
                     command.Parameters.AddWithValue("Name", textBoxName.Text.Trim());
                     command.Parameters.AddWithValue("Code", textBoxCode.Text.Trim());
-                    if (Software.Software.CurrentSoftware != Constants.Softwares.Order)
+                    if (AppConstants.Software != Constants.Softwares.Order)
                         command.Parameters.AddWithValue("Extract", double.Parse(numericSalePrice.Text));
                     command.Parameters.AddWithValue("Sale", double.Parse(numericSalePrice.Text));
                     command.Parameters.AddWithValue("Description", textBoxDescription.Text.Trim());
                     command.Parameters.AddWithValue("Unit", unitId);
-                    if (Software.Software.CurrentSoftware == Constants.Softwares.Order)
+                    if (AppConstants.Software == Constants.Softwares.Order)
                         command.Parameters.AddWithValue("ProductCode", textBoxProductCode.Text.Trim());
                     else
                         command.Parameters.AddWithValue("SadadCode", textBoxProductCode.Text.Trim());
                     command.Parameters.AddWithValue("UnitSadad", textBoxBuyerCode.Text.Trim());
-                    if (Software.Software.CurrentSoftware != Constants.Softwares.Order)
+                    if (AppConstants.Software != Constants.Softwares.Order)
                     {
                         // The taxable price is likewise written twice outside Order mode, as
                         // ImposedExtract and ImposedFarsi.
@@ -324,7 +324,7 @@ namespace TalveBex.Products
                         command.Parameters.AddWithValue("ProviderCode", 0);
                     }
                     command.Parameters.AddWithValue("UserID", User.CurrentUser.ID);
-                    if (Software.Software.CurrentSoftware != Constants.Softwares.Order)
+                    if (AppConstants.Software != Constants.Softwares.Order)
                     {
                         command.Parameters.AddWithValue("BillIdentity", textBoxBillIdentity.Text.Trim());
                         command.Parameters.AddWithValue("BillPayment", double.Parse(numericBillPayment.Text));
@@ -337,23 +337,23 @@ namespace TalveBex.Products
                     // The update statements take the same parameters as the insert, minus Number.
                     // ID comes last for the record selector.
                     string sql = Software.Software.UpdateServiceQuery;
-                    if (Software.Software.CurrentSoftware == Constants.Softwares.Order)
+                    if (AppConstants.Software == Constants.Softwares.Order)
                         sql =Software.Software.UpdateServiceOrderQuery;
 
                     OleDbCommand command = new OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection);
                     command.Parameters.AddWithValue("Name", textBoxName.Text.Trim());
                     command.Parameters.AddWithValue("Code", textBoxCode.Text.Trim());
-                    if (Software.Software.CurrentSoftware != Constants.Softwares.Order)
+                    if (AppConstants.Software != Constants.Softwares.Order)
                         command.Parameters.AddWithValue("Extract", double.Parse(numericSalePrice.Text));
                     command.Parameters.AddWithValue("Sale", double.Parse(numericSalePrice.Text));
                     command.Parameters.AddWithValue("Description", textBoxDescription.Text.Trim());
                     command.Parameters.AddWithValue("Unit", unitId);
-                    if (Software.Software.CurrentSoftware == Constants.Softwares.Order)
+                    if (AppConstants.Software == Constants.Softwares.Order)
                         command.Parameters.AddWithValue("ProductCode", textBoxProductCode.Text.Trim());
                     else
                         command.Parameters.AddWithValue("SadadCode", textBoxProductCode.Text.Trim());
                     command.Parameters.AddWithValue("UnitSadad", textBoxBuyerCode.Text.Trim());
-                    if (Software.Software.CurrentSoftware != Constants.Softwares.Order)
+                    if (AppConstants.Software != Constants.Softwares.Order)
                     {
                         command.Parameters.AddWithValue("ImposedExtract", double.Parse(numericTaxablePrice.Text));
                     }
@@ -369,7 +369,7 @@ namespace TalveBex.Products
                         command.Parameters.AddWithValue("ProviderCode", 0);
                     }
                     command.Parameters.AddWithValue("UserID", User.CurrentUser.ID);
-                    if (Software.Software.CurrentSoftware != Constants.Softwares.Order)
+                    if (AppConstants.Software != Constants.Softwares.Order)
                     {
                         command.Parameters.AddWithValue("BillIdentity", textBoxBillIdentity.Text.Trim());
                         command.Parameters.AddWithValue("BillPayment", double.Parse(numericBillPayment.Text));
@@ -495,7 +495,7 @@ namespace TalveBex.Products
                 // Order mode checks the value against the order code field and the order buyer
                 // code field. Other modes check the product code and buyer code fields. In each
                 // case the value is tested in both columns.
-                if (Software.Software.CurrentSoftware == Constants.Softwares.Order)
+                if (AppConstants.Software == Constants.Softwares.Order)
                 {
                     e.PerformDefault = false;
                     if (textBoxProductCode.Text.Trim() != "")
@@ -525,7 +525,7 @@ namespace TalveBex.Products
             //=================
             else if (e.Control.Name == textBoxBuyerCode.Name)
             {
-                if (Software.Software.CurrentSoftware == Constants.Softwares.Order)
+                if (AppConstants.Software == Constants.Softwares.Order)
                 {
                     e.PerformDefault = false;
                     if (textBoxBuyerCode.Text.Trim() != "")

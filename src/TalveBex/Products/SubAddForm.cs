@@ -57,7 +57,7 @@ namespace TalveBex.Products
         {
             ValdaLor.Code.Utils.OpenConnection();
             string command = "SELECT [Group2].[ID],[Group2].[Name] FROM [Group2] WHERE [Support]=False";
-            if (Globals.Software == ValdaLor.Classes.Constants.Softwares.Order)
+            if (AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Order)
             {
                 command = "SELECT [Groups].[ID],[Groups].[Name] FROM [Groups]";
             }
@@ -82,7 +82,7 @@ namespace TalveBex.Products
             if (_id != 0)
             {
                 command = "SELECT * FROM [SubGroup] WHERE [ID]=" + _id.ToString();
-                if (Globals.Software == ValdaLor.Classes.Constants.Softwares.Order)
+                if (AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Order)
                 {
                     command = "SELECT * FROM [Subgroup] WHERE [ID]=" + _id.ToString();
                 }
@@ -110,7 +110,7 @@ namespace TalveBex.Products
                 if (_id == 0)
                 {
                     string query;
-                    if (Globals.Software == ValdaLor.Classes.Constants.Softwares.Order)
+                    if (AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Order)
                     {
                         query = "SELECT Max(SubGroup.ID) FROM SubGroup";
                         OleDbCommand cmd = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
@@ -156,7 +156,7 @@ namespace TalveBex.Products
                         // For these two softwares new IDs start at 1001 at the lowest. A maximum
                         // of 500 gives 501, which is raised to 1001. A maximum of 1200 gives 1201
                         // and is left as is.
-                        if (Globals.Software == ValdaLor.Classes.Constants.Softwares.Bourse || Globals.Software == ValdaLor.Classes.Constants.Softwares.Coin)
+                        if (AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Bourse || AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Coin)
                         {
                             if (MatnID < 1001)
                             {
@@ -175,7 +175,7 @@ namespace TalveBex.Products
                 else
                 {
                     // The existing record keeps _id and gets a new name and parent group.
-                    if (Globals.Software == ValdaLor.Classes.Constants.Softwares.Order)
+                    if (AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Order)
                     {
                         string query = "UPDATE SubGroup SET [Name]=@Name , [GroupID]=@GroupID WHERE [ID]= @ID";
                         OleDbCommand cmd = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
@@ -228,7 +228,7 @@ namespace TalveBex.Products
             }
             else if (e.Control.Name == "txt_name")
             {
-                if (Globals.Software == ValdaLor.Classes.Constants.Softwares.Order)
+                if (AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Order)
                 {
                     //Disable Default Validation
                     e.PerformDefault = false;
@@ -290,7 +290,7 @@ namespace TalveBex.Products
             {
                 ValdaLor.Code.Utils.OpenConnection();
                 string command = "SELECT TOP 1 [Group2].[ID],[Group2].[Name] FROM [Group2] ORDER BY [Group2].[ID] DESC";
-                if (Globals.Software == ValdaLor.Classes.Constants.Softwares.Order)
+                if (AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Order)
                 {
                     command = "SELECT TOP 1 Groups.[ID],Groups.[Name] FROM Groups ORDER BY Groups.[ID] DESC";
                 }

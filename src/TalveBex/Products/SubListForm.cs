@@ -40,7 +40,7 @@ namespace TalveBex.Products
 
             // Bourse and Coin builds change the wording of the window title. Other builds keep the
             // title set in the designer.
-            if (Code.Global.Config.Software == Constants.Softwares.Bourse || Code.Global.Config.Software == Constants.Softwares.Coin)
+            if (AppConstants.Software == Constants.Softwares.Bourse || AppConstants.Software == Constants.Softwares.Coin)
             {
                 this.Text = this.Text.Replace("محصولات خدماتی", "محصولات کالاخدمات");
             }
@@ -70,7 +70,7 @@ namespace TalveBex.Products
             string sqlSub = "select SerCatId,SerCatName from Store_SerCats";
             // Order builds keep their groups in a different table. The other builds read
             // Store_SerCats.
-            if (Code.Global.Config.Software == Constants.Softwares.Order) { sqlSub = "select SerCatId,SerCatName from SubCat_Services"; };
+            if (AppConstants.Software == Constants.Softwares.Order) { sqlSub = "select SerCatId,SerCatName from SubCat_Services"; };
             System.Data.OleDb.OleDbDataReader dr = new System.Data.OleDb.OleDbCommand(sqlSub, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
@@ -117,12 +117,12 @@ namespace TalveBex.Products
             string where = "";
             // OleDb binds parameters by position, not by name. The single "?" here matches the one
             // parameter added below, whatever name it is given.
-            if (_ParentCode != 0) { where = " and SerCatPCatId=?"; if (Code.Global.Config.Software == Constants.Softwares.Order) { where = " and cat_SubParentId=?"; } }
+            if (_ParentCode != 0) { where = " and SerCatPCatId=?"; if (AppConstants.Software == Constants.Softwares.Order) { where = " and cat_SubParentId=?"; } }
 
             string sql = "select SerCatId,SerCatName,SerCatPCatId,SerCatCode,(select SerCatName from Store_SerCats cat where p.SerCatPCatId=cat.SerCatId) ,SerCatAVFD1,SerCatAVFD2,SerCatAVFD3,SerCatAVFD4,SerCatAVFD5,SerCatFlag1,SctRefrenceCode from Store_SerCats p where (SerCatActive=true) and SerCatIsLeaf=true" + where;
             // The Order query returns its columns in a different order. Only positions 0, 1 and 5
             // are read below, so any change to either column list must keep those positions.
-            if (Code.Global.Config.Software == Constants.Softwares.Order) { sql = "select cat_SubCode,cat_SubName,cat_SubParentId,cat_SubLeaf,cat_SubCodingOption,cat_ActiveStatus,cat_SubNoTag,cat_SubOpt1Value,''+0+0+0,cat_DefaultAccountCredit,cat_SubOpt2Value,cat_DefaultAccountDebit from SubCat_Services where cat_SubLeaf=-1" + where; }
+            if (AppConstants.Software == Constants.Softwares.Order) { sql = "select cat_SubCode,cat_SubName,cat_SubParentId,cat_SubLeaf,cat_SubCodingOption,cat_ActiveStatus,cat_SubNoTag,cat_SubOpt1Value,''+0+0+0,cat_DefaultAccountCredit,cat_SubOpt2Value,cat_DefaultAccountDebit from SubCat_Services where cat_SubLeaf=-1" + where; }
             System.Data.OleDb.OleDbCommand cmd = new System.Data.OleDb.OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection);
             if (_ParentCode != 0) { cmd.Parameters.AddWithValue("@ParentCode", _ParentCode); }
             System.Data.OleDb.OleDbDataReader dr = cmd.ExecuteReader();
@@ -194,7 +194,7 @@ namespace TalveBex.Products
             int _Code = (int)LVMain.SelectedItems[0].Tag;
 
             #region ==== Systemic Codes ===========================================================
-            if (Code.Global.Config.Software == Constants.Softwares.Bourse || Code.Global.Config.Software == Constants.Softwares.Coin)
+            if (AppConstants.Software == Constants.Softwares.Bourse || AppConstants.Software == Constants.Softwares.Coin)
             {
                 // In Bourse and Coin builds, codes below 1001 are built-in records and cannot be
                 // deleted. For example, code 1000 is refused and code 1001 may go on.
@@ -213,7 +213,7 @@ namespace TalveBex.Products
                 return;
             }
 
-            if (Code.Global.Config.Software == Constants.Softwares.Order)
+            if (AppConstants.Software == Constants.Softwares.Order)
             {
                 // A sub-group still referenced by a service row is not deleted. Order builds check
                 // the Services table; other builds check Store_Services.
@@ -228,12 +228,12 @@ namespace TalveBex.Products
                 if (TalveBex.Common.SqlHelper.IsReferenced("Store_Services", "SerCatId", _Code))
                 {
                     #region ==== Check Are Systemic ================================================
-                    if (Code.Global.Config.Software == Constants.Softwares.Bourse)
+                    if (AppConstants.Software == Constants.Softwares.Bourse)
                     {
                         MessageBoxFa.Show("این زیرگروه دارای کالا یا خدمات ثبت شده است و قابل حذف نمی باشد", "پیام", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                         return;
                     }
-                    else if (Code.Global.Config.Software == Constants.Softwares.Coin)
+                    else if (AppConstants.Software == Constants.Softwares.Coin)
                     {
                         MessageBoxFa.Show("این زیرگروه دارای کالا یا خدمات ثبت شده است و قابل حذف نمی باشد", "پیام", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                         return;
@@ -248,7 +248,7 @@ namespace TalveBex.Products
             {
                 Utils.OpenConnection();
                 string sqlDel = "delete from Store_SerCats where SerCatId=?";
-                if (Code.Global.Config.Software == Constants.Softwares.Order) { sqlDel = "delete from SubCat_Services where cat_SubCode=?"; }
+                if (AppConstants.Software == Constants.Softwares.Order) { sqlDel = "delete from SubCat_Services where cat_SubCode=?"; }
                 System.Data.OleDb.OleDbCommand cmdDel = new System.Data.OleDb.OleDbCommand(sqlDel, TalveBex.Common.SqlHelper.Connection);
                 cmdDel.Parameters.AddWithValue("@Code", _Code);
                 cmdDel.ExecuteNonQuery();
@@ -277,7 +277,7 @@ namespace TalveBex.Products
             int _Code = (int)LVMain.SelectedItems[0].Tag;
 
             #region ==== Systemic Codes ===========================================================
-            if (Code.Global.Config.Software == Constants.Softwares.Bourse || Code.Global.Config.Software == Constants.Softwares.Coin)
+            if (AppConstants.Software == Constants.Softwares.Bourse || AppConstants.Software == Constants.Softwares.Coin)
             {
                 if (_Code < 1001)
                 {

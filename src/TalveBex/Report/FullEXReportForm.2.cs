@@ -11,7 +11,7 @@ namespace TalveBex.Report
         {
             // Nothing is queried or opened when no column is checked, so the early return below
             // needs no cleanup.
-            var cnt = bRcFIJmngf8.CheckedItems.Count;
+            var cnt = columnsCheckedListBox.CheckedItems.Count;
             if (cnt == 0)
             {
                 ValdaLor.Controls.MessageBoxFa.Show(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1933921780 << 4 ^ 878359684),
@@ -21,15 +21,15 @@ namespace TalveBex.Report
                 return;
             }
 
-            DateTime? fr = Ch3FgIDTvSE.Value;
-            DateTime? to = sveFggpi6ql.Value;
+            DateTime? fr = fromDate.Value;
+            DateTime? to = toDate.Value;
 
-            VyAFI4KGSgJ = new List<string>();
+            columnNames = new List<string>();
 
-            xjUFIr2ntfQ = new List<string[]>();
+            rows = new List<string[]>();
 
             bool groupedBySupplier = true;
-            if (eWuFI94XU7V.SelectedIndex == 1)
+            if (printModeComboBox.SelectedIndex == 1)
             {
                 groupedBySupplier = false;
             }
@@ -38,11 +38,11 @@ namespace TalveBex.Report
             string strLblCstmr = "";
             // Index 0 means no filter. If the cast fails, the empty catch leaves the clause and
             // label empty, so the report runs unfiltered on this field.
-            if (pjbFgwO114A.SelectedIndex > 0)
+            if (categoryComboBox.SelectedIndex > 0)
             {
                 try
                 {
-                    QHlg89jcKeiPsB1bWCMZ xx = (QHlg89jcKeiPsB1bWCMZ)pjbFgwO114A.SelectedItem;
+                    QHlg89jcKeiPsB1bWCMZ xx = (QHlg89jcKeiPsB1bWCMZ)categoryComboBox.SelectedItem;
                     strWhrCstmr = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2098359381 ^ -2098987097) + xx.PJTjcQLS3yW.ToString() + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(811457094 >> 6 ^ 12643425);
                     strLblCstmr = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1561875805 + 929472971) ^ -633331652) + xx.GVijcu7A7IN;
                 }
@@ -54,11 +54,11 @@ namespace TalveBex.Report
 
             string strWhrSpplr = "";
             string strLblSpplr = "";
-            if (aXwFITldZGu.SelectedIndex > 0)
+            if (itemComboBox.SelectedIndex > 0)
             {
                 try
                 {
-                    QHlg89jcKeiPsB1bWCMZ xx = (QHlg89jcKeiPsB1bWCMZ)aXwFITldZGu.SelectedItem;
+                    QHlg89jcKeiPsB1bWCMZ xx = (QHlg89jcKeiPsB1bWCMZ)itemComboBox.SelectedItem;
                     strWhrSpplr = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~634727282 ^ -633622111) + xx.PJTjcQLS3yW.ToString() + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(541223761 ^ 541323353);
                     strLblSpplr = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(346546972 ^ 346656700) + xx.GVijcu7A7IN;
                 }
@@ -76,11 +76,11 @@ namespace TalveBex.Report
             string strLblsnlcls = "";
             // One selection yields four WHERE variants and one condition. The opening-total query
             // needs each in a different sub-clause.
-            if (dHfFgFxrtU5.SelectedIndex > 0)
+            if (unitComboBox.SelectedIndex > 0)
             {
                 try
                 {
-                    QvUIm1jctqaG6wqj3WYM xx = (QvUIm1jctqaG6wqj3WYM)dHfFgFxrtU5.SelectedItem;
+                    QvUIm1jctqaG6wqj3WYM xx = (QvUIm1jctqaG6wqj3WYM)unitComboBox.SelectedItem;
                     strWhrsnlcls = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(158504609 ^ -149079393 ^ -25245344) + xx.V6kjc4tsodU.ToString() + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1927249465 ^ 1927210289);
                     strWhrsnlcls1 = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1903696146 + -114195696) ^ -2018822994) + xx.V6kjc4tsodU.ToString() + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-(1312398776) ^ -1312294592);
                     strWhrsnlcls2 = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-181260811 ^ -182423399) + xx.V6kjc4tsodU.ToString() + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1804126683 ^ 1804161747);
@@ -97,15 +97,15 @@ namespace TalveBex.Report
             string strWhrsnlclpr = "";
             string strLblsnlclpr = "";
             string strLblPrTyp = "";
-            if (k1lFgAS28qx.SelectedIndex > 0)
+            if (groupComboBox.SelectedIndex > 0)
             {
                 // A choice in the second list takes precedence over the first, and it sets
                 // strLblPrTyp instead of strLblsnlclpr.
-                if (GFJFgd1YKi6.SelectedIndex > 0)
+                if (subGroupComboBox.SelectedIndex > 0)
                 {
                     try
                     {
-                        QvUIm1jctqaG6wqj3WYM xx = (QvUIm1jctqaG6wqj3WYM)GFJFgd1YKi6.SelectedItem;
+                        QvUIm1jctqaG6wqj3WYM xx = (QvUIm1jctqaG6wqj3WYM)subGroupComboBox.SelectedItem;
                         strWhrsnlclpr = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1275744235 - 1203576093) ^ 73160512) + xx.V6kjc4tsodU.ToString() + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2077970548 ^ -1550610043 ^ -666281223);
                         strLblPrTyp = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-527679507 ^ -528330693) + xx.RRyjcrqVURh;
                     }
@@ -118,7 +118,7 @@ namespace TalveBex.Report
                 {
                     try
                     {
-                        QvUIm1jctqaG6wqj3WYM xx = (QvUIm1jctqaG6wqj3WYM)k1lFgAS28qx.SelectedItem;
+                        QvUIm1jctqaG6wqj3WYM xx = (QvUIm1jctqaG6wqj3WYM)groupComboBox.SelectedItem;
                         strWhrsnlclpr = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1884560593 ^ -1883601251) + xx.V6kjc4tsodU.ToString() + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1345605820 >> 5 ^ 41957773);
                         strLblsnlclpr = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-948475466 ^ -948369850) + xx.RRyjcrqVURh;
                     }
@@ -137,15 +137,15 @@ namespace TalveBex.Report
             // The first selector chooses the invoice source. Indexes 0 and 1 take an ID from a
             // list. Any other index takes free text, which builds only a WHERE clause and leaves
             // invCnd and invWhr2 empty.
-            if (UF9Fg8OryAv.SelectedIndex == 0)
+            if (searchFieldComboBox.SelectedIndex == 0)
             {
-                if (l5OFIz17C93.SelectedIndex > 0)
+                if (searchValueComboBox.SelectedIndex > 0)
                 {
-                    invLbl = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1279388893 + 1142834247) ^ -1871723254) + l5OFIz17C93.Text;
+                    invLbl = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1279388893 + 1142834247) ^ -1871723254) + searchValueComboBox.Text;
 
                     try
                     {
-                        invID = ((QvUIm1jctqaG6wqj3WYM)l5OFIz17C93.SelectedItem).V6kjc4tsodU;
+                        invID = ((QvUIm1jctqaG6wqj3WYM)searchValueComboBox.SelectedItem).V6kjc4tsodU;
                     }
                     catch
                     {
@@ -160,15 +160,15 @@ namespace TalveBex.Report
                     invWhr2 = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(408332891 >> 2 ^ 101185382) + invID.ToString() + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(423162119 << 6 ^ 1312676552);
                 }
             }
-            else if (UF9Fg8OryAv.SelectedIndex == 1)
+            else if (searchFieldComboBox.SelectedIndex == 1)
             {
-                if (QD1FgYgdu9I.SelectedIndex > 0)
+                if (searchListComboBox.SelectedIndex > 0)
                 {
-                    invLbl = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(980341013 ^ 979411329) + QD1FgYgdu9I.Text;
+                    invLbl = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(980341013 ^ 979411329) + searchListComboBox.Text;
 
                     try
                     {
-                        invID = ((QvUIm1jctqaG6wqj3WYM)QD1FgYgdu9I.SelectedItem).V6kjc4tsodU;
+                        invID = ((QvUIm1jctqaG6wqj3WYM)searchListComboBox.SelectedItem).V6kjc4tsodU;
                     }
                     catch
                     {
@@ -182,12 +182,12 @@ namespace TalveBex.Report
             }
             else
             {
-                if (!String.IsNullOrEmpty(iZkFgsLuZRy.Text))
+                if (!String.IsNullOrEmpty(searchTextBox.Text))
                 {
-                    invLbl = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-758537276 ^ -758656130) + iZkFgsLuZRy.Text.Trim();
+                    invLbl = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-758537276 ^ -758656130) + searchTextBox.Text.Trim();
                     // Single quotes are doubled so the typed text stays inside the SQL string
                     // literal.
-                    invWhr = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-415259143 ^ -416164591) + iZkFgsLuZRy.Text.Trim().Replace("'", "''") + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1076683889 ^ -1076008294);
+                    invWhr = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-415259143 ^ -416164591) + searchTextBox.Text.Trim().Replace("'", "''") + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1076683889 ^ -1076008294);
                 }
             }
 
@@ -213,9 +213,9 @@ namespace TalveBex.Report
             string[] endPrsncls = new string[] { Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-954350404 ^ -955009004), "", "", "" };
             string[] oEndPrsncls = new string[] { dateWhr, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1702711823 - -1384621116) ^ -318089769) };
 
-            foreach (object o in bRcFIJmngf8.CheckedItems)
+            foreach (object o in columnsCheckedListBox.CheckedItems)
             {
-                VyAFI4KGSgJ.Add(o.ToString());
+                columnNames.Add(o.ToString());
             }
 
             ValdaLor.Code.Utils.OpenConnection();
@@ -229,7 +229,7 @@ namespace TalveBex.Report
             // The opening total is computed only for a single chosen invoice with no customer,
             // supplier or person filter, and only when the checkbox is ticked. invID is -1 when
             // the selected item could not be cast, and that still counts as non-zero here.
-            if (invID != 0 && strWhrCstmr == "" && strWhrSpplr == "" && strWhrsnlclpr == "" && bmYFgDn8m5X.Checked == true)
+            if (invID != 0 && strWhrCstmr == "" && strWhrSpplr == "" && strWhrsnlclpr == "" && optionCheckBox.Checked == true)
             {
                 double totalDebtA1 = 0;
                 sql = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2012715298 ^ 2011547416) + invCnd + strCndsnlcls + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(807976326)) ^ -809165374);
@@ -270,8 +270,8 @@ namespace TalveBex.Report
                 // The opening row is shown only when the last two columns are checked and more
                 // than two columns are checked in total. Otherwise it is removed, although its
                 // amount still seeds the running balance.
-                if (bRcFIJmngf8.GetItemChecked(bRcFIJmngf8.Items.Count - 1) == true &&
-                    bRcFIJmngf8.GetItemChecked(bRcFIJmngf8.Items.Count - 2) == true && cnt > 2)
+                if (columnsCheckedListBox.GetItemChecked(columnsCheckedListBox.Items.Count - 1) == true &&
+                    columnsCheckedListBox.GetItemChecked(columnsCheckedListBox.Items.Count - 2) == true && cnt > 2)
                 {
                     oEndPrsncls[1] = ValdaLor.Code.Utils.ToNumberString(totalDebtA1, false);
                 }
@@ -330,7 +330,7 @@ namespace TalveBex.Report
                 // The array has one slot per checklist item and is filled in a fixed order. Each
                 // position must match the item at the same index in the column list, because the
                 // copy loop below picks cells by checklist index.
-                string[] rowData = new string[bRcFIJmngf8.Items.Count];
+                string[] rowData = new string[columnsCheckedListBox.Items.Count];
 
                 rowData[I1++] = rws1.ToString();
                 rowData[I1++] = drdr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1994744645 ^ 1995114733)].ToString();
@@ -402,19 +402,19 @@ namespace TalveBex.Report
                 }
 
                 int I2 = 0;
-                string[] lstTm = new string[VyAFI4KGSgJ.Count];
+                string[] lstTm = new string[columnNames.Count];
                 // This copies only the checked columns, in checklist order. The I2 index never
                 // exceeds the number of checked items because lstTm was sized from that count.
-                for (int I3 = 0; I3 < bRcFIJmngf8.Items.Count; I3++)
+                for (int I3 = 0; I3 < columnsCheckedListBox.Items.Count; I3++)
                 {
-                    if (bRcFIJmngf8.GetItemChecked(I3))
+                    if (columnsCheckedListBox.GetItemChecked(I3))
                     {
                         lstTm[I2] = rowData[I3];
                         I2 += 1;
                     }
                 }
 
-                xjUFIr2ntfQ.Add(lstTm);
+                rows.Add(lstTm);
             }
             drdr.Close();
 
@@ -426,17 +426,17 @@ namespace TalveBex.Report
                 // The last three checklist items control the three summary cells. The third from
                 // last shows the sum of the first amount column, the second from last the sum of
                 // the second, and the last the final running balance.
-                if (bRcFIJmngf8.GetItemChecked(bRcFIJmngf8.Items.Count - 3) == true)
+                if (columnsCheckedListBox.GetItemChecked(columnsCheckedListBox.Items.Count - 3) == true)
                 {
                     endPrsncls[1] = ValdaLor.Code.Utils.ToNumberString(totalDebt1, false);
                 }
 
-                if (bRcFIJmngf8.GetItemChecked(bRcFIJmngf8.Items.Count - 2) == true)
+                if (columnsCheckedListBox.GetItemChecked(columnsCheckedListBox.Items.Count - 2) == true)
                 {
                     endPrsncls[2] = ValdaLor.Code.Utils.ToNumberString(totalDebt2, false);
                 }
 
-                if (bRcFIJmngf8.GetItemChecked(bRcFIJmngf8.Items.Count - 1) == true)
+                if (columnsCheckedListBox.GetItemChecked(columnsCheckedListBox.Items.Count - 1) == true)
                 {
                     endPrsncls[3] = ValdaLor.Code.Utils.ToNumberString(totalDebt, false);
                 }
@@ -455,9 +455,9 @@ namespace TalveBex.Report
 
             // The browser control is refreshed before the new HTML is assigned. endPrsncls and
             // oEndPrsncls may be null here, meaning no closing or opening row.
-            UhmFIcD5gLL.Refresh();
+            webBrowser.Refresh();
 
-            UhmFIcD5gLL.DocumentText = qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W.TU4to3cLEg(labelTitle, VyAFI4KGSgJ, xjUFIr2ntfQ, endPrsncls, groupedBySupplier, oEndPrsncls);
+            webBrowser.DocumentText = qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W.TU4to3cLEg(labelTitle, columnNames, rows, endPrsncls, groupedBySupplier, oEndPrsncls);
         }
     }
 }

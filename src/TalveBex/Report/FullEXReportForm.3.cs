@@ -9,18 +9,18 @@ namespace TalveBex.Report
     {
         private void LoadReport()
         {
-            int checkCount = laeFg0IKH9b.CheckedItems.Count;
+            int checkCount = altColumnsCheckedListBox.CheckedItems.Count;
             if (checkCount == 0)
             {
                 ValdaLor.Controls.MessageBoxFa.Show("ابتدا فیلد های مورد نظر را از طریق فهرست چپ، انتخاب و بعد نتیجه گیری را انجام دهید", "اخطار", ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                 return;
             }
-            DateTime? date1 = Ch3FgIDTvSE.Value;
-            DateTime? date2 = sveFggpi6ql.Value;
-            VyAFI4KGSgJ = new List<string>();
-            xjUFIr2ntfQ = new List<string[]>();
+            DateTime? date1 = fromDate.Value;
+            DateTime? date2 = toDate.Value;
+            columnNames = new List<string>();
+            rows = new List<string[]>();
             bool small = true;
-            if (eWuFI94XU7V.SelectedIndex == 1)
+            if (printModeComboBox.SelectedIndex == 1)
             {
                 small = false;
             }
@@ -28,11 +28,11 @@ namespace TalveBex.Report
             string classShow = "";
             // Index 0 of each filter combo means "no filter". A cast failure inside the try is
             // swallowed, which leaves that filter empty.
-            if (aXwFITldZGu.SelectedIndex > 0)
+            if (itemComboBox.SelectedIndex > 0)
             {
                 try
                 {
-                    var tmpObj = (ClassitemSet)aXwFITldZGu.SelectedItem;
+                    var tmpObj = (ClassitemSet)itemComboBox.SelectedItem;
                     classPart = " و [رده بندی]= " + tmpObj.itemColumn.ToString() + "";
                     classShow = " و نوع رده بندی " + tmpObj.itemName;
                 }
@@ -44,11 +44,11 @@ namespace TalveBex.Report
 
             string cL2Part = "";
             string cL2Show = "";
-            if (pjbFgwO114A.SelectedIndex > 0)
+            if (categoryComboBox.SelectedIndex > 0)
             {
                 try
                 {
-                    var tmpObj = (ClassitemSet)pjbFgwO114A.SelectedItem;
+                    var tmpObj = (ClassitemSet)categoryComboBox.SelectedItem;
                     cL2Part = " و [رده بندی دوم]= " + tmpObj.itemColumn.ToString() + "";
                     cL2Show = " و نوع رده بندی دوم " + tmpObj.itemName;
 
@@ -65,11 +65,11 @@ namespace TalveBex.Report
             string CLevelGNA = "";
             string CLevelNA2 = "";
             string CLevelShow = "";
-            if (dHfFgFxrtU5.SelectedIndex > 0)
+            if (unitComboBox.SelectedIndex > 0)
             {
                 try
                 {
-                    var tmpObj = (EasyClevelitemSet)dHfFgFxrtU5.SelectedItem;
+                    var tmpObj = (EasyClevelitemSet)unitComboBox.SelectedItem;
                     CLevelPart = " و [شرح]= " + tmpObj.itemColumn.ToString() + "";
                     CLevelNA = " و کد کالا " + tmpObj.itemColumn.ToString() + "";
                     CLevelParentNA = " و کد سطح ۲ " + tmpObj.itemColumn.ToString() + "";
@@ -86,15 +86,15 @@ namespace TalveBex.Report
             string cCbxPart = "";
             string ClevelShow = "";
             string cCbxShow = "";
-            if (k1lFgAS28qx.SelectedIndex > 0)
+            if (groupComboBox.SelectedIndex > 0)
             {
                 // A specific account, when one is chosen, takes precedence over its group. Only
                 // one of the two conditions is ever added.
-                if (GFJFgd1YKi6.SelectedIndex > 0)
+                if (subGroupComboBox.SelectedIndex > 0)
                 {
                     try
                     {
-                        var tmpObj = (EasyClevelitemSet)GFJFgd1YKi6.SelectedItem;
+                        var tmpObj = (EasyClevelitemSet)subGroupComboBox.SelectedItem;
                         cCbxPart = " و [طرف حساب]= " + tmpObj.itemColumn.ToString() + "";
                         cCbxShow = " و نوع طرف حساب " + tmpObj.itemName;
                     }
@@ -107,7 +107,7 @@ namespace TalveBex.Report
                 {
                     try
                     {
-                        var tmpObj = (EasyClevelitemSet)k1lFgAS28qx.SelectedItem;
+                        var tmpObj = (EasyClevelitemSet)groupComboBox.SelectedItem;
                         cCbxPart = " و [گروه طرف حساب]= " + tmpObj.itemColumn.ToString() + "";
                         ClevelShow = " و گروه طرف حساب " + tmpObj.itemName;
                     }
@@ -125,14 +125,14 @@ namespace TalveBex.Report
             string DepartmentShow = "";
             // The mode combo picks a single source: 0 means period, 1 means fiscal year, anything
             // else means barcode. Only the filter for the chosen mode is applied.
-            if (UF9Fg8OryAv.SelectedIndex == 0)
+            if (searchFieldComboBox.SelectedIndex == 0)
             {
-                if (l5OFIz17C93.SelectedIndex > 0)
+                if (searchValueComboBox.SelectedIndex > 0)
                 {
-                    DepartmentShow = " و دوره " + l5OFIz17C93.Text;
+                    DepartmentShow = " و دوره " + searchValueComboBox.Text;
                     try
                     {
-                        departmentID = ((EasyClevelitemSet)l5OFIz17C93.SelectedItem).itemColumn;
+                        departmentID = ((EasyClevelitemSet)searchValueComboBox.SelectedItem).itemColumn;
                     }
                     catch
                     {
@@ -143,14 +143,14 @@ namespace TalveBex.Report
                     DepartmentCond = " و [کد دوره]= " + departmentID.ToString() + "";
                 }
             }
-            else if (UF9Fg8OryAv.SelectedIndex == 1)
+            else if (searchFieldComboBox.SelectedIndex == 1)
             {
-                if (QD1FgYgdu9I.SelectedIndex > 0)
+                if (searchListComboBox.SelectedIndex > 0)
                 {
-                    DepartmentShow = " و سال مالی " + QD1FgYgdu9I.Text;
+                    DepartmentShow = " و سال مالی " + searchListComboBox.Text;
                     try
                     {
-                        departmentID = ((EasyClevelitemSet)QD1FgYgdu9I.SelectedItem).itemColumn;
+                        departmentID = ((EasyClevelitemSet)searchListComboBox.SelectedItem).itemColumn;
                     }
                     catch
                     {
@@ -161,12 +161,12 @@ namespace TalveBex.Report
                     DepartmentCond = " و [کد سال مالی]= " + departmentID.ToString() + "";
                 }
             }
-            else if (!string.IsNullOrEmpty(iZkFgsLuZRy.Text))
+            else if (!string.IsNullOrEmpty(searchTextBox.Text))
             {
-                DepartmentShow = " (بارکد " + iZkFgsLuZRy.Text.Trim();
+                DepartmentShow = " (بارکد " + searchTextBox.Text.Trim();
                 // Single quotes are doubled because the barcode is placed directly into the SQL
                 // text instead of being passed as a parameter.
-                Department = " AND [BarCode]='" + iZkFgsLuZRy.Text.Trim().Replace("'", "''") + "'";
+                Department = " AND [BarCode]='" + searchTextBox.Text.Trim().Replace("'", "''") + "'";
             }
 
             string Detail = cL2Show + classShow + CLevelShow + ClevelShow + cCbxShow + DepartmentShow;
@@ -186,9 +186,9 @@ namespace TalveBex.Report
 
             string[] total_field = new string[] { "جمع مبالغ جاری به شماره فاز", "", "", "" };
             string[] totalh_field = new string[] { DetailTo, "جمع" };
-            foreach (object itemStr in laeFg0IKH9b.CheckedItems)
+            foreach (object itemStr in altColumnsCheckedListBox.CheckedItems)
             {
-                VyAFI4KGSgJ.Add(itemStr.ToString());
+                columnNames.Add(itemStr.ToString());
             }
             ValdaLor.Code.Utils.OpenConnection();
             // calculate total
@@ -202,7 +202,7 @@ namespace TalveBex.Report
             // checkbox is on, and no category, second category or account filter is set.
             // departmentID is -1 when the selected item could not be read as an EasyClevelitemSet,
             // which still passes this test.
-            if (departmentID != 0 && cL2Part == "" && classPart == "" && cCbxPart == "" && bmYFgDn8m5X.Checked)
+            if (departmentID != 0 && cL2Part == "" && classPart == "" && cCbxPart == "" && optionCheckBox.Checked)
             {
                 double b = 0;
 
@@ -246,7 +246,7 @@ namespace TalveBex.Report
                 // The opening balance appears in the header only when both of the last two columns
                 // are checked and at least three columns are selected. Otherwise the header row is
                 // dropped entirely.
-                if (laeFg0IKH9b.GetItemChecked(laeFg0IKH9b.Items.Count - 1) && laeFg0IKH9b.GetItemChecked(laeFg0IKH9b.Items.Count - 2) && checkCount > 2)
+                if (altColumnsCheckedListBox.GetItemChecked(altColumnsCheckedListBox.Items.Count - 1) && altColumnsCheckedListBox.GetItemChecked(altColumnsCheckedListBox.Items.Count - 2) && checkCount > 2)
                 {
                     totalh_field[1] = ValdaLor.Code.Utils.ToNumberString(b, false);
                 }
@@ -305,7 +305,7 @@ namespace TalveBex.Report
             int r = 0;
             // The slots are filled in the same order as the checklist items, so arr[i] belongs to
             // checklist item i. Adding or reordering checklist items needs the same change here.
-            string[] arr = new string[laeFg0IKH9b.Items.Count];
+            string[] arr = new string[altColumnsCheckedListBox.Items.Count];
             arr[r++] = ix.ToString();
             arr[r++] = reader["DocumentDate"].ToString();
             arr[r++] = reader["ShomareFactor"].ToString();
@@ -342,19 +342,19 @@ namespace TalveBex.Report
             }
 
             int t = 0;
-            string[] arrs = new string[VyAFI4KGSgJ.Count];
+            string[] arrs = new string[columnNames.Count];
 
-            // This copies only the checked columns, so each row array matches VyAFI4KGSgJ in
+            // This copies only the checked columns, so each row array matches columnNames in
             // length and order.
-            for (int i = 0; i < laeFg0IKH9b.Items.Count; i++)
+            for (int i = 0; i < altColumnsCheckedListBox.Items.Count; i++)
             {
-                if (laeFg0IKH9b.GetItemChecked(i))
+                if (altColumnsCheckedListBox.GetItemChecked(i))
                 {
                     arrs[t] = arr[i];
                     t++;
                 }
             }
-            xjUFIr2ntfQ.Add(arrs);
+            rows.Add(arrs);
             #endregion
             }
             reader.Close();
@@ -366,15 +366,15 @@ namespace TalveBex.Report
             {
                 // The last three checklist items are taken to be the credit total, debit total and
                 // balance columns. Each total is shown only when its column is visible.
-                if (laeFg0IKH9b.GetItemChecked(laeFg0IKH9b.Items.Count - 3))
+                if (altColumnsCheckedListBox.GetItemChecked(altColumnsCheckedListBox.Items.Count - 3))
                 {
                     total_field[1] = ValdaLor.Code.Utils.ToNumberString(BsTotal, false);
                 }
-                if (laeFg0IKH9b.GetItemChecked(laeFg0IKH9b.Items.Count - 2))
+                if (altColumnsCheckedListBox.GetItemChecked(altColumnsCheckedListBox.Items.Count - 2))
                 {
                     total_field[2] = ValdaLor.Code.Utils.ToNumberString(BdTotal, false);
                 }
-                if (laeFg0IKH9b.GetItemChecked(laeFg0IKH9b.Items.Count - 1))
+                if (altColumnsCheckedListBox.GetItemChecked(altColumnsCheckedListBox.Items.Count - 1))
                 {
                     total_field[3] = ValdaLor.Code.Utils.ToNumberString(balance, false);
                 }
@@ -389,85 +389,85 @@ namespace TalveBex.Report
             {
                 total_field = null;
             }
-            UhmFIcD5gLL.Refresh();
-            UhmFIcD5gLL.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(Detail, VyAFI4KGSgJ, xjUFIr2ntfQ, total_field, small, totalh_field);
+            webBrowser.Refresh();
+            webBrowser.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(Detail, columnNames, rows, total_field, small, totalh_field);
         }
 
         private void excelButton_Click(object sender, EventArgs e)
         {
             // Excel export needs the column list as well as the page. The PDF export below checks
             // only the HTML.
-            if (UhmFIcD5gLL.DocumentText == "" || VyAFI4KGSgJ.Count == 0)
+            if (webBrowser.DocumentText == "" || columnNames.Count == 0)
             {
                 ValdaLor.Controls.MessageBoxFa.Show("ابتدا گزارش را تهیه کنید", "خطا", ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Error);
                 return;
             }
-            var result = UWsFIbWvmD3.ShowDialog();
+            var result = saveFileDialog.ShowDialog();
             if (result == DialogResult.OK)
             {
-                ValdaLor.Code.Utils.ExportExcel(UWsFIbWvmD3.FileName, VyAFI4KGSgJ, xjUFIr2ntfQ);
+                ValdaLor.Code.Utils.ExportExcel(saveFileDialog.FileName, columnNames, rows);
             }
         }
 
         private void pdfButton_Click(object sender, EventArgs e)
         {
-            if (UhmFIcD5gLL.DocumentText == "")
+            if (webBrowser.DocumentText == "")
             {
                 ValdaLor.Controls.MessageBoxFa.Show("ابتدا گزارش را تهیه کنید", "خطا", ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Error);
                 return;
             }
-            ValdaLor.Code.Utils.ExportPdf(UhmFIcD5gLL);
+            ValdaLor.Code.Utils.ExportPdf(webBrowser);
         }
 
         private void periodComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (tUaFgV28Bcg.SelectedIndex > 0)
+            if (periodComboBox.SelectedIndex > 0)
             {
                 // SetDates overwrites both dates based on the preset index. Index 0 leaves the
                 // pickers as the user set them.
                 DateTime? sdate = DateTime.Today;
                 DateTime? edate = DateTime.Today;
-                ValdaLor.Code.Utils.SetDates(tUaFgV28Bcg.SelectedIndex, ref sdate, ref edate);
-                Ch3FgIDTvSE.Value = sdate;
-                sveFggpi6ql.Value = edate;
+                ValdaLor.Code.Utils.SetDates(periodComboBox.SelectedIndex, ref sdate, ref edate);
+                fromDate.Value = sdate;
+                toDate.Value = edate;
             }
 
         }
 
         private void searchFieldComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (UF9Fg8OryAv.SelectedIndex == 0)
+            if (searchFieldComboBox.SelectedIndex == 0)
             {
-                l5OFIz17C93.Visible = true;
-                QD1FgYgdu9I.Visible = iZkFgsLuZRy.Visible = false;
+                searchValueComboBox.Visible = true;
+                searchListComboBox.Visible = searchTextBox.Visible = false;
             }
-            else if (UF9Fg8OryAv.SelectedIndex == 1)
+            else if (searchFieldComboBox.SelectedIndex == 1)
             {
-                QD1FgYgdu9I.Visible = true;
-                l5OFIz17C93.Visible = iZkFgsLuZRy.Visible = false;
+                searchListComboBox.Visible = true;
+                searchValueComboBox.Visible = searchTextBox.Visible = false;
             }
             else
             {
-                iZkFgsLuZRy.Visible = true;
-                l5OFIz17C93.Visible = QD1FgYgdu9I.Visible = false;
+                searchTextBox.Visible = true;
+                searchValueComboBox.Visible = searchListComboBox.Visible = false;
             }
         }
 
         private void togglePanelButton_Click(object sender, EventArgs e)
         {
-            if (splitContainer1.Panel1Collapsed)
+            if (splitContainer.Panel1Collapsed)
             {
-                splitContainer1.Panel1Collapsed = false;
+                splitContainer.Panel1Collapsed = false;
                 // Collapsing and hiding are both set so the panel and its contents stay in step.
                 // The arrow image points the way the panel will move next.
-                splitContainer1.Panel1.Show();
-                sICFgECOKfU.Image = TalveBex.Properties.Resources.Right_1_16;
+                splitContainer.Panel1.Show();
+                togglePanelButton.Image = TalveBex.Properties.Resources.Right_1_16;
             }
             else
             {
-                splitContainer1.Panel1Collapsed = true;
-                splitContainer1.Panel1.Hide();
-                sICFgECOKfU.Image = TalveBex.Properties.Resources.Left_1_16;
+                splitContainer.Panel1Collapsed = true;
+                splitContainer.Panel1.Hide();
+                togglePanelButton.Image = TalveBex.Properties.Resources.Left_1_16;
             }
         }
     }

@@ -15,15 +15,15 @@ namespace TalveBex.Report
           object sender,
           EventArgs e)
         {
-            if ((this.IpZFgfJCKar.SelectedIndex == 0))
+            if ((this.typeComboBox.SelectedIndex == 0))
             {
-                this.umsFgQHuUYY.Visible = this.bRcFIJmngf8.Visible = true;
-                this.D6FFgSohceH.Visible = this.laeFg0IKH9b.Visible = false;
+                this.groupBox1.Visible = this.columnsCheckedListBox.Visible = true;
+                this.groupBox2.Visible = this.altColumnsCheckedListBox.Visible = false;
             }
             else
             { // Detail
-                this.umsFgQHuUYY.Visible = this.bRcFIJmngf8.Visible = false;
-                this.D6FFgSohceH.Visible = this.laeFg0IKH9b.Visible = true;
+                this.groupBox1.Visible = this.columnsCheckedListBox.Visible = false;
+                this.groupBox2.Visible = this.altColumnsCheckedListBox.Visible = true;
             }
         }
 
@@ -31,16 +31,16 @@ namespace TalveBex.Report
         {
             // The child list is cleared and given its placeholder first, so it is reset even when
             // no real parent is chosen and the method returns early.
-            GFJFgd1YKi6.Items.Clear();
-            GFJFgd1YKi6.Items.Add(rZjvg2FBcFa(unchecked(-1702711823 - -1384621116) ^ -318405183));
-            GFJFgd1YKi6.SelectedIndex = 0;
+            subGroupComboBox.Items.Clear();
+            subGroupComboBox.Items.Add(rZjvg2FBcFa(unchecked(-1702711823 - -1384621116) ^ -318405183));
+            subGroupComboBox.SelectedIndex = 0;
             // A SelectedIndex of 0 is the placeholder and -1 means no selection. Neither one loads
             // rows from the database.
-            if (k1lFgAS28qx.SelectedIndex <= 0)
+            if (groupComboBox.SelectedIndex <= 0)
                 return;
             // The cast holds only when every item past index 0 is a QvUIm1jctqaG6wqj3WYM. Index 0
             // is the placeholder entry, which the check above skips.
-            QvUIm1jctqaG6wqj3WYM parent = (QvUIm1jctqaG6wqj3WYM)k1lFgAS28qx.SelectedItem;
+            QvUIm1jctqaG6wqj3WYM parent = (QvUIm1jctqaG6wqj3WYM)groupComboBox.SelectedItem;
             Utils.OpenConnection();
             // The query text is built by appending the selected parent's V6kjc4tsodU value, so a
             // change in that field's type or meaning changes the SQL that runs.
@@ -51,7 +51,7 @@ namespace TalveBex.Report
                     QvUIm1jctqaG6wqj3WYM item = new QvUIm1jctqaG6wqj3WYM();
                     item.RRyjcrqVURh = (reader[rZjvg2FBcFa(1057651064 ^ 1057629310)]).ToString();
                     item.V6kjc4tsodU = (int)reader[rZjvg2FBcFa(1448029553 ^ 1447672663)];
-                    GFJFgd1YKi6.Items.Add(item);
+                    subGroupComboBox.Items.Add(item);
                 }
                 // The reader is closed before the shared connection, because a connection cannot
                 // be closed cleanly while a reader still holds it open.
@@ -71,17 +71,17 @@ namespace TalveBex.Report
             // The filter is built only for a real selection, with index 0 being the placeholder.
             // If the cast fails, the empty catch leaves whereR empty, so the query runs without
             // this condition.
-            if (pjbFgwO114A.SelectedIndex > 0)
+            if (categoryComboBox.SelectedIndex > 0)
             {
                 try
                 {
-                    QHlg89jcKeiPsB1bWCMZ prj = (QHlg89jcKeiPsB1bWCMZ)pjbFgwO114A.SelectedItem;
+                    QHlg89jcKeiPsB1bWCMZ prj = (QHlg89jcKeiPsB1bWCMZ)categoryComboBox.SelectedItem;
                     whereR = rZjvg2FBcFa(1088587136 ^ 1089429580) + prj.PJTjcQLS3yW;
                 }
                 catch { }
             }
-            aXwFITldZGu.Items.Clear();
-            aXwFITldZGu.Items.Add(rZjvg2FBcFa(unchecked(-1702711823 - -1384621116) ^ -318310377));
+            itemComboBox.Items.Clear();
+            itemComboBox.Items.Add(rZjvg2FBcFa(unchecked(-1702711823 - -1384621116) ^ -318310377));
             Utils.OpenConnection();
             // The clause order matters: whereR comes before tableR, and both sit between the fixed
             // head and tail fragments. A non-empty whereR or tableR must fit at that point in the
@@ -97,7 +97,7 @@ namespace TalveBex.Report
                 // people without a value.
                 if (Utils.DisplayData.ShowMobile == 2 && (reader[rZjvg2FBcFa(960989332 ^ 960863278)]).ToString() != "")
                     tmp.GVijcu7A7IN += rZjvg2FBcFa(-877601422 ^ -877564762) + (reader[rZjvg2FBcFa(unchecked(-(-1852959844)) ^ 1853094110)]).ToString();
-                aXwFITldZGu.Items.Add(tmp);
+                itemComboBox.Items.Add(tmp);
             }
             // The reader is closed before the connection here as well. This reader has no using
             // block, so an exception in the loop skips both closes.
@@ -105,7 +105,7 @@ namespace TalveBex.Report
             TalveBex.Common.SqlHelper.Connection.Close();
             // The index is set after all rows are added, so the placeholder is selected and any
             // handler on this list sees the final contents.
-            aXwFITldZGu.SelectedIndex = 0;
+            itemComboBox.SelectedIndex = 0;
         }
         private void FullEXReportForm_KeyDown(
           object sender,
@@ -121,12 +121,12 @@ namespace TalveBex.Report
             {
                 if (e.Control && e.KeyCode == Keys.P)
                 {
-                    UhmFIcD5gLL.ShowPrintDialog();
+                    webBrowser.ShowPrintDialog();
                     return;
                 }
                 if (e.Control && e.KeyCode == Keys.Q)
                 {
-                    UhmFIcD5gLL.ShowPrintPreviewDialog();
+                    webBrowser.ShowPrintPreviewDialog();
                     return;
                 }
                 if (e.Control && e.KeyCode == Keys.X)
@@ -143,36 +143,36 @@ namespace TalveBex.Report
 
         private void selectAllButton_Click(object sender, EventArgs e)
         {
-            if (this.IpZFgfJCKar.SelectedIndex == 0)
+            if (this.typeComboBox.SelectedIndex == 0)
             {
-                for (int i = 0; i < this.bRcFIJmngf8.Items.Count; i++)
+                for (int i = 0; i < this.columnsCheckedListBox.Items.Count; i++)
                 {
-                    this.bRcFIJmngf8.SetItemChecked(i, true);
+                    this.columnsCheckedListBox.SetItemChecked(i, true);
                 }
             }
             else
             {
-                for (int i = 0; i < this.laeFg0IKH9b.Items.Count; i++)
+                for (int i = 0; i < this.altColumnsCheckedListBox.Items.Count; i++)
                 {
-                    this.laeFg0IKH9b.SetItemChecked(i, true);
+                    this.altColumnsCheckedListBox.SetItemChecked(i, true);
                 }
             }
         }
 
         private void deselectAllButton_Click(object sender, EventArgs e)
         {
-            if (this.IpZFgfJCKar.SelectedIndex == 0)
+            if (this.typeComboBox.SelectedIndex == 0)
             {
-                for (int i = 0; i < this.bRcFIJmngf8.Items.Count; i++)
+                for (int i = 0; i < this.columnsCheckedListBox.Items.Count; i++)
                 {
-                    this.bRcFIJmngf8.SetItemChecked(i, false);
+                    this.columnsCheckedListBox.SetItemChecked(i, false);
                 }
             }
             else
             {
-                for (int i = 0; i < this.laeFg0IKH9b.Items.Count; i++)
+                for (int i = 0; i < this.altColumnsCheckedListBox.Items.Count; i++)
                 {
-                    this.laeFg0IKH9b.SetItemChecked(i, false);
+                    this.altColumnsCheckedListBox.SetItemChecked(i, false);
                 }
             }
         }
@@ -183,42 +183,42 @@ namespace TalveBex.Report
         /// </summary>
         private void selectDefaultButton_Click(object sender, EventArgs e)
         {
-            if (this.IpZFgfJCKar.SelectedIndex == 0)
+            if (this.typeComboBox.SelectedIndex == 0)
             {
                 // Summary settings are keyed by the form's Text, and detail settings by
-                // DIVFI6xORn9. Both save methods and this load must use the same keys.
+                // defaultServiceName. Both save methods and this load must use the same keys.
                 List<CustomShow> CustomShow = global::ValdaLor.Classes.CustomShow.GetList(this.Text);
                 // Every item is checked first, so any column without a stored record ends up
                 // visible, including columns added after the settings were saved.
-                for (int i = 0; i < this.bRcFIJmngf8.Items.Count; i++)
+                for (int i = 0; i < this.columnsCheckedListBox.Items.Count; i++)
                 {
-                    this.bRcFIJmngf8.SetItemChecked(i, true);
+                    this.columnsCheckedListBox.SetItemChecked(i, true);
                 }
                 foreach (CustomShow cs in CustomShow)
                 {
                     // Records are matched by label text, and IndexOf returns -1 for labels no
                     // longer in the list, which are skipped. Renaming a column label therefore
                     // drops its saved state.
-                    int i = this.bRcFIJmngf8.Items.IndexOf(cs.ColumnNameFa);
+                    int i = this.columnsCheckedListBox.Items.IndexOf(cs.ColumnNameFa);
                     if (i >= 0)
                     {
-                        this.bRcFIJmngf8.SetItemChecked(i, false);
+                        this.columnsCheckedListBox.SetItemChecked(i, false);
                     }
                 }
             }
             else
             {
-                List<CustomShow> CustomShow = global::ValdaLor.Classes.CustomShow.GetList(this.DIVFI6xORn9);
-                for (int i = 0; i < this.laeFg0IKH9b.Items.Count; i++)
+                List<CustomShow> CustomShow = global::ValdaLor.Classes.CustomShow.GetList(this.defaultServiceName);
+                for (int i = 0; i < this.altColumnsCheckedListBox.Items.Count; i++)
                 {
-                    this.laeFg0IKH9b.SetItemChecked(i, true);
+                    this.altColumnsCheckedListBox.SetItemChecked(i, true);
                 }
                 foreach (CustomShow cs in CustomShow)
                 {
-                    int i = this.laeFg0IKH9b.Items.IndexOf(cs.ColumnNameFa);
+                    int i = this.altColumnsCheckedListBox.Items.IndexOf(cs.ColumnNameFa);
                     if (i >= 0)
                     {
-                        this.laeFg0IKH9b.SetItemChecked(i, false);
+                        this.altColumnsCheckedListBox.SetItemChecked(i, false);
                     }
                 }
             }
@@ -226,17 +226,17 @@ namespace TalveBex.Report
 
         private void collapseButton_Click(object sender, EventArgs e)
         {
-            // JMoFINVWMQe's visibility decides the state, and N45FgaJYi0m is always set to match
+            // filterToolStrip1's visibility decides the state, and filterToolStrip2 is always set to match
             // it. The image is down while they are hidden and up while they are shown.
-            if (this.JMoFINVWMQe.Visible)
+            if (this.filterToolStrip1.Visible)
             {
-                this.JMoFINVWMQe.Visible = this.N45FgaJYi0m.Visible = false;
-                this.qQVFgXWsMC8.Image = TalveBex.Properties.Resources.down_1_16;
+                this.filterToolStrip1.Visible = this.filterToolStrip2.Visible = false;
+                this.collapseButton.Image = TalveBex.Properties.Resources.down_1_16;
             }
             else
             {
-                this.JMoFINVWMQe.Visible = this.N45FgaJYi0m.Visible = true;
-                this.qQVFgXWsMC8.Image = TalveBex.Properties.Resources.up_1_16;
+                this.filterToolStrip1.Visible = this.filterToolStrip2.Visible = true;
+                this.collapseButton.Image = TalveBex.Properties.Resources.up_1_16;
             }
         }
 
@@ -266,16 +266,16 @@ namespace TalveBex.Report
 
         /// <summary>
         /// Mode index 0 saves the summary settings, and any other index saves the detail settings
-        /// under DIVFI6xORn9.
+        /// under defaultServiceName.
         /// </summary>
         private void saveColumnsButton_Click(object sender, EventArgs e)
         {
-            if (this.IpZFgfJCKar.SelectedIndex == 0)
+            if (this.typeComboBox.SelectedIndex == 0)
             {
                 SaveSummarySettings();
                 return;
             }
-            SaveDetailSettings(this.DIVFI6xORn9);
+            SaveDetailSettings(this.defaultServiceName);
         }
 
         private void SaveSummarySettings()
@@ -287,9 +287,9 @@ namespace TalveBex.Report
             // index, so whatever is shown gets saved.
             CustomSort sort = new CustomSort(0, this.Text)
             {
-                Level1Name = this.BEXFg6CRSmd.Text,
+                Level1Name = this.comboBox1A.Text,
                 Level1Asc = Asc1,
-                Level2Name = this.M11FgqcSDM7.Text,
+                Level2Name = this.comboBox1B.Text,
                 Level2Asc = Asc2,
                 UseCustomShow = true
             };
@@ -304,12 +304,12 @@ namespace TalveBex.Report
             }
             // Only unchecked items are stored. An empty list means every column is visible.
             List<CustomShow> hidden = new List<CustomShow>();
-            for (int i = 0; i < this.bRcFIJmngf8.Items.Count; i++)
+            for (int i = 0; i < this.columnsCheckedListBox.Items.Count; i++)
             {
-                if (!this.bRcFIJmngf8.GetItemChecked(i))
+                if (!this.columnsCheckedListBox.GetItemChecked(i))
                 {
                     // The cast to string assumes every item in the list is a string label.
-                    CustomShow cs = new CustomShow() { FormName = this.Text, ColumnNameFa = (string)this.bRcFIJmngf8.Items[i] };
+                    CustomShow cs = new CustomShow() { FormName = this.Text, ColumnNameFa = (string)this.columnsCheckedListBox.Items[i] };
                     hidden.Add(cs);
                 }
             }
@@ -328,9 +328,9 @@ namespace TalveBex.Report
             CustomSort existing = CustomSort.Get(formName);
             CustomSort sort = new CustomSort(0, formName)
             {
-                Level1Name = this.eNVFgx04kXo.Text,
+                Level1Name = this.comboBox2A.Text,
                 Level1Asc = Asc1Detail,
-                Level2Name = this.yJuFgtNJDhm.Text,
+                Level2Name = this.comboBox2B.Text,
                 Level2Asc = Asc2Detail,
                 UseCustomShow = true
             };
@@ -344,11 +344,11 @@ namespace TalveBex.Report
                 CustomSort.Update(sort);
             }
             List<CustomShow> hidden = new List<CustomShow>();
-            for (int i = 0; i < this.laeFg0IKH9b.Items.Count; i++)
+            for (int i = 0; i < this.altColumnsCheckedListBox.Items.Count; i++)
             {
-                if (!this.laeFg0IKH9b.GetItemChecked(i))
+                if (!this.altColumnsCheckedListBox.GetItemChecked(i))
                 {
-                    CustomShow cs = new CustomShow() { FormName = formName, ColumnNameFa = (string)this.laeFg0IKH9b.Items[i] };
+                    CustomShow cs = new CustomShow() { FormName = formName, ColumnNameFa = (string)this.altColumnsCheckedListBox.Items[i] };
                     hidden.Add(cs);
                 }
             }

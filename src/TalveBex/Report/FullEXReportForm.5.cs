@@ -9,9 +9,9 @@ namespace TalveBex.Report
         {
             // Only managed disposal; finalizer path (disposing false) must not touch other
             // objects.
-            if (disposing && (p9VFImFVkky != null))
+            if (disposing && (components != null))
             {
-                p9VFImFVkky.Dispose();
+                components.Dispose();
             }
             // Base call releases the form's own handle and controls; keep it last.
             base.Dispose(disposing);

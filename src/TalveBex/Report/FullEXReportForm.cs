@@ -27,12 +27,8 @@ namespace TalveBex.Report
         private ToolStripButton btnPageSetup;
         private ToolStrip toolStrip1;
         private ToolStripSeparator toolStripSeparator1;
-        private ToolStripComboBox cmbPaperSize;
         private ToolStrip toolStrip2;
         private ToolStripLabel toolStripLabel1;
-        private SplitContainer splitContainer1;
-        private CheckedListBox showFields;
-        private WebBrowser webBrowser1;
         private SaveFileDialog saveFileDialog1;
         private ToolStripButton toolStripButton1;
         private ToolStripButton toolStripButton2;
@@ -48,21 +44,15 @@ namespace TalveBex.Report
         private ToolStripComboBox cmbReportLanguage;
         private ToolStripComboBox cmbReportLayout;
         private EasyCompletionToolStripComboBox cmbCustomType;
-        private ValdaLor.ToolStripEasyDateTime edtFromDate;
-        private ValdaLor.ToolStripEasyDateTime edtToDate;
         private ToolStripButton toolStripButton4;
         private ToolStripLabel lblPersonSeparation;
         private EasyCompletionToolStripComboBox cmbPersonSeparation;
         private ToolStripLabel lblReportType;
-        private ToolStripComboBox cmbReportType;
         private ToolStripTextBox toolStripTextBox1;
         private ToolStripCheckBox toolStripCheckBox1;
         private ToolStripLabel lblCustomer;
         private EasyCompletionToolStripComboBox cmbCustomer;
-        private ToolStripLabel lblGroup;
-        private EasyCompletionToolStripComboBox cmbGroup;
         private ToolStripButton toolStripButton5;
-        private Button btnReport;
         private StatusStrip statusStrip1;
         private ToolStripButton toolStripButton6;
         private ToolStripButton toolStripButton7;
@@ -70,22 +60,11 @@ namespace TalveBex.Report
         private ToolStripButton toolStripButton9;
         private ToolTip toolTip;
         private GroupBox grpSecondSort;
-        private TableLayoutPanel pnlSecondField;
-        private Button lnkAsc2Detail;
-        private ComboBox cmbFirstSecondLevel;
-        private ComboBox cmbSecondSecondLevel;
-        private Button lnkAsc1Detail;
         private Label label1;
         private Label label2;
         private GroupBox grpFirstSort;
-        private TableLayoutPanel pnlFirstField;
-        private Button lnkAsc2;
-        private ComboBox cmbFirstLevel;
-        private ComboBox cmbSecondLevel;
-        private Button lnkAsc1;
         private Label label3;
         private Label label4;
-        private CheckedListBox secondFields;
 
         public FullEXReportForm(int id)
         {
@@ -94,66 +73,66 @@ namespace TalveBex.Report
             this.id = id;
 
             ControlTools.SetFormFont(this);
-            btnReport.Font = ControlTools.GetSoftwareFont();
-            pnlFirstField.Font = DisplayData.SoftwareFont;
-            pnlSecondField.Font = DisplayData.SoftwareFont;
+            showReportButton.Font = ControlTools.GetSoftwareFont();
+            tableLayoutPanel1.Font = DisplayData.SoftwareFont;
+            tableLayoutPanel2.Font = DisplayData.SoftwareFont;
 
             // Removing item 12 shifts every later column up by one. It happens before Load fills
             // the sort combos, so those combos never list it either.
             if (TalveBex.AppConstants.Software == Constants.Softwares.Inventory)
             {
-                showFields.Items.RemoveAt(12);
+                columnsCheckedListBox.Items.RemoveAt(12);
             }
             defaultServiceName = "Specialty";
         }
 
         private void FullEXReportForm_Load(object sender, EventArgs e)
         {
-            cmbReportType.SelectedIndex = 0;
+            typeComboBox.SelectedIndex = 0;
             cmbReportLayout.SelectedIndex = 0;
             cmbReportLanguage.SelectedIndex = 0;
             // Any other paper size leaves the designer's selection unchanged.
             if (DisplayData.PaperSize == Constants.PaperSize.A5)
             {
-                cmbPaperSize.SelectedIndex = 1;
+                printModeComboBox.SelectedIndex = 1;
             }
             else if (DisplayData.PaperSize == Constants.PaperSize.A4)
             {
-                cmbPaperSize.SelectedIndex = 0;
+                printModeComboBox.SelectedIndex = 0;
             }
 
             // The default range runs from one month ago up to today.
-            edtFromDate.Value = DateTime.Today.AddMonths(-1);
-            edtToDate.Value = DateTime.Today;
+            fromDate.Value = DateTime.Today.AddMonths(-1);
+            toDate.Value = DateTime.Today;
             // DateLanguage 1 turns off the Persian date format on both date pickers.
             if (DisplayData.DateLanguage == 1)
             {
-                edtFromDate.UsePersianFormat = false;
-                edtToDate.UsePersianFormat = false;
+                fromDate.UsePersianFormat = false;
+                toDate.UsePersianFormat = false;
             }
 
-            for (int i = 0; i < showFields.Items.Count; i++)
+            for (int i = 0; i < columnsCheckedListBox.Items.Count; i++)
             {
-                showFields.SetItemChecked(i, true);
+                columnsCheckedListBox.SetItemChecked(i, true);
                 // The sort combos leave out the first and last columns, so combo index k points at
-                // showFields index k + 1. The defaults in FillFirstSort (levels 1 and 2) therefore
+                // columnsCheckedListBox index k + 1. The defaults in FillFirstSort (levels 1 and 2) therefore
                 // need at least four columns, or setting SelectedIndex throws.
-                if (i != 0 && i != showFields.Items.Count - 1)		// Don't fill first and last columns
+                if (i != 0 && i != columnsCheckedListBox.Items.Count - 1)		// Don't fill first and last columns
                 {
-                    cmbFirstLevel.Items.Add(showFields.Items[i]);
-                    cmbSecondLevel.Items.Add(showFields.Items[i]);
+                    comboBox1A.Items.Add(columnsCheckedListBox.Items[i]);
+                    comboBox1B.Items.Add(columnsCheckedListBox.Items[i]);
                 }
             }
 
-            for (int i = 0; i < secondFields.Items.Count; i++)
+            for (int i = 0; i < altColumnsCheckedListBox.Items.Count; i++)
             {
-                secondFields.SetItemChecked(i, true);
-                // The detail sort combos follow the same rule: secondFields index k + 1 matches
+                altColumnsCheckedListBox.SetItemChecked(i, true);
+                // The detail sort combos follow the same rule: altColumnsCheckedListBox index k + 1 matches
                 // combo index k.
-                if (i != 0 && i != secondFields.Items.Count - 1)		// Don't fill first and last columns
+                if (i != 0 && i != altColumnsCheckedListBox.Items.Count - 1)		// Don't fill first and last columns
                 {
-                    cmbFirstSecondLevel.Items.Add(secondFields.Items[i]);
-                    cmbSecondSecondLevel.Items.Add(secondFields.Items[i]);
+                    comboBox2A.Items.Add(altColumnsCheckedListBox.Items[i]);
+                    comboBox2B.Items.Add(altColumnsCheckedListBox.Items[i]);
                 }
             }
 
@@ -254,8 +233,8 @@ namespace TalveBex.Report
             if (id != 0)
             {
                 cmbFloor.Text = floorName;
-                cmbFloor.Enabled = cmbReportLayout.Enabled = cmbGroup.Enabled = cmbCustomer.Enabled = false;
-                lblGroup.Enabled = lblCustomer.Enabled = false;
+                cmbFloor.Enabled = cmbReportLayout.Enabled = groupComboBox.Enabled = cmbCustomer.Enabled = false;
+                groupLabel.Enabled = lblCustomer.Enabled = false;
                 showReportButton_Click(sender, e);
             }
         }
@@ -271,11 +250,11 @@ namespace TalveBex.Report
             {
                 // If a saved level name is no longer listed, the default level is kept. The saved
                 // direction is still applied.
-                int num = cmbFirstLevel.Items.IndexOf(sort.Level1Name);
+                int num = comboBox1A.Items.IndexOf(sort.Level1Name);
                 if (num >= 0)
                     level1 = num;
                 asc1 = sort.Level1Asc;
-                num = cmbSecondLevel.Items.IndexOf(sort.Level2Name);
+                num = comboBox1B.Items.IndexOf(sort.Level2Name);
                 if (num >= 0)
                     level2 = num;
                 asc2 = sort.Level2Asc;
@@ -286,18 +265,18 @@ namespace TalveBex.Report
                 {
                     foreach (CustomShow row in cols)
                     {
-                        num = showFields.Items.IndexOf(row.ColumnNameFa);
+                        num = columnsCheckedListBox.Items.IndexOf(row.ColumnNameFa);
                         if (num >= 0)
-                            showFields.SetItemChecked(num, false);
+                            columnsCheckedListBox.SetItemChecked(num, false);
                     }
                 }
             }
 
             // Direction is set through the properties so that the arrow icon and tooltip match the
             // flag.
-            cmbFirstLevel.SelectedIndex = level1;
+            comboBox1A.SelectedIndex = level1;
             Asc1 = asc1;
-            cmbSecondLevel.SelectedIndex = level2;
+            comboBox1B.SelectedIndex = level2;
             Asc2 = asc2;
         }
 
@@ -310,12 +289,12 @@ namespace TalveBex.Report
 
             if (sort != null)
             {
-                // Works like FillFirstSort, but against the detail combos and secondFields.
-                int num = cmbFirstSecondLevel.Items.IndexOf(sort.Level1Name);
+                // Works like FillFirstSort, but against the detail combos and altColumnsCheckedListBox.
+                int num = comboBox2A.Items.IndexOf(sort.Level1Name);
                 if (num >= 0)
                     level1 = num;
                 asc1 = sort.Level1Asc;
-                num = cmbSecondSecondLevel.Items.IndexOf(sort.Level2Name);
+                num = comboBox2B.Items.IndexOf(sort.Level2Name);
                 if (num >= 0)
                     level2 = num;
                 asc2 = sort.Level2Asc;
@@ -324,16 +303,16 @@ namespace TalveBex.Report
                 {
                     foreach (CustomShow row in cols)
                     {
-                        num = secondFields.Items.IndexOf(row.ColumnNameFa);
+                        num = altColumnsCheckedListBox.Items.IndexOf(row.ColumnNameFa);
                         if (num >= 0)
-                            secondFields.SetItemChecked(num, false);
+                            altColumnsCheckedListBox.SetItemChecked(num, false);
                     }
                 }
             }
 
-            cmbFirstSecondLevel.SelectedIndex = level1;
+            comboBox2A.SelectedIndex = level1;
             Asc1Detail = asc1;
-            cmbSecondSecondLevel.SelectedIndex = level2;
+            comboBox2B.SelectedIndex = level2;
             Asc2Detail = asc2;
         }
 
@@ -348,8 +327,8 @@ namespace TalveBex.Report
             set
             {
                 asc1 = value;
-                lnkAsc1.Image = value ? Resources.up_1_16 : Resources.down_1_16;
-                toolTip.SetToolTip(lnkAsc1, value ? "Ascending" : "Descending");
+                upButton1A.Image = value ? Resources.up_1_16 : Resources.down_1_16;
+                toolTip.SetToolTip(upButton1A, value ? "Ascending" : "Descending");
             }
         }
 
@@ -360,8 +339,8 @@ namespace TalveBex.Report
             set
             {
                 asc2 = value;
-                lnkAsc2.Image = value ? Resources.up_1_16 : Resources.down_1_16;
-                toolTip.SetToolTip(lnkAsc2, value ? "Ascending" : "Descending");
+                upButton1B.Image = value ? Resources.up_1_16 : Resources.down_1_16;
+                toolTip.SetToolTip(upButton1B, value ? "Ascending" : "Descending");
             }
         }
 
@@ -372,8 +351,8 @@ namespace TalveBex.Report
             set
             {
                 asc1Detail = value;
-                lnkAsc1Detail.Image = value ? Resources.up_1_16 : Resources.down_1_16;
-                toolTip.SetToolTip(lnkAsc1Detail, value ? "Ascending" : "Descending");
+                upButton2A.Image = value ? Resources.up_1_16 : Resources.down_1_16;
+                toolTip.SetToolTip(upButton2A, value ? "Ascending" : "Descending");
             }
         }
 
@@ -384,14 +363,14 @@ namespace TalveBex.Report
             set
             {
                 asc2Detail = value;
-                lnkAsc2Detail.Image = value ? Resources.up_1_16 : Resources.down_1_16;
-                toolTip.SetToolTip(lnkAsc2Detail, value ? "Ascending" : "Descending");
+                upButton2B.Image = value ? Resources.up_1_16 : Resources.down_1_16;
+                toolTip.SetToolTip(upButton2B, value ? "Ascending" : "Descending");
             }
         }
 
         private string getSortText()
         {
-            string sort1 = cmbFirstLevel.Text, sort2 = cmbSecondLevel.Text;
+            string sort1 = comboBox1A.Text, sort2 = comboBox1B.Text;
 
             // A match is stripped only when i > 0, and the character just before "Ascending" is
             // dropped as well. Example: "Date Ascending" gives i = 5, so Substring(0, 4) = "Date".
@@ -432,7 +411,7 @@ namespace TalveBex.Report
 
         private string getDetailSortText()
         {
-            string sort1 = cmbFirstSecondLevel.Text, sort2 = cmbSecondSecondLevel.Text;
+            string sort1 = comboBox2A.Text, sort2 = comboBox2B.Text;
 
             // Same stripping as getSortText, but using the detail combos and getColumnNameSecond.
             int i = sort1.IndexOf("Ascending");
@@ -469,29 +448,29 @@ namespace TalveBex.Report
 
         private void printButton_Click(object sender, EventArgs e)
         {
-            webBrowser1.ShowPrintDialog();
+            webBrowser.ShowPrintDialog();
         }
 
         private void printPreviewButton_Click(object sender, EventArgs e)
         {
-            webBrowser1.ShowPrintPreviewDialog();
+            webBrowser.ShowPrintPreviewDialog();
         }
 
         private void pageSetupButton_Click(object sender, EventArgs e)
         {
-            webBrowser1.ShowPageSetupDialog();
+            webBrowser.ShowPageSetupDialog();
         }
 
         private void showReportButton_Click(object sender, EventArgs e)
         {
             // Index 0 is the combined report. Every other index builds the detail report.
-            if (cmbReportType.SelectedIndex == 0)		// Combine report
+            if (typeComboBox.SelectedIndex == 0)		// Combine report
             {
-                BuildHTMLReportForCombine();
+                ShowReport();
             }
             else	// Detail report
             {
-                BuildHTMLReportForDetail();
+                LoadReport();
             }
         }
     }
