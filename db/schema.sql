@@ -190,14 +190,10 @@ CREATE TABLE [PropertyShow] (
   [UserID] INTEGER
 );
 
+-- List sort per form, joined to PropertyShow by FormName (ValdaLor/Classes/CustomSort.cs, CustomShow.cs)
 CREATE TABLE [FormConfig] (
-  [FormName] TEXT
-);
-
--- List sort per form (ValdaLor.Classes.CustomSort: ID, form text, two sort levels)
-CREATE TABLE [CustomSort] (
   [ID] INTEGER PRIMARY KEY,
-  [FormText] TEXT,
+  [FormName] TEXT,
   [Level1Name] TEXT,
   [Level1Asc] BIT,
   [Level2Name] TEXT,

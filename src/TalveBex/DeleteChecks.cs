@@ -1,5 +1,3 @@
-using TalveBex.Configuration;
-using TalveBex.Database;
 using TalveBex.Localization;
 using ValdaLor.Classes;
 using ValdaLor.Code;

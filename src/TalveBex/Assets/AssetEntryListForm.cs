@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using TalveBex.Report;
 using TalveBex.Tools;
-using TalveBex.Users;
 using ValdaLor.Classes;
 using ValdaLor.Code;
 using ValdaLor.Controls;

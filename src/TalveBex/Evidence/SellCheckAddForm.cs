@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ValdaLor.Persian;
 using ValdaLor.Forms;
 using ValdaLor.Code;
 using System.Data.OleDb;

@@ -2,7 +2,6 @@ namespace TalveBex.Evidence
 {
     using TalveBex.Financial;
     using TalveBex.Report;
-    using EasyMaskedTextBox;
     using ValdaLor.Classes;
     using ValdaLor.Code;
     using ValdaLor.Controls;

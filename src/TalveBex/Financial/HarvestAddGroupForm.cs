@@ -2,7 +2,6 @@ using ValdaLor;
 using ValdaLor.Controls;
 using ValdaLor.Classes;
 using ValdaLor.Code;
-using ValdaLor.Database;
 using ValdaLor.Forms;
 using System;
 using System.Collections.Generic;

@@ -6,9 +6,7 @@ using System.Collections.Generic;
 using ValdaLor.Code;
 using ValdaLor.Classes;
 using ValdaLor.Forms;
-using ValdaLor.StaticControls;
 using ValdaLor.Controls;
-using TalveBex.Classes;
 using TalveBex.Forms.Accounts;
 
 namespace TalveBex.Framework

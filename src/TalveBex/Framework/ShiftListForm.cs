@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using ValdaLor.Forms;
 using ValdaLor.Code;
-using ValdaLor.Code.Controls;
 using System.Data.OleDb;
 using ValdaLor.Classes;
 using ValdaLor.Controls;

@@ -71,7 +71,7 @@ namespace TalveBex.Products
             string sql = "select Producer_ID,Producer_Name from T_Product_Producer ";
             // The Order build keeps producers in another table. Both queries must return the ID
             // first and the name second, because the loop reads the columns by position.
-            if (ProgramInfo.Software == ValdaLor.Classes.Constants.Softwares.Order)
+            if (AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Order)
                 sql = "select Producer_ID,Producer_Name from Producer_Type ";
             System.Data.OleDb.OleDbDataReader rs = new System.Data.OleDb.OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             
@@ -254,7 +254,7 @@ namespace TalveBex.Products
 
             // The ID comes from a ComboItem int, so only a number is concatenated into the SQL.
             string sql = "select Type_ID,Type_Name from T_Product_Type where Producer_ID=" + _cobPI.ID;
-            if (ProgramInfo.Software == ValdaLor.Classes.Constants.Softwares.Order)
+            if (AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Order)
                 sql = "select Type_ID,Type_Name from Product_Type where Producer_ID=" + _cobPI.ID;
 
             System.Data.OleDb.OleDbDataReader rs = new System.Data.OleDb.OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection).ExecuteReader();

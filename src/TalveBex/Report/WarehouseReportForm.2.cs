@@ -18,7 +18,7 @@ namespace TalveBex.Report
         /// </summary>
         private void ShowReport()
         {
-            int selectFieldCount = this.dhdFuwZ7Bp4.CheckedItems.Count;
+            int selectFieldCount = this.chkColumnFields.CheckedItems.Count;
             // With no fields checked there would be no columns to show, so the report stops here.
             if (selectFieldCount == 0)
             {
@@ -26,67 +26,67 @@ namespace TalveBex.Report
                     MessageBoxFaIcon.Information);
                 return;
             }
-            DateTime? startDate = EZbFuSM2Ida.Value;
-            DateTime? endDate = JGlFupmA4hf.Value;
-            this.UUqFQo90tKw = new List<string>();
-            this.JhIFQHFhVSi = new List<string[]>();
+            DateTime? startDate = toolStripEasyDateTime1.Value;
+            DateTime? endDate = toolStripEasyDateTime2.Value;
+            this.columns = new List<string>();
+            this.additionalColumns = new List<string[]>();
             bool withoutColumn = true;
             // Only index 1 turns off withoutColumn; every other choice keeps it true.
-            if (this.q7NFuI44TYr.SelectedIndex == 1)
+            if (this.toolStripComboBoxRotate.SelectedIndex == 1)
             {
                 withoutColumn = false;
             }
             string companyID = "", companyName = "";
             // Index 0 means no filter, so only a later item adds a condition.
-            if (this.AJhFu4jLtxd.SelectedIndex > 0)
+            if (this.tscPreRow.SelectedIndex > 0)
             {
                 try
                 {
                     // A failed cast is swallowed, leaving the filter and its label empty.
-                    WarehouseReportForm.SN33kAjogbk6CPnDBKFW iic = (WarehouseReportForm.SN33kAjogbk6CPnDBKFW)this.AJhFu4jLtxd.SelectedItem;
-                    companyID = "supplyid = " + iic.AhAjoEwrwxg.ToString() + "";
-                    companyName = "ชื่อผูัผลิต:" + iic.mRcjoBffE7M;
+                    WarehouseReportForm.OrgTypeLevelItem iic = (WarehouseReportForm.OrgTypeLevelItem)this.tscPreRow.SelectedItem;
+                    companyID = "supplyid = " + iic.Code.ToString() + "";
+                    companyName = "ชื่อผูัผลิต:" + iic.Caption;
                 }
                 catch
                 {
                 }
             }
             string storeWithCondition = "", storeName = "";
-            if (this.aqMFuLhTC8E.SelectedIndex > 0)
+            if (this.tscPreColumn.SelectedIndex > 0)
             {
                 try
                 {
-                    WarehouseReportForm.SN33kAjogbk6CPnDBKFW iic3 = (WarehouseReportForm.SN33kAjogbk6CPnDBKFW) this.aqMFuLhTC8E.SelectedItem;
-                    storeWithCondition = "storeid = " + iic3.AhAjoEwrwxg.ToString() + "";
-                    storeName = "คลัง:" + iic3.mRcjoBffE7M;
+                    WarehouseReportForm.OrgTypeLevelItem iic3 = (WarehouseReportForm.OrgTypeLevelItem) this.tscPreColumn.SelectedItem;
+                    storeWithCondition = "storeid = " + iic3.Code.ToString() + "";
+                    storeName = "คลัง:" + iic3.Caption;
                 }
                 catch
                 {
                 }
             }
             string zoneWithCondition = "", zoneName = "";
-            if (this.gXYFuX3GXiw.SelectedIndex > 0)
+            if (this.tscPreValue.SelectedIndex > 0)
             {
                 try
                 {
-                    WarehouseReportForm.hUFhjmjo8UxwiUHvJMXY iicZone = (WarehouseReportForm.hUFhjmjo8UxwiUHvJMXY) this.gXYFuX3GXiw.SelectedItem;
-                    zoneWithCondition = "storeid = " + iicZone.V0ZjoYdenVB.ToString() + "";
-                    zoneName = "โซน:" + iicZone.EBdjoIOxItE;
+                    WarehouseReportForm.WhateTypeControl iicZone = (WarehouseReportForm.WhateTypeControl) this.tscPreValue.SelectedItem;
+                    zoneWithCondition = "storeid = " + iicZone.WhTypeId.ToString() + "";
+                    zoneName = "โซน:" + iicZone.WhTypeName;
                 }
                 catch
                 {
                 }
             }
             string subzoneWithCondition = "", subzoneName = "";
-            if (this.SjnFunAvuWw.SelectedIndex > 0)
+            if (this.tscGroup.SelectedIndex > 0)
             {
-                if (this.alAFuqc0hK1.SelectedIndex > 0)
+                if (this.tscBrand.SelectedIndex > 0)
                 {
                     try
                     {
-                        WarehouseReportForm.hUFhjmjo8UxwiUHvJMXY iic4 = (WarehouseReportForm.hUFhjmjo8UxwiUHvJMXY) this.alAFuqc0hK1.SelectedItem;
-                        subzoneWithCondition = "storeid = " + iic4.V0ZjoYdenVB.ToString() + "";
-                        subzoneName = "ห้องเก็บ:" + iic4.EBdjoIOxItE;
+                        WarehouseReportForm.WhateTypeControl iic4 = (WarehouseReportForm.WhateTypeControl) this.tscBrand.SelectedItem;
+                        subzoneWithCondition = "storeid = " + iic4.WhTypeId.ToString() + "";
+                        subzoneName = "ห้องเก็บ:" + iic4.WhTypeName;
                     }
                     catch
                     {
@@ -96,9 +96,9 @@ namespace TalveBex.Report
                 {
                     try
                     {
-                        WarehouseReportForm.hUFhjmjo8UxwiUHvJMXY iic4 = (WarehouseReportForm.hUFhjmjo8UxwiUHvJMXY) this.SjnFunAvuWw.SelectedItem;
-                        subzoneWithCondition = "storeid = " + iic4.V0ZjoYdenVB.ToString() + "";
-                        subzoneName = "ห้อง:" + iic4.EBdjoIOxItE;
+                        WarehouseReportForm.WhateTypeControl iic4 = (WarehouseReportForm.WhateTypeControl) this.tscGroup.SelectedItem;
+                        subzoneWithCondition = "storeid = " + iic4.WhTypeId.ToString() + "";
+                        subzoneName = "ห้อง:" + iic4.WhTypeName;
                     }
                     catch
                     {
@@ -107,14 +107,14 @@ namespace TalveBex.Report
             }
             string orderID = "", caseName = "";
             int productID = 0;
-            if (this.BbaFuCvtcqC.SelectedIndex == 0)
+            if (this.toolStripComboBoxPreFunc.SelectedIndex == 0)
             {
-                if (this.A5HFuAeIHVU.SelectedIndex > 0)
+                if (this.tscPreFilterColumn.SelectedIndex > 0)
                 {
-                    caseName = "mProduct_No=" + this.A5HFuAeIHVU.Text;
+                    caseName = "mProduct_No=" + this.tscPreFilterColumn.Text;
                     try
                     {
-                        productID = ((WarehouseReportForm.hUFhjmjo8UxwiUHvJMXY) this.A5HFuAeIHVU.SelectedItem).V0ZjoYdenVB;
+                        productID = ((WarehouseReportForm.WhateTypeControl) this.tscPreFilterColumn.SelectedItem).WhTypeId;
                     }
                     catch
                     {
@@ -124,14 +124,14 @@ namespace TalveBex.Report
                     orderID = "" + productID.ToString() + "";
                 }
             }
-            else if (this.BbaFuCvtcqC.SelectedIndex == 1)
+            else if (this.toolStripComboBoxPreFunc.SelectedIndex == 1)
             {
-                if (this.mcPFuis2IMG.SelectedIndex > 0)
+                if (this.tscPreFilter.SelectedIndex > 0)
                 {
-                    caseName = "mProduct_Name=" + this.mcPFuis2IMG.Text;
+                    caseName = "mProduct_Name=" + this.tscPreFilter.Text;
                     try
                     {
-                        productID = ((WarehouseReportForm.hUFhjmjo8UxwiUHvJMXY) this.mcPFuis2IMG.SelectedItem).V0ZjoYdenVB;
+                        productID = ((WarehouseReportForm.WhateTypeControl) this.tscPreFilter.SelectedItem).WhTypeId;
                     }
                     catch
                     {
@@ -142,12 +142,12 @@ namespace TalveBex.Report
             }
             else
             {
-                if (!string.IsNullOrEmpty(this.Y5gFuQpTNxI.Text))
+                if (!string.IsNullOrEmpty(this.toolStripFilter.Text))
                 {
-                    caseName = "mProduct_VatGroup=" + this.Y5gFuQpTNxI.Text.Trim();
+                    caseName = "mProduct_VatGroup=" + this.toolStripFilter.Text.Trim();
                     // Single quotes are doubled so the typed group text cannot end the SQL string
                     // literal.
-                    orderID = ",any(select code from lines where lines.autocode=m_content3.mProduct_VatGroup and lines.salecode='" + this.Y5gFuQpTNxI.Text.Trim().Replace("'", "''") + "') as mProduct_VatGroup_No";
+                    orderID = ",any(select code from lines where lines.autocode=m_content3.mProduct_VatGroup and lines.salecode='" + this.toolStripFilter.Text.Trim().Replace("'", "''") + "') as mProduct_VatGroup_No";
                 }
             }
             // The heading text lists every active filter; empty ones add nothing.
@@ -162,9 +162,9 @@ namespace TalveBex.Report
                 condition = condition + " ถึง " + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.N2etYAVEKs(jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(endDate.Value));
             }
             string[] reportTotalTable1 = new string[] {"สินค้าคงเหลือ", "รวมราคาทุนสิ้นงวดใน"};
-            foreach (object o in this.dhdFuwZ7Bp4.CheckedItems)
+            foreach (object o in this.chkColumnFields.CheckedItems)
             {
-                this.UUqFQo90tKw.Add(o.ToString());
+                this.columns.Add(o.ToString());
             }
             // The reader is closed after the loop, and the connection is closed before the HTML is
             // built.
@@ -193,7 +193,7 @@ namespace TalveBex.Report
                 int x = 0;
                 // The array is sized to every listed field, checked or not, so each value's index
                 // matches its item position in the field list.
-                string[] dataArray = new string[this.dhdFuwZ7Bp4.Items.Count];
+                string[] dataArray = new string[this.chkColumnFields.Items.Count];
                 dataArray[x++] = i.ToString();
                 dataArray[x++] = dr["mProduct_Id"].ToString();
                 // A creation date that cannot be parsed throws and ends the report.
@@ -234,18 +234,18 @@ namespace TalveBex.Report
                 dataArray[x++] = dr["SetCatalogDetailID"].ToString();
                 dataArray[x++] = Utils.ToNumberString(double.Parse(dr["mproduct_quantity"].ToString()), false);
                 int j = 0;
-                string[] tempCheckArray = new string[this.UUqFQo90tKw.Count];
+                string[] tempCheckArray = new string[this.columns.Count];
                 // Copies only the checked fields, in list order, so each row lines up with the
                 // headers collected from CheckedItems.
-                for (int k = 0; k < this.dhdFuwZ7Bp4.Items.Count; k++)
+                for (int k = 0; k < this.chkColumnFields.Items.Count; k++)
                 {
-                    if (dhdFuwZ7Bp4.GetItemChecked(k))
+                    if (chkColumnFields.GetItemChecked(k))
                     {
                         tempCheckArray[j] = dataArray[k];
                         j++;
                     }
                 }
-                this.JhIFQHFhVSi.Add(tempCheckArray);
+                this.additionalColumns.Add(tempCheckArray);
                 // Every row's total cost is added, even when that field is not checked; a value
                 // that is not a number throws here.
                 reportTotal += double.Parse(dr["mproduct_TotalProduct"].ToString());
@@ -267,7 +267,7 @@ namespace TalveBex.Report
             // and more than one field is selected; otherwise the total table is null.
             if (hasSubStore)
             {
-                if (this.dhdFuwZ7Bp4.GetItemChecked(this.dhdFuwZ7Bp4.Items.Count - 1) && selectFieldCount > 1)
+                if (this.chkColumnFields.GetItemChecked(this.chkColumnFields.Items.Count - 1) && selectFieldCount > 1)
                 {
                     reportTotalTable1[1] = Utils.ToNumberString(reportTotal, false);
                 }
@@ -281,8 +281,8 @@ namespace TalveBex.Report
                 reportTotalTable1 = null;
             }
             TalveBex.Common.SqlHelper.Connection.Close();
-            this.g7DFu287LnG.Refresh();
-            this.g7DFu287LnG.DocumentText = (qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W.TU4to3cLEg(condition, this.UUqFQo90tKw, this.JhIFQHFhVSi, 
+            this.webBrowserCtl.Refresh();
+            this.webBrowserCtl.DocumentText = (qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W.TU4to3cLEg(condition, this.columns, this.additionalColumns, 
                 reportTotalTable1, withoutColumn, null));
         }
     }

@@ -17,7 +17,7 @@ namespace TalveBex.Report
 
 		private void sendData()
 		{
-			int checkedCount = this.BmcFuTVXTKG.CheckedItems.Count;
+			int checkedCount = this.chkRowFields.CheckedItems.Count;
 
 			if (checkedCount == 0)
 			{
@@ -29,12 +29,12 @@ namespace TalveBex.Report
 				return;
 			}
 
-			var enterDate = this.EZbFuSM2Ida.Value;
-			var exitDate = this.JGlFupmA4hf.Value;
-			UUqFQo90tKw = new List<string>();
-			JhIFQHFhVSi = new List<String[]>();
+			var enterDate = this.toolStripEasyDateTime1.Value;
+			var exitDate = this.toolStripEasyDateTime2.Value;
+			columns = new List<string>();
+			additionalColumns = new List<String[]>();
 			var isGeneralReport = true;
-			if (this.q7NFuI44TYr.SelectedIndex == 1)
+			if (this.toolStripComboBoxRotate.SelectedIndex == 1)
 			{
 				isGeneralReport = false;
 			}
@@ -43,15 +43,15 @@ namespace TalveBex.Report
 			var invTypeFilterText = "";
 			// Index 0 is the "all" entry. Each filter fragment ends in " AND " so the fragments
 			// chain ahead of the fixed "Inventory.Deleted = 0" condition.
-			if (this.AJhFu4jLtxd.SelectedIndex > 0)
+			if (this.tscPreRow.SelectedIndex > 0)
 			{
 				try
 				{
 					// If the cast fails, the filter and its title text both stay empty and the
 					// report runs unfiltered on this field.
-					var invTypeItem = (WarehouseReportForm.SN33kAjogbk6CPnDBKFW)this.AJhFu4jLtxd.SelectedItem;
-					invTypeFilter = " Inventory.InvType=" + invTypeItem.AhAjoEwrwxg.ToString() + " AND ";
-					invTypeFilterText = ",??? ??????? = '" + invTypeItem.mRcjoBffE7M;
+					var invTypeItem = (WarehouseReportForm.OrgTypeLevelItem)this.tscPreRow.SelectedItem;
+					invTypeFilter = " Inventory.InvType=" + invTypeItem.Code.ToString() + " AND ";
+					invTypeFilterText = ",??? ??????? = '" + invTypeItem.Caption;
 				}
 				catch
 				{
@@ -60,13 +60,13 @@ namespace TalveBex.Report
 
 			var warehouseFilter = "";
 			var warehouseFilterText = "";
-			if (this.aqMFuLhTC8E.SelectedIndex > 0)
+			if (this.tscPreColumn.SelectedIndex > 0)
 			{
 				try
 				{
-					var WarehouseItem = (WarehouseReportForm.SN33kAjogbk6CPnDBKFW)this.aqMFuLhTC8E.SelectedItem;
-					warehouseFilter = " INVDOC.Warehouse=" + WarehouseItem.AhAjoEwrwxg.ToString() + " AND ";
-					warehouseFilterText = ",?????? = '" + WarehouseItem.mRcjoBffE7M;
+					var WarehouseItem = (WarehouseReportForm.OrgTypeLevelItem)this.tscPreColumn.SelectedItem;
+					warehouseFilter = " INVDOC.Warehouse=" + WarehouseItem.Code.ToString() + " AND ";
+					warehouseFilterText = ",?????? = '" + WarehouseItem.Caption;
 				}
 				catch
 				{
@@ -75,13 +75,13 @@ namespace TalveBex.Report
 
 			var branchFilter = "";
 			var branchFilterText = "";
-			if (this.gXYFuX3GXiw.SelectedIndex > 0)
+			if (this.tscPreValue.SelectedIndex > 0)
 			{
 				try
 				{
-					var CompanyItem = (WarehouseReportForm.hUFhjmjo8UxwiUHvJMXY)this.gXYFuX3GXiw.SelectedItem;
-					branchFilter = " Inventory.CompanyType=" + CompanyItem.V0ZjoYdenVB.ToString() + " AND ";
-					branchFilterText = ",????? = '" + CompanyItem.EBdjoIOxItE;
+					var CompanyItem = (WarehouseReportForm.WhateTypeControl)this.tscPreValue.SelectedItem;
+					branchFilter = " Inventory.CompanyType=" + CompanyItem.WhTypeId.ToString() + " AND ";
+					branchFilterText = ",????? = '" + CompanyItem.WhTypeName;
 				}
 				catch
 				{
@@ -92,15 +92,15 @@ namespace TalveBex.Report
 			var supFilterText = "";
 			// The supplier combo is read only when a customer is selected. A supplier choice
 			// overrides the customer one, and both filter on INVDOC.CustID.
-			if (this.SjnFunAvuWw.SelectedIndex > 0)
+			if (this.tscGroup.SelectedIndex > 0)
 			{
-				if (this.alAFuqc0hK1.SelectedIndex > 0)
+				if (this.tscBrand.SelectedIndex > 0)
 				{
 					try
 					{
-						var SupItem = (WarehouseReportForm.hUFhjmjo8UxwiUHvJMXY)this.alAFuqc0hK1.SelectedItem;
-						custFilter = " INVDOC.CustID=" + SupItem.V0ZjoYdenVB.ToString() + " AND ";
-						supFilterText = ",????? = '" + SupItem.EBdjoIOxItE;
+						var SupItem = (WarehouseReportForm.WhateTypeControl)this.tscBrand.SelectedItem;
+						custFilter = " INVDOC.CustID=" + SupItem.WhTypeId.ToString() + " AND ";
+						supFilterText = ",????? = '" + SupItem.WhTypeName;
 					}
 					catch
 					{
@@ -110,9 +110,9 @@ namespace TalveBex.Report
 				{
 					try
 					{
-						var CustItem = (WarehouseReportForm.hUFhjmjo8UxwiUHvJMXY)this.SjnFunAvuWw.SelectedItem;
-						custFilter = " INVDOC.CustID=" + CustItem.V0ZjoYdenVB.ToString() + " AND ";
-						custFilterText = ",???? = '" + CustItem.EBdjoIOxItE;
+						var CustItem = (WarehouseReportForm.WhateTypeControl)this.tscGroup.SelectedItem;
+						custFilter = " INVDOC.CustID=" + CustItem.WhTypeId.ToString() + " AND ";
+						custFilterText = ",???? = '" + CustItem.WhTypeName;
 					}
 					catch
 					{
@@ -126,14 +126,14 @@ namespace TalveBex.Report
 			string barcodeValue = null;
 			// Selector index 0 filters on ID_Parnt1, index 1 on ID_Parnt2, and any other index on
 			// the barcode text. The barcode filter applies only when that text is non-empty.
-			if (this.BbaFuCvtcqC.SelectedIndex == 0)
+			if (this.toolStripComboBoxPreFunc.SelectedIndex == 0)
 			{
-				if (this.A5HFuAeIHVU.SelectedIndex > 0)
+				if (this.tscPreFilterColumn.SelectedIndex > 0)
 				{
-					criteriaFilter = " ???? = '" + this.A5HFuAeIHVU.Text;
+					criteriaFilter = " ???? = '" + this.tscPreFilterColumn.Text;
 					try
 					{
-						criteriaId = ((WarehouseReportForm.hUFhjmjo8UxwiUHvJMXY)this.A5HFuAeIHVU.SelectedItem).V0ZjoYdenVB;
+						criteriaId = ((WarehouseReportForm.WhateTypeControl)this.tscPreFilterColumn.SelectedItem).WhTypeId;
 					}
 					catch
 					{
@@ -143,14 +143,14 @@ namespace TalveBex.Report
 					criteriaColumn = " Inventory.ID_Parnt1=" + criteriaId.ToString() + " AND ";
 				}
 			}
-			else if (this.BbaFuCvtcqC.SelectedIndex == 1)
+			else if (this.toolStripComboBoxPreFunc.SelectedIndex == 1)
 			{
-				if (this.mcPFuis2IMG.SelectedIndex > 0)
+				if (this.tscPreFilter.SelectedIndex > 0)
 				{
-					criteriaFilter = " ????? = '" + this.mcPFuis2IMG.Text;
+					criteriaFilter = " ????? = '" + this.tscPreFilter.Text;
 					try
 					{
-						criteriaId = ((WarehouseReportForm.hUFhjmjo8UxwiUHvJMXY)this.mcPFuis2IMG.SelectedItem).V0ZjoYdenVB;
+						criteriaId = ((WarehouseReportForm.WhateTypeControl)this.tscPreFilter.SelectedItem).WhTypeId;
 					}
 					catch
 					{
@@ -159,11 +159,11 @@ namespace TalveBex.Report
 					criteriaColumn = " Inventory.ID_Parnt2=" + criteriaId.ToString() + " AND ";
 				}
 			}
-			else if ((!string.IsNullOrEmpty(this.Y5gFuQpTNxI.Text)))
+			else if ((!string.IsNullOrEmpty(this.toolStripFilter.Text)))
 			{
-				criteriaFilter = " ???? = '" + this.Y5gFuQpTNxI.Text.Trim();
+				criteriaFilter = " ???? = '" + this.toolStripFilter.Text.Trim();
 				// The barcode is trimmed, so leading or trailing spaces never reach the parameter.
-				barcodeValue = this.Y5gFuQpTNxI.Text.Trim();
+				barcodeValue = this.toolStripFilter.Text.Trim();
 				criteriaColumn = " Inventory.BarCode=? AND ";
 			}
 			// The title text is assembled in the same order as the SQL filters. Date bounds are
@@ -183,9 +183,9 @@ namespace TalveBex.Report
 			// show no total row.
 			string[] sumStr = { "", "" };
 
-			foreach (var t in this.BmcFuTVXTKG.CheckedItems)
+			foreach (var t in this.chkRowFields.CheckedItems)
 			{
-				UUqFQo90tKw.Add(t.ToString());
+				columns.Add(t.ToString());
 			}
 
 			Utils.OpenConnection();
@@ -222,7 +222,7 @@ namespace TalveBex.Report
 				// newRow is sized to the full column list and filled with 15 fields in a fixed
 				// order. The checked list must hold at least 15 items in that same order, with
 				// Quantity last.
-				var newRow = new string[this.BmcFuTVXTKG.Items.Count];
+				var newRow = new string[this.chkRowFields.Items.Count];
 				newRow[position++] = rowNumber.ToString();
 				newRow[position++] = reader["Barcode"].ToString();
 				newRow[position++] = reader["InvName"].ToString();
@@ -242,18 +242,18 @@ namespace TalveBex.Report
 				newRow[position] = Utils.ToNumberString(Double.Parse(reader["Quantity"].ToString()), false);
 
 				int t = 0;
-				string[] row2 = new string[UUqFQo90tKw.Count];
+				string[] row2 = new string[columns.Count];
 				// Only the checked columns are copied, keeping their list order, so row2 lines up
-				// with the headers collected in UUqFQo90tKw.
-				for (int r = 0; r < this.BmcFuTVXTKG.Items.Count; r++)
+				// with the headers collected in columns.
+				for (int r = 0; r < this.chkRowFields.Items.Count; r++)
 				{
-					if (this.BmcFuTVXTKG.GetItemChecked(r))
+					if (this.chkRowFields.GetItemChecked(r))
 					{
 						row2[t] = newRow[r];
 						t++;
 					}
 				}
-				JhIFQHFhVSi.Add(row2);
+				additionalColumns.Add(row2);
 				// This sums the raw parsed value, not the formatted string placed in the row.
 				suma = suma + double.Parse(reader["Quantity"].ToString());
 				if (first)
@@ -275,7 +275,7 @@ namespace TalveBex.Report
 			// With no rows, save stays true and the total is 0.
 			if (save)
 			{
-				if ((this.BmcFuTVXTKG.GetItemChecked(this.BmcFuTVXTKG.Items.Count - 1)) && (checkedCount > 1))
+				if ((this.chkRowFields.GetItemChecked(this.chkRowFields.Items.Count - 1)) && (checkedCount > 1))
 				{
 					sumStr[1] = Utils.ToNumberString(suma, false);
 				}
@@ -292,14 +292,14 @@ namespace TalveBex.Report
 			// This closes the shared connection opened by Utils.OpenConnection before the report
 			// HTML is rendered.
 			TalveBex.Common.SqlHelper.Connection.Close();
-			g7DFu287LnG.Refresh();
-			g7DFu287LnG.DocumentText = qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W.TU4to3cLEg(filterStr, UUqFQo90tKw, JhIFQHFhVSi, sumStr, isGeneralReport, null);
+			webBrowserCtl.Refresh();
+			webBrowserCtl.DocumentText = qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W.TU4to3cLEg(filterStr, columns, additionalColumns, sumStr, isGeneralReport, null);
 		}
 
 		private string GetDocDesc()
 		{
 			var newStr = "";
-			switch (this.voHFQT71qFu)
+			switch (this.the_dt)
 			{
 				case DocTypes.Enter:
 					newStr = "????? ???? ??? ???";
@@ -320,7 +320,7 @@ namespace TalveBex.Report
 		private string GetTitleStr()
 		{
 			string newStr = "";
-			switch (this.voHFQT71qFu)
+			switch (this.the_dt)
 			{
 				case DocTypes.Enter:
 					newStr = "????? ???????? ???? ?? ???";
@@ -345,13 +345,13 @@ namespace TalveBex.Report
 		private string GetRepSelQuery()
 		{
 			var newStr = "";
-			switch (this.voHFQT71qFu)
+			switch (this.the_dt)
 			{
 				case DocTypes.Enter:
 					newStr = @"Inventory.barcode,Inventory.invName ,INVDOC.DocID,Inventory.InvType,Customers.CustomerName AS FirstName  ,DATENAME(YEAR , DocDate) + '/' + DATENAME(MONTH , DocDate) + '/' + DATENAME(DAY , DocDate) AS DocDate ,Inventory.pName AS datePrd ,inventory_parnts_1.InvName AS InvNamet1  ,inventory_parnts_2.InvName AS InvNamet2  ,STORAGE_SPACE.Name AS StorageName ,Inventory.plname AS PLName, inventory_parnts_1.invFullName AS Parnt1Name  ,inventory_parnts_2.invFullName AS Parnt2Name ,[Branches_tableBase].branch_name ,SUM(quantity)Quantity";
 					// Value and currency columns are added only for Enter and Exit documents, and
 					// only while this box is unchecked.
-					if (!thXFuhAsNTd.Checked)
+					if (!chkRemoveDuplicateRow.Checked)
 					{
 						newStr = newStr + " ,INVDOC.TotalValC" + " ,Currency.CurName";
 					}
@@ -359,7 +359,7 @@ namespace TalveBex.Report
 
 				case DocTypes.Exit:
 					newStr = @"Inventory.barcode,Inventory.invName ,INVDOC.DocID,Inventory.InvType,Customers.CustomerName AS FirstName  ,DATENAME(YEAR , DocDate) + '/' + DATENAME(MONTH , DocDate) + '/' + DATENAME(DAY , DocDate) AS DocDate ,Inventory.pName AS datePrd ,inventory_parnts_1.InvName AS InvNamet1  ,inventory_parnts_2.InvName AS InvNamet2 ,STORAGE_SPACE.Name AS StorageName ,Inventory.plname AS PLName, inventory_parnts_1.invFullName AS Parnt1Name  ,inventory_parnts_2.invFullName AS Parnt2Name ,[Branches_tableBase].branch_name ,SUM(Quantity)Quantity";
-					if (!thXFuhAsNTd.Checked)
+					if (!chkRemoveDuplicateRow.Checked)
 					{
 						newStr = newStr + " ,INVDOC.TotalValC" + " ,Currency.CurName";
 					}
@@ -378,7 +378,7 @@ namespace TalveBex.Report
 		{
 			// Excel export needs both the rendered report and the column headers from the last
 			// run. PDF export checks only the rendered document.
-			if (g7DFu287LnG.DocumentText == "" || UUqFQo90tKw.Count == 0)
+			if (webBrowserCtl.DocumentText == "" || columns.Count == 0)
 			{
 				MessageBoxFa.Show(
 				"???? ?????? ?? ??? ?? ???? ?????? ???? ???? ???? ????? ???",
@@ -388,15 +388,15 @@ namespace TalveBex.Report
 				return;
 			}
 
-			if (L48Fuf6ox8k.ShowDialog() == DialogResult.OK)
+			if (saveFileDialog1.ShowDialog() == DialogResult.OK)
 			{
-				Utils.ExportExcel(L48Fuf6ox8k.FileName, UUqFQo90tKw, JhIFQHFhVSi);
+				Utils.ExportExcel(saveFileDialog1.FileName, columns, additionalColumns);
 			}
 		}
 
 		private void toolStripButtonPlus_Click(object sender, EventArgs e)
 		{
-			if (g7DFu287LnG.DocumentText == "")
+			if (webBrowserCtl.DocumentText == "")
 			{
 				MessageBoxFa.Show(
 				"???? ?????? ?? ??? ?? ???? ?????? ???? ???? ???? ????? ???",
@@ -406,20 +406,20 @@ namespace TalveBex.Report
 				return;
 			}
 
-			Utils.ExportPdf(g7DFu287LnG);
+			Utils.ExportPdf(webBrowserCtl);
 		}
 
 		private void toolStripComboBoxDepartment_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			if (this.GD8Fuya87uD.SelectedIndex > 0)
+			if (this.toolStripComboBoxDepartment.SelectedIndex > 0)
 			{
 				// Both bounds start at today so that Utils.SetDates gets non-null values to
 				// adjust. Index 0 leaves the pickers unchanged.
 				DateTime? start = DateTime.Today;
 				DateTime? end = DateTime.Today;
-				Utils.SetDates(this.GD8Fuya87uD.SelectedIndex, ref start, ref end);
-				this.EZbFuSM2Ida.Value = start;
-				this.JGlFupmA4hf.Value = end;
+				Utils.SetDates(this.toolStripComboBoxDepartment.SelectedIndex, ref start, ref end);
+				this.toolStripEasyDateTime1.Value = start;
+				this.toolStripEasyDateTime2.Value = end;
 			}
 		}
 
@@ -429,50 +429,50 @@ namespace TalveBex.Report
 		/// </summary>
 		private void tscPreFunc_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			if (this.BbaFuCvtcqC.SelectedIndex == 0)
+			if (this.toolStripComboBoxPreFunc.SelectedIndex == 0)
 			{
-				this.A5HFuAeIHVU.Visible = true;
-				this.mcPFuis2IMG.Visible = this.Y5gFuQpTNxI.Visible = false;
+				this.tscPreFilterColumn.Visible = true;
+				this.tscPreFilter.Visible = this.toolStripFilter.Visible = false;
 			}
-			else if (this.BbaFuCvtcqC.SelectedIndex == 1)
+			else if (this.toolStripComboBoxPreFunc.SelectedIndex == 1)
 			{
-				this.mcPFuis2IMG.Visible = true;
-				this.A5HFuAeIHVU.Visible = this.Y5gFuQpTNxI.Visible = false;
+				this.tscPreFilter.Visible = true;
+				this.tscPreFilterColumn.Visible = this.toolStripFilter.Visible = false;
 			}
 			else
 			{
-				this.Y5gFuQpTNxI.Visible = true;
-				this.A5HFuAeIHVU.Visible = this.mcPFuis2IMG.Visible = false;
+				this.toolStripFilter.Visible = true;
+				this.tscPreFilterColumn.Visible = this.tscPreFilter.Visible = false;
 			}
 		}
 
 		private void toolStripButtonRefresh_Click(object sender, System.EventArgs e)
 		{
-			if (this.PcBFuBhIdr2.Panel1Collapsed)
+			if (this.splitContainer1.Panel1Collapsed)
 			{
-				this.PcBFuBhIdr2.Panel1Collapsed = false;
-				this.PcBFuBhIdr2.Panel1.Show();
-				this.FWAFuxGO3hC.Image = Properties.Resources.Right_1_16;
+				this.splitContainer1.Panel1Collapsed = false;
+				this.splitContainer1.Panel1.Show();
+				this.toolStripButtonRefresh.Image = Properties.Resources.Right_1_16;
 			}
 			else
 			{
-				this.PcBFuBhIdr2.Panel1Collapsed = true;
-				this.PcBFuBhIdr2.Panel1.Hide();
-				this.FWAFuxGO3hC.Image = Properties.Resources.Left_1_16;
+				this.splitContainer1.Panel1Collapsed = true;
+				this.splitContainer1.Panel1.Hide();
+				this.toolStripButtonRefresh.Image = Properties.Resources.Left_1_16;
 			}
 		}
 
 		private void toolStripComboReportType_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if (this.OCCFuKx3eoN.SelectedIndex == 0)
+			if (this.toolStripComboReportType.SelectedIndex == 0)
 			{
-				this.NY9FuNDpmKw.Visible = this.dhdFuwZ7Bp4.Visible = true;
-				this.M5XFuzkPwuY.Visible = this.BmcFuTVXTKG.Visible = false;
+				this.pvtColCombo.Visible = this.chkColumnFields.Visible = true;
+				this.pvtRowCombo.Visible = this.chkRowFields.Visible = false;
 			}
 			else
 			{
-				this.NY9FuNDpmKw.Visible = this.dhdFuwZ7Bp4.Visible = false;
-				this.M5XFuzkPwuY.Visible = this.BmcFuTVXTKG.Visible = true;
+				this.pvtColCombo.Visible = this.chkColumnFields.Visible = false;
+				this.pvtRowCombo.Visible = this.chkRowFields.Visible = true;
 			}
 		}
 
@@ -480,23 +480,23 @@ namespace TalveBex.Report
 		{
 			// The dependent combo is always reset to a single placeholder at index 0. This keeps
 			// the "SelectedIndex > 0" checks in sendData valid when no customer is chosen.
-			this.alAFuqc0hK1.Items.Clear();
-			this.alAFuqc0hK1.Items.Add("??? ??????");
-			this.alAFuqc0hK1.SelectedIndex = 0;
-			if (SjnFunAvuWw.SelectedIndex <= 0) return;
-			var tmis = (WarehouseReportForm.hUFhjmjo8UxwiUHvJMXY)this.SjnFunAvuWw.SelectedItem;
+			this.tscBrand.Items.Clear();
+			this.tscBrand.Items.Add("??? ??????");
+			this.tscBrand.SelectedIndex = 0;
+			if (tscGroup.SelectedIndex <= 0) return;
+			var tmis = (WarehouseReportForm.WhateTypeControl)this.tscGroup.SelectedItem;
 			Utils.OpenConnection();
 			// This loads level-1 Inventory_parnts rows for the selected entry's ID. invID is cast
 			// directly to int, so that column must be a non-null integer.
 			var r = new OleDbCommand(
-				"SELECT invID, invName FROM Company.dbo.Inventory_parnts WHERE invLevel=1 AND inventory_parnts.[branch] = " + tmis.V0ZjoYdenVB.ToString()
+				"SELECT invID, invName FROM Company.dbo.Inventory_parnts WHERE invLevel=1 AND inventory_parnts.[branch] = " + tmis.WhTypeId.ToString()
 				, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (r.Read())
 			{
-				var item = new WarehouseReportForm.hUFhjmjo8UxwiUHvJMXY();
-				item.EBdjoIOxItE = r["invName"].ToString();
-				item.V0ZjoYdenVB = (int)r["invID"];
-				this.alAFuqc0hK1.Items.Add(item);
+				var item = new WarehouseReportForm.WhateTypeControl();
+				item.WhTypeName = r["invName"].ToString();
+				item.WhTypeId = (int)r["invID"];
+				this.tscBrand.Items.Add(item);
 			}
 			r.Close();
 			// The reader is closed before the connection so the shared connection is released

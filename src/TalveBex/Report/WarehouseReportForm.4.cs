@@ -30,37 +30,37 @@ namespace TalveBex.Report
 			string text2 = "";
 			// Index 0 means no service filter. A failed cast is swallowed, and the query then runs
 			// without the service clause.
-			if (AJhFu4jLtxd.SelectedIndex > 0)
+			if (tscPreRow.SelectedIndex > 0)
 			{
 				try
 				{
-					SN33kAjogbk6CPnDBKFW service = (SN33kAjogbk6CPnDBKFW)AJhFu4jLtxd.SelectedItem;
+					OrgTypeLevelItem service = (OrgTypeLevelItem)tscPreRow.SelectedItem;
 					// The service id is appended to the SQL text rather than passed as a
 					// parameter. It is an int field, so only digits reach the query.
-					text2 = StringDecoder.rZjvg2FBcFa(-2065875670 ^ -2066687770) + service.AhAjoEwrwxg;
+					text2 = StringDecoder.rZjvg2FBcFa(-2065875670 ^ -2066687770) + service.Code;
 				}
 				catch
 				{
 				}
 			}
-			aqMFuLhTC8E.Items.Clear();
-			aqMFuLhTC8E.Items.Add((object)StringDecoder.rZjvg2FBcFa(875061464 ^ 874826466));
+			tscPreColumn.Items.Clear();
+			tscPreColumn.Items.Add((object)StringDecoder.rZjvg2FBcFa(875061464 ^ 874826466));
 			Utils.OpenConnection();
 			// Both optional clauses are joined in a fixed order before ORDER BY. Each must begin
 			// with its own connector, since the base WHERE already holds a condition.
 			OleDbDataReader oleDbDataReader = new OleDbCommand("SELECT Person.PersonId, Person.Name, Person.Mobile FROM Person WHERE Person.IsActive=True" + text2 + text + " ORDER BY Person.Name", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 			while (oleDbDataReader.Read())
 			{
-				SN33kAjogbk6CPnDBKFW person = default(SN33kAjogbk6CPnDBKFW);
-				person.AhAjoEwrwxg = (int)oleDbDataReader[StringDecoder.rZjvg2FBcFa(unchecked(-1704178505 - 1243417761) ^ 1347245618)];
-				person.mRcjoBffE7M = oleDbDataReader[StringDecoder.rZjvg2FBcFa(1057651064 ^ 1057562472)].ToString();
+				OrgTypeLevelItem person = default(OrgTypeLevelItem);
+				person.Code = (int)oleDbDataReader[StringDecoder.rZjvg2FBcFa(unchecked(-1704178505 - 1243417761) ^ 1347245618)];
+				person.Caption = oleDbDataReader[StringDecoder.rZjvg2FBcFa(1057651064 ^ 1057562472)].ToString();
 				// The mobile number is appended to the display name only when the ShowMobile
 				// setting is 2 and the mobile field is not empty.
 				if (Utils.DisplayData.ShowMobile == 2 && oleDbDataReader[StringDecoder.rZjvg2FBcFa(-1800961704 >> 3 ^ -224992111)].ToString() != "")
 				{
-					person.mRcjoBffE7M += StringDecoder.rZjvg2FBcFa(1994744645 ^ 1994707601) + oleDbDataReader[StringDecoder.rZjvg2FBcFa(~-200805825 ^ 200939898)].ToString();
+					person.Caption += StringDecoder.rZjvg2FBcFa(1994744645 ^ 1994707601) + oleDbDataReader[StringDecoder.rZjvg2FBcFa(~-200805825 ^ 200939898)].ToString();
 				}
-				aqMFuLhTC8E.Items.Add((object)person);
+				tscPreColumn.Items.Add((object)person);
 			}
 			oleDbDataReader.Close();
 			// The shared connection is closed only after the reader is closed. If the query or a
@@ -68,7 +68,7 @@ namespace TalveBex.Report
 			TalveBex.Common.SqlHelper.Connection.Close();
 			// This relies on the fixed first item added above. Without it, setting index 0 on an
 			// empty list would throw.
-			aqMFuLhTC8E.SelectedIndex = 0;
+			tscPreColumn.SelectedIndex = 0;
 		}
 
 		/// <summary>
@@ -85,12 +85,12 @@ namespace TalveBex.Report
 			}
 			if (e.Control && e.KeyCode == Keys.P)
 			{
-				g7DFu287LnG.ShowPrintDialog();
+				webBrowserCtl.ShowPrintDialog();
 				return;
 			}
 			if (e.Control && e.KeyCode == Keys.Q)
 			{
-				g7DFu287LnG.ShowPrintPreviewDialog();
+				webBrowserCtl.ShowPrintPreviewDialog();
 				return;
 			}
 			if (e.Control && e.KeyCode == Keys.X)
@@ -105,38 +105,38 @@ namespace TalveBex.Report
 		}
 
 		/// <summary>
-		/// Tab 0 of OCCFuKx3eoN works on the main table's column list. Any other tab works on the
+		/// Tab 0 of toolStripComboReportType works on the main table's column list. Any other tab works on the
 		/// detail list. The same split is used by the deselect, load and save handlers.
 		/// </summary>
 		private void toolStripSelectAll_Click(object sender, EventArgs e)
 		{
-			if (OCCFuKx3eoN.SelectedIndex == 0)
+			if (toolStripComboReportType.SelectedIndex == 0)
 			{
-				for (int i = 0; i < dhdFuwZ7Bp4.Items.Count; i++)
+				for (int i = 0; i < chkColumnFields.Items.Count; i++)
 				{
-					dhdFuwZ7Bp4.SetItemChecked(i, true);
+					chkColumnFields.SetItemChecked(i, true);
 				}
 				return;
 			}
-			for (int j = 0; j < BmcFuTVXTKG.Items.Count; j++)
+			for (int j = 0; j < chkRowFields.Items.Count; j++)
 			{
-				BmcFuTVXTKG.SetItemChecked(j, true);
+				chkRowFields.SetItemChecked(j, true);
 			}
 		}
 
 		private void toolStripDeSelectAll_Click(object sender, EventArgs e)
 		{
-			if (OCCFuKx3eoN.SelectedIndex == 0)
+			if (toolStripComboReportType.SelectedIndex == 0)
 			{
-				for (int i = 0; i < dhdFuwZ7Bp4.Items.Count; i++)
+				for (int i = 0; i < chkColumnFields.Items.Count; i++)
 				{
-					dhdFuwZ7Bp4.SetItemChecked(i, false);
+					chkColumnFields.SetItemChecked(i, false);
 				}
 				return;
 			}
-			for (int j = 0; j < BmcFuTVXTKG.Items.Count; j++)
+			for (int j = 0; j < chkRowFields.Items.Count; j++)
 			{
-				BmcFuTVXTKG.SetItemChecked(j, false);
+				chkRowFields.SetItemChecked(j, false);
 			}
 		}
 
@@ -146,36 +146,36 @@ namespace TalveBex.Report
 		/// </summary>
 		private void toolStripSelectDefault_Click(object sender, EventArgs e)
 		{
-			if (OCCFuKx3eoN.SelectedIndex == 0)
+			if (toolStripComboReportType.SelectedIndex == 0)
 			{
 				// Main-table settings are keyed by the form's Text. Detail settings are keyed by
-				// jWbFuapnyn9, so changing either key orphans the stored preferences.
+				// usedTable, so changing either key orphans the stored preferences.
 				List<CustomShow> list = CustomShow.GetList(Text);
-				for (int i = 0; i < dhdFuwZ7Bp4.Items.Count; i++)
+				for (int i = 0; i < chkColumnFields.Items.Count; i++)
 				{
-					dhdFuwZ7Bp4.SetItemChecked(i, true);
+					chkColumnFields.SetItemChecked(i, true);
 				}
 				foreach (CustomShow current in list)
 				{
-					int num = dhdFuwZ7Bp4.Items.IndexOf(current.ColumnNameFa);
+					int num = chkColumnFields.Items.IndexOf(current.ColumnNameFa);
 					if (num >= 0)
 					{
-						dhdFuwZ7Bp4.SetItemChecked(num, false);
+						chkColumnFields.SetItemChecked(num, false);
 					}
 				}
 				return;
 			}
-			List<CustomShow> list2 = CustomShow.GetList(jWbFuapnyn9);
-			for (int j = 0; j < BmcFuTVXTKG.Items.Count; j++)
+			List<CustomShow> list2 = CustomShow.GetList(usedTable);
+			for (int j = 0; j < chkRowFields.Items.Count; j++)
 			{
-				BmcFuTVXTKG.SetItemChecked(j, true);
+				chkRowFields.SetItemChecked(j, true);
 			}
 			foreach (CustomShow current2 in list2)
 			{
-				int num = BmcFuTVXTKG.Items.IndexOf(current2.ColumnNameFa);
+				int num = chkRowFields.Items.IndexOf(current2.ColumnNameFa);
 				if (num >= 0)
 				{
-					BmcFuTVXTKG.SetItemChecked(num, false);
+					chkRowFields.SetItemChecked(num, false);
 				}
 			}
 		}
@@ -186,14 +186,14 @@ namespace TalveBex.Report
 		/// </summary>
 		private void toolStripButtonAdd_Click(object sender, EventArgs e)
 		{
-			if (TdYFugLZJjV.Visible)
+			if (easyToolStripMain.Visible)
 			{
-				TdYFugLZJjV.Visible = (MBSFu5w6seG.Visible = false);
-				QgmFuWbteC4.Image = Resources.down_1_16;
+				easyToolStripMain.Visible = (easyToolStripPivot.Visible = false);
+				toolStripButtonAdd.Image = Resources.down_1_16;
 				return;
 			}
-			TdYFugLZJjV.Visible = (MBSFu5w6seG.Visible = true);
-			QgmFuWbteC4.Image = Resources.up_1_16;
+			easyToolStripMain.Visible = (easyToolStripPivot.Visible = true);
+			toolStripButtonAdd.Image = Resources.up_1_16;
 		}
 
 		private void btnColumnUp_Click(object sender, EventArgs e)
@@ -218,12 +218,12 @@ namespace TalveBex.Report
 
 		private void toolStripButtonPrint_Click(object sender, EventArgs e)
 		{
-			if (OCCFuKx3eoN.SelectedIndex == 0)
+			if (toolStripComboReportType.SelectedIndex == 0)
 			{
 				SaveMainSettings();
 				return;
 			}
-			SaveDetailSettings(jWbFuapnyn9);
+			SaveDetailSettings(usedTable);
 		}
 
 		/// <summary>
@@ -235,9 +235,9 @@ namespace TalveBex.Report
 			CustomSort customSort = CustomSort.Get(Text);
 			CustomSort customSort2 = new CustomSort(0, Text)
 			{
-				Level1Name = B85FuJdAmgP.Text,
+				Level1Name = cbxColumn.Text,
 				Level1Asc = Asc1,
-				Level2Name = SffFucU9no9.Text,
+				Level2Name = cbxValueColumn.Text,
 				Level2Asc = Asc2,
 				UseCustomShow = true
 			};
@@ -253,14 +253,14 @@ namespace TalveBex.Report
 				CustomSort.Update(customSort2);
 			}
 			List<CustomShow> list = new List<CustomShow>();
-			for (int i = 0; i < dhdFuwZ7Bp4.Items.Count; i++)
+			for (int i = 0; i < chkColumnFields.Items.Count; i++)
 			{
-				if (!dhdFuwZ7Bp4.GetItemChecked(i))
+				if (!chkColumnFields.GetItemChecked(i))
 				{
 					CustomShow item = new CustomShow
 					{
 						FormName = Text,
-						ColumnNameFa = (string)dhdFuwZ7Bp4.Items[i]
+						ColumnNameFa = (string)chkColumnFields.Items[i]
 					};
 					list.Add(item);
 				}
@@ -280,9 +280,9 @@ namespace TalveBex.Report
 			CustomSort customSort = CustomSort.Get(formName);
 			CustomSort customSort2 = new CustomSort(0, formName)
 			{
-				Level1Name = ugQFnFawngR.Text,
+				Level1Name = cbxRow.Text,
 				Level1Asc = Asc1Detail,
-				Level2Name = JC1FnavgsoI.Text,
+				Level2Name = cbxValueRow.Text,
 				Level2Asc = Asc2Detail,
 				UseCustomShow = true
 			};
@@ -296,14 +296,14 @@ namespace TalveBex.Report
 				CustomSort.Update(customSort2);
 			}
 			List<CustomShow> list = new List<CustomShow>();
-			for (int i = 0; i < BmcFuTVXTKG.Items.Count; i++)
+			for (int i = 0; i < chkRowFields.Items.Count; i++)
 			{
-				if (!BmcFuTVXTKG.GetItemChecked(i))
+				if (!chkRowFields.GetItemChecked(i))
 				{
 					CustomShow item = new CustomShow
 					{
 						FormName = formName,
-						ColumnNameFa = (string)BmcFuTVXTKG.Items[i]
+						ColumnNameFa = (string)chkRowFields.Items[i]
 					};
 					list.Add(item);
 				}

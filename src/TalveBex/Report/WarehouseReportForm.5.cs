@@ -57,9 +57,9 @@ namespace TalveBex.Report
         {
             // Only on an explicit dispose are managed components released, and only when the field
             // was set.
-            if (disposing && (CPjFujFUgob != null))
+            if (disposing && (components != null))
             {
-                CPjFujFUgob.Dispose();
+                components.Dispose();
             }
             // Runs in every case so the base form frees its own resources.
             base.Dispose(disposing);

@@ -19,17 +19,13 @@ namespace TalveBex.Report
         private ToolStripButton btnPageSetup;
         private ToolStrip toolStrip1;
         private ToolStripSeparator toolStripSeparator1;
-        private ToolStripComboBox cmbPapers;
         private ToolStrip toolStrip2;
         private ToolStripLabel toolStripLabel1;
         private SplitContainer splitContainer1;
-        private CheckedListBox checkListResults;
-        private WebBrowser txtResult;
         private SaveFileDialog saveFileDialog1;
         private ToolStripButton toolStripButton1;
         private ToolStripButton toolStripButton2;
         private EasyCompletionToolStripComboBox cmbFilter1;
-        private EasyCompletionToolStripComboBox cmbGoodsGroup;
         private ToolStripButton toolStripButton3;
         private ToolStripLabel toolStripLabel2;
         private EasyCompletionToolStripComboBox cmbRecipients;
@@ -37,17 +33,9 @@ namespace TalveBex.Report
         private ToolStripLabel toolStripLabel3;
         private ToolStripLabel toolStripLabel4;
         private ToolStripLabel toolStripLabel5;
-        private ToolStripComboBox cmbDocType;
-        private ToolStripComboBox cboLevel0_;
-        private EasyCompletionToolStripComboBox cmbGoodsSubGroup;
-        private ValdaLor.ToolStripEasyDateTime txtStartDate;
-        private ValdaLor.ToolStripEasyDateTime txtEndDate;
-        private ToolStripCheckBox ST_ENTEBK;
         private ToolStripButton toolStripButton4;
         private ToolStripLabel toolStripLabel6;
-        private EasyCompletionToolStripComboBox cmbPersons;
         private ToolStripLabel toolStripLabel7;
-        private ToolStripComboBox cboLevel0;
         private ToolStripTextBox toolStripTextBox1;
         private ToolStripLabel toolStripLabel8;
         private EasyCompletionToolStripComboBox cmbStores;
@@ -58,24 +46,13 @@ namespace TalveBex.Report
         private ToolStripButton toolStripButton6;
         private ToolStripButton toolStripButton7;
         private ToolStripButton toolStripButton8;
-        private Button button1;
         private ToolStripButton toolStripButton9;
-        private ToolTip toolTip1;
         private GroupBox groupBox1;
         private TableLayoutPanel tableLayoutPanel1;
-        private Button btnLevel2;
-        private ComboBox cboLevel1;
-        private ComboBox cboLevel2;
-        private Button btnLevel1;
         private Label label1;
         private Label label2;
-        private CheckedListBox checkListDetail;
         private GroupBox groupBox2;
         private TableLayoutPanel tableLayoutPanel2;
-        private Button btnLevel2A;
-        private ComboBox cboLevel1A;
-        private ComboBox cboLevel2A;
-        private Button btnLevel1A;
         private Label label3;
         private Label label4;
         DocTypes the_dt = DocTypes.Enter;
@@ -85,7 +62,7 @@ namespace TalveBex.Report
             InitializeComponent();
             ControlTools.SetFormFont(this);
 
-            button1.Font = ControlTools.GetSoftwareFont();
+            btnGenerateReport.Font = ControlTools.GetSoftwareFont();
             tableLayoutPanel1.Font = ValdaLor.Code.Utils.DisplayData.SoftwareFont;
             tableLayoutPanel2.Font = ValdaLor.Code.Utils.DisplayData.SoftwareFont;
 
@@ -94,72 +71,72 @@ namespace TalveBex.Report
             {
                 case DocTypes.Enter: this.Text = "گزارش سند رسید انبار"; usedTable = "ENT"; break;
                 case DocTypes.Exit: this.Text = "گزارش سند حواله انبار"; usedTable = "EXT"; break;
-                // The two return document types hide the ST_ENTEBK option.
-                case DocTypes.InBack: this.Text = "گزارش سند برگشت از صدور انبار"; usedTable = "EBK"; this.ST_ENTEBK.Visible = false; break;
-                case DocTypes.OutBack: this.Text = "گزارش سند برگشت از رسید انبار"; usedTable = "XBK"; this.ST_ENTEBK.Visible = false; break;
+                // The two return document types hide the chkRemoveDuplicateRow option.
+                case DocTypes.InBack: this.Text = "گزارش سند برگشت از صدور انبار"; usedTable = "EBK"; this.chkRemoveDuplicateRow.Visible = false; break;
+                case DocTypes.OutBack: this.Text = "گزارش سند برگشت از رسید انبار"; usedTable = "XBK"; this.chkRemoveDuplicateRow.Visible = false; break;
             }
             if (AppSettings.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.Inventory)
             {
                 // Index 12 is removed here, before Load copies the items into the sort combos, so
                 // this column never becomes a sort choice either. Every later index into
-                // checkListResults is shifted by one for Inventory.
-                checkListResults.Items.RemoveAt(12);
+                // chkColumnFields is shifted by one for Inventory.
+                chkColumnFields.Items.RemoveAt(12);
             }
         }
         private void WarehouseReportForm_Load(object sender, EventArgs e)
         {
-            cboLevel0.SelectedIndex = 0;
-            cboLevel0_.SelectedIndex = 0;
-            cmbDocType.SelectedIndex = 0;
+            toolStripComboReportType.SelectedIndex = 0;
+            toolStripComboBoxPreFunc.SelectedIndex = 0;
+            tscPreRow.SelectedIndex = 0;
 
             // PaperSize 1 selects paper item 1 and PaperSize 2 selects item 0. Any other value
             // leaves the selection unchanged.
             if (ValdaLor.Code.Utils.DisplayData.PaperSize == 1)
             {
-                cmbPapers.SelectedIndex = 1;
+                toolStripComboBoxRotate.SelectedIndex = 1;
             }
             else if (ValdaLor.Code.Utils.DisplayData.PaperSize == 2)
             {
-                cmbPapers.SelectedIndex = 0;
+                toolStripComboBoxRotate.SelectedIndex = 0;
             }
 
-            txtStartDate.Value = DateTime.Today.AddMonths(-1);
-            txtEndDate.Value = DateTime.Today;
+            toolStripEasyDateTime1.Value = DateTime.Today.AddMonths(-1);
+            toolStripEasyDateTime2.Value = DateTime.Today;
 
             // DateLanguage 1 switches both date boxes away from the Persian calendar format.
             if (ValdaLor.Code.Utils.DisplayData.DateLanguage == 1)
             {
-                txtStartDate.UsePersianFormat = false;
-                txtEndDate.UsePersianFormat = false;
+                toolStripEasyDateTime1.UsePersianFormat = false;
+                toolStripEasyDateTime2.UsePersianFormat = false;
             }
 
             // Item 0 is checked like the rest but is never offered as a sort level. Sort combo
             // index k therefore names result item k+1 for as long as RemoveAt(12) has not shifted
             // the list.
-            for (int i = 0; i < checkListResults.Items.Count; i++)
+            for (int i = 0; i < chkColumnFields.Items.Count; i++)
             {
-                checkListResults.SetItemChecked(i, true);
+                chkColumnFields.SetItemChecked(i, true);
                 if (i != 0)
                 {
-                    cboLevel1.Items.Add(checkListResults.Items[i]);
-                    cboLevel2.Items.Add(checkListResults.Items[i]);
+                    cbxColumn.Items.Add(chkColumnFields.Items[i]);
+                    cbxValueColumn.Items.Add(chkColumnFields.Items[i]);
                 }
             }
-            for (int i = 0; i < checkListDetail.Items.Count; i++)
+            for (int i = 0; i < chkRowFields.Items.Count; i++)
             {
-                checkListDetail.SetItemChecked(i, true);
+                chkRowFields.SetItemChecked(i, true);
                 if (i != 0)
                 {
-                    cboLevel1A.Items.Add(checkListDetail.Items[i]);
-                    cboLevel2A.Items.Add(checkListDetail.Items[i]);
+                    cbxRow.Items.Add(chkRowFields.Items[i]);
+                    cbxValueRow.Items.Add(chkRowFields.Items[i]);
                 }
             }
 
             // The "همه" entry is added first, so index 0 always means no filter. This is why
             // SelectedIndex is set to 0 after loading.
-            cmbPersons.Items.Add("همه");
-            cmbGoodsGroup.Items.Add("همه");
-            cmbGoodsSubGroup.Items.Add("همه");
+            tscPreColumn.Items.Add("همه");
+            tscGroup.Items.Add("همه");
+            tscBrand.Items.Add("همه");
             cmbRecipients.Items.Add("همه");
             cmbStores.Items.Add("همه");
 
@@ -183,7 +160,7 @@ namespace TalveBex.Report
                 PersonItem person = new PersonItem();
                 person.Id = (int)odr["IDFSEQ"];
                 person.Name = odr["PERSNAME"].ToString();
-                cmbPersons.Items.Add(person);
+                tscPreColumn.Items.Add(person);
             }
             odr.Close();
 
@@ -194,7 +171,7 @@ namespace TalveBex.Report
                 ComboItem item = new ComboItem();
                 item.Text = odr["GNAME"].ToString();
                 item.Value = (int)odr["SN"];
-                cmbGoodsGroup.Items.Add(item);
+                tscGroup.Items.Add(item);
                 // A subgroup item is added only when SGNAME is non-empty. It carries the same SN
                 // value as its group.
                 if (odr["SGNAME"].ToString() != "")
@@ -202,7 +179,7 @@ namespace TalveBex.Report
                     item = new ComboItem();
                     item.Text = odr["SGNAME"].ToString();
                     item.Value = (int)odr["SN"];
-                    cmbGoodsSubGroup.Items.Add(item);
+                    tscBrand.Items.Add(item);
                 }
             }
             odr.Close();
@@ -229,9 +206,9 @@ namespace TalveBex.Report
             ValdaLor.Classes.CustomSort.Get(usedTable);
             List<CustomShow> detailShows = CustomShow.GetList(usedTable);
             TalveBex.Common.SqlHelper.Connection.Close();
-            cmbPersons.SelectedIndex = 0;
-            cmbGoodsGroup.SelectedIndex = 0;
-            cmbGoodsSubGroup.SelectedIndex = 0;
+            tscPreColumn.SelectedIndex = 0;
+            tscGroup.SelectedIndex = 0;
+            tscBrand.SelectedIndex = 0;
             cmbRecipients.SelectedIndex = 0;
             cmbStores.SelectedIndex = 0;
 
@@ -251,11 +228,11 @@ namespace TalveBex.Report
             {
                 int index =
 
-                cboLevel1.Items.IndexOf(sort.Level1Name);
+                cbxColumn.Items.IndexOf(sort.Level1Name);
 
                 if (index >= 0) { level1Index = index; }
                 level1Asc = sort.Level1Asc;
-                index = cboLevel2.Items.IndexOf(sort.Level2Name);
+                index = cbxValueColumn.Items.IndexOf(sort.Level2Name);
                 if (index >= 0) { level2Index = index; }
                 level2Asc = sort.Level2Asc;
                 // A saved custom show lists the columns to hide: every name that matches is
@@ -264,17 +241,17 @@ namespace TalveBex.Report
                 {
                     foreach (CustomShow show in shows)
                     {
-                        index = checkListResults.Items.IndexOf(show.ColumnNameFa);
+                        index = chkColumnFields.Items.IndexOf(show.ColumnNameFa);
                         if (index >= 0)
                         {
-                            checkListResults.SetItemChecked(index, false);
+                            chkColumnFields.SetItemChecked(index, false);
                         }
                     }
                 }
             }
-            cboLevel1.SelectedIndex = level1Index;
+            cbxColumn.SelectedIndex = level1Index;
             this.Asc1 = level1Asc;
-            cboLevel2.SelectedIndex = level2Index;
+            cbxValueColumn.SelectedIndex = level2Index;
             this.Asc2 = level2Asc;
         }
         private void ApplyDetailSort(ValdaLor.Classes.CustomSort sort, List<CustomShow> shows)
@@ -288,28 +265,28 @@ namespace TalveBex.Report
             {
                 int index =
 
-                cboLevel1A.Items.IndexOf(sort.Level1Name);
+                cbxRow.Items.IndexOf(sort.Level1Name);
 
                 if (index >= 0) { level1Index = index; }
                 level1Asc = sort.Level1Asc;
-                index = cboLevel2A.Items.IndexOf(sort.Level2Name);
+                index = cbxValueRow.Items.IndexOf(sort.Level2Name);
                 if (index >= 0) { level2Index = index; }
                 level2Asc = sort.Level2Asc;
                 if (sort.UseCustomShow)
                 {
                     foreach (CustomShow show in shows)
                     {
-                        index = checkListDetail.Items.IndexOf(show.ColumnNameFa);
+                        index = chkRowFields.Items.IndexOf(show.ColumnNameFa);
                         if (index >= 0)
                         {
-                            checkListDetail.SetItemChecked(index, false);
+                            chkRowFields.SetItemChecked(index, false);
                         }
                     }
                 }
             }
-            cboLevel1A.SelectedIndex = level1Index;
+            cbxRow.SelectedIndex = level1Index;
             Asc1Detail = level1Asc;
-            cboLevel2A.SelectedIndex = level2Index;
+            cbxValueRow.SelectedIndex = level2Index;
             Asc2Detail = level2Asc;
         }
         /// <summary>
@@ -319,12 +296,12 @@ namespace TalveBex.Report
         protected bool Asc1Detail
         {
             get { return asc1A; }
-            set { asc1A = value; btnLevel1A.Image = value ? Properties.Resources.up_1_16 : Properties.Resources.down_1_16; toolTip1.SetToolTip(btnLevel1A, value ? "صعودی" : "نزولی"); }
+            set { asc1A = value; btnRowUp.Image = value ? Properties.Resources.up_1_16 : Properties.Resources.down_1_16; ToolTip.SetToolTip(btnRowUp, value ? "صعودی" : "نزولی"); }
         }
         protected bool Asc2Detail
         {
             get { return asc2A; }
-            set { asc2A = value; btnLevel2A.Image = value ? Properties.Resources.up_1_16 : Properties.Resources.down_1_16; toolTip1.SetToolTip(btnLevel2A, value ? "صعودی" : "نزولی"); }
+            set { asc2A = value; btnDown.Image = value ? Properties.Resources.up_1_16 : Properties.Resources.down_1_16; ToolTip.SetToolTip(btnDown, value ? "صعودی" : "نزولی"); }
         }
 
         protected bool Asc1
@@ -333,8 +310,8 @@ namespace TalveBex.Report
             set
             {
                 asc1 = value;
-                btnLevel1.Image = (value ? Properties.Resources.up_1_16 : Properties.Resources.down_1_16);
-                toolTip1.SetToolTip(btnLevel1, (value ? "صعودی" : "نزولی"));
+                btnColumnUp.Image = (value ? Properties.Resources.up_1_16 : Properties.Resources.down_1_16);
+                ToolTip.SetToolTip(btnColumnUp, (value ? "صعودی" : "نزولی"));
             }
         }
         protected bool Asc2
@@ -343,8 +320,8 @@ namespace TalveBex.Report
             set
             {
                 asc2 = value;
-                btnLevel2.Image = (value ? Properties.Resources.up_1_16 : Properties.Resources.down_1_16);
-                toolTip1.SetToolTip(btnLevel2, (value ? "صعودی" : "نزولی"));
+                btnColumnDown.Image = (value ? Properties.Resources.up_1_16 : Properties.Resources.down_1_16);
+                ToolTip.SetToolTip(btnColumnDown, (value ? "صعودی" : "نزولی"));
             }
         }
         /// <summary>
@@ -354,7 +331,7 @@ namespace TalveBex.Report
         /// </summary>
         private string GetOrderBy()
         {
-            string s1 = cboLevel1.Text, s2 = cboLevel2.Text;
+            string s1 = cbxColumn.Text, s2 = cbxValueColumn.Text;
             // Only the part before the first colon is matched against the sort columns. The cut
             // stops at i - 1, so the character just before the colon is dropped as well, for
             // example "Name :x" becomes "Name". Text with no colon, or a colon at position 0, is
@@ -407,27 +384,27 @@ namespace TalveBex.Report
 
         private void btnFtpPrinter_Click(object sender, EventArgs e)
         {
-            txtResult.ShowPrintDialog();
+            webBrowserCtl.ShowPrintDialog();
         }
 
         private void PrintPreview_Click(object sender, System.EventArgs e)
         {
-            txtResult.ShowPrintPreviewDialog();
+            webBrowserCtl.ShowPrintPreviewDialog();
         }
 
         private void PrintDialog_Click(object sender, System.EventArgs e)
         {
-            txtResult.ShowPageSetupDialog();
+            webBrowserCtl.ShowPageSetupDialog();
         }
 
         private string usedTable = "";
         /// <summary>
-        /// Detail-report counterpart of GetOrderBy. It reads cboLevel1A and cboLevel2A and the
+        /// Detail-report counterpart of GetOrderBy. It reads cbxRow and cbxValueRow and the
         /// Asc1Detail and Asc2Detail flags, and maps names through getOrderTextDetail.
         /// </summary>
         private string GetOrderByDetail()
         {
-            string s1 = cboLevel1A.Text, s2 = cboLevel2A.Text;
+            string s1 = cbxRow.Text, s2 = cbxValueRow.Text;
             // Same trimming rule as GetOrderBy: the text is cut one character short of the first
             // colon, so "Name :x" becomes "Name".
             int i = s1.IndexOf(":");
@@ -477,13 +454,13 @@ namespace TalveBex.Report
         /// </summary>
         private void btnGenerateReport_Click(object sender, EventArgs e)
         {
-            if (cboLevel0.SelectedIndex == 0)
+            if (toolStripComboReportType.SelectedIndex == 0)
             {
-                ShowSummaryReport();
+                ShowReport();
             }
             else
             {
-                ShowDetailReport();
+                sendData();
             }
         }
     }

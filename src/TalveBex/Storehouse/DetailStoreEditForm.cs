@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
-using TalveBex.Global;
 using ValdaLor.Code;
 using ValdaLor.Controls;
 using ValdaLor.Forms;

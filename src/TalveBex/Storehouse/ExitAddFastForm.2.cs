@@ -7,7 +7,6 @@ using ValdaLor.Code;
 using ValdaLor.Forms;
 using ValdaLor.Classes;
 using ValdaLor.Controls;
-using ValdaLor.Reports;
 using static ValdaLor.Classes.Constants;
 
 namespace TalveBex.Storehouse

@@ -8,9 +8,6 @@ namespace TalveBex.Storehouse
     using TalveBex;
     using TalveBex.Framework;
     using TalveBex.Products;
-    using TalveBex.Reports;
-    using TalveBex.Stockroom;
-    using TalveBex.Users;
     using ValdaLor.Code;
     using ValdaLor.Controls;
     using ValdaLor.Classes;

@@ -3,11 +3,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using Microsoft.VisualBasic;
 using EasyAS;
-using EasyAS.Web;
-using EasyAS.Security;
-using EasyAS.Members;
-using EasyAS.OperationRecord;
-using EasyAS.Storehouse;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 namespace TalveBex.Storehouse

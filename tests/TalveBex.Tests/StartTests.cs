@@ -1,0 +1,67 @@
+using System.Data.Common;
+using System.Linq;
+using System.Windows.Forms;
+using TalveBex.Common;
+using ValdaLor.Classes;
+using Xunit;
+
+namespace TalveBex.Tests
+{
+    public class StartTests
+    {
+        /// <summary>
+        /// Closes every window that opens modally above keep (messages, the activation wizard), so
+        /// a check that asks the user goes on as if the window had been closed.
+        /// </summary>
+        static Timer CloseDialogs(Form keep)
+        {
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f != keep && f.Modal)
+                        f.Close();
+            };
+            timer.Start();
+            return timer;
+        }
+
+        [Fact]
+        public void LoginAcceptsTheDefaultUsersPasswordAndRefusesAWrongOne()
+        {
+            TestDatabase.UseFresh();
+            DbCommand command = SqlHelper.Connection.CreateCommand();
+            command.CommandText = "INSERT INTO users (username, password, firstname, lastname, usrdefault) VALUES (?, ?, ?, ?, ?)";
+            foreach (object value in new object[] { "tester", "1234", "tester", "", 0 })
+            {
+                DbParameter parameter = command.CreateParameter();
+                parameter.Value = value;
+                command.Parameters.Add(parameter);
+            }
+            SqlHelper.Connection.Open();
+            command.ExecuteNonQuery();
+            SqlHelper.Connection.Close();
+            User user = User.GetList().Find(u => u.Name == "tester");
+            User.SetDefault(user.ID);
+
+            using (LoginForm form = new LoginForm())
+            {
+                form.Show();
+                TextBox password = (TextBox)form.Controls.Find("txtPassword", true)[0];
+                Button ok = (Button)form.Controls.Find("btnOK", true)[0];
+
+                password.Text = "123";
+                using (CloseDialogs(form))
+                {
+                    ok.PerformClick();
+                }
+                Assert.NotEqual(DialogResult.OK, form.DialogResult);
+
+                password.Text = "1234";
+                ok.PerformClick();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.Equal(user.ID, User.CurrentUser.ID);
+            }
+        }
+    }
+}
