@@ -272,3 +272,1671 @@ CREATE TABLE [SMS_Instance] (
   [ID] INTEGER PRIMARY KEY,
   [Config] TEXT
 );
+
+-- store: StoreProductListForm, StoreProductAddForm, AssetExitListForm, AssetExitAddForm
+CREATE TABLE [FolderList] (
+  [FolderID] INTEGER PRIMARY KEY,
+  [FolderID1] INTEGER,
+  [Title] TEXT
+);
+
+CREATE TABLE [Product] (
+  [ProductID] INTEGER PRIMARY KEY,
+  [ListID] INTEGER,
+  [Barcode] TEXT,
+  [Title] TEXT,
+  [Standard] TEXT,
+  [UnitName] TEXT,
+  [Place] TEXT,
+  [Supper] TEXT,
+  [CashPrice] DOUBLE,
+  [BMAmount] DOUBLE,
+  [OnWayAmount] DOUBLE,
+  [ApplyAmount] DOUBLE,
+  [FolderID2] INTEGER,
+  [FolderID3] INTEGER
+);
+
+CREATE TABLE [Detail] (
+  [ID] INTEGER PRIMARY KEY,
+  [StorehouseID] INTEGER,
+  [ProductID] INTEGER,
+  [Amount] DOUBLE,
+  [BMAmount] DOUBLE
+);
+
+CREATE TABLE [AS_AssetExit] (
+  [ID] INTEGER PRIMARY KEY,
+  [PersonID] INTEGER,
+  [AS_OSerial] TEXT,
+  [AS_OName] TEXT,
+  [AS_ExDate] DATETIME,
+  [AS_ERef] TEXT,
+  [AS_Price] DOUBLE,
+  [AS_Count] DOUBLE,
+  [AS_Amount] DOUBLE,
+  [Detail] TEXT,
+  [AS_Checked] BIT,
+  [Akey] INTEGER
+);
+
+-- Invoices (issue 6): tables and columns that the plain SQL of src/TalveBex/Factor/* and
+-- src/TalveBex/Financial/PAddForm.cs (and the new RAddForm) names. Only columns the statements
+-- name are here; where a reader takes SELECT * by position, that order is unknown and noted.
+-- The invoice pieces come from several versions and name the same data under several tables:
+-- a purchase invoice is written to deliver/deliverrows (BuyAddForm.3) and to
+-- BuyFactorInv/BuyFactorInvData (BuyAddForm.6); a sell invoice to Factor/DocSell
+-- (SellAddFastForm.3), Fct_InitialSales/Fct_InitialSaleItems (SellAddForm.5) and the
+-- hidden-string tables of SellAddForm.2; FactorPrintForm reads Factors.F0..F28 while
+-- BackAddForm.3 writes Factors by named columns (see the note at [Factors]).
+
+-- Purchase invoice header and rows (BuyAddForm.3)
+CREATE TABLE [deliver] (
+  [DelID] INTEGER PRIMARY KEY,
+  [StoreCode] INTEGER,
+  [Describe] TEXT,
+  [DelCode] TEXT,
+  [DelName] TEXT,
+  [DelDate] DATETIME,
+  [PriceAll] DOUBLE,
+  [PriceOff] DOUBLE,
+  [Tottal] DOUBLE,
+  [PayBy] TEXT,
+  [IsReturn] BIT,
+  [MrkzPayID] INTEGER,
+  [MrkzPayName] TEXT,
+  [UserFinal] INTEGER
+);
+
+CREATE TABLE [deliverrows] (
+  [ID] INTEGER PRIMARY KEY,
+  [DelID] INTEGER,
+  [FID] INTEGER,
+  [Describe] TEXT,
+  [Count] DOUBLE,
+  [Price] DOUBLE,
+  [Service] BIT,
+  [RealPrice] DOUBLE,
+  [CFID] INTEGER
+);
+
+-- Purchase invoice as an inventory document (BuyAddForm.6)
+CREATE TABLE [BuyFactorInv] (
+  [ID] INTEGER,
+  [UniqueID] TEXT,
+  [DebtorAccountID] TEXT,
+  [CreditorAccountID] TEXT,
+  [Date] DATETIME,
+  [FiscalYearID] INTEGER,
+  [UserID] INTEGER,
+  [InventoryID] INTEGER,
+  [Credit] DOUBLE
+);
+
+CREATE TABLE [BuyFactorInvData] (
+  [ID] INTEGER,
+  [Code] INTEGER,
+  [InventoryID] INTEGER,
+  [InventoryName] TEXT,
+  [PriceEntry] DOUBLE,
+  [AmountEntry] DOUBLE,
+  [TotalPriceEntry] DOUBLE,
+  [TotalPrice] DOUBLE,
+  [Credit] DOUBLE,
+  [SubCredit] DOUBLE,
+  [FiscalYearID] INTEGER
+);
+
+CREATE TABLE [Inventory] (
+  [ID] INTEGER PRIMARY KEY,
+  [PriceEntry] DOUBLE,
+  [PriceSales] DOUBLE
+);
+
+-- Purchase-return invoice (BackAddForm.3, .7). FactorPrintForm reads a table of the same name
+-- by the columns F0..F28 (Factors.F0 = FactorsList.F0, F25, F28 = currency); the two uses cannot
+-- share one table, and this script follows the named columns that BackAddForm writes.
+CREATE TABLE [Factors] (
+  [FactorID] INTEGER PRIMARY KEY,
+  [CustomerCode] TEXT,
+  [FactorType] INTEGER,
+  [CustomerName] TEXT,
+  [Type] INTEGER,
+  [FactorDate] DATETIME,
+  [NTax] DOUBLE,
+  [NDeduction] DOUBLE,
+  [Tax_] DOUBLE,
+  [Comments] TEXT,
+  [BackNumber] TEXT,
+  [FinanceType] INTEGER,
+  [FinanceDescription] TEXT,
+  [Employee] TEXT,
+  [ID] INTEGER,
+  [HasBijac] BIT,
+  [DeleteUser] INTEGER,
+  [ParID] INTEGER,
+  [DocDate] DATETIME,
+  [Price] DOUBLE,
+  [Discount] DOUBLE,
+  [Tax] DOUBLE
+);
+
+CREATE TABLE [FactorValue] (
+  [ID] INTEGER PRIMARY KEY,
+  [FactorID] INTEGER,
+  [GoodCode] TEXT,
+  [GoodName] TEXT,
+  [Number] DOUBLE,
+  [Capacity] DOUBLE,
+  [Weight] DOUBLE,
+  [Price] DOUBLE,
+  [GoodType] INTEGER
+);
+
+CREATE TABLE [Relations] (
+  [RelationID] INTEGER,
+  [RelationDate] DATETIME,
+  [Credit] DOUBLE
+);
+
+-- BackAddForm.2: people, banks and the saved invoice (Factor/FactorItem are read by SELECT *;
+-- only the named columns are known)
+CREATE TABLE [Person] (
+  [PersonID] INTEGER PRIMARY KEY,
+  [PersonCode] INTEGER,
+  [PersonName] TEXT,
+  [PersonFamily] TEXT,
+  [PersonMobile] TEXT,
+  [PersonShahrestan] TEXT,
+  [PersonTel] TEXT,
+  [PersonPhone] TEXT,
+  [PersonBedehkar] DOUBLE,
+  [PersonBestankar] DOUBLE,
+  [PersonGroupID] INTEGER,
+  [PersonAddress] TEXT,
+  [PersonEmail] TEXT,
+  [PersonCredit] DOUBLE,
+  [PersonDescription] TEXT,
+  [PersonActive] BIT
+);
+
+CREATE TABLE [Bank] (
+  [BankID] INTEGER PRIMARY KEY,
+  [BankName] TEXT
+);
+
+CREATE TABLE [FactorItem] (
+  [FactorItemID] INTEGER PRIMARY KEY,
+  [FactorID] INTEGER,
+  [ServiceID] INTEGER
+);
+
+CREATE TABLE [Service] (
+  [ServiceID] INTEGER PRIMARY KEY
+);
+
+-- Sell invoice of the fast-sale window (SellAddFastForm.3); Factor is also read by BackAddForm.2
+CREATE TABLE [Factor] (
+  [FactorID] INTEGER PRIMARY KEY,
+  [Number] INTEGER,
+  [FactorNumber] TEXT,
+  [PersonID] INTEGER,
+  [PerTypeID] INTEGER,
+  [Date] DATETIME,
+  [FundsThV] DOUBLE,
+  [Cash] DOUBLE,
+  [Funds] DOUBLE,
+  [Discribe] TEXT,
+  [ORuser] INTEGER,
+  [Credit] INTEGER,
+  [CostPurType] INTEGER,
+  [CostTypeIndex] INTEGER,
+  [check_type] INTEGER,
+  [check_language] INTEGER,
+  [Type] INTEGER,
+  [cost_pay] DOUBLE,
+  [cost_pos] DOUBLE,
+  [BillStatus] INTEGER
+);
+
+CREATE TABLE [DocSell] (
+  [Number] INTEGER,
+  [RepasyNumber] INTEGER,
+  [Date] DATETIME,
+  [ServiceGroupNumber] INTEGER,
+  [ServiceName] TEXT,
+  [UnitValue] DOUBLE,
+  [FundsThV] DOUBLE,
+  [Discribe] TEXT,
+  [ORuser] INTEGER,
+  [Quantity] DOUBLE,
+  [rate] DOUBLE,
+  [cost] DOUBLE,
+  [currency_index] INTEGER,
+  [currency_rate] DOUBLE,
+  [currency_unit_value] DOUBLE,
+  [currency_cost] DOUBLE
+);
+
+-- Sell invoice (SellAddForm.5)
+CREATE TABLE [Fct_InitialSales] (
+  [ID] INTEGER PRIMARY KEY,
+  [BillNo] INTEGER,
+  [TypeFlag] INTEGER,
+  [VoucherNo] TEXT,
+  [InvoiceNo] TEXT,
+  [CustomerNo] TEXT,
+  [ShopNo] TEXT,
+  [BillDate] DATETIME,
+  [TotalPrice] DOUBLE,
+  [Narration] TEXT,
+  [UserID] INTEGER
+);
+
+CREATE TABLE [Fct_InitialSaleItems] (
+  [ID] INTEGER PRIMARY KEY,
+  [T_No] INTEGER,
+  [wNo] INTEGER,
+  [wName] TEXT,
+  [wQnt] DOUBLE,
+  [wPrice] DOUBLE,
+  [wSumPrice] DOUBLE,
+  [VatPerc] DOUBLE,
+  [VatPrice] DOUBLE,
+  [SumVatPrice] DOUBLE
+);
+
+CREATE TABLE [Stk_InitialProducts] (
+  [wNo] INTEGER PRIMARY KEY,
+  [wPrice] DOUBLE,
+  [wPurchase] DOUBLE,
+  [wTax] DOUBLE
+);
+
+-- Pre-invoice (PreSellAddForm.2, .4)
+CREATE TABLE [PreSellFactor] (
+  [FactorPreID] INTEGER PRIMARY KEY,
+  [FactorNumber] TEXT,
+  [CustomerID] INTEGER,
+  [FactorDatePrise] DATETIME,
+  [FactorPreInformation] TEXT,
+  [FactorPreCost] DOUBLE,
+  [VAT] DOUBLE,
+  [FactorPrice] DOUBLE,
+  [FactorCustomCode] TEXT,
+  [FactorPreBack] DOUBLE,
+  [FactorForwarder] TEXT,
+  [FactorFAddress] TEXT,
+  [FactorByHand] TEXT,
+  [UserID] INTEGER,
+  [BillType] INTEGER,
+  [OtherCost] DOUBLE,
+  [OtherProfit] DOUBLE,
+  [Pattern] TEXT
+);
+
+CREATE TABLE [PreSellFactorDetail] (
+  [FZId] INTEGER PRIMARY KEY,
+  [FactorPreId] INTEGER,
+  [CommodityID] INTEGER,
+  [CommodityCode] TEXT,
+  [CommodityName] TEXT,
+  [Tedad] DOUBLE,
+  [Value] DOUBLE,
+  [Price] DOUBLE,
+  [ScrapValue] DOUBLE,
+  [TedadIN] DOUBLE
+);
+
+CREATE TABLE [Framework_Person] (
+  [pId] INTEGER PRIMARY KEY,
+  [pName] TEXT,
+  [pPHS] TEXT,
+  [pTel] TEXT
+);
+
+CREATE TABLE [Products_Product] (
+  [pId] INTEGER PRIMARY KEY,
+  [pSpell] TEXT,
+  [pGroup] TEXT,
+  [pNo] TEXT,
+  [pName] TEXT,
+  [pRetailSellPrice] DOUBLE,
+  [pFactor] DOUBLE,
+  [pInStockTimes] DOUBLE,
+  [pNumericEditOut] INTEGER,
+  [pNumericPriceOut] INTEGER,
+  [pMemo] TEXT,
+  [pModel] TEXT,
+  [pUnit] TEXT
+);
+
+-- Sales-return invoice (ReturnAddForm.2, .3, .7); Returns and ReturnItems are read by SELECT *
+-- with named columns, ProBank by ProBank.* with named columns
+CREATE TABLE [ProBank] (
+  [ProBankID] INTEGER PRIMARY KEY,
+  [ProBankName] TEXT,
+  [ProBankBranch] TEXT,
+  [ProBankOwner] TEXT,
+  [ProBankUnDef] TEXT,
+  [ProBankBalance] DOUBLE,
+  [ProBankCardNumber] TEXT,
+  [ProBankNumber] TEXT,
+  [ProBankCredit] DOUBLE,
+  [ProBankType] INTEGER,
+  [ProBankSheba] TEXT,
+  [ProBankTerminal] TEXT,
+  [ProBankFee] DOUBLE,
+  [ProBankDescription] TEXT,
+  [ProBankAccount] TEXT,
+  [ProBankAccountName] TEXT,
+  [ProBankActive] BIT,
+  [ProBankOrder] INTEGER
+);
+
+CREATE TABLE [ProCategory] (
+  [ProCategoryID] INTEGER PRIMARY KEY,
+  [ProCategoryCode] TEXT,
+  [ProCategoryTitle] TEXT
+);
+
+CREATE TABLE [Returns] (
+  [ReturnID] INTEGER PRIMARY KEY,
+  [ReturnFPNumber] TEXT,
+  [ReturnLock] BIT
+);
+
+CREATE TABLE [ReturnItems] (
+  [ReturnID] INTEGER
+);
+
+CREATE TABLE [BuyBack] (
+  [ID] INTEGER PRIMARY KEY,
+  [Number] INTEGER,
+  [SellerBuyerName] TEXT,
+  [SellerBuyerID] INTEGER,
+  [CloseDate] DATETIME,
+  [Price] DOUBLE,
+  [Marja] DOUBLE,
+  [ReturnValue] DOUBLE,
+  [Description] TEXT,
+  [SellerBuyerType] INTEGER,
+  [CustomerKind] INTEGER,
+  [ModifyUserID] INTEGER,
+  [ModifyDateTime] DATETIME
+);
+
+CREATE TABLE [BuyBackSend] (
+  [ID] INTEGER PRIMARY KEY,
+  [BuyBackID] INTEGER,
+  [ProductID] INTEGER,
+  [Price] DOUBLE,
+  [Amount] DOUBLE,
+  [Marja] DOUBLE,
+  [Description] TEXT,
+  [ApplyWH] BIT
+);
+
+CREATE TABLE [NFactor] (
+  [FactorID] INTEGER PRIMARY KEY,
+  [FactorDatePay] DATETIME,
+  [FactorDateTimePay] DATETIME,
+  [FactorPricePay] DOUBLE
+);
+
+-- Payment / receipt inside an invoice (PAddForm, RAddForm): SELECT * with named columns
+CREATE TABLE [tblBanks] (
+  [BankID] INTEGER PRIMARY KEY,
+  [BankName] TEXT,
+  [BankCurrID] INTEGER,
+  [BankIsActive] BIT
+);
+
+CREATE TABLE [tblCurrency] (
+  [CurrID] INTEGER PRIMARY KEY
+);
+
+-- FactorListForm.4/.5: warehouse documents made from an invoice, and the invoice's party
+CREATE TABLE [Partners] (
+  [ID] INTEGER PRIMARY KEY,
+  [PName] TEXT,
+  [Mobile] TEXT
+);
+
+-- payroll (Salary, Work, Insurance, Taxation, Setting): SalaryAddForm/ListForm/DetailForms, Work entry/exit/absence/vacation/mission forms, Bimeh*/Workshop*, Master*/Taxation*, Insurance/Tax/Inc/Holiday/Sanavat settings; tables their plain SQL names. "(exact)" = columns from readers and writers; others carry the columns the code reads
+
+CREATE TABLE [AS_MF_Factor] (
+  [FS_SalaryID] INTEGER
+);
+CREATE TABLE [AS_SD_Personnel] (
+  [PerName] TEXT
+);
+CREATE TABLE [AS_SD_Salary] (
+  [s_ID] INTEGER
+);
+-- AS_SD_SalaryGroup: named only, no column is read by name
+CREATE TABLE [AS_SD_SalaryGroup] (
+  [ID] INTEGER PRIMARY KEY
+);
+CREATE TABLE [AS_SD_SalarySheetPush] (
+  [PS_SalaryID] INTEGER
+);
+-- Be_Insurance (exact)
+CREATE TABLE [Be_Insurance] (
+  [Serial] INTEGER PRIMARY KEY,
+  [Year] TEXT,
+  [Basic] DOUBLE,
+  [Wage] DOUBLE,
+  [Manage] DOUBLE,
+  [Profit] DOUBLE,
+  [Tax] DOUBLE,
+  [Lucre] DOUBLE,
+  [Hazard] DOUBLE,
+  [Total] DOUBLE,
+  [Benefit] DOUBLE
+);
+CREATE TABLE [Bimeh] (
+  [ID] INTEGER PRIMARY KEY,
+  [IDPerson] TEXT,
+  [Radif] TEXT,
+  [IDBimeType] TEXT,
+  [BimehYear] INTEGER,
+  [BimehMonth] TEXT,
+  [NextBimehMazaya] TEXT,
+  [NextBimehBimeh] TEXT,
+  [NextBimehTamin] TEXT,
+  [NextBimehTakmily] TEXT
+);
+CREATE TABLE [BimehBuy] (
+  [ID] INTEGER PRIMARY KEY,
+  [BKom] TEXT,
+  [Sal] TEXT,
+  [Mah] TEXT,
+  [Ins] TEXT,
+  [IsDeleted] TEXT,
+  [Mablagh] DOUBLE,
+  [Coment] TEXT,
+  [Code] TEXT
+);
+CREATE TABLE [BimehDetailTBL] (
+  [BimehId] INTEGER
+);
+CREATE TABLE [BimehGonit] (
+  [ID] INTEGER PRIMARY KEY,
+  [Name] TEXT
+);
+CREATE TABLE [BimehGonitSharh] (
+  [AshakhasHoghoghi] TEXT,
+  [AshakhasHoghigi] TEXT,
+  [Foreigners] TEXT,
+  [PoreshyariType] TEXT,
+  [Name] TEXT
+);
+CREATE TABLE [BimehIns] (
+  [ID] INTEGER PRIMARY KEY,
+  [IsDeleted] TEXT,
+  [Code] TEXT,
+  [FBodyID] INTEGER,
+  [MelliID] INTEGER,
+  [Salary] DOUBLE,
+  [BimeFardi] TEXT,
+  [Bimehkari] TEXT,
+  [BimeOmr] TEXT,
+  [BimeTakmili] TEXT,
+  [BimeDolati] TEXT,
+  [BimeTasadofi] TEXT,
+  [BimeKhastegi] TEXT,
+  [FromDateMonth] DATETIME,
+  [ToDateMonth] DATETIME,
+  [Hf] TEXT,
+  [BimeTadil] TEXT,
+  [Bharjane] TEXT
+);
+CREATE TABLE [BimehList] (
+  [IsDeleted] TEXT,
+  [BName] TEXT
+);
+CREATE TABLE [BimehPrivateGroupie] (
+  [ID] INTEGER PRIMARY KEY
+);
+CREATE TABLE [BimehPrivateSpecific] (
+  [ID] INTEGER PRIMARY KEY
+);
+CREATE TABLE [BimehTBL] (
+  [Id] INTEGER PRIMARY KEY,
+  [BimehNumber] TEXT,
+  [BimehYear] INTEGER,
+  [BimehDate] DATETIME,
+  [BimehArea] TEXT,
+  [BimehType] TEXT,
+  [BimehLocation] TEXT,
+  [FirstDate] DATETIME,
+  [FirstTime] INTEGER,
+  [FirstBimang] TEXT,
+  [FirstWeight] TEXT,
+  [SecondDate] DATETIME,
+  [SecondTime] INTEGER,
+  [SecondBimang] TEXT,
+  [SecondWeight] TEXT,
+  [PureWeight] TEXT,
+  [Mablagh] DOUBLE,
+  [UserId] INTEGER,
+  [CustomerId] INTEGER,
+  [BimehMonth] TEXT
+);
+CREATE TABLE [BimehType] (
+  [Name] TEXT,
+  [Kind] TEXT,
+  [Code] TEXT,
+  [IDBimeGroup] TEXT
+);
+CREATE TABLE [BimehTypeDaramad] (
+  [IDBimeType] TEXT,
+  [Shomare] TEXT
+);
+CREATE TABLE [Bimeh_Companies] (
+  [ID] INTEGER PRIMARY KEY,
+  [Name08] TEXT,
+  [Name01] TEXT,
+  [Name02] TEXT,
+  [Name03] TEXT
+);
+CREATE TABLE [CalismaSakliTutulacak] (
+  [CalisanID] INTEGER,
+  [Yil] INTEGER,
+  [Ay] INTEGER
+);
+CREATE TABLE [Contractor] (
+  [Name] TEXT,
+  [ContractorId] INTEGER
+);
+CREATE TABLE [Cost_Form] (
+  [Cost_Desk] TEXT,
+  [Cost_Owner] TEXT,
+  [Cost_No] TEXT
+);
+CREATE TABLE [CustomersTBL] (
+  [Id] INTEGER PRIMARY KEY,
+  [Name] TEXT
+);
+CREATE TABLE [DayAmount] (
+  [DayOfWeek] INTEGER
+);
+CREATE TABLE [Dev] (
+  [WorkWith] TEXT
+);
+-- DocumentCompleted: named only, no column is read by name
+CREATE TABLE [DocumentCompleted] (
+  [ID] INTEGER PRIMARY KEY
+);
+CREATE TABLE [EasyAS_Emps] (
+  [Emp_Code] TEXT,
+  [EmpEndDate] DATETIME,
+  [EmpStartDate] DATETIME,
+  [Emp_Name] TEXT,
+  [GroupName] TEXT,
+  [Emp_ShiftGroup] TEXT,
+  [EmpSen] TEXT
+);
+-- EasyCMProductGroup (exact)
+CREATE TABLE [EasyCMProductGroup] (
+  [iID] INTEGER PRIMARY KEY,
+  [vcName] TEXT
+);
+-- EasyCMProductType (exact)
+CREATE TABLE [EasyCMProductType] (
+  [iID] INTEGER PRIMARY KEY,
+  [vcName] TEXT
+);
+-- EasyCMProductVariety (exact)
+CREATE TABLE [EasyCMProductVariety] (
+  [iID] INTEGER PRIMARY KEY,
+  [vcName] TEXT,
+  [vcAccCode] TEXT,
+  [iProductGroupID] INTEGER,
+  [fPrice] DOUBLE,
+  [fNonOrgPrice] DOUBLE,
+  [fHosbitalPrice] DOUBLE,
+  [iSendToTempTime] DOUBLE,
+  [fMax] DOUBLE,
+  [fMin] DOUBLE,
+  [fReOrder] DOUBLE,
+  [vcProductTypes] TEXT,
+  [dtMDate] DATETIME
+);
+CREATE TABLE [Emp] (
+  [ID] INTEGER PRIMARY KEY,
+  [Field] TEXT,
+  [Active] BIT
+);
+CREATE TABLE [Employer] (
+  [ID] INTEGER PRIMARY KEY,
+  [Employer] TEXT,
+  [CodeM] TEXT,
+  [Name] TEXT
+);
+CREATE TABLE [Emps_PersonalDetail] (
+  [zdP4970Ek] TEXT,
+  [Emp_Code] TEXT
+);
+CREATE TABLE [Engade] (
+  [ID] INTEGER PRIMARY KEY,
+  [Value] DOUBLE,
+  [Em] TEXT,
+  [Worker] TEXT,
+  [WorkNumber] TEXT,
+  [Off] TEXT,
+  [OffS] TEXT,
+  [Maj] TEXT,
+  [OffMaj] TEXT,
+  [OffMaM] TEXT,
+  [Absen] TEXT,
+  [STOf] TEXT,
+  [STAbs] TEXT,
+  [BonPer] TEXT,
+  [RiZam] TEXT,
+  [RiZamOff] TEXT,
+  [TazMen] TEXT,
+  [IdeMen] TEXT,
+  [Jobay] TEXT,
+  [SanMen] TEXT,
+  [FmoMen] TEXT,
+  [BimMen] TEXT,
+  [Pensi] TEXT
+);
+CREATE TABLE [GeneralInfo] (
+  [Taminkonande] TEXT,
+  [Vaziat] TEXT
+);
+CREATE TABLE [HR_Bimeh] (
+  [ID] INTEGER PRIMARY KEY,
+  [fYear] INTEGER,
+  [fMonth] TEXT,
+  [BimehSpecID] INTEGER,
+  [BimehPayMonth] DOUBLE,
+  [PayAmount] DOUBLE,
+  [BesAmount] DOUBLE,
+  [fDate] DATETIME,
+  [ekrDate] DATETIME,
+  [xHasCont] TEXT,
+  [BimehID] INTEGER,
+  [PersonID] INTEGER,
+  [p] TEXT
+);
+CREATE TABLE [HR_BimehSpec] (
+  [ID] INTEGER PRIMARY KEY,
+  [SpecName] TEXT
+);
+CREATE TABLE [HourSalaryName] (
+  [ID] INTEGER PRIMARY KEY,
+  [Hour1Name] TEXT,
+  [Hour2Name] TEXT
+);
+CREATE TABLE [HrCardCaption] (
+  [Caption] TEXT,
+  [fCardCaption] TEXT
+);
+CREATE TABLE [HrKarkard] (
+  [fPersonnel] TEXT
+);
+CREATE TABLE [HrShiftWork] (
+  [fPersonnel] TEXT
+);
+CREATE TABLE [InsuranceData] (
+  [InsuranceCompanyID] INTEGER
+);
+CREATE TABLE [Jobs] (
+  [JID] INTEGER
+);
+-- Mission (exact)
+CREATE TABLE [Mission] (
+  [ID] INTEGER PRIMARY KEY,
+  [MID] INTEGER,
+  [ManagerID] INTEGER,
+  [Date] DATETIME,
+  [ToDoerID] INTEGER,
+  [StarTime] TEXT,
+  [Action] TEXT,
+  [OUA] INTEGER
+);
+CREATE TABLE [OtherItems] (
+  [ID] INTEGER PRIMARY KEY,
+  [Title] TEXT,
+  [Cnt] INTEGER,
+  [ID1] INTEGER,
+  [AccountID] INTEGER
+);
+CREATE TABLE [PCGRUP_TAXT_LST] (
+  [ID] INTEGER PRIMARY KEY,
+  [NAME] TEXT
+);
+CREATE TABLE [Payable] (
+  [Name] TEXT,
+  [PayableID] INTEGER
+);
+CREATE TABLE [Payperiod] (
+  [PayPeriodId] INTEGER
+);
+CREATE TABLE [Personnel] (
+  [PersonnelID] INTEGER,
+  [Code] TEXT,
+  [PersonnelName] TEXT,
+  [Mobile] TEXT,
+  [sPhone] TEXT,
+  [sName] TEXT,
+  [fPersonnel] TEXT,
+  [fCardCaption] TEXT
+);
+CREATE TABLE [Projects] (
+  [ID] INTEGER PRIMARY KEY
+);
+-- SalOfficialHolidays (exact)
+CREATE TABLE [SalOfficialHolidays] (
+  [HolidayDate] DATETIME
+);
+CREATE TABLE [Salaries] (
+  [SalaryID] INTEGER
+);
+CREATE TABLE [Salaries_Det] (
+  [SalaryID] INTEGER,
+  [Value] DOUBLE,
+  [CreditOrDebt] DOUBLE,
+  [Months] TEXT,
+  [Years] TEXT
+);
+CREATE TABLE [Salary] (
+  [ID] INTEGER PRIMARY KEY,
+  [PersonnelID] INTEGER,
+  [PayPeriodId] INTEGER,
+  [PayableID] INTEGER,
+  [leave_hours] DOUBLE,
+  [attignation_ID] INTEGER,
+  [Description] TEXT,
+  [SalaryID] INTEGER,
+  [overtime_hours] DOUBLE,
+  [deduction_hours] DOUBLE,
+  [extra_hours] DOUBLE,
+  [leave_total] DOUBLE,
+  [insurance_worker] DOUBLE,
+  [pay_total] DOUBLE,
+  [deduction_total] DOUBLE,
+  [net_amount] DOUBLE,
+  [holiday_days] TEXT,
+  [absence_days] TEXT,
+  [work_days] TEXT,
+  [insurance_type] DOUBLE,
+  [salary_date] DATETIME,
+  [no_tax] DOUBLE,
+  [insurance_employer] DOUBLE,
+  [user_ID] INTEGER,
+  [insurance_unemployment] DOUBLE,
+  [UserID] INTEGER,
+  [UserCode] TEXT,
+  [Year] INTEGER,
+  [MyMonth] TEXT,
+  [MonthOnTime] INTEGER,
+  [MonthOffTime] INTEGER,
+  [MonthOverTime] INTEGER,
+  [MonthLeaveTime] INTEGER,
+  [MonthLackTime] INTEGER,
+  [IsAdjust] BIT,
+  [PersonsCount] INTEGER,
+  [SpecialOverTime] INTEGER,
+  [DailySalaryCount] INTEGER,
+  [CheckingWageCount] INTEGER,
+  [FoodWageCount] INTEGER,
+  [ReplacementWageCount] INTEGER,
+  [OffShiftsCount] INTEGER,
+  [CoolingWageCount] INTEGER,
+  [HighLocationWageCount] INTEGER,
+  [SumEmplAddi] DOUBLE,
+  [HourAdditionWageWage] DOUBLE,
+  [IsErkappipcode] TEXT
+);
+CREATE TABLE [SalaryValues] (
+  [SalaryID] INTEGER,
+  [ID] INTEGER,
+  [ValueTitle] DOUBLE,
+  [ValueCount] INTEGER,
+  [AddOrSub] BIT
+);
+CREATE TABLE [Salary_BCH_MD] (
+  [years] TEXT
+);
+CREATE TABLE [Salary_BCH_prose] (
+  [attignation_ID] INTEGER,
+  [is_BCH] BIT
+);
+CREATE TABLE [ShopDebts] (
+  [DateTimes] DATETIME,
+  [IfPaid] INTEGER
+);
+CREATE TABLE [TAXATION_DETAIL_LST] (
+  [ID] INTEGER PRIMARY KEY,
+  [USED_TAXT_TABLE_TYPE] DOUBLE,
+  [GRUP_TAXT_ID] INTEGER,
+  [BASE_ID] INTEGER
+);
+CREATE TABLE [TAXTMPLT_LST] (
+  [ID] INTEGER PRIMARY KEY,
+  [NAME] TEXT
+);
+CREATE TABLE [T_Log] (
+  [Id] INTEGER PRIMARY KEY,
+  [Rl_NoEffect] TEXT,
+  [TRlL_Date] DATETIME,
+  [UserId] INTEGER,
+  [L_Time] INTEGER,
+  [RlTOut] TEXT,
+  [RlTSec] TEXT,
+  [DeviceId] INTEGER,
+  [TypeId] INTEGER,
+  [L_Date] DATETIME,
+  [O_Time] INTEGER,
+  [O_DeviceId] INTEGER,
+  [RlOOut] TEXT,
+  [RlOSec] TEXT
+);
+-- TaqsimList (exact)
+CREATE TABLE [TaqsimList] (
+  [TaqsimID] INTEGER PRIMARY KEY,
+  [Tax] DOUBLE,
+  [TaxYear] INTEGER
+);
+-- TaxRate (exact)
+CREATE TABLE [TaxRate] (
+  [ID] INTEGER PRIMARY KEY,
+  [minPrice] DOUBLE,
+  [maxPrice] DOUBLE,
+  [taxRate] DOUBLE,
+  [sal] TEXT
+);
+-- TaxSet (exact)
+CREATE TABLE [TaxSet] (
+  [CompNo] INTEGER,
+  [IOFlag] INTEGER,
+  [BusTypeNo] INTEGER,
+  [BusTypeCount] INTEGER,
+  [CountDecPlace] INTEGER
+);
+CREATE TABLE [Taxation] (
+  [ID] INTEGER PRIMARY KEY,
+  [NameEm] TEXT,
+  [Condation] TEXT,
+  [Code] TEXT,
+  [User] TEXT,
+  [IDEmployer] TEXT,
+  [Branch] TEXT,
+  [ContractorId] INTEGER,
+  [TaxationId] INTEGER,
+  [BussNo] TEXT
+);
+CREATE TABLE [TaxationDetail] (
+  [TaxationId] INTEGER
+);
+CREATE TABLE [TaxationGroup] (
+  [TID] INTEGER,
+  [JID] INTEGER
+);
+CREATE TABLE [TaxationInfo] (
+  [ID] INTEGER PRIMARY KEY,
+  [TID] INTEGER,
+  [EmpID] INTEGER,
+  [TaxPer] DOUBLE,
+  [G12] TEXT,
+  [InsMostamar] TEXT,
+  [Omrani] TEXT,
+  [Car] TEXT,
+  [TaxMosamaneh] DOUBLE,
+  [Infin2] TEXT,
+  [NightG] TEXT,
+  [G13] TEXT,
+  [Taj] TEXT,
+  [SumD] DOUBLE,
+  [Morakhasi] TEXT,
+  [Rotbei] TEXT,
+  [MoavaZarba2] TEXT,
+  [MoavaMorakhasi] TEXT,
+  [MoavaTax] DOUBLE,
+  [MoavaIns] TEXT,
+  [YearPayHoliday] DOUBLE,
+  [PreTax] DOUBLE,
+  [FoodStuffs] TEXT
+);
+CREATE TABLE [TaxationShow] (
+  [EmpID] INTEGER
+);
+CREATE TABLE [Taxation_Detail] (
+  [Id] INTEGER PRIMARY KEY
+);
+CREATE TABLE [Taxation_Group] (
+  [Id] INTEGER PRIMARY KEY,
+  [TaxRate] DOUBLE
+);
+CREATE TABLE [TblPerson] (
+  [ID] INTEGER PRIMARY KEY,
+  [PR_Type] TEXT,
+  [PR_Family] TEXT,
+  [PerCode] TEXT,
+  [PTypeID] INTEGER,
+  [PTitle] TEXT,
+  [code] TEXT,
+  [Nid] INTEGER,
+  [EmployID] INTEGER,
+  [Ename] TEXT,
+  [Fname] TEXT
+);
+CREATE TABLE [TblWorkEntry] (
+  [Id] INTEGER PRIMARY KEY,
+  [WorkId] INTEGER,
+  [workdate] DATETIME,
+  [worktime] INTEGER,
+  [overtime] INTEGER,
+  [latetime] INTEGER,
+  [LockStatus] TEXT,
+  [IsEntery] TEXT,
+  [Description] TEXT,
+  [UserId] INTEGER
+);
+CREATE TABLE [Tbl_Bag] (
+  [TanTarkhID] INTEGER
+);
+CREATE TABLE [ToolYearEnd] (
+  [bMonthSalary] BIT,
+  [fMonthSalary] DOUBLE,
+  [aMonthSalary] DOUBLE,
+  [fYear] INTEGER
+);
+CREATE TABLE [UcretOran] (
+  [Yil] INTEGER
+);
+CREATE TABLE [Vendor] (
+  [Id] INTEGER PRIMARY KEY,
+  [SwiftyAccount] INTEGER,
+  [Name] TEXT,
+  [Code] TEXT,
+  [Address] TEXT,
+  [Phone] TEXT,
+  [Fax] TEXT,
+  [Email] TEXT,
+  [Contact] TEXT,
+  [Mobile] TEXT,
+  [AccountCode] TEXT,
+  [City] TEXT,
+  [Description] TEXT,
+  [Manager] TEXT,
+  [Vendor] TEXT
+);
+CREATE TABLE [WorkSheet] (
+  [Em] TEXT,
+  [Worker] TEXT,
+  [WorkNumber] TEXT,
+  [Off] TEXT,
+  [OffS] TEXT,
+  [Maj] TEXT,
+  [OffMaj] TEXT,
+  [OffMaM] TEXT,
+  [Absen] TEXT,
+  [STOf] TEXT,
+  [STAbs] TEXT,
+  [BonPer] TEXT,
+  [RiZam] TEXT,
+  [RiZamOff] TEXT,
+  [TazMen] TEXT,
+  [IdeMen] TEXT,
+  [Jobay] TEXT,
+  [SanMen] TEXT,
+  [FmoMen] TEXT,
+  [BimMen] TEXT,
+  [Pensi] TEXT,
+  [Taxation] DOUBLE
+);
+CREATE TABLE [Work_EmpReports] (
+  [ID] INTEGER PRIMARY KEY
+);
+CREATE TABLE [Work_Ghatee] (
+  [ID] INTEGER PRIMARY KEY,
+  [Emp] TEXT,
+  [Job_DateP] DATETIME,
+  [ExitTime] INTEGER,
+  [GhateeID] INTEGER,
+  [ResonDaghighe] TEXT,
+  [GetCharge] TEXT,
+  [Penalty] TEXT,
+  [UserID] INTEGER
+);
+CREATE TABLE [Work_PermitRecord] (
+  [ID] INTEGER PRIMARY KEY
+);
+CREATE TABLE [Workshop] (
+  [ID] INTEGER PRIMARY KEY,
+  [Code] TEXT,
+  [NationalId] INTEGER,
+  [Name] TEXT,
+  [NCard] TEXT,
+  [Address] TEXT,
+  [Phone] TEXT,
+  [Description] TEXT,
+  [PostalCode] TEXT,
+  [PursuitIdCard] TEXT,
+  [Email] TEXT,
+  [PursuitName] TEXT,
+  [ActivityType] TEXT
+);
+CREATE TABLE [attignation_ServiceHistory] (
+  [add_to_workflow_date] DATETIME,
+  [attignation_ID] INTEGER
+);
+CREATE TABLE [attignation_attendance] (
+  [attignation_id] INTEGER
+);
+CREATE TABLE [advance_payment] (
+  [attignation_ID] INTEGER
+);
+-- general_setting (exact)
+CREATE TABLE [general_setting] (
+  [table_name] TEXT,
+  [holidayweek] TEXT
+);
+-- leaveTypes: named only, no column is read by name
+CREATE TABLE [leaveTypes] (
+  [ID] INTEGER PRIMARY KEY
+);
+CREATE TABLE [loan_installment] (
+  [attignation_ID] INTEGER,
+  [paid] INTEGER
+);
+CREATE TABLE [posit_group] (
+  [ID] INTEGER PRIMARY KEY
+);
+CREATE TABLE [posit_tbl] (
+  [ID] INTEGER PRIMARY KEY
+);
+CREATE TABLE [salaryDetail] (
+  [IsCash] TEXT,
+  [detSalaryID] INTEGER,
+  [ColumnDateString] DATETIME,
+  [SalaryID] INTEGER,
+  [PersonnelId] INTEGER
+);
+CREATE TABLE [salaryPersonnel] (
+  [SalaryID] INTEGER,
+  [PersonnelID] INTEGER
+);
+CREATE TABLE [salary_BCH_SDate] (
+  [attignation_ID] INTEGER
+);
+CREATE TABLE [salary_BCH_SDateMinos] (
+  [Period] TEXT
+);
+CREATE TABLE [salary_amount_setting] (
+  [attignation_ID] INTEGER
+);
+CREATE TABLE [salary_items] (
+  [ID] INTEGER PRIMARY KEY,
+  [salary_ID] INTEGER,
+  [title] TEXT,
+  [amount] DOUBLE,
+  [is_pay] BIT
+);
+CREATE TABLE [salary_setting] (
+  [id] INTEGER PRIMARY KEY
+);
+CREATE TABLE [salary_year] (
+  [ID] INTEGER PRIMARY KEY
+);
+CREATE TABLE [sys_taxationmaster] (
+  [em_id] INTEGER,
+  [em_type] TEXT,
+  [em_name] TEXT,
+  [em_number] TEXT,
+  [em_telephone] TEXT,
+  [em_phone] TEXT,
+  [em_address] TEXT
+);
+-- tblDailyWorkings (exact)
+CREATE TABLE [tblDailyWorkings] (
+  [ID] INTEGER PRIMARY KEY,
+  [StaffID] INTEGER,
+  [DateEntering] DATETIME,
+  [Unit] INTEGER,
+  [EnteringTime] INTEGER,
+  [ExitingTime] INTEGER,
+  [EnteringSaeta] INTEGER,
+  [ExitingSaeta] INTEGER,
+  [Banned] INTEGER,
+  [EntryEnd] INTEGER,
+  [HBMissions] INTEGER,
+  [Locom] INTEGER,
+  [Vacation] INTEGER,
+  [Duty] INTEGER,
+  [UnjustifiedOvertime] INTEGER,
+  [UnjustifiedLate] INTEGER,
+  [FiscalOutPersonnel] INTEGER,
+  [FiscalOutDuty] INTEGER,
+  [PointEarning] INTEGER,
+  [PointLess] INTEGER,
+  [OvertimeShiftWork] INTEGER,
+  [DelayLate] INTEGER,
+  [IsConfirmed] BIT,
+  [Description] TEXT,
+  [RecorderDaily] INTEGER
+);
+CREATE TABLE [tblIO] (
+  [ID] INTEGER PRIMARY KEY,
+  [PerID] INTEGER,
+  [IOTime] INTEGER,
+  [IOType] TEXT,
+  [ShamsiDate] DATETIME,
+  [Description] TEXT,
+  [PKey] TEXT,
+  [AccLate] TEXT,
+  [AccOut] TEXT,
+  [ResponsibleID] INTEGER,
+  [SMSID] INTEGER
+);
+CREATE TABLE [tblPersonType] (
+  [ID] INTEGER PRIMARY KEY,
+  [PTypeName] TEXT,
+  [PerType] TEXT
+);
+CREATE TABLE [tblSalesMan] (
+  [id] INTEGER PRIMARY KEY
+);
+-- tblStaffs (exact)
+CREATE TABLE [tblStaffs] (
+  [ID] INTEGER PRIMARY KEY,
+  [FullName] TEXT,
+  [StaffCode] TEXT,
+  [PersonnelsCode] TEXT,
+  [Mobile] TEXT,
+  [Units] TEXT
+);
+-- tblWFSanavatList (exact)
+CREATE TABLE [tblWFSanavatList] (
+  [Id] INTEGER PRIMARY KEY,
+  [Month] TEXT,
+  [Year] TEXT,
+  [EmployeeCodePR] TEXT,
+  [FullName] TEXT,
+  [TotalLoad] TEXT
+);
+-- tblWorkshops (exact)
+CREATE TABLE [tblWorkshops] (
+  [ID] INTEGER PRIMARY KEY,
+  [Title] TEXT,
+  [StartTime] INTEGER,
+  [FinishTime] INTEGER,
+  [SortOrder] INTEGER
+);
+-- tbllock: named only, no column is read by name
+CREATE TABLE [tbllock] (
+  [ID] INTEGER PRIMARY KEY
+);
+-- tblwork: named only, no column is read by name
+CREATE TABLE [tblwork] (
+  [ID] INTEGER PRIMARY KEY
+);
+
+-- money: LoanListForm/LoanAddForm, IncomeTypeListForm/IncomeTypeAddForm, CostTypeAddForm, CheckbookAddForm, CheckbookListForm, ShiftAddForm, ShiftListForm, TransferAddForm
+CREATE TABLE [Loans] (
+  [ID] INTEGER PRIMARY KEY,
+  [Name] TEXT,
+  [Amount] DOUBLE,
+  [InstallmentAmount] DOUBLE,
+  [InstallmentCount] INTEGER,
+  [PaidInstallment] INTEGER,
+  [ConfiscateAmount] DOUBLE,
+  [PaidAmount] DOUBLE,
+  [RemainAmount] DOUBLE,
+  [InsertDate] DATETIME,
+  [IsActive] BIT
+);
+
+CREATE TABLE [MonCommissionType] (
+  [MonCommissionID] INTEGER PRIMARY KEY,
+  [Title] TEXT
+);
+
+CREATE TABLE [CostType] (
+  [ID] INTEGER PRIMARY KEY,
+  [Desc] TEXT
+);
+
+CREATE TABLE [TBSYSCheckbook] (
+  [ID] INTEGER PRIMARY KEY,
+  [Zt] INTEGER,
+  [Number] TEXT,
+  [Owner] TEXT,
+  [Bank] TEXT,
+  [No] TEXT,
+  [BankNo] TEXT,
+  [Note] TEXT,
+  [ModifyID] INTEGER
+);
+
+CREATE TABLE [Checkbook] (
+  [id] INTEGER PRIMARY KEY,
+  [BankName] TEXT,
+  [BranchName] TEXT,
+  [AccurateRange] TEXT,
+  [CreateDate] TEXT,
+  [ModiDate] TEXT,
+  [SheetCount] INTEGER,
+  [Description] TEXT,
+  [Status] TEXT
+);
+
+CREATE TABLE [Checksheet] (
+  [id] INTEGER PRIMARY KEY,
+  [checkbookId] INTEGER,
+  [Serial] TEXT,
+  [Sayad] TEXT
+);
+
+CREATE TABLE [Shift] (
+  [ShiftID] INTEGER PRIMARY KEY,
+  [Name] TEXT,
+  [Start] INTEGER,
+  [Finish] INTEGER
+);
+
+CREATE TABLE [MessageCodes] (
+  [MessageCodeID] INTEGER PRIMARY KEY,
+  [Value] INTEGER
+);
+
+CREATE TABLE [Timel] (
+  [ID] INTEGER PRIMARY KEY,
+  [Name] TEXT,
+  [BeginTime] INTEGER,
+  [FinishTime] INTEGER,
+  [Active] BIT
+);
+
+CREATE TABLE [Single_Transfer_Tbl] (
+  [Idx] INTEGER PRIMARY KEY,
+  [Col15] INTEGER,
+  [mdate] DATETIME,
+  [mcode] INTEGER,
+  [mtitle] TEXT,
+  [bcode] INTEGER,
+  [btitle] TEXT,
+  [mamount] DOUBLE,
+  [Remarks] TEXT,
+  [ent_by] INTEGER,
+  [RefNo] TEXT
+);
+
+-- tools: TellListForm, TellAddForm, ReminderListForm, ReminderAddForm
+-- Phone book list: six shown columns first, in the order of its captions; companies filter it.
+-- (TellAddForm saves into TX_TELNUMBER, whose column names are hidden in SQLStringTX; a view can join the two.)
+CREATE TABLE [Company] (
+  [CompanyName] TEXT
+);
+
+CREATE TABLE [Tell] (
+  [Week] TEXT,
+  [PhoneNumber] TEXT,
+  [TellName] TEXT,
+  [UnitPrice] TEXT,
+  [Description] TEXT,
+  [Status] TEXT,
+  [Code] INTEGER PRIMARY KEY,
+  [CompanyName] TEXT
+);
+
+CREATE TABLE [TX_TELNUMBER] (
+  [TX_PKID] INTEGER PRIMARY KEY
+);
+
+-- Reminders: the add form writes REMINDER, the list reads Task_Reminder (a view can join the two).
+CREATE TABLE [REMINDER] (
+  [ID_REMINDER] INTEGER PRIMARY KEY,
+  [ACTION_DATE] DATETIME,
+  [CONTENT] TEXT,
+  [IS_TIME] TEXT,
+  [USER_ID] INTEGER
+);
+
+CREATE TABLE [Task_Reminder] (
+  [ReminderId] INTEGER PRIMARY KEY,
+  [ReminderName] TEXT,
+  [RemindDate] DATETIME,
+  [Title] TEXT,
+  [UserName] TEXT,
+  [IsSeen] BIT,
+  [EndReminder] BIT
+);
+
+-- money: FinancialListForm (kept in /tmp/areas/money until its add forms compile) and its add forms, PaymentDetailListForm/PaymentDetailAddForm
+CREATE TABLE [receive] (
+  [r_id] INTEGER PRIMARY KEY,
+  [r_date] DATETIME,
+  [r_person] INTEGER,
+  [r_personName] TEXT,
+  [r_price] DOUBLE,
+  [r_desc] TEXT,
+  [r_type] INTEGER,
+  [r_posTag] TEXT,
+  [r_posName] TEXT,
+  [r_user] INTEGER,
+  [r_no] TEXT,
+  [r_changeOriginal] TEXT
+);
+
+CREATE TABLE [payment] (
+  [nid] INTEGER PRIMARY KEY,
+  [dPayDate] DATETIME,
+  [nPersonID] INTEGER,
+  [sPersonName] TEXT,
+  [fPrice] DOUBLE,
+  [sDesc] TEXT,
+  [nPayType] INTEGER,
+  [nSalaryID] INTEGER,
+  [sSalaryName] TEXT,
+  [nUserID] INTEGER,
+  [nBuyTankhah] TEXT
+);
+
+CREATE TABLE [tblTopics] (
+  [Topics_ID] INTEGER PRIMARY KEY,
+  [Topics_No] INTEGER,
+  [Topics_CostCatID] INTEGER,
+  [Topics_Date] DATETIME,
+  [Topics_Price] DOUBLE,
+  [Topics_Desc] TEXT,
+  [Topics_Type] INTEGER,
+  [Topics_PayFrom_ID] INTEGER,
+  [Topics_Guy] TEXT,
+  [Topics_AddUserID] INTEGER,
+  [Topics_AddDesc] TEXT
+);
+
+CREATE TABLE [AS_Debtor] (
+  [ID] INTEGER PRIMARY KEY,
+  [PersonID] INTEGER,
+  [DebtorDate] DATETIME,
+  [Debtorprice] DOUBLE,
+  [Description] TEXT,
+  [UserID] INTEGER
+);
+
+CREATE TABLE [Depositors] (
+  [DepositorID] INTEGER PRIMARY KEY,
+  [DocNo] INTEGER,
+  [PersonID] INTEGER,
+  [Dat] DATETIME,
+  [Price] DOUBLE,
+  [Description] TEXT,
+  [User] INTEGER,
+  [Odate] DATETIME
+);
+
+CREATE TABLE [Buy] (
+  [ID] INTEGER PRIMARY KEY,
+  [Date] DATETIME,
+  [BuyID] INTEGER,
+  [Weight] DOUBLE,
+  [Number] INTEGER,
+  [Description] TEXT,
+  [Type] INTEGER,
+  [PuyendeganID] INTEGER,
+  [Settled] INTEGER,
+  [AddUserID] INTEGER
+);
+
+CREATE TABLE [Wage] (
+  [ID] INTEGER PRIMARY KEY,
+  [PayDate] DATETIME,
+  [PersonID] INTEGER,
+  [Price] DOUBLE,
+  [Description] TEXT,
+  [ForMonth] TEXT,
+  [ProjectID] INTEGER,
+  [UserID] INTEGER,
+  [PriceText] TEXT
+);
+
+CREATE TABLE [PaymentDetail] (
+  [PaymentDetail_ID] INTEGER PRIMARY KEY,
+  [PaymentDetail_PaymentID] INTEGER,
+  [PaymentDetail_BankAccountID] INTEGER,
+  [PaymentDetail_Amount] DOUBLE,
+  [PaymentDetail_Card] TEXT,
+  [PaymentDetail_Account] TEXT,
+  [PaymentDetail_Payer] TEXT
+);
+
+CREATE TABLE [BankAccount] (
+  [BankAccount_ID] INTEGER PRIMARY KEY,
+  [BankAccount_Name] TEXT,
+  [BankAccount_Number] TEXT
+);
+
+-- People and products area (helper "people"). Tables and columns that the area's plain SQL names.
+-- Several forms of one job name the same data under other tables; those are listed at the end.
+
+-- Product groups: GroupListForm (list, delete) and GroupAddForm (add, edit)
+CREATE TABLE [PGROUP] (
+  [CODE] INTEGER PRIMARY KEY,
+  [DESC] TEXT
+);
+
+-- Product sub-groups: SubAddForm (the Order edition's [Subgroup] is the same table)
+CREATE TABLE [SubGroup] (
+  [ID] INTEGER PRIMARY KEY,
+  [Name] TEXT,
+  [GroupID] INTEGER
+);
+
+-- Product list tree (ProductListForm) and products
+CREATE TABLE [Categories] (
+  [ID] INTEGER PRIMARY KEY,
+  [Title] TEXT
+);
+
+CREATE TABLE [SubCategories] (
+  [ID] INTEGER PRIMARY KEY,
+  [Title] TEXT,
+  [CategoryID] INTEGER
+);
+
+-- Products: ProductListForm reads these by name; ProductPriceForm changes Price, Sell, PieceSell
+CREATE TABLE [Products] (
+  [ID] INTEGER PRIMARY KEY,
+  [ProductCode] TEXT,
+  [Barcodes] TEXT,
+  [Title] TEXT,
+  [Unit] TEXT,
+  [Price] DOUBLE,
+  [Sell] DOUBLE,
+  [PieceSell] DOUBLE,
+  [CurrentPrice] DOUBLE,
+  [InclusiveMaliat] DOUBLE,
+  [MinimumExist] DOUBLE,
+  [MaximumExist] DOUBLE,
+  [TotalExist] DOUBLE,
+  [OrderReminder] TEXT,
+  [CPPurchase] DOUBLE,
+  [CPSells] DOUBLE,
+  [CPRetPurchase] DOUBLE,
+  [CPZero] DOUBLE,
+  [SubCategoryID] INTEGER,
+  [OrderCategoryID] INTEGER,
+  [Active] BIT
+);
+
+-- Services: ServiceListForm (list, delete); ServiceAddForm's insert parameters in their order
+CREATE TABLE [Services] (
+  [Number] INTEGER PRIMARY KEY,
+  [Name] TEXT,
+  [Code] TEXT,
+  [Extract] DOUBLE,
+  [Sale] DOUBLE,
+  [Description] TEXT,
+  [Unit] INTEGER,
+  [ProductCode] TEXT,
+  [SadadCode] TEXT,
+  [UnitSadad] TEXT,
+  [ImposedExtract] DOUBLE,
+  [ImposedFarsi] DOUBLE,
+  [ProviderCodeType] INTEGER,
+  [ProviderCode] DOUBLE,
+  [UserID] INTEGER,
+  [BillIdentity] TEXT,
+  [BillPayment] DOUBLE
+);
+
+-- Items / assets by department: ItemListForm, ItemAddForm
+CREATE TABLE [Departments] (
+  [DepID] INTEGER PRIMARY KEY,
+  [DepName] TEXT,
+  [AssetList] BIT
+);
+
+CREATE TABLE [Entry] (
+  [EntryID] INTEGER PRIMARY KEY,
+  [Name] TEXT,
+  [Price] DOUBLE,
+  [EntryCategory] INTEGER,
+  [IsAsset] BIT
+);
+
+CREATE TABLE [EntryInputs] (
+  [EntryID] INTEGER,
+  [EntryCategory] INTEGER
+);
+
+CREATE TABLE [EntryDeleted] (
+  [RowID] INTEGER PRIMARY KEY,
+  [EntryID] INTEGER,
+  [EntryCategory] INTEGER
+);
+
+-- Units of measure: UnitLoadForm (load the default list)
+CREATE TABLE [UnitTbl] (
+  [Radif] INTEGER PRIMARY KEY,
+  [Code] TEXT,
+  [Name] TEXT
+);
+
+-- Units: UnitListForm
+CREATE TABLE [Server_Unit] (
+  [UnitIndex] INTEGER PRIMARY KEY,
+  [UnitName] TEXT,
+  [HostName] TEXT,
+  [IsShow] BIT
+);
+
+-- Units: UnitAddForm
+CREATE TABLE [Dw] (
+  [DWDM] INTEGER PRIMARY KEY,
+  [DWMC] TEXT,
+  [SWBM] TEXT
+);
+
+-- People: PersonListForm (the list also shows ~50 columns whose names come from the headers
+-- through the QSubStr extension, which is not written yet; they are not known here)
+CREATE TABLE [PersonTable] (
+  [PersonId] INTEGER PRIMARY KEY,
+  [BLId] INTEGER,
+  [BirthDate] DATETIME,
+  [IDDate] DATETIME,
+  [CreateDateTime] DATETIME,
+  [InFuzzyCenter] BIT
+);
+
+CREATE TABLE [PersonTypeTable] (
+  [BLId] INTEGER PRIMARY KEY,
+  [BLNameFa] TEXT
+);
+
+CREATE TABLE [PersonnelWorkTable] (
+  [PersonnelId] INTEGER
+);
+
+-- Person group members: PersonGroupAddForm
+CREATE TABLE [GroupMember_Table] (
+  [Hid_Int] INTEGER PRIMARY KEY,
+  [Sort_Int] INTEGER,
+  [Name_Chr] TEXT,
+  [Necessary_Chr] TEXT
+);
+
+-- Payment items of a person: PersonAddForm.3.cs
+CREATE TABLE [Fin_PaySystem] (
+  [Code] TEXT,
+  [SubTitle] TEXT,
+  [Type] TEXT,
+  [Bedehkar] DOUBLE
+);
+
+CREATE TABLE [Fin_PayPersonItem] (
+  [Code] INTEGER PRIMARY KEY,
+  [PaySystemCode] TEXT,
+  [PersonCode] INTEGER,
+  [Value] DOUBLE
+);
+
+-- Product sub-groups as SubListForm lists them (SubAddForm writes [SubGroup]: the same data under
+-- another table name)
+CREATE TABLE [Store_SerCats] (
+  [SerCatId] INTEGER PRIMARY KEY,
+  [SerCatName] TEXT,
+  [SerCatPCatId] INTEGER,
+  [SerCatCode] TEXT,
+  [SerCatAVFD1] TEXT,
+  [SerCatAVFD2] TEXT,
+  [SerCatAVFD3] TEXT,
+  [SerCatAVFD4] TEXT,
+  [SerCatAVFD5] TEXT,
+  [SerCatFlag1] TEXT,
+  [SctRefrenceCode] TEXT,
+  [SerCatActive] BIT,
+  [SerCatIsLeaf] BIT
+);
+
+-- Last and average prices of a product: ShowPriceForm
+CREATE TABLE [asStuffTable] (
+  [ID] INTEGER PRIMARY KEY,
+  [Curr1] TEXT,
+  [Curr2] TEXT,
+  [Curr3] TEXT,
+  [Curr4] TEXT
+);
+
+CREATE TABLE [asInvoicesTable] (
+  [ID] INTEGER PRIMARY KEY,
+  [Stuff_ID] INTEGER,
+  [WorkType] INTEGER,
+  [NO] TEXT,
+  [Curr1] TEXT,
+  [Curr2] TEXT,
+  [Curr4] TEXT
+);
+
+CREATE TABLE [asBonTable] (
+  [Stuff_ID] INTEGER,
+  [Work_Type] INTEGER,
+  [Curr1] DOUBLE,
+  [Curr2] DOUBLE,
+  [Curr4] DOUBLE
+);
+
+-- The same data under other names (for views, or for the lead to choose one):
+-- * product groups: PGROUP(CODE,[DESC]) = [Group2](ID,Name,Support) read by SubAddForm and
+--   ProductAddForm after GroupAddForm returns = CATEGORY_TABLE(CATEGORY_CODE,CATEGORY) read by
+--   ProductAddForm's Load = Categories(ID,Title) of ProductListForm's tree = [Groups] (Order edition);
+-- * product sub-groups: SubGroup (SubAddForm) = SubCategories (ProductListForm) = Store_SerCats /
+--   SubCat_Services (SubListForm);
+-- * units of measure: UnitTbl (UnitLoadForm) = Server_Unit (UnitListForm) = Dw (UnitAddForm);
+-- * persons: PersonTable (PersonListForm) and the existing [Persons] of db/schema.sql; the add forms
+--   read the new person back from PERSONS / Person / person (p_id, p_name, p_mobile).
+-- PersonListForm's "SELECT PersonTable.*,PersonTypeTable.BLNameFa FROM PersonTable" names
+-- PersonTypeTable without joining it (given SQL, left as it is).
+
+-- Rows that use a product group: GroupListForm refuses to delete a group that PUSER names
+CREATE TABLE [PUSER] (
+  [PGROUP] INTEGER
+);

@@ -34,7 +34,8 @@ namespace OnQ9KHpeM1Ypf43tWRR
         public static string nrnppTyd2u => TalveBex.AppConstants.ProgramName;
 
         /// <summary>
-        /// The title line of the printed lists. Hidden in the program.
+        /// The program's short name, as the title line of the printed lists and in the address the
+        /// update check asks. Hidden in the program.
         /// </summary>
         public static string l6GpSfY5u2 = "";
 
@@ -76,8 +77,9 @@ namespace OnQ9KHpeM1Ypf43tWRR
         public static bool b6NpTuZKxd = false;
 
         /// <summary>
-        /// Sets the program's constants (AppConstants.Initialize) and gives the registration key
-        /// that the licence is built with. The key is hidden in the program.
+        /// Sets the program's constants (AppConstants.Initialize) and gives what that returns, a
+        /// text the program hides, as the registration key the licence is built with. No key is
+        /// made here.
         /// </summary>
         public static string NpdpkiYnqu()
         {

@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ValdaLor.Data;
+using ValdaLor.Binding;
 using ValdaLor.Code;
 using ValdaLor.Controls;
 using ValdaLor.Forms;

@@ -8,6 +8,71 @@ namespace TalveBex
 
     public partial class MainForm : ValdaLor.Forms.LocalForm
     {
+        public MainForm()
+        {
+            InitializeComponent();
+        }
+
+        private void MainForm_Load(object sender, EventArgs e)
+        {
+            // SetBackground finds the MDI client, which holds the context menu while no tab is
+            // open (see mdiTabStrip_MdiTabClosed).
+            SetBackground();
+            NuL0v3T33q.ContextMenuStrip = OJZ7fyvIyC;
+            SetToolbarImageSize();
+            h_SetAccess();
+            lblUser.Text = ValdaLor.Classes.User.CurrentUser.Name;
+            ChangeDate();
+        }
+
+        /// <summary>
+        /// Called by Program when the day changes (timer at midnight, or the clock was changed).
+        /// </summary>
+        public void ChangeDate()
+        {
+            lblDate.Text = DateTime.Today.ToPersianDate();
+        }
+
+        /// <summary>
+        /// The menu gates: the key is the FormTag of the user's access entry (the Tag of the menu
+        /// item). User ID 1 passes every gate, as h_SetAccess leaves every menu to it.
+        /// </summary>
+        private bool HasPermission(string tag)
+        {
+            return ValdaLor.Classes.User.CurrentUser.ID == 1 || ValdaLor.Classes.UserAccess.HasAccess(tag, ValdaLor.Classes.AccessRules.View, true);
+        }
+
+        private bool CheckEx(string tag) => HasPermission(tag);
+
+        private bool h_CheckAccess(string tag) => HasPermission(tag);
+
+        /// <summary>
+        /// The settings FormClosing asks about: the backup and update settings live in
+        /// Utils.DisplayData.
+        /// </summary>
+        private static class MainSetting
+        {
+            // Nothing sets it, so the exit questions are always asked.
+            public static bool NoExit;
+
+            public static bool AutoBackup() => TalveBex.Common.SqlHelper.AutoBackup();
+
+            // 2 means "check for updates" (see Utils.CheckUpdates and UpdateForm).
+            public static bool AutoUpdate() => DisplayData.AutoUpdate == 2;
+        }
+
+        /// <summary>
+        /// Paths of the files the main window opens, beside the program.
+        /// </summary>
+        private static class Variables
+        {
+            public static string C_BackgroundStr => System.IO.Path.Combine(TalveBex.AppConstants.ApplicationPath, "Background" + DisplayData.BackgroundIndex);
+
+            public static string C_ContactUsPdf => System.IO.Path.Combine(TalveBex.AppConstants.ApplicationPath, "ContactUs.pdf");
+
+            public static string C_CorrectPdf => System.IO.Path.Combine(TalveBex.AppConstants.ApplicationPath, "Correct.pdf");
+        }
+
         /// <summary>
         /// Toolbar items get small images beside their text when MainToolbarImageSize is 1, and
         /// large images above their text for any other value.

@@ -93,7 +93,7 @@ namespace TalveBex.Assets
 				s[i++] = cmdAssetAlloc["P_Val"].ToString();
 				s[i++] = cmdAssetAlloc["P_Unit"].ToString();
 				s[i++] = cmdAssetAlloc["W_Unit"].ToString();
-				s[i++] = TalveBex.MainMenu.appHelper.DateText(DateTime.Parse(cmdAssetAlloc["asal_date"].ToString()));
+				s[i++] = Utilities.DateTools.ToDisplayDate(DateTime.Parse(cmdAssetAlloc["asal_date"].ToString()));
 				s[i++] = Utils.ToNumberStringList(allocQuantity, false);
 				s[i++] = Utils.ToNumberStringList(allowQuantity, false);
 				s[i++] = Utils.ToNumberStringList(remainQuantity, false);
@@ -163,7 +163,7 @@ namespace TalveBex.Assets
 			bool taskIsUsed = TalveBex.Common.SqlHelper.IsReferenced("AssetUnalloc", "asun_asal", taskCode);
 			if (taskIsUsed)
 			{
-				MessageBoxFa.Show(AText.ErrorCantDelete, ResError.Error, MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
+				MessageBoxFa.Show(AText.ErrorCantDelete, Strings.Error, MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 				return;
 			}
 			var dlResult = MessageBoxFa.Show(AText.MessageDeleteRecord, AText.Message, MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information);
@@ -233,7 +233,7 @@ namespace TalveBex.Assets
 			lvList.Items.Clear();
 			// Both the search text and each cell pass through PDisp, so they are compared in the
 			// same normalized form.
-			var taskText = TalveBex.MainMenu.appHelper.PDisp(txtText.Text);
+			var taskText = Utilities.DateTools.NormalizeText(txtText.Text);
 			if (string.IsNullOrEmpty(taskText))
 			{
 				lvList.Items.AddRange(_items.ToArray());
@@ -246,7 +246,7 @@ namespace TalveBex.Assets
 					{
 						// One matching cell is enough. The break stops the same item from being
 						// added twice.
-						if (TalveBex.MainMenu.appHelper.PDisp(item.SubItems[c].Text).Contains(taskText))
+						if (Utilities.DateTools.NormalizeText(item.SubItems[c].Text).Contains(taskText))
 						{
 							lvList.Items.Add(item);
 							break;

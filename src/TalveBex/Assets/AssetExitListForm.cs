@@ -309,7 +309,7 @@ namespace TalveBex.Assets
 
             // Both the search text and each cell go through ToPersian before matching, so the two
             // sides compare in the same form.
-            string txt = tbSearch.Text.ToPersian();
+            string txt = tbSearch.Text.PersianString();
             if (string.IsNullOrEmpty(txt))
             {
                 lvList.Items.AddRange(listItems.ToArray());
@@ -322,7 +322,7 @@ namespace TalveBex.Assets
                     // its first match.
                     for (int i = 0; i < item.SubItems.Count; i++)
                     {
-                        if (item.SubItems[i].Text.ToPersian().Contains(txt))
+                        if (item.SubItems[i].Text.PersianString().Contains(txt))
                         {
                             lvList.Items.Add(item);
                             break;

@@ -78,7 +78,7 @@ namespace TalveBex.Assets
                 this.printButton.Enabled = this.printButton.Visible = false;
             }
             // In AS mode, adding and Excel import are disabled and a notice label is shown.
-            if (HardwareStatus.Software == Constants.Softwares.AS)
+            if (AppConstants.Software == Constants.Softwares.AS)
             {
                 this.newButton.Enabled = this.excelButton.Enabled = false;
                 this.supportModeLabel.Visible = true;

@@ -113,7 +113,7 @@ namespace TalveBex.Evidence
                 // Outside the Check edition, once a document number other than "0" is stored, the
                 // accountant is locked while editing, because a bank document already names that
                 // person.
-                if (Global.Software != Constants.Softwares.Check && dr["DocNo"].ToString() != "0" && OpStatus == "EDIT") cmbPerson.Enabled = btnAddPerson.Enabled = false;
+                if (TalveBex.AppConstants.Software != Constants.Softwares.Check && dr["DocNo"].ToString() != "0" && OpStatus == "EDIT") cmbPerson.Enabled = btnAddPerson.Enabled = false;
                 AccountID = Int32.Parse(dr["AccountID"].ToString());
                 if (OpStatus == "READ")
                 {
@@ -171,7 +171,7 @@ namespace TalveBex.Evidence
             }
             // The bank document option is offered only for new records outside the Check edition,
             // and it is checked by default.
-            if (Global.Software != Constants.Softwares.Check && ID==0)
+            if (TalveBex.AppConstants.Software != Constants.Softwares.Check && ID==0)
             {
                 chkBankDoc.Enabled = chkBankDoc.Visible = true;
                 chkBankDoc.Checked = true;
@@ -224,7 +224,7 @@ namespace TalveBex.Evidence
                 // The bank document is written before the FaCheckCyp row so that its number can be
                 // stored in DocSourceTitle. SMS remembers that the check section notice must be
                 // sent later.
-                if (Global.Software != Constants.Softwares.Check && chkBankDoc.Checked)
+                if (TalveBex.AppConstants.Software != Constants.Softwares.Check && chkBankDoc.Checked)
                 {
                     DocSourceID = 1;
                     DocSourceTitle = UpdateDocNo();
@@ -247,7 +247,7 @@ namespace TalveBex.Evidence
                 // The Check edition has no DocSourceID or DocSourceTitle columns. OLE DB binds
                 // parameters by position, so the parameters must be added in exactly the order of
                 // the columns in each statement.
-                if (Global.Software == Constants.Softwares.Check)
+                if (TalveBex.AppConstants.Software == Constants.Softwares.Check)
                     sql = "INSERT INTO FaCheckCyp (CheckCode,Number,AccountantID,AccountantTitle,KeepFundID,KeepFundTitle,PayTo,DatePos,Amount,Method,Description,PassDate,DocNo,cderc827,DocSenderID,AccountID,LeaderSignID)"
                         + " VALUES (@CheckCode,@Number,@AccountantID,@AccountantTitle,@KeepFundID,@KeepFundTitle,@PayTo,@DatePos,@Amount,@Method,@Description,@PassDate,@DocNo,@cderc827,@DocSenderID,@AccountID,@LeaderSignID)";
                 else
@@ -267,7 +267,7 @@ namespace TalveBex.Evidence
                 command.Parameters.AddWithValue("@Description", txtDescription.Text);
                 command.Parameters.AddWithValue("@PassDate", dtPassDate.Value);
                 command.Parameters.AddWithValue("@DocNo", DocNo);
-                if (Global.Software != Constants.Softwares.Check)
+                if (TalveBex.AppConstants.Software != Constants.Softwares.Check)
                 {
                     command.Parameters.AddWithValue("@DocSourceID", DocSourceID);
                     command.Parameters.AddWithValue("@DocSourceTitle", DocSourceTitle);
@@ -416,7 +416,7 @@ namespace TalveBex.Evidence
             string Message = "";
             // Array.Find returns null when no section has ID 1, and reading AutoSend would then
             // throw.
-            if (Array.Find(Global.SMSSections, (s) => s.ID == 1).AutoSend)
+            if (Array.Find(TalveBex.AppConstants.SmsSections, (s) => s.ID == 1).AutoSend)
             {
                 string[] data = new string[] {
                 PersonList[cmbPerson.SelectedIndex].Name,"پرداختني",PersonList[cmbPerson.SelectedIndex].Name,
@@ -438,7 +438,7 @@ namespace TalveBex.Evidence
             if (!ValdaLor.Code.SMS.Enable) return;
             string LogNo = "";
             string Message = "";
-            if (Array.Find(Global.SMSSections, (s) => s.ID == 41).AutoSend)
+            if (Array.Find(TalveBex.AppConstants.SmsSections, (s) => s.ID == 41).AutoSend)
             {
                 string[] data = new string[] {
                 PersonList[cmbPerson.SelectedIndex].Name,ValdaLor.Classes.User.CurrentUser.Name,

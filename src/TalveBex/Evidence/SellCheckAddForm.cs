@@ -209,7 +209,7 @@ namespace TalveBex.Evidence
 					validDate.Value = (DateTime)read[Formulas.TalveBex.Evidence.SellCheckAddForm.ValidDateColumn];
 				// In edit mode, a row whose link column is not "-1" is tied to another record. The
 				// purchaser and add-person button are locked so the link stays consistent.
-				if (AppConfig.Software != Constants.Softwares.Check && read[Formulas.TalveBex.Evidence.SellCheckAddForm.LinkColumn].ToString() != "-1" && Mode == Formulas.TalveBex.Evidence.SellCheckAddForm.EditMode)
+				if (TalveBex.AppConstants.Software != Constants.Softwares.Check && read[Formulas.TalveBex.Evidence.SellCheckAddForm.LinkColumn].ToString() != "-1" && Mode == Formulas.TalveBex.Evidence.SellCheckAddForm.EditMode)
                 {
 					Purchaser.Enabled = button4.Enabled = false;
 				}
@@ -226,7 +226,7 @@ namespace TalveBex.Evidence
 			}
 
 			// The linked-note option is offered only for new rows outside the Check edition.
-			if(AppConfig.Software != Constants.Softwares.Check && id == 0)
+			if(TalveBex.AppConstants.Software != Constants.Softwares.Check && id == 0)
 			{
 				chkAccess.Enabled = chkAccess.Visible = true;
 				chkAccess.Checked = true;
@@ -278,7 +278,7 @@ namespace TalveBex.Evidence
 			{
 			    // The note is written before the cheque so its number can be stored in the cheque
 			    // row as NoteId, with note flag 2.
-			    if (AppConfig.Software != Constants.Softwares.Check && chkAccess.Checked)
+			    if (TalveBex.AppConstants.Software != Constants.Softwares.Check && chkAccess.Checked)
 			    {
 			        note = 2;
 			        noteID = AddTestNote();
@@ -302,7 +302,7 @@ namespace TalveBex.Evidence
 
 			    // The two SQL texts differ in whether they take the Note and NoteId columns. The
 			    // conditional parameters below must match that choice.
-			    if (AppConfig.Software == Constants.Softwares.Check)
+			    if (TalveBex.AppConstants.Software == Constants.Softwares.Check)
 			        SQL = Formulas.TalveBex.Evidence.SellCheckAddForm.CheckInsertSql;
 			    else
 			        SQL = Formulas.TalveBex.Evidence.SellCheckAddForm.InsertSql;
@@ -329,7 +329,7 @@ namespace TalveBex.Evidence
 				cmd.Parameters.AddWithValue(Formulas.TalveBex.Evidence.SellCheckAddForm.DescParam, Desc.Text);
 				cmd.Parameters.AddWithValue(Formulas.TalveBex.Evidence.SellCheckAddForm.ValidDateParam, validDate.Value);
 				
-				if (AppConfig.Software != Constants.Softwares.Check)
+				if (TalveBex.AppConstants.Software != Constants.Softwares.Check)
 				{
 					cmd.Parameters.AddWithValue(Formulas.TalveBex.Evidence.SellCheckAddForm.NoteParam, note );
 					cmd.Parameters.AddWithValue(Formulas.TalveBex.Evidence.SellCheckAddForm.NoteIdParam, noteID );

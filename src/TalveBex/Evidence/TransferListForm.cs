@@ -33,14 +33,14 @@ namespace TalveBex.Evidence
 
             Access = UserAccess.GetFromTag(Name);
 
-            this.SetFormFont();
+            ControlTools.SetFormFont(this);
             if (Utils.DisplayData.ToolbarImageSize == 1)
-                this.SetToolStripImage(ToolbarTop);
+                ControlTools.SetToolStripImage(ToolbarTop);
             Utils.EditListViewCurrency(ref ListItems);
             
             #region سطح دسترسی
             
-            if (AppValues.ProductType == Softwares.Check)
+            if (TalveBex.AppConstants.Software == Softwares.Check)
                 PrintSetup.Visible = false;
             
             #endregion
@@ -227,7 +227,7 @@ namespace TalveBex.Evidence
                 {
                     PrintThermalItemClick(sender, e);
                 }
-                else if (e.Control && e.KeyCode == Keys.R && AppValues.ProductType != Softwares.Check)
+                else if (e.Control && e.KeyCode == Keys.R && TalveBex.AppConstants.Software != Softwares.Check)
                 {
                     PrintDocClick(sender, e);
                 }
@@ -236,7 +236,7 @@ namespace TalveBex.Evidence
 
         private void PrintDocClick(object sender, EventArgs e)
         {
-            new DocPrintForm((int)ListItems.SelectedItems[0].Tag, DocTypes.Transfer, PrintTypes.A5).ShowDialog();
+            new TalveBex.Report.DocPrintForm((int)ListItems.SelectedItems[0].Tag, DocTypes.Transfer, PrintTypes.A5).ShowDialog();
         }
 
         private void ShowSettingSearchClick(object sender, EventArgs e)

@@ -13,11 +13,11 @@ namespace TalveBex.Factor
         {
             // The list is hidden while it is rebuilt and shown again only after the totals and
             // toolbar are set.
-            lvShow.Visible = false;
-            DateTime? date1 = txtNastFrom.Value;
-            DateTime? date2 = txtNastTo.Value;
-            lvShow.Items.Clear();
-            MFactorListItems.Clear();
+            factorListView.Visible = false;
+            DateTime? date1 = fromDatePicker.Value;
+            DateTime? date2 = toDatePicker.Value;
+            factorListView.Items.Clear();
+            RemovedRows.Clear();
             string strDocList = "";
             // Index 0 leaves the document list empty, so no extra document restriction is added to
             // the query.
@@ -29,7 +29,7 @@ namespace TalveBex.Factor
             {
                 strDocList = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1079162343 ^ 1078501263);
             }
-            dblSum = 0;
+            TotalAmount = 0;
             Utils.OpenConnection();
             string strCmd = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-877601422 ^ -876695462) + GetFields() + 
                 Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-846120889 >> 5 ^ -27073394) + strDocList + 
@@ -110,10 +110,10 @@ namespace TalveBex.Factor
                 // fill from slot 1 in column order. A column whose branch writes nothing does not
                 // advance i, so the values after it move one slot to the left.
                 int i = 1;
-                string[] items = new string[lvShow.Columns.Count];
-                for (int k = 0; k < lvShow.Columns.Count; k++)
+                string[] items = new string[factorListView.Columns.Count];
+                for (int k = 0; k < factorListView.Columns.Count; k++)
                 {
-                    string columnName = lvShow.Columns[k].Text;
+                    string columnName = factorListView.Columns[k].Text;
                     if (columnName.Contains(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1330167568 >> 3 ^ 166318120)))
                     {
                         // The header is cut at the first '(' so that a suffix added to the visible
@@ -228,14 +228,14 @@ namespace TalveBex.Factor
                     listItem.ImageIndex = 0;
                 }
 
-                // MFactorListItems keeps every loaded row, so that ApplyFilter can rebuild the
+                // RemovedRows keeps every loaded row, so that ApplyFilter can rebuild the
                 // view from it after rows are hidden.
-                MFactorListItems.Add(listItem);
-                this.lvShow.Items.Add(listItem);
+                RemovedRows.Add(listItem);
+                this.factorListView.Items.Add(listItem);
 
                 // The total counts every row read, including rows a filter applied later would
                 // hide.
-                dblSum += Numeral.ToDouble(dr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1448029553 ^ 1448413083)].ToString());
+                TotalAmount += Numeral.ToDouble(dr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1448029553 ^ 1448413083)].ToString());
             }
 
             // The reader is closed before the shared connection, because the connection cannot be
@@ -243,19 +243,19 @@ namespace TalveBex.Factor
             dr.Close();
             TalveBex.Common.SqlHelper.Connection.Close();
 
-            lblTotal.Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1275744235 - 1203576093) ^ 72817124) + Utils.ToNumberStringList(dblSum, true) + 
+            copyrightStatusLabel.Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1275744235 - 1203576093) ^ 72817124) + Utils.ToNumberStringList(TotalAmount, true) + 
                 Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1061529284 ^ 1061523124) + CurrencyLabel.Currency;
-            lblItemCount.Text = lvShow.Items.Count.ToString();
+            infoStatusLabel.Text = factorListView.Items.Count.ToString();
             // After every refill these toolbar actions are disabled, so each one needs a new
             // selection before it can be used.
             tsbNew.Enabled = tsbModify.Enabled = tsbCopy.Enabled = tsbDelete.Enabled = tsbPrint.Enabled = false;
             tsbInsertFactors.Enabled = tsbInsertReturns.Enabled = tsbImportExcel.Enabled = false;
             tsbNewInCom.Enabled = tsbModifyInCom.Enabled = tsbDeleteInCom.Enabled = false;
             tsbNewOutCom.Enabled = tsbModifyOutCom.Enabled = tsbDeleteOutCom.Enabled = false;
-            lvShow.Visible = true;
+            factorListView.Visible = true;
             // A SearchCount of 0 or less never shows the More buttons. Otherwise they appear only
             // when more rows than that limit were loaded.
-            if (Utils.DisplayData.SearchCount > 0 && MFactorListItems.Count > Utils.DisplayData.SearchCount)
+            if (Utils.DisplayData.SearchCount > 0 && RemovedRows.Count > Utils.DisplayData.SearchCount)
             {
                 tsbMore.Visible = tsbMoreDate.Visible = true;
             }
@@ -264,7 +264,7 @@ namespace TalveBex.Factor
                 tsbMore.Visible = tsbMoreDate.Visible = false;
             }
             // The list was rebuilt from scratch, so an active filter text has to be applied again.
-            if (!string.IsNullOrEmpty(tslFilter.Text))
+            if (!string.IsNullOrEmpty(searchTextBox.Text))
             {
                 ApplyFilter();
             }
@@ -272,7 +272,7 @@ namespace TalveBex.Factor
             // The columns are auto-sized unless the AutoSizeList setting is 2.
             if (Utils.DisplayData.AutoSizeList != 2)
             {
-                ControlTools.ListAutoSizeColumns(lvShow);
+                ControlTools.ListAutoSizeColumns(factorListView);
             }
         }
 

@@ -175,7 +175,7 @@ namespace TalveBex.Factor
         private void ToolBtn_Find_Click(object sender, EventArgs e)
         {
             // When a search limit is set and the held items exceed it, the list is not refilled.
-            if (Utils.DisplayData.SearchCount > 0 && MyItemHolder.Count > Utils.DisplayData.SearchCount)
+            if (Utils.DisplayData.SearchCount > 0 && RemovedRows.Count > Utils.DisplayData.SearchCount)
             {
                 return;
             }
@@ -187,8 +187,8 @@ namespace TalveBex.Factor
         /// </summary>
         private void ToolBtn_Refresh_Click(object sender, EventArgs e)
         {
-            ToolTxt_Search.Text = "";
-            R_Find();
+            searchTextBox.Text = "";
+            FillList();
         }
 
         private void ToolBtn_Add_Click(object sender, EventArgs e)
@@ -224,7 +224,7 @@ namespace TalveBex.Factor
             // The list reloads only when the dialog reports OK, so cancelling leaves it as it was.
             if (frm.ShowDialog() == DialogResult.OK)
             {
-                R_Find();
+                FillList();
             }
         }
         private void ToolBtn_Edit_Click(object sender, EventArgs e)
@@ -259,7 +259,7 @@ namespace TalveBex.Factor
             }
             if (frm.ShowDialog() == DialogResult.OK)
             {
-                R_Find();
+                FillList();
             }
         }
         /// <summary>
@@ -343,7 +343,7 @@ namespace TalveBex.Factor
                 }
                 // The connection closes before the list reloads.
                 TalveBex.Common.SqlHelper.Connection.Close();
-                R_Find();
+                FillList();
             }
         }
 
@@ -361,8 +361,8 @@ namespace TalveBex.Factor
                 DateTime? fDate = DateTime.Today;
                 DateTime? tDate = DateTime.Today;
                 Utils.SetDates(ToolBoxCB_FindMode.SelectedIndex, ref fDate, ref tDate);
-                ToolDate_From.Value = fDate;
-                ToolDate_To.Value = tDate;
+                fromDatePicker.Value = fDate;
+                toDatePicker.Value = tDate;
             }
         }
         private void ToolBtn_Print_Color_Click(object sender, EventArgs e)
@@ -384,8 +384,8 @@ namespace TalveBex.Factor
         {
             if (e.KeyCode == Keys.F5)
             {
-                ToolTxt_Search.Text = "";
-                R_Find();
+                searchTextBox.Text = "";
+                FillList();
             }
             else if (e.Control && e.KeyCode == Keys.N)
             {
@@ -397,7 +397,7 @@ namespace TalveBex.Factor
             }
             else if (e.Control && e.KeyCode == Keys.F)
             {
-                ToolTxt_Search.Focus();
+                searchTextBox.Focus();
             }
             if (factorListView.SelectedItems.Count > 0)
             {

@@ -98,7 +98,7 @@ namespace TalveBex.Factor
 
                     TalveBex.Common.SqlHelper.Connection.Close();
 
-                    ReInit();
+                    FillList();
                 }
 
             }
@@ -141,7 +141,7 @@ namespace TalveBex.Factor
 
             if (EditForm.ShowDialog() == DialogResult.OK)
             {
-                this.ReInit();
+                this.FillList();
             }
 
         }
@@ -249,7 +249,7 @@ namespace TalveBex.Factor
 
             TalveBex.Common.SqlHelper.Connection.Close();
 
-            ReInit();
+            FillList();
         }
     }
 }

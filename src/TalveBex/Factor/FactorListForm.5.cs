@@ -389,7 +389,7 @@ namespace TalveBex.Factor
                 AutoProgressForm autoProgressForm = new AutoProgressForm();
                 autoProgressForm.Show();
                 this.factorListView.Visible = false;
-                this.WLRac3qKE5e();
+                this.FormLV_Columns();
                 List<CustomShow> list = CustomShow.GetList(this.Text);
                 // Columns are walked from last to first so that RemoveAt does not shift the
                 // indexes still to be checked.
@@ -405,7 +405,7 @@ namespace TalveBex.Factor
                     gc.d0lvjZkSgkE--;
                 }
                 // Runs after the column removal and before the progress form is closed.
-                this.R9uacgQrLgB();
+                this.FillList();
                 autoProgressForm.Close();
             }
         }

@@ -6,66 +6,66 @@ namespace TalveBex.Factor
     public partial class FactorListForm : ValdaLor.Forms.LocalForm
     {
         /// <summary>
-        /// Rebuilds the list's columns from scratch for the current dt and Settings.Program, so the
+        /// Rebuilds the list's columns from scratch for the current DocType and Settings.Program, so the
         /// column count and order change with both; any code that reads sub-items by index must
         /// follow the same order.
         /// </summary>
         private void FormLV_Columns()
         {
             // Removes from the end so each RemoveAt index stays valid as the collection shrinks.
-            for (int i = FormLV.Columns.Count - 1; i >= 0; i--)
+            for (int i = factorListView.Columns.Count - 1; i >= 0; i--)
             {
-                FormLV.Columns.RemoveAt(i);
+                factorListView.Columns.RemoveAt(i);
             }
             // Narrow untitled first column, 24 pixels wide.
-            FormLV.Columns.Add("", 24);
-            FormLV.Columns.Add("شماره");
-            FormLV.Columns.Add("تاريخ", 90);
-            switch (dt)
+            factorListView.Columns.Add("", 24);
+            factorListView.Columns.Add("شماره");
+            factorListView.Columns.Add("تاريخ", 90);
+            switch (DocType)
             {
                 case ValdaLor.Code.DocTypes.BuyFactor:
                 case ValdaLor.Code.DocTypes.ReturnFactor:
-                    FormLV.Columns.Add("خريدار", 100);
+                    factorListView.Columns.Add("خريدار", 100);
                     break;
                 default:
-                    FormLV.Columns.Add("فروشنده", 100);
+                    factorListView.Columns.Add("فروشنده", 100);
                     break;
             }
-            FormLV.Columns.Add("تعداد كالا", 90);
-            FormLV.Columns.Add("تعداد سند", 100);
-            FormLV.Columns.Add("بهاي كل", 100);
-            FormLV.Columns.Add(ValdaLor.Code.Utils.DisplayData.TaxText + " تخفيف", 100);
-            FormLV.Columns.Add("بستانكار", 100);
-            FormLV.Columns.Add(ValdaLor.Code.Utils.DisplayData.TaxText, 100);
-            FormLV.Columns.Add("جمع كل " + ValdaLor.Controls.CurrencyLabel.Currency , 100);
-            FormLV.Columns.Add("نقدي", 100);
+            factorListView.Columns.Add("تعداد كالا", 90);
+            factorListView.Columns.Add("تعداد سند", 100);
+            factorListView.Columns.Add("بهاي كل", 100);
+            factorListView.Columns.Add(ValdaLor.Code.Utils.DisplayData.TaxText + " تخفيف", 100);
+            factorListView.Columns.Add("بستانكار", 100);
+            factorListView.Columns.Add(ValdaLor.Code.Utils.DisplayData.TaxText, 100);
+            factorListView.Columns.Add("جمع كل " + ValdaLor.Controls.CurrencyLabel.Currency , 100);
+            factorListView.Columns.Add("نقدي", 100);
             // Pre-sale invoices get neither of the extra columns below, whatever the edition.
-            if (dt != ValdaLor.Code.DocTypes.PreSellFactor)
+            if (DocType != ValdaLor.Code.DocTypes.PreSellFactor)
             {
                 // Only the Accounting, AccountingPlus and AS editions get this extra column; for
                 // types other than BuyFactor and BackFactor it repeats the "نقدي" title already
                 // added above.
                 if (Settings.Program == Constants.Softwares.Accounting || Settings.Program == Constants.Softwares.AccountingPlus || Settings.Program == Constants.Softwares.AS)
                 {
-                    switch (dt)
+                    switch (DocType)
                     {
                         case ValdaLor.Code.DocTypes.BuyFactor:
                         case ValdaLor.Code.DocTypes.BackFactor:
-                            FormLV.Columns.Add("سود وزيان", 100);
+                            factorListView.Columns.Add("سود وزيان", 100);
                             break;
                         default:
-                            FormLV.Columns.Add("نقدي", 100);
+                            factorListView.Columns.Add("نقدي", 100);
                             break;
                     }
                 }
             }
-            if (dt != ValdaLor.Code.DocTypes.PreSellFactor)
+            if (DocType != ValdaLor.Code.DocTypes.PreSellFactor)
             {
                 // AccountingPlus and AS get one more column after the one above, so in those
                 // editions it is always the last column.
                 if (Settings.Program == Constants.Softwares.AccountingPlus || Settings.Program == Constants.Softwares.AS)
                 {
-                    FormLV.Columns.Add("چك", 100);
+                    factorListView.Columns.Add("چك", 100);
                 }
             }
         }

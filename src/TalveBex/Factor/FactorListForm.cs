@@ -262,7 +262,7 @@ namespace TalveBex.Factor
                     this.factorListView.Columns.RemoveAt(i);
             }
 
-            RefreshRecords();
+            FillList();
 
         }
 

@@ -127,8 +127,8 @@ namespace TalveBex.Factor
         /// </summary>
         private void Pos_ResultReceived(string msg)
         {
-            y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.vyKhGjScNQ(this, NrUjRlaDoSI, msg, SDajRkh5hEB);
-            y2bGa3ha9YdxKxVU4Cn.G4o9eBhFEeq6pkR7LMf.K2Ihv9phhf(SDajRkh5hEB, true);
+            ThreadSafeUI.CrossThread.ShowToolTip(this, NrUjRlaDoSI, msg, SDajRkh5hEB);
+            ThreadSafeUI.CrossThread.SetEnabled(SDajRkh5hEB, true);
         }
 
         private void ReceiveList_SizeChanged(object sender, EventArgs e)

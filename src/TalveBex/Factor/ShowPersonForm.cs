@@ -101,19 +101,19 @@ namespace TalveBex.Factor
 			// The title is built only when a row was found; otherwise it stays empty and only the
 			// amount column shows the dash.
 			if(m1 != -1)
-			s2 = "آخرین حساب در تاریخ " + Date.EnglishDate.ToPersian(d1).PersianDate + "";
+			s2 = "آخرین حساب در تاریخ " + Utilities.DateTools.ToPersianDateString(d1) + "";
 
 			s3 = "";
 			if(m2 != -1)
-			s3 = "اولین حساب در تاریخ " + Date.EnglishDate.ToPersian(d2).PersianDate + "";
+			s3 = "اولین حساب در تاریخ " + Utilities.DateTools.ToPersianDateString(d2) + "";
 
 			s5 = "";
 			if(m3 != -1)
-			s5 = "آخرین تسویه در تاریخ " + Date.EnglishDate.ToPersian(d3).PersianDate + "";
+			s5 = "آخرین تسویه در تاریخ " + Utilities.DateTools.ToPersianDateString(d3) + "";
 
 			string s6 = "";
 			if(m5 != -1)
-			s6 = "اولین تسویه در تاریخ " + Date.EnglishDate.ToPersian(d5).PersianDate + "";
+			s6 = "اولین تسویه در تاریخ " + Utilities.DateTools.ToPersianDateString(d5) + "";
 			
 			// The Order argument picks the formatting branch in ShowCF and also sets the row
 			// order, from balance down to first payment.

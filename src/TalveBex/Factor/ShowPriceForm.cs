@@ -96,13 +96,13 @@ namespace TalveBex.Factor
             string label1 = "آخرین نرخ فروش مصرف کننده";
             if (sell1 != -1)
             {
-                label1 += "(" + ValdaLor.Code.Utils.Age2Number(d1) + ")";
+                label1 += "(" + Utilities.DateTools.ToPersianDateString(d1) + ")";
             }
 
             string label2 = "آخرین نرخ فروش پخش کننده";
             if (sellWhole1 != -1)
             {
-                label2 += "(" + ValdaLor.Code.Utils.Age2Number(d2) + ")";
+                label2 += "(" + Utilities.DateTools.ToPersianDateString(d2) + ")";
             }
             // Rows with colID 1 (green) come first and rows with colID 2 (pink) follow. Reordering
             // these calls changes the grouping the user sees.

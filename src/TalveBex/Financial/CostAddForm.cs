@@ -95,8 +95,8 @@ namespace TalveBex.Financial
                 IsNew = false;
             }
             Utils.EditListViewCurrency(ref LsCheck);
-            if (Tools.Current == Constants.Softwares.Finance ||
-                Tools.Current == Constants.Softwares.Loan)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Finance ||
+                TalveBex.AppConstants.Software == Constants.Softwares.Loan)
             {
                 // Removes the cheque option. Index 2 means "paid by cheque" throughout this form,
                 // so in these two products that branch can never be chosen.

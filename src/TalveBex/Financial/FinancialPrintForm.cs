@@ -259,7 +259,7 @@ namespace TalveBex.Financial
                     HeaderText.Add(Resources.HeaderRowTitle[3]);
                     break;
             }
-            if (Constants.Softwares.Coin == Runtime.Software)
+            if (Constants.Softwares.Coin == TalveBex.AppConstants.Software)
                 HeaderText.Add(Resources.HeaderRowTitle[12]);
             else
                 HeaderText.Add(Resources.HeaderRowTitle[4] + CurrencyLabel.Currency + Resources.HeaderRowTitle[9]);
@@ -272,14 +272,14 @@ namespace TalveBex.Financial
             string ColumnPersonnelTitle = "Sydafen_Clubs.NameEn";
             // For these software kinds the person title column is Sydafen_Chargs.Code instead of
             // Sydafen_Clubs.NameEn. The same name is inserted into several queries below.
-            if (Runtime.Software == Constants.Softwares.Club || Runtime.Software == Constants.Softwares.GameClub || Runtime.Software == Constants.Softwares.Charge || Runtime.Software == Constants.Softwares.Queue ||
-                Runtime.Software == Constants.Softwares.Apartment || Runtime.Software == Constants.Softwares.Building || Runtime.Software == Constants.Softwares.Academy)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Club || TalveBex.AppConstants.Software == Constants.Softwares.GameClub || TalveBex.AppConstants.Software == Constants.Softwares.Charge || TalveBex.AppConstants.Software == Constants.Softwares.Queue ||
+                TalveBex.AppConstants.Software == Constants.Softwares.Apartment || TalveBex.AppConstants.Software == Constants.Softwares.Building || TalveBex.AppConstants.Software == Constants.Softwares.Academy)
                 ColumnPersonnelTitle = "Sydafen_Chargs.Code";
             string ColumnTypeTitle = "Sydafen_Dealings.Type";
             var ColumnCurrency = "";
             // Only Coin selects the currency title. It is used later as dr["Title"] next to the
             // amount.
-            if (Constants.Softwares.Coin == Runtime.Software)
+            if (Constants.Softwares.Coin == TalveBex.AppConstants.Software)
                 ColumnCurrency = ", SydafenCurrency.Title";
             switch (_FinanceTypes)
             {
@@ -453,7 +453,7 @@ namespace TalveBex.Financial
             {
                 PrintValues.Add(type_incomedebt);
                 // Charge, Club and GameClub read ConsumerType in place of misc.
-                if (Runtime.GroupSoftware == Constants.SoftwareGroups.Charge || Runtime.GroupSoftware == Constants.SoftwareGroups.Club || Runtime.Software == Constants.Softwares.GameClub)
+                if (Runtime.GroupSoftware == Constants.SoftwareGroups.Charge || Runtime.GroupSoftware == Constants.SoftwareGroups.Club || TalveBex.AppConstants.Software == Constants.Softwares.GameClub)
                     PrintValues.Add(dr["ConsumerType"].ToString());
                 else
                     PrintValues.Add(dr["misc"].ToString());
@@ -467,7 +467,7 @@ namespace TalveBex.Financial
             }
             // Coin shows each record's own currency title next to the amount. Other software kinds
             // append the one global currency label.
-            if (Runtime.Software == Constants.Softwares.Coin)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Coin)
             {
                 PrintValues.Add(Utils.ToNumberString((double)dr[Column1 + 4], true) + " " + dr["Title"]?.ToString());
                 PrintValues.Add(eMoney);

@@ -80,8 +80,8 @@ namespace TalveBex.Financial
         public FundAddGroupForm()
         {
             InitializeComponent();
-            if (Global.SoftwareType == ValdaLor.Classes.Constants.Softwares.Finance ||
-                Global.SoftwareType == ValdaLor.Classes.Constants.Softwares.Loan)
+            if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Finance ||
+                TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Loan)
             {
                 // In Finance and Loan builds the third type is removed, so only indexes 0 and 1
                 // can be selected there.
@@ -271,7 +271,7 @@ namespace TalveBex.Financial
 
             // sx is the SMS section whose ID matches this document type. Its Text is used as the
             // message template.
-            SMSSection sx = Array.Find(Global.SMSSections,
+            SMSSection sx = Array.Find(TalveBex.AppConstants.SmsSections,
                 s => s.ID == (int)LocalDatabase.FinDocType(docType));
             this.ms.Clear();
             Ids = Ids.Substring(0, Ids.Length - 3);

@@ -41,8 +41,8 @@ namespace TalveBex.Financial
 
 			Utils.EditListViewCurrency(ref ckList);
 
-			if (DataBase.Software == ValdaLor.Classes.Constants.Softwares.Finance ||
-				DataBase.Software == ValdaLor.Classes.Constants.Softwares.Loan)
+			if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Finance ||
+				TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Loan)
 			{
 				// Finance and Loan installs drop the third settlement option, "Check", so index 2
 				// never exists there.
@@ -291,7 +291,7 @@ namespace TalveBex.Financial
 
 			// Section 46 sends one notice for the harvest entry. Section 41 sends one per check in
 			// the list.
-			if (Array.Find(DataBase.SMSSections, delegate(SMSSection s) { return s.ID == 46; }).AutoSend)
+			if (Array.Find(TalveBex.AppConstants.SmsSections, delegate(SMSSection s) { return s.ID == 46; }).AutoSend)
 			{
 				string[] discriptions = { "ID"    , "ShopName"    , "UserName" ,
 										  "Date"  , "Weight"      , "Description",
@@ -304,7 +304,7 @@ namespace TalveBex.Financial
 				SMS.SendAutoSectionSMS(46, messageText, discriptions, out compute);
 			}
 
-			if (Array.Find(DataBase.SMSSections, delegate(SMSSection s) { return s.ID == 41; }).AutoSend)
+			if (Array.Find(TalveBex.AppConstants.SmsSections, delegate(SMSSection s) { return s.ID == 41; }).AutoSend)
 			{
 				foreach (Check x in Checks)
 				{

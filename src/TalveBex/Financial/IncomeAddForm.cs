@@ -82,7 +82,7 @@ namespace TalveBex.Financial
                 _showInfo = false;
             }
             Utils.EditListViewCurrency(ref EdtLVCheck);
-            if (AppInfo.CurrentSoftware == Constants.Softwares.Finance || AppInfo.CurrentSoftware == Constants.Softwares.Loan)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Finance || TalveBex.AppConstants.Software == Constants.Softwares.Loan)
             {
                 // For these products the third payment option (cheques) is removed from the list,
                 // and both terminal buttons are hidden.
@@ -432,8 +432,8 @@ namespace TalveBex.Financial
             var pos = Pos.CreateCopy(_listPos[0]);
             pos.ResultReceived += (a) =>
             {
-                PosFeedback.ShowResult(this, ToolTip1, a, PayWithPOS);
-                PosFeedback.SetEnabled(PayWithPOS, true);
+                ThreadSafeUI.CrossThread.ShowToolTip(this, ToolTip1, a, PayWithPOS);
+                ThreadSafeUI.CrossThread.SetEnabled(PayWithPOS, true);
             };
             pos.PosSend(EdtETxPrice.GetValue());
         }
@@ -449,8 +449,8 @@ namespace TalveBex.Financial
             var pos = Pos.CreateCopy(_listPos[1]);
             pos.ResultReceived += (a) =>
             {
-                PosFeedback.ShowResult(this, ToolTip1, a, PayWithCheckPos);
-                PosFeedback.SetEnabled(PayWithCheckPos, true);
+                ThreadSafeUI.CrossThread.ShowToolTip(this, ToolTip1, a, PayWithCheckPos);
+                ThreadSafeUI.CrossThread.SetEnabled(PayWithCheckPos, true);
             };
             pos.PosSend(EdtETxPrice.GetValue());
         }

@@ -77,9 +77,9 @@ namespace TalveBex.Financial
 
             Utils.EditListViewCurrency(ref listView);
 
-            if (RuntimeVars.Software == Constants.Softwares.Finance ||
-                RuntimeVars.Software == Constants.Softwares.Loan ||
-                RuntimeVars.Software == Constants.Softwares.Bourse)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Finance ||
+                TalveBex.AppConstants.Software == Constants.Softwares.Loan ||
+                TalveBex.AppConstants.Software == Constants.Softwares.Bourse)
             {
                 bPersonInfo.Visible = false;
                 // In these editions the cheque option (index 2) is removed, leaving only personal
@@ -107,9 +107,9 @@ namespace TalveBex.Financial
 
             Utils.EditListViewCurrency(ref listView);
 
-            if (RuntimeVars.Software == Constants.Softwares.Finance ||
-                RuntimeVars.Software == Constants.Softwares.Loan ||
-                RuntimeVars.Software == Constants.Softwares.Bourse)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Finance ||
+                TalveBex.AppConstants.Software == Constants.Softwares.Loan ||
+                TalveBex.AppConstants.Software == Constants.Softwares.Bourse)
             {
                 bPersonInfo.Visible = false;
             }
@@ -133,7 +133,7 @@ namespace TalveBex.Financial
         {
             cbPayType.SelectedIndex = 0;
             
-            if (RuntimeVars.Software == Constants.Softwares.Bourse)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Bourse)
             {
                 cbPayType.SelectedIndex = 1;
                 cbPayType.Enabled = false;
@@ -220,7 +220,7 @@ namespace TalveBex.Financial
                 }
 
                 //چک
-                if (RuntimeVars.Software == Constants.Softwares.Accounting || RuntimeVars.Software == Constants.Softwares.AccountingPlus || RuntimeVars.Software == Constants.Softwares.AS)
+                if (TalveBex.AppConstants.Software == Constants.Softwares.Accounting || TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus || TalveBex.AppConstants.Software == Constants.Softwares.AS)
                 {
                     // Once a payment is linked to a document, its person cannot be changed while
                     // it is edited.
@@ -402,7 +402,7 @@ namespace TalveBex.Financial
             string log = "";
 
             //SMS به شخص
-            if (Array.Find(RuntimeVars.SmsSections, s => s.ID == 1).AutoSend)
+            if (Array.Find(TalveBex.AppConstants.SmsSections, s => s.ID == 1).AutoSend)
             {
                 string[] values = new string[] {             
 					"عاملیت شماره پرداخت",
@@ -424,7 +424,7 @@ namespace TalveBex.Financial
             }
 
             //SMS به چک گیرنده
-            if (Array.Find(RuntimeVars.SmsSections, s => s.ID == 41).AutoSend)
+            if (Array.Find(TalveBex.AppConstants.SmsSections, s => s.ID == 41).AutoSend)
             {
                 foreach (Check ch in checkList)
                 {

@@ -132,8 +132,8 @@ namespace TalveBex.Financial
 
             ValdaLor.Code.Utils.EditListViewCurrency(ref this.checkList);
 
-			if (Settings.Software == Constants.Softwares.Finance ||
-				Settings.Software == Constants.Softwares.Loan || Settings.Software == Constants.Softwares.Bourse)
+			if (TalveBex.AppConstants.Software == Constants.Softwares.Finance ||
+				TalveBex.AppConstants.Software == Constants.Softwares.Loan || TalveBex.AppConstants.Software == Constants.Softwares.Bourse)
 			{
 				// Removes the third entry, "Check", in these product editions. Any later code that
 				// compares SelectedIndex with 2 then never matches the cheque branch.
@@ -174,7 +174,7 @@ namespace TalveBex.Financial
 			// form height and the enabled state of the account controls.
 			combo_receiveType.SelectedIndex = 0;
             
-			if (Settings.Software == Constants.Softwares.Bourse)
+			if (TalveBex.AppConstants.Software == Constants.Softwares.Bourse)
             {
                 combo_receiveType.SelectedIndex = 1;
                 combo_receiveType.Enabled = false;
@@ -248,7 +248,7 @@ namespace TalveBex.Financial
                     this.combo_for.Text = this.personListAdd.Find(delegate (Person x) { return x.ID == changeOriginalID; }).Name;
                 }
                 
-                if(Settings.Software == Constants.Softwares.Accounting || Settings.Software == Constants.Softwares.AccountingPlus || Settings.Software == Constants.Softwares.AS)
+                if(TalveBex.AppConstants.Software == Constants.Softwares.Accounting || TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus || TalveBex.AppConstants.Software == Constants.Softwares.AS)
 				{
 					// r_calc is compared to the text "false". While the record is still being
 					// counted, the person cannot be changed during an edit in the accounting
@@ -395,7 +395,7 @@ namespace TalveBex.Financial
         private void sendAutoSMS()
 		{
 			// Section 2 is the new-receive message and section 42 is the per-cheque message.
-			// Array.Find returns null if either section is missing from Settings.SMS, and reading
+			// Array.Find returns null if either section is missing from TalveBex.AppConstants.SmsSections, and reading
 			// AutoSend would then fail.
 			if (this.personList[this.combo_person.SelectedIndex].Mobile == "")
 				return;
@@ -407,7 +407,7 @@ namespace TalveBex.Financial
 			string error = "";
 
 			//new Receive
-			if(Array.Find(Settings.SMS, s => s.ID == 2).AutoSend)
+			if(Array.Find(TalveBex.AppConstants.SmsSections, s => s.ID == 2).AutoSend)
 			{
 				string[] replace = new string[] {
 						"{receiveid}",
@@ -429,7 +429,7 @@ namespace TalveBex.Financial
 				SMS.SendAutoSectionSMS(2, text, replace, out error);
 			}
 
-			if(Array.Find(Settings.SMS, s => s.ID == 42).AutoSend)
+			if(Array.Find(TalveBex.AppConstants.SmsSections, s => s.ID == 42).AutoSend)
 			{
 				foreach(Check x in this.receivedChecks)
 				{
@@ -584,8 +584,8 @@ namespace TalveBex.Financial
 
 		void posresult(string result)
 		{
-             PosHelper.display(this, toolTip, result, btn_openPosCommerce);
-             PosHelper.btnStatus(btn_openPosCommerce, true);
+             ThreadSafeUI.CrossThread.ShowToolTip(this, toolTip, result, btn_openPosCommerce);
+             ThreadSafeUI.CrossThread.SetEnabled(btn_openPosCommerce, true);
 		}
 
 		private void btn_openPosService_Click(object sender, EventArgs e)
@@ -601,8 +601,8 @@ namespace TalveBex.Financial
 
         void posresult1(string result)
 		{
-			PosHelper.display(this, toolTip, result, btn_openPosService);
-			PosHelper.btnStatus(btn_openPosService, true);
+			ThreadSafeUI.CrossThread.ShowToolTip(this, toolTip, result, btn_openPosService);
+			ThreadSafeUI.CrossThread.SetEnabled(btn_openPosService, true);
 		}
         
 		private void checkList_SelectedIndexChanged(object sender, EventArgs e)

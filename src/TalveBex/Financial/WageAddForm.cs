@@ -41,7 +41,7 @@ namespace TalveBex.Financial
             if (id > 0) isNew = false;
 
             Utils.EditListViewCurrency(ref lvChecks);
-            if (Globals.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.Salary || Globals.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.SalaryPlus)
+            if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Salary || TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.SalaryPlus)
             {
                 cmbPayType.Enabled = cmbPayType.Visible = false;
                 cmbProject.Enabled = cmbProject.Visible = false;
@@ -84,7 +84,7 @@ namespace TalveBex.Financial
             }
             reader1.Close();
 
-            if (Globals.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.Salary && Globals.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.SalaryPlus)
+            if (TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Salary && TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.SalaryPlus)
             {
                 cmd1 = new OleDbCommand("SELECT * FROM Project WHERE RIGHT(ProjectNumber,1)<>'1' AND RIGHT(ProjectNumber,1)<>'2' ORDER BY ProjectNumber", TalveBex.Common.SqlHelper.Connection);
                 reader1 = cmd1.ExecuteReader();
@@ -117,7 +117,7 @@ namespace TalveBex.Financial
                 // The stored ForMonth is one-based, while the combo index is zero-based: stored 1,
                 // 2, 3 map to daily, monthly and check. Save writes SelectedIndex + 1.
                 cmbPayType.SelectedIndex = int.Parse(reader1["ForMonth"].ToString()) - 1;
-                if (Globals.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.Salary && Globals.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.SalaryPlus)
+                if (TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Salary && TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.SalaryPlus)
                 {
                     int projectID = int.Parse(reader1["ProjectID"].ToString());
                     // Project IDs of 0 were kept out of the combo at load but are still in the
@@ -204,7 +204,7 @@ namespace TalveBex.Financial
             if (!SMS.Enable) return;
             string msg = "";
             string err = "";
-            if (Array.Find(Globals.AllSMSSections, s => s.ID == 60).AutoSend)
+            if (Array.Find(TalveBex.AppConstants.SmsSections, s => s.ID == 60).AutoSend)
             {
                 string[] replaceItems = { "شماره مالی","شماره حساب","کد اشخاص","کد پروژه","مبلغ","تاریخ سررسید","بابت",
                                           "تاریخ ثبت","نام و نام خانوادگی"};
@@ -213,7 +213,7 @@ namespace TalveBex.Financial
                 SMS.SendAutoSectionSMS(60, msg, replaceItems, out err);
             }
             //-------------
-            if (Array.Find(Globals.AllSMSSections, s => s.ID == 41).AutoSend)
+            if (Array.Find(TalveBex.AppConstants.SmsSections, s => s.ID == 41).AutoSend)
             {
                 foreach (Check ch in checks)
                 {
@@ -267,7 +267,7 @@ namespace TalveBex.Financial
                 cmd1.Parameters.AddWithValue("PersonID", persons[cmbPerson.SelectedIndex].ID);
                 cmd1.Parameters.AddWithValue("Price", double.Parse(txtPrice.Text));
                 cmd1.Parameters.AddWithValue("Description", txtDescription.Text);
-                if (Globals.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.Salary || Globals.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.SalaryPlus)
+                if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Salary || TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.SalaryPlus)
                 {
                     cmd1.Parameters.AddWithValue("CommercialProjectsID", 3);
                     cmd1.Parameters.AddWithValue("ProjectID", -1);
@@ -294,7 +294,7 @@ namespace TalveBex.Financial
                 cmd1.Parameters.AddWithValue("PersonID", persons[cmbPerson.SelectedIndex].ID);
                 cmd1.Parameters.AddWithValue("Price", double.Parse(txtPrice.Text));
                 cmd1.Parameters.AddWithValue("Description", txtDescription.Text);
-                if (Globals.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.Salary || Globals.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.SalaryPlus)
+                if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Salary || TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.SalaryPlus)
                 {
                     cmd1.Parameters.AddWithValue("CommercialProjectsID", 3);
                     cmd1.Parameters.AddWithValue("ProjectID", -1);
@@ -317,7 +317,7 @@ namespace TalveBex.Financial
             this.Close();
 
             //-------- Auto Sms
-            if (Globals.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.Salary && Globals.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.SalaryPlus)
+            if (TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Salary && TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.SalaryPlus)
             {
                 if (sendSms) SendAutoSms();
             }
@@ -395,7 +395,7 @@ namespace TalveBex.Financial
             // only for the check pay type.
             this.Size = new Size(this.Size.Width, 275);
             grpChecks.Visible = false;
-            if (Globals.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.Salary && Globals.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.SalaryPlus)
+            if (TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Salary && TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.SalaryPlus)
             {
                 if (cmbPayType.SelectedIndex == 1)
                 {

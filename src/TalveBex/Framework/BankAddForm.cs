@@ -35,7 +35,7 @@ namespace TalveBex.Framework
         public BankAddForm(int id)
         {
             this.InitializeComponent();
-            if (AppInfo.Current.Software == ValdaLor.Classes.Constants.Softwares.Bourse)
+            if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Bourse)
             {
                 this.Text = StringTable.Current.Get(1590776606 ^ 1590280306);
                 // This edition hides the amount, its label and its currency sign, but the hidden

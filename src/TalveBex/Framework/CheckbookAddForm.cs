@@ -137,7 +137,7 @@ namespace TalveBex.Framework
                     e.ErrorString = "账簿编码不能为空";
                     e.ValidateOK = false;
                 }
-                else if (Program.CheckStr("TBSYSCheckbook", "Number", this.tb_Number.Text.Trim(), "Zt", this.mId))
+                else if (TalveBex.Common.SqlHelper.Exists("TBSYSCheckbook", "Number", this.tb_Number.Text.Trim(), "Zt", this.mId))
                 {
                     e.ErrorString = "编码已存在，请修改";
                     e.ValidateOK = false;

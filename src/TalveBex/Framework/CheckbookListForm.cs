@@ -25,7 +25,7 @@ namespace TalveBex.Framework
             this.InitializeComponent();
 
             Access = UserAccess.GetFromTag(Name);
-            this.SetFormFont();
+            ControlTools.SetFormFont(this);
             // The toolbar images are switched only when ToolbarImageSize is 1.
             if (Utils.DisplayData.ToolbarImageSize == 1)
                 ControlTools.SetToolStripImage(MainToolStrip);

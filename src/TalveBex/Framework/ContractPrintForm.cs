@@ -188,7 +188,7 @@ namespace TalveBex.Framework
             DateTime d = new DateTime(0x76c, 1, 2);
             if (((DateTime) reader[StringTable.Get(1994744645 ^ 1995225571)]) > d)
             {
-                str = str.Replace(StringTable.Get(-1719753468 ^ -1721339176), DateConverter.ToPersianDate((DateTime) reader[StringTable.Get(247937210 ^ 248439324)]));
+                str = str.Replace(StringTable.Get(-1719753468 ^ -1721339176), Utilities.DateTools.ToPersianDateString((DateTime) reader[StringTable.Get(247937210 ^ 248439324)]));
             }
             else
             {
@@ -196,7 +196,7 @@ namespace TalveBex.Framework
             }
             if (((DateTime) reader[StringTable.Get(1994744645 ^ 1995226941)]) > d)
             {
-                str = str.Replace(StringTable.Get(-102519951 ^ -100959095), DateConverter.ToPersianDate((DateTime) reader[StringTable.Get(~104558742 ^ -103984367)]));
+                str = str.Replace(StringTable.Get(-102519951 ^ -100959095), Utilities.DateTools.ToPersianDateString((DateTime) reader[StringTable.Get(~104558742 ^ -103984367)]));
             }
             else
             {
@@ -204,7 +204,7 @@ namespace TalveBex.Framework
             }
             if (((DateTime) reader[StringTable.Get(unchecked(-1704178505 - 1243417761) ^ 1346804876)]) > d)
             {
-                str = str.Replace(StringTable.Get(-1367278326 ^ -1365760746), DateConverter.ToPersianDate((DateTime) reader[StringTable.Get(1168003964 ^ 1167560678)]));
+                str = str.Replace(StringTable.Get(-1367278326 ^ -1365760746), Utilities.DateTools.ToPersianDateString((DateTime) reader[StringTable.Get(1168003964 ^ 1167560678)]));
             }
             else
             {
@@ -216,7 +216,7 @@ namespace TalveBex.Framework
             TalveBex.Common.SqlHelper.Connection.Close();
             // Today's date is taken when the report is built, so rebuilding on a later day changes
             // it.
-            str = str.Replace(StringTable.Get(-1884560593 ^ -1884687063), DateConverter.ToPersianDate(DateTime.Today));
+            str = str.Replace(StringTable.Get(-1884560593 ^ -1884687063), Utilities.DateTools.ToPersianDateString(DateTime.Today));
             str = str.Replace(StringTable.Get(980341013 ^ 980814167), DisplayData.NameText);
             str = str.Replace(StringTable.Get(-1367278326 ^ -1365760688), DisplayData.TelText);
             str = str.Replace(StringTable.Get(~-1070040343 ^ 1071603052), DisplayData.AddressText);

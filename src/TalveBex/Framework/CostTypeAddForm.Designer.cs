@@ -218,14 +218,14 @@ namespace TalveBex.Framework
                 e.PerformDefault = false;
                 if (m_DescTB.Text == "")
                 {
-                    e.ErrorString = Common.msg为空;
+                    e.ErrorString = "نام نوع هزینه را وارد کنید";
                     e.ValidateOK = false;
                     return;
                 }
 
                 if (TalveBex.Common.SqlHelper.Exists("CostType", "Desc", m_DescTB.Text.Trim(), "ID", Id))
                 {
-                    e.ErrorString = Common.msg已存在;
+                    e.ErrorString = "این نوع هزینه قبلا ثبت شده است";
                     e.ValidateOK = false;
                 }
             }

@@ -7,7 +7,6 @@ using ValdaLor.Code;
 using ValdaLor.Classes;
 using ValdaLor.Forms;
 using ValdaLor.Controls;
-using TalveBex.Forms.Accounts;
 
 namespace TalveBex.Framework
 {

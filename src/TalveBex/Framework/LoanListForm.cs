@@ -30,7 +30,7 @@ namespace TalveBex.Framework
             
             // The report button is hidden when the user lacks view rights on the report tag, which
             // is separate from this form's own access tag.
-            if (!UserAccess.GetFromTag(AccessTags.Report_Loans).HasAccess(AccessRules.View, false))
+            if (!UserAccess.GetFromTag("LoanReportForm").HasAccess(AccessRules.View, false))
                 tool_List_Report.Enabled = tool_List_Report.Visible = false;
         }
 

@@ -196,14 +196,14 @@ namespace TalveBex.Framework {
 			groupListView.Items.Clear();
 			// The query and every cell go through the same normalising call, so the match compares
 			// both sides in one form.
-			string str = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.JsAtyAQ8IT(searchTextBox.Text);
+			string str = Utilities.DateTools.NormalizeText(searchTextBox.Text);
 			if(string.IsNullOrEmpty(str)) {
 				groupListView.Items.AddRange(li.ToArray());
 			} else {
 				foreach(ListViewItem item in li) {
 					for(int i = 0;i < item.SubItems.Count;i++) {
 						// The break adds a row only once, even when several of its cells match.
-						if(jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.JsAtyAQ8IT(item.SubItems[i].Text).Contains(str)) { groupListView.Items.Add(item); break; }
+						if(Utilities.DateTools.NormalizeText(item.SubItems[i].Text).Contains(str)) { groupListView.Items.Add(item); break; }
 					}
 				}
 			}

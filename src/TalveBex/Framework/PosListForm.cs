@@ -359,8 +359,8 @@ namespace TalveBex.Framework
             }
             int num = (int)this.listView.SelectedItems[0].Tag;
             ValdaLor.Code.Utils.OpenConnection();
-            Temps.DoAny("UPDATE [Pos] SET [IsDefault]=");
-            Temps.DoAny(string.Format("UPDATE [Pos] SET [IsDefault]=TRUE WHERE [ID]={0}", num));
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [Pos] SET [IsDefault]=");
+            TalveBex.Common.SqlHelper.ExecuteNonQuery(string.Format("UPDATE [Pos] SET [IsDefault]=TRUE WHERE [ID]={0}", num));
             TalveBex.Common.SqlHelper.Connection.Close();
             this.LoadData();
         }
@@ -375,8 +375,8 @@ namespace TalveBex.Framework
             ValdaLor.Code.Utils.OpenConnection();
             // Clearing every row first and then setting one means that after this pair only the
             // chosen ID carries the default flag.
-            Temps.DoAny("UPDATE [Pos] SET [IsDefault]=FALSE");
-            Temps.DoAny(string.Format("UPDATE [Pos] SET [IsDefault]=TRUE WHERE [ID]={0}", num));
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [Pos] SET [IsDefault]=FALSE");
+            TalveBex.Common.SqlHelper.ExecuteNonQuery(string.Format("UPDATE [Pos] SET [IsDefault]=TRUE WHERE [ID]={0}", num));
             TalveBex.Common.SqlHelper.Connection.Close();
             this.LoadData();
         }
@@ -386,7 +386,7 @@ namespace TalveBex.Framework
             this.listView.Items.Clear();
             // Both the search text and each cell go through NormalizeString, so they are compared
             // in the same form.
-            string txt = this.txtSearch.Text.NormalizeString();
+            string txt = this.txtSearch.Text.PersianString();
             if (string.IsNullOrEmpty(txt))
             {
                 // An empty search shows every loaded row again.
@@ -400,7 +400,7 @@ namespace TalveBex.Framework
                     // cell.
                     for (int i = 0; i < item.SubItems.Count; i++)
                     {
-                        if (item.SubItems[i].Text.NormalizeString().Contains(txt))
+                        if (item.SubItems[i].Text.PersianString().Contains(txt))
                         {
                             this.listView.Items.Add(item);
                             break;

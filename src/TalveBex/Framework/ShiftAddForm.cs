@@ -300,7 +300,7 @@ namespace TalveBex.Framework
                     e.ErrorString = "فیلد نام شیفت الزامی است";
                     e.ValidateOK = false;
                 }
-                else if (Source.HaveValue("Shift", "Name", this.TextBoxMDT1.Text.Trim(), "ShiftID", this._id))
+                else if (TalveBex.Common.SqlHelper.Exists("Shift", "Name", this.TextBoxMDT1.Text.Trim(), "ShiftID", this._id))
                 {
                     e.ErrorString = "شیفتی با این نام قبلا در نرم افزار تعریف گردیده است";
                     e.ValidateOK = false;

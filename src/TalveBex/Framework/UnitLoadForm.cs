@@ -34,10 +34,10 @@ namespace TalveBex.Framework
 		}
 		private void btn_import_Click(object sender, System.EventArgs e) {
 			if (lstViews.Items.Count == 0) {
-				MessageBoxFa.Show("لیست واحد های موجود خالی می باشد", LocalSoftUtils.PARSIAN_APP_HEADER, MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
+				MessageBoxFa.Show("لیست واحد های موجود خالی می باشد", AppConstants.ProgramName, MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 				return;
 			}
-			if (MessageBoxFa.Show("ایا مایل به ورود اطلاعات واحدی میباشید ؟", LocalSoftUtils.PARSIAN_APP_HEADER, MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)
+			if (MessageBoxFa.Show("ایا مایل به ورود اطلاعات واحدی میباشید ؟", AppConstants.ProgramName, MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)
 				return;
 			Utils.OpenConnection();
 			OleDbCommand CMD = new OleDbCommand("SELECT Coalesce(Max(Radif),0) FROM UnitTbl", TalveBex.Common.SqlHelper.Connection);
@@ -95,7 +95,7 @@ namespace TalveBex.Framework
 				try {
 					LoadUnits(2);
 				} catch {
-					MessageBoxFa.Show("بازیابی دوباره اطلاعات ناموفق می باشد", LocalSoftUtils.PARSIAN_APP_HEADER, MessageBoxFaButtons.OK, MessageBoxFaIcon.Error);
+					MessageBoxFa.Show("بازیابی دوباره اطلاعات ناموفق می باشد", AppConstants.ProgramName, MessageBoxFaButtons.OK, MessageBoxFaIcon.Error);
 				}
 			}
 		}
@@ -127,7 +127,7 @@ namespace TalveBex.Framework
 					lstViews.Items.Add(li);
 				}
 			}
-			MessageBoxFa.Show("بازیابی انجام شده", LocalSoftUtils.PARSIAN_APP_HEADER, MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
+			MessageBoxFa.Show("بازیابی انجام شده", AppConstants.ProgramName, MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 		}
 		private void lstViews_ColumnClick(object sender, System.Windows.Forms.ColumnClickEventArgs e) {
 			// The comparer is created once, and later clicks only change its column.

@@ -46,7 +46,6 @@ namespace TalveBex.Framework
             cmd.Parameters.AddWithValue("@usr_ID", _id);
             cmd.ExecuteNonQuery();
             TalveBex.Common.SqlHelper.Connection.Close();
-            MessageBoxFa.Show("رمز عبور تغییر کرد", "تغییر رمز عبور", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
             DialogResult = DialogResult.OK;
             Close();
         }

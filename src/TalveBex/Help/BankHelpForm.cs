@@ -38,11 +38,11 @@ namespace TalveBex.Help
         {
             // Each edition hides the lines that don't apply to it; any other edition shows all
             // six.
-            if (Globals.SoftwareType == Constants.Softwares.Finance)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Finance)
             {
                 lblTemp4.Visible = lblTemp1.Visible = false;
             }
-            else if (Globals.SoftwareType == Constants.Softwares.Check)
+            else if (TalveBex.AppConstants.Software == Constants.Softwares.Check)
             {
                 // The Check edition replaces this line's text with its own version.
                 lblTemp5.Text = "BankHelpFormlblTemp6Check";
@@ -51,14 +51,14 @@ namespace TalveBex.Help
                 // the gap at Y 64.
                 lblTemp4.Location = new System.Drawing.Point(lblTemp4.Location.X, lblTemp6.Location.Y);
             }
-            else if (Globals.SoftwareType == Constants.Softwares.Loan)
+            else if (TalveBex.AppConstants.Software == Constants.Softwares.Loan)
             {
                 lblTemp4.Visible = false;
                 // lblTemp1 moves up to lblTemp4's Y (120), filling the row left by hiding
                 // lblTemp4.
                 lblTemp1.Location = new System.Drawing.Point(lblTemp1.Location.X, lblTemp4.Location.Y);
             }
-            else if (Globals.SoftwareType == Constants.Softwares.Accounting || Globals.SoftwareType == Constants.Softwares.AccountingPlus)
+            else if (TalveBex.AppConstants.Software == Constants.Softwares.Accounting || TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus)
             {
                 lblTemp1.Visible = false;
             }

@@ -82,7 +82,7 @@ namespace TalveBex.Insurance
             detailId = bimehDetailID;
             bimehId = bimehID;
             // In this software mode, importing from payroll is hidden and disabled.
-            if (AppSettings.Software == Constants.Softwares.Diskette)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Diskette)
             {
                 buttonImport.Enabled = buttonImport.Visible = false;
             }
@@ -140,8 +140,8 @@ namespace TalveBex.Insurance
             R.Close();
             // Only these software modes read insuranceFlags from the database. Other modes keep
             // the default value set on the field.
-            if (AppSettings.Software == Constants.Softwares.Salary || AppSettings.Software == Constants.Softwares.SalaryPlus ||
-                AppSettings.Software == Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Salary || TalveBex.AppConstants.Software == Constants.Softwares.SalaryPlus ||
+                TalveBex.AppConstants.Software == Constants.Softwares.AS)
             {
                 R = new OleDbCommand(StringTable.Get(247937210 ^ 248181660), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 R.Read();

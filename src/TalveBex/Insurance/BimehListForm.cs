@@ -238,7 +238,7 @@ namespace TalveBex.Insurance
 
         private void miBarAdd_Click(object sender, EventArgs e)
         {
-            if (!_access.HasAccess(AccessRules.Add)) return;
+            if (!_access.HasAccess(AccessRules.Add, true)) return;
             BimehAddForm form = new BimehAddForm(0, "Add");
             if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 InitControls();
@@ -246,7 +246,7 @@ namespace TalveBex.Insurance
 
         private void miBarEdit_Click(object sender, EventArgs e)
         {
-            if (!_access.HasAccess(AccessRules.Edit)) return;
+            if (!_access.HasAccess(AccessRules.Edit, true)) return;
             // A double-click on the list is also routed here, in addition to the Edit button and
             // Ctrl+E.
             BimehAddForm form = new BimehAddForm((int)listBimeh.SelectedItems[0].Tag, "Edit");
@@ -256,7 +256,7 @@ namespace TalveBex.Insurance
 
         private void miBarDelete_Click(object sender, EventArgs e)
         {
-            if (!_access.HasAccess(AccessRules.Delete)) return;
+            if (!_access.HasAccess(AccessRules.Delete, true)) return;
             int Id = (int)listBimeh.SelectedItems[0].Tag;
             if (MessageBoxFa.Show("آیا مایلید ردیف مورد نظر حذف گردد؟", "حذف اطلاعات", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.Yes)
             {
@@ -405,7 +405,7 @@ namespace TalveBex.Insurance
         {
             // Adding detail rows is checked against "DEBimeh" add rights, not this form's own
             // access.
-            if (!UserAccess.GetFromTag("DEBimeh").HasAccess(AccessRules.Add)) return;
+            if (!UserAccess.GetFromTag("DEBimeh").HasAccess(AccessRules.Add, true)) return;
             int id = (int)listBimeh.SelectedItems[0].Tag;
             BimehDetailAddForm form = new BimehDetailAddForm(0, id);
             if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
@@ -414,7 +414,7 @@ namespace TalveBex.Insurance
 
         private void miBarGroup_Click(object sender, EventArgs e)
         {
-            if (!UserAccess.GetFromTag("DEBimeh").HasAccess(AccessRules.Add)) return;
+            if (!UserAccess.GetFromTag("DEBimeh").HasAccess(AccessRules.Add, true)) return;
             BimehDetailGroupForm form = new BimehDetailGroupForm((int)listBimeh.SelectedItems[0].Tag);
             if (form.ShowDialog() == DialogResult.OK)
                 InitControls();
@@ -447,7 +447,7 @@ namespace TalveBex.Insurance
 
         private void miBarCopy_Click(object sender, EventArgs e)
         {
-            if (!_access.HasAccess(AccessRules.Add)) return;
+            if (!_access.HasAccess(AccessRules.Add, true)) return;
             BimehAddForm form = new BimehAddForm((int)listBimeh.SelectedItems[0].Tag, "Copy");
             if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 InitControls();

@@ -248,7 +248,7 @@ namespace TalveBex.Insurance
                 // record being edited is excluded from the match.
                 long workshopCode;
                 if (long.TryParse(_workshopCodeTxt.Text.Trim(), out workshopCode) &&
-                    Core.AdditionalNumChecking("Workshop", "Code", workshopCode.ToString("00000000"), "NationalId", long.Parse(_nationalIdCode.Text.Trim()).ToString("000000000000"), "ID", _id))
+                    TalveBex.Common.SqlHelper.Exists("Workshop", "Code", workshopCode.ToString("00000000"), "NationalId", long.Parse(_nationalIdCode.Text.Trim()).ToString("000000000000"), "ID", _id))
                 {
                     e.ErrorString = "شناسه ملی و کد اقتصادی قبلا برای درمانگاه دیگری ثبت شده است";
                     e.ValidateOK = false;

@@ -262,7 +262,7 @@ namespace TalveBex.Insurance
             this.WSF_IS_ListView.Items.Clear();
             // The same character conversion is applied to the search text and to each cell, so
             // both are compared in the same form.
-            string fs = SwiftyAccounts.PatchUtils.ConvertPersianCharacters(this.WSF_IZ_toolStripTextBox_Filter.Text);
+            string fs = Utilities.DateTools.NormalizeText(this.WSF_IZ_toolStripTextBox_Filter.Text);
             if (string.IsNullOrEmpty(fs))
             {
                 // An empty or null search restores every loaded row in its loaded order.
@@ -274,7 +274,7 @@ namespace TalveBex.Insurance
                 {
                     for (int i = 0; i < item.SubItems.Count; i++)
                     {
-                        string sii = SwiftyAccounts.PatchUtils.ConvertPersianCharacters(item.SubItems[i].Text);
+                        string sii = Utilities.DateTools.NormalizeText(item.SubItems[i].Text);
                         if (sii.Contains(fs))
                         {
                             this.WSF_IS_ListView.Items.Add(item);

@@ -41,7 +41,7 @@ namespace TalveBex.Manufacturing
             {
                 structContent str;
                 str.ID = (int)DR["ID"];
-                str.Name = secMain.DesECom(DR["Name"].ToString(), DR["CompName"].ToString(), DR["Unit"].ToString());
+                str.Name = ValdaLor.SettingsUC.NameFormatter.Combine(DR["Name"].ToString(), DR["CompName"].ToString(), DR["Unit"].ToString());
                 str.CompName =( DR["CompName"].ToString());
                 mLstContent.Add(str);
                 cboProduced.Items.Add(str);
@@ -86,7 +86,7 @@ namespace TalveBex.Manufacturing
                     // merge in btnAddItem_Click read count and unit from indexes 3 and 4.
                     string[] SubItem = new string[lstMaterials.Columns.Count];
                     SubItem[0] = i.ToString();
-                    SubItem[1] = secMain.DesECom(DR["Name"].ToString(), DR["CompName"].ToString(), DR["Unit"].ToString());
+                    SubItem[1] = ValdaLor.SettingsUC.NameFormatter.Combine(DR["Name"].ToString(), DR["CompName"].ToString(), DR["Unit"].ToString());
                     SubItem[2] = DR["ProdID"].ToString();
                     SubItem[3] = DR["Count"].ToString();
                     SubItem[4] = DR["Unit"].ToString();
@@ -293,7 +293,7 @@ namespace TalveBex.Manufacturing
                     e.ErrorString = "لطفا نام را مشخص کنید";
                     e.ValidateOK = false;
                 }
-                else if (DB.DupChecker("Formulate", "[Name]", txtName.Text.Trim(), "ID", id))
+                else if (TalveBex.Common.SqlHelper.Exists("Formulate", "[Name]", txtName.Text.Trim(), "ID", id))
                 {
                     e.ErrorString = "قبلا فرمولی با این نام وارد شده است";
                     e.ValidateOK = false;

@@ -237,14 +237,14 @@ namespace TalveBex.Manufacturing
             // The query and each cell pass through the same function before Contains. This keeps
             // both sides in one form when they are compared, and the match is case- and
             // culture-sensitive ordinal.
-            query = global::jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.JsAtyAQ8IT(query);
+            query = Utilities.DateTools.NormalizeText(query);
             // An empty query, after that function runs, shows all rows in their ListData order.
             if (string.IsNullOrEmpty(query))
                 ListView1.Items.AddRange(ListData.ToArray());
             else
                 foreach (ListViewItem item in ListData)
                     for (int i = 0; i < item.SubItems.Count; i++)
-                        if (global::TalveBex.jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.JsAtyAQ8IT(item.SubItems[i].Text).Contains(query))
+                        if (Utilities.DateTools.NormalizeText(item.SubItems[i].Text).Contains(query))
                         {
                             ListView1.Items.Add(item);
                             // The break stops the same row being added twice when several of its

@@ -351,25 +351,25 @@ namespace TalveBex.Payment
                 if (text2 == "")
                 {
                     TalveBex.Common.SqlHelper.Connection.Close();
-                    MessageBoxFa.Show("کد حسابداری بانک " + text5 + " تعریف نشده است!" + Global.Br + Global.Br + "لطفاً کد حسابداری بانک را برای این حساب تعریف کنید.", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
+                    MessageBoxFa.Show("کد حسابداری بانک " + text5 + " تعریف نشده است!" + System.Environment.NewLine + System.Environment.NewLine + "لطفاً کد حسابداری بانک را برای این حساب تعریف کنید.", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
                 if (text2.Length != 26)
                 {
                     TalveBex.Common.SqlHelper.Connection.Close();
-                    MessageBoxFa.Show("کد حسابداری بانک " + text5 + " به درستی تعریف نشده است!" + Global.Br + Global.Br + "لطفاً کد حسابداری بانک را برای این حساب به درستی تعریف کنید.", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
+                    MessageBoxFa.Show("کد حسابداری بانک " + text5 + " به درستی تعریف نشده است!" + System.Environment.NewLine + System.Environment.NewLine + "لطفاً کد حسابداری بانک را برای این حساب به درستی تعریف کنید.", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
                 if (value == "")
                 {
                     TalveBex.Common.SqlHelper.Connection.Close();
-                    MessageBoxFa.Show("نام بانک " + text4 + " برای حساب " + text5 + " تعریف نشده است!" + Global.Br + Global.Br + "لطفاً نام بانک را برای این حساب تعریف کنید.", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
+                    MessageBoxFa.Show("نام بانک " + text4 + " برای حساب " + text5 + " تعریف نشده است!" + System.Environment.NewLine + System.Environment.NewLine + "لطفاً نام بانک را برای این حساب تعریف کنید.", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
                 if (value.Length != 26)
                 {
                     TalveBex.Common.SqlHelper.Connection.Close();
-                    MessageBoxFa.Show("نام بانک " + text4 + " برای حساب " + text5 + " به درستی تعریف نشده است!" + Global.Br + Global.Br + "لطفاً نام بانک را برای این حساب به درستی تعریف کنید.", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
+                    MessageBoxFa.Show("نام بانک " + text4 + " برای حساب " + text5 + " به درستی تعریف نشده است!" + System.Environment.NewLine + System.Environment.NewLine + "لطفاً نام بانک را برای این حساب به درستی تعریف کنید.", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
                 double num3 = double.Parse(oleDbDataReader["TotalAmount"].ToString());
@@ -484,7 +484,7 @@ namespace TalveBex.Payment
                 if (text4 == "")
                 {
                     TalveBex.Common.SqlHelper.Connection.Close();
-                    MessageBoxFa.Show("شماره حساب برای " + text2 + " " + text3 + " تعریف نشده است!" + Global.Br + Global.Br + "لطفاً شماره حساب را برای این شخص تعریف کنید.", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
+                    MessageBoxFa.Show("شماره حساب برای " + text2 + " " + text3 + " تعریف نشده است!" + System.Environment.NewLine + System.Environment.NewLine + "لطفاً شماره حساب را برای این شخص تعریف کنید.", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
                 if (this.Rb_OnSat.Checked && text4.Length != 13)
@@ -527,7 +527,7 @@ namespace TalveBex.Payment
                 if (value == "")
                 {
                     TalveBex.Common.SqlHelper.Connection.Close();
-                    MessageBoxFa.Show("شماره حسابداری برای شماره حساب " + text2 + " " + text3 + " تعریف نشده است!" + Global.Br + Global.Br + "لطفاً شماره حسابداری را برای این حساب تعریف کنید.", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
+                    MessageBoxFa.Show("شماره حسابداری برای شماره حساب " + text2 + " " + text3 + " تعریف نشده است!" + System.Environment.NewLine + System.Environment.NewLine + "لطفاً شماره حسابداری را برای این حساب تعریف کنید.", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
                 // Accepts 6 to 16 characters. PadLeft only widens to 10 and never cuts, so numbers
@@ -635,7 +635,7 @@ namespace TalveBex.Payment
                 if (value == "")
                 {
                     TalveBex.Common.SqlHelper.Connection.Close();
-                    MessageBoxFa.Show("شماره حساب " + text5 + " " + text2 + "تعریف نشده است." + Global.Br + Global.Br + "لطفاً شماره حساب را برای این شخص تعریف نمایید.", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
+                    MessageBoxFa.Show("شماره حساب " + text5 + " " + text2 + "تعریف نشده است." + System.Environment.NewLine + System.Environment.NewLine + "لطفاً شماره حساب را برای این شخص تعریف نمایید.", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
                 if (value.Length < 5 || value.Length > 13)
@@ -670,7 +670,7 @@ namespace TalveBex.Payment
                 if (value == "")
                 {
                     TalveBex.Common.SqlHelper.Connection.Close();
-                    MessageBoxFa.Show("شماره حساب برای " + text2 + " " + text3 + " تعریف نشده است!" + Global.Br + Global.Br + "لطفاً شماره حساب را برای این شخص تعریف کنید.", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
+                    MessageBoxFa.Show("شماره حساب برای " + text2 + " " + text3 + " تعریف نشده است!" + System.Environment.NewLine + System.Environment.NewLine + "لطفاً شماره حساب را برای این شخص تعریف کنید.", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
                 if (value.Length < 11 || value.Length > 19)
@@ -710,7 +710,7 @@ namespace TalveBex.Payment
                 if (text3 == "")
                 {
                     TalveBex.Common.SqlHelper.Connection.Close();
-                    MessageBoxFa.Show("شماره حساب " + text2 + " " + text4 + " تعریف نشده است!" + Global.Br + Global.Br + "لطفاً شماره حساب را برای این حساب تعریف کنید.", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
+                    MessageBoxFa.Show("شماره حساب " + text2 + " " + text4 + " تعریف نشده است!" + System.Environment.NewLine + System.Environment.NewLine + "لطفاً شماره حساب را برای این حساب تعریف کنید.", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
                 if (text3.Length < 9 || text3.Length > 19)
@@ -915,7 +915,7 @@ namespace TalveBex.Payment
                 if (value == "")
                 {
                     TalveBex.Common.SqlHelper.Connection.Close();
-                    MessageBoxFa.Show("شماره حساب برای " + text + " " + text2 + " تعریف نشده است!" + Global.Br + Global.Br + "لطفاً شماره حساب را برای این حساب تعریف کنید.", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
+                    MessageBoxFa.Show("شماره حساب برای " + text + " " + text2 + " تعریف نشده است!" + System.Environment.NewLine + System.Environment.NewLine + "لطفاً شماره حساب را برای این حساب تعریف کنید.", "گزارش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                     return "";
                 }
                 if (value.Length != 26)

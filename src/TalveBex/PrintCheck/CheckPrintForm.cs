@@ -228,9 +228,9 @@ namespace TalveBex.PrintCheck
 
             TalveBex.Common.SqlHelper.Connection.Close();
 
-            Fc1 = Conv.StringToFont(txt[0]);
-            Fc2 = Conv.StringToFont(txt[1]);
-            Fc3 = Conv.StringToFont(txt[2]);
+            Fc1 = Fonts.ConvertStringToFont(txt[0]);
+            Fc2 = Fonts.ConvertStringToFont(txt[1]);
+            Fc3 = Fonts.ConvertStringToFont(txt[2]);
 
             // Setting SelectedIndex and the Checked values below fires their change handlers,
             // which call SaveDB. Display does nothing here because Loaded is still false.

@@ -103,7 +103,13 @@ namespace TalveBex.Products
                     e.ValidateOK = false;
                     return;
                 }
-                if (TalveBex.Common.SqlHelper.Exists("PGROUP", "DESC", txt_name.Text.Trim(), "CODE", _id))
+                ValdaLor.Code.Utils.OpenConnection();
+                OleDbCommand cmd = new OleDbCommand("SELECT COUNT(*) FROM PGROUP WHERE [DESC]=@DESC AND CODE<>@CODE", TalveBex.Common.SqlHelper.Connection);
+                cmd.Parameters.AddWithValue("@DESC", txt_name.Text.Trim());
+                cmd.Parameters.AddWithValue("@CODE", _id);
+                int count = Convert.ToInt32(cmd.ExecuteScalar());
+                TalveBex.Common.SqlHelper.Connection.Close();
+                if (count > 0)
                 {
                     e.ErrorString = "گروه کالا با این نام قبلا ثبت شده است";
                     e.ValidateOK = false;

@@ -276,9 +276,9 @@ namespace TalveBex.Products
             // Filtering rebuilds the view from _viewItems, which always holds every loaded row, so
             // clearing the search restores the full list without a database trip.
             listView.Items.Clear();
-            // Both the search text and each cell go through FromPersian before Contains, so they
-            // are compared in the same form. The match is ordinal and case-sensitive.
-            string find = tsFind.Text.FromPersian();
+            // Both the search text and each cell go through NormalizeText before Contains, so they
+            // are compared in the same form.
+            string find = Utilities.DateTools.NormalizeText(tsFind.Text);
             if (string.IsNullOrEmpty(find))
             {
                 listView.Items.AddRange(_viewItems.ToArray());
@@ -289,7 +289,7 @@ namespace TalveBex.Products
                 {
                     for (int i = 0; i < v.SubItems.Count; i++)
                     {
-                        if (v.SubItems[i].Text.FromPersian().Contains(find))
+                        if (Utilities.DateTools.NormalizeText(v.SubItems[i].Text).Contains(find))
                         {
                             listView.Items.Add(v);
                             // Stop at the first matching cell so a row is added once, even if both

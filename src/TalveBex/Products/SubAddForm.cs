@@ -31,7 +31,7 @@ namespace TalveBex.Products
         private string _gname;
         /// <summary>
         /// The Add button for new parent groups is hidden and disabled when the user has no Add
-        /// access on Kala2.
+        /// access on the product group list (GroupListForm).
         /// </summary>
         public SubAddForm(int id,int gid,string gname)
         {
@@ -39,7 +39,7 @@ namespace TalveBex.Products
             _id = id;
             _gid = gid;
             _gname = gname;
-            if (!ValdaLor.Classes.UserAccess.GetFromTag(ValdaLor.Classes.Constants.Forms.Kala2).HasAccess(ValdaLor.Classes.AccessRules.Add,false))
+            if (!ValdaLor.Classes.UserAccess.GetFromTag(ValdaLor.Classes.UserAccess.GetTag("GroupListForm")).HasAccess(ValdaLor.Classes.AccessRules.Add,false))
             {
                 btn_new.Enabled = btn_new.Visible = false;
             }
@@ -247,7 +247,7 @@ namespace TalveBex.Products
                     // with _id passed along. This lookup needs a valid selected index.
                     string ParentID = glist[cm_group.SelectedIndex].ID.ToString();
                     string ParentField = "GroupID";
-                    if (Functions.CheckDuplicate(TableName, FieldName, Text, SortField, ParentID, ParentField, _id))
+                    if (TalveBex.Common.SqlHelper.Exists(TableName, FieldName, Text, ParentField, ParentID, "ID", _id))
                     {
                         e.ErrorString = "کالای انتخابی تکراری است";
                         e.ValidateOK = false;
@@ -271,7 +271,7 @@ namespace TalveBex.Products
                     string SortField = "Name";
                     string ParentID = glist[cm_group.SelectedIndex].ID.ToString();
                     string ParentField = "GroupID";
-                    if (Functions.CheckDuplicate(TableName, FieldName, Text, SortField, ParentID, ParentField, _id))
+                    if (TalveBex.Common.SqlHelper.Exists(TableName, FieldName, Text, ParentField, ParentID, "ID", _id))
                     {
                         e.ErrorString = "کالای انتخابی تکراری است";
                         e.ValidateOK = false;

@@ -406,7 +406,7 @@ namespace TalveBex.Products
             LVMain.Items.Clear();
             // The search text and every cell are normalized the same way before comparing, so
             // letter variants of the same word still match.
-            string search = TSTXTSearch.Text.ArbyToPersianAlpha();
+            string search = Utilities.DateTools.NormalizeText(TSTXTSearch.Text);
             if (string.IsNullOrEmpty(search))
             {
                 LVMain.Items.AddRange(OriginalItems.ToArray());
@@ -419,7 +419,7 @@ namespace TalveBex.Products
                     // row only once.
                     for (int i = 0; i < li.SubItems.Count; i++)
                     {
-                        if (li.SubItems[i].Text.ArbyToPersianAlpha().Contains(search))
+                        if (Utilities.DateTools.NormalizeText(li.SubItems[i].Text).Contains(search))
                         {
                             LVMain.Items.Add(li);
                             break;

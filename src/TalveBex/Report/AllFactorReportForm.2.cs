@@ -17,8 +17,8 @@ namespace TalveBex.Report
         /// </summary>
         string GetAscAscName()
         {
-            string Asc1Name = tL6Rqr9cTsp.Text;
-            string Asc2Name = KadRqKXdsP6.Text;
+            string Asc1Name = cbFromDate.Text;
+            string Asc2Name = cbToDate.Text;
 
             int Ind = Asc1Name.IndexOf(ConstText.Res("25"));
 
@@ -63,22 +63,22 @@ namespace TalveBex.Report
 
         void SaveInExcelToolStripButton_Click(object sender, EventArgs e)
         {
-            HBRR6PLJWq1.ShowPrintDialog();
+            wbReport.ShowPrintDialog();
         }
         void SaveInWordToolStripButton_Click(object sender, EventArgs e)
         {
-            HBRR6PLJWq1.ShowPrintPreviewDialog();
+            wbReport.ShowPrintPreviewDialog();
         }
         void SaveInPDFToolStripButton_Click(object sender, EventArgs e)
         {
-            HBRR6PLJWq1.ShowPageSetupDialog();
+            wbReport.ShowPageSetupDialog();
         }
 
         void bPriview_Click(object sender, EventArgs e)
         {
             // The first view mode shows the chosen columns; every other mode shows the detailed
             // layout.
-            if (i2wR6HulGFp.SelectedIndex == 0)
+            if (BrowseType.SelectedIndex == 0)
                 ShowByColumnsName();
             else
                 ShowByDetail();
@@ -92,15 +92,15 @@ namespace TalveBex.Report
         {
             // With no columns checked there is nothing to lay out, so the user is told and no
             // query is run.
-            if (OoxR6lygCub.CheckedItems.Count == 0)
+            if (chlcbSources.CheckedItems.Count == 0)
             {
                 MessageBoxFa.Show(ConstText.Res("52"), ConstText.Res("14"), MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
             }
 
-            DateTime? SDate = Vv0Rq8m6XKE.Value, EDate = VKtRqIVLYhi.Value;
-            BysR6pZkmVj = new List<string>();
-            nrdR6hj948g = new List<string[]>();
+            DateTime? SDate = txtFromDate.Value, EDate = txtToDate.Value;
+            lstColumns = new List<string>();
+            lstRows = new List<string[]>();
             string DikQry = "", AscQry = "";
 
             // Index 0 in each account combo means "no filter". The cast sits in a try so that a
@@ -162,8 +162,8 @@ namespace TalveBex.Report
             if (fWdR67CL30e.SelectedIndex == 1)
                 IsR = false;
 
-            foreach (object Item in OoxR6lygCub.CheckedItems)
-                BysR6pZkmVj.Add(Item.ToString());
+            foreach (object Item in chlcbSources.CheckedItems)
+                lstColumns.Add(Item.ToString());
 
             Utils.OpenConnection();
 
@@ -186,7 +186,7 @@ namespace TalveBex.Report
                 i++;
 
                 int s = 0;
-                string[] Items = new string[OoxR6lygCub.Items.Count];
+                string[] Items = new string[chlcbSources.Items.Count];
 
                 // The row counter is 1-based and counts every row read, so the numbering stays
                 // continuous.
@@ -235,18 +235,18 @@ namespace TalveBex.Report
                 }
 
                 int CS = 0;
-                string[] Items2 = new string[BysR6pZkmVj.Count];
+                string[] Items2 = new string[lstColumns.Count];
 
                 // Copies only the checked positions, in checklist order. With 20 items and columns
                 // 0, 5 and 19 checked, the result is {Items[0], Items[5], Items[19]}.
-                for (int j = 0; j < OoxR6lygCub.Items.Count; j++)
-                    if (OoxR6lygCub.GetItemChecked(j))
+                for (int j = 0; j < chlcbSources.Items.Count; j++)
+                    if (chlcbSources.GetItemChecked(j))
                     {
                         Items2[CS] = Items[j];
                         CS++;
                     }
 
-                nrdR6hj948g.Add(Items2);
+                lstRows.Add(Items2);
 
                 ToplamTahakkuk += double.Parse(DrReader[Dtn.TAHAKKUK].ToString());
                 // The refund total comes from a column that is never shown in a row. It only
@@ -275,37 +275,37 @@ namespace TalveBex.Report
                 // The last nine checklist items are taken to be, in order: VAT, price difference,
                 // withholding, collection, payment, accrual, refund, and then the two commission
                 // columns. Reordering the checklist moves every total into the wrong column.
-                if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 9))
+                if (chlcbSources.GetItemChecked(chlcbSources.Items.Count - 9))
                 {
                     TotalItems[1] = Utils.ToNumberString(ToplamKdv, true);
                     Continue = false;
                 }
-                if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 8))
+                if (chlcbSources.GetItemChecked(chlcbSources.Items.Count - 8))
                 {
                     TotalItems[2] = Utils.ToNumberString(ToplamFiyatFarki, true);
                     Continue = false;
                 }
-                if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 7))
+                if (chlcbSources.GetItemChecked(chlcbSources.Items.Count - 7))
                 {
                     TotalItems[3] = Utils.ToNumberString(ToplamTevkifat, true);
                     Continue = false;
                 }
-                if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 6))
+                if (chlcbSources.GetItemChecked(chlcbSources.Items.Count - 6))
                 {
                     TotalItems[4] = Utils.ToNumberString(ToplamTahsilat, true);
                     Continue = false;
                 }
-                if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 5))
+                if (chlcbSources.GetItemChecked(chlcbSources.Items.Count - 5))
                 {
                     TotalItems[5] = Utils.ToNumberString(ToplamOdeme, true);
                     Continue = false;
                 }
-                if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 4))
+                if (chlcbSources.GetItemChecked(chlcbSources.Items.Count - 4))
                 {
                     TotalItems[6] = Utils.ToNumberString(ToplamTahakkuk, true);
                     Continue = false;
                 }
-                if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 3))
+                if (chlcbSources.GetItemChecked(chlcbSources.Items.Count - 3))
                 {
                     TotalItems[7] = Utils.ToNumberString(ToplamIade, true);
                     Continue = false;
@@ -316,13 +316,13 @@ namespace TalveBex.Report
                 // of numbers.
                 if (Continue)
                 {
-                    if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 2)) TotalItems[8] = "";
-                    if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 1)) TotalItems[9] = Utils.ToNumberString(ToplamFlaviye, true);
+                    if (chlcbSources.GetItemChecked(chlcbSources.Items.Count - 2)) TotalItems[8] = "";
+                    if (chlcbSources.GetItemChecked(chlcbSources.Items.Count - 1)) TotalItems[9] = Utils.ToNumberString(ToplamFlaviye, true);
                 }
                 else
                 {
-                    if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 2)) TotalItems[8] = "0.00";
-                    if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 1)) TotalItems[9] = Utils.ToNumberString(ToplamFlaviye, true);
+                    if (chlcbSources.GetItemChecked(chlcbSources.Items.Count - 2)) TotalItems[8] = "0.00";
+                    if (chlcbSources.GetItemChecked(chlcbSources.Items.Count - 1)) TotalItems[9] = Utils.ToNumberString(ToplamFlaviye, true);
                 }
 
                 // When every total cell is empty, passing null makes the report drop the totals
@@ -330,8 +330,8 @@ namespace TalveBex.Report
                 if (TotalItems[1] == "" && TotalItems[2] == "" && TotalItems[3] == "" && TotalItems[4] == "" && TotalItems[5] == "" && TotalItems[6] == "" && TotalItems[7] == "" && TotalItems[8] == "" && TotalItems[9] == "")
                     TotalItems = null;
 
-                HBRR6PLJWq1.Refresh();
-                HBRR6PLJWq1.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(Title, BysR6pZkmVj, nrdR6hj948g, TotalItems, IsR, null);
+                wbReport.Refresh();
+                wbReport.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(Title, lstColumns, lstRows, TotalItems, IsR, null);
             }
             else
             {
@@ -339,19 +339,19 @@ namespace TalveBex.Report
 
                 // Without the two commission columns, the amount columns are the last seven
                 // checklist items, in the same order as above.
-                if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 7)) TotalItems[1] = Utils.ToNumberString(ToplamKdv, true);
-                if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 6)) TotalItems[2] = Utils.ToNumberString(ToplamFiyatFarki, true);
-                if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 5)) TotalItems[3] = Utils.ToNumberString(ToplamTevkifat, true);
-                if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 4)) TotalItems[4] = Utils.ToNumberString(ToplamTahsilat, true);
-                if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 3)) TotalItems[5] = Utils.ToNumberString(ToplamOdeme, true);
-                if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 2)) TotalItems[6] = Utils.ToNumberString(ToplamTahakkuk, true);
-                if (OoxR6lygCub.GetItemChecked(OoxR6lygCub.Items.Count - 1)) TotalItems[7] = Utils.ToNumberString(ToplamIade, true);
+                if (chlcbSources.GetItemChecked(chlcbSources.Items.Count - 7)) TotalItems[1] = Utils.ToNumberString(ToplamKdv, true);
+                if (chlcbSources.GetItemChecked(chlcbSources.Items.Count - 6)) TotalItems[2] = Utils.ToNumberString(ToplamFiyatFarki, true);
+                if (chlcbSources.GetItemChecked(chlcbSources.Items.Count - 5)) TotalItems[3] = Utils.ToNumberString(ToplamTevkifat, true);
+                if (chlcbSources.GetItemChecked(chlcbSources.Items.Count - 4)) TotalItems[4] = Utils.ToNumberString(ToplamTahsilat, true);
+                if (chlcbSources.GetItemChecked(chlcbSources.Items.Count - 3)) TotalItems[5] = Utils.ToNumberString(ToplamOdeme, true);
+                if (chlcbSources.GetItemChecked(chlcbSources.Items.Count - 2)) TotalItems[6] = Utils.ToNumberString(ToplamTahakkuk, true);
+                if (chlcbSources.GetItemChecked(chlcbSources.Items.Count - 1)) TotalItems[7] = Utils.ToNumberString(ToplamIade, true);
 
                 if (TotalItems[1] == "" && TotalItems[2] == "" && TotalItems[3] == "" && TotalItems[4] == "" && TotalItems[5] == "" && TotalItems[6] == "" && TotalItems[7] == "")
                     TotalItems = null;
 
-                HBRR6PLJWq1.Refresh();
-                HBRR6PLJWq1.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(Title, BysR6pZkmVj, nrdR6hj948g, TotalItems, IsR, null);
+                wbReport.Refresh();
+                wbReport.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(Title, lstColumns, lstRows, TotalItems, IsR, null);
             }
         }
         /// <summary>

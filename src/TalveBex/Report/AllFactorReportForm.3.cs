@@ -44,10 +44,10 @@ namespace TalveBex.Report
                 MessageBoxFa.Show(Base64.decrypt("2YTZhtu4INi52YbZteixINmF2YjYsdivINmG24zYp9iyINix2Kcg2KfZhtiq2K7Yp9ioINmG2YXYp9uM24zYry4="), Base64.decrypt("2K7YtNiv24zYryDYptmF2K/Ypyjin4U="), MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
             }
-            DateTime? fromDate = Vv0Rq8m6XKE.Value;
-            DateTime? toDate = VKtRqIVLYhi.Value;
-            BysR6pZkmVj = new List<string>();
-            nrdR6hj948g = new List<string[]>();
+            DateTime? fromDate = txtFromDate.Value;
+            DateTime? toDate = txtToDate.Value;
+            lstColumns = new List<string>();
+            lstRows = new List<string[]>();
             string FullInsuranceCode2 = "";
             string FullInsuranceCode = "";
             if (ifaRqU5pHMJ.SelectedIndex > 0)
@@ -93,7 +93,7 @@ namespace TalveBex.Report
             string DoctorCode = "";
             string DoctorCode2 = "";
             string ReferDoctorCode2 = "";
-            if (i2wR6HulGFp.SelectedIndex != 3 && IVIRqjvLHWL.SelectedIndex > 0)
+            if (BrowseType.SelectedIndex != 3 && IVIRqjvLHWL.SelectedIndex > 0)
             {
                 if (myCRqMl0cdG.SelectedIndex > 0)
                 {
@@ -167,11 +167,11 @@ namespace TalveBex.Report
             }
             if (RefererCode2 == "")
             {
-                if (i2wR6HulGFp.SelectedIndex == 2)
+                if (BrowseType.SelectedIndex == 2)
                 {
                     RefererCode2 = Base64.decrypt("26nZhCDZhtiz2K7ZhyDZh9inINiqINmF24zYsdmD2KrYstinINqp2YbZhtivKQ==");
                 }
-                else if (i2wR6HulGFp.SelectedIndex == 3)
+                else if (BrowseType.SelectedIndex == 3)
                 {
                     RefererCode2 = Base64.decrypt("26nZhCDZhtiz2K7ZhyDZh9inIA==");
                 }
@@ -192,7 +192,7 @@ namespace TalveBex.Report
             }
             foreach (object checkedItem in ClSRqhdkmF2.CheckedItems)
             {
-                BysR6pZkmVj.Add(checkedItem.ToString());
+                lstColumns.Add(checkedItem.ToString());
             }
             Utils.OpenConnection();
             OleDbDataReader dr = Utils.GetDateCmd(Base64.decrypt("IENPTlZFUlQoaW50LCByZXBsYWNlKFtQYXRpZW50SUROb10sICctJykpIGFzIFBhdGllbnRJRE5vLCBbQm9va01vYl0sW0JpcnRoZGF0ZV0sIFtOYXRpb25hbENvZGVdLCBbUGhvbmVdLCBbRmlyc3RuYW1lXSwgW1N1cm5hbWVdLCBbRmF0aGVyTmFtZV0sIFtCaW1lTm9dLCBbQWRkcmVzc10sIFtQb3N0Q29kZV0sW1Bvc3RhbEFkZHJlc3NdLCAod2l0aCBBQ1RpdmUgYXMgKHNlbGVjdCByb3dfbnVtYmVyKCkgb3ZlcigpIGFzIFJOdW0sIFBhdGllbnRJRCwgQ09OVkVSVChpbnQsIHJlcGxhY2UoUGF0aWVudElETm8sICctJywgJycpLCAxMCkgYXMgUGF0aWVudElETm8sIEFsbGFiQmlydGhkYXRlLEFsbGFiTmF0aW9uYWxDb2RlLEFsbGFiUGhvbmUsIEFsbGFiRmlyc3RuYW1lLCBBbGxhYlN1cm5hbWUsIEFsbGFiQmltZU5vLCBbQWxsYWJBZGRyZXNzXSwgW0FsbGFiUG9zdENvZGVdLCBbQWxsYWJQb3N0YWxBZGRyZXNzXSBmcm9tIFtUUk1dLmRib1tWaWV3UGF0aWVudF0gVykgU0VMRUNUIGlzbnVsbChhYy5ibGFua1ZhbHVlLCBhYy5wYXRpZW50aWQpIGFzIGJsYW5rVmFsdWUsIGlzbnVsbChhYy5TUk5iY29kZSwgbWF4KGFjLlBhdGllbnRJRE5vKSkgYXMgU1JOYmNvZGUsIHJsLkJvb2tNb2IsIGlzbnVsbChybC5BbGxhYkJpcnRoZGF0ZSwgbWF4KHJsLkJpcnRoZGF0ZSkpIGFzIEJpcnRoZGF0ZSxpc251bGwocmwuQWxsYWJOYXRpb25hbENvZGUsIG1heChybC5OYXRpb25hbENvZGUpKSBhcyBOYXRpb25hbENvZGUsaXNudWxsKHJsLkFsbGFiUGhvbmUsIG1heChybC5QaG9uZSkpIGFzIFBob25lLCBpc251bGwocmwuQWxsYWJGaXJzdG5hbWUsIG1heChybC5GaXJzdG5hbWUpKSBhcyBGaXJzdG5hbWUsIGlzbnVsbChybC5BbGxhYlN1cm5hbWUsIG1heChybC5TdXJuYW1lKSkgYXMgU3VybmFtZSwgaXNudWxsKHJsLkRhZF9OYW1lLCBtYXgocmwuRmF0aGVyTmFtZSkpIGFzIEZhdGhlck5hbWUsIGlzbnVsbChybC5BbGxhYkJpbWVObywgbWF4KHJsLkJpbWVObykpIGFzIEJpbWVObywgaXNudWxsKHJsLkFsbGFiQWRkcmVzcywgbWF4KHJsLkFkZHJlc3MpKSBhcyBBZGRyZXNzLCBpc251bGwocmwuQWxsYWJQb3N0Q29kZSwgbWF4KHJsLlBvc3RDb2RlKSkgYXMgUG9zdENvZGUsIGlzbnVsbChybC5BbGxhYlBvc3RhbEFkZHJlc3MsIG1heChybC5Qb3N0YWxBZGRyZXNzKSkgYXMgUG9zdGFsQWRkcmVzcyBmcm9tIEFDdGl2ZSBhYyBpbm5lciBqb2luIFZpZXdSZWZlckRhdGEgcmwgb24gcmwuUGF0aWVudElEID0gYWMuUGF0aWVudElEIGdyb3VwIGJ5IHJsLkJvb2tNb2IsIGFjLnBhdGllbnRpZCkgQVMgdlBhdGllbnQgUklHSFQgT1VURVIgSk9JTiAoU0VMRUNUIE1BWChbUGF0aWVudElEXSkgQVMgW1RldlBhdGllbnRJRF0sIFtQYXRpZW50SUROb10gQVMgW1RldlBhdGllbnRJRE5vXSxbQm9va01vYl0sW0JpcnRoZGF0ZV0sW05hdGlvbmFsQ29kZV0sW1Bob25lXSxbRmlyc3RuYW1lXSxbU3VybmFtZV0sW0JpbWVOb10sW0FkZHJlc3NdLFtQb3N0Q29kZV0sW1Bvc3RhbEFkZHJlc3NdLFJOdW0gRlJPTSBBQ3RpdmUgV0hFUkUgKFJOdW0gPSAxKSkgQVMgdlRldlBhdGllbnQgT04gdkJsYW5rLlBhdGllbnRJRCA9IHZUZXZQYXRpZW50LlRldlBhdGllbnRJRCkgQVMgdlBhdGllbnRJQ09ORklSTSByaWdodCBqb2luIFtUUk1dLmRib1tWc3Vic0luc3VyYW5jZUZhY3RvciflrrpdIEFTIHZzaSBvbiB2c2kuSW5zdXJhbmNlRmFjdG9ySUQgPSB2UGF0aWVudElDT05GSVJNLklucywggIFtUUk1dLmRib1tWc3Vic0luc3VyYW5jZUZhY3RvcuWupl0gQVMgdlN1YnMgb24gdlN1YnMuU3ViSW5zdXJhbmNlRmFjdG9ySUQgPSB2UGF0aWVudElDT05GSVJNLlN1Igoggg==") + e53R6EbOSrv() + Base64.decrypt("KSkgaGF2aW5nIGNvdW50KCopIIA=") + FullInsuranceCode2 + IDReferComp2 + DoctorCode + RefererCode2 + CompanyCode2 + Base64.decrypt("IIBvcmRlciBieSBbSUROb10=\r\n") + MQpRnoTIvyF(), "", fromDate, toDate).ExecuteReader();
@@ -271,7 +271,7 @@ namespace TalveBex.Report
                 cells[index++] = Utils.ToNumberString(factors[i].jObjPHETENu, true);
                 cells[index++] = Utils.ToNumberString(factors[i].XsvjJU8ga1M, true);
                 int column = 0;
-                string[] row = new string[BysR6pZkmVj.Count];
+                string[] row = new string[lstColumns.Count];
                 for (int k = 0; k < ClSRqhdkmF2.Items.Count; k++)
                 {
                     if (ClSRqhdkmF2.GetItemChecked(k))
@@ -280,7 +280,7 @@ namespace TalveBex.Report
                         column++;
                     }
                 }
-                nrdR6hj948g.Add(row);
+                lstRows.Add(row);
                 totalQuantity += factors[i].HVSjPP6NT00;
                 totalAmount1 += factors[i].pEsjPc6TJuR;
                 totalAmount2 += factors[i].dU3jPomUiNj;
@@ -355,8 +355,8 @@ namespace TalveBex.Report
                 {
                     sumRow = null;
                 }
-                HBRR6PLJWq1.Refresh();
-                HBRR6PLJWq1.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(FilePath, BysR6pZkmVj, nrdR6hj948g, sumRow, clearHeader, null);
+                wbReport.Refresh();
+                wbReport.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(FilePath, lstColumns, lstRows, sumRow, clearHeader, null);
                 return;
             }
             {
@@ -388,8 +388,8 @@ namespace TalveBex.Report
                 {
                     totalRow = null;
                 }
-                HBRR6PLJWq1.Refresh();
-                HBRR6PLJWq1.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(FilePath, BysR6pZkmVj, nrdR6hj948g, totalRow, clearHeader, null);
+                wbReport.Refresh();
+                wbReport.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(FilePath, lstColumns, lstRows, totalRow, clearHeader, null);
             }
         }
     }

@@ -18,15 +18,15 @@ namespace TalveBex.Report
         {
             // Excel export needs rendered report text and loaded rows. Printing below checks only
             // the rendered text.
-            if (reportViewer.DocumentText == "" || items.Count == 0)
+            if (wbReport.DocumentText == "" || lstColumns.Count == 0)
             {
                 MessageBoxFa.Show(StrLib.Get(1549181892 ^ 1549328142), StrLib.Get(1823214336 ^ 1823244852), MessageBoxFaButtons.OK, MessageBoxFaIcon.Error);
                 return;
             }
 
-            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+            if (sfdSaveFileDialog.ShowDialog() == DialogResult.OK)
             {
-                Utils.ExportExcel(saveFileDialog1.FileName, items, details);
+                Utils.ExportExcel(sfdSaveFileDialog.FileName, lstColumns, lstRows);
             }
         }
 
@@ -34,104 +34,104 @@ namespace TalveBex.Report
         {
             // Index 0 is summary mode. It shows the person group and the header column list, and
             // it disables every person, item and group filter.
-            if (cbxType.SelectedIndex == 0)
+            if (BrowseType.SelectedIndex == 0)
             {
-                grpPerson.Visible = lstShowColumns.Visible = true;
-                grpKala.Visible = lstShowColumnsDetail.Visible = false;
-                cbxPersonKala.Enabled = cboPerson.Enabled = cmbKala.Enabled = txtFilter.Enabled = false;
-                label8.Enabled = cmbGroup.Enabled = false;
-                label1.Enabled = cmbCode3.Enabled = false;
+                gbConires.Visible = chlcbSources.Visible = true;
+                gbTimeConstraint.Visible = chlcbServers.Visible = false;
+                BrowserWord.Enabled = cbKeywordRanges.Enabled = cbKeyword.Enabled = txtKeyword.Enabled = false;
+                ServersToolStripLabel.Enabled = cbServers.Enabled = false;
+                SourcesToolStripLabel.Enabled = cbSources.Enabled = false;
             }
             else
             {
-                grpPerson.Visible = lstShowColumns.Visible = false;
-                grpKala.Visible = lstShowColumnsDetail.Visible = true;
-                cbxPersonKala.Enabled = cboPerson.Enabled = cmbKala.Enabled = txtFilter.Enabled = true;
-                label8.Enabled = cmbGroup.Enabled = true;
-                label1.Enabled = cmbCode3.Enabled = true;
+                gbConires.Visible = chlcbSources.Visible = false;
+                gbTimeConstraint.Visible = chlcbServers.Visible = true;
+                BrowserWord.Enabled = cbKeywordRanges.Enabled = cbKeyword.Enabled = txtKeyword.Enabled = true;
+                ServersToolStripLabel.Enabled = cbServers.Enabled = true;
+                SourcesToolStripLabel.Enabled = cbSources.Enabled = true;
 
-                cboPerson.Items.Clear();
-                cmbKala.Items.Clear();
-                if (cbxType.SelectedIndex == 1)
+                cbKeywordRanges.Items.Clear();
+                cbKeyword.Items.Clear();
+                if (BrowseType.SelectedIndex == 1)
                 {
-                    cboPerson.Items.Add(StrLib.Get(1290231178 ^ 1290346638));
-                    cmbKala.Items.Add(StrLib.Get(1590776606 ^ 1591684634));
+                    cbKeywordRanges.Items.Add(StrLib.Get(1290231178 ^ 1290346638));
+                    cbKeyword.Items.Add(StrLib.Get(1590776606 ^ 1591684634));
 
                     foreach (PersonTypeClass _pt in person_types)
                     {
-                        cboPerson.Items.Add(_pt);
-                        // Only person types with a non-empty Icon1 become entries in cmbKala. Each
+                        cbKeywordRanges.Items.Add(_pt);
+                        // Only person types with a non-empty Icon1 become entries in cbKeyword. Each
                         // entry takes that person type's ID, so both lists share IDs.
                         if (_pt.Icon1 != "")
                         {
                             KalaClass2 _km = new KalaClass2();
                             _km.Caption = _pt.Icon1;
                             _km.ID = _pt.ID;
-                            cmbKala.Items.Add(_km);
+                            cbKeyword.Items.Add(_km);
                         }
                     }
                 }
-                else if (cbxType.SelectedIndex == 2)
+                else if (BrowseType.SelectedIndex == 2)
                 {
-                    cboPerson.Items.Add(StrLib.Get(~1494061677 ^ -1493430112));
-                    cmbKala.Items.Add(StrLib.Get(-1099524981 ^ -1099372103));
+                    cbKeywordRanges.Items.Add(StrLib.Get(~1494061677 ^ -1493430112));
+                    cbKeyword.Items.Add(StrLib.Get(-1099524981 ^ -1099372103));
                     foreach (PersonTypeClass _pt in person_types)
                     {
                         // Type 2 lists only person types with Type > 0. Type 3 below lists only
                         // Type == 0. Type 1 lists every person type.
                         if (_pt.Type > 0)
                         {
-                            cboPerson.Items.Add(_pt);
+                            cbKeywordRanges.Items.Add(_pt);
                             if (_pt.Icon1 != "")
                             {
                                 KalaClass2 _km = new KalaClass2();
                                 _km.Caption = _pt.Icon1;
                                 _km.ID = _pt.ID;
-                                cmbKala.Items.Add(_km);
+                                cbKeyword.Items.Add(_km);
                             }
                         }
                     }
                 }
-                else if (cbxType.SelectedIndex == 3)
+                else if (BrowseType.SelectedIndex == 3)
                 {
                     // The else branch above has just enabled the group and code filters. Document
                     // type 3 turns them off again, so this must run after those lines.
-                    label8.Enabled = cmbGroup.Enabled = false;
-                    label1.Enabled = cmbCode3.Enabled = false;
+                    ServersToolStripLabel.Enabled = cbServers.Enabled = false;
+                    SourcesToolStripLabel.Enabled = cbSources.Enabled = false;
 
-                    cboPerson.Items.Add(StrLib.Get(275406766 ^ 274998014));
-                    cmbKala.Items.Add(StrLib.Get(unchecked(-1239677399 + -1004297193) ^ 2050086672));
+                    cbKeywordRanges.Items.Add(StrLib.Get(275406766 ^ 274998014));
+                    cbKeyword.Items.Add(StrLib.Get(unchecked(-1239677399 + -1004297193) ^ 2050086672));
                     foreach (PersonTypeClass _pt in person_types)
                     {
                         if (_pt.Type == 0)
                         {
-                            cboPerson.Items.Add(_pt);
+                            cbKeywordRanges.Items.Add(_pt);
                             if (_pt.Icon1 != "")
                             {
                                 KalaClass2 _km = new KalaClass2();
                                 _km.Caption = _pt.Icon1;
                                 _km.ID = _pt.ID;
-                                cmbKala.Items.Add(_km);
+                                cbKeyword.Items.Add(_km);
                             }
                         }
                     }
                 }
                 // The first item added to each list is the leading fixed entry. That makes index 0
                 // always valid here, even when person_types is empty.
-                cboPerson.SelectedIndex = 0;
-                cmbKala.SelectedIndex = 0;
+                cbKeywordRanges.SelectedIndex = 0;
+                cbKeyword.SelectedIndex = 0;
             }
         }
 
         private void ExportToExcelToolStripButton_Click(object sender, EventArgs e)
         {
-            if (reportViewer.DocumentText == "")
+            if (wbReport.DocumentText == "")
             {
                 MessageBoxFa.Show(StrLib.Get(-777899477 ^ -777067327), StrLib.Get(~-200805825 ^ 200836340), MessageBoxFaButtons.OK, MessageBoxFaIcon.Error);
                 return;
             }
 
-            Utils.ExportPdf(reportViewer);
+            Utils.ExportPdf(wbReport);
         }
  
         private void AllFactorReportForm_KeyDown(object sender, KeyEventArgs e)
@@ -144,11 +144,11 @@ namespace TalveBex.Report
             }
             else if (e.Control && e.KeyCode == Keys.P)
             {
-                reportViewer.ShowPrintDialog();
+                wbReport.ShowPrintDialog();
             }
             else if (e.Control && e.KeyCode == Keys.Q)
             {
-                reportViewer.ShowPrintPreviewDialog();
+                wbReport.ShowPrintPreviewDialog();
             }
             else if (e.Control && e.KeyCode == Keys.X)
             {
@@ -164,15 +164,15 @@ namespace TalveBex.Report
         {
             // Index 0 leaves both dates as they are, so the user can type them by hand. Any other
             // index lets Utils.SetDates replace both dates, starting from today.
-            if (cbxRange.SelectedIndex > 0)
+            if (cbUsersFromBranches.SelectedIndex > 0)
             {
                 DateTime? _date1 = DateTime.Today;
                 DateTime? _date2 = DateTime.Today;
 
-                Utils.SetDates(cbxRange.SelectedIndex, ref _date1, ref _date2);
+                Utils.SetDates(cbUsersFromBranches.SelectedIndex, ref _date1, ref _date2);
 
-                dbtb_dateFrom.Value = _date1;
-                dbtb_dateUntil.Value = _date2;
+                txtFromDate.Value = _date1;
+                txtToDate.Value = _date2;
             }
         }
         
@@ -184,7 +184,7 @@ namespace TalveBex.Report
             string _txt = "";
 
             // If DocType matches none of these cases, the title stays an empty string.
-            switch (DocType)
+            switch (docType)
             {
                 case DocTypes.BuyFactor:
                     _txt = StrLib.Get(1375875704 ^ 1375803790);
@@ -222,7 +222,7 @@ namespace TalveBex.Report
             // string.
             string _txt = "";
 
-            switch (DocType)
+            switch (docType)
             {
                 case DocTypes.BuyFactor:
                     _txt = StrLib.Get(-1933739638 >> 3 ^ -241577283);
@@ -258,7 +258,7 @@ namespace TalveBex.Report
         {
             string _txt = "";
 
-            switch (DocType)
+            switch (docType)
             {
                 case DocTypes.BuyFactor:
                     _txt = StrLib.Get(-954350404 ^ -955069630);
@@ -294,7 +294,7 @@ namespace TalveBex.Report
         {
             string _txt = "";
 
-            switch (DocType)
+            switch (docType)
             {
                 case DocTypes.BuyFactor:
                     _txt = StrLib.Get(1745344209 ^ 1745399053);
@@ -327,34 +327,34 @@ namespace TalveBex.Report
         {
             // Collapsing the panel and showing or hiding it are done together. The toolbar arrow
             // is switched to point the way the next double-click will move the panel.
-            if (splitContainer1.Panel1Collapsed)
+            if (scMain.Panel1Collapsed)
             {
-                splitContainer1.Panel1Collapsed = false;
-                splitContainer1.Panel1.Show();
-                toolStripLabel7.Image = Properties.Resources.Right_1_16;
+                scMain.Panel1Collapsed = false;
+                scMain.Panel1.Show();
+                BackToolStripButton.Image = Properties.Resources.Right_1_16;
             }
             else
             {
-                splitContainer1.Panel1Collapsed = true;
-                splitContainer1.Panel1.Hide();
-                toolStripLabel7.Image = Properties.Resources.Left_1_16;
+                scMain.Panel1Collapsed = true;
+                scMain.Panel1.Hide();
+                BackToolStripButton.Image = Properties.Resources.Left_1_16;
             }
         }
 
         private void cbServers_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // cmbCode3 is reset to its single leading entry before the early return. That way,
+            // cbSources is reset to its single leading entry before the early return. That way,
             // codes from an earlier group never remain when no group is chosen.
-            cmbCode3.Items.Clear();
-            cmbCode3.Items.Add(StrLib.Get(176979950 >> 5 ^ 6009875));
-            cmbCode3.SelectedIndex = 0;
+            cbSources.Items.Clear();
+            cbSources.Items.Add(StrLib.Get(176979950 >> 5 ^ 6009875));
+            cbSources.SelectedIndex = 0;
 
-            // Index 0 of cmbGroup is the leading placeholder and not a real KalaClass2, so the
+            // Index 0 of cbServers is the leading placeholder and not a real KalaClass2, so the
             // cast below is reached only for real groups.
-            if (cmbGroup.SelectedIndex <= 0)
+            if (cbServers.SelectedIndex <= 0)
                 return;
 
-            KalaClass2 _km = (KalaClass2)cmbGroup.SelectedItem;
+            KalaClass2 _km = (KalaClass2)cbServers.SelectedItem;
             Utils.OpenConnection();
             OleDbDataReader _dr;
             // The query text is completed by appending the selected group's ID. Each call opens
@@ -369,7 +369,7 @@ namespace TalveBex.Report
                 // The ID column is unboxed straight to int, so it must come back as a 32-bit
                 // integer.
                 _item.ID = (int)_dr[StrLib.Get(2077970548 ^ -1550610043 ^ -665954345)];
-                cmbCode3.Items.Add(_item);
+                cbSources.Items.Add(_item);
             }
             _dr.Close();
             TalveBex.Common.SqlHelper.Connection.Close();
@@ -379,20 +379,20 @@ namespace TalveBex.Report
         {
             // Exactly one filter control is visible at a time: index 0 shows the person list,
             // index 1 shows the item list, and any other index shows free text.
-            if (cbxPersonKala.SelectedIndex == 0)
+            if (BrowserWord.SelectedIndex == 0)
             {
-                cboPerson.Visible = true;
-                cmbKala.Visible = txtFilter.Visible = false;
+                cbKeywordRanges.Visible = true;
+                cbKeyword.Visible = txtKeyword.Visible = false;
             }
-            else if (cbxPersonKala.SelectedIndex == 1)
+            else if (BrowserWord.SelectedIndex == 1)
             {
-                cmbKala.Visible = true;
-                cboPerson.Visible = txtFilter.Visible = false;
+                cbKeyword.Visible = true;
+                cbKeywordRanges.Visible = txtKeyword.Visible = false;
             }
             else
             {
-                txtFilter.Visible = true;
-                cboPerson.Visible = cmbKala.Visible = false;
+                txtKeyword.Visible = true;
+                cbKeywordRanges.Visible = cbKeyword.Visible = false;
             }
         }
 
@@ -407,13 +407,13 @@ namespace TalveBex.Report
             }
 
             string _strCode = "";
-            if (cbxPersonType.SelectedIndex > 0)
+            if (SearchKeywordComboBox.SelectedIndex > 0)
             {
                 // If the selected person type cannot be read as a PersonTypeClass, the failure is
                 // ignored and the query runs without a person-type condition.
                 try
                 {
-                    PersonTypeClass _pt = (PersonTypeClass)cbxPersonType.SelectedItem;
+                    PersonTypeClass _pt = (PersonTypeClass)SearchKeywordComboBox.SelectedItem;
                     _strCode = StrLib.Get(1307431465 ^ 1306540005) + _pt.ID.ToString();
                 }
                 catch
@@ -421,8 +421,8 @@ namespace TalveBex.Report
                 }
             }
 
-            cbPerson.Items.Clear();
-            cbPerson.Items.Add(StrLib.Get(1198137904 ^ 1197901834));
+            cbKeywordRanges.Items.Clear();
+            cbKeywordRanges.Items.Add(StrLib.Get(1198137904 ^ 1197901834));
 
             Utils.OpenConnection();
             OleDbDataReader _dr;
@@ -440,28 +440,28 @@ namespace TalveBex.Report
                 {
                     _item.Caption += StrLib.Get(948062718 ^ 948172842) + _dr[StrLib.Get(unchecked(-1239677399 + -1004297193) ^ 2050866938)].ToString();
                 }
-                cbPerson.Items.Add(_item);
+                cbKeywordRanges.Items.Add(_item);
             }
             _dr.Close();
             TalveBex.Common.SqlHelper.Connection.Close();
 
             // Index 0 is the leading entry added before the loop, so this is valid even when the
             // query returns no rows.
-            cbPerson.SelectedIndex = 0;
+            cbKeywordRanges.SelectedIndex = 0;
         }
 
         private void SaveToolStripButton_Click(object sender, EventArgs e)
         {
             // Both filter panels always toggle together, and the arrow icon shows the next action.
-            if (pnlFilter.Visible)
+            if (OpenToolStrip.Visible)
             {
-                pnlFilter.Visible = pnlFilter2.Visible = false;
-                lblShowFilter.Image = Properties.Resources.down_1_16;
+                OpenToolStrip.Visible = notSearchToolStrip.Visible = false;
+                SaveToolStripButton.Image = Properties.Resources.down_1_16;
             }
             else
             {
-                pnlFilter.Visible = pnlFilter2.Visible = true;
-                lblShowFilter.Image = Properties.Resources.up_1_16;
+                OpenToolStrip.Visible = notSearchToolStrip.Visible = true;
+                SaveToolStripButton.Image = Properties.Resources.up_1_16;
             }
         }
 
@@ -471,57 +471,57 @@ namespace TalveBex.Report
         private void dsbAll_Click(object sender, EventArgs e)
         {
             // The loop bound is re-read on every pass, and it follows the same test as the body.
-            // Summary mode (type 0) walks lstShowColumns; any other type walks
-            // lstShowColumnsDetail. Both must stay keyed on cbxType, or the index could run past
+            // Summary mode (type 0) walks chlcbSources; any other type walks
+            // chlcbServers. Both must stay keyed on BrowseType, or the index could run past
             // the other list.
-            for (int i = 0; i < ((cbxType.SelectedIndex == 0) ? lstShowColumns.Items.Count : lstShowColumnsDetail.Items.Count); i++)
+            for (int i = 0; i < ((BrowseType.SelectedIndex == 0) ? chlcbSources.Items.Count : chlcbServers.Items.Count); i++)
             {
-                if(cbxType.SelectedIndex == 0) lstShowColumns.SetItemChecked(i, true); else lstShowColumnsDetail.SetItemChecked(i, true);
+                if(BrowseType.SelectedIndex == 0) chlcbSources.SetItemChecked(i, true); else chlcbServers.SetItemChecked(i, true);
             }
         }
 
         private void tsbDeselectAll_Click(object sender, EventArgs e)
         {
-            for (int i = 0; i < ((cbxType.SelectedIndex == 0) ? lstShowColumns.Items.Count : lstShowColumnsDetail.Items.Count); i++)
+            for (int i = 0; i < ((BrowseType.SelectedIndex == 0) ? chlcbSources.Items.Count : chlcbServers.Items.Count); i++)
             {
-                if (cbxType.SelectedIndex == 0) lstShowColumns.SetItemChecked(i, false); else lstShowColumnsDetail.SetItemChecked(i, false);
+                if (BrowseType.SelectedIndex == 0) chlcbSources.SetItemChecked(i, false); else chlcbServers.SetItemChecked(i, false);
             }
         }
 
         private void tsbSelectVerified_Click(object sender, EventArgs e)
         {
-            if (cbxType.SelectedIndex == 0)
+            if (BrowseType.SelectedIndex == 0)
             {
                 List<CustomShow> _LOUD = CustomShow.GetList(Text);
-                for (int i = 0; i < lstShowColumns.Items.Count; i++)
+                for (int i = 0; i < chlcbSources.Items.Count; i++)
                 {
-                    lstShowColumns.SetItemChecked(i, true);
+                    chlcbSources.SetItemChecked(i, true);
                 }
                 // Everything is checked first, and then the saved hidden columns are unchecked.
                 // The result mirrors the stored layout. Saved names that no longer match a list
                 // item give IndexOf -1 and are skipped.
                 foreach (CustomShow CS in _LOUD)
                 {
-                    int index = lstShowColumns.Items.IndexOf(CS.ColumnNameFa);
+                    int index = chlcbSources.Items.IndexOf(CS.ColumnNameFa);
                     if (index >= 0)
                     {
-                        lstShowColumns.SetItemChecked(index, false);
+                        chlcbSources.SetItemChecked(index, false);
                     }
                 }
             }
             else
             {
-                List<CustomShow> _LOUD = CustomShow.GetList(detailFormName);
-                for (int i = 0; i < lstShowColumnsDetail.Items.Count; i++)
+                List<CustomShow> _LOUD = CustomShow.GetList(detailReportName);
+                for (int i = 0; i < chlcbServers.Items.Count; i++)
                 {
-                    lstShowColumnsDetail.SetItemChecked(i, true);
+                    chlcbServers.SetItemChecked(i, true);
                 }
                 foreach (CustomShow CS in _LOUD)
                 {
-                    int index = lstShowColumnsDetail.Items.IndexOf(CS.ColumnNameFa);
+                    int index = chlcbServers.Items.IndexOf(CS.ColumnNameFa);
                     if (index >= 0)
                     {
-                        lstShowColumnsDetail.SetItemChecked(index, false);
+                        chlcbServers.SetItemChecked(index, false);
                     }
                 }
             }
@@ -555,13 +555,13 @@ namespace TalveBex.Report
         /// </summary>
         private void tsbSave_Click(object sender, EventArgs e)
         {
-            if (cbxType.SelectedIndex == 0)
+            if (BrowseType.SelectedIndex == 0)
             {
                 SortF1();
             }
             else
             {
-                SortF2(detailFormName);
+                SortF2(detailReportName);
             }
         }
 
@@ -572,9 +572,9 @@ namespace TalveBex.Report
             // update path.
             CustomSort _sort = new CustomSort(0, Text)
             {
-                Level1Name = cbxSort1.Text,
+                Level1Name = cbBranch.Text,
                 Level1Asc = Asc1,
-                Level2Name = cbxSort2.Text,
+                Level2Name = cbUsers.Text,
                 Level2Asc = Asc2,
                 UseCustomShow = true
             };
@@ -593,11 +593,11 @@ namespace TalveBex.Report
             }
 
             List<CustomShow> _hidden = new List<CustomShow>();
-            for (int i = 0; i < lstShowColumns.Items.Count; i++)
+            for (int i = 0; i < chlcbSources.Items.Count; i++)
             {
-                if (!lstShowColumns.GetItemChecked(i))
+                if (!chlcbSources.GetItemChecked(i))
                 {
-                    CustomShow CS = new CustomShow() { FormName = Text, ColumnNameFa = (string)lstShowColumns.Items[i] };
+                    CustomShow CS = new CustomShow() { FormName = Text, ColumnNameFa = (string)chlcbSources.Items[i] };
                     _hidden.Add(CS);
                 }
             }

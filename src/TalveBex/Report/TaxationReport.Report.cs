@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.OleDb;
+using TalveBex.Class;
 using TalveBex.Code;
 using ValdaLor.Code;
 using ValdaLor.Controls;

@@ -151,7 +151,7 @@ namespace TalveBex.Report
                 }
             }
             // The heading text lists every active filter; empty ones add nothing.
-            string condition = xydFQpHS3fZ() + companyName + storeName + zoneName + subzoneName + caseName;
+            string condition = GetDocDesc() + companyName + storeName + zoneName + subzoneName + caseName;
             // Either date may be missing, and each one is added to the heading alone.
             if (startDate != null)
             {
@@ -173,7 +173,7 @@ namespace TalveBex.Report
             string sqlCmd = "";
             sqlCmd = "select " + rfvFQxZYQnb() + ",m_content3.*,storename as mProduct_StoreID_Name,m_product.*,storename as mProduct_StoreName,ary_name,ar_Name" +
                 companyID + storeWithCondition + zoneWithCondition + subzoneWithCondition + orderID + 
-                "" + ASpFQ5QEynI();
+                "" + GetOrderBy();
             // In the Inventory product these VAT fields are cut out of the query text, which
             // relies on the exact spacing and order produced by the helper methods.
             if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Inventory)

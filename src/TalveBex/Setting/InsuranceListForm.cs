@@ -36,7 +36,7 @@ namespace TalveBex.Setting
             ControlTools.SetFormFont(this);
 
             //ضبط حجم الصورة فى شريط الأدوات
-            if (Utils.DisplayData.ToolbarImageSize == ToolbarImageSize.Large)
+            if (Utils.DisplayData.ToolbarImageSize == 1)
             {
                 ControlTools.SetToolStripImage(tlstrpInsuranceList);
             }
@@ -89,7 +89,7 @@ namespace TalveBex.Setting
             // SelectedIndexChanged turns them back on.
             tlstripBtnUpdate.Enabled = tlstripBtnAccount.Enabled = false;
 
-            if (Utils.DisplayData.AutoSizeList != AutoSizeList.Never)
+            if (Utils.DisplayData.AutoSizeList != 2)
             {
                 ControlTools.ListAutoSizeColumns(lstvInsuranceList);
             }
@@ -249,7 +249,7 @@ namespace TalveBex.Setting
         {
             lstvInsuranceList.Items.Clear();
 
-            string SearchQuery = tlstripTxt.Text.RemoveDiacritics();
+            string SearchQuery = Utilities.DateTools.NormalizeText(tlstripTxt.Text);
 
             // An empty query restores every cached row, in load order.
             if (string.IsNullOrEmpty(SearchQuery))
@@ -262,7 +262,7 @@ namespace TalveBex.Setting
                 {
                     for (int i = 0; i < item.SubItems.Count; i++)
                     {
-                        if (item.SubItems[i].Text.RemoveDiacritics().Contains(SearchQuery))
+                        if (Utilities.DateTools.NormalizeText(item.SubItems[i].Text).Contains(SearchQuery))
                         {
                             lstvInsuranceList.Items.Add(item);
                             // Stops at the first matching column so a row is never added twice.

@@ -278,7 +278,7 @@ namespace TalveBex.Setting
         private void FilterList()
         {
             this.taxListView.Items.Clear();
-            string text = NumFuncs.NormalizeText(this.searchTextBox.Text);
+            string text = Utilities.DateTools.NormalizeText(this.searchTextBox.Text);
             // An empty or whitespace-normalized query shows every loaded row again.
             if (string.IsNullOrEmpty(text))
             {
@@ -292,7 +292,7 @@ namespace TalveBex.Setting
                     // same row from being added twice.
                     for (int i = 0; i < item.SubItems.Count; i++)
                     {
-                        if (NumFuncs.NormalizeText(item.SubItems[i].Text).Contains(text))
+                        if (Utilities.DateTools.NormalizeText(item.SubItems[i].Text).Contains(text))
                         {
                             this.taxListView.Items.Add(item);
                             break;

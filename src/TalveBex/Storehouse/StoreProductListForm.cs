@@ -440,7 +440,7 @@ namespace TalveBex.Storehouse
         {
             this.uiListView.Items.Clear();
 
-            string key = SearchTools.GetSearchKey(this.uiKeyToolStripTextBox.Text);
+            string key = Utilities.DateTools.NormalizeText(this.uiKeyToolStripTextBox.Text);
 
             if (string.IsNullOrEmpty(key))
             {
@@ -452,7 +452,7 @@ namespace TalveBex.Storehouse
                 {
                     for (int i = 0; i < item.SubItems.Count; i++)
                     {
-                        if (SearchTools.GetSearchKey(item.SubItems[i].Text).Contains(key))
+                        if (Utilities.DateTools.NormalizeText(item.SubItems[i].Text).Contains(key))
                         {
                             this.uiListView.Items.Add(item);
                             break;

@@ -86,7 +86,7 @@ namespace TalveBex.Storehouse
 				// a value needs a matching column or the index overruns the array.
 				_Items[_Sn++] = _DBReader[lang.rm].ToString();
 				_Items[_Sn++] = _DBReader[lang.fg].ToString();
-				_Items[_Sn++] = DateTime.Parse(_DBReader[lang.ay].ToString()).UserDate();
+				_Items[_Sn++] = DateTime.Parse(_DBReader[lang.ay].ToString()).ToPersianDate();
 				_Items[_Sn++] = _DBReader[lang.afb].ToString();
 				_Items[_Sn++] = _DBReader[lang.ahe].ToString();
 				_Items[_Sn++] = _DBReader[lang.vb].ToString();
@@ -319,7 +319,7 @@ namespace TalveBex.Storehouse
 
 			// Both the search text and each cell go through ToPersianCharacters so differently
 			// typed letters still match.
-			string _SearchStr = txtSearh.Text.ToPersianCharacters();
+			string _SearchStr = txtSearh.Text.PersianString();
 
 			if (String.IsNullOrEmpty(_SearchStr))
 			{
@@ -332,7 +332,7 @@ namespace TalveBex.Storehouse
 				{
 					for (int i = 0; i < LVI.SubItems.Count; i++)
 					{
-						if (LVI.SubItems[i].Text.ToPersianCharacters().Contains(_SearchStr))
+						if (LVI.SubItems[i].Text.PersianString().Contains(_SearchStr))
 						{
 							InfoListView.Items.Add(LVI);
 							break;

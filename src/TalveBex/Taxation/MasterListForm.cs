@@ -178,7 +178,7 @@ namespace TalveBex.Taxation
         private void FilterList()
         {
             MasterListView.Items.Clear();
-            string searchText = Tools.GeTxt(txtSearch.Text);
+            string searchText = Utilities.DateTools.NormalizeText(txtSearch.Text);
             if (string.IsNullOrEmpty(searchText))
             {
                 MasterListView.Items.AddRange(allItems.ToArray());
@@ -189,7 +189,7 @@ namespace TalveBex.Taxation
                 {
                     for (int i = 0; i < listItem.SubItems.Count; i++)
                     {
-                        if (Tools.GeTxt(listItem.SubItems[i].Text).Contains(searchText))
+                        if (Utilities.DateTools.NormalizeText(listItem.SubItems[i].Text).Contains(searchText))
                         {
                             MasterListView.Items.Add(listItem);
                             break;

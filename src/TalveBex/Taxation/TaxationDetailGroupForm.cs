@@ -77,7 +77,7 @@ namespace TalveBex.Taxation
             this._tID = tID;
             // The pay-order option is hidden and disabled for the Diskette edition, so those
             // installations always save typed amounts.
-            if (DSettings.Instance.Software == Constants.Softwares.Diskette)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Diskette)
                 KCheckBox.Enabled = KCheckBox.Visible = false;
         }
 

@@ -65,10 +65,10 @@ namespace TalveBex.Taxation
         {
             InitializeComponent();
             Access = UserAccess.GetFromTag(Name);
-            this.SetFormFont();
+            ControlTools.SetFormFont(this);
             if (Utils.DisplayData.ToolbarImageSize == 1)
             {
-                MainToolStrip.SetToolStripImage();
+                ControlTools.SetToolStripImage(MainToolStrip);
             }
             RefId = bID;
         }
@@ -215,7 +215,7 @@ namespace TalveBex.Taxation
                 llV.SubItems[x++].Text = odr["TMP_NAME"].ToString();
                 // The group cell shows the table type number in front of the group name.
                 llV.SubItems[x++].Text = int.Parse(odr["USED_TAXT_TABLE_TYPE"].ToString()).ToString() +
-                    " - " + odr["TX_NAME"].ToString().ToDisplayText();
+                    " - " + DateTools.ToDisplayText(odr["TX_NAME"].ToString());
                 llV.SubItems[x++].Text = odr["WAGE_TO_INSURE"].ToString();
                 llV.SubItems[x++].Text = double.Parse(odr["INSURANCE"].ToString()).ToString();
                 llV.SubItems[x++].Text = double.Parse(odr["FOLOW_PRSNTG"].ToString()).ToString();
@@ -274,7 +274,7 @@ namespace TalveBex.Taxation
                 FilterList();
             // A setting value of 2 skips the automatic column sizing.
             if (Utils.DisplayData.AutoSizeList != 2)
-                DetailListView.ListAutoSizeColumns();
+                ControlTools.ListAutoSizeColumns(DetailListView);
         }
 
         private void DetailListView_SelectedIndexChanged(object sender, EventArgs e)
@@ -399,7 +399,7 @@ namespace TalveBex.Taxation
             DetailListView.Items.Clear();
             // The search text and each cell go through FarsiStr, so both are compared in the same
             // form.
-            string SearchString = SearchTextBox.Text.FarsiStr();
+            string SearchString = Utilities.DateTools.NormalizeText(SearchTextBox.Text);
             if (string.IsNullOrEmpty(SearchString))
             {
                 DetailListView.Items.AddRange(ListItems.ToArray());
@@ -412,7 +412,7 @@ namespace TalveBex.Taxation
                 {
                     for (int i = 0; i < item.SubItems.Count; i++)
                     {
-                        if (item.SubItems[i].Text.FarsiStr().Contains(SearchString))
+                        if (Utilities.DateTools.NormalizeText(item.SubItems[i].Text).Contains(SearchString))
                         {
                             DetailListView.Items.Add(item);
                             break;
@@ -442,7 +442,7 @@ namespace TalveBex.Taxation
 
         private void ResizeColumnsButton_Click(object sender, EventArgs e)
         {
-            DetailListView.ListAutoSizeColumns();
+            ControlTools.ListAutoSizeColumns(DetailListView);
         }
 
         private void PrintButton_Click(object sender, EventArgs e)

@@ -115,7 +115,7 @@ namespace TalveBex.Taxation {
                 items[index++] = reader["Year"].ToString();
                 // The month is padded to two digits before its name, so 7 shows as "07 - ". This
                 // matches the month filter text and keeps the column in order when sorted as text.
-                items[index++] = int.Parse(reader["Month"].ToString()).ToString("00") + " - " + StringTools.GetMonthName(reader["Month"].ToString());
+                items[index++] = int.Parse(reader["Month"].ToString()).ToString("00") + " - " + Utilities.DateTools.GetPersianMonthName(reader["Month"].ToString());
                 items[index++] = reader["ProcessSTS"].ToString();
                 ListViewItem item = new ListViewItem(items);
                 // Tag holds TaxationId. Edit, copy, delete, print and the detail actions read it
@@ -249,13 +249,13 @@ namespace TalveBex.Taxation {
             this.lstList.Items.Clear();
             // Arabic letters are mapped to their Farsi forms on both the query and each cell. Text
             // typed with either keyboard then matches the same rows.
-            string text = StringTools.ConvertArabicCharactersToFarsi(this.tbSearchText.Text);
+            string text = Utilities.DateTools.NormalizeText(this.tbSearchText.Text);
             if (string.IsNullOrEmpty(text)) {
                 this.lstList.Items.AddRange(this.allItems.ToArray());
             } else {
                 foreach (ListViewItem item in this.allItems) {
                     for (int i = 0; i < item.SubItems.Count; i++) {
-                        if (StringTools.ConvertArabicCharactersToFarsi(item.SubItems[i].Text).Contains(text)) {
+                        if (Utilities.DateTools.NormalizeText(item.SubItems[i].Text).Contains(text)) {
                             this.lstList.Items.Add(item);
                             // Stop at the first matching column so a row is added only once.
                             break;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.OleDb;
+using TalveBex.Tools.Dialog;
 
 namespace TalveBex.Tools
 {

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using ValdaLor.Controls;
 using ValdaLor.Code;
 using ValdaLor.Classes;
-using ValdaLor.Data;
 using ValdaLor.Forms;
 
 using TalveBex.Report;
@@ -448,7 +447,7 @@ namespace TalveBex.Tools
 		{
 			lvList.Items.Clear();
 			
-			string cleanString = CleaningString.MakeClean(ttbSearch.Text);
+			string cleanString = Utilities.DateTools.NormalizeText(ttbSearch.Text);
 			
 			// An empty search, after cleaning, shows every loaded row again.
 			if (string.IsNullOrEmpty(cleanString))
@@ -460,7 +459,7 @@ namespace TalveBex.Tools
 					// A row is added once, on its first matching column. The break prevents it
 					// from being added twice.
 					for (int i = 0; i < lvItem.SubItems.Count; i++)
-						if (CleaningString.MakeClean(lvItem.SubItems[i].Text).Contains(cleanString))
+						if (Utilities.DateTools.NormalizeText(lvItem.SubItems[i].Text).Contains(cleanString))
 						{
 							lvList.Items.Add(lvItem);
 							

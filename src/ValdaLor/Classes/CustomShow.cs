@@ -222,9 +222,10 @@ namespace ValdaLor.Classes
         public static void InsertGroup(string formName,List<CustomShow> items)
         {
             Code.Utils.OpenConnection();
-           // Single quotes are doubled so the name stays one string literal; a null name matches
-           // the empty name.
-           Code.Utils.Delete(("FormName='" + (formName ?? "").Replace("'", "''") + "'"));
+           // A null name matches the empty name.
+           OleDbCommand delete = new OleDbCommand("DELETE FROM PropertyShow WHERE FormName = ?", TalveBex.Common.SqlHelper.Connection);
+           delete.Parameters.AddWithValue("?", formName ?? "");
+           delete.ExecuteNonQuery();
             // An empty list only deletes, leaving the form with no rows.
             if (items.Count < 1)
             {

@@ -9,11 +9,6 @@ using OfficeOpenXml.Style;
 
 using ValdaLor.Classes;
 using ValdaLor.Controls;
-using ValdaLor.Global;
-using ValdaLor.Global.Report;
-using ValdaLor.Global.Excel;
-using ValdaLor.Global.Finger;
-using ValdaLor.Global.Finger.Firedapps;
 using ValdaLor.Forms;
 
 namespace ValdaLor.Forms
@@ -149,8 +144,8 @@ namespace ValdaLor.Forms
                     break;
 
                 case 3://save
-                    // The import state is set before rows are written.
-                    LocalDataExcel.SetState(LocalDataExcel.StateKind.ExcelImport, true);
+                    // The activity is logged before rows are written.
+                    ActivityLog.Register(ActivityType.ExcelImport, true);
                     // AddToDB2 is expected to fill each row's AddResult, which FillListView then
                     // colours and counts on the result page.
                     data.AddToDB2(data.FieldsData, data.test);

@@ -62,17 +62,17 @@ namespace ValdaLor.SettingsUC
             this.InitializeComponent();
             // Some product editions hide the currency field. Its value is still read and saved
             // whether or not it is visible.
-            if ((((SoftwareInfo.Current.SoftVersion == Constants.Softwares.Inventory) || (SoftwareInfo.Current.SoftVersion == Constants.Softwares.Rollcall)) || (SoftwareInfo.Current.SoftVersion == Constants.Softwares.Guard)))
+            if ((((TalveBex.AppConstants.Software == Constants.Softwares.Inventory) || (TalveBex.AppConstants.Software == Constants.Softwares.Rollcall)) || (TalveBex.AppConstants.Software == Constants.Softwares.Guard)))
             {
                 this.lblCurrency.Visible = this.cmbCurrency.Visible = false;
             }
             lblTax.Visible = txtTax.Visible = false;
             // The tax field starts hidden and is shown only for the editions listed here.
-            if (((((((SoftwareInfo.Current.SoftVersion == Constants.Softwares.Factor || SoftwareInfo.Current.SoftVersion == Constants.Softwares.Accounting) || SoftwareInfo.Current.SoftVersion == Constants.Softwares.AccountingPlus) || SoftwareInfo.Current.SoftVersion == Constants.Softwares.Order) || SoftwareInfo.Current.SoftGroup == Constants.SoftwareGroups.Club) || SoftwareInfo.Current.SoftVersion == Constants.Softwares.GameClub) || SoftwareInfo.Current.SoftVersion == Constants.Softwares.AS))
+            if (((((((TalveBex.AppConstants.Software == Constants.Softwares.Factor || TalveBex.AppConstants.Software == Constants.Softwares.Accounting) || TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus) || TalveBex.AppConstants.Software == Constants.Softwares.Order) || TalveBex.AppConstants.SoftwareGroup == Constants.SoftwareGroups.Club) || TalveBex.AppConstants.Software == Constants.Softwares.GameClub) || TalveBex.AppConstants.Software == Constants.Softwares.AS))
             {
                 lblTax.Visible = txtTax.Visible = true;
             }
-            if (((((SoftwareInfo.Current.SoftGroup == Constants.SoftwareGroups.Charge) || SoftwareInfo.Current.SoftGroup == Constants.SoftwareGroups.Club) || SoftwareInfo.Current.SoftVersion == Constants.Softwares.GameClub) || SoftwareInfo.Current.SoftVersion == Constants.Softwares.Queue))
+            if (((((TalveBex.AppConstants.SoftwareGroup == Constants.SoftwareGroups.Charge) || TalveBex.AppConstants.SoftwareGroup == Constants.SoftwareGroups.Club) || TalveBex.AppConstants.Software == Constants.Softwares.GameClub) || TalveBex.AppConstants.Software == Constants.Softwares.Queue))
             {
                 this.grpSearch.Visible = false;
             }

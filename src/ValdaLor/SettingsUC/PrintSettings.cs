@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using ValdaLor.Code;
 using ValdaLor.Classes;
 using ValdaLor.Controls;
+using AS = TalveBex.AppConstants;
 
 namespace ValdaLor.SettingsUC
 {
@@ -334,12 +335,12 @@ namespace ValdaLor.SettingsUC
             // list position, the index in DisplayColumns it came from. For example, names {"A",
             // "", "C"} give the items A and C and columnIndexes {0, 2}. btnSave_Click uses this
             // map to write each check back to the right ShowValues slot.
-            for (int i = 0; i < AS.DisplayColumns.Length; i++)
+            for (int i = 0; i < AS.Items.Length; i++)
             {
-                if (AS.DisplayColumns[i] != "")
+                if (AS.Items[i] != "")
                 {
                     // A column starts checked only when its ShowValues entry is exactly "1".
-                    lstColumns.Items.Add(AS.DisplayColumns[i], Utils.DisplayData.ShowValues[i] == "1");
+                    lstColumns.Items.Add(AS.Items[i], Utils.DisplayData.ShowValues[i] == "1");
 
                     this.columnIndexes.Add(i);
                 }
@@ -350,29 +351,29 @@ namespace ValdaLor.SettingsUC
             // the others from loading.
             try
             {
-                picSign1.ImageLocation = AS.AppPath + @"Logs\Sign1.jpg";
+                picSign1.ImageLocation = AS.ApplicationPath + @"Logs\Sign1.jpg";
             }
             catch { }
             try
             {
-                picSign2.ImageLocation = AS.AppPath + @"Logs\Sign2.jpg";
+                picSign2.ImageLocation = AS.ApplicationPath + @"Logs\Sign2.jpg";
             }
             catch { }
             try
             {
-                picSign3.ImageLocation = AS.AppPath + @"Logs\Sign3.jpg";
-            }
-            catch { }
-
-            try
-            {
-                picSign4.ImageLocation = AS.AppPath + @"Logs\Sign4.jpg";
+                picSign3.ImageLocation = AS.ApplicationPath + @"Logs\Sign3.jpg";
             }
             catch { }
 
             try
             {
-                picSign5.ImageLocation = AS.AppPath + @"Logs\Sign5.jpg";
+                picSign4.ImageLocation = AS.ApplicationPath + @"Logs\Sign4.jpg";
+            }
+            catch { }
+
+            try
+            {
+                picSign5.ImageLocation = AS.ApplicationPath + @"Logs\Sign5.jpg";
             }
             catch { }
         }
@@ -570,8 +571,8 @@ namespace ValdaLor.SettingsUC
         {
             if (openSignDialog.ShowDialog() == DialogResult.OK)
             {
-                System.IO.File.Copy(openSignDialog.FileName, AS.AppPath + @"Logs\Sign1.jpg", true);
-                picSign1.ImageLocation = AS.AppPath + @"Logs\Sign1.jpg";
+                System.IO.File.Copy(openSignDialog.FileName, AS.ApplicationPath + @"Logs\Sign1.jpg", true);
+                picSign1.ImageLocation = AS.ApplicationPath + @"Logs\Sign1.jpg";
             }
         }
 
@@ -607,8 +608,8 @@ namespace ValdaLor.SettingsUC
         {
             if (openSignDialog.ShowDialog() == DialogResult.OK)
             {
-                System.IO.File.Copy(openSignDialog.FileName, AS.AppPath + @"Logs\Sign2.jpg", true);
-                picSign2.ImageLocation = AS.AppPath + @"Logs\Sign2.jpg";
+                System.IO.File.Copy(openSignDialog.FileName, AS.ApplicationPath + @"Logs\Sign2.jpg", true);
+                picSign2.ImageLocation = AS.ApplicationPath + @"Logs\Sign2.jpg";
             }
         }
 
@@ -643,8 +644,8 @@ namespace ValdaLor.SettingsUC
         {
             if (openSignDialog.ShowDialog() == DialogResult.OK)
             {
-                System.IO.File.Copy(openSignDialog.FileName, AS.AppPath + @"Logs\Sign3.jpg", true);
-                picSign3.ImageLocation = AS.AppPath + @"Logs\Sign3.jpg";
+                System.IO.File.Copy(openSignDialog.FileName, AS.ApplicationPath + @"Logs\Sign3.jpg", true);
+                picSign3.ImageLocation = AS.ApplicationPath + @"Logs\Sign3.jpg";
             }
         }
 
@@ -679,8 +680,8 @@ namespace ValdaLor.SettingsUC
         {
             if (openSignDialog.ShowDialog() == DialogResult.OK)
             {
-                System.IO.File.Copy(openSignDialog.FileName, AS.AppPath + @"Logs\Sign4.jpg", true);
-                picSign4.ImageLocation = AS.AppPath + @"Logs\Sign4.jpg";
+                System.IO.File.Copy(openSignDialog.FileName, AS.ApplicationPath + @"Logs\Sign4.jpg", true);
+                picSign4.ImageLocation = AS.ApplicationPath + @"Logs\Sign4.jpg";
             }
         }
 
@@ -715,8 +716,8 @@ namespace ValdaLor.SettingsUC
         {
             if (openSignDialog.ShowDialog() == DialogResult.OK)
             {
-                System.IO.File.Copy(openSignDialog.FileName, AS.AppPath + @"Logs\Sign5.jpg", true);
-                picSign5.ImageLocation = AS.AppPath + @"Logs\Sign5.jpg";
+                System.IO.File.Copy(openSignDialog.FileName, AS.ApplicationPath + @"Logs\Sign5.jpg", true);
+                picSign5.ImageLocation = AS.ApplicationPath + @"Logs\Sign5.jpg";
             }
         }
 

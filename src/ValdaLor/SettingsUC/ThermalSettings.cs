@@ -46,7 +46,7 @@ namespace ValdaLor.SettingsUC
             InitializeComponent();
             // The extra font group starts hidden in InitializeComponent and is shown only for the
             // Queue software.
-            if (Licensing.LicenseInfo.Software == Constants.Softwares.Queue)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Queue)
             {
                 extraFontGroupBox.Visible = true;
             }

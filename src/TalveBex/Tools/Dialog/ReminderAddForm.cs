@@ -5,7 +5,6 @@ namespace TalveBex.Tools.Dialog
     using ValdaLor.Code;
     using ValdaLor.Controls;
     using ValdaLor.Forms;
-    using ValdaLor.Resources;
     using System;
     using System.ComponentModel;
     using System.Data.OleDb;
