@@ -457,7 +457,9 @@ CREATE TABLE [Person] (
   [PersonEmail] TEXT,
   [PersonCredit] DOUBLE,
   [PersonDescription] TEXT,
-  [PersonActive] BIT
+  [PersonActive] BIT,
+  [ID] INTEGER,
+  [Title] TEXT
 );
 
 CREATE TABLE [Bank] (
@@ -1939,4 +1941,105 @@ CREATE TABLE [asBonTable] (
 -- Rows that use a product group: GroupListForm refuses to delete a group that PUSER names
 CREATE TABLE [PUSER] (
   [PGROUP] INTEGER
+);
+
+-- store (not yet in db/schema.sql; the first four tables of this area already are):
+-- AssetAllocAddForm, AssetUnallocListForm, AssetSerialForm, EnterAddForm, TransitAddForm,
+-- ManufactureEditForm/ManufactureAddForm, FormulaAddForm
+CREATE TABLE [AssetAlloc] (
+  [asal_id] INTEGER PRIMARY KEY,
+  [asal_con] INTEGER,
+  [asal_date] DATETIME,
+  [asal_accept] TEXT,
+  [asal_reference] TEXT,
+  [asal_quantity] DOUBLE,
+  [asal_ref] TEXT,
+  [asal_fav] BIT
+);
+
+CREATE TABLE [AssetUnalloc] (
+  [asun_id] INTEGER PRIMARY KEY,
+  [asun_asal] INTEGER,
+  [asun_date] DATETIME,
+  [asun_quantity] DOUBLE,
+  [asun_desc] TEXT
+);
+
+CREATE TABLE [AssetEntry] (
+  [No] INTEGER PRIMARY KEY,
+  [EntryNo] TEXT,
+  [Serial] TEXT,
+  [IsDelete] BIT,
+  [IsActive] BIT,
+  [Favorite] BIT
+);
+
+CREATE TABLE [Main_Storehouse] (
+  [ID] INTEGER PRIMARY KEY,
+  [Storehouse_name] TEXT
+);
+
+CREATE TABLE [EnterDoc] (
+  [ID] INTEGER PRIMARY KEY,
+  [OID] INTEGER,
+  [DocCode] TEXT,
+  [DocDate] DATETIME,
+  [StoreID] INTEGER,
+  [Comments] TEXT,
+  [ProductType] INTEGER,
+  [SendStatus] BIT,
+  [CstID] INTEGER
+);
+
+CREATE TABLE [Main_Storehouse_StuffUnity] (
+  [ID] INTEGER PRIMARY KEY,
+  [DocID] INTEGER,
+  [DocType] TEXT,
+  [ProductID] INTEGER,
+  [ProductName] TEXT,
+  [Amount] DOUBLE,
+  [Description] TEXT
+);
+
+CREATE TABLE [tblProduct] (
+  [ID] INTEGER PRIMARY KEY,
+  [PRD_Name] TEXT,
+  [PRD_SubName] TEXT,
+  [PRD_GroupName] TEXT,
+  [PRD_BarCode] TEXT,
+  [PRD_Code] TEXT,
+  [PRD_PicCode] TEXT,
+  [PRD_Unit] TEXT,
+  [PRD_Desc] TEXT
+);
+
+CREATE TABLE [Transit] (
+  [ID] INTEGER PRIMARY KEY,
+  [TransitDate] DATETIME,
+  [FromStoreID] INTEGER,
+  [ToStoreID] INTEGER,
+  [ProductID] INTEGER,
+  [Amount] DOUBLE,
+  [Description] TEXT
+);
+
+CREATE TABLE [CONS_Units] (
+  [ID] INTEGER PRIMARY KEY,
+  [Name] TEXT
+);
+
+CREATE TABLE [Formulate] (
+  [ID] INTEGER PRIMARY KEY,
+  [Name] TEXT,
+  [ProdID] INTEGER,
+  [Method] TEXT,
+  [UserID] INTEGER
+);
+
+CREATE TABLE [FormulateItem] (
+  [ID] INTEGER PRIMARY KEY,
+  [FormulateID] INTEGER,
+  [ProdID] INTEGER,
+  [Count] DOUBLE,
+  [Unit] TEXT
 );

@@ -42,6 +42,35 @@ namespace TalveBex.Tests
         }
 
         [Fact]
+        public void EditingAYearlyTaxChangesItsRowInsteadOfAddingOne()
+        {
+            TestDatabase.UseFresh();
+            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            ValdaLor.Code.Utils.OpenConnection();
+            var command = TalveBex.Common.SqlHelper.Connection.CreateCommand();
+            command.CommandText = "INSERT INTO TaqsimList (TaqsimID, Tax, TaxYear) VALUES (4, 1000, 1400)";
+            command.ExecuteNonQuery();
+            TalveBex.Common.SqlHelper.Connection.Close();
+
+            using (var edit = new TaxAddForm(4))
+            {
+                edit.Show();
+                Assert.Equal("1000", Field<ValdaLor.Controls.NumericTextBox>(edit, "txtTax").Text);
+                Field<ValdaLor.Controls.NumericTextBox>(edit, "txtTax").Text = "3000";
+                Field<Button>(edit, "btnSave").PerformClick();
+            }
+
+            using (var list = new TaxListForm())
+            {
+                list.Show();
+                Field<ToolStripComboBox>(list, "yearComboBox").SelectedIndex = 0;
+                ListViewItem row = Assert.Single(Field<ListView>(list, "taxListView").Items.Cast<ListViewItem>());
+                Assert.Equal("1400", row.SubItems[0].Text);
+                Assert.Equal(3000d.ToString("N0"), row.SubItems[1].Text);
+            }
+        }
+
+        [Fact]
         public void HolidayListKeepsAnAddedDateOnce()
         {
             TestDatabase.UseFresh();
