@@ -2043,3 +2043,161 @@ CREATE TABLE [FormulateItem] (
   [Count] DOUBLE,
   [Unit] TEXT
 );
+
+-- store (issues 7, 11): ManufactureAddForm; warehouse documents read by the stock calculator
+-- (My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf) and WarehouseListForm: ExitDoc, InBack, OutBack as EnterDoc.
+-- CONS_Combination: one row per ingredient of a formula; its ID is the chemical's ID (CONS_Chemicals.ID).
+-- REC_Manufactures.RecentName/ChemicalName and REC_Manufactures_Welvafen_Plus.TCasName are read by the form
+-- but never written by it.
+CREATE TABLE [CONS_Chemicals] (
+  [ID] INTEGER PRIMARY KEY,
+  [Name] TEXT,
+  [Code0] TEXT,
+  [UnitID] INTEGER,
+  [Unit] TEXT
+);
+
+CREATE TABLE [CONS_Combination] (
+  [ID] INTEGER,
+  [Code0] TEXT,
+  [UnitID] INTEGER,
+  [Unit] TEXT,
+  [Value] DOUBLE,
+  [Hazards] TEXT
+);
+
+CREATE TABLE [REC_Manufactures] (
+  [ID] INTEGER PRIMARY KEY,
+  [R_Number] TEXT,
+  [DateTime] DATETIME,
+  [ChemicalID] INTEGER,
+  [UnitID] INTEGER,
+  [Count] DOUBLE,
+  [RecentID] INTEGER,
+  [Manager] TEXT,
+  [SaveUserID] INTEGER,
+  [RecentName] TEXT,
+  [ChemicalName] TEXT
+);
+
+CREATE TABLE [REC_Manufactures_Welvafen_Plus] (
+  [ID] INTEGER PRIMARY KEY,
+  [M_ID] INTEGER,
+  [TCasID] INTEGER,
+  [TValue] DOUBLE,
+  [TUnit] INTEGER,
+  [TCasName] TEXT
+);
+
+CREATE TABLE [ExitDoc] (
+  [ID] INTEGER PRIMARY KEY,
+  [OID] INTEGER,
+  [DocCode] TEXT,
+  [DocDate] DATETIME,
+  [StoreID] INTEGER,
+  [Comments] TEXT,
+  [ProductType] INTEGER,
+  [SendStatus] BIT,
+  [CstID] INTEGER
+);
+
+CREATE TABLE [InBack] (
+  [ID] INTEGER PRIMARY KEY,
+  [OID] INTEGER,
+  [DocCode] TEXT,
+  [DocDate] DATETIME,
+  [StoreID] INTEGER,
+  [Comments] TEXT,
+  [ProductType] INTEGER,
+  [SendStatus] BIT,
+  [CstID] INTEGER
+);
+
+CREATE TABLE [OutBack] (
+  [ID] INTEGER PRIMARY KEY,
+  [OID] INTEGER,
+  [DocCode] TEXT,
+  [DocDate] DATETIME,
+  [StoreID] INTEGER,
+  [Comments] TEXT,
+  [ProductType] INTEGER,
+  [SendStatus] BIT,
+  [CstID] INTEGER
+);
+
+-- people (issue 5): CreateBarcodeForm (producers and product kinds; the Order build reads Producer_Type/Product_Type)
+CREATE TABLE [T_Product_Producer] (
+  [Producer_ID] INTEGER PRIMARY KEY,
+  [Producer_Name] TEXT
+);
+
+CREATE TABLE [Producer_Type] (
+  [Producer_ID] INTEGER PRIMARY KEY,
+  [Producer_Name] TEXT
+);
+
+CREATE TABLE [T_Product_Type] (
+  [Type_ID] INTEGER PRIMARY KEY,
+  [Type_Name] TEXT,
+  [Producer_ID] INTEGER
+);
+
+CREATE TABLE [Product_Type] (
+  [Type_ID] INTEGER PRIMARY KEY,
+  [Type_Name] TEXT,
+  [Producer_ID] INTEGER
+);
+
+CREATE TABLE [T_Barcode] (
+  [barcode] INTEGER,
+  [pro_id] TEXT,
+  [pt_id] INTEGER,
+  [sign] TEXT,
+  [code] TEXT,
+  [pro_class] INTEGER,
+  [ap_class] INTEGER
+);
+-- payroll (payroll3): DeviceFileForm
+CREATE TABLE [PS] (
+  [Id] INTEGER PRIMARY KEY,
+  [Name] TEXT,
+  [PersonalID] TEXT,
+  [ToPrd] TEXT,
+  [Grps] TEXT,
+  [OrderIndex] INTEGER
+);
+
+-- money: PaymentDisketForm
+CREATE TABLE [PayOrder] (
+  [PayID] INTEGER PRIMARY KEY,
+  [CountPay] INTEGER,
+  [DatePay] DATETIME,
+  [RecSAccountCode] TEXT,
+  [RecSAccountName] TEXT,
+  [PaymentPeriodCode] TEXT,
+  [PaymentType] INTEGER,
+  [CodePeriod] TEXT
+);
+
+CREATE TABLE [PayList] (
+  [ID] INTEGER PRIMARY KEY,
+  [PayID] INTEGER,
+  [bankaccountname] TEXT,
+  [BankAccountNo] TEXT,
+  [AccountNumber] TEXT,
+  [BranchCode] TEXT,
+  [NameBank] TEXT,
+  [CountAccount] TEXT,
+  [CodPersonal] TEXT,
+  [NationalCode] TEXT,
+  [Mobile] TEXT,
+  [nazel] TEXT,
+  [PaymentPeriodCode] TEXT,
+  [YearlyOrderCode] TEXT,
+  [TotalAmount] DOUBLE
+);
+-- payroll (payroll3): EntryWorkForm, EntryGroupForm, ExitGroupForm (weekly days off, read through ContractWorkGroupData.IsHoliday; one setup row, Saturday first, '1' = day off)
+CREATE TABLE [SalSetup] (
+  [WorkDayHolidays] TEXT
+);
+INSERT INTO [SalSetup] ([WorkDayHolidays]) VALUES ('0000001');

@@ -29,10 +29,10 @@ namespace TalveBex
                 ValdaLor.Controls.MessageBoxFa.Show(Strings.Get(1290231178 ^ 1290155018), Strings.Get(-1450206819 ^ -1450205553), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                 return false;
             }
-            // Each block below is gated on AppSettings.Software. A check only runs for the
+            // Each block below is gated on AppConstants.Software. A check only runs for the
             // editions listed in its condition, and AS appears in almost every group. If an
             // edition is added to Softwares, it gets none of these checks until it is listed here.
-            if (AppSettings.Software == Softwares.Accounting || AppSettings.Software == Softwares.AccountingPlus || AppSettings.Software == Softwares.AS)
+            if (AppConstants.Software == Softwares.Accounting || AppConstants.Software == Softwares.AccountingPlus || AppConstants.Software == Softwares.AS)
             {
                 if (TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(~-200805825 ^ 200893468), Strings.Get(unchecked(-1704178505 - 1243417761) ^ 1347299682), a))
                 {
@@ -42,7 +42,7 @@ namespace TalveBex
             }
             // This group runs for the widest set of editions in the method, including Inventory,
             // Factor, Asset, Taxpayer and Order.
-            if (AppSettings.Software == Softwares.Accounting || AppSettings.Software == Softwares.AccountingPlus || AppSettings.Software == Softwares.Inventory || AppSettings.Software == Softwares.Factor || AppSettings.Software == Softwares.Asset || AppSettings.Software == Softwares.Taxpayer || AppSettings.Software == Softwares.Order || AppSettings.Software == Softwares.AS)
+            if (AppConstants.Software == Softwares.Accounting || AppConstants.Software == Softwares.AccountingPlus || AppConstants.Software == Softwares.Inventory || AppConstants.Software == Softwares.Factor || AppConstants.Software == Softwares.Asset || AppConstants.Software == Softwares.Taxpayer || AppConstants.Software == Softwares.Order || AppConstants.Software == Softwares.AS)
             {
                 if (TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(-1895174612 >> 5 ^ -59169477), Strings.Get(483668412 ^ 483743944), a))
                 {
@@ -52,7 +52,7 @@ namespace TalveBex
             }
             // Both checks in this group share one edition condition. The first hit returns, so the
             // second query runs only when the first finds nothing.
-            if (AppSettings.Software == Softwares.Accounting || AppSettings.Software == Softwares.AccountingPlus || AppSettings.Software == Softwares.Finance || AppSettings.Software == Softwares.Loan || AppSettings.Software == Softwares.Check || AppSettings.Software == Softwares.AS)
+            if (AppConstants.Software == Softwares.Accounting || AppConstants.Software == Softwares.AccountingPlus || AppConstants.Software == Softwares.Finance || AppConstants.Software == Softwares.Loan || AppConstants.Software == Softwares.Check || AppConstants.Software == Softwares.AS)
             {
                 if (TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(1745344209 ^ 1745271915), Strings.Get(1088587136 ^ 1088679156), a))
                 {
@@ -65,7 +65,7 @@ namespace TalveBex
                     return false;
                 }
             }
-            if (AppSettings.Software == Softwares.Finance || AppSettings.Software == Softwares.Accounting || AppSettings.Software == Softwares.AccountingPlus || AppSettings.Software == Softwares.AS)
+            if (AppConstants.Software == Softwares.Finance || AppConstants.Software == Softwares.Accounting || AppConstants.Software == Softwares.AccountingPlus || AppConstants.Software == Softwares.AS)
             {
                 if (TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(-1915102089 ^ -1915177019), Strings.Get(-1800961704 >> 3 ^ -225076897), a))
                 {
@@ -73,7 +73,7 @@ namespace TalveBex
                     return false;
                 }
             }
-            if (AppSettings.Software == Softwares.Accounting || AppSettings.Software == Softwares.AccountingPlus || AppSettings.Software == Softwares.Factor || AppSettings.Software == Softwares.Asset || AppSettings.Software == Softwares.Taxpayer || AppSettings.Software == Softwares.AS)
+            if (AppConstants.Software == Softwares.Accounting || AppConstants.Software == Softwares.AccountingPlus || AppConstants.Software == Softwares.Factor || AppConstants.Software == Softwares.Asset || AppConstants.Software == Softwares.Taxpayer || AppConstants.Software == Softwares.AS)
             {
                 if (TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(-1491505953 ^ -1491599131), Strings.Get(unchecked(1469225308 + -332738239) ^ 1136395241), a))
                 {
@@ -105,7 +105,7 @@ namespace TalveBex
                     return false;
                 }
             }
-            if (AppSettings.Software == Softwares.Accounting || AppSettings.Software == Softwares.AccountingPlus || AppSettings.Software == Softwares.Finance || AppSettings.Software == Softwares.Loan || AppSettings.Software == Softwares.AS)
+            if (AppConstants.Software == Softwares.Accounting || AppConstants.Software == Softwares.AccountingPlus || AppConstants.Software == Softwares.Finance || AppConstants.Software == Softwares.Loan || AppConstants.Software == Softwares.AS)
             {
                 if (TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(~-1046345579 ^ 1046255728), Strings.Get(unchecked(-(1099524981)) ^ -1099432449), a))
                 {
@@ -138,7 +138,7 @@ namespace TalveBex
                     return false;
                 }
             }
-            if (AppSettings.Software == Softwares.Accounting || AppSettings.Software == Softwares.AccountingPlus || AppSettings.Software == Softwares.Check || AppSettings.Software == Softwares.AS)
+            if (AppConstants.Software == Softwares.Accounting || AppConstants.Software == Softwares.AccountingPlus || AppConstants.Software == Softwares.Check || AppConstants.Software == Softwares.AS)
             {
                 if (TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(-1933739638 >> 3 ^ -241770757), Strings.Get(~-200805825 ^ 200893620), a))
                 {
@@ -151,7 +151,7 @@ namespace TalveBex
                     return false;
                 }
             }
-            if (AppSettings.Software == Softwares.AccountingPlus || AppSettings.Software == Softwares.Inventory || AppSettings.Software == Softwares.AS)
+            if (AppConstants.Software == Softwares.AccountingPlus || AppConstants.Software == Softwares.Inventory || AppConstants.Software == Softwares.AS)
             {
                 if (TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(176979950 >> 5 ^ 5574967), Strings.Get(-758537276 ^ -758592848), a))
                 {
@@ -196,14 +196,14 @@ namespace TalveBex
             }
             // For Order, the edition test comes first in the &&, so the database is queried only
             // when that edition is installed.
-            if (AppSettings.Software == Softwares.Order && TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(-785065101 ^ -785011295), Strings.Get(1330167568 >> 3 ^ 166231702), a))
+            if (AppConstants.Software == Softwares.Order && TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(-785065101 ^ -785011295), Strings.Get(1330167568 >> 3 ^ 166231702), a))
             {
                 ValdaLor.Controls.MessageBoxFa.Show(Strings.Get(unchecked(1283519245 - -1186934943) ^ -1824434868), Strings.Get(unchecked(-1894780959 + 349886058) ^ -1544896167), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                 return false;
             }
             // Bourse and Coin share the checks in this block. AS is not listed, so none of these
             // run for it.
-            if (AppSettings.Software == Softwares.Bourse || AppSettings.Software == Softwares.Coin)
+            if (AppConstants.Software == Softwares.Bourse || AppConstants.Software == Softwares.Coin)
             {
                 if (TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(922751694 ^ 922843268), Strings.Get(-1367278326 ^ -1367239554), a))
                 {
@@ -232,18 +232,18 @@ namespace TalveBex
                 }
                 // Inside the shared Bourse/Coin block, this check narrows to Bourse alone. The
                 // next one narrows to Coin alone.
-                if (AppSettings.Software == Softwares.Bourse && TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(-2065875670 ^ -2065939082), Strings.Get(-551650198 << 6 ^ -945916940), a))
+                if (AppConstants.Software == Softwares.Bourse && TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(-2065875670 ^ -2065939082), Strings.Get(-551650198 << 6 ^ -945916940), a))
                 {
                     ValdaLor.Controls.MessageBoxFa.Show(Strings.Get(2077970548 ^ -1550610043 ^ -666256995), Strings.Get(-925280436 ^ -925282210), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                     return false;
                 }
-                if (AppSettings.Software == Softwares.Coin && TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(-1895174612 >> 5 ^ -59169707), Strings.Get(-877601422 ^ -877546490), a))
+                if (AppConstants.Software == Softwares.Coin && TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(-1895174612 >> 5 ^ -59169707), Strings.Get(-877601422 ^ -877546490), a))
                 {
                     ValdaLor.Controls.MessageBoxFa.Show(Strings.Get(-1933739638 >> 3 ^ -241772547), Strings.Get(1745344209 ^ 1745342915), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                     return false;
                 }
             }
-            if (AppSettings.Software == Softwares.Loan || AppSettings.Software == Softwares.AS)
+            if (AppConstants.Software == Softwares.Loan || AppConstants.Software == Softwares.AS)
             {
                 if (TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(-1877390468 ^ -1877462446), Strings.Get(-793172157 ^ -793227721), a))
                 {
@@ -253,7 +253,7 @@ namespace TalveBex
             }
             // This query runs only for the AS edition, because the edition test short-circuits the
             // &&.
-            if (AppSettings.Software == Softwares.AS && TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(-1416365556 ^ -1416461394), Strings.Get(unchecked(-(1596581626)) ^ -1596493710), a))
+            if (AppConstants.Software == Softwares.AS && TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(-1416365556 ^ -1416461394), Strings.Get(unchecked(-(1596581626)) ^ -1596493710), a))
             {
                 ValdaLor.Controls.MessageBoxFa.Show(Strings.Get(-2058712238 ^ -2058620164), Strings.Get(-758537276 ^ -758537002), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                 return false;
@@ -267,7 +267,7 @@ namespace TalveBex
             }
             // Asset and AS run these four checks last. They are reached only when every earlier
             // check found nothing.
-            if (AppSettings.Software == Softwares.Asset || AppSettings.Software == Softwares.AS)
+            if (AppConstants.Software == Softwares.Asset || AppConstants.Software == Softwares.AS)
             {
                 if (TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(unchecked(-1561875805 + 929472971) ^ -632342810), Strings.Get(-1800961704 >> 3 ^ -225076897), a))
                 {
@@ -302,12 +302,12 @@ namespace TalveBex
         {
             // Code 1 is refused for every edition except Loan. Under Loan, code 1 goes through the
             // same usage checks as any other code.
-            if (AppSettings.Software != Softwares.Loan && a == 1)
+            if (AppConstants.Software != Softwares.Loan && a == 1)
             {
                 ValdaLor.Controls.MessageBoxFa.Show(Strings.Get(unchecked(-1903696146 + -114195696) ^ -2017978934), Strings.Get(1088587136 ^ 1088586386), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                 return false;
             }
-            if (AppSettings.Software == Softwares.Accounting || AppSettings.Software == Softwares.AccountingPlus || AppSettings.Software == Softwares.Factor || AppSettings.Software == Softwares.Asset || AppSettings.Software == Softwares.Taxpayer || AppSettings.Software == Softwares.AS)
+            if (AppConstants.Software == Softwares.Accounting || AppConstants.Software == Softwares.AccountingPlus || AppConstants.Software == Softwares.Factor || AppConstants.Software == Softwares.Asset || AppConstants.Software == Softwares.Taxpayer || AppConstants.Software == Softwares.AS)
             {
                 if (TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(~-1613724798 ^ 1613631559), Strings.Get(-1933739638 >> 3 ^ -241731553), a))
                 {
@@ -338,7 +338,7 @@ namespace TalveBex
                     return false;
                 }
             }
-            if (AppSettings.Software == Softwares.Accounting || AppSettings.Software == Softwares.AccountingPlus || AppSettings.Software == Softwares.Finance || AppSettings.Software == Softwares.Loan || AppSettings.Software == Softwares.AS)
+            if (AppConstants.Software == Softwares.Accounting || AppConstants.Software == Softwares.AccountingPlus || AppConstants.Software == Softwares.Finance || AppConstants.Software == Softwares.Loan || AppConstants.Software == Softwares.AS)
             {
                 if (TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(-551650198 << 6 ^ -945916518), Strings.Get(-964567666 ^ -964621664), a))
                 {
@@ -371,7 +371,7 @@ namespace TalveBex
                     return false;
                 }
             }
-            if (AppSettings.Software == Softwares.Accounting || AppSettings.Software == Softwares.AccountingPlus || AppSettings.Software == Softwares.Check || AppSettings.Software == Softwares.AS)
+            if (AppConstants.Software == Softwares.Accounting || AppConstants.Software == Softwares.AccountingPlus || AppConstants.Software == Softwares.Check || AppConstants.Software == Softwares.AS)
             {
                 if (TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(275406766 ^ 275459684), Strings.Get(-1217072273 ^ -1217125311), a))
                 {
@@ -386,7 +386,7 @@ namespace TalveBex
             }
             // The usage test here is a counted query in HasSecondUsage rather than a HasRecords
             // lookup. It opens and closes its own connection.
-            if (AppSettings.Software == Softwares.Finance || AppSettings.Software == Softwares.Accounting || AppSettings.Software == Softwares.AccountingPlus || AppSettings.Software == Softwares.AS)
+            if (AppConstants.Software == Softwares.Finance || AppConstants.Software == Softwares.Accounting || AppConstants.Software == Softwares.AccountingPlus || AppConstants.Software == Softwares.AS)
             {
                 if (HasSecondUsage(a))
                 {
@@ -396,7 +396,7 @@ namespace TalveBex
             }
             // These checks run only for AccountingPlus, Inventory and AS. Plain Accounting is not
             // included in this group.
-            if (AppSettings.Software == Softwares.AccountingPlus || AppSettings.Software == Softwares.Inventory || AppSettings.Software == Softwares.AS)
+            if (AppConstants.Software == Softwares.AccountingPlus || AppConstants.Software == Softwares.Inventory || AppConstants.Software == Softwares.AS)
             {
                 if (TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(-954350404 ^ -954419596), Strings.Get(unchecked(1469225308 + -332738239) ^ 1136508339), a))
                 {
@@ -421,13 +421,13 @@ namespace TalveBex
             }
             // This check applies only to the Order edition. The edition test short-circuits the
             // database query.
-            if (AppSettings.Software == Softwares.Order && TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(1330167568 >> 3 ^ 166224176), Strings.Get(-551650198 << 6 ^ -945907340), a))
+            if (AppConstants.Software == Softwares.Order && TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(1330167568 >> 3 ^ 166224176), Strings.Get(-551650198 << 6 ^ -945907340), a))
             {
                 ValdaLor.Controls.MessageBoxFa.Show(Strings.Get(unchecked(-1561875805 + 929472971) ^ -632305562), Strings.Get(-1933739638 >> 3 ^ -241719261), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                 return false;
             }
             // Bourse and Coin share these checks. The last one applies to Bourse alone.
-            if (AppSettings.Software == Softwares.Bourse || AppSettings.Software == Softwares.Coin)
+            if (AppConstants.Software == Softwares.Bourse || AppConstants.Software == Softwares.Coin)
             {
                 if (TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(~1494061677 ^ -1494023768), Strings.Get(-1884560593 ^ -1884605439), a))
                 {
@@ -449,14 +449,14 @@ namespace TalveBex
                     ValdaLor.Controls.MessageBoxFa.Show(Strings.Get(unchecked(-(345825113)) ^ -345856577), Strings.Get(-1435525781 ^ -1435526535), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                     return false;
                 }
-                if (AppSettings.Software == Softwares.Bourse && TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(1462897363 ^ 1462989455), Strings.Get(-1681968941 ^ -1681922051), a))
+                if (AppConstants.Software == Softwares.Bourse && TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(1462897363 ^ 1462989455), Strings.Get(-1681968941 ^ -1681922051), a))
                 {
                     ValdaLor.Controls.MessageBoxFa.Show(Strings.Get(unchecked(-1894780959 + 349886058) ^ -1544862913), Strings.Get(unchecked(1279388893 + 1142834247) ^ -1872742858), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                     return false;
                 }
             }
             // Loan and AS only.
-            if (AppSettings.Software == Softwares.Loan || AppSettings.Software == Softwares.AS)
+            if (AppConstants.Software == Softwares.Loan || AppConstants.Software == Softwares.AS)
             {
                 if (TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(1927249465 ^ 1927153431), Strings.Get(922751694 ^ 922797536), a))
                 {
@@ -465,13 +465,13 @@ namespace TalveBex
                 }
             }
             // This query runs only for the AS edition.
-            if (AppSettings.Software == Softwares.AS && TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(176979950 >> 5 ^ 5577309), Strings.Get(-1681968941 ^ -1681922051), a))
+            if (AppConstants.Software == Softwares.AS && TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(176979950 >> 5 ^ 5577309), Strings.Get(-1681968941 ^ -1681922051), a))
             {
                 ValdaLor.Controls.MessageBoxFa.Show(Strings.Get(1968068309 ^ 1968165117), Strings.Get(464622313 ^ 464623099), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                 return false;
             }
             // Asset and AS only. This is the last check before the delete is allowed.
-            if (AppSettings.Software == Softwares.Asset || AppSettings.Software == Softwares.AS)
+            if (AppConstants.Software == Softwares.Asset || AppConstants.Software == Softwares.AS)
             {
                 if (TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(~1076683889 ^ -1076731730), Strings.Get(-1884560593 ^ -1884605439), a))
                 {
@@ -516,7 +516,7 @@ namespace TalveBex
                 ValdaLor.Controls.MessageBoxFa.Show(Strings.Get(2077970548 ^ -1550610043 ^ -666255931), Strings.Get(491565248 ^ 491567058), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                 return false;
             }
-            if (AppSettings.Software == Softwares.Accounting || AppSettings.Software == Softwares.AccountingPlus || AppSettings.Software == Softwares.Finance || AppSettings.Software == Softwares.Loan || AppSettings.Software == Softwares.AS)
+            if (AppConstants.Software == Softwares.Accounting || AppConstants.Software == Softwares.AccountingPlus || AppConstants.Software == Softwares.Finance || AppConstants.Software == Softwares.Loan || AppConstants.Software == Softwares.AS)
             {
                 if (TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(unchecked(-1704178505 - 1243417761) ^ 1347301132), Strings.Get(~1076683889 ^ -1076727500), a))
                 {
@@ -549,7 +549,7 @@ namespace TalveBex
                     return false;
                 }
             }
-            if (AppSettings.Software == Softwares.Accounting || AppSettings.Software == Softwares.AccountingPlus || AppSettings.Software == Softwares.Check || AppSettings.Software == Softwares.AS)
+            if (AppConstants.Software == Softwares.Accounting || AppConstants.Software == Softwares.AccountingPlus || AppConstants.Software == Softwares.Check || AppConstants.Software == Softwares.AS)
             {
                 if (TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(~1494061677 ^ -1494016040), Strings.Get(-777899477 ^ -777824111), a))
                 {
@@ -564,7 +564,7 @@ namespace TalveBex
             }
             // This counted check covers more editions than the groups around it, including both
             // Check and Loan.
-            if (AppSettings.Software == Softwares.Accounting || AppSettings.Software == Softwares.AccountingPlus || AppSettings.Software == Softwares.Finance || AppSettings.Software == Softwares.Check || AppSettings.Software == Softwares.Loan || AppSettings.Software == Softwares.AS)
+            if (AppConstants.Software == Softwares.Accounting || AppConstants.Software == Softwares.AccountingPlus || AppConstants.Software == Softwares.Finance || AppConstants.Software == Softwares.Check || AppConstants.Software == Softwares.Loan || AppConstants.Software == Softwares.AS)
             {
                 if (HasThirdUsage(a))
                 {
@@ -574,7 +574,7 @@ namespace TalveBex
             }
             // For Bourse and Coin, code 1 is also refused. Code 0 was already refused above, so
             // under these editions neither 0 nor 1 can be deleted.
-            if (AppSettings.Software == Softwares.Bourse || AppSettings.Software == Softwares.Coin)
+            if (AppConstants.Software == Softwares.Bourse || AppConstants.Software == Softwares.Coin)
             {
                 // This guard sits after the Accounting-family checks. For these two editions none
                 // of those checks ran, so this is the first test reached after the code-0 guard.
@@ -604,7 +604,7 @@ namespace TalveBex
                     return false;
                 }
                 // This check applies to Bourse alone within the shared block.
-                if (AppSettings.Software == Softwares.Bourse && TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(-872298405 ^ -872370169), Strings.Get(-1877390468 ^ -1877466682), a))
+                if (AppConstants.Software == Softwares.Bourse && TalveBex.Common.SqlHelper.IsReferenced(Strings.Get(-872298405 ^ -872370169), Strings.Get(-1877390468 ^ -1877466682), a))
                 {
                     ValdaLor.Controls.MessageBoxFa.Show(Strings.Get(1079162343 ^ 1079195991), Strings.Get(unchecked(1546810757 + 1155095977) ^ -1593060292), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
                     return false;
@@ -641,7 +641,7 @@ namespace TalveBex
             TalveBex.Common.SqlHelper.ExecuteNonQuery(Strings.Get(-954350404 ^ -954447492));
             TalveBex.Common.SqlHelper.ExecuteNonQuery(Strings.Get(-1217072273 ^ -1217036935));
             // Exactly one of these two commands runs on each call.
-            if (AppSettings.Software == Softwares.AS)
+            if (AppConstants.Software == Softwares.AS)
             {
                 TalveBex.Common.SqlHelper.ExecuteNonQuery(Strings.Get(1168003964 ^ 1168104724));
             }
@@ -651,15 +651,15 @@ namespace TalveBex
             }
             // The next three commands are each gated on their own edition list. An edition may run
             // none, some or all of them.
-            if (AppSettings.Software == Softwares.Accounting || AppSettings.Software == Softwares.AccountingPlus || AppSettings.Software == Softwares.AS)
+            if (AppConstants.Software == Softwares.Accounting || AppConstants.Software == Softwares.AccountingPlus || AppConstants.Software == Softwares.AS)
             {
                 TalveBex.Common.SqlHelper.ExecuteNonQuery(Strings.Get(unchecked(-1408756045 + -752578939) ^ 2133666308));
             }
-            if (AppSettings.Software == Softwares.Factor || AppSettings.Software == Softwares.Asset || AppSettings.Software == Softwares.Accounting || AppSettings.Software == Softwares.AccountingPlus || AppSettings.Software == Softwares.Order || AppSettings.Software == Softwares.AS)
+            if (AppConstants.Software == Softwares.Factor || AppConstants.Software == Softwares.Asset || AppConstants.Software == Softwares.Accounting || AppConstants.Software == Softwares.AccountingPlus || AppConstants.Software == Softwares.Order || AppConstants.Software == Softwares.AS)
             {
                 TalveBex.Common.SqlHelper.ExecuteNonQuery(Strings.Get(unchecked(-(-1693323376)) ^ 1693425434));
             }
-            if (AppSettings.Software == Softwares.Loan || AppSettings.Software == Softwares.AS)
+            if (AppConstants.Software == Softwares.Loan || AppConstants.Software == Softwares.AS)
             {
                 TalveBex.Common.SqlHelper.ExecuteNonQuery(Strings.Get(-925280436 ^ -925312808));
             }

@@ -77,6 +77,14 @@ namespace TalveBex
         {
             public static string Normalize(string text) => Utilities.DateTools.NormalizeText(text);
         }
+
+        /// <summary>
+        /// The title of a version-history entry, with the Persian Yeh and Kaf.
+        /// </summary>
+        internal static class Helper
+        {
+            public static string FormatText(string text) => text.Verify();
+        }
     }
 
     internal static class TextHelper

@@ -29,6 +29,8 @@ namespace TalveBex.Tests
         [Fact]
         public void SmsSentThroughThePanelOfTheSmsServiceReachesIt()
         {
+            // Sending counts the message in the database.
+            TestDatabase.UseFresh();
             using (LocalServer server = new LocalServer())
             {
                 server.Start();

@@ -98,5 +98,30 @@ namespace TalveBex.Tests
 
             Assert.Equal("s", User.Get(2).Password);
         }
+
+        [Fact]
+        public void UnitsShowInTheUnitListWithHiddenOnesGreyed()
+        {
+            TestDatabase.UseFresh();
+            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            ValdaLor.Code.Utils.OpenConnection();
+            SqlHelper.ExecuteNonQuery("INSERT INTO Server_Unit (UnitIndex, UnitName, HostName, IsShow) VALUES (1, 'مرکزی', 'srv1', 1)");
+            SqlHelper.ExecuteNonQuery("INSERT INTO Server_Unit (UnitIndex, UnitName, HostName, IsShow) VALUES (2, 'شعبه', 'srv2', 0)");
+            SqlHelper.Connection.Close();
+
+            using (var list = new UnitListForm())
+            {
+                list.Show();
+                ListViewItem[] rows = Field<ListView>(list, "lvInfo").Items.Cast<ListViewItem>().ToArray();
+                Assert.Equal(new[] { "مرکزی", "شعبه" }, rows.Select(r => r.Text));
+                Assert.Equal(2, (int)rows[1].Tag);
+                Assert.NotEqual(System.Drawing.Color.Silver, rows[0].BackColor);
+                Assert.Equal(System.Drawing.Color.Silver, rows[1].BackColor);
+
+                Field<ToolStripTextBox>(list, "tbSTXName").Text = "srv2";
+                Assert.Equal("شعبه", Assert.Single(Field<ListView>(list, "lvInfo").Items.Cast<ListViewItem>()).Text);
+                Assert.Equal("1", Field<ToolStripStatusLabel>(list, "lbCount").Text);
+            }
+        }
     }
 }

@@ -73,5 +73,27 @@ namespace TalveBex.Tests
                 Assert.Equal(70, row.Tag);
             }
         }
+
+        [Fact]
+        public void StockIsEntriesLessExitsPerWarehouseAndTransitsMoveIt()
+        {
+            TestDatabase.UseFresh();
+            ValdaLor.Code.Utils.OpenConnection();
+            Execute("INSERT INTO EnterDoc (ID, OID, DocCode, StoreID, SendStatus) VALUES (1, 1, '1', 1, 0)");
+            Execute("INSERT INTO Main_Storehouse_StuffUnity (DocID, DocType, ProductID, Amount) VALUES (1, 'EnterDoc', 7, 10)");
+            Execute("INSERT INTO ExitDoc (ID, OID, DocCode, StoreID, SendStatus) VALUES (1, 1, '1', 1, 0)");
+            Execute("INSERT INTO Main_Storehouse_StuffUnity (DocID, DocType, ProductID, Amount) VALUES (1, 'ExitDoc', 7, 3)");
+            Execute("INSERT INTO Transit (FromStoreID, ToStoreID, ProductID, Amount) VALUES (1, 2, 7, 2)");
+            SqlHelper.Connection.Close();
+
+            Assert.False(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(7, 1, 0));
+            Assert.Equal(5, My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.UpkC8deVXZ);
+            Assert.False(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(7, 0, 0));
+            Assert.Equal(7, My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.UpkC8deVXZ);
+            // Taking more than warehouse 2 holds is a shortage; the stock left shows below zero.
+            Assert.True(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(7, 2, 3));
+            Assert.Equal(-1, My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.UpkC8deVXZ);
+            Assert.Equal(2, My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.f2qCY91qa6);
+        }
     }
 }

@@ -49,7 +49,7 @@ namespace TalveBex.Financial
             InitializeComponent();
             // The third type entry is removed for these two softwares, which leaves only indices 0
             // and 1 selectable.
-            if (CurrentSoftware.Software == Constants.Softwares.Finance || CurrentSoftware.Software == Constants.Softwares.Loan)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Finance || TalveBex.AppConstants.Software == Constants.Softwares.Loan)
                 cboType.Items.RemoveAt(2);
         }
         private void HarvestAddForm_Load(object sender, EventArgs e)
@@ -143,9 +143,9 @@ namespace TalveBex.Financial
             // A future date is allowed, but only after the user confirms it.
             if (dtpDate.Value > DateTime.Today && MessageBoxFa.Show(((char)1578).ToString() + ((char)1575) + ((char)1585) + ((char)1740) + ((char)1582) + ((char)32) + ((char)1576) + ((char)1585) + ((char)1575) + ((char)1740) + ((char)32) + ((char)2079) + ((char)1576) + ((char)32) + ((char)1580) + ((char)1605) + ((char)2106) + ((char)32) + ((char)2080) + ((char)2013) + ((char)1578) + ((char)1585) + ((char)32) + ((char)1575) + ((char)1586) + ((char)32) + ((char)1575) + ((char)1605) + ((char)1585) + ((char)1608) + ((char)2109) + ((char)32) + ((char)1580) + ((char)1575) + ((char)1585) + ((char)1740) + ((char)32) + ((char)1575) + ((char)1587) + ((char)1578) + ((char)63), Text, MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.No)
                 return;
-            // The backup reminder is raised before anything is written, so it is set even if an
+            // A backup is taken before anything is written, so it is there even if an
             // insert later fails.
-            CurrentData.SetBackupRemind(CurrentData.BackupReminds.Harvest, true);
+            TalveBex.Common.SqlHelper.Backup(TalveBex.Common.SqlHelper.BackupKind.Main, true);
             Utils.OpenConnection();
             // The value stays -1 when the third type is selected. Type 0 stores 0, and type 1
             // stores the chosen group's ID.
@@ -162,7 +162,7 @@ namespace TalveBex.Financial
             int no = 0;
             try
             {
-                no = (int)CurrentData.GetMaxNo(((char)88).ToString() + ((char)77) + ((char)95) + ((char)72) + ((char)97) + ((char)114) + ((char)118) + ((char)101) + ((char)115) + ((char)116));
+                no = TalveBex.Common.SqlHelper.GetNextId("Harvest", "No") - 1;
             }
             catch
             {
@@ -207,7 +207,7 @@ namespace TalveBex.Financial
                 return;
             // The template comes from the SMS section whose ID matches the section mapped to this
             // form's docType.
-            SMSSection section = Array.Find(CurrentSoftware.SMSSections, new Predicate<SMSSection>(IsCurrentSection));
+            SMSSection section = Array.Find(TalveBex.AppConstants.SmsSections, new Predicate<SMSSection>(IsCurrentSection));
             messages.Clear();
             // This drops the last three characters of the accumulated text. The save guard at the
             // top of btnSave_Click ensures at least one record was written, so savedKeys is never
@@ -230,14 +230,14 @@ namespace TalveBex.Financial
                     text = text.Replace("%name%", reader["FullName"].ToString());
                     text = text.Replace("%no%", reader["No"].ToString());
                     text = text.Replace("%key%", reader["Key"].ToString());
-                    text = text.Replace("%date%", Helpers.FormatDate((DateTime)reader[fieldPrefix + "Date"]));
+                    text = text.Replace("%date%", Utilities.DateTools.ToPersianDateString((DateTime)reader[fieldPrefix + "Date"]));
                     text = text.Replace("%price%", Utils.ToNumberString(double.Parse(reader[fieldPrefix + "Price"].ToString()), true));
                     text = text.Replace("%desc%", reader[fieldPrefix + "Description"].ToString());
                     // The balance placeholder is filled only for document types other than
                     // Creditor and Debtor.
                     if (docType != DocTypes.Creditor && docType != DocTypes.Debtor)
                         text = text.Replace("%balance%", reader["Debtor"].ToString());
-                    messages.Add(new SMSMessage(reader["FullName"].ToString().Trim(), reader["Mobile"].ToString(), Helpers.NormalizeText(text)));
+                    messages.Add(new SMSMessage(reader["FullName"].ToString().Trim(), reader["Mobile"].ToString(), text.Verify()));
                 }
             }
             reader.Close();
@@ -339,10 +339,10 @@ namespace TalveBex.Financial
             if (CurrencyLabel.Currency == ((char)1578).ToString() + ((char)1608) + ((char)1605) + ((char)1575) + ((char)1606))
             {
                 value = value / 10d;
-                lblFullPrice.Text = Helpers.FormatNumber(value) + ((char)32) + ((char)1585) + ((char)1740) + ((char)1575) + ((char)1604);
+                lblFullPrice.Text = Utils.ToNumberString(value, true) + ((char)32) + ((char)1585) + ((char)1740) + ((char)1575) + ((char)1604);
             }
             else
-                lblFullPrice.Text = Helpers.FormatNumber(value) + ((char)32) + CurrencyLabel.Currency;
+                lblFullPrice.Text = Utils.ToNumberString(value, true) + ((char)32) + CurrencyLabel.Currency;
         }
         protected override void Dispose(bool disposing)
         {
@@ -578,7 +578,7 @@ namespace TalveBex.Financial
         /// </summary>
         private bool IsCurrentSection(SMSSection section)
         {
-            return section.ID == (int)CurrentData.GetSmsSectionId(docType);
+            return section.ID == (int)TalveBex.Common.SqlHelper.ToSmsSection(docType);
         }
         /// <summary>
         /// ToString returns FullName, so combo boxes display the name while SelectedItem still

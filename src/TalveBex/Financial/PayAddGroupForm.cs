@@ -192,8 +192,8 @@ namespace TalveBex.Financial
                 MessageBoxFa.Show("تاریخ پیام بزرگتر از تاریخ امروز است، آیا مطمئن هستید؟", "اخطار", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.No)
                 return;
 
-            // Automatic messaging is switched off before any record is written.
-            Config.SaveSetting(Config.Settings.StopAutomaticMessage, true);
+            // A backup is taken before any record is written.
+            TalveBex.Common.SqlHelper.Backup(TalveBex.Common.SqlHelper.BackupKind.Main, true);
             Utils.OpenConnection();
 
             int targetCN;
@@ -221,7 +221,7 @@ namespace TalveBex.Financial
             int senderCN = 0;
             try
             {
-                senderCN = (int)Config.GetLastCN("PayAddGroupMessage");
+                senderCN = TalveBex.Common.SqlHelper.GetNextId("PayAddGroupMessage", "CN") - 1;
             }
             catch
             {
@@ -311,7 +311,7 @@ namespace TalveBex.Financial
                     msg = msg.Replace("<billno>", reader["BillNo"].ToString());
                     // Date and amount columns are read through prefix, the same prefix used when
                     // building the id list.
-                    msg = msg.Replace("<date>", TextUtils.ToShortDate((DateTime)reader[prefix + "VDate"]));
+                    msg = msg.Replace("<date>", Utilities.DateTools.ToPersianDateString((DateTime)reader[prefix + "VDate"]));
                     msg = msg.Replace("<payment>", Utils.ToNumberString(double.Parse(reader[prefix + "Ammount"].ToString()), true));
                     msg = msg.Replace("<billDate>", reader[prefix + "PayDate"].ToString());
 
@@ -320,7 +320,7 @@ namespace TalveBex.Financial
                     if (docType != DocTypes.Creditor && docType != DocTypes.Debtor)
                         msg = msg.Replace("<branch>", reader["TargetTitle"].ToString());
 
-                    messages.Add(new SMSMessage(reader["AdrTitle"].ToString().Trim(), reader["SmsNo"].ToString(), TextUtils.FixText(msg)));
+                    messages.Add(new SMSMessage(reader["AdrTitle"].ToString().Trim(), reader["SmsNo"].ToString(), msg.Verify()));
                 }
             }
 
@@ -428,10 +428,10 @@ namespace TalveBex.Financial
             {
                 val/=10;
 
-                lblAmountByWord.Text =TextUtils.ToPersianString(val)+" تومان";
+                lblAmountByWord.Text =Utilities.DateTools.MoneyToWords(val)+" تومان";
             }
             else
-                lblAmountByWord.Text =TextUtils.ToPersianString(val)+" "+ValdaLor.Controls.CurrencyLabel.Currency;
+                lblAmountByWord.Text =Utilities.DateTools.MoneyToWords(val)+" "+ValdaLor.Controls.CurrencyLabel.Currency;
         }
 
         protected override void Dispose(bool disposing)
@@ -671,7 +671,7 @@ namespace TalveBex.Financial
         /// </summary>
         private bool IsCurrentSection(SMSSection s)
         {
-            return (s.ID ==(int)Config.GetSmsSectionID(docType));
+            return (s.ID ==(int)TalveBex.Common.SqlHelper.ToSmsSection(docType));
         }
 
         /// <summary>

@@ -79,7 +79,7 @@ namespace TalveBex.Financial
             // Only the third receive type is removed, so indexes 0 and 1 keep their meaning. Code
             // elsewhere relies on 0 being the cash-style type with no bank and 1 being the bank
             // type.
-            if (Connections.Project == Constants.Softwares.Finance || Connections.Project == Constants.Softwares.Loan)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Finance || TalveBex.AppConstants.Software == Constants.Softwares.Loan)
             {
                 this.receiveTypeComboBox.Items.RemoveAt(2);
             }
@@ -88,7 +88,7 @@ namespace TalveBex.Financial
 
             // Bourse always records through a bank. Index 1 is forced and the choice is locked,
             // which also keeps the bank combo enabled.
-            if (Connections.Project == Constants.Softwares.Bourse)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Bourse)
             {
                 this.receiveTypeComboBox.SelectedIndex = 1;
                 this.receiveTypeComboBox.Enabled = false;
@@ -347,7 +347,7 @@ namespace TalveBex.Financial
             }
 
             // A backup is taken before any row is written.
-            Mo.CreateBackUp(Mo.BackupReason.ReceiveGroup, true);
+            TalveBex.Common.SqlHelper.Backup(TalveBex.Common.SqlHelper.BackupKind.Main, true);
             Utils.OpenConnection();
 
             // The account stays -1 with an empty name if a receive type other than 0 or 1 is
@@ -371,7 +371,7 @@ namespace TalveBex.Financial
             int newNo = 0;
             try
             {
-                newNo = (int) Mo.GetRecord("#" + 1442239);
+                newNo = (int) TalveBex.Common.SqlHelper.ExecuteScalar("#" + 1442239);
             }
             catch
             {
@@ -427,7 +427,7 @@ namespace TalveBex.Financial
                 return;
             }
 
-            SMSSection sMSSection = Array.Find(Connections.SMSSections, IsDocTypeSection);
+            SMSSection sMSSection = Array.Find(TalveBex.AppConstants.SmsSections, IsDocTypeSection);
             this.smsMessages.Clear();
             // Drops the three-character separator appended after the last number in
             // okButton_Click. It relies on at least one receipt having been saved; okButton_Click
@@ -521,7 +521,7 @@ namespace TalveBex.Financial
         /// </summary>
         private bool IsDocTypeSection(SMSSection a)
         {
-            return a.ID == (int) Mo.GetDocType(this.docType);
+            return a.ID == (int) TalveBex.Common.SqlHelper.ToSmsSection(this.docType);
         }
 
         private void InitializeComponent()

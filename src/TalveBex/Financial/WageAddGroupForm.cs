@@ -171,7 +171,7 @@ namespace TalveBex.Financial
                     }
                     // The backup is taken before any Doc row is written, so the database state
                     // from before the batch of inserts can be restored.
-                    TalveBex.Classes.Database.CreateBackUp(TalveBex.Classes.Database.BackupType.Manual, true);
+                    TalveBex.Common.SqlHelper.Backup(TalveBex.Common.SqlHelper.BackupKind.Main, true);
                     Utils.OpenConnection();
                     int creditNo = -1;
                     if (this.ListBuyers.SelectedIndex == 0)
@@ -547,11 +547,11 @@ namespace TalveBex.Financial
                 if (CurrencyLabel.Currency == "تومان")
                 {
                     num /= 10.0;
-                    this.label3.Text = Global.ConvertNumberToString(num) + " ریال";
+                    this.label3.Text = Utilities.DateTools.MoneyToWords(num) + " ریال";
                 }
                 else
                 {
-                    this.label3.Text = Global.ConvertNumberToString(num) + " " + CurrencyLabel.Currency;
+                    this.label3.Text = Utilities.DateTools.MoneyToWords(num) + " " + CurrencyLabel.Currency;
                 }
             }
         }
@@ -560,7 +560,7 @@ namespace TalveBex.Financial
         {
             if (SMS.Enable)
             {
-                SMSSection section = Array.Find<SMSSection>(TalveBex.AppConstants.SmsSections, sec => sec.ID == ((int) TalveBex.Classes.Database.GetSmsSectionCode(this.DocType)));
+                SMSSection section = Array.Find<SMSSection>(TalveBex.AppConstants.SmsSections, sec => sec.ID == ((int) TalveBex.Common.SqlHelper.ToSmsSection(this.DocType)));
                 this.SMSMessages.Clear();
                 // This drops the trailing separator left by the loop in bt_Yes_Click. It assumes
                 // at least one voucher was recorded; an empty details string would make Substring
@@ -590,7 +590,7 @@ namespace TalveBex.Financial
                         str2 = str2.Replace("x1", reader["EmpFirstName"].ToString());
                         str2 = str2.Replace("x2", reader["Sanadnumber"].ToString());
                         str2 = str2.Replace("x6", reader["EmpPhone"].ToString());
-                        str2 = str2.Replace("x3", Global.GetDate((DateTime) reader[this.filter + "SanadDate"]));
+                        str2 = str2.Replace("x3", Utilities.DateTools.ToPersianDateString((DateTime) reader[this.filter + "SanadDate"]));
                         str2 = str2.Replace("x4", Utils.ToNumberString(double.Parse(reader[this.filter + "Price"].ToString()), true));
                         str2 = str2.Replace("x7", reader[this.filter + "Details"].ToString());
                         // In the creditor/debtor query there is no BuyersName column, so "x5" is

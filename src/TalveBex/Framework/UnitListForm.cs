@@ -9,7 +9,6 @@ using ValdaLor.Classes;
 using ValdaLor.Code;
 using ValdaLor.Forms;
 using ValdaLor.Controls;
-using TalveBex.Code;
 using TalveBex.Properties;
 
 namespace TalveBex.Framework

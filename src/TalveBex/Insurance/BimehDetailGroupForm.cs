@@ -296,7 +296,7 @@ namespace TalveBex.Insurance
 
             // The backup runs after validation and before the first insert. A rejected batch
             // therefore leaves no backup, and a batch that fails partway can be restored.
-            RenleraDB.BackUp(RenleraDB.BackUpKind.Manual, true);
+            TalveBex.Common.SqlHelper.Backup(TalveBex.Common.SqlHelper.BackupKind.Main, true);
             System.Threading.Thread.Sleep(100);
 
             #region Save

@@ -83,8 +83,8 @@ namespace TalveBex.Payment
                 if (oleDbDataReader.Read())
                 {
                     this.Tb_Title.Text = oleDbDataReader["PaymentPeriodCode"].ToString();
-                    this.Tb_Date.Text = Global.PD(System.DateTime.Parse(oleDbDataReader["DatePay"].ToString()));
-                    this.Tb_PayType.Text = Global.PN(int.Parse(oleDbDataReader["PaymentType"].ToString()));
+                    this.Tb_Date.Text = Utilities.DateTools.ToPersianDateString(System.DateTime.Parse(oleDbDataReader["DatePay"].ToString()));
+                    this.Tb_PayType.Text = Utils.PaymentTypes(int.Parse(oleDbDataReader["PaymentType"].ToString()));
                     this.payType = int.Parse(oleDbDataReader["PaymentType"].ToString());
                     this.CodeOns = oleDbDataReader["RecSAccountCode"].ToString();
                     this.CodeOdt = oleDbDataReader["RecSAccountName"].ToString();

@@ -124,7 +124,7 @@ namespace TalveBex.Products
             if (!validatorExtender1.Validate())
                 return;
 
-            CommonClass.OperateLog(CommonClass.OperPage.TMDYGL_TMSZ, true);
+            ValdaLor.Classes.ActivityLog.Register(ValdaLor.Classes.ActivityType.CreateBarcode, true);
 
             ComboItem _cobPI = (ComboItem)cobPI.SelectedItem;
             ComboItem _cobPC = (ComboItem)cobPC.SelectedItem;
@@ -871,7 +871,7 @@ namespace TalveBex.Products
             if (!validatorExtender1.Validate())
                 return;
 
-            CommonClass.OperateLog(CommonClass.OperPage.TMDYGL_TMSZ, true);
+            ValdaLor.Classes.ActivityLog.Register(ValdaLor.Classes.ActivityType.CreateBarcode, true);
 
             ComboItem _cobPI = (ComboItem)cobPI.SelectedItem;
             ComboItem _cobPC = (ComboItem)cobPC.SelectedItem;

@@ -160,7 +160,7 @@ namespace TalveBex.Salary
 
             DateTime dt = ShamsiDate.GetLastDayOfMonth(year, month + 1);
 
-            TblManager.CheckTable(TblManager.TableNames.Salary, true);
+            TalveBex.Common.SqlHelper.Backup(TalveBex.Common.SqlHelper.BackupKind.Main, true);
             Utils.OpenConnection();
 
             // IDs continue from the current maximum. If the lookup fails, numbering starts at 1.
@@ -169,12 +169,12 @@ namespace TalveBex.Salary
             int itemID = 0;
             try
             {
-                salaryID = (int)TblManager.GetMaxID("salary");
+                salaryID = TalveBex.Common.SqlHelper.GetNextId("salary", "ID") - 1;
             }
             catch { }
             try
             {
-                itemID = (int)TblManager.GetMaxID("salary_items");
+                itemID = TalveBex.Common.SqlHelper.GetNextId("salary_items", "ID") - 1;
             }
             catch { }
 

@@ -51,7 +51,7 @@ namespace TalveBex.Salary
                 }
                 if (cmbMonth.SelectedIndex != 0)
                 {
-                    sql += "Month = " + Subs.convertEnFa.PersianMonthOrDayToInt(cmbMonth.Text).ToString("00") + " and ";
+                    sql += "Month = " + int.Parse(Utilities.DateTools.ToLatinDigits(cmbMonth.Text)).ToString("00") + " and ";
                     f = true;
                 }
                 if (cmbPeriod.SelectedIndex > 0)
@@ -118,7 +118,7 @@ namespace TalveBex.Salary
                 values[3] = reader["Month"].ToString();
                 values[4] = reader["PeriodName"].ToString();
                 values[5] = reader["ColumnDateString"].ToString() + "/" +
-                            Subs.convertEnFa.ToFA(reader["Name"].ToString());
+                            Utilities.DateTools.ToPersianDigits(reader["Name"].ToString());
                 // Cash rows add to the footer total and non-cash rows subtract from it. For
                 // example, cash 500 and non-cash 200 show a total of 300.
                 if ((bool)reader["IsCash"])
@@ -156,7 +156,7 @@ namespace TalveBex.Salary
                     Per = reader["PersonnelID"].ToString();
                     Pay = reader["PayPeriodId"].ToString();
                     Year = reader["Year"].ToString();
-                    Month = Subs.convertEnFa.ToFA(reader["Month"].ToString());
+                    Month = Utilities.DateTools.ToPersianDigits(reader["Month"].ToString());
                 }
             }
             reader.Close();
@@ -286,7 +286,7 @@ namespace TalveBex.Salary
         {
             if (!userAccess.HasAccess(AccessRules.Delete, true)) return;
 
-            if (MessageBoxFa.Show("آیا از حذف اطلاعات انتخاب شده مطمئن هستید؟", ClientSettings.MBSoftwareNameFa,
+            if (MessageBoxFa.Show("آیا از حذف اطلاعات انتخاب شده مطمئن هستید؟", TalveBex.AppConstants.ProgramName,
                     ValdaLor.Controls.MessageBoxFaButtons.YesNo, ValdaLor.Controls.MessageBoxFaIcon.Information) ==
                 ValdaLor.Controls.MBFDialogResult.Yes)
             {
@@ -338,9 +338,9 @@ namespace TalveBex.Salary
                     deleteCommand.Parameters.AddWithValue("perID", perID);
 
                     deleteCommand.ExecuteNonQuery();
-                    // The information-state key is "DeleteSalaryDetail" followed by the deleted
-                    // id, one call per row.
-                    DataAccess.UpdateInformationState("DeleteSalaryDetail" + iD.ToString());
+                    // The events log gets "DeleteSalaryDetail" followed by the deleted id, one
+                    // entry per row.
+                    Log.Insert(new Log { Name = "DeleteSalaryDetail" + iD.ToString(), Type = 1 });
                 }
 
                 TalveBex.Common.SqlHelper.Connection.Close();
@@ -429,7 +429,7 @@ namespace TalveBex.Salary
 
             // ClearString is applied to both the query and each cell, so matching is done on the
             // same normalised text.
-            var search = Subs.convertEnFa.ClearString(txtSearch.Text);
+            var search = Utilities.DateTools.NormalizeText(txtSearch.Text);
 
             if (string.IsNullOrEmpty(search))
             {
@@ -443,7 +443,7 @@ namespace TalveBex.Salary
                     // the first match so a row is never added twice.
                     for (int i = 0; i < item.SubItems.Count; i++)
                     {
-                        if (Subs.convertEnFa.ClearString(item.SubItems[i].Text).Contains(search))
+                        if (Utilities.DateTools.NormalizeText(item.SubItems[i].Text).Contains(search))
                         {
                             listResults.Items.Add(item);
                             break;

@@ -249,9 +249,9 @@ namespace TalveBex.Taxation
             TalveBex.Common.SqlHelper.Connection.Close();
 
             // Every validation pass above closes the connection before returning; the connection
-            // is closed here too before the change notice and reopened afterwards, so the inserts
+            // is closed here too before the backup and reopened afterwards, so the inserts
             // run on a fresh connection.
-            Connections.Instance.NotifyChange(Connections.ChangeKinds.Taxation, true);
+            TalveBex.Common.SqlHelper.Backup(TalveBex.Common.SqlHelper.BackupKind.Main, true);
             System.Threading.Thread.Sleep(100);
             Utils.OpenConnection();
 
@@ -261,7 +261,7 @@ namespace TalveBex.Taxation
             int TaxationGroup = 0;
             try
             {
-                TaxationGroup = (int)Connections.Instance.LAST_ID("TaxationGroup");
+                TaxationGroup = TalveBex.Common.SqlHelper.GetNextId("TaxationGroup", "TID") - 1;
             }
             catch
             {

@@ -467,7 +467,7 @@ namespace TalveBex.Work
                 return;
             }
 
-            DataProdiver.DataProdiver.NotifyClients(DataProdiver.DataProdiver.NotifyCommands.ProcessStart, true);
+            TalveBex.Common.SqlHelper.Backup(TalveBex.Common.SqlHelper.BackupKind.Main, true);
             btnExp.Enabled = btnreFresh.Enabled = btnNew.Enabled = false;
             device_types deviceId = (device_types) cmbDevices.SelectedItem;
             int DateType = cmbDateType.SelectedIndex;

@@ -134,9 +134,8 @@ namespace TalveBex.Work
 				MessageBoxFa.Show(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1037563468 ^ -1037840159), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(275406766 ^ 275437210), MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 				return;
 			}
-			// The entry data is flagged as changed before any rows are written, so it stays
-			// flagged even if the loop stops partway through.
-			SqliteFactry.SetChanged(SqliteFactry.ChangeKind.Entry, true);
+			// The database is backed up before any rows are written.
+			TalveBex.Common.SqlHelper.Backup(TalveBex.Common.SqlHelper.BackupKind.Main, true);
 			var rangeID = ((RangeItem)Form.SelectedItem).ID;
 			Utils.OpenConnection();
 			var lastID = 0;
@@ -264,7 +263,7 @@ namespace TalveBex.Work
 				return;
 			}
 
-			var SMS1 = Array.Find(Local.SMSSection1, sss => sss.ID == 25);
+			var SMS1 = Array.Find(TalveBex.AppConstants.SmsSections, sss => sss.ID == 25);
 			SMSMessages.Clear();
 			// A string shorter than three characters means no record was inserted or updated, so
 			// no query is run.
@@ -392,7 +391,7 @@ namespace TalveBex.Work
 			}
 			// A weekend date ticks the leave box, and any other valid date clears it. This
 			// overrides a manual choice every time the date changes.
-			if (Calender.IfWeekend(dateTimePickerFarsi2.Value.Value))
+			if (ContractWorkGroupData.IsHoliday(dateTimePickerFarsi2.Value.Value))
 			{
 				checkBoxExHaveLeavel.Checked = true;
 				return;

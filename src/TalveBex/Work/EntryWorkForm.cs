@@ -70,7 +70,7 @@ namespace TalveBex.Work
             if (Utils.DisplayData.EnterDateLanguage == 1)
                 dtDate.UsePersianFormat = false;
 
-            if (Programs.MinfashkhAppMode)
+            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.xYOpos28bn)
             {
                 txtTime.Enabled = dtDate.Enabled = false;
                 btnRefresh.Visible = false;
@@ -237,9 +237,9 @@ namespace TalveBex.Work
                 // With no match the selection is cleared. The early return in the index-changed
                 // handler leaves the status list unchanged.
                 cboWork.SelectedIndex = -1;
-                if (System.IO.File.Exists(Programs.ProgramPath + "\\Workimage\\personNotFound.png"))
+                if (System.IO.File.Exists(TalveBex.AppConstants.ApplicationPath + "\\Workimage\\personNotFound.png"))
                 {
-                    pcWorkImage.ImageLocation = Programs.ProgramPath + "\\Workimage\\personNotFound.png";
+                    pcWorkImage.ImageLocation = TalveBex.AppConstants.ApplicationPath + "\\Workimage\\personNotFound.png";
                 }
             }
         }
@@ -264,13 +264,13 @@ namespace TalveBex.Work
                 // 
                 WorkItem cm = (WorkItem)cboWork.SelectedItem;
                 txtCode.Text = cm.Code;
-                if (System.IO.File.Exists(Programs.ProgramPath + "\\Workimage\\" + cm.Id.ToString() + ".jpg"))
+                if (System.IO.File.Exists(TalveBex.AppConstants.ApplicationPath + "\\Workimage\\" + cm.Id.ToString() + ".jpg"))
                 {
-                    pcWorkImage.ImageLocation = Programs.ProgramPath + "\\Workimage\\" + cm.Id.ToString() + ".jpg";
+                    pcWorkImage.ImageLocation = TalveBex.AppConstants.ApplicationPath + "\\Workimage\\" + cm.Id.ToString() + ".jpg";
                 }
-                else if (System.IO.File.Exists(Programs.ProgramPath + "\\Workimage\\0.jpg"))
+                else if (System.IO.File.Exists(TalveBex.AppConstants.ApplicationPath + "\\Workimage\\0.jpg"))
                 {
-                    pcWorkImage.ImageLocation = Programs.ProgramPath + "\\Workimage\\0.jpg";
+                    pcWorkImage.ImageLocation = TalveBex.AppConstants.ApplicationPath + "\\Workimage\\0.jpg";
                 }
                 //
                 // fill lock list of this work
@@ -401,7 +401,7 @@ namespace TalveBex.Work
                 // false.
                 if (RowAlreadyInserted > 0)
                 {
-                    if (Programs.MinfashkhAppMode)
+                    if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.xYOpos28bn)
                     {
                         MessageBoxFa.Show("این ردیف قبلا ثبت شده است۰بجای ثبت مجدد میتوانید نمایشگر حضور یا نمایشگر حضور پیشرفته را برای مشاهده اطلاعات استفاده کنید.",
                             "ردیف قبلا ثبت شده است",
@@ -430,9 +430,9 @@ namespace TalveBex.Work
 
             // In the special app mode each amount is dropped by a setting, without prompting.
             // Otherwise a No answer to the confirmation clears the amount for this save only.
-            if (Programs.MinfashkhAppMode)
+            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.xYOpos28bn)
             {
-                if (!Programs.MinfashkhOvertimeEnable)
+                if (!OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.orNpHkSjaM)
                     ToverTime = 0;
             }
             else
@@ -442,9 +442,9 @@ namespace TalveBex.Work
                 ToverTime = 0;
             }
             
-            if (Programs.MinfashkhAppMode)
+            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.xYOpos28bn)
             {
-                if (!Programs.MinfashkhLateEnable)
+                if (!OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.b6NpTuZKxd)
                     late = 0;
             }
             else
@@ -539,7 +539,7 @@ namespace TalveBex.Work
             string result = "";
             // Array.Find returns null when no section has ID 25, and reading AutoSend would then
             // throw.
-            if (Array.Find<SMSSection>(Programs.SMSSections, s => s.ID == 25).AutoSend)
+            if (Array.Find<SMSSection>(TalveBex.AppConstants.SmsSections, s => s.ID == 25).AutoSend)
             {
                 string[] values = new string[] { "", "", "", "", "", "", "", "" };
                 message = "شماره ثبت: " + entryId.ToString();
@@ -615,7 +615,7 @@ namespace TalveBex.Work
                 if (dtDate.Value == null) return;
                 // The holiday checkbox follows the calendar on every date change after load,
                 // replacing any manual choice.
-                if (Holiday.LoadHolidays(dtDate.Value.Value))
+                if (ContractWorkGroupData.IsHoliday(dtDate.Value.Value))
                 {
                     chkHoliday.Checked = true;
                     return;

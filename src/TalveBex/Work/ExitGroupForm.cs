@@ -132,8 +132,8 @@ namespace TalveBex.Work
                 MessageBoxFa.Show("لطفا افراد مورد نظر را انتخاب نمائید", "توجه", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
             }
-            // The personnel exit change is flagged before any record is written.
-            ServerDatabase.SetChanged(ServerDatabase.ChangeKind.PersonnelExit, true);
+            // The database is backed up before any record is written.
+            TalveBex.Common.SqlHelper.Backup(TalveBex.Common.SqlHelper.BackupKind.Main, true);
             int exitTypeId = ((ExitType)exitTypeComboBox.SelectedItem).ID;
             Utils.OpenConnection();
             for (int i = 0; i < personnelList.CheckedList.Items.Count; i++)
@@ -239,7 +239,7 @@ namespace TalveBex.Work
                 return;
             }
             // Uses the message template of the SMS section with ID 26.
-            SMSSection sMSSection = Array.Find(SMSSettings.SMSSections, (SMSSection s) => s.ID == 26);
+            SMSSection sMSSection = Array.Find(TalveBex.AppConstants.SmsSections, (SMSSection s) => s.ID == 26);
             smsMessages.Clear();
             updatedIds = updatedIds.Substring(0, updatedIds.Length - 3);
             Utils.OpenConnection();
@@ -259,12 +259,12 @@ namespace TalveBex.Work
                 message = message.Replace("[درجه4]", oleDbDataReader["Level"].ToString());
                 message = message.Replace("[گروه]", oleDbDataReader["Tafzili"].ToString());
                 message = message.Replace("[ماشین]", oleDbDataReader["StationName"].ToString());
-                message = message.Replace("[تاریخ]", ((DateTime)oleDbDataReader["Enter_Date"]).ToDateString());
+                message = message.Replace("[تاریخ]", DateUtils.ToDateString((DateTime)oleDbDataReader["Enter_Date"]));
                 message = message.Replace("[مسئول]", oleDbDataReader["SMSNumber"].ToString());
                 message = message.Replace("[رهگیری]", oleDbDataReader["FullName"].ToString());
                 message = message.Replace("[شماره پرسنلی]", oleDbDataReader["PersonalNo"].ToString());
-                message = message.Replace("[امروز]", DateTime.Today.ToDateString());
-                smsMessages.Add(new SMSMessage(oleDbDataReader["Mobile"].ToString().Trim(), oleDbDataReader["FullName"].ToString(), message.PackToString()));
+                message = message.Replace("[امروز]", DateUtils.ToDateString(DateTime.Today));
+                smsMessages.Add(new SMSMessage(oleDbDataReader["Mobile"].ToString().Trim(), oleDbDataReader["FullName"].ToString(), message.Verify()));
             }
             oleDbDataReader.Close();
             TalveBex.Common.SqlHelper.Connection.Close();
@@ -357,7 +357,7 @@ namespace TalveBex.Work
             // still change it before OK.
             if (exitDatePicker.Value.HasValue)
             {
-                if (Helper.IsLessWorkTime(exitDatePicker.Value.Value))
+                if (ContractWorkGroupData.IsHoliday(exitDatePicker.Value.Value))
                 {
                     lessWorkTimeCheckBox.Checked = true;
                 }

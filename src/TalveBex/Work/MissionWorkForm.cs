@@ -191,9 +191,9 @@ namespace TalveBex.Work
             if (find)
             {
                 cbManager.SelectedIndex = -1;
-                if (System.IO.File.Exists(AppSettings.LogoPath + "Emp.png"))
+                if (System.IO.File.Exists(OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + "Emp.png"))
                 {
-                    picManager.ImageLocation = AppSettings.LogoPath + "Emp.png";
+                    picManager.ImageLocation = OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + "Emp.png";
                 }
             }
         }
@@ -208,13 +208,13 @@ namespace TalveBex.Work
                 // Raises TextChanged, which finds and reselects this same item.
                 txtManagerUsername.Text = stf.UserName;
 
-                if (System.IO.File.Exists(AppSettings.LogoPath + "\\Personnel\\" + stf.ID.ToString() + ".jpg"))
+                if (System.IO.File.Exists(OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + "\\Personnel\\" + stf.ID.ToString() + ".jpg"))
                 {
-                    picManager.ImageLocation = AppSettings.LogoPath + "\\Personnel\\" + stf.ID.ToString()+ ".jpg";
+                    picManager.ImageLocation = OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + "\\Personnel\\" + stf.ID.ToString()+ ".jpg";
                 }
-                else if (System.IO.File.Exists(AppSettings.LogoPath + "Emp.png"))
+                else if (System.IO.File.Exists(OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + "Emp.png"))
                 {
-                    picManager.ImageLocation = AppSettings.LogoPath + "Emp.png";
+                    picManager.ImageLocation = OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + "Emp.png";
                 }
 
                 // Rebuilds the staff list from this manager's IDs, in prjusers order (name, then
@@ -255,7 +255,7 @@ namespace TalveBex.Work
                 e.PerformDefault = false;
                 if (cbManager.SelectedIndex == -1)
                 {
-                    e.ErrorString = TalveBex.Language.Get("{ValueRequired}");
+                    e.ErrorString = ValdaLor.Classes.Language.GetString("{ValueRequired}");
                     e.ValidateOK = false;
                     return;
                 }
@@ -265,7 +265,7 @@ namespace TalveBex.Work
                 e.PerformDefault = false;
                 if (cbUser.SelectedIndex == -1)
                 {
-                    e.ErrorString = TalveBex.Language.Get("{ValueRequired}");
+                    e.ErrorString = ValdaLor.Classes.Language.GetString("{ValueRequired}");
                     e.ValidateOK = false;
                     return;
                 }
@@ -275,7 +275,7 @@ namespace TalveBex.Work
                 e.PerformDefault = false;
                 if (!udDate.Value.HasValue)
                 {
-                    e.ErrorString = TalveBex.Language.Get("{ValueRequired}");
+                    e.ErrorString = ValdaLor.Classes.Language.GetString("{ValueRequired}");
                     e.ValidateOK = false;
                     return;
                 }
@@ -285,13 +285,13 @@ namespace TalveBex.Work
                 e.PerformDefault = false;
                 if (mskFromTime.Text == "")
                 {
-                    e.ErrorString = TalveBex.Language.Get("{ValueRequired}");
+                    e.ErrorString = ValdaLor.Classes.Language.GetString("{ValueRequired}");
                     e.ValidateOK = false;
                     return;
                 }
                 if (!ValdaLor.Classes.Zaman.ValidTime(mskFromTime.Text))
                 {
-                    e.ErrorString = TalveBex.Language.Get("{InvalidValue}");
+                    e.ErrorString = ValdaLor.Classes.Language.GetString("{InvalidValue}");
                     e.ValidateOK = false;
                     return;
                 }

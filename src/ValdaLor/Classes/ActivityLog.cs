@@ -5,7 +5,8 @@ namespace ValdaLor.Classes
     /// </summary>
     public enum ActivityType
     {
-        ExcelImport
+        ExcelImport,
+        CreateBarcode
     }
 
     /// <summary>
@@ -20,6 +21,9 @@ namespace ValdaLor.Classes
             {
                 case ActivityType.ExcelImport:
                     name = "ورود اطلاعات از اکسل";
+                    break;
+                case ActivityType.CreateBarcode:
+                    name = "ساخت بارکد";
                     break;
             }
             Log.Insert(new Log

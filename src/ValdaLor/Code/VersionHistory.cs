@@ -1,3 +1,5 @@
+using TalveBex;
+
 namespace ValdaLor.Code
 {
     /// <summary>

@@ -1,0 +1,74 @@
+using System;
+using System.Data;
+using System.Data.OleDb;
+
+namespace My5yyyCRu0UwQPsmcGu
+{
+    /// <summary>
+    /// Stock of a product in a warehouse: the goods-in lines (EnterDoc, InBack) less the goods-out
+    /// lines (ExitDoc, OutBack) of Main_Storehouse_StuffUnity, plus the transits into the warehouse
+    /// less the transits out of it. Warehouse 0 means all warehouses. The result of the last call is
+    /// read back from UpkC8deVXZ and f2qCY91qa6.
+    /// </summary>
+    internal static class Qtw0CPCUlqhcX3HYusf
+    {
+        /// <summary>
+        /// The stock that is left once the asked amount has gone out.
+        /// </summary>
+        public static double UpkC8deVXZ;
+
+        /// <summary>
+        /// The stock before the asked amount.
+        /// </summary>
+        public static double f2qCY91qa6;
+
+        /// <summary>
+        /// Works out the stock of the product in the warehouse and returns true when the amount
+        /// going out is more than the stock (the stock would fall below zero).
+        /// </summary>
+        public static bool tYpCv9cOJG(int productId, int storeId, double amount)
+        {
+            // Callers ask both with the connection open (while saving) and closed; it is left as found.
+            bool wasOpen = TalveBex.Common.SqlHelper.Connection.State == ConnectionState.Open;
+            if (!wasOpen)
+            {
+                ValdaLor.Code.Utils.OpenConnection();
+            }
+            double stock = DocAmount("EnterDoc", productId, storeId) + DocAmount("InBack", productId, storeId)
+                         - DocAmount("ExitDoc", productId, storeId) - DocAmount("OutBack", productId, storeId);
+            // Between two warehouses a transit moves stock; over all warehouses it changes nothing.
+            if (storeId != 0)
+            {
+                stock += Sum("SELECT SUM(Amount) FROM Transit WHERE ProductID=@ProductID AND ToStoreID=@StoreID", productId, storeId)
+                       - Sum("SELECT SUM(Amount) FROM Transit WHERE ProductID=@ProductID AND FromStoreID=@StoreID", productId, storeId);
+            }
+            if (!wasOpen)
+            {
+                TalveBex.Common.SqlHelper.Connection.Close();
+            }
+            f2qCY91qa6 = stock;
+            UpkC8deVXZ = stock - amount;
+            return UpkC8deVXZ < 0;
+        }
+
+        private static double DocAmount(string docTable, int productId, int storeId)
+        {
+            return Sum("SELECT SUM(Main_Storehouse_StuffUnity.Amount) FROM Main_Storehouse_StuffUnity INNER JOIN " + docTable +
+                       " ON Main_Storehouse_StuffUnity.DocID = " + docTable + ".ID WHERE Main_Storehouse_StuffUnity.DocType='" + docTable +
+                       "' AND Main_Storehouse_StuffUnity.ProductID=@ProductID" + (storeId != 0 ? " AND " + docTable + ".StoreID=@StoreID" : ""),
+                       productId, storeId);
+        }
+
+        private static double Sum(string sql, int productId, int storeId)
+        {
+            OleDbCommand cmd = new OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection);
+            cmd.Parameters.AddWithValue("@ProductID", productId);
+            if (storeId != 0)
+            {
+                cmd.Parameters.AddWithValue("@StoreID", storeId);
+            }
+            object sum = cmd.ExecuteScalar();
+            return sum == null || sum == DBNull.Value ? 0 : Convert.ToDouble(sum);
+        }
+    }
+}
