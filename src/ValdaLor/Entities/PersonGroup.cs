@@ -148,7 +148,7 @@ namespace ValdaLor.Entities
 
         public static int DuplicateCount(string name)
         {
-            bool conn_opened = ConnectionManager.Open();
+            bool conn_opened = TalveBex.Common.SqlHelper.OpenIfClosed();
 
             int count = 0;
 
@@ -163,7 +163,7 @@ namespace ValdaLor.Entities
             {
             }
 
-            ConnectionManager.Close(conn_opened);
+            TalveBex.Common.SqlHelper.CloseIf(conn_opened);
 
             return count;
         }
@@ -208,7 +208,7 @@ namespace ValdaLor.Entities
 
         public static PersonGroupDeleteState CanDelete(int id)
         {
-            bool conn_opened = ConnectionManager.Open();
+            bool conn_opened = TalveBex.Common.SqlHelper.OpenIfClosed();
             int accessNo = 0;
             // Group ID 1 is the default group and can never be deleted. The reasons are added
             // together, so one result can carry both IDError and PersonError; if neither applies,
@@ -218,7 +218,7 @@ namespace ValdaLor.Entities
             if (HasPerson(id))
                 accessNo += (int)PersonGroupDeleteState.PersonError;
 
-            ConnectionManager.Close(conn_opened);
+            TalveBex.Common.SqlHelper.CloseIf(conn_opened);
 
             return (PersonGroupDeleteState)accessNo;
         }
