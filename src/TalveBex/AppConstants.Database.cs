@@ -34,6 +34,13 @@ namespace TalveBex
         public static bool IsDemo;
         public static string BackupName = DatabaseName;
         public static string NetworkBackupName = DatabaseName;
+        public static string BackupFileNameEn = DatabaseName;
+        /// <summary>
+        /// گذرواژه فایل پشتیبان (نسخه فارسی و انگلیسی)؛ مانند گذرواژه پایگاه داده خالی است
+        /// </summary>
+        public static string EncryptionKey = "";
+        public static string EncryptionKeyEn = "";
+        public static bool IsEnglish;
         /// <summary>
         /// نام پوشه پیوستها؛ خالی یعنی پیوستی نیست
         /// </summary>

@@ -27,7 +27,7 @@ namespace TalveBex.Backup
 		}
 		private void OptimiseButton_Click(object sender, EventArgs e)
 		{
-			ValdaLor.Controls.MessageBoxFa.Show(MainWindowProvider.Get(), EncodedStrings.Get(35124), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
+			ValdaLor.Controls.MessageBoxFa.Show(KrP97TqOQ4wqm3DR1lX.Program.MainWindow.Text, EncodedStrings.Get(35124), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
 		}
 		protected override void Dispose(bool disposing)
 		{

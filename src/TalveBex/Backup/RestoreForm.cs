@@ -164,7 +164,7 @@ namespace TalveBex.Backup
             #region Backup file
             if (chkIsBackupFile.Checked)
             {
-                string SourceFilePath = Path.Combine(txtPath.Text, AppConstants.BackupFileName + ".Data");
+                string SourceFilePath = Path.Combine(txtPath.Text, AppConstants.BackupName + ".Data");
                 if (AppConstants.IsEnglish)
                     SourceFilePath = Path.Combine(txtPath.Text, AppConstants.BackupFileNameEn + ".Data");
 
@@ -185,7 +185,7 @@ namespace TalveBex.Backup
                 ProgressForm prg = new ProgressForm();
                 // This copy of the live data is taken before any table is cleared. The catch below
                 // copies it back over the live data file when any later step throws.
-                string TempBackupFileName = DataUtils.BackUpToTempFile(DataUtils.BackupKinds.BeforeRestore, ".bak.Data", true);
+                string TempBackupFileName = TalveBex.Common.SqlHelper.BackupWithSuffix(TalveBex.Common.SqlHelper.BackupKind.BeforeRestore, ".bak.Data", true);
                 try
                 {
                     Utils.OpenConnection();
@@ -335,7 +335,7 @@ namespace TalveBex.Backup
                     // Failures here are ignored. The restore has already succeeded.
                     try
                     {
-                        DataUtils.CreateDefaultMonthSetting();
+                        Utils.InitValues();
                     }
                     catch { }
 
@@ -391,7 +391,7 @@ namespace TalveBex.Backup
                     TalveBex.Common.SqlHelper.Connection.Close();
 
                     // The current data is backed up before the chosen file overwrites it.
-                    DataUtils.BackUp(DataUtils.BackupKinds.BeforeRestore, true);
+                    TalveBex.Common.SqlHelper.Backup(TalveBex.Common.SqlHelper.BackupKind.BeforeRestore, true);
 
                     FilePath = Path.Combine(txtPath.Text, AppConstants.DatabaseName + ".Data");
                     string FilePathOld = Path.Combine(AppConstants.DataRoot, AppConstants.DatabaseName + ".Data");

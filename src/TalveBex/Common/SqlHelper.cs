@@ -44,6 +44,7 @@ namespace TalveBex.Common
       isReceiveManhin = 10,
       itSm2tfOzr = 11,
       TestConn = 12,
+      BeforeRestore = 13,
       AzmayeshMadrese = 17,
       AzmayeshHirman = 18,
     }

@@ -15,6 +15,17 @@ namespace ValdaLor.Classes
         /// </summary>
         public const string ConnectionStringPart1 = "Data Source=";
         public const string ConnectionStringPart2 = ";";
+        /// <summary>
+        /// The keys of the EasySettings rows that the payroll program keeps its company details under.
+        /// </summary>
+        public static class EasySettings_Base
+        {
+            public const string Title = "Title";
+            public const string Subtitle = "Subtitle";
+            public const string CompanyInfo = "CompanyInfo";
+            public const string CompanyAddress = "CompanyAddress";
+            public const string PasswordEncryptionKey = "PasswordEncryptionKey";
+        }
         public static class SoftwareColors
         {
             /// <summary>

@@ -693,7 +693,7 @@ namespace ValdaLor.Forms
 		/// </summary>
 		private void RefreshBackground_FormClosed(object sender, FormClosedEventArgs e)
 		{
-			MainFormHolder.Instance.SetBackground();
+			KrP97TqOQ4wqm3DR1lX.Program.MainWindow.SetBackground();
 		}
 
 		protected override void Dispose(bool disposing)

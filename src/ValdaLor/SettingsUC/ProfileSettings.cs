@@ -83,17 +83,17 @@ namespace ValdaLor.SettingsUC
             // In the Charge and Club groups the tax box is hidden and the profile box is
             // relabelled for the logo at the top of the invoice. The Exchange group and the Order
             // software only hide the tax box.
-            if (EasyAS.AppConfig.Software == ValdaLor.Classes.Constants.SoftwareGroups.Charge)
+            if (TalveBex.AppConstants.SoftwareGroup == ValdaLor.Classes.Constants.SoftwareGroups.Charge)
             {
                 this.gbProfileInfo.Text = "آرم در بالای فاکتور خروجی";
                 this.gbInfo.Visible = false;
             }
-            else if (EasyAS.AppConfig.Software == ValdaLor.Classes.Constants.SoftwareGroups.Club)
+            else if (TalveBex.AppConstants.SoftwareGroup == ValdaLor.Classes.Constants.SoftwareGroups.Club)
             {
                 this.gbProfileInfo.Text = "آرم در بالای فاکتور خروجی";
                 this.gbInfo.Visible = false;
             }
-            else if (EasyAS.AppConfig.Software == ValdaLor.Classes.Constants.SoftwareGroups.Exchange || EasyAS.AppConfig.SoftwareCode == ValdaLor.Classes.Constants.Softwares.Order)
+            else if (TalveBex.AppConstants.SoftwareGroup == ValdaLor.Classes.Constants.SoftwareGroups.Exchange || TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Order)
             {
                 this.gbInfo.Visible = false;
             }
@@ -101,7 +101,7 @@ namespace ValdaLor.SettingsUC
             // Setting ImageLocation to a missing file does not stop Init.
             try
             {
-                this.pbProfileLogo.ImageLocation = EasyAS.AppConfig.CurrentPath + @"Files\logo.gif";
+                this.pbProfileLogo.ImageLocation = UiHelper.LogoPath;
             }
             catch { }
 
@@ -157,8 +157,8 @@ namespace ValdaLor.SettingsUC
             {
                 // The chosen image is always copied over logo.gif, so the file is named .gif
                 // whatever its real format. The preview then reads the image from that fixed path.
-                File.Copy(this.openFileDialog1.FileName, EasyAS.AppConfig.CurrentPath + @"Files\logo.gif", true);
-                this.pbProfileLogo.ImageLocation = EasyAS.AppConfig.CurrentPath + @"Files\logo.gif";
+                File.Copy(this.openFileDialog1.FileName, UiHelper.LogoPath, true);
+                this.pbProfileLogo.ImageLocation = UiHelper.LogoPath;
 
                 PrintMethod();
             }
@@ -285,13 +285,13 @@ namespace ValdaLor.SettingsUC
             // Each profile value lives in its own one-row table, which is dropped and recreated on
             // every save, so it always holds only the latest value. Single quotes are doubled
             // because the text is spliced into the SQL literal.
-            Ado.Command("if exists(select * from dbo.sysobjects where id = object_id(N'[Profile_Name]') and OBJECTPROPERTY(id, N'IsUserTable') = 1) drop table Profile_Name; create table Profile_Name([Name] nvarchar(200) collate Persian_100_CI_AI null); insert into Profile_Name([Name]) values(N'" + txtProfileName.Text.Trim().Replace("'", "''") + @"')");
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("if exists(select * from dbo.sysobjects where id = object_id(N'[Profile_Name]') and OBJECTPROPERTY(id, N'IsUserTable') = 1) drop table Profile_Name; create table Profile_Name([Name] nvarchar(200) collate Persian_100_CI_AI null); insert into Profile_Name([Name]) values(N'" + txtProfileName.Text.Trim().Replace("'", "''") + @"')");
 
             Utils.DisplayData.TelText = txtProfileTel.Text.Trim();
-            Ado.Command("if exists(select * from dbo.sysobjects where id = object_id(N'[Profile_Tel]') and OBJECTPROPERTY(id, N'IsUserTable') = 1) drop table Profile_Tel; create table Profile_Tel([Tel] nvarchar(200) collate Persian_100_CI_AI null); insert into Profile_Tel([Tel]) values(N'" + txtProfileTel.Text.Trim().Replace("'", "''") + @"')");
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("if exists(select * from dbo.sysobjects where id = object_id(N'[Profile_Tel]') and OBJECTPROPERTY(id, N'IsUserTable') = 1) drop table Profile_Tel; create table Profile_Tel([Tel] nvarchar(200) collate Persian_100_CI_AI null); insert into Profile_Tel([Tel]) values(N'" + txtProfileTel.Text.Trim().Replace("'", "''") + @"')");
 
             Utils.DisplayData.AddressText = txtProfileAddress.Text.Trim();
-            Ado.Command("if exists(select * from dbo.sysobjects where id = object_id(N'[Profile_Address]') and OBJECTPROPERTY(id, N'IsUserTable') = 1) drop table Profile_Address; create table Profile_Address([Address] nvarchar(200) collate Persian_100_CI_AI null); insert into Profile_Address([Address]) values(N'" + txtProfileAddress.Text.Trim().Replace("'", "''") + @"')");
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("if exists(select * from dbo.sysobjects where id = object_id(N'[Profile_Address]') and OBJECTPROPERTY(id, N'IsUserTable') = 1) drop table Profile_Address; create table Profile_Address([Address] nvarchar(200) collate Persian_100_CI_AI null); insert into Profile_Address([Address]) values(N'" + txtProfileAddress.Text.Trim().Replace("'", "''") + @"')");
 
             Utils.DisplayData.PostalCodeText = txtPostalCode.Text.Trim();
             Utils.DisplayData.NationalCodeText = txtNationalCode.Text.Trim();
@@ -315,9 +315,9 @@ namespace ValdaLor.SettingsUC
             // TaxInfo gets nvarchar(2000) because it holds seven fields of up to 255 characters
             // plus separators. The key gets nvarchar(max) since an RSA XML key has no fixed
             // length.
-            Ado.Command("if exists(select * from dbo.sysobjects where id = object_id(N'[Profile_TaxInfo]') and OBJECTPROPERTY(id, N'IsUserTable') = 1) drop table Profile_TaxInfo; create table Profile_TaxInfo([TaxInfo] nvarchar(2000) collate Persian_100_CI_AI null); insert into Profile_TaxInfo([TaxInfo]) values(N'" + TaxInfo.Replace("'", "''") + @"')");
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("if exists(select * from dbo.sysobjects where id = object_id(N'[Profile_TaxInfo]') and OBJECTPROPERTY(id, N'IsUserTable') = 1) drop table Profile_TaxInfo; create table Profile_TaxInfo([TaxInfo] nvarchar(2000) collate Persian_100_CI_AI null); insert into Profile_TaxInfo([TaxInfo]) values(N'" + TaxInfo.Replace("'", "''") + @"')");
 
-            Ado.Command("if exists(select * from dbo.sysobjects where id = object_id(N'[Profile_TaxKey]') and OBJECTPROPERTY(id, N'IsUserTable') = 1) drop table Profile_TaxKey; create table Profile_TaxKey([TaxKey] nvarchar(max) collate Persian_100_CI_AI null); insert into Profile_TaxKey([TaxKey]) values(N'" + txtPrivateKey.Text.Trim().Replace("'", "''") + @"')");
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("if exists(select * from dbo.sysobjects where id = object_id(N'[Profile_TaxKey]') and OBJECTPROPERTY(id, N'IsUserTable') = 1) drop table Profile_TaxKey; create table Profile_TaxKey([TaxKey] nvarchar(max) collate Persian_100_CI_AI null); insert into Profile_TaxKey([TaxKey]) values(N'" + txtPrivateKey.Text.Trim().Replace("'", "''") + @"')");
 
             // If any command throws, the connection stays open and SaveValues and the name label
             // refresh are skipped.
@@ -325,7 +325,7 @@ namespace ValdaLor.SettingsUC
 
             Utils.DisplayData.SaveValues();
             // This refreshes the company name shown on the main form.
-            Program.MainForm.TopPanel.RefreshNameLabel();
+            KrP97TqOQ4wqm3DR1lX.Program.MainWindow.SetBackground();
             MessageBoxFa.Show("با موفقیت ثبت شد", "ثبت مشخصات شرکت", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
         }
 
