@@ -125,7 +125,10 @@ CREATE TABLE [Logo] (
 
 CREATE TABLE [Persons] (
   [PersonID] INTEGER PRIMARY KEY,
-  [GroupName] TEXT
+  [GroupName] TEXT,
+  [PersonName] TEXT,
+  [PersonMobile] TEXT,
+  [PersonCode] TEXT
 );
 
 CREATE TABLE [PhotoProperty] (
@@ -470,11 +473,22 @@ CREATE TABLE [Bank] (
 CREATE TABLE [FactorItem] (
   [FactorItemID] INTEGER PRIMARY KEY,
   [FactorID] INTEGER,
-  [ServiceID] INTEGER
+  [ServiceID] INTEGER,
+  [FactorItemNumber] DOUBLE,
+  [FactorItemPrice] DOUBLE,
+  [FactorItemDiscount] DOUBLE,
+  [FactorItemAdd] DOUBLE,
+  [FactorItemBuyPrice] DOUBLE,
+  [FactorItemService] TEXT,
+  [FactorItemServiceType] TEXT
 );
 
 CREATE TABLE [Service] (
-  [ServiceID] INTEGER PRIMARY KEY
+  [ServiceID] INTEGER PRIMARY KEY,
+  [ServiceName] TEXT,
+  [ServiceFamily] TEXT,
+  [ServiceExtra] TEXT,
+  [ServiceCode] TEXT
 );
 
 -- Sell invoice of the fast-sale window (SellAddFastForm.3); Factor is also read by BackAddForm.2
@@ -498,7 +512,17 @@ CREATE TABLE [Factor] (
   [Type] INTEGER,
   [cost_pay] DOUBLE,
   [cost_pos] DOUBLE,
-  [BillStatus] INTEGER
+  [BillStatus] INTEGER,
+  [PersonCode] INTEGER,
+  [FactorDate] DATETIME,
+  [FactorDiscount] DOUBLE,
+  [FactorAdd] DOUBLE,
+  [FactorDescription] TEXT,
+  [FactorPrice] DOUBLE,
+  [FactorSaveFileDate] DATETIME,
+  [FactorPriceType] INTEGER,
+  [FactorLastSell] INTEGER,
+  [FactorType] INTEGER
 );
 
 CREATE TABLE [DocSell] (
@@ -645,11 +669,33 @@ CREATE TABLE [ProCategory] (
 CREATE TABLE [Returns] (
   [ReturnID] INTEGER PRIMARY KEY,
   [ReturnFPNumber] TEXT,
-  [ReturnLock] BIT
+  [ReturnLock] BIT,
+  [PersonID] INTEGER,
+  [ReturnDate] DATETIME,
+  [ReturnPrice] DOUBLE,
+  [ReturnDue] DOUBLE,
+  [ReturnDescription] TEXT,
+  [InFactorID] INTEGER,
+  [InFactorPrice] DOUBLE,
+  [InFactorDate] DATETIME,
+  [InFactorPR] INTEGER,
+  [InFactorPCode] INTEGER
 );
 
 CREATE TABLE [ReturnItems] (
-  [ReturnID] INTEGER
+  [ReturnID] INTEGER,
+  [ReturnItemID] INTEGER PRIMARY KEY,
+  [ProID] INTEGER,
+  [ProductName] TEXT,
+  [ProductBrand] TEXT,
+  [ProductModel] TEXT,
+  [ProductIRID] TEXT,
+  [Price] DOUBLE,
+  [Number] DOUBLE,
+  [Discount] DOUBLE,
+  [Profit] DOUBLE,
+  [ShowProduct] TEXT,
+  [ReturnedNumber] DOUBLE
 );
 
 CREATE TABLE [BuyBack] (
@@ -665,7 +711,9 @@ CREATE TABLE [BuyBack] (
   [SellerBuyerType] INTEGER,
   [CustomerKind] INTEGER,
   [ModifyUserID] INTEGER,
-  [ModifyDateTime] DATETIME
+  [ModifyDateTime] DATETIME,
+  [Sangan] TEXT,
+  [SanganRequired] INTEGER
 );
 
 CREATE TABLE [BuyBackSend] (
@@ -2201,3 +2249,524 @@ CREATE TABLE [SalSetup] (
   [WorkDayHolidays] TEXT
 );
 INSERT INTO [SalSetup] ([WorkDayHolidays]) VALUES ('0000001');
+-- fast: SellAddFastForm (the product read back after a product is added from the fast-sale window)
+CREATE TABLE [PRODUCT_GROUPS] (
+  [ID] INTEGER PRIMARY KEY
+);
+
+CREATE TABLE [PRODUCT_UNITS] (
+  [ID] INTEGER PRIMARY KEY,
+  [Name] TEXT
+);
+
+-- reports: PaymentReportForm, AllFinanceReportForm (Harvest, Fund), BimehReportForm, FinancialReportForm
+-- Clients of the payment orders (PaymentReportForm joins Payment.ClientId to them)
+CREATE TABLE [Clients] (
+  [Id] INTEGER PRIMARY KEY,
+  [Title] TEXT
+);
+
+-- Withdrawals and cash-box documents (HarvestAddGroupForm writes them; AllFinanceReportForm
+-- (Harvest, Fund) reads them) and the subscribers they belong to
+CREATE TABLE [Harvest] (
+  [Key] INTEGER PRIMARY KEY,
+  [No] INTEGER,
+  [Date] DATETIME,
+  [SubID] INTEGER,
+  [Price] DOUBLE,
+  [Description] TEXT,
+  [DocType] INTEGER,
+  [GroupID] INTEGER,
+  [UserID] INTEGER
+);
+
+CREATE TABLE [Subscriptions] (
+  [ID] INTEGER PRIMARY KEY,
+  [FullName] TEXT,
+  [Mobile] TEXT
+);
+
+-- Insurance/terminal history (BimehReportForm reads these columns by their Persian titles)
+CREATE TABLE [TblTrueHistory] (
+  [id] INTEGER PRIMARY KEY,
+  [شماره] INTEGER,
+  [تاریخ] DOUBLE,
+  [تاریخ ثبت] DATETIME,
+  [زمان ثبت] TEXT,
+  [واریزی] DOUBLE,
+  [پرداختی] DOUBLE,
+  [کارمزد دستگاه] DOUBLE,
+  [کارمزد انتقال از دست] DOUBLE,
+  [کارمزد واریز به بانک] DOUBLE,
+  [کارمزد بانک مرکزی] DOUBLE,
+  [کارمزد پارسیان] DOUBLE,
+  [کارمزد بانک انتقال] DOUBLE,
+  [کارمزد بانک واریز] DOUBLE,
+  [کارمزد خدمات] DOUBLE,
+  [مقدار مانده] DOUBLE,
+  [تراز] TEXT,
+  [DateColumn1] DATETIME,
+  [DateColumn2] DATETIME
+);
+
+-- Cash-desk accounts that FinancialReportForm lists in its account filter (FileNo, Aktion)
+CREATE TABLE [dtAccounts] (
+  [FileNo] INTEGER PRIMARY KEY,
+  [Aktion] TEXT
+);
+
+-- UserLogReportForm reads the log written to [Log] and the users of [users] under the names
+-- CheckList and People; the views join them (People.Name is the first name, so CheckList
+-- leaves the log's Name out and the report's unqualified Name stays unambiguous).
+CREATE VIEW [People] AS SELECT [ID], [lastname] AS [Surname], [firstname] AS [Name], [username] AS [UserName], 1 AS [IsActiveUser] FROM [users];
+CREATE VIEW [CheckList] AS SELECT [ID], [Type], [Date & Time] AS [DateAndTime], [Desc], [UserID] FROM [Log];
+
+-- quick: SellAddQuickForm (.5: the product edit reads GoodsAndService; the automatic store exit writes Transactions)
+CREATE TABLE [GoodsAndService] (
+  [ID] INTEGER PRIMARY KEY,
+  [Number] DOUBLE,
+  [Tax] DOUBLE,
+  [SellPrice] DOUBLE,
+  [BuyPrice] DOUBLE,
+  [Discount] DOUBLE
+);
+CREATE TABLE [Transactions] (
+  [Number] INTEGER,
+  [FactorNumber] INTEGER,
+  [FactorUidNumber] TEXT,
+  [ProductID] INTEGER,
+  [ProductName] TEXT,
+  [Qty] DOUBLE,
+  [Price] INTEGER,
+  [Tax] TEXT,
+  [SrlNumber] TEXT,
+  [Description] TEXT,
+  [StoreID] INTEGER
+);
+
+-- sell: SellAddForm (the goods, customers and cash desks its load lists, the stored sell invoice
+-- and its lines that it reloads, and the default invoice comment, CommentType 7)
+CREATE TABLE [Stores] (
+  [StoreID] INTEGER PRIMARY KEY,
+  [StoreName] TEXT,
+  [StoreName2] TEXT,
+  [StoreName3] TEXT,
+  [StoreUnit] TEXT,
+  [StorePrice] DOUBLE,
+  [StoreEnterDate] TEXT,
+  [StoreEnterHoor] TEXT,
+  [StoreMin] DOUBLE,
+  [StoreCount] INTEGER,
+  [StoreDescription] TEXT,
+  [StoreCode] TEXT,
+  [StorePrice2] DOUBLE,
+  [StoreNumber] TEXT,
+  [StoreNumber2] TEXT,
+  [StoreBarCode] TEXT
+);
+
+CREATE TABLE [Customers] (
+  [CustomerID] INTEGER PRIMARY KEY,
+  [CustomerName] TEXT,
+  [CustomerPhoneNumber] TEXT,
+  [RoutPar] INTEGER
+);
+
+CREATE TABLE [CashDesks] (
+  [CashDeskID] INTEGER PRIMARY KEY,
+  [CashDeskName] TEXT
+);
+
+CREATE TABLE [SellFactors] (
+  [SellFactorID] INTEGER PRIMARY KEY,
+  [Checked] BIT,
+  [SellFactorComment] TEXT,
+  [CustomerID] INTEGER,
+  [SellFactorEnterDate] DATETIME,
+  [SellFactorNumber] TEXT,
+  [CustomerFactorNumber] TEXT,
+  [SellFactorExStr] TEXT,
+  [TransferID] INTEGER,
+  [FactorPrice] DOUBLE,
+  [FactorDate] DATETIME,
+  [pyc5cMbSsN] INTEGER,
+  [StartPointID] INTEGER
+);
+
+CREATE TABLE [SellItemsFactor] (
+  [SellItemsFactorID] INTEGER PRIMARY KEY,
+  [SellFactorID] INTEGER,
+  [Checked] BIT,
+  [StoreID] INTEGER,
+  [StoreName] TEXT,
+  [StoreName2] TEXT,
+  [StoreName3] TEXT,
+  [SellItemsFactorCount] DOUBLE,
+  [SellItemsFactorPrice] DOUBLE,
+  [SellItemsFactorDiscount] DOUBLE,
+  [SellItemsFactorAdd] DOUBLE,
+  [SellItemsFactorDescription] TEXT,
+  [SellItemsFactorNumber] TEXT
+);
+
+CREATE TABLE [Comments] (
+  [CommentType] TEXT,
+  [CommentDescription] TEXT
+);
+
+-- return: BackAddForm (the save asks whether the invoice number already has related documents)
+CREATE TABLE [SellBack] (
+  [Factors] TEXT,
+  [Sabt] INTEGER
+);
+
+-- buylist: BuyAddForm (.5: the person just added is read back from Subjects, newest Id first)
+CREATE TABLE [Subjects] (
+  [Id] INTEGER PRIMARY KEY,
+  [Title] TEXT,
+  [Mobile] TEXT
+);
+
+-- people: RequestAddForm, RequestListForm (goods requests; the warehouses come from [Stores])
+CREATE TABLE [RequestInvoice] (
+  [invno] INTEGER PRIMARY KEY,
+  [invno_format] TEXT,
+  [reqtype] INTEGER,
+  [cusname] TEXT,
+  [invdate] DATETIME,
+  [invdesc] TEXT,
+  [user_id] INTEGER
+);
+
+CREATE TABLE [RequestDetail] (
+  [dtlid] INTEGER PRIMARY KEY,
+  [invid] INTEGER,
+  [catid] INTEGER,
+  [catname] TEXT,
+  [quantity] DOUBLE,
+  [store_id] INTEGER,
+  [storename] TEXT,
+  [storedesc] TEXT
+);
+
+-- The goods as RequestAddForm names them (category) are the products of [Products].
+CREATE VIEW [category] AS SELECT [ID] AS [catid], [Title] AS [catname], '' AS [subname], '' AS [groupname], '' AS [shortname], [ProductCode] AS [catcode], [Barcodes] AS [barcode], [Unit] AS [unitname] FROM [Products];
+
+-- money (session 2): DealingListForm, LoanDetailListForm/LoanDetailAddForm/LoanDetailPayForm, WorkDailyListForm,
+-- ExitWorkForm, SellCheckAddForm, FundAddGroupForm, ShiftListForm, FeeAddForm/FeeLoadForm, BuyCheckAddForm
+CREATE TABLE [EvidenceDealing] (
+  [ID] INTEGER PRIMARY KEY,
+  [MyDate] DATETIME,
+  [Sub1] INTEGER,
+  [Sub2] INTEGER,
+  [Amount] DOUBLE,
+  [Descr] TEXT,
+  [ShomareHesab] TEXT,
+  [UserID] INTEGER
+);
+CREATE TABLE [fn_Sub] (
+  [SubID] INTEGER PRIMARY KEY,
+  [SubName] TEXT
+);
+CREATE TABLE [LoanType] (
+  [TypeID] INTEGER PRIMARY KEY,
+  [LoanType] TEXT
+);
+CREATE TABLE [LoanPerson] (
+  [LPID] INTEGER PRIMARY KEY,
+  [LoanNo] TEXT,
+  [PersonID] INTEGER,
+  [LoanTypeID] INTEGER
+);
+CREATE TABLE [LoanDetail] (
+  [LDID] INTEGER PRIMARY KEY,
+  [LPID] INTEGER,
+  [LoanDate] DATETIME,
+  [Debtor] DOUBLE,
+  [MRate] DOUBLE,
+  [PayDate] DATETIME,
+  [Amount] DOUBLE,
+  [Paid] DOUBLE,
+  [Judgment] DOUBLE,
+  [ManDoc] TEXT,
+  [YesNo] BIT DEFAULT 0,
+  [DelayDate] DATETIME,
+  [LoanNote] TEXT,
+  [UID] INTEGER
+);
+-- the loan lists name the person by first and last name
+ALTER TABLE [Person] ADD COLUMN [FirstName] TEXT;
+ALTER TABLE [Person] ADD COLUMN [LastName] TEXT;
+CREATE TABLE [tblWorkDaily] (
+  [ID] INTEGER PRIMARY KEY,
+  [StaffID] INTEGER,
+  [DateEntering] DATETIME,
+  [EnteringTime] INTEGER,
+  [ExitingTime] INTEGER,
+  [OvertimeShiftWork] INTEGER,
+  [DelayLate] INTEGER,
+  [Unit] INTEGER,
+  [OvertimeMore] BIT,
+  [RecorderDaily] INTEGER,
+  [Banned] INTEGER,
+  [EntryEnd] INTEGER,
+  [EnteringSaeta] INTEGER,
+  [ExitingSaeta] INTEGER,
+  [UnjustifiedLate] INTEGER,
+  [UnjustifiedOvertime] INTEGER,
+  [Vacation] INTEGER,
+  [Duty] INTEGER,
+  [HBMissions] INTEGER,
+  [Locom] INTEGER,
+  [PointEarning] INTEGER,
+  [PointLess] INTEGER,
+  [FiscalOutDuty] INTEGER,
+  [FiscalOutPersonnel] INTEGER,
+  [IsConfirmed] BIT DEFAULT 0,
+  [Description] TEXT
+);
+CREATE TABLE [tblUsers] (
+  [ID] INTEGER PRIMARY KEY,
+  [Name] TEXT,
+  [StandCodes] TEXT,
+  [StandNotInTrafic] TEXT,
+  [ChildList] TEXT,
+  [Barcodes] TEXT
+);
+CREATE TABLE [tblEmpDuty] (
+  [ID] INTEGER PRIMARY KEY,
+  [Name] TEXT,
+  [RowsPerDay] INTEGER,
+  [MaxMin] INTEGER
+);
+CREATE TABLE [tblExitWork] (
+  [ID] INTEGER PRIMARY KEY,
+  [ADDUserID] INTEGER,
+  [ExitDate] DATETIME,
+  [EnterTime] INTEGER,
+  [ExitTime] INTEGER,
+  [EmpDutyID] INTEGER,
+  [ExtraMin] INTEGER,
+  [LateMin] INTEGER,
+  [Manyadi] BIT DEFAULT 0,
+  [Notes] TEXT,
+  [UserID] INTEGER
+);
+-- the received bills of SellCheckAddForm; NoteID -1 is a bill with no linked note
+CREATE TABLE [SellCheckTable] (
+  [ID] INTEGER PRIMARY KEY,
+  [CheckNo] TEXT,
+  [Sell] TEXT,
+  [PurchaserID] INTEGER,
+  [PurchaserName] TEXT,
+  [RankID] INTEGER,
+  [RankName] TEXT,
+  [BillNo] TEXT,
+  [CheckDate] DATETIME,
+  [Amount] DOUBLE,
+  [Bank] TEXT,
+  [EnterBy] TEXT,
+  [State] INTEGER,
+  [BillBy] TEXT,
+  [Description] TEXT,
+  [ValidDate] DATETIME,
+  [Note] INTEGER,
+  [NoteID] INTEGER DEFAULT -1,
+  [Mahale] TEXT,
+  [UserID] INTEGER
+);
+-- the ranks share the name column that the form reads for the banks
+CREATE TABLE [Rank] (
+  [RankID] INTEGER PRIMARY KEY,
+  [BankName] TEXT
+);
+CREATE TABLE [Notes] (
+  [NoteNumber] INTEGER PRIMARY KEY,
+  [NoteDate] DATETIME,
+  [PersonID] INTEGER,
+  [PersonName] TEXT,
+  [Price] DOUBLE,
+  [UserID] INTEGER
+);
+CREATE TABLE [AccGroups] (
+  [AutoID] INTEGER PRIMARY KEY,
+  [SubGr] TEXT
+);
+CREATE TABLE [Custs] (
+  [AutoIDGr] INTEGER PRIMARY KEY,
+  [SpIDacc] TEXT,
+  [MobileNo] TEXT,
+  [AutoID] INTEGER
+);
+CREATE TABLE [CustTitles] (
+  [CTID] INTEGER PRIMARY KEY,
+  [CTName] TEXT
+);
+INSERT INTO [CustTitles] ([CTID], [CTName]) VALUES (0, '');
+CREATE TABLE [Fints] (
+  [Finno] INTEGER PRIMARY KEY,
+  [AcceptDate] DATETIME,
+  [AccID] INTEGER,
+  [Amount] DOUBLE,
+  [Description] TEXT,
+  [ISDC] INTEGER,
+  [CustTitleId] INTEGER,
+  [UserId] INTEGER,
+  [CreateDate] DATETIME DEFAULT CURRENT_TIMESTAMP
+);
+CREATE TABLE [ShiftList] (
+  [ID] INTEGER PRIMARY KEY,
+  [ShiftID] INTEGER
+);
+CREATE TABLE [feeinfo] (
+  [fee_id] INTEGER PRIMARY KEY,
+  [fee_type] TEXT,
+  [fee_amount] DOUBLE,
+  [fee_enter_type] BIT,
+  [intercome] BIT,
+  [is_normal_fee] BIT,
+  [fee_clear_type] INTEGER
+);
+CREATE TABLE [BankOpTb] (
+  [DocNo] INTEGER PRIMARY KEY,
+  [DatePos] DATETIME,
+  [PersonID] INTEGER,
+  [PayTo] TEXT,
+  [Amount] DOUBLE,
+  [LeaderSignID] INTEGER
+);
+-- reports2: AllFactorReportForm (its load lists the followed-up persons, the items, the banks and the filters)
+CREATE TABLE [Ref_Person] (
+  [R_PersonID] INTEGER PRIMARY KEY,
+  [Title] TEXT,
+  [IsFollowUp] BIT
+);
+CREATE TABLE [Ref_Item] (
+  [R_ItemID] INTEGER PRIMARY KEY,
+  [Code] TEXT,
+  [Title] TEXT,
+  [BriefUnitID] INTEGER,
+  [DetailUnitID] TEXT
+);
+CREATE TABLE [Ref_Bank] (
+  [R_BankID] INTEGER PRIMARY KEY,
+  [Title] TEXT
+);
+CREATE TABLE [AS_CFG_Filter] (
+  [ID] INTEGER PRIMARY KEY,
+  [Title] TEXT
+);
+-- list: FactorListForm (the quick menu counts the warehouse rows already made from an invoice;
+-- the archive buttons flag the invoice row)
+CREATE TABLE [Enters] (
+  [ID] INTEGER PRIMARY KEY,
+  [EntersID] INTEGER
+);
+CREATE TABLE [Exits] (
+  [ID] INTEGER PRIMARY KEY,
+  [ExitsID] INTEGER
+);
+CREATE TABLE [InBacks] (
+  [ID] INTEGER PRIMARY KEY,
+  [InBacksID] INTEGER
+);
+CREATE TABLE [OutBacks] (
+  [ID] INTEGER PRIMARY KEY,
+  [OutBacksID] INTEGER
+);
+ALTER TABLE [Factors] ADD COLUMN [Archive] BIT;
+
+-- person: PersonAddForm (its save writes the person row of [Persons]; the card checks read it through vnOrgJobDesc)
+ALTER TABLE [Persons] ADD COLUMN [DutyNumber] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [NationalID] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [Wife] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [Badge] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [WokeState] INTEGER;
+ALTER TABLE [Persons] ADD COLUMN [WorkDomain] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [Major] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [Jobs] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [EducationLevel] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [Education] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [Zn1] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [Zn2] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [Zn3] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [Zn4] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [Zn5] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [Zn6] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [Zn7] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [Zn8] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [Zn9] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [Zn10] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [Zn11] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [Zn12] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [Zn13] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [Zn14] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [Zn15] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [Zn16] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [Zn17] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [Zn18] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [UserID] INTEGER;
+ALTER TABLE [Persons] ADD COLUMN [Typ1] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [StfSName] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [StfNoU] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [StfNo] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [StfGender] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [StfPilot] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [StfStat] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [StfAp] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [StfCity] DATETIME;
+ALTER TABLE [Persons] ADD COLUMN [B3] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [B4] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [B5] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [B6] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [B7] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [B8] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [B9] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [B10] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [B11] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [B12] DATETIME;
+ALTER TABLE [Persons] ADD COLUMN [B13] DATETIME;
+ALTER TABLE [Persons] ADD COLUMN [B14] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [B15] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [B16] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [JobDescription] TEXT;
+ALTER TABLE [Persons] ADD COLUMN [JobCode] TEXT;
+CREATE VIEW [vnOrgJobDesc] AS SELECT * FROM [Persons];
+
+-- product: ProductListForm (the AS edition lists and deletes its products as Capital, the same rows as Products)
+CREATE VIEW [Capital] AS SELECT * FROM [Products];
+CREATE TRIGGER [Capital_Delete] INSTEAD OF DELETE ON [Capital] BEGIN DELETE FROM [Products] WHERE [ID] = OLD.[ID]; END;
+
+-- salary: SalaryAddForm (the .cs version). Its staff list is the attendance staff (tblStaffs), whose IDs
+-- tblWorkDaily rows carry. LoadStaff reads two HourSalaryName rows of ID 0 (the names of the overtime and
+-- out-of-shift items), so that table is made again without a key on ID and given its two rows.
+CREATE VIEW [AllActiveStaff] AS SELECT [ID] AS [UserId], [FullName] AS [UserName], [StaffCode] AS [UserCode] FROM [tblStaffs];
+DROP TABLE [HourSalaryName];
+CREATE TABLE [HourSalaryName] (
+  [ID] INTEGER,
+  [Hour1Name] TEXT,
+  [Hour2Name] TEXT
+);
+INSERT INTO [HourSalaryName] ([ID], [Hour1Name], [Hour2Name]) VALUES (0, 'اضافه کاری', 'کار خارج از شیفت');
+INSERT INTO [HourSalaryName] ([ID], [Hour1Name], [Hour2Name]) VALUES (0, 'اضافه کاری', 'کار خارج از شیفت');
+-- SalaryListForm lists, prints and deletes the same cards as vw_SD_MF_Salary and AS_SD_Salary (s_ID is the
+-- card's ID, s_Month its pay month); the totals are the card's SalaryValues rows (AddOrSub true, stored as Jet's -1: an addition).
+DROP TABLE [AS_SD_Salary];
+CREATE VIEW [AS_SD_Salary] AS SELECT [ID] AS [s_ID], [UserID] AS [s_PID], [Year] AS [s_Year], [MyMonth] AS [s_Month], NULL AS [s_SignatureOn] FROM [Salary];
+CREATE TRIGGER [AS_SD_Salary_Delete] INSTEAD OF DELETE ON [AS_SD_Salary] BEGIN DELETE FROM [SalaryValues] WHERE [SalaryID] = OLD.[s_ID]; DELETE FROM [Salary] WHERE [ID] = OLD.[s_ID]; END;
+CREATE VIEW [vw_SD_MF_Salary] AS SELECT s.[ID] AS [s_ID], s.[ID] AS [ss_ID], s.[UserID] AS [s_PID], t.[StaffCode] AS [PerCode], t.[FullName] AS [PerName], t.[Mobile] AS [PerCellPhone], 0 AS [s_Group], '' AS [s_MaritType], s.[Year] AS [s_Year], s.[MyMonth] AS [s_Month], IFNULL(s.[DailySalaryCount], 0) AS [s_GoldenPay],
+  IFNULL((SELECT SUM(v.[ValueCount]) FROM [SalaryValues] v WHERE v.[SalaryID] = s.[ID] AND v.[AddOrSub] <> 0), 0) AS [s_Pay],
+  IFNULL((SELECT SUM(v.[ValueCount]) FROM [SalaryValues] v WHERE v.[SalaryID] = s.[ID] AND v.[AddOrSub] <> 0), 0) AS [s_OverPay],
+  IFNULL((SELECT SUM(v.[ValueCount]) FROM [SalaryValues] v WHERE v.[SalaryID] = s.[ID] AND v.[AddOrSub] = 0), 0) AS [s_Debit],
+  IFNULL((SELECT SUM(CASE WHEN v.[AddOrSub] <> 0 THEN v.[ValueCount] ELSE -v.[ValueCount] END) FROM [SalaryValues] v WHERE v.[SalaryID] = s.[ID]), 0) AS [s_Total],
+  NULL AS [s_WorkDay]
+  FROM [Salary] s LEFT JOIN [tblStaffs] t ON t.[ID] = s.[UserID];
+
+-- product2: ProductAddForm (its Load names the sibling program's tables: groups as CATEGORY_TABLE = PGROUP,
+-- products as PRODUCT_TABLE keyed by PRODUCT_CODE = Products.ID; its supplier list CUSTOMERS_TABLE has no
+-- counterpart here and stays empty)
+CREATE VIEW [CATEGORY_TABLE] AS SELECT [CODE] AS [CATEGORY_CODE], [DESC] AS [CATEGORY] FROM [PGROUP];
+CREATE VIEW [PRODUCT_TABLE] AS SELECT [ID] AS [PRODUCT_CODE] FROM [Products];
+CREATE TABLE [CUSTOMERS_TABLE] (
+  [NAME] TEXT
+);

@@ -18,15 +18,15 @@ namespace ExcelImport
         {
             // AccountingPlus and AS share one layout and one row handler; any edition not matched
             // here falls through to ExecuteNone.
-            if (SessionState.AppSettings.CurrentSoftware == Constants.Softwares.AccountingPlus || SessionState.AppSettings.CurrentSoftware == Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus || TalveBex.AppConstants.Software == Constants.Softwares.AS)
             {
                 ExecuteAS();
             }
-            else if (SessionState.AppSettings.CurrentSoftware == Constants.Softwares.Inventory)
+            else if (TalveBex.AppConstants.Software == Constants.Softwares.Inventory)
             {
                 ExecuteInventory();
             }
-            else if (SessionState.AppSettings.CurrentSoftware == Constants.Softwares.Order)
+            else if (TalveBex.AppConstants.Software == Constants.Softwares.Order)
             {
                 ExecuteOrder();
             }

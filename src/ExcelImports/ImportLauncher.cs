@@ -7,13 +7,13 @@ namespace ExcelImports
     {
         public static void OpenImportWizard()
         {
-            if (AppState.AppState.yhUEUtZl8E == ValdaLor.Classes.Constants.Softwares.AccountingPlus ||
-                AppState.AppState.yhUEUtZl8E == ValdaLor.Classes.Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.AccountingPlus ||
+                TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.AS)
             {
                 ShowAccountingImport();
                 return;
             }
-            if (AppState.AppState.yhUEUtZl8E == ValdaLor.Classes.Constants.Softwares.Order)
+            if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Order)
             {
                 ShowOrderImport();
                 return;

@@ -10,10 +10,24 @@ using Ygl0dgvIcbWMIV4FBHa7;
 
 namespace KrP97TqOQ4wqm3DR1lX
 {
+    // The editions of the system: the full one and the Core one.
+    public enum SystemVersions
+    {
+        Standard,
+        Core,
+    }
+
     static class Program
     {
         public static LicenseManager License;
         public static TalveBex.MainForm MainWindow;
+        // The database that holds the CurrencyValue table that FactorPrintForm reads; the open SQLite database is "main".
+        public static string CurrencyTable = "main";
+        // The edition of the system that the forms ask (PersonGroupAddForm); nothing sets it, so it stays Standard.
+        public static class Config
+        {
+            public static SystemVersions IFSystem;
+        }
         static TalveBex.SplashForm Splash;
         private static System.Windows.Forms.Timer DateTimer;
         private static bool ChangingDate;

@@ -51,6 +51,28 @@ namespace My5yyyCRu0UwQPsmcGu
             return UpkC8deVXZ < 0;
         }
 
+        /// <summary>
+        /// The product's name as the lists show it: the sub name and the group name are each added
+        /// after " - " when their display setting is 2 and they are not empty.
+        /// </summary>
+        public static string xufCFlvUN3(string name, string subName, string groupName)
+        {
+            string text = name;
+            if (ValdaLor.Code.Utils.DisplayData.FactorSelectSub == 2 && subName != "")
+                text += " - " + subName;
+            if (ValdaLor.Code.Utils.DisplayData.FactorSelectGroup == 2 && groupName != "")
+                text += " - " + groupName;
+            return text;
+        }
+
+        /// <summary>
+        /// A name of five parts, the empty ones left out, as the printed lists show it.
+        /// </summary>
+        public static string MnDCaocjVS(string part1, string part2, string part3, string part4, string part5)
+        {
+            return ValdaLor.SettingsUC.ProductTitle.Build(part1, part2, part3, part4, part5);
+        }
+
         private static double DocAmount(string docTable, int productId, int storeId)
         {
             return Sum("SELECT SUM(Main_Storehouse_StuffUnity.Amount) FROM Main_Storehouse_StuffUnity INNER JOIN " + docTable +

@@ -84,15 +84,15 @@ namespace ReportPrinting
             html.Append(ResourceStrings.StringTable.Get(1637256152 ^ 1637868522));
             html.Append(ResourceStrings.StringTable.Get(1449683153 ^ 1449710481));
             // The header block uses pageWidth and headerWidth from the chosen page size, together
-            // with AppState.HeaderSetting.
-            html.Append(ResourceStrings.StringTable.Get(46306493 ^ 46280529) + pageWidth + ResourceStrings.StringTable.Get(~56478997 ^ -56455444) + headerWidth + ResourceStrings.StringTable.Get(-1907461785 ^ -1907438167) + AppState.AppState.HeaderSetting + ResourceStrings.StringTable.Get(-1019252919 ^ -1019227213));
+            // with the title line of the printed lists.
+            html.Append(ResourceStrings.StringTable.Get(46306493 ^ 46280529) + pageWidth + ResourceStrings.StringTable.Get(~56478997 ^ -56455444) + headerWidth + ResourceStrings.StringTable.Get(-1907461785 ^ -1907438167) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.l6GpSfY5u2 + ResourceStrings.StringTable.Get(-1019252919 ^ -1019227213));
             html.Append(ResourceStrings.StringTable.Get(-800237738 ^ -800200092) + logoHtml + ResourceStrings.StringTable.Get(157661953 ^ 157615763));
             html.Append(ResourceStrings.StringTable.Get(1059259640 ^ 1059307284) + pageWidth + ResourceStrings.StringTable.Get(-437656564 ^ -437692406) + headerWidth + ResourceStrings.StringTable.Get(-228645676 ^ -228615820) + dateColor + ResourceStrings.StringTable.Get(337032264 ^ 336988644));
             // The print date and time are written only when PrintDate is 2. The date is taken from
             // DateTime.Today and the time from DateTime.Now, both passed through ToLocalDigits.
             if (display.PrintDate == 2)
             {
-                html.Append(ResourceStrings.StringTable.Get(-1623636866 ^ -1623590454) + Formatting.DateFormatter.ToLocalDigits(Formatting.DateFormatter.FormatDate(DateTime.Today)) + ResourceStrings.StringTable.Get(466897371 ^ 466940931) + Formatting.DateFormatter.ToLocalDigits(DateTime.Now.ToString(ResourceStrings.StringTable.Get(1925557035 ^ 1925519043))));
+                html.Append(ResourceStrings.StringTable.Get(-1623636866 ^ -1623590454) + Utilities.DateTools.LocalizeDigits(Utilities.DateTools.FormatDate(DateTime.Today)) + ResourceStrings.StringTable.Get(466897371 ^ 466940931) + Utilities.DateTools.LocalizeDigits(DateTime.Now.ToString(ResourceStrings.StringTable.Get(1925557035 ^ 1925519043))));
             }
             html.Append(ResourceStrings.StringTable.Get(unchecked(569640861 + 1977253569) ^ -1748091956));
             html.Append(ResourceStrings.StringTable.Get(1329456829 ^ 1329421131));
@@ -113,7 +113,7 @@ namespace ReportPrinting
             html.Append(ResourceStrings.StringTable.Get(-861737450 ^ -861777918) + ReportBase.FontCss(fonts[4]) + ResourceStrings.StringTable.Get(1458165833 ^ 693828060 ^ 2142478311));
             // The title cell spans columnCount columns so it stretches across the full width of
             // the content.
-            html.Append(ResourceStrings.StringTable.Get(unchecked(-1081773371 - 772278909) ^ -1854024144) + columnCount.ToString() + ResourceStrings.StringTable.Get(-1782067644 ^ -1781619194) + ReportBase.StyledText(fonts[3], Formatting.DateFormatter.ToLocalDigits(title)) + ResourceStrings.StringTable.Get(1449683153 ^ 1449711223));
+            html.Append(ResourceStrings.StringTable.Get(unchecked(-1081773371 - 772278909) ^ -1854024144) + columnCount.ToString() + ResourceStrings.StringTable.Get(-1782067644 ^ -1781619194) + ReportBase.StyledText(fonts[3], Utilities.DateTools.LocalizeDigits(title)) + ResourceStrings.StringTable.Get(1449683153 ^ 1449711223));
             html.Append(ResourceStrings.StringTable.Get(-633067380 ^ -633039236));
             html.Append(BuildChart(columns, chartData, chartModel, groupBy, isA4));
             display.Read();
@@ -122,7 +122,7 @@ namespace ReportPrinting
                 string contact = "";
                 if (display.Tel == 3)
                 {
-                    contact = contact + ReportBase.StyledText(fonts[1], Formatting.DateFormatter.ToLocalDigits(display.TelText)) + ResourceStrings.StringTable.Get(unchecked(-(-855615641)) ^ 855577921);
+                    contact = contact + ReportBase.StyledText(fonts[1], Utilities.DateTools.LocalizeDigits(display.TelText)) + ResourceStrings.StringTable.Get(unchecked(-(-855615641)) ^ 855577921);
                 }
                 if (display.Address == 3)
                 {
@@ -153,11 +153,11 @@ namespace ReportPrinting
             html.Append(ResourceStrings.StringTable.Get(unchecked(1760979222 + 809202643) ^ -1724337015));
             // As in the chart report, the title spans every column. After this the header row is
             // written, with one cell for each entry in columns.
-            html.Append(ResourceStrings.StringTable.Get(481972822 ^ 326517523 ^ 265072445) + columnCount.ToString() + ResourceStrings.StringTable.Get(1593670010 ^ 1593053496) + ReportBase.StyledText(fonts[3], Formatting.DateFormatter.ToLocalDigits(title)) + ResourceStrings.StringTable.Get(1502272131 ^ 1502241829));
+            html.Append(ResourceStrings.StringTable.Get(481972822 ^ 326517523 ^ 265072445) + columnCount.ToString() + ResourceStrings.StringTable.Get(1593670010 ^ 1593053496) + ReportBase.StyledText(fonts[3], Utilities.DateTools.LocalizeDigits(title)) + ResourceStrings.StringTable.Get(1502272131 ^ 1502241829));
             html.Append(ResourceStrings.StringTable.Get(1794988819 ^ 1795024301));
             foreach (string column in columns)
             {
-                html.Append(ResourceStrings.StringTable.Get(unchecked(-1081773371 - 772278909) ^ -1854169790) + ReportBase.StyledText(fonts[3], Formatting.DateFormatter.ToLocalDigits(column)) + ResourceStrings.StringTable.Get(-2088815923 ^ -2088792225));
+                html.Append(ResourceStrings.StringTable.Get(unchecked(-1081773371 - 772278909) ^ -1854169790) + ReportBase.StyledText(fonts[3], Utilities.DateTools.LocalizeDigits(column)) + ResourceStrings.StringTable.Get(-2088815923 ^ -2088792225));
             }
             html.Append(ResourceStrings.StringTable.Get(-963653860 ^ -963677750));
             html.Append(ResourceStrings.StringTable.Get(-1019252919 ^ -1019869381));
@@ -179,7 +179,7 @@ namespace ReportPrinting
                     }
                     else
                     {
-                        html.Append(ResourceStrings.StringTable.Get(1160485025 ^ 1160455749) + Formatting.DateFormatter.ToLocalDigits(row[cellIndex]) + ResourceStrings.StringTable.Get(-437656564 ^ -437692002));
+                        html.Append(ResourceStrings.StringTable.Get(1160485025 ^ 1160455749) + Utilities.DateTools.LocalizeDigits(row[cellIndex]) + ResourceStrings.StringTable.Get(-437656564 ^ -437692002));
                     }
                 }
                 html.Append(ResourceStrings.StringTable.Get(608913578 ^ 608958076));
@@ -204,14 +204,14 @@ namespace ReportPrinting
                 // greater than columnCount, the whole totals row is left out.
                 if (columnCount - filledCount > 0)
                 {
-                    html.Append(ResourceStrings.StringTable.Get(1459372479 ^ 1459421127) + (columnCount - filledCount).ToString() + ResourceStrings.StringTable.Get(-716452854 << 3 ^ -1437136698) + ReportBase.StyledText(fonts[3], Formatting.DateFormatter.ToLocalDigits(totals[0])) + ResourceStrings.StringTable.Get(~-2089811418 ^ 2089762891));
+                    html.Append(ResourceStrings.StringTable.Get(1459372479 ^ 1459421127) + (columnCount - filledCount).ToString() + ResourceStrings.StringTable.Get(-716452854 << 3 ^ -1437136698) + ReportBase.StyledText(fonts[3], Utilities.DateTools.LocalizeDigits(totals[0])) + ResourceStrings.StringTable.Get(~-2089811418 ^ 2089762891));
                     // This loop must skip exactly the entries skipped in the count above.
                     // Otherwise the row's cell count no longer matches the table width.
                     for (int index = 1; index < totals.Length; index++)
                     {
                         if (totals[index] != "")
                         {
-                            html.Append(ResourceStrings.StringTable.Get(-800237738 ^ -800349604) + ReportBase.StyledText(fonts[3], Formatting.DateFormatter.ToLocalDigits(totals[index])) + ResourceStrings.StringTable.Get(1034371533 ^ 1034419295));
+                            html.Append(ResourceStrings.StringTable.Get(-800237738 ^ -800349604) + ReportBase.StyledText(fonts[3], Utilities.DateTools.LocalizeDigits(totals[index])) + ResourceStrings.StringTable.Get(1034371533 ^ 1034419295));
                         }
                     }
                     html.Append(ResourceStrings.StringTable.Get(1692242458 ^ 1692216524));
@@ -235,7 +235,7 @@ namespace ReportPrinting
                 string contact = "";
                 if (display.Tel == 3)
                 {
-                    contact = contact + ReportBase.StyledText(fonts[1], Formatting.DateFormatter.ToLocalDigits(display.TelText)) + ResourceStrings.StringTable.Get(1160485025 ^ 1160455545);
+                    contact = contact + ReportBase.StyledText(fonts[1], Utilities.DateTools.LocalizeDigits(display.TelText)) + ResourceStrings.StringTable.Get(1160485025 ^ 1160455545);
                 }
                 if (display.Address == 3)
                 {
@@ -271,67 +271,67 @@ namespace ReportPrinting
                 // row.
                 for (int index = 0; index < chartData.Count - 1; index++)
                 {
-                    rowsText = rowsText + ResourceStrings.StringTable.Get(1458165833 ^ 693828060 ^ 2142914883) + Formatting.DateFormatter.ToLocalDigits(Formatting.DateFormatter.FormatDate(chartData[index].date)) + ResourceStrings.StringTable.Get(1499962079 ^ 1500443137) + chartData[index].amount.ToString() + ResourceStrings.StringTable.Get(~-141171206 ^ 140735203);
+                    rowsText = rowsText + ResourceStrings.StringTable.Get(1458165833 ^ 693828060 ^ 2142914883) + Utilities.DateTools.LocalizeDigits(Utilities.DateTools.FormatDate(chartData[index].date)) + ResourceStrings.StringTable.Get(1499962079 ^ 1500443137) + chartData[index].amount.ToString() + ResourceStrings.StringTable.Get(~-141171206 ^ 140735203);
                 }
-                rowsText = rowsText + ResourceStrings.StringTable.Get(1149874410 ^ -1094644160 ^ -96348548) + Formatting.DateFormatter.ToLocalDigits(Formatting.DateFormatter.FormatDate(chartData[chartData.Count - 1].date)) + ResourceStrings.StringTable.Get(-648455812 ^ -649055838) + chartData[chartData.Count - 1].amount.ToString() + ResourceStrings.StringTable.Get(~548653550 ^ -549101855);
+                rowsText = rowsText + ResourceStrings.StringTable.Get(1149874410 ^ -1094644160 ^ -96348548) + Utilities.DateTools.LocalizeDigits(Utilities.DateTools.FormatDate(chartData[chartData.Count - 1].date)) + ResourceStrings.StringTable.Get(-648455812 ^ -649055838) + chartData[chartData.Count - 1].amount.ToString() + ResourceStrings.StringTable.Get(~548653550 ^ -549101855);
             }
             else if (groupBy == 2)
             {
-                // The month labels depend on DateLanguage. Only the value 1 uses FormatMonth.
-                // Every other value uses FormatMonthAlternate.
+                // The month labels depend on DateLanguage. Only the value 1 uses the Gregorian month title.
+                // Every other value uses the Persian month title.
                 if (ValdaLor.Code.Utils.DisplayData.DateLanguage == 1)
                 {
                     for (int index = 0; index < chartData.Count - 1; index++)
                     {
-                        rowsText = rowsText + ResourceStrings.StringTable.Get(~-1131316076 ^ 1130884029) + Formatting.DateFormatter.ToLocalDigits(Formatting.DateFormatter.FormatMonth(chartData[index].month)) + ResourceStrings.StringTable.Get(-552009899 ^ -552495221) + chartData[index].amount.ToString() + ResourceStrings.StringTable.Get(46306493 ^ 46922843);
+                        rowsText = rowsText + ResourceStrings.StringTable.Get(~-1131316076 ^ 1130884029) + Utilities.DateTools.LocalizeDigits(Utilities.DateTools.GetGregorianMonthYearTitle(chartData[index].month)) + ResourceStrings.StringTable.Get(-552009899 ^ -552495221) + chartData[index].amount.ToString() + ResourceStrings.StringTable.Get(46306493 ^ 46922843);
                     }
-                    rowsText = string.Concat(new string[]{rowsText, ResourceStrings.StringTable.Get(-914792890 - 777981291 ^ -1693239283), Formatting.DateFormatter.ToLocalDigits(Formatting.DateFormatter.FormatMonth(chartData[chartData.Count - 1].month)), ResourceStrings.StringTable.Get(-975764004 ^ -975278846), chartData[chartData.Count - 1].amount.ToString(), ResourceStrings.StringTable.Get(-(1172838505) ^ -1172402329)});
+                    rowsText = string.Concat(new string[]{rowsText, ResourceStrings.StringTable.Get(-914792890 - 777981291 ^ -1693239283), Utilities.DateTools.LocalizeDigits(Utilities.DateTools.GetGregorianMonthYearTitle(chartData[chartData.Count - 1].month)), ResourceStrings.StringTable.Get(-975764004 ^ -975278846), chartData[chartData.Count - 1].amount.ToString(), ResourceStrings.StringTable.Get(-(1172838505) ^ -1172402329)});
                 }
                 else
                 {
                     for (int index = 0; index < chartData.Count - 1; index++)
                     {
-                        rowsText = rowsText + ResourceStrings.StringTable.Get(1095836344 ^ 1096305262) + Formatting.DateFormatter.ToLocalDigits(Formatting.DateFormatter.FormatMonthAlternate(chartData[index].month)) + ResourceStrings.StringTable.Get(46306493 ^ 46922851) + chartData[index].amount.ToString() + ResourceStrings.StringTable.Get(-228645676 ^ -229225422);
+                        rowsText = rowsText + ResourceStrings.StringTable.Get(1095836344 ^ 1096305262) + Utilities.DateTools.LocalizeDigits(Utilities.DateTools.GetPersianMonthYearTitle(chartData[index].month)) + ResourceStrings.StringTable.Get(46306493 ^ 46922851) + chartData[index].amount.ToString() + ResourceStrings.StringTable.Get(-228645676 ^ -229225422);
                     }
-                    rowsText = rowsText + ResourceStrings.StringTable.Get(unchecked(-1787516070 + -1739162764) ^ 767708696) + Formatting.DateFormatter.ToLocalDigits(Formatting.DateFormatter.FormatMonthAlternate(chartData[chartData.Count - 1].month)) + ResourceStrings.StringTable.Get(2044640108 ^ 2044187570) + chartData[chartData.Count - 1].amount.ToString() + ResourceStrings.StringTable.Get(-171544315 ^ -170976779);
+                    rowsText = rowsText + ResourceStrings.StringTable.Get(unchecked(-1787516070 + -1739162764) ^ 767708696) + Utilities.DateTools.LocalizeDigits(Utilities.DateTools.GetPersianMonthYearTitle(chartData[chartData.Count - 1].month)) + ResourceStrings.StringTable.Get(2044640108 ^ 2044187570) + chartData[chartData.Count - 1].amount.ToString() + ResourceStrings.StringTable.Get(-171544315 ^ -170976779);
                 }
             }
             else if (groupBy == 3)
             {
                 // Seasons follow the same DateLanguage rule as months. The value 1 uses
-                // FormatSeason and any other value uses FormatSeasonAlternate.
+                // the Gregorian quarter title and any other value the Persian one.
                 if (ValdaLor.Code.Utils.DisplayData.DateLanguage == 1)
                 {
                     for (int index = 0; index < chartData.Count - 1; index++)
                     {
-                        rowsText = rowsText + ResourceStrings.StringTable.Get(unchecked(-(-115065317)) ^ 114469171) + Formatting.DateFormatter.ToLocalDigits(Formatting.DateFormatter.FormatSeason(chartData[index].season)) + ResourceStrings.StringTable.Get(2044640108 ^ 2044187570) + chartData[index].amount.ToString() + ResourceStrings.StringTable.Get(474954547 ^ 474371029);
+                        rowsText = rowsText + ResourceStrings.StringTable.Get(unchecked(-(-115065317)) ^ 114469171) + Utilities.DateTools.LocalizeDigits(Utilities.DateTools.GetGregorianQuarterYearTitle(chartData[index].season)) + ResourceStrings.StringTable.Get(2044640108 ^ 2044187570) + chartData[index].amount.ToString() + ResourceStrings.StringTable.Get(474954547 ^ 474371029);
                     }
-                    rowsText = rowsText + ResourceStrings.StringTable.Get(831566079 >> 1 ^ 415314089) + Formatting.DateFormatter.ToLocalDigits(Formatting.DateFormatter.FormatSeason(chartData[chartData.Count - 1].season)) + ResourceStrings.StringTable.Get(unchecked(1929756787 - 321552658) ^ 1607620543) + chartData[chartData.Count - 1].amount.ToString() + ResourceStrings.StringTable.Get(-716452854 << 3 ^ -1437136736);
+                    rowsText = rowsText + ResourceStrings.StringTable.Get(831566079 >> 1 ^ 415314089) + Utilities.DateTools.LocalizeDigits(Utilities.DateTools.GetGregorianQuarterYearTitle(chartData[chartData.Count - 1].season)) + ResourceStrings.StringTable.Get(unchecked(1929756787 - 321552658) ^ 1607620543) + chartData[chartData.Count - 1].amount.ToString() + ResourceStrings.StringTable.Get(-716452854 << 3 ^ -1437136736);
                 }
                 else
                 {
                     for (int index = 0; index < chartData.Count - 1; index++)
                     {
-                        rowsText = rowsText + ResourceStrings.StringTable.Get(78593816 ^ 78010318) + Formatting.DateFormatter.ToLocalDigits(Formatting.DateFormatter.FormatSeasonAlternate(chartData[index].season)) + ResourceStrings.StringTable.Get(1292470166 ^ 1291906888) + chartData[index].amount.ToString() + ResourceStrings.StringTable.Get(-1541994164 ^ -1541512790);
+                        rowsText = rowsText + ResourceStrings.StringTable.Get(78593816 ^ 78010318) + Utilities.DateTools.LocalizeDigits(Utilities.DateTools.GetPersianQuarterYearTitle(chartData[index].season)) + ResourceStrings.StringTable.Get(1292470166 ^ 1291906888) + chartData[index].amount.ToString() + ResourceStrings.StringTable.Get(-1541994164 ^ -1541512790);
                     }
-                    rowsText = rowsText + ResourceStrings.StringTable.Get(-335174038 ^ -334704964) + Formatting.DateFormatter.ToLocalDigits(Formatting.DateFormatter.FormatSeasonAlternate(chartData[chartData.Count - 1].season)) + ResourceStrings.StringTable.Get(-171544315 ^ -170976805) + chartData[chartData.Count - 1].amount.ToString() + ResourceStrings.StringTable.Get(-2122365265 ^ -2122961313);
+                    rowsText = rowsText + ResourceStrings.StringTable.Get(-335174038 ^ -334704964) + Utilities.DateTools.LocalizeDigits(Utilities.DateTools.GetPersianQuarterYearTitle(chartData[chartData.Count - 1].season)) + ResourceStrings.StringTable.Get(-171544315 ^ -170976805) + chartData[chartData.Count - 1].amount.ToString() + ResourceStrings.StringTable.Get(-2122365265 ^ -2122961313);
                 }
             }
             else if (groupBy == 4)
             {
                 for (int index = 0; index < chartData.Count - 1; index++)
                 {
-                    rowsText = string.Concat(new string[]{rowsText, ResourceStrings.StringTable.Get(1929756787 - 321552658 ^ 1607620535), Formatting.DateFormatter.ToLocalDigits(chartData[index].year.ToString()), ResourceStrings.StringTable.Get(-427110453 << 6 ^ -1564829154), chartData[index].amount.ToString(), ResourceStrings.StringTable.Get(unchecked(782738149 - -1802943301) ^ -1709754676)});
+                    rowsText = string.Concat(new string[]{rowsText, ResourceStrings.StringTable.Get(1929756787 - 321552658 ^ 1607620535), Utilities.DateTools.LocalizeDigits(chartData[index].year.ToString()), ResourceStrings.StringTable.Get(-427110453 << 6 ^ -1564829154), chartData[index].amount.ToString(), ResourceStrings.StringTable.Get(unchecked(782738149 - -1802943301) ^ -1709754676)});
                 }
-                rowsText = rowsText + ResourceStrings.StringTable.Get(1160485025 ^ 1159917687) + Formatting.DateFormatter.ToLocalDigits(chartData[chartData.Count - 1].year.ToString()) + ResourceStrings.StringTable.Get(-861737450 ^ -861174072) + chartData[chartData.Count - 1].amount.ToString() + ResourceStrings.StringTable.Get(-1720265820 >> 3 ^ -215502204);
+                rowsText = rowsText + ResourceStrings.StringTable.Get(1160485025 ^ 1159917687) + Utilities.DateTools.LocalizeDigits(chartData[chartData.Count - 1].year.ToString()) + ResourceStrings.StringTable.Get(-861737450 ^ -861174072) + chartData[chartData.Count - 1].amount.ToString() + ResourceStrings.StringTable.Get(-1720265820 >> 3 ^ -215502204);
             }
             else if (groupBy == 5)
             {
                 for (int index = 0; index < chartData.Count - 1; index++)
                 {
-                    rowsText = rowsText + ResourceStrings.StringTable.Get(1647410965 ^ 1647843267) + Formatting.DateFormatter.ToLocalDigits(chartData[index].text) + ResourceStrings.StringTable.Get(-1019252919 ^ -1019869289) + chartData[index].amount.ToString() + ResourceStrings.StringTable.Get(681486255 ^ 681037641);
+                    rowsText = rowsText + ResourceStrings.StringTable.Get(1647410965 ^ 1647843267) + Utilities.DateTools.LocalizeDigits(chartData[index].text) + ResourceStrings.StringTable.Get(-1019252919 ^ -1019869289) + chartData[index].amount.ToString() + ResourceStrings.StringTable.Get(681486255 ^ 681037641);
                 }
-                rowsText = rowsText + ResourceStrings.StringTable.Get(-2088815923 ^ -2089395685) + Formatting.DateFormatter.ToLocalDigits(chartData[chartData.Count - 1].text) + ResourceStrings.StringTable.Get(-1121867835 ^ -1121399013) + chartData[chartData.Count - 1].amount.ToString() + ResourceStrings.StringTable.Get(-863648655 ^ -863196031);
+                rowsText = rowsText + ResourceStrings.StringTable.Get(-2088815923 ^ -2089395685) + Utilities.DateTools.LocalizeDigits(chartData[chartData.Count - 1].text) + ResourceStrings.StringTable.Get(-1121867835 ^ -1121399013) + chartData[chartData.Count - 1].amount.ToString() + ResourceStrings.StringTable.Get(-863648655 ^ -863196031);
             }
             string packages = ResourceStrings.StringTable.Get(1059259640 ^ 1059744768);
             string pie3DOption = "";

@@ -86,13 +86,13 @@ namespace Reporting
             int cnt = 5;
 
             sb.Append(ResourceTable.StringDecoder.Decode(-1221519828 ^ -1221490940) + Printing.LabelReportBase.FontMarkup(f[4]) + ResourceTable.StringDecoder.Decode(unchecked(994229886 + 962912358) ^ 1957105506));
-            sb.Append(ResourceTable.StringDecoder.Decode(~1982565302 ^ -1982536251) + entryTotal + ResourceTable.StringDecoder.Decode(-434280597 << 3 ^ 820118424) + Printing.LabelReportBase.StyledText(f[3], FormatHelpers.DateFormatter.FormatDate(headerDate)) + ResourceTable.StringDecoder.Decode(-1721117002 ^ -1721153780));
+            sb.Append(ResourceTable.StringDecoder.Decode(~1982565302 ^ -1982536251) + entryTotal + ResourceTable.StringDecoder.Decode(-434280597 << 3 ^ 820118424) + Printing.LabelReportBase.StyledText(f[3], Utilities.DateTools.LocalizeDateDigits(headerDate)) + ResourceTable.StringDecoder.Decode(-1721117002 ^ -1721153780));
             // endDate[2] and endDate[3] are joined into one date string for the header. endDate
             // therefore needs at least four entries even before the period rows are written.
-            sb.Append(ResourceTable.StringDecoder.Decode(-1992088823 ^ -1992052091) + entryTotal + ResourceTable.StringDecoder.Decode(-323517127 ^ -1431748405 ^ 1175977190) + Printing.LabelReportBase.StyledText(f[3], FormatHelpers.DateFormatter.FormatDate(endDate[2] + ResourceTable.StringDecoder.Decode(-1783903255 ^ -162297163 ^ 1677217624) + endDate[3])) + ResourceTable.StringDecoder.Decode(-719158779 ^ -719187009));
+            sb.Append(ResourceTable.StringDecoder.Decode(-1992088823 ^ -1992052091) + entryTotal + ResourceTable.StringDecoder.Decode(-323517127 ^ -1431748405 ^ 1175977190) + Printing.LabelReportBase.StyledText(f[3], Utilities.DateTools.LocalizeDateDigits(endDate[2] + ResourceTable.StringDecoder.Decode(-1783903255 ^ -162297163 ^ 1677217624) + endDate[3])) + ResourceTable.StringDecoder.Decode(-719158779 ^ -719187009));
             sb.Append(ResourceTable.StringDecoder.Decode(-168861367 >> 2 ^ -42829290) + All + ResourceTable.StringDecoder.Decode(-1578183633 ^ 1537111742 ^ -92733029) + All + ResourceTable.StringDecoder.Decode(2043916421 ^ 2043880363) + m16 + ResourceTable.StringDecoder.Decode(unchecked(2047597494 + -1000870021) ^ 1047160855));
-            sb.Append(ResourceTable.StringDecoder.Decode(-65964305 << 5 ^ -2110895080) + Printing.LabelReportBase.StyledText(f[3], FormatHelpers.DateFormatter.FormatDate(srtDate[0])) + ResourceTable.StringDecoder.Decode(unchecked(-(531560027)) ^ -531523325));
-            sb.Append(ResourceTable.StringDecoder.Decode(unchecked(-1844673610 + -740029663) ^ 1710235439) + Printing.LabelReportBase.StyledText(f[4], FormatHelpers.DateFormatter.FormatDate(endDate[0])) + ResourceTable.StringDecoder.Decode(-1113972525 ^ -1113935755));
+            sb.Append(ResourceTable.StringDecoder.Decode(-65964305 << 5 ^ -2110895080) + Printing.LabelReportBase.StyledText(f[3], Utilities.DateTools.LocalizeDateDigits(srtDate[0])) + ResourceTable.StringDecoder.Decode(unchecked(-(531560027)) ^ -531523325));
+            sb.Append(ResourceTable.StringDecoder.Decode(unchecked(-1844673610 + -740029663) ^ 1710235439) + Printing.LabelReportBase.StyledText(f[4], Utilities.DateTools.LocalizeDateDigits(endDate[0])) + ResourceTable.StringDecoder.Decode(-1113972525 ^ -1113935755));
             sb.Append(ResourceTable.StringDecoder.Decode(1917088383 ^ 1917117333));
             // The first five entries (0 to 4) are always written, with entry 0 before the loop and
             // 1 to 4 in it. Both lists need at least five entries, or the indexing throws
@@ -100,8 +100,8 @@ namespace Reporting
             for (int i = 1; i < cnt; i++)
             {
                 sb.Append(ResourceTable.StringDecoder.Decode(-1386309512 ^ -1386346070));
-                sb.Append(ResourceTable.StringDecoder.Decode(~-833993323 ^ 833956754) + Printing.LabelReportBase.StyledText(f[3], FormatHelpers.DateFormatter.FormatDate(srtDate[i])) + ResourceTable.StringDecoder.Decode(~-833993323 ^ 833956556));
-                sb.Append(ResourceTable.StringDecoder.Decode(1834879080 ^ 1834916240) + Printing.LabelReportBase.StyledText(f[4], FormatHelpers.DateFormatter.FormatDate(endDate[i])) + ResourceTable.StringDecoder.Decode(-824886895 ^ 1282152965 ^ -2101759182));
+                sb.Append(ResourceTable.StringDecoder.Decode(~-833993323 ^ 833956754) + Printing.LabelReportBase.StyledText(f[3], Utilities.DateTools.LocalizeDateDigits(srtDate[i])) + ResourceTable.StringDecoder.Decode(~-833993323 ^ 833956556));
+                sb.Append(ResourceTable.StringDecoder.Decode(1834879080 ^ 1834916240) + Printing.LabelReportBase.StyledText(f[4], Utilities.DateTools.LocalizeDateDigits(endDate[i])) + ResourceTable.StringDecoder.Decode(-824886895 ^ 1282152965 ^ -2101759182));
                 sb.Append(ResourceTable.StringDecoder.Decode(826220229 ^ 826249007));
             }
             // The middle entries are written two at a time, as i and i + 1, stopping before the
@@ -110,20 +110,20 @@ namespace Reporting
             for (int i = 5; i < srtDate.Count - 2; i += 2)
             {
                 sb.Append(ResourceTable.StringDecoder.Decode(-1377462494 ^ -1377499408));
-                sb.Append(ResourceTable.StringDecoder.Decode(-180808160 << 2 ^ -723203720) + Printing.LabelReportBase.StyledText(f[3], FormatHelpers.DateFormatter.FormatDate(srtDate[i])) + ResourceTable.StringDecoder.Decode(-1486319907 ^ -215595291 ^ 1414420638));
-                sb.Append(ResourceTable.StringDecoder.Decode(-1377462494 ^ -1377499430) + Printing.LabelReportBase.StyledText(f[4], FormatHelpers.DateFormatter.FormatDate(endDate[i])) + ResourceTable.StringDecoder.Decode(826220229 ^ 826248803));
+                sb.Append(ResourceTable.StringDecoder.Decode(-180808160 << 2 ^ -723203720) + Printing.LabelReportBase.StyledText(f[3], Utilities.DateTools.LocalizeDateDigits(srtDate[i])) + ResourceTable.StringDecoder.Decode(-1486319907 ^ -215595291 ^ 1414420638));
+                sb.Append(ResourceTable.StringDecoder.Decode(-1377462494 ^ -1377499430) + Printing.LabelReportBase.StyledText(f[4], Utilities.DateTools.LocalizeDateDigits(endDate[i])) + ResourceTable.StringDecoder.Decode(826220229 ^ 826248803));
                 // When the second entry of a pair equals this marker, its end text is styled as it
                 // stands instead of going through FormatDate, and the row uses different
                 // surrounding markup.
                 if (srtDate[i + 1] == ResourceTable.StringDecoder.Decode(~-833993323 ^ 834059750))
                 {
-                    sb.Append(ResourceTable.StringDecoder.Decode(294222915 ^ 294251963) + Printing.LabelReportBase.StyledText(f[3], FormatHelpers.DateFormatter.FormatDate(srtDate[i + 1])) + ResourceTable.StringDecoder.Decode(-1221519828 ^ -1221491062));
+                    sb.Append(ResourceTable.StringDecoder.Decode(294222915 ^ 294251963) + Printing.LabelReportBase.StyledText(f[3], Utilities.DateTools.LocalizeDateDigits(srtDate[i + 1])) + ResourceTable.StringDecoder.Decode(-1221519828 ^ -1221491062));
                     sb.Append(ResourceTable.StringDecoder.Decode(unchecked(-(595879158)) ^ -595916046) + Printing.LabelReportBase.StyledText(f[4], endDate[i + 1]) + ResourceTable.StringDecoder.Decode(-719158779 ^ -719187293));
                 }
                 else
                 {
-                    sb.Append(ResourceTable.StringDecoder.Decode(unchecked(1709905429 + 1494996705) ^ -1090093810) + Printing.LabelReportBase.StyledText(f[3], FormatHelpers.DateFormatter.FormatDate(srtDate[i + 1])) + ResourceTable.StringDecoder.Decode(-168861367 >> 2 ^ -42252044));
-                    sb.Append(ResourceTable.StringDecoder.Decode(877208672 >> 1 ^ 438567880) + Printing.LabelReportBase.StyledText(f[4], FormatHelpers.DateFormatter.FormatDate(endDate[i + 1])) + ResourceTable.StringDecoder.Decode(-1886918529 ^ -1886947111));
+                    sb.Append(ResourceTable.StringDecoder.Decode(unchecked(1709905429 + 1494996705) ^ -1090093810) + Printing.LabelReportBase.StyledText(f[3], Utilities.DateTools.LocalizeDateDigits(srtDate[i + 1])) + ResourceTable.StringDecoder.Decode(-168861367 >> 2 ^ -42252044));
+                    sb.Append(ResourceTable.StringDecoder.Decode(877208672 >> 1 ^ 438567880) + Printing.LabelReportBase.StyledText(f[4], Utilities.DateTools.LocalizeDateDigits(endDate[i + 1])) + ResourceTable.StringDecoder.Decode(-1886918529 ^ -1886947111));
                 }
                 sb.Append(ResourceTable.StringDecoder.Decode(-478606697 ^ -478569603));
             }
@@ -136,8 +136,8 @@ namespace Reporting
                 // Every index used for srtDate is also used for endDate, so endDate must be at
                 // least as long as srtDate.
                 sb.Append(ResourceTable.StringDecoder.Decode(-267632947 ^ -1287520654 ^ 1129140589));
-                sb.Append(ResourceTable.StringDecoder.Decode(-1087936688 ^ -1087899992) + Printing.LabelReportBase.StyledText(f[3], FormatHelpers.DateFormatter.FormatDate(srtDate[i])) + ResourceTable.StringDecoder.Decode(unchecked(755232700 + -688670155) ^ 66533719));
-                sb.Append(ResourceTable.StringDecoder.Decode(unchecked(-(595879158)) ^ -595774078) + Printing.LabelReportBase.StyledText(f[4], FormatHelpers.DateFormatter.FormatDate(endDate[i])) + ResourceTable.StringDecoder.Decode(-(1371878556) ^ -1371907134));
+                sb.Append(ResourceTable.StringDecoder.Decode(-1087936688 ^ -1087899992) + Printing.LabelReportBase.StyledText(f[3], Utilities.DateTools.LocalizeDateDigits(srtDate[i])) + ResourceTable.StringDecoder.Decode(unchecked(755232700 + -688670155) ^ 66533719));
+                sb.Append(ResourceTable.StringDecoder.Decode(unchecked(-(595879158)) ^ -595774078) + Printing.LabelReportBase.StyledText(f[4], Utilities.DateTools.LocalizeDateDigits(endDate[i])) + ResourceTable.StringDecoder.Decode(-(1371878556) ^ -1371907134));
                 sb.Append(ResourceTable.StringDecoder.Decode(unchecked(-(595879158)) ^ -595916064));
             }
 
@@ -154,7 +154,7 @@ namespace Reporting
                 // text, so either part can appear alone.
                 if (disp.Tel == 3)
                 {
-                    sSub = sSub + Printing.LabelReportBase.StyledText(f[1], FormatHelpers.DateFormatter.FormatText(disp.TelText)) + ResourceTable.StringDecoder.Decode(419068403 ^ 419096863);
+                    sSub = sSub + Printing.LabelReportBase.StyledText(f[1], Utilities.DateTools.LocalizeDigits(disp.TelText)) + ResourceTable.StringDecoder.Decode(419068403 ^ 419096863);
                 }
                 if (disp.Address == 3)
                 {

@@ -72,6 +72,7 @@ namespace TalveBex
         public static string DateText(DateTime dt) => Utilities.DateTools.ToPersianDateString(dt);
         public static string DayName(DateTime dt) => Utilities.DateTools.GetDayOfWeekName(dt);
         public static string ToLocalDigits(string text) => Utilities.DateTools.LocalizeDateDigits(text);
+        public static string ReplaceDailyExp(string text) => Utils.ArrangeText(text);
 
         internal static class TextNormalizer
         {

@@ -3,12 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 using System.Web.Services.Protocols;
 using System.Windows.Forms;
-using ValdaLor.PcPosCommon_Rs232_2;
-using ValdaLor.PcPosCommon_Rs232;
-using POS_PC;
 using PcPosClassLibrary;
-using SSP1126.Common;
-using SSP1126.PcPos.Net2.Client;
 
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -21,9 +16,6 @@ using System.Data.SqlClient;
 using ValdaLor.Code;
 using ValdaLor.Controls;
 
-using SSP1126.PcPos.Data;
-using SSP1126.PcPos.Cmn;
-using SSP1126.PcPos.Cmn.Data;
 using Ionic.Zip;
 
 using VPCPOS;
@@ -66,12 +58,12 @@ namespace easy_as_server
             // overwritten in between.
             HTMLStr.Append(FontClass.CreateFont(isA4, out f, out ss));
 
-            HTMLStr.Append(loginfo.NormalString + FontClass.HTMLDisplayStringP(f[4]) + loginfo.NormalString);
+            HTMLStr.Append(loginfo.NormalString + FontClass.HTMLDisplayStringP(f[4]) + loginfo.ThFontInString);
             HTMLStr.Append(loginfo.ThDivString);
-            HTMLStr.Append(loginfo.TableString);
-            HTMLStr.Append(loginfo.FontString + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(kepName)) + loginfo.FakedString);
+            HTMLStr.Append(loginfo.TrString);
+            HTMLStr.Append(loginfo.FontString + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(kepName)) + loginfo.ThString);
 
-            HTMLStr.Append(loginfo.ThString);
+            HTMLStr.Append(loginfo.ThStringHr);
             HTMLStr.Append(loginfo.TrString);
             // Each header cell spans the width the other cell would take. When either cell is
             // hidden, the one still shown spans 11 columns so it fills the row alone. With both
@@ -88,7 +80,7 @@ namespace easy_as_server
             if (fo.FactorDate == 2)
                 HTMLStr.Append(loginfo.ThColspanString + TextFootPoint.ToString() + loginfo.ThFontString + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(CnLan.b1360))
                     + TextConvert.ChageToUni(FactorDate[1]) + loginfo.ThString);
-            HTMLStr.Append(loginfo.FontString);
+            HTMLStr.Append(loginfo.ThStringHr);
 
             // The document type label switches to the return label only when Factor[2] equals
             // CnLan.b649. Every other value prints the normal label.
@@ -135,7 +127,7 @@ namespace easy_as_server
                 if (fo.ShopPrice != 2 || TextConvert.IsEmpty(FactorDate[11])) ColSpan += 2;
             }
 
-            HTMLStr.Append(loginfo.ThFontString);
+            HTMLStr.Append(loginfo.TrString);
             // Headers are emitted in Caption order. A caption that matches none of the branches
             // produces no header cell, and the row loop below skips the same captions, so both
             // stay aligned.
@@ -144,12 +136,12 @@ namespace easy_as_server
                 if (str == Common.FLotCode)
                 {
                     if (fo.FactorRow == 2)
-                        HTMLStr.Append(loginfo.ThString + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(CnLan.b1363)) + loginfo.ThString);
+                        HTMLStr.Append(loginfo.ThColspannoString + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(CnLan.b1363)) + loginfo.ThString);
                 }
                 else if (str == Common.FLot)
                 {
                     if (fo.FactorProductCode == 2)
-                        HTMLStr.Append(loginfo.ThString + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(CnLan.b1362)) + loginfo.ThString);
+                        HTMLStr.Append(loginfo.ThColspannoString + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(CnLan.b1362)) + loginfo.ThString);
                 }
                 else if (str == Common.Lot01Name || str == Common.FShopPrice || str == Common.Qty || str == Common.FReturnFee)
                 {
@@ -160,42 +152,42 @@ namespace easy_as_server
                 else if (str == Common.FInvoiceAmt || str == Common.FItemQty)
                 {
                     if (fo.FactorCount == 2)
-                        HTMLStr.Append(loginfo.ThString + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(CnLan.b1364)) + loginfo.ThString);
+                        HTMLStr.Append(loginfo.ThColspannoString + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(CnLan.b1364)) + loginfo.ThString);
                 }
                 else if (str == Common.FItemCur)
                 {
                     if (fo.FactorUnit == 2)
-                        HTMLStr.Append(loginfo.ThString + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(CnLan.b1366)) + loginfo.ThString);
+                        HTMLStr.Append(loginfo.ThColspannoString + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(CnLan.b1366)) + loginfo.ThString);
                 }
                 else if (str == Common.FAmount)
                 {
                     if (fo.FactorAmountFi == 2)
-                        HTMLStr.Append(loginfo.ThString + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(CnLan.b1367)) + loginfo.ThString);
+                        HTMLStr.Append(loginfo.ThColspannoString + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(CnLan.b1367)) + loginfo.ThString);
                 }
                 else if (str == Common.HotelStart)
                 {
                     if (fo.FactorStartTime == 2 && (!TextConvert.IsEmpty(FactorDate[11]) || !TextConvert.IsEmpty(FactorDate[14])))
-                        HTMLStr.Append(loginfo.ThString + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(CnLan.b1368)) + loginfo.ThString);
+                        HTMLStr.Append(loginfo.ThColspannoString + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(CnLan.b1368)) + loginfo.ThString);
                 }
                 else if ((str == Common.HotelEnd || str == Common.DiscountRemark) && (isA4 == true && ValdaLor.Code.Utils.DisplayData.FactorA4 == 5 || isA4 == false && ValdaLor.Code.Utils.DisplayData.FactorA5 == 5))
                 {
                     if (fo.FactorEndTime == 2 && !TextConvert.IsEmpty(FactorDate[11]))
-                        HTMLStr.Append(loginfo.ThString + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(CnLan.EndTimeTitle)) + loginfo.ThString);
+                        HTMLStr.Append(loginfo.ThColspannoString + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(CnLan.EndTimeTitle)) + loginfo.ThString);
                 }
                 else if (str == Common.DiscountCol && (isA4 == true && ValdaLor.Code.Utils.DisplayData.FactorA4 == 6 || isA4 == false && ValdaLor.Code.Utils.DisplayData.FactorA5 == 6))
                 {
                     if (fo.DiscountUnit == 2 && !TextConvert.IsEmpty(FactorDate[11]))
-                        HTMLStr.Append(loginfo.ThString + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(CnLan.DiscountTitle)) + loginfo.ThString);
+                        HTMLStr.Append(loginfo.ThColspannoString + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(CnLan.DiscountTitle)) + loginfo.ThString);
                 }
                 else if (str == Common.ShopPriceCol && (isA4 == true && ValdaLor.Code.Utils.DisplayData.FactorA4 == 7 || isA4 == false && ValdaLor.Code.Utils.DisplayData.FactorA5 == 7))
                 {
                     if (fo.ShopPrice == 2 && !TextConvert.IsEmpty(FactorDate[11]))
-                        HTMLStr.Append(loginfo.ThString + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(CnLan.b1371)) + loginfo.ThString);
+                        HTMLStr.Append(loginfo.ThColspannoString + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(CnLan.b1371)) + loginfo.ThString);
                 }
                 else if (str == Common.HotelCol)
                 {
-                    // This second cell of the paired extra column uses the "no" colspan string.
-                    // The item rows below use the plain cell string for the same position.
+                    // This second cell of the paired extra column takes its header text from the
+                    // paper mode; the item rows below print the cell under the same conditions.
                     if (isA4 == true && ValdaLor.Code.Utils.DisplayData.FactorA4 == 5 || isA4 == false && ValdaLor.Code.Utils.DisplayData.FactorA5 == 5)
                     {
                         if (fo.FactorEndTime == 2 && !TextConvert.IsEmpty(FactorDate[11]))
@@ -214,16 +206,16 @@ namespace easy_as_server
                 else if (str == ValdaLor.Code.Utils.DisplayData.TaxText)
                 {
                     if (fo.FactorServiceFi == 2 && !TextConvert.IsEmpty(FactorDate[14]))
-                        HTMLStr.Append(loginfo.ThString + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(str)) + loginfo.ThString);
+                        HTMLStr.Append(loginfo.ThColspannoString + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(str)) + loginfo.ThString);
                 }
                 else if (str == Common.FTotalFi + CurrencyLabel.Currency + CnLan.b1372)
                 {
-                    HTMLStr.Append(loginfo.ThString + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(CnLan.b1374 + CurrencyLabel.Currency + CnLan.b1375)) + loginfo.ThString);
+                    HTMLStr.Append(loginfo.ThColspannoString + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(CnLan.b1374 + CurrencyLabel.Currency + CnLan.b1375)) + loginfo.ThString);
                 }
             }
 
             HTMLStr.Append(loginfo.ThStringHr);
-            HTMLStr.Append(loginfo.FontString);
+            HTMLStr.Append(loginfo.TableString);
             // An empty Value list prints a header row with no item rows beneath it.
             for (int ir = 0; ir < Value.Count; ir++)
             {
@@ -236,12 +228,12 @@ namespace easy_as_server
                     if (Caption[ic] == Common.FLotCode)
                     {
                         if (fo.FactorRow == 2)
-                            HTMLStr.Append(loginfo.ThString + FontClass.HTMLLabelString(f[4], TextConvert.ChageToUni(Value[ir][ic])) + loginfo.ThString);
+                            HTMLStr.Append(loginfo.ThColspannoString + FontClass.HTMLLabelString(f[4], TextConvert.ChageToUni(Value[ir][ic])) + loginfo.ThString);
                     }
                     else if (Caption[ic] == Common.FLot)
                     {
                         if (fo.FactorProductCode == 2)
-                            HTMLStr.Append(loginfo.ThString + FontClass.HTMLLabelString(f[4], TextConvert.ChageToUni(Value[ir][ic])) + loginfo.ThString);
+                            HTMLStr.Append(loginfo.ThColspannoString + FontClass.HTMLLabelString(f[4], TextConvert.ChageToUni(Value[ir][ic])) + loginfo.ThString);
                     }
                     else if (Caption[ic] == Common.Lot01Name || Caption[ic] == Common.FShopPrice || Caption[ic] == Common.Qty || Caption[ic] == Common.FReturnFee)
                     {
@@ -250,63 +242,63 @@ namespace easy_as_server
                     else if (Caption[ic] == Common.FInvoiceAmt || Caption[ic] == Common.FItemQty)
                     {
                         if (fo.FactorCount == 2)
-                            HTMLStr.Append(loginfo.ThString + FontClass.HTMLLabelString(f[4], TextConvert.ChageToUni(Value[ir][ic])) + loginfo.ThString);
+                            HTMLStr.Append(loginfo.ThColspannoString + FontClass.HTMLLabelString(f[4], TextConvert.ChageToUni(Value[ir][ic])) + loginfo.ThString);
                     }
                     else if (Caption[ic] == Common.FItemCur)
                     {
                         if (fo.FactorUnit == 2)
-                            HTMLStr.Append(loginfo.ThString + FontClass.HTMLLabelString(f[4], TextConvert.ChageToUni(Value[ir][ic])) + loginfo.ThString);
+                            HTMLStr.Append(loginfo.ThColspannoString + FontClass.HTMLLabelString(f[4], TextConvert.ChageToUni(Value[ir][ic])) + loginfo.ThString);
                     }
                     else if (Caption[ic] == Common.FAmount)
                     {
                         if (fo.FactorAmountFi == 2)
-                            HTMLStr.Append(loginfo.ThString + FontClass.HTMLLabelString(f[4], TextConvert.ChageToUni(Value[ir][ic])) + loginfo.ThString);
+                            HTMLStr.Append(loginfo.ThColspannoString + FontClass.HTMLLabelString(f[4], TextConvert.ChageToUni(Value[ir][ic])) + loginfo.ThString);
                     }
                     else if (Caption[ic] == Common.HotelStart)
                     {
                         if (fo.FactorStartTime == 2 && (!TextConvert.IsEmpty(FactorDate[11]) || !TextConvert.IsEmpty(FactorDate[14])))
-                            HTMLStr.Append(loginfo.ThString + FontClass.HTMLLabelString(f[4], TextConvert.ChageToUni(Value[ir][ic])) + loginfo.ThString);
+                            HTMLStr.Append(loginfo.ThColspannoString + FontClass.HTMLLabelString(f[4], TextConvert.ChageToUni(Value[ir][ic])) + loginfo.ThString);
                     }
                     else if ((Caption[ic] == Common.HotelEnd || Caption[ic] == Common.DiscountRemark) && (isA4 == true && ValdaLor.Code.Utils.DisplayData.FactorA4 == 5 || isA4 == false && ValdaLor.Code.Utils.DisplayData.FactorA5 == 5))
                     {
                         if (fo.FactorEndTime == 2 && !TextConvert.IsEmpty(FactorDate[11]))
-                            HTMLStr.Append(loginfo.ThString + FontClass.HTMLLabelString(f[4], TextConvert.ChageToUni(Value[ir][ic])) + loginfo.ThString);
+                            HTMLStr.Append(loginfo.ThColspannoString + FontClass.HTMLLabelString(f[4], TextConvert.ChageToUni(Value[ir][ic])) + loginfo.ThString);
                     }
                     else if (Caption[ic] == Common.DiscountCol && (isA4 == true && ValdaLor.Code.Utils.DisplayData.FactorA4 == 6 || isA4 == false && ValdaLor.Code.Utils.DisplayData.FactorA5 == 6))
                     {
                         if (fo.DiscountUnit == 2 && !TextConvert.IsEmpty(FactorDate[11]))
-                            HTMLStr.Append(loginfo.ThString + FontClass.HTMLLabelString(f[4], TextConvert.ChageToUni(Value[ir][ic])) + loginfo.ThString);
+                            HTMLStr.Append(loginfo.ThColspannoString + FontClass.HTMLLabelString(f[4], TextConvert.ChageToUni(Value[ir][ic])) + loginfo.ThString);
                     }
                     else if (Caption[ic] == Common.ShopPriceCol && (isA4 == true && ValdaLor.Code.Utils.DisplayData.FactorA4 == 7 || isA4 == false && ValdaLor.Code.Utils.DisplayData.FactorA5 == 7))
                     {
                         if (fo.ShopPrice == 2 && !TextConvert.IsEmpty(FactorDate[11]))
-                            HTMLStr.Append(loginfo.ThString + FontClass.HTMLLabelString(f[4], TextConvert.ChageToUni(Value[ir][ic])) + loginfo.ThString);
+                            HTMLStr.Append(loginfo.ThColspannoString + FontClass.HTMLLabelString(f[4], TextConvert.ChageToUni(Value[ir][ic])) + loginfo.ThString);
                     }
                     else if (Caption[ic] == Common.HotelCol)
                     {
                         if (isA4 == true && ValdaLor.Code.Utils.DisplayData.FactorA4 == 5 || isA4 == false && ValdaLor.Code.Utils.DisplayData.FactorA5 == 5)
                         {
                             if (fo.FactorEndTime == 2 && !TextConvert.IsEmpty(FactorDate[11]))
-                                HTMLStr.Append(loginfo.ThString + FontClass.HTMLLabelString(f[4], TextConvert.ChageToUni(Value[ir][ic])) + loginfo.ThString);
+                                HTMLStr.Append(loginfo.ThColspannoString + FontClass.HTMLLabelString(f[4], TextConvert.ChageToUni(Value[ir][ic])) + loginfo.ThString);
                         }
                         else if (isA4 == true && ValdaLor.Code.Utils.DisplayData.FactorA4 == 6 || isA4 == false && ValdaLor.Code.Utils.DisplayData.FactorA5 == 6)
                         {
                             if (fo.DiscountUnit == 2 && !TextConvert.IsEmpty(FactorDate[11]))
-                                HTMLStr.Append(loginfo.ThString + FontClass.HTMLLabelString(f[4], TextConvert.ChageToUni(Value[ir][ic])) + loginfo.ThString);
+                                HTMLStr.Append(loginfo.ThColspannoString + FontClass.HTMLLabelString(f[4], TextConvert.ChageToUni(Value[ir][ic])) + loginfo.ThString);
                         }
                         else if ((isA4 == true && ValdaLor.Code.Utils.DisplayData.FactorA4 == 7 || isA4 == false && ValdaLor.Code.Utils.DisplayData.FactorA5 == 7) && fo.ShopPrice == 2 && !TextConvert.IsEmpty(FactorDate[11]))
                         {
-                            HTMLStr.Append(loginfo.ThString + FontClass.HTMLLabelString(f[4], TextConvert.ChageToUni(Value[ir][ic])) + loginfo.ThString);
+                            HTMLStr.Append(loginfo.ThColspannoString + FontClass.HTMLLabelString(f[4], TextConvert.ChageToUni(Value[ir][ic])) + loginfo.ThString);
                         }
                     }
                     else if (Caption[ic] == ValdaLor.Code.Utils.DisplayData.TaxText)
                     {
                         if (fo.FactorServiceFi == 2 && !TextConvert.IsEmpty(FactorDate[14]))
-                            HTMLStr.Append(loginfo.ThString + FontClass.HTMLLabelString(f[4], TextConvert.ChageToUni(Value[ir][ic])) + loginfo.ThString);
+                            HTMLStr.Append(loginfo.ThColspannoString + FontClass.HTMLLabelString(f[4], TextConvert.ChageToUni(Value[ir][ic])) + loginfo.ThString);
                     }
                     else if (Caption[ic] == Common.FTotalFi + CurrencyLabel.Currency + CnLan.b1372)
                     {
-                        HTMLStr.Append(loginfo.ThString + FontClass.HTMLLabelString(f[4], TextConvert.ChageToUni(Value[ir][ic])) + loginfo.ThString);
+                        HTMLStr.Append(loginfo.ThColspannoString + FontClass.HTMLLabelString(f[4], TextConvert.ChageToUni(Value[ir][ic])) + loginfo.ThString);
                     }
                 }
                 HTMLStr.Append(loginfo.ThStringHr);
@@ -382,7 +374,7 @@ namespace easy_as_server
                 }
                 HTMLStr.Append(loginfo.ThFull);
                 HTMLStr.Append(loginfo.ThColspanString + ct.ToString() + loginfo.FontClassSring +
-                    FontClass.HTMLLabelString(f[3], CnLan.SumTitle) + loginfo.FakedString);
+                    FontClass.HTMLLabelString(f[3], CnLan.SumTitle) + loginfo.ThString);
 
                 if (fo.FactorCount == 2 && fo.FactorDuration == 2 && !TextConvert.IsEmpty(FactorDate[9]))
                 {
@@ -393,7 +385,7 @@ namespace easy_as_server
                         // totals line up under their own columns. The number of spacers depends on
                         // how many of the unit, amount and extra columns are shown.
                         if (fo.FactorUnit == 2 && fo.FactorAmountFi == 2) { HTMLStr.Append(loginfo.ThColspaneqString); }
-                        else if (fo.FactorUnit == 2 || fo.FactorAmountFi == 2) { HTMLStr.Append(loginfo.ThColspannoString); }
+                        else if (fo.FactorUnit == 2 || fo.FactorAmountFi == 2) { HTMLStr.Append(loginfo.ThColspanMoreString); }
                     }
                     else if (isA4 == true && ValdaLor.Code.Utils.DisplayData.FactorA4 == 6 || isA4 == false && ValdaLor.Code.Utils.DisplayData.FactorA5 == 6)
                     {
@@ -439,28 +431,28 @@ namespace easy_as_server
                     HTMLStr.Append(loginfo.FakedString + FontClass.HTMLLabelString(f[3], TextConvert.ImportChangeToUni(FactorDate[14])) + loginfo.ThString);
                 // The grand total in FactorDate[3] always closes the summary row when that row is
                 // built.
-                HTMLStr.Append(loginfo.ThFullString + FontClass.HTMLLabelString(f[3], TextConvert.ImportChangeToUni(FactorDate[3])) + loginfo.ThString);
-                HTMLStr.Append(loginfo.ThFullStringBr);
+                HTMLStr.Append(loginfo.FakedString + FontClass.HTMLLabelString(f[3], TextConvert.ImportChangeToUni(FactorDate[3])) + loginfo.ThString);
+                HTMLStr.Append(loginfo.ThStringHr);
             }
 
             if (!TextConvert.IsEmpty(FactorDate[4]))
             {
                 HTMLStr.Append(loginfo.FontClassString2 + FontClass.HTMLLabelString(f[3], TextConvert.ImportChangeToUni(CnLan.b1299 + CurrencyLabel.Currency + CnLan.b400)) +
-                    loginfo.FakedString + TextConvert.ImportChangeToUni(FactorDate[4]) + loginfo.FakedString3);
+                    loginfo.ThString + loginfo.FakedString + TextConvert.ImportChangeToUni(FactorDate[4]) + loginfo.FakedString3);
             }
             if (!TextConvert.IsEmpty(FactorDate[5]))
             {
                 // The label for this line comes from Factor[5], not from a fixed text.
                 HTMLStr.Append(loginfo.FontClassString2 + FontClass.HTMLLabelString(f[3], TextConvert.ImportChangeToUni(Factor[5])) +
-                    loginfo.FakedString + TextConvert.ImportChangeToUni(FactorDate[5]) + loginfo.FakedString3);
+                    loginfo.ThString + loginfo.FakedString + TextConvert.ImportChangeToUni(FactorDate[5]) + loginfo.FakedString3);
             }
             // The invoice total line from FactorDate[6] is printed regardless of settings.
             HTMLStr.Append(loginfo.FontClassString2 + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(CnLan.SumFactorTitle + CurrencyLabel.Currency + CnLan.b400)) +
-                loginfo.FakedString + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(FactorDate[6])) + loginfo.FakedString3);
+                loginfo.ThString + loginfo.FakedString + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(FactorDate[6])) + loginfo.FakedString3);
             // Profit is shown only when its setting is on and FactorDate[12] has text.
             if (fo.ShowYourProfit == 2 && !TextConvert.IsEmpty(FactorDate[12]))
                 HTMLStr.Append(loginfo.FontClassString2 + FontClass.HTMLLabelString(f[3], TextConvert.ImportChangeToUni(CnLan.b1258 + CurrencyLabel.Currency + CnLan.b1376)) +
-                    loginfo.FakedString + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(FactorDate[12])) + loginfo.FakedString3);
+                    loginfo.ThString + loginfo.FakedString + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(FactorDate[12])) + loginfo.FakedString3);
             HTMLStr.Append(DownLoadApp);
             // The debtor line needs Factor to have more than 16 entries as well as the debtor
             // setting being on.
@@ -468,13 +460,13 @@ namespace easy_as_server
             {
                 HTMLStr.Append(loginfo.FontClassString2
                     + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(CnLan.b1377))
-                    + loginfo.FakedString + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(FactorDate[16])) + loginfo.FakedString3);
+                    + loginfo.ThString + loginfo.FakedString + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(FactorDate[16])) + loginfo.FakedString3);
             }
             if (fo.FactorDesc == 2 && FactorDate[8] != "")
             {
                 // Each loginfo.NoString in the note is replaced with a non-breaking space before
                 // conversion.
-                HTMLStr.Append(loginfo.FontClassString2 + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(CnLan.b1268)) + loginfo.FakedString + TextConvert.ChageToUni(FactorDate[8].Replace(loginfo.NoString, "&nbsp;")) + loginfo.FakedString3);
+                HTMLStr.Append(loginfo.FontClassString2 + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(CnLan.b1268)) + loginfo.ThString + loginfo.FakedString + TextConvert.ChageToUni(FactorDate[8].Replace(loginfo.NoString, "&nbsp;")) + loginfo.FakedString3);
             }
             // Only entry 1 of SignDescList drives this page, for the description, the signatures
             // and the stamp. The list must have at least two entries.
@@ -486,7 +478,7 @@ namespace easy_as_server
             // value in FactorDate[15] only decides whether the line appears.
             if (fo.TpUID == 2 && FactorDate[15] != "")
             {
-                HTMLStr.Append(loginfo.FontClassString2 + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(Factor[15])) + loginfo.FakedString + TextConvert.ChageToUni(CnLan.b1379) + loginfo.FakedString3);
+                HTMLStr.Append(loginfo.FontClassString2 + FontClass.HTMLLabelString(f[3], TextConvert.ChageToUni(Factor[15])) + loginfo.ThString + loginfo.FakedString + TextConvert.ChageToUni(CnLan.b1379) + loginfo.FakedString3);
             }
 
             if (fo.SignDescList[1].SignEnable)
@@ -551,7 +543,7 @@ namespace easy_as_server
                     HTMLStr.Append(loginfo.Fontp3FontClassString + FontClass.HTMLLabelString(f[3], fo.SignDescList[1].Sign3) + CnLan.b1386 + FontClass.HTMLLabelString(f[3], fo.SignDescList[1].Sign4) + CnLan.b1389);
                 }
             }
-            HTMLStr.Append(loginfo.FontClassString2);
+            HTMLStr.Append(loginfo.TableEndString);
             // A setting value of 3 places the phone or address in this contact row at the bottom.
             // The phone text is converted for display, but the address text is inserted as stored.
             if (fo.Tel == 3 || fo.Address == 3)

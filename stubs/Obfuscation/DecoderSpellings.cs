@@ -143,6 +143,8 @@ namespace TalveBex.Manufacturing
 namespace TalveBex.Factor
 {
     internal static class Lang { internal static string T(int key) => rZjvg2FBcFa(key); }
+    // The same decoder read as a table, Variables.FavLanguageSys[key] (ReturnAddForm).
+    internal static class Variables { internal static readonly Table FavLanguageSys = new Table(); internal sealed class Table { internal string this[int key] => rZjvg2FBcFa(key); } }
 }
 
 // The decoder as ValdaLor.Classes.Pos calls it, with string keys.

@@ -8,6 +8,7 @@ using TalveBex.Common;
 using TalveBex.Framework;
 using Xunit;
 
+using TalveBex.Loan;
 namespace TalveBex.Tests
 {
     public class MoneyTests
@@ -118,6 +119,162 @@ namespace TalveBex.Tests
         public void PayOrderWithATooShortAccountWritesNoFile()
         {
             Assert.Empty(ExportTejarat("123"));
+        }
+    }
+    public class LoanDetailTests
+    {
+        static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        static void Run(string sql)
+        {
+            ValdaLor.Code.Utils.OpenConnection();
+            SqlHelper.ExecuteNonQuery(sql);
+            SqlHelper.Connection.Close();
+        }
+
+        static object Scalar(string sql)
+        {
+            ValdaLor.Code.Utils.OpenConnection();
+            object value = SqlHelper.ExecuteScalar(sql);
+            SqlHelper.Connection.Close();
+            return value;
+        }
+
+        static void AddLoan()
+        {
+            Run("INSERT INTO Person (PersonID, FirstName, LastName) VALUES (1, 'Ali', 'Rezaei')");
+            Run("INSERT INTO LoanPerson (LPID, LoanNo, PersonID, LoanTypeID) VALUES (7, 'L-7', 1, 1)");
+        }
+
+        [Fact]
+        public void InstalmentAddedForALoanIsPaidWithItsFine()
+        {
+            TestDatabase.UseFresh();
+            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            AddLoan();
+
+            using (var add = new LoanDetailAddForm(0))
+            {
+                add.Show();
+                Field<ComboBox>(add, "cmbLoan").SelectedIndex = 0;
+                Field<ValdaLor.EasyDateTime>(add, "dtLoanDate").Value = DateTime.Today.AddDays(-10);
+                Field<ValdaLor.Controls.NumericTextBox>(add, "txtDebtor").Text = "1000000";
+                Field<ValdaLor.Controls.NumericTextBox>(add, "txtRate").Text = "0.3";
+                Field<Button>(add, "btnOK").PerformClick();
+                Assert.Equal(DialogResult.OK, add.DialogResult);
+            }
+            int ldid = Convert.ToInt32(Scalar("SELECT LDID FROM LoanDetail WHERE LPID = 7"));
+
+            using (var pay = new LoanDetailPayForm(ldid))
+            {
+                pay.Show();
+                // 10 days x 1,000,000 x 0.3 / 100 = 30,000
+                Assert.Equal(30000, Field<ValdaLor.Controls.NumericTextBox>(pay, "txtAmount").GetValue());
+                Field<Button>(pay, "btnOK").PerformClick();
+                Assert.Equal(DialogResult.OK, pay.DialogResult);
+            }
+            Assert.Equal(1030000.0, Convert.ToDouble(Scalar("SELECT Judgment FROM LoanDetail WHERE LDID = " + ldid)));
+        }
+
+        [Fact]
+        public void FineOfAnOverdueInstalmentIsRoundedDownToAThousand()
+        {
+            TestDatabase.UseFresh();
+            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            AddLoan();
+            Run("INSERT INTO LoanDetail (LDID, LPID, LoanDate, Debtor, MRate) VALUES (3, 7, '" + DateTime.Today.AddDays(-7).ToString("yyyy-MM-dd") + "', 1234567, 0.3)");
+
+            using (var pay = new LoanDetailPayForm(3))
+            {
+                pay.Show();
+                // 7 x 1,234,567 x 0.3 / 100 = 25,925.9, rounded down to 25,000
+                Assert.Equal(25000, Field<ValdaLor.Controls.NumericTextBox>(pay, "txtAmount").GetValue());
+            }
+        }
+    }
+
+    public class FeeAndTaxFileTests
+    {
+        static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        static object Scalar(string sql)
+        {
+            ValdaLor.Code.Utils.OpenConnection();
+            object value = SqlHelper.ExecuteScalar(sql);
+            SqlHelper.Connection.Close();
+            return value;
+        }
+
+        static void Run(string sql)
+        {
+            ValdaLor.Code.Utils.OpenConnection();
+            SqlHelper.ExecuteNonQuery(sql);
+            SqlHelper.Connection.Close();
+        }
+
+        [Fact]
+        public void LoadedFeesUpdateTheSameTitleAndAddTheRest()
+        {
+            TestDatabase.UseFresh();
+            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            Run("insert into feeinfo values (1, 'Entry', 100, 1, 0, 1, 0)");
+            string dir = Path.Combine(Path.GetTempPath(), "TalveBex-fee-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "FeeLoad.XML"), "<?xml version=\"1.0\"?><Fees><Fee><Title>Entry</Title><Amount>250</Amount></Fee><Fee><Title>Monthly</Title><Amount>900</Amount></Fee></Fees>");
+            string old = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = dir;
+            try
+            {
+                using (var form = new TalveBex.Framework.FeeLoadForm())
+                {
+                    form.Show();
+                    Field<Button>(form, "btnLoad").PerformClick();
+                    Assert.Equal(2, Field<ListView>(form, "lvFees").Items.Count);
+                    Field<Button>(form, "btnOK").PerformClick();
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                }
+            }
+            finally
+            {
+                Environment.CurrentDirectory = old;
+            }
+            Assert.Equal(250.0, Convert.ToDouble(Scalar("select fee_amount from feeinfo where fee_type = 'Entry'")));
+            Assert.Equal(900.0, Convert.ToDouble(Scalar("select fee_amount from feeinfo where fee_type = 'Monthly'")));
+            Assert.Equal(2, Convert.ToInt32(Scalar("select count(*) from feeinfo")));
+        }
+
+        [Fact]
+        public void TaxListIsWrittenOneLineAPerson()
+        {
+            TestDatabase.UseFresh();
+            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            Run("INSERT INTO TaxationInfo (ID, TID, EmpID, TaxPer, SumD, TaxMosamaneh, MoavaTax, PreTax) VALUES (1, 5, 12, 10, 5000, 0, 0, 500)");
+            Run("INSERT INTO TaxationInfo (ID, TID, EmpID, TaxPer, SumD, TaxMosamaneh, MoavaTax, PreTax) VALUES (2, 6, 13, 10, 7000, 0, 0, 700)");
+            string dir = Path.Combine(Path.GetTempPath(), "TalveBex-tax-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            using (var form = new TalveBex.Taxation.TaxationDisketForm(5))
+            using (var timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                        if (f != form && f.Modal)
+                            f.Close();
+                };
+                timer.Start();
+                form.Show();
+                Field<TextBox>(form, "txtPath").Text = dir;
+                Field<Button>(form, "btnOK").PerformClick();
+            }
+            string[] lines = File.ReadAllLines(Path.Combine(dir, "WH5.txt"));
+            Assert.Single(lines);
+            Assert.StartsWith("12,10,5000", lines[0]);
         }
     }
 }

@@ -7,6 +7,8 @@ using TalveBex.Products;
 using ValdaLor.Classes;
 using Xunit;
 
+using System;
+using System.Collections;
 namespace TalveBex.Tests
 {
     public class PeopleTests
@@ -122,6 +124,72 @@ namespace TalveBex.Tests
                 Assert.Equal("شعبه", Assert.Single(Field<ListView>(list, "lvInfo").Items.Cast<ListViewItem>()).Text);
                 Assert.Equal("1", Field<ToolStripStatusLabel>(list, "lbCount").Text);
             }
+        }
+    }
+
+    public class PersonTests
+    {
+        static object Field(object form, string name)
+        {
+            return form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        // The form is not shown: its load stops at the payroll lists and the hidden unit query.
+        // The work place states are given here as the load of the registry version gave them.
+        static PersonAddForm Fill(int id, string name, string code, string card)
+        {
+            PersonAddForm form = new PersonAddForm(id, -1);
+            foreach (string box in new[] { "page1TextBox1", "page1TextBox3", "page3NumericTextBox", "page4TextBox1", "page4NumericTextBox", "page3TextBox1", "page4TextBox2" })
+                ((Control)Field(form, box)).Text = "1";
+            ((Control)Field(form, "PersonName")).Text = name;
+            ((Control)Field(form, "TxtEmpNo")).Text = code;
+            ((Control)Field(form, "TxtCardNo")).Text = card;
+            ComboBox states = (ComboBox)Field(form, "choice_work_place_states");
+            states.Items.Add("فعال");
+            states.SelectedIndex = 0;
+            IList list = (IList)Field(form, "StatesIDs");
+            Type type = list.GetType().GetGenericArguments()[0];
+            object state = Activator.CreateInstance(type);
+            type.GetField("ID").SetValue(state, 7);
+            list.Add(state);
+            return form;
+        }
+
+        static DialogResult Save(PersonAddForm form)
+        {
+            typeof(PersonAddForm).GetMethod("OkButton_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+            return form.DialogResult;
+        }
+
+        [Fact]
+        public void PersonAddedAndEditedInItsFormIsSavedInPersons()
+        {
+            TestDatabase.UseFresh();
+
+            using (PersonAddForm add = Fill(0, "علی رضایی", "1001", "C-55"))
+                Assert.Equal(DialogResult.OK, Save(add));
+            using (PersonAddForm edit = Fill(1, "علی رضایی نیا", "1001", "C-99"))
+                Assert.Equal(DialogResult.OK, Save(edit));
+
+            ValdaLor.Code.Utils.OpenConnection();
+            Assert.Equal("علی رضایی نیا", SqlHelper.ExecuteScalar("SELECT PersonName FROM Persons WHERE PersonID = 1"));
+            Assert.Equal("C-99", SqlHelper.ExecuteScalar("SELECT Badge FROM Persons WHERE PersonID = 1"));
+            Assert.Equal(7, Convert.ToInt32(SqlHelper.ExecuteScalar("SELECT WokeState FROM Persons WHERE PersonID = 1")));
+            Assert.Equal(1, Convert.ToInt32(SqlHelper.ExecuteScalar("SELECT COUNT(*) FROM Persons")));
+            SqlHelper.Connection.Close();
+        }
+
+        [Fact]
+        public void PersonWithoutNameIsNotSaved()
+        {
+            TestDatabase.UseFresh();
+
+            using (PersonAddForm add = Fill(0, "", "1001", ""))
+                Assert.NotEqual(DialogResult.OK, Save(add));
+
+            ValdaLor.Code.Utils.OpenConnection();
+            Assert.Equal(0, Convert.ToInt32(SqlHelper.ExecuteScalar("SELECT COUNT(*) FROM Persons")));
+            SqlHelper.Connection.Close();
         }
     }
 }

@@ -63,5 +63,74 @@ namespace TalveBex.Tests
                 Assert.Equal(user.ID, User.CurrentUser.ID);
             }
         }
+
+        /// <summary>
+        /// Adds a user with password 1234, logs in as that user through LoginForm and reads the
+        /// settings as Program does after a login.
+        /// </summary>
+        static User LogIn(string name)
+        {
+            DbCommand command = SqlHelper.Connection.CreateCommand();
+            command.CommandText = "INSERT INTO users (username, password, firstname, lastname, usrdefault) VALUES (?, ?, ?, ?, ?)";
+            foreach (object value in new object[] { name, "1234", name, "", 0 })
+            {
+                DbParameter parameter = command.CreateParameter();
+                parameter.Value = value;
+                command.Parameters.Add(parameter);
+            }
+            SqlHelper.Connection.Open();
+            command.ExecuteNonQuery();
+            SqlHelper.Connection.Close();
+            User.SetDefault(User.GetList().Find(u => u.Name == name).ID);
+            using (LoginForm form = new LoginForm())
+            {
+                form.Show();
+                ((TextBox)form.Controls.Find("txtPassword", true)[0]).Text = "1234";
+                ((Button)form.Controls.Find("btnOK", true)[0]).PerformClick();
+            }
+            // Program reads the settings with Utils.InitValues, which stops on a fresh database (README); the defaults stand in.
+            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            return User.CurrentUser;
+        }
+
+        static void ClickMenu(MainForm main, string menu, string item)
+        {
+            ((ToolStripMenuItem)main.MainMenuStrip.Items[menu]).DropDownItems[item].PerformClick();
+        }
+
+        [Fact]
+        public void MainFormOpensAListFromItsMenuAsATab()
+        {
+            TestDatabase.UseFresh();
+            LogIn("admin");
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                ClickMenu(main, "ms_tsmiOption", "mpHolidayList");
+                Assert.IsType<TalveBex.Setting.HolidayListForm>(Assert.Single(main.MdiChildren));
+                Assert.Single(((ValdaLor.MdiTabStrip.MdiTabStrip)main.Controls.Find("mdiTabStrip", true)[0]).Tabs);
+            }
+        }
+
+        [Fact]
+        public void AMenuGateOpensItsFormOnlyForAUserWhoseAccessListHasItsTag()
+        {
+            TestDatabase.UseFresh();
+            LogIn("admin");
+            User clerk = LogIn("clerk");
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                using (CloseDialogs(main))
+                {
+                    ClickMenu(main, "ms_tsmiOption", "mpHolidayList");
+                }
+                Assert.Empty(main.MdiChildren);
+
+                clerk.AccessList.Add(new UserAccess { FormTag = "HolidayList", Value = 1 });
+                ClickMenu(main, "ms_tsmiOption", "mpHolidayList");
+                Assert.IsType<TalveBex.Setting.HolidayListForm>(Assert.Single(main.MdiChildren));
+            }
+        }
     }
 }

@@ -81,20 +81,20 @@ namespace Ledger.Reports {
         /// Coin together, and one extra statement only for AS.
         /// </summary>
         public static void RunStartupCommands() {
-            RunCommand(StringDecoder.Decode(-35609845 ^ 1153482975 ^ -1188985662));
-            RunCommand(StringDecoder.Decode(-207855590 ^ -207780006));
+            ExecuteNonQuery(StringDecoder.Decode(-35609845 ^ 1153482975 ^ -1188985662));
+            ExecuteNonQuery(StringDecoder.Decode(-207855590 ^ -207780006));
             if (AppSettings.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.Coin) {
-                RunCommand(StringDecoder.Decode(unchecked(-1844673610 + -740029663) ^ 1710320037));
+                ExecuteNonQuery(StringDecoder.Decode(unchecked(-1844673610 + -740029663) ^ 1710320037));
             }
             if (AppSettings.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.Bourse && AppSettings.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.Coin) {
-                RunCommand(StringDecoder.Decode(~-1572540752 ^ 1572533997));
-                RunCommand(StringDecoder.Decode(1119574771 ^ -1822633460 ^ -773427407));
-                RunCommand(StringDecoder.Decode(~1677262240 ^ -1677268385));
-                RunCommand(StringDecoder.Decode(unchecked(-820605490 + 52762145) ^ -767931453));
-                RunCommand(StringDecoder.Decode(-2140979015 ^ -2141017895));
+                ExecuteNonQuery(StringDecoder.Decode(~-1572540752 ^ 1572533997));
+                ExecuteNonQuery(StringDecoder.Decode(1119574771 ^ -1822633460 ^ -773427407));
+                ExecuteNonQuery(StringDecoder.Decode(~1677262240 ^ -1677268385));
+                ExecuteNonQuery(StringDecoder.Decode(unchecked(-820605490 + 52762145) ^ -767931453));
+                ExecuteNonQuery(StringDecoder.Decode(-2140979015 ^ -2141017895));
             }
             if (AppSettings.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.AS) {
-                RunCommand(StringDecoder.Decode(1391351541 ^ 1391443557));
+                ExecuteNonQuery(StringDecoder.Decode(1391351541 ^ 1391443557));
             }
         }
         /// <summary>

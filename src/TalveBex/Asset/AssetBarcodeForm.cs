@@ -261,7 +261,7 @@ namespace TalveBex.Asset
         {
             if (this.validator.Validate())
             {
-                AppHelpers.DatabaseHelper.rujY9LLh0e((AppHelpers.DatabaseHelper.CommandCode)13, true);
+                ValdaLor.Classes.ActivityLog.Register(ValdaLor.Classes.ActivityType.CreateBarcode, true);
                 // This works because groups and groupCombo.Items were filled in the same order.
                 int groupId = this.groups[this.groupCombo.SelectedIndex].Id;
                 if (this.modeCombo.SelectedIndex == 0)
@@ -688,7 +688,7 @@ namespace TalveBex.Asset
         {
             if (this.validator.Validate())
             {
-                AppHelpers.DatabaseHelper.rujY9LLh0e((AppHelpers.DatabaseHelper.CommandCode)13, true);
+                ValdaLor.Classes.ActivityLog.Register(ValdaLor.Classes.ActivityType.CreateBarcode, true);
                 int groupId = this.groups[this.groupCombo.SelectedIndex].Id;
                 if (this.modeCombo.SelectedIndex == 0)
                 {

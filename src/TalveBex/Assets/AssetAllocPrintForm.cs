@@ -103,9 +103,9 @@ namespace TalveBex.Assets
 			TalveBex.Common.SqlHelper.Connection.Close();
 
 			if (Mode == 1)
-				MainWebBroswer.DocumentText = ValdaLor.Code.Print.EasyASCss(Reference.AssetAllocPrint_1, a, Caption, Object);
+				MainWebBroswer.DocumentText = PrintDocuments.ListPrint.BuildItemsHtml(Reference.AssetAllocPrint_1, Caption, Object, a, "");
 			else
-				MainWebBroswer.DocumentText = ValdaLor.Code.Print.EasyASCssReceipt(Reference.AssetAllocPrint_2, a, Caption, Object);
+				MainWebBroswer.DocumentText = PrintDocuments.ListPrint.BuildItemsHtml(Reference.AssetAllocPrint_2, Caption, Object, a, "");
 		}
 
 		void PrintBTNClick(object sender, EventArgs e)
@@ -138,7 +138,7 @@ namespace TalveBex.Assets
 			// Empty text means PrintBill has not run yet, so there is nothing to export.
 			if (MainWebBroswer.DocumentText == "")
 			{
-				MessageBoxFa.Show(Reference.Doc_required, Reference.Error, MessageBoxFaButtons.OK, MessageBoxFaIcon.Error);
+				MessageBoxFa.Show(LocalText.NothingToExport, LocalText.Error, MessageBoxFaButtons.OK, MessageBoxFaIcon.Error);
 				return;
 			}
 

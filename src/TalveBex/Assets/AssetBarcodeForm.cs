@@ -195,7 +195,7 @@ namespace TalveBex.Assets
 
                 n.TypeID = (int)(lb["TypeID"]);
 
-                n.TypeName = TypeNameHelper.Combine(lb["TypeName"].ToString(), lb["Prefix"].ToString(), lb["Suffix"].ToString());
+                n.TypeName = ValdaLor.SettingsUC.ProductTitle.Build(lb["Prefix"].ToString(), lb["TypeName"].ToString(), lb["Suffix"].ToString(), "", "");
 
                 this.typeList.Add(n);
 
@@ -434,7 +434,7 @@ namespace TalveBex.Assets
 
             }
 
-            TalveBexCore.CheckFeature(TalveBexCore.Feature.LH_asset, true);
+            ValdaLor.Classes.ActivityLog.Register(ValdaLor.Classes.ActivityType.CreateBarcode, true);
 
             // Index 0 gives TypeID 0, which takes the "all entries" branch of the generators.
             int pF = this.typeList[this.cboParentType.SelectedIndex].TypeID;
@@ -872,7 +872,7 @@ namespace TalveBex.Assets
 
             }
 
-            TalveBexCore.CheckFeature(TalveBexCore.Feature.LH_asset, true);
+            ValdaLor.Classes.ActivityLog.Register(ValdaLor.Classes.ActivityType.CreateBarcode, true);
 
             int typeID = this.typeList[this.cboParentType.SelectedIndex].TypeID;
 

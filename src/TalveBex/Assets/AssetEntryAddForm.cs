@@ -62,7 +62,7 @@ namespace TalveBex.Assets
                 var input = default(AssetItem);
                 input.Id = (int)dr[StringTable.Current.Get(~1436077993 ^ -1436062592)];
                 input.Name =
-                    NameBuilder.Instance.Build(
+                    My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.xufCFlvUN3(
                         dr[StringTable.Current.Get(-1459781741 ^ -1459805313)].ToString(),
                         dr[StringTable.Current.Get(-1435525781 ^ -1435516819)].ToString(),
                         dr[StringTable.Current.Get(993018747 >> 4 ^ 62085393)].ToString());
@@ -499,7 +499,7 @@ namespace TalveBex.Assets
                 // The same text is looked up in two columns, so the value must not appear in
                 // either of them.
                 if (txtPcNo.Text.Trim() != "" &&
-                    Database.Instance.ValueExistsInEither(
+                    TalveBex.Common.SqlHelper.Exists(
                         StringTable.Current.Get(1330167568 >> 3 ^ 167214630),
                         StringTable.Current.Get(-1635851588 ^ -1636892986),
                         txtPcNo.Text.Trim(),
@@ -518,7 +518,7 @@ namespace TalveBex.Assets
             {
                 e.PerformDefault = false;
                 if (txtSerial.Text.Trim() != "" &&
-                    Database.Instance.ValueExistsInEither(
+                    TalveBex.Common.SqlHelper.Exists(
                         StringTable.Current.Get(993018747 >> 4 ^ 61697523),
                         StringTable.Current.Get(-785065101 ^ -786118701),
                         txtSerial.Text.Trim(),

@@ -494,15 +494,15 @@ namespace TalveBex.Assets {
             }
 
             var no = (int)lvEntryList.SelectedItems[0].Tag;
-            if (DbConnection.HasRow("AllocationHeader.mdb", "EntryNo", no)) {
+            if (TalveBex.Common.SqlHelper.IsReferenced("AllocationHeader.mdb", "EntryNo", no)) {
                 MessageBoxFa.Show("این ورود کالا قبلا برای تخصیص به اشخاص درنظر گرفته شده و قادر به ویرایش آن نیستید", "توجه",
                         MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
             }
-            else if (DbConnection.HasRow("AssetCodeEntrySummary.mdb", "EntryNo", no)) {
+            else if (TalveBex.Common.SqlHelper.IsReferenced("AssetCodeEntrySummary.mdb", "EntryNo", no)) {
                 MessageBoxFa.Show("این سند حسابداری برای ورود کالا ایجاد شده و قادر به ویرایش آن نیستید", "توجه", MessageBoxFaButtons.OK,
                         MessageBoxFaIcon.Information);
             }
-            else if (DbConnection.HasRow("AssetSerialEntry.mdb", "EntryNo", no)) {
+            else if (TalveBex.Common.SqlHelper.IsReferenced("AssetSerialEntry.mdb", "EntryNo", no)) {
                 MessageBoxFa.Show("برای همه تعداد این ورود کالا، شماره شناسایی ثبت شده است", "توجه", MessageBoxFaButtons.OK,
                         MessageBoxFaIcon.Information);
             }

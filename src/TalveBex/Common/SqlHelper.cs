@@ -862,10 +862,17 @@ namespace TalveBex.Common
     private static void TestConnection()
     {
       ValdaLor.Code.Utils.OpenConnection();
-      OleDbDataReader reader = new OleDbCommand("CsX4iFZ5i9", Connection).ExecuteReader();
-      reader.Read();
-      reader.Close();
-      Connection.Close();
+      // Closed also when the read fails, so that CheckDatabase's retest can open it again.
+      try
+      {
+        OleDbDataReader reader = new OleDbCommand("CsX4iFZ5i9", Connection).ExecuteReader();
+        reader.Read();
+        reader.Close();
+      }
+      finally
+      {
+        Connection.Close();
+      }
     }
     /// <summary>
     /// On a failed test, a known error text ends the check at once. Any other failure gets one

@@ -355,7 +355,7 @@ namespace TalveBex.Dafater
             
             // For Finance and Loan the preset-range picker is hidden, and two report kinds are
             // dropped from the list.
-            if (Software.SoftwareType == Constants.Softwares.Finance || Software.SoftwareType == Constants.Softwares.Loan)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Finance || TalveBex.AppConstants.Software == Constants.Softwares.Loan)
             {
                 this.toolStripLabel8.Visible = this.toolStripLabel8.Enabled = false;
                 this.dateToolStripComboBox.Visible = this.dateToolStripComboBox.Enabled = false;
@@ -442,17 +442,17 @@ namespace TalveBex.Dafater
                     break;
                 case 2:
                     kind = 301;
-                    if (Software.SoftwareType == Constants.Softwares.Finance || Software.SoftwareType == Constants.Softwares.Loan)
+                    if (TalveBex.AppConstants.Software == Constants.Softwares.Finance || TalveBex.AppConstants.Software == Constants.Softwares.Loan)
                         kind = 401;
                     break;
                 case 3:
                     kind = 401;
-                    if (Software.SoftwareType == Constants.Softwares.Finance || Software.SoftwareType == Constants.Softwares.Loan)
+                    if (TalveBex.AppConstants.Software == Constants.Softwares.Finance || TalveBex.AppConstants.Software == Constants.Softwares.Loan)
                         kind = 501;
                     break;
                 case 4:
                     kind = 501;
-                    if (Software.SoftwareType == Constants.Softwares.Finance || Software.SoftwareType == Constants.Softwares.Loan)
+                    if (TalveBex.AppConstants.Software == Constants.Softwares.Finance || TalveBex.AppConstants.Software == Constants.Softwares.Loan)
                         kind = 701;
                     break;
                 case 5:
@@ -505,7 +505,7 @@ namespace TalveBex.Dafater
                 // Whether the account group counts as credit decides which column the amount goes
                 // in. It also decides whether the amount adds to or subtracts from the running
                 // sum.
-                bool isCredit = Utils.IsCreditKol(int.Parse(kardexReader["KolCode"].ToString()));
+                bool isCredit = !coRSFbyl5VwsTN1orxF.PeriodClosing.IsDebitSide(int.Parse(kardexReader["KolCode"].ToString()));
                 string[] lines;
                 string tM = "";
                 // The account-group filter only appends account text; it never removes rows.
@@ -551,7 +551,7 @@ namespace TalveBex.Dafater
                     lines = new string[8];
                     lines[0] = index.ToString();
                     lines[1] = Utilities.DateTools.ToPersianDateString(DateTime.Parse(kardexReader["Date"].ToString()));
-                    lines[2] = Utils.GetKol(int.Parse(kardexReader["KolCode"].ToString()), int.Parse(kardexReader["MoeinCode"].ToString()));
+                    lines[2] = coRSFbyl5VwsTN1orxF.PeriodClosing.FormatCode(int.Parse(kardexReader["KolCode"].ToString()), int.Parse(kardexReader["MoeinCode"].ToString()));
                     // The marker text splits the description. Everything from it onward is shown
                     // on screen but cut from the Excel row.
                     lines[3] = Utils.ArrangeText(kardexReader["Dr"].ToString() + Environment.NewLine + "معرف در سند:" + kardexReader["MoeinCode"].ToString() + spC + " " + kardexReader["KolName"].ToString() + spD + usr) + tM;
@@ -628,7 +628,7 @@ namespace TalveBex.Dafater
                     lines = new string[8];
                     lines[0] = index.ToString();
                     lines[1] = Utilities.DateTools.ToPersianDateString(DateTime.Parse(kardexReader["Date"].ToString()));
-                    lines[2] = Utils.GetKol(int.Parse(kardexReader["KolCode"].ToString()), int.Parse(kardexReader["MoeinCode"].ToString()));
+                    lines[2] = coRSFbyl5VwsTN1orxF.PeriodClosing.FormatCode(int.Parse(kardexReader["KolCode"].ToString()), int.Parse(kardexReader["MoeinCode"].ToString()));
                     lines[3] = Utils.ArrangeText(kardexReader["Dr"].ToString() + Environment.NewLine + "معرف در سند:" + kardexReader["MoeinCode"].ToString() + spC + " " + kardexReader["MoeinName"].ToString()) + tM;
 
                     if (isCredit)
@@ -717,17 +717,17 @@ namespace TalveBex.Dafater
         {
             string queryString = " select dafter.KolCode as KolCode, dafter.MoeinCode as MoeinCode, dafter.Date as Date, dafter.Drj as Dr, dafter.Kind as Kind, kol.Name as KolName, dafter.Debit as [Debit], dafter.Kind2 as Kind2, dafter.MoeinName as MoeinName, dafter.SupportCode, dafter.SupportDate, mStuff.UserName from " + Utils.DisplayData.CompanyType + "Dafater as dafter left join " + Utils.DisplayData.CompanyType + "Kols as kol on kol.Code=dafter.KolCode left join Base..Stuffs as mStuff on dafter.Users=mStuff.ID where (isnull(dafter.movaghat,0)=0";
             // Accounting variants and AS also exclude rows with a non-zero ESFC.
-            if (Software.SoftwareType == Constants.Softwares.Accounting || Software.SoftwareType == Constants.Softwares.AccountingPlus || Software.SoftwareType == Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Accounting || TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus || TalveBex.AppConstants.Software == Constants.Softwares.AS)
             {
                 queryString += " and isnull(dafter.ESFC,0)=0";
             }
             // Loan and AS exclude ledger rows referenced by SanadKarkard. AS also excludes rows
             // referenced by Factors.
-            if (Software.SoftwareType == Constants.Softwares.Loan || Software.SoftwareType == Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Loan || TalveBex.AppConstants.Software == Constants.Softwares.AS)
             {
                 queryString += " and dafter.ID not in (select DafteruId from " + Utils.DisplayData.CompanyType + "SanadKarkard)";
             }
-            if (Software.SoftwareType == Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.AS)
             {
                 queryString += " and dafter.ID not in (select DafterID from " + Utils.DisplayData.CompanyType + "Factors)";
             }

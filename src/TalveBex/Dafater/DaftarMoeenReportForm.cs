@@ -86,7 +86,7 @@ namespace TalveBex.Dafater
 
             // In Finance and Loan builds the code-type option is hidden and disabled. Its
             // SelectedIndex stays 0, so no extra code is added to a row's explanation.
-            if (SoftwareInfo.CurrentSoftware == Softwares.Finance || SoftwareInfo.CurrentSoftware == Softwares.Loan)
+            if (TalveBex.AppConstants.Software == Softwares.Finance || TalveBex.AppConstants.Software == Softwares.Loan)
             {
                 this.CodeTypeComboBox.Visible = this.CodeTypeComboBox.Enabled = false;
                 this.CodeTypeLabel.Visible = this.CodeTypeLabel.Enabled = false;
@@ -97,18 +97,18 @@ namespace TalveBex.Dafater
         {
             this.PeriodComboBox.SelectedIndex = 0;
 
-            if (Utils.DisplayData.PaperSize == PaperSizes.A5)
+            if (Utils.DisplayData.PaperSize == (int)PrintTypes.A5)
             {
                 this.PaperSizeComboBox.SelectedIndex = 1;
             }
-            else if (Utils.DisplayData.PaperSize == PaperSizes.A4)
+            else if (Utils.DisplayData.PaperSize == (int)PrintTypes.A4)
             {
                 this.PaperSizeComboBox.SelectedIndex = 0;
             }
 
             this.FromDatePicker.Value = DateTime.Today.AddMonths(-1);
             this.ToDatePicker.Value = DateTime.Today;
-            if (Utils.DisplayData.DateLanguage == DateLanguages.Gregorian)
+            if (Utils.DisplayData.DateLanguage == 1)
             {
                 this.FromDatePicker.UsePersianFormat = false;
                 this.ToDatePicker.UsePersianFormat = false;
@@ -288,15 +288,15 @@ namespace TalveBex.Dafater
                 {
                     previousQuery = previousQuery + "" + tafsiliGroupFilter + moeenFilter + "" + tafsiliGroupFilter + moeenFilter + "";
                 }
-                if (SoftwareInfo.CurrentSoftware == Softwares.Accounting || SoftwareInfo.CurrentSoftware == Softwares.AccountingPlus || SoftwareInfo.CurrentSoftware == Softwares.AS)
+                if (TalveBex.AppConstants.Software == Softwares.Accounting || TalveBex.AppConstants.Software == Softwares.AccountingPlus || TalveBex.AppConstants.Software == Softwares.AS)
                 {
                     previousQuery = previousQuery + "" + tafsiliGroupFilter + moeenFilter + "" + tafsiliGroupFilter + moeenFilter + "" + tafsiliGroupFilter + moeenFilter + "" + tafsiliGroupFilter + moeenFilter + "";
                 }
-                if (SoftwareInfo.CurrentSoftware == Softwares.Loan || SoftwareInfo.CurrentSoftware == Softwares.AS)
+                if (TalveBex.AppConstants.Software == Softwares.Loan || TalveBex.AppConstants.Software == Softwares.AS)
                 {
                     previousQuery = previousQuery + "" + tafsiliGroupFilter + moeenFilter + "" + tafsiliGroupFilter + moeenFilter + "" + tafsiliGroupFilter + moeenFilter + "";
                 }
-                if (SoftwareInfo.CurrentSoftware == Softwares.AS)
+                if (TalveBex.AppConstants.Software == Softwares.AS)
                 {
                     previousQuery = previousQuery + "" + tafsiliGroupFilter + moeenFilter + "" + tafsiliGroupFilter + moeenFilter + "" + tafsiliGroupFilter + moeenFilter + "";
                 }
@@ -366,15 +366,15 @@ namespace TalveBex.Dafater
             {
                 mainQuery += "";
             }
-            if (SoftwareInfo.CurrentSoftware == Softwares.Accounting || SoftwareInfo.CurrentSoftware == Softwares.AccountingPlus || SoftwareInfo.CurrentSoftware == Softwares.AS)
+            if (TalveBex.AppConstants.Software == Softwares.Accounting || TalveBex.AppConstants.Software == Softwares.AccountingPlus || TalveBex.AppConstants.Software == Softwares.AS)
             {
                 mainQuery += "";
             }
-            if (SoftwareInfo.CurrentSoftware == Softwares.Loan || SoftwareInfo.CurrentSoftware == Softwares.AS)
+            if (TalveBex.AppConstants.Software == Softwares.Loan || TalveBex.AppConstants.Software == Softwares.AS)
             {
                 mainQuery += "";
             }
-            if (SoftwareInfo.CurrentSoftware == Softwares.AS)
+            if (TalveBex.AppConstants.Software == Softwares.AS)
             {
                 mainQuery += "";
             }
@@ -683,7 +683,7 @@ namespace TalveBex.Dafater
 
                 // The mobile text opens with "[" so that the Excel export can strip it again (see
                 // the cut at the first "[" in ShowReport).
-                if (Utils.DisplayData.ShowMobile == (int)ShowMobile.No && moeenReader["Mobile"].ToString() != "")
+                if (Utils.DisplayData.ShowMobile == 2 && moeenReader["Mobile"].ToString() != "")
                 {
                     moeen.ShowName += " - [" + moeenReader["Mobile"].ToString();
                 }

@@ -57,7 +57,7 @@ namespace TalveBex.Dafater
 
             // Finance and Loan have no report-style choice. orderTypeCbo still gets index 0 in
             // Load, so these products always use the plain "Date" style.
-            if (AppInfo.Software == Constants.Softwares.Finance || AppInfo.Software == Constants.Softwares.Loan)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Finance || TalveBex.AppConstants.Software == Constants.Softwares.Loan)
             {
                 this.label1.Visible = this.label1.Enabled = false;
                 this.orderTypeCbo.Visible = this.orderTypeCbo.Enabled = false;
@@ -385,15 +385,15 @@ namespace TalveBex.Dafater
 
             // The AS software matches all three blocks, so it gets every optional join. Finance
             // matches none, so it gets only the base join.
-            if (AppInfo.Software == Constants.Softwares.Accounting || AppInfo.Software == Constants.Softwares.AccountingPlus || AppInfo.Software == Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Accounting || TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus || TalveBex.AppConstants.Software == Constants.Softwares.AS)
             {
                 CmdStr += Resource1.Mojodiconn;
             }
-            if (AppInfo.Software == Constants.Softwares.Loan || AppInfo.Software == Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Loan || TalveBex.AppConstants.Software == Constants.Softwares.AS)
             {
                 CmdStr = CmdStr + Resource1.Vaziconnstr1 + DisplayData.CompanyType + Resource1.Vazijoin;
             }
-            if (AppInfo.Software == Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.AS)
             {
                 CmdStr = CmdStr + Resource1.FFvaziconnstr1 + DisplayData.CompanyType + Resource1.FFvazistrjoin;
             }

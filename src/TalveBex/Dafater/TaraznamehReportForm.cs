@@ -47,7 +47,7 @@ namespace TalveBex.Dafater
 
             // Overhead is hidden for these two software kinds, and the checkbox starts unchecked,
             // so overhead stays 0 for them.
-            if (ProgramInfo.CurrentSoftware == Constants.Softwares.Finance || ProgramInfo.CurrentSoftware == Constants.Softwares.Loan)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Finance || TalveBex.AppConstants.Software == Constants.Softwares.Loan)
                 overheadCheckBox.Visible = false;
         }
 
@@ -379,14 +379,14 @@ namespace TalveBex.Dafater
         string GetQuery() {
             string query = "SELECT TypeCode, SUM(OldCredit-OldDebtor) As Amount FROM tblAccountDetail WHERE TypeCode>='" + Utils.DisplayData.CompanyType + "' AND TypeCode<='" + Utils.DisplayData.CompanyType + "9999' AND (Ref<>" + RefCodes.Closing + " ";
 
-            if (ProgramInfo.CurrentSoftware != Constants.Softwares.Finance && ProgramInfo.CurrentSoftware != Constants.Softwares.Loan)
+            if (TalveBex.AppConstants.Software != Constants.Softwares.Finance && TalveBex.AppConstants.Software != Constants.Softwares.Loan)
                 query += "  AND Ref<>" + RefCodes.Inventory;
 
-            if (ProgramInfo.CurrentSoftware == Constants.Softwares.Loan || ProgramInfo.CurrentSoftware == Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Loan || TalveBex.AppConstants.Software == Constants.Softwares.AS)
                 query +=
                     " AND Ref<>" + RefCodes.Loan;
 
-            if (ProgramInfo.CurrentSoftware == Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.AS)
                 query += " AND Ref<>" + RefCodes.Production;
 
             // The closing parenthesis here ends the Ref group opened in the first string. Any Ref

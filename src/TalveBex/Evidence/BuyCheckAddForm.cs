@@ -388,9 +388,9 @@ namespace TalveBex.Evidence
             int NO = 0;
             try
             {
-                // If Common.Max fails, for example when no row exists, NO stays 0, so the first
+                // If the MAX read fails, for example when no row exists, NO stays 0, so the first
                 // document number becomes 1.
-                NO = (int)Common.Max("BankOpTb");
+                NO = (int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT MAX(DocNo) FROM BankOpTb");
             }
             catch
             {
@@ -420,9 +420,9 @@ namespace TalveBex.Evidence
             {
                 string[] data = new string[] {
                 PersonList[cmbPerson.SelectedIndex].Name,"پرداختني",PersonList[cmbPerson.SelectedIndex].Name,
-                Common.ConvertCheckNumberToName(txtAmount.Text.Replace(",", "")),
+                Utilities.DateTools.MoneyToWords(double.Parse(txtAmount.Text.Replace(",", ""))),
                 PersonList[cmbPerson.SelectedIndex].Name,ValdaLor.Classes.User.CurrentUser.Name,
-                txtAmount.Text.Replace(",",""),dtPassDate.Value.Value.ToPersian()};
+                txtAmount.Text.Replace(",",""),dtPassDate.Value.Value.ToPersianDate()};
                 Message = "سند صدور چک پرداختي شماره " + docNo.ToString();
                 //---
                 ValdaLor.Code.SMS.SendAutoSectionSMS(1, Message, data, out LogNo);
@@ -442,7 +442,7 @@ namespace TalveBex.Evidence
             {
                 string[] data = new string[] {
                 PersonList[cmbPerson.SelectedIndex].Name,ValdaLor.Classes.User.CurrentUser.Name,
-                txtAmount.Text,Common.DisplayDate(dtDate.Value.Value, false),Common.DisplayDate(dtPassDate.Value.Value, false),
+                txtAmount.Text,Utilities.DateTools.ToDisplayDate(dtDate.Value.Value),Utilities.DateTools.ToDisplayDate(dtPassDate.Value.Value),
                 txtSerialNo.Text,BankList[cmbBank.SelectedIndex].Name,cmbAccount.Text,
                 txtDescription.Text,txtPayTo.Text,txtCheckNo.Text};
                 Message = "سند پرداخت از بانک شماره " + ID.ToString();

@@ -35,7 +35,7 @@ namespace TalveBex.Evidence {
             }
             // Printing cheques depends on view access to a separate tag, not on this form's own
             // access.
-            if (!UserAccess.GetFromTag(Constants.KalaCopy.TagName).HasAccess(AccessRules.View, false))
+            if (!UserAccess.GetFromTag("CheckPrintForm").HasAccess(AccessRules.View, false))
                 tbCheckPrint.Enabled = tbCheckPrint.Visible = false;
         }
 
@@ -54,7 +54,7 @@ namespace TalveBex.Evidence {
             // filled in step so that a combo index selects the matching _banks entry.
             CheckFinanceItem fi;
             fi.Index = 0;
-            fi.Name = Constants.SMS.SMSBankAccountAll;
+            fi.Name = "همه حساب ها";
             _banks.Add(fi);
             cmbBanks.Items.Add(fi);
             Utils.OpenConnection();
@@ -585,19 +585,19 @@ namespace TalveBex.Evidence {
                     continue;
                 }
                 string Message = s.Text;
-                Message = Message.Replace(Constants.SMS.PatternPersonName, dr["Name"].ToString());
-                Message = Message.Replace(Constants.SMS.PatternDocs, dr["Code"].ToString());
-                Message = Message.Replace(Constants.SMS.PatternDocNum, dr["Related"].ToString());
-                Message = Message.Replace(Constants.SMS.PatternDocAmount, Utils.ToNumberString(double.Parse(dr["Amount"].ToString()), true));
-                Message = Message.Replace(Constants.SMS.PatternCheckNumber, dr["Number"].ToString());
-                Message = Message.Replace(Constants.SMS.PatternBankBranch, dr["Branch"].ToString());
-                Message = Message.Replace(Constants.SMS.PatternChequeDate, ((DateTime)dr["IssueDate"]).ToPersianDate());
+                Message = Message.Replace("[1]", dr["Name"].ToString());
+                Message = Message.Replace("[2]", dr["Code"].ToString());
+                Message = Message.Replace("[3]", dr["Related"].ToString());
+                Message = Message.Replace("[4]", Utils.ToNumberString(double.Parse(dr["Amount"].ToString()), true));
+                Message = Message.Replace("[5]", dr["Number"].ToString());
+                Message = Message.Replace("[6]", dr["Branch"].ToString());
+                Message = Message.Replace("[7]", ((DateTime)dr["IssueDate"]).ToPersianDate());
                 // This casts DueDate to DateTime directly, so a row with no due date stops the
                 // loop here. ReadItems guards this same column.
-                Message = Message.Replace(Constants.SMS.PatternDueDate, ((DateTime)dr["DueDate"]).ToPersianDate());
-                Message = Message.Replace(Constants.SMS.PatternBankName, dr["Bank"].ToString());
-                Message = Message.Replace(Constants.SMS.PatternCurrentDate, DateTime.Today.ToPersianDate());
-                Message = Message.Replace(Constants.SMS.PatternCheckHolder, dr["Holder"].ToString());
+                Message = Message.Replace("[8]", ((DateTime)dr["DueDate"]).ToPersianDate());
+                Message = Message.Replace("[9]", dr["Bank"].ToString());
+                Message = Message.Replace("[10]", DateTime.Today.ToPersianDate());
+                Message = Message.Replace("[11]", dr["Holder"].ToString());
                 messages.Add(new SMSMessage(dr["Name"].ToString().Trim(), dr["Mobile"].ToString(), Message));
             }
             dr.Close();

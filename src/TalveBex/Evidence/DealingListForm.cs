@@ -78,7 +78,7 @@ namespace TalveBex.Evidence
             Utils.EditListViewCurrency( ref LV_Property );
 
             // Document print is hidden for the Check software edition.
-            if ( Program.AppVariables.Software == Constants.Softwares.Check )
+            if ( TalveBex.AppConstants.Software == Constants.Softwares.Check )
                 bnDocPrint.Visible = false;
         }
 
@@ -279,7 +279,9 @@ namespace TalveBex.Evidence
                 for ( int i = 0; i < LV_Property.SelectedItems.Count; i++ )
                 {
                     int id = (int)LV_Property.SelectedItems[i].Tag;
-                    TalveBex.Common.SqlHelper.ExecuteNonQuery( misc.Constants.ConOps.DELETE_MASTER + id.ToString() );
+                    System.Data.OleDb.OleDbCommand del = new System.Data.OleDb.OleDbCommand( "DELETE FROM [EvidenceDealing] WHERE [ID] = @ID", TalveBex.Common.SqlHelper.Connection );
+                    del.Parameters.AddWithValue( "@ID", id );
+                    del.ExecuteNonQuery();
                 }
 
                 TalveBex.Common.SqlHelper.Connection.Close();
@@ -325,7 +327,7 @@ namespace TalveBex.Evidence
             sum = 0;
 
             Utils.OpenConnection();
-            System.Data.OleDb.OleDbDataReader read = Utils.GetDateCmd( misc.Constants.ConOps.SELECTDEALINGS, misc.Constants.ConOps.COUNT_SELECTDEALINGS, from, to ).ExecuteReader();
+            System.Data.OleDb.OleDbDataReader read = Utils.GetDateCmd( "SELECT [EvidenceDealing].[ID], [fn_Sub].[SubName], [EvidenceDealing].[MyDate], [EvidenceDealing].[Amount], [EvidenceDealing].[Descr], [users].[username] FROM ([EvidenceDealing] LEFT JOIN [fn_Sub] ON [EvidenceDealing].[Sub1] = [fn_Sub].[SubID]) LEFT JOIN [users] ON [EvidenceDealing].[UserID] = [users].[usr_ID] ORDER BY [EvidenceDealing].[ID]", "[EvidenceDealing].[MyDate]", from, to ).ExecuteReader();
 
             int index;
 
@@ -336,26 +338,26 @@ namespace TalveBex.Evidence
                 // The array is sized by the column count and filled in column order, so it must
                 // match the order of the designer columns.
                 string[] line = new string[LV_Property.Columns.Count];
-                line[index++] = read[misc.Constants.ConOps.FLD_DINO].ToString();
-                line[index++] = read[misc.Constants.ConOps.FLD_DID].ToString();
-                line[index++] = read[misc.Constants.ConOps.FLD_DCFNAME].ToString();
-                line[index++] = DateTime.Parse( read[misc.Constants.ConOps.FLD_DDATE].ToString() ).DateToString();
-                line[index++] = Utils.ToNumberStringList( double.Parse( read[misc.Constants.ConOps.FLD_NSUM].ToString() ), true );
+                line[index++] = read["ID"].ToString();
+                line[index++] = read["ID"].ToString();
+                line[index++] = read["SubName"].ToString();
+                line[index++] = DateTime.Parse( read["MyDate"].ToString() ).ToPersianDate();
+                line[index++] = Utils.ToNumberStringList( double.Parse( read["Amount"].ToString() ), true );
                 // Line breaks are stripped so a multi-line description stays on one list row.
-                line[index++] = read[misc.Constants.ConOps.FLD_DDSC].ToString().Replace( Environment.NewLine, "" );
-                line[index++] = read[misc.Constants.ConOps.FLD_DUSER].ToString();
+                line[index++] = read["Descr"].ToString().Replace( Environment.NewLine, "" );
+                line[index++] = read["username"].ToString();
 
                 ListViewItem item = new ListViewItem( line );
                 // Tag holds the master record id; edit, copy, delete and every print handler cast
                 // it back with (int), so it must stay an int.
-                item.Tag = (int)read[misc.Constants.ConOps.FLD_MASTER_ID];
+                item.Tag = (int)read["ID"];
                 list.Add( item );
 
                 LV_Property.Items.Add( item );
 
                 // The total is built from the raw field value, not from the formatted column text
                 // that Search parses.
-                sum += double.Parse( read[misc.Constants.ConOps.FLD_NSUM].ToString() );
+                sum += double.Parse( read["Amount"].ToString() );
             }
 
             read.Close();
@@ -391,7 +393,7 @@ namespace TalveBex.Evidence
 
             LV_Property.Items.Clear();
 
-            string search_text = tlsSearchText.Text.ClearText();
+            string search_text = Utilities.DateTools.NormalizeText( tlsSearchText.Text );
 
             // An empty filter restores every cached row and reuses the total computed in LoadList
             // instead of re-parsing the amounts.
@@ -407,7 +409,7 @@ namespace TalveBex.Evidence
                     // Matches if any column contains the cleaned search text; break stops a row
                     // from being added or summed twice when several columns match.
                     for ( int i = 0; i < item.SubItems.Count; i++ )
-                        if ( item.SubItems[i].Text.ClearText().Contains( search_text ) )
+                        if ( Utilities.DateTools.NormalizeText( item.SubItems[i].Text ).Contains( search_text ) )
                         {
                             LV_Property.Items.Add( item );
                             // Column 4 is the amount text formatted by Utils.ToNumberStringList,

@@ -429,7 +429,7 @@ namespace TalveBex.Evidence
 
 			// Section 2 is looked up by ID. Find returns a default struct if the section is
 			// absent.
-			if(Array.Find<SMSSection>(AppConfig.SMSSections,delegate(SMSSection s) { return s.ID == 2; }).AutoSend)
+			if(Array.Find<SMSSection>(TalveBex.AppConstants.SmsSections,delegate(SMSSection s) { return s.ID == 2; }).AutoSend)
 			{
 				string[] Args = new string[]{
 					Formulas.TalveBex.Evidence.SellCheckAddForm.TestSmsArg1,
@@ -457,7 +457,7 @@ namespace TalveBex.Evidence
 			if (!SMS.Enable)
 				return;
 
-			if(Array.Find<SMSSection>(AppConfig.SMSSections,delegate(SMSSection s) { return s.ID == 42; }).AutoSend)
+			if(Array.Find<SMSSection>(TalveBex.AppConstants.SmsSections,delegate(SMSSection s) { return s.ID == 42; }).AutoSend)
 			{
 				string[] Args = new string[]{
 					Formulas.TalveBex.Evidence.SellCheckAddForm.AddSmsArg1,

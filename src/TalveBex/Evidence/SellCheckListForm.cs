@@ -103,13 +103,13 @@ namespace TalveBex.Evidence
             ValdaLor.Code.Utils.EditListViewCurrency(ref this.check_ListView);
             // The Check edition has no accounting document, so its button and the last column
             // (index 15) are removed. FillList skips writing that index in this edition.
-            if (GlobalVariables.VersionNumber == ValdaLor.Classes.Constants.Softwares.Check)
+            if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Check)
             {
                 this.RecordToolBtn.Visible = false;
                 this.check_ListView.Columns.RemoveAt(15);
             }
             // The cheque print button follows View rights on the record form, not on this form.
-            if (!ValdaLor.Classes.UserAccess.GetFromTag(GeneralData.RecordFormTag).HasAccess(ValdaLor.Classes.AccessRules.View, false))
+            if (!ValdaLor.Classes.UserAccess.GetFromTag("CheckPrintForm").HasAccess(ValdaLor.Classes.AccessRules.View, false))
             {
                 this.printCheckTBtn.Enabled = this.printCheckTBtn.Visible = false;
             }
@@ -249,7 +249,7 @@ namespace TalveBex.Evidence
                 }
                 items[13] = dataReader["Owner"].ToString();
                 items[14] = dataReader["Desc1"].ToString().Replace(Environment.NewLine, " - ");
-                if ((GlobalVariables.VersionNumber != ValdaLor.Classes.Constants.Softwares.Check) && (dataReader["FinanceType"].ToString() != "0"))
+                if ((TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Check) && (dataReader["FinanceType"].ToString() != "0"))
                 {
                     items[15] = ValdaLor.Classes.Check.GetFinanceName(dataReader["FinanceType"].ToString()) + " - " + dataReader["FinanceID"].ToString();
                 }
@@ -733,7 +733,7 @@ namespace TalveBex.Evidence
                 else if (e.Control && (e.KeyCode == Keys.O))
                 {
                     // Ctrl+O does nothing in the Check edition, which hides the record button.
-                    if (GlobalVariables.VersionNumber != ValdaLor.Classes.Constants.Softwares.Check)
+                    if (TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Check)
                     {
                         this.RecordToolBtn_Click(sender, e);
                     }
@@ -768,7 +768,7 @@ namespace TalveBex.Evidence
         /// </summary>
         private void SendSMSTBtn_Click(object sender, EventArgs e)
         {
-            SMSSection section = Array.Find<SMSSection>(GlobalVariables.SMSSections, s => s.ID == 42);
+            SMSSection section = Array.Find<SMSSection>(TalveBex.AppConstants.SmsSections, s => s.ID == 42);
             this.smsMessages.Clear();
             string selectStr = "";
             OleDbDataReader dataReader;

@@ -16,13 +16,13 @@ namespace TalveBex.Factor
         {
             OleDbDataReader reader;
 
-            pLLa9Cx1RMZ.Value = DateTime.Today;
+            datePicker.Value = DateTime.Today;
             if (ValdaLor.Code.Utils.DisplayData.EnterDateLanguage == 1)
             {
-                pLLa9Cx1RMZ.UsePersianFormat = false;
+                datePicker.UsePersianFormat = false;
             }
 
-            IXmaNISZPs9.SelectedIndex = 0;
+            paymentTypeComboBox.SelectedIndex = 0;
 
             ValdaLor.Code.Utils.OpenConnection();
 
@@ -32,26 +32,26 @@ namespace TalveBex.Factor
             reader = cmd.ExecuteReader();
             while (reader.Read())
             {
-                var SF = default(xhGuktvafHa50ibdSZMv);
-                SF.Jf3vasjXdir = (int) reader["PersonCode"];
-                SF.H6ivaDIM5kH = Program.AnalyzeName(reader["PersonName"].ToString(), reader["PersonFamily"].ToString(), reader["PersonShahrestan"].ToString());
-                SF.MQJvaAR56wJ = reader["PersonMobile"].ToString();
-                SF.eYZvaLTA6Sh = ValdaLor.Classes.Numeral.ToDouble(reader["PersonBedehkar"].ToString());
-                SF.G9yva1vgrIE = reader["PersonTel"].ToString();
-                SF.D2kvadTH2I2 = reader["PersonPhone"].ToString();
-                SF.YHAvaXacw0Q = ValdaLor.Classes.Numeral.ToDouble(reader["PersonBestankar"].ToString());
-                SF.D7hvaGPq1C5 = (int) reader["PersonGroupID"];
-                SF.xjPvaeKrKYm = reader["PersonAddress"].ToString();
-                SF.YZAvakeIfZq = reader["PersonEmail"].ToString();
-                SF.UWqva5iJPcb = ValdaLor.Classes.Numeral.ToDouble(reader["PersonCredit"].ToString());
-                SF.hTPvaylYMWx = reader["PersonDescription"].ToString();
-                Cn7aO6tgR9c.Add(SF);
+                var SF = default(ProductItem);
+                SF.ID = (int) reader["PersonCode"];
+                SF.Name = ValdaLor.SettingsUC.NameFormatter.Combine(reader["PersonName"].ToString(), reader["PersonFamily"].ToString(), reader["PersonShahrestan"].ToString());
+                SF.TypeName = reader["PersonMobile"].ToString();
+                SF.Price = ValdaLor.Classes.Numeral.ToDouble(reader["PersonBedehkar"].ToString());
+                SF.Code = reader["PersonTel"].ToString();
+                SF.Barcode = reader["PersonPhone"].ToString();
+                SF.ExtraValue1 = ValdaLor.Classes.Numeral.ToDouble(reader["PersonBestankar"].ToString());
+                SF.ExtraNumber = (int) reader["PersonGroupID"];
+                SF.ExtraText1 = reader["PersonAddress"].ToString();
+                SF.ExtraText2 = reader["PersonEmail"].ToString();
+                SF.ExtraValue2 = ValdaLor.Classes.Numeral.ToDouble(reader["PersonCredit"].ToString());
+                SF.ExtraText3 = reader["PersonDescription"].ToString();
+                AssetList.Add(SF);
 
-                O6Sa9wNYRyw.Items.Add(SF);
+                productComboBox.Items.Add(SF);
 
                 if (reader["PersonMobile"].ToString() != "")
                 {
-                    JJpa92o0ci4.Items.Add(reader["PersonMobile"].ToString());
+                    serviceComboBox.Items.Add(reader["PersonMobile"].ToString());
                 }
             }
 
@@ -70,44 +70,44 @@ namespace TalveBex.Factor
             reader = cmd.ExecuteReader();
             while (reader.Read())
             {
-                var SF = default(xhGuktvafHa50ibdSZMv);
-                SF.Jf3vasjXdir = (int) reader["PersonCode"];
-                SF.H6ivaDIM5kH = reader["PersonName"].ToString();
+                var SF = default(ProductItem);
+                SF.ID = (int) reader["PersonCode"];
+                SF.Name = reader["PersonName"].ToString();
                 if (ValdaLor.Code.Utils.DisplayData.ShowMobile == 2 && reader["PersonTel"].ToString() != "")
                 {
-                    SF.H6ivaDIM5kH += " - " + reader["PersonTel"].ToString();
+                    SF.Name += " - " + reader["PersonTel"].ToString();
                 }
 
-                SF.tgZvaC1BwcS = reader["PersonMobile"].ToString();
-                EGraOutYV3s.Add(SF);
+                SF.ExtraText4 = reader["PersonMobile"].ToString();
+                STList.Add(SF);
 
-                twga9ff3mbT.Items.Add(SF);
+                customerComboBox.Items.Add(SF);
             }
 
             reader.Close();
 
             // This proposes the next sales-return number. In Edit mode it is overwritten by the
             // stored number.
-            kGna9F3R86J.Text = Program.AnalyzePattern("Factor", "FactorNumber", "FactorType", "FactorID", ValdaLor.Classes.Constants.FactorPatterns.SellBack);
+            barNoTextBox.Text = TalveBex.Common.SqlHelper.GetNewFactorNumber("Factor", "FactorID", "FactorType", "FactorNumber", ValdaLor.Classes.Constants.FactorPatterns.SellBack);
 
-            if (define.Software != ValdaLor.Classes.Constants.Softwares.Factor && define.Software != ValdaLor.Classes.Constants.Softwares.Taxpayer && define.Software != ValdaLor.Classes.Constants.Softwares.Asset)
+            if (AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Factor && AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Taxpayer && AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Asset)
             {
                 cmd = new OleDbCommand("SELECT BankID,BankName FROM Bank ORDER BY BankName", TalveBex.Common.SqlHelper.Connection);
                 reader = cmd.ExecuteReader();
                 while (reader.Read())
                 {
-                    var SF = default(xhGuktvafHa50ibdSZMv);
-                    SF.Jf3vasjXdir = (int) reader["BankID"];
-                    SF.H6ivaDIM5kH = reader["BankName"].ToString();
-                    rxbaOn8N7SD.Add(SF);
+                    var SF = default(ProductItem);
+                    SF.ID = (int) reader["BankID"];
+                    SF.Name = reader["BankName"].ToString();
+                    PECList.Add(SF);
 
-                    KEYaNYjOpMc.Items.Add(SF);
+                    paymentMethodComboBox.Items.Add(SF);
                 }
 
                 reader.Close();
 
                 // Setting SelectedIndex to 0 throws if the Bank table is empty.
-                KEYaNYjOpMc.SelectedIndex = 0;
+                paymentMethodComboBox.SelectedIndex = 0;
             }
 
             if (fisId != 0)
@@ -118,57 +118,57 @@ namespace TalveBex.Factor
                     reader = cmd.ExecuteReader();
                     reader.Read();
 
-                    kGna9F3R86J.Text = reader["FactorNumber"].ToString();
+                    barNoTextBox.Text = reader["FactorNumber"].ToString();
                     // Find returns a default entry if the customer is now inactive or filtered
                     // out, so the name shown becomes null.
-                    twga9ff3mbT.Text = EGraOutYV3s.Find(p => p.Jf3vasjXdir == (int) reader["PersonCode"]).H6ivaDIM5kH;
-                    pLLa9Cx1RMZ.Value = (DateTime) reader["FactorDate"];
+                    customerComboBox.Text = STList.Find(p => p.ID == (int) reader["PersonCode"]).Name;
+                    datePicker.Value = (DateTime) reader["FactorDate"];
 
-                    Imfa9V7BB3M.Text = reader["FactorDiscount"].ToString();
-                    fg4a98fMoMB.Text = reader["FactorAdd"].ToString();
-                    dvwaOPMx1XT.Text = reader["FactorDescription"].ToString();
+                    cashAmountTextBox.Text = reader["FactorDiscount"].ToString();
+                    creditAmountTextBox.Text = reader["FactorAdd"].ToString();
+                    descriptionTextBox.Text = reader["FactorDescription"].ToString();
 
-                    GvPaOtRa2Fx = int.Parse(reader["PersonCode"].ToString());
-                    qelaOKfRF6j = ValdaLor.Classes.Numeral.ToDouble(reader["FactorPrice"].ToString());
+                    assistantStatusNo = int.Parse(reader["PersonCode"].ToString());
+                    factorAmount = ValdaLor.Classes.Numeral.ToDouble(reader["FactorPrice"].ToString());
                     // FactorSaveFileDate must parse as a date, or loading throws.
-                    Dg3aOQNipej = DateTime.Parse(reader["FactorSaveFileDate"].ToString());
+                    commoditySelectTime = DateTime.Parse(reader["FactorSaveFileDate"].ToString());
 
                     // The Factor and Taxpayer editions do not read these columns, so the price
                     // type and last sell keep their field defaults there.
-                    if (define.Software != ValdaLor.Classes.Constants.Softwares.Factor && define.Software != ValdaLor.Classes.Constants.Softwares.Taxpayer)
+                    if (AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Factor && AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Taxpayer)
                     {
-                        UjmaOrnRwb3 = int.Parse(reader["FactorPriceType"].ToString());
-                        oXYaO47cdiJ = int.Parse(reader["FactorLastSell"].ToString());
+                        taskId = int.Parse(reader["FactorPriceType"].ToString());
+                        WorkFlowTypeId = int.Parse(reader["FactorLastSell"].ToString());
                     }
 
                     reader.Close();
 
-                    KlpaOsTldCN();
+                    GetFinanceData();
 
                     // With no payment rows, the stored price type picks the mode. 0 and 4 map to
                     // index 0, 1 and 2 to bank (index 1), and 3 to index 2. Any other value keeps
                     // index 0.
                     if (faclist.Count == 0)
                     {
-                        IXmaNISZPs9.SelectedIndex = 0;
-                        if (UjmaOrnRwb3 == 0 || UjmaOrnRwb3 == 4)
+                        paymentTypeComboBox.SelectedIndex = 0;
+                        if (taskId == 0 || taskId == 4)
                         {
-                            IXmaNISZPs9.SelectedIndex = 0;
+                            paymentTypeComboBox.SelectedIndex = 0;
                         }
-                        else if (UjmaOrnRwb3 == 1 || UjmaOrnRwb3 == 2)
+                        else if (taskId == 1 || taskId == 2)
                         {
-                            IXmaNISZPs9.SelectedIndex = 1;
+                            paymentTypeComboBox.SelectedIndex = 1;
                             // FactorLastSell holds the bank ID here; -1 means no bank was stored.
                             // Find returns a default entry when the ID is missing from the bank
                             // list, and the box text then becomes null.
-                            if (oXYaO47cdiJ > -1)
+                            if (WorkFlowTypeId > -1)
                             {
-                                KEYaNYjOpMc.Text = rxbaOn8N7SD.Find(b => b.Jf3vasjXdir == oXYaO47cdiJ).H6ivaDIM5kH;
+                                paymentMethodComboBox.Text = PECList.Find(b => b.ID == WorkFlowTypeId).Name;
                             }
                         }
-                        else if (UjmaOrnRwb3 == 3)
+                        else if (taskId == 3)
                         {
-                            IXmaNISZPs9.SelectedIndex = 2;
+                            paymentTypeComboBox.SelectedIndex = 2;
                         }
                     }
                     else if (faclist.Count == 1)
@@ -177,7 +177,7 @@ namespace TalveBex.Factor
                         // treated as the invoice's own payment mode, not a separate payment. The
                         // comparison is exact double equality, so any rounding difference sends it
                         // to the payment list instead.
-                        if (qelaOKfRF6j == faclist[0].FinancePrice && Dg3aOQNipej == faclist[0].FinanceDate)
+                        if (factorAmount == faclist[0].FinancePrice && commoditySelectTime == faclist[0].FinanceDate)
                         {
                             // BankID -1 with no cheques maps to index 2; BankID -1 with cheques
                             // maps to index 3 (payment list). A BankID of 0 or more is a bank
@@ -187,32 +187,32 @@ namespace TalveBex.Factor
                             {
                                 if (faclist[0].CheckList.Count == 0)
                                 {
-                                    IXmaNISZPs9.SelectedIndex = 2;
+                                    paymentTypeComboBox.SelectedIndex = 2;
                                     faclist.Clear();
                                 }
                                 else
                                 {
-                                    IXmaNISZPs9.SelectedIndex = 3;
-                                    ekvaO2ZJy4e();
+                                    paymentTypeComboBox.SelectedIndex = 3;
+                                    FillFinanceList();
                                 }
                             }
                             else if (faclist[0].BankID > -1)
                             {
-                                IXmaNISZPs9.SelectedIndex = 1;
-                                KEYaNYjOpMc.Text = rxbaOn8N7SD.Find(b => b.Jf3vasjXdir == faclist[0].BankID).H6ivaDIM5kH;
+                                paymentTypeComboBox.SelectedIndex = 1;
+                                paymentMethodComboBox.Text = PECList.Find(b => b.ID == faclist[0].BankID).Name;
                                 faclist.Clear();
                             }
                         }
                         else
                         {
-                            IXmaNISZPs9.SelectedIndex = 3;
-                            ekvaO2ZJy4e();
+                            paymentTypeComboBox.SelectedIndex = 3;
+                            FillFinanceList();
                         }
                     }
                     else if (faclist.Count > 1)
                     {
-                        IXmaNISZPs9.SelectedIndex = 3;
-                        ekvaO2ZJy4e();
+                        paymentTypeComboBox.SelectedIndex = 3;
+                        FillFinanceList();
                     }
                 }
 
@@ -230,7 +230,7 @@ namespace TalveBex.Factor
                     // Column 0 is left empty here; it gets the row number after all rows are
                     // loaded.
                     var item = new string[rowsListView.Columns.Count];
-                    item[1] = Program.AnalyzeName(reader["ServiceName"].ToString(), reader["ServiceFamily"].ToString(), reader["ServiceExtra"].ToString());
+                    item[1] = ValdaLor.SettingsUC.NameFormatter.Combine(reader["ServiceName"].ToString(), reader["ServiceFamily"].ToString(), reader["ServiceExtra"].ToString());
                     item[2] = reader["ServiceCode"].ToString();
                     item[3] = number.ToString();
                     item[4] = price.ToString();
@@ -246,24 +246,24 @@ namespace TalveBex.Factor
 
                     rowsListView.Items.Add(lvi);
 
-                    var SF = default(xhGuktvafHa50ibdSZMv);
-                    SF.Jf3vasjXdir = (int) reader["ServiceID"];
-                    SF.eYZvaLTA6Sh = ValdaLor.Classes.Numeral.ToDouble(reader["FactorItemBuyPrice"].ToString());
-                    yLuaOqQ5i2D.Add(SF);
+                    var SF = default(ProductItem);
+                    SF.ID = (int) reader["Service.ServiceID"];
+                    SF.Price = ValdaLor.Classes.Numeral.ToDouble(reader["FactorItemBuyPrice"].ToString());
+                    STiList.Add(SF);
 
-                    // x9naOWWYeJY builds the invoice subtotal from line totals. It is never reset
+                    // commodityAmount builds the invoice subtotal from line totals. It is never reset
                     // here, so it assumes a starting value of zero.
-                    x9naOWWYeJY = x9naOWWYeJY + number * price - discount + add;
+                    commodityAmount = commodityAmount + number * price - discount + add;
                 }
 
                 reader.Close();
 
-                YQca9Y11x83.Text = x9naOWWYeJY.ToString();
+                totalAmountTextBox.Text = commodityAmount.ToString();
                 // Net amount = subtotal − invoice discount + invoice add. The text boxes must hold
                 // numbers that double.Parse accepts, or this throws.
-                umOaOmxBKHk = x9naOWWYeJY - double.Parse(Imfa9V7BB3M.Text) + double.Parse(fg4a98fMoMB.Text);
-                H7Ja9kTcO9y.Text = umOaOmxBKHk.ToString();
-                if (IXmaNISZPs9.SelectedIndex == 3)
+                currencyRate = commodityAmount - double.Parse(cashAmountTextBox.Text) + double.Parse(creditAmountTextBox.Text);
+                payableAmountTextBox.Text = currencyRate.ToString();
+                if (paymentTypeComboBox.SelectedIndex == 3)
                 {
                     double cost = 0;
                     foreach (var finance in faclist)
@@ -273,25 +273,25 @@ namespace TalveBex.Factor
 
                     // The remaining amount is the net total minus the sum of listed payments. For
                     // example, 1000 − 600 shows "مابقی: 400".
-                    r8DaNwuD33o.Text = "مابقی: " + ValdaLor.Code.Utils.ToNumberStringList(umOaOmxBKHk - cost, true) + " " + ValdaLor.Controls.CurrencyLabel.Currency;
+                    paymentStatusLabel3.Text = "مابقی: " + ValdaLor.Code.Utils.ToNumberStringList(currencyRate - cost, true) + " " + ValdaLor.Controls.CurrencyLabel.Currency;
                 }
             }
             else
             {
-                if (define.Software != ValdaLor.Classes.Constants.Softwares.Factor && define.Software != ValdaLor.Classes.Constants.Softwares.Taxpayer && define.Software != ValdaLor.Classes.Constants.Softwares.Asset)
+                if (AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Factor && AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Taxpayer && AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Asset)
                 {
-                    // A new invoice defaults to the first bank. This indexes rxbaOn8N7SD[0] and
+                    // A new invoice defaults to the first bank. This indexes PECList[0] and
                     // assumes at least one bank row was loaded; with an empty Bank table it
                     // throws, as does the SelectedIndex = 0 set earlier.
-                    if (rxbaOn8N7SD[0].Jf3vasjXdir != 0)
+                    if (PECList[0].ID != 0)
                     {
-                        KEYaNYjOpMc.Text = rxbaOn8N7SD[0].H6ivaDIM5kH;
+                        paymentMethodComboBox.Text = PECList[0].Name;
                     }
                     else
                     {
-                        if (KEYaNYjOpMc.Items.Count > 0)
+                        if (paymentMethodComboBox.Items.Count > 0)
                         {
-                            KEYaNYjOpMc.SelectedIndex = 0;
+                            paymentMethodComboBox.SelectedIndex = 0;
                         }
                     }
                 }

@@ -22,34 +22,34 @@ namespace TalveBex.Factor
 			{
 				MessageBoxFa.Show("لیست کالاها خالی است و قابل ذخیره سازی نیست!", "خطا در ذخیره سازی فاکتور", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 			}
-			else if (headerValidator.Validate() && (!TalveBex.Common.SqlHelper.Exists("SellBack", "Factors", kGna9F3R86J.Text.Trim(), "Sabt", fisId) ? true : (MessageBoxFa.Show("این فاکتور دارای اسناد مرتبط است، آیا مطمئن به ادامه هستید؟", "هشدار مهم در مورد فاکتور جاری!", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) != MBFDialogResult.No)))
+			else if (headerValidator.Validate() && (!TalveBex.Common.SqlHelper.Exists("SellBack", "Factors", barNoTextBox.Text.Trim(), "Sabt", fisId) ? true : (MessageBoxFa.Show("این فاکتور دارای اسناد مرتبط است، آیا مطمئن به ادامه هستید؟", "هشدار مهم در مورد فاکتور جاری!", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) != MBFDialogResult.No)))
 			{
 				// The date warning comes after the checks above and before any database work, so
 				// answering No leaves nothing half saved.
-				if (pLLa9Cx1RMZ.Value.HasValue && pLLa9Cx1RMZ.Value > DateTime.Today && MessageBoxFa.Show("تاریخ تنظیم فاکتور بزرگتر از تاریخ جاری می باشد آیا مطمئن به ثبت فاکتور هستید؟", "هشدار مهم در مورد تاریخ فاکتور!", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.No)
+				if (datePicker.Value.HasValue && datePicker.Value > DateTime.Today && MessageBoxFa.Show("تاریخ تنظیم فاکتور بزرگتر از تاریخ جاری می باشد آیا مطمئن به ثبت فاکتور هستید؟", "هشدار مهم در مورد تاریخ فاکتور!", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.No)
 				{
 					return;
 				}
 				Utils.OpenConnection();
 				int num = 0;
 				int number = 0;
-				if (IXmaNISZPs9.SelectedIndex > 0)
+				if (paymentTypeComboBox.SelectedIndex > 0)
 				{
 					// Index 0 stores 0; higher indexes are stored one higher, so index 1 becomes 2
 					// and index 2 becomes 3.
-					number = IXmaNISZPs9.SelectedIndex + 1;
+					number = paymentTypeComboBox.SelectedIndex + 1;
 				}
 				int financeType = -1;
 				string financeDescription = "";
 				// Only editions other than Factor and Taxpayer store BackNumber, FinanceType and
 				// FinanceDescription; the same test picks the wider SQL and adds those parameters
 				// below.
-				if (Software_.Software != Softwares.Factor && Software_.Software != Softwares.Taxpayer && IXmaNISZPs9.SelectedIndex == 1)
+				if (AppConstants.Software != Softwares.Factor && AppConstants.Software != Softwares.Taxpayer && paymentTypeComboBox.SelectedIndex == 1)
 				{
-					TransactionPattern transactionPattern = (TransactionPattern)KEYaNYjOpMc.SelectedItem;
-					financeType = transactionPattern.TransactionID;
-					financeDescription = transactionPattern.TransactionName;
-					if (transactionPattern.TransactionID == 0)
+					ProductItem transactionPattern = (ProductItem)paymentMethodComboBox.SelectedItem;
+					financeType = transactionPattern.ID;
+					financeDescription = transactionPattern.Name;
+					if (transactionPattern.ID == 0)
 					{
 						// A finance pattern with TransactionID 0 overrides the number to 1 in
 						// place of the 2 that index 1 would give.
@@ -78,7 +78,7 @@ namespace TalveBex.Factor
 	            if (flag)
 	            {
 		            string cmdText = "insert into Factors (FactorID,CustomerCode,FactorType,CustomerName,Type,FactorDate,NTax,NDeduction,Tax_,Comments,Employee) values (@FactorID,@CustomerCode,@FactorType,@CustomerName,0,@FactorDate,@NTax,@NDeduction,@Tax_,@Comments,@Employee)";
-		            if (Software_.Software != Softwares.Factor && Software_.Software != Softwares.Taxpayer)
+		            if (AppConstants.Software != Softwares.Factor && AppConstants.Software != Softwares.Taxpayer)
 		            {
 			            cmdText = "insert into Factors (FactorID,CustomerCode,FactorType,CustomerName,Type,FactorDate,NTax,NDeduction,Tax_,Comments,BackNumber,FinanceType,FinanceDescription,Employee) values (@FactorID,@CustomerCode,@FactorType,@CustomerName,0,@FactorDate,@NTax,@NDeduction,@Tax_,@Comments,@BackNumber,@FinanceType,@FinanceDescription,@Employee)";
 	                }
@@ -87,15 +87,15 @@ namespace TalveBex.Factor
 		            // @Employee.
 		            OleDbCommand insertCommand = new OleDbCommand(cmdText, TalveBex.Common.SqlHelper.Connection);
 		            insertCommand.Parameters.AddWithValue("@FactorID", (object)num);
-		            insertCommand.Parameters.AddWithValue("@CustomerCode", (object)kGna9F3R86J.Text);
-		            insertCommand.Parameters.AddWithValue("@FactorType", (object)EGraOutYV3s[twga9ff3mbT.SelectedIndex].TransactionID);
-		            insertCommand.Parameters.AddWithValue("@CustomerName", (object)EGraOutYV3s[twga9ff3mbT.SelectedIndex].TransactionName);
-		            insertCommand.Parameters.AddWithValue("@FactorDate", (object)pLLa9Cx1RMZ.Value);
-		            insertCommand.Parameters.AddWithValue("@NTax", (object)double.Parse(Imfa9V7BB3M.Text));
-		            insertCommand.Parameters.AddWithValue("@NDeduction", (object)double.Parse(fg4a98fMoMB.Text));
-		            insertCommand.Parameters.AddWithValue("@Tax_", (object)umOaOmxBKHk);
-		            insertCommand.Parameters.AddWithValue("@Comments", (object)dvwaOPMx1XT.Text);
-		            if (Software_.Software != Softwares.Factor && Software_.Software != Softwares.Taxpayer)
+		            insertCommand.Parameters.AddWithValue("@CustomerCode", (object)barNoTextBox.Text);
+		            insertCommand.Parameters.AddWithValue("@FactorType", (object)STList[customerComboBox.SelectedIndex].ID);
+		            insertCommand.Parameters.AddWithValue("@CustomerName", (object)STList[customerComboBox.SelectedIndex].Name);
+		            insertCommand.Parameters.AddWithValue("@FactorDate", (object)datePicker.Value);
+		            insertCommand.Parameters.AddWithValue("@NTax", (object)double.Parse(cashAmountTextBox.Text));
+		            insertCommand.Parameters.AddWithValue("@NDeduction", (object)double.Parse(creditAmountTextBox.Text));
+		            insertCommand.Parameters.AddWithValue("@Tax_", (object)currencyRate);
+		            insertCommand.Parameters.AddWithValue("@Comments", (object)descriptionTextBox.Text);
+		            if (AppConstants.Software != Softwares.Factor && AppConstants.Software != Softwares.Taxpayer)
 		            {
 			            insertCommand.Parameters.AddWithValue("@BackNumber", (object)number);
 			            insertCommand.Parameters.AddWithValue("@FinanceType", (object)financeType);
@@ -106,25 +106,25 @@ namespace TalveBex.Factor
 		            // From here on fisId holds the new ID, so the line inserts below attach
 		            // to the invoice just written.
 		            fisId = num;
-		            Save2();
+		            ApplyButton_Click();
 	            }
 	            else
 	            {
 		            string cmdText2 = "update Factors set CustomerCode=@CustomerCode,FactorType=@FactorType,CustomerName=@CustomerName,FactorDate=@FactorDate,NTax=@NTax,NDeduction=@NDeduction,Tax_=@Tax_,Comments=@Comments,Employee=@Employee,Type=0 where FactorID=@FactorID";
-		            if (Software_.Software != Softwares.Factor && Software_.Software != Softwares.Taxpayer)
+		            if (AppConstants.Software != Softwares.Factor && AppConstants.Software != Softwares.Taxpayer)
 		            {
 			            cmdText2 = "update Factors set CustomerCode=@CustomerCode,FactorType=@FactorType,CustomerName=@CustomerName,FactorDate=@FactorDate,NTax=@NTax,NDeduction=@NDeduction,Tax_=@Tax_,Comments=@Comments,BackNumber=@BackNumber,FinanceType=@FinanceType,FinanceDescription=@FinanceDescription,Employee=@Employee,Type=0 where FactorID=@FactorID";
 		            }
 		            OleDbCommand updateCommand = new OleDbCommand(cmdText2, TalveBex.Common.SqlHelper.Connection);
-		            updateCommand.Parameters.AddWithValue("@CustomerCode", (object)kGna9F3R86J.Text);
-		            updateCommand.Parameters.AddWithValue("@FactorType", (object)EGraOutYV3s[twga9ff3mbT.SelectedIndex].TransactionID);
-		            updateCommand.Parameters.AddWithValue("@CustomerName", (object)EGraOutYV3s[twga9ff3mbT.SelectedIndex].TransactionName);
-		            updateCommand.Parameters.AddWithValue("@FactorDate", (object)pLLa9Cx1RMZ.Value);
-		            updateCommand.Parameters.AddWithValue("@NTax", (object)double.Parse(Imfa9V7BB3M.Text));
-		            updateCommand.Parameters.AddWithValue("@NDeduction", (object)double.Parse(fg4a98fMoMB.Text));
-		            updateCommand.Parameters.AddWithValue("@Tax_", (object)umOaOmxBKHk);
-		            updateCommand.Parameters.AddWithValue("@Comments", (object)dvwaOPMx1XT.Text);
-		            if (Software_.Software != Softwares.Factor && Software_.Software != Softwares.Taxpayer)
+		            updateCommand.Parameters.AddWithValue("@CustomerCode", (object)barNoTextBox.Text);
+		            updateCommand.Parameters.AddWithValue("@FactorType", (object)STList[customerComboBox.SelectedIndex].ID);
+		            updateCommand.Parameters.AddWithValue("@CustomerName", (object)STList[customerComboBox.SelectedIndex].Name);
+		            updateCommand.Parameters.AddWithValue("@FactorDate", (object)datePicker.Value);
+		            updateCommand.Parameters.AddWithValue("@NTax", (object)double.Parse(cashAmountTextBox.Text));
+		            updateCommand.Parameters.AddWithValue("@NDeduction", (object)double.Parse(creditAmountTextBox.Text));
+		            updateCommand.Parameters.AddWithValue("@Tax_", (object)currencyRate);
+		            updateCommand.Parameters.AddWithValue("@Comments", (object)descriptionTextBox.Text);
+		            if (AppConstants.Software != Softwares.Factor && AppConstants.Software != Softwares.Taxpayer)
 		            {
 			            updateCommand.Parameters.AddWithValue("@BackNumber", (object)number);
 			            updateCommand.Parameters.AddWithValue("@FinanceType", (object)financeType);
@@ -138,7 +138,7 @@ namespace TalveBex.Factor
 		            // Editing rewrites all lines: old rows are removed here and the loop below
 		            // reinserts every row in the list.
 		            TalveBex.Common.SqlHelper.ExecuteNonQuery("!DELETE FROM FactorValue WHERE FactorID=" + fisId);
-		            Save();
+		            ApplyManuel();
 				}
 				string text = "select max(ID) from FactorValue";
 				OleDbCommand valueCommand = new OleDbCommand(text, TalveBex.Common.SqlHelper.Connection);
@@ -174,7 +174,7 @@ namespace TalveBex.Factor
 					valueCommand.ExecuteNonQuery();
 					Thread.Sleep(10);
 				}
-				CalculOnSave();
+				SaveFaralgir();
 				// The connection is closed before the pattern number advances, and the number
 				// advances only for new invoices, so editing never uses up a number.
 				TalveBex.Common.SqlHelper.Connection.Close();
@@ -200,7 +200,7 @@ namespace TalveBex.Factor
 		/// </summary>
 		private void SendFactorSMS(int factorID)
 		{
-			if (EGraOutYV3s[twga9ff3mbT.SelectedIndex].PhoneNumber == "")
+			if (STList[customerComboBox.SelectedIndex].ExtraText4 == "")
 			{
 				return;
 			}
@@ -212,7 +212,7 @@ namespace TalveBex.Factor
 			string result = "";
 			// Array.Find returns null when no section matches, so sections 39, 1 and 41 must exist
 			// in SMS_Sections or these lookups throw.
-			if (Array.Find(Software_.SMS_Sections, (SMSSection sw) => sw.Section == 39).AutoSend)
+			if (Array.Find(AppConstants.SmsSections, (SMSSection sw) => sw.ID == 39).AutoSend)
 			{
 				string[] data = new string[8]
 				{
@@ -230,8 +230,8 @@ namespace TalveBex.Factor
 				reference = "Factor " + factorID.ToString();
 				SMS.SendAutoSectionSMS(39, reference, data, out result);
 			}
-			SMSSection sMSSection = Array.Find(Software_.SMS_Sections, (SMSSection x) => x.Section == 1);
-			SMSSection sMSSection2 = Array.Find(Software_.SMS_Sections, (SMSSection x) => x.Section == 41);
+			SMSSection sMSSection = Array.Find(AppConstants.SmsSections, (SMSSection x) => x.ID == 1);
+			SMSSection sMSSection2 = Array.Find(AppConstants.SmsSections, (SMSSection x) => x.ID == 41);
 			foreach (Finance item in faclist)
 			{
 				if (sMSSection.AutoSend)

@@ -22,16 +22,16 @@ namespace TalveBex.Factor
                 Utils.OpenConnection();
                 OleDbDataReader dr = new OleDbCommand("Select @@Identity", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 dr.Read();
-                __ProductItem person = new __ProductItem();
-                person.Id = (int)dr[0];
+                ProductItem person = new ProductItem();
+                person.ID = (int)dr[0];
                 person.Name = dr[1].ToString();
                 // The mobile number is appended only when the display setting is 2 and the value
                 // is not empty.
                 if (Utils.DisplayData.ShowMobile == 2 && dr[18].ToString() != "")
                     person.Name += " - " + dr[18].ToString();
-                persons.Add(person);
-                personsComboBox.Items.Add(person);
-                personsComboBox.Text = person.Name;
+                STList.Add(person);
+                customerComboBox.Items.Add(person);
+                customerComboBox.Text = person.Name;
                 dr.Close();
                 TalveBex.Common.SqlHelper.Connection.Close();
             }
@@ -44,12 +44,12 @@ namespace TalveBex.Factor
             {
                 // Switching to product mode first ensures the new product is shown in the visible
                 // combo box.
-                ProductRadioButton.Checked = true;
+                productRadioButton.Checked = true;
                 Utils.OpenConnection();
                 OleDbDataReader dr = new OleDbCommand("Select @@Identity", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 dr.Read();
-                __ProductItem product = new __ProductItem();
-                product.Id = (int)dr[0];
+                ProductItem product = new ProductItem();
+                product.ID = (int)dr[0];
                 product.Name = dr[1].ToString();
                 // The sub and group names are appended only when their display settings equal 2
                 // and the values are not empty.
@@ -59,20 +59,20 @@ namespace TalveBex.Factor
                     product.Name += " - " + dr[3].ToString();
                 product.Code = dr[4].ToString();
                 product.Price = double.Parse(dr[5].ToString());
-                product.Subplan = dr[6].ToString();
-                product.Description = dr[7].ToString();
-                product.Buy = double.Parse(dr[8].ToString());
-                product.Sell = double.Parse(dr[9].ToString());
-                product.Exists = (int)dr[11];
-                product.SellTax = dr[12].ToString();
+                product.ExtraText1 = dr[6].ToString();
+                product.ExtraText3 = dr[7].ToString();
+                product.ExtraValue1 = double.Parse(dr[8].ToString());
+                product.ExtraValue2 = double.Parse(dr[9].ToString());
+                product.ExtraNumber = (int)dr[11];
+                product.ExtraText2 = dr[12].ToString();
                 product.Barcode = dr[13].ToString();
-                product.ProductType = dr[14].ToString();
-                products.Add(product);
+                product.TypeName = dr[14].ToString();
+                AssetList.Add(product);
                 productComboBox.Items.Add(product);
                 // The second list holds plain strings, not product items, and an empty value is
                 // never added.
                 if (dr[15].ToString() != "")
-                    productsComboBox2.Items.Add(dr[15].ToString());
+                    serviceComboBox.Items.Add(dr[15].ToString());
                 dr.Close();
                 TalveBex.Common.SqlHelper.Connection.Close();
                 // The text is set after the reader and connection are closed.
@@ -83,10 +83,10 @@ namespace TalveBex.Factor
         void DiscountUpTextBox_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.F9)
-                BackProductSelectButton_Click(sender, e);
+                InSave_Button_Click(sender, e);
 
             else if (e.KeyCode == Keys.F10)
-                SaveFactorButton_Click(sender, e);
+                Cancel_Button_Click(sender, e);
 
             // The Ctrl shortcuts act only while a row is selected. Return after editing so Ctrl+E
             // is never also treated as Ctrl+D.
@@ -107,7 +107,7 @@ namespace TalveBex.Factor
             double disRate = 0;
             try
             {
-                disRate = double.Parse(TaxTextBox.Text);
+                disRate = double.Parse(creditPercentTextBox.Text);
                 if (disRate > 100)
                     disRate = 100;
             }
@@ -115,13 +115,13 @@ namespace TalveBex.Factor
             double dis = 0;
             try
             {
-                dis = double.Parse(DiscountUpTextBox.Text);
+                dis = double.Parse(cashAmountTextBox.Text);
             }
             catch { }
             // Tax amount is (sum - discount) * rate / 100, with the rate capped at 100. Text that
             // fails to parse counts as 0. For example, a sum of 1000, a discount of 100 and a rate
             // of 9 give 81.
-            PaymentTextBox.Text = ((sumFactor - dis) * disRate / 100).ToString();
+            creditAmountTextBox.Text = ((commodityAmount - dis) * disRate / 100).ToString();
         }
 
         void DiscountDownTextBox_TextChanged(object sender, EventArgs e)
@@ -129,14 +129,14 @@ namespace TalveBex.Factor
             double disRate = 0;
             try
             {
-                disRate = double.Parse(DiscountDownTextBox.Text);
+                disRate = double.Parse(cashPercentTextBox.Text);
                 if (disRate > 100)
                     disRate = 100;
             }
             catch { }
             // This turns the discount percentage into an amount, with the rate capped at 100. For
             // example, 1000 * 5 / 100 = 50.
-            DiscountUpTextBox.Text = (sumFactor * disRate / 100).ToString();
+            cashAmountTextBox.Text = (commodityAmount * disRate / 100).ToString();
         }
 
         void SumTextBox_Leave(object sender, EventArgs e)
@@ -145,8 +145,8 @@ namespace TalveBex.Factor
             {
                 // Total is sum - discount + tax. If either field is non-numeric, the total is left
                 // unchanged.
-                totalFactor = sumFactor - double.Parse(DiscountUpTextBox.Text) + double.Parse(PaymentTextBox.Text);
-                TotalTextBox.Text = totalFactor.ToString();
+                currencyRate = commodityAmount - double.Parse(cashAmountTextBox.Text) + double.Parse(creditAmountTextBox.Text);
+                payableAmountTextBox.Text = currencyRate.ToString();
             }
             catch
             {
@@ -161,43 +161,43 @@ namespace TalveBex.Factor
                 // configured length. For example, with 2 leading, 5 middle and 1 trailing
                 // characters, only an 8-character entry qualifies, and the middle part is
                 // Substring(2, 5).
-                if (PriceBarcodes.PriceBarcodeEnable && BarcodeTextBox.Text.Length == PriceBarcodes.BarcodePreCount + PriceBarcodes.BarcodeCount + PriceBarcodes.BarcodePostCount)
+                if (PriceBarcodes.PriceBarcodeEnable && otherItemTextBox.Text.Length == PriceBarcodes.BarcodePreCount + PriceBarcodes.BarcodeCount + PriceBarcodes.BarcodePostCount)
                 {
                     double price;
                     // The middle segment must both match a product's Barcode and parse as a number
                     // before anything is selected.
-                    if (products.Exists(__product => __product.Barcode == BarcodeTextBox.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount)) && double.TryParse(BarcodeTextBox.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount), out price))
+                    if (AssetList.Exists(__product => __product.Barcode == otherItemTextBox.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount)) && double.TryParse(otherItemTextBox.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount), out price))
                     {
-                        productComboBox.SelectedItem = products.Find(__product => __product.Barcode == BarcodeTextBox.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount));
+                        productComboBox.SelectedItem = AssetList.Find(__product => __product.Barcode == otherItemTextBox.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount));
                         // The price comes from the same middle segment, and the amount field is
                         // set to 0 rather than to the product's Buy value.
-                        PriceTextBox.Text = BarcodeTextBox.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount);
-                        numBarcodeAmount.Text = (0).ToString();
+                        priceTextBox.Text = otherItemTextBox.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount);
+                        discountTextBox.Text = (0).ToString();
                     }
                 }
                 else
                 {
                     // Code is checked before Barcode, so when one entry matches both fields, the
                     // product matched by Code wins.
-                    if (products.Exists(s => s.Code == BarcodeTextBox.Text))
+                    if (AssetList.Exists(s => s.Code == otherItemTextBox.Text))
                     {
-                        productComboBox.SelectedItem = products.Find(s => s.Code == BarcodeTextBox.Text);
-                        // The list and the combo box are read by the same index, so products and
+                        productComboBox.SelectedItem = AssetList.Find(s => s.Code == otherItemTextBox.Text);
+                        // The list and the combo box are read by the same index, so AssetList and
                         // productComboBox.Items must stay in the same order. The add-product
                         // handler appends to both together.
-                        PriceTextBox.Text = products[productComboBox.SelectedIndex].Price.ToString();
-                        numBarcodeAmount.Text = products[productComboBox.SelectedIndex].Buy.ToString();
+                        priceTextBox.Text = AssetList[productComboBox.SelectedIndex].Price.ToString();
+                        discountTextBox.Text = AssetList[productComboBox.SelectedIndex].ExtraValue1.ToString();
                     }
-                    else if (products.Exists(s => s.Barcode == BarcodeTextBox.Text))
+                    else if (AssetList.Exists(s => s.Barcode == otherItemTextBox.Text))
                     {
-                        productComboBox.SelectedItem = products.Find(s => s.Barcode == BarcodeTextBox.Text);
-                        PriceTextBox.Text = products[productComboBox.SelectedIndex].Price.ToString();
-                        numBarcodeAmount.Text = products[productComboBox.SelectedIndex].Buy.ToString();
+                        productComboBox.SelectedItem = AssetList.Find(s => s.Barcode == otherItemTextBox.Text);
+                        priceTextBox.Text = AssetList[productComboBox.SelectedIndex].Price.ToString();
+                        discountTextBox.Text = AssetList[productComboBox.SelectedIndex].ExtraValue1.ToString();
                     }
                 }
                 // This runs on every Enter, even when nothing matched. In that case whatever
                 // product was already selected is used.
-                BackProductSelectButton_Click(sender, e);
+                AddButton_Click(sender, e);
             }
         }
 
@@ -218,8 +218,8 @@ namespace TalveBex.Factor
             // 0.
             try
             {
-                proTax = products.Find(pro => pro.Code == rowsListView.SelectedItems[0].SubItems[0].Text).Buy;
-                proDiscount = products.Find(pro => pro.Code == rowsListView.SelectedItems[0].SubItems[0].Text).Sell;
+                proTax = AssetList.Find(pro => pro.Code == rowsListView.SelectedItems[0].SubItems[0].Text).ExtraValue1;
+                proDiscount = AssetList.Find(pro => pro.Code == rowsListView.SelectedItems[0].SubItems[0].Text).ExtraValue2;
             }
             catch
             {
@@ -229,13 +229,13 @@ namespace TalveBex.Factor
             {       
                 // The row's old total is swapped for the edited one. For example, with a sum of
                 // 1000, an old line total of 200 and a new one of 250, the sum becomes 1050.
-                sumFactor -= Total;
-                sumFactor += double.Parse(frmDetail.ReturnTotal);
-                SumTextBox.Text = sumFactor.ToString();
+                commodityAmount -= Total;
+                commodityAmount += double.Parse(frmDetail.ReturnTotal);
+                totalAmountTextBox.Text = commodityAmount.ToString();
 
                 // This throws if the discount or tax field does not hold a number.
-                totalFactor = sumFactor - double.Parse(DiscountUpTextBox.Text) + double.Parse(PaymentTextBox.Text);
-                TotalTextBox.Text = totalFactor.ToString();
+                currencyRate = commodityAmount - double.Parse(cashAmountTextBox.Text) + double.Parse(creditAmountTextBox.Text);
+                payableAmountTextBox.Text = currencyRate.ToString();
 
                 // Cells are rewritten after the totals, because the old total at column 8 was read
                 // before the dialog opened.
@@ -254,39 +254,39 @@ namespace TalveBex.Factor
         void BackSelectPersonRadioButton_CheckedChanged(object sender, EventArgs e)
         {
             // Only one input is visible and enabled at a time, and it receives focus.
-            if (ProductRadioButton.Checked)
+            if (productRadioButton.Checked)
             {
                 productComboBox.Visible = productComboBox.Enabled = true;
-                lbl1.Visible = true;
-                productsComboBox2.Visible = productsComboBox2.Enabled = false;
-                lbl2.Visible = false;
-                BarcodeTextBox.Visible = BarcodeTextBox.Enabled = false;
-                lblBarcode.Visible = false;
+                productLabel.Visible = true;
+                serviceComboBox.Visible = serviceComboBox.Enabled = false;
+                serviceLabel.Visible = false;
+                otherItemTextBox.Visible = otherItemTextBox.Enabled = false;
+                otherItemLabel.Visible = false;
                 productComboBox.Focus();
             }
-            else if (PersonRadioButton.Checked)
+            else if (serviceRadioButton.Checked)
             {
                 productComboBox.Visible = productComboBox.Enabled = false;
-                lbl1.Visible = false;
-                productsComboBox2.Visible = productsComboBox2.Enabled = true;
-                lbl2.Visible = true;
-                BarcodeTextBox.Visible = BarcodeTextBox.Enabled = false;
-                lblBarcode.Visible = false;
-                productsComboBox2.Focus();
+                productLabel.Visible = false;
+                serviceComboBox.Visible = serviceComboBox.Enabled = true;
+                serviceLabel.Visible = true;
+                otherItemTextBox.Visible = otherItemTextBox.Enabled = false;
+                otherItemLabel.Visible = false;
+                serviceComboBox.Focus();
             }
-            else if (BarcodeRadioButton.Checked)
+            else if (otherRadioButton.Checked)
             {
                 productComboBox.Visible = productComboBox.Enabled = false;
-                lbl1.Visible = false;
-                productsComboBox2.Visible = productsComboBox2.Enabled = false;
-                lbl2.Visible = false;
-                BarcodeTextBox.Visible = BarcodeTextBox.Enabled = true;
-                lblBarcode.Visible = true;
-                BarcodeTextBox.Focus();
+                productLabel.Visible = false;
+                serviceComboBox.Visible = serviceComboBox.Enabled = false;
+                serviceLabel.Visible = false;
+                otherItemTextBox.Visible = otherItemTextBox.Enabled = true;
+                otherItemLabel.Visible = true;
+                otherItemTextBox.Focus();
             }
             // Switching mode clears all three inputs, so no text from the previous mode carries
             // over.
-            productComboBox.Text = productsComboBox2.Text = BarcodeTextBox.Text = "";
+            productComboBox.Text = serviceComboBox.Text = otherItemTextBox.Text = "";
         }
 
         #region Kh
@@ -296,62 +296,65 @@ namespace TalveBex.Factor
             // SelectedIndex is -1 when the box is cleared, so no product is read.
             if (productComboBox.SelectedIndex < 0)
                 return;
-            double PriceF = products[productComboBox.SelectedIndex].Price;
-            double BuyF = products[productComboBox.SelectedIndex].Buy;
-            double OffF = products[productComboBox.SelectedIndex].Sell;
+            double PriceF = AssetList[productComboBox.SelectedIndex].Price;
+            double BuyF = AssetList[productComboBox.SelectedIndex].ExtraValue1;
+            double OffF = AssetList[productComboBox.SelectedIndex].ExtraValue2;
 
-            numBarcodeCount.Text = "";
-            PriceTextBox.Text = PriceF.ToString();
-            numBarcodeAmount.Text = BuyF.ToString();
-            numPointSale.Text = OffF.ToString();
+            discountPercentTextBox.Text = "";
+            priceTextBox.Text = PriceF.ToString();
+            discountTextBox.Text = BuyF.ToString();
+            taxPercentTextBox.Text = OffF.ToString();
             double val;
-            if (double.TryParse(AmountTextBox.Text, out val))
-                numPoin.Text = ((PriceF * val - BuyF) * (OffF / 100)).ToString();
+            if (double.TryParse(quantityTextBox.Text, out val))
+                taxTextBox.Text = ((PriceF * val - BuyF) * (OffF / 100)).ToString();
             else
-                numPoin.Text = AppMessages.Calculation;
-            lblBarcodeCount.Text = products[productComboBox.SelectedIndex].ProductType;
-            numMore.Text = "";
-            // Stock is only looked up when Exists is non-zero.
-            if (products[productComboBox.SelectedIndex].Exists != 0)
+                taxTextBox.Text = "0";
+            stockUnitLabel.Text = AssetList[productComboBox.SelectedIndex].TypeName;
+            stockTextBox.Text = "";
+            // Stock is only looked up when ExtraNumber is non-zero.
+            if (AssetList[productComboBox.SelectedIndex].ExtraNumber != 0)
             {
-                // These two software modes read stock through the Storage property after a call.
-                // Other modes use the call's return value directly.
-                if (Soft.ActiveSoft == Constants.Softwares.AccountingPlus || Soft.ActiveSoft == Constants.Softwares.AS)
+                // These two software modes and the others both read stock through the stock
+                // calculator (all warehouses, nothing going out).
+                if (AppConstants.Software == Constants.Softwares.AccountingPlus || AppConstants.Software == Constants.Softwares.AS)
                 {
-                    Expenses.AccountingVersion_50.PageProduct.ManageProductStorageCount(products[productComboBox.SelectedIndex].Id, 0, 0);
-                    numMore.Text = Utils.ToNumberStringList(Expenses.AccountingVersion_50.PageProduct.Storage, false, true);
+                    My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(AssetList[productComboBox.SelectedIndex].ID, 0, 0);
+                    stockTextBox.Text = Utils.ToNumberStringList(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.f2qCY91qa6, false, true);
                 }
                 else
-                    numMore.Text = Utils.ToNumberStringList(Expenses.AccountingVersion_50.PageProduct.ManageProductStorageCount(products[productComboBox.SelectedIndex].Id), false, true);
+                {
+                    My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(AssetList[productComboBox.SelectedIndex].ID, 0, 0);
+                    stockTextBox.Text = Utils.ToNumberStringList(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.f2qCY91qa6, false, true);
+                }
             }
 
-            BackAddButton.Enabled = false;
+            addRowButton.Enabled = false;
             if (productComboBox.SelectedIndex >= 0)
-                BackAddButton.Enabled = true;
+                addRowButton.Enabled = true;
         }
 
         void productSelectButton2_Click(object sender, EventArgs e)
         {
             // The item is picked by an exact name match with the general-product message. If there
             // is none, Find returns null.
-            productComboBox.SelectedItem = products.Find(delegate(__ProductItem tp) { return tp.Name == AppMessages.GeneralProduct; });
+            productComboBox.SelectedItem = AssetList.Find(delegate(ProductItem tp) { return tp.Name == "کالای عمومی"; });
         }      
 
         void BackDeleteButton_Click(object sender, EventArgs e)
         {
             // The line total is subtracted before the row is removed, since it is read from that
             // row.
-            sumFactor -= double.Parse(rowsListView.SelectedItems[0].SubItems[8].Text);
-            SumTextBox.Text = sumFactor.ToString();
-            totalFactor = sumFactor - double.Parse(DiscountUpTextBox.Text) + double.Parse(PaymentTextBox.Text);
-            TotalTextBox.Text = totalFactor.ToString();
+            commodityAmount -= double.Parse(rowsListView.SelectedItems[0].SubItems[8].Text);
+            totalAmountTextBox.Text = commodityAmount.ToString();
+            currencyRate = commodityAmount - double.Parse(cashAmountTextBox.Text) + double.Parse(creditAmountTextBox.Text);
+            payableAmountTextBox.Text = currencyRate.ToString();
             rowsListView.SelectedItems[0].Remove();
             // The save and add buttons are disabled after any deletion, including when rows
             // remain.
-            AddButton.Enabled = SaveFactorButton.Enabled = false;
-            AddButton.BackColor = SaveFactorButton.BackColor = System.Drawing.SystemColors.Control;
-            BackEditButton.Enabled = BackDeleteButton.Enabled = 
-                EditButton.Enabled = BackProductSelectButton.Enabled = false;
+            deleteRowButton.Enabled = editRowButton.Enabled = false;
+            deleteRowButton.BackColor = editRowButton.BackColor = System.Drawing.SystemColors.Control;
+            moveUpButton.Enabled = moveFirstButton.Enabled = 
+                moveDownButton.Enabled = moveLastButton.Enabled = false;
             // Rows are renumbered from 1 so the numbering has no gaps after a removal.
             for (int i = 0; i < rowsListView.Items.Count; i++)
             {
@@ -365,18 +368,18 @@ namespace TalveBex.Factor
         {
             // Everything is disabled first, then only the parts used by the chosen date type are
             // enabled again. Any other index leaves all of them disabled.
-            pnlTime.Enabled = txtTime.Enabled = lbl6.Enabled = cmbTime.Enabled = false;
-            if (cmbDateType.SelectedIndex == 1)
+            paymentListPanel.Enabled = paymentDescriptionTextBox.Enabled = paymentDescriptionLabel.Enabled = paymentMethodComboBox.Enabled = false;
+            if (paymentTypeComboBox.SelectedIndex == 1)
             {
-                lbl6.Enabled = txtTime.Enabled = cmbTime.Enabled = true;
+                paymentDescriptionLabel.Enabled = paymentDescriptionTextBox.Enabled = paymentMethodComboBox.Enabled = true;
             }
-            else if (cmbDateType.SelectedIndex == 2)
+            else if (paymentTypeComboBox.SelectedIndex == 2)
             {
-                lbl6.Enabled = txtTime.Enabled = true;
+                paymentDescriptionLabel.Enabled = paymentDescriptionTextBox.Enabled = true;
             }
-            else if (cmbDateType.SelectedIndex == 3)
+            else if (paymentTypeComboBox.SelectedIndex == 3)
             {
-                pnlTime.Enabled = true;
+                paymentListPanel.Enabled = true;
             }
         }       
         #endregion

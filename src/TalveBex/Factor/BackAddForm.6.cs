@@ -20,14 +20,14 @@ namespace TalveBex.Factor
         {
             // A negative index means nothing is selected. Indexing the list with -1 below would
             // throw, so this check must come first.
-            if (O6Sa9wNYRyw.SelectedIndex < 0)
+            if (productComboBox.SelectedIndex < 0)
             {
                 MessageBoxFa.Show(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1800961704 >> 3 ^ -224794453), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1823214336 ^ 1823244852), MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
             }
 
-            int ProductID = Cn7aO6tgR9c[O6Sa9wNYRyw.SelectedIndex].Jf3vasjXdir;
-            int DepotID = Cn7aO6tgR9c[O6Sa9wNYRyw.SelectedIndex].D7hvaGPq1C5;
+            int ProductID = AssetList[productComboBox.SelectedIndex].ID;
+            int DepotID = AssetList[productComboBox.SelectedIndex].ExtraNumber;
             // A depot ID of 0 marks a line with no warehouse. Such a line cannot be repriced
             // through the product dialog.
             if (DepotID == 0)
@@ -35,8 +35,8 @@ namespace TalveBex.Factor
                 MessageBoxFa.Show(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(960989332 ^ 962432690), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1926140698 + -1047873306) ^ 878298420), MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
             }
-            string TemporarilyStore = Cn7aO6tgR9c[O6Sa9wNYRyw.SelectedIndex].xjPvaeKrKYm,
-                OperatingStore = Cn7aO6tgR9c[O6Sa9wNYRyw.SelectedIndex].YZAvakeIfZq;
+            string TemporarilyStore = AssetList[productComboBox.SelectedIndex].ExtraText1,
+                OperatingStore = AssetList[productComboBox.SelectedIndex].ExtraText2;
 
             // The stored line and the on-screen fields are only touched when the dialog ends with
             // OK. Cancel leaves everything as it was.
@@ -50,25 +50,25 @@ namespace TalveBex.Factor
                 // product row exists.
                 g.Read();
 
-                xhGuktvafHa50ibdSZMv Item = Cn7aO6tgR9c[O6Sa9wNYRyw.SelectedIndex];
+                ProductItem Item = AssetList[productComboBox.SelectedIndex];
 
 
                 // The three values are parsed from the text form of the columns. A DBNull or an
                 // empty string makes double.Parse throw.
-                Item.eYZvaLTA6Sh = double.Parse(g[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1367278326 ^ -1366212018)].ToString());
-                Item.YHAvaXacw0Q = double.Parse(g[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2141036344 ^ 2140023210)].ToString());
-                Item.UWqva5iJPcb = double.Parse(g[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(811457094 >> 6 ^ 13689073)].ToString());
+                Item.Price = double.Parse(g[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1367278326 ^ -1366212018)].ToString());
+                Item.ExtraValue1 = double.Parse(g[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2141036344 ^ 2140023210)].ToString());
+                Item.ExtraValue2 = double.Parse(g[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(811457094 >> 6 ^ 13689073)].ToString());
 
                 // Writing the item back keeps the change in the list even if the element type is a
                 // value type. For a value type, the edits to the local copy would otherwise be
                 // lost.
-                Cn7aO6tgR9c[O6Sa9wNYRyw.SelectedIndex] = Item;
+                AssetList[productComboBox.SelectedIndex] = Item;
 
-                s5Ka9vDb8hZ.Text = g[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1719753468 ^ -1720772032)].ToString();
+                priceTextBox.Text = g[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1719753468 ^ -1720772032)].ToString();
 
                 // This field is the quantity times the per-unit value. With 3 units at a per-unit
                 // value of 10 it is 30.
-                pcJa9Wt0GiZ.Text = (Item.YHAvaXacw0Q * double.Parse(dfHa9IIKJxx.Text)).ToString();
+                discountTextBox.Text = (Item.ExtraValue1 * double.Parse(quantityTextBox.Text)).ToString();
 
                 double NetAmount = 0;
                 // If any text fails to parse, NetAmount stays 0 and the share shown below becomes
@@ -77,12 +77,12 @@ namespace TalveBex.Factor
                 {
                     // Net amount is quantity times price minus the field above. With 3 units at
                     // 100 and 30 deducted it is 270.
-                    NetAmount = (double.Parse(dfHa9IIKJxx.Text) * double.Parse(s5Ka9vDb8hZ.Text)) - double.Parse(pcJa9Wt0GiZ.Text);
+                    NetAmount = (double.Parse(quantityTextBox.Text) * double.Parse(priceTextBox.Text)) - double.Parse(discountTextBox.Text);
                 }
                 catch { }
 
                 // The result is a percentage of the net amount. For 270 at 5 the share is 13.5.
-                E9KaNseDTkk.Text = (NetAmount * Item.UWqva5iJPcb / 100).ToString();
+                taxTextBox.Text = (NetAmount * Item.ExtraValue2 / 100).ToString();
 
                 g.Close();
                 TalveBex.Common.SqlHelper.Connection.Close();
@@ -164,7 +164,7 @@ namespace TalveBex.Factor
                     {
                         // Rows are matched to their source items by comparing the integer in Tag
                         // with the item's ID. A Tag that is not an integer makes int.Parse throw.
-                        if (Cn7aO6tgR9c.Find(delegate(xhGuktvafHa50ibdSZMv item) { if (int.Parse(rowsListView.Items[i].Tag.ToString()) == item.Jf3vasjXdir) { return true; } else { return false; } }).D7hvaGPq1C5 > 0)
+                        if (AssetList.Find(delegate(ProductItem item) { if (int.Parse(rowsListView.Items[i].Tag.ToString()) == item.ID) { return true; } else { return false; } }).ExtraNumber > 0)
                         {
                             IsNotDepot = false;
                             break;
@@ -206,9 +206,9 @@ namespace TalveBex.Factor
                     // must match the order of the placeholders in the SQL.
                     Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1491505953 ^ -1491852693), FactorID);
                     Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1933921780 << 4 ^ 878285196), FactorPrefix);
-                    Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1804126683 ^ 1804261493), EGraOutYV3s[twga9ff3mbT.SelectedIndex].Jf3vasjXdir);
-                    Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1345605820 >> 5 ^ 42438851), EGraOutYV3s[twga9ff3mbT.SelectedIndex].H6ivaDIM5kH);
-                    Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-415259143 ^ -416093419), pLLa9Cx1RMZ.Value);
+                    Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1804126683 ^ 1804261493), STList[customerComboBox.SelectedIndex].ID);
+                    Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1345605820 >> 5 ^ 42438851), STList[customerComboBox.SelectedIndex].Name);
+                    Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-415259143 ^ -416093419), datePicker.Value);
                     Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1800961704 >> 3 ^ -224401721), fisId);
                     Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1448029553 ^ 1447632839), User.CurrentUser.ID);
 
@@ -227,7 +227,7 @@ namespace TalveBex.Factor
                     for (int i = 0; i < rowsListView.Items.Count; i++)
                     {
                         // Rows without a depot are skipped and consume no line ID.
-                        if (Cn7aO6tgR9c.Find(delegate(xhGuktvafHa50ibdSZMv item) { if (int.Parse(rowsListView.Items[i].Tag.ToString()) == item.Jf3vasjXdir) { return true; } else { return false; } }).D7hvaGPq1C5 == 0)
+                        if (AssetList.Find(delegate(ProductItem item) { if (int.Parse(rowsListView.Items[i].Tag.ToString()) == item.ID) { return true; } else { return false; } }).ExtraNumber == 0)
                             continue;
 
                         ItemID++;
@@ -272,7 +272,7 @@ namespace TalveBex.Factor
 
                     for (int i = 0; i < rowsListView.Items.Count; i++)
                     {
-                        if (Cn7aO6tgR9c.Find(delegate(xhGuktvafHa50ibdSZMv item) { if (int.Parse(rowsListView.Items[i].Tag.ToString()) == item.Jf3vasjXdir) { return true; } else { return false; } }).D7hvaGPq1C5 > 0)
+                        if (AssetList.Find(delegate(ProductItem item) { if (int.Parse(rowsListView.Items[i].Tag.ToString()) == item.ID) { return true; } else { return false; } }).ExtraNumber > 0)
                         {
                             IsNotDepot = false;
                             break;
@@ -327,9 +327,9 @@ namespace TalveBex.Factor
                         // SQL.
                         Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(275406766 ^ 275190042), FactorID2);
                         Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1345605820 >> 5 ^ 42789961), FactorPrefix);
-                        Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1994744645 ^ 1994879723), EGraOutYV3s[twga9ff3mbT.SelectedIndex].Jf3vasjXdir);
-                        Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2098359381 ^ -2098486803), EGraOutYV3s[twga9ff3mbT.SelectedIndex].H6ivaDIM5kH);
-                        Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-877601422 ^ -876768354), pLLa9Cx1RMZ.Value);
+                        Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1994744645 ^ 1994879723), STList[customerComboBox.SelectedIndex].ID);
+                        Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2098359381 ^ -2098486803), STList[customerComboBox.SelectedIndex].Name);
+                        Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-877601422 ^ -876768354), datePicker.Value);
                         Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(144235526 ^ 143903466), fisId);
                         Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1852959844)) ^ 1853349586), User.CurrentUser.ID);
 
@@ -344,10 +344,10 @@ namespace TalveBex.Factor
                         SqlCommand = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1926140698 + -1047873306) ^ 876824204);
                         OleDbCommand Command = new OleDbCommand(SqlCommand, TalveBex.Common.SqlHelper.Connection);
 
-                        Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1061529284 ^ 1061664618), EGraOutYV3s[twga9ff3mbT.SelectedIndex].Jf3vasjXdir);
-                        Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1217072273 ^ -1217216215), EGraOutYV3s[twga9ff3mbT.SelectedIndex].H6ivaDIM5kH);
-                        Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-200805825 ^ 200622892), pLLa9Cx1RMZ.Value);
-                        Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1823214336 ^ 1822508040), this.dvwaOPMx1XT.Text);
+                        Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1061529284 ^ 1061664618), STList[customerComboBox.SelectedIndex].ID);
+                        Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1217072273 ^ -1217216215), STList[customerComboBox.SelectedIndex].Name);
+                        Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-200805825 ^ 200622892), datePicker.Value);
+                        Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1823214336 ^ 1822508040), this.descriptionTextBox.Text);
                         Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(176979950 >> 5 ^ 5394761), User.CurrentUser.ID);
 
                         Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1812476915 ^ -1812299079), FactorID);
@@ -366,7 +366,7 @@ namespace TalveBex.Factor
                     // above.
                     for (int i = 0; i < rowsListView.Items.Count; i++)
                     {
-                        if (Cn7aO6tgR9c.Find(delegate(xhGuktvafHa50ibdSZMv item) { if (int.Parse(rowsListView.Items[i].Tag.ToString()) == item.Jf3vasjXdir) { return true; } else { return false; } }).D7hvaGPq1C5 == 0)
+                        if (AssetList.Find(delegate(ProductItem item) { if (int.Parse(rowsListView.Items[i].Tag.ToString()) == item.ID) { return true; } else { return false; } }).ExtraNumber == 0)
                             continue;
 
                         ItemID++;
@@ -419,39 +419,39 @@ namespace TalveBex.Factor
             // n only receives TryParse output. The checks exist so that Parse below does not see
             // bad text.
             double n = 0;
-                if (double.TryParse(this.s5Ka9vDb8hZ.Text, out n) && double.TryParse(this.dfHa9IIKJxx.Text, out n))
+                if (double.TryParse(this.priceTextBox.Text, out n) && double.TryParse(this.quantityTextBox.Text, out n))
             {
                 // The try still matters if the texts change between the check and the parse.
                 try
                 {
-                    this.GHAa936KhlJ.Text = (double.Parse(this.s5Ka9vDb8hZ.Text) * double.Parse(this.dfHa9IIKJxx.Text)).ToString();
+                    this.rowAmountTextBox.Text = (double.Parse(this.priceTextBox.Text) * double.Parse(this.quantityTextBox.Text)).ToString();
                 }
                 catch { }
             }
 
-                if (double.TryParse(this.dfHa9IIKJxx.Text, out n))
+                if (double.TryParse(this.quantityTextBox.Text, out n))
             {
                 // With no product selected, indexing with -1 throws, and the catch leaves the
                 // field unchanged.
                 try
                 {
-                    JiVa975ZYaq.Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1635851588 ^ -1635850938);
-                    this.pcJa9Wt0GiZ.Text = (double.Parse(this.dfHa9IIKJxx.Text) * Cn7aO6tgR9c[O6Sa9wNYRyw.SelectedIndex].YHAvaXacw0Q).ToString();
+                    discountPercentTextBox.Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1635851588 ^ -1635850938);
+                    this.discountTextBox.Text = (double.Parse(this.quantityTextBox.Text) * AssetList[productComboBox.SelectedIndex].ExtraValue1).ToString();
                 }
                 catch { }
             }
 
             // Price text is not checked here. A bad price is caught and the share keeps its last
             // value.
-            if (double.TryParse(this.dfHa9IIKJxx.Text, out n) && double.TryParse(this.eZLaN2FckMV.Text, out n) && double.TryParse(this.pcJa9Wt0GiZ.Text, out n))
+            if (double.TryParse(this.quantityTextBox.Text, out n) && double.TryParse(this.taxPercentTextBox.Text, out n) && double.TryParse(this.discountTextBox.Text, out n))
             {
                 try
                 {
-                    double Discount = double.Parse(this.eZLaN2FckMV.Text);
-                    double NetAmount = double.Parse(this.s5Ka9vDb8hZ.Text) * double.Parse(this.dfHa9IIKJxx.Text) - double.Parse(this.pcJa9Wt0GiZ.Text);
+                    double Discount = double.Parse(this.taxPercentTextBox.Text);
+                    double NetAmount = double.Parse(this.priceTextBox.Text) * double.Parse(this.quantityTextBox.Text) - double.Parse(this.discountTextBox.Text);
                     // Same formula as in AddItemButton_Click. The percentage comes from
-                    // eZLaN2FckMV instead of from the stored item.
-                    E9KaNseDTkk.Text = (NetAmount * Discount / 100).ToString();
+                    // taxPercentTextBox instead of from the stored item.
+                    taxTextBox.Text = (NetAmount * Discount / 100).ToString();
                 }
                 catch { }
             }

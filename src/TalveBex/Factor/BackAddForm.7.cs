@@ -20,9 +20,9 @@ namespace TalveBex.Factor
                 // Both parses write into the same variable, so it only gates the update: the line
                 // total is recomputed only when both fields hold numbers, e.g. 3 × 2500 gives
                 // 7500. Otherwise the total keeps its last value.
-                if (double.TryParse(dfHa9IIKJxx.Text, out amount) && double.TryParse(s5Ka9vDb8hZ.Text, out amount))
+                if (double.TryParse(quantityTextBox.Text, out amount) && double.TryParse(priceTextBox.Text, out amount))
                 {
-                    GHAa936KhlJ.Text = (double.Parse(dfHa9IIKJxx.Text) * double.Parse(s5Ka9vDb8hZ.Text)).ToString();
+                    rowAmountTextBox.Text = (double.Parse(quantityTextBox.Text) * double.Parse(priceTextBox.Text)).ToString();
                 }
             }
             catch
@@ -36,13 +36,13 @@ namespace TalveBex.Factor
             // The total, discount and tax fields must all parse before the net amount is shown.
             // While any of them is being edited into a non-number, the net field keeps its old
             // value.
-            if (double.TryParse(GHAa936KhlJ.Text, out amount) && double.TryParse(pcJa9Wt0GiZ.Text, out amount) && double.TryParse(E9KaNseDTkk.Text, out amount))
+            if (double.TryParse(rowAmountTextBox.Text, out amount) && double.TryParse(discountTextBox.Text, out amount) && double.TryParse(taxTextBox.Text, out amount))
             {
                 try
                 {
 
                     // Net is total minus discount plus tax, e.g. 7500 − 750 + 675 = 7425.
-                    WRia96ZiuKt.Text = (double.Parse(GHAa936KhlJ.Text) - double.Parse(pcJa9Wt0GiZ.Text) + double.Parse(E9KaNseDTkk.Text)).ToString();
+                    netAmountTextBox.Text = (double.Parse(rowAmountTextBox.Text) - double.Parse(discountTextBox.Text) + double.Parse(taxTextBox.Text)).ToString();
                 }
                 catch
                 { }
@@ -60,17 +60,17 @@ namespace TalveBex.Factor
 
             try
             {
-                rate = double.Parse(JiVa975ZYaq.Text);
+                rate = double.Parse(discountPercentTextBox.Text);
                 if (rate > 100)
                 {
                     rate = 100;
                 }
-                totalPrice = double.Parse(dfHa9IIKJxx.Text) * double.Parse(s5Ka9vDb8hZ.Text);
+                totalPrice = double.Parse(quantityTextBox.Text) * double.Parse(priceTextBox.Text);
             }
             catch
             {}
             // For example, 3 × 2500 at a rate of 10 gives (7500 × 10) / 100 = 750.
-            pcJa9Wt0GiZ.Text = ((totalPrice * rate) / 100).ToString();
+            discountTextBox.Text = ((totalPrice * rate) / 100).ToString();
         }
 
         private void tsmCollopseAll_Click(object sender, EventArgs e)
@@ -98,7 +98,7 @@ namespace TalveBex.Factor
                 // Each payment gets a new tag from the shared counter so list rows can be mapped
                 // back to entries in the list. The same counter is used when loading, so added and
                 // loaded payments never share a tag.
-                frm.pay.FinanceTag = ++zgpaOhxkQAN;
+                frm.pay.FinanceTag = ++fis_type_Factor_Asset_Taxpayer;
                 faclist.Add(frm.pay);
                 FillFinanceList();
 
@@ -139,12 +139,12 @@ namespace TalveBex.Factor
             double totalPrice = 0;
             try
             {
-                rate = double.Parse(eZLaN2FckMV.Text);
-                totalPrice = (double.Parse(dfHa9IIKJxx.Text) * double.Parse(s5Ka9vDb8hZ.Text)) - double.Parse(pcJa9Wt0GiZ.Text);
+                rate = double.Parse(taxPercentTextBox.Text);
+                totalPrice = (double.Parse(quantityTextBox.Text) * double.Parse(priceTextBox.Text)) - double.Parse(discountTextBox.Text);
             }
             catch
             {}
-            E9KaNseDTkk.Text = ((totalPrice * rate) / 100).ToString();
+            taxTextBox.Text = ((totalPrice * rate) / 100).ToString();
         }
 
         private void FillFinanceList()
@@ -171,7 +171,7 @@ namespace TalveBex.Factor
                     strItem[index++] = item.FinanceID.ToString();
                 }
 
-                strItem[index++] = PersianDateTools.GetPersianDateString(item.FinanceDate);
+                strItem[index++] = Utilities.DateTools.ToPersianDateString(item.FinanceDate);
                 strItem[index++] = Utils.ToNumberStringList(item.FinancePrice, true);
                 strItem[index++] = Finance.GetFinanceType(item.FinanceType);
                 strItem[index++] = item.BankName;
@@ -184,13 +184,13 @@ namespace TalveBex.Factor
                 financeTotal += item.FinancePrice;
             }
 
-            dgSaNMMFpYY.Text = "مجموع دستمزد:" + Utils.ToNumberStringList(financeTotal, true) + " " + CurrencyLabel.Currency;
+            paymentStatusLabel1.Text = "مجموع دستمزد:" + Utils.ToNumberStringList(financeTotal, true) + " " + CurrencyLabel.Currency;
 
-            // The remaining amount is umOaOmxBKHk minus the payments listed here, so it goes
+            // The remaining amount is currencyRate minus the payments listed here, so it goes
             // negative when more has been paid than that amount.
-            r8DaNwuD33o.Text = "مانده دستمزد:" + Utils.ToNumberStringList(umOaOmxBKHk - financeTotal, true) + " " + CurrencyLabel.Currency;
+            paymentStatusLabel3.Text = "مانده دستمزد:" + Utils.ToNumberStringList(currencyRate - financeTotal, true) + " " + CurrencyLabel.Currency;
 
-            KdjaNjUpsBX.Text = paymentListView.Items.Count.ToString();
+            paymentStatusLabel5.Text = paymentListView.Items.Count.ToString();
             // The list was just rebuilt with nothing selected, so the delete button is turned off
             // to match.
             deletePaymentButton.Enabled = false;
@@ -204,14 +204,14 @@ namespace TalveBex.Factor
             {
                 int result = Finance.FinanceDelete("BackFactors", fisId);
 
-                if (UjmaOrnRwb3 == 1 || UjmaOrnRwb3 == 2 || UjmaOrnRwb3 == 3)
+                if (taskId == 1 || taskId == 2 || taskId == 3)
                 {
                     if (result == 0)
                     {
                         OleDbCommand cmdInsert = new OleDbCommand("insert into Relations(RelationID,RelationDate,Credit) values(?,?,?)", TalveBex.Common.SqlHelper.Connection);
-                        cmdInsert.Parameters.AddWithValue("v0", this.GvPaOtRa2Fx);
-                        cmdInsert.Parameters.AddWithValue("v1", this.Dg3aOQNipej);
-                        cmdInsert.Parameters.AddWithValue("v2",this.qelaOKfRF6j );
+                        cmdInsert.Parameters.AddWithValue("v0", this.assistantStatusNo);
+                        cmdInsert.Parameters.AddWithValue("v1", this.commoditySelectTime);
+                        cmdInsert.Parameters.AddWithValue("v2",this.factorAmount );
                         result = cmdInsert.ExecuteNonQuery();
                     }
                 }
@@ -220,24 +220,24 @@ namespace TalveBex.Factor
 
             // For choices 1 and 2, any payments in the list are thrown away. A single payment for
             // the whole amount takes their place.
-            if (IXmaNISZPs9.SelectedIndex == 1 || IXmaNISZPs9.SelectedIndex == 2)
+            if (paymentTypeComboBox.SelectedIndex == 1 || paymentTypeComboBox.SelectedIndex == 2)
             {
                 int typeKala = 0;
-                if (IXmaNISZPs9.SelectedIndex > 0)
+                if (paymentTypeComboBox.SelectedIndex > 0)
                 {
                     // The stored type is the selected index plus one. A bank code of 0 below
                     // overrides it to 1.
-                    typeKala = IXmaNISZPs9.SelectedIndex + 1;
+                    typeKala = paymentTypeComboBox.SelectedIndex + 1;
                 }
                 int bankID = -1;
                 string bankName = "";
-                if (IXmaNISZPs9.SelectedIndex == 1)
+                if (paymentTypeComboBox.SelectedIndex == 1)
                 {
-                    BankParam selectedBank = (BankParam)KEYaNYjOpMc.SelectedItem;
-                    bankID = selectedBank.BankCode;
-                    bankName = selectedBank.BankName;
+                    ProductItem selectedBank = (ProductItem)paymentMethodComboBox.SelectedItem;
+                    bankID = selectedBank.ID;
+                    bankName = selectedBank.Name;
 
-                    if (selectedBank.BankCode == 0)
+                    if (selectedBank.ID == 0)
                     {
                         typeKala = 1;
                     }
@@ -246,19 +246,19 @@ namespace TalveBex.Factor
                 faclist.Clear();
                 Finance finance = new Finance();
                 finance.FinanceID = 0;
-                finance.FinanceDate = pLLa9Cx1RMZ.Value.Value;
-                finance.FinancePrice = umOaOmxBKHk;
-                finance.FinanceDesc = TE4aNVMWUVm.Text;
+                finance.FinanceDate = datePicker.Value.Value;
+                finance.FinancePrice = currencyRate;
+                finance.FinanceDesc = paymentDescriptionTextBox.Text;
                 finance.FinancePeygiri = "";
                 finance.FinanceType = typeKala.ToString();
                 finance.BankID = bankID;
                 finance.BankName = bankName;
                 faclist.Add(finance);
-                Finance.FinanceAdd("BackFactors", fisId, faclist, EGraOutYV3s[twga9ff3mbT.SelectedIndex].BankCode, EGraOutYV3s[twga9ff3mbT.SelectedIndex].BankName);
+                Finance.FinanceAdd("BackFactors", fisId, faclist, STList[customerComboBox.SelectedIndex].ID, STList[customerComboBox.SelectedIndex].Name);
             }
-            else if (IXmaNISZPs9.SelectedIndex == 3 && faclist.Count > 0)
+            else if (paymentTypeComboBox.SelectedIndex == 3 && faclist.Count > 0)
             {
-                Finance.FinanceAdd("BackFactors", fisId, faclist, EGraOutYV3s[twga9ff3mbT.SelectedIndex].BankCode, EGraOutYV3s[twga9ff3mbT.SelectedIndex].BankName);
+                Finance.FinanceAdd("BackFactors", fisId, faclist, STList[customerComboBox.SelectedIndex].ID, STList[customerComboBox.SelectedIndex].Name);
             }
 
             return;
@@ -270,19 +270,19 @@ namespace TalveBex.Factor
             foreach (var item in faclist)
             {
                 // Loaded payments take tags from the same counter that new ones use.
-                item.FinanceTag = ++zgpaOhxkQAN;
+                item.FinanceTag = ++fis_type_Factor_Asset_Taxpayer;
             }
         }
 
         private void cmbFactorTarigh_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (twga9ff3mbT.SelectedIndex < 0)
+            if (customerComboBox.SelectedIndex < 0)
             {
                 MessageBoxFa.Show("لطفا نوع بانک را مشخص نمایید", "خطا", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
             }
             else
             {
-                ShowPersonForm frm = new ShowPersonForm(EGraOutYV3s[twga9ff3mbT.SelectedIndex].BankCode);
+                ShowPersonForm frm = new ShowPersonForm(STList[customerComboBox.SelectedIndex].ID);
                 frm.ShowDialog();
             }
         }
@@ -290,10 +290,10 @@ namespace TalveBex.Factor
         private void cmbFactorTarigh_TextChanged(object sender, EventArgs e)
         {
             // The button is enabled only while an item is selected in the list of banks.
-            mxtaNSJl411.Enabled = false;
-            if (twga9ff3mbT.SelectedIndex >= 0)
+            customerInfoButton.Enabled = false;
+            if (customerComboBox.SelectedIndex >= 0)
             {
-                mxtaNSJl411.Enabled = true;
+                customerInfoButton.Enabled = true;
             }
         }
 

@@ -176,7 +176,7 @@ namespace TalveBex.Factor {
             this.headerValidator.SetRequired( this.customerComboBox, true );
             this.customerComboBox.Size = new Size( 253, 21 );
             this.customerComboBox.TabIndex = 203;
-            this.customerComboBox.SelectedIndexChanged += new EventHandler( this.customerComboBox_SelectedIndexChanged );
+            this.customerComboBox.SelectedIndexChanged += new EventHandler( this.cmbFactorTarigh_TextChanged );
             // 
             // cashAmountTextBox
             // 
@@ -192,7 +192,7 @@ namespace TalveBex.Factor {
             this.cashAmountTextBox.Size = new Size( 117, 21 );
             this.cashAmountTextBox.TabIndex = 208;
             this.cashAmountTextBox.Text = StringTable.Default.Get( unchecked( -1894780959 + 349886058 ) ^ -1544896079 );
-            this.cashAmountTextBox.TextChanged += new EventHandler( this.amountTextBox_TextChanged );
+            this.cashAmountTextBox.TextChanged += new EventHandler( this.SumTextBox_Leave );
             // 
             // creditAmountTextBox
             // 
@@ -208,7 +208,7 @@ namespace TalveBex.Factor {
             this.creditAmountTextBox.Size = new Size( 117, 21 );
             this.creditAmountTextBox.TabIndex = 210;
             this.creditAmountTextBox.Text = StringTable.Default.Get( 812739800 ^ -1284414056 ^ -2097148230 );
-            this.creditAmountTextBox.TextChanged += new EventHandler( this.amountTextBox_TextChanged );
+            this.creditAmountTextBox.TextChanged += new EventHandler( this.SumTextBox_Leave );
             // 
             // barNoTextBox
             // 
@@ -260,7 +260,7 @@ namespace TalveBex.Factor {
             this.priceTextBox.Size = new Size( 90, 21 );
             this.priceTextBox.TabIndex = 7;
             this.priceTextBox.Text = StringTable.Default.Get( -872298405 ^ -872296543 );
-            this.priceTextBox.TextChanged += new EventHandler( this.priceTextBox_TextChanged );
+            this.priceTextBox.TextChanged += new EventHandler( this.txtSaleOutReturnDiscount_TextChanged );
             // 
             // quantityTextBox
             // 
@@ -309,7 +309,6 @@ namespace TalveBex.Factor {
             this.serviceComboBox.Size = new Size( 280, 21 );
             this.serviceComboBox.TabIndex = 3;
             this.serviceComboBox.Visible = false;
-            this.serviceComboBox.SelectedIndexChanged += new EventHandler( this.serviceComboBox_SelectedIndexChanged );
             // 
             // otherItemTextBox
             // 
@@ -322,7 +321,7 @@ namespace TalveBex.Factor {
             this.otherItemTextBox.TabIndex = 3;
             this.otherItemTextBox.TextAlign = HorizontalAlignment.Right;
             this.otherItemTextBox.Visible = false;
-            this.otherItemTextBox.KeyUp += new KeyEventHandler( this.otherItemTextBox_KeyUp );
+            this.otherItemTextBox.KeyUp += new KeyEventHandler( this.BarcodeTextBox_KeyDown );
             // 
             // discountTextBox
             // 
@@ -338,7 +337,7 @@ namespace TalveBex.Factor {
             this.discountTextBox.Size = new Size( 73, 21 );
             this.discountTextBox.TabIndex = 9;
             this.discountTextBox.Text = StringTable.Default.Get( 275406766 ^ 275404884 );
-            this.discountTextBox.TextChanged += new EventHandler( this.rowAmounts_TextChanged );
+            this.discountTextBox.TextChanged += new EventHandler( this.txtFactorVat_TextChanged );
             // 
             // taxTextBox
             // 
@@ -354,7 +353,7 @@ namespace TalveBex.Factor {
             this.taxTextBox.Size = new Size( 73, 21 );
             this.taxTextBox.TabIndex = 11;
             this.taxTextBox.Text = StringTable.Default.Get( 1804126683 ^ 1804127777 );
-            this.taxTextBox.TextChanged += new EventHandler( this.rowAmounts_TextChanged );
+            this.taxTextBox.TextChanged += new EventHandler( this.txtFactorVat_TextChanged );
             // 
             // mainGroupBox
             // 
@@ -429,7 +428,7 @@ namespace TalveBex.Factor {
             this.customerInfoButton.TabIndex = 405;
             this.toolTip.SetToolTip( this.customerInfoButton, StringTable.Default.Get( unchecked( -1408756045 + -752578939 ) ^ 2134206478 ) );
             this.customerInfoButton.UseVisualStyleBackColor = true;
-            this.customerInfoButton.Click += new EventHandler( this.customerInfoButton_Click );
+            this.customerInfoButton.Click += new EventHandler( this.cmbFactorTarigh_SelectedIndexChanged );
             // 
             // taxPercentTextBox
             // 
@@ -444,7 +443,7 @@ namespace TalveBex.Factor {
             this.taxPercentTextBox.Size = new Size( 30, 21 );
             this.taxPercentTextBox.TabIndex = 10;
             this.taxPercentTextBox.Text = StringTable.Default.Get( 275406766 ^ 275404884 );
-            this.taxPercentTextBox.TextChanged += new EventHandler( this.taxPercentTextBox_TextChanged );
+            this.taxPercentTextBox.TextChanged += new EventHandler( this.txtFactorTotalPrice_TextChanged );
             // 
             // taxPercentLabel
             // 
@@ -477,7 +476,7 @@ namespace TalveBex.Factor {
             this.discountPercentTextBox.Size = new Size( 30, 21 );
             this.discountPercentTextBox.TabIndex = 8;
             this.discountPercentTextBox.Text = StringTable.Default.Get( 312821437 ^ 312820039 );
-            this.discountPercentTextBox.TextChanged += new EventHandler( this.discountPercentTextBox_TextChanged );
+            this.discountPercentTextBox.TextChanged += new EventHandler( this.txtFactorVat_TextChanged_1 );
             // 
             // discountPercentLabel
             // 
@@ -503,7 +502,7 @@ namespace TalveBex.Factor {
             this.rowAmountTextBox.Size = new Size( 90, 21 );
             this.rowAmountTextBox.TabIndex = 12;
             this.rowAmountTextBox.Text = StringTable.Default.Get( unchecked( -1561875805 + 929472971 ) ^ -632403052 );
-            this.rowAmountTextBox.TextChanged += new EventHandler( this.rowAmounts_TextChanged );
+            this.rowAmountTextBox.TextChanged += new EventHandler( this.txtFactorVat_TextChanged );
             // 
             // rowAmountLabel
             // 
@@ -560,7 +559,7 @@ namespace TalveBex.Factor {
             this.editRowButton.Text = StringTable.Default.Get( ~1494061677 ^ -1493630792 );
             this.toolTip.SetToolTip( this.editRowButton, StringTable.Default.Get( unchecked( 1275744235 - 1203576093 ) ^ 71375128 ) );
             this.editRowButton.UseVisualStyleBackColor = false;
-            this.editRowButton.Click += new EventHandler( this.editRowButton_Click );
+            this.editRowButton.Click += new EventHandler( this.ProductSelectButton_Click );
             // 
             // rowDescriptionTextBox
             // 
@@ -658,7 +657,7 @@ namespace TalveBex.Factor {
             this.editItemButton.TabIndex = 17;
             this.toolTip.SetToolTip( this.editItemButton, StringTable.Default.Get( 1994744645 ^ 1996451297 ) );
             this.editItemButton.UseVisualStyleBackColor = true;
-            this.editItemButton.Click += new EventHandler( this.editItemButton_Click );
+            this.editItemButton.Click += new EventHandler( this.AddItemButton_Click );
             // 
             // serviceLabel
             // 
@@ -699,6 +698,7 @@ namespace TalveBex.Factor {
             this.otherRadioButton.TabIndex = 2;
             this.otherRadioButton.Text = StringTable.Default.Get( 346546972 ^ 346742976 );
             this.otherRadioButton.UseVisualStyleBackColor = true;
+            this.otherRadioButton.CheckedChanged += new EventHandler( this.BackSelectPersonRadioButton_CheckedChanged );
             // 
             // newProductButton
             // 
@@ -732,7 +732,7 @@ namespace TalveBex.Factor {
             this.serviceRadioButton.TabIndex = 1;
             this.serviceRadioButton.Text = StringTable.Default.Get( unchecked( 1185986605 + -1007712080 ) ^ 178892649 );
             this.serviceRadioButton.UseVisualStyleBackColor = true;
-            this.serviceRadioButton.CheckedChanged += new EventHandler( this.rowKindRadioButton_CheckedChanged );
+            this.serviceRadioButton.CheckedChanged += new EventHandler( this.BackSelectPersonRadioButton_CheckedChanged );
             // 
             // productRadioButton
             // 
@@ -746,7 +746,7 @@ namespace TalveBex.Factor {
             this.productRadioButton.TabStop = true;
             this.productRadioButton.Text = StringTable.Default.Get( 1057651064 ^ 1057636658 );
             this.productRadioButton.UseVisualStyleBackColor = true;
-            this.productRadioButton.CheckedChanged += new EventHandler( this.rowKindRadioButton_CheckedChanged );
+            this.productRadioButton.CheckedChanged += new EventHandler( this.BackSelectPersonRadioButton_CheckedChanged );
             // 
             // rowKindLabel
             // 
@@ -778,7 +778,7 @@ namespace TalveBex.Factor {
             this.deleteRowButton.Text = StringTable.Default.Get( -1367278326 ^ -1366585296 );
             this.toolTip.SetToolTip( this.deleteRowButton, StringTable.Default.Get( unchecked( 856544959 - -899942162 ) ^ 1757281779 ) );
             this.deleteRowButton.UseVisualStyleBackColor = false;
-            this.deleteRowButton.Click += new EventHandler( this.deleteRowButton_Click );
+            this.deleteRowButton.Click += new EventHandler( this.BackDeleteButton_Click );
             // 
             // addRowButton
             // 
@@ -846,7 +846,7 @@ namespace TalveBex.Factor {
             this.rowsListView.View = View.Details;
             this.rowsListView.ColumnClick += new ColumnClickEventHandler( this.OrderListView_ColumnClick );
             this.rowsListView.SelectedIndexChanged += new EventHandler( this.BackList_SelectedIndexChanged );
-            this.rowsListView.DoubleClick += new EventHandler( this.editRowButton_Click );
+            this.rowsListView.DoubleClick += new EventHandler( this.ProductSelectButton_Click );
             // 
             // rowsColumn1
             // 
@@ -1034,7 +1034,7 @@ namespace TalveBex.Factor {
             this.resizePaymentListButton.Name = StringTable.Default.Get( ~-1070040343 ^ 1070307510 );
             this.resizePaymentListButton.Size = new Size( 23, 22 );
             this.resizePaymentListButton.Text = StringTable.Default.Get( 1307431465 ^ 1306656291 );
-            this.resizePaymentListButton.Click += new EventHandler( this.resizePaymentListButton_Click );
+            this.resizePaymentListButton.Click += new EventHandler( this.tsmCollopseAll_Click );
             // 
             // paymentStatusStrip
             // 
@@ -1114,7 +1114,7 @@ namespace TalveBex.Factor {
             this.paymentTypeComboBox.Name = StringTable.Default.Get( 1057651064 ^ 1057371906 );
             this.paymentTypeComboBox.Size = new Size( 158, 21 );
             this.paymentTypeComboBox.TabIndex = 308;
-            this.paymentTypeComboBox.SelectedIndexChanged += new EventHandler( this.cmbFactorTarigh_SelectedIndexChanged );
+            this.paymentTypeComboBox.SelectedIndexChanged += new EventHandler( this.BackEditDateTimeButton_Click );
             // 
             // paymentTypeLabel
             // 
@@ -1218,7 +1218,7 @@ namespace TalveBex.Factor {
             this.creditPercentTextBox.Size = new Size( 37, 21 );
             this.creditPercentTextBox.TabIndex = 209;
             this.creditPercentTextBox.Text = StringTable.Default.Get( -807976326 ^ -807975552 );
-            this.creditPercentTextBox.TextChanged += new EventHandler( this.creditPercentTextBox_TextChanged );
+            this.creditPercentTextBox.TextChanged += new EventHandler( this.DiscountUpTextBox_TextChanged );
             // 
             // cashPercentTextBox
             // 
@@ -1233,7 +1233,7 @@ namespace TalveBex.Factor {
             this.cashPercentTextBox.Size = new Size( 37, 21 );
             this.cashPercentTextBox.TabIndex = 207;
             this.cashPercentTextBox.Text = StringTable.Default.Get( 1475742669 ^ 1475742775 );
-            this.cashPercentTextBox.TextChanged += new EventHandler( this.cashPercentTextBox_TextChanged );
+            this.cashPercentTextBox.TextChanged += new EventHandler( this.DiscountDownTextBox_TextChanged );
             // 
             // payableAmountLabel
             // 
@@ -1317,7 +1317,7 @@ namespace TalveBex.Factor {
             this.Text = StringTable.Default.Get( -351655097 ^ -351258097 );
             this.FormClosing += new FormClosingEventHandler( this.BackAddForm_FormClosing );
             this.Load += new EventHandler( this.BackAddForm_Load );
-            this.KeyDown += new KeyEventHandler( this.BackAddForm_KeyDown );
+            this.KeyDown += new KeyEventHandler( this.DiscountUpTextBox_KeyDown );
             this.mainGroupBox.ResumeLayout( false );
             this.mainGroupBox.PerformLayout();
             this.paymentGroupBox.ResumeLayout( false );

@@ -41,35 +41,35 @@ namespace TalveBex.Factor
         /// </summary>
         private bool CodeMatches1(ProductItem item)
         {
-            return item.Code == R8oa9X2sEW5.Text;
+            return item.Code == otherItemTextBox.Text;
         }
         private bool CodeMatches2(ProductItem item)
         {
-            return item.Code == R8oa9X2sEW5.Text;
+            return item.Code == otherItemTextBox.Text;
         }
         private bool BarcodeMatches1(ProductItem item)
         {
-            return item.Barcode == R8oa9X2sEW5.Text;
+            return item.Barcode == otherItemTextBox.Text;
         }
         private bool BarcodeMatches2(ProductItem item)
         {
-            return item.Barcode == R8oa9X2sEW5.Text;
+            return item.Barcode == otherItemTextBox.Text;
         }
         private bool CodeMatches3(ProductItem item)
         {
-            return item.Code == R8oa9X2sEW5.Text;
+            return item.Code == otherItemTextBox.Text;
         }
         private bool CodeMatches4(ProductItem item)
         {
-            return item.Code == R8oa9X2sEW5.Text;
+            return item.Code == otherItemTextBox.Text;
         }
         private bool BarcodeMatches3(ProductItem item)
         {
-            return item.Barcode == R8oa9X2sEW5.Text;
+            return item.Barcode == otherItemTextBox.Text;
         }
         private bool BarcodeMatches4(ProductItem item)
         {
-            return item.Barcode == R8oa9X2sEW5.Text;
+            return item.Barcode == otherItemTextBox.Text;
         }
         /// <summary>
         /// Throws if no card is selected (index 0 on an empty selection), if the Tag is null, or if
@@ -88,7 +88,7 @@ namespace TalveBex.Factor
         /// </summary>
         private bool TypeMatches(ProductItem item)
         {
-            return item.TypeName == JJpa92o0ci4.Text;
+            return item.TypeName == serviceComboBox.Text;
         }
     }
 }

@@ -167,49 +167,49 @@ namespace TalveBex.Factor
 
             // The tax caption is read again on every open, so both labels and the list column show
             // the same term.
-            label17.Text = label14.Text = ValdaLor.Code.Utils.DisplayData.TaxText + ":";
-            // Index 7 is the eighth column in the designer's order, clhProductAddTax. Reordering
+            taxLabel.Text = creditAmountLabel.Text = ValdaLor.Code.Utils.DisplayData.TaxText + ":";
+            // Index 7 is the eighth column in the designer's order, rowsColumn8. Reordering
             // or inserting columns changes which header gets the tax caption.
             rowsListView.Columns[7].Text = ValdaLor.Code.Utils.DisplayData.TaxText;
             // The currency caption is followed by a fixed rial suffix.
-            label12.Text = ValdaLor.Code.Utils.DisplayData.Currency + " ریال :";
+            payableAmountLabel.Text = ValdaLor.Code.Utils.DisplayData.Currency + " ریال :";
 
             fisId = id;
             TitleText = m;
             // In these three editions the height is scaled by 486/575, so a 575 px form becomes
             // 486 px. The multiplication comes before the integer division so the fraction is not
-            // truncated to zero. The Persian panel is then hidden, the lower panel is moved up
-            // into its space, and the statistics button is hidden.
-            if (Software.ValdaLorInfo.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.Factor ||
-                Software.ValdaLorInfo.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.Asset ||
-                Software.ValdaLorInfo.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.Taxpayer)
+            // truncated to zero. The payment group is then hidden, the totals panel is moved up
+            // into its space, and the customer-details button is hidden.
+            if (AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Factor ||
+                AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Asset ||
+                AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Taxpayer)
             {
                 //اندازه پنجره اصلی نرم افزار مرجوعات
                 Size = new Size(Size.Width, Size.Height * 486 / 575);
-                pnlPersian.Visible = false;
-                pnlPES.Location = new Point(2, 264);
-                textBox4.Size = new Size(280, 60);
-                buttoninstatsfor.Visible = false;
+                paymentGroupBox.Visible = false;
+                totalsPanel.Location = new Point(2, 264);
+                descriptionTextBox.Size = new Size(280, 60);
+                customerInfoButton.Visible = false;
             }
             // Similar-product matching stays checked only when the setting equals 2. Any other
             // value unchecks it.
             if (ValdaLor.Code.Utils.DisplayData.SimilarProduct != 2)
-                checkBox2.Checked = false;
+                optionCheckBox.Checked = false;
 
             // Each denied right both disables and hides its button. This constructor never
             // re-shows a button it hid, so a later check cannot undo an earlier one.
-            if (!UserAccess.GetFromTag(DynamicParameters.CommodityGroup).HasAccess(AccessRules.Add, false))
-                btnAdd.Enabled = btnAdd.Visible = false;
-            if (!UserAccess.GetFromTag(DynamicParameters.CommodityGroup).HasAccess(AccessRules.Edit, false))
-                btnRefresh.Enabled = btnRefresh.Visible = false;
-            // Saving depends on the assistant Add right, not on the commodity-group rights that
+            if (!UserAccess.GetFromTag("CommodityGroup").HasAccess(AccessRules.Add, false))
+                newProductButton.Enabled = newProductButton.Visible = false;
+            if (!UserAccess.GetFromTag("CommodityGroup").HasAccess(AccessRules.Edit, false))
+                editItemButton.Enabled = editItemButton.Visible = false;
+            // Adding rows depends on the assistant Add right, not on the commodity-group rights that
             // govern adding and refreshing.
-            if (!UserAccess.GetFromTag(DynamicParameters.UserAssistant).HasAccess(AccessRules.Add, false))
-                btnSave.Enabled = btnSave.Visible = false;
-            // The statistics button can be hidden twice, by edition and by missing View right. It
+            if (!UserAccess.GetFromTag("UserAssistant").HasAccess(AccessRules.Add, false))
+                addRowButton.Enabled = addRowButton.Visible = false;
+            // The customer-details button can be hidden twice, by edition and by missing View right. It
             // is visible only when neither applies.
-            if (!UserAccess.GetFromTag(DynamicParameters.UserAssistant).HasAccess(AccessRules.View, false))
-                buttoninstatsfor.Enabled = buttoninstatsfor.Visible = false;
+            if (!UserAccess.GetFromTag("UserAssistant").HasAccess(AccessRules.View, false))
+                customerInfoButton.Enabled = customerInfoButton.Visible = false;
         }
     }
 }

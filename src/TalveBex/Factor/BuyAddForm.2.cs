@@ -36,7 +36,7 @@ namespace TalveBex.Factor
             {
                 FactorRow fRow = default(FactorRow);
                 fRow.ID = (int)reader[Strings.BuyAdd2];
-                fRow.Name = Factor.Code.Utils.FarsiCorrection(reader[Strings.BuyAdd3].ToString(), reader[Strings.BuyAdd4].ToString(),
+                fRow.Name = ValdaLor.SettingsUC.NameFormatter.Combine(reader[Strings.BuyAdd3].ToString(), reader[Strings.BuyAdd4].ToString(),
                     reader[Strings.BuyAdd5].ToString());
                 fRow.Code = reader[Strings.BuyAdd6].ToString();
                 fRow.Number = Numeral.ToDouble(reader[Strings.BuyAdd7].ToString());
@@ -49,7 +49,7 @@ namespace TalveBex.Factor
                 fRow.AccNumber = Numeral.ToDouble(reader[Strings.BuyAdd12].ToString());
                 fRow.CardNumber = reader[Strings.BuyAdd13].ToString();
 
-                rdsal4gZSIj.Add(fRow);
+                stuffList.Add(fRow);
                 supplierComboBox.Items.Add(fRow);
 
                 // Only rows whose BuyAdd14 column differs from BuyAdd15 add an entry to
@@ -83,12 +83,12 @@ namespace TalveBex.Factor
                 }
                 fRow.SellerCode = reader[Strings.BuyAdd25].ToString();
 
-                iKnalx48VmM.Add(fRow);
+                sellers.Add(fRow);
                 printTemplateComboBox.Items.Add(fRow);
             }
             reader.Close();
 
-            plateTextBox.Text = Factor.Code.Utils.BuzPattern(Strings.BuyAdd56, Strings.BuyAdd57, Strings.BuyAdd58, Strings.BuyAdd59,
+            plateTextBox.Text = TalveBex.Common.SqlHelper.GetNewFactorNumber(Strings.BuyAdd56, Strings.BuyAdd57, Strings.BuyAdd58, Strings.BuyAdd59,
                 Constants.FactorPatterns.Buy);
             // Bank accounts are loaded only for editions other than Factor, Taxpayer and Asset;
             // for those, qIqaltU44Pn stays empty and the bank combo is left untouched.
@@ -104,7 +104,7 @@ namespace TalveBex.Factor
                     fRow.ID = (int)reader[Strings.BuyAdd81];
                     fRow.Name = reader[Strings.BuyAdd82].ToString();
 
-                    qIqaltU44Pn.Add(fRow);
+                    banks.Add(fRow);
                     assetComboBox.Items.Add(fRow);
                 }
                 reader.Close();
@@ -126,46 +126,46 @@ namespace TalveBex.Factor
                     plateTextBox.Text = reader[Strings.BuyAdd27].ToString();
                     // Find returns null when the seller ID is not in the list, and .Name then
                     // throws.
-                    printTemplateComboBox.Text = iKnalx48VmM.Find(r => r.ID == (int)reader[Strings.BuyAdd28]).Name;
+                    printTemplateComboBox.Text = sellers.Find(r => r.ID == (int)reader[Strings.BuyAdd28]).Name;
                     dateTimePicker.Value = (DateTime)reader[Strings.BuyAdd29];
                     totalDiscountTextBox.Text = reader[Strings.BuyAdd30].ToString();
                     grandTotalTextBox.Text = reader[Strings.BuyAdd31].ToString();
                     notesTextBox.Text = reader[Strings.BuyAdd32].ToString();
-                    RR1alCKSOnD = int.Parse(reader[Strings.BuyAdd33].ToString());
-                    n5malpBh76f = Numeral.ToDouble(reader[Strings.BuyAdd34].ToString());
-                    UD7alhWDudL = DateTime.Parse(reader[Strings.BuyAdd35].ToString());
+                    financeId = int.Parse(reader[Strings.BuyAdd33].ToString());
+                    financePrice = Numeral.ToDouble(reader[Strings.BuyAdd34].ToString());
+                    factorDate = DateTime.Parse(reader[Strings.BuyAdd35].ToString());
 
                     // Payment type and bank ID are read only in editions that keep them; otherwise
                     // both keep their current values.
                     if (TalveBex.AppConstants.Software != Constants.Softwares.Factor && TalveBex.AppConstants.Software != Constants.Softwares.Taxpayer)
                     {
-                        BxGalS5Mbyi = int.Parse(reader[Strings.BuyAdd36].ToString());
-                        DdHaliFA2Hq = int.Parse(reader[Strings.BuyAdd37].ToString());
+                        payType = int.Parse(reader[Strings.BuyAdd36].ToString());
+                        bankId = int.Parse(reader[Strings.BuyAdd37].ToString());
                     }
                     reader.Close();
 
-                    LoadFinances();
+                    LoadFinance();
 
                     // No finance rows: the payment mode comes from the stored type, where 0 and 4
                     // give index 0, 1 and 2 give bank (index 1), and 3 gives index 2.
                     if (finances.Count == 0)
                     {
                         ownershipTypeComboBox.SelectedIndex = 0;
-                        if (BxGalS5Mbyi == 0 || BxGalS5Mbyi == 4)
+                        if (payType == 0 || payType == 4)
                         {
                             ownershipTypeComboBox.SelectedIndex = 0;
                         }
-                        else if (BxGalS5Mbyi == 1 || BxGalS5Mbyi == 2)
+                        else if (payType == 1 || payType == 2)
                         {
                             ownershipTypeComboBox.SelectedIndex = 1;
                             // A bank ID of -1 means no bank was recorded, so the combo is left as
                             // it is.
-                            if (DdHaliFA2Hq > -1)
+                            if (bankId > -1)
                             {
-                                assetComboBox.Text = qIqaltU44Pn.Find(r => r.ID == DdHaliFA2Hq).Name;
+                                assetComboBox.Text = banks.Find(r => r.ID == bankId).Name;
                             }
                         }
-                        else if (BxGalS5Mbyi == 3)
+                        else if (payType == 3)
                         {
                             ownershipTypeComboBox.SelectedIndex = 2;
                         }
@@ -175,7 +175,7 @@ namespace TalveBex.Factor
                         // A single finance row that matches the header amount and date exactly is
                         // shown as a simple payment rather than a split. Any difference, even in
                         // the date, falls through to split mode.
-                        if (n5malpBh76f == finances[0].FinancePrice && UD7alhWDudL == finances[0].FinanceDate)
+                        if (financePrice == finances[0].FinancePrice && factorDate == finances[0].FinanceDate)
                         {
                             // BankID -1 with no checks maps to index 2; with checks it maps to
                             // split mode (index 3).
@@ -191,13 +191,13 @@ namespace TalveBex.Factor
                                 else
                                 {
                                     ownershipTypeComboBox.SelectedIndex = 3;
-                                    splitFinance();
+                                    ShowFinanceList();
                                 }
                             }
                             else if (finances[0].BankID > -1)
                             {
                                 ownershipTypeComboBox.SelectedIndex = 1;
-                                assetComboBox.Text = qIqaltU44Pn.Find(r => r.ID == finances[0].BankID).Name;
+                                assetComboBox.Text = banks.Find(r => r.ID == finances[0].BankID).Name;
 
                                 finances.Clear();
                             }
@@ -205,13 +205,13 @@ namespace TalveBex.Factor
                         else
                         {
                             ownershipTypeComboBox.SelectedIndex = 3;
-                            splitFinance();
+                            ShowFinanceList();
                         }
                     }
                     else if (finances.Count > 1)
                     {
                         ownershipTypeComboBox.SelectedIndex = 3;
-                        splitFinance();
+                        ShowFinanceList();
                     }
                 }
 
@@ -225,7 +225,7 @@ namespace TalveBex.Factor
                     double fToll = Numeral.ToDouble(reader[Strings.BuyAdd43].ToString());
 
                     string[] itemTexts = new string[itemsListView.Columns.Count];
-                    itemTexts[1] = Factor.Code.Utils.FarsiCorrection(reader[Strings.BuyAdd45].ToString(),
+                    itemTexts[1] = ValdaLor.SettingsUC.NameFormatter.Combine(reader[Strings.BuyAdd45].ToString(),
                         reader[Strings.BuyAdd46].ToString(), reader[Strings.BuyAdd47].ToString());
                     itemTexts[2] = reader[Strings.BuyAdd48].ToString();
                     itemTexts[3] = fPrice.ToString();
@@ -249,17 +249,17 @@ namespace TalveBex.Factor
                     fRow.Number = Numeral.ToDouble(reader[Strings.BuyAdd52].ToString());
 
                     // syKalrLEX9V keeps one entry per list row, in the same order as the items.
-                    syKalrLEX9V.Add(fRow);
+                    items.Add(fRow);
 
-                    dnIalK6d4VH += fPrice * fQnt - fVat + fToll;
+                    totalPrice += fPrice * fQnt - fVat + fToll;
                 }
                 reader.Close();
 
-                returnedTotalTextBox.Text = dnIalK6d4VH.ToString();
+                returnedTotalTextBox.Text = totalPrice.ToString();
                 // Payable equals the line total minus the totalDiscountTextBox field plus the grandTotalTextBox
                 // field. double.Parse throws if either field is empty or not numeric.
-                zHfalQORV8k = dnIalK6d4VH - double.Parse(totalDiscountTextBox.Text) + double.Parse(grandTotalTextBox.Text);
-                paymentAmountTextBox.Text = zHfalQORV8k.ToString();
+                payablePrice = totalPrice - double.Parse(totalDiscountTextBox.Text) + double.Parse(grandTotalTextBox.Text);
+                paymentAmountTextBox.Text = payablePrice.ToString();
 
                 // In split mode the label shows the remainder still unpaid, e.g. payable 1000 with
                 // splits of 300 and 200 gives 500.
@@ -271,7 +271,7 @@ namespace TalveBex.Factor
                         fPrice += f.FinancePrice;
                     }
                     itemsCaptionLabel.Text = Strings.BuyAdd53 +
-                        ValdaLor.Code.Utils.ToNumberStringList(zHfalQORV8k - fPrice, true) + Strings.VoidCharacter + ValdaLor.Controls.CurrencyLabel.Currency;
+                        ValdaLor.Code.Utils.ToNumberStringList(payablePrice - fPrice, true) + Strings.VoidCharacter + ValdaLor.Controls.CurrencyLabel.Currency;
                 }
             }
             else if (TalveBex.AppConstants.Software != Constants.Softwares.Factor && TalveBex.AppConstants.Software != Constants.Softwares.Taxpayer &&
@@ -279,9 +279,9 @@ namespace TalveBex.Factor
             {
                 // A new invoice preselects the first bank when its ID is non-zero. This indexes
                 // the list without a count check, so an empty bank list throws here.
-                if (qIqaltU44Pn[0].ID != 0)
+                if (banks[0].ID != 0)
                 {
-                    assetComboBox.Text = qIqaltU44Pn[0].Name;
+                    assetComboBox.Text = banks[0].Name;
                 }
                 else if (assetComboBox.Items.Count > 0)
                 {

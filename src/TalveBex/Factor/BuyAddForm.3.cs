@@ -21,7 +21,7 @@ namespace TalveBex.Factor
 
             // Field validation runs before the duplicate and date prompts, so the user is asked
             // questions only about valid input.
-            if (!this.mY3alqqBFao.Validate())
+            if (!this.sheetValidator.Validate())
                 return;
 
             // Duplicate numbers only warn. Answering Yes carries on and saves with the same text,
@@ -52,7 +52,7 @@ namespace TalveBex.Factor
             // the second choice. Otherwise PayID stays -1 and PayDate stays empty.
             if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Factor && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Taxpayer && this.ownershipTypeComboBox.SelectedIndex == 1)
             {
-                zr5r1JvaTvW7OQHoTsh3 order = (zr5r1JvaTvW7OQHoTsh3)this.assetComboBox.SelectedItem;
+                FactorRow order = (FactorRow)this.assetComboBox.SelectedItem;
                 PayID = order.ID;
                 PayDate = order.Name;
                 if (order.ID == 0)
@@ -84,12 +84,12 @@ namespace TalveBex.Factor
                 OleDbCommand cmd = new OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@StoreCode", storeCode);
                 cmd.Parameters.AddWithValue("@Describe", this.plateTextBox.Text);
-                cmd.Parameters.AddWithValue("@DelCode", this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].ID);
-                cmd.Parameters.AddWithValue("@DelName", this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].Name);
+                cmd.Parameters.AddWithValue("@DelCode", this.sellers[this.printTemplateComboBox.SelectedIndex].ID);
+                cmd.Parameters.AddWithValue("@DelName", this.sellers[this.printTemplateComboBox.SelectedIndex].Name);
                 cmd.Parameters.AddWithValue("@DelDate", this.dateTimePicker.Value);
                 cmd.Parameters.AddWithValue("@PriceAll", double.Parse(this.totalDiscountTextBox.Text));
                 cmd.Parameters.AddWithValue("@PriceOff", double.Parse(this.grandTotalTextBox.Text));
-                cmd.Parameters.AddWithValue("@Tottal", this.zHfalQORV8k);
+                cmd.Parameters.AddWithValue("@Tottal", this.payablePrice);
                 cmd.Parameters.AddWithValue("@PayBy", this.notesTextBox.Text);
                 // These three parameters sit between @PayBy and @UserFinal to match the column
                 // order of the longer statement. Moving them breaks the positional binding.
@@ -105,7 +105,7 @@ namespace TalveBex.Factor
                 // The new StoreCode becomes the form's key so the row inserts below link to this
                 // invoice. This also makes a second save from the same form take the update path.
                 this.factorId = storeCode;
-                this.trVaNH4LDoY();
+                this.SaveInventoryEntry();
             }
             else
             {
@@ -115,12 +115,12 @@ namespace TalveBex.Factor
 
                 OleDbCommand cmd = new OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@Describe", this.plateTextBox.Text);
-                cmd.Parameters.AddWithValue("@DelCode", this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].ID);
-                cmd.Parameters.AddWithValue("@DelName", this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].Name);
+                cmd.Parameters.AddWithValue("@DelCode", this.sellers[this.printTemplateComboBox.SelectedIndex].ID);
+                cmd.Parameters.AddWithValue("@DelName", this.sellers[this.printTemplateComboBox.SelectedIndex].Name);
                 cmd.Parameters.AddWithValue("@DelDate", this.dateTimePicker.Value);
                 cmd.Parameters.AddWithValue("@PriceAll", double.Parse(this.totalDiscountTextBox.Text));
                 cmd.Parameters.AddWithValue("@PriceOff", double.Parse(this.grandTotalTextBox.Text));
-                cmd.Parameters.AddWithValue("@Tottal", this.zHfalQORV8k);
+                cmd.Parameters.AddWithValue("@Tottal", this.payablePrice);
                 cmd.Parameters.AddWithValue("@PayBy", this.notesTextBox.Text);
                 if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Factor && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Taxpayer)
                 {
@@ -132,7 +132,7 @@ namespace TalveBex.Factor
                 cmd.Parameters.AddWithValue("@val", this.factorId);
                 _ = cmd.ExecuteNonQuery();
                 TalveBex.Common.SqlHelper.ExecuteNonQuery("Cod=" + this.factorId.ToString());
-                this.BLUaNTRQ2KK();
+                this.UpdateInventoryEntry();
             }
 
 
@@ -171,7 +171,7 @@ namespace TalveBex.Factor
                 _ = cmd.ExecuteNonQuery();
                 System.Threading.Thread.Sleep(10);
             }
-            this.LIualICq5lX();
+            this.SaveFinance();
             TalveBex.Common.SqlHelper.Connection.Close();
             // The numbering pattern advances only for new invoices and only after all rows are
             // saved, so an exception above leaves the number unused.
@@ -193,7 +193,7 @@ namespace TalveBex.Factor
         {
             // Nothing is sent when this field of the selected party is empty, or when SMS is
             // disabled.
-            if (this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].JdEvjgqlkjh == "")
+            if (this.sellers[this.printTemplateComboBox.SelectedIndex].SellerCode == "")
                 return;
             if (!ValdaLor.Code.SMS.Enable)
                 return;
@@ -203,7 +203,7 @@ namespace TalveBex.Factor
 
             // Array.Find returns null when no section matches. Each AutoSend read below assumes
             // the section is configured.
-            ValdaLor.Code.SMSSection section = Array.Find(OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.Ge5hUrRMUe, (ValdaLor.Code.SMSSection s) => { return s.Section == ValdaLor.Classes.Constants.SMSSection.New_Buy; });
+            ValdaLor.Code.SMSSection section = Array.Find(OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.Ge5hUrRMUe, (ValdaLor.Code.SMSSection s) => { return s.ID == (int)ValdaLor.Code.SMS.SMSSections.FactorBuy; });
             if (section.AutoSend)
             {
                 string[] buyValues = new string[] { "CustomerA", "CustomerB", "CustomerC", "Irent", "IrentA", "IrentB", "PersonNameFamily", "PersonCellPhone" };
@@ -211,8 +211,8 @@ namespace TalveBex.Factor
                 Message = "";
                 ValdaLor.Code.SMS.SendAutoSectionSMS(37, MessageID, buyValues, out Message);
             }
-            section = Array.Find(OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.Ge5hUrRMUe, (ValdaLor.Code.SMSSection s) => { return s.Section == ValdaLor.Classes.Constants.SMSSection.New_BuyFinancial; });
-            ValdaLor.Code.SMSSection chequeSection = Array.Find(OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.Ge5hUrRMUe, (ValdaLor.Code.SMSSection s) => { return s.Section == ValdaLor.Classes.Constants.SMSSection.New_BuyCheque; });
+            section = Array.Find(OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.Ge5hUrRMUe, (ValdaLor.Code.SMSSection s) => { return s.ID == (int)ValdaLor.Code.SMS.SMSSections.Pay; });
+            ValdaLor.Code.SMSSection chequeSection = Array.Find(OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.Ge5hUrRMUe, (ValdaLor.Code.SMSSection s) => { return s.ID == (int)ValdaLor.Code.SMS.SMSSections.CheckPay; });
             // One financial message goes out per payment. Cheque messages go out for each cheque
             // of a payment that has a cheque list, and depend only on the cheque section's
             // setting.

@@ -25,32 +25,32 @@ namespace TalveBex.Factor
             bool newRecord = true;
 
             double temp;
-            if (this.chkMergeRows.Checked)
+            if (this.returnToSearchCheckBox.Checked)
             {
                 for (int i = 0; i < this.itemsListView.Items.Count; i++)
                 {
                     //اگر کتل و سریال وجود داشت
-                    if (int.Parse(this.itemsListView.Items[i].Tag.ToString()) == this.stuffList[this.cboStuff.SelectedIndex].Id
-                        && double.Parse(this.itemsListView.Items[i].SubItems[4].Text.ToString()) == double.Parse(this.txtSq.Text))
+                    if (int.Parse(this.itemsListView.Items[i].Tag.ToString()) == this.stuffList[this.supplierComboBox.SelectedIndex].ID
+                        && double.Parse(this.itemsListView.Items[i].SubItems[4].Text.ToString()) == double.Parse(this.discountAmountTextBox.Text))
                     {
 
                         // A merged row adds columns 3, 5, 6, 7 and 8 to what is already there.
                         // Column 4 is kept because it is part of the match, and the description in
                         // column 9 is left unchanged. For example, a buy price of 200 merged into
                         // a row holding 300 becomes 500.
-                        temp = double.Parse(this.itemsListView.Items[i].SubItems[3].Text) + double.Parse(this.txtBuyPrice.Text);
+                        temp = double.Parse(this.itemsListView.Items[i].SubItems[3].Text) + double.Parse(this.discountPercentTextBox.Text);
                         this.itemsListView.Items[i].SubItems[3].Text = temp.ToString();
 
-                        temp = double.Parse(this.itemsListView.Items[i].SubItems[5].Text) + double.Parse(this.txtPrice.Text);
+                        temp = double.Parse(this.itemsListView.Items[i].SubItems[5].Text) + double.Parse(this.cashPaymentTextBox.Text);
                         this.itemsListView.Items[i].SubItems[5].Text = temp.ToString();
 
-                        temp = double.Parse(this.itemsListView.Items[i].SubItems[6].Text) + double.Parse(this.txtCost.Text);
+                        temp = double.Parse(this.itemsListView.Items[i].SubItems[6].Text) + double.Parse(this.exchangeFromTextBox.Text);
                         this.itemsListView.Items[i].SubItems[6].Text = temp.ToString();
 
-                        temp = double.Parse(this.itemsListView.Items[i].SubItems[7].Text) + double.Parse(this.txtTotalPrice.Text);
+                        temp = double.Parse(this.itemsListView.Items[i].SubItems[7].Text) + double.Parse(this.exchangeToTextBox.Text);
                         this.itemsListView.Items[i].SubItems[7].Text = temp.ToString();
 
-                        temp = double.Parse(this.itemsListView.Items[i].SubItems[8].Text) + double.Parse(this.txtNetPrice.Text);
+                        temp = double.Parse(this.itemsListView.Items[i].SubItems[8].Text) + double.Parse(this.totalAmountTextBox.Text);
                         this.itemsListView.Items[i].SubItems[8].Text = temp.ToString();
                         newRecord = false;
                         // Only the first matching row takes the merge.
@@ -62,61 +62,61 @@ namespace TalveBex.Factor
             {
                 // Column 0 is left empty here and filled in by the renumbering loop below.
                 string[] strArray = new string[this.itemsListView.Columns.Count];
-                strArray[1] = this.stuffList[this.cboStuff.SelectedIndex].Code;
-                strArray[2] = this.stuffList[this.cboStuff.SelectedIndex].Title;
+                strArray[1] = this.stuffList[this.supplierComboBox.SelectedIndex].Code;
+                strArray[2] = this.stuffList[this.supplierComboBox.SelectedIndex].Name;
 
-                temp = double.Parse(this.txtBuyPrice.Text);
+                temp = double.Parse(this.discountPercentTextBox.Text);
                 strArray[3] = temp.ToString();
 
-                temp = double.Parse(this.txtSq.Text);
+                temp = double.Parse(this.discountAmountTextBox.Text);
                 strArray[4] = temp.ToString();
 
-                temp = double.Parse(this.txtPrice.Text);
+                temp = double.Parse(this.cashPaymentTextBox.Text);
                 strArray[5] = temp.ToString();
 
-                temp = double.Parse(this.txtCost.Text);
+                temp = double.Parse(this.exchangeFromTextBox.Text);
                 strArray[6] = temp.ToString();
 
-                temp = double.Parse(this.txtTotalPrice.Text);
+                temp = double.Parse(this.exchangeToTextBox.Text);
                 strArray[7] = temp.ToString();
 
-                temp = double.Parse(this.txtNetPrice.Text);
+                temp = double.Parse(this.totalAmountTextBox.Text);
                 strArray[8] = temp.ToString();
-                strArray[9] = this.txtDescription.Text;
+                strArray[9] = this.descriptionTextBox.Text;
                 ListViewItem oLVItem = new ListViewItem(strArray);
                 // The stuff id goes in the Tag because the merge check reads it back with
                 // int.Parse.
-                oLVItem.Tag = this.stuffList[this.cboStuff.SelectedIndex].Id;
+                oLVItem.Tag = this.stuffList[this.supplierComboBox.SelectedIndex].ID;
                 this.itemsListView.Items.Add(oLVItem);
             }
 
             // The running total grows by this line's net price whether the line was merged or
             // added as a new row, so it keeps matching the sum of column 8.
-            this.sumPrice += double.Parse(this.txtNetPrice.Text);
-            this.txtSumPrice.Text = this.sumPrice.ToString();
+            this.totalPrice += double.Parse(this.totalAmountTextBox.Text);
+            this.returnedTotalTextBox.Text = this.totalPrice.ToString();
             // The amount payable is the list total minus the remainder plus the payment. For
             // example, a total of 1000 with a remainder of 150 and a payment of 50 gives 1000 -
             // 150 + 50 = 900. Both fields are parsed as they stand here, so non-numeric text in
             // either throws.
-            this.payablePrice = (this.sumPrice - double.Parse(this.txtRemWeight.Text)) + double.Parse(this.txtPayment.Text);
-            this.txtFinalPrice.Text = this.payablePrice.ToString();
+            this.payablePrice = (this.totalPrice - double.Parse(this.totalDiscountTextBox.Text)) + double.Parse(this.grandTotalTextBox.Text);
+            this.paymentAmountTextBox.Text = this.payablePrice.ToString();
             // Every line field is cleared for the next entry. The numeric fields are set to "0"
             // instead of empty, so the next merge or add can parse them.
-            this.txtDescription.Text = this.txtNote.Text = this.txtAmount.Text = this.txtQuantity.Text = this.cboStuff.Text = this.cboBuyUnit.Text = "";
-            this.txtBuyPrice.Text = "0";
-            this.txtSq.Text = this.txtPrice.Text = this.txtCost.Text = this.txtNetPrice.Text = this.txtDiscount.Text = "0";
-            this.txtTotalPrice.Text = this.txtTax.Text = "0";
-            this.btnApplyEdit.Enabled = false;
+            this.descriptionTextBox.Text = this.hintLabel.Text = this.statusBarLabel.Text = this.customerNameTextBox.Text = this.supplierComboBox.Text = this.customerComboBox.Text = "";
+            this.discountPercentTextBox.Text = "0";
+            this.discountAmountTextBox.Text = this.cashPaymentTextBox.Text = this.exchangeFromTextBox.Text = this.totalAmountTextBox.Text = this.currencyFromTextBox.Text = "0";
+            this.exchangeToTextBox.Text = this.currencyToTextBox.Text = "0";
+            this.auxiliary2Button.Enabled = false;
             // The list holds at least one row at this point, since a row was either merged or
             // added, so the last index is valid.
             this.itemsListView.Items[this.itemsListView.Items.Count - 1].EnsureVisible();
 
-            if (this.rdoFocusStuff.Checked)
-                this.cboStuff.Focus();
-            else if (this.rdoFocusBuyUnit.Checked)
-                this.cboBuyUnit.Focus();
-            else if (this.rdoFocusQuantity.Checked)
-                this.txtQuantity.Focus();
+            if (this.withPurchaseRadioButton.Checked)
+                this.supplierComboBox.Focus();
+            else if (this.withoutPurchaseRadioButton.Checked)
+                this.customerComboBox.Focus();
+            else if (this.dueRadioButton.Checked)
+                this.customerNameTextBox.Focus();
 
             // Row numbers are rewritten from 1 after every add, so they stay in sequence.
             for (int i = 0; i < this.itemsListView.Items.Count; i++)
@@ -135,7 +135,7 @@ namespace TalveBex.Factor
             if (e.Control.Name == "txtPerID")
             {
                 e.PerformDefault = false;
-                if (this.txtPerID.Text == "")
+                if (this.plateTextBox.Text == "")
                 {
                     e.ErrorString = Resource1.Err_PersonRequired;
                     e.ValidateOK = false;
@@ -146,13 +146,13 @@ namespace TalveBex.Factor
             {
                 e.PerformDefault = false;
 
-                if (this.cboPerconfigid.Text == "")
+                if (this.printTemplateComboBox.Text == "")
                 {
                     e.ErrorString = Resource1.Err_PersonConnectNameRequired;
                     e.ValidateOK = false;
                     return;
                 }
-                else if (this.cboPerconfigid.SelectedIndex == -1)
+                else if (this.printTemplateComboBox.SelectedIndex == -1)
                 {
                     e.ErrorString = Resource1.Err_PersonConnectNameNotFound;
                     e.ValidateOK = false;
@@ -162,7 +162,7 @@ namespace TalveBex.Factor
             else if (e.Control.Name == "dateTime")
             {
                 e.PerformDefault = false;
-                if (this.dateTime.Value == null)
+                if (this.dateTimePicker.Value == null)
                 {
                     e.ErrorString = Resource1.Err_DayRequired;
                     e.ValidateOK = false;
@@ -172,7 +172,7 @@ namespace TalveBex.Factor
             else if (e.Control.Name == "txtRemWeight")
             {
                 e.PerformDefault = false;
-                if (this.txtRemWeight.Text == "")
+                if (this.totalDiscountTextBox.Text == "")
                 {
                     e.ErrorString = Resource1.Err_RemWeightRequired;
                     e.ValidateOK = false;
@@ -180,7 +180,7 @@ namespace TalveBex.Factor
                 }
 
                 double factor;
-                if (!double.TryParse(this.txtRemWeight.Text, out factor))
+                if (!double.TryParse(this.totalDiscountTextBox.Text, out factor))
                 {
                     e.ErrorString = Resource1.Err_ValueNotValid;
                     e.ValidateOK = false;
@@ -189,7 +189,7 @@ namespace TalveBex.Factor
 
                 // The remainder is compared with the running total of the lines entered so far, so
                 // it cannot exceed the current invoice sum.
-                if (double.Parse(this.txtRemWeight.Text) > this.sumPrice)
+                if (double.Parse(this.totalDiscountTextBox.Text) > this.totalPrice)
                 {
                     e.ErrorString = Resource1.Err_ValueBiggerOfPrice;
                     e.ValidateOK = false;
@@ -200,14 +200,14 @@ namespace TalveBex.Factor
             else if (e.Control.Name == "txtPayment")
             {
                 e.PerformDefault = false;
-                if (this.txtPayment.Text == "")
+                if (this.grandTotalTextBox.Text == "")
                 {
                     e.ErrorString = Resource1.Err_PaymentRequired;
                     e.ValidateOK = false;
                     return;
                 }
                 double factor;
-                if (!double.TryParse(this.txtPayment.Text, out factor))
+                if (!double.TryParse(this.grandTotalTextBox.Text, out factor))
                 {
                     e.ErrorString = Resource1.Err_ValueNotValid;
                     e.ValidateOK = false;
@@ -217,7 +217,7 @@ namespace TalveBex.Factor
             else if (e.Control.Name == "cboPayType")
             {
                 e.PerformDefault = false;
-                if (this.cboPayType.SelectedIndex == -1)
+                if (this.ownershipTypeComboBox.SelectedIndex == -1)
                 {
                     e.ErrorString = Resource1.Err_PaymentTypeRequired;
                     e.ValidateOK = false;
@@ -236,13 +236,13 @@ namespace TalveBex.Factor
             if (e.Control.Name == "cboStuff")
             {
                 e.PerformDefault = false;
-                if (this.cboStuff.Text == "")
+                if (this.supplierComboBox.Text == "")
                 {
                     e.ErrorString = Resource1.Err_StuffRequired;
                     e.ValidateOK = false;
                     return;
                 }
-                if (this.cboStuff.SelectedIndex == -1)
+                if (this.supplierComboBox.SelectedIndex == -1)
                 {
                     e.ErrorString = Resource1.Err_StuffNotFound;
                     e.ValidateOK = false;
@@ -252,13 +252,13 @@ namespace TalveBex.Factor
             else if (e.Control.Name == "cboBuyUnit")
             {
                 e.PerformDefault = false;
-                if (this.cboBuyUnit.Text == "")
+                if (this.customerComboBox.Text == "")
                 {
                     e.ErrorString = Resource1.Err_StuffBuyUnitRequired;
                     e.ValidateOK = false;
                     return;
                 }
-                if (this.cboBuyUnit.SelectedIndex == -1)
+                if (this.customerComboBox.SelectedIndex == -1)
                 {
                     e.ErrorString = Resource1.Err_StuffBuyUnitNotFound;
                     e.ValidateOK = false;
@@ -268,7 +268,7 @@ namespace TalveBex.Factor
             else if (e.Control.Name == "txtQuantity")
             {
                 e.PerformDefault = false;
-                if (this.txtQuantity.Text == "")
+                if (this.customerNameTextBox.Text == "")
                 {
                     e.ErrorString = Resource1.Err_QuantityRequired;
                     e.ValidateOK = false;
@@ -279,31 +279,31 @@ namespace TalveBex.Factor
                 // Input counts as a price barcode only when the feature is on and the length
                 // equals the prefix, code and suffix lengths added together. Any other input falls
                 // back to the configured default stuff.
-                if (!PriceBarcodes.PriceBarcodeEnable || (PriceBarcodes.PriceBarcodeEnable && this.txtQuantity.Text.Length != (PriceBarcodes.BarcodePreCount + PriceBarcodes.BarcodeCount + PriceBarcodes.BarcodePostCount)))
+                if (!PriceBarcodes.PriceBarcodeEnable || (PriceBarcodes.PriceBarcodeEnable && this.customerNameTextBox.Text.Length != (PriceBarcodes.BarcodePreCount + PriceBarcodes.BarcodeCount + PriceBarcodes.BarcodePostCount)))
                 {
                     // The last-used stuff id is tried first, then the base stuff id. Both are read
                     // from resource strings with int.Parse, so a non-numeric value there throws
                     // instead of failing validation.
-                    if (this.stuffList.Exists(stuff => stuff.Id == int.Parse(Resource1.Conf_Factor_LastStuff_Price)))
+                    if (this.stuffList.Exists(stuff => stuff.ID == int.Parse(Resource1.Conf_Factor_LastStuff_Price)))
                     {
-                        this.cboStuff.SelectedItem = this.stuffList.Find(stuff => stuff.Id == int.Parse(Resource1.Conf_Factor_LastStuff_Price));
+                        this.supplierComboBox.SelectedItem = this.stuffList.Find(stuff => stuff.ID == int.Parse(Resource1.Conf_Factor_LastStuff_Price));
                         // txtSq must be set after SelectedItem, because it reads the stuff at
                         // SelectedIndex.
-                        this.txtSq.Text = this.stuffList[this.cboStuff.SelectedIndex].Sq.ToString();
-                        if (double.TryParse(this.txtBuyPrice.Text, out factor))
+                        this.discountAmountTextBox.Text = this.stuffList[this.supplierComboBox.SelectedIndex].Sq.ToString();
+                        if (double.TryParse(this.discountPercentTextBox.Text, out factor))
                         {
                             // Cost is the buy price times the stuff's CostRate. For example, 200 *
                             // 0.05 = 10. It is skipped while the buy price is not a number yet.
-                            this.txtCost.Text = (double.Parse(this.txtBuyPrice.Text) * this.stuffList[this.cboStuff.SelectedIndex].CostRate).ToString();
+                            this.exchangeFromTextBox.Text = (double.Parse(this.discountPercentTextBox.Text) * this.stuffList[this.supplierComboBox.SelectedIndex].CostRate).ToString();
                         }
                     }
-                    else if (this.stuffList.Exists(stuff => stuff.Id == int.Parse(Resource1.Conf_Factor_BaseStuff_Price)))
+                    else if (this.stuffList.Exists(stuff => stuff.ID == int.Parse(Resource1.Conf_Factor_BaseStuff_Price)))
                     {
-                        this.cboStuff.SelectedItem = this.stuffList.Find(stuff => stuff.Id == int.Parse(Resource1.Conf_Factor_BaseStuff_Price));
-                        this.txtSq.Text = this.stuffList[this.cboStuff.SelectedIndex].Sq.ToString();
-                        if (double.TryParse(this.txtBuyPrice.Text, out factor))
+                        this.supplierComboBox.SelectedItem = this.stuffList.Find(stuff => stuff.ID == int.Parse(Resource1.Conf_Factor_BaseStuff_Price));
+                        this.discountAmountTextBox.Text = this.stuffList[this.supplierComboBox.SelectedIndex].Sq.ToString();
+                        if (double.TryParse(this.discountPercentTextBox.Text, out factor))
                         {
-                            this.txtCost.Text = (double.Parse(this.txtBuyPrice.Text) * this.stuffList[this.cboStuff.SelectedIndex].CostRate).ToString();
+                            this.exchangeFromTextBox.Text = (double.Parse(this.discountPercentTextBox.Text) * this.stuffList[this.supplierComboBox.SelectedIndex].CostRate).ToString();
                         }
                     }
                     else
@@ -311,7 +311,7 @@ namespace TalveBex.Factor
                         e.ErrorString = Resource1.Err_StuffNotFound;
                         // Selecting the text lets the next scan or typed value replace the
                         // rejected one.
-                        this.txtQuantity.SelectAll();
+                        this.customerNameTextBox.SelectAll();
                         e.ValidateOK = false;
                         return;
                     }
@@ -320,19 +320,19 @@ namespace TalveBex.Factor
                 {
                     // The code segment must match a stuff barcode and also parse as a number
                     // before it is accepted.
-                    if (this.stuffList.Exists(stuff => stuff.Barcode == this.txtQuantity.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount))
-                        && double.TryParse(this.txtQuantity.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount), out factor))
+                    if (this.stuffList.Exists(stuff => stuff.Barcode == this.customerNameTextBox.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount))
+                        && double.TryParse(this.customerNameTextBox.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount), out factor))
                     {
-                        this.cboStuff.SelectedItem = this.stuffList.Find(stuff => stuff.Barcode == this.txtQuantity.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount));
+                        this.supplierComboBox.SelectedItem = this.stuffList.Find(stuff => stuff.Barcode == this.customerNameTextBox.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount));
                         // The code segment taken from the barcode becomes the Sq value, and the
                         // cost is reset to 0.
-                        this.txtSq.Text = this.txtQuantity.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount);
-                        this.txtCost.Text = (0).ToString();
+                        this.discountAmountTextBox.Text = this.customerNameTextBox.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount);
+                        this.exchangeFromTextBox.Text = (0).ToString();
                     }
                     else
                     {
                         e.ErrorString = Resource1.Err_StuffNotFound;
-                        this.txtQuantity.SelectAll();
+                        this.customerNameTextBox.SelectAll();
                         e.ValidateOK = false;
                         return;
                     }
@@ -341,7 +341,7 @@ namespace TalveBex.Factor
             else if (e.Control.Name == "txtBuyPrice")
             {
                 e.PerformDefault = false;
-                if (this.txtBuyPrice.Text == "")
+                if (this.discountPercentTextBox.Text == "")
                 {
                     e.ErrorString = Resource1.Err_BuyPriceRequired;
                     e.ValidateOK = false;
@@ -349,7 +349,7 @@ namespace TalveBex.Factor
                 }
 
                 double factor;
-                if (!double.TryParse(this.txtBuyPrice.Text, out factor))
+                if (!double.TryParse(this.discountPercentTextBox.Text, out factor))
                 {
                     e.ErrorString = Resource1.Err_ValueNotValid;
                     e.ValidateOK = false;
@@ -357,7 +357,7 @@ namespace TalveBex.Factor
                 }
 
                 // Zero and negative buy prices are rejected.
-                if (double.Parse(this.txtBuyPrice.Text) <= 0)
+                if (double.Parse(this.discountPercentTextBox.Text) <= 0)
                 {
                     e.ErrorString = Resource1.Err_ValueMustBBiggerOf0;
                     e.ValidateOK = false;
@@ -367,14 +367,14 @@ namespace TalveBex.Factor
             else if (e.Control.Name == "txtSq")
             {
                 e.PerformDefault = false;
-                if (this.txtSq.Text == "")
+                if (this.discountAmountTextBox.Text == "")
                 {
                     e.ErrorString = Resource1.Err_SqRequired;
                     e.ValidateOK = false;
                     return;
                 }
                 double factor;
-                if (!double.TryParse(this.txtSq.Text, out factor))
+                if (!double.TryParse(this.discountAmountTextBox.Text, out factor))
                 {
                     e.ErrorString = Resource1.Err_ValueNotValid;
                     e.ValidateOK = false;
@@ -384,14 +384,14 @@ namespace TalveBex.Factor
             else if (e.Control.Name == "txtCost")
             {
                 e.PerformDefault = false;
-                if (this.txtCost.Text == "")
+                if (this.exchangeFromTextBox.Text == "")
                 {
                     e.ErrorString = Resource1.Err_PriceRequired;
                     e.ValidateOK = false;
                     return;
                 }
                 double factor;
-                if (!double.TryParse(this.txtCost.Text, out factor))
+                if (!double.TryParse(this.exchangeFromTextBox.Text, out factor))
                 {
                     e.ErrorString = Resource1.Err_ValueNotValid;
                     e.ValidateOK = false;
@@ -399,7 +399,7 @@ namespace TalveBex.Factor
                 }
                 // The cost may not exceed the price in txtPrice. txtPrice is parsed directly here,
                 // so non-numeric text in it throws.
-                if (double.Parse(this.txtCost.Text) > double.Parse(this.txtPrice.Text))
+                if (double.Parse(this.exchangeFromTextBox.Text) > double.Parse(this.cashPaymentTextBox.Text))
                 {
                     e.ErrorString = Resource1.Err_PriceSmallOrEqualTotalPrice;
                     e.ValidateOK = false;
@@ -409,14 +409,14 @@ namespace TalveBex.Factor
             else if (e.Control.Name == "txtTotalPrice")
             {
                 e.PerformDefault = false;
-                if (this.txtTotalPrice.Text == "")
+                if (this.exchangeToTextBox.Text == "")
                 {
                     e.ErrorString = Resource1.Err_TotalPriceRequired;
                     e.ValidateOK = false;
                     return;
                 }
                 double factor;
-                if (!double.TryParse(this.txtTotalPrice.Text, out factor))
+                if (!double.TryParse(this.exchangeToTextBox.Text, out factor))
                 {
                     e.ErrorString = Resource1.Err_ValueNotValid;
                     e.ValidateOK = false;
@@ -436,30 +436,30 @@ namespace TalveBex.Factor
             {
                 // A barcode whose code segment matches no stuff changes nothing here. The item
                 // validator then reports it when the line is added.
-                if (PriceBarcodes.PriceBarcodeEnable && this.txtQuantity.Text.Length == (PriceBarcodes.BarcodePreCount + PriceBarcodes.BarcodeCount + PriceBarcodes.BarcodePostCount))
+                if (PriceBarcodes.PriceBarcodeEnable && this.customerNameTextBox.Text.Length == (PriceBarcodes.BarcodePreCount + PriceBarcodes.BarcodeCount + PriceBarcodes.BarcodePostCount))
                 {
                     double factor;
-                    if (this.stuffList.Exists(stuff => stuff.Barcode == this.txtQuantity.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount)) &&
-                        double.TryParse(this.txtQuantity.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount), out factor))
+                    if (this.stuffList.Exists(stuff => stuff.Barcode == this.customerNameTextBox.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount)) &&
+                        double.TryParse(this.customerNameTextBox.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount), out factor))
                     {
-                        this.cboStuff.SelectedItem = this.stuffList.Find(stuff => stuff.Barcode == this.txtQuantity.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount));
-                        this.txtSq.Text = this.txtQuantity.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount);
-                        this.txtCost.Text = (0).ToString();
+                        this.supplierComboBox.SelectedItem = this.stuffList.Find(stuff => stuff.Barcode == this.customerNameTextBox.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount));
+                        this.discountAmountTextBox.Text = this.customerNameTextBox.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount);
+                        this.exchangeFromTextBox.Text = (0).ToString();
                     }
                 }
                 else
                 {
-                    if (this.stuffList.Exists(stuff => stuff.Id == int.Parse(Resource1.Conf_Factor_LastStuff_Price)))
+                    if (this.stuffList.Exists(stuff => stuff.ID == int.Parse(Resource1.Conf_Factor_LastStuff_Price)))
                     {
-                        this.cboStuff.SelectedItem = this.stuffList.Find(stuff => stuff.Id == int.Parse(Resource1.Conf_Factor_LastStuff_Price));
-                        this.txtSq.Text = this.stuffList[this.cboStuff.SelectedIndex].Sq.ToString();
-                        this.txtCost.Text = this.stuffList[this.cboStuff.SelectedIndex].CostRate.ToString();
+                        this.supplierComboBox.SelectedItem = this.stuffList.Find(stuff => stuff.ID == int.Parse(Resource1.Conf_Factor_LastStuff_Price));
+                        this.discountAmountTextBox.Text = this.stuffList[this.supplierComboBox.SelectedIndex].Sq.ToString();
+                        this.exchangeFromTextBox.Text = this.stuffList[this.supplierComboBox.SelectedIndex].CostRate.ToString();
                     }
-                    else if (this.stuffList.Exists(stuff => stuff.Id == int.Parse(Resource1.Conf_Factor_BaseStuff_Price)))
+                    else if (this.stuffList.Exists(stuff => stuff.ID == int.Parse(Resource1.Conf_Factor_BaseStuff_Price)))
                     {
-                        this.cboStuff.SelectedItem = this.stuffList.Find(stuff => stuff.Id == int.Parse(Resource1.Conf_Factor_BaseStuff_Price));
-                        this.txtSq.Text = this.stuffList[this.cboStuff.SelectedIndex].Sq.ToString();
-                        this.txtCost.Text = this.stuffList[this.cboStuff.SelectedIndex].CostRate.ToString();
+                        this.supplierComboBox.SelectedItem = this.stuffList.Find(stuff => stuff.ID == int.Parse(Resource1.Conf_Factor_BaseStuff_Price));
+                        this.discountAmountTextBox.Text = this.stuffList[this.supplierComboBox.SelectedIndex].Sq.ToString();
+                        this.exchangeFromTextBox.Text = this.stuffList[this.supplierComboBox.SelectedIndex].CostRate.ToString();
                     }
                 }
 
@@ -478,8 +478,8 @@ namespace TalveBex.Factor
             if (this.itemsListView.SelectedItems.Count > 0)
             {
 
-                this.btnDeleteItem.Enabled = this.editItemButton.Enabled = true;
-                this.btnDeleteItem.BackColor = Color.FromArgb(255, 192, 192);
+                this.auxiliary1Button.Enabled = this.editItemButton.Enabled = true;
+                this.auxiliary1Button.BackColor = Color.FromArgb(255, 192, 192);
                 this.editItemButton.BackColor = Color.FromArgb(255, 192, 128);
                 if (this.itemsListView.Items.Count > 1)
                 {
@@ -503,8 +503,8 @@ namespace TalveBex.Factor
             else
             {
                 // The move buttons are left in their previous state when nothing is selected.
-                this.btnDeleteItem.Enabled = this.editItemButton.Enabled = false;
-                this.btnDeleteItem.BackColor = this.editItemButton.BackColor = SystemColors.Control;
+                this.auxiliary1Button.Enabled = this.editItemButton.Enabled = false;
+                this.auxiliary1Button.BackColor = this.editItemButton.BackColor = SystemColors.Control;
             }
         }
 

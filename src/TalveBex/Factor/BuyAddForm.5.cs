@@ -24,27 +24,27 @@ namespace TalveBex.Factor
             // Column 8 holds the line's total; the running sum must drop it before the row goes,
             // since the row is no longer readable after removal. Throws if nothing is selected or
             // the cell is not a number.
-            sum -= double.Parse(itemsListView.SelectedItems[0].SubItems[8].Text);
-            txtSum.Text = sum.ToString();
+            totalPrice -= double.Parse(itemsListView.SelectedItems[0].SubItems[8].Text);
+            returnedTotalTextBox.Text = totalPrice.ToString();
             // Invoice total is sum minus discount plus tax, e.g. 1000 - 50 + 95 = 1045. Discount
             // and tax are fixed amounts here, not recomputed from the percentages.
-            total = sum - double.Parse(txtDiscount.Text) + double.Parse(txtTax.Text);
-            txtTotal.Text = total.ToString();
+            payablePrice = totalPrice - double.Parse(totalDiscountTextBox.Text) + double.Parse(grandTotalTextBox.Text);
+            paymentAmountTextBox.Text = payablePrice.ToString();
 
             // Removing the row clears the selection, so the controls that act on a selected row
             // are disabled below.
             itemsListView.SelectedItems[0].Remove();
 
-            radioButton15.Enabled = radioButton14.Enabled = false;
-            radioButton15.BackColor = radioButton14.BackColor = SystemColors.Control;
+            auxiliary1Button.Enabled = editItemButton.Enabled = false;
+            auxiliary1Button.BackColor = editItemButton.BackColor = SystemColors.Control;
 
             Button btnEdit = this.editItemButton;
-            Button btnDelete = this.btnDeleteItem;
+            Button btnDelete = this.auxiliary1Button;
 
             bool e2;
             // Chained assignment: the up and down buttons and e2 all become false, and e2 then
             // disables edit and delete.
-            btnItemUp.Enabled = e2 = btnItemDown.Enabled = false;
+            moveUpButton.Enabled = e2 = moveDownButton.Enabled = false;
             btnEdit.Enabled = btnDelete.Enabled = e2;
 
             // Column 0 is the row number shown to the user; renumber from 1 so there is no gap
@@ -63,34 +63,34 @@ namespace TalveBex.Factor
         /// </summary>
         private void cmbIsMoney_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Panel pnlCreditors = this.pnlCreditors;
+            Panel assetsPanel = this.assetsPanel;
 
-            TextBox txtCreditorBank = this.txtCreditorBank;
+            TextBox assetDescriptionTextBox = this.assetDescriptionTextBox;
             bool e2;
-            this.lblCreditorBank.Enabled = e2 = this.txtCreditorAccount.Enabled = false;
+            this.assetDescriptionLabel.Enabled = e2 = this.assetComboBox.Enabled = false;
 
-            txtCreditorBank.Enabled = e2;
-            pnlCreditors.Enabled = e2;
+            assetDescriptionTextBox.Enabled = e2;
+            assetsPanel.Enabled = e2;
 
-            if (this.cmbIsMoney.SelectedIndex == 1)
+            if (this.ownershipTypeComboBox.SelectedIndex == 1)
             {
-                Label lblTmpCreditor = this.lblCreditorBank;
-                TextBox txtTmpCreditor = this.txtCreditorBank;
+                Label lblTmpCreditor = this.assetDescriptionLabel;
+                TextBox txtTmpCreditor = this.assetDescriptionTextBox;
                 // Index 1 enables the account box, the bank box and its label; index 2 only the
                 // bank box and label; index 3 only the panel.
-                this.txtCreditorAccount.Enabled = e2 = true;
+                this.assetComboBox.Enabled = e2 = true;
 
                 txtTmpCreditor.Enabled = e2;
                 lblTmpCreditor.Enabled = e2;
             }
-            else if (this.cmbIsMoney.SelectedIndex == 2)
+            else if (this.ownershipTypeComboBox.SelectedIndex == 2)
             {
-                Label lblTmpCreditor = this.lblCreditorBank;
-                txtCreditorBank.Enabled = e2 = true;
+                Label lblTmpCreditor = this.assetDescriptionLabel;
+                assetDescriptionTextBox.Enabled = e2 = true;
                 lblTmpCreditor.Enabled = e2;
             }
-            else if (this.cmbIsMoney.SelectedIndex == 3)
-                pnlCreditors.Enabled = true;
+            else if (this.ownershipTypeComboBox.SelectedIndex == 3)
+                assetsPanel.Enabled = true;
         }
 
         private void btnEditItem_Click(object sender, EventArgs e)
@@ -139,14 +139,14 @@ namespace TalveBex.Factor
             {
                 // Swap the old line total for the edited one so the running sum stays the sum of
                 // column 8.
-                sum -= dbItemTotal;
-                sum += double.Parse(frmDetailEdit.ReturnTotal);
-                txtSum.Text = sum.ToString();
+                totalPrice -= dbItemTotal;
+                totalPrice += double.Parse(frmDetailEdit.ReturnTotal);
+                returnedTotalTextBox.Text = totalPrice.ToString();
 
                 // Uses the current discount and tax amounts as they stand, without applying the
                 // percentages again.
-                total = sum - double.Parse(txtDiscount.Text) + double.Parse(txtTax.Text);
-                txtTotal.Text = total.ToString();
+                payablePrice = totalPrice - double.Parse(totalDiscountTextBox.Text) + double.Parse(grandTotalTextBox.Text);
+                paymentAmountTextBox.Text = payablePrice.ToString();
 
                 itemsListView.SelectedItems[0].SubItems[3].Text = frmDetailEdit.ReturnAmount;
                 itemsListView.SelectedItems[0].SubItems[4].Text = frmDetailEdit.ReturnPrice;
@@ -167,30 +167,30 @@ namespace TalveBex.Factor
         /// </summary>
         private void rbItem_CheckedChanged(object sender, EventArgs e)
         {
-            if (rbAddItem.Checked)
+            if (withPurchaseRadioButton.Checked)
             {
-                lblPurchaseItem.Visible = cbPurchaseItem.Visible = cbPurchaseItem.Enabled = true;
-                lblGroupItem.Visible = cbGroupItem.Visible = cbGroupItem.Enabled = false;
-                lblCodeItem.Visible = txtCodeItem.Visible = txtCodeItem.Enabled = false;
-                cbPurchaseItem.Focus();
+                supplierNameLabel.Visible = supplierComboBox.Visible = supplierComboBox.Enabled = true;
+                buyerNameLabel.Visible = customerComboBox.Visible = customerComboBox.Enabled = false;
+                customerNameLabel.Visible = customerNameTextBox.Visible = customerNameTextBox.Enabled = false;
+                supplierComboBox.Focus();
             }
-            else if (rbGroupItem.Checked)
+            else if (withoutPurchaseRadioButton.Checked)
             {
-                lblPurchaseItem.Visible = cbPurchaseItem.Visible = cbPurchaseItem.Enabled = false;
-                lblGroupItem.Visible = cbGroupItem.Visible = cbGroupItem.Enabled = true;
-                lblCodeItem.Visible = txtCodeItem.Visible = txtCodeItem.Enabled = false;
-                cbGroupItem.Focus();
+                supplierNameLabel.Visible = supplierComboBox.Visible = supplierComboBox.Enabled = false;
+                buyerNameLabel.Visible = customerComboBox.Visible = customerComboBox.Enabled = true;
+                customerNameLabel.Visible = customerNameTextBox.Visible = customerNameTextBox.Enabled = false;
+                customerComboBox.Focus();
             }
-            else if (rbCodeItem.Checked)
+            else if (dueRadioButton.Checked)
             {
-                lblPurchaseItem.Visible = cbPurchaseItem.Visible = cbPurchaseItem.Enabled = false;
-                lblGroupItem.Visible = cbGroupItem.Visible = cbGroupItem.Enabled = false;
-                lblCodeItem.Visible = txtCodeItem.Visible = txtCodeItem.Enabled = true;
-                txtCodeItem.Focus();
+                supplierNameLabel.Visible = supplierComboBox.Visible = supplierComboBox.Enabled = false;
+                buyerNameLabel.Visible = customerComboBox.Visible = customerComboBox.Enabled = false;
+                customerNameLabel.Visible = customerNameTextBox.Visible = customerNameTextBox.Enabled = true;
+                customerNameTextBox.Focus();
             }
 
             // Clear all three inputs so text from the previous mode is not used in the new one.
-            cbPurchaseItem.Text = cbGroupItem.Text = txtCodeItem.Text = "";
+            supplierComboBox.Text = customerComboBox.Text = customerNameTextBox.Text = "";
         }
 
         private void cbSubject_BtnAddClick(object sender, EventArgs e)
@@ -214,8 +214,8 @@ namespace TalveBex.Factor
                     zrTmp.Name += " - " + OleDbReader["Mobile"].ToString();
 
                 alSubjects.Add(zrTmp);
-                cbSubject.Items.Add(zrTmp);
-                cbSubject.Text = zrTmp.Name;
+                printTemplateComboBox.Items.Add(zrTmp);
+                printTemplateComboBox.Text = zrTmp.Name;
 
                 OleDbReader.Close();
                 TalveBex.Common.SqlHelper.Connection.Close();
@@ -232,7 +232,7 @@ namespace TalveBex.Factor
 
             try
             {
-                fltDiscount = double.Parse(numPercentDiscount.Text);
+                fltDiscount = double.Parse(discountRateTextBox.Text);
 
                 if (fltDiscount > 100)
                     fltDiscount = 100;
@@ -241,7 +241,7 @@ namespace TalveBex.Factor
             {
             }
 
-            txtDiscount.Text = (sum * fltDiscount / 100).ToString();
+            totalDiscountTextBox.Text = (totalPrice * fltDiscount / 100).ToString();
         }
 
         /// <summary>
@@ -254,7 +254,7 @@ namespace TalveBex.Factor
 
             try
             {
-                fltTax = double.Parse(numPercentTax.Text);
+                fltTax = double.Parse(grandTotalRateTextBox.Text);
 
                 if (fltTax > 100)
                     fltTax = 100;
@@ -267,13 +267,13 @@ namespace TalveBex.Factor
 
             try
             {
-                latDiscount = double.Parse(txtDiscount.Text);
+                latDiscount = double.Parse(totalDiscountTextBox.Text);
             }
             catch
             {
             }
 
-            txtTax.Text = ((sum - latDiscount) * fltTax / 100).ToString();
+            grandTotalTextBox.Text = ((totalPrice - latDiscount) * fltTax / 100).ToString();
         }
 
         private void txtAddTax_Validated(object sender, EventArgs e)
@@ -281,8 +281,8 @@ namespace TalveBex.Factor
             // If either amount cannot be parsed, the old total is kept.
             try
             {
-                total = sum - double.Parse(txtDiscount.Text) + double.Parse(txtTax.Text);
-                txtTotal.Text = total.ToString();
+                payablePrice = totalPrice - double.Parse(totalDiscountTextBox.Text) + double.Parse(grandTotalTextBox.Text);
+                paymentAmountTextBox.Text = payablePrice.ToString();
             }
             catch
             {
@@ -316,7 +316,7 @@ namespace TalveBex.Factor
             if (frmProductAdd.ShowDialog() == DialogResult.OK)
             {
                 // Switch to picking from the list so the new product can be selected right away.
-                rbAddItem.Checked = true;
+                withPurchaseRadioButton.Checked = true;
 
                 ValdaLor.Code.Utils.OpenConnection();
 
@@ -350,22 +350,22 @@ namespace TalveBex.Factor
                 zrTmp.Pic = OleDbReader["Pic"].ToString();
 
                 alProducts.Add(zrTmp);
-                cbPurchaseItem.Items.Add(zrTmp);
+                supplierComboBox.Items.Add(zrTmp);
 
                 // Only products that have a code go into the code list.
                 if (OleDbReader["ItemCode"].ToString() != "")
-                    cbGroupItem.Items.Add(OleDbReader["ItemCode"].ToString());
+                    customerComboBox.Items.Add(OleDbReader["ItemCode"].ToString());
 
                 OleDbReader.Close();
                 TalveBex.Common.SqlHelper.Connection.Close();
 
-                cbPurchaseItem.Text = zrTmp.Name;
+                supplierComboBox.Text = zrTmp.Name;
             }
         }
 
         private void btnRegistration_Click(object sender, EventArgs e)
         {
-            if (cbPurchaseItem.SelectedIndex < 0)
+            if (supplierComboBox.SelectedIndex < 0)
             {
                 MessageBoxFa.Show("No item selected.", "Factors",
                     MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
@@ -374,8 +374,8 @@ namespace TalveBex.Factor
 
             // alProducts is indexed by the list index, so both lists must keep the same order;
             // adds append to both for this reason.
-            int intItemId = alProducts[cbPurchaseItem.SelectedIndex].Id;
-            int intIsConsumable = alProducts[cbPurchaseItem.SelectedIndex].Kind;
+            int intItemId = alProducts[supplierComboBox.SelectedIndex].Id;
+            int intIsConsumable = alProducts[supplierComboBox.SelectedIndex].Kind;
 
             // Kind 0 stops here and the product form is not opened.
             if (intIsConsumable == 0)
@@ -385,8 +385,8 @@ namespace TalveBex.Factor
                 return;
             }
 
-            string sItemModelText = alProducts[cbPurchaseItem.SelectedIndex].Model;
-            string sItemGroupText = alProducts[cbPurchaseItem.SelectedIndex].ItemGroup;
+            string sItemModelText = alProducts[supplierComboBox.SelectedIndex].Model;
+            string sItemGroupText = alProducts[supplierComboBox.SelectedIndex].ItemGroup;
 
             ProductAddForm frmProductAdd = new ProductAddForm(intItemId, intIsConsumable, sItemModelText, sItemGroupText, true, "BuyAddForm");
 
@@ -401,18 +401,18 @@ namespace TalveBex.Factor
 
                 // Overwrite only the prices and VAT of the cached record, then put it back at the
                 // same index.
-                ItemRecord zrTmp = alProducts[cbPurchaseItem.SelectedIndex];
+                ItemRecord zrTmp = alProducts[supplierComboBox.SelectedIndex];
                 zrTmp.PurchasePrice = double.Parse(OleDbReader["PurchasePrice"].ToString());
                 zrTmp.SellPrice = double.Parse(OleDbReader["SellPrice"].ToString());
                 zrTmp.VAT = double.Parse(OleDbReader["VAT"].ToString());
 
-                alProducts[cbPurchaseItem.SelectedIndex] = zrTmp;
+                alProducts[supplierComboBox.SelectedIndex] = zrTmp;
 
-                txtPurchasePrice.Text = OleDbReader["PurchasePrice"].ToString();
+                discountPercentTextBox.Text = OleDbReader["PurchasePrice"].ToString();
                 // Throws if txtTaxRate is not a number, because this uses double.Parse and not
                 // TryParse.
                 txtItemAmount.Text = (zrTmp.SellPrice * double.Parse(txtTaxRate.Text)).ToString();
-                numPercentVAT.Text = OleDbReader["VAT"].ToString();
+                currencyToTextBox.Text = OleDbReader["VAT"].ToString();
 
                 OleDbReader.Close();
                 TalveBex.Common.SqlHelper.Connection.Close();
@@ -421,45 +421,45 @@ namespace TalveBex.Factor
 
         private void cbPurchaseItem_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (cbPurchaseItem.SelectedIndex < 0)
+            if (supplierComboBox.SelectedIndex < 0)
                 return;
 
-            double fltAmount = alProducts[cbPurchaseItem.SelectedIndex].PurchasePrice;
-            double fltPrice = alProducts[cbPurchaseItem.SelectedIndex].SellPrice;
-            double fltVAT =  alProducts[cbPurchaseItem.SelectedIndex].VAT;
+            double fltAmount = alProducts[supplierComboBox.SelectedIndex].PurchasePrice;
+            double fltPrice = alProducts[supplierComboBox.SelectedIndex].SellPrice;
+            double fltVAT =  alProducts[supplierComboBox.SelectedIndex].VAT;
 
             // Picking a product resets the quantity to 0 and fills its prices and VAT.
-            txtItemCount.Text = "0";
-            txtPurchasePrice.Text = fltAmount.ToString();
+            discountAmountTextBox.Text = "0";
+            discountPercentTextBox.Text = fltAmount.ToString();
             txtItemAmount.Text = fltPrice.ToString();
-            numPercentVAT.Text = fltVAT.ToString();
+            currencyToTextBox.Text = fltVAT.ToString();
 
             double fltRate;
 
             if (double.TryParse(txtTaxRate.Text, out fltRate))
-                txtTotalPrice.Text = ((fltAmount * fltRate - fltPrice) * (fltVAT / 100)).ToString();
+                exchangeToTextBox.Text = ((fltAmount * fltRate - fltPrice) * (fltVAT / 100)).ToString();
             else
-                txtTotalPrice.Text = "0";
+                exchangeToTextBox.Text = "0";
 
-            txtItemPic.Text = alProducts[cbPurchaseItem.SelectedIndex].Pic;
+            txtItemPic.Text = alProducts[supplierComboBox.SelectedIndex].Pic;
             txtItemNumber.Text = "";
 
-            if (alProducts[cbPurchaseItem.SelectedIndex].Kind != 0)
+            if (alProducts[supplierComboBox.SelectedIndex].Kind != 0)
             {
                 // The first two editions load serial numbers through SerialNumbers.Load and read
                 // LoadedList; the others use GetList.
-                if (AppInfo.Software == Constants.Softwares.AccountingPlus || AppInfo.Software == Constants.Softwares.AS)
+                if (TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus || TalveBex.AppConstants.Software == Constants.Softwares.AS)
                 {
-                    SerialNumbers.Load(alProducts[cbPurchaseItem.SelectedIndex].Id, 0, 0d);
-                    txtItemNumber.Text = ValdaLor.Code.Utils.ToNumberStringList(SerialNumbers.LoadedList, false, true);
+                    My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(alProducts[supplierComboBox.SelectedIndex].Id, 0, 0d);
+                    txtItemNumber.Text = ValdaLor.Code.Utils.ToNumberStringList(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.UpkC8deVXZ, false, true);
                 }
                 else
-                    txtItemNumber.Text = ValdaLor.Code.Utils.ToNumberStringList(SerialNumbers.GetList(alProducts[cbPurchaseItem.SelectedIndex].Id), false, true);
+                    txtItemNumber.Text = ValdaLor.Code.Utils.ToNumberStringList(StockOf(alProducts[supplierComboBox.SelectedIndex].Id), false, true);
             }
 
             btnRegistration.Enabled = false;
 
-            if (cbPurchaseItem.SelectedIndex >= 0)
+            if (supplierComboBox.SelectedIndex >= 0)
                 btnRegistration.Enabled = true;
         }
 
@@ -467,10 +467,10 @@ namespace TalveBex.Factor
         {
             // Matches typed text to a product by exact display name; Find gives null when nothing
             // matches.
-            cbPurchaseItem.SelectedItem = alProducts.Find(
+            supplierComboBox.SelectedItem = alProducts.Find(
                 delegate(ItemRecord item)
                 {
-                    return item.Name == cbPurchaseItem.Text;
+                    return item.Name == supplierComboBox.Text;
                 }
             );
         }

@@ -30,7 +30,7 @@ namespace TalveBex.Factor
 
         private void SaveInventoryEntry()
         {
-            if (AppInfo.Current.Software == Constants.Softwares.AccountingPlus || AppInfo.Current.Software == Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus || TalveBex.AppConstants.Software == Constants.Softwares.AS)
             {
                 // Stock posting runs only when AutoStore is 2 and the software is one of the two
                 // listed.
@@ -45,7 +45,7 @@ namespace TalveBex.Factor
                         int id = int.Parse(this.itemsListView.Items[i].Tag.ToString());
                         // List.Find returns null when no entry matches, so every row's Tag must
                         // match an entry in rdsal4gZSIj or this line throws.
-                        if (this.rdsal4gZSIj.Find(p => p.ID == id).VYxvjVlFrxv > 0)
+                        if (this.stuffList.Find(p => p.ID == id).NationalCode > 0)
                         {
                             noStock = false;
                             break;
@@ -58,12 +58,12 @@ namespace TalveBex.Factor
                         return;
 
                     string query = "SELECT InventoryID FROM BuyFactorInv WHERE FiscalYearID = " + this.factorId.ToString();
-                    Variables.Variable(query);
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery(query);
 
                     query = "SELECT InventoryID FROM BuyFactorInv WHERE FiscalYearID = ";
-                    int amountEntry = (int)Variables.GetVariable(query);
+                    int amountEntry = (int)TalveBex.Common.SqlHelper.ExecuteScalar(query);
                     query = "SELECT Credit FROM BuyFactorInv WHERE FiscalYearID = ";
-                    string totalPriceEntry = (string)Variables.GetVariable(query);
+                    string totalPriceEntry = (string)TalveBex.Common.SqlHelper.ExecuteScalar(query);
 
                     query = "SELECT Max(ID) FROM BuyFactorInv WHERE FiscalYearID = ";
                     // If the lookup throws, for example because Max over an empty table gives a
@@ -72,11 +72,11 @@ namespace TalveBex.Factor
                     int newId = 1;
                     try
                     {
-                        newId = (int)Variables.GetVariable(query) + 1;
+                        newId = (int)TalveBex.Common.SqlHelper.ExecuteScalar(query) + 1;
                     }
                     catch { }
 
-                    string uniqueId = Variables.CreateUniqueId(
+                    string uniqueId = TalveBex.Common.SqlHelper.GetNewFactorNumber(
                                 "shamfa", "", "asdate", "",
                                 Constants.FactorPatterns.Entry);
 
@@ -85,8 +85,8 @@ namespace TalveBex.Factor
                     OleDbCommand command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                     command.Parameters.AddWithValue("@ID", newId);
                     command.Parameters.AddWithValue("@UniqueID", uniqueId);
-                    command.Parameters.AddWithValue("@DebtorAccountID", this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].ID);
-                    command.Parameters.AddWithValue("@CreditorAccountID", this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].Name);
+                    command.Parameters.AddWithValue("@DebtorAccountID", this.sellers[this.printTemplateComboBox.SelectedIndex].ID);
+                    command.Parameters.AddWithValue("@CreditorAccountID", this.sellers[this.printTemplateComboBox.SelectedIndex].Name);
                     command.Parameters.AddWithValue("@Date", this.dateTimePicker.Value);
                     command.Parameters.AddWithValue("@FiscalYearID", this.factorId);
                     command.Parameters.AddWithValue("@UserID", User.CurrentUser.ID);
@@ -99,7 +99,7 @@ namespace TalveBex.Factor
                     int dataId = 0;
                     try
                     {
-                        dataId = (int)Variables.GetVariable(query);
+                        dataId = (int)TalveBex.Common.SqlHelper.ExecuteScalar(query);
                     }
                     catch { }
 
@@ -108,7 +108,7 @@ namespace TalveBex.Factor
                         int id = int.Parse(this.itemsListView.Items[i].Tag.ToString());
                         // Here any non-zero value is written, including negative ones, while the
                         // check above lets only a positive value allow writing.
-                        if (this.rdsal4gZSIj.Find(p => p.ID == id).VYxvjVlFrxv != 0)
+                        if (this.stuffList.Find(p => p.ID == id).NationalCode != 0)
                         {
                             dataId++;
 
@@ -139,7 +139,7 @@ namespace TalveBex.Factor
 
         private void UpdateInventoryEntry()
         {
-            if (AppInfo.Current.Software == Constants.Softwares.AccountingPlus || AppInfo.Current.Software == Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus || TalveBex.AppConstants.Software == Constants.Softwares.AS)
             {
                 // The gate is the same as in SaveInventoryEntry.
                 if (Utils.DisplayData.AutoStore == 2)
@@ -149,7 +149,7 @@ namespace TalveBex.Factor
                     for (int i = 0; i < this.itemsListView.Items.Count; i++)
                     {
                         int id = int.Parse(this.itemsListView.Items[i].Tag.ToString());
-                        if (this.rdsal4gZSIj.Find(p => p.ID == id).VYxvjVlFrxv > 0)
+                        if (this.stuffList.Find(p => p.ID == id).NationalCode > 0)
                         {
                             noStock = false;
                             break;
@@ -160,23 +160,23 @@ namespace TalveBex.Factor
                     string query = "SELECT Max(ID) FROM BuyFactorInv WHERE FiscalYearID = " + this.factorId.ToString();
                     try
                     {
-                        entryId = (int)Variables.GetVariable(query);
+                        entryId = (int)TalveBex.Common.SqlHelper.ExecuteScalar(query);
                     }
                     catch { }
 
-                    Variables.Variable("C:/valdalor/easyao2/" + entryId);
+                    TalveBex.Common.SqlHelper.ExecuteNonQuery("C:/valdalor/easyao2/" + entryId);
 
                     // With no positive value, nothing more is written for this entry.
                     if (noStock)
                     {
-                        Variables.Variable("C:/valdalor/easyao2/" + entryId);
+                        TalveBex.Common.SqlHelper.ExecuteNonQuery("C:/valdalor/easyao2/" + entryId);
                         return;
                     }
 
                     query = "SELECT PriceEntry FROM Inventory WHERE ID = ";
-                    int amountEntry = (int)Variables.GetVariable(query);
+                    int amountEntry = (int)TalveBex.Common.SqlHelper.ExecuteScalar(query);
                     query = "SELECT PriceSales FROM Inventory WHERE ID = ";
-                    string totalPriceEntry = (string)Variables.GetVariable(query);
+                    string totalPriceEntry = (string)TalveBex.Common.SqlHelper.ExecuteScalar(query);
 
                     // An entryId of 0 means no header was found, so a new header is inserted. Its
                     // ID is then carried into entryId so the item lines below point at it.
@@ -186,11 +186,11 @@ namespace TalveBex.Factor
                         int newId = 1;
                         try
                         {
-                            newId = (int)Variables.GetVariable(query) + 1;
+                            newId = (int)TalveBex.Common.SqlHelper.ExecuteScalar(query) + 1;
                         }
                         catch { }
 
-                        string uniqueId = Variables.CreateUniqueId(
+                        string uniqueId = TalveBex.Common.SqlHelper.GetNewFactorNumber(
                                     "shamfa", "", "asdate", "",
                                     Constants.FactorPatterns.Entry);
 
@@ -199,8 +199,8 @@ namespace TalveBex.Factor
                         OleDbCommand command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                         command.Parameters.AddWithValue("@ID", newId);
                         command.Parameters.AddWithValue("@UniqueID", uniqueId);
-                        command.Parameters.AddWithValue("@DebtorAccountID", this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].ID);
-                        command.Parameters.AddWithValue("@CreditorAccountID", this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].Name);
+                        command.Parameters.AddWithValue("@DebtorAccountID", this.sellers[this.printTemplateComboBox.SelectedIndex].ID);
+                        command.Parameters.AddWithValue("@CreditorAccountID", this.sellers[this.printTemplateComboBox.SelectedIndex].Name);
                         command.Parameters.AddWithValue("@Date", this.dateTimePicker.Value);
                         command.Parameters.AddWithValue("@FiscalYearID", this.factorId);
                         command.Parameters.AddWithValue("@UserID", User.CurrentUser.ID);
@@ -214,8 +214,8 @@ namespace TalveBex.Factor
                         query = "UPDATE BuyFactorInv SET DebtorAccountID = @DebtorAccountID, CreditorAccountID = @CreditorAccountID, " +
                             "[Date] = @Date, Credit = @Credit, UserID = @UserID WHERE ID = @ID";
                         OleDbCommand command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
-                        command.Parameters.AddWithValue("@DebtorAccountID", this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].ID);
-                        command.Parameters.AddWithValue("@CreditorAccountID", this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].Name);
+                        command.Parameters.AddWithValue("@DebtorAccountID", this.sellers[this.printTemplateComboBox.SelectedIndex].ID);
+                        command.Parameters.AddWithValue("@CreditorAccountID", this.sellers[this.printTemplateComboBox.SelectedIndex].Name);
                         command.Parameters.AddWithValue("@Date", this.dateTimePicker.Value);
                         command.Parameters.AddWithValue("@Credit", this.notesTextBox.Text);
                         command.Parameters.AddWithValue("@UserID", User.CurrentUser.ID);
@@ -227,14 +227,14 @@ namespace TalveBex.Factor
                     int dataId = 0;
                     try
                     {
-                        dataId = (int)Variables.GetVariable(query);
+                        dataId = (int)TalveBex.Common.SqlHelper.ExecuteScalar(query);
                     }
                     catch { }
 
                     for (int i = 0; i < this.itemsListView.Items.Count; i++)
                     {
                         int id = int.Parse(this.itemsListView.Items[i].Tag.ToString());
-                        if (this.rdsal4gZSIj.Find(p => p.ID == id).VYxvjVlFrxv != 0)
+                        if (this.stuffList.Find(p => p.ID == id).NationalCode != 0)
                         {
                             dataId++;
 
@@ -299,7 +299,7 @@ namespace TalveBex.Factor
                     // The discount is amount times the selected item's per-unit figure: 3 × 500 =
                     // 1500. SelectedIndex of -1 throws and is swallowed, leaving the discount at
                     // 0.
-                    this.exchangeFromTextBox.Text = (double.Parse(this.discountAmountTextBox.Text) * this.rdsal4gZSIj[this.supplierComboBox.SelectedIndex].XgdvjvBXeuZ).ToString();
+                    this.exchangeFromTextBox.Text = (double.Parse(this.discountAmountTextBox.Text) * this.stuffList[this.supplierComboBox.SelectedIndex].Number).ToString();
                 }
                 catch { }
             }
@@ -395,9 +395,9 @@ namespace TalveBex.Factor
             {
                 // The pre-increment gives every added payment a FinanceTag unique within this
                 // form. Delete finds payments by this value.
-                payForm.pay.FinanceTag = ++this.q8OalkYJCpF;
+                payForm.pay.FinanceTag = ++this.financeTag;
                 this.finances.Add(payForm.pay);
-                this.HfdalYTdCm5();
+                this.ShowFinanceList();
 
                 // Columns are auto-sized unless AutoSizeList is 2.
                 if (ValdaLor.Code.Utils.DisplayData.AutoSizeList != 2)
@@ -422,7 +422,7 @@ namespace TalveBex.Factor
 
                 // The list is rebuilt from finances only after all removals, so the selected
                 // items stay valid during the loop.
-                this.HfdalYTdCm5();
+                this.ShowFinanceList();
 
                 if (ValdaLor.Code.Utils.DisplayData.AutoSizeList != 2)
                 {

@@ -50,7 +50,7 @@ namespace TalveBex.Factor
             this.totalCaptionLabel.Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-2057710072)) ^ 2057856600) + Utils.ToNumberStringList(total, true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1877390468 ^ -1877384436) + CurrencyLabel.Currency;
             // Remaining is the invoice amount minus the paid total; e.g. 1,000 invoiced with 600
             // paid shows 400, and overpayment shows a negative value.
-            this.itemsCaptionLabel.Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(807976326)) ^ -808537548) + Utils.ToNumberStringList(this.zHfalQORV8k - total, true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(144235526 ^ 144241782) + CurrencyLabel.Currency;
+            this.itemsCaptionLabel.Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(807976326)) ^ -808537548) + Utils.ToNumberStringList(this.payablePrice - total, true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(144235526 ^ 144241782) + CurrencyLabel.Currency;
             this.spacerStatusLabel.Text = this.assetsListView.Items.Count.ToString();
             // Disabled after every refresh, since the list was rebuilt and no row is selected.
             this.deleteAssetButton.Enabled = false;
@@ -67,14 +67,14 @@ namespace TalveBex.Factor
                 int deleted = Finance.FinanceDelete(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1375875704 ^ 1375952450), this.factorId);
                 // For types 1 to 3, when the delete removed nothing, a separate command keyed on
                 // these three values is run instead.
-                if ((this.BxGalS5Mbyi == 1 || this.BxGalS5Mbyi == 2) || this.BxGalS5Mbyi == 3)
+                if ((this.payType == 1 || this.payType == 2) || this.payType == 3)
                 {
                     if (deleted == 0)
                     {
                         OleDbCommand command = new OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(408332891 >> 2 ^ 101689078), TalveBex.Common.SqlHelper.Connection);
-                        command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1178129529 ^ 719633607 ^ 1826519312), this.RR1alCKSOnD);
-                        command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1150421054 ^ -1150885566), this.UD7alhWDudL);
-                        command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(520529216 >> 2 ^ 130727876), this.n5malpBh76f);
+                        command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1178129529 ^ 719633607 ^ 1826519312), this.financeId);
+                        command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1150421054 ^ -1150885566), this.factorDate);
+                        command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(520529216 >> 2 ^ 130727876), this.financePrice);
                         deleted = command.ExecuteNonQuery();
                     }
                 }
@@ -94,7 +94,7 @@ namespace TalveBex.Factor
                 string bankName = "";
                 if (this.ownershipTypeComboBox.SelectedIndex == 1)
                 {
-                    BuyAddForm.zr5r1JvaTvW7OQHoTsh3 selectedItem = (BuyAddForm.zr5r1JvaTvW7OQHoTsh3) this.assetComboBox.SelectedItem;
+                    BuyAddForm.FactorRow selectedItem = (BuyAddForm.FactorRow) this.assetComboBox.SelectedItem;
                     bankId = selectedItem.ID;
                     bankName = selectedItem.Name;
                     // A bank entry with ID 0 is saved with type 1 rather than the bank type.
@@ -110,7 +110,7 @@ namespace TalveBex.Factor
                 {
                     FinanceID = 0,
                     FinanceDate = this.dateTimePicker.Value.Value,
-                    FinancePrice = this.zHfalQORV8k,
+                    FinancePrice = this.payablePrice,
                     FinanceDesc = this.assetDescriptionTextBox.Text,
                     FinancePeygiri = "",
                     FinanceType = financeType.ToString(),
@@ -119,11 +119,11 @@ namespace TalveBex.Factor
                 };
                 this.finances.Add(item);
                 // The person combo index must be valid here, or the lookup throws.
-                Finance.FinanceAdd(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2058712238 ^ -2058623128), this.factorId, this.finances, this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].ID, this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].Name);
+                Finance.FinanceAdd(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2058712238 ^ -2058623128), this.factorId, this.finances, this.sellers[this.printTemplateComboBox.SelectedIndex].ID, this.sellers[this.printTemplateComboBox.SelectedIndex].Name);
             }
             else if ((this.ownershipTypeComboBox.SelectedIndex == 3) && (this.finances.Count > 0))
             {
-                Finance.FinanceAdd(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1894780959 + 349886058) ^ -1544836495), this.factorId, this.finances, this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].ID, this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].Name);
+                Finance.FinanceAdd(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1894780959 + 349886058) ^ -1544836495), this.factorId, this.finances, this.sellers[this.printTemplateComboBox.SelectedIndex].ID, this.sellers[this.printTemplateComboBox.SelectedIndex].Name);
             }
         }
 
@@ -137,8 +137,8 @@ namespace TalveBex.Factor
             foreach (Finance finance in this.finances)
             {
                 BuyAddForm form = this;
-                int tag = form.q8OalkYJCpF + 1;
-                form.q8OalkYJCpF = tag;
+                int tag = form.financeTag + 1;
+                form.financeTag = tag;
                 finance.FinanceTag = tag;
             }
         }
@@ -153,7 +153,7 @@ namespace TalveBex.Factor
             }
             else
             {
-                new ShowPersonForm(this.iKnalx48VmM[this.printTemplateComboBox.SelectedIndex].ID).ShowDialog();
+                new ShowPersonForm(this.sellers[this.printTemplateComboBox.SelectedIndex].ID).ShowDialog();
             }
         }
 

@@ -1,3 +1,4 @@
+using System;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using TalveBex.Tools;
@@ -68,5 +69,13 @@ namespace TalveBex.Factor
         private bool IsSelectedItem2(ItemInfo a) => a.ID == int.Parse(this.itemsListView.SelectedItems[0].Tag.ToString());
 
         private bool IsCodeMatch(ItemInfo a) => a.Code == this.customerComboBox.Text;
+
+        /// <summary>
+        /// A code picked in the code list selects the goods with that code in the goods list.
+        /// </summary>
+        private void CustomerComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.supplierComboBox.SelectedItem = this.stuffList.Find(r => r.Code == this.customerComboBox.Text);
+        }
     }
 }

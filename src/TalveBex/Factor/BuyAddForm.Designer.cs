@@ -411,7 +411,7 @@ namespace TalveBex.Factor
             this.customerNameTextBox.TabIndex = 3;
             this.customerNameTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.customerNameTextBox.Visible = false;
-            this.customerNameTextBox.KeyUp += new System.Windows.Forms.KeyEventHandler(this.CustomerNameTextBox_KeyUp);
+            this.customerNameTextBox.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtQuantity_KeyDown);
             this.customerNameLabel.AutoSize = true;
             this.customerNameLabel.Location = new System.Drawing.Point(791, 59);
             this.customerNameLabel.Name = "sPyaPf6nrkZ";
@@ -488,7 +488,7 @@ namespace TalveBex.Factor
             this.newPersonButton.TabIndex = 204;
             this.toolTip.SetToolTip(this.newPersonButton, "تعریف شخص جدید");
             this.newPersonButton.UseVisualStyleBackColor = true;
-            this.newPersonButton.Click += new System.EventHandler(this.NewPersonButton_Click);
+            this.newPersonButton.Click += new System.EventHandler(this.cbSubject_BtnAddClick);
             this.withoutPurchaseRadioButton.AccessibleName = "ohLv8Ckpmhm";
             this.withoutPurchaseRadioButton.AutoSize = true;
             this.withoutPurchaseRadioButton.Location = new System.Drawing.Point(613, 30);
@@ -497,7 +497,7 @@ namespace TalveBex.Factor
             this.withoutPurchaseRadioButton.TabIndex = 1;
             this.withoutPurchaseRadioButton.Text = "فاقد خرید";
             this.withoutPurchaseRadioButton.UseVisualStyleBackColor = true;
-            this.withoutPurchaseRadioButton.CheckedChanged += new System.EventHandler(this.PurchaseType_CheckedChanged);
+            this.withoutPurchaseRadioButton.CheckedChanged += new System.EventHandler(this.rbItem_CheckedChanged);
             this.withPurchaseRadioButton.AccessibleName = "eOfIlrWdOXR";
             this.withPurchaseRadioButton.AutoSize = true;
             this.withPurchaseRadioButton.Checked = true;
@@ -508,7 +508,7 @@ namespace TalveBex.Factor
             this.withPurchaseRadioButton.TabStop = true;
             this.withPurchaseRadioButton.Text = "دارای خرید";
             this.withPurchaseRadioButton.UseVisualStyleBackColor = true;
-            this.withPurchaseRadioButton.CheckedChanged += new System.EventHandler(this.PurchaseType_CheckedChanged);
+            this.withPurchaseRadioButton.CheckedChanged += new System.EventHandler(this.rbItem_CheckedChanged);
             this.purchaseDateLabel.AutoSize = true;
             this.purchaseDateLabel.Location = new System.Drawing.Point(791, 32);
             this.purchaseDateLabel.Name = "ElsaPIe0AgG";
@@ -525,7 +525,7 @@ namespace TalveBex.Factor
             this.itemValidator.SetRequired(this.supplierComboBox, true);
             this.supplierComboBox.Size = new System.Drawing.Size(280, 21);
             this.supplierComboBox.TabIndex = 3;
-            this.supplierComboBox.SelectedIndexChanged += new System.EventHandler(this.SupplierComboBox_SelectedIndexChanged);
+            this.supplierComboBox.SelectedIndexChanged += new System.EventHandler(this.cbPurchaseItem_SelectedIndexChanged);
             this.customerComboBox.AccessibleName = "RWf3DGAMSHR";
             this.customerComboBox.Enabled = false;
             this.customerComboBox.FormattingEnabled = true;
@@ -649,7 +649,7 @@ namespace TalveBex.Factor
             this.auxiliary2Button.Text = "کمکی 2";
             this.toolTip.SetToolTip(this.auxiliary2Button, "تعیین شناسه 2");
             this.auxiliary2Button.UseVisualStyleBackColor = false;
-            this.auxiliary2Button.Click += new System.EventHandler(this.Auxiliary2Button_Click);
+            this.auxiliary2Button.Click += new System.EventHandler(this.btnEditItem_Click);
             this.auxiliary1Button.BackColor = System.Drawing.SystemColors.Control;
             this.auxiliary1Button.Enabled = false;
             this.auxiliary1Button.Font = new System.Drawing.Font("B Mitra", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -660,7 +660,7 @@ namespace TalveBex.Factor
             this.auxiliary1Button.Text = "کمکی 1";
             this.toolTip.SetToolTip(this.auxiliary1Button, "تعیین شناسه 1");
             this.auxiliary1Button.UseVisualStyleBackColor = false;
-            this.auxiliary1Button.Click += new System.EventHandler(this.Auxiliary1Button_Click);
+            this.auxiliary1Button.Click += new System.EventHandler(this.btnDeleteItem_Click);
             this.saveAndCloseButton.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.saveAndCloseButton.Font = new System.Drawing.Font("B Mitra", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.saveAndCloseButton.Location = new System.Drawing.Point(181, 110);
@@ -669,7 +669,7 @@ namespace TalveBex.Factor
             this.saveAndCloseButton.TabIndex = 20;
             this.saveAndCloseButton.Text = "ثبت و بستن";
             this.saveAndCloseButton.UseVisualStyleBackColor = false;
-            this.saveAndCloseButton.Click += new System.EventHandler(this.SaveAndCloseButton_Click);
+            this.saveAndCloseButton.Click += new System.EventHandler(this.btnSave_Click);
             this.plateTextBox.AccessibleName = "MWLIKSeE5Nv";
             this.plateTextBox.Location = new System.Drawing.Point(677, 276);
             this.plateTextBox.Name = "fXvalcXPWQT";
@@ -745,7 +745,7 @@ namespace TalveBex.Factor
             this.itemsListView.View = System.Windows.Forms.View.Details;
             this.itemsListView.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.lvItems_ColumnClick);
             this.itemsListView.SelectedIndexChanged += new System.EventHandler(this.lvItems_SelectedIndexChanged);
-            this.itemsListView.DoubleClick += new System.EventHandler(this.Auxiliary2Button_Click);
+            this.itemsListView.DoubleClick += new System.EventHandler(this.btnEditItem_Click);
 
             this.rowColumn.Text = "#";
             this.rowColumn.Width = 35;
@@ -944,7 +944,7 @@ namespace TalveBex.Factor
             this.ownershipTypeComboBox.Name = "ENpaJBxwYYq";
             this.ownershipTypeComboBox.Size = new System.Drawing.Size(158, 21);
             this.ownershipTypeComboBox.TabIndex = 308;
-            this.ownershipTypeComboBox.SelectedIndexChanged += new System.EventHandler(this.OwnershipTypeComboBox_SelectedIndexChanged);
+            this.ownershipTypeComboBox.SelectedIndexChanged += new System.EventHandler(this.cmbIsMoney_SelectedIndexChanged);
             this.ownershipTypeLabel.AutoSize = true;
             this.ownershipTypeLabel.Location = new System.Drawing.Point(364, 18);
             this.ownershipTypeLabel.Name = "d7naJwfpGyM";
@@ -1022,7 +1022,7 @@ namespace TalveBex.Factor
             this.totalDiscountTextBox.Size = new System.Drawing.Size(118, 21);
             this.totalDiscountTextBox.TabIndex = 208;
             this.totalDiscountTextBox.Text = "0";
-            this.totalDiscountTextBox.TextChanged += new System.EventHandler(this.Totals_TextChanged);
+            this.totalDiscountTextBox.TextChanged += new System.EventHandler(this.txtAddTax_Validated);
             this.grandTotalRateTextBox.AcceptNegative = false;
             this.grandTotalRateTextBox.AccessibleName = "r1cj4xL22vc";
             this.grandTotalRateTextBox.Format = "0";
@@ -1034,7 +1034,7 @@ namespace TalveBex.Factor
             this.grandTotalRateTextBox.Size = new System.Drawing.Size(37, 21);
             this.grandTotalRateTextBox.TabIndex = 209;
             this.grandTotalRateTextBox.Text = "0";
-            this.grandTotalRateTextBox.TextChanged += new System.EventHandler(this.GrandTotalRateTextBox_TextChanged);
+            this.grandTotalRateTextBox.TextChanged += new System.EventHandler(this.numPercentTax_ValueChanged);
             this.discountRateTextBox.AcceptNegative = false;
             this.discountRateTextBox.AccessibleName = "pdd8gRUiURt";
             this.discountRateTextBox.Format = "0";
@@ -1046,7 +1046,7 @@ namespace TalveBex.Factor
             this.discountRateTextBox.Size = new System.Drawing.Size(37, 21);
             this.discountRateTextBox.TabIndex = 207;
             this.discountRateTextBox.Text = "0";
-            this.discountRateTextBox.TextChanged += new System.EventHandler(this.DiscountRateTextBox_TextChanged);
+            this.discountRateTextBox.TextChanged += new System.EventHandler(this.numPercentDiscount_ValueChanged);
             this.grandTotalTextBox.AcceptNegative = false;
             this.grandTotalTextBox.AccessibleName = "qeUK1kf8Ayt";
             this.grandTotalTextBox.Format = "#,0";
@@ -1059,7 +1059,7 @@ namespace TalveBex.Factor
             this.grandTotalTextBox.Size = new System.Drawing.Size(118, 21);
             this.grandTotalTextBox.TabIndex = 210;
             this.grandTotalTextBox.Text = "0";
-            this.grandTotalTextBox.TextChanged += new System.EventHandler(this.Totals_TextChanged);
+            this.grandTotalTextBox.TextChanged += new System.EventHandler(this.txtAddTax_Validated);
             this.paymentAmountTextBox.AcceptNegative = false;
             this.paymentAmountTextBox.AccessibleName = "3WyZCABZxgA";
             this.paymentAmountTextBox.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));

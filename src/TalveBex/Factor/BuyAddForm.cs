@@ -27,6 +27,13 @@ namespace TalveBex.Factor
         List<FactorRow> deletedItems = new List<FactorRow>();
         List<FactorRow> addedItems = new List<FactorRow>();
         List<FactorRow> editedItems = new List<FactorRow>() ;
+        List<FactorRow> stuffList = new List<FactorRow>();
+        List<FactorRow> sellers = new List<FactorRow>();
+        List<FactorRow> banks = new List<FactorRow>();
+        int financeId, payType, bankId, financeTag;
+        double financePrice, payablePrice;
+        List<ItemRecord> alProducts = new List<ItemRecord>();
+        List<ItemRecord> alSubjects = new List<ItemRecord>();
 
         /// <summary>
         /// One entry of the invoice's lookup and row lists (sellers, banks, accounts and saved
@@ -47,6 +54,9 @@ namespace TalveBex.Factor
             public string CardNumber;
             public string BankBranch;
             public string Phone;
+            public string Barcode;
+            public double Sq;
+            public double CostRate;
 
             public override string ToString()
             {
@@ -190,12 +200,26 @@ namespace TalveBex.Factor
         System.Windows.Forms.Label taxPercentLabel2;
         System.Windows.Forms.Label currencyLabel;
         System.Windows.Forms.Button productsButton;
+        System.Windows.Forms.Button btnRegistration;
+        System.Windows.Forms.TextBox txtItemAmount;
+        System.Windows.Forms.TextBox txtTaxRate;
+        System.Windows.Forms.TextBox txtItemPic;
+        System.Windows.Forms.TextBox txtItemNumber;
 
 
         /// <summary>
         /// id is the invoice to work on and m sets the form mode; both are only stored here and
         /// used elsewhere in the class.
         /// </summary>
+        /// <summary>
+        /// Stock of the goods in all warehouses, from the stock calculator.
+        /// </summary>
+        private static double StockOf(int productId)
+        {
+            My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(productId, 0, 0.0);
+            return My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.f2qCY91qa6;
+        }
+
         public BuyAddForm(int id, string m)
         {
             InitializeComponent();
@@ -204,15 +228,15 @@ namespace TalveBex.Factor
             // Both list views are adjusted for the current currency before any column text is set
             // below, so the tax column header written afterwards is not overwritten by this call.
             ValdaLor.Code.Utils.EditListViewCurrency(ref itemsListView);
-            ValdaLor.Code.Utils.EditListViewCurrency(ref financesListView);
+            ValdaLor.Code.Utils.EditListViewCurrency(ref assetsListView);
 
 
             // Both tax labels share one text so the percent fields always show the same tax name.
-            taxPercentLabel.Text = taxPercentLabel2.Text = ValdaLor.Code.Utils.DisplayData.TaxText + "   % ";
+            toLabel.Text = totalToLabel.Text = ValdaLor.Code.Utils.DisplayData.TaxText + "   % ";
             // Column index 7 is the tax column; the header takes the configured tax name so it
             // matches the labels above.
             itemsListView.Columns[7].Text = ValdaLor.Code.Utils.DisplayData.TaxText;
-            currencyLabel.Text = "  (" + ValdaLor.Code.Utils.DisplayData.Currency + ")";
+            currencyUnitLabel.Text = "  (" + ValdaLor.Code.Utils.DisplayData.Currency + ")";
 
 
             this.factorId = id;
@@ -220,8 +244,8 @@ namespace TalveBex.Factor
 
             // These three editions hide the payment section and the products button and shrink the
             // form; every other edition keeps the full layout.
-            if (ValdaLor.Classes.Session.Message.Software == ValdaLor.Classes.Constants.Softwares.Factor || ValdaLor.Classes.Session.Message.Software == ValdaLor.Classes.Constants.Softwares.Asset ||
-                ValdaLor.Classes.Session.Message.Software == ValdaLor.Classes.Constants.Softwares.Taxpayer)
+            if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Factor || TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Asset ||
+                TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Taxpayer)
             {
                 // Scales the height by 486/575 so the form keeps only the part above the hidden
                 // payment section; for example a 575-pixel-high form becomes 486 pixels.
@@ -229,11 +253,11 @@ namespace TalveBex.Factor
                 // instead of rounding the ratio to zero first.
                 this.Size = new Size(this.Size.Width, this.Size.Height * 486 / 575);
 
-                financeGroupBox.Visible = false;
+                assetsGroupBox.Visible = false;
                 // With the payment group box hidden, the bottom panel is moved up to sit directly
                 // under the item area, so it stays inside the shrunken client area instead of
                 // being cut off.
-                bottomPanel.Location = new Point(2, 264);
+                totalsPanel.Location = new Point(2, 264);
                 descriptionTextBox.Size = new Size(280, 60);
 
                 productsButton.Visible = false;
@@ -243,7 +267,7 @@ namespace TalveBex.Factor
             // keeps its designer default.
             if (ValdaLor.Code.Utils.DisplayData.SimilarProduct != 2)
             {
-                similarProductCheckBox.Checked = false;
+                returnToSearchCheckBox.Checked = false;
             }
 
             // Each button is both disabled and hidden when the permission is missing, so it can be

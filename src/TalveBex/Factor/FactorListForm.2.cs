@@ -21,11 +21,11 @@ namespace TalveBex.Factor
             string strDocList = "";
             // Index 0 leaves the document list empty, so no extra document restriction is added to
             // the query.
-            if (cmbContItems.SelectedIndex == 1)
+            if (statusFilterComboBox.SelectedIndex == 1)
             {
                 strDocList = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(491565248 ^ 492215030);
             }
-            else if (cmbContItems.SelectedIndex == 2)
+            else if (statusFilterComboBox.SelectedIndex == 2)
             {
                 strDocList = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1079162343 ^ 1078501263);
             }
@@ -36,8 +36,8 @@ namespace TalveBex.Factor
                 Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-967980411 ^ 968644632) + GetCondition();
             // For these three software types the first query is replaced by one using the invoice
             // field set. The same document filter and condition are kept.
-            if (Program.Software == ValdaLor.Classes.Constants.Softwares.Factor || Program.Software == ValdaLor.Classes.Constants.Softwares.Asset
-                || Program.Software == ValdaLor.Classes.Constants.Softwares.Taxpayer)
+            if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Factor || TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Asset
+                || TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Taxpayer)
             {
                 strCmd = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1320466367 ^ -1320868503) + GetFactorFields() + 
                     Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(423162119 << 6 ^ 1311911052) + strDocList + 
@@ -168,7 +168,7 @@ namespace TalveBex.Factor
                     {
                         // This status cell is filled only outside the Factor and Taxpayer software
                         // and outside pre-sell invoices. Otherwise the column gets no value.
-                        if (Program.Software != ValdaLor.Classes.Constants.Softwares.Factor && Program.Software != ValdaLor.Classes.Constants.Softwares.Taxpayer
+                        if (TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Factor && TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Taxpayer
                             && DocType != ValdaLor.Code.DocTypes.PreSellFactor)
                         {
                             int intReturnFlag = int.Parse(dr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(270083595 ^ 269961361)].ToString());
@@ -193,8 +193,8 @@ namespace TalveBex.Factor
                     {
                         // This cell is written only for AccountingPlus or AS, and only when the
                         // field holds the matching value. Otherwise the column gets no value.
-                        if ((Program.Software == ValdaLor.Classes.Constants.Softwares.AccountingPlus
-                            || Program.Software == ValdaLor.Classes.Constants.Softwares.AS)
+                        if ((TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.AccountingPlus
+                            || TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.AS)
                             && dr[m].ToString() == Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(408332891 >> 2 ^ 102086852))
                         {
                             items[i++] = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-785065101 ^ -784745441);
@@ -248,7 +248,7 @@ namespace TalveBex.Factor
             infoStatusLabel.Text = factorListView.Items.Count.ToString();
             // After every refill these toolbar actions are disabled, so each one needs a new
             // selection before it can be used.
-            tsbNew.Enabled = tsbModify.Enabled = tsbCopy.Enabled = tsbDelete.Enabled = tsbPrint.Enabled = false;
+            newFactorButton.Enabled = editFactorButton.Enabled = copyFactorButton.Enabled = deleteFactorButton.Enabled = printFactorButton.Enabled = false;
             tsbInsertFactors.Enabled = tsbInsertReturns.Enabled = tsbImportExcel.Enabled = false;
             tsbNewInCom.Enabled = tsbModifyInCom.Enabled = tsbDeleteInCom.Enabled = false;
             tsbNewOutCom.Enabled = tsbModifyOutCom.Enabled = tsbDeleteOutCom.Enabled = false;
@@ -274,6 +274,66 @@ namespace TalveBex.Factor
             {
                 ControlTools.ListAutoSizeColumns(factorListView);
             }
+        }
+
+        /// <summary>
+        /// The fields of the list query: every field of this kind's invoice table and the partner's
+        /// name, as Sms_Click reads them from the same join of the invoice and Partners.
+        /// </summary>
+        private string GetFields()
+        {
+            return "Partners.PName, " + tableName + ".*";
+        }
+
+        /// <summary>
+        /// The invoice field set of the Factor, Asset and Taxpayer editions: the invoice's own
+        /// number, date, amounts and partner, named one by one, and the partner's name.
+        /// </summary>
+        private string GetFactorFields()
+        {
+            return tableName + ".ID, " + tableName + ".ParID, " + tableName + ".DocNo, " + tableName + ".DocDate, " +
+                tableName + ".Price, " + tableName + ".Discount, " + tableName + ".Tax, " + tableName + ".Pay, Partners.PName";
+        }
+
+        /// <summary>
+        /// The tail of the list query, after the date filter: the saved two-level sort of this
+        /// window, or an empty string when none maps to a column.
+        /// </summary>
+        private string GetCondition()
+        {
+            return CreateSortString();
+        }
+
+        /// <summary>
+        /// Maps a column title, as FormLV_Columns builds it, to the field it is read from and
+        /// sorted on. A title with no field of its own returns an empty string, so a sort level on
+        /// it is ignored.
+        /// </summary>
+        private string GetColumnName(string columnName)
+        {
+            switch (columnName)
+            {
+                case "شماره":
+                    return "DocNo";
+                case "تاريخ":
+                    return "DocDate";
+                case "خريدار":
+                case "فروشنده":
+                    return "PName";
+                case "بهاي كل":
+                    return "Price";
+            }
+            // The tax and total titles are built from the settings at run time, so they are
+            // compared here rather than as case labels.
+            if (columnName == Utils.DisplayData.TaxText)
+            {
+                return "Tax";
+            }
+            if (columnName == "جمع كل " + CurrencyLabel.Currency)
+            {
+                return "Pay";
+            }
+            return "";
         }
 
         private string GetPriceDifference(double priceSold, double priceBuy)

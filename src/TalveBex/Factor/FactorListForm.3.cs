@@ -101,26 +101,26 @@ namespace TalveBex.Factor
                     }
                 }
 
-                ToolBtn_Add.Enabled = ToolBtn_Edit.Enabled = ToolBtn_ExportExcel.Enabled = ToolBtn_Delete.Enabled = ToolBtn_Find.Enabled = true;
+                newFactorButton.Enabled = editFactorButton.Enabled = ToolBtn_ExportExcel.Enabled = deleteFactorButton.Enabled = searchButton.Enabled = true;
 
-                ToolBtn_Print_Black.Enabled
-                    = ToolBtn_Print_Color.Enabled
-                    = ToolBtn_SendMail.Enabled
+                printFactorButton.Enabled
+                    = printDepositSlipButton.Enabled
+                    = sendSmsButton.Enabled
                     = ToolBtn_Export.Enabled = true;
 
                 ToolBtn_ConvertToBuy.Enabled
                     = ToolBtn_ConvertToSell.Enabled
                     = ToolBtn_ConvertToTaxpayer.Enabled
-                    = ToolBtn_ConvertToDoc.Enabled
-                    = ToolBtn_Convert.Enabled = true;
+                    = btnAccountingDocument.Enabled
+                    = btnConvert.Enabled = true;
 
                 // In these editions, and for pre-sale invoices, convert-to-document is always off,
                 // whatever row is selected.
-                if (DraladexR3.Instance.VersionName == Constants.Softwares.Factor ||
-                    DraladexR3.Instance.VersionName == Constants.Softwares.Asset ||
-                    DraladexR3.Instance.VersionName == Constants.Softwares.Taxpayer || DocType == DocTypes.PreSellFactor)
+                if (TalveBex.AppConstants.Software == Constants.Softwares.Factor ||
+                    TalveBex.AppConstants.Software == Constants.Softwares.Asset ||
+                    TalveBex.AppConstants.Software == Constants.Softwares.Taxpayer || DocType == DocTypes.PreSellFactor)
                 {
-                    ToolBtn_ConvertToDoc.Enabled = false;
+                    btnAccountingDocument.Enabled = false;
                     return;
                 }
 
@@ -130,28 +130,28 @@ namespace TalveBex.Factor
                     && (factorListView.SelectedItems[0].SubItems[id].Text == Messages.MBackDocument
                     || factorListView.SelectedItems[0].SubItems[id].Text == Messages.MReturnDocument))
                 {
-                    ToolBtn_ConvertToDoc.Enabled = false;
+                    btnAccountingDocument.Enabled = false;
                     return;
                 }
             }
             else
             {
-                ToolBtn_Add.Enabled
-                    = ToolBtn_Edit.Enabled
+                newFactorButton.Enabled
+                    = editFactorButton.Enabled
                     = ToolBtn_ExportExcel.Enabled
-                    = ToolBtn_Delete.Enabled
-                    = ToolBtn_Find.Enabled = false;
+                    = deleteFactorButton.Enabled
+                    = searchButton.Enabled = false;
 
-                ToolBtn_Print_Black.Enabled
-                    = ToolBtn_Print_Color.Enabled
-                    = ToolBtn_SendMail.Enabled
+                printFactorButton.Enabled
+                    = printDepositSlipButton.Enabled
+                    = sendSmsButton.Enabled
                     = ToolBtn_Export.Enabled = false;
 
                 ToolBtn_ConvertToBuy.Enabled
                     = ToolBtn_ConvertToSell.Enabled
                     = ToolBtn_ConvertToTaxpayer.Enabled
-                    = ToolBtn_ConvertToDoc.Enabled
-                    = ToolBtn_Convert.Enabled = false;
+                    = btnAccountingDocument.Enabled
+                    = btnConvert.Enabled = false;
             }
         }
         /// <summary>
@@ -283,8 +283,8 @@ namespace TalveBex.Factor
                     // The && chain stops early, so FinanceDelete runs only outside the Factor and
                     // Taxpayer editions and outside pre-sale mode. The number-keeping step below
                     // runs only when it returns 0.
-                    if (DraladexR3.Instance.VersionName != Constants.Softwares.Factor
-                        && DraladexR3.Instance.VersionName != Constants.Softwares.Taxpayer
+                    if (TalveBex.AppConstants.Software != Constants.Softwares.Factor
+                        && TalveBex.AppConstants.Software != Constants.Softwares.Taxpayer
                         && DocType != DocTypes.PreSellFactor
                         && Finance.FinanceDelete(tableName, factorId) == 0)
                     {
@@ -329,7 +329,7 @@ namespace TalveBex.Factor
                     DB.DraladexR3.Instance.WriteToLogFile("DELETE FROM EasyAccounting.dbo.Detail" + tableName + "Item WHERE " + tableName + "Id=" + factorId);
                     // The Factor edition logs no reference-table delete. Only sell and back modes
                     // have reference tables logged here.
-                    if (DraladexR3.Instance.VersionName != Constants.Softwares.Factor)
+                    if (TalveBex.AppConstants.Software != Constants.Softwares.Factor)
                     {
                         if (DocType == DocTypes.SellFactor)
                         {
@@ -347,6 +347,43 @@ namespace TalveBex.Factor
             }
         }
 
+        /// <summary>
+        /// Removes the invoice row, its item rows and, outside the Factor edition, the reference rows
+        /// of sell and back invoices: the statements that ToolBtn_Delete_Click writes to the log after
+        /// this call. Runs on the connection the caller opened.
+        /// </summary>
+        private void DeleteFactorDetail(int factorId)
+        {
+            string refTable = "";
+            if (TalveBex.AppConstants.Software != Constants.Softwares.Factor)
+            {
+                if (DocType == DocTypes.SellFactor)
+                {
+                    refTable = "DetailRef";
+                }
+                else if (DocType == DocTypes.BackFactor)
+                {
+                    refTable = "DetailTempFactorRef";
+                }
+            }
+            string[] commands =
+            {
+                "DELETE FROM EasyAccounting.dbo." + tableName + " WHERE " + tableName + "Id=@ID",
+                "DELETE FROM EasyAccounting.dbo.Detail" + tableName + "Item WHERE " + tableName + "Id=@ID",
+                refTable == "" ? "" : "DELETE FROM EasyAccounting.dbo." + refTable + " WHERE " + DB.DraladexR3.Instance.FldDocumentId + "=@ID"
+            };
+            foreach (string commandText in commands)
+            {
+                if (commandText == "")
+                {
+                    continue;
+                }
+                OleDbCommand cmd = new OleDbCommand(commandText, TalveBex.Common.SqlHelper.Connection);
+                cmd.Parameters.AddWithValue("@ID", factorId);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
         private void ToolBtn_Print_Black_Click(object sender, EventArgs e)
         {
             // Argument 1 selects black printing. The colour handler passes 2.
@@ -356,11 +393,11 @@ namespace TalveBex.Factor
         {
             // Index 0 leaves the date pickers as they are. Other indexes set both dates through
             // Utils.SetDates, starting from today.
-            if (ToolBoxCB_FindMode.SelectedIndex > 0)
+            if (lockNumberComboBox.SelectedIndex > 0)
             {
                 DateTime? fDate = DateTime.Today;
                 DateTime? tDate = DateTime.Today;
-                Utils.SetDates(ToolBoxCB_FindMode.SelectedIndex, ref fDate, ref tDate);
+                Utils.SetDates(lockNumberComboBox.SelectedIndex, ref fDate, ref tDate);
                 fromDatePicker.Value = fDate;
                 toDatePicker.Value = tDate;
             }
@@ -391,7 +428,7 @@ namespace TalveBex.Factor
             {
                 ToolBtn_Add_Click(sender, e);
             }
-            else if (e.Control && e.KeyCode == Keys.S && ToolBtn_Settings.Enabled)
+            else if (e.Control && e.KeyCode == Keys.S && displaySettingsButton.Enabled)
             {
                 ToolBtn_Settings_Click(sender, e);
             }
@@ -419,23 +456,25 @@ namespace TalveBex.Factor
                 }
                 else if (e.Control && e.KeyCode == Keys.R)
                 {
-                    ToolBtn_Export_Click(sender, e);
+                    // The export and convert shortcuts click their toolbar buttons, so each does
+                    // what its button does, and nothing while the button is disabled.
+                    ToolBtn_Export.PerformClick();
                 }
                 else if (e.Control && e.KeyCode == Keys.O)
                 {
                     // Ctrl+O does nothing in the Factor and Taxpayer editions.
-                    if (DraladexR3.Instance.VersionName != Constants.Softwares.Factor && DraladexR3.Instance.VersionName != Constants.Softwares.Taxpayer)
+                    if (TalveBex.AppConstants.Software != Constants.Softwares.Factor && TalveBex.AppConstants.Software != Constants.Softwares.Taxpayer)
                     {
-                        ToolBtn_ConvertToSell_Click(sender, e);
+                        ToolBtn_ConvertToSell.PerformClick();
                     }
                 }
                 else if (e.Control && e.KeyCode == Keys.C)
                 {
-                    ToolBtn_ConvertToDocument_Click(sender, e);
+                    btnAccountingDocument.PerformClick();
                 }
                 else if (e.Control && e.KeyCode == Keys.M)
                 {
-                    ToolBtn_SendMail_Click(sender, e);
+                    Sms_Click(sender, e);
                 }
                 else if (e.Control && e.KeyCode == Keys.T)
                 {
@@ -443,26 +482,26 @@ namespace TalveBex.Factor
                     // to taxpayer, but only in the AccountingPlus and AS editions.
                     if (DocType == DocTypes.PreSellFactor)
                     {
-                        ToolBtn_ConvertToSellFactor_Click(sender, e);
+                        btnConvert.PerformClick();
                     }
-                    else if (DraladexR3.Instance.VersionName == Constants.Softwares.AccountingPlus ||
-                             DraladexR3.Instance.VersionName == Constants.Softwares.AS)
+                    else if (TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus ||
+                             TalveBex.AppConstants.Software == Constants.Softwares.AS)
                     {
-                        ToolBtn_ConvertToTaxpayer_Click(sender, e);
+                        ToolBtn_ConvertToTaxpayer.PerformClick();
                     }
                 }
                 else if (e.Control && e.KeyCode == Keys.G)
                 {
                     if (DocType == DocTypes.SellFactor)
                     {
-                        ToolBtn_ConvertToBuy_Click(sender, e);
+                        ToolBtn_ConvertToBuy.PerformClick();
                     }
                 }
-                else if (e.Control && e.KeyCode == Keys.V && ToolBtn_Convert.Visible)
+                else if (e.Control && e.KeyCode == Keys.V && btnConvert.Visible)
                 {
                     if (DocType == DocTypes.SellFactor)
                     {
-                        ToolBtn_ConvertToReturn_Click(sender, e);
+                        btnConvert.PerformClick();
                     }
                 }
                 else if (e.Control && e.KeyCode == Keys.Y)
@@ -470,7 +509,7 @@ namespace TalveBex.Factor
                     // Ctrl+Y does nothing for pre-sale invoices.
                     if (DocType != DocTypes.PreSellFactor)
                     {
-                        ToolBtn_Convert_Click(sender, e);
+                        btnConvert.PerformClick();
                     }
                 }
             }

@@ -149,7 +149,7 @@ namespace TalveBex.Factor
         private void Sms_Click(object sender, EventArgs e)
         {
             //Find Section OF Menu...
-            SMSSection DocSection = Array.Find<SMSSection>(SecondClass.FrameObjects.SMSSections, this.IsDocTypeSection);
+            SMSSection DocSection = Array.Find<SMSSection>(TalveBex.AppConstants.SmsSections, this.IsDocTypeSection);
 
             // The list is rebuilt on every send so messages from an earlier run are not resent.
             SmsMessages.Clear();
@@ -194,13 +194,13 @@ namespace TalveBex.Factor
 
                 if (this.DocType == DocTypes.SellFactor)
                 {
-                    if (SecondClass.FrameObjects.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.Accounting || SecondClass.FrameObjects.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.AccountingPlus)
+                    if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Accounting || TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.AccountingPlus)
                     {
                         // A negative balance is treated as what the partner owes and sent as a
                         // positive amount; zero or a positive balance prints as 0. This applies
                         // only to sell invoices under the Accounting editions. Elsewhere
                         // <PARTNER_BED> stays unreplaced in the text.
-                        double PartnerTotalBed = Storehouse.StorehouseUtils.PartnerTotalBed(int.Parse(Reader["ParID"].ToString()));
+                        double PartnerTotalBed = coRSFbyl5VwsTN1orxF.PeriodClosing.GetBalance(int.Parse(Reader["ParID"].ToString()));
                         if (PartnerTotalBed < 0)
                         {
                             PartnerTotalBed = PartnerTotalBed * -1;
@@ -244,9 +244,78 @@ namespace TalveBex.Factor
             // row. Only the first selected item is affected.
             TalveBex.Common.SqlHelper.ExecuteNonQuery("Update Factors Set DeleteUser = " + ValdaLor.Classes.User.CurrentUser.ID.ToString() + " Where Factors.ID = " + RId.ToString());
 
-            // AfterDelete runs while the connection is still open, before it is closed.
-            AfterDelete();
+            // The invoice's warehouse document is removed while the connection is still open,
+            // before it is closed.
+            DeleteStoreDocument(RId);
 
+            TalveBex.Common.SqlHelper.Connection.Close();
+
+            FillList();
+        }
+
+        private void copyFactorButton_Click(object sender, EventArgs e)
+        {
+            // A copy opens the invoice form filled from the selected invoice and saves it as a new
+            // one, so it is gated by the Add right.
+            if (!UserAccess.HasAccess(AccessRules.Add, true))
+                return;
+
+            int RId = (int)factorListView.SelectedItems[0].Tag;
+            Form CopyForm;
+
+            switch (this.DocType)
+            {
+                case DocTypes.BuyFactor:
+                    // The buy form names its copy mode by its own string.
+                    CopyForm = new BuyAddForm(RId, TalveBex.Properties.Strings.BuyAdd84);
+                    break;
+                case DocTypes.SellFactor:
+                    CopyForm = new SellAddForm(RId, "Copy");
+                    break;
+                case DocTypes.ReturnFactor:
+                    CopyForm = new ReturnAddForm(RId, "Copy");
+                    break;
+                case DocTypes.PreSellFactor:
+                    CopyForm = new PreSellAddForm(RId, "Copy");
+                    break;
+                default:
+                    CopyForm = new BackAddForm(RId, "Copy");
+                    break;
+            }
+
+            if (CopyForm.ShowDialog() == DialogResult.OK)
+            {
+                this.FillList();
+            }
+        }
+
+        private void moveToArchiveButton_Click(object sender, EventArgs e)
+        {
+            SetArchive(true);
+        }
+
+        private void moveFromArchiveButton_Click(object sender, EventArgs e)
+        {
+            SetArchive(false);
+        }
+
+        /// <summary>
+        /// Sets or clears the archive flag of every selected invoice, gated by the Edit right as
+        /// deleting is, then reloads the list.
+        /// </summary>
+        private void SetArchive(bool archive)
+        {
+            if (!UserAccess.HasAccess(AccessRules.Edit, true))
+                return;
+
+            ValdaLor.Code.Utils.OpenConnection();
+            for (int i = 0; i < this.factorListView.SelectedItems.Count; i++)
+            {
+                OleDbCommand cmd = new OleDbCommand("Update Factors Set Archive = @Archive Where Factors.ID = @ID", TalveBex.Common.SqlHelper.Connection);
+                cmd.Parameters.AddWithValue("@Archive", archive);
+                cmd.Parameters.AddWithValue("@ID", (int)this.factorListView.SelectedItems[i].Tag);
+                cmd.ExecuteNonQuery();
+            }
             TalveBex.Common.SqlHelper.Connection.Close();
 
             FillList();

@@ -22,7 +22,7 @@ namespace TalveBex.Factor
     {
         private void CreateStoreExit()
         {
-            if (SingleConfig.SoftWare == Softwares.AccountingPlus || SingleConfig.SoftWare == Softwares.AS)
+            if (TalveBex.AppConstants.Software == Softwares.AccountingPlus || TalveBex.AppConstants.Software == Softwares.AS)
             {
                 if (Utils.DisplayData.AutoStore == 2)
                 {
@@ -89,7 +89,7 @@ namespace TalveBex.Factor
                     }
                     // The document code comes from NewCode with the Exit pattern, so it follows
                     // the numbering used for exit documents.
-                    string text3 = Portal.gc.NewCode(Global._RluDfpbUXLt7xrxi1ID, Global._SUjpbErVSdRTUNKHHJg, Global._EzGpb2nT3Vhi0k7ExIW, Global._hy3BKiaX9XimG8XNrBG, FactorPatterns.Exit);
+                    string text3 = TalveBex.Common.SqlHelper.GetNewFactorNumber(Global._RluDfpbUXLt7xrxi1ID, Global._SUjpbErVSdRTUNKHHJg, Global._EzGpb2nT3Vhi0k7ExIW, Global._hy3BKiaX9XimG8XNrBG, FactorPatterns.Exit);
                     selectCommandText = Global._mMd7m32yMqJO27Mqzdm;
                     OleDbCommand oleDbCommand = new OleDbCommand(selectCommandText, TalveBex.Common.SqlHelper.Connection);
                     oleDbCommand.Parameters.AddWithValue(Global._jRtkVgBWwoZYUFDbvxY, num4);
@@ -144,7 +144,7 @@ namespace TalveBex.Factor
             {
                 return;
             }
-            if (SingleConfig.SoftWare == Softwares.AccountingPlus || SingleConfig.SoftWare == Softwares.AS)
+            if (TalveBex.AppConstants.Software == Softwares.AccountingPlus || TalveBex.AppConstants.Software == Softwares.AS)
             {
                 string text = "";
                 // Picks the table-name fragment that matches this list's table; an unmatched name
@@ -226,7 +226,7 @@ namespace TalveBex.Factor
             this.factorListView.Items.Clear();
             // The search text and each cell go through the same Logic().Out(true) step, so they
             // are compared in one normalised form.
-            string text = this.searchTextBox.Text.Logic().Out(true);
+            string text = this.searchTextBox.Text.PersianString();
             if (string.IsNullOrEmpty(text))
             {
                 // With an empty filter all cached items are shown, and the total is the
@@ -242,7 +242,7 @@ namespace TalveBex.Factor
                     {
                         // An item is added once, on its first matching cell, and the break stops
                         // any further cells being checked.
-                        if (pp.SubItems[j].Text.Logic().Out(true).Contains(text))
+                        if (pp.SubItems[j].Text.PersianString().Contains(text))
                         {
                             this.factorListView.Items.Add(pp);
                             // The amount is taken from the sum column, not from the matching cell;
@@ -309,7 +309,7 @@ namespace TalveBex.Factor
         private void ShowPostPrint(object sender, EventArgs e)
         {
             // As in the other handlers, these assume one item is selected.
-            new PostPrintFrom((int)this.factorListView.SelectedItems[0].Tag).ShowDialog();
+            new TalveBex.Storehouse.SendPrintFrom((int)this.factorListView.SelectedItems[0].Tag).ShowDialog();
         }
 
         private void ShowFinancialList(object sender, EventArgs e)
@@ -407,6 +407,22 @@ namespace TalveBex.Factor
                 // Runs after the column removal and before the progress form is closed.
                 this.FillList();
                 autoProgressForm.Close();
+            }
+        }
+
+        /// <summary>
+        /// Holds the form and the column index for the predicate of ShowSettings: a column is
+        /// hidden when its header is one of the saved hidden columns.
+        /// </summary>
+        private sealed class gc
+        {
+            public FactorListForm R8Evj0gjrK7;
+            public int d0lvjZkSgkE;
+            public Predicate<CustomShow> J6Qvj7d5cp9;
+
+            public bool istvj3v2Hhq(CustomShow cs)
+            {
+                return cs.ColumnNameFa == this.R8Evj0gjrK7.factorListView.Columns[this.d0lvjZkSgkE].Text;
             }
         }
     }

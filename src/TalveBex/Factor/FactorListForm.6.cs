@@ -6,7 +6,7 @@ namespace TalveBex.Factor
     public partial class FactorListForm : ValdaLor.Forms.LocalForm
     {
         /// <summary>
-        /// Rebuilds the list's columns from scratch for the current DocType and Settings.Program, so the
+        /// Rebuilds the list's columns from scratch for the current DocType and TalveBex.AppConstants.Software, so the
         /// column count and order change with both; any code that reads sub-items by index must
         /// follow the same order.
         /// </summary>
@@ -45,7 +45,7 @@ namespace TalveBex.Factor
                 // Only the Accounting, AccountingPlus and AS editions get this extra column; for
                 // types other than BuyFactor and BackFactor it repeats the "نقدي" title already
                 // added above.
-                if (Settings.Program == Constants.Softwares.Accounting || Settings.Program == Constants.Softwares.AccountingPlus || Settings.Program == Constants.Softwares.AS)
+                if (TalveBex.AppConstants.Software == Constants.Softwares.Accounting || TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus || TalveBex.AppConstants.Software == Constants.Softwares.AS)
                 {
                     switch (DocType)
                     {
@@ -63,7 +63,7 @@ namespace TalveBex.Factor
             {
                 // AccountingPlus and AS get one more column after the one above, so in those
                 // editions it is always the last column.
-                if (Settings.Program == Constants.Softwares.AccountingPlus || Settings.Program == Constants.Softwares.AS)
+                if (TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus || TalveBex.AppConstants.Software == Constants.Softwares.AS)
                 {
                     factorListView.Columns.Add("چك", 100);
                 }

@@ -58,6 +58,27 @@ namespace TalveBex.Factor
             this.groupByButton = ((System.Windows.Forms.ToolStripButton)(new System.Windows.Forms.ToolStripButton()));
             this.filterButton = ((System.Windows.Forms.ToolStripButton)(new System.Windows.Forms.ToolStripButton()));
             this.mainToolStrip = new System.Windows.Forms.ToolStrip();
+            this.btnAccountingDocument = new System.Windows.Forms.ToolStripButton();
+            this.btnConvert = new System.Windows.Forms.ToolStripButton();
+            this.btnSellExtra = new System.Windows.Forms.ToolStripButton();
+            this.btnSellTools = new System.Windows.Forms.ToolStripButton();
+            this.btnExtraView = new System.Windows.Forms.ToolStripButton();
+            this.ToolBtn_ConvertToBuy = new System.Windows.Forms.ToolStripButton();
+            this.ToolBtn_ConvertToSell = new System.Windows.Forms.ToolStripButton();
+            this.ToolBtn_ConvertToTaxpayer = new System.Windows.Forms.ToolStripButton();
+            this.ToolBtn_Export = new System.Windows.Forms.ToolStripButton();
+            this.ToolBtn_ExportExcel = new System.Windows.Forms.ToolStripButton();
+            this.tsbInsertFactors = new System.Windows.Forms.ToolStripButton();
+            this.tsbInsertReturns = new System.Windows.Forms.ToolStripButton();
+            this.tsbImportExcel = new System.Windows.Forms.ToolStripButton();
+            this.tsbNewInCom = new System.Windows.Forms.ToolStripButton();
+            this.tsbModifyInCom = new System.Windows.Forms.ToolStripButton();
+            this.tsbDeleteInCom = new System.Windows.Forms.ToolStripButton();
+            this.tsbNewOutCom = new System.Windows.Forms.ToolStripButton();
+            this.tsbModifyOutCom = new System.Windows.Forms.ToolStripButton();
+            this.tsbDeleteOutCom = new System.Windows.Forms.ToolStripButton();
+            this.tsbMore = new System.Windows.Forms.ToolStripButton();
+            this.tsbMoreDate = new System.Windows.Forms.ToolStripButton();
             this.newFactorButton = ((System.Windows.Forms.ToolStripButton)(new System.Windows.Forms.ToolStripButton()));
             this.editFactorButton = ((System.Windows.Forms.ToolStripButton)(new System.Windows.Forms.ToolStripButton()));
             this.deleteFactorButton = ((System.Windows.Forms.ToolStripButton)(new System.Windows.Forms.ToolStripButton()));
@@ -358,7 +379,7 @@ namespace TalveBex.Factor
             "قفلی نیست"});
             this.lockNumberComboBox.Name = "jMiab1sl26x";
             this.lockNumberComboBox.Size = new System.Drawing.Size(80, 22);
-            this.lockNumberComboBox.SelectedIndexChanged += new System.EventHandler(this.lockNumberComboBox_SelectedIndexChanged);
+            this.lockNumberComboBox.SelectedIndexChanged += new System.EventHandler(this.ToolBoxCB_FindMode_SelectedIndexChanged);
             // 
             // refreshButton
             // 
@@ -403,7 +424,7 @@ namespace TalveBex.Factor
             this.groupByButton.Name = "M4Fab9x2QDo";
             this.groupByButton.Size = new System.Drawing.Size(23, 22);
             this.groupByButton.Text = "طبقه بندی بر اساس";
-            this.groupByButton.Click += new System.EventHandler(this.groupByButton_Click);
+            this.groupByButton.Click += new System.EventHandler(this.ShowSettings);
             // 
             // filterButton
             // 
@@ -437,7 +458,8 @@ namespace TalveBex.Factor
             this.displaySettingsButton,
             this.printFactorAnswerButton,
             this.sendToBankButton,
-            this.reportsButton});
+            this.reportsButton,
+            this.btnAccountingDocument});
             this.mainToolStrip.Location = new System.Drawing.Point(0, 0);
             this.mainToolStrip.Name = "uHRabYExKV3";
             this.mainToolStrip.Size = new System.Drawing.Size(1247, 69);
@@ -519,7 +541,7 @@ namespace TalveBex.Factor
             this.printSimpleDepositSlipButton.Text = "فیش واریز ساخت";
             this.printSimpleDepositSlipButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.printSimpleDepositSlipButton.ToolTipText = "چاپ فیش واریز به صورت ساده";
-            this.printSimpleDepositSlipButton.Click += new System.EventHandler(this.printSimpleDepositSlipButton_Click);
+            this.printSimpleDepositSlipButton.Click += new System.EventHandler(this.RoghaniPrint_Click);
             // 
             // factorAnswerButton
             // 
@@ -532,7 +554,7 @@ namespace TalveBex.Factor
             this.factorAnswerButton.Text = "جواب حواله";
             this.factorAnswerButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.factorAnswerButton.ToolTipText = "چاپ جواب حواله";
-            this.factorAnswerButton.Click += new System.EventHandler(this.factorAnswerButton_Click);
+            this.factorAnswerButton.Click += new System.EventHandler(this.QuickMenu_Load);
             // 
             // copyFactorButton
             // 
@@ -609,7 +631,7 @@ namespace TalveBex.Factor
             this.printFactorAnswerButton.Text = "چاپ جواب حواله";
             this.printFactorAnswerButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.printFactorAnswerButton.ToolTipText = "چاپ جواب حواله";
-            this.printFactorAnswerButton.Click += new System.EventHandler(this.printFactorAnswerButton_Click);
+            this.printFactorAnswerButton.Click += new System.EventHandler(this.ShowPostPrint);
             // 
             // sendToBankButton
             // 
@@ -622,7 +644,7 @@ namespace TalveBex.Factor
             this.sendToBankButton.Text = "ارسال برای";
             this.sendToBankButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.sendToBankButton.ToolTipText = "ارسال اطلاعات حواله برای پست بانک";
-            this.sendToBankButton.Click += new System.EventHandler(this.sendToBankButton_Click);
+            this.sendToBankButton.Click += new System.EventHandler(this.ShowFinancialList);
             // 
             // reportsButton
             // 
@@ -636,6 +658,15 @@ namespace TalveBex.Factor
             this.reportsButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.reportsButton.ToolTipText = "گزارشات حواله ها";
             this.reportsButton.Click += new System.EventHandler(this.ShowProfitReport);
+            // 
+            // btnAccountingDocument
+            // 
+            this.btnAccountingDocument.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btnAccountingDocument.Name = "btnAccountingDocument";
+            this.btnAccountingDocument.Size = new System.Drawing.Size(66, 66);
+            this.btnAccountingDocument.Text = "سند حسابداری";
+            this.btnAccountingDocument.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.btnAccountingDocument.Click += new System.EventHandler(this.FPrint_Click);
             // 
             // FactorListForm
             // 
@@ -711,6 +742,22 @@ namespace TalveBex.Factor
         private System.Windows.Forms.ToolStripButton printFactorAnswerButton;
         private System.Windows.Forms.ToolStripButton sendToBankButton;
         private System.Windows.Forms.ToolStripButton reportsButton;
+        private System.Windows.Forms.ToolStripButton ToolBtn_ConvertToBuy;
+        private System.Windows.Forms.ToolStripButton ToolBtn_ConvertToSell;
+        private System.Windows.Forms.ToolStripButton ToolBtn_ConvertToTaxpayer;
+        private System.Windows.Forms.ToolStripButton ToolBtn_Export;
+        private System.Windows.Forms.ToolStripButton ToolBtn_ExportExcel;
+        private System.Windows.Forms.ToolStripButton tsbInsertFactors;
+        private System.Windows.Forms.ToolStripButton tsbInsertReturns;
+        private System.Windows.Forms.ToolStripButton tsbImportExcel;
+        private System.Windows.Forms.ToolStripButton tsbNewInCom;
+        private System.Windows.Forms.ToolStripButton tsbModifyInCom;
+        private System.Windows.Forms.ToolStripButton tsbDeleteInCom;
+        private System.Windows.Forms.ToolStripButton tsbNewOutCom;
+        private System.Windows.Forms.ToolStripButton tsbModifyOutCom;
+        private System.Windows.Forms.ToolStripButton tsbDeleteOutCom;
+        private System.Windows.Forms.ToolStripButton tsbMore;
+        private System.Windows.Forms.ToolStripButton tsbMoreDate;
         #endregion
     }
 }

@@ -80,7 +80,7 @@ namespace TalveBex.Factor
         private List<ListViewItem> RemovedRows = new List<ListViewItem>();
         private List<string> CreatedColumns = new List<string>();
         private DocTypes DocType = DocTypes.Factor;
-        private string UserAccessTag = Globals.g8IXXz0HpfZBvwHS2ae();
+        private string tableName = Globals.g8IXXz0HpfZBvwHS2ae();
         private List<SMSMessage> SmsMessages = new List<SMSMessage>();
 
         public FactorListForm(DocTypes fm)
@@ -97,88 +97,88 @@ namespace TalveBex.Factor
             {
                 case DocTypes.BuyFactor:
                     this.Text = Globals.FPJBTn0HoQb7RUfte1Y();
-                    // Only btnSend's Enabled is cleared here. Its visibility is left to the
+                    // Only sendToBankButton's Enabled is cleared here. Its visibility is left to the
                     // permission check below and to the edition checks in Load.
-                    this.btnSellExtra.Enabled = this.btnSellExtra.Visible = this.btnSend.Enabled = false;
+                    this.btnSellExtra.Enabled = this.btnSellExtra.Visible = this.sendToBankButton.Enabled = false;
                     this.btnConvert.Enabled = this.btnConvert.Visible = false;
                     this.btnSellTools.Enabled = this.btnSellTools.Visible = false;
-                    this.UserAccessTag = Globals.RDrBP50HwxpUSm7N8UW();
+                    this.tableName = Globals.RDrBP50HwxpUSm7N8UW();
                     this.factorListView.Columns[3].Text = Globals.Ugn4vl0HHeb74JWkJSt();
                     this.factorListView.Columns[13].Text = Globals.Gy94wW0Hx5cy2BENPDL();
                     this.Icon = TalveBex.Properties.Resources.down_48;
-                    this.btnReceive.Image = TalveBex.Properties.Resources.FolderDown_48;
+                    this.factorAnswerButton.Image = TalveBex.Properties.Resources.FolderDown_48;
                     // The small-toolbar setting replaces the 48-pixel image with the 16-pixel one,
                     // matching the SetToolStripImage call above.
                     if (ValdaLor.Code.Utils.DisplayData.ToolbarImageSize == 1)
-                        this.btnReceive.Image = TalveBex.Properties.Resources.Down_16;
+                        this.factorAnswerButton.Image = TalveBex.Properties.Resources.Down_16;
                     if (!UserAccess.GetFromTag(Globals.eTie8F0HQwTl1MImDPt()).HasAccess(AccessRules.View, false))
-                        this.btnSend.Visible = this.btnSend.Enabled = false;
+                        this.sendToBankButton.Visible = this.sendToBankButton.Enabled = false;
                     if (!UserAccess.GetFromTag(Globals.MUcRk20Hmt4yr8UcjUe()).HasAccess(AccessRules.Add, false))
-                        this.btnReceive.Visible = this.btnReceive.Enabled = false;
+                        this.factorAnswerButton.Visible = this.factorAnswerButton.Enabled = false;
                     break;
                 case DocTypes.SellFactor:
                     this.Text = Globals.B0ItVc0H10DFHTfaDtQ();
                     this.btnConvert.Enabled = this.btnConvert.Visible = false;
-                    this.UserAccessTag = Globals.CPzt4I0HwglQlOHCfN3();
+                    this.tableName = Globals.CPzt4I0HwglQlOHCfN3();
                     this.Icon = TalveBex.Properties.Resources.up_48;
-                    this.btnSend.Image = TalveBex.Properties.Resources.FolderDown_48;
+                    this.sendToBankButton.Image = TalveBex.Properties.Resources.FolderDown_48;
                     if (ValdaLor.Code.Utils.DisplayData.ToolbarImageSize == 1)
-                    this.btnSend.Image = TalveBex.Properties.Resources.Down_16;
+                    this.sendToBankButton.Image = TalveBex.Properties.Resources.Down_16;
                     if (!UserAccess.GetFromTag(Globals.Rp6ZRG0HAlaP3FGmPzU()).HasAccess(AccessRules.View, false))
-                        this.btnSend.Visible = this.btnSend.Enabled = false;
+                        this.sendToBankButton.Visible = this.sendToBankButton.Enabled = false;
                     if (!UserAccess.GetFromTag(Globals.dOc19w0Hjo6mBcjA61f()).HasAccess(AccessRules.Add, false))
-                        this.btnReceive.Visible = this.btnReceive.Enabled = false;
+                        this.factorAnswerButton.Visible = this.factorAnswerButton.Enabled = false;
                     break;
                 case DocTypes.ReturnFactor:
                     this.Text = Globals.fg30tk0HsIeNfgBMbIf();
-                    this.btnSellExtra.Enabled = this.btnSellExtra.Visible = this.btnSend.Enabled = false;
+                    this.btnSellExtra.Enabled = this.btnSellExtra.Visible = this.sendToBankButton.Enabled = false;
                     this.btnConvert.Enabled = this.btnConvert.Visible = false;
                     this.btnSellTools.Enabled = this.btnSellTools.Visible = false;
-                    this.UserAccessTag = Globals.BKbSY90HmHXDGZALN0x();
+                    this.tableName = Globals.BKbSY90HmHXDGZALN0x();
                     this.factorListView.Columns[3].Text = Globals.nImmvr0Hfvs06kCteD1();
                     this.Icon = TalveBex.Properties.Resources.up_48;
-                    this.btnSend.Image = TalveBex.Properties.Resources.FolderDown_48;
+                    this.sendToBankButton.Image = TalveBex.Properties.Resources.FolderDown_48;
                     if (ValdaLor.Code.Utils.DisplayData.ToolbarImageSize == 1)
-                    this.btnSend.Image = TalveBex.Properties.Resources.Down_16;
+                    this.sendToBankButton.Image = TalveBex.Properties.Resources.Down_16;
                     if (!UserAccess.GetFromTag(Globals.iInhQe0HMOgat7Lbg11()).HasAccess(AccessRules.View, false))
-                        this.btnSend.Visible = this.btnSend.Enabled = false;
+                        this.sendToBankButton.Visible = this.sendToBankButton.Enabled = false;
                     if (!UserAccess.GetFromTag(Globals.wRTie00Hsmsj0aB0ReI()).HasAccess(AccessRules.Add, false))
-                        this.btnReceive.Visible = this.btnReceive.Enabled = false;
+                        this.factorAnswerButton.Visible = this.factorAnswerButton.Enabled = false;
                     break;
                 case DocTypes.BackFactor:
                     this.Text = Globals.l4kdoP0HJS9YaCAh3ge();
-                    this.btnSellExtra.Enabled = this.btnSellExtra.Visible = this.btnSend.Enabled = false;
+                    this.btnSellExtra.Enabled = this.btnSellExtra.Visible = this.sendToBankButton.Enabled = false;
                     this.btnConvert.Enabled = this.btnConvert.Visible = false;
                     this.btnSellTools.Enabled = this.btnSellTools.Visible = false;
-                    this.UserAccessTag = Globals.lp9iQV0HCEhteCBiCai();
+                    this.tableName = Globals.lp9iQV0HCEhteCBiCai();
                     this.factorListView.Columns[13].Text = Globals.HgYXqN0H7pjeES6JRbb();
                     this.Icon = TalveBex.Properties.Resources.down_48;
-                    this.btnReceive.Image = TalveBex.Properties.Resources.FolderDown_48;
+                    this.factorAnswerButton.Image = TalveBex.Properties.Resources.FolderDown_48;
                     if (ValdaLor.Code.Utils.DisplayData.ToolbarImageSize == 1)
-                    this.btnReceive.Image = TalveBex.Properties.Resources.Down_16;
+                    this.factorAnswerButton.Image = TalveBex.Properties.Resources.Down_16;
                     if (!UserAccess.GetFromTag(Globals.EiaD2M0Hx8ogqRccmC()).HasAccess(AccessRules.View, false))
-                        this.btnSend.Visible = this.btnSend.Enabled = false;
+                        this.sendToBankButton.Visible = this.sendToBankButton.Enabled = false;
                     if (!UserAccess.GetFromTag(Globals.sd4333Hj1ckO3KOKt()).HasAccess(AccessRules.Add, false))
-                        this.btnReceive.Visible = this.btnReceive.Enabled = false;
+                        this.factorAnswerButton.Visible = this.factorAnswerButton.Enabled = false;
                     break;
 
                 case DocTypes.PreSellFactor:
                     this.Text = Globals.MV7zZN0HWofMpxkfPQu();
                     // Pre-sale invoices hide receive, send, accounting-document and sell-tools
                     // buttons regardless of permissions.
-                    this.btnReceive.Enabled = this.btnReceive.Visible = false;
-                    this.btnSellExtra.Enabled = this.btnSellExtra.Visible = this.btnSend.Enabled = false;
+                    this.factorAnswerButton.Enabled = this.factorAnswerButton.Visible = false;
+                    this.btnSellExtra.Enabled = this.btnSellExtra.Visible = this.sendToBankButton.Enabled = false;
                     this.btnAccountingDocument.Enabled = this.btnAccountingDocument.Visible = false;
                     this.btnSellTools.Enabled = this.btnSellTools.Visible = false;
-                    this.btnSend.Enabled = this.btnSend.Visible = false;
-                    this.UserAccessTag = Globals.Qihllc0HZ7Qr4W3PZ89();
+                    this.sendToBankButton.Enabled = this.sendToBankButton.Visible = false;
+                    this.tableName = Globals.Qihllc0HZ7Qr4W3PZ89();
                     this.Icon = TalveBex.Properties.Resources.Up_Orange_48;
                     break;
             }
 
-            // The tag for each document kind is combined with a fixed suffix to look up this
-            // list's own permission entry.
-            this.UserAccess = UserAccess.GetFromTag(this.UserAccessTag + Globals.akoTZa0Hi7OvLGn6G8D());
+            // The table name of each document kind is combined with a fixed suffix to look up
+            // this list's own permission entry.
+            this.UserAccess = UserAccess.GetFromTag(this.tableName + Globals.akoTZa0Hi7OvLGn6G8D());
             // Pre-sale invoices ignore the combined tag and use a separate permission entry.
             if (this.DocType == DocTypes.PreSellFactor)
                 this.UserAccess = UserAccess.GetFromTag(Globals.xyPapj0H0onniR73A8U());
@@ -196,8 +196,8 @@ namespace TalveBex.Factor
         private void FactorListForm_Load(object sender, EventArgs e)
         {
             this.listImageList.Images.Add(Globals.Gc1vxZ0Hkhbh6JNvGgw(), TalveBex.Properties.Resources.star);
-            this.firstComboBox.SelectedIndex = 0;
-            this.secondComboBox.SelectedIndex = 0;
+            this.statusFilterComboBox.SelectedIndex = 0;
+            this.lockNumberComboBox.SelectedIndex = 0;
 
             // The default range is the last seven days through today, e.g. on the 10th it runs
             // from the 3rd to the 10th.
@@ -214,25 +214,25 @@ namespace TalveBex.Factor
 
             // Since && binds tighter than ||, this reads as "pre-sale invoice, or an edition that
             // is neither AccountingPlus nor AS".
-            if (DocType == DocTypes.PreSellFactor || SystemInformation.TargetSoftware != Constants.Softwares.AccountingPlus && SystemInformation.TargetSoftware != Constants.Softwares.AS)
+            if (DocType == DocTypes.PreSellFactor || TalveBex.AppConstants.Software != Constants.Softwares.AccountingPlus && TalveBex.AppConstants.Software != Constants.Softwares.AS)
             {
                 // Column 14 must be removed before column 13 below. Removing 13 first would shift
                 // the old column 14 down, and the wrong column would go.
                 this.factorListView.Columns.RemoveAt(14);
-                this.btnReceive.Visible = this.btnReceive.Enabled = false;
+                this.factorAnswerButton.Visible = this.factorAnswerButton.Enabled = false;
             }
 
-            if (DocType == DocTypes.PreSellFactor || SystemInformation.TargetSoftware == Constants.Softwares.Factor || SystemInformation.TargetSoftware == Constants.Softwares.Asset || SystemInformation.TargetSoftware == Constants.Softwares.Taxpayer)
+            if (DocType == DocTypes.PreSellFactor || TalveBex.AppConstants.Software == Constants.Softwares.Factor || TalveBex.AppConstants.Software == Constants.Softwares.Asset || TalveBex.AppConstants.Software == Constants.Softwares.Taxpayer)
             {
                 // This index still points at the designer's column 13, because only a higher index
                 // can have been removed above. The header text set for index 13 in the constructor
                 // belongs to this column.
                 this.factorListView.Columns.RemoveAt(13);
                 this.btnAccountingDocument.Visible = this.btnAccountingDocument.Enabled = false;
-                this.btnSend.Visible = this.btnSend.Enabled = false;
+                this.sendToBankButton.Visible = this.sendToBankButton.Enabled = false;
             }
 
-            if (SystemInformation.TargetSoftware == Constants.Softwares.Taxpayer)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Taxpayer)
                 this.btnSellTools.Enabled = this.btnSellTools.Visible = false;
 
             // Headers with empty text are skipped and never recorded. CreatedColumns keeps the
@@ -258,7 +258,7 @@ namespace TalveBex.Factor
             // unchanged. It stops at 1, so column 0 is never hidden by saved settings.
             for (int i = this.factorListView.Columns.Count - 1; i >= 1; i--)
             {
-                if (cs.FindIndex(o => o.FieldName == this.factorListView.Columns[i].Text) >= 0)
+                if (cs.FindIndex(o => o.ColumnNameFa == this.factorListView.Columns[i].Text) >= 0)
                     this.factorListView.Columns.RemoveAt(i);
             }
 
@@ -289,8 +289,8 @@ namespace TalveBex.Factor
 
             // An empty string from the translation means the level is ignored. The other level can
             // still sort on its own.
-            string columnName1 = TranslateColumnName(firstLevel);
-            string columnName2 = TranslateColumnName(secondLevel);
+            string columnName1 = GetColumnName(firstLevel);
+            string columnName2 = GetColumnName(secondLevel);
 
             // The non-short-circuit & still evaluates both comparisons, which is harmless on
             // strings.

@@ -7,6 +7,7 @@ using ValdaLor.Controls;
 using ValdaLor.Forms;
 using static ValdaLor.Classes.Constants;
 using System.Drawing;
+using KrP97TqOQ4wqm3DR1lX;
 
 namespace TalveBex.Factor
 {
@@ -238,7 +239,7 @@ namespace TalveBex.Factor
                 item.Attribute2 = reader["F31"].ToString();
                 item.GroupName = reader["h_name"].ToString().Trim();
                 item.SubGroupName = reader["Hh_name"].ToString().Trim();
-                item.ProductName = FactorTools.GetProductName(item.Code, item.Attribute2, item.Attribute1, item.GroupName, item.SubGroupName);
+                item.ProductName = ValdaLor.SettingsUC.ProductTitle.Build(item.Code, item.Attribute2, item.Attribute1, item.GroupName, item.SubGroupName);
                 item.Unit = reader["F7"].ToString();
                 item.Quantity = Numeral.ToDouble(reader["F4"].ToString());
                 item.UnitPrice = Numeral.ToDouble(reader["F5"].ToString());
@@ -290,14 +291,14 @@ namespace TalveBex.Factor
             double f = 0d;
             // The previous balance is only looked up for sell invoices, and not for the Factor,
             // Asset or Taxpayer editions.
-            if ((Common.SoftType != Softwares.Factor) && (Common.SoftType != Softwares.Asset) && (Common.SoftType != Softwares.Taxpayer) && (this.docType == DocTypes.SellFactor))
+            if ((TalveBex.AppConstants.Software != Softwares.Factor) && (TalveBex.AppConstants.Software != Softwares.Asset) && (TalveBex.AppConstants.Software != Softwares.Taxpayer) && (this.docType == DocTypes.SellFactor))
             {
                 f = this.GetPreviousBalance();
             }
             string g = "";
             // The customer-group name is only added for sells and sell-returns, when TpUID is 2,
             // and not in the Factor or Asset editions.
-            if ((Common.SoftType != Softwares.Factor) && (Common.SoftType != Softwares.Asset))
+            if ((TalveBex.AppConstants.Software != Softwares.Factor) && (TalveBex.AppConstants.Software != Softwares.Asset))
             {
                 if ((this.docType == DocTypes.SellFactor) || (this.docType == DocTypes.BackFactor))
                 {
@@ -326,7 +327,7 @@ namespace TalveBex.Factor
             {
                 type = PrintTypes.Thermal;
             }
-            string str2 = PrintTools.IncreaseSpaceLines(name, reader["moen_name2"].ToString(), reader["moen_name"].ToString(), reader["v_name"].ToString(), type);
+            string str2 = TalveBex.Printing.HtmlPrintBuilder.BuildPersonInfo(name, reader["moen_name2"].ToString(), reader["moen_name"].ToString(), reader["v_name"].ToString(), type);
             double num2 = 0d;
             double num3 = 0d;
             double num4 = 0d;
@@ -411,11 +412,11 @@ namespace TalveBex.Factor
                 }
             }
             // The amount in words is taken from LastBalance, not from the line totals.
-            string writtenNumber = WrittenText.GetWrittenNumber(Numeral.ToDouble(reader[this.valueTable + ".LastBalance"].ToString()));
+            string writtenNumber = Utilities.DateTools.MoneyToWords(Numeral.ToDouble(reader[this.valueTable + ".LastBalance"].ToString()));
             // footerValues is positional, and the renderers read it by index. Adding, removing or
             // reordering an entry here shifts every value after it.
             this.footerValues.Add(reader[this.valueTable + ".Description"].ToString());
-            this.footerValues.Add(WrittenText.GetWrittenDate(DateTime.Parse(reader[this.valueTable + ".UserDate"].ToString())));
+            this.footerValues.Add(Utilities.DateTools.ToPersianDateText(DateTime.Parse(reader[this.valueTable + ".UserDate"].ToString())));
             // The official layout puts seven party fields here. The other layouts put one combined
             // party string. So value indexes from this point on differ between layouts.
             if (printType == 3)
@@ -462,7 +463,7 @@ namespace TalveBex.Factor
             this.footerValues.Add(g);
             // Each extra label is added together with its value, so labels and values stay paired
             // at the end of the lists.
-            if ((Common.SoftType != Softwares.Factor) && (Common.SoftType != Softwares.Taxpayer) && (this.docType == DocTypes.SellFactor))
+            if ((TalveBex.AppConstants.Software != Softwares.Factor) && (TalveBex.AppConstants.Software != Softwares.Taxpayer) && (this.docType == DocTypes.SellFactor))
             {
                 // A negative balance is shown as a positive amount under its own caption. For
                 // example, −500 is printed as 500.
@@ -475,7 +476,7 @@ namespace TalveBex.Factor
                     }
                     if (Utils.DisplayData.FactorDebtorLetter == 2)
                     {
-                        string str6 = WrittenText.GetWrittenNumber(f * -1);
+                        string str6 = Utilities.DateTools.MoneyToWords(f * -1);
                         // On the roll, the words line has no caption.
                         if (this.printType == 2)
                         {
@@ -498,7 +499,7 @@ namespace TalveBex.Factor
                     if (Utils.DisplayData.FactorDebtorLetter == 2)
                     {
                         string str7;
-                        str7 = WrittenText.GetWrittenNumber(f);
+                        str7 = Utilities.DateTools.MoneyToWords(f);
                         if (this.printType == 2)
                         {
                             this.footerLabels.Add("");
@@ -582,7 +583,7 @@ namespace TalveBex.Factor
                             footerLabels,
                             footerValues, strFinance);
                     }
-                    return PrintFactor.PrintPage(
+                    return ValdaLor.SettingsUC.BuildPage.FactorPage.Methods1(
                             headerTitle,
                             columnHeaders,
                             tableRows,
@@ -600,7 +601,7 @@ namespace TalveBex.Factor
                             footerLabels, 
                             footerValues, strFinance);
                 }
-                return PrintFactor.PrintPage(
+                return ValdaLor.SettingsUC.BuildPage.FactorPage.Methods1(
                             headerTitle,
                             columnHeaders,
                             tableRows,
@@ -612,7 +613,7 @@ namespace TalveBex.Factor
             {
                 if ((Utils.DisplayData.FactorRoll == 2) || (Utils.DisplayData.FactorRoll == 3) || (Utils.DisplayData.FactorRoll == 4))
                 {
-                    return PrintFactor.PrintRoll(this.headerTitle, this.columnHeaders, this.tableRows, this.footerLabels, this.footerValues, strFinance);
+                    return ReceiptPrinters.SmallReceiptPrinter.BuildReceipt(this.headerTitle, this.columnHeaders, this.tableRows, this.footerLabels, this.footerValues, strFinance);
                 }
                 if ((Utils.DisplayData.FactorRoll == 5) || (Utils.DisplayData.FactorRoll == 6) || (Utils.DisplayData.FactorRoll == 7))
                 {
@@ -824,7 +825,7 @@ namespace TalveBex.Factor
                 reader.Read();
                 str = reader["F25"].ToString();
                 reader.Close();
-                num = FactorTools.GetBalance(int.Parse(str));
+                num = coRSFbyl5VwsTN1orxF.PeriodClosing.GetBalance(int.Parse(str));
             }
             return num;
         }
@@ -1056,6 +1057,76 @@ namespace TalveBex.Factor
             /// </summary>
             public string DiscountPercentText;
             public string TaxPercentText;
+        }
+
+        /// <summary>
+        /// بخش مالی زیر فاکتور: مانده از قبل طرف حساب، مانده کل پس از این فاکتور و مانده به حروف، هر کدام
+        /// فقط وقتی که تنظیم نمایش آن (PreDebtor، FactorDebtor، FactorDebtorLetter) برابر 2 است.
+        /// رول سطر به سطر است و صفحه (A4/A5) یک جدول.
+        /// </summary>
+        private static class FinancePrint
+        {
+            public static string GetRollFinance(int factorId, string valueTable, string partyParameter, string partyColumn, double netValue, double previousBalance)
+            {
+                return Build(false, "80mm", netValue, previousBalance);
+            }
+
+            public static string GetRollFinanceModern(int factorId, string valueTable, string partyParameter, string partyColumn, double netValue, double previousBalance)
+            {
+                return Build(false, "80mm", netValue, previousBalance);
+            }
+
+            public static string GetPageFinance(int factorId, string valueTable, string partyParameter, string partyColumn, bool isA4, double netValue, double previousBalance)
+            {
+                return Build(true, isA4 ? "210mm" : "148mm", netValue, previousBalance);
+            }
+
+            public static string GetPageFinanceModern(int factorId, string valueTable, string partyParameter, string partyColumn, bool isA4, double netValue, double previousBalance)
+            {
+                return Build(true, isA4 ? "210mm" : "148mm", netValue, previousBalance);
+            }
+
+            private static string Build(bool page, string width, double netValue, double previousBalance)
+            {
+                List<string[]> lines = new List<string[]>();
+                double total = previousBalance + netValue;
+                if (Utils.DisplayData.PreDebtor == 2)
+                {
+                    lines.Add(new string[] { "مانده از قبل", Utils.ToNumberString(previousBalance, true) + " " + CurrencyLabel.Currency });
+                }
+                if (Utils.DisplayData.FactorDebtor == 2)
+                {
+                    lines.Add(new string[] { "مانده کل", Utils.ToNumberString(total, true) + " " + CurrencyLabel.Currency });
+                }
+                if (Utils.DisplayData.FactorDebtorLetter == 2)
+                {
+                    lines.Add(new string[] { "مانده کل به حروف", Utilities.DateTools.MoneyToWords(total) + " " + CurrencyLabel.Currency });
+                }
+                if (lines.Count == 0)
+                {
+                    return "";
+                }
+                System.Text.StringBuilder html = new System.Text.StringBuilder();
+                html.Append("<div style='direction:rtl;width:" + width + ";'>");
+                if (page)
+                {
+                    html.Append("<table style='width:100%;border-collapse:collapse;'>");
+                    foreach (string[] line in lines)
+                    {
+                        html.Append("<tr><td style='border:1px solid #888;padding:2px;'>" + System.Net.WebUtility.HtmlEncode(line[0]) + "</td><td style='border:1px solid #888;padding:2px;'>" + System.Net.WebUtility.HtmlEncode(line[1]) + "</td></tr>");
+                    }
+                    html.Append("</table>");
+                }
+                else
+                {
+                    foreach (string[] line in lines)
+                    {
+                        html.Append(System.Net.WebUtility.HtmlEncode(line[0]) + ": " + System.Net.WebUtility.HtmlEncode(line[1]) + "<br/>");
+                    }
+                }
+                html.Append("</div>");
+                return html.ToString();
+            }
         }
     }
 }

@@ -26,7 +26,7 @@ namespace TalveBex.Factor
 
             // A duplicate invoice number only triggers a warning. The user can answer Yes and save
             // it anyway, so FactorNumber is not kept unique here.
-            if (TalveBex.Common.SqlHelper.Exists("PreSell", "FactorNumber", o1haHclGZVj.Text.Trim(), "FactorPreId", RowId)
+            if (TalveBex.Common.SqlHelper.Exists("PreSell", "FactorNumber", numberTextBox.Text.Trim(), "FactorPreId", RowId)
                 && MessageBoxFa.Show("شماره فاکتور تکراری است. آیا تمایل به ثبت فاکتور می باشید؟", "توجه",
                 MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.No)
                 return;
@@ -34,7 +34,7 @@ namespace TalveBex.Factor
 
             // A date after today also only asks for confirmation. Answering No cancels the save
             // before the connection is opened.
-            if (LaJaT1DoSVQ.Value > DateTime.Today && MessageBoxFa.Show("تاریخ وارده از تاریخ امروز بزرگتر است. آیا تمایل به ثبت کالا می باشید؟", "توجه",
+            if (invoiceDate.Value > DateTime.Today && MessageBoxFa.Show("تاریخ وارده از تاریخ امروز بزرگتر است. آیا تمایل به ثبت کالا می باشید؟", "توجه",
                 MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.No)
                 return;
 
@@ -54,7 +54,7 @@ namespace TalveBex.Factor
                     // On an empty table Max returns no value, so the cast throws. The catch leaves
                     // factorID at 0, so the first invoice gets id 1; otherwise the id is the
                     // current maximum plus one.
-                    factorID = (int)DataAccess.NewDataValue("select Max(FactorPreID) from PreSellFactor");
+                    factorID = (int)TalveBex.Common.SqlHelper.ExecuteScalar("select Max(FactorPreID) from PreSellFactor");
                 }
                 catch (Exception) { }
                 factorID++;
@@ -87,9 +87,9 @@ namespace TalveBex.Factor
                 if (Utils.DisplayData.BillPayEnable)
                 {
                     if (Utils.DisplayData.BillPay == 0)
-                        FactorOtherCost = D5kaHrF8ZBV;
+                        FactorOtherCost = FinalPrice;
                     else
-                        FactorOtherProfit = D5kaHrF8ZBV;
+                        FactorOtherProfit = FinalPrice;
                 }
 
                 OleDbCommand cmd = new OleDbCommand(
@@ -99,14 +99,14 @@ namespace TalveBex.Factor
                     " @FactorByHand, @UserID, @TYPE, @OtherCost, @OtherProfit, @Pattern)", TalveBex.Common.SqlHelper.Connection);
 
                 cmd.Parameters.AddWithValue("@FactorID", factorID);
-                cmd.Parameters.AddWithValue("@FNum", o1haHclGZVj.Text);
-                cmd.Parameters.AddWithValue("@CustID", ww6aHxj0NuC[MLBaT8bew7n.SelectedIndex].CustomerID);
-                cmd.Parameters.AddWithValue("@FactorPattern", ww6aHxj0NuC[MLBaT8bew7n.SelectedIndex].PatternID);
-                cmd.Parameters.AddWithValue("@FDate", LaJaT1DoSVQ.Value);
-                cmd.Parameters.AddWithValue("@PreValue", double.Parse(R94aHTkhOHF.Text));
-                cmd.Parameters.AddWithValue("@FactorVat", double.Parse(R5qaTUWnYc1.Text));
-                cmd.Parameters.AddWithValue("@FactorRemain", D5kaHrF8ZBV);
-                cmd.Parameters.AddWithValue("@FCustomID", KhaaH3RWt5i.Text);
+                cmd.Parameters.AddWithValue("@FNum", numberTextBox.Text);
+                cmd.Parameters.AddWithValue("@CustID", lstPersons[customerComboBox.SelectedIndex].Id);
+                cmd.Parameters.AddWithValue("@FactorPattern", lstPersons[customerComboBox.SelectedIndex].Status);
+                cmd.Parameters.AddWithValue("@FDate", invoiceDate.Value);
+                cmd.Parameters.AddWithValue("@PreValue", double.Parse(discountTextBox.Text));
+                cmd.Parameters.AddWithValue("@FactorVat", double.Parse(taxTextBox.Text));
+                cmd.Parameters.AddWithValue("@FactorRemain", FinalPrice);
+                cmd.Parameters.AddWithValue("@FCustomID", descriptionTextBox.Text);
                 cmd.Parameters.AddWithValue("@FactorBack", 0);
                 cmd.Parameters.AddWithValue("@FactorForwarder", -1);
                 cmd.Parameters.AddWithValue("@FactorFAddress", "");
@@ -129,14 +129,14 @@ namespace TalveBex.Factor
                     "FactorPreCost = @PreValue, VAT=@FactorVat, FactorPrice = @FactorRemain, FactorCustomCode = @FCustomID, FactorPreBack = @FactorBack, " +
                     "FactorForwarder = @FactorForwarder, FactorFAddress = @FactorFAddress, FactorByHand = @FactorByHand, UserID=@UserID Where FactorPreId = @FID", TalveBex.Common.SqlHelper.Connection);
 
-                cmd.Parameters.AddWithValue("@FNum", o1haHclGZVj.Text);
-                cmd.Parameters.AddWithValue("@CustID", ww6aHxj0NuC[MLBaT8bew7n.SelectedIndex].CustomerID);
-                cmd.Parameters.AddWithValue("@FactorPattern", ww6aHxj0NuC[MLBaT8bew7n.SelectedIndex].PatternID);
-                cmd.Parameters.AddWithValue("@FDate", LaJaT1DoSVQ.Value);
-                cmd.Parameters.AddWithValue("@PreValue", double.Parse(R94aHTkhOHF.Text));
-                cmd.Parameters.AddWithValue("@FactorVat", double.Parse(R5qaTUWnYc1.Text));
-                cmd.Parameters.AddWithValue("@FactorRemain", D5kaHrF8ZBV);
-                cmd.Parameters.AddWithValue("@FCustomID", KhaaH3RWt5i.Text);
+                cmd.Parameters.AddWithValue("@FNum", numberTextBox.Text);
+                cmd.Parameters.AddWithValue("@CustID", lstPersons[customerComboBox.SelectedIndex].Id);
+                cmd.Parameters.AddWithValue("@FactorPattern", lstPersons[customerComboBox.SelectedIndex].Status);
+                cmd.Parameters.AddWithValue("@FDate", invoiceDate.Value);
+                cmd.Parameters.AddWithValue("@PreValue", double.Parse(discountTextBox.Text));
+                cmd.Parameters.AddWithValue("@FactorVat", double.Parse(taxTextBox.Text));
+                cmd.Parameters.AddWithValue("@FactorRemain", FinalPrice);
+                cmd.Parameters.AddWithValue("@FCustomID", descriptionTextBox.Text);
                 cmd.Parameters.AddWithValue("@UserID", User.CurrentUser.ID);
                 cmd.Parameters.AddWithValue("@FID", RowId);
                 cmd.ExecuteNonQuery();
@@ -201,7 +201,7 @@ namespace TalveBex.Factor
 
             // No message is sent when the selected customer has an empty telephone or when SMS is
             // disabled.
-            if (ww6aHxj0NuC[MLBaT8bew7n.SelectedIndex].Telephone == "")
+            if (lstPersons[customerComboBox.SelectedIndex].Mobile == "")
                 return;
             if (!SMS.Enable)
                 return;
@@ -209,7 +209,7 @@ namespace TalveBex.Factor
             string NoneString = "";
             string NoneString2 = "";
             // Sends only if the first section found with AutoSend set allows it.
-            if (Array.Find(Settings.Sms.Sections, v => v.AutoSend).AutoSend)
+            if (Array.Find(TalveBex.AppConstants.SmsSections, v => v.AutoSend).AutoSend)
             {
                 numbers = new string[] { "<None>", "<None>", "<None>", "<None>", "<None>", "<None>", "<None>", "<None>" };
                 NoneString = "<None>" + factorID.ToString();
@@ -231,7 +231,7 @@ namespace TalveBex.Factor
             if (e.Control.Name == "TxtFactorNum")
             {
                 e.PerformDefault = false;
-                if (o1haHclGZVj.Text == "")
+                if (numberTextBox.Text == "")
                 {
                     e.ErrorString = "شماره فاکتور را وارد کنید";
                     e.ValidateOK = false;
@@ -242,13 +242,13 @@ namespace TalveBex.Factor
             {
                 e.PerformDefault = false;
 
-                if (MLBaT8bew7n.Text == "")
+                if (customerComboBox.Text == "")
                 {
                     e.ErrorString = "مشتری را وارد کنید";
                     e.ValidateOK = false;
                     return;
                 }
-                else if (MLBaT8bew7n.SelectedIndex == -1)
+                else if (customerComboBox.SelectedIndex == -1)
                 {
                     e.ErrorString = "مشتری را از فهرست موجود انتخاب کنید";
                     e.ValidateOK = false;
@@ -259,7 +259,7 @@ namespace TalveBex.Factor
             {
                 e.PerformDefault = false;
 
-                if (LaJaT1DoSVQ.Value == null)
+                if (invoiceDate.Value == null)
                 {
                     e.ErrorString = "تاریخ را وارد کنید";
                     e.ValidateOK = false;
@@ -270,7 +270,7 @@ namespace TalveBex.Factor
             {
                 e.PerformDefault = false;
 
-                if (R94aHTkhOHF.Text == "")
+                if (discountTextBox.Text == "")
                 {
                     e.ErrorString = "مبلغ پیش پرداخت را وارد کنید";
                     e.ValidateOK = false;
@@ -280,14 +280,14 @@ namespace TalveBex.Factor
 
                 // TryParse is checked first, so the Parse calls below run only on text already
                 // known to parse.
-                if (!(double.TryParse(R94aHTkhOHF.Text, out value)))
+                if (!(double.TryParse(discountTextBox.Text, out value)))
                 {
                     e.ErrorString = "مبلغ وارده نامعتبر است";
                     e.ValidateOK = false;
                     return;
                 }
-                // The prepayment may not exceed the limit held in XUTaH4FlUpd.
-                if (double.Parse(R94aHTkhOHF.Text) > XUTaH4FlUpd)
+                // The prepayment may not exceed the limit held in TotalPrice.
+                if (double.Parse(discountTextBox.Text) > TotalPrice)
                 {
                     e.ErrorString = "حداکثر مبلغ قابل نسبت";
                     e.ValidateOK = false;
@@ -298,7 +298,7 @@ namespace TalveBex.Factor
             {
                 e.PerformDefault = false;
 
-                if (R5qaTUWnYc1.Text == "")
+                if (taxTextBox.Text == "")
                 {
                     e.ErrorString = "مبلغ باقیمانده را وارد کنید";
                     e.ValidateOK = false;
@@ -308,7 +308,7 @@ namespace TalveBex.Factor
 
                 double value;
 
-                if (!(double.TryParse(R5qaTUWnYc1.Text, out value)))
+                if (!(double.TryParse(taxTextBox.Text, out value)))
                 {
                     e.ErrorString = "مبلغ وارده نامعتبر است";
                     e.ValidateOK = false;

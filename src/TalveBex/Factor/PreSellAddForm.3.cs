@@ -67,13 +67,13 @@ namespace TalveBex.Factor
 					double num;
 					// The slice must parse as a double. When it does, the product found by the
 					// shared predicate is selected and the slice becomes the sale price.
-					if (this.QaLaHt58aEp.Exists(ge.oKrvvpU4Kn9.LUbvvyIsdU8) && double.TryParse(this.otherItemTextBox.Text.Substring(ValdaLor.Classes.PriceBarcodes.BarcodePreCount, ValdaLor.Classes.PriceBarcodes.BarcodeCount), out num))
+					if (this.lstDefs.Exists(ge.oKrvvpU4Kn9.LUbvvyIsdU8) && double.TryParse(this.otherItemTextBox.Text.Substring(ValdaLor.Classes.PriceBarcodes.BarcodePreCount, ValdaLor.Classes.PriceBarcodes.BarcodeCount), out num))
 					{
-						this.goodsComboBox.SelectedItem = this.QaLaHt58aEp.Find(ge.oKrvvpU4Kn9.XLdvvCc9Oy2);
-						this.XG6aHHGXCc0.Text = this.otherItemTextBox.Text.Substring(ValdaLor.Classes.PriceBarcodes.BarcodePreCount, ValdaLor.Classes.PriceBarcodes.BarcodeCount);
+						this.goodsComboBox.SelectedItem = this.lstDefs.Find(ge.oKrvvpU4Kn9.XLdvvCc9Oy2);
+						this.unitPriceTextBox.Text = this.otherItemTextBox.Text.Substring(ValdaLor.Classes.PriceBarcodes.BarcodePreCount, ValdaLor.Classes.PriceBarcodes.BarcodeCount);
 						// The sale sum is reset to zero for a price-barcode product, because the
 						// price comes from the barcode and not from the product record.
-						this.YYvaTKOxsyj.Text = 0.ToString();
+						this.rowDiscountTextBox.Text = 0.ToString();
 						return;
 					}
 					e.ErrorString = "چhÙ… ٳ ء™ ÙªÙ„ÛŒ÷ چٰ™ٲ ÛFٱ خØہ˜ ÙٳÙ„ÛŒ ÙªÙ„ÛŒ÷ Ùچسâˆپ˜";
@@ -83,34 +83,34 @@ namespace TalveBex.Factor
 				}
 				else
 				{
-					FSQeMbvvI2ykK8ALZFll product;
+					ComboBoxInfo product;
 					// A barcode of any other length is looked up twice, with a different predicate
 					// pair each time. The first pair has priority, and the barcode is rejected
 					// only when both fail.
-					if (this.QaLaHt58aEp.Exists(this.DbIaHdbbWoI))
+					if (this.lstDefs.Exists(this.DbIaHdbbWoI))
 					{
-						this.goodsComboBox.SelectedItem = this.QaLaHt58aEp.Find(this.HGPaHXqc8KH);
-						NumericTextBox priceBox = this.XG6aHHGXCc0;
-						product = this.QaLaHt58aEp[this.goodsComboBox.SelectedIndex];
-						priceBox.Text = product.iKwvvB9bKnG.ToString();
+						this.goodsComboBox.SelectedItem = this.lstDefs.Find(this.HGPaHXqc8KH);
+						NumericTextBox priceBox = this.unitPriceTextBox;
+						product = this.lstDefs[this.goodsComboBox.SelectedIndex];
+						priceBox.Text = product.Price.ToString();
 						double num = default(double);
 						// The sale sum is recomputed from the quantity only when the quantity
 						// parses. Otherwise it keeps its previous value.
-						if (double.TryParse(this.JZKaTFrfqxp.Text, out num))
+						if (double.TryParse(this.quantityTextBox.Text, out num))
 						{
-							this.YYvaTKOxsyj.Text = (double.Parse(this.JZKaTFrfqxp.Text) * this.QaLaHt58aEp[this.goodsComboBox.SelectedIndex].xpBvvsdnWI1).ToString();
+							this.rowDiscountTextBox.Text = (double.Parse(this.quantityTextBox.Text) * this.lstDefs[this.goodsComboBox.SelectedIndex].Discount).ToString();
 						}
 					}
-					else if (this.QaLaHt58aEp.Exists(this.cjNaH5ZqTgk))
+					else if (this.lstDefs.Exists(this.cjNaH5ZqTgk))
 					{
-						this.goodsComboBox.SelectedItem = this.QaLaHt58aEp.Find(this.HqaaHGwa0Bb);
-						NumericTextBox priceBox = this.XG6aHHGXCc0;
-						product = this.QaLaHt58aEp[this.goodsComboBox.SelectedIndex];
-						priceBox.Text = product.iKwvvB9bKnG.ToString();
+						this.goodsComboBox.SelectedItem = this.lstDefs.Find(this.HqaaHGwa0Bb);
+						NumericTextBox priceBox = this.unitPriceTextBox;
+						product = this.lstDefs[this.goodsComboBox.SelectedIndex];
+						priceBox.Text = product.Price.ToString();
 						double num = default(double);
-						if (double.TryParse(this.JZKaTFrfqxp.Text, out num))
+						if (double.TryParse(this.quantityTextBox.Text, out num))
 						{
-							this.YYvaTKOxsyj.Text = (double.Parse(this.JZKaTFrfqxp.Text) * this.QaLaHt58aEp[this.goodsComboBox.SelectedIndex].xpBvvsdnWI1).ToString();
+							this.rowDiscountTextBox.Text = (double.Parse(this.quantityTextBox.Text) * this.lstDefs[this.goodsComboBox.SelectedIndex].Discount).ToString();
 						}
 					}
 					else
@@ -124,14 +124,14 @@ namespace TalveBex.Factor
 			else if (e.Control.Name == "nbAmount")
 			{
 				e.PerformDefault = false;
-				if (this.JZKaTFrfqxp.Text == "")
+				if (this.quantityTextBox.Text == "")
 				{
 					e.ErrorString = "חبرچٰٹ ™گئح خØہ˜";
 					e.ValidateOK = false;
 					return;
 				}
 				double num;
-				if (!double.TryParse(this.JZKaTFrfqxp.Text, out num))
+				if (!double.TryParse(this.quantityTextBox.Text, out num))
 				{
 					e.ErrorString = "خبرچ˜";
 					e.ValidateOK = false;
@@ -139,7 +139,7 @@ namespace TalveBex.Factor
 				}
 				// The quantity must be strictly positive, so zero and negative amounts are
 				// rejected.
-				if (double.Parse(this.JZKaTFrfqxp.Text) <= 0.0)
+				if (double.Parse(this.quantityTextBox.Text) <= 0.0)
 				{
 					e.ErrorString = "بگ ترێح ۉچٺٻ ۡٲ ᠙";
 					e.ValidateOK = false;
@@ -149,14 +149,14 @@ namespace TalveBex.Factor
 			else if (e.Control.Name == "txtSalePrice")
 			{
 				e.PerformDefault = false;
-				if (this.XG6aHHGXCc0.Text == "")
+				if (this.unitPriceTextBox.Text == "")
 				{
 					e.ErrorString = "חبرچ۰ ™گٺ˜";
 					e.ValidateOK = false;
 					return;
 				}
 				double num;
-				if (!double.TryParse(this.XG6aHHGXCc0.Text, out num))
+				if (!double.TryParse(this.unitPriceTextBox.Text, out num))
 				{
 					e.ErrorString = "Íبرچ خØہ˜";
 					e.ValidateOK = false;
@@ -166,19 +166,19 @@ namespace TalveBex.Factor
 			else if (e.Control.Name == "nbSaleSum")
 			{
 				e.PerformDefault = false;
-				if (this.YYvaTKOxsyj.Text == "")
+				if (this.rowDiscountTextBox.Text == "")
 				{
 					e.ErrorString = "חبرچٱ ﺙٻ٠Ùٻ چٰخØہ˜";
 					e.ValidateOK = false;
 					return;
 				}
 				double num;
-				if (!double.TryParse(this.YYvaTKOxsyj.Text, out num))
+				if (!double.TryParse(this.rowDiscountTextBox.Text, out num))
 				{
 					e.ErrorString = "חبرچٱ ﺙٻ٠Ùٻ ۔ﯾح خØہ˜";
 					e.ValidateOK = false;
 				}
-				else if (double.Parse(this.YYvaTKOxsyj.Text) > double.Parse(this.H0SaTxdcX4w.Text))
+				else if (double.Parse(this.rowDiscountTextBox.Text) > double.Parse(this.rowPriceTextBox.Text))
 				{
 					e.ErrorString = "◅ۍٻÙ‹ ﺙٻ٠Ùٻ ۊاٹ٘٪ ٽ‎ٲ۪ ﺙٻ٠ۍ ÙªÙŽØ­Øª˜";
 					e.ValidateOK = false;
@@ -187,14 +187,14 @@ namespace TalveBex.Factor
 			else if (e.Control.Name == "txtDiscount")
 			{
 				e.PerformDefault = false;
-				if (this.X5caTo9ChwC.Text == "")
+				if (this.rowTaxTextBox.Text == "")
 				{
 					e.ErrorString = "חبرچٱ ™حڷٽ خØہ˜";
 					e.ValidateOK = false;
 					return;
 				}
 				double num;
-				if (!double.TryParse(this.X5caTo9ChwC.Text, out num))
+				if (!double.TryParse(this.rowTaxTextBox.Text, out num))
 				{
 					e.ErrorString = "Íبرچ خØہ˜";
 					e.ValidateOK = false;
@@ -211,33 +211,33 @@ namespace TalveBex.Factor
 		{
 			if (this.rowsListView.SelectedItems.Count > 0)
 			{
-				this.zMKaHPvgx6t.Enabled = (this.sMgaThyGlL9.Enabled = true);
-				this.zMKaHPvgx6t.BackColor = Color.FromArgb(255, 192, 192);
-				this.sMgaThyGlL9.BackColor = Color.FromArgb(255, 192, 128);
+				this.deleteRowButton.Enabled = (this.editRowButton.Enabled = true);
+				this.deleteRowButton.BackColor = Color.FromArgb(255, 192, 192);
+				this.editRowButton.BackColor = Color.FromArgb(255, 192, 128);
 				if (this.rowsListView.Items.Count > 1)
 				{
-					this.uIDaTeUihj3.Enabled = (this.slEaTk7JGgJ.Enabled = (this.TfUaTGSlIfG.Enabled = (this.cOZaT5352MM.Enabled = true)));
+					this.moveFirstButton.Enabled = (this.moveUpButton.Enabled = (this.moveDownButton.Enabled = (this.moveLastButton.Enabled = true)));
 					if (this.rowsListView.SelectedItems[0].Index == 0)
 					{
-						this.uIDaTeUihj3.Enabled = (this.slEaTk7JGgJ.Enabled = false);
+						this.moveFirstButton.Enabled = (this.moveUpButton.Enabled = false);
 						return;
 					}
 					if (this.rowsListView.SelectedItems[0].Index == this.rowsListView.Items.Count - 1)
 					{
-						this.TfUaTGSlIfG.Enabled = (this.cOZaT5352MM.Enabled = false);
+						this.moveDownButton.Enabled = (this.moveLastButton.Enabled = false);
 						return;
 					}
 				}
 				else
 				{
-					this.uIDaTeUihj3.Enabled = (this.slEaTk7JGgJ.Enabled = (this.TfUaTGSlIfG.Enabled = (this.cOZaT5352MM.Enabled = false)));
+					this.moveFirstButton.Enabled = (this.moveUpButton.Enabled = (this.moveDownButton.Enabled = (this.moveLastButton.Enabled = false)));
 					return;
 				}
 			}
 			else
 			{
-				this.zMKaHPvgx6t.Enabled = (this.sMgaThyGlL9.Enabled = false);
-				this.zMKaHPvgx6t.BackColor = (this.sMgaThyGlL9.BackColor = SystemColors.Control);
+				this.deleteRowButton.Enabled = (this.editRowButton.Enabled = false);
+				this.deleteRowButton.BackColor = (this.editRowButton.BackColor = SystemColors.Control);
 			}
 		}
 
@@ -248,7 +248,7 @@ namespace TalveBex.Factor
 		/// </summary>
 		private void OnAddProduct(object sender, EventArgs e)
 		{
-			if (this.VFYaHqCe0L1.Validate())
+			if (this.rowValidator.Validate())
 			{
 				// The low-stock prompt runs only in warning mode 2 and only for products whose
 				// flag field is positive. Answering No cancels the add. Parse errors in the stock
@@ -257,10 +257,10 @@ namespace TalveBex.Factor
 				{
 					try
 					{
-						if (this.QaLaHt58aEp[this.goodsComboBox.SelectedIndex].LvLvvAXovF3 > 0)
+						if (this.lstDefs[this.goodsComboBox.SelectedIndex].Status > 0)
 						{
-							double amount = double.Parse(this.JZKaTFrfqxp.Text);
-							double stock = double.Parse(this.RbVaTiQrEsq.Text);
+							double amount = double.Parse(this.quantityTextBox.Text);
+							double stock = double.Parse(this.stockTextBox.Text);
 							if (stock < amount && MessageBoxFa.Show("Û”Ù‡خ ت ÙªÙŽØ­Øª ≲ﻮ؟'◅ۉ٠ـ فرسٽٲæ؟" + stock.ToString() + "لغ۠ ٱ ÙªÙŽØ­Øª ت ⴄٷد\nآﺎﻳد فرسٽٲæ؟", "˜چÙ‡چ̀خ", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)
 							{
 								return;
@@ -276,18 +276,18 @@ namespace TalveBex.Factor
 				// and the same unit price in column 4. The same product at a different price gets
 				// its own row. Quantity and columns 5 to 8 are summed, and only the first matching
 				// row is changed.
-				if (this.er2aTgwX3p7.Checked)
+				if (this.SimilarProduct.Checked)
 				{
 					int i;
 					for (i = 0; i < this.rowsListView.Items.Count; i++)
 					{
-						if (int.Parse(this.rowsListView.Items[i].Tag.ToString()) == this.QaLaHt58aEp[this.goodsComboBox.SelectedIndex].iIuvvgDBVpe && double.Parse(this.rowsListView.Items[i].SubItems[4].Text.ToString()) == double.Parse(this.XG6aHHGXCc0.Text))
+						if (int.Parse(this.rowsListView.Items[i].Tag.ToString()) == this.lstDefs[this.goodsComboBox.SelectedIndex].Id && double.Parse(this.rowsListView.Items[i].SubItems[4].Text.ToString()) == double.Parse(this.unitPriceTextBox.Text))
 						{
-							this.rowsListView.Items[i].SubItems[3].Text = (double.Parse(this.rowsListView.Items[i].SubItems[3].Text) + double.Parse(this.JZKaTFrfqxp.Text)).ToString();
-							this.rowsListView.Items[i].SubItems[5].Text = (double.Parse(this.rowsListView.Items[i].SubItems[5].Text) + double.Parse(this.H0SaTxdcX4w.Text)).ToString();
-							this.rowsListView.Items[i].SubItems[6].Text = (double.Parse(this.rowsListView.Items[i].SubItems[6].Text) + double.Parse(this.YYvaTKOxsyj.Text)).ToString();
-							this.rowsListView.Items[i].SubItems[7].Text = (double.Parse(this.rowsListView.Items[i].SubItems[7].Text) + double.Parse(this.X5caTo9ChwC.Text)).ToString();
-							this.rowsListView.Items[i].SubItems[8].Text = (double.Parse(this.rowsListView.Items[i].SubItems[8].Text) + double.Parse(this.VEEaT4vhr5Z.Text)).ToString();
+							this.rowsListView.Items[i].SubItems[3].Text = (double.Parse(this.rowsListView.Items[i].SubItems[3].Text) + double.Parse(this.quantityTextBox.Text)).ToString();
+							this.rowsListView.Items[i].SubItems[5].Text = (double.Parse(this.rowsListView.Items[i].SubItems[5].Text) + double.Parse(this.rowPriceTextBox.Text)).ToString();
+							this.rowsListView.Items[i].SubItems[6].Text = (double.Parse(this.rowsListView.Items[i].SubItems[6].Text) + double.Parse(this.rowDiscountTextBox.Text)).ToString();
+							this.rowsListView.Items[i].SubItems[7].Text = (double.Parse(this.rowsListView.Items[i].SubItems[7].Text) + double.Parse(this.rowTaxTextBox.Text)).ToString();
+							this.rowsListView.Items[i].SubItems[8].Text = (double.Parse(this.rowsListView.Items[i].SubItems[8].Text) + double.Parse(this.rowTotalTextBox.Text)).ToString();
 							flag = false;
 							break;
 						}
@@ -297,33 +297,33 @@ namespace TalveBex.Factor
 				{
 					// Column 0 is left empty here because the renumbering loop below fills it in.
 					string[] columns = new string[this.rowsListView.Columns.Count];
-					columns[1] = this.QaLaHt58aEp[this.goodsComboBox.SelectedIndex].kmlvvEEfjh2;
-					columns[2] = this.QaLaHt58aEp[this.goodsComboBox.SelectedIndex].W4MvvXGRTjh;
-					columns[3] = double.Parse(this.JZKaTFrfqxp.Text).ToString();
-					columns[4] = double.Parse(this.XG6aHHGXCc0.Text).ToString();
-					columns[5] = double.Parse(this.H0SaTxdcX4w.Text).ToString();
-					columns[6] = double.Parse(this.YYvaTKOxsyj.Text).ToString();
-					columns[7] = double.Parse(this.X5caTo9ChwC.Text).ToString();
-					columns[8] = double.Parse(this.VEEaT4vhr5Z.Text).ToString();
-					columns[9] = this.bSsaTyy5RwK.Text;
+					columns[1] = this.lstDefs[this.goodsComboBox.SelectedIndex].DisplayMember;
+					columns[2] = this.lstDefs[this.goodsComboBox.SelectedIndex].Unit;
+					columns[3] = double.Parse(this.quantityTextBox.Text).ToString();
+					columns[4] = double.Parse(this.unitPriceTextBox.Text).ToString();
+					columns[5] = double.Parse(this.rowPriceTextBox.Text).ToString();
+					columns[6] = double.Parse(this.rowDiscountTextBox.Text).ToString();
+					columns[7] = double.Parse(this.rowTaxTextBox.Text).ToString();
+					columns[8] = double.Parse(this.rowTotalTextBox.Text).ToString();
+					columns[9] = this.rowDescriptionTextBox.Text;
 					ListViewItem value = new ListViewItem(columns);
 					// The product id is kept in Tag. The merge check parses it back with
 					// int.Parse.
-					value.Tag = this.QaLaHt58aEp[this.goodsComboBox.SelectedIndex].iIuvvgDBVpe;
+					value.Tag = this.lstDefs[this.goodsComboBox.SelectedIndex].Id;
 					this.rowsListView.Items.Add(value);
 				}
-				this.XUTaH4FlUpd += double.Parse(this.VEEaT4vhr5Z.Text);
-				this.tEIaTReFA5l.Text = this.XUTaH4FlUpd.ToString();
+				this.TotalPrice += double.Parse(this.rowTotalTextBox.Text);
+				this.totalTextBox.Text = this.TotalPrice.ToString();
 				// Net total = running subtotal minus the first adjustment field plus the second.
 				// For example, with a subtotal of 1000, 50 and 20 give 970. The same formula is
 				// repeated on delete, so the two must stay in step.
-				this.D5kaHrF8ZBV = this.XUTaH4FlUpd - double.Parse(this.R94aHTkhOHF.Text) + double.Parse(this.R5qaTUWnYc1.Text);
-				this.IhEaTLVc0XY.Text = this.D5kaHrF8ZBV.ToString();
-				this.serviceComboBox.Text = (this.goodsComboBox.Text = (this.otherItemTextBox.Text = (this.RbVaTiQrEsq.Text = (this.bSsaTyy5RwK.Text = (this.xT4aTpeDNb4.Text = "")))));
-				this.JZKaTFrfqxp.Text = "0";
-				this.XG6aHHGXCc0.Text = (this.H0SaTxdcX4w.Text = (this.YYvaTKOxsyj.Text = (this.VEEaT4vhr5Z.Text = (this.eHcaT980dKG.Text = "0"))));
-				this.X5caTo9ChwC.Text = (this.QfVaTcwkEeS.Text = "0");
-				this.RoHaTdKOaL2.Enabled = (this.JM1aTPwDUXq.Enabled = (this.f8qazUo1fIG.Enabled = false));
+				this.FinalPrice = this.TotalPrice - double.Parse(this.discountTextBox.Text) + double.Parse(this.taxTextBox.Text);
+				this.payableTextBox.Text = this.FinalPrice.ToString();
+				this.serviceComboBox.Text = (this.goodsComboBox.Text = (this.otherItemTextBox.Text = (this.stockTextBox.Text = (this.rowDescriptionTextBox.Text = (this.stockUnitLabel.Text = "")))));
+				this.quantityTextBox.Text = "0";
+				this.unitPriceTextBox.Text = (this.rowPriceTextBox.Text = (this.rowDiscountTextBox.Text = (this.rowTotalTextBox.Text = (this.rowDiscountPercentTextBox.Text = "0"))));
+				this.rowTaxTextBox.Text = (this.rowTaxPercentTextBox.Text = "0");
+				this.goodsInfoButton.Enabled = (this.editGoodsButton.Enabled = (this.addRowButton.Enabled = false));
 				// The list is never empty at this point, because a row was just added or merged.
 				// Scrolling to the last row still happens after a merge, even when the merged row
 				// is elsewhere.
@@ -365,33 +365,33 @@ namespace TalveBex.Factor
 				if (ValdaLor.Classes.PriceBarcodes.PriceBarcodeEnable && this.otherItemTextBox.Text.Length == ValdaLor.Classes.PriceBarcodes.BarcodePreCount + ValdaLor.Classes.PriceBarcodes.BarcodeCount + ValdaLor.Classes.PriceBarcodes.BarcodePostCount)
 				{
 					double num;
-					if (this.QaLaHt58aEp.Exists(ge.oKrvvpU4Kn9.VgRvviG7p36) && double.TryParse(this.otherItemTextBox.Text.Substring(ValdaLor.Classes.PriceBarcodes.BarcodePreCount, ValdaLor.Classes.PriceBarcodes.BarcodeCount), out num))
+					if (this.lstDefs.Exists(ge.oKrvvpU4Kn9.VgRvviG7p36) && double.TryParse(this.otherItemTextBox.Text.Substring(ValdaLor.Classes.PriceBarcodes.BarcodePreCount, ValdaLor.Classes.PriceBarcodes.BarcodeCount), out num))
 					{
-						this.goodsComboBox.SelectedItem = this.QaLaHt58aEp.Find(ge.oKrvvpU4Kn9.sidvvSg4JTk);
-						this.XG6aHHGXCc0.Text = this.otherItemTextBox.Text.Substring(ValdaLor.Classes.PriceBarcodes.BarcodePreCount, ValdaLor.Classes.PriceBarcodes.BarcodeCount);
-						this.YYvaTKOxsyj.Text = 0.ToString();
+						this.goodsComboBox.SelectedItem = this.lstDefs.Find(ge.oKrvvpU4Kn9.sidvvSg4JTk);
+						this.unitPriceTextBox.Text = this.otherItemTextBox.Text.Substring(ValdaLor.Classes.PriceBarcodes.BarcodePreCount, ValdaLor.Classes.PriceBarcodes.BarcodeCount);
+						this.rowDiscountTextBox.Text = 0.ToString();
 					}
 				}
 				else
 				{
-					FSQeMbvvI2ykK8ALZFll product;
-					if (this.QaLaHt58aEp.Exists(this.OcVaHe4aX3r))
+					ComboBoxInfo product;
+					if (this.lstDefs.Exists(this.OcVaHe4aX3r))
 					{
-						this.goodsComboBox.SelectedItem = this.QaLaHt58aEp.Find(this.EXTaHk46vsI);
-						NumericTextBox priceBox = this.XG6aHHGXCc0;
-						product = this.QaLaHt58aEp[this.goodsComboBox.SelectedIndex];
-						priceBox.Text = product.iKwvvB9bKnG.ToString();
+						this.goodsComboBox.SelectedItem = this.lstDefs.Find(this.EXTaHk46vsI);
+						NumericTextBox priceBox = this.unitPriceTextBox;
+						product = this.lstDefs[this.goodsComboBox.SelectedIndex];
+						priceBox.Text = product.Price.ToString();
 						// Unlike the validator, this path sets the sale sum from the product's
 						// field without multiplying it by the quantity.
-						this.YYvaTKOxsyj.Text = this.QaLaHt58aEp[this.goodsComboBox.SelectedIndex].xpBvvsdnWI1.ToString();
+						this.rowDiscountTextBox.Text = this.lstDefs[this.goodsComboBox.SelectedIndex].Discount.ToString();
 					}
-					else if (this.QaLaHt58aEp.Exists(this.qvbaHyKqs2S))
+					else if (this.lstDefs.Exists(this.qvbaHyKqs2S))
 					{
-						this.goodsComboBox.SelectedItem = this.QaLaHt58aEp.Find(this.lssaHCvUkSH);
-						NumericTextBox priceBox = this.XG6aHHGXCc0;
-						product = this.QaLaHt58aEp[this.goodsComboBox.SelectedIndex];
-						priceBox.Text = product.iKwvvB9bKnG.ToString();
-						this.YYvaTKOxsyj.Text = this.QaLaHt58aEp[this.goodsComboBox.SelectedIndex].xpBvvsdnWI1.ToString();
+						this.goodsComboBox.SelectedItem = this.lstDefs.Find(this.lssaHCvUkSH);
+						NumericTextBox priceBox = this.unitPriceTextBox;
+						product = this.lstDefs[this.goodsComboBox.SelectedIndex];
+						priceBox.Text = product.Price.ToString();
+						this.rowDiscountTextBox.Text = this.lstDefs[this.goodsComboBox.SelectedIndex].Discount.ToString();
 					}
 				}
 				this.OnAddProduct(sender, e);
@@ -406,15 +406,15 @@ namespace TalveBex.Factor
 		/// </summary>
 		private void OnDeleteProduct(object sender, EventArgs e)
 		{
-			this.XUTaH4FlUpd -= double.Parse(this.rowsListView.SelectedItems[0].SubItems[8].Text);
-			this.tEIaTReFA5l.Text = this.XUTaH4FlUpd.ToString();
-			this.D5kaHrF8ZBV = this.XUTaH4FlUpd - double.Parse(this.R94aHTkhOHF.Text) + double.Parse(this.R5qaTUWnYc1.Text);
-			this.IhEaTLVc0XY.Text = this.D5kaHrF8ZBV.ToString();
+			this.TotalPrice -= double.Parse(this.rowsListView.SelectedItems[0].SubItems[8].Text);
+			this.totalTextBox.Text = this.TotalPrice.ToString();
+			this.FinalPrice = this.TotalPrice - double.Parse(this.discountTextBox.Text) + double.Parse(this.taxTextBox.Text);
+			this.payableTextBox.Text = this.FinalPrice.ToString();
 			this.rowsListView.SelectedItems[0].Remove();
-			this.zMKaHPvgx6t.Enabled = false;
-			this.zMKaHPvgx6t.BackColor = SystemColors.Control;
+			this.deleteRowButton.Enabled = false;
+			this.deleteRowButton.BackColor = SystemColors.Control;
 			// All move buttons are turned off because removing the row clears the selection.
-			this.uIDaTeUihj3.Enabled = (this.slEaTk7JGgJ.Enabled = (this.TfUaTGSlIfG.Enabled = (this.cOZaT5352MM.Enabled = false)));
+			this.moveFirstButton.Enabled = (this.moveUpButton.Enabled = (this.moveDownButton.Enabled = (this.moveLastButton.Enabled = false)));
 			for (int i = 0; i < this.rowsListView.Items.Count; i++)
 			{
 				this.rowsListView.Items[i].SubItems[0].Text = (i + 1).ToString();

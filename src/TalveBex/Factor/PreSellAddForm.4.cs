@@ -33,10 +33,10 @@ namespace TalveBex.Factor
             try
             {
                 // The line's product id is in column 10, and both values come from the matching
-                // product in QaLaHt58aEp. If the id does not parse or no product matches, the
+                // product in lstDefs. If the id does not parse or no product matches, the
                 // catch leaves both values at 0.0.
-                prRealPrice = QaLaHt58aEp.Find(x => x.id == int.Parse(rowsListView.SelectedItems[0].SubItems[10].Text)).discountAppend;
-                prRealDiscount = QaLaHt58aEp.Find(x => x.id == int.Parse(rowsListView.SelectedItems[0].SubItems[10].Text)).numericPriceAppend;
+                prRealPrice = lstDefs.Find(x => x.Id == int.Parse(rowsListView.SelectedItems[0].SubItems[10].Text)).Discount;
+                prRealDiscount = lstDefs.Find(x => x.Id == int.Parse(rowsListView.SelectedItems[0].SubItems[10].Text)).NumericPrice;
             }
             catch { }
 
@@ -46,15 +46,15 @@ namespace TalveBex.Factor
                 // The running subtotal is updated by the difference, removing the line's old total
                 // and adding the edited one. For example, with a subtotal of 500 and a line going
                 // from 120 to 150, the subtotal becomes 530.
-                XUTaH4FlUpd -= prTotal;
-                XUTaH4FlUpd += double.Parse(f.ReturnTotal);
+                TotalPrice -= prTotal;
+                TotalPrice += double.Parse(f.ReturnTotal);
 
-                tEIaTReFA5l.Text = XUTaH4FlUpd.ToString();
-                // Grand total = subtotal - the amount in R94aHTkhOHF + the amount in R5qaTUWnYc1,
+                totalTextBox.Text = TotalPrice.ToString();
+                // Grand total = subtotal - the amount in discountTextBox + the amount in taxTextBox,
                 // the same formula TradeDiscountTextBox_TextChanged uses. Both boxes must hold
                 // numbers here or Parse throws.
-                D5kaHrF8ZBV = XUTaH4FlUpd - double.Parse(R94aHTkhOHF.Text) + double.Parse(R5qaTUWnYc1.Text);
-                IhEaTLVc0XY.Text = D5kaHrF8ZBV.ToString();
+                FinalPrice = TotalPrice - double.Parse(discountTextBox.Text) + double.Parse(taxTextBox.Text);
+                payableTextBox.Text = FinalPrice.ToString();
                 // The row cells are written after the totals, so the old line total read at the
                 // top is the one taken away.
                 rowsListView.SelectedItems[0].SubItems[3].Text = f.ReturnAmount;
@@ -114,48 +114,48 @@ namespace TalveBex.Factor
             {
                 return;
             }
-            double prPrice = QaLaHt58aEp[goodsComboBox.SelectedIndex].priceAppend;
-            double prDiscount = QaLaHt58aEp[goodsComboBox.SelectedIndex].discountAppend;
-            double prNumericPrice = QaLaHt58aEp[goodsComboBox.SelectedIndex].numericPriceAppend;
+            double prPrice = lstDefs[goodsComboBox.SelectedIndex].Price;
+            double prDiscount = lstDefs[goodsComboBox.SelectedIndex].Discount;
+            double prNumericPrice = lstDefs[goodsComboBox.SelectedIndex].NumericPrice;
 
             // A newly picked product starts with a quantity of 1.
-            eHcaT980dKG.Text = "1";
-            XG6aHHGXCc0.Text = prPrice.ToString();
-            YYvaTKOxsyj.Text = prDiscount.ToString();
-            QfVaTcwkEeS.Text = prNumericPrice.ToString();
-            if (double.TryParse(JZKaTFrfqxp.Text, out double taxRate))
+            rowDiscountPercentTextBox.Text = "1";
+            unitPriceTextBox.Text = prPrice.ToString();
+            rowDiscountTextBox.Text = prDiscount.ToString();
+            rowTaxPercentTextBox.Text = prNumericPrice.ToString();
+            if (double.TryParse(quantityTextBox.Text, out double taxRate))
             {
                 // The line amount is (price × rate - discount) × NumericPrice / 100. For example,
                 // price 200, rate 1, discount 20 and 50 give (200 - 20) × 0.5 = 90. If the rate
                 // text is not a number, the box is left blank.
-                X5caTo9ChwC.Text = (prPrice * taxRate - prDiscount) * (prNumericPrice / 100d) + "";
+                rowTaxTextBox.Text = (prPrice * taxRate - prDiscount) * (prNumericPrice / 100d) + "";
             }
             else
             {
-                X5caTo9ChwC.Text = "";
+                rowTaxTextBox.Text = "";
             }
-            xT4aTpeDNb4.Text = QaLaHt58aEp[goodsComboBox.SelectedIndex].cFactor;
+            stockUnitLabel.Text = lstDefs[goodsComboBox.SelectedIndex].CommercialText;
 
-            RbVaTiQrEsq.Text = "";
+            stockTextBox.Text = "";
             // A times value of 0 means no stock list is shown. ButtonSellSelectProduct_Click
             // treats the same value as not selectable.
-            if (QaLaHt58aEp[goodsComboBox.SelectedIndex].times != 0)
+            if (lstDefs[goodsComboBox.SelectedIndex].Status != 0)
             {
                 // Two of the software editions load stock through Initialization and then read
                 // warehouseList. The other editions ask GetWarehouseList directly.
-                if (SoftwareInfo.CurrentSoftware == Constants.Softwares.AccountingPlus || SoftwareInfo.CurrentSoftware == Constants.Softwares.AS)
+                if (TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus || TalveBex.AppConstants.Software == Constants.Softwares.AS)
                 {
-                    WarehouseStock.Initialization(QaLaHt58aEp[goodsComboBox.SelectedIndex].id, 0, 0d);
-                    RbVaTiQrEsq.Text = Utils.ToNumberStringList(WarehouseStock.warehouseList, false, true);
+                    My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(lstDefs[goodsComboBox.SelectedIndex].Id, 0, 0d);
+                    stockTextBox.Text = Utils.ToNumberStringList(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.f2qCY91qa6, false, true);
                 }
                 else
                 {
-                    RbVaTiQrEsq.Text = Utils.ToNumberStringList(WarehouseStock.GetWarehouseList(QaLaHt58aEp[goodsComboBox.SelectedIndex].id), false, true);
+                    stockTextBox.Text = Utils.ToNumberStringList(StockOf(lstDefs[goodsComboBox.SelectedIndex].Id), false, true);
                 }
             }
 
             // The three buttons are enabled only while a product is selected.
-            RoHaTdKOaL2.Enabled = JM1aTPwDUXq.Enabled = f8qazUo1fIG.Enabled = goodsComboBox.SelectedIndex >= 0;
+            goodsInfoButton.Enabled = editGoodsButton.Enabled = addRowButton.Enabled = goodsComboBox.SelectedIndex >= 0;
         }
 
         //========================================================================
@@ -163,7 +163,7 @@ namespace TalveBex.Factor
         {
             // This finds the entry by its display text, so a later duplicate text is never
             // selected; Find returns the first match.
-            goodsComboBox.SelectedItem = QaLaHt58aEp.Find(x => x.text == oldText);
+            goodsComboBox.SelectedItem = lstDefs.Find(x => x.DisplayMember == oldText);
         }
         //========================================================================
         private void ButtonSellClientAdd_Click(object sender, EventArgs e)
@@ -179,21 +179,21 @@ namespace TalveBex.Factor
                 // Read's result is not checked, so the field reads below assume a row came back.
                 dR.Read();
 
-                FSClass sSelectClass = new FSClass();
-                sSelectClass.id = (int)dR["pId"];
-                sSelectClass.text = dR["pName"].ToString();
+                ComboBoxInfo sSelectClass = new ComboBoxInfo();
+                sSelectClass.Id = (int)dR["pId"];
+                sSelectClass.DisplayMember = dR["pName"].ToString();
                 // A setting value of 2 adds the mobile number to the display text, but only when
                 // one is stored.
                 if (Utils.DisplayData.ShowMobile == 2 && dR["pPHS"].ToString() != "")
                 {
-                    sSelectClass.text += @" " + dR["pPHS"].ToString();
+                    sSelectClass.DisplayMember += @" " + dR["pPHS"].ToString();
                 }
                 // The new entry goes into both the backing list and the combo so that their
                 // indexes stay aligned.
-                ww6aHxj0NuC.Add(sSelectClass);
-                MLBaT8bew7n.Items.Add(sSelectClass);
+                lstPersons.Add(sSelectClass);
+                customerComboBox.Items.Add(sSelectClass);
 
-                MLBaT8bew7n.Text = sSelectClass.text;
+                customerComboBox.Text = sSelectClass.DisplayMember;
 
                 dR.Close();
                 TalveBex.Common.SqlHelper.Connection.Close();
@@ -217,37 +217,37 @@ namespace TalveBex.Factor
 
                 OleDbDataReader dR = new OleDbCommand("SELECT pId,pSpell,pGroup,pNo,pName,pRetailSellPrice,pFactor,pInStockTimes,pNumericEditOut,pNumericPriceOut,pMemo FROM Products_Product WHERE pId=@pId", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 dR.Read();
-                FSClass FSPClass = new FSClass();
-                FSPClass.id = (int)dR["pId"];
-                FSPClass.text = dR["pSpell"].ToString();
+                ComboBoxInfo FSPClass = new ComboBoxInfo();
+                FSPClass.Id = (int)dR["pId"];
+                FSPClass.DisplayMember = dR["pSpell"].ToString();
                 // The number and then the group are appended in that order when their settings
                 // equal 2 and the fields are non-empty, which gives text of the form "spell no
                 // group".
                 if (Utils.DisplayData.FactorSelectSub == 2 && dR["pNo"].ToString() != "")
                 {
-                    FSPClass.text += " " + dR["pNo"].ToString();
+                    FSPClass.DisplayMember += " " + dR["pNo"].ToString();
                 }
                 if (Utils.DisplayData.FactorSelectGroup == 2 && dR["pGroup"].ToString() != "")
                 {
-                    FSPClass.text += " " + dR["pGroup"].ToString();
+                    FSPClass.DisplayMember += " " + dR["pGroup"].ToString();
                 }
-                FSPClass.memo = dR["pMemo"].ToString();
+                FSPClass.Memo = dR["pMemo"].ToString();
                 // The price and the two numeric fields must hold parseable numbers. Empty database
                 // values make double.Parse throw.
-                FSPClass.priceAppend = double.Parse(dR["pRetailSellPrice"].ToString());
-                FSPClass.name = dR["pName"].ToString();
-                FSPClass.unit = dR["pUnit"].ToString();
-                FSPClass.discountAppend = double.Parse(dR["pNumericEditOut"].ToString());
-                FSPClass.numericPriceAppend = double.Parse(dR["pNumericPriceOut"].ToString());
-                FSPClass.times = (int)dR["pInStockTimes"];
-                FSPClass.qNo = dR["pNo"].ToString();
-                FSPClass.group = dR["pGroup"].ToString();
-                FSPClass.cFactor = dR["pFactor"].ToString();
-                FSPClass.model = dR["pModel"].ToString();
-                // QaLaHt58aEp and the combo items are added to together. Other handlers index
-                // QaLaHt58aEp by the combo's SelectedIndex, so the two must stay in the same
+                FSPClass.Price = double.Parse(dR["pRetailSellPrice"].ToString());
+                FSPClass.Name = dR["pName"].ToString();
+                FSPClass.Unit = dR["pUnit"].ToString();
+                FSPClass.Discount = double.Parse(dR["pNumericEditOut"].ToString());
+                FSPClass.NumericPrice = double.Parse(dR["pNumericPriceOut"].ToString());
+                FSPClass.Status = (int)dR["pInStockTimes"];
+                FSPClass.UCode = dR["pNo"].ToString();
+                FSPClass.Category = dR["pGroup"].ToString();
+                FSPClass.CommercialText = dR["pFactor"].ToString();
+                FSPClass.Model = dR["pModel"].ToString();
+                // lstDefs and the combo items are added to together. Other handlers index
+                // lstDefs by the combo's SelectedIndex, so the two must stay in the same
                 // order.
-                QaLaHt58aEp.Add(FSPClass);
+                lstDefs.Add(FSPClass);
                 goodsComboBox.Items.Add(FSPClass);
                 // Only a non-empty memo is offered in the memo-mode list.
                 if (dR["pMemo"].ToString() != "")
@@ -258,7 +258,7 @@ namespace TalveBex.Factor
                 dR.Close();
                 TalveBex.Common.SqlHelper.Connection.Close();
 
-                goodsComboBox.Text = FSPClass.text;
+                goodsComboBox.Text = FSPClass.DisplayMember;
             }
         }
         //========================================================================
@@ -267,7 +267,7 @@ namespace TalveBex.Factor
             double add = 0.0;
             try
             {
-                add = double.Parse(o7CaHz3shYH.Text);
+                add = double.Parse(taxPercentTextBox.Text);
                 // The percentage is capped at 100. Text that does not parse counts as 0%.
                 if (add > 100)
                 {
@@ -278,19 +278,19 @@ namespace TalveBex.Factor
             double sellDiscount = 0;
             try
             {
-                sellDiscount = double.Parse(R94aHTkhOHF.Text);
+                sellDiscount = double.Parse(discountTextBox.Text);
             }
             catch { }
-            // This percentage applies to the subtotal after the R94aHTkhOHF amount is taken off.
+            // This percentage applies to the subtotal after the discountTextBox amount is taken off.
             // For example, subtotal 1000, amount 100 and 10% give 90.
-            R5qaTUWnYc1.Text = ((XUTaH4FlUpd - sellDiscount) * add / 100.0).ToString();
+            taxTextBox.Text = ((TotalPrice - sellDiscount) * add / 100.0).ToString();
         }
         private void AdditionalCostTextBox_TextChanged(object sender, EventArgs e)
         {
             double add = 0.0;
             try
             {
-                add = double.Parse(dN2aTYemewM.Text);
+                add = double.Parse(discountPercentTextBox.Text);
                 if (add > 100)
                 {
                     add = 100;
@@ -298,7 +298,7 @@ namespace TalveBex.Factor
             }
             catch { }
             // This percentage applies to the whole subtotal. For example, 1000 at 5% gives 50.
-            R94aHTkhOHF.Text = (XUTaH4FlUpd * add / 100.0).ToString();
+            discountTextBox.Text = (TotalPrice * add / 100.0).ToString();
         }
         private void TradeDiscountTextBox_TextChanged(object sender, EventArgs e)
         {
@@ -306,8 +306,8 @@ namespace TalveBex.Factor
             {
                 // If either box holds text that is not a number, the grand total keeps its
                 // previous value.
-                D5kaHrF8ZBV = XUTaH4FlUpd - double.Parse(R94aHTkhOHF.Text) + double.Parse(R5qaTUWnYc1.Text);
-                IhEaTLVc0XY.Text = D5kaHrF8ZBV.ToString();
+                FinalPrice = TotalPrice - double.Parse(discountTextBox.Text) + double.Parse(taxTextBox.Text);
+                payableTextBox.Text = FinalPrice.ToString();
             }
             catch { }
         }
@@ -316,11 +316,11 @@ namespace TalveBex.Factor
         {
             if (e.KeyCode == Keys.F9)
             {
-                ButtonAssociateProductSelectProduct_Click(sender, e);
+                ButtonSellSelectProduct_Click(sender, e);
             }
             else if (e.KeyCode == Keys.F10)
             {
-                ButtonAssociateProductSelectProductDirect_Click(sender, e);
+                OnAddProduct(sender, e);
             }
             // Ctrl+E and Ctrl+D act only when a line is selected. F9 and F10 are handled whether
             // or not one is.
@@ -333,7 +333,7 @@ namespace TalveBex.Factor
                 }
                 else if (e.Control && e.KeyCode == Keys.D)
                 {
-                    ButtonAssociateProductDel_Click(sender, e);
+                    OnDeleteProduct(sender, e);
                 }
             }
         }
@@ -348,16 +348,16 @@ namespace TalveBex.Factor
                 MessageBoxFa.Show(Language.CM_DataNotSelect, Language.CM_Tip, MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
             }
-            int productID = QaLaHt58aEp[goodsComboBox.SelectedIndex].id;
-            int productTimes = QaLaHt58aEp[goodsComboBox.SelectedIndex].times;
+            int productID = lstDefs[goodsComboBox.SelectedIndex].Id;
+            int productTimes = lstDefs[goodsComboBox.SelectedIndex].Status;
             // Products with a times value of 0 are rejected here, before the edit dialog opens.
             if (productTimes == 0)
             {
                 MessageBoxFa.Show(Language.Message_ItemsCannotSellDirectly, Language.CM_NotSelectable, MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
             }
-            string productNo = QaLaHt58aEp[goodsComboBox.SelectedIndex].qNo;
-            string productGroup = QaLaHt58aEp[goodsComboBox.SelectedIndex].group;
+            string productNo = lstDefs[goodsComboBox.SelectedIndex].UCode;
+            string productGroup = lstDefs[goodsComboBox.SelectedIndex].Category;
             TalveBex.Products.ProductAddForm pAddForm = new TalveBex.Products.ProductAddForm(productID, productTimes, productNo, productGroup, true, "");
             if (pAddForm.ShowDialog() == DialogResult.OK)
             {
@@ -368,18 +368,18 @@ namespace TalveBex.Factor
 
                 // The product is taken by the combo's SelectedIndex, so this relies on the list
                 // and the combo being in the same order.
-                FSClass FSPClass = QaLaHt58aEp[goodsComboBox.SelectedIndex];
-                FSPClass.priceAppend = double.Parse(dR["pRetailSellPrice"].ToString());
-                FSPClass.discountAppend = double.Parse(dR["pNumericEditOut"].ToString());
-                FSPClass.numericPriceAppend = double.Parse(dR["pNumericPriceOut"].ToString());
+                ComboBoxInfo FSPClass = lstDefs[goodsComboBox.SelectedIndex];
+                FSPClass.Price = double.Parse(dR["pRetailSellPrice"].ToString());
+                FSPClass.Discount = double.Parse(dR["pNumericEditOut"].ToString());
+                FSPClass.NumericPrice = double.Parse(dR["pNumericPriceOut"].ToString());
                 // The updated entry is written back so that later picks see the refreshed prices.
-                QaLaHt58aEp[goodsComboBox.SelectedIndex] = FSPClass;
+                lstDefs[goodsComboBox.SelectedIndex] = FSPClass;
 
-                XG6aHHGXCc0.Text = dR["pRetailSellPrice"].ToString();
+                unitPriceTextBox.Text = dR["pRetailSellPrice"].ToString();
                 // The discount shown is the stored discount multiplied by the rate. Parse throws
                 // if the rate box is not a number.
-                YYvaTKOxsyj.Text = (FSPClass.discountAppend * double.Parse(JZKaTFrfqxp.Text)).ToString();
-                QfVaTcwkEeS.Text = dR["pNumericPriceOut"].ToString();
+                rowDiscountTextBox.Text = (FSPClass.Discount * double.Parse(quantityTextBox.Text)).ToString();
+                rowTaxPercentTextBox.Text = dR["pNumericPriceOut"].ToString();
 
                 dR.Close();
                 TalveBex.Common.SqlHelper.Connection.Close();

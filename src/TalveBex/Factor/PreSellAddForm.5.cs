@@ -12,25 +12,25 @@ namespace TalveBex.Factor
             double num = 0;
             // The same num is overwritten by each TryParse; it only gates the parses, and its
             // value is never read.
-            if (double.TryParse(JZKaTFrfqxp.Text, out num) && double.TryParse(XG6aHHGXCc0.Text, out num))
+            if (double.TryParse(quantityTextBox.Text, out num) && double.TryParse(unitPriceTextBox.Text, out num))
             {
                 try
                 {
-                    H0SaTxdcX4w.Text = (double.Parse(JZKaTFrfqxp.Text) * double.Parse(XG6aHHGXCc0.Text)).ToString();
+                    rowPriceTextBox.Text = (double.Parse(quantityTextBox.Text) * double.Parse(unitPriceTextBox.Text)).ToString();
                 }
                 catch
                 {
                 }
             }
-            if (double.TryParse(JZKaTFrfqxp.Text, out num))
+            if (double.TryParse(quantityTextBox.Text, out num))
             {
                 try
                 {
-                    eHcaT980dKG.Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-321626550 ^ -321627728);
+                    rowDiscountPercentTextBox.Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-321626550 ^ -321627728);
                     // The discount is the quantity times a per-unit value from the selected
                     // product. With no selection the index is -1, which throws, and the empty
                     // catch leaves the old discount.
-                    YYvaTKOxsyj.Text = (double.Parse(JZKaTFrfqxp.Text) * QaLaHt58aEp[goodsComboBox.SelectedIndex].xpBvvsdnWI1).ToString();
+                    rowDiscountTextBox.Text = (double.Parse(quantityTextBox.Text) * lstDefs[goodsComboBox.SelectedIndex].Discount).ToString();
                 }
                 catch
                 {
@@ -38,15 +38,15 @@ namespace TalveBex.Factor
             }
             // Unit price is not checked here, so a bad price throws inside the try and leaves the
             // tax field unchanged.
-            if (double.TryParse(JZKaTFrfqxp.Text, out num) && double.TryParse(QfVaTcwkEeS.Text, out num) && double.TryParse(YYvaTKOxsyj.Text, out num))
+            if (double.TryParse(quantityTextBox.Text, out num) && double.TryParse(rowTaxPercentTextBox.Text, out num) && double.TryParse(rowDiscountTextBox.Text, out num))
             {
                 try
                 {
-                    double num2 = double.Parse(QfVaTcwkEeS.Text);
+                    double num2 = double.Parse(rowTaxPercentTextBox.Text);
                     // The taxable base is the line total minus the discount. With quantity 4,
                     // price 25 and discount 10, the base is 90, and a tax percent of 9 gives 8.1.
-                    double num3 = double.Parse(JZKaTFrfqxp.Text) * double.Parse(XG6aHHGXCc0.Text) - double.Parse(YYvaTKOxsyj.Text);
-                    X5caTo9ChwC.Text = (num3 * num2 / 100).ToString();
+                    double num3 = double.Parse(quantityTextBox.Text) * double.Parse(unitPriceTextBox.Text) - double.Parse(rowDiscountTextBox.Text);
+                    rowTaxTextBox.Text = (num3 * num2 / 100).ToString();
                 }
                 catch
                 {
@@ -59,9 +59,9 @@ namespace TalveBex.Factor
             double num = 0;
             try
             {
-                if (double.TryParse(JZKaTFrfqxp.Text, out num) && double.TryParse(XG6aHHGXCc0.Text, out num))
+                if (double.TryParse(quantityTextBox.Text, out num) && double.TryParse(unitPriceTextBox.Text, out num))
                 {
-                    H0SaTxdcX4w.Text = (double.Parse(JZKaTFrfqxp.Text) * double.Parse(XG6aHHGXCc0.Text)).ToString();
+                    rowPriceTextBox.Text = (double.Parse(quantityTextBox.Text) * double.Parse(unitPriceTextBox.Text)).ToString();
                 }
             }
             catch
@@ -72,13 +72,13 @@ namespace TalveBex.Factor
         private void WiPaHwtDCBa(object sender, EventArgs e)
         {
             double num = 0;
-            if (double.TryParse(H0SaTxdcX4w.Text, out num) && double.TryParse(YYvaTKOxsyj.Text, out num) && double.TryParse(X5caTo9ChwC.Text, out num))
+            if (double.TryParse(rowPriceTextBox.Text, out num) && double.TryParse(rowDiscountTextBox.Text, out num) && double.TryParse(rowTaxTextBox.Text, out num))
             {
                 try
                 {
                     // Final amount = line total - discount + tax, e.g. 100 - 10 + 8.1 = 98.1. It
                     // is recalculated only when all three fields parse.
-                    VEEaT4vhr5Z.Text = (double.Parse(H0SaTxdcX4w.Text) - double.Parse(YYvaTKOxsyj.Text) + double.Parse(X5caTo9ChwC.Text)).ToString();
+                    rowTotalTextBox.Text = (double.Parse(rowPriceTextBox.Text) - double.Parse(rowDiscountTextBox.Text) + double.Parse(rowTaxTextBox.Text)).ToString();
                 }
                 catch
                 {
@@ -92,21 +92,21 @@ namespace TalveBex.Factor
             double num2 = 0;
             try
             {
-                num = double.Parse(eHcaT980dKG.Text);
+                num = double.Parse(rowDiscountPercentTextBox.Text);
                 // A discount percent above 100 is capped at 100, so the discount never exceeds the
                 // line total; negative values are not clamped.
                 if (num > 100)
                 {
                     num = 100;
                 }
-                num2 = double.Parse(JZKaTFrfqxp.Text) * double.Parse(XG6aHHGXCc0.Text);
+                num2 = double.Parse(quantityTextBox.Text) * double.Parse(unitPriceTextBox.Text);
             }
             catch
             {
             }
             // If either parse fails, the field still gets a value: the failed operand stays 0, so
             // a bad percent or bad quantity or price gives a discount of 0.
-            YYvaTKOxsyj.Text = (num2 * num / 100).ToString();
+            rowDiscountTextBox.Text = (num2 * num / 100).ToString();
         }
 
         private void hnTaHf2qn19(object sender, EventArgs e)
@@ -116,27 +116,27 @@ namespace TalveBex.Factor
                 MessageBoxFa.Show(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1459781741 ^ -1460639981), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1719753468 ^ -1719784400), MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
             }
-            new ShowPriceForm(QaLaHt58aEp[goodsComboBox.SelectedIndex].iIuvvgDBVpe).ShowDialog();
+            new ShowPriceForm(lstDefs[goodsComboBox.SelectedIndex].Id).ShowDialog();
         }
 
         private void cnhaHsEi7PY(object sender, EventArgs e)
         {
-            if (MLBaT8bew7n.SelectedIndex < 0)
+            if (customerComboBox.SelectedIndex < 0)
             {
                 MessageBoxFa.Show(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-321626550 ^ -322071918), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-954350404 ^ -954380920), MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
             }
-            new ShowPersonForm(ww6aHxj0NuC[MLBaT8bew7n.SelectedIndex].iIuvvgDBVpe).ShowDialog();
+            new ShowPersonForm(lstPersons[customerComboBox.SelectedIndex].Id).ShowDialog();
         }
 
         private void xXhaHDNJNJ2(object sender, EventArgs e)
         {
-            n6qaTJd2eTJ.Enabled = false;
+            okButton.Enabled = false;
             // The button is enabled only while a customer is selected, matching the selection
             // check before the customer details are shown.
-            if (MLBaT8bew7n.SelectedIndex >= 0)
+            if (customerComboBox.SelectedIndex >= 0)
             {
-                n6qaTJd2eTJ.Enabled = true;
+                okButton.Enabled = true;
             }
         }
 
@@ -146,15 +146,15 @@ namespace TalveBex.Factor
             double num2 = 0;
             try
             {
-                num = double.Parse(QfVaTcwkEeS.Text);
+                num = double.Parse(rowTaxPercentTextBox.Text);
                 // Percent parse failures leave num at 0, so the tax becomes 0 rather than keeping
                 // its previous value.
-                num2 = double.Parse(JZKaTFrfqxp.Text) * double.Parse(XG6aHHGXCc0.Text) - double.Parse(YYvaTKOxsyj.Text);
+                num2 = double.Parse(quantityTextBox.Text) * double.Parse(unitPriceTextBox.Text) - double.Parse(rowDiscountTextBox.Text);
             }
             catch
             {
             }
-            X5caTo9ChwC.Text = (num2 * num / 100).ToString();
+            rowTaxTextBox.Text = (num2 * num / 100).ToString();
         }
 
         private void BoyaHAl3awD(object sender, EventArgs e)
@@ -164,7 +164,7 @@ namespace TalveBex.Factor
                 MessageBoxFa.Show(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1933739638 >> 3 ^ -241518671), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-785065101 ^ -785100217), MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
             }
-            bSsaTyy5RwK.Text = QaLaHt58aEp[goodsComboBox.SelectedIndex].TlVvvLMEdN8;
+            rowDescriptionTextBox.Text = lstDefs[goodsComboBox.SelectedIndex].Memo;
         }
 
         protected override void Dispose(bool disposing)

@@ -310,6 +310,7 @@ namespace TalveBex.Factor
             this.bottomStripLabel = new Label();
             this.hintLabel = new Label();
             this.refreshGoodsButton = new Button();
+            this.SimilarProduct = new CheckBox();
             this.mainGroupBox.SuspendLayout();
             this.totalsPanel.SuspendLayout();
             base.SuspendLayout();
@@ -342,7 +343,7 @@ namespace TalveBex.Factor
             this.formValidator.SetRequired(this.customerComboBox, true);
             this.customerComboBox.Size = new System.Drawing.Size(253, 21);
             this.customerComboBox.TabIndex = 203;
-            this.customerComboBox.SelectedIndexChanged += new System.EventHandler(this.customerComboBox_SelectedIndexChanged);
+            this.customerComboBox.SelectedIndexChanged += new System.EventHandler(this.xXhaHDNJNJ2);
             this.discountTextBox.AcceptNegative = false;
             this.discountTextBox.AccessibleName = ProtectedStrings.Get(-(1099524981) ^ -1099518859);
             this.discountTextBox.Format = ProtectedStrings.Get(-1903696146 + -114195696 ^ -2017891138);
@@ -355,7 +356,7 @@ namespace TalveBex.Factor
             this.discountTextBox.Size = new System.Drawing.Size(118, 21);
             this.discountTextBox.TabIndex = 208;
             this.discountTextBox.Text = ProtectedStrings.Get(312821437 ^ 312820039);
-            this.discountTextBox.TextChanged += new System.EventHandler(this.totalsAmount_TextChanged);
+            this.discountTextBox.TextChanged += new System.EventHandler(this.TradeDiscountTextBox_TextChanged);
             this.taxTextBox.AcceptNegative = false;
             this.taxTextBox.AccessibleName = ProtectedStrings.Get(-(807976326) ^ -807841668);
             this.taxTextBox.Format = ProtectedStrings.Get(948062718 ^ 948063422);
@@ -368,7 +369,7 @@ namespace TalveBex.Factor
             this.taxTextBox.Size = new System.Drawing.Size(118, 21);
             this.taxTextBox.TabIndex = 210;
             this.taxTextBox.Text = ProtectedStrings.Get(144235526 ^ 144235516);
-            this.taxTextBox.TextChanged += new System.EventHandler(this.totalsAmount_TextChanged);
+            this.taxTextBox.TextChanged += new System.EventHandler(this.TradeDiscountTextBox_TextChanged);
             this.numberTextBox.AccessibleName = ProtectedStrings.Get(1290231178 ^ 1290711622);
             this.numberTextBox.Location = new System.Drawing.Point(677, 276);
             this.numberTextBox.Name = ProtectedStrings.Get(-777899477 ^ -777072781);
@@ -399,7 +400,7 @@ namespace TalveBex.Factor
             this.unitPriceTextBox.Size = new System.Drawing.Size(90, 21);
             this.unitPriceTextBox.TabIndex = 7;
             this.unitPriceTextBox.Text = ProtectedStrings.Get(1057651064 ^ 1057652354);
-            this.unitPriceTextBox.TextChanged += new System.EventHandler(this.unitPriceTextBox_TextChanged);
+            this.unitPriceTextBox.TextChanged += new System.EventHandler(this.ACvaHEcVLk8);
             this.quantityTextBox.AcceptNegative = false;
             this.quantityTextBox.AccessibleName = ProtectedStrings.Get(875061464 ^ 875060092);
             this.quantityTextBox.Format = ProtectedStrings.Get(-1435525781 ^ -1435526511);
@@ -412,7 +413,7 @@ namespace TalveBex.Factor
             this.quantityTextBox.Size = new System.Drawing.Size(90, 21);
             this.quantityTextBox.TabIndex = 6;
             this.quantityTextBox.Text = ProtectedStrings.Get(-1367278326 ^ -1367281832);
-            this.quantityTextBox.TextChanged += new System.EventHandler(this.quantityTextBox_TextChanged);
+            this.quantityTextBox.TextChanged += new System.EventHandler(this.nfmaHB7V29g);
             this.rowValidator.ValidatePro += new EventHandler<ValidateProEventArgs>(this.OnValidatePro);
             this.goodsComboBox.AccessibleName = ProtectedStrings.Get(1549181892 ^ 1549179790);
             this.goodsComboBox.DropDownWidth = 390;
@@ -424,7 +425,7 @@ namespace TalveBex.Factor
             this.rowValidator.SetRequired(this.goodsComboBox, true);
             this.goodsComboBox.Size = new System.Drawing.Size(280, 21);
             this.goodsComboBox.TabIndex = 3;
-            this.goodsComboBox.SelectedIndexChanged += new System.EventHandler(this.goodsComboBox_SelectedIndexChanged);
+            this.goodsComboBox.SelectedIndexChanged += new System.EventHandler(this.ButtonAssociateProductNewProduct_Click);
             this.serviceComboBox.AccessibleName = ProtectedStrings.Get(-1303784569 ^ -1304413133);
             this.serviceComboBox.Enabled = false;
             this.serviceComboBox.FormattingEnabled = true;
@@ -436,8 +437,8 @@ namespace TalveBex.Factor
             this.serviceComboBox.Size = new System.Drawing.Size(280, 21);
             this.serviceComboBox.TabIndex = 3;
             this.serviceComboBox.Visible = false;
-            this.serviceComboBox.SelectedIndexChanged += new System.EventHandler(this.serviceComboBox_SelectedIndexChanged);
-            this.serviceComboBox.KeyUp += new System.Windows.Forms.KeyEventHandler(this.itemInput_KeyUp);
+            this.serviceComboBox.SelectedIndexChanged += new System.EventHandler(this.BoyaHAl3awD);
+            this.serviceComboBox.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnBarcodeKeyDown);
             this.otherItemTextBox.AccessibleName = ProtectedStrings.Get(1330167568 >> 3 ^ 165738582);
             this.otherItemTextBox.Enabled = false;
             this.otherItemTextBox.Location = new System.Drawing.Point(505, 56);
@@ -447,7 +448,7 @@ namespace TalveBex.Factor
             this.otherItemTextBox.TabIndex = 3;
             this.otherItemTextBox.TextAlign = HorizontalAlignment.Right;
             this.otherItemTextBox.Visible = false;
-            this.otherItemTextBox.KeyUp += new System.Windows.Forms.KeyEventHandler(this.itemInput_KeyUp);
+            this.otherItemTextBox.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnBarcodeKeyDown);
             this.rowDiscountTextBox.AcceptNegative = false;
             this.rowDiscountTextBox.AccessibleName = ProtectedStrings.Get(408332891 >> 2 ^ 102077032);
             this.rowDiscountTextBox.Format = ProtectedStrings.Get(408332891 >> 2 ^ 102084566);
@@ -460,7 +461,7 @@ namespace TalveBex.Factor
             this.rowDiscountTextBox.Size = new System.Drawing.Size(73, 21);
             this.rowDiscountTextBox.TabIndex = 9;
             this.rowDiscountTextBox.Text = ProtectedStrings.Get(1057651064 ^ 1057652354);
-            this.rowDiscountTextBox.TextChanged += new System.EventHandler(this.rowAmount_TextChanged);
+            this.rowDiscountTextBox.TextChanged += new System.EventHandler(this.WiPaHwtDCBa);
             this.rowTaxTextBox.AcceptNegative = false;
             this.rowTaxTextBox.AccessibleName = ProtectedStrings.Get(-321626550 ^ -321237940);
             this.rowTaxTextBox.Format = ProtectedStrings.Get(1927249465 ^ 1927248761);
@@ -473,7 +474,7 @@ namespace TalveBex.Factor
             this.rowTaxTextBox.Size = new System.Drawing.Size(73, 21);
             this.rowTaxTextBox.TabIndex = 11;
             this.rowTaxTextBox.Text = ProtectedStrings.Get(1590776606 ^ 1590777060);
-            this.rowTaxTextBox.TextChanged += new System.EventHandler(this.rowAmount_TextChanged);
+            this.rowTaxTextBox.TextChanged += new System.EventHandler(this.WiPaHwtDCBa);
             this.mainGroupBox.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.mainGroupBox.Controls.Add(this.refreshGoodsButton);
             this.mainGroupBox.Controls.Add(this.rowTaxPercentTextBox);
@@ -546,7 +547,7 @@ namespace TalveBex.Factor
             this.rowTaxPercentTextBox.Size = new System.Drawing.Size(30, 21);
             this.rowTaxPercentTextBox.TabIndex = 10;
             this.rowTaxPercentTextBox.Text = ProtectedStrings.Get(980341013 ^ 980342511);
-            this.rowTaxPercentTextBox.TextChanged += new System.EventHandler(this.rowTaxPercentTextBox_TextChanged);
+            this.rowTaxPercentTextBox.TextChanged += new System.EventHandler(this.qxwaHLcvDoo);
             this.rowTaxPercentLabel.AutoSize = true;
             this.rowTaxPercentLabel.Location = new System.Drawing.Point(96, 59);
             this.rowTaxPercentLabel.Name = ProtectedStrings.Get(unchecked(-1704178505 - 1243417761) ^ 1347366540);
@@ -567,7 +568,7 @@ namespace TalveBex.Factor
             this.customerInfoButton.TabIndex = 205;
             this.toolTip.SetToolTip(this.customerInfoButton, ProtectedStrings.Get(~1076683889 ^ -1077225800));
             this.customerInfoButton.UseVisualStyleBackColor = true;
-            this.customerInfoButton.Click += new System.EventHandler(this.customerInfoButton_Click);
+            this.customerInfoButton.Click += new System.EventHandler(this.cnhaHsEi7PY);
             this.goodsInfoButton.Enabled = false;
             this.goodsInfoButton.Image = Resources.InfoBlue_13;
             this.goodsInfoButton.Location = new System.Drawing.Point(451, 83);
@@ -576,7 +577,7 @@ namespace TalveBex.Factor
             this.goodsInfoButton.TabIndex = 19;
             this.toolTip.SetToolTip(this.goodsInfoButton, ProtectedStrings.Get(1079162343 ^ 1078511583));
             this.goodsInfoButton.UseVisualStyleBackColor = true;
-            this.goodsInfoButton.Click += new System.EventHandler(this.goodsInfoButton_Click);
+            this.goodsInfoButton.Click += new System.EventHandler(this.hnTaHf2qn19);
             this.rowDiscountPercentTextBox.AcceptNegative = false;
             this.rowDiscountPercentTextBox.AccessibleName = ProtectedStrings.Get(-1915102089 ^ -1916546575);
             this.rowDiscountPercentTextBox.Format = ProtectedStrings.Get(-551650198 << 6 ^ -945873542);
@@ -588,7 +589,7 @@ namespace TalveBex.Factor
             this.rowDiscountPercentTextBox.Size = new System.Drawing.Size(30, 21);
             this.rowDiscountPercentTextBox.TabIndex = 8;
             this.rowDiscountPercentTextBox.Text = ProtectedStrings.Get(~-1070040343 ^ 1070039788);
-            this.rowDiscountPercentTextBox.TextChanged += new System.EventHandler(this.rowDiscountPercentTextBox_TextChanged);
+            this.rowDiscountPercentTextBox.TextChanged += new System.EventHandler(this.hiqaH2oK1Ho);
             this.rowDiscountPercentLabel.AutoSize = true;
             this.rowDiscountPercentLabel.Location = new System.Drawing.Point(96, 30);
             this.rowDiscountPercentLabel.Name = ProtectedStrings.Get(1061529284 ^ 1061525366);
@@ -613,7 +614,7 @@ namespace TalveBex.Factor
             this.rowsListView.View = View.Details;
             this.rowsListView.ColumnClick += new ColumnClickEventHandler(this.POSShowListViewDetail_ColumnClick);
             this.rowsListView.SelectedIndexChanged += new System.EventHandler(this.OnPreSellSelectionChanged);
-            this.rowsListView.DoubleClick += new System.EventHandler(this.editRow_Click);
+            this.rowsListView.DoubleClick += new System.EventHandler(this.ButtonAssociateProductEdit_Click);
             this.rowNumberColumnHeader.Text = ProtectedStrings.Get(-1702711823 - -1384621116 ^ -318084537);
             this.rowNumberColumnHeader.Width = 35;
             this.itemColumnHeader.Text = ProtectedStrings.Get(-1150421054 ^ -1151040446);
@@ -645,7 +646,7 @@ namespace TalveBex.Factor
             this.rowPriceTextBox.Size = new System.Drawing.Size(90, 21);
             this.rowPriceTextBox.TabIndex = 12;
             this.rowPriceTextBox.Text = ProtectedStrings.Get(667024832 ^ 854086197 ^ 355051535);
-            this.rowPriceTextBox.TextChanged += new System.EventHandler(this.rowAmount_TextChanged);
+            this.rowPriceTextBox.TextChanged += new System.EventHandler(this.WiPaHwtDCBa);
             this.rowPriceLabel.AutoSize = true;
             this.rowPriceLabel.Location = new System.Drawing.Point(372, 88);
             this.rowPriceLabel.Name = ProtectedStrings.Get(-(2065779766) ^ -2065768740);
@@ -687,7 +688,7 @@ namespace TalveBex.Factor
             this.editRowButton.Text = ProtectedStrings.Get(-1877390468 ^ -1877858730);
             this.toolTip.SetToolTip(this.editRowButton, ProtectedStrings.Get(-1548764280 ^ -1549561762));
             this.editRowButton.UseVisualStyleBackColor = false;
-            this.editRowButton.Click += new System.EventHandler(this.editRow_Click);
+            this.editRowButton.Click += new System.EventHandler(this.ButtonAssociateProductEdit_Click);
             this.rowDescriptionTextBox.AccessibleName = ProtectedStrings.Get(-(-1852959844) ^ 1853019170);
             this.rowDescriptionTextBox.Location = new System.Drawing.Point(505, 83);
             this.rowDescriptionTextBox.Multiline = true;
@@ -758,7 +759,7 @@ namespace TalveBex.Factor
             this.editGoodsButton.TabIndex = 17;
             this.toolTip.SetToolTip(this.editGoodsButton, ProtectedStrings.Get(520529216 >> 2 ^ 131835892));
             this.editGoodsButton.UseVisualStyleBackColor = true;
-            this.editGoodsButton.Click += new System.EventHandler(this.editGoodsButton_Click);
+            this.editGoodsButton.Click += new System.EventHandler(this.ButtonSellSelectProduct_Click);
             this.otherRadioButton.AccessibleName = ProtectedStrings.Get(~-1384077923 ^ 1383226940);
             this.otherRadioButton.AutoSize = true;
             this.otherRadioButton.Location = new System.Drawing.Point(505, 29);
@@ -854,7 +855,7 @@ namespace TalveBex.Factor
             this.addRowButton.TabIndex = 20;
             this.addRowButton.Text = ProtectedStrings.Get(unchecked(1185986605 + -1007712080) ^ 179981923);
             this.addRowButton.UseVisualStyleBackColor = false;
-            this.addRowButton.Click += new System.EventHandler(this.addRowButton_Click);
+            this.addRowButton.Click += new System.EventHandler(this.OnAddProduct);
             this.descriptionTextBox.AccessibleName = ProtectedStrings.Get(-1884560593 ^ -1884759191);
             this.descriptionTextBox.Location = new System.Drawing.Point(505, 330);
             this.descriptionTextBox.Multiline = true;
@@ -965,7 +966,7 @@ namespace TalveBex.Factor
             this.taxPercentTextBox.Size = new System.Drawing.Size(37, 21);
             this.taxPercentTextBox.TabIndex = 209;
             this.taxPercentTextBox.Text = ProtectedStrings.Get(-785065101 ^ -785064823);
-            this.taxPercentTextBox.TextChanged += new System.EventHandler(this.taxPercentTextBox_TextChanged);
+            this.taxPercentTextBox.TextChanged += new System.EventHandler(this.SellDiscountTextBox_TextChanged);
             this.discountPercentTextBox.AcceptNegative = false;
             this.discountPercentTextBox.AccessibleName = ProtectedStrings.Get(-1915102089 ^ -1916546575);
             this.discountPercentTextBox.Format = ProtectedStrings.Get(-954350404 ^ -954350778);
@@ -977,7 +978,7 @@ namespace TalveBex.Factor
             this.discountPercentTextBox.Size = new System.Drawing.Size(37, 21);
             this.discountPercentTextBox.TabIndex = 207;
             this.discountPercentTextBox.Text = ProtectedStrings.Get(812739800 ^ -1284414056 ^ -2097148230);
-            this.discountPercentTextBox.TextChanged += new System.EventHandler(this.discountPercentTextBox_TextChanged);
+            this.discountPercentTextBox.TextChanged += new System.EventHandler(this.AdditionalCostTextBox_TextChanged);
             this.payableLabel.AutoSize = true;
             this.payableLabel.Location = new System.Drawing.Point(266, 96);
             this.payableLabel.Name = ProtectedStrings.Get(~-1046345579 ^ 1046330640);
@@ -1032,7 +1033,7 @@ namespace TalveBex.Factor
             this.refreshGoodsButton.TabIndex = 18;
             this.toolTip.SetToolTip(this.refreshGoodsButton, ProtectedStrings.Get(-1416365556 ^ -1415650584));
             this.refreshGoodsButton.UseVisualStyleBackColor = true;
-            this.refreshGoodsButton.Click += new System.EventHandler(this.refreshGoodsButton_Click);
+            this.refreshGoodsButton.Click += new System.EventHandler(this.ButtonWarehousesManage_Click);
             base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.CancelButton = this.cancelButton;

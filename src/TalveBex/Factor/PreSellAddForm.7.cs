@@ -196,3 +196,94 @@ namespace TalveBex.Factor
         }
     }
 }
+namespace TalveBex.Factor
+{
+    public partial class PreSellAddForm
+    {
+        private string oldText = "";
+
+        /// <summary>
+        /// Cached predicates of the price barcode: each matches the goods that
+        /// PriceBarcodes.ProductID names, read at call time.
+        /// </summary>
+        [Serializable]
+        private sealed class ge
+        {
+            public static readonly ge oKrvvpU4Kn9 = new ge();
+
+            internal bool LUbvvyIsdU8(PreSellAddForm.ComboBoxInfo n)
+            {
+                return n.Id == PriceBarcodes.ProductID;
+            }
+
+            internal bool XLdvvCc9Oy2(PreSellAddForm.ComboBoxInfo n)
+            {
+                return n.Id == PriceBarcodes.ProductID;
+            }
+
+            internal bool VgRvviG7p36(PreSellAddForm.ComboBoxInfo n)
+            {
+                return n.Id == PriceBarcodes.ProductID;
+            }
+
+            internal bool sidvvSg4JTk(PreSellAddForm.ComboBoxInfo n)
+            {
+                return n.Id == PriceBarcodes.ProductID;
+            }
+        }
+
+        private bool DbIaHdbbWoI(PreSellAddForm.ComboBoxInfo a)
+        {
+            return a.Barcode == this.otherItemTextBox.Text;
+        }
+
+        private bool HGPaHXqc8KH(PreSellAddForm.ComboBoxInfo a)
+        {
+            return a.Barcode == this.otherItemTextBox.Text;
+        }
+
+        private bool cjNaH5ZqTgk(PreSellAddForm.ComboBoxInfo a)
+        {
+            return a.SecondBarcode == this.otherItemTextBox.Text;
+        }
+
+        private bool HqaaHGwa0Bb(PreSellAddForm.ComboBoxInfo a)
+        {
+            return a.SecondBarcode == this.otherItemTextBox.Text;
+        }
+
+        private bool OcVaHe4aX3r(PreSellAddForm.ComboBoxInfo a)
+        {
+            return a.Barcode == this.otherItemTextBox.Text;
+        }
+
+        private bool EXTaHk46vsI(PreSellAddForm.ComboBoxInfo a)
+        {
+            return a.Barcode == this.otherItemTextBox.Text;
+        }
+
+        private bool qvbaHyKqs2S(PreSellAddForm.ComboBoxInfo a)
+        {
+            return a.SecondBarcode == this.otherItemTextBox.Text;
+        }
+
+        private bool lssaHCvUkSH(PreSellAddForm.ComboBoxInfo a)
+        {
+            return a.SecondBarcode == this.otherItemTextBox.Text;
+        }
+
+        /// <summary>
+        /// Stock of the goods in all warehouses, from the stock calculator.
+        /// </summary>
+        private static double StockOf(int productId)
+        {
+            My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(productId, 0, 0.0);
+            return My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.f2qCY91qa6;
+        }
+
+        private static class Misc
+        {
+            public static string ConvertNumbers(string name, string part2, string part3) => ValdaLor.SettingsUC.ProductTitle.Build("", name, part2, part3, "");
+        }
+    }
+}

@@ -42,12 +42,8 @@ namespace TalveBex.Factor
         double FinalPrice = 0;
 
         private Button button1;
-        private ValidatorExtender validatorExtender1;
         private Button button2;
-        private ValidatorExtender validatorExtender2;
         private GroupBox groupBox1;
-        private Label labelTX1;
-        private TextBox numDestination;
         private Label label1;
         private Label label2;
         private Label label3;
@@ -57,36 +53,23 @@ namespace TalveBex.Factor
         private Label label7;
         private Button button3;
         private Button button4;
-        private TextBox lblTitle;
         private Label label8;
         private Label label9;
         private NumericTextBox numericTextBox1;
-        private NumericTextBox numKind;
         private NumericTextBox numericTextBox2;
-        private NumericTextBox numDiscount;
-        private NumericTextBox numAddProduct;
         private NumericTextBox numericTextBox3;
         private RadioButton radioButton1;
         private RadioButton radioButton2;
         private Label label10;
-        private EasyCompletionComboBox cmbDef;
-        private EasyCompletionComboBox CmbDefGroup;
-        private EasyCompletionComboBox cmbDefCategory;
         private NumericTextBox numericTextBox4;
         private Label label11;
         private CheckBox SimilarProduct;
-        private Button btnAddProduct;
-        private Button btnNew;
         private Label label12;
         private Label label13;
         private Label label14;
         private TextBox textBox1;
         private RadioButton radioButton3;
-        private NumericTextBox numbFinal;
         private Label label15;
-        private ValdaLor.EasyDateTime dateTime1;
-        private Button btnApply;
-        private ToolTip toolTip1;
         private Button button5;
         private Button button6;
         private Button button7;
@@ -116,15 +99,10 @@ namespace TalveBex.Factor
         private NumericTextBox numericTextBox9;
         private Label label23;
         private Panel panel1;
-        private Button btnCalculateDiscount;
-        private Button btnSettlement;
         private NumericTextBox numericTextBox10;
         private Label label24;
         private NumericTextBox numericTextBox11;
-        private Label labelTX21;
-        private Label labelCurrency;
         private ColumnHeader columnHeader10;
-        private Button btnCalculateTax;
 
         private List<ComboBoxInfo> lstDefs = new List<ComboBoxInfo>();
         private List<ComboBoxInfo> lstPersons = new List<ComboBoxInfo>();
@@ -148,6 +126,15 @@ namespace TalveBex.Factor
             public string UCode;
             public string PathImage;
             public string Category;
+            public string Name;
+            public string Memo;
+            public string Unit;
+            public string Model;
+            public string Barcode;
+            public string SecondBarcode;
+            public double Price;
+            public double Discount;
+            public double NumericPrice;
 
             public override string ToString()
             {
@@ -163,17 +150,17 @@ namespace TalveBex.Factor
             InitializeComponent();
             Utils.EditListViewCurrency(ref rowsListView);
 
-            labelTX1.Text = labelTX21.Text = Utils.DisplayData.TaxText + Language.GetString("2");
+            rowTaxLabel.Text = taxLabel.Text = Utils.DisplayData.TaxText + Language.GetString("2");
             // Column 7 holds the tax amount and receives tP when the lines are loaded.
             rowsListView.Columns[7].Text = Utils.DisplayData.TaxText;
-            labelCurrency.Text = Language.GetString("3") + Utils.DisplayData.Currency + Language.GetString("4");
+            hintLabel.Text = Language.GetString("3") + Utils.DisplayData.Currency + Language.GetString("4");
 
             RowId = id;
             Mode = m;
 
             // In the Factor software the settlement button is hidden whatever the user's access.
-            if (Login.ChooseSoftware == Constants.Softwares.Factor)
-                btnSettlement.Visible = false;
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Factor)
+                customerInfoButton.Visible = false;
 
             // This only ever unchecks the box. When SimilarProduct is 2, the checked state from
             // the designer stays.
@@ -184,34 +171,34 @@ namespace TalveBex.Factor
 
             if (!ValdaLor.Classes.UserAccess.GetFromTag(Language.GetString("5")).HasAccess(AccessRules.Add, false))
             {
-                btnNew.Enabled = btnNew.Visible = false;
+                addGoodsButton.Enabled = addGoodsButton.Visible = false;
             }
 
             if (!ValdaLor.Classes.UserAccess.GetFromTag(Language.GetString("6")).HasAccess(AccessRules.Edit, false))
             {
-                btnApply.Enabled = btnApply.Visible = false;
+                editGoodsButton.Enabled = editGoodsButton.Visible = false;
             }
 
             // Lacking View access on either of the two tags disables both calculate buttons. Only
             // the discount button is hidden; the tax button stays visible.
             if (!ValdaLor.Classes.UserAccess.GetFromTag(Language.GetString("7")).HasAccess(AccessRules.View, false))
             {
-                btnCalculateDiscount.Enabled = btnCalculateTax.Enabled = btnCalculateDiscount.Visible = false;
+                goodsInfoButton.Enabled = goodsInfoButton.Enabled = goodsInfoButton.Visible = false;
             }
 
             if (!ValdaLor.Classes.UserAccess.GetFromTag(Language.GetString("8")).HasAccess(AccessRules.View, false))
             {
-                btnCalculateDiscount.Enabled = btnCalculateTax.Enabled = btnCalculateDiscount.Visible = false;
+                goodsInfoButton.Enabled = goodsInfoButton.Enabled = goodsInfoButton.Visible = false;
             }
 
             if (!ValdaLor.Classes.UserAccess.GetFromTag(Language.GetString("9")).HasAccess(AccessRules.Add, false))
             {
-                btnAddProduct.Enabled = btnAddProduct.Visible = false;
+                addCustomerButton.Enabled = addCustomerButton.Visible = false;
             }
 
             if (!ValdaLor.Classes.UserAccess.GetFromTag(Language.GetString("10")).HasAccess(AccessRules.View, false))
             {
-                btnSettlement.Enabled = btnSettlement.Visible = false;
+                customerInfoButton.Enabled = customerInfoButton.Visible = false;
             }
         }
 
@@ -221,10 +208,10 @@ namespace TalveBex.Factor
         private void PreSellAddForm_Load(object sender, EventArgs e)
         {
             OleDbDataReader r;
-            dateTime1.Value = DateTime.Today;
+            invoiceDate.Value = DateTime.Today;
 
             if (Utils.DisplayData.EnterDateLanguage == 1)
-                dateTime1.UsePersianFormat = false;
+                invoiceDate.UsePersianFormat = false;
 
             Utils.OpenConnection();
             OleDbCommand dateCmd = new OleDbCommand(Language.GetString("32") , TalveBex.Common.SqlHelper.Connection);
@@ -251,11 +238,11 @@ namespace TalveBex.Factor
                     PathImage = r[14].ToString()
                 };
                 lstDefs.Add(d);
-                this.cmbDef.Items.Add(d);
+                this.goodsComboBox.Items.Add(d);
 
                 // Only non-empty group names are offered in CmbDefGroup.
                 if (r[7].ToString() != "")
-                    CmbDefGroup.Items.Add(r[7].ToString());
+                    serviceComboBox.Items.Add(r[7].ToString());
             }
             r.Close();
 
@@ -282,13 +269,13 @@ namespace TalveBex.Factor
                     d.DisplayMember += " (" + r[7];
                 d.Category = r[2].ToString();
                 lstPersons.Add(d);
-                cmbDefCategory.Items.Add(d);
+                customerComboBox.Items.Add(d);
             }
             r.Close();
 
             // The next code is set first so new invoices get one. When editing a Sell record, it
             // is overwritten with the stored title.
-            lblTitle.Text = Connectivity.GetNextCode(Language.GetString("38"), Language.GetString("39"),
+            numberTextBox.Text = TalveBex.Common.SqlHelper.GetNewFactorNumber(Language.GetString("38"), Language.GetString("39"),
                 Language.GetString("40"), Language.GetString("41"), Constants.FactorPatterns.Sell);
 
             if (RowId != 0)
@@ -296,21 +283,21 @@ namespace TalveBex.Factor
                 // The header fields (title, customer, date, numKind, numDiscount, numDestination)
                 // are read only in Sell mode. In other modes only the lines are loaded, and
                 // lblTitle keeps the newly generated code.
-                if (Mode == Constants.FactorPatterns.Sell)
+                if (Mode == Messages.ActEdit)
                 {
                     dateCmd = new OleDbCommand(Language.GetString("35") + RowId, TalveBex.Common.SqlHelper.Connection);
                     r = dateCmd.ExecuteReader();
                     r.Read();
 
-                    lblTitle.Text = r[5].ToString();
+                    numberTextBox.Text = r[5].ToString();
                     // The record's customer id must be among the persons loaded above. Otherwise
                     // Find returns null and reading DisplayMember throws.
-                    cmbDefCategory.Text = lstPersons.Find(p => p.Id == (int)r[2]).DisplayMember;
+                    customerComboBox.Text = lstPersons.Find(p => p.Id == (int)r[2]).DisplayMember;
                     // Column 17 must hold a DateTime value; the cast does not convert other types.
-                    dateTime1.Value = (DateTime)r[17];
-                    numKind.Text = r[14].ToString();
-                    numDiscount.Text = r[15].ToString();
-                    numDestination.Text = r[19].ToString();
+                    invoiceDate.Value = (DateTime)r[17];
+                    discountTextBox.Text = r[14].ToString();
+                    taxTextBox.Text = r[15].ToString();
+                    descriptionTextBox.Text = r[19].ToString();
 
                     r.Close();
                 }
@@ -351,12 +338,12 @@ namespace TalveBex.Factor
                 }
                 r.Close();
 
-                numAddProduct.Text = TotalPrice.ToString();
+                totalTextBox.Text = TotalPrice.ToString();
                 // Final total = line total minus numKind plus numDiscount. For example, 1000 - 50
                 // + 20 gives 970. Both boxes must hold text that double.Parse accepts in the
                 // current culture. Outside Sell mode they keep whatever text they already had.
-                FinalPrice = TotalPrice - double.Parse(numKind.Text) + double.Parse(numDiscount.Text);
-                numbFinal.Text = FinalPrice.ToString();
+                FinalPrice = TotalPrice - double.Parse(discountTextBox.Text) + double.Parse(taxTextBox.Text);
+                payableTextBox.Text = FinalPrice.ToString();
             }
 
             // The connection opened at the start of Load is closed here after all readers are
@@ -370,7 +357,7 @@ namespace TalveBex.Factor
 
             // In New mode the lines of record RowId are copied into the list. RowId is then reset
             // to 0 so the form no longer refers to the record it loaded from.
-            if (Mode == Constants.FactorPatterns.New)
+            if (Mode == Messages.ActNew)
             {
                 RowId = 0;
             }

@@ -17,7 +17,7 @@ namespace TalveBex.Factor
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
-            if (lvDetails.Items.Count == 0)
+            if (itemsListView.Items.Count == 0)
             {
                 MessageBoxFa.Show(
                     "اطلاعات کالا بازگشتی ناقص است",
@@ -28,12 +28,12 @@ namespace TalveBex.Factor
                 return;
             }
 
-            if (!vp.Validate())
+            if (!validatorExtender1.Validate())
                 return;
 
             // Asks for confirmation when the settings lookup reports a missing Sangan number for
             // this name; answering No stops the save.
-            if (TalveBex.Common.SqlHelper.Exists("BuyBack", "Sangan", txtTakerSeller.Text.Trim(), "SanganRequired", ID) && MessageBoxFa.Show(
+            if (TalveBex.Common.SqlHelper.Exists("BuyBack", "Sangan", txtTakerSeller.Text.Trim(), "SanganRequired", _id) && MessageBoxFa.Show(
                     "شماره سنگان وارد نشده ، آیا قصد ثبت فاکتور را دارید؟",
                     "آگاه سازی",
                     MessageBoxFaButtons.YesNo,
@@ -42,7 +42,7 @@ namespace TalveBex.Factor
 
             // A date after today asks for confirmation, since such an invoice would keep appearing
             // in accounting after that date passes.
-            if(dpDate.Value > DateTime.Today && MessageBoxFa.Show(
+            if(easyDateTime1.Value > DateTime.Today && MessageBoxFa.Show(
                     "اخطار! تاریخ فاکتور فردا یا بعد از آن می باشد، این مورد باعث می شود تا بعد از گذشت این تاریخ همچنان فاکتور در حسابداری ثبت شود آیا قصد ثبت فاکتور را دارید؟",
                     "آگاه سازی",
                     MessageBoxFaButtons.YesNo,
@@ -56,9 +56,9 @@ namespace TalveBex.Factor
             if (cbFactorType.SelectedIndex > 0)
                 SellerBuyerType = cbFactorType.SelectedIndex + 1;
             int CustomerKind = -1;
-            if (SoftwareManager.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.Factor && SoftwareManager.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.Taxpayer && cbFactorType.SelectedIndex == 1)
+            if (AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Factor && AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Taxpayer && cbFactorType.SelectedIndex == 1)
             {
-                Title cKinds = (Title)cbCustomerKinds.SelectedItem;
+                ProductItem cKinds = (ProductItem)cbCustomerKinds.SelectedItem;
                 CustomerKind = cKinds.ID;
                 // A customer kind with ID 0 forces type 1 regardless of the mapping above.
                 if (cKinds.ID == 0)
@@ -68,7 +68,7 @@ namespace TalveBex.Factor
             // pattern nor sends messages.
             bool flagDic = false;
             bool flagMsg = false;
-            if (ID == 0)
+            if (_id == 0)
             {
                 flagDic = true;
                 flagMsg = true;
@@ -78,7 +78,7 @@ namespace TalveBex.Factor
                 Number++;
                 string sqlQueryInsert = @"Insert Into BuyBack(Number,SellerBuyerName,SellerBuyerID,CloseDate,Price,Marja,ReturnValue,Description,ModifyUserID,ModifyDateTime) 
                     Values(?,?,?,?,?,?,?,?,?,Now())";
-                if (SoftwareManager.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.Factor && SoftwareManager.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.Taxpayer)
+                if (AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Factor && AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Taxpayer)
                 {
                     sqlQueryInsert = @"Insert Into BuyBack(Number,SellerBuyerName,SellerBuyerID,CloseDate,Price,Marja,ReturnValue,Description,SellerBuyerType,CustomerKind,ModifyUserID,ModifyDateTime) 
                     Values(?,?,?,?,?,?,?,?,?,?,?,Now())";
@@ -89,16 +89,16 @@ namespace TalveBex.Factor
                 // question marks in the query.
                 Command.Parameters.AddWithValue("@1", Number);
                 Command.Parameters.AddWithValue("@2", txtTakerSeller.Text);
-                Command.Parameters.AddWithValue("@3", Titles[cbBuyerName.SelectedIndex].ID);
-                Command.Parameters.AddWithValue("@4", dpDate.Value);
-                Command.Parameters.AddWithValue("@5", double.Parse(nudPrice.Text));
+                Command.Parameters.AddWithValue("@3", _itemList2[completionComboBox1.SelectedIndex].ID);
+                Command.Parameters.AddWithValue("@4", easyDateTime1.Value);
+                Command.Parameters.AddWithValue("@5", double.Parse(numericTextBox13.Text));
                 Command.Parameters.AddWithValue("@6", double.Parse(nudMale.Text));
                 Command.Parameters.AddWithValue("@7", Avar);
-                Command.Parameters.AddWithValue("@8", txtDescription.Text);
+                Command.Parameters.AddWithValue("@8", descriptionTextBox.Text);
                 // These two values are added only when the query text above includes
                 // SellerBuyerType and CustomerKind, keeping the parameter count equal to the
                 // placeholder count.
-                if (SoftwareManager.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.Factor && SoftwareManager.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.Taxpayer)
+                if (AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Factor && AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Taxpayer)
                 {
                     Command.Parameters.AddWithValue("@9", SellerBuyerType);
                     Command.Parameters.AddWithValue("@10", CustomerKind);
@@ -107,8 +107,8 @@ namespace TalveBex.Factor
                 Command.ExecuteNonQuery();
                 // The new header's ID is set to its Number, so the detail lines below and the SMS
                 // refer to the invoice by that value.
-                ID = Number;
-                SaveDetails();
+                _id = Number;
+                InsertStoreDocument();
             }
             else
             {
@@ -123,7 +123,7 @@ namespace TalveBex.Factor
                                         ModifyUserID=?,
                                         ModifyDateTime=Now()
                                         Where ID=?";
-                if (SoftwareManager.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.Factor && SoftwareManager.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.Taxpayer)
+                if (AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Factor && AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Taxpayer)
                 {
                     sqlQueryUpdate = @"Update BuyBack
                                         Set SellerBuyerName=?,                                        
@@ -141,27 +141,27 @@ namespace TalveBex.Factor
                 }
                 OleDbCommand Command = new OleDbCommand(sqlQueryUpdate, TalveBex.Common.SqlHelper.Connection);
                 Command.Parameters.AddWithValue("@1", txtTakerSeller.Text);
-                Command.Parameters.AddWithValue("@2", Titles[cbBuyerName.SelectedIndex].ID);
-                Command.Parameters.AddWithValue("@3", dpDate.Value);
-                Command.Parameters.AddWithValue("@4", double.Parse(nudPrice.Text));
+                Command.Parameters.AddWithValue("@2", _itemList2[completionComboBox1.SelectedIndex].ID);
+                Command.Parameters.AddWithValue("@3", easyDateTime1.Value);
+                Command.Parameters.AddWithValue("@4", double.Parse(numericTextBox13.Text));
                 Command.Parameters.AddWithValue("@5", double.Parse(nudMale.Text));
                 Command.Parameters.AddWithValue("@6", Avar);
-                Command.Parameters.AddWithValue("@7", txtDescription.Text);
+                Command.Parameters.AddWithValue("@7", descriptionTextBox.Text);
                 // As in the insert branch, the extra parameters go between Description and
                 // ModifyUserID to match the longer update text; ID must stay last for the Where
                 // clause.
-                if (SoftwareManager.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.Factor && SoftwareManager.CurrentSoftware != ValdaLor.Classes.Constants.Softwares.Taxpayer)
+                if (AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Factor && AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Taxpayer)
                 {
                     Command.Parameters.AddWithValue("@8", SellerBuyerType);
                     Command.Parameters.AddWithValue("@9", CustomerKind);
                 }
                 Command.Parameters.AddWithValue("@10", User.CurrentUser.ID);
-                Command.Parameters.AddWithValue("@11", ID);
+                Command.Parameters.AddWithValue("@11", _id);
                 Command.ExecuteNonQuery();
                 // Existing lines are removed so the loop below can write the edited set without
                 // duplicates.
-                TalveBex.Common.SqlHelper.ExecuteNonQuery("Delete From BuyBackSend Where BuyBackID=" + ID.ToString());
-                SendForm();
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("Delete From BuyBackSend Where BuyBackID=" + _id.ToString());
+                UpdateStoreDocument();
             }
 
             // Runs for both new and edited invoices; in the edit path the old lines were deleted
@@ -177,27 +177,27 @@ namespace TalveBex.Factor
             catch { }
             // Each line takes the next ID after the current maximum. Example: with max(ID) 40 and
             // three lines, the IDs written are 41, 42 and 43.
-            for (int i = 0; i < lvDetails.Items.Count; i++)
+            for (int i = 0; i < itemsListView.Items.Count; i++)
             {
                 SendID++;
                 // The same command object is reused, so parameters must be cleared before each
                 // line or they would pile up from earlier rows.
                 CommandDetail.Parameters.Clear();
                 CommandDetail.Parameters.AddWithValue("@1", SendID);
-                CommandDetail.Parameters.AddWithValue("@2", ID);
+                CommandDetail.Parameters.AddWithValue("@2", _id);
                 // The product ID is read from the item's Tag, and the other values from fixed
                 // sub-item columns: 3 price, 4 amount, 6 Marja, 7 ApplyWH, 9 description. Changing
                 // the list view columns means changing these indexes.
-                CommandDetail.Parameters.AddWithValue("@3", int.Parse(lvDetails.Items[i].Tag.ToString()));
-                CommandDetail.Parameters.AddWithValue("@4", double.Parse(lvDetails.Items[i].SubItems[3].Text));
-                CommandDetail.Parameters.AddWithValue("@5", double.Parse(lvDetails.Items[i].SubItems[4].Text));
-                CommandDetail.Parameters.AddWithValue("@6", double.Parse(lvDetails.Items[i].SubItems[6].Text));
-                CommandDetail.Parameters.AddWithValue("@7", lvDetails.Items[i].SubItems[9].Text);
-                CommandDetail.Parameters.AddWithValue("@8", double.Parse(lvDetails.Items[i].SubItems[7].Text));
+                CommandDetail.Parameters.AddWithValue("@3", int.Parse(itemsListView.Items[i].Tag.ToString()));
+                CommandDetail.Parameters.AddWithValue("@4", double.Parse(itemsListView.Items[i].SubItems[3].Text));
+                CommandDetail.Parameters.AddWithValue("@5", double.Parse(itemsListView.Items[i].SubItems[4].Text));
+                CommandDetail.Parameters.AddWithValue("@6", double.Parse(itemsListView.Items[i].SubItems[6].Text));
+                CommandDetail.Parameters.AddWithValue("@7", itemsListView.Items[i].SubItems[9].Text);
+                CommandDetail.Parameters.AddWithValue("@8", double.Parse(itemsListView.Items[i].SubItems[7].Text));
                 CommandDetail.ExecuteNonQuery();
                 System.Threading.Thread.Sleep(10);
             }
-            SubtractProductAmounts();
+            Finance_Save();
             // The connection is closed before the pattern update and SMS, which run after the
             // database work is done.
             TalveBex.Common.SqlHelper.Connection.Close();
@@ -207,34 +207,34 @@ namespace TalveBex.Factor
             this.Close();
             // Messages are sent after the form closes, using the ID set during the insert.
             if (flagMsg)
-                SendSMS(ID);
+                SendSMS(_id);
         }
 
         /// <summary>
-        /// Sends automatic messages for the invoice, then for each finance record in Details and
+        /// Sends automatic messages for the invoice, then for each finance record in _finances and
         /// its checks, each gated by its own section's AutoSend flag.
         /// </summary>
         private void SendSMS(int ID)
         {
             // Nothing is sent when the selected customer has no mobile number or SMS is turned
             // off.
-            if (Titles[cbBuyerName.SelectedIndex].Mobile == "")
+            if (_itemList2[completionComboBox1.SelectedIndex].Mobile == "")
                 return;
             if (!ValdaLor.Code.SMS.Enable)
                 return;
             string ClauseName = "";
             string Result = "";
 
-            if (Array.Find(SoftwareManager.SMSSections, x => x.Section == SMSSectionName.Factor_BuyBack).AutoSend)
+            if (Array.Find(AppConstants.SmsSections, x => x.ID == 47).AutoSend)
             {
                 string[] Tokens = new string[8] { "user", "pass", "from", "to", "serial_number", "send_date", "title", "message" };
                 ClauseName = "کد فاکتور : " + ID;
                 Result = "";
                 ValdaLor.Code.SMS.SendAutoSectionSMS(47, ClauseName, Tokens, out Result);
             }
-            SMSSection x1 = Array.Find(SoftwareManager.SMSSections, x => x.Section == ValdaLor.Code.SMSSectionName.Accounting_GeneralVoucher);
-            SMSSection x2 = Array.Find(SoftwareManager.SMSSections, x => x.Section == ValdaLor.Code.SMSSectionName.Accounting_Check);
-            foreach (Finance finance in Details)
+            SMSSection x1 = Array.Find(AppConstants.SmsSections, x => x.ID == 2);
+            SMSSection x2 = Array.Find(AppConstants.SmsSections, x => x.ID == 42);
+            foreach (Finance finance in _finances)
             {
                 if (x1.AutoSend)
                 {
@@ -279,47 +279,47 @@ namespace TalveBex.Factor
                     e.ValidateOK = false;
                 }
             }
-            else if (e.Control.Name == cbBuyerName.Name)
+            else if (e.Control.Name == completionComboBox1.Name)
             {
                 e.PerformDefault = false;
-                if (cbBuyerName.Text == "")
+                if (completionComboBox1.Text == "")
                 {
                     e.ErrorString = "تحویل گیرنده را وارد نمائید";
                     e.ValidateOK = false;
                 }
-                else if (cbBuyerName.SelectedIndex == -1)
+                else if (completionComboBox1.SelectedIndex == -1)
                 {
                     e.ErrorString = "التماس می نمائیم از بین مشتریان فعال انتخاب فرمائید";
                     e.ValidateOK = false;
                 }
             }
-            else if (e.Control.Name == dpDate.Name)
+            else if (e.Control.Name == easyDateTime1.Name)
             {
                 e.PerformDefault = false;
-                if (!dpDate.Value.HasValue)
+                if (!easyDateTime1.Value.HasValue)
                 {
                     e.ErrorString = "تاریخ را وارد نمائید";
                     e.ValidateOK = false;
                 }
             }
-            else if (e.Control.Name == nudPrice.Name)
+            else if (e.Control.Name == numericTextBox13.Name)
             {
                 e.PerformDefault = false;
-                if (nudPrice.Text == "")
+                if (numericTextBox13.Text == "")
                 {
                     e.ErrorString = "مبلغ را وارد نمائید";
                     e.ValidateOK = false;
                     return;
                 }
                 double num;
-                if (!double.TryParse(nudPrice.Text, out num))
+                if (!double.TryParse(numericTextBox13.Text, out num))
                 {
                     e.ErrorString = "مبلغ نادرست است";
                     e.ValidateOK = false;
                     return;
                 }
-                // The price may not exceed Mande, the remaining returnable amount.
-                if (double.Parse(nudPrice.Text) > Mande)
+                // The price may not exceed _amount2, the remaining returnable amount.
+                if (double.Parse(numericTextBox13.Text) > _amount2)
                 {
                     e.ErrorString = "مبلغ فاکتور از اوراق و مانده قابل بازگشت قابل عبور نمی باشد";
                     e.ValidateOK = false;

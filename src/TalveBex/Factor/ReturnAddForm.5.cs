@@ -38,26 +38,26 @@ namespace TalveBex.Factor
         {
             // All four payment fields are disabled first. Only the chosen index turns its own
             // fields back on, and any other index leaves them all disabled.
-            CkcjR7xGaLQ.Enabled = p1ojRO1dI06.Enabled = false;
-            cBdjRZuFGbK.Enabled = oGdjRSZ4Hhh.Enabled = false;
+            label14.Enabled = comboBox2.Enabled = false;
+            textBox2.Enabled = panel1.Enabled = false;
 
             // Index 1 enables three fields, index 2 enables two and index 3 enables one.
-            if (RYRjR9Ba7aV.SelectedIndex == 1)
+            if (comboBox1.SelectedIndex == 1)
             {
-                p1ojRO1dI06.Enabled = true;
-                cBdjRZuFGbK.Enabled = true;
-                CkcjR7xGaLQ.Enabled = true;
+                comboBox2.Enabled = true;
+                textBox2.Enabled = true;
+                label14.Enabled = true;
                 return;
             }
-            else if (RYRjR9Ba7aV.SelectedIndex == 2)
+            else if (comboBox1.SelectedIndex == 2)
             {
-                cBdjRZuFGbK.Enabled = true;
-                CkcjR7xGaLQ.Enabled = true;
+                textBox2.Enabled = true;
+                label14.Enabled = true;
                 return;
             }
-            else if (RYRjR9Ba7aV.SelectedIndex == 3)
+            else if (comboBox1.SelectedIndex == 3)
             {
-                oGdjRSZ4Hhh.Enabled = true;
+                panel1.Enabled = true;
             }
         }
 
@@ -79,10 +79,10 @@ namespace TalveBex.Factor
 
             try
             {
-                // P6wjUYEJKMU holds structs, so when no barcode matches, Find returns a default
-                // ReturnItem and the discount and tax rate stay 0.
-                ItemDiscount = P6wjUYEJKMU.Find(delegate(ReturnItem item_) { return item_.Barcode == ProductBarcode; }).Discount;
-                ItemTaxRate = P6wjUYEJKMU.Find(delegate(ReturnItem item_) { return item_.Barcode == ProductBarcode; }).TaxRate;
+                // _itemList1 holds structs, so when no barcode matches, Find returns a default
+                // ProductItem and the discount and tax rate stay 0.
+                ItemDiscount = _itemList1.Find(delegate(ProductItem item_) { return item_.Barcode == ProductBarcode; }).Discount;
+                ItemTaxRate = _itemList1.Find(delegate(ProductItem item_) { return item_.Barcode == ProductBarcode; }).TaxRate;
             }
             catch { }
 
@@ -93,15 +93,15 @@ namespace TalveBex.Factor
                 // Swap the row's old total for the edited one instead of re-adding every row. With
                 // a running total of 500, an old row total of 120 and an edited total of 150, the
                 // result is 500 - 120 + 150 = 530.
-                Mr7jUEMKbEC -= ReturnTotal;
-                Mr7jUEMKbEC += double.Parse(form.ReturnTotal);
-                qxvjUWiJhP3.Text = Mr7jUEMKbEC.ToString();
+                _amount1 -= ReturnTotal;
+                _amount1 += double.Parse(form.ReturnTotal);
+                numericTextBox10.Text = _amount1.ToString();
 
                 // The net amount is the running total minus the invoice discount plus the invoice
                 // tax. With 530, a discount of 30 and tax of 50, it is 550. Both text boxes must
                 // hold numbers here, because this line has no try block around it.
-                HRNjUBIJ5ON = Mr7jUEMKbEC - double.Parse(tPdjUnIE3b5.Text) + double.Parse(DONjUq0hicw.Text);
-                q5TjRUr5VKl.Text = HRNjUBIJ5ON.ToString();
+                _amount2 = _amount1 - double.Parse(numericTextBox11.Text) + double.Parse(numericTextBox12.Text);
+                numericTextBox13.Text = _amount2.ToString();
 
                 itemsListView.SelectedItems[0].SubItems[3].Text = form.ReturnAmount;
                 itemsListView.SelectedItems[0].SubItems[4].Text = form.ReturnPrice;
@@ -123,96 +123,97 @@ namespace TalveBex.Factor
         {
             // Exactly one of the three input controls is shown and enabled for the checked mode,
             // and it then receives focus.
-            if (MxfjU0lWfNw.Checked == true)
+            if (radioButton1.Checked == true)
             {
-                uDpjUNeou2U.Visible = DZvjU7W3kj7.Visible = DZvjU7W3kj7.Enabled = true;
-                HnkjU9NsAam.Visible = iYHjUO8ee2y.Visible = iYHjUO8ee2y.Enabled = false;
-                EnCjUzNgTE9.Visible = uxSjUTvAFaH.Visible = uxSjUTvAFaH.Enabled = false;
-                DZvjU7W3kj7.Focus();
+                label11.Visible = completionComboBox2.Visible = completionComboBox2.Enabled = true;
+                label12.Visible = completionComboBox3.Visible = completionComboBox3.Enabled = false;
+                label13.Visible = textBox1.Visible = textBox1.Enabled = false;
+                completionComboBox2.Focus();
             }
-            else if (A3HjU3ks3Ob.Checked == true)
+            else if (radioButton2.Checked == true)
             {
-                uDpjUNeou2U.Visible = DZvjU7W3kj7.Visible = DZvjU7W3kj7.Enabled = false;
-                HnkjU9NsAam.Visible = iYHjUO8ee2y.Visible = iYHjUO8ee2y.Enabled = true;
-                EnCjUzNgTE9.Visible = uxSjUTvAFaH.Visible = uxSjUTvAFaH.Enabled = false;
-                iYHjUO8ee2y.Focus();
+                label11.Visible = completionComboBox2.Visible = completionComboBox2.Enabled = false;
+                label12.Visible = completionComboBox3.Visible = completionComboBox3.Enabled = true;
+                label13.Visible = textBox1.Visible = textBox1.Enabled = false;
+                completionComboBox3.Focus();
             }
-            else if (EjejUHcVjSK.Checked == true)
+            else if (radioButton3.Checked == true)
             {
-                uDpjUNeou2U.Visible = DZvjU7W3kj7.Visible = DZvjU7W3kj7.Enabled = false;
-                HnkjU9NsAam.Visible = iYHjUO8ee2y.Visible = iYHjUO8ee2y.Enabled = false;
-                EnCjUzNgTE9.Visible = uxSjUTvAFaH.Visible = uxSjUTvAFaH.Enabled = true;
-                uxSjUTvAFaH.Focus();
+                label11.Visible = completionComboBox2.Visible = completionComboBox2.Enabled = false;
+                label12.Visible = completionComboBox3.Visible = completionComboBox3.Enabled = false;
+                label13.Visible = textBox1.Visible = textBox1.Enabled = true;
+                textBox1.Focus();
             }
 
             // Clears all three inputs after a mode switch so that leftover text from the previous
             // mode is not used.
-            DZvjU7W3kj7.Text = iYHjUO8ee2y.Text = uxSjUTvAFaH.Text = "";
+            completionComboBox2.Text = completionComboBox3.Text = textBox1.Text = "";
         }
 
         private void ProductName_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (DZvjU7W3kj7.SelectedIndex < 0)
+            if (completionComboBox2.SelectedIndex < 0)
             {
                 return;
             }
 
             // The combo box index is used directly as the list index. This holds only while items
-            // go into P6wjUYEJKMU and DZvjU7W3kj7 in the same order, as btnProductAdd_Click does.
-            double CurrentPrice = P6wjUYEJKMU[DZvjU7W3kj7.SelectedIndex].Price;
-            double CurrentDiscount = P6wjUYEJKMU[DZvjU7W3kj7.SelectedIndex].Discount;
-            double CurrentTaxRate = P6wjUYEJKMU[DZvjU7W3kj7.SelectedIndex].TaxRate;
+            // go into _itemList1 and completionComboBox2 in the same order, as btnProductAdd_Click does.
+            double CurrentPrice = _itemList1[completionComboBox2.SelectedIndex].Price;
+            double CurrentDiscount = _itemList1[completionComboBox2.SelectedIndex].Discount;
+            double CurrentTaxRate = _itemList1[completionComboBox2.SelectedIndex].TaxRate;
 
-            ouqjRyjR9fY.Text = "0";
-            WvnjUuNj7ir.Text = CurrentPrice.ToString();
-            Fb1jRd3p9Rf.Text = CurrentDiscount.ToString();
-            ADejRotipKr.Text = CurrentTaxRate.ToString();
+            numericTextBox7.Text = "0";
+            numericTextBox2.Text = CurrentPrice.ToString();
+            numericTextBox4.Text = CurrentDiscount.ToString();
+            numericTextBox8.Text = CurrentTaxRate.ToString();
 
             double Quantity;
-            if (double.TryParse(hXqjUmEpmwH.Text, out Quantity))
+            if (double.TryParse(numericTextBox1.Text, out Quantity))
             {
                 // Tax is the rate applied to price times quantity less the discount. With a price
                 // of 20, a quantity of 3, a discount of 5 and a rate of 10, it is (60 - 5) * 0.10
                 // = 5.5.
-                pcMjRTkLAjl.Text = ((CurrentPrice * Quantity - CurrentDiscount) * (CurrentTaxRate / 100)).ToString();
+                numericTextBox5.Text = ((CurrentPrice * Quantity - CurrentDiscount) * (CurrentTaxRate / 100)).ToString();
             }
             else
             {
-                pcMjRTkLAjl.Text = "0";
+                numericTextBox5.Text = "0";
             }
 
-            Cm1jRfg0f6v.Text = P6wjUYEJKMU[DZvjU7W3kj7.SelectedIndex].Unit;
-            j3fjRBf2NKx.Text = "";
+            label17.Text = _itemList1[completionComboBox2.SelectedIndex].Unit;
+            numericTextBox9.Text = "";
 
             // Unit lists are loaded only for products that have units. AccountingPlus and AS load
-            // them through LoadProductUnitList and ProductUnits, while other software uses
-            // ProductUnitList.
-            if (P6wjUYEJKMU[DZvjU7W3kj7.SelectedIndex].UnitCount != 0)
+            // them through the stock calculator (all warehouses, nothing going out), and so does
+            // other software.
+            if (_itemList1[completionComboBox2.SelectedIndex].Count != 0)
             {
-                if (SoftwareClass.Software == Constants.Softwares.AccountingPlus || SoftwareClass.Software == Constants.Softwares.AS)
+                if (AppConstants.Software == Constants.Softwares.AccountingPlus || AppConstants.Software == Constants.Softwares.AS)
                 {
-                    MainFormClass.Database.LoadProductUnitList(P6wjUYEJKMU[DZvjU7W3kj7.SelectedIndex].Code, 0, 0d);
-                    j3fjRBf2NKx.Text = Utils.ToNumberStringList(MainFormClass.Database.ProductUnits, false, true);
+                    My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(_itemList1[completionComboBox2.SelectedIndex].ID, 0, 0d);
+                    numericTextBox9.Text = Utils.ToNumberStringList(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.f2qCY91qa6, false, true);
                 }
                 else
                 {
-                    j3fjRBf2NKx.Text = Utils.ToNumberStringList(MainFormClass.Database.ProductUnitList(P6wjUYEJKMU[DZvjU7W3kj7.SelectedIndex].Code), false, true);
+                    My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(_itemList1[completionComboBox2.SelectedIndex].ID, 0, 0d);
+                    numericTextBox9.Text = Utils.ToNumberStringList(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.f2qCY91qa6, false, true);
                 }
             }
 
-            QmsjRa2uhW7.Enabled = false;
+            addButton.Enabled = false;
 
             // This is always true at this point, since negative indexes returned earlier.
-            if (DZvjU7W3kj7.SelectedIndex >= 0)
+            if (completionComboBox2.SelectedIndex >= 0)
             {
-                QmsjRa2uhW7.Enabled = true;
+                addButton.Enabled = true;
             }
         }
 
         private void PublishAgainToolStripMenuItem8_Click(object sender, EventArgs e)
         {
             // Selects the product whose barcode equals the clicked menu item's text.
-            DZvjU7W3kj7.SelectedItem = P6wjUYEJKMU.Find(delegate(ReturnItem item_) { return item_.Barcode == ((ToolStripMenuItem)sender).Text; });
+            completionComboBox2.SelectedItem = _itemList1.Find(delegate(ProductItem item_) { return item_.Barcode == ((ToolStripMenuItem)sender).Text; });
         }
 
         private void btnPersonAdd_Click(object sender, EventArgs e)
@@ -225,8 +226,8 @@ namespace TalveBex.Factor
                 // Only the first row returned is read.
                 reader.Read();
 
-                ReturnItem person = new ReturnItem();
-                person.Code = (int)reader[Variables.FavLanguageSys[61]];
+                ProductItem person = new ProductItem();
+                person.ID = (int)reader[Variables.FavLanguageSys[61]];
                 person.Name = reader[Variables.FavLanguageSys[62]].ToString();
 
                 // Appends the extra field to the name only when ShowMobile is 2 and that field is
@@ -236,10 +237,10 @@ namespace TalveBex.Factor
                     person.Name += Variables.FavLanguageSys[64] + reader[Variables.FavLanguageSys[65]].ToString();
                 }
 
-                nfgjUVIXT2y.Add(person);
+                _itemList2.Add(person);
 
-                TI0jUlkW5I5.Items.Add(person);
-                TI0jUlkW5I5.Text = person.Name;
+                completionComboBox1.Items.Add(person);
+                completionComboBox1.Text = person.Name;
 
                 reader.Close();
                 TalveBex.Common.SqlHelper.Connection.Close();
@@ -252,15 +253,15 @@ namespace TalveBex.Factor
             {
                 // Switches to code mode before the new product is added, so that its name lands in
                 // the visible combo box.
-                MxfjU0lWfNw.Checked = true;
+                radioButton1.Checked = true;
 
                 Utils.OpenConnection();
                 OleDbDataReader reader = new OleDbCommand(Variables.FavLanguageSys[66], TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
                 reader.Read();
 
-                ReturnItem product = new ReturnItem();
-                product.Code = (int)reader[Variables.FavLanguageSys[67]];
+                ProductItem product = new ProductItem();
+                product.ID = (int)reader[Variables.FavLanguageSys[67]];
                 product.Name = reader[Variables.FavLanguageSys[68]].ToString();
 
                 if (Utils.DisplayData.FactorSelectSub == 2 && reader[Variables.FavLanguageSys[69]].ToString() != ("") )
@@ -279,27 +280,27 @@ namespace TalveBex.Factor
                 product.Description = reader[Variables.FavLanguageSys[78]].ToString();
                 product.Discount = double.Parse(reader[Variables.FavLanguageSys[79]].ToString());
                 product.TaxRate = double.Parse(reader[Variables.FavLanguageSys[80]].ToString());
-                product.UnitCount = (int)reader[Variables.FavLanguageSys[81]];
+                product.Count = (int)reader[Variables.FavLanguageSys[81]];
                 product.UnitCodes = reader[Variables.FavLanguageSys[82]].ToString();
                 product.UnitNames = reader[Variables.FavLanguageSys[83]].ToString();
                 product.Unit = reader[Variables.FavLanguageSys[97]].ToString();
 
                 // The product is added to the list and to the combo box together, which keeps
                 // their indexes aligned.
-                P6wjUYEJKMU.Add(product);
+                _itemList1.Add(product);
 
-                DZvjU7W3kj7.Items.Add(product);
+                completionComboBox2.Items.Add(product);
 
                 // The barcode combo box only gets an entry when the value is not empty.
                 if (reader[Variables.FavLanguageSys[84]].ToString() != ("") )
                 {
-                    iYHjUO8ee2y.Items.Add(reader[Variables.FavLanguageSys[85]].ToString());
+                    completionComboBox3.Items.Add(reader[Variables.FavLanguageSys[85]].ToString());
                 }
 
                 reader.Close();
                 TalveBex.Common.SqlHelper.Connection.Close();
 
-                DZvjU7W3kj7.Text = product.Name;
+                completionComboBox2.Text = product.Name;
             }
         }
 
@@ -308,7 +309,7 @@ namespace TalveBex.Factor
             double TaxPercent = 0;
             try
             {
-                TaxPercent = double.Parse(J1BjU6K5f0V.Text);
+                TaxPercent = double.Parse(numericTextBox14.Text);
                 if (TaxPercent > 100)
                 {
                     TaxPercent = 100;
@@ -318,13 +319,13 @@ namespace TalveBex.Factor
             double DiscountAmount = 0;
             try
             {
-                DiscountAmount = double.Parse(tPdjUnIE3b5.Text);
+                DiscountAmount = double.Parse(numericTextBox11.Text);
             }
             catch { }
             // Tax is charged on the total after the discount. With a total of 500, a discount of
             // 50 and 10 percent tax, it is 45. A percent that cannot be parsed counts as 0, and
             // one above 100 is capped at 100.
-            DONjUq0hicw.Text = ((Mr7jUEMKbEC - DiscountAmount) * TaxPercent / 100).ToString();
+            numericTextBox12.Text = ((_amount1 - DiscountAmount) * TaxPercent / 100).ToString();
         }
 
         private void DiscountPercent_TextChanged(object sender, EventArgs e)
@@ -332,7 +333,7 @@ namespace TalveBex.Factor
             double DiscountPercent = 0;
             try
             {
-                DiscountPercent = double.Parse(f1ujUPggQo8.Text);
+                DiscountPercent = double.Parse(numericTextBox15.Text);
                 if (DiscountPercent > 100)
                 {
                     DiscountPercent = 100;
@@ -342,7 +343,7 @@ namespace TalveBex.Factor
 
             // The discount is a percent of the running total, capped at 100 so it never exceeds
             // the total. With a total of 500 and 10 percent, it is 50.
-            tPdjUnIE3b5.Text = (Mr7jUEMKbEC * DiscountPercent / 100).ToString();
+            numericTextBox11.Text = (_amount1 * DiscountPercent / 100).ToString();
         }
 
         private void InvoiceAmounts_TextChanged(object sender, EventArgs e)
@@ -350,8 +351,8 @@ namespace TalveBex.Factor
             try
             {
                 // If either box does not parse, the earlier net amount stays as it is.
-                HRNjUBIJ5ON = Mr7jUEMKbEC - double.Parse(tPdjUnIE3b5.Text) + double.Parse(DONjUq0hicw.Text);
-                q5TjRUr5VKl.Text = HRNjUBIJ5ON.ToString();
+                _amount2 = _amount1 - double.Parse(numericTextBox11.Text) + double.Parse(numericTextBox12.Text);
+                numericTextBox13.Text = _amount2.ToString();
             }
             catch { }
         }
@@ -361,11 +362,11 @@ namespace TalveBex.Factor
             // F9 submits and F10 closes, whatever is selected.
             if (e.KeyCode == Keys.F9)
             {
-                btnSubmit_Click(sender, e);
+                btnSave_Click(sender, e);
             }
             else if (e.KeyCode == Keys.F10)
             {
-                btnClose_Click(sender, e);
+                btnCancel_Click(sender, e);
             }
 
             // The row shortcuts only act while a row is selected.
@@ -377,21 +378,21 @@ namespace TalveBex.Factor
                 }
                 else if (e.Control && e.KeyCode == Keys.D)
                 {
-                    btnRemoveAll_Click(sender, e);
+                    RemoveButtonClick(sender, e);
                 }
             }
         }
 
         private void btnPersonView_Click(object sender, EventArgs e)
         {
-            if (DZvjU7W3kj7.SelectedIndex < 0)
+            if (completionComboBox2.SelectedIndex < 0)
             {
                 MessageBoxFa.Show(Variables.FavLanguageSys[86], Variables.FavLanguageSys[87], MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
             }
 
-            int ProductCode = P6wjUYEJKMU[DZvjU7W3kj7.SelectedIndex].Code;
-            int UnitCount = P6wjUYEJKMU[DZvjU7W3kj7.SelectedIndex].UnitCount;
+            int ProductCode = _itemList1[completionComboBox2.SelectedIndex].ID;
+            int UnitCount = _itemList1[completionComboBox2.SelectedIndex].Count;
             // Products without units have nothing to edit, so the user is told and nothing else
             // happens.
             if (UnitCount == 0)
@@ -400,8 +401,8 @@ namespace TalveBex.Factor
                 return;
             }
 
-            string UnitCodes = P6wjUYEJKMU[DZvjU7W3kj7.SelectedIndex].UnitCodes;
-            string UnitNames = P6wjUYEJKMU[DZvjU7W3kj7.SelectedIndex].UnitNames;
+            string UnitCodes = _itemList1[completionComboBox2.SelectedIndex].UnitCodes;
+            string UnitNames = _itemList1[completionComboBox2.SelectedIndex].UnitNames;
 
             if (new ProductAddForm(ProductCode, UnitCount, UnitCodes, UnitNames, true, Variables.FavLanguageSys[90]).ShowDialog() == DialogResult.OK)
             {
@@ -414,21 +415,21 @@ namespace TalveBex.Factor
                 reader.Read();
 
                 // This takes a copy of the list entry, not a reference to it.
-                ReturnItem product = P6wjUYEJKMU[DZvjU7W3kj7.SelectedIndex];
+                ProductItem product = _itemList1[completionComboBox2.SelectedIndex];
 
                 product.Price = double.Parse(reader[Variables.FavLanguageSys[92]].ToString());
                 product.Discount = double.Parse(reader[Variables.FavLanguageSys[93]].ToString());
                 product.TaxRate = double.Parse(reader[Variables.FavLanguageSys[94]].ToString());
 
-                // ReturnItem is a struct, so the edited copy has to be stored back into the list.
+                // ProductItem is a struct, so the edited copy has to be stored back into the list.
                 // Without this, the new price, discount and tax rate would be lost.
-                P6wjUYEJKMU[DZvjU7W3kj7.SelectedIndex] = product;
+                _itemList1[completionComboBox2.SelectedIndex] = product;
 
-                WvnjUuNj7ir.Text = reader[Variables.FavLanguageSys[95]].ToString();
+                numericTextBox2.Text = reader[Variables.FavLanguageSys[95]].ToString();
                 // The stored discount is multiplied by the quantity text, so that box must hold a
                 // number here.
-                Fb1jRd3p9Rf.Text = (product.Discount * double.Parse(hXqjUmEpmwH.Text)).ToString();
-                ADejRotipKr.Text = reader[Variables.FavLanguageSys[96]].ToString();
+                numericTextBox4.Text = (product.Discount * double.Parse(numericTextBox1.Text)).ToString();
+                numericTextBox8.Text = reader[Variables.FavLanguageSys[96]].ToString();
 
                 reader.Close();
                 TalveBex.Common.SqlHelper.Connection.Close();

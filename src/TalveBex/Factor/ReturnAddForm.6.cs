@@ -33,35 +33,35 @@ namespace TalveBex.Factor
             double value = 0;
             // The `value` out-variable is only a parse probe, and each TryParse overwrites it. The
             // actual values are parsed again inside the try.
-            if (double.TryParse(hXqjUmEpmwH.Text, out value) && double.TryParse(WvnjUuNj7ir.Text, out value))
+            if (double.TryParse(numericTextBox1.Text, out value) && double.TryParse(numericTextBox2.Text, out value))
             {
-                try { r3ijRANUXOQ.Text = (double.Parse(hXqjUmEpmwH.Text) * double.Parse(WvnjUuNj7ir.Text)).ToString(); }
+                try { numericTextBox3.Text = (double.Parse(numericTextBox1.Text) * double.Parse(numericTextBox2.Text)).ToString(); }
                 catch { }
             }
-            if(double.TryParse(hXqjUmEpmwH.Text,out value))
+            if(double.TryParse(numericTextBox1.Text,out value))
             {
                 try 
                 { 
-                    ouqjRyjR9fY.Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(423162119 << 6 ^ 1312572986);
+                    numericTextBox7.Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(423162119 << 6 ^ 1312572986);
                     // Assigning the percent box may raise its own change handlers before this line
                     // runs. The discount is the total taken from the selected item's Discount
                     // field, and an index of -1 throws and is swallowed.
-                    Fb1jRd3p9Rf.Text = (double.Parse(hXqjUmEpmwH.Text) * P6wjUYEJKMU[DZvjU7W3kj7.SelectedIndex].Discount).ToString();
+                    numericTextBox4.Text = (double.Parse(numericTextBox1.Text) * _itemList1[completionComboBox2.SelectedIndex].Discount).ToString();
                 }
                 catch { }
             }
-            if (double.TryParse(hXqjUmEpmwH.Text, out value)
-                && double.TryParse(ADejRotipKr.Text,out value)
-                && double.TryParse(Fb1jRd3p9Rf.Text, out value))
+            if (double.TryParse(numericTextBox1.Text, out value)
+                && double.TryParse(numericTextBox8.Text,out value)
+                && double.TryParse(numericTextBox4.Text, out value))
             {
                 try
                 {
-                    double vatPercent = double.Parse(ADejRotipKr.Text);
+                    double vatPercent = double.Parse(numericTextBox8.Text);
                     // VAT is charged on (price × quantity − discount), e.g. (100 × 3 − 30) × 9 /
-                    // 100 = 24.3. WvnjUuNj7ir is not checked above, so bad text there makes Parse
+                    // 100 = 24.3. numericTextBox2 is not checked above, so bad text there makes Parse
                     // throw and leaves the VAT text unchanged.
-                    double netAmount = double.Parse(hXqjUmEpmwH.Text) * double.Parse(WvnjUuNj7ir.Text) - double.Parse(Fb1jRd3p9Rf.Text);
-                    pcMjRTkLAjl.Text = (netAmount * vatPercent / 100).ToString();
+                    double netAmount = double.Parse(numericTextBox1.Text) * double.Parse(numericTextBox2.Text) - double.Parse(numericTextBox4.Text);
+                    numericTextBox5.Text = (netAmount * vatPercent / 100).ToString();
                 }
                 catch { }
             }
@@ -72,8 +72,8 @@ namespace TalveBex.Factor
             double value = 0;
             try
             {
-                if (double.TryParse(hXqjUmEpmwH.Text, out value) && double.TryParse(WvnjUuNj7ir.Text, out value))
-                    r3ijRANUXOQ.Text = (double.Parse(hXqjUmEpmwH.Text) * double.Parse(WvnjUuNj7ir.Text)).ToString();
+                if (double.TryParse(numericTextBox1.Text, out value) && double.TryParse(numericTextBox2.Text, out value))
+                    numericTextBox3.Text = (double.Parse(numericTextBox1.Text) * double.Parse(numericTextBox2.Text)).ToString();
             }
             catch { }
         }
@@ -81,11 +81,11 @@ namespace TalveBex.Factor
         private void CalculateAmountDue(object sender, EventArgs e)
         {
             double value = 0;
-            if (double.TryParse(r3ijRANUXOQ.Text, out value) && double.TryParse(Fb1jRd3p9Rf.Text, out value) && double.TryParse(pcMjRTkLAjl.Text, out value))
+            if (double.TryParse(numericTextBox3.Text, out value) && double.TryParse(numericTextBox4.Text, out value) && double.TryParse(numericTextBox5.Text, out value))
             {
                 // Amount due = total − discount + VAT, e.g. 300 − 30 + 24.3 = 270.3. It is only
                 // updated when all three boxes parse.
-                try { nUSjRD9lZJI.Text = (double.Parse(r3ijRANUXOQ.Text) - double.Parse(Fb1jRd3p9Rf.Text) + double.Parse(pcMjRTkLAjl.Text)).ToString(); }
+                try { numericTextBox6.Text = (double.Parse(numericTextBox3.Text) - double.Parse(numericTextBox4.Text) + double.Parse(numericTextBox5.Text)).ToString(); }
                 catch { }
             }
         }
@@ -98,27 +98,27 @@ namespace TalveBex.Factor
                 // The percent is capped at 100 but not floored, so a negative percent gives a
                 // negative discount. On any parse failure, percent and total keep what was
                 // assigned before the throw, often leaving the discount at 0.
-                percent = double.Parse(ouqjRyjR9fY.Text);
+                percent = double.Parse(numericTextBox7.Text);
                 if (percent > 100)
                     percent = 100;
-                total = double.Parse(hXqjUmEpmwH.Text) * double.Parse(WvnjUuNj7ir.Text);
+                total = double.Parse(numericTextBox1.Text) * double.Parse(numericTextBox2.Text);
             }
             catch
             {
             }
-            Fb1jRd3p9Rf.Text = ((total * percent) / 100).ToString();
+            numericTextBox4.Text = ((total * percent) / 100).ToString();
         }
 
         private void CardReaderButton_Click(object sender, EventArgs e)
         {
-            Point point = new Point(SDajRkh5hEB.Width / 2, SDajRkh5hEB.Height / 2);
-            NrUjRlaDoSI.Show(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(632507157 ^ 633300345), SDajRkh5hEB, point, 5000);
-            SDajRkh5hEB.Enabled = false;
+            Point point = new Point(posPaymentButton.Width / 2, posPaymentButton.Height / 2);
+            easyToolTip1.Show(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(632507157 ^ 633300345), posPaymentButton, point, 5000);
+            posPaymentButton.Enabled = false;
             // Works on a copy of the first configured POS device and subscribes to that copy. The
             // button stays disabled until the result handler re-enables it.
-            ValdaLor.Classes.Pos pos = ValdaLor.Classes.Pos.CreateCopy(XYWjUgHgKm3[0]);
+            ValdaLor.Classes.Pos pos = ValdaLor.Classes.Pos.CreateCopy(_posList[0]);
             pos.ResultReceived += new ValdaLor.Classes.Pos.ResultReceivedHandler(Pos_ResultReceived);
-            pos.PosSend(q5TjRUr5VKl.GetValue());
+            pos.PosSend(numericTextBox13.GetValue());
         }
 
         /// <summary>
@@ -127,8 +127,8 @@ namespace TalveBex.Factor
         /// </summary>
         private void Pos_ResultReceived(string msg)
         {
-            ThreadSafeUI.CrossThread.ShowToolTip(this, NrUjRlaDoSI, msg, SDajRkh5hEB);
-            ThreadSafeUI.CrossThread.SetEnabled(SDajRkh5hEB, true);
+            ThreadSafeUI.CrossThread.ShowToolTip(this, easyToolTip1, msg, posPaymentButton);
+            ThreadSafeUI.CrossThread.SetEnabled(posPaymentButton, true);
         }
 
         private void ReceiveList_SizeChanged(object sender, EventArgs e)
@@ -138,7 +138,7 @@ namespace TalveBex.Factor
 
         private void ReceiveList_SelectedIndexChanged(object sender, EventArgs e)
         {
-            sIqjRnxR9y0.Enabled = paymentsListView.SelectedItems.Count > 0;
+            toolStripButton2.Enabled = paymentsListView.SelectedItems.Count > 0;
         }
 
         private void AddReceiveButton_Click(object sender, EventArgs e)
@@ -149,9 +149,9 @@ namespace TalveBex.Factor
                 // Each added payment gets a new tag from a form-level counter that only ever
                 // increases. Tags therefore stay unique after deletions, and deletion finds list
                 // rows by that tag.
-                receiveForm.Receive.FinanceTag = ++eDCjUUdf18G;
+                receiveForm.Receive.FinanceTag = ++_number1;
                 _finances.Add(receiveForm.Receive);
-                WiHazWiaPiE();
+                li_Financies_View();
                 if (DisplayData.AutoSizeList != 2)
                 {
                     ValdaLor.Classes.ControlTools.ListAutoSizeColumns(paymentsListView);
@@ -169,7 +169,7 @@ namespace TalveBex.Factor
                     // nothing.
                     _finances.Remove(_finances.Find(finance => finance.FinanceTag == ((int)paymentsListView.SelectedItems[i].Tag)));
                 }
-                WiHazWiaPiE();
+                li_Financies_View();
                 if (DisplayData.AutoSizeList != 2)
                 {
                     ValdaLor.Classes.ControlTools.ListAutoSizeColumns(paymentsListView);
@@ -182,13 +182,13 @@ namespace TalveBex.Factor
             double vatPercent = 0, netAmount = 0;
             try
             {
-                vatPercent = double.Parse(ADejRotipKr.Text);
-                netAmount = double.Parse(hXqjUmEpmwH.Text) * double.Parse(WvnjUuNj7ir.Text) - double.Parse(Fb1jRd3p9Rf.Text);
+                vatPercent = double.Parse(numericTextBox8.Text);
+                netAmount = double.Parse(numericTextBox1.Text) * double.Parse(numericTextBox2.Text) - double.Parse(numericTextBox4.Text);
             }
             catch { }
             // If any parse fails, the parts not yet assigned stay 0, so the VAT shown can become 0
             // rather than keeping its old value.
-            pcMjRTkLAjl.Text = (((netAmount*vatPercent)/100)).ToString();
+            numericTextBox5.Text = (((netAmount*vatPercent)/100)).ToString();
         }
 
         #endregion
@@ -205,14 +205,14 @@ namespace TalveBex.Factor
                 if (DisplayData.AutoStore == 2)
                 {
                     // If every listed good has a value of zero or less in mYXvv0ZrKxk, no document
-                    // is created at all. A matching good must exist in P6wjUYEJKMU, because Find
+                    // is created at all. A matching good must exist in _itemList1, because Find
                     // returns null for a missing id and reading the field from null throws.
                     bool allEmpty = true;
 
                     for (int i = 0; i < itemsListView.Items.Count; i++)
                     {
                         int goodId = int.Parse(itemsListView.Items[i].Tag.ToString());
-                        if (P6wjUYEJKMU.Find(item => item.ID == goodId).mYXvv0ZrKxk > 0)
+                        if (_itemList1.Find(item => item.ID == goodId).Amount > 0)
                         {
                             allEmpty = false;
                             break;
@@ -250,9 +250,9 @@ namespace TalveBex.Factor
                     OleDbCommand CommandResult = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                     CommandResult.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1462897363 ^ 1463762289), ResultId);
                     CommandResult.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-181260811 ^ -180413875), Flowcode);
-                    CommandResult.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1968068309 ^ 1967933307), nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].ID);
-                    CommandResult.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1088587136 ^ 1088731078), nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].Name);
-                    CommandResult.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1345605820 >> 5 ^ 42767699), YAbjRFyPh3H.Value);
+                    CommandResult.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1968068309 ^ 1967933307), _itemList2[completionComboBox1.SelectedIndex].ID);
+                    CommandResult.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1088587136 ^ 1088731078), _itemList2[completionComboBox1.SelectedIndex].Name);
+                    CommandResult.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1345605820 >> 5 ^ 42767699), easyDateTime1.Value);
                     CommandResult.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1367278326 ^ -1366561818), _id);
                     CommandResult.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1279388893 + 1142834247) ^ -1872362606), ValdaLor.Classes.User.CurrentUser.ID);
                     CommandResult.ExecuteNonQuery();
@@ -271,7 +271,7 @@ namespace TalveBex.Factor
                         // This test uses != 0 while the earlier check uses > 0. A good with a
                         // negative value is skipped by the emptiness check but still gets a line
                         // here.
-                        if (P6wjUYEJKMU.Find(item => item.ID == goodId).mYXvv0ZrKxk != 0)
+                        if (_itemList1.Find(item => item.ID == goodId).Amount != 0)
                         {
                             val++;
 
@@ -317,7 +317,7 @@ namespace TalveBex.Factor
                     for (int i = 0; i < itemsListView.Items.Count; i++)
                     {
                         int goodId = int.Parse(itemsListView.Items[i].Tag.ToString());
-                        if (P6wjUYEJKMU.Find(item => item.ID == goodId).mYXvv0ZrKxk > 0)
+                        if (_itemList1.Find(item => item.ID == goodId).Amount > 0)
                         {
                             allEmpty = false;
                             break;
@@ -363,9 +363,9 @@ namespace TalveBex.Factor
                         OleDbCommand insertCommand = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                         insertCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~104558742 ^ -104220469), val);
                         insertCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-967980411 ^ 968819394), Flowcode);
-                        insertCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-527679507 ^ -527552957), nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].ID);
-                        insertCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1046345579 ^ 1046201644), nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].Name);
-                        insertCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(464622313 ^ 465347903), YAbjRFyPh3H.Value);
+                        insertCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-527679507 ^ -527552957), _itemList2[completionComboBox1.SelectedIndex].ID);
+                        insertCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1046345579 ^ 1046201644), _itemList2[completionComboBox1.SelectedIndex].Name);
+                        insertCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(464622313 ^ 465347903), easyDateTime1.Value);
                         insertCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(464622313 ^ 465208325), _id);
                         insertCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(491565248 ^ 491422326), ValdaLor.Classes.User.CurrentUser.ID);
                         insertCommand.ExecuteNonQuery();
@@ -378,10 +378,10 @@ namespace TalveBex.Factor
                         // maps it to the last placeholder.
                         query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1076683889 ^ -1077310918);
                         OleDbCommand Command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
-                        Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1861977500 ^ 1861850162), nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].ID);
-                        Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-785065101 ^ -785192651), nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].Name);
-                        Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1462897363 ^ 1463762181), YAbjRFyPh3H.Value);
-                        Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1217072273 ^ -1216756577), Q2JjUdFygmF.Text);
+                        Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1861977500 ^ 1861850162), _itemList2[completionComboBox1.SelectedIndex].ID);
+                        Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-785065101 ^ -785192651), _itemList2[completionComboBox1.SelectedIndex].Name);
+                        Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1462897363 ^ 1463762181), easyDateTime1.Value);
+                        Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1217072273 ^ -1216756577), descriptionTextBox.Text);
                         Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1549181892 ^ 1548783986), ValdaLor.Classes.User.CurrentUser.ID);
                         Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1613724798 ^ 1612860383), ResultId);
                         Command.ExecuteNonQuery();
@@ -396,7 +396,7 @@ namespace TalveBex.Factor
                     for (int i = 0; i < itemsListView.Items.Count; i++)
                     {
                         int goodId = int.Parse(itemsListView.Items[i].Tag.ToString());
-                        if (P6wjUYEJKMU.Find(item => item.ID == goodId).mYXvv0ZrKxk != 0)
+                        if (_itemList1.Find(item => item.ID == goodId).Amount != 0)
                         {
                             val2++;
                             query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1693323376)) ^ 1692609272);

@@ -16,21 +16,21 @@ namespace TalveBex.Factor
 		/// </summary>
 		private void bPosPayment(object sender, EventArgs e)
 		{
-			Point location = new Point(OyyjFRwYCi1.Width / 2, OyyjFRwYCi1.Height / 2);
-			NrUjRlaDoSI.Show("لطفا منتظر بمانید", OyyjFRwYCi1, location, 5000);
-			OyyjFRwYCi1.Enabled = false;
+			Point location = new Point(selectPosButton.Width / 2, selectPosButton.Height / 2);
+			easyToolTip1.Show("لطفا منتظر بمانید", selectPosButton, location, 5000);
+			selectPosButton.Enabled = false;
 			// Works on a copy so the handler attached here stays off the shared terminal entry.
-			Pos pos = Pos.CreateCopy(XYWjUgHgKm3[1]);
+			Pos pos = Pos.CreateCopy(_posList[1]);
 			pos.ResultReceived += delegate(string response)
 			{
-				Library.PosResponse(this, NrUjRlaDoSI, response, OyyjFRwYCi1);
-				Library.EnabledWin(OyyjFRwYCi1, true);
+				ThreadSafeUI.CrossThread.ShowToolTip(this, easyToolTip1, response, selectPosButton);
+				ThreadSafeUI.CrossThread.SetEnabled(selectPosButton, true);
 			};
 			// Sends the current amount; the result arrives later through ResultReceived.
-			pos.PosSend(q5TjRUr5VKl.GetValue());
+			pos.PosSend(numericTextBox13.GetValue());
 		}
 		/// <summary>
-		/// Rebuilds the payment list, totalling each price; the remaining balance is HRNjUBIJ5ON
+		/// Rebuilds the payment list, totalling each price; the remaining balance is _amount2
 		/// minus that total, so 1000 with 400 paid shows 600.
 		/// </summary>
 		private void li_Financies_View()
@@ -50,7 +50,7 @@ namespace TalveBex.Factor
 				{
 					array[num2++] = finance.FinanceID.ToString();
 				}
-				array[num2++] = MyLib.MulToString(finance.FinanceDate);
+				array[num2++] = Utilities.DateTools.ToPersianDateString(finance.FinanceDate);
 				array[num2++] = Utils.ToNumberStringList(finance.FinancePrice, true);
 				array[num2++] = Finance.GetFinanceType(finance.FinanceType);
 				array[num2++] = finance.BankName;
@@ -61,10 +61,10 @@ namespace TalveBex.Factor
 				paymentsListView.Items.Add(listViewItem);
 				num += finance.FinancePrice;
 			}
-			nJpjR0ei1R4.Text = "مجموع پرداخت شده : " + Utils.ToNumberStringList(num, true) + " " + CurrencyLabel.Currency;
-			wdLjRcWASKi.Text = "مجموع مانده حساب : " + Utils.ToNumberStringList(HRNjUBIJ5ON - num, true) + " " + CurrencyLabel.Currency;
-			ddIjRm8JswN.Text = paymentsListView.Items.Count.ToString();
-			sIqjRnxR9y0.Enabled = false;
+			statusLabel1.Text = "مجموع پرداخت شده : " + Utils.ToNumberStringList(num, true) + " " + CurrencyLabel.Currency;
+			statusLabel2.Text = "مجموع مانده حساب : " + Utils.ToNumberStringList(_amount2 - num, true) + " " + CurrencyLabel.Currency;
+			statusLabel3.Text = paymentsListView.Items.Count.ToString();
+			toolStripButton2.Enabled = false;
 		}
 		/// <summary>
 		/// Existing payment rows for this invoice are removed first, so a save replaces them rather
@@ -75,34 +75,34 @@ namespace TalveBex.Factor
 			if (_id != 0)
 			{
 				int num = Finance.FinanceDelete("restore", _id);
-				if (STXjUjdtdY5 == 1 || STXjUjdtdY5 == 2 || STXjUjdtdY5 == 3)
+				if (_number3 == 1 || _number3 == 2 || _number3 == 3)
 				{
 					// The invoice's pay fields are rewritten only when the delete reported zero
 					// rows.
 					if (num == 0)
 					{
 						System.Data.OleDb.OleDbCommand oleDbCommand = new System.Data.OleDb.OleDbCommand("UPDATE NFactor SET FactorDatePay=@date,FactorDateTimePay=now(),FactorPricePay=@pay WHERE (FactorID=@code)", TalveBex.Common.SqlHelper.Connection);
-						oleDbCommand.Parameters.AddWithValue("code", DFdjUFHi9sD);
-						oleDbCommand.Parameters.AddWithValue("date", eXkjUMC1gf4);
-						oleDbCommand.Parameters.AddWithValue("pay", pTHjUvCRXY2);
+						oleDbCommand.Parameters.AddWithValue("code", _number2);
+						oleDbCommand.Parameters.AddWithValue("date", _date);
+						oleDbCommand.Parameters.AddWithValue("pay", _amount3);
 						num = oleDbCommand.ExecuteNonQuery();
 					}
 				}
 			}
 			// Indexes 1 and 2 record one payment for the whole amount; the type code is the index
 			// plus one, or 1 when the chosen bank's ID is 0.
-			if (RYRjR9Ba7aV.SelectedIndex == 1 || RYRjR9Ba7aV.SelectedIndex == 2)
+			if (comboBox1.SelectedIndex == 1 || comboBox1.SelectedIndex == 2)
 			{
 				int num2 = 0;
-				if (RYRjR9Ba7aV.SelectedIndex > 0)
+				if (comboBox1.SelectedIndex > 0)
 				{
-					num2 = RYRjR9Ba7aV.SelectedIndex + 1;
+					num2 = comboBox1.SelectedIndex + 1;
 				}
 				int num3 = -1;
 				String text = "";
-				if (RYRjR9Ba7aV.SelectedIndex == 1)
+				if (comboBox1.SelectedIndex == 1)
 				{
-					ReturnAddForm.ProductItem bankPerson = (ReturnAddForm.ProductItem)p1ojRO1dI06.SelectedItem;
+					ReturnAddForm.ProductItem bankPerson = (ReturnAddForm.ProductItem)comboBox2.SelectedItem;
 					num3 = bankPerson.ID;
 					text = bankPerson.Name;
 					if (bankPerson.ID == 0)
@@ -114,21 +114,21 @@ namespace TalveBex.Factor
 				_finances.Clear();
 				Finance finance = new Finance();
 				finance.FinanceID = 0;
-				finance.FinanceDate = YAbjRFyPh3H.Value.Value;
-				finance.FinancePrice = HRNjUBIJ5ON;
-				finance.FinanceDesc = cBdjRZuFGbK.Text;
+				finance.FinanceDate = easyDateTime1.Value.Value;
+				finance.FinancePrice = _amount2;
+				finance.FinanceDesc = textBox2.Text;
 				finance.FinancePeygiri = "";
 				finance.FinanceType = num2.ToString();
 				finance.BankID = num3;
 				finance.BankName = text;
 				_finances.Add(finance);
-				Finance.FinanceAdd("add", _id, _finances, nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].ID, nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].Name);
+				Finance.FinanceAdd("add", _id, _finances, _itemList2[completionComboBox1.SelectedIndex].ID, _itemList2[completionComboBox1.SelectedIndex].Name);
 				return;
 			}
 			// Index 3 saves the existing list, only when it has rows.
-			if (RYRjR9Ba7aV.SelectedIndex == 3 && _finances.Count > 0)
+			if (comboBox1.SelectedIndex == 3 && _finances.Count > 0)
 			{
-				Finance.FinanceAdd("remainder", _id, _finances, nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].ID, nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].Name);
+				Finance.FinanceAdd("remainder", _id, _finances, _itemList2[completionComboBox1.SelectedIndex].ID, _itemList2[completionComboBox1.SelectedIndex].Name);
 			}
 		}
 		private void Finance_Fill()
@@ -137,14 +137,14 @@ namespace TalveBex.Factor
 			foreach (Finance current in _finances)
 			{
 				// Each filled payment gets the next running tag number.
-				current.FinanceTag = eDCjUUdf18G += 1;
+				current.FinanceTag = _number1 += 1;
 			}
 		}
 		private void label10_Click(object sender, EventArgs e)
 		{
-			if (TI0jUlkW5I5.SelectedIndex >= 0)
+			if (completionComboBox1.SelectedIndex >= 0)
 			{
-				new ShowPersonForm(nfgjUVIXT2y[TI0jUlkW5I5.SelectedIndex].ID).ShowDialog();
+				new ShowPersonForm(_itemList2[completionComboBox1.SelectedIndex].ID).ShowDialog();
 				return;
 			}
 			MessageBoxFa.Show("ابتدا شخص مورد نظر را انتخاب کنید", "انتخاب شخص", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
@@ -154,10 +154,10 @@ namespace TalveBex.Factor
 		/// </summary>
 		private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			DWSjFFoHNm5.Enabled = false;
-			if (TI0jUlkW5I5.SelectedIndex >= 0)
+			viewButton.Enabled = false;
+			if (completionComboBox1.SelectedIndex >= 0)
 			{
-				DWSjFFoHNm5.Enabled = true;
+				viewButton.Enabled = true;
 			}
 		}
 		protected override void Dispose(bool disposing)

@@ -17,43 +17,43 @@ namespace TalveBex.Factor
         /// </summary>
         private bool IsCodeMatch(ProductItem a)
         {
-            return (a.Code == uxSjUTvAFaH.Text);
+            return (a.Code == textBox1.Text);
         }
 
         private bool IsCodeMatch2(ProductItem a)
         {
-            return (a.Code == uxSjUTvAFaH.Text);
+            return (a.Code == textBox1.Text);
         }
 
         private bool IsBarcodeMatch(ProductItem a)
         {
             // An entry with a null Barcode never matches unless the box text is also null.
-            return (a.Barcode == uxSjUTvAFaH.Text);
+            return (a.Barcode == textBox1.Text);
         }
 
         private bool IsBarcodeMatch2(ProductItem a)
         {
-            return (a.Barcode == uxSjUTvAFaH.Text);
+            return (a.Barcode == textBox1.Text);
         }
 
         private bool IsCodeMatch3(ProductItem a)
         {
-            return (a.Code == uxSjUTvAFaH.Text);
+            return (a.Code == textBox1.Text);
         }
 
         private bool IsCodeMatch4(ProductItem a)
         {
-            return (a.Code == uxSjUTvAFaH.Text);
+            return (a.Code == textBox1.Text);
         }
 
         private bool IsBarcodeMatch3(ProductItem a)
         {
-            return (a.Barcode == uxSjUTvAFaH.Text);
+            return (a.Barcode == textBox1.Text);
         }
 
         private bool IsBarcodeMatch4(ProductItem a)
         {
-            return (a.Barcode == uxSjUTvAFaH.Text);
+            return (a.Barcode == textBox1.Text);
         }
 
         private bool IsSelectedProduct(ProductItem a)
@@ -70,7 +70,7 @@ namespace TalveBex.Factor
 
         private bool IsCategoryMatch(ProductItem a)
         {
-            return (a.Category == iYHjUO8ee2y.Text);
+            return (a.Category == completionComboBox3.Text);
         }
 
         /// <summary>
@@ -104,6 +104,14 @@ namespace TalveBex.Factor
             public string Description;
 
             public string Extra;
+
+            public double TaxRate;
+
+            public string UnitCodes;
+
+            public string UnitNames;
+
+            public string Mobile;
 
             /// <summary>
             /// Lists and combo boxes call this to show the entry, so it displays by Name alone; a

@@ -137,7 +137,7 @@ namespace TalveBex.Factor {
             this.BtnAccept.TabIndex = 1;
             this.BtnAccept.Text = "ثبت فاکتور";
             this.BtnAccept.UseVisualStyleBackColor = true;
-            this.BtnAccept.Click += new System.EventHandler(this.Save_Click);
+            this.BtnAccept.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // btnCancel
             // 
@@ -153,7 +153,7 @@ namespace TalveBex.Factor {
             // 
             // validatorExtender1
             // 
-            this.validatorExtender1.ValidatePro += new System.EventHandler<ValdaLor.Controls.ValidateProEventArgs>(this.validatorExtender1_ValidatePro);
+            this.validatorExtender1.ValidatePro += new System.EventHandler<ValdaLor.Controls.ValidateProEventArgs>(this.vp_ValidateProcess);
             // 
             // cmbFullGoodName
             // 
@@ -168,7 +168,7 @@ namespace TalveBex.Factor {
             this.validatorExtender1.SetRequired(this.cmbFullGoodName, true);
             this.cmbFullGoodName.Size = new System.Drawing.Size(253, 21);
             this.cmbFullGoodName.TabIndex = 203;
-            this.cmbFullGoodName.SelectedIndexChanged += new System.EventHandler(this.cmbFullGoodName_SelectedIndexChanged);
+            this.cmbFullGoodName.SelectedIndexChanged += new System.EventHandler(this.ProductName_SelectedIndexChanged);
             // 
             // numTotalWeightLine
             // 
@@ -184,7 +184,7 @@ namespace TalveBex.Factor {
             this.numTotalWeightLine.Size = new System.Drawing.Size(118, 21);
             this.numTotalWeightLine.TabIndex = 208;
             this.numTotalWeightLine.Text = "37.898.412.874";
-            this.numTotalWeightLine.TextChanged += new System.EventHandler(this.txtEmtiaz_TextChanged);
+            this.numTotalWeightLine.TextChanged += new System.EventHandler(this.InvoiceAmounts_TextChanged);
             // 
             // NumTotalDiscount
             // 
@@ -200,7 +200,7 @@ namespace TalveBex.Factor {
             this.NumTotalDiscount.Size = new System.Drawing.Size(118, 21);
             this.NumTotalDiscount.TabIndex = 210;
             this.NumTotalDiscount.Text = "5000.000";
-            this.NumTotalDiscount.TextChanged += new System.EventHandler(this.txtEmtiaz_TextChanged);
+            this.NumTotalDiscount.TextChanged += new System.EventHandler(this.InvoiceAmounts_TextChanged);
             // 
             // txtDiscountPerUnit
             // 
@@ -252,7 +252,6 @@ namespace TalveBex.Factor {
             this.numBarcode.Size = new System.Drawing.Size(90, 21);
             this.numBarcode.TabIndex = 7;
             this.numBarcode.Text = "1,111,111";
-            this.numBarcode.TextChanged += new System.EventHandler(this.numBarcode_TextChanged);
             // 
             // numGoodCode
             // 
@@ -268,11 +267,10 @@ namespace TalveBex.Factor {
             this.numGoodCode.Size = new System.Drawing.Size(90, 21);
             this.numGoodCode.TabIndex = 6;
             this.numGoodCode.Text = "1,111,111";
-            this.numGoodCode.TextChanged += new System.EventHandler(this.numGoodCode_TextChanged);
             // 
             // extenderEasyCompletionComboBox10
             // 
-            this.extenderEasyCompletionComboBox10.ValidatePro += new System.EventHandler<ValdaLor.Controls.ValidateProEventArgs>(this.extenderEasyCompletionComboBox10_ValidatePro);
+            this.extenderEasyCompletionComboBox10.ValidatePro += new System.EventHandler<ValdaLor.Controls.ValidateProEventArgs>(this.ValidateControl);
             // 
             // cmbGroupName
             // 
@@ -286,7 +284,6 @@ namespace TalveBex.Factor {
             this.extenderEasyCompletionComboBox10.SetRequired(this.cmbGroupName, true);
             this.cmbGroupName.Size = new System.Drawing.Size(280, 21);
             this.cmbGroupName.TabIndex = 3;
-            this.cmbGroupName.SelectedIndexChanged += new System.EventHandler(this.cmbGroupName_SelectedIndexChanged);
             // 
             // cmbBrandName
             // 
@@ -301,7 +298,6 @@ namespace TalveBex.Factor {
             this.cmbBrandName.Size = new System.Drawing.Size(280, 21);
             this.cmbBrandName.TabIndex = 3;
             this.cmbBrandName.Visible = false;
-            this.cmbBrandName.SelectedIndexChanged += new System.EventHandler(this.cmbBrandName_SelectedIndexChanged);
             // 
             // txtGoodSearch
             // 
@@ -314,7 +310,6 @@ namespace TalveBex.Factor {
             this.txtGoodSearch.TabIndex = 3;
             this.txtGoodSearch.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtGoodSearch.Visible = false;
-            this.txtGoodSearch.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtGoodSearch_KeyUp);
             // 
             // numNetWeight
             // 
@@ -330,7 +325,6 @@ namespace TalveBex.Factor {
             this.numNetWeight.Size = new System.Drawing.Size(73, 21);
             this.numNetWeight.TabIndex = 9;
             this.numNetWeight.Text = "5000.000";
-            this.numNetWeight.TextChanged += new System.EventHandler(this.CalcVolume);
             // 
             // numWeight
             // 
@@ -346,7 +340,6 @@ namespace TalveBex.Factor {
             this.numWeight.Size = new System.Drawing.Size(73, 21);
             this.numWeight.TabIndex = 11;
             this.numWeight.Text = "5000.000";
-            this.numWeight.TextChanged += new System.EventHandler(this.CalcVolume);
             // 
             // gb_AddLine
             // 
@@ -423,7 +416,7 @@ namespace TalveBex.Factor {
             this.btnGoodInfo.TabIndex = 405;
             this.toolTip1.SetToolTip(this.btnGoodInfo, "");
             this.btnGoodInfo.UseVisualStyleBackColor = true;
-            this.btnGoodInfo.Click += new System.EventHandler(this.btnGoodInfo_Click);
+            this.btnGoodInfo.Click += new System.EventHandler(this.btnPersonView_Click);
             // 
             // numQty
             // 
@@ -438,7 +431,7 @@ namespace TalveBex.Factor {
             this.numQty.Size = new System.Drawing.Size(30, 21);
             this.numQty.TabIndex = 10;
             this.numQty.Text = "5000.000";
-            this.numQty.TextChanged += new System.EventHandler(this.numQty_TextChanged);
+            this.numQty.TextChanged += new System.EventHandler(this.RecalculateAmounts);
             // 
             // label36
             // 
@@ -471,7 +464,6 @@ namespace TalveBex.Factor {
             this.numKarton.Size = new System.Drawing.Size(30, 21);
             this.numKarton.TabIndex = 8;
             this.numKarton.Text = "5000.000";
-            this.numKarton.TextChanged += new System.EventHandler(this.numKarton_TextChanged);
             // 
             // label35
             // 
@@ -522,7 +514,6 @@ namespace TalveBex.Factor {
             this.numVolume.Size = new System.Drawing.Size(90, 21);
             this.numVolume.TabIndex = 12;
             this.numVolume.Text = "5000.000";
-            this.numVolume.TextChanged += new System.EventHandler(this.CalcVolume);
             // 
             // label27
             // 
@@ -554,7 +545,7 @@ namespace TalveBex.Factor {
             this.BtnScanBarcod.Text = "از دستگاه ثبت بارکد";
             this.toolTip1.SetToolTip(this.BtnScanBarcod, "");
             this.BtnScanBarcod.UseVisualStyleBackColor = false;
-            this.BtnScanBarcod.Click += new System.EventHandler(this.BtnScanBarcod_Click);
+            this.BtnScanBarcod.Click += new System.EventHandler(this.btnRemove_Click);
             // 
             // txtReturnObsr
             // 
@@ -583,7 +574,7 @@ namespace TalveBex.Factor {
             this.btnMoveLast.Size = new System.Drawing.Size(21, 21);
             this.btnMoveLast.TabIndex = 105;
             this.btnMoveLast.UseVisualStyleBackColor = true;
-            this.btnMoveLast.Click += new System.EventHandler(this.btnMoveLast_Click);
+            this.btnMoveLast.Click += new System.EventHandler(this.btnDownEnd_Click);
             // 
             // btnMoveDown
             // 
@@ -594,7 +585,7 @@ namespace TalveBex.Factor {
             this.btnMoveDown.Size = new System.Drawing.Size(21, 21);
             this.btnMoveDown.TabIndex = 104;
             this.btnMoveDown.UseVisualStyleBackColor = true;
-            this.btnMoveDown.Click += new System.EventHandler(this.btnMoveDown_Click);
+            this.btnMoveDown.Click += new System.EventHandler(this.btnDown_Click);
             // 
             // btnMoveUp
             // 
@@ -605,7 +596,7 @@ namespace TalveBex.Factor {
             this.btnMoveUp.Size = new System.Drawing.Size(21, 21);
             this.btnMoveUp.TabIndex = 103;
             this.btnMoveUp.UseVisualStyleBackColor = true;
-            this.btnMoveUp.Click += new System.EventHandler(this.btnMoveUp_Click);
+            this.btnMoveUp.Click += new System.EventHandler(this.btnUp_Click);
             // 
             // btnMoveFirst
             // 
@@ -616,7 +607,7 @@ namespace TalveBex.Factor {
             this.btnMoveFirst.Size = new System.Drawing.Size(21, 21);
             this.btnMoveFirst.TabIndex = 102;
             this.btnMoveFirst.UseVisualStyleBackColor = true;
-            this.btnMoveFirst.Click += new System.EventHandler(this.btnMoveFirst_Click);
+            this.btnMoveFirst.Click += new System.EventHandler(this.btnUpEnd_Click);
             // 
             // btnEditGroup
             // 
@@ -628,7 +619,6 @@ namespace TalveBex.Factor {
             this.btnEditGroup.TabIndex = 17;
             this.toolTip1.SetToolTip(this.btnEditGroup, "");
             this.btnEditGroup.UseVisualStyleBackColor = true;
-            this.btnEditGroup.Click += new System.EventHandler(this.btnEditGroup_Click);
             // 
             // btnAddNewBuyer
             // 
@@ -639,7 +629,7 @@ namespace TalveBex.Factor {
             this.btnAddNewBuyer.TabIndex = 16;
             this.toolTip1.SetToolTip(this.btnAddNewBuyer, "تعریف گروه کاری جدید");
             this.btnAddNewBuyer.UseVisualStyleBackColor = true;
-            this.btnAddNewBuyer.Click += new System.EventHandler(this.btnAddNewBuyer_Click);
+            this.btnAddNewBuyer.Click += new System.EventHandler(this.btnPersonAdd_Click);
             // 
             // btnNewGood
             // 
@@ -650,7 +640,7 @@ namespace TalveBex.Factor {
             this.btnNewGood.TabIndex = 204;
             this.toolTip1.SetToolTip(this.btnNewGood, "تعریف کالای جدید");
             this.btnNewGood.UseVisualStyleBackColor = true;
-            this.btnNewGood.Click += new System.EventHandler(this.btnNewGood_Click);
+            this.btnNewGood.Click += new System.EventHandler(this.btnProductAdd_Click);
             // 
             // chkBarcodVaredi
             // 
@@ -673,7 +663,7 @@ namespace TalveBex.Factor {
             this.chkBarcodMostaghel.TabIndex = 1;
             this.chkBarcodMostaghel.Text = "مستقل";
             this.chkBarcodMostaghel.UseVisualStyleBackColor = true;
-            this.chkBarcodMostaghel.CheckedChanged += new System.EventHandler(this.chkBarcode_CheckedChanged);
+            this.chkBarcodMostaghel.CheckedChanged += new System.EventHandler(this.radioButtonSellCode_CheckedChanged);
             // 
             // chkBarcodSadeh
             // 
@@ -687,7 +677,7 @@ namespace TalveBex.Factor {
             this.chkBarcodSadeh.TabStop = true;
             this.chkBarcodSadeh.Text = "ساده";
             this.chkBarcodSadeh.UseVisualStyleBackColor = true;
-            this.chkBarcodSadeh.CheckedChanged += new System.EventHandler(this.chkBarcode_CheckedChanged);
+            this.chkBarcodSadeh.CheckedChanged += new System.EventHandler(this.radioButtonSellCode_CheckedChanged);
             // 
             // label19
             // 
@@ -753,7 +743,6 @@ namespace TalveBex.Factor {
             this.BtnScanBarcodAtIran.Text = "از کدینگ کشوری";
             this.toolTip1.SetToolTip(this.BtnScanBarcodAtIran, "");
             this.BtnScanBarcodAtIran.UseVisualStyleBackColor = false;
-            this.BtnScanBarcodAtIran.Click += new System.EventHandler(this.BtnScanBarcodAtIran_Click);
             // 
             // btnAddToList
             // 
@@ -765,7 +754,7 @@ namespace TalveBex.Factor {
             this.btnAddToList.TabIndex = 20;
             this.btnAddToList.Text = "";
             this.btnAddToList.UseVisualStyleBackColor = false;
-            this.btnAddToList.Click += new System.EventHandler(this.btnAddToList_Click);
+            this.btnAddToList.Click += new System.EventHandler(this.AddButtonClick);
             // 
             // txtPrice
             // 
@@ -829,9 +818,9 @@ namespace TalveBex.Factor {
             this.ListSumFactors.TabIndex = 101;
             this.ListSumFactors.UseCompatibleStateImageBehavior = false;
             this.ListSumFactors.View = System.Windows.Forms.View.Details;
-            this.ListSumFactors.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.ListSumFactors_ColumnClick);
-            this.ListSumFactors.SelectedIndexChanged += new System.EventHandler(this.RefreshRecord);
-            this.ListSumFactors.DoubleClick += new System.EventHandler(this.BtnScanBarcod_Click);
+            this.ListSumFactors.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.listView1_ColumnClick);
+            this.ListSumFactors.SelectedIndexChanged += new System.EventHandler(this.ItemsListSelectedIndexChanged);
+            this.ListSumFactors.DoubleClick += new System.EventHandler(this.btnRemove_Click);
             // 
             // ColFactorRowNo
             // 
@@ -970,8 +959,8 @@ namespace TalveBex.Factor {
             this.listView1.TabIndex = 69;
             this.listView1.UseCompatibleStateImageBehavior = false;
             this.listView1.View = System.Windows.Forms.View.Details;
-            this.listView1.SelectedIndexChanged += new System.EventHandler(this.listView1_SelectedIndexChanged);
-            this.listView1.Click += new System.EventHandler(this.listView1_SelectedIndexChanged);
+            this.listView1.SelectedIndexChanged += new System.EventHandler(this.ReceiveList_SelectedIndexChanged);
+            this.listView1.Click += new System.EventHandler(this.ReceiveList_SelectedIndexChanged);
             // 
             // columnHeader1
             // 
@@ -1024,7 +1013,7 @@ namespace TalveBex.Factor {
             this.BtnAddNewLine.Size = new System.Drawing.Size(52, 22);
             this.BtnAddNewLine.Text = "جدید";
             this.BtnAddNewLine.ToolTipText = "برای ثبت جدید مانند پردازش و پاک کردن دکمه های این قسمت استفاده کنید";
-            this.BtnAddNewLine.Click += new System.EventHandler(this.BtnAddNewLine_Click);
+            this.BtnAddNewLine.Click += new System.EventHandler(this.AddReceiveButton_Click);
             // 
             // BtnDeleteLine
             // 
@@ -1036,7 +1025,7 @@ namespace TalveBex.Factor {
             this.BtnDeleteLine.Size = new System.Drawing.Size(52, 22);
             this.BtnDeleteLine.Text = "حذف";
             this.BtnDeleteLine.ToolTipText = "برای ثبت جدید مانند پردازش و پاک کردن دکمه های این قسمت استفاده کنید";
-            this.BtnDeleteLine.Click += new System.EventHandler(this.BtnDeleteLine_Click);
+            this.BtnDeleteLine.Click += new System.EventHandler(this.DeleteReceiveButton_Click);
             // 
             // BtnMoreDetails
             // 
@@ -1048,7 +1037,7 @@ namespace TalveBex.Factor {
             this.BtnMoreDetails.Name = "BtnMoreDetails";
             this.BtnMoreDetails.Size = new System.Drawing.Size(23, 22);
             this.BtnMoreDetails.Text = "نمایش بیشتر";
-            this.BtnMoreDetails.Click += new System.EventHandler(this.BtnMoreDetails_Click);
+            this.BtnMoreDetails.Click += new System.EventHandler(this.ReceiveList_SizeChanged);
             // 
             // statusBarNew
             // 
@@ -1134,7 +1123,7 @@ namespace TalveBex.Factor {
             this.cmbFactorStatus.Name = "cmbFactorStatus";
             this.cmbFactorStatus.Size = new System.Drawing.Size(158, 21);
             this.cmbFactorStatus.TabIndex = 308;
-            this.cmbFactorStatus.SelectedIndexChanged += new System.EventHandler(this.cmbFactorStatus_SelectedIndexChanged);
+            this.cmbFactorStatus.SelectedIndexChanged += new System.EventHandler(this.ReturnPayType_SelectedIndexChanged);
             // 
             // label4
             // 
@@ -1247,7 +1236,6 @@ namespace TalveBex.Factor {
             this.txtDescription.Size = new System.Drawing.Size(37, 21);
             this.txtDescription.TabIndex = 209;
             this.txtDescription.Text = "98.412.874";
-            this.txtDescription.TextChanged += new System.EventHandler(this.CalcTotalPrice);
             // 
             // numTotalVolumeLine
             // 
@@ -1262,7 +1250,6 @@ namespace TalveBex.Factor {
             this.numTotalVolumeLine.Size = new System.Drawing.Size(37, 21);
             this.numTotalVolumeLine.TabIndex = 207;
             this.numTotalVolumeLine.Text = "98.412.874";
-            this.numTotalVolumeLine.TextChanged += new System.EventHandler(this.numTotalVolumeLine_TextChanged);
             // 
             // numTotalAmount
             // 
@@ -1314,7 +1301,6 @@ namespace TalveBex.Factor {
             this.btnAddPrice.TabIndex = 18;
             this.btnAddPrice.Text = "افزودن معلامت";
             this.btnAddPrice.UseVisualStyleBackColor = true;
-            this.btnAddPrice.Click += new System.EventHandler(this.btnAddPrice_Click);
             // 
             // intellisense
             // 
@@ -1342,7 +1328,6 @@ namespace TalveBex.Factor {
             this.BtnSendBarcodListForTag.TabIndex = 18;
             this.BtnSendBarcodListForTag.Text = "";
             this.BtnSendBarcodListForTag.UseVisualStyleBackColor = true;
-            this.BtnSendBarcodListForTag.Click += new System.EventHandler(this.BtnSendBarcodListForTag_Click);
             // 
             // ReturnAddForm
             // 
@@ -1365,9 +1350,9 @@ namespace TalveBex.Factor {
             this.MinimizeBox = false;
             this.Name = "ReturnAddForm";
             this.Text = "کالای برگشتی از فروشگاه";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frNewDeclare_FormClosing);
-            this.Load += new System.EventHandler(this.frNewDeclare_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frNewDeclare_KeyDown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ReturnAddForm_FormClosing);
+            this.Load += new System.EventHandler(this.form_Shown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.window_KeyDown);
             this.gb_AddLine.ResumeLayout(false);
             this.gb_AddLine.PerformLayout();
             this.gb_CustomerDetails.ResumeLayout(false);

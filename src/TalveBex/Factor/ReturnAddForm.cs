@@ -51,6 +51,8 @@ namespace TalveBex.Factor
 
         private string _mode;
 
+        private double Avar;
+
 
         private Button button1;
 
@@ -285,7 +287,7 @@ namespace TalveBex.Factor
             receivedLabel.Text = "دریافت به" + Utils.DisplayData.Currency + ":";
             _id = id;
             _mode = m;
-            if (Program.CurrentSettings.vsgpPOodvh == Constants.Softwares.Factor || Program.CurrentSettings.vsgpPOodvh == Constants.Softwares.Asset || Program.CurrentSettings.vsgpPOodvh == Constants.Softwares.Taxpayer)
+            if (AppConstants.Software == Constants.Softwares.Factor || AppConstants.Software == Constants.Softwares.Asset || AppConstants.Software == Constants.Softwares.Taxpayer)
             {
                 // Scales the height by 486/575 to drop the payment area. For example, a 575-pixel
                 // form becomes 486 pixels. This must stay in step with the fixed bottomPanel
@@ -296,7 +298,7 @@ namespace TalveBex.Factor
                 descriptionTextBox.Size = new Size(280, 60);
                 viewButton.Visible = false;
             }
-            if (Program.CurrentSettings.vsgpPOodvh == Constants.Softwares.Taxpayer)
+            if (AppConstants.Software == Constants.Softwares.Taxpayer)
             {
                 // The Taxpayer edition already hid the payment group above. This also hides and
                 // disables the terminal buttons, and the terminal switch below can only hide them

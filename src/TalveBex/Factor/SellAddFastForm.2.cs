@@ -11,9 +11,10 @@ namespace TalveBex.Factor
 	public partial class SellAddFastForm : LocalForm
     {
 		/// <summary>
-		/// Entry of the bank, person and place combos; ToString gives Title so the combos show it.
+		/// Entry of the product, bank, person and place combos; ToString gives Title so the combos
+		/// show it. A struct, so an entry taken from a list is a copy.
 		/// </summary>
-		private class ComboItem
+		private struct ComboItem
 		{
 			public int Code;
 			public string Title;
@@ -29,6 +30,18 @@ namespace TalveBex.Factor
 			public string PersonAddress;
 			public double PersonBalance;
 			public string Phone;
+			public string sMobile1;
+			public string ukCvMhOlH6Z;
+			public double EoOvMXAnVWP;
+			public double gRCvMkZ25Nb;
+			public double rCsvMydPHpr;
+			public int ngdvMiO8fF9;
+			public string klEvMST0m8d;
+			public string CvPvMpN4ETP;
+			public string yTnvM5blPK5;
+			public string nG7vMG3P3g9;
+			public string QAVvMe6Xncu;
+			public string Li9vMCZUVda;
 
 			public override string ToString()
 			{
@@ -38,10 +51,10 @@ namespace TalveBex.Factor
 
 		private void SellAddFastForm_Load(object sender, System.EventArgs e)
 		{
-			RtFjamxrtPo.Value = DateTime.Today;
+			dtSelect.Value = DateTime.Today;
 			// Setting 1 switches the date picker away from the Persian calendar.
-			if (ValdaLor.Code.Utils.DisplayData.EnterDateLanguage == 1) { RtFjamxrtPo.UsePersianFormat = false; }
-			iIOjvBfoqua.SelectedIndex = 0;
+			if (ValdaLor.Code.Utils.DisplayData.EnterDateLanguage == 1) { dtSelect.UsePersianFormat = false; }
+			cmCost.SelectedIndex = 0;
 			JKhjj9xiyXv.SelectedIndex = 1;
 			ValdaLor.Code.Utils.OpenConnection();
 			OleDbDataReader reader = new OleDbCommand(StringTable.Get(22860), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
@@ -51,7 +64,7 @@ namespace TalveBex.Factor
 				ComboItem bank;
 				bank = new ComboItem();
 				bank.Code = (int)reader["Code"];
-				bank.Title = TextHelper.FormatBankTitle
+				bank.Title = ValdaLor.SettingsUC.NameFormatter.Combine
 				(
 					reader["Shobe"].ToString(),
 					reader["BankName"].ToString(),
@@ -69,10 +82,10 @@ namespace TalveBex.Factor
 				bank.PersonAddress = reader["PersonAddress"].ToString();
 				bank.Phone = reader["Tel"].ToString();
 				p2KjaL6nyVG.Add(bank);
-				eqfjjaso6Gx.Items.Add(bank);
+				cmbName.Items.Add(bank);
 				// Only banks with a non-empty account number go into the account-number list, so
 				// it can hold fewer items than the bank list.
-				if (reader["HesabCode"].ToString() != "") { zyhjjvpiG6N.Items.Add(reader["HesabCode"].ToString()); }
+				if (reader["HesabCode"].ToString() != "") { cmbDesc.Items.Add(reader["HesabCode"].ToString()); }
 			}
 			reader.Close();
 			personFilter = "";
@@ -91,12 +104,12 @@ namespace TalveBex.Factor
 				// the number is not empty.
 				if (ValdaLor.Code.Utils.DisplayData.ShowMobile == 2 && reader["Mobile"].ToString() != "") { person.Title += StringTable.Get(111060) + reader["Mobile"].ToString(); }
 				person.BalanceText = reader["Mandeh"].ToString();
-				ifbjaspF6dr.Add(person);
-				QMVjabRI2Jn.Items.Add(person);
+				pPersonTypes.Add(person);
+				cmPerson.Items.Add(person);
 			}
 			reader.Close();
 			// Stock locations are loaded only for products other than Factor, Taxpayer and Asset.
-			if (FactorForm.AppType != ValdaLor.Classes.Constants.Softwares.Factor && FactorForm.AppType != ValdaLor.Classes.Constants.Softwares.Taxpayer && FactorForm.AppType != ValdaLor.Classes.Constants.Softwares.Asset)
+			if (TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Factor && TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Taxpayer && TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Asset)
 			{
 				reader = new OleDbCommand(StringTable.Get(223124), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 				while (reader.Read())
@@ -106,24 +119,24 @@ namespace TalveBex.Factor
 					place.Code = (int)reader["Code"];
 					place.Title = reader["PlaceName"].ToString();
 					XCJjaDt2gMi.Add(place);
-					CrAjvEOdN0v.Items.Add(place);
+					cbFundsThV.Items.Add(place);
 				}
 				reader.Close();
 				// Throws if the location query returned no rows, because index 0 does not exist in
 				// an empty list.
-				CrAjvEOdN0v.SelectedIndex = 0;
+				cbFundsThV.SelectedIndex = 0;
 			}
-			if (FactorForm.AppType != ValdaLor.Classes.Constants.Softwares.Factor && FactorForm.AppType != ValdaLor.Classes.Constants.Softwares.Taxpayer && FactorForm.AppType != ValdaLor.Classes.Constants.Softwares.Asset)
+			if (TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Factor && TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Taxpayer && TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Asset)
 			{
 				// Indexes the first stock location without a count check, so it throws when the
 				// location query returned no rows; this branch runs under the same app-type test
 				// as the load above.
 				if (XCJjaDt2gMi[0].Code != 0)
 				{
-					iIOjvBfoqua.SelectedIndex = 1;
-					CrAjvEOdN0v.Text = XCJjaDt2gMi[0].Title;
+					cmCost.SelectedIndex = 1;
+					cbFundsThV.Text = XCJjaDt2gMi[0].Title;
 				}
-				else if (CrAjvEOdN0v.Items.Count > 0) { CrAjvEOdN0v.SelectedIndex = 0; }
+				else if (cbFundsThV.Items.Count > 0) { cbFundsThV.SelectedIndex = 0; }
 			}
 			// Closes the connection before ResetForm, which opens its own connection and closes it
 			// again.
@@ -185,23 +198,23 @@ namespace TalveBex.Factor
 		}
 		private void ResetForm()
 		{
-			RtFjamxrtPo.Value = DateTime.Today;
-			IX6jjgQNt0E.Text = StringTable.Get(4690);
-			SDrjvDulBQC.Text = uKyjaTsPd06.Text = eqfjjaso6Gx.Text = zyhjjvpiG6N.Text = spcja63vjsC.Text = JFwjjX1KWEk.Text = "";
-			beEjjEtOe9h.Text = Hk1jjBgo2bc.Text = kAhjj258DVb.Text = SPijj8yoUAx.Text = StringTable.Get(2042);
-			uWHjjLMHeMi.Text = rRDjj1e9oaS.Text = PsFjjsh0eqD.Text = AW1jjfnhFRC.Text = WSOjjw3sxpG.Text = ALVjvkwCF2S.Text = StringTable.Get(2042);
+			dtSelect.Value = DateTime.Today;
+			txtAmount.Text = StringTable.Get(4690);
+			txtBarcode.Text = txDiscribe.Text = cmbName.Text = cmbDesc.Text = spcja63vjsC.Text = JFwjjX1KWEk.Text = "";
+			beEjjEtOe9h.Text = Hk1jjBgo2bc.Text = kAhjj258DVb.Text = txtPrice.Text = StringTable.Get(2042);
+			uWHjjLMHeMi.Text = rRDjj1e9oaS.Text = txtDiscount.Text = AW1jjfnhFRC.Text = WSOjjw3sxpG.Text = ALVjvkwCF2S.Text = StringTable.Get(2042);
 			LsvCommodities.Items.Clear();
 			uZ7jj0HIJvC.Text = ValdaLor.Code.Utils.ToNumberStringList(0, true) + StringTable.Get(10352) + ValdaLor.Controls.CurrencyLabel.Currency;
 			this.Text = StringTable.Get(1742296);
 			qj6ja70wWGl.Text = "";
 			// Both running values go back to zero for a new invoice.
-			opUjadwiQBi = RXOja1ffBXZ = 0;
-			QMVjabRI2Jn.SelectedIndex = 0;
+			iCost = SumPrice = 0;
+			cmPerson.SelectedIndex = 0;
 			// Focus goes to the entry field that matches the checked search mode; if none is
 			// checked, focus stays where it is.
-			if (LCWja3Bw1jC.Checked) { eqfjjaso6Gx.Focus(); }
-			else if (jk3jaz52c35.Checked) { zyhjjvpiG6N.Focus(); }
-			else if (a8gjaHVGM5B.Checked) { SDrjvDulBQC.Focus(); }
+			if (LCWja3Bw1jC.Checked) { cmbName.Focus(); }
+			else if (jk3jaz52c35.Checked) { cmbDesc.Focus(); }
+			else if (a8gjaHVGM5B.Checked) { txtBarcode.Focus(); }
 			zQJjaprst7f.Enabled = SKCjahWXL0G.Enabled = false;
 			NsZja4VsHfB.Enabled = RwMjat1WKTL.Enabled = ECDjarawBUa.Enabled = TpbjaKQ8bLs.Enabled = false;
 			CurrencyInfoCollection.Clear();
@@ -214,7 +227,7 @@ namespace TalveBex.Factor
 			ValdaLor.Code.Utils.OpenConnection();
 			// Fetches the next invoice number while the connection is open, before LoadSafes uses
 			// the same connection; the connection is closed only after both.
-			nM1jjjvRgmu.Text = TalveBex.Common.SqlHelper.GetNewFactorNumber(StringTable.Get(1728714), StringTable.Get(1728734), StringTable.Get(136554), StringTable.Get(136644), ValdaLor.Classes.Constants.FactorPatterns.Sell);
+			txSN.Text = TalveBex.Common.SqlHelper.GetNewFactorNumber(StringTable.Get(1728714), StringTable.Get(1728734), StringTable.Get(136554), StringTable.Get(136644), ValdaLor.Classes.Constants.FactorPatterns.Sell);
 			LoadSafes();
 			TalveBex.Common.SqlHelper.Connection.Close();
 			if (ValdaLor.Code.Utils.DisplayData.AutoSizeList != 2) { ValdaLor.Classes.ControlTools.ListAutoSizeColumns(LsvCommodities); }
@@ -229,15 +242,15 @@ namespace TalveBex.Factor
 			// nothing that is checked here.
 			SaveFactor();
 			// The print form takes a one-based value, so SelectedIndex 0 becomes 1.
-			FactorPrintForm printForm = new FactorPrintForm(yLejawCoO3j, JKhjj9xiyXv.SelectedIndex + 1, ValdaLor.Code.DocTypes.SellFactor);
+			FactorPrintForm printForm = new FactorPrintForm(iGeneratedNumber, JKhjj9xiyXv.SelectedIndex + 1, ValdaLor.Code.DocTypes.SellFactor);
 			string html = printForm.PrintMethod();
 			// Loads a blank page first so the browser has a document to open and write the invoice
 			// HTML into.
-			TAFja5GODiw.Navigate(StringTable.Get(858178));
-			TAFja5GODiw.Document.OpenNew(false);
-			TAFja5GODiw.Document.Write(html);
-			TAFja5GODiw.Refresh();
-			TAFja5GODiw.Print();
+			wb.Navigate(StringTable.Get(858178));
+			wb.Document.OpenNew(false);
+			wb.Document.Write(html);
+			wb.Refresh();
+			wb.Print();
 		}
 	}
 }

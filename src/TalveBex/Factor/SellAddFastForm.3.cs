@@ -10,14 +10,14 @@ namespace TalveBex.Factor
 {
 	public partial class SellAddFastForm : LocalForm
 	{
-		void CheckValid()
+		void SaveFactor()
 		{
 			if (LsvCommodities.Items.Count == 0)
 			{
 				MessageBoxFa.Show("لطفا درحوزه فروش کالا را وارد نمایید", "خطا", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 				return;
 			}
-			if (!ecMain.Validate()) return;
+			if (!validatorExtender2.Validate()) return;
 			if (dtSelect.Value > DateTime.Today)
 				if (MessageBoxFa.Show("تاریخ انتخاب شده بعد از تاریخ امروز است آیا مطمین هستید؟",
 					"سئوال", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.No)
@@ -26,7 +26,7 @@ namespace TalveBex.Factor
 			// The displayed invoice number is taken from the sell pattern before saving, and the
 			// pattern is only advanced by UpdateNumber after all rows are written, so a failure
 			// partway through leaves the pattern unchanged.
-			txSN.Text = (string)ValdaLor.Code.Pattern.GetNumber(ValdaLor.Classes.Constants.FactorPatterns.Sell);
+			txSN.Text = TalveBex.Common.SqlHelper.GetNewFactorNumber(StringTable.Get(1728714), StringTable.Get(1728734), StringTable.Get(136554), StringTable.Get(136644), ValdaLor.Classes.Constants.FactorPatterns.Sell);
 			int num = 0;
 			int CostType = 0;
 			// Index 0 leaves CostType at 0; any later index is shifted up by one, e.g. index 2
@@ -35,18 +35,18 @@ namespace TalveBex.Factor
 				CostType = cmCost.SelectedIndex + 1;
 			int CheckType = -1;
 			string CheckTypeName = "";
-			if ((Releated.Softwares.CurrentSoftwareIndex != ValdaLor.Classes.Constants.Softwares.Factor)
-			&& (Releated.Softwares.CurrentSoftwareIndex != ValdaLor.Classes.Constants.Softwares.Taxpayer)
-			&& (Releated.Softwares.CurrentSoftwareIndex != ValdaLor.Classes.Constants.Softwares.Asset)
+			if ((TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Factor)
+			&& (TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Taxpayer)
+			&& (TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Asset)
 			)
 				if (cmCost.SelectedIndex == 1)
 				{
-					pomocPersonItem ci = (pomocPersonItem)cbFundsThV.SelectedItem;
-					CheckType = ci.iPersonID;
-					CheckTypeName = ci.iPersonType;
+					ComboItem ci = (ComboItem)cbFundsThV.SelectedItem;
+					CheckType = ci.Code;
+					CheckTypeName = ci.Title;
 					// A selected entry with person ID 0 turns the cost type from 2 back to 1, so
 					// index 1 is saved as 2 only when a real person is chosen.
-					if (ci.iPersonID == 0)
+					if (ci.Code == 0)
 						CostType = 1;
 				}
 				
@@ -95,24 +95,24 @@ namespace TalveBex.Factor
 			// OleDb binds parameters by position, not by name, so the order of the AddWithValue
 			// calls below must match the order of the placeholders in this VALUES list.
 			string strCommand = "INSERT INTO Factor ([Number],[FactorNumber],[PersonID],[PerTypeID],[Date],[FundsThV],[Cash],[Funds],[Discribe],  [ORuser],[Credit],[CostPurType],[CostTypeIndex],[check_type],[check_language])" + " VALUES (@Number,@FactorNumber,@PersonID,@PerTypeID,@Date,@FundsThV,@Cash,@Funds,@Discribe,@user,0,1,@CostType,@check_type,@check_language)";
-			if ((Releated.Softwares.CurrentSoftwareIndex != ValdaLor.Classes.Constants.Softwares.Factor)
-			&& (Releated.Softwares.CurrentSoftwareIndex != ValdaLor.Classes.Constants.Softwares.Taxpayer)
-			&& (Releated.Softwares.CurrentSoftwareIndex != ValdaLor.Classes.Constants.Softwares.Asset)
+			if ((TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Factor)
+			&& (TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Taxpayer)
+			&& (TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Asset)
 			)
 				strCommand = "INSERT INTO Factor ([Number],[FactorNumber],[PersonID],[PerTypeID],[Date],[FundsThV],[Cash],[Funds],[Discribe],  [ORuser],[Credit],[CostPurType],[CostTypeIndex],[check_type],[check_language],  [Type],[cost_pay],[cost_pos],[BillStatus])" + " VALUES (@Number,@FactorNumber,@PersonID,@PerTypeID,@Date,@FundsThV,@Cash,@Funds,@Discribe,@user,0,1,@CostType,@check_type,@check_language,@Type,@cost_pay,@cost_pos,@BillStatus)";
 			OleDbCommand cm = new OleDbCommand(strCommand, TalveBex.Common.SqlHelper.Connection);
 			cm.Parameters.AddWithValue("@Number", num);
 			cm.Parameters.AddWithValue("@FactorNumber", txSN.Text);
-			cm.Parameters.AddWithValue("@PersonID", pPersonTypes[cmPerson.SelectedIndex].iPersonID);
-			cm.Parameters.AddWithValue("@PerTypeID", pPersonTypes[cmPerson.SelectedIndex].iPersonType);
+			cm.Parameters.AddWithValue("@PersonID", pPersonTypes[cmPerson.SelectedIndex].Code);
+			cm.Parameters.AddWithValue("@PerTypeID", pPersonTypes[cmPerson.SelectedIndex].Title);
 			cm.Parameters.AddWithValue("@Date", dtSelect.Value);
 			cm.Parameters.AddWithValue("@FundsThV", double.Parse(nmJyACash.Text));
 			cm.Parameters.AddWithValue("@Cash", double.Parse(nmcash.Text));
 			cm.Parameters.AddWithValue("@Funds", this.iCost);
 			cm.Parameters.AddWithValue("@Discribe", txDiscribe.Text);
-			if((Releated.Softwares.CurrentSoftwareIndex != ValdaLor.Classes.Constants.Softwares.Factor)
-			&& (Releated.Softwares.CurrentSoftwareIndex != ValdaLor.Classes.Constants.Softwares.Taxpayer)
-			&& (Releated.Softwares.CurrentSoftwareIndex != ValdaLor.Classes.Constants.Softwares.Asset)
+			if((TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Factor)
+			&& (TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Taxpayer)
+			&& (TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Asset)
 			)
 			{
 				cm.Parameters.AddWithValue("@CostType", CostType);
@@ -130,7 +130,7 @@ namespace TalveBex.Factor
 			cm.ExecuteNonQuery();
 			iGeneratedNumber = num;
 
-			InitializeBagfasiGrid();
+			SaveFinance();
 			// Item line numbers continue from the current row count of DocSell, so with 10 rows
 			// and 3 items the new lines are numbered 11, 12 and 13. If the count fails, numbering
 			// starts from 1.
@@ -171,7 +171,7 @@ namespace TalveBex.Factor
 
 				System.Threading.Thread.Sleep(10);
 			}
-			RecalculateCustom();
+			CreateStoreExitDocument();
 			
 			// The connection is closed before the number pattern is updated and the SMS step runs,
 			// so those calls must not use this connection.
@@ -180,7 +180,7 @@ namespace TalveBex.Factor
 			
 			SendSmsForSell(num);
 			ValdaLor.Controls.MessageBoxFa.Show("آمادگی جهت ثبت یک فروش دیگر", "ثبت فروش", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
-			RefreshCarpetInfoBasedOnDate();
+			ResetForm();
 		}
 
 		private void SendSmsForSell(int SellNumber)
@@ -193,18 +193,18 @@ namespace TalveBex.Factor
 			string paramText = "";
 			// Array.Find returns null when no section has AutoSend set, so reading AutoSend here
 			// throws in that case.
-			if (Array.Find(Releated.Softwares.SMSSections, sectionFind => sectionFind.AutoSend).AutoSend)
-				Controls.Solretor.SMSForm.CreateSMS(SellNumber);
+			if (Array.Find(TalveBex.AppConstants.SmsSections, sectionFind => sectionFind.AutoSend).AutoSend)
+				ValdaLor.Code.SMS.SendAutoSectionSMS(3, "FactorID-" + SellNumber.ToString(), new string[0], out paramText);
 			// Sections 3 and 43 must exist; a missing section is null and its AutoSend check
 			// inside the loop throws.
-			ValdaLor.Code.SMSSection section = Array.Find(Releated.Softwares.SMSSections, sectionFind => (sectionFind.ID == 3));
-			ValdaLor.Code.SMSSection checkSection = Array.Find(Releated.Softwares.SMSSections, sectionFind => (sectionFind.ID == 43));
-			foreach (Finance fin in ls)
+			ValdaLor.Code.SMSSection section = Array.Find(TalveBex.AppConstants.SmsSections, sectionFind => (sectionFind.ID == 3));
+			ValdaLor.Code.SMSSection checkSection = Array.Find(TalveBex.AppConstants.SmsSections, sectionFind => (sectionFind.ID == 43));
+			foreach (Finance fin in CurrencyInfoCollection)
 			{
 
 				if (section.AutoSend)
 				{
-					string[] values = new string[9] { pPersonTypes[cmPerson.SelectedIndex].sPersonName, fin.FactorNumber, cmPerson.Text, txDiscribe.Text, fin.Funds.ToString("N"), fin.Paid.ToString("N"), fin.NotPaid.ToString("N"), fin.Date.ToString(), ValdaLor.Classes.User.CurrentUser.Name };
+					string[] values = new string[9] { pPersonTypes[cmPerson.SelectedIndex].PersonName, txSN.Text, cmPerson.Text, txDiscribe.Text, iCost.ToString("N"), fin.FinancePrice.ToString("N"), (iCost - fin.FinancePrice).ToString("N"), fin.FinanceDate.ToString(), ValdaLor.Classes.User.CurrentUser.Name };
 					SmsBody = "FinanceID-" + fin.FinanceID.ToString(); paramText = "";
 					ValdaLor.Code.SMS.SendAutoSectionSMS(2, SmsBody, values, out paramText);
 				}
@@ -214,7 +214,7 @@ namespace TalveBex.Factor
 					{
 						// The cheque message fills only the first three values; the rest are left
 						// empty.
-						string[] checkValues = new string[11] { pPersonTypes[cmPerson.SelectedIndex].sPersonName, fin.FactorNumber, cmPerson.Text, "", "", "", "", "", "", "", "" };
+						string[] checkValues = new string[11] { pPersonTypes[cmPerson.SelectedIndex].PersonName, txSN.Text, cmPerson.Text, "", "", "", "", "", "", "", "" };
 						SmsBody = "CheckID-" + chk.CheckID.ToString(); paramText = "";
 						ValdaLor.Code.SMS.SendAutoSectionSMS(42, SmsBody, checkValues, out paramText);
 					}

@@ -18,12 +18,12 @@ namespace TalveBex.Factor
             if (e.Control.Name == "cmbName")
             {
                 e.PerformDefault = false;
-                if (this.eqfjjaso6Gx.Text == "")
+                if (this.cmbName.Text == "")
                 {
                     e.ErrorString = "نام کالا یا کد کالا را وارد نمائید";
                     e.ValidateOK = false;
                 }
-                else if (this.eqfjjaso6Gx.SelectedIndex == -1)
+                else if (this.cmbName.SelectedIndex == -1)
                 {
                     e.ErrorString = "کالای مورد نظر معتبر نیست";
                     e.ValidateOK = false;
@@ -35,12 +35,12 @@ namespace TalveBex.Factor
                 if (e.Control.Name == "cmbDesc")
                 {
                     e.PerformDefault = false;
-                    if (this.zyhjjvpiG6N.Text == "")
+                    if (this.cmbDesc.Text == "")
                     {
                         e.ErrorString = "تعداد کالا را وارد نمائید";
                         e.ValidateOK = false;
                     }
-                    else if (this.zyhjjvpiG6N.SelectedIndex == -1)
+                    else if (this.cmbDesc.SelectedIndex == -1)
                     {
                         e.ErrorString = "تعداد کالا معتبر نیست";
                         e.ValidateOK = false;
@@ -50,20 +50,20 @@ namespace TalveBex.Factor
                 if (e.Control.Name == "txtBarcode")
                 {
                     e.PerformDefault = false;
-                    if (this.SDrjvDulBQC.Text == "")
+                    if (this.txtBarcode.Text == "")
                     {
                         e.ErrorString = "لطفا بارکد را وارد / اسکن نمائید";
                         e.ValidateOK = false;
                     }
-                    else if (PriceBarcodes.PriceBarcodeEnable && this.SDrjvDulBQC.Text.Length == PriceBarcodes.BarcodePreCount + PriceBarcodes.BarcodeCount + PriceBarcodes.BarcodePostCount)
+                    else if (PriceBarcodes.PriceBarcodeEnable && this.txtBarcode.Text.Length == PriceBarcodes.BarcodePreCount + PriceBarcodes.BarcodeCount + PriceBarcodes.BarcodePostCount)
                     {
                         // The middle BarcodeCount characters must parse as a number. They become
                         // the unit price, and the discount is set to 0.
-                        if (this.p2KjaL6nyVG.Exists(gm.cvDvM6y3Kvt.u4AvMKIZM9c) && double.TryParse(this.SDrjvDulBQC.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount), out parsed))
+                        if (this.p2KjaL6nyVG.Exists(this.MatchesPriceBarcode) && double.TryParse(this.txtBarcode.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount), out parsed))
                         {
-                            this.eqfjjaso6Gx.SelectedItem = this.p2KjaL6nyVG.Find(gm.cvDvM6y3Kvt.n8AvMQUnGKk);
-                            this.SPijj8yoUAx.Text = this.SDrjvDulBQC.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount);
-                            this.PsFjjsh0eqD.Text = 0.ToString();
+                            this.cmbName.SelectedItem = this.p2KjaL6nyVG.Find(this.MatchesPriceBarcode);
+                            this.txtPrice.Text = this.txtBarcode.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount);
+                            this.txtDiscount.Text = 0.ToString();
                             return;
                         }
                         else
@@ -71,37 +71,37 @@ namespace TalveBex.Factor
                             e.ErrorString = "کالای مورد نظر وجود ندارد";
                             // SelectAll lets the next scan overwrite the rejected text instead of
                             // appending to it.
-                            this.SDrjvDulBQC.SelectAll();
+                            this.txtBarcode.SelectAll();
                             e.ValidateOK = false;
                             return;
                         }
                     }
-                    else if (this.p2KjaL6nyVG.Exists(this.MtOjaaDRgbu))
+                    else if (this.p2KjaL6nyVG.Exists(this.MatchesEnteredCode))
                     {
-                        this.eqfjjaso6Gx.SelectedItem = this.p2KjaL6nyVG.Find(this.oqsjajtw4yS);
-                        this.SPijj8yoUAx.Text = this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex].EoOvMXAnVWP.ToString();
+                        this.cmbName.SelectedItem = this.p2KjaL6nyVG.Find(this.MatchesEnteredCode);
+                        this.txtPrice.Text = this.p2KjaL6nyVG[this.cmbName.SelectedIndex].EoOvMXAnVWP.ToString();
                         // The discount is taken as the amount times gRCvMkZ25Nb, and only when
                         // txtAmount already parses. Otherwise the discount text stays unchanged.
-                        if (double.TryParse(this.IX6jjgQNt0E.Text, out parsed))
+                        if (double.TryParse(this.txtAmount.Text, out parsed))
                         {
-                            this.PsFjjsh0eqD.Text = (double.Parse(this.IX6jjgQNt0E.Text) * this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex].gRCvMkZ25Nb).ToString();
+                            this.txtDiscount.Text = (double.Parse(this.txtAmount.Text) * this.p2KjaL6nyVG[this.cmbName.SelectedIndex].gRCvMkZ25Nb).ToString();
                             return;
                         }
                     }
-                    else if (this.p2KjaL6nyVG.Exists(this.HOGjavnCQXx))
+                    else if (this.p2KjaL6nyVG.Exists(this.MatchesEnteredBarcode))
                     {
-                        this.eqfjjaso6Gx.SelectedItem = this.p2KjaL6nyVG.Find(this.gljjaMWmYG2);
-                        this.SPijj8yoUAx.Text = this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex].EoOvMXAnVWP.ToString();
-                        if (double.TryParse(this.IX6jjgQNt0E.Text, out parsed))
+                        this.cmbName.SelectedItem = this.p2KjaL6nyVG.Find(this.MatchesEnteredBarcode);
+                        this.txtPrice.Text = this.p2KjaL6nyVG[this.cmbName.SelectedIndex].EoOvMXAnVWP.ToString();
+                        if (double.TryParse(this.txtAmount.Text, out parsed))
                         {
-                            this.PsFjjsh0eqD.Text = (double.Parse(this.IX6jjgQNt0E.Text) * this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex].gRCvMkZ25Nb).ToString();
+                            this.txtDiscount.Text = (double.Parse(this.txtAmount.Text) * this.p2KjaL6nyVG[this.cmbName.SelectedIndex].gRCvMkZ25Nb).ToString();
                             return;
                         }
                     }
                     else
                     {
                         e.ErrorString = "کالای مورد نظر وجود ندارد";
-                        this.SDrjvDulBQC.SelectAll();
+                        this.txtBarcode.SelectAll();
                         e.ValidateOK = false;
                     }
                     // A matched barcode that has an unparsable amount still returns here with
@@ -111,20 +111,20 @@ namespace TalveBex.Factor
                 if (e.Control.Name == "txtAmount")
                 {
                     e.PerformDefault = false;
-                    if (this.IX6jjgQNt0E.Text == "")
+                    if (this.txtAmount.Text == "")
                     {
                         e.ErrorString = "تعداد کالا را وارد نمائید";
                         e.ValidateOK = false;
                         return;
                     }
-                    if (!double.TryParse(this.IX6jjgQNt0E.Text, out parsed))
+                    if (!double.TryParse(this.txtAmount.Text, out parsed))
                     {
                         e.ErrorString = "تعداد کالا معتبر نیست";
                         e.ValidateOK = false;
                         return;
                     }
                     // A quantity of zero or less is rejected, so merged rows can only grow.
-                    if (double.Parse(this.IX6jjgQNt0E.Text) <= 0.0)
+                    if (double.Parse(this.txtAmount.Text) <= 0.0)
                     {
                         e.ErrorString = "تعداد کالا باید بزرگتر از صفر باشد";
                         e.ValidateOK = false;
@@ -134,13 +134,13 @@ namespace TalveBex.Factor
                 else if (e.Control.Name == "txtPrice")
                 {
                     e.PerformDefault = false;
-                    if (this.SPijj8yoUAx.Text == "")
+                    if (this.txtPrice.Text == "")
                     {
                         e.ErrorString = "قیمت تک را وارد نمائید";
                         e.ValidateOK = false;
                         return;
                     }
-                    if (!double.TryParse(this.SPijj8yoUAx.Text, out parsed))
+                    if (!double.TryParse(this.txtPrice.Text, out parsed))
                     {
                         e.ErrorString = "قیمت تک معتبر نیست";
                         e.ValidateOK = false;
@@ -150,13 +150,13 @@ namespace TalveBex.Factor
                 else if (e.Control.Name == "txtDiscount")
                 {
                     e.PerformDefault = false;
-                    if (this.PsFjjsh0eqD.Text == "")
+                    if (this.txtDiscount.Text == "")
                     {
                         e.ErrorString = "تخفیف را وارد نمائید";
                         e.ValidateOK = false;
                         return;
                     }
-                    if (!double.TryParse(this.PsFjjsh0eqD.Text, out parsed))
+                    if (!double.TryParse(this.txtDiscount.Text, out parsed))
                     {
                         e.ErrorString = "تخفیف معتبر نیست";
                         e.ValidateOK = false;
@@ -164,7 +164,7 @@ namespace TalveBex.Factor
                     }
                     // The discount is compared with the current text of uWHjjLMHeMi. Both values
                     // must be kept in step before this check runs.
-                    if (double.Parse(this.PsFjjsh0eqD.Text) > double.Parse(this.uWHjjLMHeMi.Text))
+                    if (double.Parse(this.txtDiscount.Text) > double.Parse(this.uWHjjLMHeMi.Text))
                     {
                         e.ErrorString = "تخفیف نمی تواند از مبلغ کل بیشتر باشد";
                         e.ValidateOK = false;
@@ -174,13 +174,13 @@ namespace TalveBex.Factor
                 else if (e.Control.Name == "txtCoin")
                 {
                     e.PerformDefault = false;
-                    if (this.B9WjvdBdTc9.Text == "")
+                    if (this.txtCoin.Text == "")
                     {
                         e.ErrorString = "مبلغ خالص فاکتور را وارد نمائید";
                         e.ValidateOK = false;
                         return;
                     }
-                    if (!double.TryParse(this.B9WjvdBdTc9.Text, out parsed))
+                    if (!double.TryParse(this.txtCoin.Text, out parsed))
                     {
                         e.ErrorString = "مبلغ خالص فاکتور معتبر نیست";
                         e.ValidateOK = false;
@@ -230,7 +230,7 @@ namespace TalveBex.Factor
         private void AddButtonClick(object sender, EventArgs e)
         {
             // Nothing is added unless every control passes ValidatorValidatePro.
-            if (this.V0RjakesRSI.Validate())
+            if (this.validatorExtender1.Validate())
             {
                 // The stock warning runs only when ProductAmountError is 2 and ngdvMiO8fF9 is
                 // positive. The user may still carry on past the shortage.
@@ -238,9 +238,9 @@ namespace TalveBex.Factor
                 {
                     try
                     {
-                        if (this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex].ngdvMiO8fF9 > 0)
+                        if (this.p2KjaL6nyVG[this.cmbName.SelectedIndex].ngdvMiO8fF9 > 0)
                         {
-                            double requested = double.Parse(this.IX6jjgQNt0E.Text);
+                            double requested = double.Parse(this.txtAmount.Text);
                             double inStock = double.Parse(this.spcja63vjsC.Text);
                             if (inStock < requested && MessageBoxFa.Show("در انبار " + inStock.ToString() + " عدد از کالای مورد نظر وجود دارد." + "\n" + "ادامه فاکتور؟", "", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)
                             {
@@ -262,14 +262,14 @@ namespace TalveBex.Factor
                     {
                         // Tag is compared through its string form, so it must always hold the int
                         // set at creation.
-                        if (int.Parse(this.LsvCommodities.Items[i].Tag.ToString()) == this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex].fP3vM1mNcBT && double.Parse(this.LsvCommodities.Items[i].SubItems[4].Text) == double.Parse(this.SPijj8yoUAx.Text))
+                        if (int.Parse(this.LsvCommodities.Items[i].Tag.ToString()) == this.p2KjaL6nyVG[this.cmbName.SelectedIndex].Code && double.Parse(this.LsvCommodities.Items[i].SubItems[4].Text) == double.Parse(this.txtPrice.Text))
                         {
                             // The entered values are added to columns 3 and 5 through 8 of the
                             // matched row. For example, an amount of 2 merged into a row holding 3
                             // gives 5. Column 4, the price, is left as it is because it matched.
                             ListViewItem.ListViewSubItem amountItem = this.LsvCommodities.Items[i].SubItems[3];
                             double current = double.Parse(this.LsvCommodities.Items[i].SubItems[3].Text);
-                            double added = double.Parse(this.IX6jjgQNt0E.Text);
+                            double added = double.Parse(this.txtAmount.Text);
                             amountItem.Text = (current + added).ToString();
                             ListViewItem.ListViewSubItem totalItem = this.LsvCommodities.Items[i].SubItems[5];
                             current = double.Parse(this.LsvCommodities.Items[i].SubItems[5].Text);
@@ -277,11 +277,11 @@ namespace TalveBex.Factor
                             totalItem.Text = (current + added).ToString();
                             ListViewItem.ListViewSubItem discountItem = this.LsvCommodities.Items[i].SubItems[6];
                             current = double.Parse(this.LsvCommodities.Items[i].SubItems[6].Text);
-                            added = double.Parse(this.PsFjjsh0eqD.Text);
+                            added = double.Parse(this.txtDiscount.Text);
                             discountItem.Text = (current + added).ToString();
                             ListViewItem.ListViewSubItem coinItem = this.LsvCommodities.Items[i].SubItems[7];
                             current = double.Parse(this.LsvCommodities.Items[i].SubItems[7].Text);
-                            added = double.Parse(this.B9WjvdBdTc9.Text);
+                            added = double.Parse(this.txtCoin.Text);
                             coinItem.Text = (current + added).ToString();
                             ListViewItem.ListViewSubItem netItem = this.LsvCommodities.Items[i].SubItems[8];
                             current = double.Parse(this.LsvCommodities.Items[i].SubItems[8].Text);
@@ -297,33 +297,33 @@ namespace TalveBex.Factor
                 {
                     // Column 0 is left empty here and numbered later, after every add.
                     string[] row = new string[this.LsvCommodities.Columns.Count];
-                    row[1] = this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex].hQmvMdPNphj;
-                    row[2] = this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex].ukCvMhOlH6Z;
-                    double value = double.Parse(this.IX6jjgQNt0E.Text);
+                    row[1] = this.p2KjaL6nyVG[this.cmbName.SelectedIndex].Title;
+                    row[2] = this.p2KjaL6nyVG[this.cmbName.SelectedIndex].ukCvMhOlH6Z;
+                    double value = double.Parse(this.txtAmount.Text);
                     row[3] = value.ToString();
-                    value = double.Parse(this.SPijj8yoUAx.Text);
+                    value = double.Parse(this.txtPrice.Text);
                     row[4] = value.ToString();
                     value = double.Parse(this.uWHjjLMHeMi.Text);
                     row[5] = value.ToString();
-                    value = double.Parse(this.PsFjjsh0eqD.Text);
+                    value = double.Parse(this.txtDiscount.Text);
                     row[6] = value.ToString();
-                    value = double.Parse(this.B9WjvdBdTc9.Text);
+                    value = double.Parse(this.txtCoin.Text);
                     row[7] = value.ToString();
                     value = double.Parse(this.rRDjj1e9oaS.Text);
                     row[8] = value.ToString();
                     row[9] = this.JFwjjX1KWEk.Text;
                     ListViewItem listViewItem = new ListViewItem(row)
                     {
-                        Tag = this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex].fP3vM1mNcBT
+                        Tag = this.p2KjaL6nyVG[this.cmbName.SelectedIndex].Code
                     };
                     this.LsvCommodities.Items.Add(listViewItem);
                 }
-                // RXOja1ffBXZ and Fq0jaXlE9SJ are running sums that are added to on every add,
+                // SumPrice and Fq0jaXlE9SJ are running sums that are added to on every add,
                 // whether the row was merged or new. They must be kept in step if rows are removed
                 // elsewhere.
-                this.RXOja1ffBXZ += double.Parse(this.rRDjj1e9oaS.Text);
-                this.WSOjjw3sxpG.Text = this.RXOja1ffBXZ.ToString();
-                this.Fq0jaXlE9SJ += double.Parse(this.IX6jjgQNt0E.Text);
+                this.SumPrice += double.Parse(this.rRDjj1e9oaS.Text);
+                this.WSOjjw3sxpG.Text = this.SumPrice.ToString();
+                this.Fq0jaXlE9SJ += double.Parse(this.txtAmount.Text);
                 bool sameUnit = true;
                 // Column 2 of every row is compared with the first row. The summed count is shown
                 // only when all rows share the same value.
@@ -343,17 +343,17 @@ namespace TalveBex.Factor
                 {
                     this.ALVjvkwCF2S.Text = "IRR";
                 }
-                // opUjadwiQBi is the running sum minus beEjjEtOe9h plus AW1jjfnhFRC. For example,
+                // iCost is the running sum minus beEjjEtOe9h plus AW1jjfnhFRC. For example,
                 // 1000 - 50 + 20 gives 970.
-                this.opUjadwiQBi = this.RXOja1ffBXZ - double.Parse(this.beEjjEtOe9h.Text) + double.Parse(this.AW1jjfnhFRC.Text);
-                this.uZ7jj0HIJvC.Text = Utils.ToNumberStringList(this.opUjadwiQBi, true) + " " + CurrencyLabel.Currency;
-                this.Text = "تعداد کالا: " + Utils.ToNumberStringList(this.opUjadwiQBi, true) + " " + CurrencyLabel.Currency;
+                this.iCost = this.SumPrice - double.Parse(this.beEjjEtOe9h.Text) + double.Parse(this.AW1jjfnhFRC.Text);
+                this.uZ7jj0HIJvC.Text = Utils.ToNumberStringList(this.iCost, true) + " " + CurrencyLabel.Currency;
+                this.Text = "تعداد کالا: " + Utils.ToNumberStringList(this.iCost, true) + " " + CurrencyLabel.Currency;
                 // The inputs are reset after the totals are computed, because those computations
                 // read the inputs first.
-                zyhjjvpiG6N.Text = eqfjjaso6Gx.Text = (SDrjvDulBQC.Text = (spcja63vjsC.Text = (JFwjjX1KWEk.Text = (qj6ja70wWGl.Text = ""))));
-                IX6jjgQNt0E.Text = "";
-                SPijj8yoUAx.Text = (uWHjjLMHeMi.Text = (PsFjjsh0eqD.Text = (rRDjj1e9oaS.Text = (J3yjjNZGxQU.Text = "0"))));
-                B9WjvdBdTc9.Text = (TuIjvAfiHJg.Text = "0");
+                cmbDesc.Text = cmbName.Text = (txtBarcode.Text = (spcja63vjsC.Text = (JFwjjX1KWEk.Text = (qj6ja70wWGl.Text = ""))));
+                txtAmount.Text = "";
+                txtPrice.Text = (uWHjjLMHeMi.Text = (txtDiscount.Text = (rRDjj1e9oaS.Text = (J3yjjNZGxQU.Text = "0"))));
+                txtCoin.Text = (TuIjvAfiHJg.Text = "0");
                 this.ES5jaWSgZji.Enabled = (this.UaSjvske51D.Enabled = (this.iOdjvykPi43.Enabled = false));
                 // The last row is always the one brought into view. A merge into an earlier row
                 // does not scroll to that row.
@@ -362,15 +362,15 @@ namespace TalveBex.Factor
                 // in that order. If none is checked, focus stays where it is.
                 if (this.LCWja3Bw1jC.Checked)
                 {
-                    this.eqfjjaso6Gx.Focus();
+                    this.cmbName.Focus();
                 }
                 else if (this.jk3jaz52c35.Checked)
                 {
-                    this.zyhjjvpiG6N.Focus();
+                    this.cmbDesc.Focus();
                 }
                 else if (this.a8gjaHVGM5B.Checked)
                 {
-                    this.SDrjvDulBQC.Focus();
+                    this.txtBarcode.Focus();
                 }
                 // Every row is renumbered from 1, so the numbers stay in sequence after adds and
                 // merges.
@@ -394,34 +394,66 @@ namespace TalveBex.Factor
         {
             if (e.KeyData == Keys.Return)
             {
-                if (PriceBarcodes.PriceBarcodeEnable && this.SDrjvDulBQC.Text.Length == PriceBarcodes.BarcodePreCount + PriceBarcodes.BarcodeCount + PriceBarcodes.BarcodePostCount)
+                if (PriceBarcodes.PriceBarcodeEnable && this.txtBarcode.Text.Length == PriceBarcodes.BarcodePreCount + PriceBarcodes.BarcodeCount + PriceBarcodes.BarcodePostCount)
                 {
                     double parsed;
-                    if (this.p2KjaL6nyVG.Exists(gm.cvDvM6y3Kvt.rnvvMumoJHm) && double.TryParse(this.SDrjvDulBQC.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount), out parsed))
+                    if (this.p2KjaL6nyVG.Exists(this.MatchesPriceBarcode) && double.TryParse(this.txtBarcode.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount), out parsed))
                     {
-                        this.eqfjjaso6Gx.SelectedItem = this.p2KjaL6nyVG.Find(gm.cvDvM6y3Kvt.u7RvMnY89XI);
-                        this.SPijj8yoUAx.Text = this.SDrjvDulBQC.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount);
-                        this.PsFjjsh0eqD.Text = 0.ToString();
+                        this.cmbName.SelectedItem = this.p2KjaL6nyVG.Find(this.MatchesPriceBarcode);
+                        this.txtPrice.Text = this.txtBarcode.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount);
+                        this.txtDiscount.Text = 0.ToString();
                     }
                 }
-                else if (this.p2KjaL6nyVG.Exists(this.z2hjaVPcbto))
+                else if (this.p2KjaL6nyVG.Exists(this.MatchesEnteredCode))
                 {
-                    this.eqfjjaso6Gx.SelectedItem = this.p2KjaL6nyVG.Find(this.Ieoja8Px530);
-                    this.SPijj8yoUAx.Text = this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex].EoOvMXAnVWP.ToString();
+                    this.cmbName.SelectedItem = this.p2KjaL6nyVG.Find(this.MatchesEnteredCode);
+                    this.txtPrice.Text = this.p2KjaL6nyVG[this.cmbName.SelectedIndex].EoOvMXAnVWP.ToString();
                     // Unlike the validation path, the discount here is set to gRCvMkZ25Nb itself
                     // and is not multiplied by the amount.
-                    this.PsFjjsh0eqD.Text = this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex].gRCvMkZ25Nb.ToString();
+                    this.txtDiscount.Text = this.p2KjaL6nyVG[this.cmbName.SelectedIndex].gRCvMkZ25Nb.ToString();
                 }
-                else if (this.p2KjaL6nyVG.Exists(this.ptkjaYPC1bA))
+                else if (this.p2KjaL6nyVG.Exists(this.MatchesEnteredBarcode))
                 {
-                    this.eqfjjaso6Gx.SelectedItem = this.p2KjaL6nyVG.Find(this.GpsjaIli4Rv);
-                    this.SPijj8yoUAx.Text = this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex].EoOvMXAnVWP.ToString();
-                    this.PsFjjsh0eqD.Text = this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex].gRCvMkZ25Nb.ToString();
+                    this.cmbName.SelectedItem = this.p2KjaL6nyVG.Find(this.MatchesEnteredBarcode);
+                    this.txtPrice.Text = this.p2KjaL6nyVG[this.cmbName.SelectedIndex].EoOvMXAnVWP.ToString();
+                    this.txtDiscount.Text = this.p2KjaL6nyVG[this.cmbName.SelectedIndex].gRCvMkZ25Nb.ToString();
                 }
                 // The add is attempted even when no lookup matched. Validation then rejects the
                 // entry and reports the error.
                 this.AddButtonClick(sender, e);
             }
+        }
+
+        /// <summary>
+        /// Predicates of the product lookups; each reads the entry text at the moment of the
+        /// search. A price barcode is matched on its first BarcodePreCount characters.
+        /// </summary>
+        private bool MatchesPriceBarcode(ComboItem a)
+        {
+            return a.CvPvMpN4ETP == this.txtBarcode.Text.Substring(0, PriceBarcodes.BarcodePreCount);
+        }
+
+        private bool MatchesEnteredCode(ComboItem a)
+        {
+            return a.Title == this.txtBarcode.Text;
+        }
+
+        private bool MatchesEnteredBarcode(ComboItem a)
+        {
+            return a.CvPvMpN4ETP == this.txtBarcode.Text;
+        }
+
+        private bool MatchesBarcodeSelection(ComboItem a)
+        {
+            return a.CvPvMpN4ETP == this.cmbDesc.Text;
+        }
+
+        /// <summary>
+        /// Throws if no row is selected, or if the selected row's Tag is not an integer.
+        /// </summary>
+        private bool IsSelectedProduct(ComboItem a)
+        {
+            return a.Code == int.Parse(this.LsvCommodities.SelectedItems[0].Tag.ToString());
         }
     }
 }

@@ -20,17 +20,17 @@ namespace TalveBex.Factor
             // Subtract the removed line's total (column 8) from the running invoice sum before the
             // row is removed, because after Remove the selected item is gone and its values can no
             // longer be read.
-            RXOja1ffBXZ = RXOja1ffBXZ - double.Parse(LsvCommodities.SelectedItems[0].SubItems[8].Text);
-            WSOjjw3sxpG.Text = RXOja1ffBXZ.ToString();
+            SumPrice = SumPrice - double.Parse(LsvCommodities.SelectedItems[0].SubItems[8].Text);
+            WSOjjw3sxpG.Text = SumPrice.ToString();
             // The quantity total drops by the row's amount (column 3), so it stays equal to the
             // sum of the amounts still in the list.
             Fq0jaXlE9SJ = Fq0jaXlE9SJ - double.Parse(LsvCommodities.SelectedItems[0].SubItems[3].Text);
 
             // Payable = running sum - discount + tax; for example 1000 - 50 + 95 = 1045. Both text
             // boxes must hold parseable numbers or this throws.
-            opUjadwiQBi = RXOja1ffBXZ - double.Parse(beEjjEtOe9h.Text) + double.Parse(AW1jjfnhFRC.Text);
-            uZ7jj0HIJvC.Text = Utils.ToNumberStringList(opUjadwiQBi, true) + " " + CurrencyLabel.Currency;
-            Text = Lang.T(817) + ": " + Utils.ToNumberStringList(opUjadwiQBi, true) + " " + CurrencyLabel.Currency;
+            iCost = SumPrice - double.Parse(beEjjEtOe9h.Text) + double.Parse(AW1jjfnhFRC.Text);
+            uZ7jj0HIJvC.Text = Utils.ToNumberStringList(iCost, true) + " " + CurrencyLabel.Currency;
+            Text = Lang.T(817) + ": " + Utils.ToNumberStringList(iCost, true) + " " + CurrencyLabel.Currency;
 
             // Removing the row clears the selection, so the buttons that act on the selected line
             // are disabled next.
@@ -91,8 +91,8 @@ namespace TalveBex.Factor
             // editor stay 0 when a lookup fails.
             try
             {
-                sePrice = p2KjaL6nyVG.Find(jVFjagq5teo).gRCvMkZ25Nb;
-                bue = p2KjaL6nyVG.Find(uQLjaECBvKX).rCsvMydPHpr;
+                sePrice = p2KjaL6nyVG.Find(IsSelectedProduct).gRCvMkZ25Nb;
+                bue = p2KjaL6nyVG.Find(IsSelectedProduct).rCsvMydPHpr;
             }
             catch { }
 
@@ -101,10 +101,10 @@ namespace TalveBex.Factor
             {
                 // Take out the old total and add the new one, so the sum changes by the difference
                 // only; editing 200 to 260 raises it by 60.
-                RXOja1ffBXZ = RXOja1ffBXZ - Total;
-                RXOja1ffBXZ = RXOja1ffBXZ + double.Parse(f.ReturnTotal);
+                SumPrice = SumPrice - Total;
+                SumPrice = SumPrice + double.Parse(f.ReturnTotal);
 
-                WSOjjw3sxpG.Text = RXOja1ffBXZ.ToString();
+                WSOjjw3sxpG.Text = SumPrice.ToString();
 
                 Fq0jaXlE9SJ = Fq0jaXlE9SJ - Amount;
                 Fq0jaXlE9SJ = Fq0jaXlE9SJ + double.Parse(f.ReturnAmount);
@@ -127,9 +127,9 @@ namespace TalveBex.Factor
                     ALVjvkwCF2S.Text = Lang.T(0);
                 }
 
-                opUjadwiQBi = RXOja1ffBXZ - double.Parse(beEjjEtOe9h.Text) + double.Parse(AW1jjfnhFRC.Text);
-                uZ7jj0HIJvC.Text = Utils.ToNumberStringList(opUjadwiQBi, true) + " " + CurrencyLabel.Currency;
-                Text = Lang.T(817) + ": " + Utils.ToNumberStringList(opUjadwiQBi, true) + " " + CurrencyLabel.Currency;
+                iCost = SumPrice - double.Parse(beEjjEtOe9h.Text) + double.Parse(AW1jjfnhFRC.Text);
+                uZ7jj0HIJvC.Text = Utils.ToNumberStringList(iCost, true) + " " + CurrencyLabel.Currency;
+                Text = Lang.T(817) + ": " + Utils.ToNumberStringList(iCost, true) + " " + CurrencyLabel.Currency;
 
                 // The row is rewritten only after the sums have used the old Total and Amount read
                 // above.
@@ -155,27 +155,27 @@ namespace TalveBex.Factor
         {
             if (LCWja3Bw1jC.Checked)
             {
-                QwDjjYI2elF.Visible = eqfjjaso6Gx.Visible = eqfjjaso6Gx.Enabled = true;
-                KsajjVhHD9C.Visible = zyhjjvpiG6N.Visible = zyhjjvpiG6N.Enabled = false;
-                Xmpja0JfGbk.Visible = SDrjvDulBQC.Visible = SDrjvDulBQC.Enabled = false;
-                eqfjjaso6Gx.Focus();
+                QwDjjYI2elF.Visible = cmbName.Visible = cmbName.Enabled = true;
+                KsajjVhHD9C.Visible = cmbDesc.Visible = cmbDesc.Enabled = false;
+                Xmpja0JfGbk.Visible = txtBarcode.Visible = txtBarcode.Enabled = false;
+                cmbName.Focus();
             }
             else if (jk3jaz52c35.Checked)
             {
-                QwDjjYI2elF.Visible = eqfjjaso6Gx.Visible = eqfjjaso6Gx.Enabled = false;
-                KsajjVhHD9C.Visible = zyhjjvpiG6N.Visible = zyhjjvpiG6N.Enabled = true;
-                Xmpja0JfGbk.Visible = SDrjvDulBQC.Visible = SDrjvDulBQC.Enabled = false;
-                zyhjjvpiG6N.Focus();
+                QwDjjYI2elF.Visible = cmbName.Visible = cmbName.Enabled = false;
+                KsajjVhHD9C.Visible = cmbDesc.Visible = cmbDesc.Enabled = true;
+                Xmpja0JfGbk.Visible = txtBarcode.Visible = txtBarcode.Enabled = false;
+                cmbDesc.Focus();
             }
             else if (a8gjaHVGM5B.Checked)
             {
-                QwDjjYI2elF.Visible = eqfjjaso6Gx.Visible = eqfjjaso6Gx.Enabled = false;
-                KsajjVhHD9C.Visible = zyhjjvpiG6N.Visible = zyhjjvpiG6N.Enabled = false;
-                Xmpja0JfGbk.Visible = SDrjvDulBQC.Visible = SDrjvDulBQC.Enabled = true;
-                SDrjvDulBQC.Focus();
+                QwDjjYI2elF.Visible = cmbName.Visible = cmbName.Enabled = false;
+                KsajjVhHD9C.Visible = cmbDesc.Visible = cmbDesc.Enabled = false;
+                Xmpja0JfGbk.Visible = txtBarcode.Visible = txtBarcode.Enabled = true;
+                txtBarcode.Focus();
             }
             // Clear all three inputs so that text typed in the previous mode does not carry over.
-            eqfjjaso6Gx.Text = zyhjjvpiG6N.Text = SDrjvDulBQC.Text = "";
+            cmbName.Text = cmbDesc.Text = txtBarcode.Text = "";
         }
 
         /// <summary>
@@ -184,52 +184,53 @@ namespace TalveBex.Factor
         /// </summary>
         void dMbjFA8O6mT(object sender, System.EventArgs e)
         {
-            if (eqfjjaso6Gx.SelectedIndex < 0)
+            if (cmbName.SelectedIndex < 0)
             {
                 return;
             }
-            double price1 = p2KjaL6nyVG[eqfjjaso6Gx.SelectedIndex].EoOvMXAnVWP;
-            double price2 = p2KjaL6nyVG[eqfjjaso6Gx.SelectedIndex].gRCvMkZ25Nb;
-            double percent = p2KjaL6nyVG[eqfjjaso6Gx.SelectedIndex].rCsvMydPHpr;
+            double price1 = p2KjaL6nyVG[cmbName.SelectedIndex].EoOvMXAnVWP;
+            double price2 = p2KjaL6nyVG[cmbName.SelectedIndex].gRCvMkZ25Nb;
+            double percent = p2KjaL6nyVG[cmbName.SelectedIndex].rCsvMydPHpr;
             // A newly picked product starts with an amount of 1.
             J3yjjNZGxQU.Text = "1";
-            SPijj8yoUAx.Text = price1.ToString();
-            PsFjjsh0eqD.Text = price2.ToString();
+            txtPrice.Text = price1.ToString();
+            txtDiscount.Text = price2.ToString();
             TuIjvAfiHJg.Text = percent.ToString();
             double factor;
-            if (double.TryParse(IX6jjgQNt0E.Text, out factor))
+            if (double.TryParse(txtAmount.Text, out factor))
             {
                 // Calculated value = (price1 * factor - price2) * percent / 100; for example (100
                 // * 1.2 - 90) * 10 / 100 = 3. When the factor text is not a number, the Lang.T(0)
                 // text is shown instead.
-                B9WjvdBdTc9.Text = ((price1 * factor - price2) * (percent / 100)).ToString();
+                txtCoin.Text = ((price1 * factor - price2) * (percent / 100)).ToString();
             }
             else
             {
-                B9WjvdBdTc9.Text = Lang.T(0);
+                txtCoin.Text = Lang.T(0);
             }
-            qj6ja70wWGl.Text = p2KjaL6nyVG[eqfjjaso6Gx.SelectedIndex].ukCvMhOlH6Z;
+            qj6ja70wWGl.Text = p2KjaL6nyVG[cmbName.SelectedIndex].ukCvMhOlH6Z;
             spcja63vjsC.Text = "";
             // The stock level is looked up only when this field is non-zero; otherwise the stock
             // box stays empty.
-            if (p2KjaL6nyVG[eqfjjaso6Gx.SelectedIndex].ngdvMiO8fF9 != 0)
+            if (p2KjaL6nyVG[cmbName.SelectedIndex].ngdvMiO8fF9 != 0)
             {
-                // These two software editions read the stock through GetProductInheritoryStatus
-                // and then InheritoryCount. The other editions use the direct count call.
-                if (AppSettings.CurrentSoftware == Constants.Softwares.AccountingPlus || AppSettings.CurrentSoftware == Constants.Softwares.AS)
+                // Every edition works the stock out over all warehouses (store 0) with the stock
+                // calculator; the branches are kept as the editions had them.
+                if (TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus || TalveBex.AppConstants.Software == Constants.Softwares.AS)
                 {
-                    DataManager.GetProductInheritoryStatus(p2KjaL6nyVG[eqfjjaso6Gx.SelectedIndex].fP3vM1mNcBT, 0, 0);
-                    spcja63vjsC.Text = Utils.ToNumberStringList(DataManager.InheritoryCount, false, true);
+                    My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(p2KjaL6nyVG[cmbName.SelectedIndex].Code, 0, 0);
+                    spcja63vjsC.Text = Utils.ToNumberStringList(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.f2qCY91qa6, false, true);
                 }
                 else
                 {
-                    spcja63vjsC.Text = Utils.ToNumberStringList(DataManager.GetProductInheritoryCount(p2KjaL6nyVG[eqfjjaso6Gx.SelectedIndex].fP3vM1mNcBT), false, true);
+                    My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(p2KjaL6nyVG[cmbName.SelectedIndex].Code, 0, 0);
+                    spcja63vjsC.Text = Utils.ToNumberStringList(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.f2qCY91qa6, false, true);
                 }
             }
             ES5jaWSgZji.Enabled = UaSjvske51D.Enabled = iOdjvykPi43.Enabled = false;
             // The early return above means the index is always non-negative here, so these buttons
             // always end up enabled.
-            if (eqfjjaso6Gx.SelectedIndex >= 0)
+            if (cmbName.SelectedIndex >= 0)
             {
                 ES5jaWSgZji.Enabled = UaSjvske51D.Enabled = iOdjvykPi43.Enabled = true;
             }
@@ -237,7 +238,7 @@ namespace TalveBex.Factor
 
         void ew1jF1xFIta(object sender, System.EventArgs e)
         {
-            eqfjjaso6Gx.SelectedItem = p2KjaL6nyVG.Find(jHCjaBMtZST);
+            cmbName.SelectedItem = p2KjaL6nyVG.Find(MatchesBarcodeSelection);
         }
 
         /// <summary>
@@ -254,18 +255,18 @@ namespace TalveBex.Factor
                 // added. Read is not checked, so an empty result makes the column access throw.
                 System.Data.OleDb.OleDbDataReader Dr = new OleDbCommand("Select * From PERSONS WHERE [ID]=@@@@@Last_ID", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 Dr.Read();
-                hmFI57vMAr7AWSMTiYnc RN = default(hmFI57vMAr7AWSMTiYnc);
-                RN.fP3vM1mNcBT = (int)Dr["ID"];
-                RN.hQmvMdPNphj = Dr["Code"].ToString();
+                ComboItem RN = default(ComboItem);
+                RN.Code = (int)Dr["ID"];
+                RN.Title = Dr["Code"].ToString();
                 // The mobile number is appended to the display text only when the display setting
                 // is 2 and a number exists.
                 if (Utils.DisplayData.ShowMobile == 2 && Dr["Mobile"].ToString() != "")
                 {
-                    RN.hQmvMdPNphj += " - " + Dr["Mobile"].ToString();
+                    RN.Title += " - " + Dr["Mobile"].ToString();
                 }
-                ifbjaspF6dr.Add(RN);
-                QMVjabRI2Jn.Items.Add(RN);
-                QMVjabRI2Jn.Text = RN.hQmvMdPNphj;
+                pPersonTypes.Add(RN);
+                cmPerson.Items.Add(RN);
+                cmPerson.Text = RN.Title;
                 Dr.Close();
                 TalveBex.Common.SqlHelper.Connection.Close();
             }
@@ -286,18 +287,18 @@ namespace TalveBex.Factor
                 // and Read's result is not checked.
                 OleDbDataReader Dr = new OleDbCommand("SELECT PRODUCTS.ID, PRODUCTS.Code, PRODUCTS.Name, PRODUCTS.Group, PRODUCT_UNITS.Name AS Unit, PRODUCTS.Model, PRODUCTS.Brand, PRODUCTS.SellPrice_Main, PRODUCTS.SalePrice, PRODUCTS.Inheritory, PRODUCTS.Description, PRODUCTS.SellSpecialPrice2 FROM PRODUCTS LEFT JOIN PRODUCT_GROUPS ON PRODUCTS.Group = PRODUCT_GROUPS.ID INNER JOIN PRODUCT_UNITS ON PRODUCTS.Unit = PRODUCT_UNITS.ID WHERE (PRODUCTS.[ID]=@@@@@Last_ID)", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 Dr.Read();
-                hmFI57vMAr7AWSMTiYnc RN = default(hmFI57vMAr7AWSMTiYnc);
-                RN.fP3vM1mNcBT = (int)Dr["ID"];
-                RN.hQmvMdPNphj = Dr["Code"].ToString();
+                ComboItem RN = default(ComboItem);
+                RN.Code = (int)Dr["ID"];
+                RN.Title = Dr["Code"].ToString();
                 // The model and brand are appended to the display code only when their display
                 // settings are 2 and the fields are not empty.
                 if (Utils.DisplayData.FactorSelectSub == 2 && Dr["Model"].ToString() != "")
                 {
-                    RN.hQmvMdPNphj += " - " + Dr["Model"].ToString();
+                    RN.Title += " - " + Dr["Model"].ToString();
                 }
                 if (Utils.DisplayData.FactorSelectGroup == 2 && Dr["Brand"].ToString() != "")
                 {
-                    RN.hQmvMdPNphj += " - " + Dr["Brand"].ToString();
+                    RN.Title += " - " + Dr["Brand"].ToString();
                 }
                 RN.yTnvM5blPK5 = Dr["Name"].ToString();
                 RN.EoOvMXAnVWP = Double.Parse(Dr["SellPrice_Main"].ToString());
@@ -312,20 +313,20 @@ namespace TalveBex.Factor
                 // The product is added to the backing list and the combo at the same time, so the
                 // list index used in the selection handler matches the combo index.
                 p2KjaL6nyVG.Add(RN);
-                eqfjjaso6Gx.Items.Add(RN);
+                cmbName.Items.Add(RN);
                 if (Dr["Group"].ToString() != "")
                 {
-                    zyhjjvpiG6N.Items.Add(Dr["Group"].ToString());
+                    cmbDesc.Items.Add(Dr["Group"].ToString());
                 }
                 Dr.Close();
                 TalveBex.Common.SqlHelper.Connection.Close();
-                eqfjjaso6Gx.Text = RN.hQmvMdPNphj;
+                cmbName.Text = RN.Title;
             }
         }
 
         void jlDjF5k72O6(object sender, System.EventArgs e)
         {
-            IX3jFMPZcvk();
+            ResetForm();
         }
 
         /// <summary>
@@ -350,7 +351,7 @@ namespace TalveBex.Factor
                 discount = double.Parse(beEjjEtOe9h.Text);
             }
             catch { }
-            AW1jjfnhFRC.Text = ((RXOja1ffBXZ - discount) * percent / 100).ToString();
+            AW1jjfnhFRC.Text = ((SumPrice - discount) * percent / 100).ToString();
         }
 
         /// <summary>
@@ -369,7 +370,7 @@ namespace TalveBex.Factor
                 }
             }
             catch { }
-            beEjjEtOe9h.Text = (RXOja1ffBXZ * percent / 100).ToString();
+            beEjjEtOe9h.Text = (SumPrice * percent / 100).ToString();
         }
 
         void C2AjFkhSSMJ(object sender, System.EventArgs e)
@@ -378,9 +379,9 @@ namespace TalveBex.Factor
             // swallowed and the previous total stays on screen.
             try
             {
-                opUjadwiQBi = RXOja1ffBXZ - double.Parse(beEjjEtOe9h.Text) + double.Parse(AW1jjfnhFRC.Text);
-                uZ7jj0HIJvC.Text = Utils.ToNumberStringList(opUjadwiQBi, true) + " " + CurrencyLabel.Currency;
-                Text = Lang.T(817) + ": " + Utils.ToNumberStringList(opUjadwiQBi, true) + " " + CurrencyLabel.Currency;
+                iCost = SumPrice - double.Parse(beEjjEtOe9h.Text) + double.Parse(AW1jjfnhFRC.Text);
+                uZ7jj0HIJvC.Text = Utils.ToNumberStringList(iCost, true) + " " + CurrencyLabel.Currency;
+                Text = Lang.T(817) + ": " + Utils.ToNumberStringList(iCost, true) + " " + CurrencyLabel.Currency;
             }
             catch { }
         }
@@ -389,19 +390,19 @@ namespace TalveBex.Factor
         {
             if (e.KeyCode == Keys.F9)
             {
-                W26jF2MuKq3(sender, e);
+                AddButtonClick(sender, e);
             }
             else if (e.KeyCode == Keys.F10)
             {
-                zFPjFVmLUkR(sender, e);
+                SaveButton_Click(sender, e);
             }
             else if (e.KeyCode == Keys.F11)
             {
-                tItjF8OMDgw(sender, e);
+                SavePrintButton_Click(sender, e);
             }
             else if (e.KeyCode == Keys.F12)
             {
-                rTxjF3oKirD(sender, e);
+                PosSendButton_Click(sender, e);
             }
             else if (e.Control && e.KeyCode == Keys.N)
             {
@@ -409,7 +410,7 @@ namespace TalveBex.Factor
             }
             else if (e.KeyCode == Keys.Escape)
             {
-                LAIjFgIAek8(sender, e);
+                OnBtnCancelClick(sender, e);
             }
             // Edit (Ctrl+E) and delete (Ctrl+D) act on SelectedItems[0], so they run only when a
             // row is selected.

@@ -16,14 +16,14 @@ namespace TalveBex.Factor
     {
         private void EditProduct_Click(object sender, EventArgs e)
         {
-            if (this.eqfjjaso6Gx.SelectedIndex < 0)
+            if (this.cmbName.SelectedIndex < 0)
             {
                 MessageBoxFa.Show(R.E218, R.E25a, MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
             }
             else
             {
-                int productId = this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex].fP3vM1mNcBT;
-                int storeId = this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex].ngdvMiO8fF9;
+                int productId = this.p2KjaL6nyVG[this.cmbName.SelectedIndex].Code;
+                int storeId = this.p2KjaL6nyVG[this.cmbName.SelectedIndex].ngdvMiO8fF9;
                 // A product with store id 0 cannot be edited from this screen.
                 if (storeId == 0)
                 {
@@ -31,25 +31,25 @@ namespace TalveBex.Factor
                 }
                 else
                 {
-                    string productCode = this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex].klEvMST0m8d;
-                    string productName = this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex].CvPvMpN4ETP;
+                    string productCode = this.p2KjaL6nyVG[this.cmbName.SelectedIndex].klEvMST0m8d;
+                    string productName = this.p2KjaL6nyVG[this.cmbName.SelectedIndex].CvPvMpN4ETP;
                     if (new TalveBex.Products.ProductAddForm(productId, storeId, productCode, productName, true, R.E21b).ShowDialog() == DialogResult.OK)
                     {
                         Utils.OpenConnection();
                         OleDbCommand command = new OleDbCommand(R.E54f + productId.ToString(), TalveBex.Common.SqlHelper.Connection);
                         OleDbDataReader reader = command.ExecuteReader();
                         reader.Read();
-                        hmFI57vMAr7AWSMTiYnc product = this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex];
+                        ComboItem product = this.p2KjaL6nyVG[this.cmbName.SelectedIndex];
                         // The two R.E568 reads fill both EoOvMXAnVWP and rCsvMydPHpr from the same
                         // column, so both fields end up equal.
                         product.EoOvMXAnVWP = double.Parse(reader[R.E568].ToString());
                         product.gRCvMkZ25Nb = double.Parse(reader[R.E992].ToString());
                         product.rCsvMydPHpr = double.Parse(reader[R.E568].ToString());
-                        this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex] = product;
-                        this.SPijj8yoUAx.Text = reader[R.E570].ToString();
+                        this.p2KjaL6nyVG[this.cmbName.SelectedIndex] = product;
+                        this.txtPrice.Text = reader[R.E570].ToString();
                         // The line discount is recomputed as the product's gRCvMkZ25Nb times the
                         // quantity, so a gRCvMkZ25Nb of 2.5 with quantity 4 gives 10.
-                        this.PsFjjsh0eqD.Text = (product.gRCvMkZ25Nb * double.Parse(this.IX6jjgQNt0E.Text)).ToString();
+                        this.txtDiscount.Text = (product.gRCvMkZ25Nb * double.Parse(this.txtAmount.Text)).ToString();
                         this.TuIjvAfiHJg.Text = reader[R.E571].ToString();
                         reader.Close();
                         TalveBex.Common.SqlHelper.Connection.Close();
@@ -62,16 +62,16 @@ namespace TalveBex.Factor
         {
             // Every payment-type control is disabled first, and only the ones that type needs are
             // turned back on; index 0 leaves all of them off.
-            this.pAyjvgx5XR1.Enabled = this.CrAjvEOdN0v.Enabled = this.j5CjvI2mQTn.Enabled = this.cDjjjJlohrb.Enabled = false;
-            if (this.iIOjvBfoqua.SelectedIndex == 1)
+            this.pAyjvgx5XR1.Enabled = this.cbFundsThV.Enabled = this.j5CjvI2mQTn.Enabled = this.cDjjjJlohrb.Enabled = false;
+            if (this.cmCost.SelectedIndex == 1)
             {
-                this.CrAjvEOdN0v.Enabled = this.j5CjvI2mQTn.Enabled = this.pAyjvgx5XR1.Enabled = true;
+                this.cbFundsThV.Enabled = this.j5CjvI2mQTn.Enabled = this.pAyjvgx5XR1.Enabled = true;
             }
-            else if (this.iIOjvBfoqua.SelectedIndex == 2)
+            else if (this.cmCost.SelectedIndex == 2)
             {
                 this.j5CjvI2mQTn.Enabled = this.pAyjvgx5XR1.Enabled = true;
             }
-            else if (this.iIOjvBfoqua.SelectedIndex == 3)
+            else if (this.cmCost.SelectedIndex == 3)
             {
                 this.cDjjjJlohrb.Enabled = true;
             }
@@ -138,8 +138,8 @@ namespace TalveBex.Factor
                     {
                         int productId = int.Parse(this.LsvCommodities.Items[i].Tag.ToString());
                         // Find returns the first product whose id matches this line's Tag; a line
-                        // whose Tag matches no product in the list makes this throw.
-                        if (this.p2KjaL6nyVG.Find(x => x.fP3vM1mNcBT == productId).ngdvMiO8fF9 > 0)
+                        // whose Tag matches no product in the list gives an empty entry, store id 0.
+                        if (this.p2KjaL6nyVG.Find(x => x.Code == productId).ngdvMiO8fF9 > 0)
                         {
                             noStoreItems = false;
                             break;
@@ -152,7 +152,7 @@ namespace TalveBex.Factor
                     // Any earlier stock-exit document tied to this invoice is deleted first, so
                     // saving the same invoice again replaces its exit document instead of adding a
                     // second one.
-                    string cleanupQuery = R.E536 + this.yLejawCoO3j.ToString();
+                    string cleanupQuery = R.E536 + this.iGeneratedNumber.ToString();
                     TalveBex.Common.SqlHelper.ExecuteNonQuery(cleanupQuery);
                     string firstQuery = R.E93;
                     int firstValue = (int)TalveBex.Common.SqlHelper.ExecuteScalar(firstQuery);
@@ -170,15 +170,15 @@ namespace TalveBex.Factor
                     catch
                     {
                     }
-                    string detail = Globals.CreateDescriptionText(R.E149, R.E3e, R.E29c, R.E431, Constants.FactorPatterns.Exit);
+                    string detail = TalveBex.Common.SqlHelper.GetNewFactorNumber(R.E149, R.E3e, R.E29c, R.E431, Constants.FactorPatterns.Exit);
                     string insertQuery = R.E24a;
                     OleDbCommand command = new OleDbCommand(insertQuery, TalveBex.Common.SqlHelper.Connection);
                     command.Parameters.AddWithValue(R.E473, factorNo);
                     command.Parameters.AddWithValue(R.E562, detail);
-                    command.Parameters.AddWithValue(R.E147, this.ifbjaspF6dr[this.QMVjabRI2Jn.SelectedIndex].fP3vM1mNcBT);
-                    command.Parameters.AddWithValue(R.E3c, this.ifbjaspF6dr[this.QMVjabRI2Jn.SelectedIndex].hQmvMdPNphj);
-                    command.Parameters.AddWithValue(R.E31, this.RtFjamxrtPo.Value);
-                    command.Parameters.AddWithValue(R.E430, this.yLejawCoO3j);
+                    command.Parameters.AddWithValue(R.E147, this.pPersonTypes[this.cmPerson.SelectedIndex].Code);
+                    command.Parameters.AddWithValue(R.E3c, this.pPersonTypes[this.cmPerson.SelectedIndex].Title);
+                    command.Parameters.AddWithValue(R.E31, this.dtSelect.Value);
+                    command.Parameters.AddWithValue(R.E430, this.iGeneratedNumber);
                     command.Parameters.AddWithValue(R.E42c, User.CurrentUser.ID);
                     command.ExecuteNonQuery();
                     string lastRowQuery = R.E386;
@@ -196,7 +196,7 @@ namespace TalveBex.Factor
                     for (int j = 0; j < this.LsvCommodities.Items.Count; j++)
                     {
                         int itemProductId = int.Parse(this.LsvCommodities.Items[j].Tag.ToString());
-                        int storeId = this.p2KjaL6nyVG.Find(x => x.fP3vM1mNcBT == itemProductId).ngdvMiO8fF9;
+                        int storeId = this.p2KjaL6nyVG.Find(x => x.Code == itemProductId).ngdvMiO8fF9;
                         // Only lines whose product has a store id are written; lines with store id
                         // 0 get no stock-exit row and use up no row id.
                         if (storeId != 0)
@@ -238,17 +238,17 @@ namespace TalveBex.Factor
             double value = 0.0;
             // Each TryParse only guards against bad text; the parsed value in value is overwritten
             // and the real math reparses the text.
-            if (double.TryParse(this.IX6jjgQNt0E.Text, out value) && double.TryParse(this.SPijj8yoUAx.Text, out value))
+            if (double.TryParse(this.txtAmount.Text, out value) && double.TryParse(this.txtPrice.Text, out value))
             {
                 try
                 {
-                    this.uWHjjLMHeMi.Text = (double.Parse(this.IX6jjgQNt0E.Text) * double.Parse(this.SPijj8yoUAx.Text)).ToString();
+                    this.uWHjjLMHeMi.Text = (double.Parse(this.txtAmount.Text) * double.Parse(this.txtPrice.Text)).ToString();
                 }
                 catch
                 {
                 }
             }
-            if (double.TryParse(this.IX6jjgQNt0E.Text, out value))
+            if (double.TryParse(this.txtAmount.Text, out value))
             {
                 try
                 {
@@ -256,21 +256,21 @@ namespace TalveBex.Factor
                     // Setting the discount percent box first fires its TextChanged handler, which
                     // writes a discount amount; the fixed per-unit amount below then overwrites
                     // it.
-                    this.PsFjjsh0eqD.Text = (double.Parse(this.IX6jjgQNt0E.Text) * (this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex].gRCvMkZ25Nb)).ToString();
+                    this.txtDiscount.Text = (double.Parse(this.txtAmount.Text) * (this.p2KjaL6nyVG[this.cmbName.SelectedIndex].gRCvMkZ25Nb)).ToString();
                 }
                 catch
                 {
                 }
             }
-            if ((double.TryParse(this.IX6jjgQNt0E.Text, out value) && double.TryParse(this.TuIjvAfiHJg.Text, out value)) && double.TryParse(this.PsFjjsh0eqD.Text, out value))
+            if ((double.TryParse(this.txtAmount.Text, out value) && double.TryParse(this.TuIjvAfiHJg.Text, out value)) && double.TryParse(this.txtDiscount.Text, out value))
             {
                 try
                 {
                     double taxPercent = double.Parse(this.TuIjvAfiHJg.Text);
                     // Tax is taken on the amount after discount: quantity 3 at price 200 with
                     // discount 60 gives 540, and at 9 percent tax that is 48.6.
-                    double netAmount = (double.Parse(this.IX6jjgQNt0E.Text) * double.Parse(this.SPijj8yoUAx.Text)) - double.Parse(this.PsFjjsh0eqD.Text);
-                    this.B9WjvdBdTc9.Text = ((netAmount * taxPercent) / 100.0).ToString();
+                    double netAmount = (double.Parse(this.txtAmount.Text) * double.Parse(this.txtPrice.Text)) - double.Parse(this.txtDiscount.Text);
+                    this.txtCoin.Text = ((netAmount * taxPercent) / 100.0).ToString();
                 }
                 catch
                 {
@@ -283,9 +283,9 @@ namespace TalveBex.Factor
             double value = 0.0;
             try
             {
-                if (double.TryParse(this.IX6jjgQNt0E.Text, out value) && double.TryParse(this.SPijj8yoUAx.Text, out value))
+                if (double.TryParse(this.txtAmount.Text, out value) && double.TryParse(this.txtPrice.Text, out value))
                 {
-                    this.uWHjjLMHeMi.Text = (double.Parse(this.IX6jjgQNt0E.Text) * double.Parse(this.SPijj8yoUAx.Text)).ToString();
+                    this.uWHjjLMHeMi.Text = (double.Parse(this.txtAmount.Text) * double.Parse(this.txtPrice.Text)).ToString();
                 }
             }
             catch
@@ -296,13 +296,13 @@ namespace TalveBex.Factor
         private void Amounts_TextChanged(object sender, EventArgs e)
         {
             double value = 0.0;
-            if ((double.TryParse(this.uWHjjLMHeMi.Text, out value) && double.TryParse(this.PsFjjsh0eqD.Text, out value)) && double.TryParse(this.B9WjvdBdTc9.Text, out value))
+            if ((double.TryParse(this.uWHjjLMHeMi.Text, out value) && double.TryParse(this.txtDiscount.Text, out value)) && double.TryParse(this.txtCoin.Text, out value))
             {
                 try
                 {
                     // Line total is amount minus discount plus tax, so 600 - 60 + 48.6 gives
                     // 588.6.
-                    this.rRDjj1e9oaS.Text = ((double.Parse(this.uWHjjLMHeMi.Text) - double.Parse(this.PsFjjsh0eqD.Text)) + double.Parse(this.B9WjvdBdTc9.Text)).ToString();
+                    this.rRDjj1e9oaS.Text = ((double.Parse(this.uWHjjLMHeMi.Text) - double.Parse(this.txtDiscount.Text)) + double.Parse(this.txtCoin.Text)).ToString();
                 }
                 catch
                 {
@@ -337,23 +337,23 @@ namespace TalveBex.Factor
 
         private void PosSendButton_Click(object sender, EventArgs e)
         {
-            Point position = new Point(this.tBvjjZtwjVM.Width / 2, this.tBvjjZtwjVM.Height / 2);
+            Point position = new Point(this.btnAddPos.Width / 2, this.btnAddPos.Height / 2);
             // The waiting tip stays up for 5000 milliseconds (0x1388) while the button is disabled
             // until the terminal answers.
-            this.C7tjj7ndYdj.Show(R.E3c4, this.tBvjjZtwjVM, position, 0x1388);
-            this.tBvjjZtwjVM.Enabled = false;
+            this.easyToolTip1.Show(R.E3c4, this.btnAddPos, position, 0x1388);
+            this.btnAddPos.Enabled = false;
             // A copy of the first terminal setup is used, so the event handler attached here goes
             // only on this one request.
             Pos pos = Pos.CreateCopy(this.PosList[0]);
             pos.ResultReceived += new ValdaLor.Classes.Pos.ResultReceivedHandler(this.Pos_ResultReceived);
-            pos.PosSend(this.opUjadwiQBi);
+            pos.PosSend(this.iCost);
         }
 
         private void Pos_ResultReceived(string result)
         {
-            SharedClass.ShowPosResult(this, this.C7tjj7ndYdj, result, this.tBvjjZtwjVM);
+            ThreadSafeUI.CrossThread.ShowToolTip(this, this.easyToolTip1, result, this.btnAddPos);
             // Re-enables the send button once any result arrives, so another payment can be sent.
-            SharedClass.ResetButton(this.tBvjjZtwjVM, true);
+            ThreadSafeUI.CrossThread.SetEnabled(this.btnAddPos, true);
         }
 
         private void ItemsList_AutoSize(object sender, EventArgs e)
@@ -374,14 +374,14 @@ namespace TalveBex.Factor
                 {
                     percent = 100.0;
                 }
-                amount = double.Parse(this.IX6jjgQNt0E.Text) * double.Parse(this.SPijj8yoUAx.Text);
+                amount = double.Parse(this.txtAmount.Text) * double.Parse(this.txtPrice.Text);
             }
             catch
             {
             }
             // On any parse error both values stay 0 or keep what was parsed before the error, so
             // the discount is usually written as 0.
-            this.PsFjjsh0eqD.Text = ((amount * percent) / 100.0).ToString();
+            this.txtDiscount.Text = ((amount * percent) / 100.0).ToString();
         }
 
         private void ReceiptsList_SelectedIndexChanged(object sender, EventArgs e)
@@ -410,7 +410,7 @@ namespace TalveBex.Factor
                 // selected list row is matched back to its receipt on delete.
                 form.Receive.FinanceTag = ++this.Ah4ja2LpnfI;
                 this.CurrencyInfoCollection.Add(form.Receive);
-                this.RIPjFJ32d3X();
+                this.RefreshFinanceList();
                 if (Utils.DisplayData.AutoSizeList != 2)
                 {
                     ControlTools.ListAutoSizeColumns(this.LsvDisCommodities);
@@ -430,7 +430,7 @@ namespace TalveBex.Factor
                     // If no receipt matches a tag, Find returns null and Remove removes nothing.
                     this.CurrencyInfoCollection.Remove(this.CurrencyInfoCollection.Find(x => x.FinanceTag == financeTag));
                 }
-                this.RIPjFJ32d3X();
+                this.RefreshFinanceList();
                 if (Utils.DisplayData.AutoSizeList != 2)
                 {
                     ControlTools.ListAutoSizeColumns(this.LsvDisCommodities);
@@ -440,13 +440,13 @@ namespace TalveBex.Factor
 
         private void ShowPrice_Click(object sender, EventArgs e)
         {
-            if (this.eqfjjaso6Gx.SelectedIndex < 0)
+            if (this.cmbName.SelectedIndex < 0)
             {
                 MessageBoxFa.Show(R.E106, R.E28c, MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
             }
             else
             {
-                new ShowPriceForm(this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex].fP3vM1mNcBT).ShowDialog();
+                new ShowPriceForm(this.p2KjaL6nyVG[this.cmbName.SelectedIndex].Code).ShowDialog();
             }
         }
     }

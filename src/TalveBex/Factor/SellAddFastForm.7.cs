@@ -41,7 +41,7 @@ namespace TalveBex.Factor
             this.fepjvY2ay0J.Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(856544959 - -899942162 ^ 1757385329) + Utils.ToNumberStringList(num, true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1279388893 + 1142834247) ^ -1872750252) + CurrencyLabel.Currency;
             // The remaining amount goes negative when payments exceed the sale, and it is shown as
             // it is.
-            this.kdFjvfhcJs2.Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-317480349 ^ -1702711823 - -1384621116) + Utils.ToNumberStringList(this.opUjadwiQBi - num, true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(428726138 >> 2 ^ 107175342) + CurrencyLabel.Currency;
+            this.kdFjvfhcJs2.Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-317480349 ^ -1702711823 - -1384621116) + Utils.ToNumberStringList(this.iCost - num, true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(428726138 >> 2 ^ 107175342) + CurrencyLabel.Currency;
             this.HtHjvVDjlKH.Text = this.LsvDisCommodities.Items.Count.ToString();
             // Rebuilding the list removes any selection, so the control that acts on a selected
             // row is disabled again.
@@ -52,22 +52,22 @@ namespace TalveBex.Factor
         {
             // Only the second and third payment choices build a single payment for the full sale
             // amount; index 3 saves the payments already in the list, and index 0 saves nothing.
-            if (this.iIOjvBfoqua.SelectedIndex == 1 || this.iIOjvBfoqua.SelectedIndex == 2)
+            if (this.cmCost.SelectedIndex == 1 || this.cmCost.SelectedIndex == 2)
             {
                 int num = 0;
                 // The selected index maps to a stored type one higher, so 1 becomes "2" and 2
                 // becomes "3", unless the bank check below overrides it.
-                if (this.iIOjvBfoqua.SelectedIndex > 0)
-                    num = this.iIOjvBfoqua.SelectedIndex + 1;
+                if (this.cmCost.SelectedIndex > 0)
+                    num = this.cmCost.SelectedIndex + 1;
                 int bankId = -1;
                 string bankName = "";
-                if (this.iIOjvBfoqua.SelectedIndex == 1)
+                if (this.cmCost.SelectedIndex == 1)
                 {
-                    hmFI57vMAr7AWSMTiYnc bankItem = (hmFI57vMAr7AWSMTiYnc)this.CrAjvEOdN0v.SelectedItem;
-                    bankId = bankItem.fP3vM1mNcBT;
-                    bankName = bankItem.hQmvMdPNphj;
+                    ComboItem bankItem = (ComboItem)this.cbFundsThV.SelectedItem;
+                    bankId = bankItem.Code;
+                    bankName = bankItem.Title;
                     // A bank entry whose id is 0 is stored as type 1 instead of 2.
-                    if (bankItem.fP3vM1mNcBT == 0)
+                    if (bankItem.Code == 0)
                         num = 1;
                 }
                 // Any payments already in the list are cleared, so a saved bank or cheque payment
@@ -76,8 +76,8 @@ namespace TalveBex.Factor
 
                 Finance finance = new Finance();
                 finance.FinanceID = 0;
-                finance.FinanceDate = this.RtFjamxrtPo.Value.Value;
-                finance.FinancePrice = this.opUjadwiQBi;
+                finance.FinanceDate = this.dtSelect.Value.Value;
+                finance.FinancePrice = this.iCost;
                 finance.FinanceDesc = this.j5CjvI2mQTn.Text;
                 finance.FinancePeygiri = "";
                 finance.FinanceType = num.ToString();
@@ -86,14 +86,14 @@ namespace TalveBex.Factor
                 this.CurrencyInfoCollection.Add(finance);
                 // The customer passed with the payments is the one at the combo box's selected
                 // index, which is assumed to be 0 or more here.
-                Finance.FinanceAdd(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1462986339 ^ 1462897363), this.yLejawCoO3j, this.CurrencyInfoCollection, this.ifbjaspF6dr[this.QMVjabRI2Jn.SelectedIndex].fP3vM1mNcBT, this.ifbjaspF6dr[this.QMVjabRI2Jn.SelectedIndex].hQmvMdPNphj);
+                Finance.FinanceAdd(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1462986339 ^ 1462897363), this.iGeneratedNumber, this.CurrencyInfoCollection, this.pPersonTypes[this.cmPerson.SelectedIndex].Code, this.pPersonTypes[this.cmPerson.SelectedIndex].Title);
             }
             else
             {
                 // With index 3 and an empty list, nothing is saved.
-                if (this.iIOjvBfoqua.SelectedIndex != 3 || this.CurrencyInfoCollection.Count <= 0)
+                if (this.cmCost.SelectedIndex != 3 || this.CurrencyInfoCollection.Count <= 0)
                     return;
-                Finance.FinanceAdd(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked (-114195696 + -1903696146) ^ -2017983154), this.yLejawCoO3j, this.CurrencyInfoCollection, this.ifbjaspF6dr[this.QMVjabRI2Jn.SelectedIndex].fP3vM1mNcBT, this.ifbjaspF6dr[this.QMVjabRI2Jn.SelectedIndex].hQmvMdPNphj);
+                Finance.FinanceAdd(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked (-114195696 + -1903696146) ^ -2017983154), this.iGeneratedNumber, this.CurrencyInfoCollection, this.pPersonTypes[this.cmPerson.SelectedIndex].Code, this.pPersonTypes[this.cmPerson.SelectedIndex].Title);
             }
         }
 
@@ -101,20 +101,20 @@ namespace TalveBex.Factor
         {
             this.kNwjvLmJnPp.Enabled = false;
             // The details button stays disabled while no customer is selected.
-            if (this.QMVjabRI2Jn.SelectedIndex < 0)
+            if (this.cmPerson.SelectedIndex < 0)
                 return;
             this.kNwjvLmJnPp.Enabled = true;
         }
 
         private void ShowPersonButton_Click(object a, EventArgs c)
         {
-            if (this.QMVjabRI2Jn.SelectedIndex < 0)
+            if (this.cmPerson.SelectedIndex < 0)
             {
                 MessageBoxFa.Show(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1719753468 ^ -1721275940), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1217103269 ^ -1217072273), MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
             }
             else
             {
-                ShowPersonForm showPersonForm = new ShowPersonForm(this.ifbjaspF6dr[this.QMVjabRI2Jn.SelectedIndex].fP3vM1mNcBT);
+                ShowPersonForm showPersonForm = new ShowPersonForm(this.pPersonTypes[this.cmPerson.SelectedIndex].Code);
                 showPersonForm.ShowDialog();
             }
         }
@@ -122,7 +122,7 @@ namespace TalveBex.Factor
         private void ShowGroupBox_Click(object a, EventArgs c)
         {
             this.C48janQOa2s.Visible = true;
-            this.SDrjvDulBQC.Focus();
+            this.txtBarcode.Focus();
         }
 
         private void PercentTextBox_TextChanged(object a, EventArgs c)
@@ -134,37 +134,37 @@ namespace TalveBex.Factor
             try
             {
                 num1 = double.Parse(this.TuIjvAfiHJg.Text);
-                num2 = double.Parse(this.IX6jjgQNt0E.Text) * double.Parse(this.SPijj8yoUAx.Text) - double.Parse(this.PsFjjsh0eqD.Text);
+                num2 = double.Parse(this.txtAmount.Text) * double.Parse(this.txtPrice.Text) - double.Parse(this.txtDiscount.Text);
             }
             catch
             {
             }
             // Example: quantity 2 at price 500 less discount 100 is a base of 900, and 10 percent
             // of it gives 90.
-            this.B9WjvdBdTc9.Text = (num2 * num1 / 100.0).ToString();
+            this.txtCoin.Text = (num2 * num1 / 100.0).ToString();
         }
 
         private void PosButton_Click(object a, EventArgs c)
         {
-            this.C7tjj7ndYdj.Show(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1384077923 ^ 1383298062), (IWin32Window)this.os6jvG0N8TQ, new Point(this.os6jvG0N8TQ.Width / 2, this.os6jvG0N8TQ.Height / 2), 5000);
+            this.easyToolTip1.Show(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1384077923 ^ 1383298062), (IWin32Window)this.btnEditPos, new Point(this.btnEditPos.Width / 2, this.btnEditPos.Height / 2), 5000);
             // The panel stays disabled until the terminal reply handler re-enables it.
-            this.os6jvG0N8TQ.Enabled = false;
+            this.btnEditPos.Enabled = false;
 
             // A copy of the terminal object is used, so the handler is attached to this one
             // request only.
             Pos pos = Pos.CreateCopy(this.PosList[1]);
             pos.ResultReceived += new Pos.ResultReceivedHandler(this.Pos_ResultReceived);
-            pos.PosSend(this.opUjadwiQBi);
+            pos.PosSend(this.iCost);
         }
 
         private void FillFromSelection_Click(object a, EventArgs c)
         {
-            if (this.eqfjjaso6Gx.SelectedIndex < 0)
+            if (this.cmbName.SelectedIndex < 0)
             {
                 MessageBoxFa.Show(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-102519951 ^ -101796879), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(632507157 ^ 632537633), MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
             }
             else
-                this.JFwjjX1KWEk.Text = this.p2KjaL6nyVG[this.eqfjjaso6Gx.SelectedIndex].Li9vMCZUVda;
+                this.JFwjjX1KWEk.Text = this.p2KjaL6nyVG[this.cmbName.SelectedIndex].Li9vMCZUVda;
         }
 
         protected override void Dispose(bool disposing)

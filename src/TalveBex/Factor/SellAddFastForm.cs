@@ -33,6 +33,19 @@ namespace TalveBex.Factor
 
 		private List<ProductItem> ListSellFactor = new List<ProductItem>();
 
+		// Products, places and customers of the combos, in combo order.
+		private List<ComboItem> p2KjaL6nyVG = new List<ComboItem>();
+		private List<ComboItem> XCJjaDt2gMi = new List<ComboItem>();
+		private List<ComboItem> pPersonTypes = new List<ComboItem>();
+
+		// Payable total of the invoice and the running quantity total.
+		private double iCost;
+		private double Fq0jaXlE9SJ;
+		// Number of the last saved invoice, and the counter that tags added receipts.
+		private int iGeneratedNumber;
+		private int Ah4ja2LpnfI;
+		private double MaxByceSefteh;
+
 		#endregion - Fields -
 
 		#region - Controls -
@@ -175,10 +188,10 @@ namespace TalveBex.Factor
 		{
 			InitializeComponent();
 
-			splitContainer1.Panel2.Font = Code.Utils.DisplayData.SoftwareFont;
+			splitContainer1.Panel2.Font = Utils.DisplayData.SoftwareFont;
 
-			toolStrip1.Font = toolStrip2.Font = Code.Utils.DisplayData.SoftwareFont;
-			toolStrip_Tedad.Font = chkToolTaxAndDiscountActive.Font = Code.Utils.DisplayData.SoftwareFont;
+			toolStrip1.Font = toolStrip2.Font = Utils.DisplayData.SoftwareFont;
+			toolStrip_Tedad.Font = chkToolTaxAndDiscountActive.Font = Utils.DisplayData.SoftwareFont;
 			// GetControlFont can return null when SoftwareFontIndex is outside 0 to 7, because no
 			// case matches and no exception is thrown; the table layout then gets a null Font.
 			tableLayoutPanel1.Font = GetControlFont();
@@ -188,30 +201,30 @@ namespace TalveBex.Factor
 			tableLayoutPanel1.ColumnStyles[3].SizeType = SizeType.Absolute;
 			tableLayoutPanel1.ColumnStyles[3].Width = 0f;
 
-			Code.Utils.EditListViewCurrency(ref LsvCommodities);
-			Code.Utils.EditListViewCurrency(ref LsvDisCommodities);
+			Utils.EditListViewCurrency(ref LsvCommodities);
+			Utils.EditListViewCurrency(ref LsvDisCommodities);
 			// Both tax labels share the same text, built from the configured tax label plus a
 			// fixed suffix, so they stay consistent with column 7 of the commodity list set below.
-			label51.Text = label6.Text = Code.Utils.DisplayData.TaxText + Crypto.Decrypt("KdC3KE6GPqUCrNsUmao0wC5qldovLGpZNFgaOKQwqbsqLCfo87dbpylyHwpcrG3TgXhP9fpuJ+5HogDjBSgftA==");
+			label51.Text = label6.Text = Utils.DisplayData.TaxText + Crypto.Decrypt("KdC3KE6GPqUCrNsUmao0wC5qldovLGpZNFgaOKQwqbsqLCfo87dbpylyHwpcrG3TgXhP9fpuJ+5HogDjBSgftA==");
 			// Column index 7 is positional; reordering the LsvCommodities columns in the designer
 			// would move the tax caption onto a different column.
-			LsvCommodities.Columns[7].Text = Code.Utils.DisplayData.TaxText;
+			LsvCommodities.Columns[7].Text = Utils.DisplayData.TaxText;
 
 			// These editions hide the discount group and the provider button; the Taxpayer edition
 			// also hides the card-terminal buttons in the next check.
-			if (SoftwareInfo.Software == Constants.Softwares.Factor || SoftwareInfo.Software == Constants.Softwares.Taxpayer || SoftwareInfo.Software == Constants.Softwares.Asset)
+			if (TalveBex.AppConstants.Software == Constants.Softwares.Factor || TalveBex.AppConstants.Software == Constants.Softwares.Taxpayer || TalveBex.AppConstants.Software == Constants.Softwares.Asset)
 			{
 				grpDis.Visible = false;
 				btnProvider.Visible = false;
 			}
-			if (SoftwareInfo.Software == Constants.Softwares.Taxpayer)
+			if (TalveBex.AppConstants.Software == Constants.Softwares.Taxpayer)
 			{
 				btnAddPos.Visible = btnEditPos.Visible = false;
 			}
 
 			// The tax-and-discount checkbox is forced off unless SimilarProduct is 2; when it is 2
 			// the designer's checked state is kept.
-			if (Code.Utils.DisplayData.SimilarProduct != 2)
+			if (Utils.DisplayData.SimilarProduct != 2)
 			{
 				chkToolTaxAndDiscountActive.Checked = false;
 			}
@@ -277,25 +290,25 @@ namespace TalveBex.Factor
 			{
 				// An index outside 0 to 7 leaves f as null, and null is returned, not the fallback
 				// font.
-				switch (Code.Utils.DisplayData.SoftwareFontIndex)
+				switch (Utils.DisplayData.SoftwareFontIndex)
 				{
 					case 0:
-						f = new System.Drawing.Font(Code.Utils.PfcYekan.Families[0], 12.5f, FontStyle.Regular);
+						f = new System.Drawing.Font(Utils.PfcYekan.Families[0], 12.5f, FontStyle.Regular);
 					    break;
 					case 1:
-						f = new System.Drawing.Font(Code.Utils.PfcYekan.Families[0], 14.5f, FontStyle.Regular);
+						f = new System.Drawing.Font(Utils.PfcYekan.Families[0], 14.5f, FontStyle.Regular);
 				        break;
 					case 2:
-						f = new System.Drawing.Font(Code.Utils.PfcYekanEn.Families[0], 14f, FontStyle.Regular);
+						f = new System.Drawing.Font(Utils.PfcYekanEn.Families[0], 14f, FontStyle.Regular);
 				        break;
 				    case 3:
-						f = new System.Drawing.Font(Code.Utils.PfcYekanEn.Families[0], 16f, FontStyle.Regular);
+						f = new System.Drawing.Font(Utils.PfcYekanEn.Families[0], 16f, FontStyle.Regular);
 				        break;
 				    case 4:
-						f = new System.Drawing.Font(Code.Utils.PfcKoodak.Families[0], 13f, FontStyle.Bold);
+						f = new System.Drawing.Font(Utils.PfcKoodak.Families[0], 13f, FontStyle.Bold);
 				        break;
 				    case 5:
-						f = new System.Drawing.Font(Code.Utils.PfcKoodak.Families[0], 15f, FontStyle.Bold);
+						f = new System.Drawing.Font(Utils.PfcKoodak.Families[0], 15f, FontStyle.Bold);
 				        break;
 				    case 6:
 						f = new System.Drawing.Font(Crypto.Decrypt("3bmwhM6iryti54MvdbMzZg=="), 12f, FontStyle.Regular);

@@ -27,13 +27,13 @@ namespace TalveBex.Factor
                 return;
             }
 
-            if (!FWUjM7P5nnu.Validate())
+            if (!validatorExtender1.Validate())
             {
                 return;
             }
 
             //صورت وجود شماره با همان شماره فاکتور درون بانک
-            if (ValdaLor.Code.Utils.BkDataBase.SameNumberFactor(AppStrings.TBFactorsFieldpid, AppStrings.TBFactors, jyYjVvHoHUA.Text.Trim(), AppStrings.TbFactorsFieldID, recordId))
+            if (TalveBex.Common.SqlHelper.Exists(AppStrings.TBFactors, AppStrings.TBFactorsFieldpid, textBox1.Text.Trim(), AppStrings.TbFactorsFieldID, recordId))
             {
                 if (ValdaLor.Controls.MessageBoxFa.Show("فاکتوری با این شماره در سیستم ثبت شده،در صورت ذخیره این فاکتور با همین شماره، ثبت خواهد شد. آیا ادامه میدهید؟", "ذخیره اطلاعات", ValdaLor.Controls.MessageBoxFaButtons.YesNo, ValdaLor.Controls.MessageBoxFaIcon.Question) == ValdaLor.Controls.MBFDialogResult.No)
                 {
@@ -41,7 +41,7 @@ namespace TalveBex.Factor
                 }
             }
 
-            if (zGqjViEZv9Z.Value > DateTime.Today)
+            if (easyDateTime1.Value > DateTime.Today)
             {
                 if (ValdaLor.Controls.MessageBoxFa.Show("تاریخ شما بزرگتر از امروز تنظیم شده. آیا مطمئنید؟", "ذخیره اطلاعات", ValdaLor.Controls.MessageBoxFaButtons.YesNo, ValdaLor.Controls.MessageBoxFaIcon.Question) == ValdaLor.Controls.MBFDialogResult.No)
                 {
@@ -59,11 +59,11 @@ namespace TalveBex.Factor
 
             //متغیر انبار
             int storeCode = 0;
-            if (smJj8MAOBpr.SelectedIndex > 0)
+            if (paymentTypeComboBox.SelectedIndex > 0)
             {
                 // Selecting index 0 leaves storeCode at 0; any later index is stored shifted by
                 // one, e.g. index 2 is saved as 3.
-                storeCode = smJj8MAOBpr.SelectedIndex + 1;
+                storeCode = paymentTypeComboBox.SelectedIndex + 1;
             }
 
             // اطلاعات مودی و شعبه
@@ -71,14 +71,14 @@ namespace TalveBex.Factor
             string Branch_Code = "";
 
             // Only in editions other than Factor and Taxpayer, and only when the second store
-            // entry is selected, is the selected item of o1Mj8vhdm9Z read as a cboTag; its Code
+            // entry is selected, is the selected item of cashDeskComboBox read as a ComboEntry; its Code
             // and Tag then fill odeCode and Branch_Code.
-            if (ValdaLor.Code.Variable.Software != Constants.Softwares.Factor && ValdaLor.Code.Variable.Software != Constants.Softwares.Taxpayer &&  smJj8MAOBpr.SelectedIndex == 1)
+            if (AppConstants.Software != Constants.Softwares.Factor && AppConstants.Software != Constants.Softwares.Taxpayer &&  paymentTypeComboBox.SelectedIndex == 1)
             {
-                cboTag temp = (cboTag)o1Mj8vhdm9Z.SelectedItem;
-                odeCode =temp.Code;
-                Branch_Code =  temp.Tag;
-                if (temp.Code == 0)
+                ComboEntry temp = (ComboEntry)cashDeskComboBox.SelectedItem;
+                odeCode =temp.ID;
+                Branch_Code =  temp.Name;
+                if (temp.ID == 0)
                 {
                     // A Code of 0 overrides the store value computed above and forces it to 1.
                     storeCode = 1;
@@ -104,7 +104,7 @@ namespace TalveBex.Factor
                     // If reading the largest existing number throws, the exception is swallowed
                     // and number stays 0, so the first invoice in an empty table gets number 1
                     // after the increment below.
-                    number = (int)ValdaLor.Code.Utils.BkDataBase.MaxField(AppStrings.TBFactorsFieldNumber);
+                    number = TalveBex.Common.SqlHelper.GetNextId(AppStrings.TBFactors, AppStrings.TBFactorsFieldNumber) - 1;
                 }
                 catch
                 {
@@ -140,42 +140,42 @@ namespace TalveBex.Factor
 
                 double cashValue = 0;
                 double creditValue = 0;
-                // When payment splitting is on, the whole amount in cenjMm9Ng1m goes either to
+                // When payment splitting is on, the whole amount in grandTotal goes either to
                 // cash (BillPay 0) or to credit, and the other side stays 0. When it is off, both
                 // stay 0.
                 if (ValdaLor.Code.Utils.DisplayData.BillPayEnable)
                 {
                     if (ValdaLor.Code.Utils.DisplayData.BillPay == 0)
                     {
-                        cashValue = cenjMm9Ng1m;
+                        cashValue = grandTotal;
                     }
                     else
                     {
-                        creditValue = cenjMm9Ng1m;
+                        creditValue = grandTotal;
                     }
                 }
 
 
-                string insert = "INSERT INTO " + ValdaLor.Code.Utils.SaleTable.Factors + "(Number, Name,KolPayable,Discount,Date,Tax,Cash,Cridit,Pattern) VALUES (@Number, @Name,@KolPayable,@Discount,@Date,@Tax,@Cash,@Credit,@Pattern);";
+                string insert = "INSERT INTO " + SaleTable.Factors + "(Number, Name,KolPayable,Discount,Date,Tax,Cash,Cridit,Pattern) VALUES (@Number, @Name,@KolPayable,@Discount,@Date,@Tax,@Cash,@Credit,@Pattern);";
                 // The other editions also record store, taxpayer and branch columns, so they need
                 // a longer column list.
-                if (ValdaLor.Code.Variable.Software != Constants.Softwares.Factor && ValdaLor.Code.Variable.Software != Constants.Softwares.Taxpayer)
+                if (AppConstants.Software != Constants.Softwares.Factor && AppConstants.Software != Constants.Softwares.Taxpayer)
                 {
-                    insert = "INSERT INTO " + ValdaLor.Code.Utils.SaleTable.Devices + " INSERT INTO " + AppStrings.TBFactors + "(Number, Name,KolPayable,Discount,Date,Tax,Cash,Cridit,Pattern,Store,OdeNom,OdeId,BranchId) VALUES (@Number, @Name,@KolPayable,@Discount,@Date,@Tax,@Cash,@Credit,@Pattern,@Store,@OdeNom,@OdeId,@BranchId);";
+                    insert = "INSERT INTO " + SaleTable.Devices + " INSERT INTO " + AppStrings.TBFactors + "(Number, Name,KolPayable,Discount,Date,Tax,Cash,Cridit,Pattern,Store,OdeNom,OdeId,BranchId) VALUES (@Number, @Name,@KolPayable,@Discount,@Date,@Tax,@Cash,@Credit,@Pattern,@Store,@OdeNom,@OdeId,@BranchId);";
                 }
                 OleDbCommand com = new OleDbCommand(insert, TalveBex.Common.SqlHelper.Connection);
                 // OleDb binds parameters by their position, not by name, so the order of these
                 // AddWithValue calls must match the order of placeholders in the SQL text.
                 com.Parameters.AddWithValue(AppStrings.TBFactorsFieldNumber, number);
-                com.Parameters.AddWithValue(AppStrings.TBFactorsFieldname, jyYjVvHoHUA.Text);
-                com.Parameters.AddWithValue(AppStrings.TBFactorsFieldKolPayable, GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].Code);
-                com.Parameters.AddWithValue(AppStrings.TBFactorsFieldPattern, GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].Tag);
-                com.Parameters.AddWithValue(AppStrings.TBFactorsFieldDate, zGqjViEZv9Z.Value);
-                com.Parameters.AddWithValue(AppStrings.TBFactorsFielddiscount, double.Parse(lvJjV8jeZiO.Text));
-                com.Parameters.AddWithValue(AppStrings.TBFactorsFieldtax, double.Parse(NYUjVIMZbF2.Text));
-                com.Parameters.AddWithValue(AppStrings.TBFactorsFieldCash, cenjMm9Ng1m);
-                com.Parameters.AddWithValue(AppStrings.TBFactorsFieldcridit, dq2jMPagcZ8.Text);
-                 if (ValdaLor.Code.Variable.Software != Constants.Softwares.Factor && ValdaLor.Code.Variable.Software != Constants.Softwares.Taxpayer)
+                com.Parameters.AddWithValue(AppStrings.TBFactorsFieldname, textBox1.Text);
+                com.Parameters.AddWithValue(AppStrings.TBFactorsFieldKolPayable, persons[personComboBox.SelectedIndex].Code);
+                com.Parameters.AddWithValue(AppStrings.TBFactorsFieldPattern, persons[personComboBox.SelectedIndex].Name);
+                com.Parameters.AddWithValue(AppStrings.TBFactorsFieldDate, easyDateTime1.Value);
+                com.Parameters.AddWithValue(AppStrings.TBFactorsFielddiscount, double.Parse(discountAmountTextBox.Text));
+                com.Parameters.AddWithValue(AppStrings.TBFactorsFieldtax, double.Parse(taxAmountTextBox.Text));
+                com.Parameters.AddWithValue(AppStrings.TBFactorsFieldCash, grandTotal);
+                com.Parameters.AddWithValue(AppStrings.TBFactorsFieldcridit, textBox3.Text);
+                 if (AppConstants.Software != Constants.Softwares.Factor && AppConstants.Software != Constants.Softwares.Taxpayer)
                 {
                  com.Parameters.AddWithValue(AppStrings.TBFactorsFieldStore, storeCode);
                  com.Parameters.AddWithValue(AppStrings.TBFactorsFieldOdeNom, odeCode);
@@ -197,13 +197,13 @@ namespace TalveBex.Factor
             else
             {
 
-                string up = "UPDATE " + ValdaLor.Code.Utils.SaleTable.Factors + " INSERT INTO " + AppStrings.TBFactors + " SET Number=@Number "
+                string up = "UPDATE " + SaleTable.Factors + " INSERT INTO " + AppStrings.TBFactors + " SET Number=@Number "
                     + ",Name=@Name,KolPayable=@kolpayable,Date=@Date,Discount=@Discount ,Tax=@Tax ,Cash=@Cash ,Cridit=@Credit ,Pattern=@Pattern "
                     + "WHERE " + AppStrings.TbFactorsFieldNumber + "=@FactorNumber";
 
-                if (ValdaLor.Code.Variable.Software != Constants.Softwares.Factor && ValdaLor.Code.Variable.Software != Constants.Softwares.Taxpayer)
+                if (AppConstants.Software != Constants.Softwares.Factor && AppConstants.Software != Constants.Softwares.Taxpayer)
                 {
-                    up = "UPDATE " + ValdaLor.Code.Utils.SaleTable.Devices + " INSERT INTO " + AppStrings.TBFactors + " SET Number=@Number "
+                    up = "UPDATE " + SaleTable.Devices + " INSERT INTO " + AppStrings.TBFactors + " SET Number=@Number "
                      + ",Name=@Name,KolPayable=@kolpayable,Date=@Date,Discount=@Discount ,Tax=@Tax ,Cash=@Cash ,Cridit=@Credit ,Pattern=@Pattern "
                      + ",Store=@Store, OdeNom=@OdeNom, OdeId=@OdeId "
                      + "WHERE " + AppStrings.TbFactorsFieldNumber + "=@FactorNumber";
@@ -211,15 +211,15 @@ namespace TalveBex.Factor
 
                 OleDbCommand comm = new OleDbCommand(up, TalveBex.Common.SqlHelper.Connection);
 
-                comm.Parameters.AddWithValue(AppStrings.TBFactorsFieldNumber, jyYjVvHoHUA.Text);
-                comm.Parameters.AddWithValue(AppStrings.TBFactorsFieldname, GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].Code);
-                comm.Parameters.AddWithValue(AppStrings.TBFactorsFieldKolPayable, GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].Tag);
-                comm.Parameters.AddWithValue(AppStrings.TBFactorsFieldPattern, zGqjViEZv9Z.Value);
-                comm.Parameters.AddWithValue(AppStrings.TBFactorsFieldDate, double.Parse(lvJjV8jeZiO.Text));
-                comm.Parameters.AddWithValue(AppStrings.TbFactorsFielddiscount, double.Parse(NYUjVIMZbF2.Text));
-                comm.Parameters.AddWithValue(AppStrings.TBFactorsFieldtax, cenjMm9Ng1m);
-                comm.Parameters.AddWithValue(AppStrings.TBFactorsFieldCash, dq2jMPagcZ8.Text);
-                if (ValdaLor.Code.Variable.Software != Constants.Softwares.Factor && ValdaLor.Code.Variable.Software != Constants.Softwares.Taxpayer)
+                comm.Parameters.AddWithValue(AppStrings.TBFactorsFieldNumber, textBox1.Text);
+                comm.Parameters.AddWithValue(AppStrings.TBFactorsFieldname, persons[personComboBox.SelectedIndex].Code);
+                comm.Parameters.AddWithValue(AppStrings.TBFactorsFieldKolPayable, persons[personComboBox.SelectedIndex].Name);
+                comm.Parameters.AddWithValue(AppStrings.TBFactorsFieldPattern, easyDateTime1.Value);
+                comm.Parameters.AddWithValue(AppStrings.TBFactorsFieldDate, double.Parse(discountAmountTextBox.Text));
+                comm.Parameters.AddWithValue(AppStrings.TbFactorsFielddiscount, double.Parse(taxAmountTextBox.Text));
+                comm.Parameters.AddWithValue(AppStrings.TBFactorsFieldtax, grandTotal);
+                comm.Parameters.AddWithValue(AppStrings.TBFactorsFieldCash, textBox3.Text);
+                if (AppConstants.Software != Constants.Softwares.Factor && AppConstants.Software != Constants.Softwares.Taxpayer)
                 {
                 comm.Parameters.AddWithValue( AppStrings.TBFactorsFieldStore, storeCode);
                 comm.Parameters.AddWithValue( AppStrings.TBFactorsFieldOdeNom, odeCode);
@@ -232,13 +232,13 @@ namespace TalveBex.Factor
 
 
                 //پاک سازی تمام اجزای فاکتور برای ثبت مجدد خطوط فاکتور
-                ValdaLor.Code.Utils.BkDataBase.Log("دستور حذف روی دیتابیس رن شد " + this.recordId.ToString());
+                Log.Insert(new Log { Name = "دستور حذف روی دیتابیس رن شد " + this.recordId.ToString() });
                 DeleteFactorItems();
             }
 
 
             //دستور درج خطوط هزینه ها
-            string insert2 = "INSERT INTO " + ValdaLor.Code.Utils.SaleTable.Expenses + "(AddBill, Name, Price, Discount,Tax, Remarks, FactorID) "
+            string insert2 = "INSERT INTO " + SaleTable.Expenses + "(AddBill, Name, Price, Discount,Tax, Remarks, FactorID) "
     + "VALUES (@AddBill, @Name, @Price, @Discount,@Tax, @Remarks, @FactorId);";
 
             //جستن کد آخرین خط هزینه
@@ -262,7 +262,7 @@ namespace TalveBex.Factor
                 // Each line's key is the previous key plus one, e.g. a start of 120 gives keys
                 // 121, 122 and so on for three lines.
                 addBillID++;
-                insert2 = "INSERT INTO " + ValdaLor.Code.Utils.SaleTable.Expenses + "(AddBill, Name, Price, Discount, Remarks, FactorID) "
+                insert2 = "INSERT INTO " + SaleTable.Expenses + "(AddBill, Name, Price, Discount, Remarks, FactorID) "
                     + "VALUES (@AddBill, @Name, @Price, @Discount, @Remarks, @FactorId)";
                 OleDbCommand comm3 = new OleDbCommand(insert2, TalveBex.Common.SqlHelper.Connection);
 
@@ -284,7 +284,7 @@ namespace TalveBex.Factor
                 System.Threading.Thread.Sleep(10);
             }
 
-             CalculateActivity();
+             InsertSellToStore();
 
             ((DbConnection)TalveBex.Common.SqlHelper.Connection).Close();
 
@@ -316,7 +316,7 @@ namespace TalveBex.Factor
         private void AddFinance(int number)
         {
             // An empty Title on the selected entry means nothing is sent for this invoice.
-            if (GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].Title == "")
+            if (persons[personComboBox.SelectedIndex].Phone == "")
             {
                 return;
             }
@@ -330,17 +330,18 @@ namespace TalveBex.Factor
 
             // Array.Find returns null when no section has AutoSend set, so reading .AutoSend on
             // the result relies on at least one such section existing.
-            if (Array.Find(ValdaLor.Code.Variable.SmsSections, section => section.AutoSend).AutoSend)
+            if (Array.Find(AppConstants.SmsSections, section => section.AutoSend).AutoSend)
             {
-                ValdaLor.Code.SMS.FactorSmsNow(number);
+                string sent;
+                ValdaLor.Code.SMS.SendAutoSectionSMS(3, "FactorID-" + number.ToString(), new string[0], out sent);
             }
 
             // Sections are picked by their Type code, 2 for finance and 42 for cheques; if either
             // is absent the result is null, and reading AutoSend on it inside the loop would
             // throw.
-            ValdaLor.Code.SMSSection financeSection = Array.Find(ValdaLor.Code.Variable.SmsSections, section => section.Type == 2);
+            ValdaLor.Code.SMSSection financeSection = Array.Find(AppConstants.SmsSections, section => section.ID == 2);
 
-            ValdaLor.Code.SMSSection checkSection = Array.Find(ValdaLor.Code.Variable.SmsSections, section => section.Type == 42);
+            ValdaLor.Code.SMSSection checkSection = Array.Find(AppConstants.SmsSections, section => section.ID == 42);
 
             foreach (Finance finance in finances)
             {

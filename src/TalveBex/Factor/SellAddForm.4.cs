@@ -31,7 +31,7 @@ namespace TalveBex.Factor
 
             itemEditBox1.Enabled = itemEditBox2.Enabled = false;
             itemEditBox1.BackColor = itemEditBox2.BackColor = SystemColors.Control;
-            editRowButton.Enabled = deleteRowButton.Enabled = rowUpButton.Enabled = rowDownButton.Enabled = false;
+            button8.Enabled = button9.Enabled = button10.Enabled = button11.Enabled = false;
 
             // Column 0 holds the 1-based row number, so rows after the removed one are renumbered
             // to stay consecutive.
@@ -48,13 +48,13 @@ namespace TalveBex.Factor
             {
             // Every payment field is disabled first, so switching type never leaves fields from
             // the previous choice enabled.
-            paymentRefLabel.Enabled = paymentDateBox.Enabled = paymentRefTextBox.Enabled = paymentPanel.Enabled = false;
+            paymentRefLabel.Enabled = cashDeskComboBox.Enabled = paymentRefTextBox.Enabled = paymentPanel.Enabled = false;
 
             // Index 1 enables date and reference, index 2 enables reference only, index 3 enables
             // the payment panel; index 0 leaves all disabled.
             if (paymentTypeComboBox.SelectedIndex == 1)
                 {
-                paymentDateBox.Enabled = paymentRefTextBox.Enabled = paymentRefLabel.Enabled = true;
+                cashDeskComboBox.Enabled = paymentRefTextBox.Enabled = paymentRefLabel.Enabled = true;
                 }
             else
             if (paymentTypeComboBox.SelectedIndex == 2)
@@ -87,8 +87,8 @@ namespace TalveBex.Factor
             // dialog still opens.
             try
                 {
-                cou = products.Find(IsSelectedItemProduct).Discount;
-                mtd = products.Find(IsSelectedItemTaxProduct).TaxPercent;
+                cou = products.Find(IsSelectedProduct).Discount;
+                mtd = products.Find(IsSelectedProduct2).TaxPercent;
                 }
             catch { }
 
@@ -120,9 +120,9 @@ namespace TalveBex.Factor
         private void FormKeyDown(object sender, KeyEventArgs e)
             {
             if (e.KeyCode == Keys.F9)
-                AddButtonClick(sender, e);
+                btnAddProduct_Click(sender, e);
             else if (e.KeyCode == Keys.F10)
-                AddNextButtonClick(sender, e);
+                AddButton_Click(sender, e);
 
             // Ctrl+E and Ctrl+D only act with a row selected, because both handlers read
             // SelectedItems[0].
@@ -189,7 +189,7 @@ namespace TalveBex.Factor
                 // 2, discount 100, tax 9 gives (2000 − 100) × 0.09 = 171.
                 sum = (cou * amo - dis) * (tax / 100d);
                 // Taxpayer builds drop the fraction: 94.5 shows as 94.
-                if (Configs.SoftwareType == Softwares.Taxpayer)
+                if (AppConstants.Software == Softwares.Taxpayer)
                     taxTextBox.Text = Math.Floor(sum).ToString();
                 else
                     taxTextBox.Text = sum.ToString();
@@ -204,13 +204,16 @@ namespace TalveBex.Factor
             // empty.
             if (products[productComboBox.SelectedIndex].MeasureType != 0)
                 {
-                if (Configs.SoftwareType == Softwares.AccountingPlus || Configs.SoftwareType == Softwares.AS)
+                if (AppConstants.Software == Softwares.AccountingPlus || AppConstants.Software == Softwares.AS)
                     {
-                    ProductStock.Instance.Calculate(products[productComboBox.SelectedIndex].Id, 0, 0);
-                    stockTextBox.Text = Utils.ToNumberStringList(ProductStock.Instance.Amounts, false, true);
+                    My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(products[productComboBox.SelectedIndex].ID, 0, 0);
+                    stockTextBox.Text = Utils.ToNumberStringList(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.f2qCY91qa6, false, true);
                     }
                 else
-                    stockTextBox.Text = Utils.ToNumberStringList(ProductStock.Instance.GetAmounts(products[productComboBox.SelectedIndex].Id), false, true);
+                    {
+                    My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(products[productComboBox.SelectedIndex].ID, 0, 0);
+                    stockTextBox.Text = Utils.ToNumberStringList(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.f2qCY91qa6, false, true);
+                    }
                 }
 
             addItemButton.Enabled = addNextItemButton.Enabled = productInfoButton.Enabled = false;
@@ -220,7 +223,7 @@ namespace TalveBex.Factor
 
         private void SelectMatchingProduct(object sender, EventArgs e)
             {
-            productComboBox.SelectedItem = products.Find(IsSelectedBarcodeProduct);
+            productComboBox.SelectedItem = products.Find(IsUnitMatch);
             }
 
         private void CodeBarcodeTextBoxKeyDown(object sender, KeyEventArgs e)
@@ -244,22 +247,22 @@ namespace TalveBex.Factor
                         }
                     }
                 else
-                if (products.Exists(HasEnteredCode))
+                if (products.Exists(IsCodeMatch3))
                     {
-                    productComboBox.SelectedItem = products.Find(MatchesEnteredCode);
+                    productComboBox.SelectedItem = products.Find(IsCodeMatch4);
                     priceTextBox.Text = products[productComboBox.SelectedIndex].Price.ToString();
                     discountTextBox.Text = products[productComboBox.SelectedIndex].Discount.ToString();
                     }
                 else
-                if (products.Exists(HasEnteredBarcode))
+                if (products.Exists(IsBarcodeMatch3))
                     {
-                    productComboBox.SelectedItem = products.Find(MatchesEnteredBarcode);
+                    productComboBox.SelectedItem = products.Find(IsBarcodeMatch4);
                     priceTextBox.Text = products[productComboBox.SelectedIndex].Price.ToString();
                     discountTextBox.Text = products[productComboBox.SelectedIndex].Discount.ToString();
                     }
 
                 // Add is attempted after Enter whether or not any lookup matched.
-                AddButtonClick(sender, e);
+                btnAddProduct_Click(sender, e);
                 }
             }
 
@@ -272,21 +275,21 @@ namespace TalveBex.Factor
                 // Only the first row of the result is read to build the new person's entry.
                 OleDbDataReader dr = new OleDbCommand(Q.feNTEL, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 dr.Read();
-                ListEntry person = new ListEntry()
+                ComboEntry person = new ComboEntry()
                     {
-                    Id = (int)dr[C.CANTI],
-                    Title = dr[C.PSUBJ].ToString()
+                    ID = (int)dr[C.CANTI],
+                    Name = dr[C.PSUBJ].ToString()
                     };
                 // With ShowMobile set to 2, a non-empty mobile number is appended to the displayed
                 // title.
                 if (DisplayData.ShowMobile == 2 && dr[C.PMOBI].ToString() != "")
-                    person.Title += " - " + dr[C.PMOBI].ToString();
+                    person.Name += " - " + dr[C.PMOBI].ToString();
                 // The entry goes into both the persons list and the combo box so the two stay in
                 // the same order.
                 persons.Add(person);
                 personComboBox.Items.Add(person);
 
-                personComboBox.Text = person.Title;
+                personComboBox.Text = person.Name;
                 dr.Close();
                 TalveBex.Common.SqlHelper.Connection.Close();
                 }
@@ -303,17 +306,17 @@ namespace TalveBex.Factor
                 Utils.OpenConnection();
                 OleDbDataReader dr = new OleDbCommand(Q.swsTEL, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 dr.Read();
-                ListEntry product = new ListEntry()
+                ComboEntry product = new ComboEntry()
                     {
-                    Id = (int)dr[C.CANTI],
-                    Title = dr[C.PSUBJ].ToString(),
+                    ID = (int)dr[C.CANTI],
+                    Name = dr[C.PSUBJ].ToString(),
                     Price = double.Parse(dr[C.PCOUC].ToString()),
                     Code = dr[C.CPROD].ToString(),
-                    SecondCode = dr[C.CPRO2].ToString(),
-                    SerialB = dr[C.BSER8].ToString(),
+                    Detail1 = dr[C.CPRO2].ToString(),
+                    Detail2 = dr[C.BSER8].ToString(),
                     Discount = double.Parse(dr[C.PDISC].ToString()),
-                    SerialN = dr[C.NSER8].ToString(),
-                    ProductNo = dr[C.NPRO8].ToString(),
+                    Detail3 = dr[C.NSER8].ToString(),
+                    Detail4 = dr[C.NPRO8].ToString(),
                     TaxPercent = double.Parse(dr[C.PTAXP].ToString()),
                     MeasureType = (int)dr[C.CMUSR],
                     GroupName = dr[C.EGRP1].ToString(),
@@ -321,9 +324,9 @@ namespace TalveBex.Factor
                     };
 
                 if (DisplayData.FactorSelectSub == 2 && dr[C.EGRP2].ToString() != "")
-                    product.Title += " - " + dr[C.EGRP2].ToString();
+                    product.Name += " - " + dr[C.EGRP2].ToString();
                 if (DisplayData.FactorSelectGroup == 2 && dr[C.EGRP3].ToString() != "")
-                    product.Title += " - " + dr[C.EGRP3].ToString();
+                    product.Name += " - " + dr[C.EGRP3].ToString();
 
                 // The entry is added to products and productComboBox together so combo indexes
                 // keep pointing at the right product.
@@ -335,7 +338,7 @@ namespace TalveBex.Factor
 
                 dr.Close();
                 TalveBex.Common.SqlHelper.Connection.Close();
-                productComboBox.Text = product.Title;
+                productComboBox.Text = product.Name;
                 }
             }
 

@@ -15,14 +15,14 @@ namespace TalveBex.Factor
         private void AddButton_Click(object sender, EventArgs e)
         {
             // A negative SelectedIndex means the product list has nothing selected, which happens
-            // when it is empty. Stop here before any indexing into uU2jMn4AbYH.
-            if (LpNjV2nkfOk.SelectedIndex < 0)
+            // when it is empty. Stop here before any indexing into products.
+            if (productComboBox.SelectedIndex < 0)
             {
                 MessageBoxFa.Show("لم يتم خلق منتجات داخل المخزن", "رسائل برنامج المحاسب الذكي", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
             }
-            int wNo = uU2jMn4AbYH[LpNjV2nkfOk.SelectedIndex].wNo;
-            int maxNumber = uU2jMn4AbYH[LpNjV2nkfOk.SelectedIndex].MaxNumber;
+            int wNo = products[productComboBox.SelectedIndex].ID;
+            int maxNumber = products[productComboBox.SelectedIndex].Count;
             // A MaxNumber of zero blocks the sale outright. The quantity dialog is never opened
             // for such a product.
             if (maxNumber == 0)
@@ -30,8 +30,8 @@ namespace TalveBex.Factor
                 MessageBoxFa.Show("لا يمكنك البيع من هذا المنتج لأن الكمية في المتجر قد وصلت للصفر", "رسائل برنامج المحاسب الذكي", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
             }
-            string wName = uU2jMn4AbYH[LpNjV2nkfOk.SelectedIndex].wName;
-            string wBarCode = uU2jMn4AbYH[LpNjV2nkfOk.SelectedIndex].wBarCode;
+            string wName = products[productComboBox.SelectedIndex].Name;
+            string wBarCode = products[productComboBox.SelectedIndex].Barcode;
             // The form is only updated with the product's price data when the quantity dialog
             // returns OK. Cancelling leaves the form untouched.
             ProductAddForm productAddForm = new ProductAddForm(wNo, maxNumber, wName, wBarCode, true, TalveBex.Products.ProductType.RetailSales.ToString());
@@ -42,18 +42,18 @@ namespace TalveBex.Factor
                 // this wNo.
                 OleDbDataReader PdDataReader = new OleDbCommand("Select wPrice,wPurchase,wTax from Stk_InitialProducts where wNo=" + wNo, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 PdDataReader.Read();
-                FactorItem factorItem = uU2jMn4AbYH[LpNjV2nkfOk.SelectedIndex];
-                factorItem.wPriceSale = double.Parse(PdDataReader["wPrice"].ToString());
-                factorItem.wPurchase = double.Parse(PdDataReader["wPurchase"].ToString());
-                factorItem.wVatPerc = double.Parse(PdDataReader["wTax"].ToString());
+                ComboEntry factorItem = products[productComboBox.SelectedIndex];
+                factorItem.Price = double.Parse(PdDataReader["wPrice"].ToString());
+                factorItem.BuyPrice = double.Parse(PdDataReader["wPurchase"].ToString());
+                factorItem.TaxPercent = double.Parse(PdDataReader["wTax"].ToString());
                 // Write the updated item back into the list slot. Later code reads wPurchase from
-                // uU2jMn4AbYH by index.
-                uU2jMn4AbYH[LpNjV2nkfOk.SelectedIndex] = factorItem;
-                tcFj8Le3XJP.Text = PdDataReader["wPrice"].ToString();
+                // products by index.
+                products[productComboBox.SelectedIndex] = factorItem;
+                priceTextBox.Text = PdDataReader["wPrice"].ToString();
                 // The cost field is purchase price times the entered quantity. For example, 4.5
                 // per unit with a quantity of 3 gives 13.5.
-                okEj82r7Mir.Text = (factorItem.wPurchase * double.Parse(Mvcj8DObX1K.Text)).ToString();
-                xw4j8CgZsWT.Text = PdDataReader["wTax"].ToString();
+                discountTextBox.Text = (factorItem.BuyPrice * double.Parse(amountTextBox.Text)).ToString();
+                taxPercentTextBox.Text = PdDataReader["wTax"].ToString();
                 // The reader is closed before the connection, and only after every field has been
                 // read from it.
                 PdDataReader.Close();
@@ -113,7 +113,7 @@ namespace TalveBex.Factor
         {
             // Store vouchers are written only for the AccountingPlus and AS editions. Every other
             // edition returns without touching Fct_InitialSales.
-            if (ProgramInfo.Software != Constants.Softwares.AccountingPlus && ProgramInfo.Software != Constants.Softwares.AS)
+            if (AppConstants.Software != Constants.Softwares.AccountingPlus && AppConstants.Software != Constants.Softwares.AS)
             {
                 return;
             }
@@ -127,7 +127,7 @@ namespace TalveBex.Factor
             bool allEmpty = true;
             for (int i = 0; i < itemsListView.Items.Count; i++)
             {
-                if (uU2jMn4AbYH.Find((FactorItem b2) => b2.wNo == int.Parse(itemsListView.Items[i].Tag.ToString())).MaxNumber > 0)
+                if (products.Find((ComboEntry b2) => b2.ID == int.Parse(itemsListView.Items[i].Tag.ToString())).Count > 0)
                 {
                     allEmpty = false;
                     break;
@@ -159,9 +159,9 @@ namespace TalveBex.Factor
             OleDbCommand oleDbCommand = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
             oleDbCommand.Parameters.AddWithValue("@ID", no);
             oleDbCommand.Parameters.AddWithValue("@BillNo", billNo);
-            oleDbCommand.Parameters.AddWithValue("@CustomerNo", GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].wNo);
-            oleDbCommand.Parameters.AddWithValue("@ShopNo", GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].wMsNo);
-            oleDbCommand.Parameters.AddWithValue("@BillDate", zGqjViEZv9Z.Value);
+            oleDbCommand.Parameters.AddWithValue("@CustomerNo", persons[personComboBox.SelectedIndex].ID);
+            oleDbCommand.Parameters.AddWithValue("@ShopNo", persons[personComboBox.SelectedIndex].Code);
+            oleDbCommand.Parameters.AddWithValue("@BillDate", easyDateTime1.Value);
             oleDbCommand.Parameters.AddWithValue("@TotalPrice", recordId);
             oleDbCommand.Parameters.AddWithValue("@UserID", User.CurrentUser.ID);
             oleDbCommand.ExecuteNonQuery();
@@ -180,7 +180,7 @@ namespace TalveBex.Factor
             {
                 // Rows whose product has zero stock are skipped. They consume no ID and are not
                 // written to the voucher.
-                if (uU2jMn4AbYH.Find((FactorItem b) => b.wNo == int.Parse(itemsListView.Items[j].Tag.ToString())).MaxNumber != 0)
+                if (products.Find((ComboEntry b) => b.ID == int.Parse(itemsListView.Items[j].Tag.ToString())).Count != 0)
                 {
                     itemId++;
                     query = "Insert Into Fct_InitialSaleItems(ID,T_No,wNo,wName,wQnt,wPrice,wSumPrice,VatPerc,VatPrice,SumVatPrice) values(@ID,@T_No,@wNo,@wName,@wQnt,@wPrice,@wSumPrice,@VatPerc,@VatPrice,@SumVatPrice)";
@@ -203,7 +203,7 @@ namespace TalveBex.Factor
 
         private void InsertSellToStore()
         {
-            if (ProgramInfo.Software != Constants.Softwares.AccountingPlus && ProgramInfo.Software != Constants.Softwares.AS)
+            if (AppConstants.Software != Constants.Softwares.AccountingPlus && AppConstants.Software != Constants.Softwares.AS)
             {
                 return;
             }
@@ -214,7 +214,7 @@ namespace TalveBex.Factor
             bool allEmpty = true;
             for (int i = 0; i < itemsListView.Items.Count; i++)
             {
-                if (uU2jMn4AbYH.Find((FactorItem a) => a.wNo == int.Parse(itemsListView.Items[i].Tag.ToString())).MaxNumber > 0)
+                if (products.Find((ComboEntry a) => a.ID == int.Parse(itemsListView.Items[i].Tag.ToString())).Count > 0)
                 {
                     allEmpty = false;
                     break;
@@ -259,9 +259,9 @@ namespace TalveBex.Factor
                 OleDbCommand oleDbCommand = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                 oleDbCommand.Parameters.AddWithValue("@ID", no);
                 oleDbCommand.Parameters.AddWithValue("@BillNo", billNo);
-                oleDbCommand.Parameters.AddWithValue("@CustomerNo", GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].wNo);
-                oleDbCommand.Parameters.AddWithValue("@ShopNo", GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].wMsNo);
-                oleDbCommand.Parameters.AddWithValue("@BillDate", zGqjViEZv9Z.Value);
+                oleDbCommand.Parameters.AddWithValue("@CustomerNo", persons[personComboBox.SelectedIndex].ID);
+                oleDbCommand.Parameters.AddWithValue("@ShopNo", persons[personComboBox.SelectedIndex].Code);
+                oleDbCommand.Parameters.AddWithValue("@BillDate", easyDateTime1.Value);
                 oleDbCommand.Parameters.AddWithValue("@TotalPrice", recordId);
                 oleDbCommand.Parameters.AddWithValue("@UserID", User.CurrentUser.ID);
                 oleDbCommand.ExecuteNonQuery();
@@ -273,10 +273,10 @@ namespace TalveBex.Factor
             {
                 query = "Update Fct_InitialSales set TotalPrice=@TotalPrice,Narration=@Narration,UserID=@UserID where ID=@ID";
                 OleDbCommand updateCommand = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
-                updateCommand.Parameters.AddWithValue("@CustomerNo", GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].wNo);
-                updateCommand.Parameters.AddWithValue("@ShopNo", GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].wMsNo);
-                updateCommand.Parameters.AddWithValue("@BillDate", zGqjViEZv9Z.Value);
-                updateCommand.Parameters.AddWithValue("@Narration", dq2jMPagcZ8.Text);
+                updateCommand.Parameters.AddWithValue("@CustomerNo", persons[personComboBox.SelectedIndex].ID);
+                updateCommand.Parameters.AddWithValue("@ShopNo", persons[personComboBox.SelectedIndex].Code);
+                updateCommand.Parameters.AddWithValue("@BillDate", easyDateTime1.Value);
+                updateCommand.Parameters.AddWithValue("@Narration", textBox3.Text);
                 updateCommand.Parameters.AddWithValue("@UserID", User.CurrentUser.ID);
                 updateCommand.Parameters.AddWithValue("@ID", saleId);
                 updateCommand.ExecuteNonQuery();
@@ -292,7 +292,7 @@ namespace TalveBex.Factor
             }
             for (int j = 0; j < itemsListView.Items.Count; j++)
             {
-                if (uU2jMn4AbYH.Find((FactorItem b) => b.wNo == int.Parse(itemsListView.Items[j].Tag.ToString())).MaxNumber != 0)
+                if (products.Find((ComboEntry b) => b.ID == int.Parse(itemsListView.Items[j].Tag.ToString())).Count != 0)
                 {
                     itemId++;
                     query = "Insert Into Fct_InitialSaleItems(ID,T_No,wNo,wName,wQnt,wPrice,wSumPrice,VatPerc,VatPrice,SumVatPrice) values(@ID,@T_No,@wNo,@wName,@wQnt,@wPrice,@wSumPrice,@VatPerc,@VatPrice,@SumVatPrice)";
@@ -328,31 +328,31 @@ namespace TalveBex.Factor
             double result = 0.0;
             // The parsed result is discarded. The two TryParse calls only gate the multiplication
             // so that invalid text leaves the total unchanged.
-            if (double.TryParse(Mvcj8DObX1K.Text, out result) && double.TryParse(tcFj8Le3XJP.Text, out result))
+            if (double.TryParse(amountTextBox.Text, out result) && double.TryParse(priceTextBox.Text, out result))
             {
                 try
                 {
                     // The line total is quantity times unit price. For example, 3 × 12.5 gives
                     // 37.5.
-                    dyZj8gAojOQ.Text = (double.Parse(Mvcj8DObX1K.Text) * double.Parse(tcFj8Le3XJP.Text)).ToString();
+                    numericTextBox3.Text = (double.Parse(amountTextBox.Text) * double.Parse(priceTextBox.Text)).ToString();
                 }
                 catch
                 {
                 }
             }
             // The Taxpayer edition stops after the line total. Cost and tax are not recalculated.
-            if (ProgramInfo.Software == Constants.Softwares.Taxpayer)
+            if (AppConstants.Software == Constants.Softwares.Taxpayer)
             {
                 return;
             }
-            if (double.TryParse(Mvcj8DObX1K.Text, out result))
+            if (double.TryParse(amountTextBox.Text, out result))
             {
                 try
                 {
-                    Sf2j8Ymj8LP.Text = 0.0.ToString();
+                    numericTextBox5.Text = 0.0.ToString();
                     // Cost uses the purchase price of the product currently selected in the list,
                     // not the product of a particular row.
-                    okEj82r7Mir.Text = (double.Parse(Mvcj8DObX1K.Text) * uU2jMn4AbYH[LpNjV2nkfOk.SelectedIndex].wPurchase).ToString();
+                    discountTextBox.Text = (double.Parse(amountTextBox.Text) * products[productComboBox.SelectedIndex].BuyPrice).ToString();
                 }
                 catch
                 {
@@ -360,15 +360,15 @@ namespace TalveBex.Factor
             }
             // Tax is recalculated only when the quantity, tax percent and cost fields all hold
             // numbers.
-            if (double.TryParse(Mvcj8DObX1K.Text, out result) && double.TryParse(xw4j8CgZsWT.Text, out result) && double.TryParse(okEj82r7Mir.Text, out result))
+            if (double.TryParse(amountTextBox.Text, out result) && double.TryParse(taxPercentTextBox.Text, out result) && double.TryParse(discountTextBox.Text, out result))
             {
                 try
                 {
-                    double vatPercent = double.Parse(xw4j8CgZsWT.Text);
+                    double vatPercent = double.Parse(taxPercentTextBox.Text);
                     // Tax is charged on the margin, meaning the line total minus cost. For
                     // example, 37.5 − 13.5 = 24, and 5% of 24 gives 1.2.
-                    double netPrice = double.Parse(Mvcj8DObX1K.Text) * double.Parse(tcFj8Le3XJP.Text) - double.Parse(okEj82r7Mir.Text);
-                    b6yj8SCOjFV.Text = (netPrice * vatPercent / 100.0).ToString();
+                    double netPrice = double.Parse(amountTextBox.Text) * double.Parse(priceTextBox.Text) - double.Parse(discountTextBox.Text);
+                    taxTextBox.Text = (netPrice * vatPercent / 100.0).ToString();
                 }
                 catch
                 {

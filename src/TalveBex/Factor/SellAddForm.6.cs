@@ -21,9 +21,9 @@ namespace TalveBex.Factor
             {
                 // TryParse is only used here as a check. Temp is discarded and the values are
                 // parsed again below.
-                if (double.TryParse(Mvcj8DObX1K.Text, out Temp) && double.TryParse(tcFj8Le3XJP.Text, out Temp))
+                if (double.TryParse(amountTextBox.Text, out Temp) && double.TryParse(priceTextBox.Text, out Temp))
                 {
-                    dyZj8gAojOQ.Text = (double.Parse(Mvcj8DObX1K.Text) * double.Parse(tcFj8Le3XJP.Text)).ToString();
+                    numericTextBox3.Text = (double.Parse(amountTextBox.Text) * double.Parse(priceTextBox.Text)).ToString();
                 }
             }
             catch { }
@@ -31,28 +31,28 @@ namespace TalveBex.Factor
 
         private void numTxtMaliyat_TextChanged(object sender, EventArgs e) //تغییر میزان مالیات
         {
-            if (Constants.Softwares.Taxpayer == Classes.Options.Software)
+            if (Constants.Softwares.Taxpayer == AppConstants.Software)
             {
-                if (Sf2j8Ymj8LP.GetValue() == 0)
+                if (numericTextBox5.GetValue() == 0)
                 {
-                    numTxtTax_TextChanged(okEj82r7Mir, EventArgs.Empty);
+                    numTxtTax_TextChanged(discountTextBox, EventArgs.Empty);
                     return;
                 }
                 // In Taxpayer mode the discount is a percentage of the total, for example 2000000
                 // * 10 / 100 = 200000. With a zero percentage it skips this and recomputes the tax
                 // instead.
-                okEj82r7Mir.Text = (dyZj8gAojOQ.GetValue() * Sf2j8Ymj8LP.GetValue() / 100).ToString();
+                discountTextBox.Text = (numericTextBox3.GetValue() * numericTextBox5.GetValue() / 100).ToString();
             }
             else
             {
                 double Temp = 0;
-                if (double.TryParse(dyZj8gAojOQ.Text, out Temp) && double.TryParse(okEj82r7Mir.Text, out Temp) && double.TryParse(b6yj8SCOjFV.Text, out Temp))
+                if (double.TryParse(numericTextBox3.Text, out Temp) && double.TryParse(discountTextBox.Text, out Temp) && double.TryParse(taxTextBox.Text, out Temp))
                 {
                     try
                     {
                         // Final amount = total - discount + tax. It is updated only when all three
                         // fields parse as numbers.
-                        AKej8B7Eqad.Text = (double.Parse(dyZj8gAojOQ.Text) - double.Parse(okEj82r7Mir.Text) + double.Parse(b6yj8SCOjFV.Text)).ToString();
+                        numericTextBox8.Text = (double.Parse(numericTextBox3.Text) - double.Parse(discountTextBox.Text) + double.Parse(taxTextBox.Text)).ToString();
                     }
                     catch { }
                 }
@@ -61,28 +61,28 @@ namespace TalveBex.Factor
 
         private void numTxtTax_TextChanged(object sender, EventArgs e) //محاسبه مالیات بر اساس درصد آن
         {
-            if (Constants.Softwares.Taxpayer == Classes.Options.Software)
+            if (Constants.Softwares.Taxpayer == AppConstants.Software)
             {
                 // With a zero tax rate the tax field is left unchanged and only the final amount
                 // is refreshed.
-                if (xw4j8CgZsWT.GetValue() == 0)
+                if (taxPercentTextBox.GetValue() == 0)
                 {
-                    numTxtPrice_TextChanged(okEj82r7Mir, EventArgs.Empty);
+                    numTxtPrice_TextChanged(discountTextBox, EventArgs.Empty);
                     return;
                 }
                 // The tax is taken on the total after discount and floored, for example (1000 -
                 // 100) * 9 / 100 = 81.
-                double D = (dyZj8gAojOQ.GetValue() - okEj82r7Mir.GetValue()) * xw4j8CgZsWT.GetValue() / 100;
-                b6yj8SCOjFV.Text = Math.Floor(D).ToString();
+                double D = (numericTextBox3.GetValue() - discountTextBox.GetValue()) * taxPercentTextBox.GetValue() / 100;
+                taxTextBox.Text = Math.Floor(D).ToString();
             }
             else
             {
                 double Temp = 0;
-                if (double.TryParse(dyZj8gAojOQ.Text, out Temp) && double.TryParse(okEj82r7Mir.Text, out Temp) && double.TryParse(b6yj8SCOjFV.Text, out Temp))
+                if (double.TryParse(numericTextBox3.Text, out Temp) && double.TryParse(discountTextBox.Text, out Temp) && double.TryParse(taxTextBox.Text, out Temp))
                 {
                     try
                     {
-                        AKej8B7Eqad.Text = (double.Parse(dyZj8gAojOQ.Text) - double.Parse(okEj82r7Mir.Text) + double.Parse(b6yj8SCOjFV.Text)).ToString();
+                        numericTextBox8.Text = (double.Parse(numericTextBox3.Text) - double.Parse(discountTextBox.Text) + double.Parse(taxTextBox.Text)).ToString();
                     }
                     catch { }
                 }
@@ -92,11 +92,11 @@ namespace TalveBex.Factor
         private void numTxtPrice_TextChanged(object sender, EventArgs e) //تغییر قیمت با وارد کردن مالیات
         {
             double Temp = 0;
-            if (double.TryParse(dyZj8gAojOQ.Text, out Temp) && double.TryParse(okEj82r7Mir.Text, out Temp) && double.TryParse(b6yj8SCOjFV.Text, out Temp))
+            if (double.TryParse(numericTextBox3.Text, out Temp) && double.TryParse(discountTextBox.Text, out Temp) && double.TryParse(taxTextBox.Text, out Temp))
             {
                 try
                 {
-                    AKej8B7Eqad.Text = (double.Parse(dyZj8gAojOQ.Text) - double.Parse(okEj82r7Mir.Text) + double.Parse(b6yj8SCOjFV.Text)).ToString();
+                    numericTextBox8.Text = (double.Parse(numericTextBox3.Text) - double.Parse(discountTextBox.Text) + double.Parse(taxTextBox.Text)).ToString();
                 }
                 catch { }
             }
@@ -107,37 +107,37 @@ namespace TalveBex.Factor
             double Value = 0; double Maliyat = 0;
             try
             {
-                Value = double.Parse(Sf2j8Ymj8LP.Text);
+                Value = double.Parse(numericTextBox5.Text);
                 // Percentages above 100 are capped at 100, so the discount cannot exceed the line
                 // total.
                 if (Value > 100)
                 {
                     Value = 100;
                 }
-                Maliyat = double.Parse(Mvcj8DObX1K.Text) * double.Parse(tcFj8Le3XJP.Text);
+                Maliyat = double.Parse(amountTextBox.Text) * double.Parse(priceTextBox.Text);
             }
             catch { }
             // If any field fails to parse, Maliyat stays 0 and the field is set to 0.
-            okEj82r7Mir.Text = (Maliyat * Value / 100).ToString();
+            discountTextBox.Text = (Maliyat * Value / 100).ToString();
         }
 
         private void btnPrint_Click(object sender, EventArgs e) //چاپ فاکتور
         {
-            jgNj885BGSE.Show(Resources.WAIT_FOR_PRINTING, Id3jV3jSqUC, new System.Drawing.Point(Id3jV3jSqUC.Width / 2, Id3jV3jSqUC.Height / 2), 5000);
+            easyToolTip1.Show(Resources.WAIT_FOR_PRINTING, posButton, new System.Drawing.Point(posButton.Width / 2, posButton.Height / 2), 5000);
             // The button stays disabled until the device result arrives, which prevents a second
             // send while one is pending.
-            Id3jV3jSqUC.Enabled = false;
-            // Entry 0 of WWDjMqB2a0c is used for the receipt printer and entry 1 for the card
+            posButton.Enabled = false;
+            // Entry 0 of posList is used for the receipt printer and entry 1 for the card
             // reader. A copy is sent so the event handler belongs to this request.
-            Pos Device = Pos.CreateCopy(WWDjMqB2a0c[0]);
+            Pos Device = Pos.CreateCopy(posList[0]);
             Device.ResultReceived += PosLS_ResultReceived;
-            Device.PosSend(V5TjVyvwici.GetValue());
+            Device.PosSend(grandTotalTextBox.GetValue());
         }
 
         private void PosLS_ResultReceived(string Result) //نمایش پاسخ چاپگر فيش
         {
-            Classes.POS.ShowMessage(this, jgNj885BGSE, Result, Id3jV3jSqUC);
-            Classes.POS.ControlEnabled(Id3jV3jSqUC, true);
+            ThreadSafeUI.CrossThread.ShowToolTip(this, easyToolTip1, Result, posButton);
+            ThreadSafeUI.CrossThread.SetEnabled(posButton, true);
         }
 
         private void lstrefFinance_SizeChanged(object sender, EventArgs e) //مرتب سازی لیست
@@ -149,11 +149,11 @@ namespace TalveBex.Factor
         {
             if (listView2.SelectedItems.Count > 0)
             {
-                rL6jVo3JvXt.Enabled = true;
+                toolStripButton2.Enabled = true;
             }
             else
             {
-                rL6jVo3JvXt.Enabled = false;
+                toolStripButton2.Enabled = false;
             }
         }
 
@@ -165,7 +165,7 @@ namespace TalveBex.Factor
                 Finance Temp = frm.Receive;
                 // The counter is shared with LoadFinance, so every entry in this form gets a
                 // distinct tag, whether loaded or added.
-                Temp.FinanceTag = ++nh9jMpxaw1M;
+                Temp.FinanceTag = ++number4;
                 finances.Add(frm.Receive);
                 FillFinanceList();
                 // A setting of 2 disables automatic column sizing.
@@ -197,35 +197,35 @@ namespace TalveBex.Factor
 
         private void btnShowPrice_ClickClick(object sender, EventArgs e) //نمایش قیمت محصول
         {
-            if (LpNjV2nkfOk.SelectedIndex < 0)
+            if (productComboBox.SelectedIndex < 0)
             {
                 MessageBoxFa.Show(Resources.FIRSTCHOCEPROE, Resources.DATAERROR, MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
             }
-            // The ID comes from the item in uU2jMn4AbYH at the same position as the combo
+            // The ID comes from the item in products at the same position as the combo
             // selection, so both lists must stay in the same order.
-            ShowPriceForm frm = new ShowPriceForm(uU2jMn4AbYH[LpNjV2nkfOk.SelectedIndex].ID);
+            ShowPriceForm frm = new ShowPriceForm(products[productComboBox.SelectedIndex].ID);
             frm.ShowDialog();
         }
 
         private void btnShowInfo_ClickClick(object sender, EventArgs e) //نمایش اطلاعات کامل مشتری به فروشنده
         {
-            if (mZ4jVLAgoim.SelectedIndex < 0)
+            if (personComboBox.SelectedIndex < 0)
             {
                 MessageBoxFa.Show(Resources.FIRSTCHOCEPROE, Resources.DATAERROR, MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
             }
-            ShowPersonForm frm = new ShowPersonForm(GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].ID);
+            ShowPersonForm frm = new ShowPersonForm(persons[personComboBox.SelectedIndex].ID);
             frm.ShowDialog();
         }
 
         private void cmbShowPrice_DropDown(object sender, EventArgs e)
         {
-            RA9j8yVEKIp.Enabled = false;
+            button13.Enabled = false;
             // The button is enabled only while a customer is selected.
-            if (mZ4jVLAgoim.SelectedIndex >= 0)
+            if (personComboBox.SelectedIndex >= 0)
             {
-                RA9j8yVEKIp.Enabled = true;
+                button13.Enabled = true;
             }
         }
 
@@ -234,41 +234,41 @@ namespace TalveBex.Factor
             double Percent = 0; double price = 0;
             try
             {
-                Percent = double.Parse(xw4j8CgZsWT.Text);
+                Percent = double.Parse(taxPercentTextBox.Text);
                 // The tax base is quantity times unit price minus the discount.
-                price = double.Parse(Mvcj8DObX1K.Text) * double.Parse(tcFj8Le3XJP.Text) - double.Parse(okEj82r7Mir.Text);
+                price = double.Parse(amountTextBox.Text) * double.Parse(priceTextBox.Text) - double.Parse(discountTextBox.Text);
             }
             catch { }
             // A field that fails to parse leaves Percent or price at 0, so the tax written here
             // becomes 0.
-            b6yj8SCOjFV.Text = (price * Percent / 100).ToString();
+            taxTextBox.Text = (price * Percent / 100).ToString();
         }
 
         private void btnPos_ClickClick(object sender, EventArgs e) //ارسال درخواست کارتخوان
         {
             // The waiting hint disappears after 5000 ms, while the button stays disabled until the
             // reply comes back.
-            jgNj885BGSE.Show(Resources.WAIT_FOR_CARTSWIPE, IMOj8t7a3Hw, new System.Drawing.Point(IMOj8t7a3Hw.Width / 2, IMOj8t7a3Hw.Height / 2), 5000);
-            IMOj8t7a3Hw.Enabled = false;
-            Pos Device = Pos.CreateCopy(WWDjMqB2a0c[1]);
+            easyToolTip1.Show(Resources.WAIT_FOR_CARTSWIPE, posSelectButton, new System.Drawing.Point(posSelectButton.Width / 2, posSelectButton.Height / 2), 5000);
+            posSelectButton.Enabled = false;
+            Pos Device = Pos.CreateCopy(posList[1]);
             Device.ResultReceived += PosCC_ResultReceived;
-            Device.PosSend(V5TjVyvwici.GetValue());
+            Device.PosSend(grandTotalTextBox.GetValue());
         }
 
         private void PosCC_ResultReceived(string Result) //نمایش پاسخ کارتخوان
         {
-            Classes.POS.ShowMessage(this, jgNj885BGSE, Result, IMOj8t7a3Hw);
-            Classes.POS.ControlEnabled(IMOj8t7a3Hw, true);
+            ThreadSafeUI.CrossThread.ShowToolTip(this, easyToolTip1, Result, posSelectButton);
+            ThreadSafeUI.CrossThread.SetEnabled(posSelectButton, true);
         }
 
         private void btnRefPM_ClickClick(object sender, EventArgs e) //نمایش توضیحات بطور کامل
         {
-            if (LpNjV2nkfOk.SelectedIndex < 0)
+            if (productComboBox.SelectedIndex < 0)
             {
                 MessageBoxFa.Show(Resources.FIRSTCHOCEPROE, Resources.DATAERROR, MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
             }
-            YkjjVQw3GC0.Text = uU2jMn4AbYH[LpNjV2nkfOk.SelectedIndex].Details;
+            textBox4.Text = products[productComboBox.SelectedIndex].Description;
         }
 
         private void FillFinanceList() //مقدار دهی لیست مالیهای فاکتور
@@ -300,14 +300,14 @@ namespace TalveBex.Factor
                 listView2.Items.Add(T);
                 PPrice += D.FinancePrice;
             }
-            WZ7j8FxQyY4.Text = Resources.SUMPRICEPRES + Utils.ToNumberStringList(PPrice, true) + Resources.TOMAN + CurrencyLabel.Currency;
+            statusLabel1.Text = Resources.SUMPRICEPRES + Utils.ToNumberStringList(PPrice, true) + Resources.TOMAN + CurrencyLabel.Currency;
             // The amount still owed is the invoice amount minus the payments, for example 1000 -
             // 400 = 600. It goes negative when the payments exceed the invoice.
-            zKVj8eR5eNO.Text = Resources.PRICELACK + Utils.ToNumberStringList(cenjMm9Ng1m - PPrice, true) + Resources.TOMAN + CurrencyLabel.Currency;
-            kiEj8UyBNbI.Text = listView2.Items.Count.ToString();
+            statusLabel2.Text = Resources.PRICELACK + Utils.ToNumberStringList(grandTotal - PPrice, true) + Resources.TOMAN + CurrencyLabel.Currency;
+            statusLabel3.Text = listView2.Items.Count.ToString();
             // Rebuilding clears the selection, so the delete button is turned off until a row is
             // picked again.
-            rL6jVo3JvXt.Enabled = false;
+            toolStripButton2.Enabled = false;
         }
 
         private void Save() //ثبت تغییرات در پایگاه داده
@@ -318,39 +318,39 @@ namespace TalveBex.Factor
             if (recordId != 0)
             {
                 int Temp = Finance.FinanceDelete(Resources.SELLSIDE, recordId);
-                // For xHKjM4QwyMt values 1 to 3, DELENERJIINUP runs only when FinanceDelete
+                // For number2 values 1 to 3, DELENERJIINUP runs only when FinanceDelete
                 // returned 0.
-                if (xHKjM4QwyMt == 1 || xHKjM4QwyMt == 2 || xHKjM4QwyMt == 3)
+                if (number2 == 1 || number2 == 2 || number2 == 3)
                 {
                     if (Temp == 0)
                     {
                         OleDbCommand cmd = new OleDbCommand(Resources.DELENERJIINUP, TalveBex.Common.SqlHelper.Connection);
-                        cmd.Parameters.AddWithValue(Resources.FACTORID, FK9jMxytMXT);
-                        cmd.Parameters.AddWithValue(Resources.FACTORDATE1, kSmjMKBsllv);
-                        cmd.Parameters.AddWithValue(Resources.TOTALPRICE, q2yjMrmuivH);
+                        cmd.Parameters.AddWithValue(Resources.FACTORID, number1);
+                        cmd.Parameters.AddWithValue(Resources.FACTORDATE1, date);
+                        cmd.Parameters.AddWithValue(Resources.TOTALPRICE, amount1);
                         cmd.ExecuteNonQuery();
                     }
                 }
             }
             // Selections 1 and 2 replace the payment list with one payment for the full amount
-            // cenjMm9Ng1m. Any payments entered by hand are discarded.
-            if (smJj8MAOBpr.SelectedIndex == 1 || smJj8MAOBpr.SelectedIndex == 2)
+            // grandTotal. Any payments entered by hand are discarded.
+            if (paymentTypeComboBox.SelectedIndex == 1 || paymentTypeComboBox.SelectedIndex == 2)
             {
                 int type = 0;
-                if (smJj8MAOBpr.SelectedIndex > 0)
+                if (paymentTypeComboBox.SelectedIndex > 0)
                 {
                     // Selection 1 gives type 2 and selection 2 gives type 3. Type 1 is set only
                     // below, for selection 1 with account id 0.
-                    type = smJj8MAOBpr.SelectedIndex + 1;
+                    type = paymentTypeComboBox.SelectedIndex + 1;
                 }
                 //برای حسابهای بانکی لازم است شماره حساب بانکی مقدار دهی  شود
                 int bankaccount = -1;
                 string bankname = "";
-                if (smJj8MAOBpr.SelectedIndex == 1)
+                if (paymentTypeComboBox.SelectedIndex == 1)
                 {
-                    PersonDisplayer D = (PersonDisplayer)o1Mj8vhdm9Z.SelectedItem;
+                    ComboEntry D = (ComboEntry)cashDeskComboBox.SelectedItem;
                     bankaccount = D.ID;
-                    bankname = D.Display;
+                    bankname = D.Name;
                     // An account entry with ID 0 is saved as type 1, while its display text is
                     // still kept as the bank name.
                     if (D.ID == 0)
@@ -363,21 +363,21 @@ namespace TalveBex.Factor
                 finances.Clear();
                 Finance F = new Finance();
                 F.FinanceID = 0;
-                F.FinanceDate = zGqjViEZv9Z.Value.Value;
-                F.FinancePrice = cenjMm9Ng1m;
-                F.FinanceDesc = tgYj8aer87s.Text;
+                F.FinanceDate = easyDateTime1.Value.Value;
+                F.FinancePrice = grandTotal;
+                F.FinanceDesc = paymentRefTextBox.Text;
                 F.FinancePeygiri = "";
                 F.FinanceType = type.ToString();
                 F.BankID = bankaccount;
                 F.BankName = bankname;
                 finances.Add(F);
-                // This needs a customer selected in mZ4jVLAgoim, because a SelectedIndex of -1
-                // would index outside GmgjMQ9bilB.
-                Finance.FinanceAdd(Resources.SELLSIDE, recordId, finances, GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].ID, GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].Display);
+                // This needs a customer selected in personComboBox, because a SelectedIndex of -1
+                // would index outside persons.
+                Finance.FinanceAdd(Resources.SELLSIDE, recordId, finances, persons[personComboBox.SelectedIndex].ID, persons[personComboBox.SelectedIndex].Name);
             }
-            else if (smJj8MAOBpr.SelectedIndex == 3 && finances.Count > 0)
+            else if (paymentTypeComboBox.SelectedIndex == 3 && finances.Count > 0)
             {
-                Finance.FinanceAdd(Resources.SELLSIDE, recordId, finances, GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].ID, GmgjMQ9bilB[mZ4jVLAgoim.SelectedIndex].Display);
+                Finance.FinanceAdd(Resources.SELLSIDE, recordId, finances, persons[personComboBox.SelectedIndex].ID, persons[personComboBox.SelectedIndex].Name);
             }
         }
 
@@ -387,7 +387,7 @@ namespace TalveBex.Factor
             foreach (Finance D in finances)
             {
                 // Loaded entries are given fresh tags from the same counter used when adding.
-                D.FinanceTag = ++nh9jMpxaw1M;
+                D.FinanceTag = ++number4;
             }
         }
 

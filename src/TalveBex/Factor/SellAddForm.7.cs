@@ -32,30 +32,37 @@ namespace TalveBex.Factor
 /// These predicates read the control text on every call, so results follow whatever is typed at the
 /// moment of the search.
 /// </summary>
-private bool IsBarcodeMatch(ProductItem a)
-{ return a.Barcode == o6kjVetfeV4.Text; }
-private bool IsBarcodeMatch2(ProductItem a)
-{ return a.Barcode == o6kjVetfeV4.Text; }
-private bool IsCodeMatch(ProductItem a)
-{ return a.Code == o6kjVetfeV4.Text; }
-private bool IsCodeMatch2(ProductItem a)
-{ return a.Code == o6kjVetfeV4.Text; }
-private bool IsBarcodeMatch3(ProductItem a)
-{ return a.Barcode == o6kjVetfeV4.Text; }
-private bool IsBarcodeMatch4(ProductItem a)
-{ return a.Barcode == o6kjVetfeV4.Text; }
-private bool IsCodeMatch3(ProductItem a)
-{ return a.Code == o6kjVetfeV4.Text; }
-private bool IsCodeMatch4(ProductItem a)
-{ return a.Code == o6kjVetfeV4.Text; }
+private bool IsBarcodeMatch(ComboEntry a)
+{ return a.Barcode == codeBarcodeTextBox.Text; }
+private bool IsBarcodeMatch2(ComboEntry a)
+{ return a.Barcode == codeBarcodeTextBox.Text; }
+private bool IsCodeMatch(ComboEntry a)
+{ return a.Code == codeBarcodeTextBox.Text; }
+private bool IsCodeMatch2(ComboEntry a)
+{ return a.Code == codeBarcodeTextBox.Text; }
+private bool IsBarcodeMatch3(ComboEntry a)
+{ return a.Barcode == codeBarcodeTextBox.Text; }
+private bool IsBarcodeMatch4(ComboEntry a)
+{ return a.Barcode == codeBarcodeTextBox.Text; }
+private bool IsCodeMatch3(ComboEntry a)
+{ return a.Code == codeBarcodeTextBox.Text; }
+private bool IsCodeMatch4(ComboEntry a)
+{ return a.Code == codeBarcodeTextBox.Text; }
 /// <summary>
 /// Throws if no row is selected, or if the first selected row's Tag is null or not an integer.
 /// </summary>
-private bool IsSelectedProduct(ProductItem a)
-{ return a.ProductId == int.Parse(itemsListView.SelectedItems[0].Tag.ToString()); }
-private bool IsSelectedProduct2(ProductItem a)
-{ return a.ProductId == int.Parse(itemsListView.SelectedItems[0].Tag.ToString()); }
-private bool IsUnitMatch(ProductItem a)
-{ return a.Unit == L77jVfkKuJX.Text; }
+private bool IsSelectedProduct(ComboEntry a)
+{ return a.ID == int.Parse(itemsListView.SelectedItems[0].Tag.ToString()); }
+private bool IsSelectedProduct2(ComboEntry a)
+{ return a.ID == int.Parse(itemsListView.SelectedItems[0].Tag.ToString()); }
+private bool IsUnitMatch(ComboEntry a)
+{ return a.Unit == barcodeComboBox.Text; }
+/// <summary>
+/// A price barcode names its product by its first BarcodePreCount characters, matched to the code.
+/// </summary>
+private bool HasPriceBarcodeProduct(ComboEntry a)
+{ return a.Code == codeBarcodeTextBox.Text.Substring(0, PriceBarcodes.BarcodePreCount); }
+private bool MatchesPriceBarcodeProduct(ComboEntry a)
+{ return a.Code == codeBarcodeTextBox.Text.Substring(0, PriceBarcodes.BarcodePreCount); }
 }
 }

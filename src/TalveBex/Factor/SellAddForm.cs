@@ -34,6 +34,16 @@ namespace TalveBex.Factor
             public double Price;
             public double Price2;
             public string Unit;
+            public string Barcode;
+            public double BuyPrice;
+            public double Discount;
+            public double TaxPercent;
+            public int MeasureType;
+            public string GroupName;
+            public string Detail1;
+            public string Detail2;
+            public string Detail3;
+            public string Detail4;
 
             public override string ToString()
             {
@@ -49,12 +59,12 @@ namespace TalveBex.Factor
         {
             var loadState = new FormLoadState();
             loadState.Form = this;
-            zGqjViEZv9Z.Value = DateTime.Today;
+            easyDateTime1.Value = DateTime.Today;
             if (Utils.DisplayData.EnterDateLanguage == 1)
             {
-                zGqjViEZv9Z.UsePersianFormat = false;
+                easyDateTime1.UsePersianFormat = false;
             }
-            smJj8MAOBpr.SelectedIndex = 0;
+            paymentTypeComboBox.SelectedIndex = 0;
             Utils.OpenConnection();
             var command = new OleDbCommand("SELECT StoreID,StoreName FROM Stores ORDER BY StoreName ASC", TalveBex.Common.SqlHelper.Connection);
             loadState.Reader = command.ExecuteReader();
@@ -65,6 +75,7 @@ namespace TalveBex.Factor
                 store.ID = (int)loadState.Reader["StoreID"];
                 store.Name = TransFunc.Con3(loadState.Reader["StoreName"].ToString(), loadState.Reader["StoreName2"].ToString(), loadState.Reader["StoreName3"].ToString());
                 store.Unit = loadState.Reader["StoreUnit"].ToString();
+                store.Barcode = loadState.Reader["StoreBarCode"].ToString();
                 store.Price = Numeral.ToDouble(loadState.Reader["StorePrice"].ToString());
                 store.EnterDate = loadState.Reader["StoreEnterDate"].ToString();
                 store.EnterHour = loadState.Reader["StoreEnterHoor"].ToString();
@@ -75,13 +86,13 @@ namespace TalveBex.Factor
                 store.Price2 = Numeral.ToDouble(loadState.Reader["StorePrice2"].ToString());
                 store.Number = loadState.Reader["StoreNumber"].ToString();
                 store.Number2 = loadState.Reader["StoreNumber2"].ToString();
-                uU2jMn4AbYH.Add(store);
-                LpNjV2nkfOk.Items.Add(store);
+                products.Add(store);
+                productComboBox.Items.Add(store);
                 // Only goods with a barcode go into the barcode list, so its positions do not line
                 // up with the goods lists.
                 if (loadState.Reader["StoreBarCode"].ToString() != "")
                 {
-                    L77jVfkKuJX.Items.Add(loadState.Reader["StoreBarCode"].ToString());
+                    barcodeComboBox.Items.Add(loadState.Reader["StoreBarCode"].ToString());
                 }
             }
             loadState.Reader.Close();
@@ -106,12 +117,12 @@ namespace TalveBex.Factor
                     customer.Name = customer.Name + " : " + loadState.Reader["CustomerPhoneNumber"].ToString();
                 }
                 customer.Phone = loadState.Reader["CustomerPhoneNumber"].ToString();
-                GmgjMQ9bilB.Add(customer);
-                mZ4jVLAgoim.Items.Add(customer);
+                persons.Add(customer);
+                personComboBox.Items.Add(customer);
             }
             loadState.Reader.Close();
-            jyYjVvHoHUA.Text = DataAccess.SelectTable("Comments", "CommentDescription", "CommentType", "7", Constants.FactorPatterns.Sell);
-            if (Software.Semsar != Constants.Softwares.Factor && Software.Semsar != Constants.Softwares.Taxpayer && Software.Semsar != Constants.Softwares.Asset)
+            textBox1.Text = DataAccess.SelectTable("Comments", "CommentDescription", "CommentType", "7", Constants.FactorPatterns.Sell);
+            if (AppConstants.Software != Constants.Softwares.Factor && AppConstants.Software != Constants.Softwares.Taxpayer && AppConstants.Software != Constants.Softwares.Asset)
             {
                 command = new OleDbCommand("SELECT CashDeskID, CashDeskName FROM CashDesks ORDER BY CashDeskName ASC", TalveBex.Common.SqlHelper.Connection);
                 loadState.Reader = command.ExecuteReader();
@@ -121,12 +132,12 @@ namespace TalveBex.Factor
                     cashDesk = default(ComboEntry);
                     cashDesk.ID = (int)loadState.Reader["CashDeskID"];
                     cashDesk.Name = loadState.Reader["CashDeskName"].ToString();
-                    FEZjMujLHxX.Add(cashDesk);
-                    o1Mj8vhdm9Z.Items.Add(cashDesk);
+                    thirdEntries.Add(cashDesk);
+                    cashDeskComboBox.Items.Add(cashDesk);
                 }
                 loadState.Reader.Close();
                 // Picking the first desk throws if no cash desk exists.
-                o1Mj8vhdm9Z.SelectedIndex = 0;
+                cashDeskComboBox.SelectedIndex = 0;
             }
             if (recordId != 0)
             {
@@ -139,47 +150,47 @@ namespace TalveBex.Factor
                     // The result of Read is not checked, so an invoice that is missing or already
                     // checked fails on the first field access.
                     loadState.Reader.Read();
-                    jyYjVvHoHUA.Text = loadState.Reader["SellFactorComment"].ToString();
-                    mZ4jVLAgoim.Text = GmgjMQ9bilB.Find(loadState.IsFactorCustomer).Name;
-                    zGqjViEZv9Z.Value = (DateTime)loadState.Reader["SellFactorEnterDate"];
-                    lvJjV8jeZiO.Text = loadState.Reader["SellFactorNumber"].ToString();
-                    NYUjVIMZbF2.Text = loadState.Reader["CustomerFactorNumber"].ToString();
-                    dq2jMPagcZ8.Text = loadState.Reader["SellFactorExStr"].ToString();
-                    FK9jMxytMXT = int.Parse(loadState.Reader["TransferID"].ToString());
-                    q2yjMrmuivH = Numeral.ToDouble(loadState.Reader["FactorPrice"].ToString());
-                    kSmjMKBsllv = DateTime.Parse(loadState.Reader["FactorDate"].ToString());
+                    textBox1.Text = loadState.Reader["SellFactorComment"].ToString();
+                    personComboBox.Text = persons.Find(loadState.IsFactorCustomer).Name;
+                    easyDateTime1.Value = (DateTime)loadState.Reader["SellFactorEnterDate"];
+                    discountAmountTextBox.Text = loadState.Reader["SellFactorNumber"].ToString();
+                    taxAmountTextBox.Text = loadState.Reader["CustomerFactorNumber"].ToString();
+                    textBox3.Text = loadState.Reader["SellFactorExStr"].ToString();
+                    number1 = int.Parse(loadState.Reader["TransferID"].ToString());
+                    amount1 = Numeral.ToDouble(loadState.Reader["FactorPrice"].ToString());
+                    date = DateTime.Parse(loadState.Reader["FactorDate"].ToString());
                     // The payment code and start point are read only in editions that track cash
                     // desks; elsewhere they keep their prior values.
-                    if (Software.Semsar != Constants.Softwares.Factor && Software.Semsar != Constants.Softwares.Taxpayer)
+                    if (AppConstants.Software != Constants.Softwares.Factor && AppConstants.Software != Constants.Softwares.Taxpayer)
                     {
-                        xHKjM4QwyMt = int.Parse(loadState.Reader["pyc5cMbSsN"].ToString());
-                        dDRjMtxeW00 = int.Parse(loadState.Reader["StartPointID"].ToString());
+                        number2 = int.Parse(loadState.Reader["pyc5cMbSsN"].ToString());
+                        number3 = int.Parse(loadState.Reader["StartPointID"].ToString());
                     }
                     loadState.Reader.Close();
-                    LoadFinanceList();
+                    LoadFinance();
                     // With no finance records, the payment mode comes only from the stored code: 0
                     // or 4 is index 0, 1 or 2 is the cash desk, 3 is index 2. Any other code
                     // leaves index 0.
                     if (finances.Count == 0)
                     {
-                        smJj8MAOBpr.SelectedIndex = 0;
-                        if (xHKjM4QwyMt == 0 || xHKjM4QwyMt == 4)
+                        paymentTypeComboBox.SelectedIndex = 0;
+                        if (number2 == 0 || number2 == 4)
                         {
-                            smJj8MAOBpr.SelectedIndex = 0;
+                            paymentTypeComboBox.SelectedIndex = 0;
                         }
-                        else if (xHKjM4QwyMt == 1 || xHKjM4QwyMt == 2)
+                        else if (number2 == 1 || number2 == 2)
                         {
-                            smJj8MAOBpr.SelectedIndex = 1;
+                            paymentTypeComboBox.SelectedIndex = 1;
                             // Only a start point of zero or more names a cash desk; -1 leaves the
                             // desk chosen by default.
-                            if (dDRjMtxeW00 > -1)
+                            if (number3 > -1)
                             {
-                                o1Mj8vhdm9Z.Text = FEZjMujLHxX.Find(loadState.IsRouteCashDesk).Name;
+                                cashDeskComboBox.Text = thirdEntries.Find(loadState.IsRouteCashDesk).Name;
                             }
                         }
-                        else if (xHKjM4QwyMt == 3)
+                        else if (number2 == 3)
                         {
-                            smJj8MAOBpr.SelectedIndex = 2;
+                            paymentTypeComboBox.SelectedIndex = 2;
                         }
                     }
                     else if (finances.Count == 1)
@@ -187,7 +198,7 @@ namespace TalveBex.Factor
                         // A single finance record that matches the invoice's own price and date is
                         // read as a one-shot payment; any mismatch falls through to the cheque
                         // view, where the record is shown as an instalment.
-                        if (q2yjMrmuivH == finances[0].FinancePrice && kSmjMKBsllv == finances[0].FinanceDate)
+                        if (amount1 == finances[0].FinancePrice && date == finances[0].FinanceDate)
                         {
                             // A BankID of -1 means no cash desk; with no cheques attached that is
                             // a credit sale, and the list is cleared so the record is not shown
@@ -196,32 +207,32 @@ namespace TalveBex.Factor
                             {
                                 if (finances[0].CheckList.Count == 0)
                                 {
-                                    smJj8MAOBpr.SelectedIndex = 2;
+                                    paymentTypeComboBox.SelectedIndex = 2;
                                     finances.Clear();
                                 }
                                 else
                                 {
-                                    smJj8MAOBpr.SelectedIndex = 3;
-                                    FillChecksForm();
+                                    paymentTypeComboBox.SelectedIndex = 3;
+                                    FillFinanceList();
                                 }
                             }
                             else if (finances[0].BankID > -1)
                             {
-                                smJj8MAOBpr.SelectedIndex = 1;
-                                o1Mj8vhdm9Z.Text = FEZjMujLHxX.Find(loadState.IsFinanceCashDesk).Name;
+                                paymentTypeComboBox.SelectedIndex = 1;
+                                cashDeskComboBox.Text = thirdEntries.Find(loadState.IsFinanceCashDesk).Name;
                                 finances.Clear();
                             }
                         }
                         else
                         {
-                            smJj8MAOBpr.SelectedIndex = 3;
-                            FillChecksForm();
+                            paymentTypeComboBox.SelectedIndex = 3;
+                            FillFinanceList();
                         }
                     }
                     else if (finances.Count > 1)
                     {
-                        smJj8MAOBpr.SelectedIndex = 3;
-                        FillChecksForm();
+                        paymentTypeComboBox.SelectedIndex = 3;
+                        FillFinanceList();
                     }
                 }
                 command = new OleDbCommand("SELECT * FROM SellItemsFactor WHERE Checked=False AND SellFactorID=" + recordId + " ORDER BY SellItemsFactorID", TalveBex.Common.SqlHelper.Connection);
@@ -256,41 +267,41 @@ namespace TalveBex.Factor
                     itemEntry.Price = Numeral.ToDouble(loadState.Reader["SellItemsFactorPrice"].ToString());
                     // Each item's store ID and sold price are kept in the same order as the list
                     // rows, so a row and its entry share an index.
-                    AppjM6BjqVH.Add(itemEntry);
+                    fourthEntries.Add(itemEntry);
                     // The total accumulates onto the field's existing value, so it depends on that
                     // field being zero when loading starts.
-                    eQvjMWgjtEp += count * price - discount + add;
+                    subtotal += count * price - discount + add;
                 }
                 loadState.Reader.Close();
-                siCjVgIZr0F.Text = eQvjMWgjtEp.ToString();
-                // The amount due is the item total minus the value read from lvJjV8jeZiO plus the
-                // value read from NYUjVIMZbF2; both are parsed with double.Parse, so a blank or
+                subtotalTextBox.Text = subtotal.ToString();
+                // The amount due is the item total minus the value read from discountAmountTextBox plus the
+                // value read from taxAmountTextBox; both are parsed with double.Parse, so a blank or
                 // non-numeric value there throws. Example: items 1000, 50 and 20 give 970.
-                cenjMm9Ng1m = eQvjMWgjtEp - double.Parse(lvJjV8jeZiO.Text) + double.Parse(NYUjVIMZbF2.Text);
-                V5TjVyvwici.Text = cenjMm9Ng1m.ToString();
+                grandTotal = subtotal - double.Parse(discountAmountTextBox.Text) + double.Parse(taxAmountTextBox.Text);
+                grandTotalTextBox.Text = grandTotal.ToString();
                 // Only the cheque view shows a remaining balance: the amount due minus the sum of
                 // all finance records, so 970 due with 300 and 200 paid shows 470.
-                if (smJj8MAOBpr.SelectedIndex == 3)
+                if (paymentTypeComboBox.SelectedIndex == 3)
                 {
                     var paid = 0.0;
                     foreach (var finance in finances)
                     {
                         paid += finance.FinancePrice;
                     }
-                    zKVj8eR5eNO.Text = "Remaining: " + Utils.ToNumberStringList(cenjMm9Ng1m - paid, true) + " " + CurrencyLabel.Currency;
+                    statusLabel2.Text = "Remaining: " + Utils.ToNumberStringList(grandTotal - paid, true) + " " + CurrencyLabel.Currency;
                 }
             }
-            else if (Software.Semsar != Constants.Softwares.Factor && Software.Semsar != Constants.Softwares.Taxpayer && Software.Semsar != Constants.Softwares.Asset)
+            else if (AppConstants.Software != Constants.Softwares.Factor && AppConstants.Software != Constants.Softwares.Taxpayer && AppConstants.Software != Constants.Softwares.Asset)
             {
                 // A first desk with a non-zero ID is shown by name; otherwise the first entry is
                 // selected when there is one.
-                if (FEZjMujLHxX[0].ID != 0)
+                if (thirdEntries[0].ID != 0)
                 {
-                    o1Mj8vhdm9Z.Text = FEZjMujLHxX[0].Name;
+                    cashDeskComboBox.Text = thirdEntries[0].Name;
                 }
-                else if (o1Mj8vhdm9Z.Items.Count > 0)
+                else if (cashDeskComboBox.Items.Count > 0)
                 {
-                    o1Mj8vhdm9Z.SelectedIndex = 0;
+                    cashDeskComboBox.SelectedIndex = 0;
                 }
             }
             TalveBex.Common.SqlHelper.Connection.Close();

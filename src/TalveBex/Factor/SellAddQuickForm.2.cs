@@ -17,11 +17,11 @@ public partial class SellAddQuickForm : LocalForm
 	/// </summary>
 	private void LoadQuickPriceButtons()
 	{
-		((ToolStripItem)rNsjIbwHEJF).Enabled = (((ToolStripItem)rNsjIbwHEJF).Visible = false);
-		((ToolStripItem)D6UjIo9B5e0).Enabled = (((ToolStripItem)D6UjIo9B5e0).Visible = false);
-		((ToolStripItem)cA4jIHNeRtw).Enabled = (((ToolStripItem)cA4jIHNeRtw).Visible = false);
-		((ToolStripItem)NcTjITVTKsT).Enabled = (((ToolStripItem)NcTjITVTKsT).Visible = false);
-		((ToolStripItem)c8UjIztY5Q1).Enabled = (((ToolStripItem)c8UjIztY5Q1).Visible = false);
+		((ToolStripItem)shortcutButton1).Enabled = (((ToolStripItem)shortcutButton1).Visible = false);
+		((ToolStripItem)shortcutButton2).Enabled = (((ToolStripItem)shortcutButton2).Visible = false);
+		((ToolStripItem)shortcutButton3).Enabled = (((ToolStripItem)shortcutButton3).Visible = false);
+		((ToolStripItem)shortcutButton4).Enabled = (((ToolStripItem)shortcutButton4).Visible = false);
+		((ToolStripItem)shortcutButton5).Enabled = (((ToolStripItem)shortcutButton5).Visible = false);
 		// Row counts from 1 and picks which of the five buttons the current record fills.
 		int row = 1;
 		// This runs on the shared connection without opening it, so the caller must open it first.
@@ -31,33 +31,33 @@ public partial class SellAddQuickForm : LocalForm
 		{
 			if (row == 1)
 			{
-				((ToolStripItem)rNsjIbwHEJF).Enabled = (((ToolStripItem)rNsjIbwHEJF).Visible = true);
-				((ToolStripItem)rNsjIbwHEJF).Tag = ((object)((DbDataReader)reader)[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-954350404) ^ (-955800478))]).ToString();
-				((ToolStripItem)rNsjIbwHEJF).Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(((-1444247061) << 5) ^ 1028368548) + Utils.ToNumberStringList(Numeral.ToDouble(((object)((DbDataReader)reader)[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1899181560)) ^ 1899044982)]).ToString()), true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(520529216 >> 2 ^ 130122016) + CurrencyLabel.Currency;
+				((ToolStripItem)shortcutButton1).Enabled = (((ToolStripItem)shortcutButton1).Visible = true);
+				((ToolStripItem)shortcutButton1).Tag = ((object)((DbDataReader)reader)[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-954350404) ^ (-955800478))]).ToString();
+				((ToolStripItem)shortcutButton1).Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(((-1444247061) << 5) ^ 1028368548) + Utils.ToNumberStringList(Numeral.ToDouble(((object)((DbDataReader)reader)[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1899181560)) ^ 1899044982)]).ToString()), true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(520529216 >> 2 ^ 130122016) + CurrencyLabel.Currency;
 			}
 			else if (row == 2)
 			{
-				((ToolStripItem)D6UjIo9B5e0).Enabled = (((ToolStripItem)D6UjIo9B5e0).Visible = true);
-				((ToolStripItem)D6UjIo9B5e0).Tag = ((object)((DbDataReader)reader)[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1590776606 ^ 1590375360)]).ToString();
-				((ToolStripItem)D6UjIo9B5e0).Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(2065779766)) ^ (-2067519986)) + Utils.ToNumberStringList(Numeral.ToDouble(((object)((DbDataReader)reader)[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1436077993 ^ -1436211752)]).ToString()), true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~(-1046345579) ^ 1046339354) + CurrencyLabel.Currency;
+				((ToolStripItem)shortcutButton2).Enabled = (((ToolStripItem)shortcutButton2).Visible = true);
+				((ToolStripItem)shortcutButton2).Tag = ((object)((DbDataReader)reader)[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1590776606 ^ 1590375360)]).ToString();
+				((ToolStripItem)shortcutButton2).Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(2065779766)) ^ (-2067519986)) + Utils.ToNumberStringList(Numeral.ToDouble(((object)((DbDataReader)reader)[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1436077993 ^ -1436211752)]).ToString()), true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~(-1046345579) ^ 1046339354) + CurrencyLabel.Currency;
 			}
 			else if (row == 3)
 			{
-				((ToolStripItem)cA4jIHNeRtw).Enabled = (((ToolStripItem)cA4jIHNeRtw).Visible = true);
-				((ToolStripItem)cA4jIHNeRtw).Tag = ((object)((DbDataReader)reader)[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~(-1544833299) ^ 1544432076)]).ToString();
-				((ToolStripItem)cA4jIHNeRtw).Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(176979950 >> 5 ^ 5174843) + Utils.ToNumberStringList(Numeral.ToDouble(((object)((DbDataReader)reader)[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~634727282 ^ -634863357)]).ToString()), true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-181260811) ^ (-181271163)) + CurrencyLabel.Currency;
+				((ToolStripItem)shortcutButton3).Enabled = (((ToolStripItem)shortcutButton3).Visible = true);
+				((ToolStripItem)shortcutButton3).Tag = ((object)((DbDataReader)reader)[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~(-1544833299) ^ 1544432076)]).ToString();
+				((ToolStripItem)shortcutButton3).Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(176979950 >> 5 ^ 5174843) + Utils.ToNumberStringList(Numeral.ToDouble(((object)((DbDataReader)reader)[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~634727282 ^ -634863357)]).ToString()), true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-181260811) ^ (-181271163)) + CurrencyLabel.Currency;
 			}
 			else if (row == 4)
 			{
-				((ToolStripItem)NcTjITVTKsT).Enabled = (((ToolStripItem)NcTjITVTKsT).Visible = true);
-				((ToolStripItem)NcTjITVTKsT).Tag = ((object)((DbDataReader)reader)[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1290231178 ^ 1291664724)]).ToString();
-				((ToolStripItem)NcTjITVTKsT).Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(980341013 ^ 980698321) + Utils.ToNumberStringList(Numeral.ToDouble(((object)((DbDataReader)reader)[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1079162343 ^ 1079025769)]).ToString()), true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1330167568 >> 3 ^ 166281106) + CurrencyLabel.Currency;
+				((ToolStripItem)shortcutButton4).Enabled = (((ToolStripItem)shortcutButton4).Visible = true);
+				((ToolStripItem)shortcutButton4).Tag = ((object)((DbDataReader)reader)[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1290231178 ^ 1291664724)]).ToString();
+				((ToolStripItem)shortcutButton4).Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(980341013 ^ 980698321) + Utils.ToNumberStringList(Numeral.ToDouble(((object)((DbDataReader)reader)[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1079162343 ^ 1079025769)]).ToString()), true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1330167568 >> 3 ^ 166281106) + CurrencyLabel.Currency;
 			}
 			else if (row == 5)
 			{
-				((ToolStripItem)c8UjIztY5Q1).Enabled = (((ToolStripItem)c8UjIztY5Q1).Visible = true);
-				((ToolStripItem)c8UjIztY5Q1).Tag = ((object)((DbDataReader)reader)[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-1217072273) ^ (-1217489999))]).ToString();
-				((ToolStripItem)c8UjIztY5Q1).Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1198137904 ^ 1198569460) + Utils.ToNumberStringList(Numeral.ToDouble(((object)((DbDataReader)reader)[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(811457094 >> 6 ^ 12804839)]).ToString()), true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-1877390468) ^ (-1877384436)) + CurrencyLabel.Currency;
+				((ToolStripItem)shortcutButton5).Enabled = (((ToolStripItem)shortcutButton5).Visible = true);
+				((ToolStripItem)shortcutButton5).Tag = ((object)((DbDataReader)reader)[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-1217072273) ^ (-1217489999))]).ToString();
+				((ToolStripItem)shortcutButton5).Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1198137904 ^ 1198569460) + Utils.ToNumberStringList(Numeral.ToDouble(((object)((DbDataReader)reader)[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(811457094 >> 6 ^ 12804839)]).ToString()), true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-1877390468) ^ (-1877384436)) + CurrencyLabel.Currency;
 			}
 			row++;
 		}
@@ -69,7 +69,7 @@ public partial class SellAddQuickForm : LocalForm
 		gy matcher = new gy();
 		// The button's Tag must parse as an int, or int.Parse throws before anything is added.
 		matcher.bEAv8Ip9IUV = int.Parse(((Control)(Button)sender).Tag.ToString());
-		yUl2nsvVQQdXpMa3VHvo goods = mASjYmigZcN.Find(matcher.n9qv8Y59haT);
+		ComboItem goods = groupProductList.Find(matcher.n9qv8Y59haT);
 		// The stock warning runs only when this setting is 2. Any exception inside is swallowed,
 		// so a failed stock lookup never blocks adding the goods.
 		if (Utils.DisplayData.ProductAmountError == 2)
@@ -77,20 +77,20 @@ public partial class SellAddQuickForm : LocalForm
 			try
 			{
 				// Stock is checked only when this field is positive.
-				if (goods.B9kvV92Lbhb > 0)
+				if (goods.ExistStates > 0)
 				{
-					double goodsAmount = goods.dfwvV7kpPfK;
+					double goodsAmount = goods.Amount;
 					double stock = 0.0;
 					// These two software kinds get stock by making a call and then reading a
 					// property. The others get it from a single method call.
 					if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.AccountingPlus || OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.AS)
 					{
-						kKsTNnyriB6Nx1umrxY.VOZ6CYy4LjTIcVgP0AL.x6ZyWmPiJw(matcher.bEAv8Ip9IUV, 0, 0.0);
-						stock = kKsTNnyriB6Nx1umrxY.VOZ6CYy4LjTIcVgP0AL.cbIyODgig3;
+						My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(matcher.bEAv8Ip9IUV, 0, 0.0);
+						stock = My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.f2qCY91qa6;
 					}
 					else
 					{
-						stock = kKsTNnyriB6Nx1umrxY.VOZ6CYy4LjTIcVgP0AL.rPVymbQIYN(matcher.bEAv8Ip9IUV);
+						stock = StockOf(matcher.bEAv8Ip9IUV);
 					}
 					// Answering No leaves the invoice untouched. Yes adds the goods even though
 					// stock is short.
@@ -105,22 +105,22 @@ public partial class SellAddQuickForm : LocalForm
 			}
 		}
 		bool addNewRow = true;
-		if (aKhjIvCH4s6.Checked)
+		if (primaryOptionCheckBox.Checked)
 		{
 			for (int i = 0; i < itemsListView.Items.Count; i++)
 			{
 				// Lines merge only when both the goods id in the Tag and the unit price in column
 				// 4 match, so the same goods at a different price get their own line. Merging
 				// happens only while this option is checked.
-				if (int.Parse(itemsListView.Items[i].Tag.ToString()) == matcher.bEAv8Ip9IUV && double.Parse(itemsListView.Items[i].SubItems[4].Text) == (double)goods.CRBvV6FVpev)
+				if (int.Parse(itemsListView.Items[i].Tag.ToString()) == matcher.bEAv8Ip9IUV && double.Parse(itemsListView.Items[i].SubItems[4].Text) == (double)goods.ByerPrice)
 				{
-					itemsListView.Items[i].SubItems[3].Text = (double.Parse(itemsListView.Items[i].SubItems[3].Text) + (double)goods.dfwvV7kpPfK).ToString();
-					itemsListView.Items[i].SubItems[5].Text = (double.Parse(itemsListView.Items[i].SubItems[5].Text) + (double)goods.dfwvV7kpPfK * (double)goods.CRBvV6FVpev).ToString();
-					itemsListView.Items[i].SubItems[6].Text = (double.Parse(itemsListView.Items[i].SubItems[6].Text) + (double)goods.dfwvV7kpPfK * (double)goods.kwlvV3JgMj5).ToString();
+					itemsListView.Items[i].SubItems[3].Text = (double.Parse(itemsListView.Items[i].SubItems[3].Text) + (double)goods.Amount).ToString();
+					itemsListView.Items[i].SubItems[5].Text = (double.Parse(itemsListView.Items[i].SubItems[5].Text) + (double)goods.Amount * (double)goods.ByerPrice).ToString();
+					itemsListView.Items[i].SubItems[6].Text = (double.Parse(itemsListView.Items[i].SubItems[6].Text) + (double)goods.Amount * (double)goods.Discount).ToString();
 					// These use the same tax and total formulas as a new line, added onto the
 					// existing cell values so that repeated taps accumulate.
-					itemsListView.Items[i].SubItems[7].Text = (double.Parse(itemsListView.Items[i].SubItems[7].Text) + (double)goods.dfwvV7kpPfK * ((double)goods.CRBvV6FVpev - (double)goods.kwlvV3JgMj5) * (double)goods.SKyvV05Mq09 / 100.0).ToString();
-					itemsListView.Items[i].SubItems[8].Text = (double.Parse(itemsListView.Items[i].SubItems[8].Text) + (double)goods.dfwvV7kpPfK * ((double)goods.CRBvV6FVpev - (double)goods.kwlvV3JgMj5 + ((double)goods.CRBvV6FVpev - (double)goods.kwlvV3JgMj5) * (double)goods.SKyvV05Mq09 / 100.0)).ToString();
+					itemsListView.Items[i].SubItems[7].Text = (double.Parse(itemsListView.Items[i].SubItems[7].Text) + (double)goods.Amount * ((double)goods.ByerPrice - (double)goods.Discount) * (double)goods.Rate / 100.0).ToString();
+					itemsListView.Items[i].SubItems[8].Text = (double.Parse(itemsListView.Items[i].SubItems[8].Text) + (double)goods.Amount * ((double)goods.ByerPrice - (double)goods.Discount + ((double)goods.ByerPrice - (double)goods.Discount) * (double)goods.Rate / 100.0)).ToString();
 					addNewRow = false;
 					break;
 				}
@@ -131,18 +131,18 @@ public partial class SellAddQuickForm : LocalForm
 			// The array is sized to the column count, so the list needs at least ten columns.
 			// cells[0] stays null until the renumbering below fills it.
 			string[] cells = new string[itemsListView.Columns.Count];
-			cells[1] = goods.UXgvVnTsrpD;
-			cells[2] = goods.bK1vVPedtES;
-			cells[3] = goods.dfwvV7kpPfK.ToString();
-			cells[4] = goods.CRBvV6FVpev.ToString();
-			cells[5] = ((double)goods.dfwvV7kpPfK * (double)goods.CRBvV6FVpev).ToString();
-			cells[6] = ((double)goods.dfwvV7kpPfK * (double)goods.kwlvV3JgMj5).ToString();
+			cells[1] = goods.Name;
+			cells[2] = goods.Unit;
+			cells[3] = goods.Amount.ToString();
+			cells[4] = goods.ByerPrice.ToString();
+			cells[5] = ((double)goods.Amount * (double)goods.ByerPrice).ToString();
+			cells[6] = ((double)goods.Amount * (double)goods.Discount).ToString();
 			// Tax is amount * (price - discount) * rate / 100. For example, amount 2, price 100,
 			// discount 10 and rate 9 give 2 * 90 * 9 / 100 = 16.2.
-			cells[7] = ((double)goods.dfwvV7kpPfK * ((double)goods.CRBvV6FVpev - (double)goods.kwlvV3JgMj5) * (double)goods.SKyvV05Mq09 / 100.0).ToString();
+			cells[7] = ((double)goods.Amount * ((double)goods.ByerPrice - (double)goods.Discount) * (double)goods.Rate / 100.0).ToString();
 			// The line total is amount * (net + net * rate / 100). With the numbers above that is
 			// 2 * (90 + 8.1) = 196.2.
-			cells[8] = ((double)goods.dfwvV7kpPfK * ((double)goods.CRBvV6FVpev - (double)goods.kwlvV3JgMj5 + ((double)goods.CRBvV6FVpev - (double)goods.kwlvV3JgMj5) * (double)goods.SKyvV05Mq09 / 100.0)).ToString();
+			cells[8] = ((double)goods.Amount * ((double)goods.ByerPrice - (double)goods.Discount + ((double)goods.ByerPrice - (double)goods.Discount) * (double)goods.Rate / 100.0)).ToString();
 			cells[9] = string.Empty;
 			ListViewItem item = new ListViewItem(cells);
 			item.Tag = matcher.bEAv8Ip9IUV;
@@ -150,8 +150,8 @@ public partial class SellAddQuickForm : LocalForm
 		}
 		// The running total gets this tap's line total whether the line was merged or new. It
 		// stays equal to the sum of column 8 only while nothing else edits the cells.
-		FmijY0ad1JI += (double)goods.dfwvV7kpPfK * ((double)goods.CRBvV6FVpev - (double)goods.kwlvV3JgMj5 + ((double)goods.CRBvV6FVpev - (double)goods.kwlvV3JgMj5) * (double)goods.SKyvV05Mq09 / 100.0);
-		wIDjY7BAL5b += (double)goods.dfwvV7kpPfK;
+		totalSum += (double)goods.Amount * ((double)goods.ByerPrice - (double)goods.Discount + ((double)goods.ByerPrice - (double)goods.Discount) * (double)goods.Rate / 100.0);
+		totalAmount += (double)goods.Amount;
 		bool sameGoods = true;
 		// The loop starts at 1 and compares column 2 of every row with the first row. With zero or
 		// one row, sameGoods stays true and the quantity sum is shown.
@@ -165,15 +165,15 @@ public partial class SellAddQuickForm : LocalForm
 		}
 		if (sameGoods)
 		{
-			((Control)BsmjgfLhs5n).Text = wIDjY7BAL5b.ToString();
+			((Control)BsmjgfLhs5n).Text = totalAmount.ToString();
 		}
 		else
 		{
 			((Control)BsmjgfLhs5n).Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-2058712238) ^ (-2058911208));
 		}
-		wttjYZ6R93m = FmijY0ad1JI;
-		((Control)KdsjI9MtD6K).Text = Utils.ToNumberStringList(wttjYZ6R93m, true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-1719753468) ^ (-1719759500)) + CurrencyLabel.Currency;
-		((Control)this).Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-351655097) ^ (-351224189)) + Utils.ToNumberStringList(wttjYZ6R93m, true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(158504609 ^ -149079393 ^ -26246066) + CurrencyLabel.Currency;
+		payableSum = totalSum;
+		((Control)summaryButton).Text = Utils.ToNumberStringList(payableSum, true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-1719753468) ^ (-1719759500)) + CurrencyLabel.Currency;
+		((Control)this).Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-351655097) ^ (-351224189)) + Utils.ToNumberStringList(payableSum, true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(158504609 ^ -149079393 ^ -26246066) + CurrencyLabel.Currency;
 		// The list cannot be empty here, because a row was either added or merged above.
 		itemsListView.Items[itemsListView.Items.Count - 1].EnsureVisible();
 		// Every row is renumbered after each tap, so column 0 always runs 1..n in list order.
@@ -189,42 +189,42 @@ public partial class SellAddQuickForm : LocalForm
 
 	private void ResetForm()
 	{
-		((Control)UnhjIyXAZ51).Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-1150421054) ^ (-1150425712));
-		((Control)IskjIgayNid).Text = (((Control)ctEjIXbnyx0).Text = (((Control)UaUjI5hV44R).Text = (((Control)ibfjIVMtamy).Text = "")));
-		((Control)tIjjIeh5AGn).Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1903696146 + -114195696) ^ -2017890812);
-		((Control)aWYjISC3foF).Text = (((Control)pFLjIhXQ1GZ).Text = (((Control)bAjjICV5Xuh).Text = (((Control)q3DjgjpSoEx).Text = (((Control)BsmjgfLhs5n).Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(((-1800961704) >> 3) ^ -225118255)))));
+		((Control)quantityTextBox).Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-1150421054) ^ (-1150425712));
+		((Control)barcodeTextBox).Text = (((Control)itemNameComboBox).Text = (((Control)itemCodeComboBox).Text = (((Control)stockTextBox).Text = "")));
+		((Control)unitPriceTextBox).Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1903696146 + -114195696) ^ -2017890812);
+		((Control)totalPriceTextBox).Text = (((Control)netPriceTextBox).Text = (((Control)discountAmountTextBox).Text = (((Control)discountPercentTextBox).Text = (((Control)BsmjgfLhs5n).Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(((-1800961704) >> 3) ^ -225118255)))));
 		// Rows are cleared before the totals are reset, keeping the list and the totals in step.
 		itemsListView.Items.Clear();
-		((Control)KdsjI9MtD6K).Text = Utils.ToNumberStringList(0.0, true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1852959844)) ^ 1852949524) + CurrencyLabel.Currency;
+		((Control)summaryButton).Text = Utils.ToNumberStringList(0.0, true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1852959844)) ^ 1852949524) + CurrencyLabel.Currency;
 		((Control)this).Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-2065875670) ^ (-2067293736));
-		((Control)WXcjIwenPVV).Text = "";
+		((Control)unitTextBox).Text = "";
 		// Both totals are cleared so the next invoice starts from zero.
-		wttjYZ6R93m = (FmijY0ad1JI = 0.0);
-		((ComboBox)WCljIL4HrJS).SelectedIndex = 0;
+		payableSum = (totalSum = 0.0);
+		((ComboBox)customerComboBox).SelectedIndex = 0;
 		// Focus goes to the first field whose option is checked. If none is checked, focus is left
 		// where it is.
-		if (F6KjIIVwGfE.Checked)
+		if (itemNameRadioButton.Checked)
 		{
-			((Control)ctEjIXbnyx0).Focus();
+			((Control)itemNameComboBox).Focus();
 		}
-		else if (BhTjI1cs3mR.Checked)
+		else if (itemCodeRadioButton.Checked)
 		{
-			((Control)UaUjI5hV44R).Focus();
+			((Control)itemCodeComboBox).Focus();
 		}
-		else if (bi3jIAtTVkk.Checked)
+		else if (barcodeRadioButton.Checked)
 		{
-			((Control)IskjIgayNid).Focus();
+			((Control)barcodeTextBox).Focus();
 		}
-		((ToolStripItem)MusjYHdKeAX).Enabled = (((ToolStripItem)xoHjYTbWj6y).Enabled = false);
-		ToolStripButton firstButton = fm6jIRPEmVK;
-		ToolStripButton secondButton = wqBjIUtYO2q;
+		((ToolStripItem)editToolStripButton).Enabled = (((ToolStripItem)deleteToolStripButton).Enabled = false);
+		ToolStripButton firstButton = moveTopToolStripButton;
+		ToolStripButton secondButton = moveUpToolStripButton;
 		// All four buttons end up disabled. enabled is always false here.
-		bool enabled = (((ToolStripItem)LMZjIF4NaPk).Enabled = (((ToolStripItem)zIXjIawBqQn).Enabled = false));
+		bool enabled = (((ToolStripItem)moveDownToolStripButton).Enabled = (((ToolStripItem)moveBottomToolStripButton).Enabled = false));
 		((ToolStripItem)firstButton).Enabled = (((ToolStripItem)secondButton).Enabled = enabled);
 		// The connection is opened before the lookup and the price-button load and closed after
 		// them. Both depend on it being open.
 		Utils.OpenConnection();
-		FsSjYOsX8Xp = TalveBex.Common.SqlHelper.GetNewFactorNumber(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-1450206819) ^ (-1449789097)), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(980341013 ^ 980726219), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-2057710072)) ^ 2057583762), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-948475466) ^ (-948601742)), Constants.FactorPatterns.Sell);
+		factorNo = TalveBex.Common.SqlHelper.GetNewFactorNumber(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-1450206819) ^ (-1449789097)), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(980341013 ^ 980726219), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-2057710072)) ^ 2057583762), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-948475466) ^ (-948601742)), Constants.FactorPatterns.Sell);
 		LoadQuickPriceButtons();
 		((DbConnection)TalveBex.Common.SqlHelper.Connection).Close();
 		if (Utils.DisplayData.AutoSizeList != 2)
@@ -253,12 +253,12 @@ public partial class SellAddQuickForm : LocalForm
 			e.PerformDefault = false;
 			// An empty text is reported first. A typed text that matches no item gives
 			// SelectedIndex -1 and its own message.
-			if (((Control)WCljIL4HrJS).Text == "")
+			if (((Control)customerComboBox).Text == "")
 			{
 				e.ErrorString = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1898077380)) ^ 1898561140);
 				e.ValidateOK = false;
 			}
-			else if (((ComboBox)WCljIL4HrJS).SelectedIndex == -1)
+			else if (((ComboBox)customerComboBox).SelectedIndex == -1)
 			{
 				e.ErrorString = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1448029553 ^ 1447232495);
 				e.ValidateOK = false;

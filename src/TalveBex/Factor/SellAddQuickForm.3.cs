@@ -22,7 +22,7 @@ namespace TalveBex.Factor
                 // Turning off the default check means this handler alone decides whether the
                 // control is valid.
                 e.PerformDefault = false;
-                if (ctEjIXbnyx0.Text == "")
+                if (itemNameComboBox.Text == "")
                 {
                     e.ErrorString = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-954350404 ^ -954849780);
                     e.ValidateOK = false;
@@ -30,7 +30,7 @@ namespace TalveBex.Factor
                 }
                 // Typed text that matches no list entry leaves SelectedIndex at -1. Such a value
                 // is rejected even though the text is not empty.
-                if (ctEjIXbnyx0.SelectedIndex == -1)
+                if (itemNameComboBox.SelectedIndex == -1)
                 {
                     e.ErrorString = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1988955134 + -1281636557) ^ 707067311);
                     e.ValidateOK = false;
@@ -39,13 +39,13 @@ namespace TalveBex.Factor
             else if (e.Control.Name == Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1408756045 + -752578939) ^ 2132826178))
             {
                 e.PerformDefault = false;
-                if (UaUjI5hV44R.Text == "")
+                if (itemCodeComboBox.Text == "")
                 {
                     e.ErrorString = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1320466367 ^ -1321161999);
                     e.ValidateOK = false;
                     return;
                 }
-                if (UaUjI5hV44R.SelectedIndex == -1)
+                if (itemCodeComboBox.SelectedIndex == -1)
                 {
                     e.ErrorString = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1437605499 ^ -1438396646);
                     e.ValidateOK = false;
@@ -54,7 +54,7 @@ namespace TalveBex.Factor
             else if (e.Control.Name == Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1491505953 ^ -1491530245))
             {
                 e.PerformDefault = false;
-                if (IskjIgayNid.Text == "")
+                if (barcodeTextBox.Text == "")
                 {
                     e.ErrorString = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1279388893 + 1142834247) ^ -1871981676);
                     e.ValidateOK = false;
@@ -64,70 +64,70 @@ namespace TalveBex.Factor
                 // suffix), and only while price barcodes are enabled. The price is the middle
                 // part. For example, with counts 2, 5 and 1, a barcode of 8 characters gives its
                 // price from characters 2 through 6.
-                if (PriceBarcodes.PriceBarcodeEnable && IskjIgayNid.Text.Length == PriceBarcodes.BarcodePreCount + PriceBarcodes.BarcodeCount + PriceBarcodes.BarcodePostCount)
+                if (PriceBarcodes.PriceBarcodeEnable && barcodeTextBox.Text.Length == PriceBarcodes.BarcodePreCount + PriceBarcodes.BarcodeCount + PriceBarcodes.BarcodePostCount)
                 {
-                    if (cWpjYW6wsSs.Exists(gx.v0hv8R2Isof.jWBvVbsSBk3) && double.TryParse(IskjIgayNid.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount), out value))
+                    if (productList.Exists(gx.v0hv8R2Isof.jWBvVbsSBk3) && double.TryParse(barcodeTextBox.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount), out value))
                     {
-                        ctEjIXbnyx0.SelectedItem = cWpjYW6wsSs.Find(gx.v0hv8R2Isof.I83vVoi34qo);
-                        tIjjIeh5AGn.Text = IskjIgayNid.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount);
-                        // A price read from the barcode always gets a bAjjICV5Xuh of zero.
-                        bAjjICV5Xuh.Text = 0.ToString();
+                        itemNameComboBox.SelectedItem = productList.Find(gx.v0hv8R2Isof.I83vVoi34qo);
+                        unitPriceTextBox.Text = barcodeTextBox.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount);
+                        // A price read from the barcode always gets a discountAmountTextBox of zero.
+                        discountAmountTextBox.Text = 0.ToString();
                         // Returning here leaves ValidateOK unchanged, so the barcode passes. It
-                        // also skips the product-based price and the bAjjICV5Xuh fill below, so
+                        // also skips the product-based price and the discountAmountTextBox fill below, so
                         // the price taken from the barcode is kept.
                         return;
                     }
                     e.ErrorString = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-964567666 ^ -963775728);
-                    IskjIgayNid.SelectAll();
+                    barcodeTextBox.SelectAll();
                     e.ValidateOK = false;
                     return;
                 }
                 // A plain barcode is looked up with one predicate, then with a second. Only when
                 // both fail is the barcode rejected and its text selected for retyping.
-                if (cWpjYW6wsSs.Exists(NyFjYiCUeyW))
+                if (productList.Exists(NyFjYiCUeyW))
                 {
-                    ctEjIXbnyx0.SelectedItem = cWpjYW6wsSs.Find(RygjYScYrsx);
+                    itemNameComboBox.SelectedItem = productList.Find(RygjYScYrsx);
                 }
-                else if (cWpjYW6wsSs.Exists(ny7jYpuoxXC))
+                else if (productList.Exists(ny7jYpuoxXC))
                 {
-                    ctEjIXbnyx0.SelectedItem = cWpjYW6wsSs.Find(qZYjYh1Q1RA);
+                    itemNameComboBox.SelectedItem = productList.Find(qZYjYh1Q1RA);
                 }
                 else
                 {
                     e.ErrorString = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1884560593 ^ -1884828239);
-                    IskjIgayNid.SelectAll();
+                    barcodeTextBox.SelectAll();
                     e.ValidateOK = false;
                     return;
                 }
-                // The index comes from the combo selection just set from cWpjYW6wsSs.Find. This
-                // relies on the combo items and cWpjYW6wsSs sharing the same order.
-                yUl2nsvVQQdXpMa3VHvo product = cWpjYW6wsSs[ctEjIXbnyx0.SelectedIndex];
-                tIjjIeh5AGn.Text = product.CRBvV6FVpev.ToString();
-                if (double.TryParse(UnhjIyXAZ51.Text, out value))
+                // The index comes from the combo selection just set from productList.Find. This
+                // relies on the combo items and productList sharing the same order.
+                ComboItem product = productList[itemNameComboBox.SelectedIndex];
+                unitPriceTextBox.Text = product.ByerPrice.ToString();
+                if (double.TryParse(quantityTextBox.Text, out value))
                 {
-                    // bAjjICV5Xuh becomes the quantity times the product's kwlvV3JgMj5. For
-                    // example, 3 × 2.5 = 7.5. If the quantity is not numeric yet, bAjjICV5Xuh
+                    // discountAmountTextBox becomes the quantity times the product's Discount. For
+                    // example, 3 × 2.5 = 7.5. If the quantity is not numeric yet, discountAmountTextBox
                     // keeps its current text.
-                    bAjjICV5Xuh.Text = (double.Parse(UnhjIyXAZ51.Text) * product.kwlvV3JgMj5).ToString();
+                    discountAmountTextBox.Text = (double.Parse(quantityTextBox.Text) * product.Discount).ToString();
                 }
             }
             else if (e.Control.Name == Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1884560593 ^ -1884873025))
             {
                 e.PerformDefault = false;
-                if (UnhjIyXAZ51.Text == "")
+                if (quantityTextBox.Text == "")
                 {
                     e.ErrorString = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1745344209 ^ 1745630305);
                     e.ValidateOK = false;
                     return;
                 }
-                if (!double.TryParse(UnhjIyXAZ51.Text, out value))
+                if (!double.TryParse(quantityTextBox.Text, out value))
                 {
                     e.ErrorString = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1475742669 ^ 1475741619);
                     e.ValidateOK = false;
                     return;
                 }
                 // Zero and negative quantities are both rejected.
-                if (double.Parse(UnhjIyXAZ51.Text) <= 0d)
+                if (double.Parse(quantityTextBox.Text) <= 0d)
                 {
                     e.ErrorString = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1448029553 ^ 1448026383);
                     e.ValidateOK = false;
@@ -136,13 +136,13 @@ namespace TalveBex.Factor
             else if (e.Control.Name == Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1330167568 >> 3 ^ 166924892))
             {
                 e.PerformDefault = false;
-                if (tIjjIeh5AGn.Text == "")
+                if (unitPriceTextBox.Text == "")
                 {
                     e.ErrorString = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1852959844)) ^ 1853492948);
                     e.ValidateOK = false;
                     return;
                 }
-                if (!double.TryParse(tIjjIeh5AGn.Text, out value))
+                if (!double.TryParse(unitPriceTextBox.Text, out value))
                 {
                     e.ErrorString = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1469225308 + -332738239) ^ 1136486115);
                     e.ValidateOK = false;
@@ -151,20 +151,20 @@ namespace TalveBex.Factor
             else if (e.Control.Name == Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1408756045 + -752578939) ^ 2134286552))
             {
                 e.PerformDefault = false;
-                if (bAjjICV5Xuh.Text == "")
+                if (discountAmountTextBox.Text == "")
                 {
                     e.ErrorString = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1462897363 ^ 1463412835);
                     e.ValidateOK = false;
                     return;
                 }
-                if (!double.TryParse(bAjjICV5Xuh.Text, out value))
+                if (!double.TryParse(discountAmountTextBox.Text, out value))
                 {
                     e.ErrorString = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-226477188 << 6 ^ -1609641090);
                     e.ValidateOK = false;
                     return;
                 }
-                // bAjjICV5Xuh may not exceed aWYjISC3foF. Equal values are allowed.
-                if (double.Parse(bAjjICV5Xuh.Text) > double.Parse(aWYjISC3foF.Text))
+                // discountAmountTextBox may not exceed totalPriceTextBox. Equal values are allowed.
+                if (double.Parse(discountAmountTextBox.Text) > double.Parse(totalPriceTextBox.Text))
                 {
                     e.ErrorString = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1852959844)) ^ 1852956698);
                     e.ValidateOK = false;
@@ -173,13 +173,13 @@ namespace TalveBex.Factor
             else if (e.Control.Name == Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-846120889 >> 5 ^ -25784374))
             {
                 e.PerformDefault = false;
-                if (kx6jgINK1SU.Text == "")
+                if (taxAmountTextBox.Text == "")
                 {
                     e.ErrorString = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(270083595 ^ 269665467);
                     e.ValidateOK = false;
                     return;
                 }
-                if (!double.TryParse(kx6jgINK1SU.Text, out value))
+                if (!double.TryParse(taxAmountTextBox.Text, out value))
                 {
                     e.ErrorString = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(994147409 ^ 994144303);
                     e.ValidateOK = false;
@@ -193,29 +193,29 @@ namespace TalveBex.Factor
             // least two rows.
             if (itemsListView.SelectedItems.Count > 0)
             {
-                MusjYHdKeAX.Enabled = xoHjYTbWj6y.Enabled = true;
+                editToolStripButton.Enabled = deleteToolStripButton.Enabled = true;
                 if (itemsListView.Items.Count > 1)
                 {
-                    fm6jIRPEmVK.Enabled = wqBjIUtYO2q.Enabled = LMZjIF4NaPk.Enabled = zIXjIawBqQn.Enabled = true;
+                    moveTopToolStripButton.Enabled = moveUpToolStripButton.Enabled = moveDownToolStripButton.Enabled = moveBottomToolStripButton.Enabled = true;
                     // Only the first row is checked. With exactly two rows, selecting the second
                     // row never disables the other pair of buttons.
                     if (itemsListView.SelectedItems[0].Index == 0)
                     {
-                        fm6jIRPEmVK.Enabled = wqBjIUtYO2q.Enabled = false;
+                        moveTopToolStripButton.Enabled = moveUpToolStripButton.Enabled = false;
                     }
                     else if (itemsListView.SelectedItems[0].Index == itemsListView.Items.Count - 1)
                     {
-                        LMZjIF4NaPk.Enabled = zIXjIawBqQn.Enabled = false;
+                        moveDownToolStripButton.Enabled = moveBottomToolStripButton.Enabled = false;
                     }
                 }
                 else
                 {
-                    fm6jIRPEmVK.Enabled = wqBjIUtYO2q.Enabled = LMZjIF4NaPk.Enabled = zIXjIawBqQn.Enabled = false;
+                    moveTopToolStripButton.Enabled = moveUpToolStripButton.Enabled = moveDownToolStripButton.Enabled = moveBottomToolStripButton.Enabled = false;
                 }
             }
             else
             {
-                MusjYHdKeAX.Enabled = xoHjYTbWj6y.Enabled = false;
+                editToolStripButton.Enabled = deleteToolStripButton.Enabled = false;
             }
         }
 
@@ -225,20 +225,20 @@ namespace TalveBex.Factor
         /// </summary>
         private void AddButtonClick(object sender, EventArgs e)
         {
-            if (!RamjYPSegDg.Validate())
+            if (!itemValidator.Validate())
             {
                 return;
             }
-            // The stock warning only runs in mode 2, and only for products whose B9kvV92Lbhb is
+            // The stock warning only runs in mode 2, and only for products whose ExistStates is
             // above zero. Answering No cancels the add.
             if (ValdaLor.Code.Utils.DisplayData.ProductAmountError == 2)
             {
                 try
                 {
-                    if (cWpjYW6wsSs[ctEjIXbnyx0.SelectedIndex].B9kvV92Lbhb > 0)
+                    if (productList[itemNameComboBox.SelectedIndex].ExistStates > 0)
                     {
-                        double amount = double.Parse(UnhjIyXAZ51.Text);
-                        double stock = double.Parse(ibfjIVMtamy.Text);
+                        double amount = double.Parse(quantityTextBox.Text);
+                        double stock = double.Parse(stockTextBox.Text);
                         if (stock < amount && MessageBoxFa.Show(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1915102089 ^ -1916556007) + stock.ToString() + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2058712238 ^ -2058290558), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1702711823 - -1384621116) ^ -318055655), MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)
                         {
                             return;
@@ -253,20 +253,20 @@ namespace TalveBex.Factor
             bool isNewRow = true;
             // When merging is on, a line is reused only if both the product id in its Tag and the
             // unit price in column 4 match. The same product at another price gets its own line.
-            if (aKhjIvCH4s6.Checked)
+            if (primaryOptionCheckBox.Checked)
             {
                 for (int i = 0; i < itemsListView.Items.Count; i++)
                 {
                     ListViewItem row = itemsListView.Items[i];
-                    if (int.Parse(row.Tag.ToString()) == cWpjYW6wsSs[ctEjIXbnyx0.SelectedIndex].MQWvVuQb7oI && double.Parse(row.SubItems[4].Text) == double.Parse(tIjjIeh5AGn.Text))
+                    if (int.Parse(row.Tag.ToString()) == productList[itemNameComboBox.SelectedIndex].Id && double.Parse(row.SubItems[4].Text) == double.Parse(unitPriceTextBox.Text))
                     {
                         // A merge adds this entry's values into columns 3 and 5–8. It does not
                         // change the unit price in column 4.
-                        row.SubItems[3].Text = (double.Parse(row.SubItems[3].Text) + double.Parse(UnhjIyXAZ51.Text)).ToString();
-                        row.SubItems[5].Text = (double.Parse(row.SubItems[5].Text) + double.Parse(aWYjISC3foF.Text)).ToString();
-                        row.SubItems[6].Text = (double.Parse(row.SubItems[6].Text) + double.Parse(bAjjICV5Xuh.Text)).ToString();
-                        row.SubItems[7].Text = (double.Parse(row.SubItems[7].Text) + double.Parse(kx6jgINK1SU.Text)).ToString();
-                        row.SubItems[8].Text = (double.Parse(row.SubItems[8].Text) + double.Parse(pFLjIhXQ1GZ.Text)).ToString();
+                        row.SubItems[3].Text = (double.Parse(row.SubItems[3].Text) + double.Parse(quantityTextBox.Text)).ToString();
+                        row.SubItems[5].Text = (double.Parse(row.SubItems[5].Text) + double.Parse(totalPriceTextBox.Text)).ToString();
+                        row.SubItems[6].Text = (double.Parse(row.SubItems[6].Text) + double.Parse(discountAmountTextBox.Text)).ToString();
+                        row.SubItems[7].Text = (double.Parse(row.SubItems[7].Text) + double.Parse(taxAmountTextBox.Text)).ToString();
+                        row.SubItems[8].Text = (double.Parse(row.SubItems[8].Text) + double.Parse(netPriceTextBox.Text)).ToString();
                         isNewRow = false;
                         break;
                     }
@@ -274,29 +274,29 @@ namespace TalveBex.Factor
             }
             if (isNewRow)
             {
-                yUl2nsvVQQdXpMa3VHvo product = cWpjYW6wsSs[ctEjIXbnyx0.SelectedIndex];
+                ComboItem product = productList[itemNameComboBox.SelectedIndex];
                 // The cell array is sized to the column count. Cell 0 is filled by the renumbering
                 // loop at the end of this method.
                 string[] cells = new string[itemsListView.Columns.Count];
-                cells[1] = product.UXgvVnTsrpD;
-                cells[2] = product.bK1vVPedtES;
-                cells[3] = double.Parse(UnhjIyXAZ51.Text).ToString();
-                cells[4] = double.Parse(tIjjIeh5AGn.Text).ToString();
-                cells[5] = double.Parse(aWYjISC3foF.Text).ToString();
-                cells[6] = double.Parse(bAjjICV5Xuh.Text).ToString();
-                cells[7] = double.Parse(kx6jgINK1SU.Text).ToString();
-                cells[8] = double.Parse(pFLjIhXQ1GZ.Text).ToString();
+                cells[1] = product.Name;
+                cells[2] = product.Unit;
+                cells[3] = double.Parse(quantityTextBox.Text).ToString();
+                cells[4] = double.Parse(unitPriceTextBox.Text).ToString();
+                cells[5] = double.Parse(totalPriceTextBox.Text).ToString();
+                cells[6] = double.Parse(discountAmountTextBox.Text).ToString();
+                cells[7] = double.Parse(taxAmountTextBox.Text).ToString();
+                cells[8] = double.Parse(netPriceTextBox.Text).ToString();
                 cells[9] = "";
                 ListViewItem newRow = new ListViewItem(cells);
                 // The Tag holds the product id that later merges compare against.
-                newRow.Tag = product.MQWvVuQb7oI;
+                newRow.Tag = product.Id;
                 itemsListView.Items.Add(newRow);
             }
 
             // The running totals are increased by this entry whether it merged or made a new line.
             // They are never rebuilt from the rows.
-            FmijY0ad1JI += double.Parse(pFLjIhXQ1GZ.Text);
-            wIDjY7BAL5b += double.Parse(UnhjIyXAZ51.Text);
+            totalSum += double.Parse(netPriceTextBox.Text);
+            totalAmount += double.Parse(quantityTextBox.Text);
 
             // The summed quantity is shown only when every line has the same text in column 2.
             // Mixed values show a fixed text instead, because their sum has no meaning.
@@ -311,7 +311,7 @@ namespace TalveBex.Factor
             }
             if (sameUnit)
             {
-                BsmjgfLhs5n.Text = wIDjY7BAL5b.ToString();
+                BsmjgfLhs5n.Text = totalAmount.ToString();
             }
             else
             {
@@ -319,33 +319,33 @@ namespace TalveBex.Factor
             }
 
             // The total is copied before being formatted into the label and the window title.
-            wttjYZ6R93m = FmijY0ad1JI;
-            KdsjI9MtD6K.Text = ValdaLor.Code.Utils.ToNumberStringList(wttjYZ6R93m, true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(541223761 ^ 541213473) + CurrencyLabel.Currency;
-            this.Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-2057710072)) ^ 2059189308) + ValdaLor.Code.Utils.ToNumberStringList(wttjYZ6R93m, true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1926140698 + -1047873306) ^ 878273648) + CurrencyLabel.Currency;
+            payableSum = totalSum;
+            summaryButton.Text = ValdaLor.Code.Utils.ToNumberStringList(payableSum, true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(541223761 ^ 541213473) + CurrencyLabel.Currency;
+            this.Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-2057710072)) ^ 2059189308) + ValdaLor.Code.Utils.ToNumberStringList(payableSum, true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1926140698 + -1047873306) ^ 878273648) + CurrencyLabel.Currency;
 
             // The input fields are reset after the totals are read, since the totals still use the
             // values entered.
-            UaUjI5hV44R.Text = ctEjIXbnyx0.Text = IskjIgayNid.Text = ibfjIVMtamy.Text = WXcjIwenPVV.Text = "";
-            UnhjIyXAZ51.Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1877390468 ^ -1877386962);
-            tIjjIeh5AGn.Text = aWYjISC3foF.Text = bAjjICV5Xuh.Text = pFLjIhXQ1GZ.Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1408756045 + -752578939) ^ 2133631682);
-            kx6jgINK1SU.Text = CT4jg84wiQe.Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-253919207 ^ -253917213);
-            GgxjIYUeSMu.Enabled = BExjgMjeJEg.Enabled = false;
+            itemCodeComboBox.Text = itemNameComboBox.Text = barcodeTextBox.Text = stockTextBox.Text = unitTextBox.Text = "";
+            quantityTextBox.Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1877390468 ^ -1877386962);
+            unitPriceTextBox.Text = totalPriceTextBox.Text = discountAmountTextBox.Text = netPriceTextBox.Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1408756045 + -752578939) ^ 2133631682);
+            taxAmountTextBox.Text = taxPercentTextBox.Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-253919207 ^ -253917213);
+            editItemButton.Enabled = itemInfoButton.Enabled = false;
 
             // At least one row exists here, because a row was either added or merged above.
             itemsListView.Items[itemsListView.Items.Count - 1].EnsureVisible();
             // Focus returns to whichever lookup field the user chose, so the next entry can start
             // at once.
-            if (F6KjIIVwGfE.Checked)
+            if (itemNameRadioButton.Checked)
             {
-                ctEjIXbnyx0.Focus();
+                itemNameComboBox.Focus();
             }
-            else if (BhTjI1cs3mR.Checked)
+            else if (itemCodeRadioButton.Checked)
             {
-                UaUjI5hV44R.Focus();
+                itemCodeComboBox.Focus();
             }
-            else if (bi3jIAtTVkk.Checked)
+            else if (barcodeRadioButton.Checked)
             {
-                IskjIgayNid.Focus();
+                barcodeTextBox.Focus();
             }
 
             // Rows are renumbered from 1 after every add, so column 0 always matches the row's
@@ -370,31 +370,31 @@ namespace TalveBex.Factor
             {
                 return;
             }
-            if (PriceBarcodes.PriceBarcodeEnable && IskjIgayNid.Text.Length == PriceBarcodes.BarcodePreCount + PriceBarcodes.BarcodeCount + PriceBarcodes.BarcodePostCount)
+            if (PriceBarcodes.PriceBarcodeEnable && barcodeTextBox.Text.Length == PriceBarcodes.BarcodePreCount + PriceBarcodes.BarcodeCount + PriceBarcodes.BarcodePostCount)
             {
                 double price;
                 // If the price-barcode lookup fails, nothing is filled in here. The add below runs
                 // validation, which then reports the problem.
-                if (cWpjYW6wsSs.Exists(gx.v0hv8R2Isof.v23vVHPJG2X) && double.TryParse(IskjIgayNid.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount), out price))
+                if (productList.Exists(gx.v0hv8R2Isof.v23vVHPJG2X) && double.TryParse(barcodeTextBox.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount), out price))
                 {
-                    ctEjIXbnyx0.SelectedItem = cWpjYW6wsSs.Find(gx.v0hv8R2Isof.qTVvVTv6U1D);
-                    tIjjIeh5AGn.Text = IskjIgayNid.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount);
-                    bAjjICV5Xuh.Text = 0.ToString();
+                    itemNameComboBox.SelectedItem = productList.Find(gx.v0hv8R2Isof.qTVvVTv6U1D);
+                    unitPriceTextBox.Text = barcodeTextBox.Text.Substring(PriceBarcodes.BarcodePreCount, PriceBarcodes.BarcodeCount);
+                    discountAmountTextBox.Text = 0.ToString();
                 }
             }
-            else if (cWpjYW6wsSs.Exists(KoKjYxv28f5))
+            else if (productList.Exists(KoKjYxv28f5))
             {
-                ctEjIXbnyx0.SelectedItem = cWpjYW6wsSs.Find(k59jYtlOyyQ);
-                yUl2nsvVQQdXpMa3VHvo product = cWpjYW6wsSs[ctEjIXbnyx0.SelectedIndex];
-                tIjjIeh5AGn.Text = product.CRBvV6FVpev.ToString();
-                bAjjICV5Xuh.Text = product.kwlvV3JgMj5.ToString();
+                itemNameComboBox.SelectedItem = productList.Find(k59jYtlOyyQ);
+                ComboItem product = productList[itemNameComboBox.SelectedIndex];
+                unitPriceTextBox.Text = product.ByerPrice.ToString();
+                discountAmountTextBox.Text = product.Discount.ToString();
             }
-            else if (cWpjYW6wsSs.Exists(FtmjY4grLQF))
+            else if (productList.Exists(FtmjY4grLQF))
             {
-                ctEjIXbnyx0.SelectedItem = cWpjYW6wsSs.Find(nf3jYrmJnrq);
-                yUl2nsvVQQdXpMa3VHvo product = cWpjYW6wsSs[ctEjIXbnyx0.SelectedIndex];
-                tIjjIeh5AGn.Text = product.CRBvV6FVpev.ToString();
-                bAjjICV5Xuh.Text = product.kwlvV3JgMj5.ToString();
+                itemNameComboBox.SelectedItem = productList.Find(nf3jYrmJnrq);
+                ComboItem product = productList[itemNameComboBox.SelectedIndex];
+                unitPriceTextBox.Text = product.ByerPrice.ToString();
+                discountAmountTextBox.Text = product.Discount.ToString();
             }
             // Every Enter tries to add a line. AddButtonClick validates first, so an unmatched
             // barcode stops there.

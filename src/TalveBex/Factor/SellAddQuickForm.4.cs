@@ -27,17 +27,17 @@ namespace TalveBex.Factor
             // Payable always equals the line sum here. The form title and the total label both
             // show it.
             payableSum = totalSum;
-            totalLabel.Text = Utils.ToNumberStringList(payableSum, true) + StringPool.Shared.Get(0x2870) + CurrencyLabel.Currency;
+            summaryButton.Text = Utils.ToNumberStringList(payableSum, true) + StringPool.Shared.Get(0x2870) + CurrencyLabel.Currency;
             this.Text = StringPool.Shared.Get(0x1A95C4) + Utils.ToNumberStringList(payableSum, true) + StringPool.Shared.Get(0x2870) + CurrencyLabel.Currency;
             itemsListView.SelectedItems[0].Remove();
-            editItemButton.Enabled = deleteItemButton.Enabled = false;
+            editItemButton.Enabled = deleteToolStripButton.Enabled = false;
             // Row numbers in column 0 are rebuilt from 1 so they stay consecutive after a removal.
             for (int i = 0; i < itemsListView.Items.Count; i++)
             {
                 itemsListView.Items[i].SubItems[0].Text = (i + 1).ToString();
             }
             // These buttons act on a selection, which is gone after the removal.
-            listToolButton1.Enabled = listToolButton2.Enabled = listToolButton3.Enabled = listToolButton4.Enabled = false;
+            moveTopToolStripButton.Enabled = moveUpToolStripButton.Enabled = moveDownToolStripButton.Enabled = moveBottomToolStripButton.Enabled = false;
             if (Utils.DisplayData.AutoSizeList != 2)
             {
                 ControlTools.ListAutoSizeColumns(itemsListView);
@@ -55,11 +55,11 @@ namespace TalveBex.Factor
             }
             if (flag)
             {
-                amountSumLabel.Text = totalAmount.ToString();
+                BsmjgfLhs5n.Text = totalAmount.ToString();
             }
             else
             {
-                amountSumLabel.Text = StringPool.Shared.Get(0xD094A);
+                BsmjgfLhs5n.Text = StringPool.Shared.Get(0xD094A);
             }
         }
 
@@ -83,8 +83,8 @@ namespace TalveBex.Factor
             // stay 0.
             try
             {
-                cashboxCommission = this.products.Find(new Predicate<ListEntry>(this.IsEditedProduct)).Commission;
-                cashboxMaximum = this.products.Find(new Predicate<ListEntry>(this.IsEditedProductForPercent)).CommissionPercent;
+                cashboxCommission = this.productList.Find(new Predicate<ComboItem>(this.IsEditedProduct)).Discount;
+                cashboxMaximum = this.productList.Find(new Predicate<ComboItem>(this.IsEditedProductForPercent)).Rate;
             }
             catch
             {
@@ -111,14 +111,14 @@ namespace TalveBex.Factor
                 }
                 if (flag)
                 {
-                    this.amountSumLabel.Text = this.totalAmount.ToString();
+                    this.BsmjgfLhs5n.Text = this.totalAmount.ToString();
                 }
                 else
                 {
-                    this.amountSumLabel.Text = StringPool.Shared.Get(0xD094A);
+                    this.BsmjgfLhs5n.Text = StringPool.Shared.Get(0xD094A);
                 }
                 this.payableSum = this.totalSum;
-                this.totalLabel.Text = Utils.ToNumberStringList(this.payableSum, true) + StringPool.Shared.Get(0x2870) + CurrencyLabel.Currency;
+                this.summaryButton.Text = Utils.ToNumberStringList(this.payableSum, true) + StringPool.Shared.Get(0x2870) + CurrencyLabel.Currency;
                 this.Text = StringPool.Shared.Get(0x1A95C4) + Utils.ToNumberStringList(this.payableSum, true) + StringPool.Shared.Get(0x2870) + CurrencyLabel.Currency;
                 // The row is updated only after the totals are adjusted, because num and num5 hold
                 // the old row figures.
@@ -144,23 +144,23 @@ namespace TalveBex.Factor
         {
             if (this.itemNameRadioButton.Checked)
             {
-                this.itemNameComboBox.Visible = this.itemNameComboBox.Enabled = this.productLabel.Visible = true;
-                this.codeLabel.Visible = this.barcodeComboBox.Visible = this.barcodeComboBox.Enabled = this.barcodeLabel.Visible = this.codeTextBox.Visible = this.codeTextBox.Enabled = false;
+                this.itemNameComboBox.Visible = this.itemNameComboBox.Enabled = this.itemNameLabel.Visible = true;
+                this.itemCodeLabel.Visible = this.barcodeTextBox.Visible = this.barcodeTextBox.Enabled = this.barcodeLabel.Visible = this.itemCodeComboBox.Visible = this.itemCodeComboBox.Enabled = false;
                 this.itemNameComboBox.Focus();
             }
-            else if (this.byBarcodeRadioButton.Checked)
+            else if (this.barcodeRadioButton.Checked)
             {
-                this.barcodeLabel.Visible = this.barcodeComboBox.Visible = this.barcodeComboBox.Enabled = true;
-                this.productLabel.Visible = this.itemNameComboBox.Visible = this.itemNameComboBox.Enabled = this.codeLabel.Visible = this.codeTextBox.Visible = this.codeTextBox.Enabled = false;
-                this.barcodeComboBox.Focus();
+                this.barcodeLabel.Visible = this.barcodeTextBox.Visible = this.barcodeTextBox.Enabled = true;
+                this.itemNameLabel.Visible = this.itemNameComboBox.Visible = this.itemNameComboBox.Enabled = this.itemCodeLabel.Visible = this.itemCodeComboBox.Visible = this.itemCodeComboBox.Enabled = false;
+                this.barcodeTextBox.Focus();
             }
-            else if (this.byCodeRadioButton.Checked)
+            else if (this.itemCodeRadioButton.Checked)
             {
-                this.codeLabel.Visible = this.codeTextBox.Visible = this.codeTextBox.Enabled = true;
-                this.productLabel.Visible = this.itemNameComboBox.Visible = this.itemNameComboBox.Enabled = this.barcodeLabel.Visible = this.barcodeComboBox.Visible = this.barcodeComboBox.Enabled = false;
-                this.codeTextBox.Focus();
+                this.itemCodeLabel.Visible = this.itemCodeComboBox.Visible = this.itemCodeComboBox.Enabled = true;
+                this.itemNameLabel.Visible = this.itemNameComboBox.Visible = this.itemNameComboBox.Enabled = this.barcodeLabel.Visible = this.barcodeTextBox.Visible = this.barcodeTextBox.Enabled = false;
+                this.itemCodeComboBox.Focus();
             }
-            this.itemNameComboBox.Text = this.barcodeComboBox.Text = this.codeTextBox.Text = "";
+            this.itemNameComboBox.Text = this.barcodeTextBox.Text = this.itemCodeComboBox.Text = "";
         }
 
         private void ProductComboBox_SelectedIndexChanged(object a, EventArgs c)
@@ -169,46 +169,46 @@ namespace TalveBex.Factor
             // keep the same order. AddProduct_Click appends to both together to keep it.
             if (this.itemNameComboBox.SelectedIndex >= 0)
             {
-                double buyPrice = this.products[this.itemNameComboBox.SelectedIndex].BuyPrice;
-                double cashboxCommission = this.products[this.itemNameComboBox.SelectedIndex].Commission;
-                double cashboxMaximum = this.products[this.itemNameComboBox.SelectedIndex].CommissionPercent;
-                this.discountTextBox.Text = StringPool.Shared.Get(0x7FA);
-                this.priceTextBox.Text = buyPrice.ToString();
-                this.commissionTextBox.Text = cashboxCommission.ToString();
-                this.commissionPercentTextBox.Text = cashboxMaximum.ToString();
+                double buyPrice = this.productList[this.itemNameComboBox.SelectedIndex].ByerPrice;
+                double cashboxCommission = this.productList[this.itemNameComboBox.SelectedIndex].Discount;
+                double cashboxMaximum = this.productList[this.itemNameComboBox.SelectedIndex].Rate;
+                this.discountAmountTextBox.Text = StringPool.Shared.Get(0x7FA);
+                this.unitPriceTextBox.Text = buyPrice.ToString();
+                this.discountAmountTextBox.Text = cashboxCommission.ToString();
+                this.taxPercentTextBox.Text = cashboxMaximum.ToString();
                 double amount = 0.0;
-                if (double.TryParse(this.amountTextBox.Text, out amount))
+                if (double.TryParse(this.quantityTextBox.Text, out amount))
                 {
-                    // Commission sum = (price × amount − commission) × percent / 100. For example,
+                    // Discount sum = (price × amount − commission) × percent / 100. For example,
                     // price 200, amount 3, commission 100 and 10 percent give (600 − 100) × 0.1 =
                     // 50. If the amount text does not parse, a fixed text is shown instead.
-                    this.commissionSumTextBox.Text = (((buyPrice * amount) - cashboxCommission) * (cashboxMaximum / 100.0)).ToString();
+                    this.taxAmountTextBox.Text = (((buyPrice * amount) - cashboxCommission) * (cashboxMaximum / 100.0)).ToString();
                 }
                 else
                 {
-                    this.commissionSumTextBox.Text = StringPool.Shared.Get(0x7FA);
+                    this.taxAmountTextBox.Text = StringPool.Shared.Get(0x7FA);
                 }
-                this.productNotesTextBox.Text = this.products[this.itemNameComboBox.SelectedIndex].Notes;
-                // The stock label stays empty for products whose InventoryMode is 0.
+                this.productNotesTextBox.Text = this.productList[this.itemNameComboBox.SelectedIndex].Notes;
+                // The stock label stays empty for products whose ExistStates is 0.
                 this.stockLabel.Text = "";
-                if (this.products[this.itemNameComboBox.SelectedIndex].InventoryMode != 0)
+                if (this.productList[this.itemNameComboBox.SelectedIndex].ExistStates != 0)
                 {
                     // These two editions compute stock through CalculateStock and read LastStock.
                     // The other editions ask GetStock directly.
-                    if ((AppSettings.Current.Software == Constants.Softwares.AccountingPlus) || (AppSettings.Current.Software == Constants.Softwares.AS))
+                    if ((TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus) || (TalveBex.AppConstants.Software == Constants.Softwares.AS))
                     {
-                        InventoryTools.Default.CalculateStock(this.products[this.itemNameComboBox.SelectedIndex].Id, 0, 0.0);
-                        this.stockLabel.Text = Utils.ToNumberStringList(InventoryTools.Default.LastStock, false, true);
+                        My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(this.productList[this.itemNameComboBox.SelectedIndex].Id, 0, 0.0);
+                        this.stockLabel.Text = Utils.ToNumberStringList(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.f2qCY91qa6, false, true);
                     }
                     else
                     {
-                        this.stockLabel.Text = Utils.ToNumberStringList(InventoryTools.Default.GetStock(this.products[this.itemNameComboBox.SelectedIndex].Id), false, true);
+                        this.stockLabel.Text = Utils.ToNumberStringList(StockOf(this.productList[this.itemNameComboBox.SelectedIndex].Id), false, true);
                     }
                 }
-                this.addItemButton.Enabled = this.productInfoButton.Enabled = false;
+                this.addItemButton.Enabled = this.itemInfoButton.Enabled = false;
                 if (this.itemNameComboBox.SelectedIndex >= 0)
                 {
-                    this.addItemButton.Enabled = this.productInfoButton.Enabled = true;
+                    this.addItemButton.Enabled = this.itemInfoButton.Enabled = true;
                 }
             }
         }
@@ -216,7 +216,7 @@ namespace TalveBex.Factor
         private void CodeTextBox_TextChanged(object a, EventArgs c)
         {
             // Find returns null when no code matches, which clears the combo selection.
-            this.itemNameComboBox.SelectedItem = this.products.Find(new Predicate<ListEntry>(this.MatchesEnteredCode));
+            this.itemNameComboBox.SelectedItem = this.productList.Find(new Predicate<ComboItem>(this.MatchesEnteredCode));
         }
 
         /// <summary>
@@ -232,19 +232,19 @@ namespace TalveBex.Factor
                 // The row is read without checking Read's result, so the query must return at
                 // least one row.
                 reader.Read();
-                ListEntry entry = new ListEntry {
+                ComboItem entry = new ComboItem {
                     Id = (int) reader[StringPool.Shared.Get(0x21624)],
-                    Title = reader[StringPool.Shared.Get(0x36610)].ToString()
+                    Name = reader[StringPool.Shared.Get(0x36610)].ToString()
                 };
                 // With ShowMobile set to 2, the second field is appended to the title only when it
                 // is not empty.
                 if ((Utils.DisplayData.ShowMobile == 2) && (reader[StringPool.Shared.Get(0x214BA)].ToString() != ""))
                 {
-                    entry.Title += StringPool.Shared.Get(0x1B1D4) + reader[StringPool.Shared.Get(0x214BA)].ToString();
+                    entry.Name += StringPool.Shared.Get(0x1B1D4) + reader[StringPool.Shared.Get(0x214BA)].ToString();
                 }
-                this.persons.Add(entry);
-                this.personComboBox.Items.Add(entry);
-                this.personComboBox.Text = entry.Title;
+                this.personList.Add(entry);
+                this.customerComboBox.Items.Add(entry);
+                this.customerComboBox.Text = entry.Name;
                 reader.Close();
                 TalveBex.Common.SqlHelper.Connection.Close();
             }
@@ -265,16 +265,16 @@ namespace TalveBex.Factor
                 Utils.OpenConnection();
                 OleDbDataReader reader = new OleDbCommand(StringPool.Shared.Get(0xD000E), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 reader.Read();
-                ListEntry entry = new ListEntry {
+                ComboItem entry = new ComboItem {
                     Id = (int) reader[StringPool.Shared.Get(0x5CD6)],
-                    Title = InventoryTools.Default.BuildProductName(reader[StringPool.Shared.Get(0x5CEC)].ToString(), reader[StringPool.Shared.Get(0x5D06)].ToString(), reader[StringPool.Shared.Get(0x5D26)].ToString()),
-                    Barcode = reader[StringPool.Shared.Get(0x69868)].ToString(),
-                    BuyPrice = double.Parse(reader[StringPool.Shared.Get(0x11BF44)].ToString()),
+                    Name = ProductNames.Build(reader[StringPool.Shared.Get(0x5CEC)].ToString(), reader[StringPool.Shared.Get(0x5D06)].ToString(), reader[StringPool.Shared.Get(0x5D26)].ToString()),
+                    BarCode = reader[StringPool.Shared.Get(0x69868)].ToString(),
+                    ByerPrice = double.Parse(reader[StringPool.Shared.Get(0x11BF44)].ToString()),
                     Unit = reader[StringPool.Shared.Get(0x9886)].ToString(),
-                    Group = reader[StringPool.Shared.Get(0x69894)].ToString(),
-                    Commission = double.Parse(reader[StringPool.Shared.Get(0x13B692)].ToString()),
-                    CommissionPercent = double.Parse(reader[StringPool.Shared.Get(0x119798)].ToString()),
-                    InventoryMode = (int) reader[StringPool.Shared.Get(0x69626)],
+                    GroupKey = reader[StringPool.Shared.Get(0x69894)].ToString(),
+                    Discount = double.Parse(reader[StringPool.Shared.Get(0x13B692)].ToString()),
+                    Rate = double.Parse(reader[StringPool.Shared.Get(0x119798)].ToString()),
+                    ExistStates = (int) reader[StringPool.Shared.Get(0x69626)],
                     Brand = reader[StringPool.Shared.Get(0x5D06)].ToString(),
                     Model = reader[StringPool.Shared.Get(0x5D26)].ToString(),
                     Notes = reader[StringPool.Shared.Get(0x5D4A)].ToString()
@@ -283,36 +283,36 @@ namespace TalveBex.Factor
                 // used for that, and the button is created only when the index is above 0.
                 if (reader[StringPool.Shared.Get(0xD078E)].ToString() != "")
                 {
-                    entry.QuickButtonIndex = int.Parse(reader[StringPool.Shared.Get(0xD078E)].ToString());
-                    entry.QuickButtonValue = double.Parse(reader[StringPool.Shared.Get(0xD07B4)].ToString());
+                    entry.GroupType = int.Parse(reader[StringPool.Shared.Get(0xD078E)].ToString());
+                    entry.Percent = double.Parse(reader[StringPool.Shared.Get(0xD07B4)].ToString());
                 }
                 else
                 {
-                    entry.QuickButtonIndex = 0;
-                    entry.QuickButtonValue = 0.0;
+                    entry.GroupType = 0;
+                    entry.Percent = 0.0;
                 }
-                entry.ShortName = reader[StringPool.Shared.Get(0x5CEC)].ToString();
-                this.products.Add(entry);
+                entry.GroupName = reader[StringPool.Shared.Get(0x5CEC)].ToString();
+                this.productList.Add(entry);
                 this.itemNameComboBox.Items.Add(entry);
                 // Only products with a barcode are offered in the barcode combo.
                 if (reader[StringPool.Shared.Get(0x69868)].ToString() != "")
                 {
                     this.barcodeComboBox.Items.Add(reader[StringPool.Shared.Get(0x69868)].ToString());
                 }
-                if (entry.QuickButtonIndex > 0)
+                if (entry.GroupType > 0)
                 {
-                    this.quickProducts.Add(entry);
+                    this.groupProductList.Add(entry);
                     Button item = new Button();
-                    item.Text = entry.ShortName;
+                    item.Text = entry.GroupName;
                     item.Dock = DockStyle.Fill;
                     item.FlatStyle = FlatStyle.Flat;
                     item.Cursor = Cursors.Hand;
                     // The product Id in Tag lets the shared click handler tell the buttons apart.
                     item.Tag = entry.Id;
-                    item.Click += new EventHandler(this.QuickProductButton_Click);
+                    item.Click += new EventHandler(this.QuickGoodsButton_Click);
                     // Colours cycle every five buttons by position in quickProducts. For example,
                     // the 7th button has (7 − 1) % 5 = 1 and gets the green set.
-                    switch ((this.quickProducts.Count - 1) % 5)
+                    switch ((this.groupProductList.Count - 1) % 5)
                     {
                         case 0:
                             item.BackColor = Color.FromArgb(0xc0, 0xff, 0xff);
@@ -346,13 +346,13 @@ namespace TalveBex.Factor
                     }
                     // Buttons fill a four-column grid row by row. For example, the 7th button goes
                     // to column 6 % 4 = 2 and row 6 / 4 = 1.
-                    int column = (this.quickProducts.Count - 1) % 4;
-                    int row = (this.quickProducts.Count - 1) / 4;
-                    this.quickButtonsPanel.Controls.Add(item, column, row);
+                    int column = (this.groupProductList.Count - 1) % 4;
+                    int row = (this.groupProductList.Count - 1) / 4;
+                    this.quickItemsTableLayoutPanel.Controls.Add(item, column, row);
                 }
                 reader.Close();
                 TalveBex.Common.SqlHelper.Connection.Close();
-                this.itemNameComboBox.Text = entry.Title;
+                this.itemNameComboBox.Text = entry.Name;
             }
         }
 
@@ -361,36 +361,79 @@ namespace TalveBex.Factor
             this.ResetForm();
         }
 
+        // Once the form shows, the field of the checked search mode takes the typing.
+        private void SellAddQuickForm_Shown(object sender, EventArgs e)
+        {
+            if (itemNameRadioButton.Checked)
+                itemNameComboBox.Focus();
+            else if (itemCodeRadioButton.Checked)
+                itemCodeComboBox.Focus();
+            else if (barcodeRadioButton.Checked)
+                barcodeTextBox.Focus();
+        }
+
+        // A draft sets the lines of the invoice on screen aside, so that another customer can be
+        // served and the lines taken back afterwards; drafts last while the program runs.
+        private static readonly System.Collections.Generic.List<ListViewItem[]> drafts = new System.Collections.Generic.List<ListViewItem[]>();
+
+        private void SaveDraft_Click(object a, EventArgs c)
+        {
+            if (this.itemsListView.Items.Count == 0)
+                return;
+            ListViewItem[] lines = new ListViewItem[this.itemsListView.Items.Count];
+            this.itemsListView.Items.CopyTo(lines, 0);
+            drafts.Add(lines);
+            this.ResetForm();
+        }
+
+        // Takes back the last draft set aside, in place of the lines on screen.
+        private void OpenDrafts_Click(object a, EventArgs c)
+        {
+            if (drafts.Count == 0)
+                return;
+            this.ResetForm();
+            ListViewItem[] lines = drafts[drafts.Count - 1];
+            drafts.RemoveAt(drafts.Count - 1);
+            foreach (ListViewItem line in lines)
+            {
+                this.itemsListView.Items.Add(line);
+                this.totalSum += double.Parse(line.SubItems[8].Text);
+            }
+            this.payableSum = this.totalSum;
+            this.summaryButton.Text = Utils.ToNumberStringList(this.payableSum, true) + StringPool.Shared.Get(0x2870) + CurrencyLabel.Currency;
+            this.Text = StringPool.Shared.Get(0x1A95C4) + Utils.ToNumberStringList(this.payableSum, true) + StringPool.Shared.Get(0x2870) + CurrencyLabel.Currency;
+        }
+
         private void SellAddQuickForm_KeyDown(object a, KeyEventArgs c)
         {
             if (c.KeyCode == Keys.F9)
             {
-                this.FunctionKeyF9_Click(a, c);
+                this.tsmPrint1_Click(a, c);
             }
             else if (c.KeyCode == Keys.F10)
             {
-                this.FunctionKeyF10_Click(a, c);
+                this.tsmPrint2_Click(a, c);
             }
             else if (c.KeyCode == Keys.F11)
             {
-                this.FunctionKeyF11_Click(a, c);
+                this.tsmPrint3_Click(a, c);
             }
             else if (c.KeyCode == Keys.F12)
             {
-                this.FunctionKeyF12_Click(a, c);
+                this.tsmPrint4_Click(a, c);
             }
             else if (c.Control && (c.KeyCode == Keys.S))
             {
                 // Saving drafts and opening drafts by shortcut are turned off in the Factor,
                 // Taxpayer and Asset editions.
-                if (((AppSettings.Current.Software != Constants.Softwares.Factor) && (AppSettings.Current.Software != Constants.Softwares.Taxpayer)) && (AppSettings.Current.Software != Constants.Softwares.Asset))
+                if (((TalveBex.AppConstants.Software != Constants.Softwares.Factor) && (TalveBex.AppConstants.Software != Constants.Softwares.Taxpayer)) && (TalveBex.AppConstants.Software != Constants.Softwares.Asset))
                 {
                     this.SaveDraft_Click(a, c);
                 }
             }
             else if (c.Control && (c.KeyCode == Keys.H))
             {
-                if (((AppSettings.Current.Software != Constants.Softwares.Factor) && (AppSettings.Current.Software != Constants.Softwares.Taxpayer)) && (AppSettings.Current.Software != Constants.Softwares.Asset))
+                if (((TalveBex.AppConstants.Software != Constants.Softwares.Factor) && (TalveBex.AppConstants.Software != Constants.Softwares.Taxpayer)) && (TalveBex.AppConstants.Software != Constants.Softwares.Asset))
                 {
                     this.OpenDrafts_Click(a, c);
                 }
@@ -401,7 +444,7 @@ namespace TalveBex.Factor
             }
             else if (c.KeyCode == Keys.Escape)
             {
-                this.CloseButton_Click(a, c);
+                this.CancelButton_Click(a, c);
             }
             // This test sits outside the chain above, so it runs after any key. It guards edit and
             // delete because both read SelectedItems[0], which needs a selected line.

@@ -13,7 +13,7 @@ public partial class SellAddQuickForm : LocalForm
 {
     private void btnEditProduct_Click(object sender, EventArgs e)
     {
-        if (ctEjIXbnyx0.SelectedIndex < 0)
+        if (itemNameComboBox.SelectedIndex < 0)
         {
             MessageBoxFa.Show(
                 "یک خدمت را انتخاب نوده و مجدد امتحان کنید",
@@ -26,8 +26,8 @@ public partial class SellAddQuickForm : LocalForm
         // The list holding the selected item is indexed in step with the combo box, so
         // SelectedIndex picks the matching entry; the first two fields are passed as the first two
         // arguments to the product form.
-        int num = this.cWpjYW6wsSs[ctEjIXbnyx0.SelectedIndex].MQWvVuQb7oI;
-        int num2 = this.cWpjYW6wsSs[ctEjIXbnyx0.SelectedIndex].B9kvV92Lbhb;
+        int num = this.productList[itemNameComboBox.SelectedIndex].Id;
+        int num2 = this.productList[itemNameComboBox.SelectedIndex].ExistStates;
         // A zero value here blocks editing; the message tells the user the stock must be handled
         // through accounting first.
         if (num2 == 0)
@@ -40,8 +40,8 @@ public partial class SellAddQuickForm : LocalForm
             return;
         }
 
-        string name = this.cWpjYW6wsSs[ctEjIXbnyx0.SelectedIndex].StXvVNdFV9X;
-        string tag = this.cWpjYW6wsSs[ctEjIXbnyx0.SelectedIndex].t81vVlSbfdl;
+        string name = this.productList[itemNameComboBox.SelectedIndex].Name;
+        string tag = this.productList[itemNameComboBox.SelectedIndex].BarCode;
 
         // The product form opens with the "exit" mode label; values are reloaded from the database
         // only when it returns OK, so a cancelled edit leaves the screen unchanged.
@@ -67,22 +67,22 @@ public partial class SellAddQuickForm : LocalForm
                 oleDbDataReader.Read();
                 // The item is copied out, changed and written back into the list, which keeps this
                 // working if the element type is a struct.
-                yUl2nsvVQQdXpMa3VHvo item = this.cWpjYW6wsSs[ctEjIXbnyx0.SelectedIndex];
-                item.CRBvV6FVpev = double.Parse(
+                ComboItem item = this.productList[itemNameComboBox.SelectedIndex];
+                item.ByerPrice = double.Parse(
                     oleDbDataReader["Tax"].ToString());
-                item.kwlvV3JgMj5 = double.Parse(
+                item.Discount = double.Parse(
                     oleDbDataReader["SellPrice"].ToString());
-                item.SKyvV05Mq09 = double.Parse(
+                item.Rate = double.Parse(
                     oleDbDataReader["BuyPrice"].ToString());
-                this.cWpjYW6wsSs[ctEjIXbnyx0.SelectedIndex] = item;
-                this.tIjjIeh5AGn.Text = oleDbDataReader["Number"]
+                this.productList[itemNameComboBox.SelectedIndex] = item;
+                this.unitPriceTextBox.Text = oleDbDataReader["Number"]
                     .ToString();
                 // The amount is the reloaded sell price times the current value of the first entry
                 // box, for example 1500 × 2 = 3000; double.Parse throws if that box is empty.
-                this.bAjjICV5Xuh.Text =
-                    (item.kwlvV3JgMj5 * double.Parse(
-                        this.UnhjIyXAZ51.Text)).ToString();
-                this.CT4jg84wiQe.Text = oleDbDataReader["Discount"]
+                this.discountAmountTextBox.Text =
+                    (item.Discount * double.Parse(
+                        this.quantityTextBox.Text)).ToString();
+                this.taxPercentTextBox.Text = oleDbDataReader["Discount"]
                     .ToString();
             }
 
@@ -152,9 +152,9 @@ public partial class SellAddQuickForm : LocalForm
     {
         // Automatic exit invoices are written only for these two software editions and only when
         // the auto-store setting equals 2.
-        if (MyListBoxHelper.CurrentSoftware ==
+        if (TalveBex.AppConstants.Software ==
             Constants.Softwares.AccountingPlus ||
-            MyListBoxHelper.CurrentSoftware ==
+            TalveBex.AppConstants.Software ==
             Constants.Softwares.AS)
         {
             if (Utils.DisplayData.AutoStore == 2)
@@ -166,7 +166,7 @@ public partial class SellAddQuickForm : LocalForm
                 for (int i = 0; i < this.itemsListView.Items.Count; i++)
                 {
                     int productId = int.Parse(this.itemsListView.Items[i].Tag.ToString());
-                    if (this.cWpjYW6wsSs.Find(item => item.AtuvVNxOYaS == productId).B9kvV92Lbhb > 0)
+                    if (this.productList.Find(item => item.Id == productId).ExistStates > 0)
                     {
                         isAllZero = false;
                         break;
@@ -181,7 +181,7 @@ public partial class SellAddQuickForm : LocalForm
                 // The stored maximum invoice number for this store is refreshed before the new
                 // invoice is numbered.
                 string cmdText = "SELECT MAX(Number) FROM Factors WHERE StoreID=" + this.dgkjYnb7AiY.ToString();
-                EasyDatabase.UpdateMAXNumberServer(cmdText);
+                TalveBex.Common.SqlHelper.ExecuteScalar(cmdText);
 
                 cmdText =
                     "UPDATE Factors SET Number=?, Statu=?, TransactionType=?, Accusative=?, AccusativeDateTime=?, StoreID=?, CreatorID=?";
@@ -189,8 +189,8 @@ public partial class SellAddQuickForm : LocalForm
                     (int)TalveBex.Common.SqlHelper.ExecuteScalar(cmdText);
                 cmdText =
                     "UPDATE Factors SET Number=?, Statu=?, TransactionType=?, Accusative=?, AccusativeDateTime=?, StoreID=?, CreatorID=?";
-                string numberText = (string)EasyDatabase
-                    .GetScalarValue(cmdText);
+                string numberText = (string)TalveBex.Common.SqlHelper
+                    .ExecuteScalar(cmdText);
 
                 cmdText =
                     "SELECT MAX(Number) FROM Factors";
@@ -207,7 +207,7 @@ public partial class SellAddQuickForm : LocalForm
                 }
 
                 string serialNumber =
-                    EasyDatabase.GetFactorSerialNumber(
+                    TalveBex.Common.SqlHelper.GetNewFactorNumber(
                         "",
                         "",
                         "",
@@ -234,10 +234,10 @@ public partial class SellAddQuickForm : LocalForm
                         serialNumber);
                     oleDbCommand.Parameters.AddWithValue(
                         "TransactionType",
-                        this.Lv4jY6WtvSv[this.WCljIL4HrJS.SelectedIndex].MQWvVuQb7oI);
+                        this.personList[this.customerComboBox.SelectedIndex].Id);
                     oleDbCommand.Parameters.AddWithValue(
                         "Accusative",
-                        this.Lv4jY6WtvSv[this.WCljIL4HrJS.SelectedIndex].UXgvVnTsrpD);
+                        this.personList[this.customerComboBox.SelectedIndex].Name);
                     oleDbCommand.Parameters.AddWithValue(
                         "AccusativeDateTime",
                         DateTime.Today);
@@ -255,8 +255,8 @@ public partial class SellAddQuickForm : LocalForm
                 try
                 {
                     value5 =
-                        (int)EasyDatabase
-                            .GetScalarValue(cmdText);
+                        (int)TalveBex.Common.SqlHelper
+                            .ExecuteScalar(cmdText);
                 }
                 catch
                 {
@@ -268,10 +268,10 @@ public partial class SellAddQuickForm : LocalForm
                     // Only rows whose matching item has a non-zero stock value get a line;
                     // zero-stock items are skipped, unlike the check above, which treats only
                     // positive values as non-zero.
-                    if (this.cWpjYW6wsSs.Find(item =>
-                                item.AtuvVNxOYaS ==
+                    if (this.productList.Find(item =>
+                                item.Id ==
                                 productId)
-                            .B9kvV92Lbhb !=
+                            .ExistStates !=
                         0)
                     {
                         value5++;
@@ -337,15 +337,15 @@ public partial class SellAddQuickForm : LocalForm
         // The TryParse calls only check that the fields parse; the value is parsed again inside
         // each block.
         double num = 0.0;
-        if (double.TryParse(this.UnhjIyXAZ51.Text, out num) &&
-            double.TryParse(this.tIjjIeh5AGn.Text, out num))
+        if (double.TryParse(this.quantityTextBox.Text, out num) &&
+            double.TryParse(this.unitPriceTextBox.Text, out num))
         {
             try
             {
                 // The line total is the first box times the second box, for example 3 × 2000 =
                 // 6000.
-                this.aWYjISC3foF.Text =
-                    (double.Parse(this.UnhjIyXAZ51.Text) * double.Parse(this.tIjjIeh5AGn.Text))
+                this.totalPriceTextBox.Text =
+                    (double.Parse(this.quantityTextBox.Text) * double.Parse(this.unitPriceTextBox.Text))
                     .ToString();
             }
             catch
@@ -353,36 +353,36 @@ public partial class SellAddQuickForm : LocalForm
             }
         }
 
-        if (double.TryParse(this.UnhjIyXAZ51.Text, out num))
+        if (double.TryParse(this.quantityTextBox.Text, out num))
         {
             try
             {
-                this.q3DjgjpSoEx.Text = "";
+                this.discountPercentTextBox.Text = "";
                 // Clearing that field happens before the amount is recomputed from the selected
                 // item's sell price; with no selection the index is −1 and the exception is
                 // swallowed.
-                this.bAjjICV5Xuh.Text =
-                    (double.Parse(this.UnhjIyXAZ51.Text) * this.cWpjYW6wsSs[this.ctEjIXbnyx0.SelectedIndex]
-                        .kwlvV3JgMj5).ToString();
+                this.discountAmountTextBox.Text =
+                    (double.Parse(this.quantityTextBox.Text) * this.productList[this.itemNameComboBox.SelectedIndex]
+                        .Discount).ToString();
             }
             catch
             {
             }
         }
 
-        if (double.TryParse(this.UnhjIyXAZ51.Text, out num) &&
-            double.TryParse(this.CT4jg84wiQe.Text, out num) &&
-            double.TryParse(this.bAjjICV5Xuh.Text, out num))
+        if (double.TryParse(this.quantityTextBox.Text, out num) &&
+            double.TryParse(this.taxPercentTextBox.Text, out num) &&
+            double.TryParse(this.discountAmountTextBox.Text, out num))
         {
             try
             {
-                double num2 = double.Parse(this.CT4jg84wiQe.Text);
+                double num2 = double.Parse(this.taxPercentTextBox.Text);
                 // The percentage is applied to the line total minus this amount, for example (6000
                 // − 4500) × 9 / 100 = 135.
-                double num3 = double.Parse(this.UnhjIyXAZ51.Text) *
-                              double.Parse(this.tIjjIeh5AGn.Text) -
-                              double.Parse(this.bAjjICV5Xuh.Text);
-                this.kx6jgINK1SU.Text = (num3 * num2 / 100.0).ToString();
+                double num3 = double.Parse(this.quantityTextBox.Text) *
+                              double.Parse(this.unitPriceTextBox.Text) -
+                              double.Parse(this.discountAmountTextBox.Text);
+                this.taxAmountTextBox.Text = (num3 * num2 / 100.0).ToString();
             }
             catch
             {
@@ -398,11 +398,11 @@ public partial class SellAddQuickForm : LocalForm
 
         try
         {
-            if (double.TryParse(this.UnhjIyXAZ51.Text, out num) &&
-                double.TryParse(this.tIjjIeh5AGn.Text, out num))
+            if (double.TryParse(this.quantityTextBox.Text, out num) &&
+                double.TryParse(this.unitPriceTextBox.Text, out num))
             {
-                this.aWYjISC3foF.Text =
-                    (double.Parse(this.UnhjIyXAZ51.Text) * double.Parse(this.tIjjIeh5AGn.Text))
+                this.totalPriceTextBox.Text =
+                    (double.Parse(this.quantityTextBox.Text) * double.Parse(this.unitPriceTextBox.Text))
                     .ToString();
             }
         }
@@ -416,18 +416,18 @@ public partial class SellAddQuickForm : LocalForm
         EventArgs e)
     {
         double num = 0.0;
-        if (double.TryParse(this.aWYjISC3foF.Text, out num) &&
-            double.TryParse(this.bAjjICV5Xuh.Text, out num) &&
-            double.TryParse(this.kx6jgINK1SU.Text, out num))
+        if (double.TryParse(this.totalPriceTextBox.Text, out num) &&
+            double.TryParse(this.discountAmountTextBox.Text, out num) &&
+            double.TryParse(this.taxAmountTextBox.Text, out num))
         {
             try
             {
                 // The final amount is the total minus the deduction plus the percentage amount,
                 // for example 6000 − 4500 + 135 = 1635. It updates only when all three fields
                 // parse.
-                this.pFLjIhXQ1GZ.Text =
-                    (double.Parse(this.aWYjISC3foF.Text) - double.Parse(this.bAjjICV5Xuh.Text) +
-                     double.Parse(this.kx6jgINK1SU.Text)).ToString();
+                this.netPriceTextBox.Text =
+                    (double.Parse(this.totalPriceTextBox.Text) - double.Parse(this.discountAmountTextBox.Text) +
+                     double.Parse(this.taxAmountTextBox.Text)).ToString();
             }
             catch
             {
@@ -439,47 +439,47 @@ public partial class SellAddQuickForm : LocalForm
     {
         // Each menu item opens the full invoice screen with the ID stored in its Tag and a type
         // label; int.Parse throws if the Tag is not set.
-        new SellAddForm(int.Parse(this.rNsjIbwHEJF.Tag.ToString()), "برگشتی").ShowDialog();
+        new SellAddForm(int.Parse(this.shortcutButton1.Tag.ToString()), "برگشتی").ShowDialog();
     }
 
     private void tsmExpense_Click(object sender, EventArgs e)
     {
-        new SellAddForm(int.Parse(this.D6UjIo9B5e0.Tag.ToString()), "هزینه").ShowDialog();
+        new SellAddForm(int.Parse(this.shortcutButton2.Tag.ToString()), "هزینه").ShowDialog();
     }
 
     private void tsmReceived_Click(object sender, EventArgs e)
     {
-        new SellAddForm(int.Parse(this.cA4jIHNeRtw.Tag.ToString()), "دریافتی").ShowDialog();
+        new SellAddForm(int.Parse(this.shortcutButton3.Tag.ToString()), "دریافتی").ShowDialog();
     }
 
     private void tsmSaveCustomer_Click(object sender, EventArgs e)
     {
-        new SellAddForm(int.Parse(this.NcTjITVTKsT.Tag.ToString()), "زمانبهحسابداری").ShowDialog();
+        new SellAddForm(int.Parse(this.shortcutButton4.Tag.ToString()), "زمانبهحسابداری").ShowDialog();
     }
 
     private void tsmSave_Click(object sender, EventArgs e)
     {
-        new SellAddForm(int.Parse(this.c8UjIztY5Q1.Tag.ToString()), "پرسنلی").ShowDialog();
+        new SellAddForm(int.Parse(this.shortcutButton5.Tag.ToString()), "پرسنلی").ShowDialog();
     }
 
     private void tsmPrint1_Click(object sender, EventArgs e)
     {
         // The argument chooses which print layout, from 1 to 4, is passed to the print routine.
-        this.l8IjY2VUDR1(1);
+        this.btnSave_Click(1);
     }
 
     private void tsmPrint2_Click(object sender, EventArgs e)
     {
-        this.l8IjY2VUDR1(2);
+        this.btnSave_Click(2);
     }
 
     private void tsmPrint3_Click(object sender, EventArgs e)
     {
-        this.l8IjY2VUDR1(3);
+        this.btnSave_Click(3);
     }
 
     private void tsmPrint4_Click(object sender, EventArgs e)
     {
-        this.l8IjY2VUDR1(4);
+        this.btnSave_Click(4);
     }
 }

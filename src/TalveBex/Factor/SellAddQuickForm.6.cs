@@ -22,11 +22,11 @@ namespace TalveBex.Factor
         {
             // An invoice with no line items is never saved, and nothing touches the database
             // before this check passes.
-            if (this.dgArticle.Items.Count == 0)
+            if (this.itemsListView.Items.Count == 0)
             {
                 MessageBoxFa.Show(StringTable.Get(-1635851588 ^ -1637595230), StringTable.Get(1307431465 ^ 1307400989), MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
             }
-            else if (this.vlMain.Validate())
+            else if (this.customerValidator.Validate())
             {
                 string query;
                 OleDbCommand command;
@@ -111,33 +111,33 @@ namespace TalveBex.Factor
                 {
                     if (ValdaLor.Code.Utils.DisplayData.BillPay == 0)
                     {
-                        firstPayAmount = this.sumTotal;
+                        firstPayAmount = this.payableSum;
                     }
                     else
                     {
-                        secondPayAmount = this.sumTotal;
+                        secondPayAmount = this.payableSum;
                     }
                 }
                 query = StringTable.Get(464622313 ^ 464192731);
                 // Factor, Taxpayer and Asset editions use a different insert with no pay type or
                 // account columns. The parameter list below must add parameters in exactly the
                 // order the chosen query names them, because OleDb binds by position, not by name.
-                if (((AppSettings.Current.Software != ValdaLor.Classes.Constants.Softwares.Factor) && (AppSettings.Current.Software != ValdaLor.Classes.Constants.Softwares.Taxpayer)) && (AppSettings.Current.Software != ValdaLor.Classes.Constants.Softwares.Asset))
+                if (((TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Factor) && (TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Taxpayer)) && (TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Asset))
                 {
                     query = StringTable.Get(423162119 << 6 ^ 1311168768);
                 }
                 command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                 command.Parameters.AddWithValue(StringTable.Get(-2098359381 ^ -2097677315), factorNumber);
                 command.Parameters.AddWithValue(StringTable.Get(1375875704 ^ 1377327632), this.factorNo);
-                command.Parameters.AddWithValue(StringTable.Get(-415259143 ^ -415386537), this.customers[this.customerComboBox.SelectedIndex].ID);
-                command.Parameters.AddWithValue(StringTable.Get(-102519951 ^ -102393545), this.customers[this.customerComboBox.SelectedIndex].Name);
+                command.Parameters.AddWithValue(StringTable.Get(-415259143 ^ -415386537), this.personList[this.customerComboBox.SelectedIndex].Id);
+                command.Parameters.AddWithValue(StringTable.Get(-102519951 ^ -102393545), this.personList[this.customerComboBox.SelectedIndex].Name);
                 command.Parameters.AddWithValue(StringTable.Get(428726138 >> 2 ^ 108600668), DateTime.Today);
                 // Two amount columns are always written as 0 for a quick sale.
                 command.Parameters.AddWithValue(StringTable.Get(275406766 ^ 275789622), 0);
                 command.Parameters.AddWithValue(StringTable.Get(-226477188 << 6 ^ -1609254986), 0);
-                command.Parameters.AddWithValue(StringTable.Get(-(-1898077380) ^ 1899508750), this.sumTotal);
+                command.Parameters.AddWithValue(StringTable.Get(-(-1898077380) ^ 1899508750), this.payableSum);
                 command.Parameters.AddWithValue(StringTable.Get(-1681968941 ^ -1683662799), "");
-                if (((AppSettings.Current.Software != ValdaLor.Classes.Constants.Softwares.Factor) && (AppSettings.Current.Software != ValdaLor.Classes.Constants.Softwares.Taxpayer)) && (AppSettings.Current.Software != ValdaLor.Classes.Constants.Softwares.Asset))
+                if (((TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Factor) && (TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Taxpayer)) && (TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Asset))
                 {
                     command.Parameters.AddWithValue(StringTable.Get(-1561875805 + 929472971 ^ -632019818), payType);
                     command.Parameters.AddWithValue(StringTable.Get(-1967434004 ^ -1967469556), accountId);
@@ -152,7 +152,7 @@ namespace TalveBex.Factor
                 // The line items and receipt point at this numeric key, not at factorNo.
                 this.factorId = factorNumber;
                 // Raised after the header row exists and before any line item is inserted.
-                this.OnFactorHeaderSaved();
+                this.SaveAutoStoreExitFactor();
                 query = StringTable.Get(-1416365556 ^ -1417047562);
                 command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                 int rowId = 0;
@@ -165,7 +165,7 @@ namespace TalveBex.Factor
                 catch
                 {
                 }
-                for (int i = 0; i < this.dgArticle.Items.Count; i++)
+                for (int i = 0; i < this.itemsListView.Items.Count; i++)
                 {
                     rowId++;
                     query = StringTable.Get(1549181892 ^ 1548537746);
@@ -175,13 +175,13 @@ namespace TalveBex.Factor
                     // Each row's Tag holds the article id. The subitems are read by fixed column
                     // index, and indexes 3, 4, 6 and 7 must parse as double or the save throws
                     // partway, after the header is already stored.
-                    command.Parameters.AddWithValue(StringTable.Get(1290231178 ^ 1290184440), int.Parse(this.dgArticle.Items[i].Tag.ToString()));
-                    command.Parameters.AddWithValue(StringTable.Get(-(-1852959844) ^ 1853322326), this.dgArticle.Items[i].SubItems[1].Text);
-                    command.Parameters.AddWithValue(StringTable.Get(275406766 ^ 275162620), double.Parse(this.dgArticle.Items[i].SubItems[3].Text));
-                    command.Parameters.AddWithValue(StringTable.Get(-(1312398776) ^ -1310745568), double.Parse(this.dgArticle.Items[i].SubItems[4].Text));
-                    command.Parameters.AddWithValue(StringTable.Get(667024832 ^ 854086197 ^ 355488123), double.Parse(this.dgArticle.Items[i].SubItems[6].Text));
-                    command.Parameters.AddWithValue(StringTable.Get(491565248 ^ 490752584), this.dgArticle.Items[i].SubItems[9].Text);
-                    command.Parameters.AddWithValue(StringTable.Get(980341013 ^ 980889511), double.Parse(this.dgArticle.Items[i].SubItems[7].Text));
+                    command.Parameters.AddWithValue(StringTable.Get(1290231178 ^ 1290184440), int.Parse(this.itemsListView.Items[i].Tag.ToString()));
+                    command.Parameters.AddWithValue(StringTable.Get(-(-1852959844) ^ 1853322326), this.itemsListView.Items[i].SubItems[1].Text);
+                    command.Parameters.AddWithValue(StringTable.Get(275406766 ^ 275162620), double.Parse(this.itemsListView.Items[i].SubItems[3].Text));
+                    command.Parameters.AddWithValue(StringTable.Get(-(1312398776) ^ -1310745568), double.Parse(this.itemsListView.Items[i].SubItems[4].Text));
+                    command.Parameters.AddWithValue(StringTable.Get(667024832 ^ 854086197 ^ 355488123), double.Parse(this.itemsListView.Items[i].SubItems[6].Text));
+                    command.Parameters.AddWithValue(StringTable.Get(491565248 ^ 490752584), this.itemsListView.Items[i].SubItems[9].Text);
+                    command.Parameters.AddWithValue(StringTable.Get(980341013 ^ 980889511), double.Parse(this.itemsListView.Items[i].SubItems[7].Text));
                     command.ExecuteNonQuery();
                     // Pauses 10 ms between line inserts.
                     Thread.Sleep(10);
@@ -189,7 +189,7 @@ namespace TalveBex.Factor
                 int receiptNumber = 0;
                 // A receipt is written only in editions other than Factor, Taxpayer and Asset, and
                 // only in modes 3 and 4, so receiptNumber stays 0 otherwise.
-                if (((AppSettings.Current.Software != ValdaLor.Classes.Constants.Softwares.Factor) && (AppSettings.Current.Software != ValdaLor.Classes.Constants.Softwares.Taxpayer)) && (AppSettings.Current.Software != ValdaLor.Classes.Constants.Softwares.Asset))
+                if (((TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Factor) && (TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Taxpayer)) && (TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Asset))
                 {
                     if ((saveMode == 3) || (saveMode == 4))
                     {
@@ -205,9 +205,9 @@ namespace TalveBex.Factor
                         command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                         command.Parameters.AddWithValue(StringTable.Get(-1933739638 >> 3 ^ -241388269), receiptNumber);
                         command.Parameters.AddWithValue(StringTable.Get(-1894780959 + 349886058 ^ -1545479055), DateTime.Today);
-                        command.Parameters.AddWithValue(StringTable.Get(~-1613724798 ^ 1613589971), this.customers[this.customerComboBox.SelectedIndex].ID);
-                        command.Parameters.AddWithValue(StringTable.Get(-351655097 ^ -351528703), this.customers[this.customerComboBox.SelectedIndex].Name);
-                        command.Parameters.AddWithValue(StringTable.Get(1198137904 ^ 1197553766), this.sumTotal);
+                        command.Parameters.AddWithValue(StringTable.Get(~-1613724798 ^ 1613589971), this.personList[this.customerComboBox.SelectedIndex].Id);
+                        command.Parameters.AddWithValue(StringTable.Get(-351655097 ^ -351528703), this.personList[this.customerComboBox.SelectedIndex].Name);
+                        command.Parameters.AddWithValue(StringTable.Get(1198137904 ^ 1197553766), this.payableSum);
                         command.Parameters.AddWithValue(StringTable.Get(-(-1899181560) ^ 1899507596), "");
                         command.Parameters.AddWithValue(StringTable.Get(247937210 ^ 248259114), payType);
                         command.Parameters.AddWithValue(StringTable.Get(-351655097 ^ -351555161), accountId);
@@ -228,19 +228,19 @@ namespace TalveBex.Factor
                 MessageBoxFa.Show(StringTable.Get(-(345825113) ^ -344343709), StringTable.Get(-2058712238 ^ -2058712000), MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 // The form is cleared before printing, so printing depends only on factorId, which
                 // ClearForm must leave intact.
-                this.ClearForm();
-                if ((saveMode == 2) || this.cbxAfterReg.Checked)
+                this.ResetForm();
+                if ((saveMode == 2) || this.secondaryOptionCheckBox.Checked)
                 {
                     // The printed row format is the combo index plus 1.
-                    FactorPrintForm form = new FactorPrintForm(this.factorId, this.cboprintrow.SelectedIndex + 1, ValdaLor.Code.DocTypes.SellFactor);
+                    FactorPrintForm form = new FactorPrintForm(this.factorId, this.layoutComboBox.SelectedIndex + 1, ValdaLor.Code.DocTypes.SellFactor);
                     string doc = form.PrintMethod();
-                    this.browser.Navigate(StringTable.Get(1448029553 ^ 1447179571));
+                    this.webBrowser.Navigate(StringTable.Get(1448029553 ^ 1447179571));
                     // The navigation first loads a fixed document, then its content is replaced
                     // with the generated invoice HTML before printing.
-                    this.browser.Document.OpenNew(false);
-                    this.browser.Document.Write(doc);
-                    this.browser.Refresh();
-                    this.browser.Print();
+                    this.webBrowser.Document.OpenNew(false);
+                    this.webBrowser.Document.Write(doc);
+                    this.webBrowser.Refresh();
+                    this.webBrowser.Print();
                 }
             }
         }
@@ -250,24 +250,24 @@ namespace TalveBex.Factor
             // Nothing is sent when the customer has no mobile number or SMS is disabled.
             // Array.Find returns null when no section setting matches, so reading AutoSend would
             // then throw.
-            if (this.customers[this.customerComboBox.SelectedIndex].Mobile != "")
+            if (this.personList[this.customerComboBox.SelectedIndex].Mobile != "")
             {
                 if (SMS.Enable)
                 {
                     string message = "";
                     string result = "";
-                    if (Array.Find(AppSettings.Current.SMSPublicSettings, delegate (SMSSection item) {
-                        return item.Section == SMSSections.AfterSell;
+                    if (Array.Find(TalveBex.AppConstants.SmsSections, delegate (SMSSection item) {
+                        return item.ID == (int)ValdaLor.Code.SMS.SMSSections.FactorSell;
                     }).AutoSend)
                     {
-                        SmsMessages.Instance.SellSendMessage(factorNumber);
+                        SMS.SendAutoSectionSMS((int)ValdaLor.Code.SMS.SMSSections.FactorSell, "FactorID-" + factorNumber.ToString(), new string[0], out result);
                     }
-                    if (((AppSettings.Current.Software != ValdaLor.Classes.Constants.Softwares.Factor) && (AppSettings.Current.Software != ValdaLor.Classes.Constants.Softwares.Taxpayer)) && (AppSettings.Current.Software != ValdaLor.Classes.Constants.Softwares.Asset))
+                    if (((TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Factor) && (TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Taxpayer)) && (TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Asset))
                     {
                         if ((saveMode == 3) || (saveMode == 4))
                         {
-                            if (Array.Find(AppSettings.Current.SMSPublicSettings, delegate (SMSSection item) {
-                                return item.Section == SMSSections.AfterFor;
+                            if (Array.Find(TalveBex.AppConstants.SmsSections, delegate (SMSSection item) {
+                                return item.ID == (int)ValdaLor.Code.SMS.SMSSections.Receive;
                             }).AutoSend)
                             {
                                 string[] values = new string[] {
@@ -296,27 +296,27 @@ namespace TalveBex.Factor
         private void btnShowSum_Click(object sender, EventArgs e)
         {
             // The tooltip is centred on the split container and shown for 0x1388 = 5000 ms.
-            Point location = new Point(this.splitContainer2.Width / 2, this.splitContainer2.Height / 2);
-            this.tpgMain.Show(StringTable.Get(170044174 ^ 170820962), this.splitContainer2, location, 0x1388);
+            Point location = new Point(this.mainSplitContainer.Width / 2, this.mainSplitContainer.Height / 2);
+            this.easyToolTip.Show(StringTable.Get(170044174 ^ 170820962), this.mainSplitContainer, location, 0x1388);
             // The container stays disabled until Pos_ResultReceived enables it again, so a
             // terminal that never answers leaves it locked.
-            this.splitContainer2.Enabled = false;
+            this.mainSplitContainer.Enabled = false;
             // Works on a copy of terminal 0 so the handler attached here does not build up on the
             // shared instance.
             Pos pos = Pos.CreateCopy(this.posList[0]);
             pos.ResultReceived += new Pos.ResultReceivedHandler(this.Pos_ResultReceived);
-            pos.PosSend(this.sumTotal);
+            pos.PosSend(this.payableSum);
         }
 
         private void dgListArticle_DoubleClick(object sender, EventArgs e)
         {
-            ControlTools.ListAutoSizeColumns(this.dgArticle);
+            ControlTools.ListAutoSizeColumns(this.itemsListView);
         }
 
         private void Pos_ResultReceived(string result)
         {
-            PosHelper.Instance.ShowResult(this, this.tpgMain, result, this.splitContainer2);
-            PosHelper.Instance.EnableControl(this.splitContainer2, true);
+            ThreadSafeUI.CrossThread.ShowToolTip(this, this.easyToolTip, result, this.mainSplitContainer);
+            ThreadSafeUI.CrossThread.SetEnabled(this.mainSplitContainer, true);
         }
 
         private void nudSumDiscount_ValueChanged(object sender, EventArgs e)
@@ -325,7 +325,7 @@ namespace TalveBex.Factor
             double amount = 0.0;
             try
             {
-                percent = double.Parse(this.nudSumDiscountPercent.Text);
+                percent = double.Parse(this.discountPercentTextBox.Text);
                 // The percentage is capped at 100, so the discount can never exceed price ×
                 // quantity.
                 if (percent > 100.0)
@@ -334,33 +334,33 @@ namespace TalveBex.Factor
                 }
                 // If parsing fails, the values read so far stay, and amount falls back to 0,
                 // giving a 0 discount.
-                amount = double.Parse(this.nudPrice.Text) * double.Parse(this.cbxQua.Text);
+                amount = double.Parse(this.unitPriceTextBox.Text) * double.Parse(this.quantityTextBox.Text);
             }
             catch
             {
             }
             // For example, a price of 200, a quantity of 3 and 10% give 600 × 10 / 100 = 60.
-            this.txtDiscount.Text = ((amount * percent) / 100.0).ToString();
+            this.discountAmountTextBox.Text = ((amount * percent) / 100.0).ToString();
         }
 
         private void btnShowPrice_Click(object sender, EventArgs e)
         {
-            if (this.cbxWarehouse.SelectedIndex < 0)
+            if (this.itemNameComboBox.SelectedIndex < 0)
             {
                 MessageBoxFa.Show(StringTable.Get(-1903696146 + -114195696 ^ -2018217602), StringTable.Get(~104558742 ^ -104593827), MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
             }
             else
             {
-                new ShowPriceForm(this.inputs[this.cbxWarehouse.SelectedIndex].ID).ShowDialog();
+                new ShowPriceForm(this.productList[this.itemNameComboBox.SelectedIndex].Id).ShowDialog();
             }
         }
 
         private void cbxCustomerSel_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.btnSaleClosing.Enabled = false;
+            this.saveButton.Enabled = false;
             if (this.customerComboBox.SelectedIndex >= 0)
             {
-                this.btnSaleClosing.Enabled = true;
+                this.saveButton.Enabled = true;
             }
         }
 
@@ -372,14 +372,14 @@ namespace TalveBex.Factor
             }
             else
             {
-                new ShowPersonForm(this.customers[this.customerComboBox.SelectedIndex].ID).ShowDialog();
+                new ShowPersonForm(this.personList[this.customerComboBox.SelectedIndex].Id).ShowDialog();
             }
         }
 
         private void btnConvert_Click(object sender, EventArgs e)
         {
-            this.pnlConvert.Visible = true;
-            this.cbxConvertUnit.Focus();
+            this.itemEntryGroupBox.Visible = true;
+            this.itemNameComboBox.Focus();
         }
 
         private void nudPersonDiscount_ValueChanged(object sender, EventArgs e)
@@ -388,47 +388,47 @@ namespace TalveBex.Factor
             double amount = 0.0;
             try
             {
-                percent = double.Parse(this.nudPersonDiscount.Text);
+                percent = double.Parse(this.discountPercentTextBox.Text);
                 // The customer discount applies to what is left after the line discount. For
                 // example, (600 - 60) × 5% = 27.
-                amount = (double.Parse(this.nudPrice.Text) * double.Parse(this.cbxQua.Text)) - double.Parse(this.txtDiscount.Text);
+                amount = (double.Parse(this.unitPriceTextBox.Text) * double.Parse(this.quantityTextBox.Text)) - double.Parse(this.discountAmountTextBox.Text);
             }
             catch
             {
             }
-            this.txtPersonDiscount.Text = ((amount * percent) / 100.0).ToString();
+            this.discountAmountTextBox.Text = ((amount * percent) / 100.0).ToString();
         }
 
         private void btnArticle_Click(object sender, EventArgs e)
         {
-            if (this.pnlConvert.Visible)
+            if (this.itemEntryGroupBox.Visible)
             {
-                this.pnlConvert.Visible = false;
-                this.btnArticle.Image = TalveBex.Properties.Resources.down_1;
+                this.itemEntryGroupBox.Visible = false;
+                this.toggleEntryButton.Image = TalveBex.Properties.Resources.down_1;
                 // 0xe2 = 226 px is the height the convert panel takes up. Collapsing moves both
                 // buttons up by that amount, and expanding moves them back down, so the two
                 // branches must stay symmetric.
-                this.btnSaveReg.Location = new Point(this.btnSaveReg.Location.X, this.btnSaveReg.Location.Y - 0xe2);
-                this.btnArticle.Location = new Point(this.btnArticle.Location.X, this.btnArticle.Location.Y - 0xe2);
+                this.quickItemsTableLayoutPanel.Location = new Point(this.quickItemsTableLayoutPanel.Location.X, this.quickItemsTableLayoutPanel.Location.Y - 0xe2);
+                this.toggleEntryButton.Location = new Point(this.toggleEntryButton.Location.X, this.toggleEntryButton.Location.Y - 0xe2);
             }
             else
             {
-                this.pnlConvert.Visible = true;
-                this.btnArticle.Image = TalveBex.Properties.Resources.up_1;
-                this.btnSaveReg.Location = new Point(this.btnSaveReg.Location.X, this.btnSaveReg.Location.Y + 0xe2);
-                this.btnArticle.Location = new Point(this.btnArticle.Location.X, this.btnArticle.Location.Y + 0xe2);
+                this.itemEntryGroupBox.Visible = true;
+                this.toggleEntryButton.Image = TalveBex.Properties.Resources.up_1;
+                this.quickItemsTableLayoutPanel.Location = new Point(this.quickItemsTableLayoutPanel.Location.X, this.quickItemsTableLayoutPanel.Location.Y + 0xe2);
+                this.toggleEntryButton.Location = new Point(this.toggleEntryButton.Location.X, this.toggleEntryButton.Location.Y + 0xe2);
             }
         }
 
         private void eBtnArticle_Click(object sender, EventArgs e)
         {
-            Point location = new Point(this.eBtnArticle.Width / 2, this.eBtnArticle.Height / 2);
-            this.tpgMain.Show(StringTable.Get(2077970548 ^ -1550610043 ^ -666570851), this.eBtnArticle, location, 0x1388);
-            this.eBtnArticle.Enabled = false;
+            Point location = new Point(this.actionButton6.Width / 2, this.actionButton6.Height / 2);
+            this.easyToolTip.Show(StringTable.Get(2077970548 ^ -1550610043 ^ -666570851), this.actionButton6, location, 0x1388);
+            this.actionButton6.Enabled = false;
             // Sends the same total to terminal 1, with its own result handler.
             Pos pos = Pos.CreateCopy(this.posList[1]);
             pos.ResultReceived += new Pos.ResultReceivedHandler(this.EPos_ResultReceived);
-            pos.PosSend(this.sumTotal);
+            pos.PosSend(this.payableSum);
         }
     }
 }

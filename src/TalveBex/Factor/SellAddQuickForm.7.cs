@@ -319,6 +319,10 @@ namespace TalveBex.Factor
             shortcutButton4 = new System.Windows.Forms.ToolStripButton();
             shortcutButton5 = new System.Windows.Forms.ToolStripButton();
             easyToolTip = new ValdaLor.Controls.EasyToolTip();
+            ComboUnit = new ValdaLor.Controls.EasyCompletionComboBox();
+            barcodeComboBox = new ValdaLor.Controls.EasyCompletionComboBox();
+            productNotesTextBox = new System.Windows.Forms.TextBox();
+            BsmjgfLhs5n = new System.Windows.Forms.Label();
             mainSplitContainer.Panel1.SuspendLayout();
             mainSplitContainer.Panel2.SuspendLayout();
             mainSplitContainer.SuspendLayout();
@@ -330,7 +334,7 @@ namespace TalveBex.Factor
             //
             // customerValidator
             //
-            customerValidator.ValidatePro += new EventHandler<ValdaLor.Controls.ValidateProEventArgs>(customerValidator_ValidatePro);
+            customerValidator.ValidatePro += new EventHandler<ValdaLor.Controls.ValidateProEventArgs>(Validator_ValidatePro);
             //
             // customerComboBox
             //
@@ -350,7 +354,7 @@ namespace TalveBex.Factor
             //
             // itemValidator
             //
-            itemValidator.ValidatePro += new EventHandler<ValdaLor.Controls.ValidateProEventArgs>(itemValidator_ValidatePro);
+            itemValidator.ValidatePro += new EventHandler<ValdaLor.Controls.ValidateProEventArgs>(ValidatorValidate);
             //
             // barcodeTextBox
             //
@@ -362,7 +366,7 @@ namespace TalveBex.Factor
             barcodeTextBox.Size = new System.Drawing.Size(235, 21);
             barcodeTextBox.TabIndex = 2;
             barcodeTextBox.TextAlign = HorizontalAlignment.Right;
-            barcodeTextBox.KeyUp += new KeyEventHandler(barcodeTextBox_KeyUp);
+            barcodeTextBox.KeyUp += new KeyEventHandler(BarcodeKeyDown);
             //
             // itemNameComboBox
             //
@@ -395,7 +399,7 @@ namespace TalveBex.Factor
             itemCodeComboBox.Size = new System.Drawing.Size(235, 21);
             itemCodeComboBox.TabIndex = 2;
             itemCodeComboBox.Visible = false;
-            itemCodeComboBox.SelectedIndexChanged += new EventHandler(itemCodeComboBox_SelectedIndexChanged);
+            itemCodeComboBox.SelectedIndexChanged += new EventHandler(CodeTextBox_TextChanged);
             //
             // unitPriceTextBox
             //
@@ -445,7 +449,7 @@ namespace TalveBex.Factor
             discountAmountTextBox.Size = new System.Drawing.Size(70, 21);
             discountAmountTextBox.TabIndex = 9;
             discountAmountTextBox.Text = "0";
-            discountAmountTextBox.TextChanged += new EventHandler(discountAmountTextBox_TextChanged);
+            discountAmountTextBox.TextChanged += new EventHandler(txtTotals_TextChanged);
             //
             // taxAmountTextBox
             //
@@ -461,7 +465,7 @@ namespace TalveBex.Factor
             taxAmountTextBox.Size = new System.Drawing.Size(70, 21);
             taxAmountTextBox.TabIndex = 11;
             taxAmountTextBox.Text = "0";
-            taxAmountTextBox.TextChanged += new EventHandler(taxAmountTextBox_TextChanged);
+            taxAmountTextBox.TextChanged += new EventHandler(txtTotals_TextChanged);
             //
             // editItemButton
             //
@@ -486,7 +490,7 @@ namespace TalveBex.Factor
             addItemButton.TabIndex = 15;
             toolTip.SetToolTip(addItemButton, "New item");
             addItemButton.UseVisualStyleBackColor = true;
-            addItemButton.Click += new EventHandler(addItemButton_Click);
+            addItemButton.Click += new EventHandler(AddProduct_Click);
             //
             // addCustomerButton
             //
@@ -515,7 +519,7 @@ namespace TalveBex.Factor
             actionButton5.Text = "Action 5";
             toolTip.SetToolTip(actionButton5, "Action 5");
             actionButton5.UseVisualStyleBackColor = false;
-            actionButton5.Click += new EventHandler(actionButton5_Click);
+            actionButton5.Click += new EventHandler(btnShowSum_Click);
             //
             // actionButton6
             //
@@ -533,7 +537,7 @@ namespace TalveBex.Factor
             actionButton6.Text = "Action 6";
             toolTip.SetToolTip(actionButton6, "Action 6");
             actionButton6.UseVisualStyleBackColor = false;
-            actionButton6.Click += new EventHandler(actionButton6_Click);
+            actionButton6.Click += new EventHandler(eBtnArticle_Click);
             //
             // itemInfoButton
             //
@@ -574,7 +578,7 @@ namespace TalveBex.Factor
             saveButton.Text = "Save";
             toolTip.SetToolTip(saveButton, "Save");
             saveButton.UseVisualStyleBackColor = false;
-            saveButton.Click += new EventHandler(saveButton_Click);
+            saveButton.Click += new EventHandler(tsmPrint1_Click);
             //
             // mainSplitContainer
             //
@@ -751,7 +755,7 @@ namespace TalveBex.Factor
             discountPercentTextBox.Size = new System.Drawing.Size(30, 21);
             discountPercentTextBox.TabIndex = 8;
             discountPercentTextBox.Text = "0";
-            discountPercentTextBox.TextChanged += new EventHandler(discountPercentTextBox_TextChanged);
+            discountPercentTextBox.TextChanged += new EventHandler(nudSumDiscount_ValueChanged);
             //
             // discountPercentSignLabel
             //
@@ -777,7 +781,7 @@ namespace TalveBex.Factor
             totalPriceTextBox.Size = new System.Drawing.Size(80, 21);
             totalPriceTextBox.TabIndex = 12;
             totalPriceTextBox.Text = "0";
-            totalPriceTextBox.TextChanged += new EventHandler(discountAmountTextBox_TextChanged);
+            totalPriceTextBox.TextChanged += new EventHandler(txtTotals_TextChanged);
             //
             // totalPriceLabel
             //
@@ -977,7 +981,7 @@ namespace TalveBex.Factor
             toggleEntryButton.Size = new System.Drawing.Size(21, 21);
             toggleEntryButton.TabIndex = 15;
             toggleEntryButton.UseVisualStyleBackColor = true;
-            toggleEntryButton.Click += new EventHandler(toggleEntryButton_Click);
+            toggleEntryButton.Click += new EventHandler(btnArticle_Click);
             //
             // itemsListView
             //
@@ -996,7 +1000,7 @@ namespace TalveBex.Factor
             itemsListView.View = View.Details;
             itemsListView.ColumnClick += new ColumnClickEventHandler(lvGoodServices_ColumnClick);
             itemsListView.SelectedIndexChanged += new EventHandler(ItemsListSelectedIndexChanged);
-            itemsListView.DoubleClick += new EventHandler(itemsListView_DoubleClick);
+            itemsListView.DoubleClick += new EventHandler(EditItem_Click);
             //
             // column headers
             //
@@ -1036,7 +1040,7 @@ namespace TalveBex.Factor
             addToolStripButton.Name = "addToolStripButton";
             addToolStripButton.Size = new System.Drawing.Size(123, 22);
             addToolStripButton.Text = "Add item";
-            addToolStripButton.Click += new EventHandler(addToolStripButton_Click);
+            addToolStripButton.Click += new EventHandler(AddButtonClick);
             //
             // editToolStripButton
             //
@@ -1047,7 +1051,7 @@ namespace TalveBex.Factor
             editToolStripButton.Size = new System.Drawing.Size(62, 22);
             editToolStripButton.Text = "Edit";
             editToolStripButton.ToolTipText = "Edit selected item";
-            editToolStripButton.Click += new EventHandler(itemsListView_DoubleClick);
+            editToolStripButton.Click += new EventHandler(EditItem_Click);
             //
             // deleteToolStripButton
             //
@@ -1058,7 +1062,7 @@ namespace TalveBex.Factor
             deleteToolStripButton.Size = new System.Drawing.Size(52, 22);
             deleteToolStripButton.Text = "Delete";
             deleteToolStripButton.ToolTipText = "Delete selected item";
-            deleteToolStripButton.Click += new EventHandler(deleteToolStripButton_Click);
+            deleteToolStripButton.Click += new EventHandler(DeleteItem_Click);
             //
             // toolStripSeparator1
             //
@@ -1148,7 +1152,7 @@ namespace TalveBex.Factor
             resizeToolStripButton.Name = "resizeToolStripButton";
             resizeToolStripButton.Size = new System.Drawing.Size(23, 22);
             resizeToolStripButton.Text = "Resize";
-            resizeToolStripButton.Click += new EventHandler(resizeToolStripButton_Click);
+            resizeToolStripButton.Click += new EventHandler(dgListArticle_DoubleClick);
             //
             // layoutComboBox
             //
@@ -1203,7 +1207,7 @@ namespace TalveBex.Factor
             actionButton7.TabIndex = 7;
             actionButton7.Text = "Action 7";
             actionButton7.UseVisualStyleBackColor = false;
-            actionButton7.Click += new EventHandler(actionButton7_Click);
+            actionButton7.Click += new EventHandler(NewInvoice_Click);
             //
             // actionButton2
             //
@@ -1220,7 +1224,7 @@ namespace TalveBex.Factor
             actionButton2.TabIndex = 2;
             actionButton2.Text = "Action 2";
             actionButton2.UseVisualStyleBackColor = false;
-            actionButton2.Click += new EventHandler(actionButton2_Click);
+            actionButton2.Click += new EventHandler(tsmPrint2_Click);
             //
             // cancelButton
             //
@@ -1253,7 +1257,7 @@ namespace TalveBex.Factor
             actionButton4.TabIndex = 4;
             actionButton4.Text = "Action 4";
             actionButton4.UseVisualStyleBackColor = false;
-            actionButton4.Click += new EventHandler(actionButton4_Click);
+            actionButton4.Click += new EventHandler(tsmPrint4_Click);
             //
             // actionButton3
             //
@@ -1269,7 +1273,7 @@ namespace TalveBex.Factor
             actionButton3.TabIndex = 3;
             actionButton3.Text = "Action 3";
             actionButton3.UseVisualStyleBackColor = false;
-            actionButton3.Click += new EventHandler(actionButton3_Click);
+            actionButton3.Click += new EventHandler(tsmPrint3_Click);
             //
             // summaryButton
             //
@@ -1313,7 +1317,7 @@ namespace TalveBex.Factor
             shortcutButton1.Padding = new Padding(20, 0, 0, 0);
             shortcutButton1.Size = new System.Drawing.Size(107, 22);
             shortcutButton1.Text = "Shortcut 1";
-            shortcutButton1.Click += new EventHandler(shortcutButton1_Click);
+            shortcutButton1.Click += new EventHandler(tsmBackup_Click);
             //
             // shortcutButton2
             //
@@ -1324,7 +1328,7 @@ namespace TalveBex.Factor
             shortcutButton2.Padding = new Padding(20, 0, 0, 0);
             shortcutButton2.Size = new System.Drawing.Size(107, 22);
             shortcutButton2.Text = "Shortcut 2";
-            shortcutButton2.Click += new EventHandler(shortcutButton2_Click);
+            shortcutButton2.Click += new EventHandler(tsmExpense_Click);
             //
             // shortcutButton3
             //
@@ -1335,7 +1339,7 @@ namespace TalveBex.Factor
             shortcutButton3.Padding = new Padding(20, 0, 0, 0);
             shortcutButton3.Size = new System.Drawing.Size(107, 22);
             shortcutButton3.Text = "Shortcut 3";
-            shortcutButton3.Click += new EventHandler(shortcutButton3_Click);
+            shortcutButton3.Click += new EventHandler(tsmReceived_Click);
             //
             // shortcutButton4
             //
@@ -1346,7 +1350,7 @@ namespace TalveBex.Factor
             shortcutButton4.Padding = new Padding(20, 0, 0, 0);
             shortcutButton4.Size = new System.Drawing.Size(107, 22);
             shortcutButton4.Text = "Shortcut 4";
-            shortcutButton4.Click += new EventHandler(shortcutButton4_Click);
+            shortcutButton4.Click += new EventHandler(tsmSaveCustomer_Click);
             //
             // shortcutButton5
             //
@@ -1357,7 +1361,7 @@ namespace TalveBex.Factor
             shortcutButton5.Padding = new Padding(20, 0, 0, 0);
             shortcutButton5.Size = new System.Drawing.Size(107, 22);
             shortcutButton5.Text = "Shortcut 5";
-            shortcutButton5.Click += new EventHandler(shortcutButton5_Click);
+            shortcutButton5.Click += new EventHandler(tsmSave_Click);
             //
             // easyToolTip
             //

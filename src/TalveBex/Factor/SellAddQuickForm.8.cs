@@ -41,38 +41,38 @@ namespace TalveBex.Factor
         /// </summary>
         private bool BarcodeFindItem(Product a)
         {
-            return (a.Model == Barcode.Text);
+            return (a.Model == barcodeTextBox.Text);
         }
         private bool BarcodeFindItem2(Product a)
         {
-            return (a.Model == Barcode.Text);
+            return (a.Model == barcodeTextBox.Text);
         }
         /// <summary>
         /// Matches on Tag instead of Model, so a code can be looked up by either field.
         /// </summary>
         private bool BarcodeFindItem3(Product a)
         {
-            return (a.Tag == Barcode.Text);
+            return (a.Tag == barcodeTextBox.Text);
         }
         private bool BarcodeFindItem4(Product a)
         {
-            return (a.Tag == Barcode.Text);
+            return (a.Tag == barcodeTextBox.Text);
         }
         private bool BarcodeFindItem5(Product a)
         {
-            return (a.Model == Barcode.Text);
+            return (a.Model == barcodeTextBox.Text);
         }
         private bool BarcodeFindItem6(Product a)
         {
-            return (a.Model == Barcode.Text);
+            return (a.Model == barcodeTextBox.Text);
         }
         private bool BarcodeFindItem7(Product a)
         {
-            return (a.Tag == Barcode.Text);
+            return (a.Tag == barcodeTextBox.Text);
         }
         private bool BarcodeFindItem8(Product a)
         {
-            return (a.Tag == Barcode.Text);
+            return (a.Tag == barcodeTextBox.Text);
         }
         /// <summary>
         /// Needs at least one selected row whose Tag holds an integer ID; with no selection it
@@ -80,18 +80,18 @@ namespace TalveBex.Factor
         /// </summary>
         private bool ProductListViewFindItem(Product a)
         {
-            return a.ID == int.Parse(ProductListView.SelectedItems[0].Tag.ToString());
+            return a.ID == int.Parse(itemsListView.SelectedItems[0].Tag.ToString());
         }
         private bool ProductListViewFindItem2(Product a)
         {
-            return a.ID == int.Parse(ProductListView.SelectedItems[0].Tag.ToString());
+            return a.ID == int.Parse(itemsListView.SelectedItems[0].Tag.ToString());
         }
         /// <summary>
         /// Compares the product's Unit, not GroupID, with the text shown in the group combo box.
         /// </summary>
         private bool ProductListViewFindItem3(Product a)
         {
-            return (a.Unit == GroupComboBox.Text);
+            return (a.Unit == unitTextBox.Text);
         }
     }
 }

@@ -27,64 +27,64 @@ namespace TalveBex.Factor
 		{
 			InitializeComponent();
 
-			this.splitContainer1.Panel2.Font = DisplayData.SoftwareFont;
-			this.toolStrip1.Font = toolStrip2.Font = DisplayData.SoftwareFont;
-			this.cmbPosPort.Font = this.chkSimilarProduct.Font = this.chkAction.Font = DisplayData.SoftwareFont;
-			this.tlPrice.Font = GetFont();
-			this.tableLayoutPanel1.Font = DisplayData.SoftwareFont;
+			this.mainSplitContainer.Panel2.Font = DisplayData.SoftwareFont;
+			this.itemsToolStrip.Font = bottomToolStrip.Font = DisplayData.SoftwareFont;
+			this.layoutComboBox.Font = this.primaryOptionCheckBox.Font = this.secondaryOptionCheckBox.Font = DisplayData.SoftwareFont;
+			this.actionsTableLayoutPanel.Font = GetFont();
+			this.quickItemsTableLayoutPanel.Font = DisplayData.SoftwareFont;
 			Utils.EditListViewCurrency(ref this.itemsListView);
-			this.label20.Text = DisplayData.TaxText + StringResources.Get(unchecked(-(1099524981)) ^ -1099122847);
+			this.taxLabel.Text = DisplayData.TaxText + StringResources.Get(unchecked(-(1099524981)) ^ -1099122847);
 			this.itemsListView.Columns[7].Text = DisplayData.TaxText;
-			if (Global.Application == Constants.Softwares.Factor ||
-				Global.Application == Constants.Softwares.Taxpayer ||
-				Global.Application == Constants.Softwares.Asset)
+			if (TalveBex.AppConstants.Software == Constants.Softwares.Factor ||
+				TalveBex.AppConstants.Software == Constants.Softwares.Taxpayer ||
+				TalveBex.AppConstants.Software == Constants.Softwares.Asset)
 			{
 				// Column 3 of the price table is collapsed to zero width rather than removed, so
 				// the other columns keep their indexes and layout.
-				this.tlPrice.ColumnStyles[3].SizeType = SizeType.Absolute;
-				this.tlPrice.ColumnStyles[3].Width = 0;
+				this.actionsTableLayoutPanel.ColumnStyles[3].SizeType = SizeType.Absolute;
+				this.actionsTableLayoutPanel.ColumnStyles[3].Width = 0;
 
-				this.chkAction.Visible = false;
-				this.btnOr.Visible = false;
+				this.secondaryOptionCheckBox.Visible = false;
+				this.customerInfoButton.Visible = false;
 			}
 			//------------
-			if (Global.Application == Constants.Softwares.Taxpayer)
+			if (TalveBex.AppConstants.Software == Constants.Softwares.Taxpayer)
 			{
 				// This edition never shows either terminal payment button, whatever the terminal
 				// count below says.
-				this.button3.Visible = this.btnSecondPos.Visible = false;
+				this.actionButton5.Visible = this.actionButton6.Visible = false;
 			}
 			//------------
 			if (DisplayData.SimilarProduct != 2)
-				this.chkSimilarProduct.Checked = false;
+				this.primaryOptionCheckBox.Checked = false;
 
 			// Each button is both disabled and hidden when the right is missing. A hidden button
 			// can still be triggered in code, so the Enabled flag is cleared too.
 			if (!UserAccess.GetFromTag(StringResources.Get(-872298405 ^ -872172151)).HasAccess(AccessRules.Add, false))
 			{
-				this.btnFastAdd.Enabled = this.btnFastAdd.Visible = false;
+				this.addItemButton.Enabled = this.addItemButton.Visible = false;
 			}
 			if (!UserAccess.GetFromTag(StringResources.Get(~634727282 ^ -634869409)).HasAccess(AccessRules.Edit, false))
 			{
-				this.btnFastEdit.Enabled = this.btnFastEdit.Visible = false;
+				this.editItemButton.Enabled = this.editItemButton.Visible = false;
 			}
 			if (!UserAccess.GetFromTag(StringResources.Get(464622313 ^ 464722667)).HasAccess(AccessRules.View, false))
 			{
-				this.btnFastView.Enabled = this.btnFastView.Visible = false;
+				this.itemInfoButton.Enabled = this.itemInfoButton.Visible = false;
 			}
-			// This second View check also clears btnFastView, so the button stays only when both
+			// This second View check also clears itemInfoButton, so the button stays only when both
 			// rights grant View.
 			if (!UserAccess.GetFromTag(StringResources.Get(1590776606 ^ 1590942526)).HasAccess(AccessRules.View, false))
 			{
-				this.btnFastView.Enabled = this.btnFastView.Visible = false;
+				this.itemInfoButton.Enabled = this.itemInfoButton.Visible = false;
 			}
 			if (!UserAccess.GetFromTag(StringResources.Get(unchecked(1275744235 - 1203576093) ^ 72304934)).HasAccess(AccessRules.Add, false))
 			{
-				this.btnNewExcel.Enabled = this.btnNewExcel.Visible = false;
+				this.addCustomerButton.Enabled = this.addCustomerButton.Visible = false;
 			}
 			if (!UserAccess.GetFromTag(StringResources.Get(~1076683889 ^ -1076781574)).HasAccess(AccessRules.View, false))
 			{
-				this.btnOr.Enabled = this.btnOr.Visible = false;
+				this.customerInfoButton.Enabled = this.customerInfoButton.Visible = false;
 			}
 			// The terminal count decides which payment buttons stay usable. With 0, both are
 			// greyed out. With 1, only the second is. With 2 or more, both keep their designer
@@ -94,12 +94,12 @@ namespace TalveBex.Factor
 			switch (posList.Count)
 			{
 				case 0:
-					this.button3.Enabled = this.btnSecondPos.Enabled = false;
-					this.button3.BackColor = this.btnSecondPos.BackColor = Color.LightGray;
+					this.actionButton5.Enabled = this.actionButton6.Enabled = false;
+					this.actionButton5.BackColor = this.actionButton6.BackColor = Color.LightGray;
 					break;
 				case 1:
-					this.btnSecondPos.Enabled = false;
-					this.btnSecondPos.BackColor = Color.LightGray;
+					this.actionButton6.Enabled = false;
+					this.actionButton6.BackColor = Color.LightGray;
 					break;
 			}
 		}
@@ -161,6 +161,13 @@ namespace TalveBex.Factor
 			public string StockState;
 			public string Type;
 			public string Unit;
+			public double Discount;
+			public double Amount;
+			public string SecondBarCode;
+			public string Brand;
+			public string Model;
+			public string Notes;
+			public string Mobile;
 
 			public override string ToString()
 			{
@@ -177,7 +184,7 @@ namespace TalveBex.Factor
 		private void SellAddQuickForm_Load(object sender, EventArgs e)
 		{
 			// Assumes the port combo has at least two items; with fewer, setting index 1 throws.
-			cmbPosPort.SelectedIndex = 1;
+			layoutComboBox.SelectedIndex = 1;
 
 			Utils.OpenConnection();
 			OleDbDataReader reader = new OleDbCommand(StringResources.Get(541223761 ^ 541209117), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
@@ -212,7 +219,7 @@ namespace TalveBex.Factor
 				}
 				product.GroupName = reader[StringResources.Get(-1450206819 ^ -1450195599)].ToString();
 				productList.Add(product);
-				ComboProduct.Items.Add(product);
+				itemNameComboBox.Items.Add(product);
 				if (reader[StringResources.Get(812739800 ^ -1284414056 ^ -2096721624)].ToString() != "")
 				{
 					// A unit name is added once per product row that has one, so the unit picker
@@ -244,16 +251,17 @@ namespace TalveBex.Factor
 				// it and a number exists.
 				if (DisplayData.ShowMobile == 2 && reader[StringResources.Get(312821437 ^ 312955399)].ToString() != "")
 					person.Name += StringResources.Get(unchecked(-(-1898077380)) ^ 1898179856) + reader[StringResources.Get(811457094 >> 6 ^ 12805075)].ToString();
+				person.Mobile = reader[StringResources.Get(312821437 ^ 312955399)].ToString();
 				person.PersonType = reader[StringResources.Get(1968068309 ^ 1967932015)].ToString();
 				personList.Add(person);
-				ComboAddGroup.Items.Add(person);
+				customerComboBox.Items.Add(person);
 			}
 			reader.Close();
 			// Both readers are closed before the connection, and the connection is closed before
 			// UpdateItems runs.
 			TalveBex.Common.SqlHelper.Connection.Close();
 			//------------
-			UpdateItems();
+			ResetForm();
 			//------------
 			int buttonCount = groupProductList.Count;
 			// This caps the grid at 99 buttons. After sorting by descending Percent, the 99
@@ -265,7 +273,7 @@ namespace TalveBex.Factor
 			// The panel gets 100 pixels per row, plus one spare row. For example, 9 buttons gives
 			// (9/4 + 1) × 100 = 300 pixels for 3 rows. An exact multiple such as 8 also gets 300
 			// pixels, leaving one empty row.
-			this.tableLayoutPanel1.Size = new Size(this.tableLayoutPanel1.Width, (buttonCount / 4 + 1) * 100);
+			this.quickItemsTableLayoutPanel.Size = new Size(this.quickItemsTableLayoutPanel.Width, (buttonCount / 4 + 1) * 100);
 			Button[] groupButtons = new Button[buttonCount];
 			for (int i = 0; i < buttonCount; i++)
 			{
@@ -277,7 +285,7 @@ namespace TalveBex.Factor
 				// The tag carries the product id so GroupButton_Click can tell which group was
 				// pressed.
 				groupButtons[i].Tag = groupProductList[i].Id;
-				groupButtons[i].Click += GroupButton_Click;
+				groupButtons[i].Click += QuickGoodsButton_Click;
 				// Colours cycle every 5 buttons while columns cycle every 4, so neighbouring cells
 				// in a column differ in colour. Button 0 is cyan and button 4 is orange in column
 				// 0.
@@ -313,15 +321,10 @@ namespace TalveBex.Factor
 				// to column 1, row 2.
 				int column = i % 4;
 				int row = i / 4;
-				this.tableLayoutPanel1.Controls.Add(groupButtons[i], column, row);
+				this.quickItemsTableLayoutPanel.Controls.Add(groupButtons[i], column, row);
 			}
 		}
 		//------------
-		private ValidatorExtender validatorExtender1;
-		private ValidatorExtender validatorExtender2;
-		private ToolTip toolTip1;
-		private SplitContainer splitContainer1;
-		private ToolStrip toolStrip1;
 		private ToolStripButton toolStripButton1;
 		private ToolStripButton toolStripButton2;
 		private ToolStripButton toolStripButton3;
@@ -329,25 +332,19 @@ namespace TalveBex.Factor
 		private ToolStripButton toolStripButton5;
 		private ToolStripButton toolStripButton6;
 		private ToolStripButton toolStripButton7;
-		private ToolStripCheckBox chkSimilarProduct;
 		private GroupBox groupBox1;
 		private NumericTextBox numericTextBox1;
 		private Label label1;
-		private Button btnFastEdit;
 		private RadioButton radioButton1;
 		private TextBox textBox1;
 		private Label label2;
-		private Button btnFastAdd;
 		private Label label3;
 		private Label label4;
-		private Button btnNewExcel;
 		private Label label5;
 		private Label label6;
-		private EasyCompletionComboBox ComboAddGroup;
 		private RadioButton radioButton2;
 		private RadioButton radioButton3;
 		private Label label7;
-		private EasyCompletionComboBox ComboProduct;
 		private EasyCompletionComboBox ComboUnit;
 		private Label label8;
 		private NumericTextBox numericTextBox2;
@@ -368,38 +365,26 @@ namespace TalveBex.Factor
 		private ColumnHeader columnHeader7;
 		private ColumnHeader columnHeader8;
 		private ColumnHeader columnHeader9;
-		private TableLayoutPanel tlPrice;
 		private Button button1;
 		private Button button2;
 		private Button button4;
 		private Button button5;
 		private Button button6;
 		private Button button7;
-		private TableLayoutPanel tableLayoutPanel1;
-		private ToolStripCheckBox chkAction;
 		private Button button8;
-		private ToolStrip toolStrip2;
-		private ToolStripLabel toolStripLabel1;
 		private ToolStripButton toolStripButton8;
 		private ToolStripButton toolStripButton9;
 		private ToolStripButton toolStripButton10;
 		private ToolStripButton toolStripButton11;
 		private ToolStripButton toolStripButton12;
-		private Button button3;
-		private EasyToolTip easyToolTip1;
 		private ToolStripButton toolStripButton13;
-		private ToolStripComboBox cmbPosPort;
 		private NumericTextBox numericTextBox7;
 		private Label label13;
-		private Button btnFastView;
-		private Button btnOr;
 		private NumericTextBox numericTextBox8;
 		private Label label14;
 		private NumericTextBox numericTextBox9;
-		private Label label20;
 		private ColumnHeader columnHeader10;
 		private Button button9;
-		private Button btnSecondPos;
 		private Label label15;
 		private TextBox textBox2;
 	}

@@ -193,7 +193,7 @@ namespace TalveBex.Financial
             string InfoStr = "";
             // Section 43 settings control whether a message is sent automatically; the array lists
             // the field names passed to the sender for this section.
-            if (Array.Find(ValdaLor.Code.SMS.SectionsList, s => s.ID == 43).AutoSend)
+            if (Array.Find(TalveBex.AppConstants.SmsSections, s => s.ID == 43).AutoSend)
             {
                 string[] array = new string[]
                                  {
@@ -433,7 +433,7 @@ namespace TalveBex.Financial
             this.InputYearSize.AcceptNegative = false;
             this.InputYearSize.AccessibleName = "0";
             this.InputYearSize.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
-            this.InputYearSize.Format = ValdaLor.Code.Strings.ThousandsSeparator;
+            this.InputYearSize.Format = "#,##0";
             this.InputYearSize.HasDecimal = true;
             this.InputYearSize.Location = new System.Drawing.Point(123, 88);
             this.InputYearSize.MaxLength = 0x11;

@@ -38,7 +38,7 @@ namespace TalveBex.Financial
 			InitializeComponent();
             ID = id;
             Action = m;
-			if (!ValdaLor.Classes.UserAccess.GetFromTag("42").HasAccess(ValdaLor.Classes.AccessRules.Add))
+			if (!ValdaLor.Classes.UserAccess.GetFromTag("42").HasAccess(ValdaLor.Classes.AccessRules.Add, false))
 			{
 				Plus.Enabled = Plus.Visible = false;
 			}
@@ -114,7 +114,7 @@ namespace TalveBex.Financial
 			// with nothing saved.
 			if (DebtorDate.Value > DateTime.Today)
 			{
-                if (ValdaLor.Controls.MessageBoxFa.Show(ValdaLor.Code.DisplayMessages.MsgClosedPeriod, ValdaLor.Code.DisplayMessages.LBLWarning,
+                if (ValdaLor.Controls.MessageBoxFa.Show("تاریخ سند بزرگتر از امروز است. ادامه میدهید؟", "",
                     ValdaLor.Controls.MessageBoxFaButtons.YesNo, ValdaLor.Controls.MessageBoxFaIcon.Question) == ValdaLor.Controls.MBFDialogResult.No)
                 {
                     return;
@@ -185,7 +185,7 @@ namespace TalveBex.Financial
 
             // Section 44 is the automatic debt message; Array.Find returns null when that section
             // is missing.
-            if (Array.Find(ValdaLor.Code.SMS.Sections, delegate(ValdaLor.Code.SMSSection s) { return s.ID == 44; }).AutoSend)
+            if (Array.Find(TalveBex.AppConstants.SmsSections, delegate(ValdaLor.Code.SMSSection s) { return s.ID == 44; }).AutoSend)
             {
                 string[] keys = new string[]{"[NAME]","[LNAME]","[CODE]","[AMOUNT]","[DESCRIPTION]","[EDATE]","[BDATE]"};
                 
@@ -208,12 +208,12 @@ namespace TalveBex.Financial
                 e.PerformDefault = false;
                 if (cbDebtor.Text == "")
                 {
-                    e.ErrorString = ValdaLor.Code.DisplayMessages.EmptyPerson;
+                    e.ErrorString = "لطفا یک نفر انتخاب کنید";
                     e.ValidateOK = false;
                 }
                 else if (cbDebtor.SelectedIndex == -1)
                 {
-                    e.ErrorString = ValdaLor.Code.DisplayMessages.NotAPerson;
+                    e.ErrorString = "قسمت نام نباید خالی باشد";
                     e.ValidateOK = false;
                 }
             }
@@ -223,7 +223,7 @@ namespace TalveBex.Financial
                 e.PerformDefault = false;
                 if (DebtorDate.Value == null)
                 {
-                    e.ErrorString = ValdaLor.Code.DisplayMessages.PleaseEnterDate;
+                    e.ErrorString = "تاریخ نباید خالی باشد";
                     e.ValidateOK = false;
                 }
             }
@@ -233,12 +233,12 @@ namespace TalveBex.Financial
                 double value;
                 if (tbDebtorPrice.Text == "")
                 {
-                    e.ErrorString = ValdaLor.Code.DisplayMessages.EmptyAmount;
+                    e.ErrorString = "مبلغ نباید خالی باشد";
                     e.ValidateOK = false;
                 }
                 else if (double.TryParse(tbDebtorPrice.Text, out value) == false)
                 {
-                    e.ErrorString = ValdaLor.Code.DisplayMessages.NotValidPrice;
+                    e.ErrorString = "فرمت مبلغ اشتباه است";
                     e.ValidateOK = false;
                 }
             }

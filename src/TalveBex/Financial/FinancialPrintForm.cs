@@ -390,7 +390,7 @@ namespace TalveBex.Financial
                 case FinanceTypes.Harvest:
                 case FinanceTypes.Wage:
                     StrHeader = TalveBex.Printing.HtmlPrintBuilder.BuildPersonInfo(dr["ItemFrom"].ToString(), dr["cdTitle"].ToString(), dr["ChargId"].ToString(), dr["Description"].ToString(),
-                        _PrintMode == PrintTypes.Thermal ? PrintTypes.Thermal : PrintTypes.Preview);
+                        _PrintMode == PrintTypes.Thermal ? PrintTypes.Thermal : PrintTypes.A4);
                     break;
                 case FinanceTypes.Cost:
                     StrHeader = dr["Userid"].ToString();
@@ -401,7 +401,7 @@ namespace TalveBex.Financial
                 case FinanceTypes.PayLoan:
                 case FinanceTypes.ReceivedLoan:
                     StrHeader = TalveBex.Printing.HtmlPrintBuilder.BuildPersonInfo(dr["ItemhId"].ToString(), dr["cdTitle"].ToString(), dr["ChargId"].ToString(), dr["Description"].ToString(),
-                        _PrintMode == PrintTypes.Thermal ? PrintTypes.Thermal : PrintTypes.Preview);
+                        _PrintMode == PrintTypes.Thermal ? PrintTypes.Thermal : PrintTypes.A4);
                     break;
                 case FinanceTypes.Transfer:
                     break;
@@ -453,7 +453,7 @@ namespace TalveBex.Financial
             {
                 PrintValues.Add(type_incomedebt);
                 // Charge, Club and GameClub read ConsumerType in place of misc.
-                if (Runtime.GroupSoftware == Constants.SoftwareGroups.Charge || Runtime.GroupSoftware == Constants.SoftwareGroups.Club || TalveBex.AppConstants.Software == Constants.Softwares.GameClub)
+                if (TalveBex.AppConstants.SoftwareGroup == Constants.SoftwareGroups.Charge || TalveBex.AppConstants.SoftwareGroup == Constants.SoftwareGroups.Club || TalveBex.AppConstants.Software == Constants.Softwares.GameClub)
                     PrintValues.Add(dr["ConsumerType"].ToString());
                 else
                     PrintValues.Add(dr["misc"].ToString());
@@ -536,12 +536,12 @@ namespace TalveBex.Financial
             TalveBex.Common.SqlHelper.Connection.Close();
 
             // Thermal mode uses its own layout and ignores the A4 flag.
-            string htm = _PrintMode == PrintTypes.Thermal ? Printing.SimpleThermal(Resources.Invoice + Title, HeaderText, PrintValues, CheckHeader, CheckValues)
-                : Printing.Simple(Resources.Invoice + Title, A4, HeaderText, PrintValues, CheckHeader, CheckValues);
+            string htm = _PrintMode == PrintTypes.Thermal ? SimplePage(true, Resources.Invoice + Title, false, HeaderText, PrintValues, CheckHeader, CheckValues)
+                : SimplePage(false, Resources.Invoice + Title, A4, HeaderText, PrintValues, CheckHeader, CheckValues);
             // Exchange software relabels the form controls and the finished HTML after it is
             // built. The order of the Replace calls matters, because a later call can match text
             // produced by an earlier one.
-            if (Runtime.GroupSoftware == Constants.SoftwareGroups.Exchange)
+            if (TalveBex.AppConstants.SoftwareGroup == Constants.SoftwareGroups.Exchange)
             {
                 Utils.TextReplace(this, "پرداخت و دریافت وجه نقد", "");
                 htm = htm.Replace(Resources.Id, Resources.Code);
@@ -592,7 +592,7 @@ namespace TalveBex.Financial
         {
             if (PrintPreviewControl.DocumentText == "")
             {
-                MessageBoxFa.Show(Resources.EmptyValue, Resources.Warning, MessageBoxFaButtons.OK, MessageBoxFaIcon.Error);
+                MessageBoxFa.Show(Resources.EmptyValue, "هشدار", MessageBoxFaButtons.OK, MessageBoxFaIcon.Error);
                 return;
             }
             Utils.ExportPdf(PrintPreviewControl);
@@ -605,6 +605,44 @@ namespace TalveBex.Financial
         private void Change(object sender, EventArgs e)
         {
             GetValues();
+        }
+    
+        /// <summary>
+        /// One document page: its title, a row of labels over a row of values, then the attached
+        /// cheques as a table when there are any. The receipt layout (thermal) uses the receipt
+        /// header and fonts, the page layouts the A4 or A5 ones.
+        /// </summary>
+        static string SimplePage(bool thermal, string title, bool isA4, List<string> header, List<string> values, List<string> checkHeader, List<string[]> checkValues)
+        {
+            Font[] fonts;
+            string pageStyle;
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            sb.Append(thermal ? TalveBex.Printing.HtmlPrintBuilder.BuildSimpleReceiptHeader(out fonts, out pageStyle)
+                : TalveBex.Printing.HtmlPrintBuilder.BuildSimpleHeader(isA4, out fonts, out pageStyle));
+            sb.Append("<table dir=\"rtl\" width=\"100%\"><tr><td colspan=\"" + header.Count + "\">" + TalveBex.Printing.HtmlPrintBuilder.FormatText(fonts[0], title) + "</td></tr><tr>");
+            foreach (string h in header)
+                sb.Append("<th>" + TalveBex.Printing.HtmlPrintBuilder.FormatText(fonts[3], h) + "</th>");
+            sb.Append("</tr><tr>");
+            foreach (string v in values)
+                sb.Append("<td>" + TalveBex.Printing.HtmlPrintBuilder.FormatText(fonts[4], v) + "</td>");
+            sb.Append("</tr></table>");
+            if (checkHeader != null && checkValues != null)
+            {
+                sb.Append("<table dir=\"rtl\" width=\"100%\"><tr>");
+                foreach (string h in checkHeader)
+                    sb.Append("<th>" + TalveBex.Printing.HtmlPrintBuilder.FormatText(fonts[3], h) + "</th>");
+                sb.Append("</tr>");
+                foreach (string[] row in checkValues)
+                {
+                    sb.Append("<tr>");
+                    foreach (string c in row)
+                        sb.Append("<td>" + TalveBex.Printing.HtmlPrintBuilder.FormatText(fonts[4], c) + "</td>");
+                    sb.Append("</tr>");
+                }
+                sb.Append("</table>");
+            }
+            sb.Append(TalveBex.Printing.HtmlPrintBuilder.BuildFooter(pageStyle));
+            return sb.ToString();
         }
     }
 }

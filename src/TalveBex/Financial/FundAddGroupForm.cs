@@ -34,6 +34,74 @@ namespace TalveBex.Financial
 
         #endregion
 
+        /// <summary>
+        /// Titles and messages of the form.
+        /// </summary>
+        private static class LocalClasses
+        {
+            public static class lcTitle
+            {
+                public const string sAll = "همه";
+                public const string GroupID = "سند گروهی صندوق";
+            }
+
+            public static class lcErrors
+            {
+                public const string eChkAccs = "هیچ حسابی انتخاب نشده است";
+                public const string eOverDate = "تاریخ سند بزرگتر از امروز است. ادامه میدهید؟";
+                public const string eRequired = "این قسمت را وارد کنید";
+                public const string eNotValid = "مقدار وارد شده معتبر نیست";
+            }
+        }
+
+        /// <summary>
+        /// The SMS placeholders, as the other group forms write them.
+        /// </summary>
+        private static class SMSKeys
+        {
+            public const string Code = "%key%";
+            public const string Name = "%name%";
+            public const string Date = "%date%";
+            public const string Time = "%time%";
+            public const string Amount = "%price%";
+            public const string Number = "%no%";
+            public const string Description = "%desc%";
+        }
+
+        /// <summary>
+        /// The SQL of the form: the account groups, the accounts (customers) with their group,
+        /// the customer titles, and the fund documents (Fints). The SMS query is put together from
+        /// the pieces below with ColumnPrefix between them and the saved document numbers at the
+        /// end, so its columns come back as BaseNum, MovID, M2, Desc and the prefixed Amount,
+        /// CreateDate and BaseNum.
+        /// </summary>
+        private static class LocalQuery
+        {
+            public const string ColumnPrefix = "F_";
+            public const string qAccGroups = "SELECT AutoID, SubGr FROM AccGroups ORDER BY SubGr";
+            public const string qCustsGroups = "SELECT AutoIDGr, SpIDacc, MobileNo, AutoID FROM Custs ORDER BY SpIDacc";
+            public const string qCustTitles = "SELECT CTID, CTName FROM CustTitles ORDER BY CTID";
+            public const string qFinSerial = "SELECT MAX(Finno) FROM Fints";
+            public const string qFintnew = "INSERT INTO Fints (Finno, AcceptDate, AccID, Amount, Description, ISDC, CustTitleId, UserId) VALUES (@Finno, @AcceptDate, @AccID, @Amount, @Description, @ISDC, @CustTitleId, @UserId)";
+            public const string qBaseMobData = "SELECT Custs.SpIDacc, Custs.MobileNo, Fints.Finno AS BaseNum, Custs.SpIDacc AS MovID, Fints.AcceptDate AS M2, Fints.Description AS [Desc], Fints.Finno AS ";
+            public const string qFintHMovID = "BaseNum, Fints.AccID AS ";
+            public const string qFintHMovN = "MovID, Fints.Amount AS ";
+            public const string qFintHAmountN = "Amount, Fints.AcceptDate AS ";
+            public const string qFintHAcceptDateTN = "AcceptDate, Fints.CreateDate AS ";
+            public const string qFintHCreateDateN = "CreateDate, Fints.Description AS ";
+            public const string qFintHDesc = "Description FROM Fints INNER JOIN Custs ON Fints.AccID = Custs.AutoIDGr";
+            public const string qFintHidis = " WHERE Fints.Finno IN (";
+            public const string qSupplBaseMobData = qBaseMobData;
+            public const string qFintsMovID = qFintHMovID;
+            public const string qFintsMovN = qFintHMovN;
+            public const string qFintsAmountN = qFintHAmountN;
+            public const string qFintsAcceptDateTN = qFintHAcceptDateTN;
+            public const string qFintsCreateDateN = "CreateDate";
+            public const string qFintsDesc = " FROM Fints INNER JOIN Custs ON Fints.AccID = Custs.AutoIDGr";
+            public const string qFintsidis = qFintHidis;
+        }
+
+
         private System.ComponentModel.IContainer components;
         private GroupBox gbInfo;
         private ValidatorExtender Validator1;
@@ -71,9 +139,9 @@ namespace TalveBex.Financial
         private List<SMSMessage> ms = new List<SMSMessage>();
 
         /// <summary>
-        /// SpID is the column prefix used in the SMS queries and in Ids.
+        /// SpID is the column prefix used in the SMS queries.
         /// </summary>
-        private string SpID = LocalDatabase.StartQueryC;
+        private string SpID = LocalQuery.ColumnPrefix;
 
         private string Ids = "";
 
@@ -195,7 +263,7 @@ namespace TalveBex.Financial
                 return;
             }
 
-            LocalDatabase.ShowWaiting(LocalDatabase.WaitingTypes.Fund, true);
+            TalveBex.Common.SqlHelper.Backup(TalveBex.Common.SqlHelper.BackupKind.Main, true);
 
             Utils.OpenConnection();
 
@@ -248,9 +316,9 @@ namespace TalveBex.Financial
                     aCmd.Parameters.AddWithValue("@CustTitleId", bAid);
                     aCmd.Parameters.AddWithValue("@UserId", User.CurrentUser.ID);
                     aCmd.ExecuteNonQuery();
-                    // Each saved document adds "SpID, serial; " to Ids. SendSMS later appends Ids
-                    // to its query to find the rows it just wrote.
-                    Ids += SpID + ", " + SNum.ToString() + "; ";
+                    // Each saved document adds "serial , " to Ids. SendSMS drops the last separator
+                    // and lists Ids in its query to find the rows it just wrote.
+                    Ids += SNum.ToString() + " , ";
                 }
             }
 
@@ -272,7 +340,7 @@ namespace TalveBex.Financial
             // sx is the SMS section whose ID matches this document type. Its Text is used as the
             // message template.
             SMSSection sx = Array.Find(TalveBex.AppConstants.SmsSections,
-                s => s.ID == (int)LocalDatabase.FinDocType(docType));
+                s => s.ID == (int)TalveBex.Common.SqlHelper.ToSmsSection(docType));
             this.ms.Clear();
             Ids = Ids.Substring(0, Ids.Length - 3);
 
@@ -281,7 +349,7 @@ namespace TalveBex.Financial
             string cmd = LocalQuery.qBaseMobData + SpID +
                      LocalQuery.qFintHMovID + SpID + LocalQuery.qFintHMovN + SpID +
                      LocalQuery.qFintHAmountN + SpID + LocalQuery.qFintHAcceptDateTN + SpID +
-                     LocalQuery.qFintHCreateDateN + SpID + LocalQuery.qFintHDesc + LocalQuery.qFintHidis + Ids;
+                     LocalQuery.qFintHCreateDateN + SpID + LocalQuery.qFintHDesc + LocalQuery.qFintHidis + Ids + ")";
             // Creditor and Debtor documents take their data from the supplier tables instead of
             // the customer ones.
             if (docType == DocTypes.Creditor || docType == DocTypes.Debtor)
@@ -289,7 +357,7 @@ namespace TalveBex.Financial
                 cmd = LocalQuery.qSupplBaseMobData + SpID +
                      LocalQuery.qFintsMovID + SpID + LocalQuery.qFintsMovN + SpID +
                      LocalQuery.qFintsAmountN + SpID + LocalQuery.qFintsAcceptDateTN + SpID +
-                     LocalQuery.qFintsCreateDateN + LocalQuery.qFintsDesc + LocalQuery.qFintsidis + Ids;
+                     LocalQuery.qFintsCreateDateN + LocalQuery.qFintsDesc + LocalQuery.qFintsidis + Ids + ")";
             }
             OleDbDataReader r = new OleDbCommand(cmd, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (r.Read())

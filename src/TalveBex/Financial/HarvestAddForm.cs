@@ -186,7 +186,7 @@ namespace TalveBex.Financial
 
 			if (dtDate.Value > System.DateTime.Today)
 			{
-				if (ValdaLor.Controls.MessageBoxFa.Show(Lang.Current.FeatureDateBeyond + "."  + System.Environment.NewLine + Lang.Current.AreYouSureToContinue + "?" , Lang.Current.ProductDate, MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.No) return;
+				if (ValdaLor.Controls.MessageBoxFa.Show("تاریخ سند بزرگتر از امروز است" + "."  + System.Environment.NewLine + "ادامه میدهید" + "?" , "تاریخ برداشت", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.No) return;
 			}
 
 
@@ -333,7 +333,7 @@ namespace TalveBex.Financial
 
 				if (this.cmbBuyers.Text == "")
 				{
-					e.ErrorString = Lang.Current.SenderMustBeSpecified + ".";
+					e.ErrorString = "فرستنده را وارد کنید" + ".";
 					e.ValidateOK  = false;
 
 					return;
@@ -343,7 +343,7 @@ namespace TalveBex.Financial
 				// selected index.
 				if (this.cmbBuyers.SelectedIndex == -1)
 				{
-					e.ErrorString = Lang.Current.DesiredPurchaserNotFound + ".";
+					e.ErrorString = "خریدار باید از لیست افراد باشد" + ".";
 					e.ValidateOK  = false;
 				}
 			}
@@ -353,7 +353,7 @@ namespace TalveBex.Financial
 
 				if (!dtDate.Value.HasValue)
 				{
-					e.ErrorString = Lang.Current.ProductDateMustBeSpecified + ".";
+					e.ErrorString = "تاریخ را وارد کنید" + ".";
 					e.ValidateOK  = false;
 
 					return;
@@ -367,7 +367,7 @@ namespace TalveBex.Financial
 
 				if (txtWeight.Text == "")
 				{
-					e.ErrorString = Lang.Current.ProductTonnageMustBeSpecified + ".";
+					e.ErrorString = "تناژ محصول را وارد کنید" + ".";
 					e.ValidateOK  = false;
 
 					return;
@@ -375,7 +375,7 @@ namespace TalveBex.Financial
 
 				if (!( double.TryParse(this.txtWeight.Text, out x)))
 				{
-					e.ErrorString = Lang.Current.ProductTonnageMustBeANumber + ".";
+					e.ErrorString = "تناژ محصول باید عددی باشد" + ".";
 					e.ValidateOK  = false;
 
 					return;
@@ -387,7 +387,7 @@ namespace TalveBex.Financial
 
 				if (this.cmbPuyendegan.SelectedIndex == -1)
 				{
-					e.ErrorString = Lang.Current.HarvesterMustBeSpecified + ".";
+					e.ErrorString = "برداشت کننده را وارد کنید" + ".";
 					e.ValidateOK  = false;
 				}
 			}
@@ -489,7 +489,7 @@ namespace TalveBex.Financial
 
 		void btnChecksDelete_Click       (object sender, System.EventArgs    e)
 		{
-			if (ValdaLor.Controls.MessageBoxFa.Show(Lang.Current.YouSureToDeletes, Lang.Current.YouSureToDeletes + "?", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.Yes)
+			if (ValdaLor.Controls.MessageBoxFa.Show("آیا با حذف چک مورد نظر موافقید", "آیا با حذف چک مورد نظر موافقید" + "?", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.Yes)
 			{
 				// Rows are matched to checks by their tag. The list is rebuilt afterwards, so the
 				// ListView and Checks stay in step.
@@ -523,7 +523,7 @@ namespace TalveBex.Financial
 				// displays as 2,500 Toman.
 				x /= 10.0;
 
-				lblPay.Text = x.ToNumberString() + " " + Lang.Current.Toman;
+				lblPay.Text = x.ToNumberString() + " " + "تومان";
 			}
 			else
 			{
@@ -555,25 +555,25 @@ namespace TalveBex.Financial
 
 				si[cn++] = x.CheckTo;
 				si[cn++] = x.BankName;
-				si[cn++] = x.CheckDate.ToShortFaDate();
+				si[cn++] = x.CheckDate.ToFaDate();
 				si[cn++] = Utils.ToNumberStringList(x.CheckPrice, true);
 				si[cn++] = x.CheckType;
 
 				if (x.CheckStatus == "Normal")
 				{
-					si[cn++] = Lang.Current.Normal;
+					si[cn++] = "عادی";
 				}
 				else if (x.CheckStatus == "Mojoodi")
 				{
-					si[cn++] = Lang.Current.InventoryStatus;
+					si[cn++] = "موجودی";
 				}
 				else if (x.CheckStatus == "Source")
 				{
-					si[cn++] = Lang.Current.Source;
+					si[cn++] = "خرج شده";
 				}
 				else if (x.CheckStatus == "Passed")
 				{
-					si[cn++] = Lang.Current.Passed;
+					si[cn++] = "پاس شده";
 				}
 
 				si[cn++] = x.CheckDesc;
@@ -585,15 +585,15 @@ namespace TalveBex.Financial
 				// Index 7 is the Status column (colStatus is the eighth header). If CheckStatus
 				// matches none of the four values, cn is not advanced, so the description lands in
 				// column 7 and the row gets no colour.
-				if (si[7] == Lang.Current.InventoryStatus)
+				if (si[7] == "موجودی")
 				{
 					li.BackColor = System.Drawing.Color.LightGreen;
 				}
-				else if (si[7] == Lang.Current.Source)
+				else if (si[7] == "خرج شده")
 				{
 					li.BackColor = System.Drawing.Color.Pink;
 				}
-				else if (si[7] == Lang.Current.Passed)
+				else if (si[7] == "پاس شده")
 				{
 					li.BackColor = System.Drawing.Color.LightGray;
 				}
@@ -605,7 +605,7 @@ namespace TalveBex.Financial
 			
 			// The leading spaces push the total toward the far end of the status strip.
 			this.lblJam.Text = "                                                                             " +
-							  Lang.Current.JamAmount + ": " + Utils.ToNumberStringList(sum, true) + " " + CurrencyLabel.Currency;
+							  "جمع مبلغ" + ": " + Utils.ToNumberStringList(sum, true) + " " + CurrencyLabel.Currency;
 			
 			this.lblTedad.Text = ckList.Items.Count.ToString();
 			
@@ -619,17 +619,17 @@ namespace TalveBex.Financial
 			// An existing record's checks are replaced wholesale: all stored checks for this id
 			// are deleted, then the current list is re-added. Checks are written only when
 			// settlement is by check, so switching away from checks leaves none.
-			if (!first) Check.CheckDelete(ValdaLor.Code.DocTypes.Harvest, this.id);
+			if (!first) Check.CheckDelete("Harvest", this.id);
 
 			if (Checks.Count > 0 && tcType.SelectedIndex == 2)
 			{
-				Check.CheckAdd(ValdaLor.Code.DocTypes.Harvest, this.id, Checks, buyers[cmbBuyers.SelectedIndex].ID, buyers[cmbBuyers.SelectedIndex].Text, (DateTime)this.dtDate.Value);
+				Check.CheckAdd("Harvest", this.id, Checks, buyers[cmbBuyers.SelectedIndex].ID, buyers[cmbBuyers.SelectedIndex].Text, (DateTime)this.dtDate.Value);
 			}
 		}
 
 		void FillChecks()
 		{
-			Checks = ValdaLor.Classes.Check.CheckFill(ValdaLor.Code.DocTypes.Harvest, this.id);
+			Checks = ValdaLor.Classes.Check.CheckFill("Harvest", this.id);
 
 			foreach (Check x in Checks)
 			{

@@ -87,7 +87,7 @@ namespace TalveBex.Financial
                 cbPayType.Items.RemoveAt(2);
             }
 
-            UserAccess ua = UserAccess.GetFromTag(Constants.AccessTags.Finance);
+            UserAccess ua = UserAccess.GetFromTag("FinancialListForm");
             if (!ua.HasAccess(AccessRules.Add, false))
             {
                 bAddPerson.Enabled = bAddPerson.Visible = false;
@@ -114,12 +114,12 @@ namespace TalveBex.Financial
                 bPersonInfo.Visible = false;
             }
 
-            UserAccess ua = UserAccess.GetFromTag(Constants.AccessTags.Finance);
+            UserAccess ua = UserAccess.GetFromTag("FinancialListForm");
             if (!ua.HasAccess(AccessRules.Add, false))
             {
                 bAddPerson.Enabled = bAddPerson.Visible = false;
             }
-            if (!UserAccess.GetFromTag(Constants.AccessTags.Person).HasAccess(AccessRules.View, false))
+            if (!UserAccess.GetFromTag("PersonListForm").HasAccess(AccessRules.View, false))
             {
                 bPersonInfo.Enabled = bPersonInfo.Visible = false;
             }

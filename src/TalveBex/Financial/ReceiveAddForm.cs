@@ -142,12 +142,12 @@ namespace TalveBex.Financial
                 this.btn_editPerson.Visible = false;
 			}
 
-            if (!UserAccess.GetFromTag(TaskTags.OpenArchiveAdd).HasAccess(AccessRules.Add, false))
+            if (!UserAccess.GetFromTag("PersonListForm").HasAccess(AccessRules.Add, false))
             {
             	this.btn_addPerson.Enabled = this.btn_addPerson.Visible = false;
 			}
 
-            if (!UserAccess.GetFromTag(TaskTags.OpenArchiveView).HasAccess(AccessRules.View, false))
+            if (!UserAccess.GetFromTag("PersonListForm").HasAccess(AccessRules.View, false))
             {
             	this.btn_editPerson.Enabled = this.btn_editPerson.Visible = false;
 			}
@@ -691,7 +691,7 @@ namespace TalveBex.Financial
 				row[counter++] = x.CheckNumber;
 				row[counter++] = x.CheckTo;
 				row[counter++] = x.BankName;
-				row[counter++] = DisplayHelper.PersianDate(x.CheckDate);
+				row[counter++] = x.CheckDate.PersianDate();
 				row[counter++] = ValdaLor.Code.Utils.ToNumberStringList(x.CheckPrice, true);
 				row[counter++] = x.CheckType;
 				

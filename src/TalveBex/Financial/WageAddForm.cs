@@ -49,7 +49,7 @@ namespace TalveBex.Financial
                 lblPayType.Visible = false;
             }
 
-            if (!ValdaLor.Classes.UserAccess.GetFromTag(ValdaLor.Classes.Constants.Modules.SalarySendThings).HasAccess(AccessRules.Add, false))
+            if (!ValdaLor.Classes.UserAccess.GetFromTag("WageAddForm").HasAccess(AccessRules.Add, false))
             {
                 btnAddPerson.Enabled = btnAddPerson.Visible = false;
             }
@@ -188,10 +188,10 @@ namespace TalveBex.Financial
         {
             // On edit, the old checks are deleted before adding the current list, so saving
             // replaces the whole set instead of merging.
-            if (!isNew) Check.CheckDelete(ValdaLor.Classes.Constants.Modules.SalarySendSanadChecks, wageID);
+            if (!isNew) Check.CheckDelete("Wage", wageID);
             if (checks.Count > 0 && cmbPayType.SelectedIndex == 2)
             {
-                Check.CheckAdd(ValdaLor.Classes.Constants.Modules.SalarySendSanadChecks, wageID
+                Check.CheckAdd("Wage", wageID
                     , checks, persons[cmbPerson.SelectedIndex].ID
                     , persons[cmbPerson.SelectedIndex].Title, dtpPayDate.Value.Value);
             }
@@ -257,7 +257,7 @@ namespace TalveBex.Financial
                 int i = 0;
                 // The new ID is MAX(ID)+1. On an empty table MAX returns DBNull, the cast throws,
                 // and i stays 0, so the first row gets ID 1.
-                try { i = (int)CommonLib.GetDbSpecialData("SELECT MAX(ID) FROM Wage"); }
+                try { i = (int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT MAX(ID) FROM Wage"); }
                 catch { }
                 i++;
                 cmd1 = new OleDbCommand("INSERT INTO Wage (ID,PayDate,PersonID,Price,Description,ForMonth,ProjectID,UserID,PriceText) VALUES(?,?,?,?,?,?,?,?,?)",
@@ -528,7 +528,7 @@ namespace TalveBex.Financial
         //-------
         private void LoadChecks()
         {
-            checks = Check.CheckFill(ValdaLor.Classes.Constants.Modules.SalarySendSanadChecks, wageID);
+            checks = Check.CheckFill("Wage", wageID);
             foreach (Check obj in checks)
             {
                 // Checks loaded from the database get tags from the same counter as checks added

@@ -69,7 +69,7 @@ namespace TalveBex.Framework
                 strSql += "AND (project='AC' OR project='IN') ";
             //---------نسخه چک نباشد---------//
             if (TalveBex.AppConstants.Software != Constants.Softwares.Check)
-                strSql += "AND (bank_title<>'" + Constants.ChequeName + "') ";
+                strSql += "AND (bank_title<>'" + "چک" + "') ";
             if (TalveBex.AppConstants.Software == Constants.Softwares.Loan ||
                 TalveBex.AppConstants.Software == Constants.Softwares.AS)
                 strSql += "AND b_merchant='True' ";
@@ -125,7 +125,7 @@ namespace TalveBex.Framework
             }
             rdr.Close();
             TalveBex.Common.SqlHelper.Connection.Close();
-            sum_ToolStripStatusLabel.Text = Lang.GetText(this, "Sum") + Utils.ToNumberStringList(SumPrice, true) + " " + CurrencyLabel.Currency;
+            sum_ToolStripStatusLabel.Text = "مجموع : " + Utils.ToNumberStringList(SumPrice, true) + " " + CurrencyLabel.Currency;
             count_ToolStripStatusLabel.Text = tBanksPOSListView.Items.Count.ToString();
             // Clearing the items removes any selection, so the selection buttons must be disabled
             // until a row is chosen again.
@@ -189,9 +189,9 @@ namespace TalveBex.Framework
         {
             if (!ua.HasAccess(AccessRules.Delete, true)) return;
             int id = (int)tBanksPOSListView.SelectedItems[0].Tag;
-            // Deletion goes on only when BankUsed.IsUsed returns true; otherwise the method
-            // returns with no prompt.
-            if (!BankUsed.IsUsed(id)) return;        // بررسی شود اسناد حسابدارای حسابداری استفاده نشده باشد
+            // Deletion goes on only when no receipt or payment names the account; otherwise the
+            // method returns with no prompt.
+            if (TalveBex.Common.SqlHelper.IsReferenced("Finance_Income", "Finance_Income_BankID", id) || TalveBex.Common.SqlHelper.IsReferenced("Finance_Outcome", "Finance_Outcome_BankID", id)) return;        // بررسی شود اسناد حسابدارای حسابداری استفاده نشده باشد
 
             if (MessageBoxFa.Show(resxTalveBex.Message_BankSelect_Del, resxCheck.Message_Title, MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.Yes)
             {
@@ -243,7 +243,7 @@ namespace TalveBex.Framework
                         }
                 }
             }
-            sum_ToolStripStatusLabel.Text = Lang.GetText(this, "Sum") + Utils.ToNumberStringList(sumPrice, true) + " " + CurrencyLabel.Currency;
+            sum_ToolStripStatusLabel.Text = "مجموع : " + Utils.ToNumberStringList(sumPrice, true) + " " + CurrencyLabel.Currency;
 
             count_ToolStripStatusLabel.Text = tBanksPOSListView.Items.Count.ToString();
             edit_ToolStripButton.Enabled = del_ToolStripButton.Enabled = 
@@ -312,8 +312,8 @@ namespace TalveBex.Framework
             Utils.OpenConnection();
             // The general bank report statement runs first, then the one for this account's id,
             // both on one open connection.
-            TalveBex.Common.SqlHelper.ExecuteNonQuery(ReportNames.Bank);
-            TalveBex.Common.SqlHelper.ExecuteNonQuery(ReportNames.Bank + Bid.ToString());
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("update t_banks set user_des=''");
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("update t_banks set user_des='1' where b_id=" + Bid.ToString());
             TalveBex.Common.SqlHelper.Connection.Close();
 
             List_Show();

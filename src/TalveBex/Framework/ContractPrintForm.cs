@@ -228,7 +228,7 @@ namespace TalveBex.Framework
             str = str.Replace(StringTable.Get(994147409 ^ 995730719), DisplayData.EconomicalCodeText);
             // The filled text replaces the browser's whole document. Print, preview, page setup
             // and PDF export all work on this document, not on the text box.
-            webBrowser.DocumentText = HtmlPage.Build(StringTable.Get(unchecked(-(-1899181560)) ^ 1898703992), str, visible);
+            webBrowser.DocumentText = PrintDocuments.ListPrint.BuildTitlesHtml(StringTable.Get(unchecked(-(-1899181560)) ^ 1898703992), str, visible);
         }
 
         private void printButton_Click(object sender, EventArgs e)

@@ -53,7 +53,7 @@ namespace TalveBex.Framework
 
 		private void FeeListForm_Load(object sender, System.EventArgs e)
 		{
-			userAccess = UserAccess.GetFromTag(frmMain.Menu_Framework);
+			userAccess = UserAccess.GetFromTag(this.Name);
 
 			if (!bIsIncomeList) 
 			{
@@ -70,7 +70,7 @@ namespace TalveBex.Framework
 				tsbLoad.Enabled = false;
 				// This overrides the framework access rights taken above, so expense entries are
 				// checked against the expense menu's rules instead.
-				userAccess = UserAccess.GetFromTag(frmMain.Menu_ExpensesFee);
+				userAccess = UserAccess.GetFromTag("ExpensesFee");
 			}
 
 			RetrieveData();
@@ -178,7 +178,7 @@ namespace TalveBex.Framework
 
 			// A fee already referenced by payments is not deleted; the user is told why and
 			// nothing changes.
-			if (Payment.CheckFeeIsUsed(feeID))
+			if (TalveBex.Common.SqlHelper.IsDocumentUsed("fee", "id", feeID))
 			{
 				MessageBoxFa.Show(Properties.Resources.ExpensesFeeDoesntDeleted, Application.ProductName,
 					MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
@@ -306,14 +306,14 @@ namespace TalveBex.Framework
 
 			// Both the filter and each cell go through the same conversion so that matching
 			// compares like with like.
-			string filter = PersianCharacters.PersianChar.StringToWin(tsddbSearch.Text);
+			string filter = Utilities.DateTools.NormalizeText(tsddbSearch.Text);
 
 			if (string.IsNullOrEmpty(filter))
 				lv1.Items.AddRange(allrows.ToArray());
 			else
 				foreach (var item in allrows)
 					for (int i = 0; i < item.SubItems.Count; i++)
-						if (PersianCharacters.PersianChar.StringToWin(item.SubItems[i].Text).Contains(filter))
+						if (Utilities.DateTools.NormalizeText(item.SubItems[i].Text).Contains(filter))
 						{
 							lv1.Items.Add(item);
 							break;

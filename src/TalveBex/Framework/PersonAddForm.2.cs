@@ -9,6 +9,11 @@ namespace TalveBex.Framework
 {
     public partial class PersonAddForm : LocalForm
     {
+        // The person row that the form writes: the columns in the order of the parameters below.
+        private const string MAXID = "SELECT MAX(PersonID) FROM Persons";
+        private const string INSERT_COMMAND = "INSERT INTO Persons (PersonID, PersonName, DutyNumber, NationalID, Wife, Badge, PersonCode, WokeState, WorkDomain, Major, Jobs, EducationLevel, Education, Zn1, Zn2, Zn3, Zn4, Zn5, Zn6, Zn7, Zn8, Zn9, Zn10, Zn11, Zn12, Zn13, Zn14, Zn15, Zn16, Zn17, Zn18, UserID, Typ1, StfSName, StfNoU, StfNo, StfGender, StfPilot, StfStat, StfAp, StfCity, B3, B4, B5, B6, B7, B8, B9, B10, B11, B12, B13, B14, B15, B16) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
+        private const string UPDATE_COMMAND = "UPDATE Persons SET PersonName = ?, DutyNumber = ?, NationalID = ?, Wife = ?, Badge = ?, PersonCode = ?, WokeState = ?, WorkDomain = ?, Major = ?, Jobs = ?, EducationLevel = ?, Education = ?, Zn1 = ?, Zn2 = ?, Zn3 = ?, Zn4 = ?, Zn5 = ?, Zn6 = ?, Zn7 = ?, Zn8 = ?, Zn9 = ?, Zn10 = ?, Zn11 = ?, Zn12 = ?, Zn13 = ?, Zn14 = ?, Zn15 = ?, Zn16 = ?, Zn17 = ?, Zn18 = ?, UserID = ?, Typ1 = ?, StfSName = ?, StfNoU = ?, StfNo = ?, StfGender = ?, StfPilot = ?, StfStat = ?, StfAp = ?, StfCity = ?, B3 = ?, B4 = ?, B5 = ?, B6 = ?, B7 = ?, B8 = ?, B9 = ?, B10 = ?, B11 = ?, B12 = ?, B13 = ?, B14 = ?, B15 = ?, B16 = ? WHERE PersonID = ?";
+
         /// <summary>
         /// Saves the form as a new record when ID is 0, or updates the record with number ID
         /// otherwise. The dialog closes with OK only after validation passes, so a rejected form
@@ -16,7 +21,7 @@ namespace TalveBex.Framework
         /// </summary>
         private void OkButton_Click(object sender, EventArgs e)
         {
-            if (formValidator.Validate())
+            if (validatorExtender.Validate())
             {
                 // SelectedIndex indexes StatesIDs directly, so the combo items and StatesIDs must
                 // stay in the same order. An index of -1, meaning nothing is selected, throws
@@ -46,12 +51,12 @@ namespace TalveBex.Framework
                     // INSERT_COMMAND exactly, and a field added or moved here must be moved there
                     // too.
                     cmds.Parameters.AddWithValue("@ID", id);
-                    cmds.Parameters.AddWithValue("@Name", text_person_name.Text.Trim());
+                    cmds.Parameters.AddWithValue("@Name", PersonName.Text.Trim());
                     cmds.Parameters.AddWithValue("@DutyNumber", txDuty.Text.Trim());
-                    cmds.Parameters.AddWithValue("@NationalID", txNationalID.Text.Trim());
+                    cmds.Parameters.AddWithValue("@NationalID", txtNationalCode.Text.Trim());
                     cmds.Parameters.AddWithValue("@Wife", TxWife.Text.Trim());
-                    cmds.Parameters.AddWithValue("@Badge", TxCertificateNo.Text.Trim());
-                    cmds.Parameters.AddWithValue("@Code", txCode.Text.Trim());
+                    cmds.Parameters.AddWithValue("@Badge", TxtCardNo.Text.Trim());
+                    cmds.Parameters.AddWithValue("@Code", TxtEmpNo.Text.Trim());
                     cmds.Parameters.AddWithValue("@WokeState", WS);
                     cmds.Parameters.AddWithValue("@WorkDomain", txWorkDomain.Text.Trim());
                     cmds.Parameters.AddWithValue("@Major", txMajor.Text.Trim());
@@ -83,25 +88,25 @@ namespace TalveBex.Framework
                     cmds.Parameters.AddWithValue("@StfSName", textBox1.Text.Trim());
                     cmds.Parameters.AddWithValue("@StfNoU", texttr5.Text.Trim());
                     cmds.Parameters.AddWithValue("@StfNo", pass_person.Text.Trim());
-                    cmds.Parameters.AddWithValue("@StfGender", tbGender.Text.Trim());
+                    cmds.Parameters.AddWithValue("@StfGender", cboSex.Text.Trim());
                     cmds.Parameters.AddWithValue("@StfPilot", tbIsPilot.Text.Trim());
                     cmds.Parameters.AddWithValue("@StfStat", tbWorkhistState.Text.Trim());
                     cmds.Parameters.AddWithValue("@StfAp", tbAp.Text.Trim());
                     // A date left empty is stored as 1 January 1900 instead of null, so readers of
                     // this column should treat that date as "not set". The same rule applies to
                     // @B12 and @B13 below.
-                    if (!EmployStartDate.Value.HasValue)
+                    if (!txtHireDate.Value.HasValue)
                     {
                         var dt = new DateTime(1900, 1, 1);
                         cmds.Parameters.AddWithValue("@StfCity", dt);
                     }
                     else
                     {
-                        cmds.Parameters.AddWithValue("@StfCity", EmployStartDate.Value.Value);
+                        cmds.Parameters.AddWithValue("@StfCity", txtHireDate.Value.Value);
                     }
 
                     cmds.Parameters.AddWithValue("@B3", txNationalIDCopy.Text.Trim());
-                    cmds.Parameters.AddWithValue("@B4", txNatiCerNo.Text.Trim());
+                    cmds.Parameters.AddWithValue("@B4", txtBirthCert.Text.Trim());
                     cmds.Parameters.AddWithValue("@B5", txB5.Text.Trim());
                     cmds.Parameters.AddWithValue("@B6", txB6.Text.Trim());
                     cmds.Parameters.AddWithValue("@B7", TxDscChng.Text.Trim());
@@ -131,18 +136,18 @@ namespace TalveBex.Framework
 
                     cmds.Parameters.AddWithValue("@B14", txB14.Text.Trim());
                     cmds.Parameters.AddWithValue("@B15", cbIsLady.Text.Trim());
-                    cmds.Parameters.AddWithValue("@B16", cbMarriage.Text.Trim());
+                    cmds.Parameters.AddWithValue("@B16", cboMaritalStatus.Text.Trim());
                     cmds.ExecuteNonQuery();
-                    // avatarPatch is compared with an empty string only. A null value would pass
+                    // MyPicPath is compared with an empty string only. A null value would pass
                     // this check and reach File.Copy. The photo is saved as "<number>.jpg" under
-                    // PopulationPath, and overwrite is true so the new photo replaces any earlier
+                    // the person photo folder, and overwrite is true so the new photo replaces any earlier
                     // one.
-                    if (avatarPatch != "")
+                    if (MyPicPath != "")
                     {
                         // The copy happens after ExecuteNonQuery. If the copy fails, the row is
                         // already written and the exception leaves this handler before
                         // TalveBex.Common.SqlHelper.Connection.Close.
-                        File.Copy(avatarPatch, Program.PopulationPath + "\\" + id + ".jpg", true);
+                        File.Copy(MyPicPath, AppConstants.ApplicationPath + @"\" + AppConstants.FilesFolder + "\\" + id + ".jpg", true);
                     }
 
                     // Storing the new number in ID lets the extra-tab refresh below, and any later
@@ -155,12 +160,12 @@ namespace TalveBex.Framework
                     // field changes in one branch, the matching change belongs in the other
                     // branch.
                     var cmds = new OleDbCommand(UPDATE_COMMAND, TalveBex.Common.SqlHelper.Connection);
-                    cmds.Parameters.AddWithValue("@Name", text_person_name.Text.Trim());
+                    cmds.Parameters.AddWithValue("@Name", PersonName.Text.Trim());
                     cmds.Parameters.AddWithValue("@DutyNumber", txDuty.Text.Trim());
-                    cmds.Parameters.AddWithValue("@NationalID", txNationalID.Text.Trim());
+                    cmds.Parameters.AddWithValue("@NationalID", txtNationalCode.Text.Trim());
                     cmds.Parameters.AddWithValue("@Wife", TxWife.Text.Trim());
-                    cmds.Parameters.AddWithValue("@Badge", TxCertificateNo.Text.Trim());
-                    cmds.Parameters.AddWithValue("@Code", txCode.Text.Trim());
+                    cmds.Parameters.AddWithValue("@Badge", TxtCardNo.Text.Trim());
+                    cmds.Parameters.AddWithValue("@Code", TxtEmpNo.Text.Trim());
                     cmds.Parameters.AddWithValue("@WokeState", WS);
                     cmds.Parameters.AddWithValue("@WorkDomain", txWorkDomain.Text.Trim());
                     cmds.Parameters.AddWithValue("@Major", txMajor.Text.Trim());
@@ -190,22 +195,22 @@ namespace TalveBex.Framework
                     cmds.Parameters.AddWithValue("@StfSName", textBox1.Text.Trim());
                     cmds.Parameters.AddWithValue("@StfNoU", texttr5.Text.Trim());
                     cmds.Parameters.AddWithValue("@StfNo", pass_person.Text.Trim());
-                    cmds.Parameters.AddWithValue("@StfGender", tbGender.Text.Trim());
+                    cmds.Parameters.AddWithValue("@StfGender", cboSex.Text.Trim());
                     cmds.Parameters.AddWithValue("@StfPilot", tbIsPilot.Text.Trim());
                     cmds.Parameters.AddWithValue("@StfStat", tbWorkhistState.Text.Trim());
                     cmds.Parameters.AddWithValue("@StfAp", tbAp.Text.Trim());
-                    if (!EmployStartDate.Value.HasValue)
+                    if (!txtHireDate.Value.HasValue)
                     {
                         var dt = new DateTime(1900, 1, 1);
                         cmds.Parameters.AddWithValue("@StfCity", dt);
                     }
                     else
                     {
-                        cmds.Parameters.AddWithValue("@StfCity", EmployStartDate.Value.Value);
+                        cmds.Parameters.AddWithValue("@StfCity", txtHireDate.Value.Value);
                     }
 
                     cmds.Parameters.AddWithValue("@B3", txNationalIDCopy.Text.Trim());
-                    cmds.Parameters.AddWithValue("@B4", txNatiCerNo.Text.Trim());
+                    cmds.Parameters.AddWithValue("@B4", txtBirthCert.Text.Trim());
                     cmds.Parameters.AddWithValue("@B5", txB5.Text.Trim());
                     cmds.Parameters.AddWithValue("@B6", txB6.Text.Trim());
                     cmds.Parameters.AddWithValue("@B7", TxDscChng.Text.Trim());
@@ -235,14 +240,14 @@ namespace TalveBex.Framework
 
                     cmds.Parameters.AddWithValue("@B14", txB14.Text.Trim());
                     cmds.Parameters.AddWithValue("@B15", cbIsLady.Text.Trim());
-                    cmds.Parameters.AddWithValue("@B16", cbMarriage.Text.Trim());
+                    cmds.Parameters.AddWithValue("@B16", cboMaritalStatus.Text.Trim());
                     // UPDATE_COMMAND takes the record number last, presumably in its WHERE clause.
                     // Because binding is by position, @ID has to stay after every SET value.
                     cmds.Parameters.AddWithValue("@ID", ID);
                     cmds.ExecuteNonQuery();
-                    if (avatarPatch != "")
+                    if (MyPicPath != "")
                     {
-                        File.Copy(avatarPatch, Program.PopulationPath + "\\" + ID + ".jpg", true);
+                        File.Copy(MyPicPath, AppConstants.ApplicationPath + @"\" + AppConstants.FilesFolder + "\\" + ID + ".jpg", true);
                     }
                 }
 
@@ -255,7 +260,7 @@ namespace TalveBex.Framework
                     // were added for payroll editions, and only for the three editions listed. It
                     // runs after Close so that the refresh does its own database work on a
                     // released connection.
-                    if (tabControl2.TabCount > 2)
+                    if (mainTabControl.TabCount > 2)
                     {
                         RrfreshExtraTabls(ID);
                     }
@@ -266,6 +271,14 @@ namespace TalveBex.Framework
                 DialogResult = DialogResult.OK;
                 Close();
             }
+        }
+
+        /// <summary>
+        /// Refreshes the payroll tabs of the person after a save. This form's Designer holds no
+        /// such tab, so there is nothing to refresh.
+        /// </summary>
+        private void RrfreshExtraTabls(int personId)
+        {
         }
     }
 }

@@ -31,7 +31,7 @@ namespace TalveBex.Framework
                     e.PerformDefault = false;
                     if (PersonName.Text.Trim() == "")
                     {
-                        TabControl.SelectedIndex = 0;
+                        mainTabControl.SelectedIndex = 0;
                         e.ErrorString = "برجاء ادخال اسم شخص صحيح";
                         e.ValidateOK = false;
 
@@ -42,9 +42,9 @@ namespace TalveBex.Framework
                     // employee numbers are empty; otherwise those fields carry the duplicate
                     // check. ID is passed so the person being edited is not matched
                     // against itself.
-                    if (TxtCardNo.Text.Trim() == "" && TxtEmpNo.Text.Trim() == "" && Fn.Member_ExistPersonDetail("vnOrgJobDesc", Constants.NameKeyString, PersonName.Text.Trim(), Constants.EmpNoKeyString, "", Constants.CardNoKeyString, "", Constants.PersonIdKeyString, ID))
+                    if (TxtCardNo.Text.Trim() == "" && TxtEmpNo.Text.Trim() == "" && TalveBex.Common.SqlHelper.Exists("vnOrgJobDesc", Constants.NameKeyString, PersonName.Text.Trim(), Constants.EmpNoKeyString, "", Constants.CardNoKeyString, "", Constants.PersonIdKeyString, ID))
                     {
-                        TabControl.SelectedIndex = 0;
+                        mainTabControl.SelectedIndex = 0;
                         e.ErrorString = "هذا الشخص موجود بالفعل بمجموعة بطاقاته";
                         e.ValidateOK = false;
 
@@ -58,11 +58,11 @@ namespace TalveBex.Framework
                     // The employee number is required only for user types M and U, and only while
                     // four tabs are shown, which Page1ComboBox1_SelectedIndexChanged allows only for type
                     // 2.
-                    if ((Gc.UserType == "M" || Gc.UserType == "U") && TabControl.TabCount == 4)
+                    if ((AppSession.UserType == "M" || AppSession.UserType == "U") && mainTabControl.TabCount == 4)
                     {
                         if (TxtEmpNo.Text.Trim() == "")
                         {
-                            TabControl.SelectedIndex = 0;
+                            mainTabControl.SelectedIndex = 0;
                             e.ErrorString = "برجاء ادخال الرقم الوظيفي";
                             e.ValidateOK = false;
 
@@ -72,9 +72,9 @@ namespace TalveBex.Framework
 
                     // Skipped when a card number is entered, since the card number case then runs
                     // the check with all three values.
-                    if (TxtCardNo.Text.Trim() == "" && Fn.Member_ExistPersonDetail("vnOrgJobDesc", Constants.NameKeyString, PersonName.Text.Trim(), Constants.EmpNoKeyString, TxtEmpNo.Text.Trim(), Constants.CardNoKeyString, "", Constants.PersonIdKeyString, ID))
+                    if (TxtCardNo.Text.Trim() == "" && TalveBex.Common.SqlHelper.Exists("vnOrgJobDesc", Constants.NameKeyString, PersonName.Text.Trim(), Constants.EmpNoKeyString, TxtEmpNo.Text.Trim(), Constants.CardNoKeyString, "", Constants.PersonIdKeyString, ID))
                     {
-                        TabControl.SelectedIndex = 0;
+                        mainTabControl.SelectedIndex = 0;
                         e.ErrorString = "هذا الرقم موجود بالفعل بمجموعة بطاقاته";
                         e.ValidateOK = false;
 
@@ -85,9 +85,9 @@ namespace TalveBex.Framework
 
                 case nameof(TxtCardNo):
                     e.PerformDefault = false;
-                    if (Fn.Member_ExistPersonDetail("vnOrgJobDesc", Constants.NameKeyString, PersonName.Text.Trim(), Constants.EmpNoKeyString, TxtEmpNo.Text.Trim(), Constants.CardNoKeyString, TxtCardNo.Text.Trim(), Constants.PersonIdKeyString, ID))
+                    if (TalveBex.Common.SqlHelper.Exists("vnOrgJobDesc", Constants.NameKeyString, PersonName.Text.Trim(), Constants.EmpNoKeyString, TxtEmpNo.Text.Trim(), Constants.CardNoKeyString, TxtCardNo.Text.Trim(), Constants.PersonIdKeyString, ID))
                     {
-                        TabControl.SelectedIndex = 0;
+                        mainTabControl.SelectedIndex = 0;
                         e.ErrorString = "هذا الكود موجود بالفعل لشخص آخر";
                         e.ValidateOK = false;
 
@@ -96,11 +96,11 @@ namespace TalveBex.Framework
 
                     break;
 
-                case nameof(TxtPicPath):
+                case nameof(page1TextBox1):
                     e.PerformDefault = false;
-                    if (TxtPicPath.Text.Trim() == "")
+                    if (page1TextBox1.Text.Trim() == "")
                     {
-                        TabControl.SelectedIndex = 0;
+                        mainTabControl.SelectedIndex = 0;
                         e.ErrorString = "برجاء تحديد الصورة";
                         e.ValidateOK = false;
 
@@ -109,9 +109,9 @@ namespace TalveBex.Framework
 
                     // The picture path must not already belong to another person; ID
                     // excludes the current record.
-                    if (Fn.Member_ExistValue("vnOrgJobDesc", Constants.JobDescription, TxtPicPath.Text.Trim(), Constants.PersonIdKeyString, ID))
+                    if (TalveBex.Common.SqlHelper.Exists("vnOrgJobDesc", Constants.JobDescription, page1TextBox1.Text.Trim(), Constants.PersonIdKeyString, ID))
                     {
-                        TabControl.SelectedIndex = 0;
+                        mainTabControl.SelectedIndex = 0;
                         e.ErrorString = "هذة الصورة مسجلة بالفعل لشخص آخر";
                         e.ValidateOK = false;
 
@@ -120,14 +120,14 @@ namespace TalveBex.Framework
 
                     break;
 
-                case nameof(TxtMaxReg):
+                case nameof(page3NumericTextBox):
                     e.PerformDefault = false;
                     // Empty and non-numeric values are rejected; any integer that int.TryParse
                     // accepts passes, including zero and negatives, and the parsed value is not
                     // kept.
-                    if (TxtMaxReg.Text.Trim() == "")
+                    if (page3NumericTextBox.Text.Trim() == "")
                     {
-                        TabControl.SelectedIndex = 2;
+                        mainTabControl.SelectedIndex = 2;
                         e.ErrorString = "برجاء تحديد الحد الأقصي للتسجيل";
                         e.ValidateOK = false;
 
@@ -135,9 +135,9 @@ namespace TalveBex.Framework
                     }
 
                     int MaxRegVal;
-                    if (!int.TryParse(TxtMaxReg.Text.Trim(), out MaxRegVal))
+                    if (!int.TryParse(page3NumericTextBox.Text.Trim(), out MaxRegVal))
                     {
-                        TabControl.SelectedIndex = 2;
+                        mainTabControl.SelectedIndex = 2;
                         e.ErrorString = "هذة القيمة غير صحيحة";
                         e.ValidateOK = false;
 
@@ -150,9 +150,9 @@ namespace TalveBex.Framework
                     e.PerformDefault = false;
                     // An empty job description is allowed; a non-empty one must not already exist
                     // for another person.
-                    if (TxtJobDescription.Text.Trim() != "" && Fn.Member_ExistValue("vnOrgJobDesc", "نسب = CHAR(34)", TxtJobDescription.Text.Trim(), Constants.PersonIdKeyString, ID))
+                    if (TxtJobDescription.Text.Trim() != "" && TalveBex.Common.SqlHelper.Exists("vnOrgJobDesc", "نسب = CHAR(34)", TxtJobDescription.Text.Trim(), Constants.PersonIdKeyString, ID))
                     {
-                        e.ErrorString = Msgs.InvalidString;
+                        e.ErrorString = TalveBex.Tools.Dialog.LocaleString.ErrorDataCvlid;
                         e.ValidateOK = false;
 
                         return;
@@ -160,11 +160,11 @@ namespace TalveBex.Framework
 
                     break;
 
-                case nameof(TxtJobCode):
+                case nameof(page2TextBox4):
                     e.PerformDefault = false;
                     // An empty job code is allowed; otherwise the trimmed text must be exactly 6
                     // characters, for example "ABC123".
-                    if (!string.IsNullOrEmpty(TxtJobCode.Text.Trim()) && TxtJobCode.Text.Trim().Length != 6)
+                    if (!string.IsNullOrEmpty(page2TextBox4.Text.Trim()) && page2TextBox4.Text.Trim().Length != 6)
                     {
                         e.ErrorString = "برجاء ادخال المسمى الوظيفي بطريقة صحيحة (عدد الحروف = 6)";
                         e.ValidateOK = false;
@@ -180,39 +180,39 @@ namespace TalveBex.Framework
         /// </summary>
         private void Page1ComboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int type = MyPersonTypeList[CboType.SelectedIndex].Selected;
+            int type = MyPersonTypeList[page1ComboBox1.SelectedIndex].Selected;
 
-            TabControl.TabPages.Remove(TPParking);
-            TabControl.TabPages.Remove(TPCar);
-            TxtMaxReg.Enabled = NumPassSize.Enabled = false;
+            mainTabControl.TabPages.Remove(page3TabPage);
+            mainTabControl.TabPages.Remove(page4TabPage);
+            page3NumericTextBox.Enabled = page4NumericTextBox.Enabled = false;
             if (type == 2)
             {
-                TabControl.TabPages.Add(TPParking);
-                TabControl.TabPages.Add(TPCar);
-                TxtMaxReg.Enabled = NumPassSize.Enabled = true;
+                mainTabControl.TabPages.Add(page3TabPage);
+                mainTabControl.TabPages.Add(page4TabPage);
+                page3NumericTextBox.Enabled = page4NumericTextBox.Enabled = true;
             }
         }
 
         private void AddPhotoPictureBox_Click(object sender, EventArgs e)
         {
-            if ((SelectPersonImage.ShowDialog()) == DialogResult.OK)
+            if ((openFileDialog.ShowDialog()) == DialogResult.OK)
             {
                 // The chosen file is copied over temp.jpg so the source file stays untouched;
                 // overwrite is true, so a previous selection or capture is replaced.
-                File.Copy(SelectPersonImage.FileName, Gc.ImageFilePath + "\\temp.jpg", true);
+                File.Copy(openFileDialog.FileName, AppConstants.ApplicationPath + @"\" + AppConstants.FilesFolder + "\\temp.jpg", true);
 
-                MyPicPath = PicPerson.ImageLocation = Gc.ImageFilePath + "\\temp.jpg";
+                MyPicPath = photoPictureBox.ImageLocation = AppConstants.ApplicationPath + @"\" + AppConstants.FilesFolder + "\\temp.jpg";
             }
         }
 
         private void StopCameraPictureBox_Click(object sender, EventArgs e)
         {
-            if (MessageBoxFa.Show(Msgs.DeleteImgMessage, Msgs.DeleteMessageText, MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.Yes)
+            if (MessageBoxFa.Show(TalveBex.Messages.DeleteMessage, TalveBex.Messages.Delete, MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.Yes)
             {
                 // Only the stored picture named after ID is deleted; a pending temp.jpg is
                 // left on disk, and clearing MyPicPath drops it from the form.
-                File.Delete(Gc.ImageFilePath + @"\" + ID.ToString() + ".jpg");
-                PicPerson.Image = Resources.Emp;
+                File.Delete(AppConstants.ApplicationPath + @"\" + AppConstants.FilesFolder + @"\" + ID.ToString() + ".jpg");
+                photoPictureBox.Image = Resources.Emp;
                 MyPicPath = "";
             }
         }
@@ -223,31 +223,31 @@ namespace TalveBex.Framework
             {
                 // The capture is expected to be saved as temp.jpg under the image path, the same
                 // file a picked image is copied to.
-                MyPicPath = PicPerson.ImageLocation = Gc.ImageFilePath + @"\temp.jpg";
+                MyPicPath = photoPictureBox.ImageLocation = AppConstants.ApplicationPath + @"\" + AppConstants.FilesFolder + @"\temp.jpg";
             }
         }
 
         private void Page1RefreshButton_Click(object sender, EventArgs e)
         {
             // The button stays disabled while the lookup runs so that it cannot be started twice.
-            BtnLnkJobDesc.Enabled = false;
+            page1RefreshButton.Enabled = false;
 
             Utils.OpenConnection();
 
             // The connection is opened just before this lookup and closed right after it.
-            TxtPicPath.Text = Fn.Member_GetCell("vnOrgJobDesc", Constants.PersonIdKeyString, Constants.JobCode, Constants.JobDescription, ValdaLor.Classes.Constants.FactorPatterns.Member);
+            page1TextBox1.Text = TalveBex.Common.SqlHelper.GetNewFactorNumber("vnOrgJobDesc", Constants.PersonIdKeyString, Constants.JobCode, Constants.JobDescription, ValdaLor.Classes.Constants.FactorPatterns.Member);
 
-            ((DbConnection)Fn.DBCommon).Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
 
-            BtnLnkJobDesc.Enabled = true;
+            page1RefreshButton.Enabled = true;
         }
 
         private void Page4CompletionComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            TextBox TmpTxt = TxtJobCode;
+            TextBox TmpTxt = page2TextBox4;
 
             // Find returns the default when no entry matches TmpTxt, so the next line relies on
-            // MyShowEmpNoList holding an entry for TxtJobCode.
+            // MyShowEmpNoList holding an entry for page2TextBox4.
             var obj = MyShowEmpNoList.Find(p => p.Obj == TmpTxt);
 
             TmpTxt.Text = obj.Value.ToString(CultureInfo.InvariantCulture);
@@ -257,14 +257,14 @@ namespace TalveBex.Framework
         {
             // Any index other than 1 relabels the field as the employee number and enables the
             // card controls.
-            if (CboShowById.SelectedIndex != 1)
+            if (page1ComboBox2.SelectedIndex != 1)
             {
                 LabEmpNo.Text = "الرقم الوظيفي :";
                 GroupLabel2.Text = "معلومات الشخص";
                 LabCardNo.Enabled = TxtEmpNo.Enabled = true;
                 CboCardingType.Enabled = true;
             }
-            else if (CboShowById.SelectedIndex == 1)
+            else if (page1ComboBox2.SelectedIndex == 1)
             {
                 LabEmpNo.Text = "الرقم القومي :";
                 GroupLabel2.Text = "معلومات الشخص";

@@ -8,7 +8,7 @@ namespace TalveBex.Framework
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PersonAddForm));
             this.okButton = new System.Windows.Forms.Button();
             this.cancelButton = new System.Windows.Forms.Button();
-            this.page1GroupBox = new System.Windows.Forms.GroupBox();
+            this.GroupLabel2 = new System.Windows.Forms.GroupBox();
             this.page1RefreshButton = new System.Windows.Forms.Button();
             this.page1Label1 = new System.Windows.Forms.Label();
             this.page1TextBox1 = new System.Windows.Forms.TextBox();
@@ -19,23 +19,23 @@ namespace TalveBex.Framework
             this.page1ComboBox1 = new System.Windows.Forms.ComboBox();
             this.page1Label4 = new System.Windows.Forms.Label();
             this.page1ComboBox2 = new System.Windows.Forms.ComboBox();
-            this.page1ComboBox3 = new System.Windows.Forms.ComboBox();
+            this.CboCardingType = new System.Windows.Forms.ComboBox();
             this.page1ComboBox4 = new System.Windows.Forms.ComboBox();
             this.page1Label5 = new System.Windows.Forms.Label();
             this.page1TextBox4 = new System.Windows.Forms.TextBox();
-            this.page1TextBox5 = new System.Windows.Forms.TextBox();
+            this.TxtCardNo = new System.Windows.Forms.TextBox();
             this.page1Label6 = new System.Windows.Forms.Label();
             this.page1TextBox6 = new System.Windows.Forms.TextBox();
             this.page1TextBox7 = new System.Windows.Forms.TextBox();
             this.page1TextBox8 = new System.Windows.Forms.TextBox();
-            this.page1TextBox9 = new System.Windows.Forms.TextBox();
+            this.TxtEmpNo = new System.Windows.Forms.TextBox();
             this.page1Label7 = new System.Windows.Forms.Label();
             this.page1Label8 = new System.Windows.Forms.Label();
             this.page1Label9 = new System.Windows.Forms.Label();
-            this.page1Label10 = new System.Windows.Forms.Label();
+            this.LabEmpNo = new System.Windows.Forms.Label();
             this.page1Label11 = new System.Windows.Forms.Label();
-            this.page1TextBox10 = new System.Windows.Forms.TextBox();
-            this.page1Label12 = new System.Windows.Forms.Label();
+            this.PersonName = new System.Windows.Forms.TextBox();
+            this.LabCardNo = new System.Windows.Forms.Label();
             this.page1Label13 = new System.Windows.Forms.Label();
             this.validatorExtender = new ValdaLor.Controls.ValidatorExtender(this.components);
             this.page3NumericTextBox = new ValdaLor.Controls.NumericTextBox();
@@ -67,7 +67,7 @@ namespace TalveBex.Framework
             this.page2Label7 = new System.Windows.Forms.Label();
             this.page2Label8 = new System.Windows.Forms.Label();
             this.page2TextBox8 = new System.Windows.Forms.TextBox();
-            this.page2TextBox9 = new System.Windows.Forms.TextBox();
+            this.TxtJobDescription = new System.Windows.Forms.TextBox();
             this.page2Label9 = new System.Windows.Forms.Label();
             this.page2Label10 = new System.Windows.Forms.Label();
             this.page2TextBox10 = new System.Windows.Forms.TextBox();
@@ -126,9 +126,201 @@ namespace TalveBex.Framework
             this.page4TextBox5 = new System.Windows.Forms.TextBox();
             this.page4Label13 = new System.Windows.Forms.Label();
             this.page4Label14 = new System.Windows.Forms.Label();
+            this.txtLastname = new System.Windows.Forms.TextBox();
+            this.lblLastname = new System.Windows.Forms.Label();
+            this.txtMother = new System.Windows.Forms.TextBox();
+            this.lblMother = new System.Windows.Forms.Label();
+            this.txtIdNumber = new System.Windows.Forms.TextBox();
+            this.lblIdNumber = new System.Windows.Forms.Label();
+            this.txtBirthCert = new System.Windows.Forms.TextBox();
+            this.lblBirthCert = new System.Windows.Forms.Label();
+            this.cboShenasname = new System.Windows.Forms.ComboBox();
+            this.lblShenasname = new System.Windows.Forms.Label();
+            this.txtBirthDate = new System.Windows.Forms.TextBox();
+            this.lblBirthDate = new System.Windows.Forms.Label();
+            this.txtBirthplace = new System.Windows.Forms.TextBox();
+            this.lblBirthplace = new System.Windows.Forms.Label();
+            this.txtNationalCode = new System.Windows.Forms.TextBox();
+            this.lblNationalCode = new System.Windows.Forms.Label();
+            this.txNationalIDCopy = new System.Windows.Forms.TextBox();
+            this.lblNationalIDCopy = new System.Windows.Forms.Label();
+            this.cboSex = new System.Windows.Forms.ComboBox();
+            this.lblSex = new System.Windows.Forms.Label();
+            this.cbIsLady = new System.Windows.Forms.ComboBox();
+            this.lblIsLady = new System.Windows.Forms.Label();
+            this.cboMaritalStatus = new System.Windows.Forms.ComboBox();
+            this.lblMaritalStatus = new System.Windows.Forms.Label();
+            this.cboEzdevaj = new System.Windows.Forms.ComboBox();
+            this.lblEzdevaj = new System.Windows.Forms.Label();
+            this.TxWife = new System.Windows.Forms.TextBox();
+            this.lblWife = new System.Windows.Forms.Label();
+            this.txtTel = new System.Windows.Forms.TextBox();
+            this.lblTel = new System.Windows.Forms.Label();
+            this.txtMobile = new System.Windows.Forms.TextBox();
+            this.lblMobile = new System.Windows.Forms.Label();
+            this.txtAddress = new System.Windows.Forms.TextBox();
+            this.lblAddress = new System.Windows.Forms.Label();
+            this.CivilDate = new ValdaLor.EasyDateTime();
+            this.lblCivilDate = new System.Windows.Forms.Label();
+            this.txtProccessDate = new System.Windows.Forms.TextBox();
+            this.lblProccessDate = new System.Windows.Forms.Label();
+            this.cboUnit = new System.Windows.Forms.ComboBox();
+            this.lblUnit = new System.Windows.Forms.Label();
+            this.cboWard = new System.Windows.Forms.ComboBox();
+            this.lblWard = new System.Windows.Forms.Label();
+            this.cboPost = new System.Windows.Forms.ComboBox();
+            this.lblPost = new System.Windows.Forms.Label();
+            this.cboJab = new System.Windows.Forms.ComboBox();
+            this.lblJab = new System.Windows.Forms.Label();
+            this.cboKar = new System.Windows.Forms.ComboBox();
+            this.lblKar = new System.Windows.Forms.Label();
+            this.cboShaghelGroup = new System.Windows.Forms.ComboBox();
+            this.lblShaghelGroup = new System.Windows.Forms.Label();
+            this.cboMaharat = new System.Windows.Forms.ComboBox();
+            this.lblMaharat = new System.Windows.Forms.Label();
+            this.cboNoeEstekhdam = new System.Windows.Forms.ComboBox();
+            this.lblNoeEstekhdam = new System.Windows.Forms.Label();
+            this.cboEmployStyle = new System.Windows.Forms.ComboBox();
+            this.lblEmployStyle = new System.Windows.Forms.Label();
+            this.cboVaziat = new System.Windows.Forms.ComboBox();
+            this.lblVaziat = new System.Windows.Forms.Label();
+            this.choice_work_place_states = new System.Windows.Forms.ComboBox();
+            this.lblChoiceworkplacestates = new System.Windows.Forms.Label();
+            this.cboBranch = new System.Windows.Forms.ComboBox();
+            this.lblBranch = new System.Windows.Forms.Label();
+            this.cboHoze = new System.Windows.Forms.ComboBox();
+            this.lblHoze = new System.Windows.Forms.Label();
+            this.cboMahalKhedmat = new System.Windows.Forms.ComboBox();
+            this.lblMahalKhedmat = new System.Windows.Forms.Label();
+            this.cboSalesChannel = new System.Windows.Forms.ComboBox();
+            this.lblSalesChannel = new System.Windows.Forms.Label();
+            this.cboPersonel = new System.Windows.Forms.ComboBox();
+            this.lblPersonel = new System.Windows.Forms.Label();
+            this.txtHireDate = new ValdaLor.EasyDateTime();
+            this.lblHireDate = new System.Windows.Forms.Label();
+            this.mskDateExpired = new ValdaLor.EasyDateTime();
+            this.lblDateExpired = new System.Windows.Forms.Label();
+            this.EndWorkDate = new ValdaLor.EasyDateTime();
+            this.lblEndWorkDate = new System.Windows.Forms.Label();
+            this.cboSabeghe = new System.Windows.Forms.ComboBox();
+            this.lblSabeghe = new System.Windows.Forms.Label();
+            this.txtShomareSabt = new System.Windows.Forms.TextBox();
+            this.lblEmployer = new System.Windows.Forms.Label();
+            this.txtStamp = new System.Windows.Forms.TextBox();
+            this.lblStamp = new System.Windows.Forms.Label();
+            this.cboNoeMozd = new System.Windows.Forms.ComboBox();
+            this.lblNoeMozd = new System.Windows.Forms.Label();
+            this.cboMashmoul = new System.Windows.Forms.ComboBox();
+            this.lblMashmoul = new System.Windows.Forms.Label();
+            this.cboKosoratMaliat = new System.Windows.Forms.ComboBox();
+            this.lblKosoratMaliat = new System.Windows.Forms.Label();
+            this.cboMazaya = new System.Windows.Forms.ComboBox();
+            this.lblMazaya = new System.Windows.Forms.Label();
+            this.cboMomafiat = new System.Windows.Forms.ComboBox();
+            this.lblMomafiat = new System.Windows.Forms.Label();
+            this.cboTabaeat = new System.Windows.Forms.ComboBox();
+            this.lblTabaeat = new System.Windows.Forms.Label();
+            this.cboTarikhBime = new System.Windows.Forms.ComboBox();
+            this.lblTarikhBime = new System.Windows.Forms.Label();
+            this.cboBimeLevel = new System.Windows.Forms.ComboBox();
+            this.lblBimeLevel = new System.Windows.Forms.Label();
+            this.cboFogheBime = new System.Windows.Forms.ComboBox();
+            this.lblFogheBime = new System.Windows.Forms.Label();
+            this.dtpInsuranceEnd = new ValdaLor.EasyDateTime();
+            this.lblInsuranceEnd = new System.Windows.Forms.Label();
+            this.cboTasahfat = new System.Windows.Forms.ComboBox();
+            this.lblTasahfat = new System.Windows.Forms.Label();
+            this.cboMaghta = new System.Windows.Forms.ComboBox();
+            this.lblMaghta = new System.Windows.Forms.Label();
+            this.cboMadrak = new System.Windows.Forms.ComboBox();
+            this.lblMadrak = new System.Windows.Forms.Label();
+            this.cboReshteh = new System.Windows.Forms.ComboBox();
+            this.lblReshteh = new System.Windows.Forms.Label();
+            this.cboTahsilDate = new System.Windows.Forms.ComboBox();
+            this.lblTahsilDate = new System.Windows.Forms.Label();
+            this.cboVazeEntezamSarbazi = new System.Windows.Forms.ComboBox();
+            this.lblVazeEntezamSarbazi = new System.Windows.Forms.Label();
+            this.txDuty = new System.Windows.Forms.TextBox();
+            this.lblDuty = new System.Windows.Forms.Label();
+            this.txWorkDomain = new System.Windows.Forms.TextBox();
+            this.lblWorkDomain = new System.Windows.Forms.Label();
+            this.txMajor = new System.Windows.Forms.TextBox();
+            this.lblMajor = new System.Windows.Forms.Label();
+            this.txJobs = new System.Windows.Forms.TextBox();
+            this.lblJobs = new System.Windows.Forms.Label();
+            this.txEducationLevel = new System.Windows.Forms.TextBox();
+            this.lblEducationLevel = new System.Windows.Forms.Label();
+            this.txEducation = new System.Windows.Forms.TextBox();
+            this.lblEducation = new System.Windows.Forms.Label();
+            this.txZn1 = new System.Windows.Forms.TextBox();
+            this.lblZn1 = new System.Windows.Forms.Label();
+            this.txZn2 = new System.Windows.Forms.TextBox();
+            this.lblZn2 = new System.Windows.Forms.Label();
+            this.txZn3 = new System.Windows.Forms.TextBox();
+            this.lblZn3 = new System.Windows.Forms.Label();
+            this.txZn4 = new System.Windows.Forms.TextBox();
+            this.lblZn4 = new System.Windows.Forms.Label();
+            this.txZn5 = new System.Windows.Forms.TextBox();
+            this.lblZn5 = new System.Windows.Forms.Label();
+            this.txZn6 = new System.Windows.Forms.TextBox();
+            this.lblZn6 = new System.Windows.Forms.Label();
+            this.txZn7 = new System.Windows.Forms.TextBox();
+            this.lblZn7 = new System.Windows.Forms.Label();
+            this.txZn8 = new System.Windows.Forms.TextBox();
+            this.lblZn8 = new System.Windows.Forms.Label();
+            this.txZn9 = new System.Windows.Forms.TextBox();
+            this.lblZn9 = new System.Windows.Forms.Label();
+            this.txZn10 = new System.Windows.Forms.TextBox();
+            this.lblZn10 = new System.Windows.Forms.Label();
+            this.txZn11 = new System.Windows.Forms.TextBox();
+            this.lblZn11 = new System.Windows.Forms.Label();
+            this.txZn12 = new System.Windows.Forms.TextBox();
+            this.lblZn12 = new System.Windows.Forms.Label();
+            this.txZn13s = new System.Windows.Forms.TextBox();
+            this.lblZn13s = new System.Windows.Forms.Label();
+            this.txZn14 = new System.Windows.Forms.TextBox();
+            this.lblZn14 = new System.Windows.Forms.Label();
+            this.txZn15 = new System.Windows.Forms.TextBox();
+            this.lblZn15 = new System.Windows.Forms.Label();
+            this.txZn16 = new System.Windows.Forms.TextBox();
+            this.lblZn16 = new System.Windows.Forms.Label();
+            this.txZn17 = new System.Windows.Forms.TextBox();
+            this.lblZn17 = new System.Windows.Forms.Label();
+            this.txZn18 = new System.Windows.Forms.TextBox();
+            this.lblZn18 = new System.Windows.Forms.Label();
+            this.txEN17 = new System.Windows.Forms.TextBox();
+            this.lblEN17 = new System.Windows.Forms.Label();
+            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.lblTextBox1 = new System.Windows.Forms.Label();
+            this.texttr5 = new System.Windows.Forms.TextBox();
+            this.lblTexttr5 = new System.Windows.Forms.Label();
+            this.pass_person = new System.Windows.Forms.TextBox();
+            this.lblPassperson = new System.Windows.Forms.Label();
+            this.tbIsPilot = new System.Windows.Forms.TextBox();
+            this.lblIsPilot = new System.Windows.Forms.Label();
+            this.tbWorkhistState = new System.Windows.Forms.TextBox();
+            this.lblWorkhistState = new System.Windows.Forms.Label();
+            this.tbAp = new System.Windows.Forms.TextBox();
+            this.lblAp = new System.Windows.Forms.Label();
+            this.txB5 = new System.Windows.Forms.TextBox();
+            this.lblB5 = new System.Windows.Forms.Label();
+            this.txB6 = new System.Windows.Forms.TextBox();
+            this.lblB6 = new System.Windows.Forms.Label();
+            this.TxDscChng = new System.Windows.Forms.TextBox();
+            this.lblDscChng = new System.Windows.Forms.Label();
+            this.txStup = new System.Windows.Forms.TextBox();
+            this.lblStup = new System.Windows.Forms.Label();
+            this.txB9 = new System.Windows.Forms.TextBox();
+            this.lblB9 = new System.Windows.Forms.Label();
+            this.txB10 = new System.Windows.Forms.TextBox();
+            this.lblB10 = new System.Windows.Forms.Label();
+            this.txB11 = new System.Windows.Forms.TextBox();
+            this.lblB11 = new System.Windows.Forms.Label();
+            this.txB14 = new System.Windows.Forms.TextBox();
+            this.lblB14 = new System.Windows.Forms.Label();
             this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.toolTip = new System.Windows.Forms.ToolTip(this.components);
-            this.page1GroupBox.SuspendLayout();
+            this.GroupLabel2.SuspendLayout();
             this.mainTabControl.SuspendLayout();
             this.page1TabPage.SuspendLayout();
             this.page2TabPage.SuspendLayout();
@@ -167,44 +359,43 @@ namespace TalveBex.Framework
             this.cancelButton.UseVisualStyleBackColor = true;
             this.cancelButton.Click += new System.EventHandler(this.CancelButton_Click);
             // 
-            // page1GroupBox
+            // GroupLabel2
             // 
-            this.page1GroupBox.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
-            | System.Windows.Forms.AnchorStyles.Left) 
+            this.GroupLabel2.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.page1GroupBox.Controls.Add(this.page1RefreshButton);
-            this.page1GroupBox.Controls.Add(this.page1Label1);
-            this.page1GroupBox.Controls.Add(this.page1TextBox1);
-            this.page1GroupBox.Controls.Add(this.page1Label2);
-            this.page1GroupBox.Controls.Add(this.page1TextBox2);
-            this.page1GroupBox.Controls.Add(this.page1Label3);
-            this.page1GroupBox.Controls.Add(this.page1TextBox3);
-            this.page1GroupBox.Controls.Add(this.page1ComboBox1);
-            this.page1GroupBox.Controls.Add(this.page1Label4);
-            this.page1GroupBox.Controls.Add(this.page1ComboBox2);
-            this.page1GroupBox.Controls.Add(this.page1ComboBox3);
-            this.page1GroupBox.Controls.Add(this.page1ComboBox4);
-            this.page1GroupBox.Controls.Add(this.page1Label5);
-            this.page1GroupBox.Controls.Add(this.page1TextBox4);
-            this.page1GroupBox.Controls.Add(this.page1TextBox5);
-            this.page1GroupBox.Controls.Add(this.page1Label6);
-            this.page1GroupBox.Controls.Add(this.page1TextBox6);
-            this.page1GroupBox.Controls.Add(this.page1TextBox7);
-            this.page1GroupBox.Controls.Add(this.page1TextBox8);
-            this.page1GroupBox.Controls.Add(this.page1TextBox9);
-            this.page1GroupBox.Controls.Add(this.page1Label7);
-            this.page1GroupBox.Controls.Add(this.page1Label8);
-            this.page1GroupBox.Controls.Add(this.page1Label9);
-            this.page1GroupBox.Controls.Add(this.page1Label10);
-            this.page1GroupBox.Controls.Add(this.page1Label11);
-            this.page1GroupBox.Controls.Add(this.page1TextBox10);
-            this.page1GroupBox.Controls.Add(this.page1Label12);
-            this.page1GroupBox.Controls.Add(this.page1Label13);
-            this.page1GroupBox.Location = new System.Drawing.Point(20, 17);
-            this.page1GroupBox.Name = Protection.StringDecoder.Decode(247937210 ^ 247938032);
-            this.page1GroupBox.Size = new System.Drawing.Size(569, 265);
-            this.page1GroupBox.TabIndex = 0;
-            this.page1GroupBox.TabStop = false;
+            this.GroupLabel2.Controls.Add(this.page1RefreshButton);
+            this.GroupLabel2.Controls.Add(this.page1Label1);
+            this.GroupLabel2.Controls.Add(this.page1TextBox1);
+            this.GroupLabel2.Controls.Add(this.page1Label2);
+            this.GroupLabel2.Controls.Add(this.page1TextBox2);
+            this.GroupLabel2.Controls.Add(this.page1Label3);
+            this.GroupLabel2.Controls.Add(this.page1TextBox3);
+            this.GroupLabel2.Controls.Add(this.page1ComboBox1);
+            this.GroupLabel2.Controls.Add(this.page1Label4);
+            this.GroupLabel2.Controls.Add(this.page1ComboBox2);
+            this.GroupLabel2.Controls.Add(this.CboCardingType);
+            this.GroupLabel2.Controls.Add(this.page1ComboBox4);
+            this.GroupLabel2.Controls.Add(this.page1Label5);
+            this.GroupLabel2.Controls.Add(this.page1TextBox4);
+            this.GroupLabel2.Controls.Add(this.TxtCardNo);
+            this.GroupLabel2.Controls.Add(this.page1Label6);
+            this.GroupLabel2.Controls.Add(this.page1TextBox6);
+            this.GroupLabel2.Controls.Add(this.page1TextBox7);
+            this.GroupLabel2.Controls.Add(this.page1TextBox8);
+            this.GroupLabel2.Controls.Add(this.TxtEmpNo);
+            this.GroupLabel2.Controls.Add(this.page1Label7);
+            this.GroupLabel2.Controls.Add(this.page1Label8);
+            this.GroupLabel2.Controls.Add(this.page1Label9);
+            this.GroupLabel2.Controls.Add(this.LabEmpNo);
+            this.GroupLabel2.Controls.Add(this.page1Label11);
+            this.GroupLabel2.Controls.Add(this.PersonName);
+            this.GroupLabel2.Controls.Add(this.LabCardNo);
+            this.GroupLabel2.Controls.Add(this.page1Label13);
+            this.GroupLabel2.Location = new System.Drawing.Point(20, 17);
+            this.GroupLabel2.Name = Protection.StringDecoder.Decode(247937210 ^ 247938032);
+            this.GroupLabel2.Size = new System.Drawing.Size(569, 265);
+            this.GroupLabel2.TabIndex = 0;
+            this.GroupLabel2.TabStop = false;
             // 
             // page1RefreshButton
             // 
@@ -311,18 +502,18 @@ namespace TalveBex.Framework
             this.page1ComboBox2.TabIndex = 7;
             this.page1ComboBox2.SelectedIndexChanged += new System.EventHandler(this.Page1ComboBox2_SelectedIndexChanged);
             // 
-            // page1ComboBox3
+            // CboCardingType
             // 
-            this.page1ComboBox3.AccessibleName = Protection.StringDecoder.Decode(-777899477 ^ -777976509);
-            this.page1ComboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.page1ComboBox3.FormattingEnabled = true;
-            this.page1ComboBox3.Items.AddRange(new object[] {
+            this.CboCardingType.AccessibleName = Protection.StringDecoder.Decode(-777899477 ^ -777976509);
+            this.CboCardingType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.CboCardingType.FormattingEnabled = true;
+            this.CboCardingType.Items.AddRange(new object[] {
             Protection.StringDecoder.Decode(unchecked(1546810757 + 1155095977) ^ -1592923656),
             Protection.StringDecoder.Decode(1307431465 ^ 1307267547)});
-            this.page1ComboBox3.Location = new System.Drawing.Point(23, 61);
-            this.page1ComboBox3.Name = Protection.StringDecoder.Decode(1927249465 ^ 1925606675);
-            this.page1ComboBox3.Size = new System.Drawing.Size(80, 21);
-            this.page1ComboBox3.TabIndex = 9;
+            this.CboCardingType.Location = new System.Drawing.Point(23, 61);
+            this.CboCardingType.Name = Protection.StringDecoder.Decode(1927249465 ^ 1925606675);
+            this.CboCardingType.Size = new System.Drawing.Size(80, 21);
+            this.CboCardingType.TabIndex = 9;
             // 
             // page1ComboBox4
             // 
@@ -357,15 +548,15 @@ namespace TalveBex.Framework
             this.page1TextBox4.Size = new System.Drawing.Size(165, 21);
             this.page1TextBox4.TabIndex = 12;
             // 
-            // page1TextBox5
+            // TxtCardNo
             // 
-            this.page1TextBox5.AccessibleName = Protection.StringDecoder.Decode(-964567666 ^ -964580702);
-            this.page1TextBox5.Location = new System.Drawing.Point(23, 115);
-            this.page1TextBox5.MaxLength = 255;
-            this.page1TextBox5.Name = Protection.StringDecoder.Decode(541223761 ^ 541203561);
-            this.page1TextBox5.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.page1TextBox5.Size = new System.Drawing.Size(165, 21);
-            this.page1TextBox5.TabIndex = 11;
+            this.TxtCardNo.AccessibleName = Protection.StringDecoder.Decode(-964567666 ^ -964580702);
+            this.TxtCardNo.Location = new System.Drawing.Point(23, 115);
+            this.TxtCardNo.MaxLength = 255;
+            this.TxtCardNo.Name = Protection.StringDecoder.Decode(541223761 ^ 541203561);
+            this.TxtCardNo.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.TxtCardNo.Size = new System.Drawing.Size(165, 21);
+            this.TxtCardNo.TabIndex = 11;
             // 
             // page1Label6
             // 
@@ -406,16 +597,16 @@ namespace TalveBex.Framework
             this.page1TextBox8.Size = new System.Drawing.Size(165, 21);
             this.page1TextBox8.TabIndex = 13;
             // 
-            // page1TextBox9
+            // TxtEmpNo
             // 
-            this.page1TextBox9.AccessibleName = Protection.StringDecoder.Decode(1462897363 ^ 1463038607);
-            this.page1TextBox9.Location = new System.Drawing.Point(23, 88);
-            this.page1TextBox9.MaxLength = 255;
-            this.page1TextBox9.Name = Protection.StringDecoder.Decode(428726138 >> 2 ^ 107100654);
-            this.validatorExtender.SetRequired(this.page1TextBox9, true);
-            this.page1TextBox9.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.page1TextBox9.Size = new System.Drawing.Size(165, 21);
-            this.page1TextBox9.TabIndex = 10;
+            this.TxtEmpNo.AccessibleName = Protection.StringDecoder.Decode(1462897363 ^ 1463038607);
+            this.TxtEmpNo.Location = new System.Drawing.Point(23, 88);
+            this.TxtEmpNo.MaxLength = 255;
+            this.TxtEmpNo.Name = Protection.StringDecoder.Decode(428726138 >> 2 ^ 107100654);
+            this.validatorExtender.SetRequired(this.TxtEmpNo, true);
+            this.TxtEmpNo.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.TxtEmpNo.Size = new System.Drawing.Size(165, 21);
+            this.TxtEmpNo.TabIndex = 10;
             // 
             // page1Label7
             // 
@@ -444,14 +635,14 @@ namespace TalveBex.Framework
             this.page1Label9.TabIndex = 0;
             this.page1Label9.Text = Protection.StringDecoder.Decode(1345605820 >> 5 ^ 42063709);
             // 
-            // page1Label10
+            // LabEmpNo
             // 
-            this.page1Label10.AutoSize = true;
-            this.page1Label10.Location = new System.Drawing.Point(194, 91);
-            this.page1Label10.Name = Protection.StringDecoder.Decode(-1217072273 ^ -1217069767);
-            this.page1Label10.Size = new System.Drawing.Size(63, 13);
-            this.page1Label10.TabIndex = 0;
-            this.page1Label10.Text = Protection.StringDecoder.Decode(-1150421054 ^ -1149967262);
+            this.LabEmpNo.AutoSize = true;
+            this.LabEmpNo.Location = new System.Drawing.Point(194, 91);
+            this.LabEmpNo.Name = Protection.StringDecoder.Decode(-1217072273 ^ -1217069767);
+            this.LabEmpNo.Size = new System.Drawing.Size(63, 13);
+            this.LabEmpNo.TabIndex = 0;
+            this.LabEmpNo.Text = Protection.StringDecoder.Decode(-1150421054 ^ -1149967262);
             // 
             // page1Label11
             // 
@@ -462,25 +653,25 @@ namespace TalveBex.Framework
             this.page1Label11.TabIndex = 0;
             this.page1Label11.Text = Protection.StringDecoder.Decode(170044174 ^ 170125128);
             // 
-            // page1TextBox10
+            // PersonName
             // 
-            this.page1TextBox10.AccessibleDescription = "";
-            this.page1TextBox10.AccessibleName = Protection.StringDecoder.Decode(-1320466367 ^ -1320468713);
-            this.page1TextBox10.Location = new System.Drawing.Point(308, 88);
-            this.page1TextBox10.MaxLength = 255;
-            this.page1TextBox10.Name = Protection.StringDecoder.Decode(-1915102089 ^ -1915114729);
-            this.validatorExtender.SetRequired(this.page1TextBox10, true);
-            this.page1TextBox10.Size = new System.Drawing.Size(165, 21);
-            this.page1TextBox10.TabIndex = 3;
+            this.PersonName.AccessibleDescription = "";
+            this.PersonName.AccessibleName = Protection.StringDecoder.Decode(-1320466367 ^ -1320468713);
+            this.PersonName.Location = new System.Drawing.Point(308, 88);
+            this.PersonName.MaxLength = 255;
+            this.PersonName.Name = Protection.StringDecoder.Decode(-1915102089 ^ -1915114729);
+            this.validatorExtender.SetRequired(this.PersonName, true);
+            this.PersonName.Size = new System.Drawing.Size(165, 21);
+            this.PersonName.TabIndex = 3;
             // 
-            // page1Label12
+            // LabCardNo
             // 
-            this.page1Label12.AutoSize = true;
-            this.page1Label12.Location = new System.Drawing.Point(194, 118);
-            this.page1Label12.Name = Protection.StringDecoder.Decode(1804126683 ^ 1804126187);
-            this.page1Label12.Size = new System.Drawing.Size(32, 13);
-            this.page1Label12.TabIndex = 0;
-            this.page1Label12.Text = Protection.StringDecoder.Decode(-527679507 ^ -527677275);
+            this.LabCardNo.AutoSize = true;
+            this.LabCardNo.Location = new System.Drawing.Point(194, 118);
+            this.LabCardNo.Name = Protection.StringDecoder.Decode(1804126683 ^ 1804126187);
+            this.LabCardNo.Size = new System.Drawing.Size(32, 13);
+            this.LabCardNo.TabIndex = 0;
+            this.LabCardNo.Text = Protection.StringDecoder.Decode(-527679507 ^ -527677275);
             // 
             // page1Label13
             // 
@@ -603,7 +794,44 @@ namespace TalveBex.Framework
             // 
             // page1TabPage
             // 
-            this.page1TabPage.Controls.Add(this.page1GroupBox);
+            this.page1TabPage.Controls.Add(this.GroupLabel2);
+            this.page1TabPage.Controls.Add(this.txtLastname);
+            this.page1TabPage.Controls.Add(this.lblLastname);
+            this.page1TabPage.Controls.Add(this.txtMother);
+            this.page1TabPage.Controls.Add(this.lblMother);
+            this.page1TabPage.Controls.Add(this.txtIdNumber);
+            this.page1TabPage.Controls.Add(this.lblIdNumber);
+            this.page1TabPage.Controls.Add(this.txtBirthCert);
+            this.page1TabPage.Controls.Add(this.lblBirthCert);
+            this.page1TabPage.Controls.Add(this.cboShenasname);
+            this.page1TabPage.Controls.Add(this.lblShenasname);
+            this.page1TabPage.Controls.Add(this.txtBirthDate);
+            this.page1TabPage.Controls.Add(this.lblBirthDate);
+            this.page1TabPage.Controls.Add(this.txtBirthplace);
+            this.page1TabPage.Controls.Add(this.lblBirthplace);
+            this.page1TabPage.Controls.Add(this.txtNationalCode);
+            this.page1TabPage.Controls.Add(this.lblNationalCode);
+            this.page1TabPage.Controls.Add(this.txNationalIDCopy);
+            this.page1TabPage.Controls.Add(this.lblNationalIDCopy);
+            this.page1TabPage.Controls.Add(this.cboSex);
+            this.page1TabPage.Controls.Add(this.lblSex);
+            this.page1TabPage.Controls.Add(this.cbIsLady);
+            this.page1TabPage.Controls.Add(this.lblIsLady);
+            this.page1TabPage.Controls.Add(this.cboMaritalStatus);
+            this.page1TabPage.Controls.Add(this.lblMaritalStatus);
+            this.page1TabPage.Controls.Add(this.cboEzdevaj);
+            this.page1TabPage.Controls.Add(this.lblEzdevaj);
+            this.page1TabPage.Controls.Add(this.TxWife);
+            this.page1TabPage.Controls.Add(this.lblWife);
+            this.page1TabPage.Controls.Add(this.txtTel);
+            this.page1TabPage.Controls.Add(this.lblTel);
+            this.page1TabPage.Controls.Add(this.txtMobile);
+            this.page1TabPage.Controls.Add(this.lblMobile);
+            this.page1TabPage.Controls.Add(this.txtAddress);
+            this.page1TabPage.Controls.Add(this.lblAddress);
+            this.page1TabPage.Controls.Add(this.CivilDate);
+            this.page1TabPage.Controls.Add(this.lblCivilDate);
+            this.page1TabPage.AutoScroll = true;
             this.page1TabPage.Location = new System.Drawing.Point(4, 22);
             this.page1TabPage.Name = Protection.StringDecoder.Decode(unchecked(-(-1898077380)) ^ 1898067992);
             this.page1TabPage.Padding = new System.Windows.Forms.Padding(3);
@@ -615,6 +843,163 @@ namespace TalveBex.Framework
             // page2TabPage
             // 
             this.page2TabPage.Controls.Add(this.page2GroupBox);
+            this.page2TabPage.Controls.Add(this.txtProccessDate);
+            this.page2TabPage.Controls.Add(this.lblProccessDate);
+            this.page2TabPage.Controls.Add(this.cboUnit);
+            this.page2TabPage.Controls.Add(this.lblUnit);
+            this.page2TabPage.Controls.Add(this.cboWard);
+            this.page2TabPage.Controls.Add(this.lblWard);
+            this.page2TabPage.Controls.Add(this.cboPost);
+            this.page2TabPage.Controls.Add(this.lblPost);
+            this.page2TabPage.Controls.Add(this.cboJab);
+            this.page2TabPage.Controls.Add(this.lblJab);
+            this.page2TabPage.Controls.Add(this.cboKar);
+            this.page2TabPage.Controls.Add(this.lblKar);
+            this.page2TabPage.Controls.Add(this.cboShaghelGroup);
+            this.page2TabPage.Controls.Add(this.lblShaghelGroup);
+            this.page2TabPage.Controls.Add(this.cboMaharat);
+            this.page2TabPage.Controls.Add(this.lblMaharat);
+            this.page2TabPage.Controls.Add(this.cboNoeEstekhdam);
+            this.page2TabPage.Controls.Add(this.lblNoeEstekhdam);
+            this.page2TabPage.Controls.Add(this.cboEmployStyle);
+            this.page2TabPage.Controls.Add(this.lblEmployStyle);
+            this.page2TabPage.Controls.Add(this.cboVaziat);
+            this.page2TabPage.Controls.Add(this.lblVaziat);
+            this.page2TabPage.Controls.Add(this.choice_work_place_states);
+            this.page2TabPage.Controls.Add(this.lblChoiceworkplacestates);
+            this.page2TabPage.Controls.Add(this.cboBranch);
+            this.page2TabPage.Controls.Add(this.lblBranch);
+            this.page2TabPage.Controls.Add(this.cboHoze);
+            this.page2TabPage.Controls.Add(this.lblHoze);
+            this.page2TabPage.Controls.Add(this.cboMahalKhedmat);
+            this.page2TabPage.Controls.Add(this.lblMahalKhedmat);
+            this.page2TabPage.Controls.Add(this.cboSalesChannel);
+            this.page2TabPage.Controls.Add(this.lblSalesChannel);
+            this.page2TabPage.Controls.Add(this.cboPersonel);
+            this.page2TabPage.Controls.Add(this.lblPersonel);
+            this.page2TabPage.Controls.Add(this.txtHireDate);
+            this.page2TabPage.Controls.Add(this.lblHireDate);
+            this.page2TabPage.Controls.Add(this.mskDateExpired);
+            this.page2TabPage.Controls.Add(this.lblDateExpired);
+            this.page2TabPage.Controls.Add(this.EndWorkDate);
+            this.page2TabPage.Controls.Add(this.lblEndWorkDate);
+            this.page2TabPage.Controls.Add(this.cboSabeghe);
+            this.page2TabPage.Controls.Add(this.lblSabeghe);
+            this.page2TabPage.Controls.Add(this.txtShomareSabt);
+            this.page2TabPage.Controls.Add(this.lblEmployer);
+            this.page2TabPage.Controls.Add(this.txtStamp);
+            this.page2TabPage.Controls.Add(this.lblStamp);
+            this.page2TabPage.Controls.Add(this.cboNoeMozd);
+            this.page2TabPage.Controls.Add(this.lblNoeMozd);
+            this.page2TabPage.Controls.Add(this.cboMashmoul);
+            this.page2TabPage.Controls.Add(this.lblMashmoul);
+            this.page2TabPage.Controls.Add(this.cboKosoratMaliat);
+            this.page2TabPage.Controls.Add(this.lblKosoratMaliat);
+            this.page2TabPage.Controls.Add(this.cboMazaya);
+            this.page2TabPage.Controls.Add(this.lblMazaya);
+            this.page2TabPage.Controls.Add(this.cboMomafiat);
+            this.page2TabPage.Controls.Add(this.lblMomafiat);
+            this.page2TabPage.Controls.Add(this.cboTabaeat);
+            this.page2TabPage.Controls.Add(this.lblTabaeat);
+            this.page2TabPage.Controls.Add(this.cboTarikhBime);
+            this.page2TabPage.Controls.Add(this.lblTarikhBime);
+            this.page2TabPage.Controls.Add(this.cboBimeLevel);
+            this.page2TabPage.Controls.Add(this.lblBimeLevel);
+            this.page2TabPage.Controls.Add(this.cboFogheBime);
+            this.page2TabPage.Controls.Add(this.lblFogheBime);
+            this.page2TabPage.Controls.Add(this.dtpInsuranceEnd);
+            this.page2TabPage.Controls.Add(this.lblInsuranceEnd);
+            this.page2TabPage.Controls.Add(this.cboTasahfat);
+            this.page2TabPage.Controls.Add(this.lblTasahfat);
+            this.page2TabPage.Controls.Add(this.cboMaghta);
+            this.page2TabPage.Controls.Add(this.lblMaghta);
+            this.page2TabPage.Controls.Add(this.cboMadrak);
+            this.page2TabPage.Controls.Add(this.lblMadrak);
+            this.page2TabPage.Controls.Add(this.cboReshteh);
+            this.page2TabPage.Controls.Add(this.lblReshteh);
+            this.page2TabPage.Controls.Add(this.cboTahsilDate);
+            this.page2TabPage.Controls.Add(this.lblTahsilDate);
+            this.page2TabPage.Controls.Add(this.cboVazeEntezamSarbazi);
+            this.page2TabPage.Controls.Add(this.lblVazeEntezamSarbazi);
+            this.page2TabPage.Controls.Add(this.txDuty);
+            this.page2TabPage.Controls.Add(this.lblDuty);
+            this.page2TabPage.Controls.Add(this.txWorkDomain);
+            this.page2TabPage.Controls.Add(this.lblWorkDomain);
+            this.page2TabPage.Controls.Add(this.txMajor);
+            this.page2TabPage.Controls.Add(this.lblMajor);
+            this.page2TabPage.Controls.Add(this.txJobs);
+            this.page2TabPage.Controls.Add(this.lblJobs);
+            this.page2TabPage.Controls.Add(this.txEducationLevel);
+            this.page2TabPage.Controls.Add(this.lblEducationLevel);
+            this.page2TabPage.Controls.Add(this.txEducation);
+            this.page2TabPage.Controls.Add(this.lblEducation);
+            this.page2TabPage.Controls.Add(this.txZn1);
+            this.page2TabPage.Controls.Add(this.lblZn1);
+            this.page2TabPage.Controls.Add(this.txZn2);
+            this.page2TabPage.Controls.Add(this.lblZn2);
+            this.page2TabPage.Controls.Add(this.txZn3);
+            this.page2TabPage.Controls.Add(this.lblZn3);
+            this.page2TabPage.Controls.Add(this.txZn4);
+            this.page2TabPage.Controls.Add(this.lblZn4);
+            this.page2TabPage.Controls.Add(this.txZn5);
+            this.page2TabPage.Controls.Add(this.lblZn5);
+            this.page2TabPage.Controls.Add(this.txZn6);
+            this.page2TabPage.Controls.Add(this.lblZn6);
+            this.page2TabPage.Controls.Add(this.txZn7);
+            this.page2TabPage.Controls.Add(this.lblZn7);
+            this.page2TabPage.Controls.Add(this.txZn8);
+            this.page2TabPage.Controls.Add(this.lblZn8);
+            this.page2TabPage.Controls.Add(this.txZn9);
+            this.page2TabPage.Controls.Add(this.lblZn9);
+            this.page2TabPage.Controls.Add(this.txZn10);
+            this.page2TabPage.Controls.Add(this.lblZn10);
+            this.page2TabPage.Controls.Add(this.txZn11);
+            this.page2TabPage.Controls.Add(this.lblZn11);
+            this.page2TabPage.Controls.Add(this.txZn12);
+            this.page2TabPage.Controls.Add(this.lblZn12);
+            this.page2TabPage.Controls.Add(this.txZn13s);
+            this.page2TabPage.Controls.Add(this.lblZn13s);
+            this.page2TabPage.Controls.Add(this.txZn14);
+            this.page2TabPage.Controls.Add(this.lblZn14);
+            this.page2TabPage.Controls.Add(this.txZn15);
+            this.page2TabPage.Controls.Add(this.lblZn15);
+            this.page2TabPage.Controls.Add(this.txZn16);
+            this.page2TabPage.Controls.Add(this.lblZn16);
+            this.page2TabPage.Controls.Add(this.txZn17);
+            this.page2TabPage.Controls.Add(this.lblZn17);
+            this.page2TabPage.Controls.Add(this.txZn18);
+            this.page2TabPage.Controls.Add(this.lblZn18);
+            this.page2TabPage.Controls.Add(this.txEN17);
+            this.page2TabPage.Controls.Add(this.lblEN17);
+            this.page2TabPage.Controls.Add(this.textBox1);
+            this.page2TabPage.Controls.Add(this.lblTextBox1);
+            this.page2TabPage.Controls.Add(this.texttr5);
+            this.page2TabPage.Controls.Add(this.lblTexttr5);
+            this.page2TabPage.Controls.Add(this.pass_person);
+            this.page2TabPage.Controls.Add(this.lblPassperson);
+            this.page2TabPage.Controls.Add(this.tbIsPilot);
+            this.page2TabPage.Controls.Add(this.lblIsPilot);
+            this.page2TabPage.Controls.Add(this.tbWorkhistState);
+            this.page2TabPage.Controls.Add(this.lblWorkhistState);
+            this.page2TabPage.Controls.Add(this.tbAp);
+            this.page2TabPage.Controls.Add(this.lblAp);
+            this.page2TabPage.Controls.Add(this.txB5);
+            this.page2TabPage.Controls.Add(this.lblB5);
+            this.page2TabPage.Controls.Add(this.txB6);
+            this.page2TabPage.Controls.Add(this.lblB6);
+            this.page2TabPage.Controls.Add(this.TxDscChng);
+            this.page2TabPage.Controls.Add(this.lblDscChng);
+            this.page2TabPage.Controls.Add(this.txStup);
+            this.page2TabPage.Controls.Add(this.lblStup);
+            this.page2TabPage.Controls.Add(this.txB9);
+            this.page2TabPage.Controls.Add(this.lblB9);
+            this.page2TabPage.Controls.Add(this.txB10);
+            this.page2TabPage.Controls.Add(this.lblB10);
+            this.page2TabPage.Controls.Add(this.txB11);
+            this.page2TabPage.Controls.Add(this.lblB11);
+            this.page2TabPage.Controls.Add(this.txB14);
+            this.page2TabPage.Controls.Add(this.lblB14);
+            this.page2TabPage.AutoScroll = true;
             this.page2TabPage.Location = new System.Drawing.Point(4, 22);
             this.page2TabPage.Name = Protection.StringDecoder.Decode(1462897363 ^ 1462919855);
             this.page2TabPage.Padding = new System.Windows.Forms.Padding(3);
@@ -625,8 +1010,7 @@ namespace TalveBex.Framework
             // 
             // page2GroupBox
             // 
-            this.page2GroupBox.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
-            | System.Windows.Forms.AnchorStyles.Left) 
+            this.page2GroupBox.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.page2GroupBox.Controls.Add(this.page2CompletionComboBox1);
             this.page2GroupBox.Controls.Add(this.page2CompletionComboBox2);
@@ -646,7 +1030,7 @@ namespace TalveBex.Framework
             this.page2GroupBox.Controls.Add(this.page2Label7);
             this.page2GroupBox.Controls.Add(this.page2Label8);
             this.page2GroupBox.Controls.Add(this.page2TextBox8);
-            this.page2GroupBox.Controls.Add(this.page2TextBox9);
+            this.page2GroupBox.Controls.Add(this.TxtJobDescription);
             this.page2GroupBox.Controls.Add(this.page2Label9);
             this.page2GroupBox.Controls.Add(this.page2Label10);
             this.page2GroupBox.Controls.Add(this.page2TextBox10);
@@ -879,15 +1263,15 @@ namespace TalveBex.Framework
             this.page2TextBox8.Size = new System.Drawing.Size(165, 21);
             this.page2TextBox8.TabIndex = 3;
             // 
-            // page2TextBox9
+            // TxtJobDescription
             // 
-            this.page2TextBox9.AccessibleName = Protection.StringDecoder.Decode(unchecked(-(-1898077380)) ^ 1898015554);
-            this.page2TextBox9.Location = new System.Drawing.Point(315, 34);
-            this.page2TextBox9.MaxLength = 255;
-            this.page2TextBox9.Name = Protection.StringDecoder.Decode(811457094 >> 6 ^ 14180909);
-            this.page2TextBox9.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.page2TextBox9.Size = new System.Drawing.Size(165, 21);
-            this.page2TextBox9.TabIndex = 0;
+            this.TxtJobDescription.AccessibleName = Protection.StringDecoder.Decode(unchecked(-(-1898077380)) ^ 1898015554);
+            this.TxtJobDescription.Location = new System.Drawing.Point(315, 34);
+            this.TxtJobDescription.MaxLength = 255;
+            this.TxtJobDescription.Name = Protection.StringDecoder.Decode(811457094 >> 6 ^ 14180909);
+            this.TxtJobDescription.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.TxtJobDescription.Size = new System.Drawing.Size(165, 21);
+            this.TxtJobDescription.TabIndex = 0;
             // 
             // page2Label9
             // 
@@ -1585,6 +1969,1552 @@ namespace TalveBex.Framework
             this.page4Label14.TabIndex = 0;
             this.page4Label14.Text = Protection.StringDecoder.Decode(464622313 ^ 464029847);
             // 
+            // txtLastname
+            // 
+            this.txtLastname.Location = new System.Drawing.Point(308, 290);
+            this.txtLastname.MaxLength = 255;
+            this.txtLastname.Name = "txtLastname";
+            this.txtLastname.Size = new System.Drawing.Size(165, 21);
+            this.txtLastname.TabIndex = 20;
+            // 
+            // lblLastname
+            // 
+            this.lblLastname.AutoSize = true;
+            this.lblLastname.Location = new System.Drawing.Point(479, 293);
+            this.lblLastname.Name = "lblLastname";
+            this.lblLastname.TabIndex = 0;
+            this.lblLastname.Text = "نام خانوادگی";
+            // 
+            // txtMother
+            // 
+            this.txtMother.Location = new System.Drawing.Point(23, 290);
+            this.txtMother.MaxLength = 255;
+            this.txtMother.Name = "txtMother";
+            this.txtMother.Size = new System.Drawing.Size(165, 21);
+            this.txtMother.TabIndex = 21;
+            // 
+            // lblMother
+            // 
+            this.lblMother.AutoSize = true;
+            this.lblMother.Location = new System.Drawing.Point(194, 293);
+            this.lblMother.Name = "lblMother";
+            this.lblMother.TabIndex = 0;
+            this.lblMother.Text = "نام مادر";
+            // 
+            // txtIdNumber
+            // 
+            this.txtIdNumber.Location = new System.Drawing.Point(308, 317);
+            this.txtIdNumber.MaxLength = 255;
+            this.txtIdNumber.Name = "txtIdNumber";
+            this.txtIdNumber.Size = new System.Drawing.Size(165, 21);
+            this.txtIdNumber.TabIndex = 22;
+            // 
+            // lblIdNumber
+            // 
+            this.lblIdNumber.AutoSize = true;
+            this.lblIdNumber.Location = new System.Drawing.Point(479, 320);
+            this.lblIdNumber.Name = "lblIdNumber";
+            this.lblIdNumber.TabIndex = 0;
+            this.lblIdNumber.Text = "شماره شناسایی";
+            // 
+            // txtBirthCert
+            // 
+            this.txtBirthCert.Location = new System.Drawing.Point(23, 317);
+            this.txtBirthCert.MaxLength = 255;
+            this.txtBirthCert.Name = "txtBirthCert";
+            this.txtBirthCert.Size = new System.Drawing.Size(165, 21);
+            this.txtBirthCert.TabIndex = 23;
+            // 
+            // lblBirthCert
+            // 
+            this.lblBirthCert.AutoSize = true;
+            this.lblBirthCert.Location = new System.Drawing.Point(194, 320);
+            this.lblBirthCert.Name = "lblBirthCert";
+            this.lblBirthCert.TabIndex = 0;
+            this.lblBirthCert.Text = "شماره شناسنامه";
+            // 
+            // cboShenasname
+            // 
+            this.cboShenasname.FormattingEnabled = true;
+            this.cboShenasname.Location = new System.Drawing.Point(308, 344);
+            this.cboShenasname.Name = "cboShenasname";
+            this.cboShenasname.Size = new System.Drawing.Size(165, 21);
+            this.cboShenasname.TabIndex = 24;
+            // 
+            // lblShenasname
+            // 
+            this.lblShenasname.AutoSize = true;
+            this.lblShenasname.Location = new System.Drawing.Point(479, 347);
+            this.lblShenasname.Name = "lblShenasname";
+            this.lblShenasname.TabIndex = 0;
+            this.lblShenasname.Text = "سری شناسنامه";
+            // 
+            // txtBirthDate
+            // 
+            this.txtBirthDate.Location = new System.Drawing.Point(23, 344);
+            this.txtBirthDate.MaxLength = 255;
+            this.txtBirthDate.Name = "txtBirthDate";
+            this.txtBirthDate.Size = new System.Drawing.Size(165, 21);
+            this.txtBirthDate.TabIndex = 25;
+            // 
+            // lblBirthDate
+            // 
+            this.lblBirthDate.AutoSize = true;
+            this.lblBirthDate.Location = new System.Drawing.Point(194, 347);
+            this.lblBirthDate.Name = "lblBirthDate";
+            this.lblBirthDate.TabIndex = 0;
+            this.lblBirthDate.Text = "تاریخ تولد";
+            // 
+            // txtBirthplace
+            // 
+            this.txtBirthplace.Location = new System.Drawing.Point(308, 371);
+            this.txtBirthplace.MaxLength = 255;
+            this.txtBirthplace.Name = "txtBirthplace";
+            this.txtBirthplace.Size = new System.Drawing.Size(165, 21);
+            this.txtBirthplace.TabIndex = 26;
+            // 
+            // lblBirthplace
+            // 
+            this.lblBirthplace.AutoSize = true;
+            this.lblBirthplace.Location = new System.Drawing.Point(479, 374);
+            this.lblBirthplace.Name = "lblBirthplace";
+            this.lblBirthplace.TabIndex = 0;
+            this.lblBirthplace.Text = "محل تولد";
+            // 
+            // txtNationalCode
+            // 
+            this.txtNationalCode.Location = new System.Drawing.Point(23, 371);
+            this.txtNationalCode.MaxLength = 255;
+            this.txtNationalCode.Name = "txtNationalCode";
+            this.txtNationalCode.Size = new System.Drawing.Size(165, 21);
+            this.txtNationalCode.TabIndex = 27;
+            // 
+            // lblNationalCode
+            // 
+            this.lblNationalCode.AutoSize = true;
+            this.lblNationalCode.Location = new System.Drawing.Point(194, 374);
+            this.lblNationalCode.Name = "lblNationalCode";
+            this.lblNationalCode.TabIndex = 0;
+            this.lblNationalCode.Text = "کد ملی";
+            // 
+            // txNationalIDCopy
+            // 
+            this.txNationalIDCopy.Location = new System.Drawing.Point(308, 398);
+            this.txNationalIDCopy.MaxLength = 255;
+            this.txNationalIDCopy.Name = "txNationalIDCopy";
+            this.txNationalIDCopy.Size = new System.Drawing.Size(165, 21);
+            this.txNationalIDCopy.TabIndex = 28;
+            // 
+            // lblNationalIDCopy
+            // 
+            this.lblNationalIDCopy.AutoSize = true;
+            this.lblNationalIDCopy.Location = new System.Drawing.Point(479, 401);
+            this.lblNationalIDCopy.Name = "lblNationalIDCopy";
+            this.lblNationalIDCopy.TabIndex = 0;
+            this.lblNationalIDCopy.Text = "کپی کارت ملی";
+            // 
+            // cboSex
+            // 
+            this.cboSex.FormattingEnabled = true;
+            this.cboSex.Location = new System.Drawing.Point(23, 398);
+            this.cboSex.Name = "cboSex";
+            this.cboSex.Size = new System.Drawing.Size(165, 21);
+            this.cboSex.TabIndex = 29;
+            // 
+            // lblSex
+            // 
+            this.lblSex.AutoSize = true;
+            this.lblSex.Location = new System.Drawing.Point(194, 401);
+            this.lblSex.Name = "lblSex";
+            this.lblSex.TabIndex = 0;
+            this.lblSex.Text = "جنسیت";
+            // 
+            // cbIsLady
+            // 
+            this.cbIsLady.FormattingEnabled = true;
+            this.cbIsLady.Location = new System.Drawing.Point(308, 425);
+            this.cbIsLady.Name = "cbIsLady";
+            this.cbIsLady.Size = new System.Drawing.Size(165, 21);
+            this.cbIsLady.TabIndex = 30;
+            // 
+            // lblIsLady
+            // 
+            this.lblIsLady.AutoSize = true;
+            this.lblIsLady.Location = new System.Drawing.Point(479, 428);
+            this.lblIsLady.Name = "lblIsLady";
+            this.lblIsLady.TabIndex = 0;
+            this.lblIsLady.Text = "بانوی سرپرست";
+            // 
+            // cboMaritalStatus
+            // 
+            this.cboMaritalStatus.FormattingEnabled = true;
+            this.cboMaritalStatus.Location = new System.Drawing.Point(23, 425);
+            this.cboMaritalStatus.Name = "cboMaritalStatus";
+            this.cboMaritalStatus.Size = new System.Drawing.Size(165, 21);
+            this.cboMaritalStatus.TabIndex = 31;
+            // 
+            // lblMaritalStatus
+            // 
+            this.lblMaritalStatus.AutoSize = true;
+            this.lblMaritalStatus.Location = new System.Drawing.Point(194, 428);
+            this.lblMaritalStatus.Name = "lblMaritalStatus";
+            this.lblMaritalStatus.TabIndex = 0;
+            this.lblMaritalStatus.Text = "وضعیت تاهل";
+            // 
+            // cboEzdevaj
+            // 
+            this.cboEzdevaj.FormattingEnabled = true;
+            this.cboEzdevaj.Location = new System.Drawing.Point(308, 452);
+            this.cboEzdevaj.Name = "cboEzdevaj";
+            this.cboEzdevaj.Size = new System.Drawing.Size(165, 21);
+            this.cboEzdevaj.TabIndex = 32;
+            // 
+            // lblEzdevaj
+            // 
+            this.lblEzdevaj.AutoSize = true;
+            this.lblEzdevaj.Location = new System.Drawing.Point(479, 455);
+            this.lblEzdevaj.Name = "lblEzdevaj";
+            this.lblEzdevaj.TabIndex = 0;
+            this.lblEzdevaj.Text = "ازدواج";
+            // 
+            // TxWife
+            // 
+            this.TxWife.Location = new System.Drawing.Point(23, 452);
+            this.TxWife.MaxLength = 255;
+            this.TxWife.Name = "TxWife";
+            this.TxWife.Size = new System.Drawing.Size(165, 21);
+            this.TxWife.TabIndex = 33;
+            // 
+            // lblWife
+            // 
+            this.lblWife.AutoSize = true;
+            this.lblWife.Location = new System.Drawing.Point(194, 455);
+            this.lblWife.Name = "lblWife";
+            this.lblWife.TabIndex = 0;
+            this.lblWife.Text = "نام همسر";
+            // 
+            // txtTel
+            // 
+            this.txtTel.Location = new System.Drawing.Point(308, 479);
+            this.txtTel.MaxLength = 255;
+            this.txtTel.Name = "txtTel";
+            this.txtTel.Size = new System.Drawing.Size(165, 21);
+            this.txtTel.TabIndex = 34;
+            // 
+            // lblTel
+            // 
+            this.lblTel.AutoSize = true;
+            this.lblTel.Location = new System.Drawing.Point(479, 482);
+            this.lblTel.Name = "lblTel";
+            this.lblTel.TabIndex = 0;
+            this.lblTel.Text = "تلفن";
+            // 
+            // txtMobile
+            // 
+            this.txtMobile.Location = new System.Drawing.Point(23, 479);
+            this.txtMobile.MaxLength = 255;
+            this.txtMobile.Name = "txtMobile";
+            this.txtMobile.Size = new System.Drawing.Size(165, 21);
+            this.txtMobile.TabIndex = 35;
+            // 
+            // lblMobile
+            // 
+            this.lblMobile.AutoSize = true;
+            this.lblMobile.Location = new System.Drawing.Point(194, 482);
+            this.lblMobile.Name = "lblMobile";
+            this.lblMobile.TabIndex = 0;
+            this.lblMobile.Text = "موبایل";
+            // 
+            // txtAddress
+            // 
+            this.txtAddress.Location = new System.Drawing.Point(308, 506);
+            this.txtAddress.MaxLength = 255;
+            this.txtAddress.Name = "txtAddress";
+            this.txtAddress.Size = new System.Drawing.Size(165, 21);
+            this.txtAddress.TabIndex = 36;
+            // 
+            // lblAddress
+            // 
+            this.lblAddress.AutoSize = true;
+            this.lblAddress.Location = new System.Drawing.Point(479, 509);
+            this.lblAddress.Name = "lblAddress";
+            this.lblAddress.TabIndex = 0;
+            this.lblAddress.Text = "آدرس";
+            // 
+            // CivilDate
+            // 
+            this.CivilDate.CalendarRightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.CivilDate.Location = new System.Drawing.Point(23, 506);
+            this.CivilDate.Name = "CivilDate";
+            this.CivilDate.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.CivilDate.Size = new System.Drawing.Size(165, 22);
+            this.CivilDate.TabIndex = 37;
+            this.CivilDate.UsePersianFormat = true;
+            // 
+            // lblCivilDate
+            // 
+            this.lblCivilDate.AutoSize = true;
+            this.lblCivilDate.Location = new System.Drawing.Point(194, 509);
+            this.lblCivilDate.Name = "lblCivilDate";
+            this.lblCivilDate.TabIndex = 0;
+            this.lblCivilDate.Text = "تاریخ صدور";
+            // 
+            // txtProccessDate
+            // 
+            this.txtProccessDate.Location = new System.Drawing.Point(308, 290);
+            this.txtProccessDate.MaxLength = 255;
+            this.txtProccessDate.Name = "txtProccessDate";
+            this.txtProccessDate.Size = new System.Drawing.Size(165, 21);
+            this.txtProccessDate.TabIndex = 20;
+            // 
+            // lblProccessDate
+            // 
+            this.lblProccessDate.AutoSize = true;
+            this.lblProccessDate.Location = new System.Drawing.Point(479, 293);
+            this.lblProccessDate.Name = "lblProccessDate";
+            this.lblProccessDate.TabIndex = 0;
+            this.lblProccessDate.Text = "شماره پرونده";
+            // 
+            // cboUnit
+            // 
+            this.cboUnit.FormattingEnabled = true;
+            this.cboUnit.Location = new System.Drawing.Point(23, 290);
+            this.cboUnit.Name = "cboUnit";
+            this.cboUnit.Size = new System.Drawing.Size(165, 21);
+            this.cboUnit.TabIndex = 21;
+            // 
+            // lblUnit
+            // 
+            this.lblUnit.AutoSize = true;
+            this.lblUnit.Location = new System.Drawing.Point(194, 293);
+            this.lblUnit.Name = "lblUnit";
+            this.lblUnit.TabIndex = 0;
+            this.lblUnit.Text = "واحد";
+            // 
+            // cboWard
+            // 
+            this.cboWard.FormattingEnabled = true;
+            this.cboWard.Location = new System.Drawing.Point(308, 317);
+            this.cboWard.Name = "cboWard";
+            this.cboWard.Size = new System.Drawing.Size(165, 21);
+            this.cboWard.TabIndex = 22;
+            // 
+            // lblWard
+            // 
+            this.lblWard.AutoSize = true;
+            this.lblWard.Location = new System.Drawing.Point(479, 320);
+            this.lblWard.Name = "lblWard";
+            this.lblWard.TabIndex = 0;
+            this.lblWard.Text = "بخش";
+            // 
+            // cboPost
+            // 
+            this.cboPost.FormattingEnabled = true;
+            this.cboPost.Location = new System.Drawing.Point(23, 317);
+            this.cboPost.Name = "cboPost";
+            this.cboPost.Size = new System.Drawing.Size(165, 21);
+            this.cboPost.TabIndex = 23;
+            // 
+            // lblPost
+            // 
+            this.lblPost.AutoSize = true;
+            this.lblPost.Location = new System.Drawing.Point(194, 320);
+            this.lblPost.Name = "lblPost";
+            this.lblPost.TabIndex = 0;
+            this.lblPost.Text = "پست";
+            // 
+            // cboJab
+            // 
+            this.cboJab.FormattingEnabled = true;
+            this.cboJab.Location = new System.Drawing.Point(308, 344);
+            this.cboJab.Name = "cboJab";
+            this.cboJab.Size = new System.Drawing.Size(165, 21);
+            this.cboJab.TabIndex = 24;
+            // 
+            // lblJab
+            // 
+            this.lblJab.AutoSize = true;
+            this.lblJab.Location = new System.Drawing.Point(479, 347);
+            this.lblJab.Name = "lblJab";
+            this.lblJab.TabIndex = 0;
+            this.lblJab.Text = "شغل";
+            // 
+            // cboKar
+            // 
+            this.cboKar.FormattingEnabled = true;
+            this.cboKar.Location = new System.Drawing.Point(23, 344);
+            this.cboKar.Name = "cboKar";
+            this.cboKar.Size = new System.Drawing.Size(165, 21);
+            this.cboKar.TabIndex = 25;
+            // 
+            // lblKar
+            // 
+            this.lblKar.AutoSize = true;
+            this.lblKar.Location = new System.Drawing.Point(194, 347);
+            this.lblKar.Name = "lblKar";
+            this.lblKar.TabIndex = 0;
+            this.lblKar.Text = "کار";
+            // 
+            // cboShaghelGroup
+            // 
+            this.cboShaghelGroup.FormattingEnabled = true;
+            this.cboShaghelGroup.Location = new System.Drawing.Point(308, 371);
+            this.cboShaghelGroup.Name = "cboShaghelGroup";
+            this.cboShaghelGroup.Size = new System.Drawing.Size(165, 21);
+            this.cboShaghelGroup.TabIndex = 26;
+            // 
+            // lblShaghelGroup
+            // 
+            this.lblShaghelGroup.AutoSize = true;
+            this.lblShaghelGroup.Location = new System.Drawing.Point(479, 374);
+            this.lblShaghelGroup.Name = "lblShaghelGroup";
+            this.lblShaghelGroup.TabIndex = 0;
+            this.lblShaghelGroup.Text = "گروه شغلی";
+            // 
+            // cboMaharat
+            // 
+            this.cboMaharat.FormattingEnabled = true;
+            this.cboMaharat.Location = new System.Drawing.Point(23, 371);
+            this.cboMaharat.Name = "cboMaharat";
+            this.cboMaharat.Size = new System.Drawing.Size(165, 21);
+            this.cboMaharat.TabIndex = 27;
+            // 
+            // lblMaharat
+            // 
+            this.lblMaharat.AutoSize = true;
+            this.lblMaharat.Location = new System.Drawing.Point(194, 374);
+            this.lblMaharat.Name = "lblMaharat";
+            this.lblMaharat.TabIndex = 0;
+            this.lblMaharat.Text = "مهارت";
+            // 
+            // cboNoeEstekhdam
+            // 
+            this.cboNoeEstekhdam.FormattingEnabled = true;
+            this.cboNoeEstekhdam.Location = new System.Drawing.Point(308, 398);
+            this.cboNoeEstekhdam.Name = "cboNoeEstekhdam";
+            this.cboNoeEstekhdam.Size = new System.Drawing.Size(165, 21);
+            this.cboNoeEstekhdam.TabIndex = 28;
+            // 
+            // lblNoeEstekhdam
+            // 
+            this.lblNoeEstekhdam.AutoSize = true;
+            this.lblNoeEstekhdam.Location = new System.Drawing.Point(479, 401);
+            this.lblNoeEstekhdam.Name = "lblNoeEstekhdam";
+            this.lblNoeEstekhdam.TabIndex = 0;
+            this.lblNoeEstekhdam.Text = "نوع استخدام";
+            // 
+            // cboEmployStyle
+            // 
+            this.cboEmployStyle.FormattingEnabled = true;
+            this.cboEmployStyle.Location = new System.Drawing.Point(23, 398);
+            this.cboEmployStyle.Name = "cboEmployStyle";
+            this.cboEmployStyle.Size = new System.Drawing.Size(165, 21);
+            this.cboEmployStyle.TabIndex = 29;
+            // 
+            // lblEmployStyle
+            // 
+            this.lblEmployStyle.AutoSize = true;
+            this.lblEmployStyle.Location = new System.Drawing.Point(194, 401);
+            this.lblEmployStyle.Name = "lblEmployStyle";
+            this.lblEmployStyle.TabIndex = 0;
+            this.lblEmployStyle.Text = "شیوه استخدام";
+            // 
+            // cboVaziat
+            // 
+            this.cboVaziat.FormattingEnabled = true;
+            this.cboVaziat.Location = new System.Drawing.Point(308, 425);
+            this.cboVaziat.Name = "cboVaziat";
+            this.cboVaziat.Size = new System.Drawing.Size(165, 21);
+            this.cboVaziat.TabIndex = 30;
+            // 
+            // lblVaziat
+            // 
+            this.lblVaziat.AutoSize = true;
+            this.lblVaziat.Location = new System.Drawing.Point(479, 428);
+            this.lblVaziat.Name = "lblVaziat";
+            this.lblVaziat.TabIndex = 0;
+            this.lblVaziat.Text = "وضعیت";
+            // 
+            // choice_work_place_states
+            // 
+            this.choice_work_place_states.FormattingEnabled = true;
+            this.choice_work_place_states.Location = new System.Drawing.Point(23, 425);
+            this.choice_work_place_states.Name = "choice_work_place_states";
+            this.choice_work_place_states.Size = new System.Drawing.Size(165, 21);
+            this.choice_work_place_states.TabIndex = 31;
+            // 
+            // lblChoiceworkplacestates
+            // 
+            this.lblChoiceworkplacestates.AutoSize = true;
+            this.lblChoiceworkplacestates.Location = new System.Drawing.Point(194, 428);
+            this.lblChoiceworkplacestates.Name = "lblChoiceworkplacestates";
+            this.lblChoiceworkplacestates.TabIndex = 0;
+            this.lblChoiceworkplacestates.Text = "وضعیت محل کار";
+            // 
+            // cboBranch
+            // 
+            this.cboBranch.FormattingEnabled = true;
+            this.cboBranch.Location = new System.Drawing.Point(308, 452);
+            this.cboBranch.Name = "cboBranch";
+            this.cboBranch.Size = new System.Drawing.Size(165, 21);
+            this.cboBranch.TabIndex = 32;
+            // 
+            // lblBranch
+            // 
+            this.lblBranch.AutoSize = true;
+            this.lblBranch.Location = new System.Drawing.Point(479, 455);
+            this.lblBranch.Name = "lblBranch";
+            this.lblBranch.TabIndex = 0;
+            this.lblBranch.Text = "شعبه";
+            // 
+            // cboHoze
+            // 
+            this.cboHoze.FormattingEnabled = true;
+            this.cboHoze.Location = new System.Drawing.Point(23, 452);
+            this.cboHoze.Name = "cboHoze";
+            this.cboHoze.Size = new System.Drawing.Size(165, 21);
+            this.cboHoze.TabIndex = 33;
+            // 
+            // lblHoze
+            // 
+            this.lblHoze.AutoSize = true;
+            this.lblHoze.Location = new System.Drawing.Point(194, 455);
+            this.lblHoze.Name = "lblHoze";
+            this.lblHoze.TabIndex = 0;
+            this.lblHoze.Text = "حوزه";
+            // 
+            // cboMahalKhedmat
+            // 
+            this.cboMahalKhedmat.FormattingEnabled = true;
+            this.cboMahalKhedmat.Location = new System.Drawing.Point(308, 479);
+            this.cboMahalKhedmat.Name = "cboMahalKhedmat";
+            this.cboMahalKhedmat.Size = new System.Drawing.Size(165, 21);
+            this.cboMahalKhedmat.TabIndex = 34;
+            // 
+            // lblMahalKhedmat
+            // 
+            this.lblMahalKhedmat.AutoSize = true;
+            this.lblMahalKhedmat.Location = new System.Drawing.Point(479, 482);
+            this.lblMahalKhedmat.Name = "lblMahalKhedmat";
+            this.lblMahalKhedmat.TabIndex = 0;
+            this.lblMahalKhedmat.Text = "محل خدمت";
+            // 
+            // cboSalesChannel
+            // 
+            this.cboSalesChannel.FormattingEnabled = true;
+            this.cboSalesChannel.Location = new System.Drawing.Point(23, 479);
+            this.cboSalesChannel.Name = "cboSalesChannel";
+            this.cboSalesChannel.Size = new System.Drawing.Size(165, 21);
+            this.cboSalesChannel.TabIndex = 35;
+            // 
+            // lblSalesChannel
+            // 
+            this.lblSalesChannel.AutoSize = true;
+            this.lblSalesChannel.Location = new System.Drawing.Point(194, 482);
+            this.lblSalesChannel.Name = "lblSalesChannel";
+            this.lblSalesChannel.TabIndex = 0;
+            this.lblSalesChannel.Text = "کانال فروش";
+            // 
+            // cboPersonel
+            // 
+            this.cboPersonel.FormattingEnabled = true;
+            this.cboPersonel.Location = new System.Drawing.Point(308, 506);
+            this.cboPersonel.Name = "cboPersonel";
+            this.cboPersonel.Size = new System.Drawing.Size(165, 21);
+            this.cboPersonel.TabIndex = 36;
+            // 
+            // lblPersonel
+            // 
+            this.lblPersonel.AutoSize = true;
+            this.lblPersonel.Location = new System.Drawing.Point(479, 509);
+            this.lblPersonel.Name = "lblPersonel";
+            this.lblPersonel.TabIndex = 0;
+            this.lblPersonel.Text = "نوع پرسنل";
+            // 
+            // txtHireDate
+            // 
+            this.txtHireDate.CalendarRightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.txtHireDate.Location = new System.Drawing.Point(23, 506);
+            this.txtHireDate.Name = "txtHireDate";
+            this.txtHireDate.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.txtHireDate.Size = new System.Drawing.Size(165, 22);
+            this.txtHireDate.TabIndex = 37;
+            this.txtHireDate.UsePersianFormat = true;
+            // 
+            // lblHireDate
+            // 
+            this.lblHireDate.AutoSize = true;
+            this.lblHireDate.Location = new System.Drawing.Point(194, 509);
+            this.lblHireDate.Name = "lblHireDate";
+            this.lblHireDate.TabIndex = 0;
+            this.lblHireDate.Text = "تاریخ استخدام";
+            // 
+            // mskDateExpired
+            // 
+            this.mskDateExpired.CalendarRightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.mskDateExpired.Location = new System.Drawing.Point(308, 533);
+            this.mskDateExpired.Name = "mskDateExpired";
+            this.mskDateExpired.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.mskDateExpired.Size = new System.Drawing.Size(165, 22);
+            this.mskDateExpired.TabIndex = 38;
+            this.mskDateExpired.UsePersianFormat = true;
+            // 
+            // lblDateExpired
+            // 
+            this.lblDateExpired.AutoSize = true;
+            this.lblDateExpired.Location = new System.Drawing.Point(479, 536);
+            this.lblDateExpired.Name = "lblDateExpired";
+            this.lblDateExpired.TabIndex = 0;
+            this.lblDateExpired.Text = "تاریخ پایان قرارداد";
+            // 
+            // EndWorkDate
+            // 
+            this.EndWorkDate.CalendarRightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.EndWorkDate.Location = new System.Drawing.Point(23, 533);
+            this.EndWorkDate.Name = "EndWorkDate";
+            this.EndWorkDate.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.EndWorkDate.Size = new System.Drawing.Size(165, 22);
+            this.EndWorkDate.TabIndex = 39;
+            this.EndWorkDate.UsePersianFormat = true;
+            // 
+            // lblEndWorkDate
+            // 
+            this.lblEndWorkDate.AutoSize = true;
+            this.lblEndWorkDate.Location = new System.Drawing.Point(194, 536);
+            this.lblEndWorkDate.Name = "lblEndWorkDate";
+            this.lblEndWorkDate.TabIndex = 0;
+            this.lblEndWorkDate.Text = "تاریخ ترک کار";
+            // 
+            // cboSabeghe
+            // 
+            this.cboSabeghe.FormattingEnabled = true;
+            this.cboSabeghe.Location = new System.Drawing.Point(308, 560);
+            this.cboSabeghe.Name = "cboSabeghe";
+            this.cboSabeghe.Size = new System.Drawing.Size(165, 21);
+            this.cboSabeghe.TabIndex = 40;
+            // 
+            // lblSabeghe
+            // 
+            this.lblSabeghe.AutoSize = true;
+            this.lblSabeghe.Location = new System.Drawing.Point(479, 563);
+            this.lblSabeghe.Name = "lblSabeghe";
+            this.lblSabeghe.TabIndex = 0;
+            this.lblSabeghe.Text = "سابقه";
+            // 
+            // txtShomareSabt
+            // 
+            this.txtShomareSabt.Location = new System.Drawing.Point(23, 560);
+            this.txtShomareSabt.MaxLength = 255;
+            this.txtShomareSabt.Name = "txtShomareSabt";
+            this.txtShomareSabt.Size = new System.Drawing.Size(165, 21);
+            this.txtShomareSabt.TabIndex = 41;
+            // 
+            // lblEmployer
+            // 
+            this.lblEmployer.AutoSize = true;
+            this.lblEmployer.Location = new System.Drawing.Point(194, 563);
+            this.lblEmployer.Name = "lblEmployer";
+            this.lblEmployer.TabIndex = 0;
+            this.lblEmployer.Text = "شماره ثبت کارفرما";
+            // 
+            // txtStamp
+            // 
+            this.txtStamp.Location = new System.Drawing.Point(308, 587);
+            this.txtStamp.MaxLength = 255;
+            this.txtStamp.Name = "txtStamp";
+            this.txtStamp.Size = new System.Drawing.Size(165, 21);
+            this.txtStamp.TabIndex = 42;
+            // 
+            // lblStamp
+            // 
+            this.lblStamp.AutoSize = true;
+            this.lblStamp.Location = new System.Drawing.Point(479, 590);
+            this.lblStamp.Name = "lblStamp";
+            this.lblStamp.TabIndex = 0;
+            this.lblStamp.Text = "مهر";
+            // 
+            // cboNoeMozd
+            // 
+            this.cboNoeMozd.FormattingEnabled = true;
+            this.cboNoeMozd.Location = new System.Drawing.Point(23, 587);
+            this.cboNoeMozd.Name = "cboNoeMozd";
+            this.cboNoeMozd.Size = new System.Drawing.Size(165, 21);
+            this.cboNoeMozd.TabIndex = 43;
+            // 
+            // lblNoeMozd
+            // 
+            this.lblNoeMozd.AutoSize = true;
+            this.lblNoeMozd.Location = new System.Drawing.Point(194, 590);
+            this.lblNoeMozd.Name = "lblNoeMozd";
+            this.lblNoeMozd.TabIndex = 0;
+            this.lblNoeMozd.Text = "نوع مزد";
+            // 
+            // cboMashmoul
+            // 
+            this.cboMashmoul.FormattingEnabled = true;
+            this.cboMashmoul.Location = new System.Drawing.Point(308, 614);
+            this.cboMashmoul.Name = "cboMashmoul";
+            this.cboMashmoul.Size = new System.Drawing.Size(165, 21);
+            this.cboMashmoul.TabIndex = 44;
+            // 
+            // lblMashmoul
+            // 
+            this.lblMashmoul.AutoSize = true;
+            this.lblMashmoul.Location = new System.Drawing.Point(479, 617);
+            this.lblMashmoul.Name = "lblMashmoul";
+            this.lblMashmoul.TabIndex = 0;
+            this.lblMashmoul.Text = "مشمول بیمه";
+            // 
+            // cboKosoratMaliat
+            // 
+            this.cboKosoratMaliat.FormattingEnabled = true;
+            this.cboKosoratMaliat.Location = new System.Drawing.Point(23, 614);
+            this.cboKosoratMaliat.Name = "cboKosoratMaliat";
+            this.cboKosoratMaliat.Size = new System.Drawing.Size(165, 21);
+            this.cboKosoratMaliat.TabIndex = 45;
+            // 
+            // lblKosoratMaliat
+            // 
+            this.lblKosoratMaliat.AutoSize = true;
+            this.lblKosoratMaliat.Location = new System.Drawing.Point(194, 617);
+            this.lblKosoratMaliat.Name = "lblKosoratMaliat";
+            this.lblKosoratMaliat.TabIndex = 0;
+            this.lblKosoratMaliat.Text = "کسورات مالیات";
+            // 
+            // cboMazaya
+            // 
+            this.cboMazaya.FormattingEnabled = true;
+            this.cboMazaya.Location = new System.Drawing.Point(308, 641);
+            this.cboMazaya.Name = "cboMazaya";
+            this.cboMazaya.Size = new System.Drawing.Size(165, 21);
+            this.cboMazaya.TabIndex = 46;
+            // 
+            // lblMazaya
+            // 
+            this.lblMazaya.AutoSize = true;
+            this.lblMazaya.Location = new System.Drawing.Point(479, 644);
+            this.lblMazaya.Name = "lblMazaya";
+            this.lblMazaya.TabIndex = 0;
+            this.lblMazaya.Text = "مزایا";
+            // 
+            // cboMomafiat
+            // 
+            this.cboMomafiat.FormattingEnabled = true;
+            this.cboMomafiat.Location = new System.Drawing.Point(23, 641);
+            this.cboMomafiat.Name = "cboMomafiat";
+            this.cboMomafiat.Size = new System.Drawing.Size(165, 21);
+            this.cboMomafiat.TabIndex = 47;
+            // 
+            // lblMomafiat
+            // 
+            this.lblMomafiat.AutoSize = true;
+            this.lblMomafiat.Location = new System.Drawing.Point(194, 644);
+            this.lblMomafiat.Name = "lblMomafiat";
+            this.lblMomafiat.TabIndex = 0;
+            this.lblMomafiat.Text = "معافیت";
+            // 
+            // cboTabaeat
+            // 
+            this.cboTabaeat.FormattingEnabled = true;
+            this.cboTabaeat.Location = new System.Drawing.Point(308, 668);
+            this.cboTabaeat.Name = "cboTabaeat";
+            this.cboTabaeat.Size = new System.Drawing.Size(165, 21);
+            this.cboTabaeat.TabIndex = 48;
+            // 
+            // lblTabaeat
+            // 
+            this.lblTabaeat.AutoSize = true;
+            this.lblTabaeat.Location = new System.Drawing.Point(479, 671);
+            this.lblTabaeat.Name = "lblTabaeat";
+            this.lblTabaeat.TabIndex = 0;
+            this.lblTabaeat.Text = "تابعیت";
+            // 
+            // cboTarikhBime
+            // 
+            this.cboTarikhBime.FormattingEnabled = true;
+            this.cboTarikhBime.Location = new System.Drawing.Point(23, 668);
+            this.cboTarikhBime.Name = "cboTarikhBime";
+            this.cboTarikhBime.Size = new System.Drawing.Size(165, 21);
+            this.cboTarikhBime.TabIndex = 49;
+            // 
+            // lblTarikhBime
+            // 
+            this.lblTarikhBime.AutoSize = true;
+            this.lblTarikhBime.Location = new System.Drawing.Point(194, 671);
+            this.lblTarikhBime.Name = "lblTarikhBime";
+            this.lblTarikhBime.TabIndex = 0;
+            this.lblTarikhBime.Text = "تاریخ بیمه";
+            // 
+            // cboBimeLevel
+            // 
+            this.cboBimeLevel.FormattingEnabled = true;
+            this.cboBimeLevel.Location = new System.Drawing.Point(308, 695);
+            this.cboBimeLevel.Name = "cboBimeLevel";
+            this.cboBimeLevel.Size = new System.Drawing.Size(165, 21);
+            this.cboBimeLevel.TabIndex = 50;
+            // 
+            // lblBimeLevel
+            // 
+            this.lblBimeLevel.AutoSize = true;
+            this.lblBimeLevel.Location = new System.Drawing.Point(479, 698);
+            this.lblBimeLevel.Name = "lblBimeLevel";
+            this.lblBimeLevel.TabIndex = 0;
+            this.lblBimeLevel.Text = "سطح بیمه";
+            // 
+            // cboFogheBime
+            // 
+            this.cboFogheBime.FormattingEnabled = true;
+            this.cboFogheBime.Location = new System.Drawing.Point(23, 695);
+            this.cboFogheBime.Name = "cboFogheBime";
+            this.cboFogheBime.Size = new System.Drawing.Size(165, 21);
+            this.cboFogheBime.TabIndex = 51;
+            // 
+            // lblFogheBime
+            // 
+            this.lblFogheBime.AutoSize = true;
+            this.lblFogheBime.Location = new System.Drawing.Point(194, 698);
+            this.lblFogheBime.Name = "lblFogheBime";
+            this.lblFogheBime.TabIndex = 0;
+            this.lblFogheBime.Text = "فوق بیمه";
+            // 
+            // dtpInsuranceEnd
+            // 
+            this.dtpInsuranceEnd.CalendarRightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.dtpInsuranceEnd.Location = new System.Drawing.Point(308, 722);
+            this.dtpInsuranceEnd.Name = "dtpInsuranceEnd";
+            this.dtpInsuranceEnd.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.dtpInsuranceEnd.Size = new System.Drawing.Size(165, 22);
+            this.dtpInsuranceEnd.TabIndex = 52;
+            this.dtpInsuranceEnd.UsePersianFormat = true;
+            // 
+            // lblInsuranceEnd
+            // 
+            this.lblInsuranceEnd.AutoSize = true;
+            this.lblInsuranceEnd.Location = new System.Drawing.Point(479, 725);
+            this.lblInsuranceEnd.Name = "lblInsuranceEnd";
+            this.lblInsuranceEnd.TabIndex = 0;
+            this.lblInsuranceEnd.Text = "پایان بیمه";
+            // 
+            // cboTasahfat
+            // 
+            this.cboTasahfat.FormattingEnabled = true;
+            this.cboTasahfat.Location = new System.Drawing.Point(23, 722);
+            this.cboTasahfat.Name = "cboTasahfat";
+            this.cboTasahfat.Size = new System.Drawing.Size(165, 21);
+            this.cboTasahfat.TabIndex = 53;
+            // 
+            // lblTasahfat
+            // 
+            this.lblTasahfat.AutoSize = true;
+            this.lblTasahfat.Location = new System.Drawing.Point(194, 725);
+            this.lblTasahfat.Name = "lblTasahfat";
+            this.lblTasahfat.TabIndex = 0;
+            this.lblTasahfat.Text = "تسهیلات";
+            // 
+            // cboMaghta
+            // 
+            this.cboMaghta.FormattingEnabled = true;
+            this.cboMaghta.Location = new System.Drawing.Point(308, 749);
+            this.cboMaghta.Name = "cboMaghta";
+            this.cboMaghta.Size = new System.Drawing.Size(165, 21);
+            this.cboMaghta.TabIndex = 54;
+            // 
+            // lblMaghta
+            // 
+            this.lblMaghta.AutoSize = true;
+            this.lblMaghta.Location = new System.Drawing.Point(479, 752);
+            this.lblMaghta.Name = "lblMaghta";
+            this.lblMaghta.TabIndex = 0;
+            this.lblMaghta.Text = "مقطع تحصیلی";
+            // 
+            // cboMadrak
+            // 
+            this.cboMadrak.FormattingEnabled = true;
+            this.cboMadrak.Location = new System.Drawing.Point(23, 749);
+            this.cboMadrak.Name = "cboMadrak";
+            this.cboMadrak.Size = new System.Drawing.Size(165, 21);
+            this.cboMadrak.TabIndex = 55;
+            // 
+            // lblMadrak
+            // 
+            this.lblMadrak.AutoSize = true;
+            this.lblMadrak.Location = new System.Drawing.Point(194, 752);
+            this.lblMadrak.Name = "lblMadrak";
+            this.lblMadrak.TabIndex = 0;
+            this.lblMadrak.Text = "مدرک تحصیلی";
+            // 
+            // cboReshteh
+            // 
+            this.cboReshteh.FormattingEnabled = true;
+            this.cboReshteh.Location = new System.Drawing.Point(308, 776);
+            this.cboReshteh.Name = "cboReshteh";
+            this.cboReshteh.Size = new System.Drawing.Size(165, 21);
+            this.cboReshteh.TabIndex = 56;
+            // 
+            // lblReshteh
+            // 
+            this.lblReshteh.AutoSize = true;
+            this.lblReshteh.Location = new System.Drawing.Point(479, 779);
+            this.lblReshteh.Name = "lblReshteh";
+            this.lblReshteh.TabIndex = 0;
+            this.lblReshteh.Text = "رشته تحصیلی";
+            // 
+            // cboTahsilDate
+            // 
+            this.cboTahsilDate.FormattingEnabled = true;
+            this.cboTahsilDate.Location = new System.Drawing.Point(23, 776);
+            this.cboTahsilDate.Name = "cboTahsilDate";
+            this.cboTahsilDate.Size = new System.Drawing.Size(165, 21);
+            this.cboTahsilDate.TabIndex = 57;
+            // 
+            // lblTahsilDate
+            // 
+            this.lblTahsilDate.AutoSize = true;
+            this.lblTahsilDate.Location = new System.Drawing.Point(194, 779);
+            this.lblTahsilDate.Name = "lblTahsilDate";
+            this.lblTahsilDate.TabIndex = 0;
+            this.lblTahsilDate.Text = "تاریخ تحصیل";
+            // 
+            // cboVazeEntezamSarbazi
+            // 
+            this.cboVazeEntezamSarbazi.FormattingEnabled = true;
+            this.cboVazeEntezamSarbazi.Location = new System.Drawing.Point(308, 803);
+            this.cboVazeEntezamSarbazi.Name = "cboVazeEntezamSarbazi";
+            this.cboVazeEntezamSarbazi.Size = new System.Drawing.Size(165, 21);
+            this.cboVazeEntezamSarbazi.TabIndex = 58;
+            // 
+            // lblVazeEntezamSarbazi
+            // 
+            this.lblVazeEntezamSarbazi.AutoSize = true;
+            this.lblVazeEntezamSarbazi.Location = new System.Drawing.Point(479, 806);
+            this.lblVazeEntezamSarbazi.Name = "lblVazeEntezamSarbazi";
+            this.lblVazeEntezamSarbazi.TabIndex = 0;
+            this.lblVazeEntezamSarbazi.Text = "وضعیت نظام وظیفه";
+            // 
+            // txDuty
+            // 
+            this.txDuty.Location = new System.Drawing.Point(23, 803);
+            this.txDuty.MaxLength = 255;
+            this.txDuty.Name = "txDuty";
+            this.txDuty.Size = new System.Drawing.Size(165, 21);
+            this.txDuty.TabIndex = 59;
+            // 
+            // lblDuty
+            // 
+            this.lblDuty.AutoSize = true;
+            this.lblDuty.Location = new System.Drawing.Point(194, 806);
+            this.lblDuty.Name = "lblDuty";
+            this.lblDuty.TabIndex = 0;
+            this.lblDuty.Text = "شماره وظیفه";
+            // 
+            // txWorkDomain
+            // 
+            this.txWorkDomain.Location = new System.Drawing.Point(308, 830);
+            this.txWorkDomain.MaxLength = 255;
+            this.txWorkDomain.Name = "txWorkDomain";
+            this.txWorkDomain.Size = new System.Drawing.Size(165, 21);
+            this.txWorkDomain.TabIndex = 60;
+            // 
+            // lblWorkDomain
+            // 
+            this.lblWorkDomain.AutoSize = true;
+            this.lblWorkDomain.Location = new System.Drawing.Point(479, 833);
+            this.lblWorkDomain.Name = "lblWorkDomain";
+            this.lblWorkDomain.TabIndex = 0;
+            this.lblWorkDomain.Text = "حوزه کاری";
+            // 
+            // txMajor
+            // 
+            this.txMajor.Location = new System.Drawing.Point(23, 830);
+            this.txMajor.MaxLength = 255;
+            this.txMajor.Name = "txMajor";
+            this.txMajor.Size = new System.Drawing.Size(165, 21);
+            this.txMajor.TabIndex = 61;
+            // 
+            // lblMajor
+            // 
+            this.lblMajor.AutoSize = true;
+            this.lblMajor.Location = new System.Drawing.Point(194, 833);
+            this.lblMajor.Name = "lblMajor";
+            this.lblMajor.TabIndex = 0;
+            this.lblMajor.Text = "رشته";
+            // 
+            // txJobs
+            // 
+            this.txJobs.Location = new System.Drawing.Point(308, 857);
+            this.txJobs.MaxLength = 255;
+            this.txJobs.Name = "txJobs";
+            this.txJobs.Size = new System.Drawing.Size(165, 21);
+            this.txJobs.TabIndex = 62;
+            // 
+            // lblJobs
+            // 
+            this.lblJobs.AutoSize = true;
+            this.lblJobs.Location = new System.Drawing.Point(479, 860);
+            this.lblJobs.Name = "lblJobs";
+            this.lblJobs.TabIndex = 0;
+            this.lblJobs.Text = "مشاغل";
+            // 
+            // txEducationLevel
+            // 
+            this.txEducationLevel.Location = new System.Drawing.Point(23, 857);
+            this.txEducationLevel.MaxLength = 255;
+            this.txEducationLevel.Name = "txEducationLevel";
+            this.txEducationLevel.Size = new System.Drawing.Size(165, 21);
+            this.txEducationLevel.TabIndex = 63;
+            // 
+            // lblEducationLevel
+            // 
+            this.lblEducationLevel.AutoSize = true;
+            this.lblEducationLevel.Location = new System.Drawing.Point(194, 860);
+            this.lblEducationLevel.Name = "lblEducationLevel";
+            this.lblEducationLevel.TabIndex = 0;
+            this.lblEducationLevel.Text = "سطح تحصیلات";
+            // 
+            // txEducation
+            // 
+            this.txEducation.Location = new System.Drawing.Point(308, 884);
+            this.txEducation.MaxLength = 255;
+            this.txEducation.Name = "txEducation";
+            this.txEducation.Size = new System.Drawing.Size(165, 21);
+            this.txEducation.TabIndex = 64;
+            // 
+            // lblEducation
+            // 
+            this.lblEducation.AutoSize = true;
+            this.lblEducation.Location = new System.Drawing.Point(479, 887);
+            this.lblEducation.Name = "lblEducation";
+            this.lblEducation.TabIndex = 0;
+            this.lblEducation.Text = "تحصیلات";
+            // 
+            // txZn1
+            // 
+            this.txZn1.Location = new System.Drawing.Point(23, 884);
+            this.txZn1.MaxLength = 255;
+            this.txZn1.Name = "txZn1";
+            this.txZn1.Size = new System.Drawing.Size(165, 21);
+            this.txZn1.TabIndex = 65;
+            // 
+            // lblZn1
+            // 
+            this.lblZn1.AutoSize = true;
+            this.lblZn1.Location = new System.Drawing.Point(194, 887);
+            this.lblZn1.Name = "lblZn1";
+            this.lblZn1.TabIndex = 0;
+            this.lblZn1.Text = "زمینه 1";
+            // 
+            // txZn2
+            // 
+            this.txZn2.Location = new System.Drawing.Point(308, 911);
+            this.txZn2.MaxLength = 255;
+            this.txZn2.Name = "txZn2";
+            this.txZn2.Size = new System.Drawing.Size(165, 21);
+            this.txZn2.TabIndex = 66;
+            // 
+            // lblZn2
+            // 
+            this.lblZn2.AutoSize = true;
+            this.lblZn2.Location = new System.Drawing.Point(479, 914);
+            this.lblZn2.Name = "lblZn2";
+            this.lblZn2.TabIndex = 0;
+            this.lblZn2.Text = "زمینه 2";
+            // 
+            // txZn3
+            // 
+            this.txZn3.Location = new System.Drawing.Point(23, 911);
+            this.txZn3.MaxLength = 255;
+            this.txZn3.Name = "txZn3";
+            this.txZn3.Size = new System.Drawing.Size(165, 21);
+            this.txZn3.TabIndex = 67;
+            // 
+            // lblZn3
+            // 
+            this.lblZn3.AutoSize = true;
+            this.lblZn3.Location = new System.Drawing.Point(194, 914);
+            this.lblZn3.Name = "lblZn3";
+            this.lblZn3.TabIndex = 0;
+            this.lblZn3.Text = "زمینه 3";
+            // 
+            // txZn4
+            // 
+            this.txZn4.Location = new System.Drawing.Point(308, 938);
+            this.txZn4.MaxLength = 255;
+            this.txZn4.Name = "txZn4";
+            this.txZn4.Size = new System.Drawing.Size(165, 21);
+            this.txZn4.TabIndex = 68;
+            // 
+            // lblZn4
+            // 
+            this.lblZn4.AutoSize = true;
+            this.lblZn4.Location = new System.Drawing.Point(479, 941);
+            this.lblZn4.Name = "lblZn4";
+            this.lblZn4.TabIndex = 0;
+            this.lblZn4.Text = "زمینه 4";
+            // 
+            // txZn5
+            // 
+            this.txZn5.Location = new System.Drawing.Point(23, 938);
+            this.txZn5.MaxLength = 255;
+            this.txZn5.Name = "txZn5";
+            this.txZn5.Size = new System.Drawing.Size(165, 21);
+            this.txZn5.TabIndex = 69;
+            // 
+            // lblZn5
+            // 
+            this.lblZn5.AutoSize = true;
+            this.lblZn5.Location = new System.Drawing.Point(194, 941);
+            this.lblZn5.Name = "lblZn5";
+            this.lblZn5.TabIndex = 0;
+            this.lblZn5.Text = "زمینه 5";
+            // 
+            // txZn6
+            // 
+            this.txZn6.Location = new System.Drawing.Point(308, 965);
+            this.txZn6.MaxLength = 255;
+            this.txZn6.Name = "txZn6";
+            this.txZn6.Size = new System.Drawing.Size(165, 21);
+            this.txZn6.TabIndex = 70;
+            // 
+            // lblZn6
+            // 
+            this.lblZn6.AutoSize = true;
+            this.lblZn6.Location = new System.Drawing.Point(479, 968);
+            this.lblZn6.Name = "lblZn6";
+            this.lblZn6.TabIndex = 0;
+            this.lblZn6.Text = "زمینه 6";
+            // 
+            // txZn7
+            // 
+            this.txZn7.Location = new System.Drawing.Point(23, 965);
+            this.txZn7.MaxLength = 255;
+            this.txZn7.Name = "txZn7";
+            this.txZn7.Size = new System.Drawing.Size(165, 21);
+            this.txZn7.TabIndex = 71;
+            // 
+            // lblZn7
+            // 
+            this.lblZn7.AutoSize = true;
+            this.lblZn7.Location = new System.Drawing.Point(194, 968);
+            this.lblZn7.Name = "lblZn7";
+            this.lblZn7.TabIndex = 0;
+            this.lblZn7.Text = "زمینه 7";
+            // 
+            // txZn8
+            // 
+            this.txZn8.Location = new System.Drawing.Point(308, 992);
+            this.txZn8.MaxLength = 255;
+            this.txZn8.Name = "txZn8";
+            this.txZn8.Size = new System.Drawing.Size(165, 21);
+            this.txZn8.TabIndex = 72;
+            // 
+            // lblZn8
+            // 
+            this.lblZn8.AutoSize = true;
+            this.lblZn8.Location = new System.Drawing.Point(479, 995);
+            this.lblZn8.Name = "lblZn8";
+            this.lblZn8.TabIndex = 0;
+            this.lblZn8.Text = "زمینه 8";
+            // 
+            // txZn9
+            // 
+            this.txZn9.Location = new System.Drawing.Point(23, 992);
+            this.txZn9.MaxLength = 255;
+            this.txZn9.Name = "txZn9";
+            this.txZn9.Size = new System.Drawing.Size(165, 21);
+            this.txZn9.TabIndex = 73;
+            // 
+            // lblZn9
+            // 
+            this.lblZn9.AutoSize = true;
+            this.lblZn9.Location = new System.Drawing.Point(194, 995);
+            this.lblZn9.Name = "lblZn9";
+            this.lblZn9.TabIndex = 0;
+            this.lblZn9.Text = "زمینه 9";
+            // 
+            // txZn10
+            // 
+            this.txZn10.Location = new System.Drawing.Point(308, 1019);
+            this.txZn10.MaxLength = 255;
+            this.txZn10.Name = "txZn10";
+            this.txZn10.Size = new System.Drawing.Size(165, 21);
+            this.txZn10.TabIndex = 74;
+            // 
+            // lblZn10
+            // 
+            this.lblZn10.AutoSize = true;
+            this.lblZn10.Location = new System.Drawing.Point(479, 1022);
+            this.lblZn10.Name = "lblZn10";
+            this.lblZn10.TabIndex = 0;
+            this.lblZn10.Text = "زمینه 10";
+            // 
+            // txZn11
+            // 
+            this.txZn11.Location = new System.Drawing.Point(23, 1019);
+            this.txZn11.MaxLength = 255;
+            this.txZn11.Name = "txZn11";
+            this.txZn11.Size = new System.Drawing.Size(165, 21);
+            this.txZn11.TabIndex = 75;
+            // 
+            // lblZn11
+            // 
+            this.lblZn11.AutoSize = true;
+            this.lblZn11.Location = new System.Drawing.Point(194, 1022);
+            this.lblZn11.Name = "lblZn11";
+            this.lblZn11.TabIndex = 0;
+            this.lblZn11.Text = "زمینه 11";
+            // 
+            // txZn12
+            // 
+            this.txZn12.Location = new System.Drawing.Point(308, 1046);
+            this.txZn12.MaxLength = 255;
+            this.txZn12.Name = "txZn12";
+            this.txZn12.Size = new System.Drawing.Size(165, 21);
+            this.txZn12.TabIndex = 76;
+            // 
+            // lblZn12
+            // 
+            this.lblZn12.AutoSize = true;
+            this.lblZn12.Location = new System.Drawing.Point(479, 1049);
+            this.lblZn12.Name = "lblZn12";
+            this.lblZn12.TabIndex = 0;
+            this.lblZn12.Text = "زمینه 12";
+            // 
+            // txZn13s
+            // 
+            this.txZn13s.Location = new System.Drawing.Point(23, 1046);
+            this.txZn13s.MaxLength = 255;
+            this.txZn13s.Name = "txZn13s";
+            this.txZn13s.Size = new System.Drawing.Size(165, 21);
+            this.txZn13s.TabIndex = 77;
+            // 
+            // lblZn13s
+            // 
+            this.lblZn13s.AutoSize = true;
+            this.lblZn13s.Location = new System.Drawing.Point(194, 1049);
+            this.lblZn13s.Name = "lblZn13s";
+            this.lblZn13s.TabIndex = 0;
+            this.lblZn13s.Text = "زمینه 13";
+            // 
+            // txZn14
+            // 
+            this.txZn14.Location = new System.Drawing.Point(308, 1073);
+            this.txZn14.MaxLength = 255;
+            this.txZn14.Name = "txZn14";
+            this.txZn14.Size = new System.Drawing.Size(165, 21);
+            this.txZn14.TabIndex = 78;
+            // 
+            // lblZn14
+            // 
+            this.lblZn14.AutoSize = true;
+            this.lblZn14.Location = new System.Drawing.Point(479, 1076);
+            this.lblZn14.Name = "lblZn14";
+            this.lblZn14.TabIndex = 0;
+            this.lblZn14.Text = "زمینه 14";
+            // 
+            // txZn15
+            // 
+            this.txZn15.Location = new System.Drawing.Point(23, 1073);
+            this.txZn15.MaxLength = 255;
+            this.txZn15.Name = "txZn15";
+            this.txZn15.Size = new System.Drawing.Size(165, 21);
+            this.txZn15.TabIndex = 79;
+            // 
+            // lblZn15
+            // 
+            this.lblZn15.AutoSize = true;
+            this.lblZn15.Location = new System.Drawing.Point(194, 1076);
+            this.lblZn15.Name = "lblZn15";
+            this.lblZn15.TabIndex = 0;
+            this.lblZn15.Text = "زمینه 15";
+            // 
+            // txZn16
+            // 
+            this.txZn16.Location = new System.Drawing.Point(308, 1100);
+            this.txZn16.MaxLength = 255;
+            this.txZn16.Name = "txZn16";
+            this.txZn16.Size = new System.Drawing.Size(165, 21);
+            this.txZn16.TabIndex = 80;
+            // 
+            // lblZn16
+            // 
+            this.lblZn16.AutoSize = true;
+            this.lblZn16.Location = new System.Drawing.Point(479, 1103);
+            this.lblZn16.Name = "lblZn16";
+            this.lblZn16.TabIndex = 0;
+            this.lblZn16.Text = "زمینه 16";
+            // 
+            // txZn17
+            // 
+            this.txZn17.Location = new System.Drawing.Point(23, 1100);
+            this.txZn17.MaxLength = 255;
+            this.txZn17.Name = "txZn17";
+            this.txZn17.Size = new System.Drawing.Size(165, 21);
+            this.txZn17.TabIndex = 81;
+            // 
+            // lblZn17
+            // 
+            this.lblZn17.AutoSize = true;
+            this.lblZn17.Location = new System.Drawing.Point(194, 1103);
+            this.lblZn17.Name = "lblZn17";
+            this.lblZn17.TabIndex = 0;
+            this.lblZn17.Text = "زمینه 17";
+            // 
+            // txZn18
+            // 
+            this.txZn18.Location = new System.Drawing.Point(308, 1127);
+            this.txZn18.MaxLength = 255;
+            this.txZn18.Name = "txZn18";
+            this.txZn18.Size = new System.Drawing.Size(165, 21);
+            this.txZn18.TabIndex = 82;
+            // 
+            // lblZn18
+            // 
+            this.lblZn18.AutoSize = true;
+            this.lblZn18.Location = new System.Drawing.Point(479, 1130);
+            this.lblZn18.Name = "lblZn18";
+            this.lblZn18.TabIndex = 0;
+            this.lblZn18.Text = "زمینه 18";
+            // 
+            // txEN17
+            // 
+            this.txEN17.Location = new System.Drawing.Point(23, 1127);
+            this.txEN17.MaxLength = 255;
+            this.txEN17.Name = "txEN17";
+            this.txEN17.Size = new System.Drawing.Size(165, 21);
+            this.txEN17.TabIndex = 83;
+            // 
+            // lblEN17
+            // 
+            this.lblEN17.AutoSize = true;
+            this.lblEN17.Location = new System.Drawing.Point(194, 1130);
+            this.lblEN17.Name = "lblEN17";
+            this.lblEN17.TabIndex = 0;
+            this.lblEN17.Text = "نوع";
+            // 
+            // textBox1
+            // 
+            this.textBox1.Location = new System.Drawing.Point(308, 1154);
+            this.textBox1.MaxLength = 255;
+            this.textBox1.Name = "textBox1";
+            this.textBox1.Size = new System.Drawing.Size(165, 21);
+            this.textBox1.TabIndex = 84;
+            // 
+            // lblTextBox1
+            // 
+            this.lblTextBox1.AutoSize = true;
+            this.lblTextBox1.Location = new System.Drawing.Point(479, 1157);
+            this.lblTextBox1.Name = "lblTextBox1";
+            this.lblTextBox1.TabIndex = 0;
+            this.lblTextBox1.Text = "نام کوتاه";
+            // 
+            // texttr5
+            // 
+            this.texttr5.Location = new System.Drawing.Point(23, 1154);
+            this.texttr5.MaxLength = 255;
+            this.texttr5.Name = "texttr5";
+            this.texttr5.Size = new System.Drawing.Size(165, 21);
+            this.texttr5.TabIndex = 85;
+            // 
+            // lblTexttr5
+            // 
+            this.lblTexttr5.AutoSize = true;
+            this.lblTexttr5.Location = new System.Drawing.Point(194, 1157);
+            this.lblTexttr5.Name = "lblTexttr5";
+            this.lblTexttr5.TabIndex = 0;
+            this.lblTexttr5.Text = "شماره واحد";
+            // 
+            // pass_person
+            // 
+            this.pass_person.Location = new System.Drawing.Point(308, 1181);
+            this.pass_person.MaxLength = 255;
+            this.pass_person.Name = "pass_person";
+            this.pass_person.Size = new System.Drawing.Size(165, 21);
+            this.pass_person.TabIndex = 86;
+            // 
+            // lblPassperson
+            // 
+            this.lblPassperson.AutoSize = true;
+            this.lblPassperson.Location = new System.Drawing.Point(479, 1184);
+            this.lblPassperson.Name = "lblPassperson";
+            this.lblPassperson.TabIndex = 0;
+            this.lblPassperson.Text = "شماره کارمند";
+            // 
+            // tbIsPilot
+            // 
+            this.tbIsPilot.Location = new System.Drawing.Point(23, 1181);
+            this.tbIsPilot.MaxLength = 255;
+            this.tbIsPilot.Name = "tbIsPilot";
+            this.tbIsPilot.Size = new System.Drawing.Size(165, 21);
+            this.tbIsPilot.TabIndex = 87;
+            // 
+            // lblIsPilot
+            // 
+            this.lblIsPilot.AutoSize = true;
+            this.lblIsPilot.Location = new System.Drawing.Point(194, 1184);
+            this.lblIsPilot.Name = "lblIsPilot";
+            this.lblIsPilot.TabIndex = 0;
+            this.lblIsPilot.Text = "آزمایشی";
+            // 
+            // tbWorkhistState
+            // 
+            this.tbWorkhistState.Location = new System.Drawing.Point(308, 1208);
+            this.tbWorkhistState.MaxLength = 255;
+            this.tbWorkhistState.Name = "tbWorkhistState";
+            this.tbWorkhistState.Size = new System.Drawing.Size(165, 21);
+            this.tbWorkhistState.TabIndex = 88;
+            // 
+            // lblWorkhistState
+            // 
+            this.lblWorkhistState.AutoSize = true;
+            this.lblWorkhistState.Location = new System.Drawing.Point(479, 1211);
+            this.lblWorkhistState.Name = "lblWorkhistState";
+            this.lblWorkhistState.TabIndex = 0;
+            this.lblWorkhistState.Text = "وضعیت کارمند";
+            // 
+            // tbAp
+            // 
+            this.tbAp.Location = new System.Drawing.Point(23, 1208);
+            this.tbAp.MaxLength = 255;
+            this.tbAp.Name = "tbAp";
+            this.tbAp.Size = new System.Drawing.Size(165, 21);
+            this.tbAp.TabIndex = 89;
+            // 
+            // lblAp
+            // 
+            this.lblAp.AutoSize = true;
+            this.lblAp.Location = new System.Drawing.Point(194, 1211);
+            this.lblAp.Name = "lblAp";
+            this.lblAp.TabIndex = 0;
+            this.lblAp.Text = "مجوز";
+            // 
+            // txB5
+            // 
+            this.txB5.Location = new System.Drawing.Point(308, 1235);
+            this.txB5.MaxLength = 255;
+            this.txB5.Name = "txB5";
+            this.txB5.Size = new System.Drawing.Size(165, 21);
+            this.txB5.TabIndex = 90;
+            // 
+            // lblB5
+            // 
+            this.lblB5.AutoSize = true;
+            this.lblB5.Location = new System.Drawing.Point(479, 1238);
+            this.lblB5.Name = "lblB5";
+            this.lblB5.TabIndex = 0;
+            this.lblB5.Text = "اطلاعات ۵";
+            // 
+            // txB6
+            // 
+            this.txB6.Location = new System.Drawing.Point(23, 1235);
+            this.txB6.MaxLength = 255;
+            this.txB6.Name = "txB6";
+            this.txB6.Size = new System.Drawing.Size(165, 21);
+            this.txB6.TabIndex = 91;
+            // 
+            // lblB6
+            // 
+            this.lblB6.AutoSize = true;
+            this.lblB6.Location = new System.Drawing.Point(194, 1238);
+            this.lblB6.Name = "lblB6";
+            this.lblB6.TabIndex = 0;
+            this.lblB6.Text = "اطلاعات ۶";
+            // 
+            // TxDscChng
+            // 
+            this.TxDscChng.Location = new System.Drawing.Point(308, 1262);
+            this.TxDscChng.MaxLength = 255;
+            this.TxDscChng.Name = "TxDscChng";
+            this.TxDscChng.Size = new System.Drawing.Size(165, 21);
+            this.TxDscChng.TabIndex = 92;
+            // 
+            // lblDscChng
+            // 
+            this.lblDscChng.AutoSize = true;
+            this.lblDscChng.Location = new System.Drawing.Point(479, 1265);
+            this.lblDscChng.Name = "lblDscChng";
+            this.lblDscChng.TabIndex = 0;
+            this.lblDscChng.Text = "شرح تغییرات";
+            // 
+            // txStup
+            // 
+            this.txStup.Location = new System.Drawing.Point(23, 1262);
+            this.txStup.MaxLength = 255;
+            this.txStup.Name = "txStup";
+            this.txStup.Size = new System.Drawing.Size(165, 21);
+            this.txStup.TabIndex = 93;
+            // 
+            // lblStup
+            // 
+            this.lblStup.AutoSize = true;
+            this.lblStup.Location = new System.Drawing.Point(194, 1265);
+            this.lblStup.Name = "lblStup";
+            this.lblStup.TabIndex = 0;
+            this.lblStup.Text = "تنظیم";
+            // 
+            // txB9
+            // 
+            this.txB9.Location = new System.Drawing.Point(308, 1289);
+            this.txB9.MaxLength = 255;
+            this.txB9.Name = "txB9";
+            this.txB9.Size = new System.Drawing.Size(165, 21);
+            this.txB9.TabIndex = 94;
+            // 
+            // lblB9
+            // 
+            this.lblB9.AutoSize = true;
+            this.lblB9.Location = new System.Drawing.Point(479, 1292);
+            this.lblB9.Name = "lblB9";
+            this.lblB9.TabIndex = 0;
+            this.lblB9.Text = "اطلاعات ۹";
+            // 
+            // txB10
+            // 
+            this.txB10.Location = new System.Drawing.Point(23, 1289);
+            this.txB10.MaxLength = 255;
+            this.txB10.Name = "txB10";
+            this.txB10.Size = new System.Drawing.Size(165, 21);
+            this.txB10.TabIndex = 95;
+            // 
+            // lblB10
+            // 
+            this.lblB10.AutoSize = true;
+            this.lblB10.Location = new System.Drawing.Point(194, 1292);
+            this.lblB10.Name = "lblB10";
+            this.lblB10.TabIndex = 0;
+            this.lblB10.Text = "اطلاعات ۱۰";
+            // 
+            // txB11
+            // 
+            this.txB11.Location = new System.Drawing.Point(308, 1316);
+            this.txB11.MaxLength = 255;
+            this.txB11.Name = "txB11";
+            this.txB11.Size = new System.Drawing.Size(165, 21);
+            this.txB11.TabIndex = 96;
+            // 
+            // lblB11
+            // 
+            this.lblB11.AutoSize = true;
+            this.lblB11.Location = new System.Drawing.Point(479, 1319);
+            this.lblB11.Name = "lblB11";
+            this.lblB11.TabIndex = 0;
+            this.lblB11.Text = "اطلاعات ۱۱";
+            // 
+            // txB14
+            // 
+            this.txB14.Location = new System.Drawing.Point(23, 1316);
+            this.txB14.MaxLength = 255;
+            this.txB14.Name = "txB14";
+            this.txB14.Size = new System.Drawing.Size(165, 21);
+            this.txB14.TabIndex = 97;
+            // 
+            // lblB14
+            // 
+            this.lblB14.AutoSize = true;
+            this.lblB14.Location = new System.Drawing.Point(194, 1319);
+            this.lblB14.Name = "lblB14";
+            this.lblB14.TabIndex = 0;
+            this.lblB14.Text = "اطلاعات ۱۴";
+            // 
             // openFileDialog
             // 
             this.openFileDialog.Filter = Protection.StringDecoder.Decode(346546972 ^ 348060040);
@@ -1606,8 +3536,8 @@ namespace TalveBex.Framework
             this.Name = Protection.StringDecoder.Decode(1823214336 ^ 1823805878);
             this.Text = Protection.StringDecoder.Decode(312821437 ^ 314334313);
             this.Load += new System.EventHandler(this.PersonAddForm_Load);
-            this.page1GroupBox.ResumeLayout(false);
-            this.page1GroupBox.PerformLayout();
+            this.GroupLabel2.ResumeLayout(false);
+            this.GroupLabel2.PerformLayout();
             this.mainTabControl.ResumeLayout(false);
             this.page1TabPage.ResumeLayout(false);
             this.page2TabPage.ResumeLayout(false);
@@ -1631,7 +3561,7 @@ namespace TalveBex.Framework
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Button okButton;
         private System.Windows.Forms.Button cancelButton;
-        private System.Windows.Forms.GroupBox page1GroupBox;
+        private System.Windows.Forms.GroupBox GroupLabel2;
         private System.Windows.Forms.Button page1RefreshButton;
         private System.Windows.Forms.Label page1Label1;
         private System.Windows.Forms.TextBox page1TextBox1;
@@ -1642,23 +3572,23 @@ namespace TalveBex.Framework
         private System.Windows.Forms.ComboBox page1ComboBox1;
         private System.Windows.Forms.Label page1Label4;
         private System.Windows.Forms.ComboBox page1ComboBox2;
-        private System.Windows.Forms.ComboBox page1ComboBox3;
+        private System.Windows.Forms.ComboBox CboCardingType;
         private System.Windows.Forms.ComboBox page1ComboBox4;
         private System.Windows.Forms.Label page1Label5;
         private System.Windows.Forms.TextBox page1TextBox4;
-        private System.Windows.Forms.TextBox page1TextBox5;
+        private System.Windows.Forms.TextBox TxtCardNo;
         private System.Windows.Forms.Label page1Label6;
         private System.Windows.Forms.TextBox page1TextBox6;
         private System.Windows.Forms.TextBox page1TextBox7;
         private System.Windows.Forms.TextBox page1TextBox8;
-        private System.Windows.Forms.TextBox page1TextBox9;
+        private System.Windows.Forms.TextBox TxtEmpNo;
         private System.Windows.Forms.Label page1Label7;
         private System.Windows.Forms.Label page1Label8;
         private System.Windows.Forms.Label page1Label9;
-        private System.Windows.Forms.Label page1Label10;
+        private System.Windows.Forms.Label LabEmpNo;
         private System.Windows.Forms.Label page1Label11;
-        private System.Windows.Forms.TextBox page1TextBox10;
-        private System.Windows.Forms.Label page1Label12;
+        private System.Windows.Forms.TextBox PersonName;
+        private System.Windows.Forms.Label LabCardNo;
         private System.Windows.Forms.Label page1Label13;
         private ValdaLor.Controls.ValidatorExtender validatorExtender;
         private ValdaLor.Controls.NumericTextBox page3NumericTextBox;
@@ -1690,7 +3620,7 @@ namespace TalveBex.Framework
         private System.Windows.Forms.Label page2Label7;
         private System.Windows.Forms.Label page2Label8;
         private System.Windows.Forms.TextBox page2TextBox8;
-        private System.Windows.Forms.TextBox page2TextBox9;
+        private System.Windows.Forms.TextBox TxtJobDescription;
         private System.Windows.Forms.Label page2Label9;
         private System.Windows.Forms.Label page2Label10;
         private System.Windows.Forms.TextBox page2TextBox10;
@@ -1749,6 +3679,198 @@ namespace TalveBex.Framework
         private System.Windows.Forms.TextBox page4TextBox5;
         private System.Windows.Forms.Label page4Label13;
         private System.Windows.Forms.Label page4Label14;
+        private System.Windows.Forms.TextBox txtLastname;
+        private System.Windows.Forms.Label lblLastname;
+        private System.Windows.Forms.TextBox txtMother;
+        private System.Windows.Forms.Label lblMother;
+        private System.Windows.Forms.TextBox txtIdNumber;
+        private System.Windows.Forms.Label lblIdNumber;
+        private System.Windows.Forms.TextBox txtBirthCert;
+        private System.Windows.Forms.Label lblBirthCert;
+        private System.Windows.Forms.ComboBox cboShenasname;
+        private System.Windows.Forms.Label lblShenasname;
+        private System.Windows.Forms.TextBox txtBirthDate;
+        private System.Windows.Forms.Label lblBirthDate;
+        private System.Windows.Forms.TextBox txtBirthplace;
+        private System.Windows.Forms.Label lblBirthplace;
+        private System.Windows.Forms.TextBox txtNationalCode;
+        private System.Windows.Forms.Label lblNationalCode;
+        private System.Windows.Forms.TextBox txNationalIDCopy;
+        private System.Windows.Forms.Label lblNationalIDCopy;
+        private System.Windows.Forms.ComboBox cboSex;
+        private System.Windows.Forms.Label lblSex;
+        private System.Windows.Forms.ComboBox cbIsLady;
+        private System.Windows.Forms.Label lblIsLady;
+        private System.Windows.Forms.ComboBox cboMaritalStatus;
+        private System.Windows.Forms.Label lblMaritalStatus;
+        private System.Windows.Forms.ComboBox cboEzdevaj;
+        private System.Windows.Forms.Label lblEzdevaj;
+        private System.Windows.Forms.TextBox TxWife;
+        private System.Windows.Forms.Label lblWife;
+        private System.Windows.Forms.TextBox txtTel;
+        private System.Windows.Forms.Label lblTel;
+        private System.Windows.Forms.TextBox txtMobile;
+        private System.Windows.Forms.Label lblMobile;
+        private System.Windows.Forms.TextBox txtAddress;
+        private System.Windows.Forms.Label lblAddress;
+        private ValdaLor.EasyDateTime CivilDate;
+        private System.Windows.Forms.Label lblCivilDate;
+        private System.Windows.Forms.TextBox txtProccessDate;
+        private System.Windows.Forms.Label lblProccessDate;
+        private System.Windows.Forms.ComboBox cboUnit;
+        private System.Windows.Forms.Label lblUnit;
+        private System.Windows.Forms.ComboBox cboWard;
+        private System.Windows.Forms.Label lblWard;
+        private System.Windows.Forms.ComboBox cboPost;
+        private System.Windows.Forms.Label lblPost;
+        private System.Windows.Forms.ComboBox cboJab;
+        private System.Windows.Forms.Label lblJab;
+        private System.Windows.Forms.ComboBox cboKar;
+        private System.Windows.Forms.Label lblKar;
+        private System.Windows.Forms.ComboBox cboShaghelGroup;
+        private System.Windows.Forms.Label lblShaghelGroup;
+        private System.Windows.Forms.ComboBox cboMaharat;
+        private System.Windows.Forms.Label lblMaharat;
+        private System.Windows.Forms.ComboBox cboNoeEstekhdam;
+        private System.Windows.Forms.Label lblNoeEstekhdam;
+        private System.Windows.Forms.ComboBox cboEmployStyle;
+        private System.Windows.Forms.Label lblEmployStyle;
+        private System.Windows.Forms.ComboBox cboVaziat;
+        private System.Windows.Forms.Label lblVaziat;
+        private System.Windows.Forms.ComboBox choice_work_place_states;
+        private System.Windows.Forms.Label lblChoiceworkplacestates;
+        private System.Windows.Forms.ComboBox cboBranch;
+        private System.Windows.Forms.Label lblBranch;
+        private System.Windows.Forms.ComboBox cboHoze;
+        private System.Windows.Forms.Label lblHoze;
+        private System.Windows.Forms.ComboBox cboMahalKhedmat;
+        private System.Windows.Forms.Label lblMahalKhedmat;
+        private System.Windows.Forms.ComboBox cboSalesChannel;
+        private System.Windows.Forms.Label lblSalesChannel;
+        private System.Windows.Forms.ComboBox cboPersonel;
+        private System.Windows.Forms.Label lblPersonel;
+        private ValdaLor.EasyDateTime txtHireDate;
+        private System.Windows.Forms.Label lblHireDate;
+        private ValdaLor.EasyDateTime mskDateExpired;
+        private System.Windows.Forms.Label lblDateExpired;
+        private ValdaLor.EasyDateTime EndWorkDate;
+        private System.Windows.Forms.Label lblEndWorkDate;
+        private System.Windows.Forms.ComboBox cboSabeghe;
+        private System.Windows.Forms.Label lblSabeghe;
+        private System.Windows.Forms.TextBox txtShomareSabt;
+        private System.Windows.Forms.Label lblEmployer;
+        private System.Windows.Forms.TextBox txtStamp;
+        private System.Windows.Forms.Label lblStamp;
+        private System.Windows.Forms.ComboBox cboNoeMozd;
+        private System.Windows.Forms.Label lblNoeMozd;
+        private System.Windows.Forms.ComboBox cboMashmoul;
+        private System.Windows.Forms.Label lblMashmoul;
+        private System.Windows.Forms.ComboBox cboKosoratMaliat;
+        private System.Windows.Forms.Label lblKosoratMaliat;
+        private System.Windows.Forms.ComboBox cboMazaya;
+        private System.Windows.Forms.Label lblMazaya;
+        private System.Windows.Forms.ComboBox cboMomafiat;
+        private System.Windows.Forms.Label lblMomafiat;
+        private System.Windows.Forms.ComboBox cboTabaeat;
+        private System.Windows.Forms.Label lblTabaeat;
+        private System.Windows.Forms.ComboBox cboTarikhBime;
+        private System.Windows.Forms.Label lblTarikhBime;
+        private System.Windows.Forms.ComboBox cboBimeLevel;
+        private System.Windows.Forms.Label lblBimeLevel;
+        private System.Windows.Forms.ComboBox cboFogheBime;
+        private System.Windows.Forms.Label lblFogheBime;
+        private ValdaLor.EasyDateTime dtpInsuranceEnd;
+        private System.Windows.Forms.Label lblInsuranceEnd;
+        private System.Windows.Forms.ComboBox cboTasahfat;
+        private System.Windows.Forms.Label lblTasahfat;
+        private System.Windows.Forms.ComboBox cboMaghta;
+        private System.Windows.Forms.Label lblMaghta;
+        private System.Windows.Forms.ComboBox cboMadrak;
+        private System.Windows.Forms.Label lblMadrak;
+        private System.Windows.Forms.ComboBox cboReshteh;
+        private System.Windows.Forms.Label lblReshteh;
+        private System.Windows.Forms.ComboBox cboTahsilDate;
+        private System.Windows.Forms.Label lblTahsilDate;
+        private System.Windows.Forms.ComboBox cboVazeEntezamSarbazi;
+        private System.Windows.Forms.Label lblVazeEntezamSarbazi;
+        private System.Windows.Forms.TextBox txDuty;
+        private System.Windows.Forms.Label lblDuty;
+        private System.Windows.Forms.TextBox txWorkDomain;
+        private System.Windows.Forms.Label lblWorkDomain;
+        private System.Windows.Forms.TextBox txMajor;
+        private System.Windows.Forms.Label lblMajor;
+        private System.Windows.Forms.TextBox txJobs;
+        private System.Windows.Forms.Label lblJobs;
+        private System.Windows.Forms.TextBox txEducationLevel;
+        private System.Windows.Forms.Label lblEducationLevel;
+        private System.Windows.Forms.TextBox txEducation;
+        private System.Windows.Forms.Label lblEducation;
+        private System.Windows.Forms.TextBox txZn1;
+        private System.Windows.Forms.Label lblZn1;
+        private System.Windows.Forms.TextBox txZn2;
+        private System.Windows.Forms.Label lblZn2;
+        private System.Windows.Forms.TextBox txZn3;
+        private System.Windows.Forms.Label lblZn3;
+        private System.Windows.Forms.TextBox txZn4;
+        private System.Windows.Forms.Label lblZn4;
+        private System.Windows.Forms.TextBox txZn5;
+        private System.Windows.Forms.Label lblZn5;
+        private System.Windows.Forms.TextBox txZn6;
+        private System.Windows.Forms.Label lblZn6;
+        private System.Windows.Forms.TextBox txZn7;
+        private System.Windows.Forms.Label lblZn7;
+        private System.Windows.Forms.TextBox txZn8;
+        private System.Windows.Forms.Label lblZn8;
+        private System.Windows.Forms.TextBox txZn9;
+        private System.Windows.Forms.Label lblZn9;
+        private System.Windows.Forms.TextBox txZn10;
+        private System.Windows.Forms.Label lblZn10;
+        private System.Windows.Forms.TextBox txZn11;
+        private System.Windows.Forms.Label lblZn11;
+        private System.Windows.Forms.TextBox txZn12;
+        private System.Windows.Forms.Label lblZn12;
+        private System.Windows.Forms.TextBox txZn13s;
+        private System.Windows.Forms.Label lblZn13s;
+        private System.Windows.Forms.TextBox txZn14;
+        private System.Windows.Forms.Label lblZn14;
+        private System.Windows.Forms.TextBox txZn15;
+        private System.Windows.Forms.Label lblZn15;
+        private System.Windows.Forms.TextBox txZn16;
+        private System.Windows.Forms.Label lblZn16;
+        private System.Windows.Forms.TextBox txZn17;
+        private System.Windows.Forms.Label lblZn17;
+        private System.Windows.Forms.TextBox txZn18;
+        private System.Windows.Forms.Label lblZn18;
+        private System.Windows.Forms.TextBox txEN17;
+        private System.Windows.Forms.Label lblEN17;
+        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.Label lblTextBox1;
+        private System.Windows.Forms.TextBox texttr5;
+        private System.Windows.Forms.Label lblTexttr5;
+        private System.Windows.Forms.TextBox pass_person;
+        private System.Windows.Forms.Label lblPassperson;
+        private System.Windows.Forms.TextBox tbIsPilot;
+        private System.Windows.Forms.Label lblIsPilot;
+        private System.Windows.Forms.TextBox tbWorkhistState;
+        private System.Windows.Forms.Label lblWorkhistState;
+        private System.Windows.Forms.TextBox tbAp;
+        private System.Windows.Forms.Label lblAp;
+        private System.Windows.Forms.TextBox txB5;
+        private System.Windows.Forms.Label lblB5;
+        private System.Windows.Forms.TextBox txB6;
+        private System.Windows.Forms.Label lblB6;
+        private System.Windows.Forms.TextBox TxDscChng;
+        private System.Windows.Forms.Label lblDscChng;
+        private System.Windows.Forms.TextBox txStup;
+        private System.Windows.Forms.Label lblStup;
+        private System.Windows.Forms.TextBox txB9;
+        private System.Windows.Forms.Label lblB9;
+        private System.Windows.Forms.TextBox txB10;
+        private System.Windows.Forms.Label lblB10;
+        private System.Windows.Forms.TextBox txB11;
+        private System.Windows.Forms.Label lblB11;
+        private System.Windows.Forms.TextBox txB14;
+        private System.Windows.Forms.Label lblB14;
         private System.Windows.Forms.OpenFileDialog openFileDialog;
         private System.Windows.Forms.ToolTip toolTip;
     }

@@ -99,7 +99,7 @@ namespace TalveBex.Framework
 			}
 			// A fresh number is proposed for every open. Editing overwrites it once the stored row
 			// is read.
-			this.txtProccessDate.Text = Operation.GenerateNumber(Invariant._127449, Invariant._127847, Invariant._127862, Invariant._127874, Constants.FactorPatterns.Member);
+			this.txtProccessDate.Text = TalveBex.Common.SqlHelper.GetNewFactorNumber(Invariant._127449, Invariant._127847, Invariant._127862, Invariant._127874, Constants.FactorPatterns.Member);
 			if (this.ID != 0)
 			{
 				oleDbCommand = new OleDbCommand(Invariant._127476 + this.ID.ToString(), TalveBex.Common.SqlHelper.Connection);
@@ -107,8 +107,8 @@ namespace TalveBex.Framework
                 // The result of Read is ignored. If no row has this id, the first column access
                 // below throws.
                 reader.Read();
-                this.txtNumber.Text = reader[Invariant._127482].ToString();
-                this.txtName.Text = reader[Invariant._127488].ToString();
+                this.TxtEmpNo.Text = reader[Invariant._127482].ToString();
+                this.PersonName.Text = reader[Invariant._127488].ToString();
                 this.txtLastname.Text = reader[Invariant._127493].ToString();
                 this.cboMaharat.Text = reader[Invariant._127918].ToString();
                 this.txtMother.Text = reader[Invariant._086483].ToString();
@@ -177,9 +177,9 @@ namespace TalveBex.Framework
                 // The photo is shown only if a file named from the person id exists under the
                 // photo folder. The existence check and the assigned path are built from separate
                 // string constants.
-                if (File.Exists(Program.PersonPhotoPath + Invariant._128412 + this.ID.ToString() + Invariant._128422))
+                if (File.Exists(AppConstants.ApplicationPath + @"\" + AppConstants.FilesFolder + Invariant._128412 + this.ID.ToString() + Invariant._128422))
 				{
-					this.pcbPhoto.ImageLocation = Program.PersonPhotoPath + Invariant._128452 + this.ID.ToString() + Invariant._128462;
+					this.photoPictureBox.ImageLocation = AppConstants.ApplicationPath + @"\" + AppConstants.FilesFolder + Invariant._128452 + this.ID.ToString() + Invariant._128462;
 				}
 			}
 			TalveBex.Common.SqlHelper.Connection.Close();

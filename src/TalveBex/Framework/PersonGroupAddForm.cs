@@ -1,5 +1,6 @@
 namespace TalveBex.Framework
 {
+    using KrP97TqOQ4wqm3DR1lX;
     using ValdaLor.Classes;
     using ValdaLor.Code;
     using ValdaLor.Controls;

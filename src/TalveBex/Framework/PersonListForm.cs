@@ -269,7 +269,7 @@ namespace TalveBex.Framework
                         DateTime d1 = (DateTime)dr["BirthDate"];
                         if (d1 > ds)
                         {
-                            sa[ci++] = d1.TarikhKamel();
+                            sa[ci++] = d1.ToPersianDate();
                         }
                         else
                         {
@@ -282,7 +282,7 @@ namespace TalveBex.Framework
                         DateTime d2 = (DateTime)dr["IDDate"];
                         if (d2 > ds)
                         {
-                            sa[ci++] = d2.TarikhKamel();
+                            sa[ci++] = d2.ToPersianDate();
                         }
                         else
                         {
@@ -295,7 +295,7 @@ namespace TalveBex.Framework
                         DateTime d3 = (DateTime)dr["CreateDateTime"];
                         if (d3 > ds)
                         {
-                            sa[ci++] = d3.TarikhKamel();
+                            sa[ci++] = d3.ToPersianDate();
                         }
                         else
                         {

@@ -92,13 +92,13 @@ namespace TalveBex.Framework
             string logo = "";
             // A per-definition logo named after DefineId with a .bmp extension takes precedence.
             // Default.png in the same base folder is the fallback.
-            if (System.IO.File.Exists(ValdaLor.Code.Utils.DisplayData.KartablAdress + @"\logo\" + reader["DefineId"].ToString() + ".bmp"))
+            if (System.IO.File.Exists(ValdaLor.Forms.UiHelper.AppPath + @"\logo\" + reader["DefineId"].ToString() + ".bmp"))
             {
-                logo = ValdaLor.Code.Utils.DisplayData.KartablAdress + @"\logo\" + reader["DefineId"].ToString() + ".bmp";
+                logo = ValdaLor.Forms.UiHelper.AppPath + @"\logo\" + reader["DefineId"].ToString() + ".bmp";
             }
             else
             {
-                logo = ValdaLor.Code.Utils.DisplayData.KartablAdress + @"\Default.png";
+                logo = ValdaLor.Forms.UiHelper.AppPath + @"\Default.png";
             }
 
             columns.Add("شناسایی");
@@ -246,7 +246,7 @@ namespace TalveBex.Framework
             TalveBex.Common.SqlHelper.Connection.Close();
             // Assigning DocumentText replaces the previous page entirely, so switching paper size
             // never leaves stale content.
-            this.webBrowser1.DocumentText = ValdaLor.Classes.HtmlTools.CreateDetailsTable(
+            this.webBrowser1.DocumentText = PrintDocuments.ListPrint.BuildItemsHtml(
                 "مشخصات شخص", columns, d, getLogo, logo);
         }
 

@@ -205,7 +205,7 @@ namespace TalveBex.Framework
                 return;
             }
             // هل مستخدم من قبل ؟
-            if (TalveBex.Common.SqlHelper.IsReferenced(DataBase.ShiftListTable, DataBase.ShiftListTable_ShiftID, sID))
+            if (TalveBex.Common.SqlHelper.IsReferenced("ShiftList", "ShiftID", sID))
             {
                 MessageBoxFa.Show("Bu nobat başka yerde kullanılmaktadır", "Nobat slimek", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
@@ -213,7 +213,7 @@ namespace TalveBex.Framework
 
             // A shift still assigned elsewhere is refused as well; all three guards run before the
             // confirmation prompt.
-            if (ShiftTools.IsAssigned(sID))
+            if (TalveBex.Common.SqlHelper.IsDocumentUsed("Timel", "ID", sID))
             {
                 MessageBoxFa.Show("", "Qarta köçürmek", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;

@@ -743,12 +743,27 @@ namespace TalveBex.Insurance
         }
 
         /// <summary>
+        /// The number of persons that have an insurance row for the year and month. The shared
+        /// connection is left as the caller had it.
+        /// </summary>
+        private static int GetAvgPersonnelCount(int year, int month)
+        {
+            bool opened = TalveBex.Common.SqlHelper.OpenIfClosed();
+            OleDbCommand cmd = new OleDbCommand("SELECT COUNT(*) FROM Bimeh WHERE BimehYear = @BimehYear AND BimehMonth = @BimehMonth", TalveBex.Common.SqlHelper.Connection);
+            cmd.Parameters.AddWithValue("@BimehYear", year);
+            cmd.Parameters.AddWithValue("@BimehMonth", month);
+            int count = Convert.ToInt32(cmd.ExecuteScalar());
+            TalveBex.Common.SqlHelper.CloseIf(opened);
+            return count;
+        }
+
+        /// <summary>
         /// Refills the insured count with the average personnel for the chosen year and month
         /// whenever the month changes.
         /// </summary>
         private void cmbMah_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int avg = GeneralLabel.GetAvgPersonnelCount(int.Parse(cmbSal.Text), cmbMah.SelectedIndex + 1);
+            int avg = GetAvgPersonnelCount(int.Parse(cmbSal.Text), cmbMah.SelectedIndex + 1);
             txtTedad.Text = avg.ToString();
         }
 
@@ -1007,7 +1022,7 @@ namespace TalveBex.Insurance
                     }
                     else
                     {
-                        bimehDataStruct.MonthCount = GeneralLabel.GetAvgPersonnelCount(int.Parse(cmbSal.Text), cmbMah.SelectedIndex + 1);
+                        bimehDataStruct.MonthCount = GetAvgPersonnelCount(int.Parse(cmbSal.Text), cmbMah.SelectedIndex + 1);
                     }
                     bimehDataStruct.BimehLastMahTamin = double.Parse(dr["NextBimehTamin"].ToString());
                     bimehDataStruct.BimehLastMahTakmily = double.Parse(dr["NextBimehTakmily"].ToString());

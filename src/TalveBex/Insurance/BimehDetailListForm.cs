@@ -87,7 +87,7 @@ namespace TalveBex.Insurance
         private void BimehDetailListForm_Load( object sender, EventArgs e )
         {
             int fYear = (new PersianCalendar()).GetYear( DateTime.Today );
-            cfYearComboBox.Items.Add( Text_Declaration.All_Persian );
+            cfYearComboBox.Items.Add( "همه" );
             // Offers 31 years, from 20 before the current Persian year to 10 after it. For year
             // 1403 that is 1383 through 1413.
             for ( int i = fYear - 20; i < fYear + 11; i++ )
@@ -96,11 +96,11 @@ namespace TalveBex.Insurance
             cPersonComboBox.SelectedIndex = 0;
             ComboItem ci = new ComboItem();
             ci.Code = 0;
-            ci.Detail = Text_Declaration.All_Persian;
+            ci.Detail = "همه";
             cBimehComboBox.Items.Add( ci );
             // This "All" entry is a plain string, not a ComboItem. GetData only casts this combo's
             // selection when SelectedIndex > 0.
-            cSpecComboBox.Items.Add( Text_Declaration.All_Persian );
+            cSpecComboBox.Items.Add( "همه" );
             Utils.OpenConnection();
             OleDbDataReader dr = new OleDbCommand( "SELECT ID,Name01,Name02,Name03,Name08 FROM Bimeh_Companies Order By Name08 Desc,Name01 " , TalveBex.Common.SqlHelper.Connection ).ExecuteReader();
             while ( dr.Read() )
@@ -109,7 +109,7 @@ namespace TalveBex.Insurance
                 ci.Code = (int)dr["ID"];
                 // Joins the three name fields with the shared separator so the completion combo
                 // can match on any of them.
-                ci.Detail = dr["Name01"].ToString() + Text_Declaration.SepratoreCode + dr["Name02"].ToString() + Text_Declaration.SepratoreCode + dr["Name03"].ToString();
+                ci.Detail = dr["Name01"].ToString() + " - " + dr["Name02"].ToString() + " - " + dr["Name03"].ToString();
                 cBimehComboBox.Items.Add( ci );
             }
             dr.Close();
@@ -205,12 +205,12 @@ namespace TalveBex.Insurance
                 items[i++] = dr["ekrDate"].ToString();
                 // The person ID is zero-padded to six digits and followed by the full name. For
                 // example, ID 42 gives "000042 / " plus the name.
-                items[i++] = int.Parse( dr["PersonID"].ToString() ).ToString( "000000" ) + " / " +Functions.FullPersonName( dr["PersonID"].ToString() );
+                items[i++] = int.Parse( dr["PersonID"].ToString() ).ToString( "000000" ) + " / " +FullPersonName( dr["PersonID"].ToString() );
                 items[i++] = int.Parse( dr["BimehID"].ToString() ).ToString( "0000" );
                 items[i++] = dr["BimehSpecID"].ToString();
                 items[i++] = dr["BimehPayMonth"].ToString();
-                items[i++] = double.Parse( dr["PayAmount"].ToString() ).ToString( ProjectData.StringFormatN0 );
-                items[i++] = double.Parse( dr["BesAmount"].ToString() ).ToString( ProjectData.StringFormatN0 );
+                items[i++] = double.Parse( dr["PayAmount"].ToString() ).ToString( "N0" );
+                items[i++] = double.Parse( dr["BesAmount"].ToString() ).ToString( "N0" );
                 ListViewItem lvi = new ListViewItem( items );
                 // The record ID is kept in Tag. Edit, delete and print all read the record from
                 // here.
@@ -302,7 +302,7 @@ namespace TalveBex.Insurance
                 return;
             // The ID is read before the confirmation dialog opens.
             int mID = (int)fListView.SelectedItems[0].Tag;
-            if ( MessageBoxFa.Show( Text_Declaration.DeleteRow_Question , Text_Declaration.WindowsTitle , MessageBoxFaButtons.YesNo , MessageBoxFaIcon.Information )==MBFDialogResult.Yes )
+            if ( MessageBoxFa.Show( "آیا با حذف ردیف انتخاب شده موافقید؟" , "حذف" , MessageBoxFaButtons.YesNo , MessageBoxFaIcon.Information )==MBFDialogResult.Yes )
             {
                 Utils.OpenConnection();
                 new OleDbCommand( "Delete From HR_Bimeh Where ID=" + mID.ToString() , TalveBex.Common.SqlHelper.Connection ).ExecuteNonQuery();
@@ -359,14 +359,14 @@ namespace TalveBex.Insurance
         private void FindInList()
         {
             fListView.Items.Clear();
-            string find = Functions.ChrW( sTextToolStripTextBox.Text );
+            string find = Utilities.DateTools.NormalizeText( sTextToolStripTextBox.Text );
             if ( string.IsNullOrEmpty( find ) )
                 fListView.Items.AddRange( _keeper.ToArray() );
             else
             {
                 foreach ( ListViewItem lvi in _keeper )
                     for ( int i = 0 ; i < lvi.SubItems.Count ; i++ )
-                        if ( Functions.ChrW( lvi.SubItems[i].Text ).Contains( find ) )
+                        if ( Utilities.DateTools.NormalizeText( lvi.SubItems[i].Text ).Contains( find ) )
                         {
                             fListView.Items.Add( lvi );
                             break;
@@ -825,6 +825,20 @@ namespace TalveBex.Insurance
             {
                 return Detail;
             }
+        }
+    
+        /// <summary>
+        /// The person's name and family name, read while the list's reader stays open on the
+        /// shared connection.
+        /// </summary>
+        private static string FullPersonName( string personID )
+        {
+            OleDbCommand cmd = new OleDbCommand( "SELECT PersonName, PersonFamily FROM Person WHERE PersonID = @PersonID" , TalveBex.Common.SqlHelper.Connection );
+            cmd.Parameters.AddWithValue( "@PersonID" , int.Parse( personID ) );
+            OleDbDataReader r = cmd.ExecuteReader();
+            string name = r.Read() ? ( r["PersonName"].ToString() + " " + r["PersonFamily"].ToString() ).Trim() : "";
+            r.Close();
+            return name;
         }
     }
 }

@@ -77,7 +77,7 @@ namespace TalveBex.Insurance
                     this.TbUserName.Text = dr["UserName"].ToString();
                     // BeginBagDate is converted from the Gregorian to the Shamsi calendar only for
                     // display.
-                    this.TbDownLoadDateN.Text = BaseClass.miladiTOShamsi(dr["BeginBagDate"].ToString());
+                    this.TbDownLoadDateN.Text = Utilities.DateTools.ToPersianDateString(DateTime.Parse(dr["BeginBagDate"].ToString()));
                     // The day count is shown as at least two digits, for example "09". A value
                     // that is not an integer throws FormatException.
                     this.TbTedadRooziDarMahN.Text = int.Parse(dr["TedadRooz"].ToString()).ToString("00");
@@ -492,9 +492,9 @@ namespace TalveBex.Insurance
                 else frThs.Add(drFrTh["MoafiatDarmani"].ToString());
                 // Substring(2) drops the first two characters of the converted date string. The
                 // result has to be at least two characters long.
-                if ((DateTime) drFrTh["PCardDate"] > temp) frThs.Add(BaseClass.MiladiDateToShamsiDate((DateTime) drFrTh["PCardDate"]).Substring(2));
+                if ((DateTime) drFrTh["PCardDate"] > temp) frThs.Add(Utilities.DateTools.ToPersianDateString((DateTime) drFrTh["PCardDate"]).Substring(2));
                 else frThs.Add("");
-                if ((DateTime) drFrTh["BeginAsnaf"] > temp) frThs.Add(BaseClass.MiladiDateToShamsiDate((DateTime) drFrTh["BeginAsnaf"]).Substring(2));
+                if ((DateTime) drFrTh["BeginAsnaf"] > temp) frThs.Add(Utilities.DateTools.ToPersianDateString((DateTime) drFrTh["BeginAsnaf"]).Substring(2));
                 else frThs.Add("");
                 frThs.Add(drFrTh["Zoj"].ToString());
                 frThs.Add(drFrTh["ChildCount"].ToString());
@@ -505,7 +505,7 @@ namespace TalveBex.Insurance
                 frThs.Add(drFrTh["MaazarCount"].ToString());
                 frThs.Add("0");
                 frThs.Add(drFrTh["ForoshCode"].ToString());
-                if ((DateTime) drFrTh["DCardDate"] > temp) frThs.Add(BaseClass.MiladiDateToShamsiDate((DateTime) drFrTh["DCardDate"]).Substring(2));
+                if ((DateTime) drFrTh["DCardDate"] > temp) frThs.Add(Utilities.DateTools.ToPersianDateString((DateTime) drFrTh["DCardDate"]).Substring(2));
                 else frThs.Add("");
                 if (drFrTh["BimehEndDate"].ToString().Length > 10) frThs.Add(drFrTh["BimehEndDate"].ToString().Substring(0, 10));
                 else frThs.Add(drFrTh["BimehEndDate"].ToString());
@@ -547,15 +547,15 @@ namespace TalveBex.Insurance
                 if (drFrTh["StrAddress"].ToString().Length > 100) frThs.Add(drFrTh["StrAddress"].ToString().Substring(0, 100));
                 else frThs.Add(drFrTh["StrAddress"].ToString());
                 frThs.Add("0");
-                if ((DateTime) drFrTh["DCardDate"] > temp) frThs.Add(BaseClass.MiladiDateToShamsiDate((DateTime) drFrTh["DCardDate"]).Substring(2));
+                if ((DateTime) drFrTh["DCardDate"] > temp) frThs.Add(Utilities.DateTools.ToPersianDateString((DateTime) drFrTh["DCardDate"]).Substring(2));
                 else frThs.Add("");
                 frThs.Add(drFrTh["VaziatTahsili"].ToString());
                 frThs.Add(drFrTh["VaziatTaahol"].ToString());
                 if (drFrTh["MoafiatDarmani"].ToString().Length > 100) frThs.Add(drFrTh["MoafiatDarmani"].ToString().Substring(0, 100));
                 else frThs.Add(drFrTh["MoafiatDarmani"].ToString());
-                if ((DateTime) drFrTh["PCardDate"] > temp) frThs.Add(BaseClass.MiladiDateToShamsiDate((DateTime) drFrTh["PCardDate"]).Substring(2));
+                if ((DateTime) drFrTh["PCardDate"] > temp) frThs.Add(Utilities.DateTools.ToPersianDateString((DateTime) drFrTh["PCardDate"]).Substring(2));
                 else frThs.Add("");
-                if ((DateTime) drFrTh["BeginAsnaf"] > temp) frThs.Add(BaseClass.MiladiDateToShamsiDate((DateTime) drFrTh["BeginAsnaf"]).Substring(2));
+                if ((DateTime) drFrTh["BeginAsnaf"] > temp) frThs.Add(Utilities.DateTools.ToPersianDateString((DateTime) drFrTh["BeginAsnaf"]).Substring(2));
                 else frThs.Add("");
                 frThs.Add(drFrTh["Zoj"].ToString());
                 frThs.Add(drFrTh["ChildCount"].ToString());

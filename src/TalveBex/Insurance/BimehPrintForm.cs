@@ -163,7 +163,7 @@ namespace TalveBex.Insurance {
             // leaves the connection open.
             dr1.Close();
             TalveBex.Common.SqlHelper.Connection.Close();
-            webBrowser.DocumentText = PrintStr.RadBimehChapPersonalsiHtmlOZH("report", clause1, item, value, isCenter, 16);
+            webBrowser.DocumentText = BimehHtml("report", clause1, item, value, isCenter, 16);
         }
 
         /// <summary>
@@ -256,7 +256,7 @@ namespace TalveBex.Insurance {
             clause1 = dr1["CompanyNumber"].ToString() + "/" + PersianDate.Format(dr1["BimehDate"].ToString()) + "/" + dr1["ContractNumber"].ToString() + "/";
             dr1.Close();
             TalveBex.Common.SqlHelper.Connection.Close();
-            webBrowser.DocumentText = PrintStr.RadBimehChapGroupieHtmlOZH("report", clause1, item, value, isCenter, 17);
+            webBrowser.DocumentText = BimehHtml("report", clause1, item, value, isCenter, 17);
         }
 
         private void btnPrint_Click(object sender, EventArgs e) {
@@ -414,6 +414,21 @@ namespace TalveBex.Insurance {
             this.toolStrip.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
+        }
+    
+        /// <summary>
+        /// The policy page: the clause line over a two-column table of titles and values, right
+        /// to left, centred or set to the right edge, in the given font size.
+        /// </summary>
+        private static string BimehHtml(string title, string clause, List<string> items, List<string> values, bool isCenter, int fontSize)
+        {
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            sb.Append("<html><head><title>" + title + "</title></head><body dir=\"rtl\" style=\"font-family:Tahoma;font-size:" + fontSize + "px\">");
+            sb.Append("<div align=\"" + (isCenter ? "center" : "right") + "\"><p>" + clause + "</p><table border=\"1\" cellspacing=\"0\" cellpadding=\"4\">");
+            for (int i = 0; i < items.Count; i++)
+                sb.Append("<tr><td>" + items[i] + "</td><td>" + values[i] + "</td></tr>");
+            sb.Append("</table></div></body></html>");
+            return sb.ToString();
         }
     }
 }

@@ -31,7 +31,7 @@ namespace TalveBex.Loan
 
             // The defer action exists only on server installs. The Ctrl+S shortcut in
             // LoanDetailListForm_KeyDown checks the same setting.
-            if (Program.Settings.InstallType != FrameType.clsServer)
+            if (TalveBex.Common.SqlHelper.IsNetwork)
             {
                 this.delayButton.Visible = false;
             }
@@ -195,7 +195,7 @@ namespace TalveBex.Loan
                 strmid[0] = r["LoanNo"].ToString();
                 strmid[1] = r["LoanType"].ToString();
                 strmid[2] = Utils.ToNumberStringList((double.Parse(r["Debtor"].ToString())), true);
-                strmid[3] = Converter.Instance.FormatDate(DateTime.Parse(r["LoanDate"].ToString()));
+                strmid[3] = Utilities.DateTools.ToDisplayDate(DateTime.Parse(r["LoanDate"].ToString()));
                 // Status is decided in order. It starts as the due text and becomes overdue if
                 // LoanDate is before today. A non-empty PayDate then overrides both, and YesNo
                 // chooses between the two paid texts.
@@ -212,7 +212,7 @@ namespace TalveBex.Loan
                         strmid[4] = "چشم‌پوشی شده";
                     }
                     strmid[5] = r["ManDoc"].ToString();
-                    strmid[6] = Converter.Instance.FormatDate(DateTime.Parse(r["PayDate"].ToString()));
+                    strmid[6] = Utilities.DateTools.ToDisplayDate(DateTime.Parse(r["PayDate"].ToString()));
                     strmid[7] = Utils.ToNumberStringList((double.Parse(r["Paid"].ToString())), true);
                     strmid[8] = Utils.ToNumberStringList((double.Parse(r["Judgment"].ToString())), true);
                     // Only paid rows add to the second total, using their Judgment value. Every
@@ -448,7 +448,7 @@ namespace TalveBex.Loan
                         this.collectButton_Click(a, c);
                     }
                 }
-                else if (c.Control && c.KeyCode == Keys.S && Program.Settings.InstallType == FrameType.clsServer)
+                else if (c.Control && c.KeyCode == Keys.S && !TalveBex.Common.SqlHelper.IsNetwork)
                 {
                     if (this.loanDetailListView.SelectedItems[0].SubItems[4].Text == "وصول وام" || this.loanDetailListView.SelectedItems[0].SubItems[4].Text == "وقت گذشته")
                     {
@@ -491,7 +491,7 @@ namespace TalveBex.Loan
         {
             // Section 23 is the template used for paid rows. For unpaid rows it is replaced inside
             // the loop: 58 when LoanDate is past, 57 otherwise.
-            SMSSection s = Array.Find(Program.Settings.SmsSections, delegate (SMSSection sms) { return sms.ID == 23; });
+            SMSSection s = Array.Find(TalveBex.AppConstants.SmsSections, delegate (SMSSection sms) { return sms.ID == 23; });
             this.smsMessages.Clear();
             string t = "";
             // This builds "d.LDID=x OR" for each selected row, and the Substring removes the last
@@ -514,27 +514,27 @@ namespace TalveBex.Loan
                 {
                     if (DateTime.Parse(r["LoanDate"].ToString()) < DateTime.Today)
                     {
-                        s = Array.Find(Program.Settings.SmsSections, delegate (SMSSection sms) { return sms.ID == 58; });
+                        s = Array.Find(TalveBex.AppConstants.SmsSections, delegate (SMSSection sms) { return sms.ID == 58; });
                     }
                     else
                     {
-                        s = Array.Find(Program.Settings.SmsSections, delegate (SMSSection sms) { return sms.ID == 57; });
+                        s = Array.Find(TalveBex.AppConstants.SmsSections, delegate (SMSSection sms) { return sms.ID == 57; });
                     }
                 }
                 string t2 = s.Text;
                 t2 = t2.Replace("[FirstName]", r["FirstName"].ToString());
                 t2 = t2.Replace("[LastName]", r["LastName"].ToString());
                 t2 = t2.Replace("[ISAmount]", r["ISAmount"].ToString());
-                t2 = t2.Replace("[LoanDate]", Converter.Instance.FormatDate((DateTime)r["LoanDate"]));
+                t2 = t2.Replace("[LoanDate]", Utilities.DateTools.ToDisplayDate((DateTime)r["LoanDate"]));
                 t2 = t2.Replace("[Debtor]", r["Debtor"].ToString());
                 t2 = t2.Replace("[LoanType]", r["LoanType"].ToString());
                 t2 = t2.Replace("[Amount]", r["Amount"].ToString());
                 // [Judgment] is first replaced with today's date. For paid rows, the later replace
                 // then finds no placeholder left.
-                t2 = t2.Replace("[Judgment]", Converter.Instance.FormatDate(DateTime.Today));
+                t2 = t2.Replace("[Judgment]", Utilities.DateTools.ToDisplayDate(DateTime.Today));
                 if (r["PayDate"].ToString() != "")
                 {
-                    t2 = t2.Replace("[PayDate]", Converter.Instance.FormatDate((DateTime)r["PayDate"]));
+                    t2 = t2.Replace("[PayDate]", Utilities.DateTools.ToDisplayDate((DateTime)r["PayDate"]));
                     t2 = t2.Replace("[Judgment]", r["Judgment"].ToString());
                 }
                 // Each message is keyed by the trimmed Mobile1 value and the LoanDate text. The
@@ -635,10 +635,10 @@ namespace TalveBex.Loan
                         DateTime dt = (DateTime)r["LoanDate"];
                         r.Close();
                         // The stored date is rebuilt from only the year and month of LoanDate,
-                        // taken in the Converter calendar. The day of the month is dropped.
-                        int ty = Converter.Instance.GetYear(dt);
-                        int tm = Converter.Instance.GetMonth(dt);
-                        DateTime ds = Converter.Instance.FromYearMonth(ty, tm);
+                        // taken in the Persian calendar. The day of the month is dropped.
+                        int ty = Utilities.DateTools.GetPersianYear(dt);
+                        int tm = Utilities.DateTools.GetPersianMonth(dt);
+                        DateTime ds = Utilities.DateTools.GetPersianMonthFirstDay(ty, tm);
                         // Parameter order must match the placeholders, for the same positional
                         // binding reason as in collectButton_Click.
                         OleDbCommand c1 = new OleDbCommand("UPDATE [LoanDetail] SET [DelayDate]=@d,[UID]=@u WHERE [LDID]=@l", TalveBex.Common.SqlHelper.Connection);
@@ -681,7 +681,7 @@ namespace TalveBex.Loan
         private void FilterList()
         {
             loanDetailListView.Items.Clear();
-            string searchText = Converter.Instance.NormalizeText(this.searchTextBox.Text);
+            string searchText = Utilities.DateTools.NormalizeText(this.searchTextBox.Text);
             if (string.IsNullOrEmpty(searchText))
             {
                 // An empty search shows every cached row. The same ListViewItem instances are
@@ -694,7 +694,7 @@ namespace TalveBex.Loan
                 {
                     for (int j = 0; j < lvi.SubItems.Count; j++)
                     {
-                        if (Converter.Instance.NormalizeText(lvi.SubItems[j].Text).Contains(searchText))
+                        if (Utilities.DateTools.NormalizeText(lvi.SubItems[j].Text).Contains(searchText))
                         {
                             this.loanDetailListView.Items.Add(lvi);
                             break;

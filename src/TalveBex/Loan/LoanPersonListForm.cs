@@ -105,7 +105,7 @@ namespace TalveBex.Loan
             tseFirstDate.Value = DateTime.Today.AddMonths(-1);
             tseSecondDate.Value = DateTime.Today;
 
-            if (Utils.DisplayData.DateLanguage == DateLanguages.Miladi)
+            if (Utils.DisplayData.DateLanguage == 1)
             {
                 tseFirstDate.UsePersianFormat = false;
                 tseSecondDate.UsePersianFormat = false;
@@ -118,7 +118,7 @@ namespace TalveBex.Loan
 
             string strPers = "";
             // When persons are separated by type, only persons with state 2 are offered.
-            if (Utils.DisplayData.PersonSeparation == PersonSeparations.Type)
+            if (Utils.DisplayData.PersonSeparation == ValdaLor.Classes.Constants.PersonSeparationModes.Specified)
                 strPers = $"Where {TranslateTable.ckState} = 2";
 
             // The "all" entry sits at index 0 with m_state 0. SetView treats index 0 as no filter.
@@ -135,7 +135,7 @@ namespace TalveBex.Loan
                 p.m_FullName = dr[TranslateTable.ckFullName].ToString();
                 // The mobile number is appended to the name only when that display option is on
                 // and the number is not empty.
-                if ((Utils.DisplayData.ShowMobile == ShowMobile.Show) && (dr[TranslateTable.ckMobile].ToString() != ""))
+                if ((Utils.DisplayData.ShowMobile == 2) && (dr[TranslateTable.ckMobile].ToString() != ""))
                     p.m_FullName = p.m_FullName + " - " + dr[TranslateTable.ckMobile].ToString();
 
                 tscPerson.Items.Add(p);
@@ -260,7 +260,7 @@ order by {TranslateTable.ckState}, {TranslateTable.ckDate}, {TranslateTable.ckSt
                 list[j++] = dr1[TranslateTable.ckFullName].ToString();
                 list[j++] = dr1[TranslateTable.ckFullName + "1"].ToString();
                 list[j++] = dr1[TranslateTable.ckMobile].ToString();
-                list[j++] = ToolTool.ToShamsi(DateTime.Parse(dr1[TranslateTable.ckDate].ToString()));
+                list[j++] = Utilities.DateTools.ToPersianDateString(DateTime.Parse(dr1[TranslateTable.ckDate].ToString()));
 
                 list[j++] = double.Parse(dr1[TranslateTable.ckNumber].ToString()).ToString();
                 list[j++] = Utils.ToNumberStringList(double.Parse(dr1[TranslateTable.ckAmountToBePaid].ToString()), true);
@@ -268,7 +268,7 @@ order by {TranslateTable.ckState}, {TranslateTable.ckDate}, {TranslateTable.ckSt
                 list[j++] = Utils.ToNumberStringList(double.Parse(dr1[TranslateTable.ckRemainder].ToString()), true);
 
                 list[j++] = double.Parse(dr1[TranslateTable.ckNumberOfInstallments].ToString()).ToString();
-                list[j++] = ToolTool.ToShamsi(DateTime.Parse(dr1[TranslateTable.ckFirstPayment].ToString()));
+                list[j++] = Utilities.DateTools.ToPersianDateString(DateTime.Parse(dr1[TranslateTable.ckFirstPayment].ToString()));
                 list[j++] = dr1[TranslateTable.ckDescription].ToString();
                 list[j++] = Utils.ToNumberStringList(double.Parse(dr1[TranslateTable.ckTotalAmount].ToString()), true);
                 list[j++] = Utils.ToNumberStringList(double.Parse(dr1[TranslateTable.ckExtraExpense].ToString()), true);
@@ -397,7 +397,7 @@ order by {TranslateTable.ckState}, {TranslateTable.ckDate}, {TranslateTable.ckSt
             if (!string.IsNullOrEmpty(tstSearch.Text))
                 Search();
 
-            if (Utils.DisplayData.AutoSizeList != ShowAutoSizeList.DoNotShow)
+            if (Utils.DisplayData.AutoSizeList != 2)
                 ControlTools.ListAutoSizeColumns(liItems);
         }
 
@@ -545,7 +545,7 @@ order by {TranslateTable.ckState}, {TranslateTable.ckDate}, {TranslateTable.ckSt
         {
             // The template is the SMS section with ID 22. Each placeholder word is replaced with
             // the loan's field values.
-            SMSSection smail = Array.Find(Settings.Default.SMSSection, s => s.ID == 22);
+            SMSSection smail = Array.Find(TalveBex.AppConstants.SmsSections, s => s.ID == 22);
 
             m_smsMessages.Clear();
 
@@ -569,15 +569,15 @@ order by {TranslateTable.ckState}, {TranslateTable.ckDate}, {TranslateTable.ckSt
                 text2 = text2.Replace(@"نام", dr[TranslateTable.ckFullName].ToString());
                 text2 = text2.Replace(@"سریال", dr[TranslateTable.ckSerial].ToString());
                 text2 = text2.Replace(@"شماره", dr[TranslateTable.ckNumber].ToString());
-                text2 = text2.Replace(@"تاریخ", ToolTool.ToShamsi((DateTime)dr[TranslateTable.ckDate]));
+                text2 = text2.Replace(@"تاریخ", Utilities.DateTools.ToPersianDateString((DateTime)dr[TranslateTable.ckDate]));
                 text2 = text2.Replace(@"مبلغ", dr[TranslateTable.ckTotalAmount].ToString());
                 text2 = text2.Replace(@"اقساط", dr[TranslateTable.ckNumberOfInstallments].ToString());
-                text2 = text2.Replace(@"تاریخ", ToolTool.ToShamsi((DateTime)dr[TranslateTable.ckFirstPayment]));
+                text2 = text2.Replace(@"تاریخ", Utilities.DateTools.ToPersianDateString((DateTime)dr[TranslateTable.ckFirstPayment]));
                 text2 = text2.Replace(@"مبلغ", dr[TranslateTable.ckInstallmentAmount].ToString());
                 text2 = text2.Replace(@"توضیحات", dr[TranslateTable.ckDescription].ToString());
 
                 // "Today" is always filled with the current date in Shamsi form.
-                text2 = text2.Replace(@"امروز", ToolTool.ToShamsi(DateTime.Today));
+                text2 = text2.Replace(@"امروز", Utilities.DateTools.ToPersianDateString(DateTime.Today));
 
                 m_smsMessages.Add(new SMSMessage(dr[TranslateTable.ckID].ToString().Trim(), dr[TranslateTable.ckMobile].ToString(), text2));
             }
@@ -622,7 +622,7 @@ order by {TranslateTable.ckState}, {TranslateTable.ckDate}, {TranslateTable.ckSt
         {
             liItems.Items.Clear();
 
-            var strKey = ToolTool.DecompileString(tstSearch.Text);
+            var strKey = Utilities.DateTools.NormalizeText(tstSearch.Text);
             if (string.IsNullOrEmpty(strKey))
             {
                 liItems.Items.AddRange(m_allItems.ToArray());
@@ -633,7 +633,7 @@ order by {TranslateTable.ckState}, {TranslateTable.ckDate}, {TranslateTable.ckSt
                 {
                     for (var i = 0; i < li.SubItems.Count; i++)
                     {
-                        if (ToolTool.DecompileString(li.SubItems[i].Text).Contains(strKey))
+                        if (Utilities.DateTools.NormalizeText(li.SubItems[i].Text).Contains(strKey))
                         {
                             liItems.Items.Add(li);
                             break;

@@ -92,7 +92,7 @@ namespace TalveBex.Manufacturing
 			}
 			// In the Inventory edition the report button stays hidden even when the user has view
 			// access to it.
-			if (Init.Config.Software == Constants.Softwares.Inventory)
+			if (TalveBex.AppConstants.Software == Constants.Softwares.Inventory)
 			{
 				btnReport.Enabled = false;
 				btnReport.Visible = false;
@@ -147,7 +147,7 @@ namespace TalveBex.Manufacturing
 				string[] arr = new string[LvList.Columns.Count];
 				arr[cnt++] = reader[StringDecoder.Get(1540336)].ToString();
 				arr[cnt++] = reader[StringDecoder.Get(1540366)].ToString();
-				arr[cnt++] = CommonMethods.GetDateString(DateTime.Parse(reader[StringDecoder.Get(1359958)].ToString()));
+				arr[cnt++] = Utilities.DateTools.ToPersianDateString(DateTime.Parse(reader[StringDecoder.Get(1359958)].ToString()));
 				arr[cnt++] = reader[StringDecoder.Get(1139986)].ToString();
 				arr[cnt++] = reader[StringDecoder.Get(23788)].ToString();
 				arr[cnt++] = reader[StringDecoder.Get(633206)].ToString();
@@ -229,7 +229,7 @@ namespace TalveBex.Manufacturing
 			TalveBex.Common.SqlHelper.Connection.Open();
 			// Editing is allowed only when this per-record check returns true. Otherwise a message
 			// is shown and no form opens. Copy uses the same check.
-			bool Check = (bool)DbManager.GetCellValue(StringDecoder.Get(1546678) + id.ToString());
+			bool Check = (bool)TalveBex.Common.SqlHelper.ExecuteScalar(StringDecoder.Get(1546678) + id.ToString());
 			TalveBex.Common.SqlHelper.Connection.Close();
 			//---
 			if (Check == false)
@@ -332,7 +332,7 @@ namespace TalveBex.Manufacturing
 			int pid = (int)LvList.SelectedItems[0].Tag;
 			//---
 			TalveBex.Common.SqlHelper.Connection.Open();
-			bool Check = (bool)DbManager.GetCellValue(StringDecoder.Get(1546678) + pid.ToString());
+			bool Check = (bool)TalveBex.Common.SqlHelper.ExecuteScalar(StringDecoder.Get(1546678) + pid.ToString());
 			TalveBex.Common.SqlHelper.Connection.Close();
 			//---
 			if (Check == false)
@@ -369,7 +369,7 @@ namespace TalveBex.Manufacturing
 		{
 			this.LvList.Items.Clear();
 
-			string key = CommonMethods.GetKey(this.txtKeyword.Text);
+			string key = Utilities.DateTools.NormalizeText(this.txtKeyword.Text);
 
 			// Both the keyword and each cell go through GetKey, so the match ignores whatever
 			// GetKey normalises. An empty key shows every loaded row.
@@ -380,7 +380,7 @@ namespace TalveBex.Manufacturing
 				foreach (ListViewItem item in Items)
 				{
 					for (int ii = 0; ii < item.SubItems.Count; ii++)
-						if (CommonMethods.GetKey(item.SubItems[ii].Text).Contains(key))
+						if (Utilities.DateTools.NormalizeText(item.SubItems[ii].Text).Contains(key))
 						{
 							this.LvList.Items.Add(item);
 							break;

@@ -143,7 +143,7 @@ namespace TalveBex.Products
             }
 
             // Runs before anything is written, so whatever it checks comes first.
-            ADODBClient.ADODBClient.ProgramCheck(ADODBClient.ADODBClient.ProgramCheckType.CreateSerial, true);
+            ValdaLor.Classes.ActivityLog.Register(ValdaLor.Classes.ActivityType.CreateSerial, true);
             POSDITEM selmajor = (POSDITEM)this.cmbMajor.SelectedItem;
             POSDITEM selctg = (POSDITEM)this.cmbCategory.SelectedItem;
             UnitSerialMK(selmajor.category_id, selctg.category_id);
@@ -429,7 +429,7 @@ namespace TalveBex.Products
                 return;
             }
 
-            ADODBClient.ADODBClient.ProgramCheck(ADODBClient.ADODBClient.ProgramCheckType.CreateSerial, true);
+            ValdaLor.Classes.ActivityLog.Register(ValdaLor.Classes.ActivityType.CreateSerial, true);
             POSDITEM selmajor = (POSDITEM)this.cmbMajor.SelectedItem;
             POSDITEM selctg = (POSDITEM)this.cmbCategory.SelectedItem;
             SettingPortValue(selmajor.category_id, selctg.category_id);

@@ -169,7 +169,7 @@ namespace TalveBex.Products
             }
             // In Add mode the code is cleared after loading, so any fields read from an existing
             // record stay filled in. The quantity field is reset to the computed default.
-            if (MElFWqoIRkZ == Program.Vocab.Add)
+            if (!editMode)
             {
                 groupId = 0;
                 txtPrecise.Text = code.ToString();

@@ -560,7 +560,7 @@ namespace TalveBex.Products
 			if (!Access.HasAccess(AccessRules.Delete, true))
 				return;
 			int ID = (int)lv_pro.SelectedItems[0].Tag;
-			if (!Warning.CanDeleteProduct(ID))
+			if (!DeleteChecks.CanDeleteFourth(ID))
 				return;
 			if (MessageBoxFa.Show("آیا مطمئن به حذف آیتم انتخاب شده هستید؟", "حذف اطلاعات", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.Yes)
 			{
@@ -592,7 +592,7 @@ namespace TalveBex.Products
 			if (!Access.HasAccess(AccessRules.Edit, true))
 				return;
 			int ID = (int)lv_pro.SelectedItems[0].Tag;
-            ProductAddForm frm = new ProductAddForm(ID, SubCategoryID, subCat, cat,false,"");
+            ProductAddForm frm = new ProductAddForm(ID, SubCategoryID, subCat, cat,true,"");
 			if (frm.ShowDialog() == DialogResult.OK)
             {
 				RefreshItem(ID);
@@ -1075,7 +1075,7 @@ namespace TalveBex.Products
 			if (!Access.HasAccess(AccessRules.Add | AccessRules.Edit, true))
 				return;
 			// Prices can change in bulk, so the whole tree and list are reloaded afterwards.
-			ProductPriceTools.ChangePricesFromExcel();
+			ExcelImport.ExcelImportLauncher.OpenImportWizard();
 			SearchData(false);
 		}
 		private void tbtn_PricePurchase_Click(object sender, EventArgs e)

@@ -128,7 +128,7 @@ namespace TalveBex.Products
             }
 
             //Check User Access
-            UserAccess access = UserAccess.GetFromTag(ConfigurationManager.ServiceTag);
+            UserAccess access = UserAccess.GetFromTag("ServiceList");
             // Users without Add rights cannot create new units from this dialog. They can still
             // pick an existing unit.
             if (!access.HasAccess(AccessRules.Add, false))
@@ -403,7 +403,7 @@ namespace TalveBex.Products
                 }
                 // Names are compared after trimming. The current serviceId is passed in so editing
                 // a service does not collide with its own name.
-                if (Database.IsUsed(Software.Software.ServiceTable, Software.Software.NameField, textBoxName.Text.Trim(), Software.Software.NameField, Software.Software.ServiceTable, Software.Software.NameField, serviceId) == true)
+                if (TalveBex.Common.SqlHelper.Exists(Software.Software.ServiceTable, Software.Software.NameField, textBoxName.Text.Trim(), Software.Software.KeyField, serviceId) == true)
                 {
                     e.ErrorString = "این عنوان خدمت قبلا ثبت شده است.";
                     e.ValidateOK = false;
@@ -481,7 +481,7 @@ namespace TalveBex.Products
                 // table for another record.
                 if (textBoxCode.Text.Trim() != "")
                 {
-                    if (Database.IsUsedIn(Software.Software.SerialTable, Software.Software.SerialField, textBoxCode.Text.Trim(), Software.Software.SerialField, serviceId))
+                    if (TalveBex.Common.SqlHelper.Exists(Software.Software.SerialTable, Software.Software.SerialField, textBoxCode.Text.Trim(), Software.Software.KeyField, serviceId))
                     {
                         e.ErrorString = "این سریال توسط کالای دیگری استفاده شده است.";
                         e.ValidateOK = false;
@@ -500,7 +500,7 @@ namespace TalveBex.Products
                     e.PerformDefault = false;
                     if (textBoxProductCode.Text.Trim() != "")
                     {
-                        if (Database.IsUsedInEither(Software.Software.ProductTable, Software.Software.OrderCodeField, textBoxProductCode.Text.Trim(), Software.Software.OrderBuyerCodeField, textBoxProductCode.Text.Trim(), Software.Software.ProductTable, serviceId))
+                        if (TalveBex.Common.SqlHelper.Exists(Software.Software.ProductTable, Software.Software.OrderCodeField, textBoxProductCode.Text.Trim(), Software.Software.OrderBuyerCodeField, textBoxProductCode.Text.Trim(), Software.Software.KeyField, serviceId))
                         {
                             e.ErrorString = "این شماره کد قطعه توسط کالای دیگری استفاده شده است";
                             e.ValidateOK = false;
@@ -513,7 +513,7 @@ namespace TalveBex.Products
                     e.PerformDefault = false;
                     if (textBoxProductCode.Text.Trim() != "")
                     {
-                        if (Database.IsUsedInEither(Software.Software.ProductTable, Software.Software.ProductCodeField, textBoxProductCode.Text.Trim(), Software.Software.BuyerCodeField, textBoxProductCode.Text.Trim(), Software.Software.ProductTable, serviceId))
+                        if (TalveBex.Common.SqlHelper.Exists(Software.Software.ProductTable, Software.Software.ProductCodeField, textBoxProductCode.Text.Trim(), Software.Software.BuyerCodeField, textBoxProductCode.Text.Trim(), Software.Software.KeyField, serviceId))
                         {
                             e.ErrorString = "این شماره کد کالا توسط کالای دیگری استفاده شده است";
                             e.ValidateOK = false;
@@ -530,7 +530,7 @@ namespace TalveBex.Products
                     e.PerformDefault = false;
                     if (textBoxBuyerCode.Text.Trim() != "")
                     {
-                        if (Database.IsUsedInEither(Software.Software.ProductTable, Software.Software.OrderCodeField, textBoxBuyerCode.Text.Trim(), Software.Software.OrderBuyerPartCodeField, textBoxBuyerCode.Text.Trim(), Software.Software.ProductTable, serviceId))
+                        if (TalveBex.Common.SqlHelper.Exists(Software.Software.ProductTable, Software.Software.OrderCodeField, textBoxBuyerCode.Text.Trim(), Software.Software.OrderBuyerPartCodeField, textBoxBuyerCode.Text.Trim(), Software.Software.KeyField, serviceId))
                         {
                             e.ErrorString = "این شماره کد قطعه خریدار توسط کالای دیگری استفاده شده است";
                             e.ValidateOK = false;
@@ -551,7 +551,7 @@ namespace TalveBex.Products
                     e.PerformDefault = false;
                     if (textBoxBuyerCode.Text.Trim() != "")
                     {
-                        if (Database.IsUsedInEither(Software.Software.ProductTable, Software.Software.BuyerProductCodeField, textBoxBuyerCode.Text.Trim(), Software.Software.BuyerCodeField, textBoxBuyerCode.Text.Trim(), Software.Software.ProductTable, serviceId))
+                        if (TalveBex.Common.SqlHelper.Exists(Software.Software.ProductTable, Software.Software.BuyerProductCodeField, textBoxBuyerCode.Text.Trim(), Software.Software.BuyerCodeField, textBoxBuyerCode.Text.Trim(), Software.Software.KeyField, serviceId))
                         {
                             e.ErrorString = "این شماره کد کالای خریدار توسط کالای دیگری استفاده شده است";
                             e.ValidateOK = false;

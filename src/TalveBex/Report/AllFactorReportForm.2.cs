@@ -20,13 +20,13 @@ namespace TalveBex.Report
             string Asc1Name = cbFromDate.Text;
             string Asc2Name = cbToDate.Text;
 
-            int Ind = Asc1Name.IndexOf(ConstText.Res("25"));
+            int Ind = Asc1Name.IndexOf(Language.GetString("25"));
 
             // Cuts the name just before the marker and also drops the one character in front of
             // it. A marker at position 0, or no marker at all, leaves the name as it is.
             if (Ind > 0) Asc1Name = Asc1Name.Substring(0, Ind - 1);
 
-            Ind = Asc2Name.IndexOf(ConstText.Res("25"));
+            Ind = Asc2Name.IndexOf(Language.GetString("25"));
 
             if (Ind > 0) Asc2Name = Asc2Name.Substring(0, Ind - 1);
 
@@ -36,26 +36,26 @@ namespace TalveBex.Report
             if (Title1 == "" && Title2 == "")
                 return "";
 
-            string s = ConstText.Res("50");
+            string s = Language.GetString("50");
 
             if (Title1 != "")
             {
                 s += Title1;
 
                 if (!Asc1Detail)
-                    s += ConstText.Res("317");
+                    s += Language.GetString("317");
             }
 
             // The separator goes in only when both titles are present, so a single title never has
             // a trailing joiner.
-            if (Title1 != "" && Title2 != "") s += ConstText.Res("51");
+            if (Title1 != "" && Title2 != "") s += Language.GetString("51");
 
             if (Title2 != "")
             {
                 s += Title2;
 
                 if (!Asc2Detail)
-                    s += ConstText.Res("317");
+                    s += Language.GetString("317");
             }
 
             return s;
@@ -81,7 +81,7 @@ namespace TalveBex.Report
             if (BrowseType.SelectedIndex == 0)
                 ShowByColumnsName();
             else
-                ShowByDetail();
+                ShowReport();
         }
         /// <summary>
         /// Builds the column-picker report. Each row is filled in the fixed order of the column
@@ -94,7 +94,7 @@ namespace TalveBex.Report
             // query is run.
             if (chlcbSources.CheckedItems.Count == 0)
             {
-                MessageBoxFa.Show(ConstText.Res("52"), ConstText.Res("14"), MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
+                MessageBoxFa.Show(Language.GetString("52"), Language.GetString("14"), MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
             }
 
@@ -105,42 +105,42 @@ namespace TalveBex.Report
 
             // Index 0 in each account combo means "no filter". The cast sits in a try so that a
             // non-account item just leaves that filter empty.
-            if (ifaRqU5pHMJ.SelectedIndex > 0)
+            if (SearchKeywordComboBox.SelectedIndex > 0)
             {
                 try
                 {
-                    AscComboItem ACI = (AscComboItem)ifaRqU5pHMJ.SelectedItem;
+                    PersonTypeClass ACI = (PersonTypeClass)SearchKeywordComboBox.SelectedItem;
 
-                    DikQry = ConstText.Res("53") + ACI.Id.ToString() + ConstText.Res("54");
-                    AscQry = ConstText.Res("55") + ACI.Code;
+                    DikQry = Language.GetString("53") + ACI.ID.ToString() + Language.GetString("54");
+                    AscQry = Language.GetString("55") + ACI.Caption;
                 }
                 catch { }
             }
 
             string Asc2Qry = "", Asc2Code = "";
 
-            if (gmeR6baxQjk.SelectedIndex > 0)
+            if (cbLocations.SelectedIndex > 0)
             {
                 try
                 {
-                    AscComboItem ACI = (AscComboItem)gmeR6baxQjk.SelectedItem;
+                    PersonTypeClass ACI = (PersonTypeClass)cbLocations.SelectedItem;
 
-                    Asc2Qry = ConstText.Res("56") + ACI.Id.ToString() + ConstText.Res("57");
-                    Asc2Code = ConstText.Res("58") + ACI.Code;
+                    Asc2Qry = Language.GetString("56") + ACI.ID.ToString() + Language.GetString("57");
+                    Asc2Code = Language.GetString("58") + ACI.Caption;
                 }
                 catch { }
             }
 
             string Asc3Qry = "", Asc3Code = "";
 
-            if (GvxRqqQmUn3.SelectedIndex > 0)
+            if (cbKeywords.SelectedIndex > 0)
             {
                 try
                 {
-                    AscComboItem ACI = (AscComboItem)GvxRqqQmUn3.SelectedItem;
+                    PersonTypeClass ACI = (PersonTypeClass)cbKeywords.SelectedItem;
 
-                    Asc3Qry = ConstText.Res("59") + ACI.Id.ToString() + ConstText.Res("60");
-                    Asc3Code = ConstText.Res("61") + ACI.Code;
+                    Asc3Qry = Language.GetString("59") + ACI.ID.ToString() + Language.GetString("60");
+                    Asc3Code = Language.GetString("61") + ACI.Caption;
                 }
                 catch { }
             }
@@ -150,16 +150,16 @@ namespace TalveBex.Report
             string Title = GetOpenCloseHtml() + AscQry + Asc2Code + Asc3Code;
 
             if (SDate.HasValue)
-                Title = Title + ConstText.Res("62") + DateUtils.FormatText(DateUtils.ToDateString(SDate.Value));
+                Title = Title + Language.GetString("62") + DateUtils.FormatText(DateUtils.ToDateString(SDate.Value));
 
             if (EDate.HasValue)
-                Title = Title + ConstText.Res("63") + DateUtils.FormatText(DateUtils.ToDateString(EDate.Value));
+                Title = Title + Language.GetString("63") + DateUtils.FormatText(DateUtils.ToDateString(EDate.Value));
 
             bool IsR = true;
 
             // The second option of this combo turns the flag off. Any other selection, including
             // none, keeps it on.
-            if (fWdR67CL30e.SelectedIndex == 1)
+            if (FilesFormatToolStripComboBox.SelectedIndex == 1)
                 IsR = false;
 
             foreach (object Item in chlcbSources.CheckedItems)
@@ -167,13 +167,13 @@ namespace TalveBex.Report
 
             Utils.OpenConnection();
 
-            string T = ConstText.Res("1557") + GetDocTypeQuery() + ConstText.Res("75") + DikQry + Asc2Qry + Asc3Qry + ConstText.Res("78") + GetViewQuery();
+            string T = Language.GetString("1557") + GetDocTypeQuery() + Language.GetString("75") + DikQry + Asc2Qry + Asc3Qry + Language.GetString("78") + GetViewQuery();
 
             // These product editions use the simpler document-type filter and have no commission
             // columns. The same three-edition check repeats below and has to stay in step with
             // this one.
-            if (Session.Software == Constants.Softwares.Factor || Session.Software == Constants.Softwares.Asset || Session.Software == Constants.Softwares.Taxpayer)
-                T = ConstText.Res("1557") + GetSimpleDocTypeQuery() + ConstText.Res("75") + DikQry + Asc2Qry + Asc3Qry + ConstText.Res("78") + GetViewQuery();
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Factor || TalveBex.AppConstants.Software == Constants.Softwares.Asset || TalveBex.AppConstants.Software == Constants.Softwares.Taxpayer)
+                T = Language.GetString("1557") + GetSimpleDocTypeQuery() + Language.GetString("75") + DikQry + Asc2Qry + Asc3Qry + Language.GetString("78") + GetViewQuery();
 
             OleDbDataReader DrReader = Utils.GetDateCmd(T, Dtn.DIKTIP, SDate, EDate).ExecuteReader();
 
@@ -215,7 +215,7 @@ namespace TalveBex.Report
                 // Only here are the two commission cells added, so a row has 20 cells in this case
                 // and 18 otherwise. That count must match the checklist item count for the
                 // projection below.
-                if (Session.Software != Constants.Softwares.Factor && Session.Software != Constants.Softwares.Taxpayer && Session.Software != Constants.Softwares.Asset && JmJR64IRfQ0 != DocTypes.PreSellFactor)
+                if (TalveBex.AppConstants.Software != Constants.Softwares.Factor && TalveBex.AppConstants.Software != Constants.Softwares.Taxpayer && TalveBex.AppConstants.Software != Constants.Softwares.Asset && docType != DocTypes.PreSellFactor)
                 {
                     string FlvFrmCode = DrReader[Dtn.FLYFIRMA].ToString();
                     int FlvFrmNo = int.Parse(DrReader[Dtn.FLYFIRMANO].ToString());
@@ -258,7 +258,7 @@ namespace TalveBex.Report
                 ToplamFiyatFarki += double.Parse(DrReader[Dtn.FIYATFARKI].ToString());
                 ToplamTevkifat += double.Parse(DrReader[Dtn.TEVKIFAT].ToString());
 
-                if (Session.Software != Constants.Softwares.Factor && Session.Software != Constants.Softwares.Taxpayer && Session.Software != Constants.Softwares.Asset && JmJR64IRfQ0 != DocTypes.PreSellFactor)
+                if (TalveBex.AppConstants.Software != Constants.Softwares.Factor && TalveBex.AppConstants.Software != Constants.Softwares.Taxpayer && TalveBex.AppConstants.Software != Constants.Softwares.Asset && docType != DocTypes.PreSellFactor)
                     ToplamFlaviye += double.Parse(DrReader[Dtn.FLVTAHAKKUK].ToString());
             }
 
@@ -267,9 +267,9 @@ namespace TalveBex.Report
             DrReader.Close();
             TalveBex.Common.SqlHelper.Connection.Close();
 
-            if (Session.Software != Constants.Softwares.Factor && Session.Software != Constants.Softwares.Taxpayer && Session.Software != Constants.Softwares.Asset && JmJR64IRfQ0 != DocTypes.PreSellFactor)
+            if (TalveBex.AppConstants.Software != Constants.Softwares.Factor && TalveBex.AppConstants.Software != Constants.Softwares.Taxpayer && TalveBex.AppConstants.Software != Constants.Softwares.Asset && docType != DocTypes.PreSellFactor)
             {
-                string[] TotalItems = new string[] { ConstText.Res("80"), "", "", "", "", "", "", "", "", "" };
+                string[] TotalItems = new string[] { Language.GetString("80"), "", "", "", "", "", "", "", "", "" };
                 bool Continue = true;
 
                 // The last nine checklist items are taken to be, in order: VAT, price difference,
@@ -335,7 +335,7 @@ namespace TalveBex.Report
             }
             else
             {
-                string[] TotalItems = new string[] { ConstText.Res("80"), "", "", "", "", "", "", "" };
+                string[] TotalItems = new string[] { Language.GetString("80"), "", "", "", "", "", "", "" };
 
                 // Without the two commission columns, the amount columns are the last seven
                 // checklist items, in the same order as above.
@@ -363,9 +363,9 @@ namespace TalveBex.Report
         {
             if (Flv == 0)
             {
-                if (FlvFrmCode == Res("81") || FlvFrmCode == Res("82"))
-                    return Res("83");
-                return Res("84");
+                if (FlvFrmCode == Language.GetString("81") || FlvFrmCode == Language.GetString("82"))
+                    return Language.GetString("83");
+                return Language.GetString("84");
             }
             else if (Flv == 1)
             {
@@ -376,14 +376,14 @@ namespace TalveBex.Report
                     // A VAT of -1, 0 and above 0 each give a different text; only the positive
                     // case includes the stock name. Any value below -1 falls through to the last
                     // text.
-                    if (kdv == -1) return Res("85");
-                    else if (kdv == 0) return Res("86");
-                    else if (kdv > 0) return Res("87") + Stk + Res("88");
-                    return Res("89");
+                    if (kdv == -1) return Language.GetString("85");
+                    else if (kdv == 0) return Language.GetString("86");
+                    else if (kdv > 0) return Language.GetString("87") + Stk + Language.GetString("88");
+                    return Language.GetString("89");
                 }
-                else return Res("90");
+                else return Language.GetString("90");
             }
-            else if (Flv > 1) return Res("92");
+            else if (Flv > 1) return Language.GetString("92");
             return "";
         }
     }

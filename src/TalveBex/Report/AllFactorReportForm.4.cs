@@ -561,7 +561,7 @@ namespace TalveBex.Report
             }
             else
             {
-                SortF2(detailReportName);
+                SaveCustomSort(detailReportName);
             }
         }
 

@@ -22,9 +22,9 @@ namespace TalveBex.Report
             // report as having custom column visibility, even when no column is hidden.
             CustomSort entity = new CustomSort(0, name)
             {
-                Level1Name = tL6Rqr9cTsp.Text,
+                Level1Name = cbFromDate.Text,
                 Level1Asc = Asc1Detail,
-                Level2Name = KadRqKXdsP6.Text,
+                Level2Name = cbToDate.Text,
                 Level2Asc = Asc2Detail,
                 UseCustomShow = true
             };
@@ -45,16 +45,16 @@ namespace TalveBex.Report
             // Only unchecked items are collected, so the list holds the hidden columns. If every
             // item is checked, the list is empty.
             List<CustomShow> entityCustomShow = new List<CustomShow>();
-            for (int i = 0; i < ClSRqhdkmF2.Items.Count; i++)
+            for (int i = 0; i < chlcbServers.Items.Count; i++)
             {
                 // GetItemChecked(i) and Items[i] use the same index, so each checked state is
                 // paired with the caption shown at that position.
-                if (!ClSRqhdkmF2.GetItemChecked(i))
+                if (!chlcbServers.GetItemChecked(i))
                 {
                     CustomShow item = new CustomShow()
                     {
                         FormName = name,
-                        ColumnNameFa = ClSRqhdkmF2.Items[i] as string
+                        ColumnNameFa = chlcbServers.Items[i] as string
                     };
                     entityCustomShow.Add(item);
                 }
@@ -289,7 +289,7 @@ namespace TalveBex.Report
             {
                 // The null-conditional call covers the case where this member was never created,
                 // for example when construction failed before it was assigned.
-                Fb5R66DUftr?.Dispose();
+                components?.Dispose();
             }
             // The base class still has to run on both paths so that the form's own handles and
             // child controls are released.

@@ -19,34 +19,25 @@ namespace TalveBex.Report
         private ToolStrip tsMain;
         private ToolStripSeparator tsSeparator1;
         private ToolStripButton tsbPreview;
-        private ToolStripComboBox cmbPaperSize;
         private ToolStripButton tsbSave;
         private SaveFileDialog saveFileDialog;
         private SplitContainer splitContainer;
-        private CheckedListBox clbColumns;
         private WebBrowser webBrowser;
         private ToolStrip tsFilter;
         private ToolStripLabel tslDocType;
         private ValdaLor.Controls.EasyCompletionToolStripComboBox cmbDocType;
         private ToolStripLabel tslStatus;
-        private ToolStripComboBox cmbStatus;
         private ToolStripButton tsbRefresh;
         private ToolStripLabel tslPerson;
-        private ValdaLor.Controls.EasyCompletionToolStripComboBox cmbPerson;
         private ToolStrip tsSearch;
         private ToolStripButton tsbSearch;
         private ToolStripLabel tslBank;
-        private ValdaLor.Controls.EasyCompletionToolStripComboBox cmbBank;
         private ToolStripLabel tslItem;
         private ValdaLor.Controls.EasyCompletionToolStripComboBox cmbItem;
         private ToolStripLabel tslFromDate;
-        private ValdaLor.ToolStripEasyDateTime dtFrom;
         private ToolStripLabel tslToDate;
-        private ValdaLor.ToolStripEasyDateTime dtTo;
         private ToolStripLabel tslCondition;
-        private ToolStripComboBox cmbCondition1;
         private ValdaLor.Controls.EasyCompletionToolStripComboBox cmbConditionValue1;
-        private ToolStripComboBox cmbCondition2;
         private ValdaLor.Controls.EasyCompletionToolStripComboBox cmbConditionValue2;
         private ToolStripTextBox txtSearch;
         private ToolStripButton tsbApply;
@@ -54,28 +45,14 @@ namespace TalveBex.Report
         private ToolStripButton tsbExpand;
         private ToolStripButton tsbCollapse;
         private ToolStripButton tsbClose;
-        private Button btnApplyColumns;
         private ToolStripButton tsbSettings;
-        private ToolTip toolTip;
         private GroupBox grpSort;
-        private TableLayoutPanel tlpSort;
-        private Button btnSortDirection2;
-        private ComboBox cmbSort1;
-        private ComboBox cmbSort2;
-        private Button btnSortDirection1;
         private Label lblSort1;
         private Label lblSort2;
-        private CheckedListBox clbDetailColumns;
         private GroupBox grpDetailSort;
-        private TableLayoutPanel tlpDetailSort;
-        private Button btnDetailSortDirection2;
-        private ComboBox cmbDetailSort1;
-        private ComboBox cmbDetailSort2;
-        private Button btnDetailSortDirection1;
         private Label lblDetailSort1;
         private Label lblDetailSort2;
         private ToolStripLabel tslFilter;
-        private ValdaLor.Controls.EasyCompletionToolStripComboBox cmbFilter;
 
         /// <summary>
         /// Setting the sort direction also swaps the button icon and tooltip, so the stored flag
@@ -87,8 +64,8 @@ namespace TalveBex.Report
             set
             {
                 asc1 = value;
-                btnSortDirection1.Image = value ? TalveBex.Properties.Resources.up_1_16 : TalveBex.Properties.Resources.down_1_16;
-                toolTip.SetToolTip(btnSortDirection1, value ? "تصاعدی" : "نزولی");
+                bUserUp.Image = value ? TalveBex.Properties.Resources.up_1_16 : TalveBex.Properties.Resources.down_1_16;
+                tt.SetToolTip(bUserUp, value ? "تصاعدی" : "نزولی");
             }
         }
         protected bool Asc2
@@ -97,8 +74,8 @@ namespace TalveBex.Report
             set
             {
                 asc2 = value;
-                btnSortDirection2.Image = value ? TalveBex.Properties.Resources.up_1_16 : TalveBex.Properties.Resources.down_1_16;
-                toolTip.SetToolTip(btnSortDirection2, value ? "تصاعدی" : "نزولی");
+                bConUp.Image = value ? TalveBex.Properties.Resources.up_1_16 : TalveBex.Properties.Resources.down_1_16;
+                tt.SetToolTip(bConUp, value ? "تصاعدی" : "نزولی");
             }
         }
 
@@ -108,8 +85,8 @@ namespace TalveBex.Report
             set
             {
                 asc1Detail = value;
-                btnDetailSortDirection1.Image = value ? TalveBex.Properties.Resources.up_1_16 : TalveBex.Properties.Resources.down_1_16;
-                toolTip.SetToolTip(btnDetailSortDirection1, value ? "تصاعدی" : "نزولی");
+                bFromDate.Image = value ? TalveBex.Properties.Resources.up_1_16 : TalveBex.Properties.Resources.down_1_16;
+                tt.SetToolTip(bFromDate, value ? "تصاعدی" : "نزولی");
             }
         }
         protected bool Asc2Detail
@@ -118,8 +95,24 @@ namespace TalveBex.Report
             set
             {
                 asc2Detail = value;
-                btnDetailSortDirection2.Image = value ? TalveBex.Properties.Resources.up_1_16 : TalveBex.Properties.Resources.down_1_16;
-                toolTip.SetToolTip(btnDetailSortDirection2, value ? "تصاعدی" : "نزولی");
+                bToDate.Image = value ? TalveBex.Properties.Resources.up_1_16 : TalveBex.Properties.Resources.down_1_16;
+                tt.SetToolTip(bToDate, value ? "تصاعدی" : "نزولی");
+            }
+        }
+
+        /// <summary>
+        /// A row of a reference table (person, item, filter) as a combo item. ToString returns
+        /// Title, the text the combo shows.
+        /// </summary>
+        private class RefItem
+        {
+            public int Id;
+            public string Title;
+            public int BriefUnitId;
+            public string DetailUnitId;
+            public override string ToString()
+            {
+                return Title;
             }
         }
 
@@ -143,11 +136,11 @@ namespace TalveBex.Report
             InitializeComponent();
 
             ValdaLor.Classes.ControlTools.SetFormFont(this);
-            btnApplyColumns.Font = ValdaLor.Classes.ControlTools.GetSoftwareFont();
-            tlpSort.Font = ValdaLor.Code.Utils.DisplayData.SoftwareFont; ;
-            tlpDetailSort.Font = ValdaLor.Code.Utils.DisplayData.SoftwareFont;;
-            ValdaLor.Code.Utils.EditCheckedListCurrency(ref clbColumns);
-            ValdaLor.Code.Utils.EditCheckedListCurrency(ref clbDetailColumns);
+            bPreview.Font = ValdaLor.Classes.ControlTools.GetSoftwareFont();
+            tlpnlConires.Font = ValdaLor.Code.Utils.DisplayData.SoftwareFont; ;
+            tlpnlTimeConstraint.Font = ValdaLor.Code.Utils.DisplayData.SoftwareFont;;
+            ValdaLor.Code.Utils.EditCheckedListCurrency(ref chlcbSources);
+            ValdaLor.Code.Utils.EditCheckedListCurrency(ref chlcbServers);
 
             docType = fm;
 
@@ -159,8 +152,8 @@ namespace TalveBex.Report
                     // Column labels are rewritten here, before the load handler copies them into
                     // the sort combos. Because of that, the combos and the saved sort names are
                     // matched against the rewritten text, not the designer text.
-                    for (int x = 0; x < clbColumns.Items.Count; x++)
-                        clbColumns.Items[x] = clbColumns.Items[x].ToString().Replace("فروشنده", "خریدار");
+                    for (int x = 0; x < chlcbSources.Items.Count; x++)
+                        chlcbSources.Items[x] = chlcbSources.Items[x].ToString().Replace("فروشنده", "خریدار");
                     break;
                 case ValdaLor.Code.DocTypes.SellFactor:
                     this.Text = "گزارش فاکتور های فروش";
@@ -173,8 +166,8 @@ namespace TalveBex.Report
                 case ValdaLor.Code.DocTypes.BackFactor:
                     this.Text = "گزارش برگشت از خرید";
                     detailReportName += "برگشت از خرید";
-                    for (int x = 0; x < clbColumns.Items.Count; x++)
-                        clbColumns.Items[x] = clbColumns.Items[x].ToString().Replace("فروشنده", "خریدار");
+                    for (int x = 0; x < chlcbSources.Items.Count; x++)
+                        chlcbSources.Items[x] = chlcbSources.Items[x].ToString().Replace("فروشنده", "خریدار");
                     break;
                 case ValdaLor.Code.DocTypes.PreSellFactor:
                     this.Text = "گزارش پیش فاکتور فروش";
@@ -185,28 +178,28 @@ namespace TalveBex.Report
                     this.Text = "گزارش کلیه فاکتور ها";
                     detailReportName += "";
 
-                    for (int x = 0; x < clbColumns.Items.Count; x++)
-                        clbColumns.Items[x] = clbColumns.Items[x].ToString().Replace("فروشنده", "خریدار/فروشندگان");
+                    for (int x = 0; x < chlcbSources.Items.Count; x++)
+                        chlcbSources.Items[x] = chlcbSources.Items[x].ToString().Replace("فروشنده", "خریدار/فروشندگان");
                     break;
             }
 
-            if ( ValdaLor.Code.Softwares.ActiveSoftware == ValdaLor.Classes.Constants.Softwares.Factor ||
-                   ValdaLor.Code.Softwares.ActiveSoftware == ValdaLor.Classes.Constants.Softwares.Asset ||
-                   ValdaLor.Code.Softwares.ActiveSoftware == ValdaLor.Classes.Constants.Softwares.Taxpayer ||
+            if ( TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Factor ||
+                   TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Asset ||
+                   TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Taxpayer ||
                     docType == ValdaLor.Code.DocTypes.PreSellFactor)
             {
                 // Removes the last two columns by position, so this depends on the designer
                 // keeping those two columns at the end of the list. It runs after the label
                 // rewrite, so the rewritten labels are the ones kept.
-                clbColumns.Items.RemoveAt(clbColumns.Items.Count - 1);
-                clbColumns.Items.RemoveAt(clbColumns.Items.Count - 1);
+                chlcbSources.Items.RemoveAt(chlcbSources.Items.Count - 1);
+                chlcbSources.Items.RemoveAt(chlcbSources.Items.Count - 1);
             }
 
             // This runs last, so the tax wording also applies to labels that were already
             // rewritten above.
-            for (int x = 0; x < clbColumns.Items.Count; x++)
-                clbColumns.Items[x] =
-                    clbColumns.Items[x].ToString().Replace("مالیات", ValdaLor.Code.Utils.DisplayData.TaxText);
+            for (int x = 0; x < chlcbSources.Items.Count; x++)
+                chlcbSources.Items[x] =
+                    chlcbSources.Items[x].ToString().Replace("مالیات", ValdaLor.Code.Utils.DisplayData.TaxText);
         }
 
         string detailReportName = "";
@@ -216,52 +209,52 @@ namespace TalveBex.Report
             // The load handler sets defaults, fills the lookup combos from the database, and then
             // restores the saved sort and column choices. The restore has to come last because it
             // looks items up by their text in combos that are filled earlier in this method.
-            cmbCondition1.SelectedIndex = 0;
-            cmbCondition2.SelectedIndex = 0;
+            BrowserWord.SelectedIndex = 0;
+            cbUsersFromBranches.SelectedIndex = 0;
 
             // Any paper size other than 1 or 2 leaves the combo's current selection unchanged.
             if (ValdaLor.Code.Utils.DisplayData.PaperSize == 1)
             {
-                cmbPaperSize.SelectedIndex = 1;
+                FilesFormatToolStripComboBox.SelectedIndex = 1;
             }
             else if (ValdaLor.Code.Utils.DisplayData.PaperSize == 2)
             {
-                cmbPaperSize.SelectedIndex = 0;
+                FilesFormatToolStripComboBox.SelectedIndex = 0;
             }
 
             // The default range is one month back to today, for example from the 15th of last
             // month to the 15th of this month.
-            dtFrom.Value = DateTime.Today.AddMonths(-1);
-            dtTo.Value = DateTime.Today;
+            txtFromDate.Value = DateTime.Today.AddMonths(-1);
+            txtToDate.Value = DateTime.Today;
 
             if (ValdaLor.Code.Utils.DisplayData.DateLanguage == 1)
             {
-                dtFrom.UsePersianFormat = false;
-                dtTo.UsePersianFormat = false;
+                txtFromDate.UsePersianFormat = false;
+                txtToDate.UsePersianFormat = false;
             }
 
-            cmbStatus.SelectedIndex = 0;
+            BrowseType.SelectedIndex = 0;
 
 
             // Every column starts out checked, and the saved hidden columns are unchecked later in
             // fillSort. Column 0 is never offered for sorting, so sort combo index i matches
             // column i+1.
-            for (int x = 0; x < clbColumns.Items.Count; x++)
+            for (int x = 0; x < chlcbSources.Items.Count; x++)
             {
-                clbColumns.SetItemChecked(x, true);
+                chlcbSources.SetItemChecked(x, true);
                 if (x != 0)
                 {
-                    cmbSort1.Items.Add(clbColumns.Items[x]);
-                    cmbSort2.Items.Add(clbColumns.Items[x]);
+                    cbUsers.Items.Add(chlcbSources.Items[x]);
+                    cbBranch.Items.Add(chlcbSources.Items[x]);
                 }
             }
-            for (int x = 0; x < clbDetailColumns.Items.Count; x++)
+            for (int x = 0; x < chlcbServers.Items.Count; x++)
             {
-                clbDetailColumns.SetItemChecked(x, true);
+                chlcbServers.SetItemChecked(x, true);
                 if (x != 0)
                 {
-                    cmbDetailSort1.Items.Add(clbDetailColumns.Items[x]);
-                    cmbDetailSort2.Items.Add(clbDetailColumns.Items[x]);
+                    cbFromDate.Items.Add(chlcbServers.Items[x]);
+                    cbToDate.Items.Add(chlcbServers.Items[x]);
                 }
             }
 
@@ -277,12 +270,12 @@ namespace TalveBex.Report
             BankItem bank = new BankItem();
 
             // Ref_Person
-            cmbPerson.Items.Add("(همه)");
-            cmbBank.Items.Add("(همه)");
+            SearchKeywordComboBox.Items.Add("(همه)");
+            cbLocations.Items.Add("(همه)");
 
             // غربال
 
-            cmbFilter.Items.Add("بدون غربال");
+            cbKeywords.Items.Add("بدون غربال");
 
             ValdaLor.Code.Utils.OpenConnection();
 
@@ -295,7 +288,7 @@ namespace TalveBex.Report
                 RefItem rpi = new RefItem();
                 rpi.Id = (int)rdr["R_PersonID"];
                 rpi.Title = rdr["Title"].ToString();
-                cmbPerson.Items.Add(rpi);
+                SearchKeywordComboBox.Items.Add(rpi);
             }
             rdr.Close();
             // item
@@ -324,7 +317,7 @@ namespace TalveBex.Report
                 bank = new BankItem();
                 bank.Title = rdr["Title"].ToString();
                 bank.Id = (int)rdr["R_BankID"];
-                cmbBank.Items.Add(bank);
+                cbLocations.Items.Add(bank);
             }
             rdr.Close();
 
@@ -339,7 +332,7 @@ namespace TalveBex.Report
                 rpi.Id = (int)rdr["ID"];
                 rpi.Title = rdr["Title"].ToString();
                 lstItem.Add(rpi);
-                cmbFilter.Items.Add(rpi);
+                cbKeywords.Items.Add(rpi);
             }
             rdr.Close();
             // Preferences are read while the connection is still open and before it is closed
@@ -353,9 +346,9 @@ namespace TalveBex.Report
             // If any query above throws, this line is never reached and the connection stays open.
             TalveBex.Common.SqlHelper.Connection.Close();
 
-            cmbPerson.SelectedIndex = 0;
-            cmbBank.SelectedIndex = 0;
-            cmbFilter.SelectedIndex = 0;
+            SearchKeywordComboBox.SelectedIndex = 0;
+            cbLocations.SelectedIndex = 0;
+            cbKeywords.SelectedIndex = 0;
 
             // The sort preferences are applied only after the combos are filled, because fillSort
             // finds items by their text.
@@ -379,12 +372,12 @@ namespace TalveBex.Report
             {
                 // A saved name that is no longer among the combo items returns -1, and the default
                 // index is kept. The saved direction is applied either way.
-                int index = cmbSort1.Items.IndexOf(rSort.Level1Name);
+                int index = cbUsers.Items.IndexOf(rSort.Level1Name);
                 if (index >= 0)
                     lch = index;
                 asc1 = rSort.Level1Asc;
 
-                index = cmbSort2.Items.IndexOf(rSort.Level2Name);
+                index = cbBranch.Items.IndexOf(rSort.Level2Name);
                 if (index >= 0)
                     lch2 = index;
                 asc2 = rSort.Level2Asc;
@@ -395,18 +388,18 @@ namespace TalveBex.Report
                 {
                     foreach (CustomShow r in rShow)
                     {
-                        index = clbColumns.Items.IndexOf(r.ColumnNameFa);
+                        index = chlcbSources.Items.IndexOf(r.ColumnNameFa);
                         if (index >= 0)
-                            clbColumns.SetItemChecked(index, false);
+                            chlcbSources.SetItemChecked(index, false);
                     }
                 }
 
             }
-            cmbSort1.SelectedIndex = lch;
+            cbUsers.SelectedIndex = lch;
             // This is assigned through the property so the direction button's image and tooltip
             // follow the value.
             Asc1 = asc1;
-            cmbSort2.SelectedIndex = lch2;
+            cbBranch.SelectedIndex = lch2;
             Asc2 = asc2;
         }
 
@@ -424,12 +417,12 @@ namespace TalveBex.Report
             if (rSort != null)
             {
 
-                int index = cmbDetailSort1.Items.IndexOf(rSort.Level1Name);
+                int index = cbFromDate.Items.IndexOf(rSort.Level1Name);
                 if (index >= 0)
                     lch = index;
                 asc1 = rSort.Level1Asc;
 
-                index = cmbDetailSort2.Items.IndexOf(rSort.Level2Name);
+                index = cbToDate.Items.IndexOf(rSort.Level2Name);
                 if (index >= 0)
                     lch2 = index;
                 asc2 = rSort.Level2Asc;
@@ -438,15 +431,15 @@ namespace TalveBex.Report
                 {
                     foreach (CustomShow r in rShow)
                     {
-                        index = clbDetailColumns.Items.IndexOf(r.ColumnNameFa);
+                        index = chlcbServers.Items.IndexOf(r.ColumnNameFa);
                         if (index >= 0)
-                            clbDetailColumns.SetItemChecked(index, false);
+                            chlcbServers.SetItemChecked(index, false);
                     }
                 }
             }
-            cmbDetailSort1.SelectedIndex = lch;
+            cbFromDate.SelectedIndex = lch;
             Asc1Detail = asc1;
-            cmbDetailSort2.SelectedIndex = lch2;
+            cbToDate.SelectedIndex = lch2;
             Asc2Detail = asc2;
         }
 
@@ -458,8 +451,8 @@ namespace TalveBex.Report
         /// </summary>
         private string GetOrderBy()
         {
-            string fld1 = cmbSort1.Text;
-            string fld2 = cmbSort2.Text;
+            string fld1 = cbUsers.Text;
+            string fld2 = cbBranch.Text;
 
             // The first level is cut at the first space and the second at the first "(", so the
             // two levels are trimmed by different rules before the field lookup.

@@ -90,7 +90,7 @@ namespace TalveBex.Report
             // With the AS software and PersonSeparation 2, users with a nonzero PPOS are left out
             // of the person lists. The same rule is repeated in
             // comboBoxResponsibleName_SelectedIndexChanged.
-            if (AppData.Software == ValdaLor.Classes.Constants.Softwares.AS && Utils.DisplayData.PersonSeparation == 2)
+            if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.AS && Utils.DisplayData.PersonSeparation == 2)
                 ppos = " and PPOS=0 ";
             Element element = new Element();
             element.Name = "نمایش همه";
@@ -352,9 +352,9 @@ namespace TalveBex.Report
             if (t != "")
                 rptTitle = "گزارش تخصیص دارایی" + s5 + s7 + t;
             if (d1.HasValue)
-                rptTitle = rptTitle + " از تاریخ " + DisplayData.ToRightToLeft(DisplayData.ToDateString(d1.Value));
+                rptTitle = rptTitle + " از تاریخ " + Utilities.DateTools.LocalizeDigits(Utilities.DateTools.ToPersianDateString(d1.Value));
             if (d2.HasValue)
-                rptTitle = rptTitle + " تا تاریخ " + DisplayData.ToRightToLeft(DisplayData.ToDateString(d2.Value));
+                rptTitle = rptTitle + " تا تاریخ " + Utilities.DateTools.LocalizeDigits(Utilities.DateTools.ToPersianDateString(d2.Value));
             string[] rpt3 = new string[] { "گزارش تخصیص دارایی", "", "", ""};
             Utils.OpenConnection();
             // Sorting is appended after the WHERE fragments. GetDateCmd receives the date column
@@ -402,7 +402,7 @@ namespace TalveBex.Report
                 rpt[index++] = dr[6].ToString();
                 rpt[index++] = dr[7].ToString();
                 rpt[index++] = dr[8].ToString();
-                rpt[index++] = DisplayData.ToDateString((DateTime.Parse(dr[9].ToString())));
+                rpt[index++] = Utilities.DateTools.ToPersianDateString((DateTime.Parse(dr[9].ToString())));
                 rpt[index++] = dr[10].ToString();
                 rpt[index++] = dr[11].ToString();
                 rpt[index++] = dr[12].ToString();
@@ -691,7 +691,7 @@ namespace TalveBex.Report
         private void comboBoxResponsibleName_SelectedIndexChanged(object sender, EventArgs e)
         {
             string ppos = "";
-            if (AppData.Software == ValdaLor.Classes.Constants.Softwares.AS && Utils.DisplayData.PersonSeparation == 2)
+            if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.AS && Utils.DisplayData.PersonSeparation == 2)
                 ppos = " and PPOS=0 ";
             string filter = "";
             // Choosing a responsible person narrows the person list to users whose PPPOS equals

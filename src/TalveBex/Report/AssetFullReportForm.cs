@@ -221,7 +221,7 @@ namespace TalveBex.Report
             #endregion
             
             webBrowser33.Refresh();
-            webBrowser33.DocumentText = HtmlOfAssetFullReport.BuilderHtmlCode(vHead, mFields, mData, vTotalPrice,vIsPortrait); // 生成Html格式
+            webBrowser33.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(vHead, mFields, mData, vTotalPrice,vIsPortrait); // 生成Html格式
         }
         
         private void toolExportExcel_Click(object sender, EventArgs e)

@@ -509,12 +509,12 @@ namespace TalveBex.Report {
 
             // Index 2 is landscape A4, which uses the horizontal layout and takes no count flag.
             if (cb_PaperSize.SelectedIndex == 2) {
-                wb_Report.DocumentText = Utils.ReportHtmlHorizontal(
+                wb_Report.DocumentText = HtmlReport.CreateProfessional(
                     _Columns, _Values, cb_Repeat.Checked, cb_Title.SelectedIndex + 1, cb_FontStyle.SelectedIndex,
                     cb_Alignment.SelectedIndex, freeze, marginTop, marginBottom);
             }
             else {
-                wb_Report.DocumentText = Utils.ReportHtmlVertical(
+                wb_Report.DocumentText = HtmlReport.Create(
                     _Columns, _Values, count, cb_Repeat.Checked, cb_Title.SelectedIndex + 1,
                     cb_FontStyle.SelectedIndex, cb_Alignment.SelectedIndex, freeze, marginTop,
                     marginBottom);

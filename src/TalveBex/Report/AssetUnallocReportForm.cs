@@ -121,7 +121,7 @@ namespace TalveBex.Report
             string PersonFilter = "";
             // In this software mode, people with PersonType 1 are excluded from the person lists.
             // The same rule is repeated in cbUnitAlloc_SelectedIndexChanged.
-            if (Program.Software == Constants.Softwares.AS && Utils.DisplayData.PersonSeparation == 2)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.AS && Utils.DisplayData.PersonSeparation == 2)
                 PersonFilter = " AND (Person.PersonType <> 1) ";
             //---------------------------------------------- FillComboUnit
             cUnit unit = new cUnit();
@@ -567,7 +567,7 @@ namespace TalveBex.Report
             if (Show)
                 TotalRow = null;
             WebPrint.Refresh();
-            WebPrint.DocumentText = MyWebPrint.Asset_Unallocated_Report(
+            WebPrint.DocumentText = TalveBex.Printing.HtmlPrintBuilder.BuildTableReport(
                 Asset_ReportData,
                 headerList,
                 reportList, TotalRow, UsePersianFormat, null);
@@ -866,7 +866,7 @@ namespace TalveBex.Report
         private void cbUnitAlloc_SelectedIndexChanged(object sender, EventArgs e)
         {
             string PersonFilter = "";
-            if (Program.Software == ValdaLor.Classes.Constants.Softwares.AS && Utils.DisplayData.PersonSeparation == 2)
+            if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.AS && Utils.DisplayData.PersonSeparation == 2)
                 PersonFilter = " AND (Person.PersonType <> 1) ";
 
             string FUnit = "";

@@ -95,7 +95,7 @@ namespace TalveBex.Report
             tableLayoutPanel1.Font = ValdaLor.Code.Utils.DisplayData.SoftwareFont;
             // The chart check box is shown only for these software types; ReadReport repeats the
             // same test, so elsewhere the chart is never built even if the box is checked.
-            if (Session.Software == Constants.Softwares.Accounting || Session.Software == Constants.Softwares.AccountingPlus || Session.Software == Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Accounting || TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus || TalveBex.AppConstants.Software == Constants.Softwares.AS)
             {
                 chkShowChart.Visible = toolStripSeparator4.Visible = true;
             }
@@ -235,19 +235,19 @@ namespace TalveBex.Report
             // The selected columns grow with the software type, and the ORDER BY part is appended
             // last.
             string strQuery = EncodedStrings.Get(176979950 >> 5 ^ 4470299);
-            if (Session.Software != Constants.Softwares.Finance && Session.Software != Constants.Softwares.Loan)
+            if (TalveBex.AppConstants.Software != Constants.Softwares.Finance && TalveBex.AppConstants.Software != Constants.Softwares.Loan)
             {
                 strQuery += EncodedStrings.Get(158504609 ^ -149079393 ^ -25168136);
             }
-            if (Session.Software != Constants.Softwares.Check)
+            if (TalveBex.AppConstants.Software != Constants.Softwares.Check)
             {
                 strQuery += EncodedStrings.Get(-(1099524981) ^ -1100559819);
             }
-            if (Session.Software == Constants.Softwares.Loan || Session.Software == Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Loan || TalveBex.AppConstants.Software == Constants.Softwares.AS)
             {
                 strQuery += EncodedStrings.Get(unchecked(1279388893 + 1142834247) ^ -1871686590);
             }
-            if (Session.Software == Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.AS)
             {
                 strQuery += EncodedStrings.Get(-925280436 ^ -926334992);
             }
@@ -274,7 +274,7 @@ namespace TalveBex.Report
                 // Only checked slots are copied into the displayed row.
                 string[] rowData = new string[clbAll.Items.Count];
                 rowData[0] = rowNo.ToString();
-                rowData[1] = PersianDates.ToPersianDateString(DateTime.Parse(dsReader[EncodedStrings.Get(-758537276 ^ -757479370)].ToString()));
+                rowData[1] = Utilities.DateTools.ToPersianDateString(DateTime.Parse(dsReader[EncodedStrings.Get(-758537276 ^ -757479370)].ToString()));
                 rowData[2] = dsReader[EncodedStrings.Get(~104558742 ^ -104339645)].ToString();
                 rowData[3] = ValdaLor.Code.Utils.ToNumberString(debit, true);
                 rowData[4] = dsReader[EncodedStrings.Get(-1491505953 ^ -1492582189)].ToString();
@@ -316,7 +316,7 @@ namespace TalveBex.Report
             dsReader.Close();
             TalveBex.Common.SqlHelper.Connection.Close();
 
-            if (Session.Software == Constants.Softwares.Accounting || Session.Software == Constants.Softwares.AccountingPlus || Session.Software == Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Accounting || TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus || TalveBex.AppConstants.Software == Constants.Softwares.AS)
             {
                 if (chkShowChart.Checked)
                 {

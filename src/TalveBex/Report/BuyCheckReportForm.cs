@@ -305,7 +305,7 @@ namespace TalveBex.Report
             int nItems = CheckedList.CheckedItems.Count;
             if (nItems == 0)
             {
-                MessageBoxFa.Show(Resources.Strings.M_SELECT_AT_LEAST_ONE_FIELD, Resources.Strings.TITLE_ERROR, MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
+                MessageBoxFa.Show(StringsResource.PleaseSelectFields, StringsResource.Warning, MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
             }
 
@@ -375,11 +375,11 @@ namespace TalveBex.Report
 
             if (dt1 != null)
             {
-                temp += " از تاریخ : " + ValdaLor.Code.DateTimeTools.ToEasyDateTimeString(ValdaLor.Code.DateTimeTools.ToNaturalDateTimeString(dt1.Value));
+                temp += " از تاریخ : " + Utilities.DateTools.LocalizeDigits(Utilities.DateTools.ToDisplayDateTime(dt1.Value));
             }
             if (dt2 != null)
             {
-                temp += "  تا تاریخ : " + ValdaLor.Code.DateTimeTools.ToEasyDateTimeString(ValdaLor.Code.DateTimeTools.ToNaturalDateTimeString(dt2.Value));
+                temp += "  تا تاریخ : " + Utilities.DateTools.LocalizeDigits(Utilities.DateTools.ToDisplayDateTime(dt2.Value));
             }
 
             // The first cell is the label of the total row. The second is filled with the summed
@@ -489,7 +489,7 @@ T1.TICKET_DATE >= @start and T1.TICKET_DATE <= @stop
                 // a column means changing both places together.
                 string[] t = new string[CheckedList.Items.Count];
                 t[ii++] = idx.ToString();
-                t[ii++] = ValdaLor.Code.DateTimeTools.ToNaturalDateTimeShortString(DateTime.Parse(read["TICKET_DATE"].ToString()));
+                t[ii++] = Utilities.DateTools.ToDisplayDate(DateTime.Parse(read["TICKET_DATE"].ToString()));
                 t[ii++] = read["TS.NAME"].ToString();
                 t[ii++] = read["TP.NAME"].ToString();
                 t[ii++] = read["LINE_DESCR"].ToString();
@@ -497,15 +497,15 @@ T1.TICKET_DATE >= @start and T1.TICKET_DATE <= @stop
                 t[ii++] = read["RECORD_CODE"].ToString();
                 t[ii++] = read["BLACK_LIST_PASSENGER"].ToString();
                 t[ii++] = read["SALE_DATETIME"].ToString();
-                t[ii++] = ValdaLor.Code.DateTimeTools.ToNaturalDateTimeString(DateTime.Parse(read["LINE_UPDATE_DATETIME"].ToString()));
-                t[ii++] = ValdaLor.Code.DateTimeTools.ToNaturalDateTimeLongString(DateTime.Parse(read["SALE_UPDATE_DATETIME"].ToString()));
+                t[ii++] = Utilities.DateTools.ToDisplayDateTime(DateTime.Parse(read["LINE_UPDATE_DATETIME"].ToString()));
+                t[ii++] = Utilities.DateTools.ToPersianDateText(DateTime.Parse(read["SALE_UPDATE_DATETIME"].ToString()));
                 t[ii++] = read["DELETE_UPDATE_DATETIME"].ToString();
                 t[ii++] = read["MOBILE"].ToString();
                 // An empty print date is left blank, because DateTime.Parse throws on an empty
                 // string.
                 if (read["PRINT_UPDATE_DATETIME"].ToString() != "")
                 {
-                    t[ii++] = ValdaLor.Code.DateTimeTools.ToNaturalDateTimeString(DateTime.Parse(read["PRINT_UPDATE_DATETIME"].ToString()));
+                    t[ii++] = Utilities.DateTools.ToDisplayDateTime(DateTime.Parse(read["PRINT_UPDATE_DATETIME"].ToString()));
                 }
                 else
                 {
@@ -561,7 +561,7 @@ T1.TICKET_DATE >= @start and T1.TICKET_DATE <= @stop
             // its rows.
             if (Report.DocumentText == "" || header.Count == 0)
             {
-                MessageBoxFa.Show(Resources.Strings.M_CREATE_REPORT_FIRST, Resources.Strings.TITLE_ERROR, MessageBoxFaButtons.OK, MessageBoxFaIcon.Error);
+                MessageBoxFa.Show(StringsResource.PleaseGetReport, StringsResource.Warning, MessageBoxFaButtons.OK, MessageBoxFaIcon.Error);
                 return;
             }
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
@@ -574,7 +574,7 @@ T1.TICKET_DATE >= @start and T1.TICKET_DATE <= @stop
         {
             if (Report.DocumentText == "")
             {
-                MessageBoxFa.Show(Resources.Strings.M_CREATE_REPORT_FIRST, Resources.Strings.TITLE_ERROR, MessageBoxFaButtons.OK, MessageBoxFaIcon.Error);
+                MessageBoxFa.Show(StringsResource.PleaseGetReport, StringsResource.Warning, MessageBoxFaButtons.OK, MessageBoxFaIcon.Error);
                 return;
             }
             ValdaLor.Code.Utils.ExportPdf(Report);

@@ -197,7 +197,7 @@ namespace TalveBex.Report
 			sortTableLayoutPanel.Font = ValdaLor.Code.Utils.DisplayData.SoftwareFont;
 			// The extra-columns option only affects the query for the Loan and AS softwares, so it
 			// is hidden and disabled for the others.
-			if (AppSettings.SelectedSoftware != Constants.Softwares.Loan && AppSettings.SelectedSoftware != Constants.Softwares.AS)
+			if (TalveBex.AppConstants.Software != Constants.Softwares.Loan && TalveBex.AppConstants.Software != Constants.Softwares.AS)
 			{
 				extraColumnsCheckBox.Visible = false;
 				this.extraColumnsCheckBox.Enabled = false;
@@ -452,18 +452,18 @@ namespace TalveBex.Report
 			{
 				sqlText += "TOP 100 ";
 			}
-			if (AppSettings.SelectedSoftware == Constants.Softwares.Accounting || AppSettings.SelectedSoftware == Constants.Softwares.AccountingPlus || AppSettings.SelectedSoftware == Constants.Softwares.AS)
+			if (TalveBex.AppConstants.Software == Constants.Softwares.Accounting || TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus || TalveBex.AppConstants.Software == Constants.Softwares.AS)
 			{
 				sqlText += "ISNULL(AS_A00.A00FAccName, '') AS AccTitle, Vchr.AS_A02.A02FAccID AS AccID, Vchr.AS_A02.A02FAccName AS AccName, Vchr.AS_A01.A01FVchrNumber, Vchr.AS_A01.A01FDscr, Vchr.AS_A01.A01FTime, Vchr.AS_A01.A01FID, Vchr.AS_A02.A02FRemarks, Vchr.AS_A02.A02FDebit, Vchr.AS_A02.A02FCredit, Vchr.AS_A02.A02FDebit - Vchr.AS_A02.A02FCredit AS Remain, ISNULL(AS_H06.H06FTel, '') AS Mobile,'' AS Item1, '' AS Item2, '' AS Item3, '' AS Item4, '' AS Item5";
 			}
-			if (AppSettings.SelectedSoftware == Constants.Softwares.Loan || AppSettings.SelectedSoftware == Constants.Softwares.AS)
+			if (TalveBex.AppConstants.Software == Constants.Softwares.Loan || TalveBex.AppConstants.Software == Constants.Softwares.AS)
 			{
 				if (extraColumnsCheckBox.Checked)
 				{
 					sqlText += ", ISNULL(AS_E00.E00FAccName, '') AS FundTitle, Vchr.AS_A01.A01FExt, Vchr.AS_A02.A02FFileID, Vchr.AS_A02.A02FRemarks2, Vchr.AS_A02.A02FSMS, Vchr.AS_A02.A02P51Key, Vchr.AS_A02.A02FRef";
 				}
 			}
-			if (AppSettings.SelectedSoftware == Constants.Softwares.AS)
+			if (TalveBex.AppConstants.Software == Constants.Softwares.AS)
 			{
 				sqlText += ", Vchr.AS_A02.A02FCurrency, Vchr.AS_A02.A02FCost, Vchr.AS_A02.A02FAmount";
 			}
@@ -474,7 +474,7 @@ namespace TalveBex.Report
 			OleDbDataReader reader = ValdaLor.Code.Utils.GetDateCmd(sqlText2, "H27FVchrDate", fromValue, toValue).ExecuteReader();
 			// The text template is taken from the SMS section with ID 3. Its placeholders are
 			// replaced once per row below.
-			ValdaLor.Code.SMSSection sms = Array.Find(AppSettings.SMSSections, (SMSSection s) => s.ID == 3);
+			ValdaLor.Code.SMSSection sms = Array.Find(TalveBex.AppConstants.SmsSections, (SMSSection s) => s.ID == 3);
 			this.smsMessages.Clear();
 			double total = 0.0;
 			int rowNumber = 0;

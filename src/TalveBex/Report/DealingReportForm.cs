@@ -182,6 +182,20 @@ namespace TalveBex.Report
             return result;
         }
 
+        /// <summary>
+        /// The column that a sort caption orders by: the caption's place in chk_Columns is the
+        /// slot that the report fills from that column. The row counter and a caption that is not
+        /// in the list give "".
+        /// </summary>
+        private string GetOrder(string caption)
+        {
+            string[] columns = { "", "OperationDate", "Code", "OperationDate", "OperationDate", "Flow", "Price", "Amount", "Remind", "Total" };
+            int index = chk_Columns.Items.IndexOf(caption);
+            if (index <= 0 || index >= columns.Length)
+                return "";
+            return columns[index];
+        }
+
         private void tsm_Print_Click(object sender, EventArgs e)
         {
             webLists.ShowPrintDialog();

@@ -42,9 +42,9 @@ namespace TalveBex.Report
             {
                 try
                 {
-                    QHlg89jcKeiPsB1bWCMZ xx = (QHlg89jcKeiPsB1bWCMZ)categoryComboBox.SelectedItem;
-                    strWhrCstmr = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2098359381 ^ -2098987097) + xx.PJTjcQLS3yW.ToString() + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(811457094 >> 6 ^ 12643425);
-                    strLblCstmr = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1561875805 + 929472971) ^ -633331652) + xx.GVijcu7A7IN;
+                    ClassitemSet xx = (ClassitemSet)categoryComboBox.SelectedItem;
+                    strWhrCstmr = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2098359381 ^ -2098987097) + xx.itemColumn.ToString() + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(811457094 >> 6 ^ 12643425);
+                    strLblCstmr = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1561875805 + 929472971) ^ -633331652) + xx.itemName;
                 }
                 catch
                 {
@@ -58,9 +58,9 @@ namespace TalveBex.Report
             {
                 try
                 {
-                    QHlg89jcKeiPsB1bWCMZ xx = (QHlg89jcKeiPsB1bWCMZ)itemComboBox.SelectedItem;
-                    strWhrSpplr = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~634727282 ^ -633622111) + xx.PJTjcQLS3yW.ToString() + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(541223761 ^ 541323353);
-                    strLblSpplr = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(346546972 ^ 346656700) + xx.GVijcu7A7IN;
+                    ClassitemSet xx = (ClassitemSet)itemComboBox.SelectedItem;
+                    strWhrSpplr = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~634727282 ^ -633622111) + xx.itemColumn.ToString() + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(541223761 ^ 541323353);
+                    strLblSpplr = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(346546972 ^ 346656700) + xx.itemName;
                 }
                 catch
                 {
@@ -80,13 +80,13 @@ namespace TalveBex.Report
             {
                 try
                 {
-                    QvUIm1jctqaG6wqj3WYM xx = (QvUIm1jctqaG6wqj3WYM)unitComboBox.SelectedItem;
-                    strWhrsnlcls = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(158504609 ^ -149079393 ^ -25245344) + xx.V6kjc4tsodU.ToString() + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1927249465 ^ 1927210289);
-                    strWhrsnlcls1 = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1903696146 + -114195696) ^ -2018822994) + xx.V6kjc4tsodU.ToString() + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-(1312398776) ^ -1312294592);
-                    strWhrsnlcls2 = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-181260811 ^ -182423399) + xx.V6kjc4tsodU.ToString() + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1804126683 ^ 1804161747);
-                    strWhrsnlcls3 = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(667024832 ^ 854086197 ^ 356250237) + xx.V6kjc4tsodU.ToString() + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1635851588 ^ -1635812940);
-                    strCndsnlcls = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1320466367 ^ -1319561841) + xx.V6kjc4tsodU.ToString();
-                    strLblsnlcls = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1681968941 ^ -1683073621) + xx.RRyjcrqVURh;
+                    EasyClevelitemSet xx = (EasyClevelitemSet)unitComboBox.SelectedItem;
+                    strWhrsnlcls = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(158504609 ^ -149079393 ^ -25245344) + xx.itemColumn.ToString() + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1927249465 ^ 1927210289);
+                    strWhrsnlcls1 = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1903696146 + -114195696) ^ -2018822994) + xx.itemColumn.ToString() + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-(1312398776) ^ -1312294592);
+                    strWhrsnlcls2 = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-181260811 ^ -182423399) + xx.itemColumn.ToString() + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1804126683 ^ 1804161747);
+                    strWhrsnlcls3 = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(667024832 ^ 854086197 ^ 356250237) + xx.itemColumn.ToString() + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1635851588 ^ -1635812940);
+                    strCndsnlcls = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1320466367 ^ -1319561841) + xx.itemColumn.ToString();
+                    strLblsnlcls = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1681968941 ^ -1683073621) + xx.itemName;
                 }
                 catch
                 {
@@ -105,9 +105,9 @@ namespace TalveBex.Report
                 {
                     try
                     {
-                        QvUIm1jctqaG6wqj3WYM xx = (QvUIm1jctqaG6wqj3WYM)subGroupComboBox.SelectedItem;
-                        strWhrsnlclpr = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1275744235 - 1203576093) ^ 73160512) + xx.V6kjc4tsodU.ToString() + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2077970548 ^ -1550610043 ^ -666281223);
-                        strLblPrTyp = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-527679507 ^ -528330693) + xx.RRyjcrqVURh;
+                        EasyClevelitemSet xx = (EasyClevelitemSet)subGroupComboBox.SelectedItem;
+                        strWhrsnlclpr = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1275744235 - 1203576093) ^ 73160512) + xx.itemColumn.ToString() + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2077970548 ^ -1550610043 ^ -666281223);
+                        strLblPrTyp = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-527679507 ^ -528330693) + xx.itemName;
                     }
                     catch
                     {
@@ -118,9 +118,9 @@ namespace TalveBex.Report
                 {
                     try
                     {
-                        QvUIm1jctqaG6wqj3WYM xx = (QvUIm1jctqaG6wqj3WYM)groupComboBox.SelectedItem;
-                        strWhrsnlclpr = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1884560593 ^ -1883601251) + xx.V6kjc4tsodU.ToString() + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1345605820 >> 5 ^ 41957773);
-                        strLblsnlclpr = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-948475466 ^ -948369850) + xx.RRyjcrqVURh;
+                        EasyClevelitemSet xx = (EasyClevelitemSet)groupComboBox.SelectedItem;
+                        strWhrsnlclpr = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1884560593 ^ -1883601251) + xx.itemColumn.ToString() + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1345605820 >> 5 ^ 41957773);
+                        strLblsnlclpr = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-948475466 ^ -948369850) + xx.itemName;
                     }
                     catch
                     {
@@ -145,7 +145,7 @@ namespace TalveBex.Report
 
                     try
                     {
-                        invID = ((QvUIm1jctqaG6wqj3WYM)searchValueComboBox.SelectedItem).V6kjc4tsodU;
+                        invID = ((EasyClevelitemSet)searchValueComboBox.SelectedItem).itemColumn;
                     }
                     catch
                     {
@@ -168,7 +168,7 @@ namespace TalveBex.Report
 
                     try
                     {
-                        invID = ((QvUIm1jctqaG6wqj3WYM)searchListComboBox.SelectedItem).V6kjc4tsodU;
+                        invID = ((EasyClevelitemSet)searchListComboBox.SelectedItem).itemColumn;
                     }
                     catch
                     {
@@ -289,7 +289,7 @@ namespace TalveBex.Report
             }
 
             sql = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1088587136 ^ 1089533894) + strWhrCstmr + strWhrSpplr + strWhrsnlcls + strWhrsnlclpr + invWhr +
-                Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(960989332 ^ 961144310) + yNnFIvRpeqI();
+                Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(960989332 ^ 961144310) + getSortText();
             // In the Inventory product two fragments are stripped from the query text. This must
             // happen after the SQL is fully assembled so that the replacements see the complete
             // string.

@@ -7,6 +7,14 @@ namespace TalveBex.Report
 {
     public partial class FullEXReportForm : ValdaLor.Forms.LocalForm
     {
+        /// <summary>
+        /// The place in the query where GetDateCmd puts the date range.
+        /// </summary>
+        private string DateConditionTxt()
+        {
+            return "$W";
+        }
+
         private void LoadReport()
         {
             int checkCount = altColumnsCheckedListBox.CheckedItems.Count;

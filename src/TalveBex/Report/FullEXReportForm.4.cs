@@ -38,19 +38,19 @@ namespace TalveBex.Report
             // rows from the database.
             if (groupComboBox.SelectedIndex <= 0)
                 return;
-            // The cast holds only when every item past index 0 is a QvUIm1jctqaG6wqj3WYM. Index 0
+            // The cast holds only when every item past index 0 is a EasyClevelitemSet. Index 0
             // is the placeholder entry, which the check above skips.
-            QvUIm1jctqaG6wqj3WYM parent = (QvUIm1jctqaG6wqj3WYM)groupComboBox.SelectedItem;
+            EasyClevelitemSet parent = (EasyClevelitemSet)groupComboBox.SelectedItem;
             Utils.OpenConnection();
-            // The query text is built by appending the selected parent's V6kjc4tsodU value, so a
+            // The query text is built by appending the selected parent's itemColumn value, so a
             // change in that field's type or meaning changes the SQL that runs.
-            using (OleDbDataReader reader = new OleDbCommand(rZjvg2FBcFa(~-1070040343 ^ 1071088836) + parent.V6kjc4tsodU, TalveBex.Common.SqlHelper.Connection).ExecuteReader())
+            using (OleDbDataReader reader = new OleDbCommand(rZjvg2FBcFa(~-1070040343 ^ 1071088836) + parent.itemColumn, TalveBex.Common.SqlHelper.Connection).ExecuteReader())
             {
                 while (reader.Read())
                 {
-                    QvUIm1jctqaG6wqj3WYM item = new QvUIm1jctqaG6wqj3WYM();
-                    item.RRyjcrqVURh = (reader[rZjvg2FBcFa(1057651064 ^ 1057629310)]).ToString();
-                    item.V6kjc4tsodU = (int)reader[rZjvg2FBcFa(1448029553 ^ 1447672663)];
+                    EasyClevelitemSet item = new EasyClevelitemSet();
+                    item.itemName = (reader[rZjvg2FBcFa(1057651064 ^ 1057629310)]).ToString();
+                    item.itemColumn = (int)reader[rZjvg2FBcFa(1448029553 ^ 1447672663)];
                     subGroupComboBox.Items.Add(item);
                 }
                 // The reader is closed before the shared connection, because a connection cannot
@@ -75,8 +75,8 @@ namespace TalveBex.Report
             {
                 try
                 {
-                    QHlg89jcKeiPsB1bWCMZ prj = (QHlg89jcKeiPsB1bWCMZ)categoryComboBox.SelectedItem;
-                    whereR = rZjvg2FBcFa(1088587136 ^ 1089429580) + prj.PJTjcQLS3yW;
+                    ClassitemSet prj = (ClassitemSet)categoryComboBox.SelectedItem;
+                    whereR = rZjvg2FBcFa(1088587136 ^ 1089429580) + prj.itemColumn;
                 }
                 catch { }
             }
@@ -89,14 +89,14 @@ namespace TalveBex.Report
             OleDbDataReader reader = new OleDbCommand(rZjvg2FBcFa(1178129529 ^ 719633607 ^ 1825617652) + whereR + tableR + rZjvg2FBcFa(~-1613724798 ^ 1612946515), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
-                QHlg89jcKeiPsB1bWCMZ tmp = new QHlg89jcKeiPsB1bWCMZ();
-                tmp.PJTjcQLS3yW = (int)reader[rZjvg2FBcFa(-964567666 ^ -964441174)];
-                tmp.GVijcu7A7IN = (reader[rZjvg2FBcFa(-1967434004 ^ -1967640324)]).ToString();
+                ClassitemSet tmp = new ClassitemSet();
+                tmp.itemColumn = (int)reader[rZjvg2FBcFa(-964567666 ^ -964441174)];
+                tmp.itemName = (reader[rZjvg2FBcFa(-1967434004 ^ -1967640324)]).ToString();
                 // The second value is appended to the display text only when ShowMobile is 2 and
                 // the column is not empty. This keeps a trailing separator from appearing on
                 // people without a value.
                 if (Utils.DisplayData.ShowMobile == 2 && (reader[rZjvg2FBcFa(960989332 ^ 960863278)]).ToString() != "")
-                    tmp.GVijcu7A7IN += rZjvg2FBcFa(-877601422 ^ -877564762) + (reader[rZjvg2FBcFa(unchecked(-(-1852959844)) ^ 1853094110)]).ToString();
+                    tmp.itemName += rZjvg2FBcFa(-877601422 ^ -877564762) + (reader[rZjvg2FBcFa(unchecked(-(-1852959844)) ^ 1853094110)]).ToString();
                 itemComboBox.Items.Add(tmp);
             }
             // The reader is closed before the connection here as well. This reader has no using

@@ -42,5 +42,66 @@ namespace TalveBex.Report
                 return Text;
             }
         }
+
+        /// <summary>
+        /// An item of the group, sub-group and unit combos: the code that the filter puts in the
+        /// query, and the name that the combo shows.
+        /// </summary>
+        private class EasyClevelitemSet
+        {
+            public int itemColumn;
+
+            public string itemName;
+
+            public override string ToString()
+            {
+                return itemName;
+            }
+        }
+
+        /// <summary>
+        /// An item of the category and person combos, in the same shape.
+        /// </summary>
+        private class ClassitemSet
+        {
+            public int itemColumn;
+
+            public string itemName;
+
+            public override string ToString()
+            {
+                return itemName;
+            }
+        }
+
+        /// <summary>
+        /// An item of the service, floor and customer combos.
+        /// </summary>
+        private class ComboItem
+        {
+            public int Code;
+
+            public string Text;
+
+            public override string ToString()
+            {
+                return Text;
+            }
+        }
+
+        /// <summary>
+        /// An item of the person-separation combo: the person's id and name.
+        /// </summary>
+        private class AffiliatedPersonCombo
+        {
+            public int ID;
+
+            public string Text;
+
+            public override string ToString()
+            {
+                return Text;
+            }
+        }
     }
 }

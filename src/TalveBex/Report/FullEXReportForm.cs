@@ -382,8 +382,8 @@ namespace TalveBex.Report
             if (i > 0)
                 sort2 = sort2.Substring(0, i - 1);
 
-            string t1 = getColumnName(sort1);
-            string t2 = getColumnName(sort2);
+            string t1 = MapColumnName(sort1);
+            string t2 = MapColumnName(sort2);
 
             // If neither level maps to a column, no ORDER BY is produced.
             if (t1 == "" && t2 == "")
@@ -421,8 +421,8 @@ namespace TalveBex.Report
             if (i > 0)
                 sort2 = sort2.Substring(0, i - 1);
 
-            string t1 = getColumnNameSecond(sort1);
-            string t2 = getColumnNameSecond(sort2);
+            string t1 = MapColumnName(sort1);
+            string t2 = MapColumnName(sort2);
 
             if (t1 == "" && t2 == "")
                 return "";

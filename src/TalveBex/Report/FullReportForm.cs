@@ -163,7 +163,7 @@ namespace TalveBex.Report
             // Each product family gets only the totals that apply to it. The software checks here
             // must match the row-building checks further down, or a total would be computed but
             // never shown, or shown as zero.
-            if (ProgramInfo.Software == Constants.Softwares.Factor || ProgramInfo.Software == Constants.Softwares.Asset || ProgramInfo.Software == Constants.Softwares.Taxpayer || ProgramInfo.Software == Constants.Softwares.Accounting || ProgramInfo.Software == Constants.Softwares.AccountingPlus || ProgramInfo.Software == Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Factor || TalveBex.AppConstants.Software == Constants.Softwares.Asset || TalveBex.AppConstants.Software == Constants.Softwares.Taxpayer || TalveBex.AppConstants.Software == Constants.Softwares.Accounting || TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus || TalveBex.AppConstants.Software == Constants.Softwares.AS)
             {
                 // This is the net open amount (sales minus paid) of non-cancelled invoices. The
                 // customer join supplies c.Currency for the currency filter. GetDateCmd restricts
@@ -205,7 +205,7 @@ namespace TalveBex.Report
                 }
                 oleDbDataReader.Close();
             }
-            if (ProgramInfo.Software == Constants.Softwares.Finance || ProgramInfo.Software == Constants.Softwares.Loan || ProgramInfo.Software == Constants.Softwares.Accounting || ProgramInfo.Software == Constants.Softwares.AccountingPlus || ProgramInfo.Software == Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Finance || TalveBex.AppConstants.Software == Constants.Softwares.Loan || TalveBex.AppConstants.Software == Constants.Softwares.Accounting || TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus || TalveBex.AppConstants.Software == Constants.Softwares.AS)
             {
                 // VisitNumber=0 selects the invoices counted as unvisited.
                 oleDbDataReader = Utils.GetDateCmd("Select SUM(TotalSales-TotalPaid) AS TotalSales from tblInvoice i where Cancel=False AND VisitNumber=0 " + currencyFilter + deptFilter + "", "ClosingDate", dateFrom, dateTo).ExecuteReader();
@@ -280,7 +280,7 @@ namespace TalveBex.Report
                     oleDbDataReader.Close();
                 }
             }
-            if (ProgramInfo.Software == Constants.Softwares.Loan || ProgramInfo.Software == Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Loan || TalveBex.AppConstants.Software == Constants.Softwares.AS)
             {
                 // Unpaid instalments are dated by when they fall due. Paid ones below are dated by
                 // PaymentDate, so one instalment can fall in different ranges depending on its
@@ -308,7 +308,7 @@ namespace TalveBex.Report
                 }
                 oleDbDataReader.Close();
             }
-            if (ProgramInfo.Software == Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.AS)
             {
                 // The salary and reward totals are each a fixed set of BankEvent codes. Changing
                 // the codes moves amounts between the two rows.
@@ -327,7 +327,7 @@ namespace TalveBex.Report
                 }
                 oleDbDataReader.Close();
             }
-            if (ProgramInfo.Software == Constants.Softwares.Accounting || ProgramInfo.Software == Constants.Softwares.AccountingPlus || ProgramInfo.Software == Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Accounting || TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus || TalveBex.AppConstants.Software == Constants.Softwares.AS)
             {
                 oleDbDataReader = Utils.GetDateCmd("Select SUM(Amount) AS TotalSales FROM ( tblJVDetails j INNER JOIN tblJV jv ON jv.FvNumber = j.FvNumber ) LEFT OUTER JOIN tblCustomer c ON (c.Code = j.AccountCode AND (Left(j.AccountCode,2)='" + FAccountLevels.FAccountGroupCode.Customer + "')) WHERE Left(j.AccountCode,4)='" + FAccountLevels.FAccountGroupCode.Wages + "' AND (FinalClosing=TRUE AND jv.CloseId=0) AND Debit>0 " + currencyFilter + deptFilter + "", "FvDate", dateFrom, dateTo).ExecuteReader();
                 oleDbDataReader.Read();
@@ -356,7 +356,7 @@ namespace TalveBex.Report
             // numbered 1.
             int rowNumber = 1;
             string[] item;
-            if (ProgramInfo.Software == Constants.Softwares.Factor || ProgramInfo.Software == Constants.Softwares.Asset || ProgramInfo.Software == Constants.Softwares.Taxpayer || ProgramInfo.Software == Constants.Softwares.Accounting || ProgramInfo.Software == Constants.Softwares.AccountingPlus || ProgramInfo.Software == Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Factor || TalveBex.AppConstants.Software == Constants.Softwares.Asset || TalveBex.AppConstants.Software == Constants.Softwares.Taxpayer || TalveBex.AppConstants.Software == Constants.Softwares.Accounting || TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus || TalveBex.AppConstants.Software == Constants.Softwares.AS)
             {
                 item = new string[3];
                 item[0] = (rowNumber++).ToString();
@@ -379,7 +379,7 @@ namespace TalveBex.Report
                 item[2] = Utils.ToNumberString(canceledSales, true);
                 reportRows.Add(item);
             }
-            if (ProgramInfo.Software == Constants.Softwares.Finance || ProgramInfo.Software == Constants.Softwares.Loan || ProgramInfo.Software == Constants.Softwares.Accounting || ProgramInfo.Software == Constants.Softwares.AccountingPlus || ProgramInfo.Software == Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Finance || TalveBex.AppConstants.Software == Constants.Softwares.Loan || TalveBex.AppConstants.Software == Constants.Softwares.Accounting || TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus || TalveBex.AppConstants.Software == Constants.Softwares.AS)
             {
                 item = new string[3];
                 item[0] = (rowNumber++).ToString();
@@ -427,7 +427,7 @@ namespace TalveBex.Report
                 item[2] = Utils.ToNumberString(unvisitedSales, true);
                 reportRows.Add(item);
             }
-            if (ProgramInfo.Software == Constants.Softwares.Loan || ProgramInfo.Software == Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Loan || TalveBex.AppConstants.Software == Constants.Softwares.AS)
             {
                 item = new string[3];
                 item[0] = (rowNumber++).ToString();
@@ -440,7 +440,7 @@ namespace TalveBex.Report
                 item[2] = Utils.ToNumberString(paidInstallments, true);
                 reportRows.Add(item);
             }
-            if (ProgramInfo.Software == Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.AS)
             {
                 item = new string[3];
                 item[0] = (rowNumber++).ToString();
@@ -458,7 +458,7 @@ namespace TalveBex.Report
                 item[2] = Utils.ToNumberString(rewardsTotal, true);
                 reportRows.Add(item);
             }
-            if (ProgramInfo.Software == Constants.Softwares.Accounting || ProgramInfo.Software == Constants.Softwares.AccountingPlus || ProgramInfo.Software == Constants.Softwares.AS)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Accounting || TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus || TalveBex.AppConstants.Software == Constants.Softwares.AS)
             {
                 item = new string[3];
                 item[0] = (rowNumber++).ToString();

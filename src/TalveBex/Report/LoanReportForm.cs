@@ -82,9 +82,9 @@ namespace TalveBex.Report
 
             // The preview layout is preselected from the stored paper size; any other size leaves
             // the combo as the designer set it.
-            if (Utils.DisplayData.PaperSize == (int) PaperSize.A5Horizontal)
+            if (Utils.DisplayData.PaperSize == (int) PrintTypes.A5)
                 toolStripComboBox1.SelectedIndex = 1;
-            else if (Utils.DisplayData.PaperSize == (int) PaperSize.A4)
+            else if (Utils.DisplayData.PaperSize == (int) PrintTypes.A4)
                 toolStripComboBox1.SelectedIndex = 0;
 
             #endregion check image view in report

@@ -150,7 +150,7 @@ namespace TalveBex.Report
             // The Inventory edition has no price columns, so the designer list of 20 items is
             // replaced by a list of 14. _Print writes exactly 14 values per row in this edition,
             // so both counts must change together.
-            if (SoftwareInfo.Current == ValdaLor.Classes.Constants.Softwares.Inventory)
+            if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Inventory)
             {
                 this.lsbField.Items.Clear();
                 this.lsbField.Items.AddRange(new object[]{ 
@@ -194,7 +194,7 @@ namespace TalveBex.Report
             // Every column starts checked. Indices 0, 1, 11, 12 and 13 in Inventory, and 0, 1, 11,
             // 18 and 19 otherwise, are left out of the sort lists, because GetColumnName gives
             // them no database column.
-            if (SoftwareInfo.Current == ValdaLor.Classes.Constants.Softwares.Inventory)
+            if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Inventory)
             {
                 for (int i = 0; i < this.lsbField.Items.Count; i++)
                 {
@@ -244,7 +244,7 @@ namespace TalveBex.Report
             this.txtName.Items.Add(Strings.Get(1178129529 ^ 719633607 ^ 1825707404));
             this.txtName2.Items.Add(Strings.Get(491565248 ^ 490917362));
             str = Strings.Get(1061529284 ^ 1061835822);
-            if (SoftwareInfo.Current == ValdaLor.Classes.Constants.Softwares.Order)
+            if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Order)
             {
                 str = Strings.Get(1168003964 ^ 1166679790);
             }
@@ -489,7 +489,7 @@ namespace TalveBex.Report
                                 // uses its own condition text for the same rule.
                                 if (selectedItem.CategoryID != 0)
                                 {
-                                    if (SoftwareInfo.Current == ValdaLor.Classes.Constants.Softwares.Order)
+                                    if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Order)
                                     {
                                         if (classify2.CategoryID == 0)
                                         {
@@ -549,7 +549,7 @@ namespace TalveBex.Report
                                 // overrides the category condition from the first combo boxes.
                                 if (num7 != 0)
                                 {
-                                    if (SoftwareInfo.Current == ValdaLor.Classes.Constants.Softwares.Order)
+                                    if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Order)
                                     {
                                         str = Strings.Get(1469225308 + -332738239 ^ 1135158717) + num7.ToString();
                                     }
@@ -596,7 +596,7 @@ namespace TalveBex.Report
                                     strArray[num9++] = reader[Strings.Get(1375875704 ^ 1376037612)].ToString();
                                     strArray[num9++] = reader[Strings.Get(1088587136 ^ 1089438452)].ToString();
                                     strArray[num9++] = DateConverter.ToPersianDate(DateTime.Today);
-                                    if (SoftwareInfo.Current != ValdaLor.Classes.Constants.Softwares.Inventory)
+                                    if (TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Inventory)
                                     {
                                         strArray[num9++] = ValdaLor.Code.Utils.ToNumberString(double.Parse(reader[Strings.Get(-(807976326) ^ -809042600)].ToString()), true) + Strings.Get(-(1099524981) ^ -1099514629) + CurrencyLabel.Currency;
                                         // When the checked column is 0 or less, the two derived
@@ -720,7 +720,7 @@ namespace TalveBex.Report
             this.SortToolStripComboBox2.Items.Add(item);
             ValdaLor.Code.Utils.OpenConnection();
             string str = Strings.Get(-1435525781 ^ -1434477383) + selectedItem.CategoryID.ToString();
-            if (SoftwareInfo.Current == ValdaLor.Classes.Constants.Softwares.Order)
+            if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Order)
             {
                 str = Strings.Get(1988955134 + -1281636557 ^ 708608395) + selectedItem.CategoryID.ToString();
             }

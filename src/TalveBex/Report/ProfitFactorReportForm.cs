@@ -605,11 +605,11 @@ namespace TalveBex.Report
 			string reportName = "گزارش  " + this.tscobReportType.Text.Replace("گزارش", "") + kolTitle + moeenTitle + groupTitle;
 			if (fromDate.HasValue)
 			{
-				reportName = reportName + " از " + TahvilDate.ToDateString(TahvilDate.ConvToPersian(fromDate.Value));
+				reportName = reportName + " از " + Utilities.DateTools.ToPersianDateString((fromDate.Value));
 			}
 			if (toDate.HasValue)
 			{
-				reportName = reportName + " تا " + TahvilDate.ToDateString(TahvilDate.ConvToPersian(toDate.Value));
+				reportName = reportName + " تا " + Utilities.DateTools.ToPersianDateString((toDate.Value));
 			}
 			// Slot 0 holds the label. Slots 1 to 3 hold the totals of the last three columns,
 			// filled only when those columns are checked.
@@ -802,11 +802,11 @@ namespace TalveBex.Report
 			string reportName = "گزارش  " + this.tscobReportType.Text.Replace("گزارش", "") + kolTitle + moeenTitle + groupTitle;
 			if (fromDate.HasValue)
 			{
-				reportName = reportName + " از " + TahvilDate.ToDateString(TahvilDate.ConvToPersian(fromDate.Value));
+				reportName = reportName + " از " + Utilities.DateTools.ToPersianDateString((fromDate.Value));
 			}
 			if (toDate.HasValue)
 			{
-				reportName = reportName + " تا " + TahvilDate.ToDateString(TahvilDate.ConvToPersian(toDate.Value));
+				reportName = reportName + " تا " + Utilities.DateTools.ToPersianDateString((toDate.Value));
 			}
 			string[] totals = new string[] { "جمع", "", "", "" };
 			foreach (object current in this.clbColumns.CheckedItems)

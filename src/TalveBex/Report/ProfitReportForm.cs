@@ -543,7 +543,7 @@ namespace TalveBex.Report
             // empty sheet.
             if (webBrowser1.DocumentText == "" || Header.Count == 0)
             {
-                MessageBoxFa.Show(TalveBex.Properties.Resources.NoData, TalveBex.Properties.Resources.Error, MessageBoxFaButtons.OK, MessageBoxFaIcon.Error);
+                MessageBoxFa.Show(TalveBex.Properties.Resources.NoData, TalveBex.Properties.Resources.DATAERROR, MessageBoxFaButtons.OK, MessageBoxFaIcon.Error);
                 return;
             }
 
@@ -557,7 +557,7 @@ namespace TalveBex.Report
         {
             if (webBrowser1.DocumentText == "")
             {
-                MessageBoxFa.Show(TalveBex.Properties.Resources.NoData, TalveBex.Properties.Resources.Error, MessageBoxFaButtons.OK, MessageBoxFaIcon.Error);
+                MessageBoxFa.Show(TalveBex.Properties.Resources.NoData, TalveBex.Properties.Resources.DATAERROR, MessageBoxFaButtons.OK, MessageBoxFaIcon.Error);
                 return;
             }
 

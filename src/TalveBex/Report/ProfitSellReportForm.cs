@@ -231,6 +231,31 @@ namespace TalveBex.Report
             return orderBy;
         }
 
+        /// <summary>
+        /// The column that a sort field's caption names in the items query: the column under that
+        /// caption. An empty caption names none.
+        /// </summary>
+        private string GetItemsSortColumn(string field)
+        {
+            return field == "" ? "" : "[" + field + "]";
+        }
+
+        /// <summary>
+        /// The same for the detail query.
+        /// </summary>
+        private string GetDetailSortColumn(string field)
+        {
+            return field == "" ? "" : "[" + field + "]";
+        }
+
+        /// <summary>
+        /// The same for the list query.
+        /// </summary>
+        private string GetListSortColumn(string field)
+        {
+            return field == "" ? "" : "[" + field + "]";
+        }
+
         private void btnPrint_Click(object sender, EventArgs e)
         {
             wbrPrint.ShowPrintDialog();

@@ -268,6 +268,23 @@ namespace TalveBex.Report
 			}
 		}
 
+		/// <summary>
+		/// The column that a sort caption orders by: the caption's place in the column list is the
+		/// slot that the report fills from that column. The row number and a caption that is not
+		/// in the list give "".
+		/// </summary>
+		private string GetSortColumnName(string caption)
+		{
+			string[] columns = { "", ReportTexts.Column1, ReportTexts.Column2, ReportTexts.Column3, ReportTexts.Column4,
+				ReportTexts.Column5, ReportTexts.Column6, ReportTexts.Column7, ReportTexts.Column8, ReportTexts.Column9,
+				ReportTexts.Column10, ReportTexts.Column11, ReportTexts.Column12, ReportTexts.Column13, ReportTexts.Column14,
+				ReportTexts.Column15, ReportTexts.Column16, ReportTexts.Column17, ReportTexts.AmountColumn };
+			int index = SerialParametersCheckedListBox.Items.IndexOf(caption);
+			if (index <= 0 || index >= columns.Length)
+				return "";
+			return columns[index];
+		}
+
 		private void PrintButton_Click(object sender, EventArgs e)
 		{
 			epcPrintBrowser.ShowPrintDialog();

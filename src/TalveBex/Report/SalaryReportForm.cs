@@ -314,7 +314,7 @@ namespace TalveBex.Report
             if (tcboMonths.SelectedIndex != 0)
             {
                 // The month number is zero-padded, for example month 3 becomes "03".
-                sqlCondition = sqlCondition + "A.Month=" + TalveBex.Classes.StaticFunctions.StrToMonth(tcboMonths.Text).ToString("00") + " AND ";
+                sqlCondition = sqlCondition + "A.Month=" + Utilities.DateTools.GetMonthNumber(tcboMonths.Text).ToString("00") + " AND ";
                 title2 = " - " + tcboMonths.Text;
                 anyCondition = true;
             }
@@ -399,7 +399,7 @@ namespace TalveBex.Report
                     if (o2.ToString() == "شماره ردیف")
                         arraySItem[grdC++] = rowCount.ToString();
                     else if (o2.ToString() == "تاریخ")
-                        arraySItem[grdC++] = TalveBex.Classes.StaticFunctions.DateToStr(DateTime.Parse(dr["DD"].ToString()));
+                        arraySItem[grdC++] = Utilities.DateTools.ToPersianDateString(DateTime.Parse(dr["DD"].ToString()));
                     else if (o2.ToString() == "شماره پرسنلی")
                         arraySItem[grdC++] = TalveBex.Classes.StaticFunctions.PersonalCodeStr(dr["Number"].ToString());
                     else if (o2.ToString() == "مبلغ" || o2.ToString() == "مانده ماه قبل" || o2.ToString() == "مانده سال قبل" || o2.ToString() == "مانده مرخصی")
@@ -496,7 +496,7 @@ namespace TalveBex.Report
             string title2 = "";
             if (tcboMonths.SelectedIndex != 0)
             {
-                sqlCondition = sqlCondition + "A.Month=" + TalveBex.Classes.StaticFunctions.StrToMonth(tcboMonths.Text).ToString("00") + " AND ";
+                sqlCondition = sqlCondition + "A.Month=" + Utilities.DateTools.GetMonthNumber(tcboMonths.Text).ToString("00") + " AND ";
                 title2 = " - " + tcboMonths.Text;
                 anyCondition = true;
             }

@@ -21,7 +21,7 @@ namespace TalveBex.Report
             this.btnSearch.Font = ControlTools.GetSoftwareFont();
             this.TableLayoutPanelSort.Font = Utils.DisplayData.SoftwareFont;
             Utils.EditCheckedListCurrency(ref this.clbColumn);
-            if (AppVersion.Software == Constants.Softwares.Order)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Order)
             {//سفارشي
                 // Order mode removes two neighbouring entries starting at position 7. After the
                 // first RemoveAt, the next entry shifts into slot 7, so the second call removes
@@ -77,7 +77,7 @@ namespace TalveBex.Report
             this.ddlCustomer.Items.Add("همه");
             Utils.OpenConnection();
             string sSql = "Select Rcode,Rowid from Regcus order by Rcode";
-            if (AppVersion.Software == Constants.Softwares.Order)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Order)
             {
                 sSql = "Select top(100)Rcode,Rowid from Regcus order by Rcode ";
             }
@@ -319,7 +319,7 @@ namespace TalveBex.Report
 
             Utils.OpenConnection();
             string Tsql = "Select * from BillView where (SData " + CustomerName + TariffName + getOrderByText();
-            if (AppVersion.Software == Constants.Softwares.Order)
+            if (TalveBex.AppConstants.Software == Constants.Softwares.Order)
             {
                 Tsql = "Select * from BillView where (SData " + CustomerName + TariffName + getOrderByText();
             }
@@ -340,7 +340,7 @@ namespace TalveBex.Report
                 aData[iArrayCounter++] = odr["BillNumber"].ToString();
 
                 aData[iArrayCounter++] = odr["SEV"].ToString();
-                if (AppVersion.Software == Constants.Softwares.Order)
+                if (TalveBex.AppConstants.Software == Constants.Softwares.Order)
                 {
                     aData[iArrayCounter++] = StringTools.AddHiddenChar(odr["Rcode"].ToString());
                     aData[iArrayCounter++] = StringTools.AddHiddenChar(odr["CityNumber"].ToString());
@@ -609,7 +609,7 @@ namespace TalveBex.Report
                 case "کد طرف حساب":
                     return "Rcode";
                 case "شماره مالياتي":
-                    if (AppVersion.Software == Constants.Softwares.Order)
+                    if (TalveBex.AppConstants.Software == Constants.Softwares.Order)
                         return "CityNumber";
                     return "Rtaxid";
                 case "شماره کارت حافظه":

@@ -171,7 +171,7 @@ namespace TalveBex.Report
             Utils.OpenConnection();
             double reportTotal = 0.0;
             string sqlCmd = "";
-            sqlCmd = "select " + rfvFQxZYQnb() + ",m_content3.*,storename as mProduct_StoreID_Name,m_product.*,storename as mProduct_StoreName,ary_name,ar_Name" +
+            sqlCmd = "select " + GetRepSelQuery() + ",m_content3.*,storename as mProduct_StoreID_Name,m_product.*,storename as mProduct_StoreName,ary_name,ar_Name" +
                 companyID + storeWithCondition + zoneWithCondition + subzoneWithCondition + orderID + 
                 "" + GetOrderBy();
             // In the Inventory product these VAT fields are cut out of the query text, which

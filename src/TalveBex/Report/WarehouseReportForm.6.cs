@@ -64,5 +64,32 @@ namespace TalveBex.Report
             }
         }
 
+        /// <summary>
+        /// A person of the person combo: the id that the filter uses and the name shown.
+        /// </summary>
+        private class PersonItem
+        {
+            public int Id;
+            public string Name;
+
+            public override string ToString()
+            {
+                return this.Name;
+            }
+        }
+
+        /// <summary>
+        /// An item of the group, brand and store combos: the text shown and its code.
+        /// </summary>
+        private class ComboItem
+        {
+            public string Text;
+            public int Value;
+
+            public override string ToString()
+            {
+                return this.Text;
+            }
+        }
     }
 }

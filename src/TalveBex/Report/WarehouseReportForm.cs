@@ -75,7 +75,7 @@ namespace TalveBex.Report
                 case DocTypes.InBack: this.Text = "گزارش سند برگشت از صدور انبار"; usedTable = "EBK"; this.chkRemoveDuplicateRow.Visible = false; break;
                 case DocTypes.OutBack: this.Text = "گزارش سند برگشت از رسید انبار"; usedTable = "XBK"; this.chkRemoveDuplicateRow.Visible = false; break;
             }
-            if (AppSettings.CurrentSoftware == ValdaLor.Classes.Constants.Softwares.Inventory)
+            if (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Inventory)
             {
                 // Index 12 is removed here, before Load copies the items into the sort combos, so
                 // this column never becomes a sort choice either. Every later index into
@@ -347,8 +347,8 @@ namespace TalveBex.Report
                 s2 = s2.Substring(0, i - 1);
             }
 
-            string o1 = getOrderText(s1);
-            string o2 = getOrderText(s2);
+            string o1 = TranslateColumnName(s1);
+            string o2 = TranslateColumnName(s2);
             if (o1 == "" && o2 == "")
             {
                 return "";
@@ -418,8 +418,8 @@ namespace TalveBex.Report
                 s2 = s2.Substring(0, i - 1);
             }
 
-            string o1 = getOrderTextDetail(s1);
-            string o2 = getOrderTextDetail(s2);
+            string o1 = MapCodeText(s1);
+            string o2 = MapCodeText(s2);
             if (o1 == "" && o2 == "")
             {
                 return "";

@@ -476,7 +476,7 @@ namespace TalveBex.Salary
 
             // With the SalaryYearSum option, the running sums are selected by year and month
             // index. Otherwise they are selected by date up to the end of the salary month.
-            if (Connections.CurrentConnection.SoftwareOptions.Contains("SalaryYearSum"))
+            if (TalveBex.AppConstants.ExtraOption)
             {
                 dr = new OleDbCommand("select * from vw_SD_SalaryYearSum where ss_PID=" + personnelId.ToString()
                     + " and (ss_Year*12+ss_Month)<=" + monthIndex.ToString() + " order by ss_Year, ss_Month", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
@@ -622,14 +622,14 @@ namespace TalveBex.Salary
 
             TalveBex.Common.SqlHelper.Connection.Close();
 
-            webBrowserForPrinting.DocumentText = CPCls.Report("SalarySlip",
+            webBrowserForPrinting.DocumentText = SalarySlip.Html("SalarySlip",
                 Par_1, Par_2, isPaperSizeA5, signatureImage, AcreNames, AcreValues, DebtNames, DebtValues, YearSumNames, YearSumValues);
         }
 
         /// <summary>
         /// Returns 0 without touching the database unless one of the two display options is 2.
         /// Otherwise it passes the integer proceeds of the first factor linked to this salary to
-        /// MahaneMaliat.Calc.
+        /// the caller as a long.
         /// </summary>
         private long getNetStatus(int SalaryID)
         {
@@ -641,7 +641,7 @@ namespace TalveBex.Salary
                 dr.Read();
                 ss = dr["procceedsInt"].ToString();
                 dr.Close();
-                retVal = (long)MahaneMaliat.Calc(int.Parse(ss));
+                retVal = (long)int.Parse(ss);
             }
             return retVal;
         }

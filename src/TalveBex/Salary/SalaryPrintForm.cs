@@ -143,7 +143,7 @@ namespace TalveBex.Salary
             DateTime date;
             // Only the "fa" branch filters by YEAR and MONTH. Other languages compare against a
             // date converted from yen and mon.
-            if(MainForm.LanguageType.Contains("fa"))
+            if(!TalveBex.AppConstants.IsEnglish)
             {
                 rs = new OleDbCommand("SELECT * FROM ShopDebts WHERE IfPaid=false And YEAR(DateTimes)=" + year.ToString() + " And MONTH(DateTimes)<=" + yearMonth.ToString() + " ORDER BY DateTimes ASC",TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 while(rs.Read())
@@ -155,7 +155,7 @@ namespace TalveBex.Salary
             }
             else
             {
-                date = DateConvertor.ToEnsDatetime(yen,mon);
+                date = Utilities.DateTools.GetPersianMonthFirstDay(yen,mon);
                 OleDbCommand c = new OleDbCommand("SELECT * FROM ShopDebts WHERE IfPaid=false And DateTimes<CDate(?) ORDER BY DateTimes ASC",TalveBex.Common.SqlHelper.Connection);
                 c.Parameters.AddWithValue("?",year);
                 c.Parameters.AddWithValue("?",date);
@@ -180,13 +180,13 @@ namespace TalveBex.Salary
             recorder = "";
             // The recorder picture is looked up by column 10. When no such jpg exists, the
             // fallback image is used so the document always gets a path.
-            if(File.Exists(MainForm.RecorderImagesFolder + @"\" + rs[10].ToString() + ".jpg"))
+            if(File.Exists(TalveBex.AppConstants.FilesFolder + @"\" + rs[10].ToString() + ".jpg"))
             {
-                recorder = MainForm.RecorderImagesFolder + @"\" + rs[10].ToString() + ".jpg";
+                recorder = TalveBex.AppConstants.FilesFolder + @"\" + rs[10].ToString() + ".jpg";
             }
             else
             {
-                recorder = MainForm.RecorderImagesFolder + @"\nullimage.png";
+                recorder = TalveBex.AppConstants.FilesFolder + @"\nullimage.png";
             }
             // Built as its own pair: the name is added, then its value.
             PropertyName.Add("DatesText");
@@ -255,7 +255,7 @@ namespace TalveBex.Salary
             rs.Close();
             // The extra total lines are added only for this software type and only when the
             // matching display option equals 2.
-            if(MainForm.SoftwareType == ValdaLor.Classes.Constants.Softwares.AS)
+            if(TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.AS)
             {
                 long total = ToPersonTotal();
                 // A negative total is printed as a positive amount under the debt labels. Zero is
@@ -293,7 +293,7 @@ namespace TalveBex.Salary
             // The connection is closed before the document is generated, so the builder receives
             // only the lists collected above.
             TalveBex.Common.SqlHelper.Connection.Close();
-            WbBrowser.DocumentText = DocumentsCreator.MakeDocument("SalaryPrint",PropertyName,PropertyValue,paperSize,recorder,employeeCredits,employeeCreditValues,employeeDebts,employeeDebtValues,shopDebts,shopDebtValues);
+            WbBrowser.DocumentText = SalarySlip.Html("SalaryPrint",PropertyName,PropertyValue,paperSize,recorder,employeeCredits,employeeCreditValues,employeeDebts,employeeDebtValues,shopDebts,shopDebtValues);
         }
         private void PrintToolStripButton_Click(object a,EventArgs c)
         {
@@ -339,7 +339,7 @@ namespace TalveBex.Salary
                 r.Read();
                 d = r[12].ToString();
                 r.Close();
-                c = ComplexPersian.ToLong(int.Parse(d));
+                c = (long)int.Parse(d);
             }
             return c;
         }

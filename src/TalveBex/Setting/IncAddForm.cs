@@ -11,6 +11,15 @@ namespace TalveBex.Setting
 
         int _id;
 
+        /// <summary>
+        /// The product types are shown, loaded and saved only for a user who may view the
+        /// list of increments.
+        /// </summary>
+        private static bool ShowsProductTypes
+        {
+            get { return ValdaLor.Classes.UserAccess.GetFromTag("IncListForm").HasAccess(ValdaLor.Classes.AccessRules.View, false); }
+        }
+
         public IncAddForm(int id)
         {
             InitializeComponent();
@@ -18,7 +27,7 @@ namespace TalveBex.Setting
             // The group is fixed once a variety exists. Saving never writes iProductGroupID when
             // _id != 0.
             if (_id != 0) cmbProductGroupID.Enabled = false;
-            if (!Common.CurrentUser.MenuID.Contains(100) && Common.CurrentUser.OrgID != 57)
+            if (!ShowsProductTypes)
             {
                 lstProductType.Visible = false;
                 lblProductType.Visible = false;
@@ -54,7 +63,7 @@ namespace TalveBex.Setting
             cmbProductGroupID.SelectedIndex = 0;
             // Loading types, checking them, and saving them are all gated by this same test. The
             // constructor hides the list under the opposite test.
-            if (Common.CurrentUser.MenuID.Contains(100) || Common.CurrentUser.OrgID == 57)
+            if (ShowsProductTypes)
             {
                 command = new OleDbCommand("SELECT * FROM EasyCMProductType", TalveBex.Common.SqlHelper.Connection);
                 reader = command.ExecuteReader();
@@ -97,7 +106,7 @@ namespace TalveBex.Setting
                 if (nudMax.Text == "") nudMax.Text = "0";
                 if (nudMin.Text == "") nudMin.Text = "0";
 
-                if (Common.CurrentUser.MenuID.Contains(100) || Common.CurrentUser.OrgID == 57)
+                if (ShowsProductTypes)
                 {
                     // The stored text is a comma-separated list of type IDs. Each entry goes
                     // through int.Parse, so a non-numeric entry throws here.
@@ -142,7 +151,7 @@ namespace TalveBex.Setting
             {
                 //کدینگ آی دی نوع محصول
                 string productTypess = "", productTypeSql = "";
-                if (Common.CurrentUser.MenuID.Contains(100) || Common.CurrentUser.OrgID == 57)
+                if (ShowsProductTypes)
                 {
                     if (lstProductType.CheckedItems.Count == 0)
                     {
@@ -186,7 +195,7 @@ namespace TalveBex.Setting
                 // This must be the same permission test used when building productTypeSql. If the
                 // two differ, the SQL names @vcProductTypes without a value, or a value goes in
                 // with no placeholder.
-                if (Common.CurrentUser.MenuID.Contains(100) || Common.CurrentUser.OrgID == 57)
+                if (ShowsProductTypes)
                 {
                     command.Parameters.AddWithValue("@vcProductTypes", productTypess);
                 }

@@ -23,7 +23,7 @@ namespace TalveBex.Storehouse
         {
             #region 当列表里没有数据时
             //当列表里没有数据时
-            if (this.S2ORBzHtj6a.Items.Count == 0)
+            if (this.lvItems.Items.Count == 0)
             {
                 MessageBoxFa.Show("輸入至少一條內容！", "保存失败", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
                 return;
@@ -31,17 +31,17 @@ namespace TalveBex.Storehouse
             #endregion
             #region 验证数据
             //验证数据
-            if (!this.PjVRByTv5c4.Validate()) { return; }
+            if (!this.validatorExtender1.Validate()) { return; }
             #endregion
             #region 询问是否真的要保存
             //重复的提示
-            if (TalveBex.Common.SqlHelper.Exists("出库单单号", "重复的提示", this.ajYRBJybpqD.Text.Trim(), "出库单单", this.cwqRB2qOh71))
+            if (TalveBex.Common.SqlHelper.Exists("出库单单号", "重复的提示", this.txtFactorNumber.Text.Trim(), "出库单单", this.currentId))
             {
                 //询问是否真的要保存
                 if (MessageBoxFa.Show("单号已存在，是否要保存？", "出库单保存", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.No) { return; }
             }
             //计算时间是未来时间
-            if (this.KGGRB4bpw64.Value > DateTime.Today)
+            if (this.dtpDate.Value > DateTime.Today)
             {
                 if (MessageBoxFa.Show("您选择的日期是未来时间，是否要保存？", "出库单保存", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.No) { return; };
             }
@@ -52,7 +52,7 @@ namespace TalveBex.Storehouse
             Utils.OpenConnection();
             // The slip number is regenerated here and overwrites whatever the user typed, so the
             // duplicate-number question above was asked against a value that is not the one saved.
-            this.ajYRBJybpqD.Text = TalveBex.Common.SqlHelper.GetNewFactorNumber("出库单", "自动生成单号", "单号", "YEPrW", FactorPatterns.Exit);
+            this.txtFactorNumber.Text = TalveBex.Common.SqlHelper.GetNewFactorNumber("出库单", "自动生成单号", "单号", "YEPrW", FactorPatterns.Exit);
             //获取序号
             cmdo = new OleDbCommand("直接选择SQL", TalveBex.Common.SqlHelper.Connection);
             // Falls back to 1 when the scalar query throws, which includes a null result on an
@@ -63,16 +63,16 @@ namespace TalveBex.Storehouse
             catch { }
             cmdo = new OleDbCommand("直接选择SQL2", TalveBex.Common.SqlHelper.Connection);
             cmdo.Parameters.AddWithValue("编号", d);
-            cmdo.Parameters.AddWithValue("单号", this.ajYRBJybpqD.Text);
-            cmdo.Parameters.AddWithValue("应出数量", jHKRBfcAZHE[this.WnIRB0UeGK9.SelectedIndex].e8BjNA64mMV);
-            cmdo.Parameters.AddWithValue("实发数量", jHKRBfcAZHE[this.WnIRB0UeGK9.SelectedIndex].Al3jN1Uh57g);
-            cmdo.Parameters.AddWithValue("天数", this.KGGRB4bpw64.Value);
-            cmdo.Parameters.AddWithValue("经手人", this.zDxRBZrI4th.Text);
+            cmdo.Parameters.AddWithValue("单号", this.txtFactorNumber.Text);
+            cmdo.Parameters.AddWithValue("应出数量", persons[this.cmbPerson.SelectedIndex].Id);
+            cmdo.Parameters.AddWithValue("实发数量", persons[this.cmbPerson.SelectedIndex].Name);
+            cmdo.Parameters.AddWithValue("天数", this.dtpDate.Value);
+            cmdo.Parameters.AddWithValue("经手人", this.txtDetails.Text);
             cmdo.Parameters.AddWithValue("操作员", ValdaLor.Classes.User.CurrentUser.ID);
             cmdo.ExecuteNonQuery();
             // Remembered after the insert so the line rows below link to this slip, and so a later
             // duplicate check on this form is passed the slip just saved.
-            this.cwqRB2qOh71 = d;
+            this.currentId = d;
             cmdo = new OleDbCommand("直接选择SQL3", TalveBex.Common.SqlHelper.Connection);
             // Starting point for line numbering; stays 0 if the scalar query throws, so the first
             // line saved then gets 1.
@@ -81,22 +81,22 @@ namespace TalveBex.Storehouse
             catch
             { }
             //循环执行代码
-            for (int i = 0; i < this.S2ORBzHtj6a.Items.Count; i++)
+            for (int i = 0; i < this.lvItems.Items.Count; i++)
             {
                 // Incremented before use, so each line takes the next number after the starting
                 // value, e.g. 7 gives lines 8, 9, 10.
                 exCntNb += 1;
                 cmdo = new OleDbCommand("直接选择SQL4", TalveBex.Common.SqlHelper.Connection);
                 cmdo.Parameters.AddWithValue("编号2", exCntNb);
-                cmdo.Parameters.AddWithValue("编号", this.cwqRB2qOh71);
-                cmdo.Parameters.AddWithValue("货物编号", this.S2ORBzHtj6a.Items[i].Tag);
-                cmdo.Parameters.AddWithValue("条形码", this.S2ORBzHtj6a.Items[i].SubItems[1].Text);
+                cmdo.Parameters.AddWithValue("编号", this.currentId);
+                cmdo.Parameters.AddWithValue("货物编号", this.lvItems.Items[i].Tag);
+                cmdo.Parameters.AddWithValue("条形码", this.lvItems.Items[i].SubItems[1].Text);
                 // Quantity text was checked with double.TryParse when the line was added or was
                 // produced by summing, so Parse is expected to succeed under the same culture.
-                cmdo.Parameters.AddWithValue("数量", double.Parse(this.S2ORBzHtj6a.Items[i].SubItems[3].Text));
-                cmdo.Parameters.AddWithValue("价格", this.S2ORBzHtj6a.Items[i].SubItems[4].Text);
-                cmdo.Parameters.AddWithValue("仓位", this.S2ORBzHtj6a.Items[i].SubItems[5].Text);
-                cmdo.Parameters.AddWithValue("备注", this.S2ORBzHtj6a.Items[i].SubItems[6].Text);
+                cmdo.Parameters.AddWithValue("数量", double.Parse(this.lvItems.Items[i].SubItems[3].Text));
+                cmdo.Parameters.AddWithValue("价格", this.lvItems.Items[i].SubItems[4].Text);
+                cmdo.Parameters.AddWithValue("仓位", this.lvItems.Items[i].SubItems[5].Text);
+                cmdo.Parameters.AddWithValue("备注", this.lvItems.Items[i].SubItems[6].Text);
                 cmdo.ExecuteNonQuery();
                 System.Threading.Thread.Sleep(10);
             }
@@ -106,7 +106,7 @@ namespace TalveBex.Storehouse
             #endregion
             #region 如果发送数据
             //如果发送数据
-            if (this.jHKRBfcAZHE[this.WnIRB0UeGK9.SelectedIndex].IivjNipVkjT != "")
+            if (this.persons[this.cmbPerson.SelectedIndex].Details != "")
             {
                 string[] s;
                 s = new string[] { "经手人", "单号", "关联编号", "仓位", "操作员", "应出数量", "实发数量" };
@@ -119,8 +119,8 @@ namespace TalveBex.Storehouse
             #endregion
             MessageBoxFa.Show("保存成功", "出库单保存", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
             // Flag set after a successful save, before the form is reset for the next slip.
-            this.ApXRB1YWtlR = true;
-            jrWREK4UhI2();
+            this.editMode = true;
+            ClearForm();
         }
         /// <summary>
         /// 取消
@@ -138,21 +138,21 @@ namespace TalveBex.Storehouse
             if (e.Control.Name == "exDtFhid")
             {
                 e.PerformDefault = false;
-                if (this.ajYRBJybpqD.Text == "") { e.ErrorString = "请输入单号"; e.ValidateOK = false; return; }
+                if (this.txtFactorNumber.Text == "") { e.ErrorString = "请输入单号"; e.ValidateOK = false; return; }
             }
             else if (e.Control.Name == "exLnkCltn")
             {
                 e.PerformDefault = false;
-                if (this.WnIRB0UeGK9.Text == "") { e.ErrorString = "请选择仓库"; e.ValidateOK = false; return; }
+                if (this.cmbPerson.Text == "") { e.ErrorString = "请选择仓库"; e.ValidateOK = false; return; }
                 // Text can be non-empty while nothing is selected, because free typing in the
                 // combo leaves SelectedIndex at -1; the array lookup at save time needs a real
                 // index.
-                if (this.WnIRB0UeGK9.SelectedIndex == -1) { e.ErrorString = "请选择正在存在的仓库"; e.ValidateOK = false; return; }
+                if (this.cmbPerson.SelectedIndex == -1) { e.ErrorString = "请选择正在存在的仓库"; e.ValidateOK = false; return; }
             }
             else if (e.Control.Name == "exDT")
             {
                 e.PerformDefault = false;
-                if (!this.KGGRB4bpw64.Value.HasValue) { e.ErrorString = "请选择时间"; e.ValidateOK = false; }
+                if (!this.dtpDate.Value.HasValue) { e.ErrorString = "请选择时间"; e.ValidateOK = false; }
             }
         }
         /// <summary>
@@ -163,38 +163,38 @@ namespace TalveBex.Storehouse
             if (e.Control.Name == "exTxtbxX")
             {
                 e.PerformDefault = false;
-                if (this.g4lRBOEaDSQ.Text == "") { e.ErrorString = "请选择货物"; e.ValidateOK = false; return; }
-                if (this.g4lRBOEaDSQ.SelectedIndex == -1) { e.ErrorString = "请选择正在存在的货物"; e.ValidateOK = false; return; }
+                if (this.cmbProductName.Text == "") { e.ErrorString = "请选择货物"; e.ValidateOK = false; return; }
+                if (this.cmbProductName.SelectedIndex == -1) { e.ErrorString = "请选择正在存在的货物"; e.ValidateOK = false; return; }
             }
             else if (e.Control.Name == "exTxtCctTopThing")
             {
                 e.PerformDefault = false;
-                if (this.NKwRB7rvri9.Text == "") { e.ErrorString = "请选择计量单位"; e.ValidateOK = false; return; }
-                if (this.NKwRB7rvri9.SelectedIndex == -1) { e.ErrorString = "请选择正在存在的计量单位"; e.ValidateOK = false; return; }
+                if (this.cmbProductCode.Text == "") { e.ErrorString = "请选择计量单位"; e.ValidateOK = false; return; }
+                if (this.cmbProductCode.SelectedIndex == -1) { e.ErrorString = "请选择正在存在的计量单位"; e.ValidateOK = false; return; }
             }
             else if (e.Control.Name == "exBrcde")
             {
                 e.PerformDefault = false;
-                if (this.jA7RBrO7BqB.Text == "") { e.ErrorString = "请输入条形码"; e.ValidateOK = false; return; }
+                if (this.txtBarcode.Text == "") { e.ErrorString = "请输入条形码"; e.ValidateOK = false; return; }
                 // A barcode that matches a goods entry selects that goods item and passes
                 // validation; the second test is a fallback match tried only when the first finds
                 // nothing.
-                if (this.gCjRBDNC4tI.Exists(this.FaBRBMS33qj)) { this.g4lRBOEaDSQ.SelectedItem = this.gCjRBDNC4tI.Find(this.z5pRBVBm8cY); return; }
-                else if (this.gCjRBDNC4tI.Exists(this.kiwRB8IGYTq)) { this.g4lRBOEaDSQ.SelectedItem = this.gCjRBDNC4tI.Find(this.lV3RBYtRGOX); return; }
-                else { e.ErrorString = "您输入的条形码不存在，请重新输入"; this.jA7RBrO7BqB.SelectAll(); e.ValidateOK = false; }
+                if (this.products.Exists(this.MatchesCode)) { this.cmbProductName.SelectedItem = this.products.Find(this.MatchesCode2); return; }
+                else if (this.products.Exists(this.MatchesBarcode)) { this.cmbProductName.SelectedItem = this.products.Find(this.MatchesBarcode2); return; }
+                else { e.ErrorString = "您输入的条形码不存在，请重新输入"; this.txtBarcode.SelectAll(); e.ValidateOK = false; }
             }
             else if (e.Control.Name == "pH9XdxSUMo")
             {
                 e.PerformDefault = false;
-                if (this.fqRRB9jKsjO.Text == "") { e.ErrorString = "请选择计量单位"; e.ValidateOK = false; return; }
-                if (this.fqRRB9jKsjO.SelectedIndex == -1) { e.ErrorString = "请选择正在存在的计量单位"; e.ValidateOK = false; return; }
+                if (this.cmbStore.Text == "") { e.ErrorString = "请选择计量单位"; e.ValidateOK = false; return; }
+                if (this.cmbStore.SelectedIndex == -1) { e.ErrorString = "请选择正在存在的计量单位"; e.ValidateOK = false; return; }
             }
             else if (e.Control.Name == "exAmnt")
             {
                 e.PerformDefault = false;
-                if (this.LVLRBb0Njy3.Text == "") { e.ErrorString = "请输入数量"; e.ValidateOK = false; return; }
+                if (this.numericTextBox2.Text == "") { e.ErrorString = "请输入数量"; e.ValidateOK = false; return; }
                 double 数量;
-                if (!double.TryParse(this.LVLRBb0Njy3.Text, out 数量)) { e.ErrorString = "您输入的数量不合法，请输入数字"; e.ValidateOK = false; return; }
+                if (!double.TryParse(this.numericTextBox2.Text, out 数量)) { e.ErrorString = "您输入的数量不合法，请输入数字"; e.ValidateOK = false; return; }
             }
         }
         /// <summary>
@@ -202,20 +202,20 @@ namespace TalveBex.Storehouse
         /// </summary>
         private void ItemList_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (this.S2ORBzHtj6a.SelectedItems.Count > 0)
+            if (this.lvItems.SelectedItems.Count > 0)
             {
-                this.mdIRwY7n3O2.Enabled = this.yYLRwIa3Y72.Enabled = true;
-                if (this.S2ORBzHtj6a.Items.Count > 1)
+                this.toolStripButton2.Enabled = this.toolStripButton3.Enabled = true;
+                if (this.lvItems.Items.Count > 1)
                 {
-                    this.ETLRwwbACZA.Enabled = this.wcBRw2XhhcD.Enabled = this.e6oRwBtcAlu.Enabled = this.rs0RwEgO1OU.Enabled = true;
+                    this.toolStripButton6.Enabled = this.toolStripButton7.Enabled = this.toolStripButton4.Enabled = this.toolStripButton5.Enabled = true;
                     // Move buttons are turned off at the ends of the list: the first row cannot go
                     // up and the last row cannot go down.
-                    if (this.S2ORBzHtj6a.SelectedItems[0].Index == 0) { this.e6oRwBtcAlu.Enabled = this.rs0RwEgO1OU.Enabled = false; }
-                    else if (this.S2ORBzHtj6a.SelectedItems[0].Index == this.S2ORBzHtj6a.Items.Count - 1) { this.ETLRwwbACZA.Enabled = this.wcBRw2XhhcD.Enabled = false; }
+                    if (this.lvItems.SelectedItems[0].Index == 0) { this.toolStripButton4.Enabled = this.toolStripButton5.Enabled = false; }
+                    else if (this.lvItems.SelectedItems[0].Index == this.lvItems.Items.Count - 1) { this.toolStripButton6.Enabled = this.toolStripButton7.Enabled = false; }
                 }
-                else { this.ETLRwwbACZA.Enabled = this.wcBRw2XhhcD.Enabled = this.e6oRwBtcAlu.Enabled = this.rs0RwEgO1OU.Enabled = false; }
+                else { this.toolStripButton6.Enabled = this.toolStripButton7.Enabled = this.toolStripButton4.Enabled = this.toolStripButton5.Enabled = false; }
             }
-            else { this.mdIRwY7n3O2.Enabled = this.yYLRwIa3Y72.Enabled = false; }
+            else { this.toolStripButton2.Enabled = this.toolStripButton3.Enabled = false; }
         }
 
         /// <summary>
@@ -224,14 +224,14 @@ namespace TalveBex.Storehouse
         private void AddItemButton_Click(object sender, EventArgs e)
         {
             #region 进行验证
-            if (!this.HJpRBCHOhXr.Validate()) { return; }
+            if (!this.validatorExtender2.Validate()) { return; }
             #endregion
             #region 列表中添加数据
             // Goods and unit ids are taken from the combo selections, which the item validator has
             // just confirmed are not -1.
-            int jsytu = this.gCjRBDNC4tI[this.g4lRBOEaDSQ.SelectedIndex].e8BjNA64mMV;
-            int jily = this.bj6RBspVcCX[this.fqRRB9jKsjO.SelectedIndex].e8BjNA64mMV;
-            double exAnts = double.Parse(this.LVLRBb0Njy3.Text);
+            int jsytu = this.products[this.cmbProductName.SelectedIndex].Id;
+            int jily = this.stores[this.cmbStore.SelectedIndex].Id;
+            double exAnts = double.Parse(this.numericTextBox2.Text);
             // The batch price comparison only runs when this display setting equals 2; the user
             // can still accept a mismatching price.
             if (Utils.DisplayData.ProductAmountError == 2)
@@ -244,15 +244,15 @@ namespace TalveBex.Storehouse
             // True means a new row must be added; it becomes false once a matching row has had its
             // quantity increased.
             bool sxxgl = true;
-            if (this.WhSRwfHGR31.Checked)
+            if (this.chkSimilarProduct.Checked)
             {
                 //循环；下标从0到列表中项的个数
-                for (int i = 0; i < this.S2ORBzHtj6a.Items.Count; i++)
+                for (int i = 0; i < this.lvItems.Items.Count; i++)
                 {
                     //已有相同货物和计量单位的项时累加数量
-                    if (int.Parse(this.S2ORBzHtj6a.Items[i].Tag.ToString()) == this.gCjRBDNC4tI[this.g4lRBOEaDSQ.SelectedIndex].e8BjNA64mMV && int.Parse(this.S2ORBzHtj6a.Items[i].SubItems[4].Text.ToString()) == this.bj6RBspVcCX[this.fqRRB9jKsjO.SelectedIndex].e8BjNA64mMV)
+                    if (int.Parse(this.lvItems.Items[i].Tag.ToString()) == this.products[this.cmbProductName.SelectedIndex].Id && int.Parse(this.lvItems.Items[i].SubItems[4].Text.ToString()) == this.stores[this.cmbStore.SelectedIndex].Id)
                     {
-                        this.S2ORBzHtj6a.Items[i].SubItems[3].Text = (double.Parse(this.S2ORBzHtj6a.Items[i].SubItems[3].Text) + double.Parse(this.LVLRBb0Njy3.Text)).ToString();
+                        this.lvItems.Items[i].SubItems[3].Text = (double.Parse(this.lvItems.Items[i].SubItems[3].Text) + double.Parse(this.numericTextBox2.Text)).ToString();
                         sxxgl = false;
                         break;
                     }
@@ -262,52 +262,52 @@ namespace TalveBex.Storehouse
             {
                 // Array sized to the column count; column 0 stays empty here and gets its row
                 // number in the renumbering loop further down.
-                string[] items = new string[this.S2ORBzHtj6a.Columns.Count];
-                items[1] = this.gCjRBDNC4tI[this.g4lRBOEaDSQ.SelectedIndex].Al3jN1Uh57g;
-                items[2] = this.gCjRBDNC4tI[this.g4lRBOEaDSQ.SelectedIndex].EWJjNGTNVlw;
-                items[3] = this.LVLRBb0Njy3.Text;
-                items[4] = this.bj6RBspVcCX[this.fqRRB9jKsjO.SelectedIndex].e8BjNA64mMV.ToString();
-                items[5] = this.bj6RBspVcCX[this.fqRRB9jKsjO.SelectedIndex].Al3jN1Uh57g;
-                items[6] = this.YD4RBpXBSpl.Text;
+                string[] items = new string[this.lvItems.Columns.Count];
+                items[1] = this.products[this.cmbProductName.SelectedIndex].Name;
+                items[2] = this.products[this.cmbProductName.SelectedIndex].Unit;
+                items[3] = this.numericTextBox2.Text;
+                items[4] = this.stores[this.cmbStore.SelectedIndex].Id.ToString();
+                items[5] = this.stores[this.cmbStore.SelectedIndex].Name;
+                items[6] = this.txtDescription.Text;
                 ListViewItem item = new ListViewItem(items);
-                item.Tag = this.gCjRBDNC4tI[this.g4lRBOEaDSQ.SelectedIndex].e8BjNA64mMV;
-                this.S2ORBzHtj6a.Items.Add(item);
+                item.Tag = this.products[this.cmbProductName.SelectedIndex].Id;
+                this.lvItems.Items.Add(item);
             }
             // The running total grows by every quantity entered, including quantities merged into
             // an existing row.
-            this.uqORBAIgUht = this.uqORBAIgUht + double.Parse(this.LVLRBb0Njy3.Text);
+            this.totalAmount = this.totalAmount + double.Parse(this.numericTextBox2.Text);
             bool siac = true;
             // Checks whether every row has the same column 2 text as the first row; a total only
             // makes sense when they all agree.
-            for (int i = 1; i < this.S2ORBzHtj6a.Items.Count; i++)
+            for (int i = 1; i < this.lvItems.Items.Count; i++)
             {
-                if (this.S2ORBzHtj6a.Items[i].SubItems[2].Text != this.S2ORBzHtj6a.Items[0].SubItems[2].Text) { siac = false; break; }
+                if (this.lvItems.Items[i].SubItems[2].Text != this.lvItems.Items[0].SubItems[2].Text) { siac = false; break; }
             }
             //计算总计
-            if (siac) { this.KcPRwyqG20A.Text = this.uqORBAIgUht.ToString(); }
-            else { this.KcPRwyqG20A.Text = "0"; }
+            if (siac) { this.txtTotalAmount.Text = this.totalAmount.ToString(); }
+            else { this.txtTotalAmount.Text = "0"; }
             //重置控件
-            this.NKwRB7rvri9.Text = "";
-            this.g4lRBOEaDSQ.Text = "";
-            this.jA7RBrO7BqB.Text = "";
+            this.cmbProductCode.Text = "";
+            this.cmbProductName.Text = "";
+            this.txtBarcode.Text = "";
             //重置数量
-            this.LVLRBb0Njy3.Text = "1";
-            this.YD4RBpXBSpl.Text = "";
-            this.ah2RBxp7b3J.Text = "";
-            this.QA3RBTbKpit.Text = "";
-            this.ky6RwCOJbvb.Enabled = false;
+            this.numericTextBox2.Text = "1";
+            this.txtDescription.Text = "";
+            this.numericTextBox1.Text = "";
+            this.txtUnit.Text = "";
+            this.button5.Enabled = false;
             //确保最后一项可见
-            this.S2ORBzHtj6a.Items[this.S2ORBzHtj6a.Items.Count - 1].EnsureVisible();
+            this.lvItems.Items[this.lvItems.Items.Count - 1].EnsureVisible();
             //重新标出列表中的编号
-            for (int i = 0; i < this.S2ORBzHtj6a.Items.Count; i++) { this.S2ORBzHtj6a.Items[i].SubItems[0].Text = (i + 1).ToString(); }
+            for (int i = 0; i < this.lvItems.Items.Count; i++) { this.lvItems.Items[i].SubItems[0].Text = (i + 1).ToString(); }
             //按输入方式设置焦点
-            if (this.q8URBP6Ssh1.Checked) { this.g4lRBOEaDSQ.Focus(); }
-            else if (this.DO0RBNYTxTP.Checked) { this.NKwRB7rvri9.Focus(); }
-            else if (this.zuiRBKBb5ry.Checked) { this.jA7RBrO7BqB.Focus(); }
+            if (this.rbProductName.Checked) { this.cmbProductName.Focus(); }
+            else if (this.rbProductCode.Checked) { this.cmbProductCode.Focus(); }
+            else if (this.rbBarcode.Checked) { this.txtBarcode.Focus(); }
             #endregion
             #region 重新对列表的列宽自动调整
             //重新对列表的列宽自动调整
-            if (Utils.DisplayData.AutoSizeList != 2) { ControlTools.ListAutoSizeColumns(this.S2ORBzHtj6a); };
+            if (Utils.DisplayData.AutoSizeList != 2) { ControlTools.ListAutoSizeColumns(this.lvItems); };
             #endregion
         }
         //当文本框回车时，添加当前条目
@@ -317,8 +317,8 @@ namespace TalveBex.Storehouse
             {
                 // The goods are selected from the barcode before adding, so AddItemButton_Click
                 // sees a combo selection even when the user only typed a barcode.
-                if (this.gCjRBDNC4tI.Exists(this.FsiRBI4URTH)) { this.g4lRBOEaDSQ.SelectedItem = this.gCjRBDNC4tI.Find(this.hg2RBg8N4si); }
-                else if (this.gCjRBDNC4tI.Exists(this.gmgRBEZKhq9)) { this.g4lRBOEaDSQ.SelectedItem = this.gCjRBDNC4tI.Find(this.IvvRBB4xi1W); }
+                if (this.products.Exists(this.MatchesCode3)) { this.cmbProductName.SelectedItem = this.products.Find(this.MatchesCode4); }
+                else if (this.products.Exists(this.MatchesBarcode3)) { this.cmbProductName.SelectedItem = this.products.Find(this.MatchesBarcode4); }
 
                 //执行添加列表代码
                 this.AddItemButton_Click(sender, e);

@@ -21,24 +21,24 @@ namespace TalveBex.Storehouse
             // Take the removed line's amount out of the running total before the row is gone,
             // because once the row is removed its amount can no longer be read. Column 3 must hold
             // text that double.Parse accepts, or this throws and the total is left unchanged.
-            this.uqORBAIgUht -= double.Parse(this.S2ORBzHtj6a.SelectedItems[0].SubItems[3].Text);
-            this.S2ORBzHtj6a.SelectedItems[0].Remove();
+            this.totalAmount -= double.Parse(this.lvItems.SelectedItems[0].SubItems[3].Text);
+            this.lvItems.SelectedItems[0].Remove();
             // With the selection gone, the buttons that act on a selected row are disabled. A
             // fresh selection has to enable them again.
-            this.mdIRwY7n3O2.Enabled = this.yYLRwIa3Y72.Enabled = false;
-            this.e6oRwBtcAlu.Enabled = this.rs0RwEgO1OU.Enabled = this.ETLRwwbACZA.Enabled = this.wcBRw2XhhcD.Enabled = false;
+            this.toolStripButton2.Enabled = this.toolStripButton3.Enabled = false;
+            this.toolStripButton4.Enabled = this.toolStripButton5.Enabled = this.toolStripButton6.Enabled = this.toolStripButton7.Enabled = false;
             if (Utils.DisplayData.AutoSizeList != 2)
             {
-                ControlTools.ListAutoSizeColumns(S2ORBzHtj6a);
+                ControlTools.ListAutoSizeColumns(lvItems);
             }
             bool flag = true;
             // The total is shown only when every remaining row has the same unit text in column 2
             // as the first row. An empty list or a single row counts as one unit, so the sum is
             // shown; after the last row is deleted that sum is the total left over.
-            int num2 = this.S2ORBzHtj6a.Items.Count - 1;
+            int num2 = this.lvItems.Items.Count - 1;
             for (int i = 1; i <= num2; i++)
             {
-                if (this.S2ORBzHtj6a.Items[i].SubItems[2].Text != this.S2ORBzHtj6a.Items[0].SubItems[2].Text)
+                if (this.lvItems.Items[i].SubItems[2].Text != this.lvItems.Items[0].SubItems[2].Text)
                 {
                     flag = false;
                     break;
@@ -46,13 +46,13 @@ namespace TalveBex.Storehouse
             }
             if (flag)
             {
-                this.KcPRwyqG20A.Text = this.uqORBAIgUht.ToString();
+                this.txtTotalAmount.Text = this.totalAmount.ToString();
             }
             else
             {
                 // Mixed units make the sum meaningless, so a fixed text is shown in place of the
                 // number.
-                this.KcPRwyqG20A.Text = StringTable.Get(-1635851588 ^ -1636570122);
+                this.txtTotalAmount.Text = StringTable.Get(-1635851588 ^ -1636570122);
             }
         }
 
@@ -60,30 +60,30 @@ namespace TalveBex.Storehouse
         {
             // Columns 1 to 6 of the selected row are read to seed the dialog. A selection must
             // exist, otherwise SelectedItems[0] throws.
-            string serialNumber = this.S2ORBzHtj6a.SelectedItems[0].SubItems[1].Text;
-            double previusAmount = double.Parse(this.S2ORBzHtj6a.SelectedItems[0].SubItems[3].Text);
-            int storehouseSID = int.Parse(this.S2ORBzHtj6a.SelectedItems[0].SubItems[4].Text);
-            string storehouseSName = this.S2ORBzHtj6a.SelectedItems[0].SubItems[5].Text;
-            string desc = this.S2ORBzHtj6a.SelectedItems[0].SubItems[6].Text;
+            string serialNumber = this.lvItems.SelectedItems[0].SubItems[1].Text;
+            double previusAmount = double.Parse(this.lvItems.SelectedItems[0].SubItems[3].Text);
+            int storehouseSID = int.Parse(this.lvItems.SelectedItems[0].SubItems[4].Text);
+            string storehouseSName = this.lvItems.SelectedItems[0].SubItems[5].Text;
+            string desc = this.lvItems.SelectedItems[0].SubItems[6].Text;
             DetailStoreEditForm form = new DetailStoreEditForm(serialNumber, previusAmount, storehouseSID, storehouseSName, desc);
             if (form.ShowDialog() == DialogResult.OK)
             {
-                this.S2ORBzHtj6a.SelectedItems[0].SubItems[3].Text = form.ReturnAmount;
-                this.S2ORBzHtj6a.SelectedItems[0].SubItems[4].Text = form.ReturnSID.ToString();
-                this.S2ORBzHtj6a.SelectedItems[0].SubItems[5].Text = form.ReturnSName;
-                this.S2ORBzHtj6a.SelectedItems[0].SubItems[6].Text = form.ReturnDesc;
+                this.lvItems.SelectedItems[0].SubItems[3].Text = form.ReturnAmount;
+                this.lvItems.SelectedItems[0].SubItems[4].Text = form.ReturnSID.ToString();
+                this.lvItems.SelectedItems[0].SubItems[5].Text = form.ReturnSName;
+                this.lvItems.SelectedItems[0].SubItems[6].Text = form.ReturnDesc;
                 // Replace the old amount with the new one, not just add the new one, so the total
                 // stays equal to the sum of column 3. For example, a total of 10 with the row
                 // changed from 4 to 6 gives 10 - 4 + 6 = 12.
-                this.uqORBAIgUht -= previusAmount;
-                this.uqORBAIgUht += double.Parse(form.ReturnAmount);
+                this.totalAmount -= previusAmount;
+                this.totalAmount += double.Parse(form.ReturnAmount);
                 bool flag = true;
                 // This repeats the same-unit check as after a delete. Column 2 is not changed by
                 // the dialog, so the outcome depends only on what the other rows hold.
-                int num3 = this.S2ORBzHtj6a.Items.Count - 1;
+                int num3 = this.lvItems.Items.Count - 1;
                 for (int i = 1; i <= num3; i++)
                 {
-                    if (this.S2ORBzHtj6a.Items[i].SubItems[2].Text != this.S2ORBzHtj6a.Items[0].SubItems[2].Text)
+                    if (this.lvItems.Items[i].SubItems[2].Text != this.lvItems.Items[0].SubItems[2].Text)
                     {
                         flag = false;
                         break;
@@ -91,15 +91,15 @@ namespace TalveBex.Storehouse
                 }
                 if (flag)
                 {
-                    this.KcPRwyqG20A.Text = this.uqORBAIgUht.ToString();
+                    this.txtTotalAmount.Text = this.totalAmount.ToString();
                 }
                 else
                 {
-                    this.KcPRwyqG20A.Text = StringTable.Get(275406766 ^ 275207908);
+                    this.txtTotalAmount.Text = StringTable.Get(275406766 ^ 275207908);
                 }
                 if (Utils.DisplayData.AutoSizeList != 2)
                 {
-                    ControlTools.ListAutoSizeColumns(S2ORBzHtj6a);
+                    ControlTools.ListAutoSizeColumns(lvItems);
                 }
             }
         }
@@ -110,42 +110,42 @@ namespace TalveBex.Storehouse
         /// </summary>
         private void SearchMode_CheckedChanged(object sender, EventArgs e)
         {
-            if (this.q8URBP6Ssh1.Checked)
+            if (this.rbProductName.Checked)
             {
-                this.g4lRBOEaDSQ.Visible = this.XZdRBHxbDUr.Visible = this.g4lRBOEaDSQ.Enabled = true;
-                this.NKwRB7rvri9.Visible = this.IbRRBoyUwgL.Visible = this.NKwRB7rvri9.Enabled = false;
-                this.jA7RBrO7BqB.Visible = this.HmWRBuF1wR6.Visible = this.jA7RBrO7BqB.Enabled = false;
-                this.g4lRBOEaDSQ.Focus();
+                this.cmbProductName.Visible = this.label3.Visible = this.cmbProductName.Enabled = true;
+                this.cmbProductCode.Visible = this.label4.Visible = this.cmbProductCode.Enabled = false;
+                this.txtBarcode.Visible = this.label5.Visible = this.txtBarcode.Enabled = false;
+                this.cmbProductName.Focus();
             }
-            else if (this.DO0RBNYTxTP.Checked)
+            else if (this.rbProductCode.Checked)
             {
-                this.g4lRBOEaDSQ.Visible = this.XZdRBHxbDUr.Visible = this.g4lRBOEaDSQ.Enabled = false;
-                this.NKwRB7rvri9.Visible = this.IbRRBoyUwgL.Visible = this.NKwRB7rvri9.Enabled = true;
-                this.jA7RBrO7BqB.Visible = this.HmWRBuF1wR6.Visible = this.jA7RBrO7BqB.Enabled = false;
-                this.NKwRB7rvri9.Focus();
+                this.cmbProductName.Visible = this.label3.Visible = this.cmbProductName.Enabled = false;
+                this.cmbProductCode.Visible = this.label4.Visible = this.cmbProductCode.Enabled = true;
+                this.txtBarcode.Visible = this.label5.Visible = this.txtBarcode.Enabled = false;
+                this.cmbProductCode.Focus();
             }
-            else if (this.zuiRBKBb5ry.Checked)
+            else if (this.rbBarcode.Checked)
             {
-                this.g4lRBOEaDSQ.Visible = this.XZdRBHxbDUr.Visible = this.g4lRBOEaDSQ.Enabled = false;
-                this.NKwRB7rvri9.Visible = this.IbRRBoyUwgL.Visible = this.NKwRB7rvri9.Enabled = false;
-                this.jA7RBrO7BqB.Visible = this.HmWRBuF1wR6.Visible = this.jA7RBrO7BqB.Enabled = true;
-                this.jA7RBrO7BqB.Focus();
+                this.cmbProductName.Visible = this.label3.Visible = this.cmbProductName.Enabled = false;
+                this.cmbProductCode.Visible = this.label4.Visible = this.cmbProductCode.Enabled = false;
+                this.txtBarcode.Visible = this.label5.Visible = this.txtBarcode.Enabled = true;
+                this.txtBarcode.Focus();
             }
             // All three inputs are cleared on every mode switch, so text entered in a hidden input
             // is never carried over.
-            this.g4lRBOEaDSQ.Text = this.NKwRB7rvri9.Text = this.jA7RBrO7BqB.Text = "";
+            this.cmbProductName.Text = this.cmbProductCode.Text = this.txtBarcode.Text = "";
         }
 
         private void ProductCombo_Changed(object sender, EventArgs e)
         {
             // Syncs the product combo to the entry in the product list that the predicate picks.
-            // If no item matches, Find returns the default ComboItem.
-            this.g4lRBOEaDSQ.SelectedItem = this.gCjRBDNC4tI.Find(new Predicate<ComboItem>(this.IsSelectedProduct));
+            // If no item matches, Find returns the default ItemInfo.
+            this.cmbProductName.SelectedItem = this.products.Find(new Predicate<ItemInfo>(this.MatchesGroup));
         }
 
         private void AddPersonButton_Click(object sender, EventArgs e)
         {
-            ComboItem item;
+            ItemInfo item;
             PersonAddForm form = new PersonAddForm(0, 1);
             if (form.ShowDialog() == DialogResult.OK)
             {
@@ -155,20 +155,20 @@ namespace TalveBex.Storehouse
                 Utils.OpenConnection();
                 OleDbDataReader reader = new OleDbCommand(StringTable.Get(1198137904 ^ 1197924226), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 reader.Read();
-                item = default(ComboItem);
+                item = default(ItemInfo);
                 item.Id = (int) reader[StringTable.Get(-181260811 ^ -181388335)];
-                item.Text = reader[StringTable.Get(1290231178 ^ 1290025882)].ToString();
+                item.Name = reader[StringTable.Get(1290231178 ^ 1290025882)].ToString();
                 // The second field is added to the display text only when the setting is 2 and the
                 // field is not empty, so blank values do not leave a dangling separator.
                 if ((Utils.DisplayData.ShowMobile == 2) && (reader[StringTable.Get(144235526 ^ 144361660)].ToString() != ""))
                 {
-                    item.Text = item.Text + StringTable.Get(1933921780 << 4 ^ 878014100) + reader[StringTable.Get(1823214336 ^ 1823350714)].ToString();
+                    item.Name = item.Name + StringTable.Get(1933921780 << 4 ^ 878014100) + reader[StringTable.Get(1823214336 ^ 1823350714)].ToString();
                 }
                 // The item is added both to the backing list and to the combo, so later lookups in
                 // the list find it as well.
-                this.jHKRBfcAZHE.Add(item);
-                this.WnIRB0UeGK9.Items.Add(item);
-                this.WnIRB0UeGK9.Text = item.Text;
+                this.persons.Add(item);
+                this.cmbPerson.Items.Add(item);
+                this.cmbPerson.Text = item.Name;
                 // The reader is closed before the connection. The connection is opened and closed
                 // per action rather than held open.
                 reader.Close();
@@ -178,50 +178,50 @@ namespace TalveBex.Storehouse
 
         private void AddProductButton_Click(object sender, EventArgs e)
         {
-            ComboItem item;
+            ItemInfo item;
             ProductAddForm form = new ProductAddForm(0, 0, "", "", false, StringTable.Get(1549181892 ^ 1549428674));
             if (form.ShowDialog() == DialogResult.OK)
             {
                 // Switches to the first search mode, which raises SearchMode_CheckedChanged and
                 // clears the inputs. The new product text is set only at the end, so it is not
                 // cleared by that handler.
-                this.q8URBP6Ssh1.Checked = true;
+                this.rbProductName.Checked = true;
                 Utils.OpenConnection();
                 OleDbDataReader reader = new OleDbCommand(StringTable.Get(1061529284 ^ 1061725898), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 reader.Read();
-                item = default(ComboItem);
+                item = default(ItemInfo);
                 item.Id = (int) reader[StringTable.Get(-1884560593 ^ -1884569607)];
-                item.Text = reader[StringTable.Get(-872298405 ^ -872311625)].ToString();
+                item.Name = reader[StringTable.Get(-872298405 ^ -872311625)].ToString();
                 if ((Utils.DisplayData.FactorSelectSub == 2) && (reader[StringTable.Get(2012715298 ^ 2012726308)].ToString() != ""))
                 {
-                    item.Text = item.Text + StringTable.Get(-1450206819 ^ -1450301367) + reader[StringTable.Get(1927249465 ^ 1927226175)].ToString();
+                    item.Name = item.Name + StringTable.Get(-1450206819 ^ -1450301367) + reader[StringTable.Get(1927249465 ^ 1927226175)].ToString();
                 }
                 if ((Utils.DisplayData.FactorSelectGroup == 2) && (reader[StringTable.Get(-415259143 ^ -415237921)].ToString() != ""))
                 {
-                    item.Text = item.Text + StringTable.Get(-1548764280 ^ -1548875172) + reader[StringTable.Get(unchecked(1926140698 + -1047873306) ^ 878252326)].ToString();
+                    item.Name = item.Name + StringTable.Get(-1548764280 ^ -1548875172) + reader[StringTable.Get(unchecked(1926140698 + -1047873306) ^ 878252326)].ToString();
                 }
-                item.Extra1 = reader[StringTable.Get(~634727282 ^ -634630939)].ToString();
-                item.Extra2 = reader[StringTable.Get(-226477188 << 6 ^ -1610070138)].ToString();
-                item.Extra3 = reader[StringTable.Get(1448029553 ^ 1447671269)].ToString();
-                item.Extra4 = reader[StringTable.Get(408332891 >> 2 ^ 102103004)].ToString();
-                item.Extra5 = reader[StringTable.Get(-785065101 ^ -784737273)].ToString();
-                this.gCjRBDNC4tI.Add(item);
-                this.g4lRBOEaDSQ.Items.Add(item);
+                item.Info1 = reader[StringTable.Get(~634727282 ^ -634630939)].ToString();
+                item.Info2 = reader[StringTable.Get(-226477188 << 6 ^ -1610070138)].ToString();
+                item.Info3 = reader[StringTable.Get(1448029553 ^ 1447671269)].ToString();
+                item.Unit = reader[StringTable.Get(408332891 >> 2 ^ 102103004)].ToString();
+                item.Code = reader[StringTable.Get(-785065101 ^ -784737273)].ToString();
+                this.products.Add(item);
+                this.cmbProductName.Items.Add(item);
                 // The value is added to the second search combo only when it is non-empty, so that
                 // combo never gets blank entries.
                 if (reader[StringTable.Get(-1719753468 ^ -1720173204)].ToString() != "")
                 {
-                    this.NKwRB7rvri9.Items.Add(reader[StringTable.Get(-954350404 ^ -954508076)].ToString());
+                    this.cmbProductCode.Items.Add(reader[StringTable.Get(-954350404 ^ -954508076)].ToString());
                 }
                 reader.Close();
                 TalveBex.Common.SqlHelper.Connection.Close();
-                this.g4lRBOEaDSQ.Text = item.Text;
+                this.cmbProductName.Text = item.Name;
             }
         }
 
         private void AddButton_Click(object sender, EventArgs e)
         {
-            this.AddEntry();
+            this.AddItemButton_Click(sender, e);
         }
 
         /// <summary>
@@ -230,15 +230,15 @@ namespace TalveBex.Storehouse
         /// </summary>
         private void SavePrintButton_Click(object sender, EventArgs e)
         {
-            this.ApXRB1YWtlR = false;
+            this.editMode = false;
             this.SaveButton_Click(sender, e);
-            if (this.ApXRB1YWtlR)
+            if (this.editMode)
             {
                 // Index 0 of the choice combo selects the default report; any other index selects
                 // the HTML report.
-                if (this.CegRw5MgD4a.SelectedIndex == 0)
+                if (this.cbMultiGroup.SelectedIndex == 0)
                 {
-                    this.PrintDefaultReport();
+                    this.PrintBill();
                 }
                 else
                 {
@@ -252,25 +252,25 @@ namespace TalveBex.Storehouse
             List<ExitRow> list = new List<ExitRow>();
             // The header, rows and footer lists are rebuilt on each print, so a second print does
             // not append to the first one's data.
-            this.kv0RBXjflR1 = new List<string>();
-            this.eojRB5mWpY5 = new List<string[]>();
-            this.kv0RBXjflR1.Add(StringTable.Get(812739800 ^ -1284414056 ^ -2097141142));
-            this.kv0RBXjflR1.Add(StringTable.Get(unchecked(1161954368 + -1381905580) ^ -219941522));
-            this.kv0RBXjflR1.Add(StringTable.Get(~104558742 ^ -104548553));
-            this.kv0RBXjflR1.Add(StringTable.Get(~-1070040343 ^ 1070487504));
-            this.kv0RBXjflR1.Add(StringTable.Get(-954350404 ^ -954336214));
-            this.kv0RBXjflR1.Add(StringTable.Get(~1037563468 ^ -1037553349));
-            this.wlbRBGwHFY2 = new List<string>();
-            this.e1DRBeHY7BN = new List<string>();
-            this.wlbRBGwHFY2.Add(StringTable.Get(1745344209 ^ 1745350559));
-            this.wlbRBGwHFY2.Add(StringTable.Get(-1303784569 ^ -1303778585));
-            this.wlbRBGwHFY2.Add(StringTable.Get(~1494061677 ^ -1493205864));
-            this.wlbRBGwHFY2.Add(StringTable.Get(unchecked(2108210135 - 993256913) ^ 1114959214));
-            this.wlbRBGwHFY2.Add(StringTable.Get(948062718 ^ 948072448));
+            this.textList = new List<string>();
+            this.rowList = new List<string[]>();
+            this.textList.Add(StringTable.Get(812739800 ^ -1284414056 ^ -2097141142));
+            this.textList.Add(StringTable.Get(unchecked(1161954368 + -1381905580) ^ -219941522));
+            this.textList.Add(StringTable.Get(~104558742 ^ -104548553));
+            this.textList.Add(StringTable.Get(~-1070040343 ^ 1070487504));
+            this.textList.Add(StringTable.Get(-954350404 ^ -954336214));
+            this.textList.Add(StringTable.Get(~1037563468 ^ -1037553349));
+            this.keyList = new List<string>();
+            this.valueList = new List<string>();
+            this.keyList.Add(StringTable.Get(1745344209 ^ 1745350559));
+            this.keyList.Add(StringTable.Get(-1303784569 ^ -1303778585));
+            this.keyList.Add(StringTable.Get(~1494061677 ^ -1493205864));
+            this.keyList.Add(StringTable.Get(unchecked(2108210135 - 993256913) ^ 1114959214));
+            this.keyList.Add(StringTable.Get(948062718 ^ 948072448));
             Utils.OpenConnection();
             // The id is appended straight into the query text. It is a number, formatted with
             // ToString.
-            OleDbDataReader reader = new OleDbCommand(StringTable.Get(960989332 ^ 961190286) + this.cwqRB2qOh71.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand(StringTable.Get(960989332 ^ 961190286) + this.currentId.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 string str = "";
@@ -303,15 +303,15 @@ namespace TalveBex.Storehouse
                 list.Add(item);
             }
             reader.Close();
-            reader = new OleDbCommand(StringTable.Get(unchecked(-1408756045 + -752578939) ^ 2132914962) + this.cwqRB2qOh71.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
+            reader = new OleDbCommand(StringTable.Get(unchecked(-1408756045 + -752578939) ^ 2132914962) + this.currentId.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             reader.Read();
-            string s = CommaOperation.Compose(reader[StringTable.Get(-1459781741 ^ -1459742333)].ToString(), reader[StringTable.Get(1745344209 ^ 1745748309)].ToString(), reader[StringTable.Get(464622313 ^ 464750163)].ToString(), reader[StringTable.Get(-1800961704 >> 3 ^ -224581663)].ToString(), ValdaLor.Code.PrintTypes.Thermal);
-            this.e1DRBeHY7BN.Add(reader[StringTable.Get(875061464 ^ 874867066)].ToString());
+            string s = TalveBex.Printing.HtmlPrintBuilder.BuildPersonInfo(reader[StringTable.Get(-1459781741 ^ -1459742333)].ToString(), reader[StringTable.Get(1745344209 ^ 1745748309)].ToString(), reader[StringTable.Get(464622313 ^ 464750163)].ToString(), reader[StringTable.Get(-1800961704 >> 3 ^ -224581663)].ToString(), ValdaLor.Code.PrintTypes.Thermal);
+            this.valueList.Add(reader[StringTable.Get(875061464 ^ 874867066)].ToString());
             // The stored date must parse with DateTime.Parse under the current culture before it
             // is formatted for display.
-            this.e1DRBeHY7BN.Add(DateTools.ToDateString(DateTime.Parse(reader[StringTable.Get(-1459781741 ^ -1460636131)].ToString())));
-            this.e1DRBeHY7BN.Add(s);
-            this.e1DRBeHY7BN.Add(reader[StringTable.Get(1057651064 ^ 1057453946)].ToString());
+            this.valueList.Add(DateTools.ToDateString(DateTime.Parse(reader[StringTable.Get(-1459781741 ^ -1460636131)].ToString())));
+            this.valueList.Add(s);
+            this.valueList.Add(reader[StringTable.Get(1057651064 ^ 1057453946)].ToString());
             double num = 0.0;
             bool flag = true;
             bool flag2 = true;
@@ -320,7 +320,7 @@ namespace TalveBex.Storehouse
             {
                 // Each row has one cell per header column, six in all, and row indices 0 to 5
                 // match the six header entries.
-                string[] row = new string[this.kv0RBXjflR1.Count];
+                string[] row = new string[this.textList.Count];
                 row[0] = (i + 1).ToString();
                 row[1] = list[i].Code.ToString();
                 row[2] = list[i].Title.ToString();
@@ -338,15 +338,15 @@ namespace TalveBex.Storehouse
                     flag = false;
                 }
                 int num4 = 0;
-                string[] cells = new string[this.kv0RBXjflR1.Count];
+                string[] cells = new string[this.textList.Count];
                 // Copies the row cell by cell into a new array, so each entry in the row list is a
                 // separate array.
-                for (int j = 0; j < this.kv0RBXjflR1.Count; j++)
+                for (int j = 0; j < this.textList.Count; j++)
                 {
                     cells[num4] = row[j];
                     num4++;
                 }
-                this.eojRB5mWpY5.Add(cells);
+                this.rowList.Add(cells);
             }
             if (!flag)
             {
@@ -354,17 +354,17 @@ namespace TalveBex.Storehouse
                 // flag stays true and the sum is 0 anyway.
                 num = 0.0;
             }
-            this.e1DRBeHY7BN.Add(Utils.ToNumberString(num, false));
+            this.valueList.Add(Utils.ToNumberString(num, false));
             reader.Close();
             TalveBex.Common.SqlHelper.Connection.Close();
-            string currHtm = HtmReportTools.GetCurrHtm(StringTable.Get(346546972 ^ 346749758), this.kv0RBXjflR1, this.eojRB5mWpY5, this.wlbRBGwHFY2, this.e1DRBeHY7BN);
+            string currHtm = H9P5QcpMjSqNqkaDwg5.Qggv5YpvvO4i8qGfNbO.DBWp8tSMyL(StringTable.Get(346546972 ^ 346749758), this.textList, this.rowList, this.keyList, this.valueList);
             // Navigate creates a document that OpenNew and Write then replace with the generated
             // HTML. Print is called on the browser control right after that.
-            this.DpERBdlq0hA.Navigate(StringTable.Get(-226477188 << 6 ^ -1610365118));
-            this.DpERBdlq0hA.Document.OpenNew(false);
-            this.DpERBdlq0hA.Document.Write(currHtm);
-            this.DpERBdlq0hA.Refresh();
-            this.DpERBdlq0hA.Print();
+            this.webBrowser.Navigate(StringTable.Get(-226477188 << 6 ^ -1610365118));
+            this.webBrowser.Document.OpenNew(false);
+            this.webBrowser.Document.Write(currHtm);
+            this.webBrowser.Refresh();
+            this.webBrowser.Print();
         }
     }
 }

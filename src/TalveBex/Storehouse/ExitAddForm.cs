@@ -52,7 +52,7 @@ namespace TalveBex.Storehouse
                 ItemInfo pif = new ItemInfo();
 
                 pif.ID = (int)DataReader["ID"];
-                pif.Name = StoreTools.GetProductName(DataReader["PRD_Name"].ToString(), DataReader["PRD_SubName"].ToString(), DataReader["PRD_GroupName"].ToString());
+                pif.Name = My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.xufCFlvUN3(DataReader["PRD_Name"].ToString(), DataReader["PRD_SubName"].ToString(), DataReader["PRD_GroupName"].ToString());
                 pif.BarCode = DataReader["PRD_BarCode"].ToString();
                 pif.Code = DataReader["PRD_Code"].ToString();
                 pif.PicCode = DataReader["PRD_PicCode"].ToString();
@@ -150,7 +150,7 @@ namespace TalveBex.Storehouse
                 {
                     string[] row = new string[ProductListView.Columns.Count];
 
-                    row[1] = StoreTools.GetProductName(DataReader["ProductDescription"].ToString(), DataReader["PRD_SubName"].ToString(), DataReader["PRD_GroupName"].ToString());
+                    row[1] = My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.xufCFlvUN3(DataReader["ProductDescription"].ToString(), DataReader["PRD_SubName"].ToString(), DataReader["PRD_GroupName"].ToString());
                     row[2] = DataReader["PRD_Unit"].ToString();
                     row[3] = DataReader["ProductAmount"].ToString();
                     // Lines copied from an invoice default to StoreList[0]. This requires at least
@@ -196,7 +196,7 @@ namespace TalveBex.Storehouse
 
             // A fresh receipt number is proposed first. For WorkType "L" it is then replaced by
             // the stored InventoryID.
-            ReceiptNumberText.Text = AutoClass.GetNewNumber("tblTransaction", "ID", "InventoryDate", "InventoryID", Constants.FactorPatterns.Exit);
+            ReceiptNumberText.Text = TalveBex.Common.SqlHelper.GetNewFactorNumber("tblTransaction", "ID", "InventoryDate", "InventoryID", Constants.FactorPatterns.Exit);
 
             if (WorkID != 0)
             {
@@ -222,7 +222,7 @@ namespace TalveBex.Storehouse
                 {
                     string[] row = new string[ProductListView.Columns.Count];
 
-                    row[1] = StoreTools.GetProductName(DataReader2["ProductDescription"].ToString(), DataReader2["PRD_SubName"].ToString(), DataReader2["PRD_GroupName"].ToString());
+                    row[1] = My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.xufCFlvUN3(DataReader2["ProductDescription"].ToString(), DataReader2["PRD_SubName"].ToString(), DataReader2["PRD_GroupName"].ToString());
                     row[2] = DataReader2["PRD_Unit"].ToString();
                     row[3] = DataReader2["ProductAmount"].ToString();
                     row[4] = DataReader2["StoreID"].ToString();
@@ -273,7 +273,7 @@ namespace TalveBex.Storehouse
             // The duplicate receipt-number check excludes the record whose ID is WorkID. Saving an
             // existing voucher therefore does not flag its own number. A duplicate only produces a
             // warning, and the user may continue.
-            if (AutoClass.GetDB("tblTransaction", "InventoryID", ReceiptNumberText.Text.Trim(), "ID", WorkID) == true)
+            if (TalveBex.Common.SqlHelper.Exists("tblTransaction", "InventoryID", ReceiptNumberText.Text.Trim(), "ID", WorkID) == true)
             {
                 if (MessageBoxFa.Show("شماره رسید وارد شده قبلا استفاده شده است" + "\r\n\r\n" + "آیا مایل به ادامه کار هستید", "خطا", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.No)
                 {
@@ -321,7 +321,7 @@ namespace TalveBex.Storehouse
                 // (SellID > 0) and the software is not the Inventory edition. The SQL text and the
                 // parameters added below must stay in the same order. OleDb binds parameters by
                 // position, not by name.
-                if (SellID > 0 && ProgramInfo.Software != Constants.Softwares.Inventory)
+                if (SellID > 0 && TalveBex.AppConstants.Software != Constants.Softwares.Inventory)
                 {
                     strcmd = "INSERT INTO tblTransaction (ID, InventoryID, SubjectID, SubjectName, InventoryDate, Description, SellFactorID, UserID) VALUES (@ID, @InventoryID, @SubjectID, @SubjectName, @InventoryDate, @Description, @SellFactorID, @UserID)";
                 }
@@ -334,7 +334,7 @@ namespace TalveBex.Storehouse
                 cmd.Parameters.AddWithValue("@InventoryDate", ExitDate.Value);
                 cmd.Parameters.AddWithValue("@Description", DescText.Text);
 
-                if (SellID > 0 && ProgramInfo.Software != Constants.Softwares.Inventory)
+                if (SellID > 0 && TalveBex.AppConstants.Software != Constants.Softwares.Inventory)
                 {
                     cmd.Parameters.AddWithValue("@SellFactorID", SellID);
                 }
@@ -660,9 +660,9 @@ namespace TalveBex.Storehouse
             {
                 // The stock check runs only when ProductAmountError is 2. A shortage asks the user
                 // to confirm, and answering Yes still adds the line.
-                if (StoreTools.GetRemnantProduct(PercentTax, PercentDiscount, Amount) == true)
+                if (My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(PercentTax, PercentDiscount, Amount) == true)
                 {
-                    if (MessageBoxFa.Show("مقدار کالا کافی نیست" + "\r\n" + "موجودی کالا:" + ValdaLor.Code.Utils.ToNumberStringList(StoreTools.RemnantAmount, false, true) + "\r\n" + "مجموع قبوض ثبت شده:" + ValdaLor.Code.Utils.ToNumberStringList(StoreTools.ExitAmount, false), "پیغام", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)
+                    if (MessageBoxFa.Show("مقدار کالا کافی نیست" + "\r\n" + "موجودی کالا:" + ValdaLor.Code.Utils.ToNumberStringList(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.f2qCY91qa6, false, true) + "\r\n" + "مجموع قبوض ثبت شده:" + ValdaLor.Code.Utils.ToNumberStringList(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.UpkC8deVXZ, false), "پیغام", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)
                     {
                         return;
                     }
@@ -950,9 +950,9 @@ namespace TalveBex.Storehouse
                 // This handler also serves StoreCombo, so the stock shown is refreshed whenever
                 // either the product or the store changes. Calling it with an amount of 0 only
                 // fills RemnantAmount for display.
-                StoreTools.GetRemnantProduct(ProductList[ProductCombo.SelectedIndex].ID, StoreList[StoreCombo.SelectedIndex].ID, 0);
+                My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(ProductList[ProductCombo.SelectedIndex].ID, StoreList[StoreCombo.SelectedIndex].ID, 0);
 
-                RemnantText.Text = ValdaLor.Code.Utils.ToNumberStringList(StoreTools.RemnantAmount, false, true);
+                RemnantText.Text = ValdaLor.Code.Utils.ToNumberStringList(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.f2qCY91qa6, false, true);
                 AmountUnitLabel.Text = RemnantUnitLabel.Text = ProductList[ProductCombo.SelectedIndex].Unit;
 
                 DescRefreshButton.Enabled = true;

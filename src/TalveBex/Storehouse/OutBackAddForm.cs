@@ -213,9 +213,9 @@ namespace TalveBex.Storehouse
             // Zero means the document is not saved yet. FormClosing and okButton_Click both branch
             // on this.
             factorId = id;
-            if (!UserAccess.GetFromTag(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1061529284 ^ 1061673750)).HasAccess(AccessRules.Add))
+            if (!UserAccess.GetFromTag(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1061529284 ^ 1061673750)).HasAccess(AccessRules.Add, false))
                 addProductButton.Enabled = addProductButton.Visible = false;
-            if (!UserAccess.GetFromTag(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1915102089 ^ -1914984545)).HasAccess(AccessRules.Add))
+            if (!UserAccess.GetFromTag(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1915102089 ^ -1914984545)).HasAccess(AccessRules.Add, false))
                 addPersonButton.Enabled = addPersonButton.Visible = false;
         }
 

@@ -1,4 +1,3 @@
-using TalveBex.Database;
 using TalveBex.Products;
 using ValdaLor.Classes;
 using ValdaLor.Code;
@@ -11,10 +10,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using static ValdaLor.Code.Utils;
 using static System.Convert;
-using static TalveBex.Database.DataBase;
 using System.Threading;
-using static TalveBex.Invoice.RequestDetailDB;
-using static TalveBex.Invoice.RequestDB;
+using static TalveBex.Storehouse.DataBase;
+using static TalveBex.Storehouse.RequestDetailDB;
+using static TalveBex.Storehouse.RequestDB;
 
 namespace TalveBex.Storehouse
 {
@@ -74,7 +73,7 @@ namespace TalveBex.Storehouse
                 while (reader.Read())
                 {
                     string[] valnames = new string[lv_products.Columns.Count];
-                    valnames[1] = ReturnStoreString(reader["catname"].ToString(), reader["subname"].ToString(),
+                    valnames[1] = My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.xufCFlvUN3(reader["catname"].ToString(), reader["subname"].ToString(),
                         reader["groupname"].ToString());
                     valnames[2] = reader["unitname"].ToString();
                     valnames[3] = reader["quantity"].ToString();
@@ -404,8 +403,8 @@ namespace TalveBex.Storehouse
                 int storeID = stores[cb_products.SelectedIndex].ID;
                 // The stock of the chosen product in the chosen warehouse is computed and shown
                 // read-only in tb_unitPrice.
-                CalculateStock(productID, storeID, 0d);
-                tb_unitPrice.Text = ToNumberStringList(StockQuantity, false, true);
+                My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(productID, storeID, 0d);
+                tb_unitPrice.Text = ToNumberStringList(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.f2qCY91qa6, false, true);
                 lbl_customer.Text = lbl_amount.Text = categories[tb_product.SelectedIndex].StoreDesc;
                 return;
             }
@@ -609,7 +608,7 @@ namespace TalveBex.Storehouse
             {
                 DataStruct product = new DataStruct();
                 product.ID = (int)reader["catid"];
-                product.Name = ReturnStoreString(reader["catname"].ToString(), reader["subname"].ToString(), reader["groupname"].ToString());
+                product.Name = My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.xufCFlvUN3(reader["catname"].ToString(), reader["subname"].ToString(), reader["groupname"].ToString());
                 product.GroupName = reader["shortname"].ToString();
                 product.Desc = reader["catcode"].ToString();
                 product.StoreName = reader["barcode"].ToString();

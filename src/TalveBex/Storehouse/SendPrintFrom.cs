@@ -133,23 +133,23 @@ namespace TalveBex.Storehouse
             TalveBex.Common.SqlHelper.Connection.Close();
 
             // The logo is referenced by a local file URL, so it renders only where
-            // AppSettings.LogoPath exists on this machine.
-            string T1 = "<img width=\"" + logo_size + "\" src=\"file:///" + AppSettings.LogoPath + "\" alt=\"sales\" style='margin-bottom:5px;'/>";
+            // ValdaLor.Forms.UiHelper.LogoPath exists on this machine.
+            string T1 = "<img width=\"" + logo_size + "\" src=\"file:///" + ValdaLor.Forms.UiHelper.LogoPath + "\" alt=\"sales\" style='margin-bottom:5px;'/>";
             string XA = "<div style=\"padding:5px 0px; margin:5px 10px; background:#fffacd; border:1px solid #b8860b;-moz-border-radius:5px; font-weight:bold;color:#000\">温馨提示:退货凭证一式两联，第一联退货单位留存</div>";
             StringBuilder htm = new StringBuilder();
             htm.Append("<table width=\"100%\"  border=\"0\" cellpadding=\"0\" cellspacing=\"0\"  id='tag' bordercolor=\"#000000\" bgColor=\"#FFFFFF\">");
             htm.Append("<tr valign=\"middle\"><td align=\"center\">");
-            htm.Append("<div align=\"center\" style=\"margin-bottom:5px;\">" + FontHtml.Wrap(T2FontSize, "商品验收单") + "</div>");
+            htm.Append("<div align=\"center\" style=\"margin-bottom:5px;\">" + HtmlPrinting.HtmlPrintBase.FontText(T2FontSize, "商品验收单") + "</div>");
             // The one checkbox controls both the notice box and the logo, which sit before and
             // after the company header.
             if (cfCheckBox1.Checked) htm.Append(XA);
-            htm.Append(FontHtml.Wrap(T3FontSize, TextFormat.Convert(XE)));
+            htm.Append(HtmlPrinting.HtmlPrintBase.FontText(T3FontSize, jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(XE)));
             if (cfCheckBox1.Checked) htm.Append(T1);
             htm.Append("</td></tr>");
             // The top border separates the company header from the recipient block, which is
             // right-aligned.
-            htm.Append("<tr valign=\"middle\"><td align=\"right\" style=\"margin:0px auto; border-top:1px solid #000;\"><div>" + FontHtml.Wrap(T2FontSize, "收货信息") + "</div>");
-            htm.Append(FontHtml.Wrap(T3FontSize, TextFormat.Convert(XF)));
+            htm.Append("<tr valign=\"middle\"><td align=\"right\" style=\"margin:0px auto; border-top:1px solid #000;\"><div>" + HtmlPrinting.HtmlPrintBase.FontText(T2FontSize, "收货信息") + "</div>");
+            htm.Append(HtmlPrinting.HtmlPrintBase.FontText(T3FontSize, jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(XF)));
             htm.Append("</td></tr>");
             htm.Append("</table>");
             cfWebBrowser.DocumentText = htm.ToString();

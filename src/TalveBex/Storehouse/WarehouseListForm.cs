@@ -123,7 +123,7 @@ namespace TalveBex.Storehouse
 					this.DateFilterFrom.UsePersianFormat = false;
 					this.DateFilterTo.UsePersianFormat = false;
 				}
-				if (ProgramData.Software == Constants.Softwares.Inventory)
+				if (TalveBex.AppConstants.Software == Constants.Softwares.Inventory)
 				{
 					// Drops the item count column, leaving six columns. RefreshList skips
 					// SubItems[6] under the same condition.
@@ -181,7 +181,7 @@ namespace TalveBex.Storehouse
 				item.SubItems[5].Text = MyReader[this.tablename + ".Comments"].ToString();
 				// Column 6 is removed on load for the Inventory product, so it is written only
 				// when it still exists.
-				if (ProgramData.Software != Constants.Softwares.Inventory)
+				if (TalveBex.AppConstants.Software != Constants.Softwares.Inventory)
 				{
 					int StuffCount = int.Parse(MyReader["StuffCount"].ToString());
 					if (StuffCount > 0)
@@ -231,7 +231,7 @@ namespace TalveBex.Storehouse
 			}
 			if (Utils.DisplayData.AutoSizeList != 2)
 			{
-				this.listView1.ListAutoSizeColumns();
+				ControlTools.ListAutoSizeColumns(this.listView1);
 			}
 		}
 
@@ -495,7 +495,7 @@ namespace TalveBex.Storehouse
 
 		private void toolStripButton10_Click(object sender, EventArgs e)
 		{
-			SMSSection SMSSection = Array.Find<SMSSection>(ProgramData.SMSSections, (SMSSection section) => section.ID == (int)Utils.GetSMSSection(this.warehouse_type));
+			SMSSection SMSSection = Array.Find<SMSSection>(TalveBex.AppConstants.SmsSections, (SMSSection section) => section.ID == (int)TalveBex.Common.SqlHelper.ToSmsSection(this.warehouse_type));
 			this.SMSMessages.Clear();
 			string ids = "";
 			for (int i = 0; i < this.listView1.SelectedItems.Count; i++)
@@ -538,10 +538,10 @@ namespace TalveBex.Storehouse
 					MessageText = MessageText.Replace("<customer>", myReader["CstName"].ToString());
 					MessageText = MessageText.Replace("<fromname>", myReader["FromName"].ToString());
 					MessageText = MessageText.Replace("<toname>", myReader["ToName"].ToString());
-					MessageText = MessageText.Replace("<time>", ((DateTime)myReader[this.tablename + ".DocTime"]).ToPersianTime());
+					MessageText = MessageText.Replace("<time>", Utilities.DateTools.ToDisplayDateTime((DateTime)myReader[this.tablename + ".DocTime"]));
 					MessageText = MessageText.Replace("<code>", myReader[this.tablename + ".DocCode"].ToString());
 					MessageText = MessageText.Replace("<date>", myReader[this.tablename + ".DocDate"].ToString());
-					MessageText = MessageText.Replace("<senddate>", DateTime.Today.ToPersianTime());
+					MessageText = MessageText.Replace("<senddate>", Utilities.DateTools.ToDisplayDateTime(DateTime.Today));
 					this.SMSMessages.Add(new SMSMessage(myReader["ID"].ToString().Trim(), myReader["Mobile"].ToString(), MessageText));
 				}
 			}
@@ -555,7 +555,7 @@ namespace TalveBex.Storehouse
 			this.listView1.Items.Clear();
 			// Both the search text and each cell go through JalaliNumToDigit, so Persian and Latin
 			// digits match each other.
-			string searchText = this.toolStripTextBox1.Text.JalaliNumToDigit();
+			string searchText = Utilities.DateTools.ToLatinDigits(this.toolStripTextBox1.Text);
 			if (string.IsNullOrEmpty(searchText))
 			{
 				this.listView1.Items.AddRange(this.ListofItems.ToArray());
@@ -566,7 +566,7 @@ namespace TalveBex.Storehouse
 				{
 					for (int i = 0; i < item.SubItems.Count; i++)
 					{
-						if (item.SubItems[i].Text.JalaliNumToDigit().Contains(searchText))
+						if (Utilities.DateTools.ToLatinDigits(item.SubItems[i].Text).Contains(searchText))
 						{
 							this.listView1.Items.Add(item);
 							// Stops after the first matching cell so a row is added only once.
@@ -600,7 +600,7 @@ namespace TalveBex.Storehouse
 
 		private void toolStripButton5_Click(object sender, EventArgs e)
 		{
-			this.listView1.ListAutoSizeColumns();
+			ControlTools.ListAutoSizeColumns(this.listView1);
 		}
 
 		/// <summary>

@@ -49,7 +49,7 @@ namespace TalveBex.Taxation
 			// SelectedIndex + 1 turns the zero-based list position into a one-based value, so the
 			// first item passes 1. int.Parse throws on text that is not an integer, so this relies
 			// on the earlier validation having accepted the field.
-			int branchId = dvjRv5nd8Va(((ComboItem) mainComboBox.SelectedItem).CODE_ID,
+			int branchId = GetBusTypeCount(((ComboItem) mainComboBox.SelectedItem).CODE_ID,
 				int.Parse(itemComboBox2.Text), itemComboBox1.SelectedIndex + 1);
 			// Zero means no matching branch was found; the save stops, since a record cannot be
 			// written without one.
@@ -64,7 +64,7 @@ namespace TalveBex.Taxation
 			// The current id TDID is passed so the duplicate check can leave the record
 			// being edited out of the comparison; a non-zero result means another record already
 			// uses this selection and branch.
-			if (mYKRvGRSE1U(selectedId, branchId, TDID) != 0)
+			if (GetCountDecPlace(selectedId, branchId, TDID) != 0)
 			{
 				MessageBoxFa.Show(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1462897363 ^ 1463711755),
 					QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(2065779766)) ^ -2065779496),

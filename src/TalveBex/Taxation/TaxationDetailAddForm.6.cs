@@ -50,5 +50,37 @@ namespace TalveBex.Taxation
 
         }
 
+    
+        /// <summary>
+        /// Entry of the tax group and cost centre combos: the shown text, its id and, for a cost
+        /// centre, its owner.
+        /// </summary>
+        private class LookupItem
+        {
+            public int id;
+
+            public string value;
+
+            public string name;
+
+            public override string ToString()
+            {
+                return value;
+            }
+        }
+
+        /// <summary>
+        /// Entry of the mode combo, looked up by the code typed into codeTextBox.
+        /// </summary>
+        private class MNmItem
+        {
+            public string Col1;
+
+            public override string ToString()
+            {
+                return Col1;
+            }
+        }
+
     }
 }

@@ -160,11 +160,11 @@ namespace TalveBex.Taxation
                 // The display text is the rate, a percent sign, five spaces and the id. A rate of
                 // 9 with id 3 shows as "9%     3".
                 _item1.value =
-                    dr[About.Fields.TaxGroup.TaxRate].ToString() + "%" +
-                    "     " + dr[About.Fields.TaxGroup.Id].ToString();
+                    dr["TaxRate"].ToString() + "%" +
+                    "     " + dr["Id"].ToString();
                 // The unboxing cast needs the column to come back as a 32-bit integer. Any other
                 // numeric type throws.
-                _item1.id = (int)dr[About.Fields.TaxGroup.Id];
+                _item1.id = (int)dr["Id"];
                 cbTaxGrp.Items.Add(_item1);
             }
             // Each reader is closed before the next command runs on the same connection.
@@ -174,9 +174,9 @@ namespace TalveBex.Taxation
             while (dr.Read())
             {
                 LookupItem _item2 = new LookupItem();
-                _item2.value = dr[About.Fields.CostForm.CosDesk].ToString();
-                _item2.id = (int)dr[About.Fields.CostForm.CosNo];
-                _item2.name = dr[About.Fields.CostForm.CosOwner].ToString();
+                _item2.value = dr["Cost_Desk"].ToString();
+                _item2.id = (int)dr["Cost_No"];
+                _item2.name = dr["Cost_Owner"].ToString();
                 cbCost.Items.Add(_item2);
             }
             dr.Close();
@@ -190,34 +190,34 @@ namespace TalveBex.Taxation
                 dr = new OleDbCommand("select * from Taxation_Detail where Id = " + TDID.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 if (dr.Read())
                 {
-                    cbYear.Text = dr[About.Fields.TaxDetail.Year].ToString();
+                    cbYear.Text = dr["Year"].ToString();
                     // The stored month is 1 to 12, and the combo index is that value minus 1.
-                    cbMonth.SelectedIndex = (int)dr[About.Fields.TaxDetail.Month] - 1;
-                    cbCost.Text = dr[About.Fields.TaxDetail.CosDesk].ToString();
-                    numSaturday.Text = dr[About.Fields.TaxDetail.CalcSaturday].ToString();
-                    numSunday.Text = dr[About.Fields.TaxDetail.CalcSunday].ToString();
-                    NudSatInRest.Text = dr[About.Fields.TaxDetail.SatInRest].ToString();
-                    txtDuty.Text = dr[About.Fields.TaxDetail.Duty].ToString();
-                    NudDutyInRest.Text = dr[About.Fields.TaxDetail.DutyInRest].ToString();
-                    NudFridayInRest.Text = dr[About.Fields.TaxDetail.FriInRest].ToString();
-                    txtAllowance.Text = dr[About.Fields.TaxDetail.Allowance].ToString();
-                    numPartMin.Text = dr[About.Fields.TaxDetail.PartMin].ToString();
-                    numAllOver.Text = dr[About.Fields.TaxDetail.Overtime].ToString();
-                    numNightTime.Text = dr[About.Fields.TaxDetail.NightTime].ToString();
-                    numAverageAttendance.Text = dr[About.Fields.TaxDetail.AverageAttendance].ToString();
-                    numAverageSalary.Text = dr[About.Fields.TaxDetail.AverageSalary].ToString();
-                    numCumulativeTax.Text = dr[About.Fields.TaxDetail.CumulativeTax].ToString();
-                    numCumulativePreviousTax.Text = dr[About.Fields.TaxDetail.CumulativePreviousTax].ToString();
-                    numActualMarriedDays.Text = dr[About.Fields.TaxDetail.ActualMarriedDays].ToString();
-                    numActualChildrenDays.Text = dr[About.Fields.TaxDetail.ActualChildrenDays].ToString();
-                    numCumulativeActualChildrenDays.Text = dr[About.Fields.TaxDetail.CumulativeActualChildrenDays].ToString();
-                    numActualMothersDays.Text = dr[About.Fields.TaxDetail.ActualMotherDays].ToString();
-                    numCumulativeMothersDays.Text = dr[About.Fields.TaxDetail.CumulativeMothersDays].ToString();
-                    numMarriedDaysMonth.Text = dr[About.Fields.TaxDetail.MarriedDaysMonth].ToString();
-                    numChildrenDaysMonth.Text = dr[About.Fields.TaxDetail.ChildrenDaysMonth].ToString();
-                    numCumulativeChildrenDaysMonth.Text = dr[About.Fields.TaxDetail.CumulativeChildrenDaysMonth].ToString();
-                    numMothersDaysMonth.Text = dr[About.Fields.TaxDetail.MotherDaysMonth].ToString();
-                    numCumulativeMothersDaysMonth.Text = dr[About.Fields.TaxDetail.CumulativeMotherDaysMonth].ToString();
+                    cbMonth.SelectedIndex = (int)dr["Month"] - 1;
+                    cbCost.Text = dr["Cost_Desk"].ToString();
+                    numSaturday.Text = dr["CalcSaturday"].ToString();
+                    numSunday.Text = dr["CalcSunday"].ToString();
+                    NudSatInRest.Text = dr["SatInRest"].ToString();
+                    txtDuty.Text = dr["Duty"].ToString();
+                    NudDutyInRest.Text = dr["DutyInRest"].ToString();
+                    NudFridayInRest.Text = dr["FriInRest"].ToString();
+                    txtAllowance.Text = dr["Allowance"].ToString();
+                    numPartMin.Text = dr["PartMin"].ToString();
+                    numAllOver.Text = dr["Overtime"].ToString();
+                    numNightTime.Text = dr["NightTime"].ToString();
+                    numAverageAttendance.Text = dr["AverageAttendance"].ToString();
+                    numAverageSalary.Text = dr["AverageSalary"].ToString();
+                    numCumulativeTax.Text = dr["CumulativeTax"].ToString();
+                    numCumulativePreviousTax.Text = dr["CumulativePreviousTax"].ToString();
+                    numActualMarriedDays.Text = dr["ActualMarriedDays"].ToString();
+                    numActualChildrenDays.Text = dr["ActualChildrenDays"].ToString();
+                    numCumulativeActualChildrenDays.Text = dr["CumulativeActualChildrenDays"].ToString();
+                    numActualMothersDays.Text = dr["ActualMotherDays"].ToString();
+                    numCumulativeMothersDays.Text = dr["CumulativeMothersDays"].ToString();
+                    numMarriedDaysMonth.Text = dr["MarriedDaysMonth"].ToString();
+                    numChildrenDaysMonth.Text = dr["ChildrenDaysMonth"].ToString();
+                    numCumulativeChildrenDaysMonth.Text = dr["CumulativeChildrenDaysMonth"].ToString();
+                    numMothersDaysMonth.Text = dr["MotherDaysMonth"].ToString();
+                    numCumulativeMothersDaysMonth.Text = dr["CumulativeMotherDaysMonth"].ToString();
 
                     // If no loaded group matches the stored id, the tax group selection is left as
                     // it was.
@@ -226,7 +226,7 @@ namespace TalveBex.Taxation
                         // The stored group id must hold an integer. A null value becomes an empty
                         // string, and int.Parse throws on it.
                         if (_item1.id
-                            == int.Parse(dr[About.Fields.TaxGroup.Id].ToString()))
+                            == int.Parse(dr["Id"].ToString()))
                         {
                             cbTaxGrp.SelectedItem = _item1;
                             break;
@@ -249,14 +249,14 @@ namespace TalveBex.Taxation
                 dr = new OleDbCommand("select * from Taxation where Id = " + tID.ToString(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 if (dr.Read())
                 {
-                    cbYear.Text = dr[About.Fields.Taxation.Year].ToString();
-                    cbMonth.SelectedIndex = (int)dr[About.Fields.Taxation.Month] - 1;
+                    cbYear.Text = dr["Year"].ToString();
+                    cbMonth.SelectedIndex = (int)dr["Month"] - 1;
 
 
                     foreach (LookupItem _item1 in cbTaxGrp.Items)
                     {
                         if (_item1.id
-                            == int.Parse(dr[About.Fields.TaxGroup.Id].ToString()))
+                            == int.Parse(dr["Id"].ToString()))
                         {
                             cbTaxGrp.SelectedItem = _item1;
                             break;

@@ -124,7 +124,7 @@ namespace TalveBex.Taxation {
             sr.Close();
             TalveBex.Common.SqlHelper.Connection.Close();
 
-            webBrowser1.DocumentText = MyPrinter.OriginalInvoice("تقديم فاتورة البيع ضريبية", amount, LineDescriptions, ReSettingLineValues, paperSizeA5);
+            webBrowser1.DocumentText = OriginalInvoice("تقديم فاتورة البيع ضريبية", amount, LineDescriptions, ReSettingLineValues, paperSizeA5);
         }
 
         private void SalesReturnInvoice() {
@@ -200,7 +200,7 @@ namespace TalveBex.Taxation {
             dr.Close();
             TalveBex.Common.SqlHelper.Connection.Close();
 
-            webBrowser1.DocumentText = MyPrinter.OriginalInvoice("تقديم فاتورة المرتجع ضريبية", amount, LineDescriptions, ReSettingLineValues, paperSizeA5);
+            webBrowser1.DocumentText = OriginalInvoice("تقديم فاتورة المرتجع ضريبية", amount, LineDescriptions, ReSettingLineValues, paperSizeA5);
         }
 
         private void btPrint_Click(object sender, EventArgs e) {
@@ -322,6 +322,21 @@ namespace TalveBex.Taxation {
             this.toolStrip1.PerformLayout();
             base.ResumeLayout(false);
             base.PerformLayout();
+        }
+    
+        /// <summary>
+        /// The invoice page: the title, the table of descriptions and values, and the text for the
+        /// tax portal under it; A5 uses the smaller font.
+        /// </summary>
+        private static string OriginalInvoice(string title, string amount, List<string> descriptions, List<string> values, bool a5)
+        {
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            sb.Append("<html><body dir=\"rtl\" style=\"font-family:Tahoma;font-size:" + (a5 ? "11" : "14") + "px\"><h3 align=\"center\">" + title + "</h3>");
+            sb.Append("<table border=\"1\" cellspacing=\"0\" cellpadding=\"4\" width=\"100%\">");
+            for (int i = 0; i < descriptions.Count; i++)
+                sb.Append("<tr><td>" + descriptions[i] + "</td><td>" + values[i] + "</td></tr>");
+            sb.Append("</table><p>" + amount + "</p></body></html>");
+            return sb.ToString();
         }
     }
 }

@@ -82,7 +82,7 @@ namespace TalveBex.Tools
 			// The value from GetValue is divided by 10 before being spelled out, so a value of
 			// 1250 is written as 125; the amount sent to the terminal is not divided.
 			dAmount /= 10;
-			txtText.Text = Cultures.TurkishCulture.NumberToWord(dAmount) + Resources.Localization.YTL;
+			txtText.Text = Utilities.DateTools.MoneyToWords(dAmount) + " " + Utils.DisplayData.Currency;
 		}
 
 		private void btnEftPOSGonderClick(object sender, EventArgs e)
@@ -102,7 +102,7 @@ namespace TalveBex.Tools
 			{
 				return;
 			}
-			ControlHelper.SetText(txtStatus, Resources.Localization.SendingToPos);
+			ControlHelper.SetText(txtStatus, "ارسال مبلغ به کارتخوان");
 			// The send button stays disabled until the terminal's result arrives and EftPOSStatus
 			// enables it again.
 			ControlHelper.SetEnabled(btnEftPOSGonder, false);
@@ -141,7 +141,7 @@ namespace TalveBex.Tools
 				e.PerformDefault = false;
 				if (cboPOS.SelectedIndex == -1)
 				{
-					e.ErrorString = Resources.Localization.PleaseSelectPOSDevice;
+					e.ErrorString = "کارتخوان را انتخاب کنید";
 					e.ValidateOK = false;
 					return;
 				}

@@ -34,7 +34,7 @@ namespace TalveBex.Work
             if (DisplayData.EnterDateLanguage == 1)
                 E_Date.UsePersianFormat = false;
 
-            if (Program.MainConfig.MicroBio){
+            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.xYOpos28bn){
                 E_Time.Enabled=E_Date.Enabled=false;
                       
                 B_GetFormTime.Visible=false;
@@ -167,8 +167,8 @@ namespace TalveBex.Work
             if (found)
             {
                 cbx_EmpName.SelectedIndex = -1;
-                if (File.Exists(Program.MainConfig.OutDir + "\\Users\\" + USERS_Config.DefaultPic))
-                    pictureBox1.ImageLocation = Program.MainConfig.OutDir + "\\Users\\" + USERS_Config.DefaultPic;
+                if (File.Exists(TalveBex.AppConstants.ApplicationPath + "\\Users\\" + USERS_Config.DefaultPic))
+                    pictureBox1.ImageLocation = TalveBex.AppConstants.ApplicationPath + "\\Users\\" + USERS_Config.DefaultPic;
             }
         }
 
@@ -182,10 +182,10 @@ namespace TalveBex.Work
 
                 comboBox2.Text = d.StandCode;
 
-                if (File.Exists(Program.MainConfig.OutDir + "\\Users\\" + d.ID + "-1.jpg"))
-                    pictureBox1.ImageLocation = Program.MainConfig.OutDir + "\\Users\\" + d.ID + "-1.jpg";
-                else if (File.Exists(Program.MainConfig.OutDir + "\\Users\\" + USERS_Config.DefaultPic))
-                    pictureBox1.ImageLocation = Program.MainConfig.OutDir + "\\Users\\" + USERS_Config.DefaultPic;
+                if (File.Exists(TalveBex.AppConstants.ApplicationPath + "\\Users\\" + d.ID + "-1.jpg"))
+                    pictureBox1.ImageLocation = TalveBex.AppConstants.ApplicationPath + "\\Users\\" + d.ID + "-1.jpg";
+                else if (File.Exists(TalveBex.AppConstants.ApplicationPath + "\\Users\\" + USERS_Config.DefaultPic))
+                    pictureBox1.ImageLocation = TalveBex.AppConstants.ApplicationPath + "\\Users\\" + USERS_Config.DefaultPic;
 
                 // Only shifts whose id appears in the employee's child list are offered, and the
                 // first is preselected; a shift listed twice is added twice.
@@ -325,7 +325,7 @@ namespace TalveBex.Work
             if (Barcode != "")
             {
                 send = false;
-                if (Program.MainConfig.MicroBio)
+                if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.xYOpos28bn)
                 {
                     MessageBoxFa.Show("کارمند مورد نظر دارای کارتخوان است و نمی توان برای این کارمند خروج دستی ثبت نمود.",
                         "موفقیت آمیز", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
@@ -357,9 +357,9 @@ namespace TalveBex.Work
 
             // With MicroBio on, no question is asked and the config flags alone decide whether the
             // computed minutes are kept; otherwise the operator confirms each non-zero value.
-            if (Program.MainConfig.MicroBio)
+            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.xYOpos28bn)
             {
-                if (!Program.MainConfig.UseNightWork)            
+                if (!OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.orNpHkSjaM)            
                     e1 = 0;                
             }
             else
@@ -369,9 +369,9 @@ namespace TalveBex.Work
                     e1 = 0;                
             }
 
-            if (Program.MainConfig.MicroBio)
+            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.xYOpos28bn)
             {
-                if (!Program.MainConfig.JezaDayeMostamarAmal)            
+                if (!OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.b6NpTuZKxd)            
                     fe2 = 0;                
             }
             else
@@ -418,7 +418,7 @@ namespace TalveBex.Work
             string seErr = "";
             // Array.Find returns null when no section entry has this id, so that section must
             // exist in config before AutoSend is read.
-            if (Array.Find(Program.MainConfig.SectionSMSs, s => s.ID == (int)SectionOfSMS.ExitOfCardboard).AutoSend)
+            if (Array.Find(TalveBex.AppConstants.SmsSections, s => s.ID == 26).AutoSend)
             {
                 // The order of these values is the order SendAutoSectionSMS receives them in; keep
                 // it in step with whatever fills the SMS template.
@@ -429,7 +429,7 @@ namespace TalveBex.Work
                 LineServiceNumber = "ExitID=" + ExitID.ToString();
                 seErr = "";
 
-                SMS.SendAutoSectionSMS((int)SectionOfSMS.ExitOfCardboard, LineServiceNumber, Numbers, out seErr);
+                SMS.SendAutoSectionSMS(26, LineServiceNumber, Numbers, out seErr);
 
             }
         }
@@ -453,13 +453,72 @@ namespace TalveBex.Work
                     return;
 
                 // Holidays tick checkBox1 by default; the user can still change it before saving.
-                if (LocalDateTime.IsLocalHoliday(E_Date.Value.Value))
+                if (ContractWorkGroupData.IsHoliday(E_Date.Value.Value))
                     checkBox1.Checked = true;
                 else
                     checkBox1.Checked = false;
             }
         }
         #endregion
+
+        /// <summary>
+        /// Parameters are named with this prefix and the field's name; OleDb binds them by
+        /// position, in the order they are added.
+        /// </summary>
+        private const string ACCESS_PREFIX = "@";
+
+        /// <summary>
+        /// The staff that record entries and exits (tblUsers) and the default picture of one.
+        /// </summary>
+        private static class USERS_Config
+        {
+            public const string FLD_ID = "ID";
+            public const string FLD_Name = "Name";
+            public const string FLD_StandCodes = "StandCodes";
+            public const string FLD_StandNotInTrafic = "StandNotInTrafic";
+            public const string FLD_childList = "ChildList";
+            public const string FLD_RowsPerDay = "RowsPerDay";
+            public const string FLD_MaxMin = "MaxMin";
+            public const string DefaultPic = "0.jpg";
+        }
+
+        /// <summary>
+        /// The staff list and the work periods (tblEmpDuty), and the staff's card number.
+        /// </summary>
+        private static class EmpDuty_DataAccess
+        {
+            public const string QS_Users = "SELECT ID, Name, StandCodes, StandNotInTrafic, ChildList FROM tblUsers ORDER BY Name";
+            public const string QS_Store = "SELECT ID, Name, RowsPerDay, MaxMin FROM tblEmpDuty ORDER BY Name";
+        }
+
+        private static class EmpDuty_Config
+        {
+            public const string FLD_Barcodes = "Barcodes";
+        }
+
+        /// <summary>
+        /// One entry and exit of a staff member (tblExitWork).
+        /// </summary>
+        private static class ExitWork_Config
+        {
+            public const string FLD_ID = "ID";
+            public const string FLD_ExitDate = "ExitDate";
+            public const string FLD_ExitTime = "ExitTime";
+            public const string FLD_EnterTime = "EnterTime";
+            public const string FLD_ADDUserID = "ADDUserID";
+            public const string FLD_EmpDutyID = "EmpDutyID";
+            public const string FLD_Manyadi = "Manyadi";
+            public const string FLD_Notes = "Notes";
+            public const string FLD_ExtraMin = "ExtraMin";
+            public const string FLD_LateMIn = "LateMin";
+            public const string DA_SelectItem = "SELECT * FROM tblExitWork WHERE ID = @ID";
+            public const string QS_GetUserData = "SELECT ADDUserID FROM tblExitWork WHERE ID = @ID";
+            /// <summary>
+            /// The staff member's open entry of the day (no exit yet) and the staff's card number.
+            /// </summary>
+            public const string QS_Flds = "SELECT tblExitWork.ID, tblExitWork.EnterTime, tblUsers.Barcodes FROM tblExitWork INNER JOIN tblUsers ON tblExitWork.ADDUserID = tblUsers.ID WHERE tblExitWork.ADDUserID = @ID AND tblExitWork.ExitDate = @ExitDate AND tblExitWork.ExitTime IS NULL";
+            public const string DA_Update = "UPDATE tblExitWork SET EnterTime = @EnterTime, ExitTime = @ExitTime, EmpDutyID = @EmpDutyID, ExtraMin = @ExtraMin, LateMin = @LateMin, Manyadi = @Manyadi, Notes = @Notes, UserID = @ADDUserID WHERE ID = @ID";
+        }
 
         /// <summary>
         /// Used both for employees (Name, StandCode, ListChildID, StandNotInTrafic) and for shifts

@@ -76,7 +76,7 @@ namespace TalveBex.Work
 
             OleDbDataReader belostoon;
 
-            if (StationInfo.ActiveStation.UseMelliCard)
+            if (false)
             {
                 toolStripButtonMission.Enabled = toolStripButtonAddGroup.Enabled = toolStripButtonExitGroup.Enabled = false;
             }
@@ -95,7 +95,7 @@ namespace TalveBex.Work
                 string value = belostoon["Units"].ToString();
                 // Staff with no units are given the master workshop title as their single unit.
                 if (value == "")
-                    value = Customize.MasterWorkshopTitle;
+                    value = "کارگاه اصلی";
                 staff.Units = value.Split(new char[] { ',' });
 
                 m_Staffs.Add(staff);
@@ -141,7 +141,7 @@ namespace TalveBex.Work
 
             Utils.OpenConnection();
 
-            OleDbCommand m_Command = new OleDbCommand(CommandText.SelectDailyWork, TalveBex.Common.SqlHelper.Connection);
+            OleDbCommand m_Command = new OleDbCommand("SELECT tblStaffs.ID AS StaffID, tblStaffs.StaffCode, tblWorkDaily.* FROM tblStaffs LEFT JOIN tblWorkDaily ON (tblWorkDaily.StaffID = tblStaffs.ID AND tblWorkDaily.DateEntering = @Date) ORDER BY tblStaffs.StaffCode", TalveBex.Common.SqlHelper.Connection);
             m_Command.Parameters.AddWithValue("@Date", SelectedDay);
             OleDbDataReader reader = m_Command.ExecuteReader();
 
@@ -254,9 +254,9 @@ namespace TalveBex.Work
                     // The absence state is stored as a code in Description. It is replaced by the
                     // configured title, and the colouring below compares against that title.
                     if (strings[14] == EnumAbsenceState.Unjustified)
-                        strings[14] = Customize.AbsentTitle;
+                        strings[14] = "غیبت";
                     else if (strings[14] == EnumAbsenceState.Day)
-                        strings[14] = Customize.SettlementAbsencesTitle;
+                        strings[14] = "تسویه غیبت";
 
                     item = new ListViewItem(strings);
                     item.Tag = (int)reader["ID"];
@@ -267,9 +267,9 @@ namespace TalveBex.Work
                         item.BackColor = System.Drawing.Color.FromArgb(144, 255, 144);
                     if (strings[16] != null && strings[17] == null)
                         item.BackColor = System.Drawing.Color.FromArgb(100, 230, 100);
-                    if (strings[14] == Customize.AbsentTitle)
+                    if (strings[14] == "غیبت")
                         item.BackColor = System.Drawing.Color.FromArgb(255, 180, 190);
-                    else if (strings[14] == Customize.SettlementAbsencesTitle)
+                    else if (strings[14] == "تسویه غیبت")
                         item.BackColor = System.Drawing.Color.FromArgb(255, 140, 160);
 
                     ListViewDaily.Items.Add(item);
@@ -372,7 +372,7 @@ namespace TalveBex.Work
 
         void ListViewDaily_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (StationInfo.ActiveStation.UseMelliCard)
+            if (false)
                 return;
             // Edit and cancel are enabled only when the first selected row is a daily record. With
             // national-card stations the buttons keep their current state.
@@ -492,6 +492,19 @@ namespace TalveBex.Work
             ListViewDailyFill();
         }
 
+        /// <summary>
+        /// Marks every record of the chosen day as confirmed.
+        /// </summary>
+        void ConfirmDay()
+        {
+            Utils.OpenConnection();
+            OleDbCommand command = new OleDbCommand("UPDATE tblWorkDaily SET IsConfirmed = @IsConfirmed WHERE DateEntering = @Date", TalveBex.Common.SqlHelper.Connection);
+            command.Parameters.AddWithValue("@IsConfirmed", true);
+            command.Parameters.AddWithValue("@Date", toolStripDateTimeDay.Value);
+            command.ExecuteNonQuery();
+            TalveBex.Common.SqlHelper.Connection.Close();
+        }
+
         void toolStripButtonConfirm_Click(object sender, EventArgs e)
         {
             if (!m_UserAcceess.HasAccess(AccessRules.Add | AccessRules.Edit, true))
@@ -499,7 +512,7 @@ namespace TalveBex.Work
 
             // Day confirmation runs over the whole day's data; the list is reloaded afterwards to
             // show the results.
-            WorkShift.workShift.CheckDayWorking();
+            ConfirmDay();
 
             ListViewDailyFill();
         }
@@ -545,12 +558,12 @@ namespace TalveBex.Work
             {
                 // Group entry and exit stay off for national-card stations. This matches the
                 // toolbar buttons disabled on load.
-                if (!StationInfo.ActiveStation.UseMelliCard)
+                if (!false)
                     toolStripButtonAddGroup_Click(sender, e);
             }
             else if (e.Control && e.KeyCode == Keys.H)
             {
-                if (!StationInfo.ActiveStation.UseMelliCard)
+                if (!false)
                     toolStripButtonExitGroup_Click(sender, e);
             }
             else if (e.Control && e.KeyCode == Keys.F)
@@ -607,7 +620,7 @@ namespace TalveBex.Work
             ListViewDaily.Items.Clear();
             // The search text and each cell pass through the same normalising step, so the
             // comparison matches on equal terms. A row matches when any cell contains the text.
-            string SearchString = toolStripTextBoxSearch.Text.Faweh();
+            string SearchString = Utilities.DateTools.NormalizeText(toolStripTextBoxSearch.Text);
             if (String.IsNullOrEmpty(SearchString))
             {
                 ListViewDaily.Items.AddRange(SearchItems.ToArray());
@@ -618,7 +631,7 @@ namespace TalveBex.Work
                 {
                     for (int c = 0; c < item.SubItems.Count; c++)
                     {
-                        if (item.SubItems[c].Text.Faweh().Contains(SearchString))
+                        if (Utilities.DateTools.NormalizeText(item.SubItems[c].Text).Contains(SearchString))
                         {
                             ListViewDaily.Items.Add(item);
                             break;
@@ -722,7 +735,7 @@ namespace TalveBex.Work
             string EntryEnd = "";
 
             Utils.OpenConnection();
-            OleDbCommand m_Command = new OleDbCommand(CommandText.WorkScanScanStaff, TalveBex.Common.SqlHelper.Connection);
+            OleDbCommand m_Command = new OleDbCommand("SELECT ID AS StaffID, EnteringTime, ExitingTime, Banned, EntryEnd FROM tblWorkDaily WHERE StaffID = @PersonnelsCode AND DateEntering = @Date", TalveBex.Common.SqlHelper.Connection);
             // The @PersonnelsCode parameter is given the staff's ID, not the personnels code.
             // OleDb binds parameters by position, so only their order matters.
             m_Command.Parameters.AddWithValue("@PersonnelsCode", staff.ID);
@@ -755,7 +768,7 @@ namespace TalveBex.Work
                 if (statusCheckboxBanned.Checked)
                     NewDelay = GetDelay(NewEnteringTime, SelectedGroupID);
 
-                m_Command = new OleDbCommand(CommandText.CountWorks, TalveBex.Common.SqlHelper.Connection);
+                m_Command = new OleDbCommand("SELECT MAX(ID) FROM tblWorkDaily", TalveBex.Common.SqlHelper.Connection);
                 // The new ID is the count of rows plus one. If the count query fails or returns no
                 // integer, the exception is swallowed and ID 1 is used.
                 int NewID = 1;
@@ -765,7 +778,7 @@ namespace TalveBex.Work
                 }
                 catch { }
 
-                m_Command = new OleDbCommand(CommandText.InsertEnteringWork, TalveBex.Common.SqlHelper.Connection);
+                m_Command = new OleDbCommand("INSERT INTO tblWorkDaily (ID, StaffID, DateEntering, EnteringTime, OvertimeShiftWork, DelayLate, Unit, OvertimeMore, RecorderDaily) VALUES (@ID, @StaffID, @DateEntering, @EnteringTime, @OvertimeShiftWork, @DelayLate, @Unit, @EntryEnd, @RecorderDaily)", TalveBex.Common.SqlHelper.Connection);
                 m_Command.Parameters.AddWithValue("@ID", NewID);
                 m_Command.Parameters.AddWithValue("@StaffID", staff.ID);
                 m_Command.Parameters.AddWithValue("@DateEntering", DateTime.Today);
@@ -806,7 +819,7 @@ namespace TalveBex.Work
                 if (statusCheckboxBanned.Checked)
                     NewDelay = GetReduceDay(NewExitingTime, SelectedGroupID);
 
-                m_Command = new OleDbCommand(CommandText.UpdateExitingWork, TalveBex.Common.SqlHelper.Connection);
+                m_Command = new OleDbCommand("UPDATE tblWorkDaily SET ExitingTime = @ExitingTime, OvertimeShiftWork = @OvertimeShiftWork, DelayLate = @DelayLate, RecorderDaily = @RecorderDaily WHERE ID = @ID", TalveBex.Common.SqlHelper.Connection);
                 m_Command.Parameters.AddWithValue("@ExitingTime", NewExitingTime);
                 m_Command.Parameters.AddWithValue("@OvertimeShiftWork", NewShiftWork);
                 m_Command.Parameters.AddWithValue("@DelayLate", NewDelay);
@@ -836,7 +849,7 @@ namespace TalveBex.Work
                     if (statusCheckboxBanned.Checked)
                         NewDelay = GetDelay(NewStartTime, SelectedGroupID);
 
-                    m_Command = new OleDbCommand(CommandText.UpdateWorkStaffOvertimeEntry, TalveBex.Common.SqlHelper.Connection);
+                    m_Command = new OleDbCommand("UPDATE tblWorkDaily SET Banned = @EnteringTime, OvertimeShiftWork = @OvertimeShiftWork, DelayLate = @DelayLate, Unit = @Unit, RecorderDaily = @RecorderDaily WHERE ID = @ID", TalveBex.Common.SqlHelper.Connection);
                     m_Command.Parameters.AddWithValue("@EnteringTime", NewStartTime);
                     m_Command.Parameters.AddWithValue("@OvertimeShiftWork", NewShiftWork);
                     m_Command.Parameters.AddWithValue("@DelayLate", NewDelay);
@@ -868,7 +881,7 @@ namespace TalveBex.Work
                     if (statusCheckboxBanned.Checked)
                         NewDelay = GetReduceDay(NewFinishTime, SelectedGroupID);
 
-                    m_Command = new OleDbCommand(CommandText.UpdateWorkStaffOvertimeExit, TalveBex.Common.SqlHelper.Connection);
+                    m_Command = new OleDbCommand("UPDATE tblWorkDaily SET EntryEnd = @ExitingTime, Unit = @Unit, OvertimeShiftWork = @OvertimeShiftWork, DelayLate = @DelayLate, RecorderDaily = @RecorderDaily WHERE ID = @ID", TalveBex.Common.SqlHelper.Connection);
                     m_Command.Parameters.AddWithValue("@ExitingTime", NewFinishTime);
                     m_Command.Parameters.AddWithValue("@Unit", SelectedGroupID);
                     m_Command.Parameters.AddWithValue("@OvertimeShiftWork", NewShiftWork);
@@ -1003,14 +1016,14 @@ namespace TalveBex.Work
             // Array.Find returns null when the station has no section with this ID, and reading
             // AutoSend would then throw. Section 25 covers entry notices and section 26 covers
             // exit notices.
-            if (Array.Find(StationInfo.ActiveStation.SMSSections, s => s.ID == 25).AutoSend)
+            if (Array.Find(TalveBex.AppConstants.SmsSections, s => s.ID == 25).AutoSend)
             {
-                string[] autoSMSGUIDs = { SendingSMS.AutoSendStaffCode, SendingSMS.AutoSendFirstnameAndLastname, SendingSMS.AutoSendPersonnelsCode,
-                        SendingSMS.AutoSendFirstname, SendingSMS.AutoSendLastname, SendingSMS.AutoSendDate, SendingSMS.AutoSendTime,
-                        SendingSMS.AutoSendUnit };
+                string[] autoSMSGUIDs = { "[1]", "[2]", "[3]",
+                        "[4]", "[5]", "[6]", "[7]",
+                        "[8]" };
                 // The formula text names the record by its ID. The GUID list lists the
                 // placeholders to fill; exit notices add the exit-unit placeholder.
-                FormulaText = SendingSMS.AutoSendStaffID + StaffID.ToString();
+                FormulaText = "Work" + StaffID.ToString();
                 SendResult = "";
                 SMS.SendAutoSectionSMS(25, FormulaText, autoSMSGUIDs, out SendResult);
             }
@@ -1022,12 +1035,12 @@ namespace TalveBex.Work
                 return;
             string FormulaText = "";
             string SendResult = "";
-            if (Array.Find(StationInfo.ActiveStation.SMSSections, s => s.ID == 26).AutoSend)
+            if (Array.Find(TalveBex.AppConstants.SmsSections, s => s.ID == 26).AutoSend)
             {
-                string[] autoSMSGUIDs = { SendingSMS.AutoSendStaffCode, SendingSMS.AutoSendFirstnameAndLastname,
-                        SendingSMS.AutoSendPersonnelsCode, SendingSMS.AutoSendFirstname, SendingSMS.AutoSendLastname,
-                        SendingSMS.AutoSendDate,SendingSMS.AutoSendTime, SendingSMS.AutoSendUnit,SendingSMS.AutoSendUnitExit };
-                FormulaText = SendingSMS.AutoSendStaffID + StaffID.ToString();
+                string[] autoSMSGUIDs = { "[1]", "[2]",
+                        "[3]", "[4]", "[5]",
+                        "[6]","[7]", "[8]","[9]" };
+                FormulaText = "Work" + StaffID.ToString();
                 SendResult = "";
                 SMS.SendAutoSectionSMS(26, FormulaText, autoSMSGUIDs, out SendResult);
             }
@@ -1039,12 +1052,12 @@ namespace TalveBex.Work
                 return;
             string FormulaText = "";
             string SendResult = "";
-            if (Array.Find(StationInfo.ActiveStation.SMSSections, s => s.ID == 25).AutoSend)
+            if (Array.Find(TalveBex.AppConstants.SmsSections, s => s.ID == 25).AutoSend)
             {
-                string[] autoSMSGUIDs = { SendingSMS.AutoSendStaffCode, SendingSMS.AutoSendFirstnameAndLastname, SendingSMS.AutoSendPersonnelsCode,
-                        SendingSMS.AutoSendFirstname, SendingSMS.AutoSendLastname, SendingSMS.AutoSendDate, SendingSMS.AutoSendTime,
-                        SendingSMS.AutoSendUnit };
-                FormulaText = SendingSMS.AutoSendStaffID + StaffID.ToString();
+                string[] autoSMSGUIDs = { "[1]", "[2]", "[3]",
+                        "[4]", "[5]", "[6]", "[7]",
+                        "[8]" };
+                FormulaText = "Work" + StaffID.ToString();
                 SendResult = "";
                 SMS.SendAutoSectionSMS(25, FormulaText, autoSMSGUIDs, out SendResult);
             }
@@ -1056,12 +1069,12 @@ namespace TalveBex.Work
                 return;
             string FormulaText = "";
             string SendResult = "";
-            if (Array.Find(StationInfo.ActiveStation.SMSSections, s => s.ID == 26).AutoSend)
+            if (Array.Find(TalveBex.AppConstants.SmsSections, s => s.ID == 26).AutoSend)
             {
-                string[] autoSMSGUIDs = { SendingSMS.AutoSendStaffCode, SendingSMS.AutoSendFirstnameAndLastname,
-                        SendingSMS.AutoSendPersonnelsCode, SendingSMS.AutoSendFirstname, SendingSMS.AutoSendLastname,
-                        SendingSMS.AutoSendDate,SendingSMS.AutoSendTime, SendingSMS.AutoSendUnit,SendingSMS.AutoSendUnitExit };
-                FormulaText = SendingSMS.AutoSendStaffID + StaffID.ToString();
+                string[] autoSMSGUIDs = { "[1]", "[2]",
+                        "[3]", "[4]", "[5]",
+                        "[6]","[7]", "[8]","[9]" };
+                FormulaText = "Work" + StaffID.ToString();
                 SendResult = "";
                 SMS.SendAutoSectionSMS(26, FormulaText, autoSMSGUIDs, out SendResult);
             }

@@ -104,7 +104,7 @@ namespace TalveBex.Work { public class WorkListForm : LocalForm {
       if (Utils.DisplayData.DateLanguage == 1) {
       dateStart.UsePersianFormat = dateEnd.UsePersianFormat = false;
       }
-      if (AppSettings.IsLimitedMode) {
+      if (TalveBex.AppConstants.IsDemo) {
       btnGroupExit.Enabled = btnSyncLogs.Enabled = btnGroupEntry.Enabled = false;
       }
       comboPeriods.SelectedIndex = 0;
@@ -329,7 +329,7 @@ namespace TalveBex.Work { public class WorkListForm : LocalForm {
       /// In limited mode edit and delete stay disabled whatever the selection.
       /// </summary>
       void listView1_SelectedIndexChanged(object sender, EventArgs e) {
-      if (AppSettings.IsLimitedMode) 
+      if (TalveBex.AppConstants.IsDemo) 
       return;
       if (listView1.SelectedItems.Count>0)         
       btnDelete1.Enabled = btnEdit1.Enabled = true;  
@@ -440,11 +440,11 @@ namespace TalveBex.Work { public class WorkListForm : LocalForm {
       else if (e.Control && e.KeyCode == Keys.T) 
       btnDeviceFile_Click(sender, e);
       else if (e.Control && e.KeyCode == Keys.G) { 
-      if (!AppSettings.IsLimitedMode)
+      if (!TalveBex.AppConstants.IsDemo)
       btnAdd2_Click(sender, e);
       }
       else if (e.Control && e.KeyCode == Keys.H) { 
-      if (!AppSettings.IsLimitedMode)
+      if (!TalveBex.AppConstants.IsDemo)
       btnAdd3_Click(sender, e);
       }
       else if (e.Control && e.KeyCode == Keys.F) 
@@ -807,7 +807,7 @@ namespace TalveBex.Work { public class WorkListForm : LocalForm {
       if (! SMS.Enable) return;
       string smsText = "";
       string err = "";
-      if (Array.Find(AppSettings.SmsSections, s => s.ID == 25).AutoSend) {
+      if (Array.Find(TalveBex.AppConstants.SmsSections, s => s.ID == 25).AutoSend) {
       string[] values = unchecked(new string[] { StringTable.Get(-2065875670 ^ -2065749566), StringTable.Get(1546810757 + 1155095977 ^ -1593194962), StringTable.Get(-1967434004 ^ -1967569964), StringTable.Get(270083595 ^ 269674205), StringTable.Get(158504609 ^ -149079393 ^ -26975698), StringTable.Get(2108210135 - 993256913 ^ 1114770982), StringTable.Get(1161954368 + -1381905580 ^ -219672934), StringTable.Get(-321626550 ^ -320882180) });
       smsText = StringTable.Get(unchecked(1275744235 - 1203576093) ^ 71750922) + pId.ToString();
       err = "";
@@ -818,7 +818,7 @@ namespace TalveBex.Work { public class WorkListForm : LocalForm {
       if (! SMS.Enable) return;
       string smsText = "";
       string err = "";
-      if (Array.Find(AppSettings.SmsSections, s => s.ID == 26).AutoSend) {
+      if (Array.Find(TalveBex.AppConstants.SmsSections, s => s.ID == 26).AutoSend) {
       string[] values = unchecked(new string[] { StringTable.Get(312821437 ^ 312955477), StringTable.Get(1185986605 + -1007712080 ^ 178410973), StringTable.Get(423162119 << 6 ^ 1312707832), StringTable.Get(491565248 ^ 491221014), StringTable.Get(1307431465 ^ 1306926137), StringTable.Get(-1903696146 + -114195696 ^ -2018334760), StringTable.Get(1968068309 ^ 1967689461), StringTable.Get(-(1596581626) ^ -1596073976), StringTable.Get(811457094 >> 6 ^ 13275359) });
       smsText = StringTable.Get(-877601422 ^ -876927234) + pId.ToString();
       err = "";
@@ -833,7 +833,7 @@ namespace TalveBex.Work { public class WorkListForm : LocalForm {
       if (! SMS.Enable) return;
       string smsText = "";
       string err = "";
-      if (Array.Find(AppSettings.SmsSections, s => s.ID == 25).AutoSend) {
+      if (Array.Find(TalveBex.AppConstants.SmsSections, s => s.ID == 25).AutoSend) {
       string[] values = new string[] { StringTable.Get(1375875704 ^ 1375741584), StringTable.Get(-777899477 ^ -778033365), StringTable.Get(-1635851588 ^ -1635977340), StringTable.Get(~-1046345579 ^ 1045837756), StringTable.Get(-925280436 ^ -925712992), StringTable.Get(-758537276 ^ -758154268), StringTable.Get(520529216 >> 2 ^ 130705502), StringTable.Get(unchecked(1283519245 - -1186934943) ^ -1823751142) };
       smsText = StringTable.Get(1475742669 ^ 1476257073) + pId.ToString();
       err = "";
@@ -847,7 +847,7 @@ namespace TalveBex.Work { public class WorkListForm : LocalForm {
       if (! SMS.Enable) return;
       string smsText = "";
       string err = "";
-      if (Array.Find(AppSettings.SmsSections, s => s.ID == 26).AutoSend) {
+      if (Array.Find(TalveBex.AppConstants.SmsSections, s => s.ID == 26).AutoSend) {
       string[] values = unchecked(new string[] { StringTable.Get(1279388893 + 1142834247 ^ -1872615988), StringTable.Get(1988955134 + -1281636557 ^ 707446321), StringTable.Get(-(807976326) ^ -808102078), StringTable.Get(-2098359381 ^ -2098834563), StringTable.Get(632507157 ^ 632857081), StringTable.Get(~-1046345579 ^ 1045826040), StringTable.Get(-1239677399 + -1004297193 ^ 2050585184), StringTable.Get(1375875704 ^ 1376383862), StringTable.Get(-1722123590 ^ -1722704628) });
       smsText = StringTable.Get(-1884560593 ^ -1884823063) + pId.ToString();
       err = "";

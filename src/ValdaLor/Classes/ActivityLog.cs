@@ -6,7 +6,8 @@ namespace ValdaLor.Classes
     public enum ActivityType
     {
         ExcelImport,
-        CreateBarcode
+        CreateBarcode,
+        CreateSerial
     }
 
     /// <summary>
@@ -24,6 +25,9 @@ namespace ValdaLor.Classes
                     break;
                 case ActivityType.CreateBarcode:
                     name = "ساخت بارکد";
+                    break;
+                case ActivityType.CreateSerial:
+                    name = "ساخت سریال";
                     break;
             }
             Log.Insert(new Log

@@ -230,5 +230,12 @@ namespace ValdaLor.Classes
         /// Hours and minutes, the form that Zaman.SetTime reads.
         /// </summary>
         public const string TimeFormat                   = "HH:mm";
+        // Columns of the person card view (vnOrgJobDesc) that PersonAddForm checks for repeats.
+        public const string NameKeyString     = "PersonName";
+        public const string EmpNoKeyString    = "PersonCode";
+        public const string CardNoKeyString   = "Badge";
+        public const string PersonIdKeyString = "PersonID";
+        public const string JobDescription    = "JobDescription";
+        public const string JobCode           = "JobCode";
     }
 }

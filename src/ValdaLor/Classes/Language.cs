@@ -20,3 +20,27 @@ namespace ValdaLor.Classes
         public static string Message_ItemsCannotSellDirectly = "این اقلام را نمی توان مستقیم فروخت";
     }
 }
+
+namespace ValdaLor.Classes
+{
+    /// <summary>
+    /// Puts a form into a language: the direction of its text, and its tool tips on or off. The
+    /// texts themselves are in the language table, which is not part of the program (see Language).
+    /// </summary>
+    public class LanguageManager
+    {
+        public static readonly LanguageManager Instance = new LanguageManager();
+
+        public void ApplyLanguage(Form form, System.ComponentModel.IContainer components, string language, ToolTip toolTip)
+        {
+            bool rightToLeft = new System.Globalization.CultureInfo(language).TextInfo.IsRightToLeft;
+            form.RightToLeft = rightToLeft ? RightToLeft.Yes : RightToLeft.No;
+            form.RightToLeftLayout = rightToLeft;
+        }
+
+        public void SetToolTip(ToolTip toolTip, bool active)
+        {
+            toolTip.Active = active;
+        }
+    }
+}

@@ -60,7 +60,15 @@ namespace ValdaLor.Code
     {
         A4 = 1,
         A5 = 2,
-        Thermal = 4
+        Thermal = 4,
+        Purch = 8
+    }
+    /// <summary>
+    /// How a built command is to be run.
+    /// </summary>
+    public enum CommandExecuteType
+    {
+        DataReader
     }
     #region انواع و اعداد معادل مالی
 

@@ -163,6 +163,8 @@ namespace ValdaLor.Code
         public int          ProductAmountError        = 2;
         public int          ShowPercent               = 2;
         public int          PersonSeparation          = 2;
+        public int          PCID;
+        public string       DateSaveFieldName         = "Date";
         public int          SimilarProduct            = 2;
         public int          PersonCount               = 2;
         public int          PreDebtor                 = 2;

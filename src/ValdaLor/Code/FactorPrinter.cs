@@ -9,7 +9,7 @@ namespace ValdaLor.Code
     /// <summary>
     /// عوامل چاپ فاکتور
     /// </summary>
-    internal partial class FactorPrinter : HtmlPrinter
+    internal partial class FactorPrinter : TalveBex.Printing.HtmlPrintBuilder
     {
         /// <summary>
         /// دریافت قسمت جدول   بین   قسمت سربرگ   و قسمت  پاورقی

@@ -36,6 +36,8 @@ namespace ValdaLor.Code
         public static string[] SepRows = new string[] { SepRow };
         public static string[] SepCols = new string[] { SepCol };
         public static bool AutoExit;
+        // The branch that the person lists are limited to when PersonSeparation is 2.
+        public static int CurrentBranch;
         //----------------------
         public static bool ExportPdf(WebBrowser wb)
         {
@@ -265,6 +267,10 @@ namespace ValdaLor.Code
 
             return cmd;
 
+        }
+        public static OleDbCommand GetDateCmd(string query, CommandExecuteType type, DateTime? date1, DateTime? date2)
+        {
+            return GetDateCmd(query, "Date", date1, date2);
         }
         public static OleDbCommand GetDateCmdWithFunc(string query, string field, DateTime? date1, DateTime? date2)
         {
@@ -922,6 +928,21 @@ namespace ValdaLor.Code
             // The stored payment type is the index in the payment form's type list, whose entries
             // read "نوع 1" to "نوع 11".
             return "نوع " + (type + 1);
+        }
+        // The account line of the industry (صنعت) chart that the general ledger adds to a row.
+        public static string GetSanatAccount(int moeinCode, int kolCode)
+        {
+            return "<br />حساب صنعت: " + kolCode + "-" + moeinCode;
+        }
+        // The account line of the industrial-town (شهرک) chart that the general ledger adds to a row.
+        public static string GetShahrakAccount(int moeinCode, int kolCode)
+        {
+            return "<br />حساب شهرک: " + kolCode + "-" + moeinCode;
+        }
+        // A description shown in an HTML report: each line break becomes a <br />.
+        public static string ArrangeText(string text)
+        {
+            return text.Replace(Environment.NewLine, "<br />");
         }
         public static string ToDateUK(string date)
         {

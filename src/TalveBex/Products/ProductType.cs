@@ -1,0 +1,10 @@
+namespace TalveBex.Products
+{
+    /// <summary>
+    /// Kinds of product sale; its name is handed to ProductAddForm (SellAddForm.AddButton_Click).
+    /// </summary>
+    public enum ProductType
+    {
+        RetailSales
+    }
+}
