@@ -2022,10 +2022,9 @@ CREATE TABLE [AssetEntry] (
   [Favorite] BIT
 );
 
-CREATE TABLE [Main_Storehouse] (
-  [ID] INTEGER PRIMARY KEY,
-  [Storehouse_name] TEXT
-);
+-- The warehouses that StoreListForm keeps in FolderList (FolderID1 = 0), under the names that the
+-- goods-in form and the warehouse document list read.
+CREATE VIEW [Main_Storehouse] AS SELECT FolderID AS ID, Title AS Storehouse_name FROM FolderList WHERE FolderID1 = 0;
 
 CREATE TABLE [EnterDoc] (
   [ID] INTEGER PRIMARY KEY,
@@ -2770,3 +2769,183 @@ CREATE VIEW [PRODUCT_TABLE] AS SELECT [ID] AS [PRODUCT_CODE] FROM [Products];
 CREATE TABLE [CUSTOMERS_TABLE] (
   [NAME] TEXT
 );
+
+-- tstore tests: the warehouse document list counts a goods-in document's rows in EnterStuffUnity,
+-- the rows that the goods-in form keeps in Main_Storehouse_StuffUnity.
+CREATE VIEW [EnterStuffUnity] AS SELECT * FROM [Main_Storehouse_StuffUnity] WHERE [DocType] = 'EnterDoc';
+
+-- money jobs (tmoney) tests:
+CREATE TABLE [AS_Person] (
+  [ID] INTEGER PRIMARY KEY,
+  [Name] TEXT,
+  [Mobile] TEXT,
+  [Code] TEXT
+);
+ALTER TABLE [Person] ADD COLUMN [Info] TEXT;
+ALTER TABLE [Person] ADD COLUMN [Mobile] TEXT;
+ALTER TABLE [Person] ADD COLUMN [Kind] INTEGER;
+CREATE VIEW [tblCostCat] AS SELECT [ID] AS [CostCat_ID], [Desc] AS [CostCat_Name] FROM [CostType];
+CREATE TABLE [tblPeopleNom] (
+  [PeopleNom_ID] INTEGER PRIMARY KEY,
+  [PeopleNom_Family] TEXT
+);
+CREATE TABLE [Project] (
+  [ID] INTEGER PRIMARY KEY,
+  [ProjectNumber] TEXT,
+  [Project_ID] INTEGER,
+  [Project_Name] TEXT
+);
+ALTER TABLE [Person] ADD COLUMN [FullName] TEXT;
+ALTER TABLE [Person] ADD COLUMN [SmsNumber] TEXT;
+ALTER TABLE [Person] ADD COLUMN [PersonTypeID] INTEGER;
+-- tpay tests: payroll, attendance, insurance and taxation jobs.
+-- TaxationAddForm writes a month's list with its year, month and description (Condation) and ID; TaxationListForm
+-- reads the same row with its description as Description and its key as TaxationId.
+ALTER TABLE [Taxation] ADD COLUMN [Year] INTEGER;
+ALTER TABLE [Taxation] ADD COLUMN [Month] INTEGER;
+ALTER TABLE [Taxation] ADD COLUMN [ProcessSTS] TEXT;
+ALTER TABLE [Taxation] ADD COLUMN [Description] TEXT GENERATED ALWAYS AS ([Condation]) VIRTUAL;
+CREATE TRIGGER [Taxation_TaxationId] AFTER INSERT ON [Taxation] WHEN NEW.[TaxationId] IS NULL BEGIN UPDATE [Taxation] SET [TaxationId] = NEW.[ID] WHERE [ID] = NEW.[ID]; END;
+-- TaxationAddForm's employers (Employer, the key kept in Taxation.NameEm) are the taxpayer masters of MasterAddForm.
+DROP TABLE [Employer];
+CREATE VIEW [Employer] AS SELECT [em_id] AS [ID], [em_id] AS [Employer], [em_number] AS [CodeM], [em_name] AS [Name] FROM [sys_taxationmaster];
+-- The day's attendance rows are one table: WorkDailyListForm lists and writes them in tblWorkDaily and deletes them
+-- under the name tblDailyWorkings.
+DROP TABLE [tblDailyWorkings];
+CREATE VIEW [tblDailyWorkings] AS SELECT * FROM [tblWorkDaily];
+CREATE TRIGGER [tblDailyWorkings_Delete] INSTEAD OF DELETE ON [tblDailyWorkings] BEGIN DELETE FROM [tblWorkDaily] WHERE [ID] = OLD.[ID]; END;
+-- HolidayWeekForm reads and writes the weekly holidays in the settings row 'testcode' of general_setting.
+INSERT INTO [general_setting] ([table_name], [holidayweek]) VALUES ('testcode', NULL);
+-- Columns and tables that the plain SQL of forms of other programs' data names when they open (EntryWorkForm_II,
+-- MissionWorkForm, TaxationDetailGroupForm, BimehListForm, SalaryDetailListForm); nothing in the program fills them,
+-- so their lists open empty.
+ALTER TABLE [tblPerson] ADD COLUMN [PType] INTEGER;
+ALTER TABLE [users] ADD COLUMN [FamilyName] TEXT;
+ALTER TABLE [users] ADD COLUMN [IsDelete] BIT DEFAULT 0;
+ALTER TABLE [users] ADD COLUMN [OUA] INTEGER;
+ALTER TABLE [users] ADD COLUMN [ProjectID] TEXT;
+ALTER TABLE [users] ADD COLUMN [RPR] INTEGER;
+ALTER TABLE [Emp] ADD COLUMN [DoE] DATETIME;
+ALTER TABLE [Emp] ADD COLUMN [Name] TEXT;
+ALTER TABLE [Emp] ADD COLUMN [Famil] TEXT;
+ALTER TABLE [Emp] ADD COLUMN [PersonelNum] TEXT;
+CREATE TABLE [UsersTBL] (
+  [Id] INTEGER PRIMARY KEY,
+  [Name] TEXT
+);
+ALTER TABLE [salaryDetail] ADD COLUMN [PersonnelName] TEXT;
+ALTER TABLE [salaryDetail] ADD COLUMN [NationalCode] TEXT;
+ALTER TABLE [Salary] ADD COLUMN [Month] INTEGER;
+ALTER TABLE [Payperiod] ADD COLUMN [PeriodName] TEXT;
+ALTER TABLE [salaryDetail] ADD COLUMN [Sum] DOUBLE;
+-- (end of tpay tests)
+-- AssetAllocListForm lists the allocations that AssetAllocAddForm keeps in AssetAlloc; asal_allow_quantity is
+-- what their un-allocations (AssetUnalloc) gave back. The party, section and unit columns name tables that no
+-- plain SQL of the program writes; they stay empty.
+CREATE VIEW [AssetAllocView] AS SELECT a.*, IFNULL((SELECT SUM(u.[asun_quantity]) FROM [AssetUnalloc] u WHERE u.[asun_asal] = a.[asal_id]), 0) AS [asal_allow_quantity],
+  '' AS [con_code], '' AS [con_name], '' AS [con_bran], '' AS [sect_name], '' AS [P_Val], '' AS [P_Unit], '' AS [W_Unit] FROM [AssetAlloc] a;
+
+-- tinv tests: the payment and receipt inside an invoice (PAddForm, RAddForm) list tblBanks with the cash box as
+-- BankID 0 (shown as cash, never as a bank, and read as cfgList[0]); the purchase return (BackAddForm) selects the
+-- first row of Bank. Both are first records of the empty database.
+INSERT INTO [tblBanks] ([BankID], [BankName], [BankCurrID], [BankIsActive]) VALUES (0, 'صندوق', 0, 1);
+INSERT INTO [Bank] ([BankID], [BankName]) VALUES (0, 'صندوق');
+
+-- money jobs (tmoney) tests: PayerAddForm keeps the payers in A42_PayPayer under their code number.
+CREATE TABLE [A42_PayPayer] (
+  [Pay_Payer_CodeNo] INTEGER PRIMARY KEY,
+  [Pay_Payer_Name] TEXT,
+  [Pay_Payer_ManagerName] TEXT,
+  [Pay_Payer_ManagerFamily] TEXT,
+  [Pay_Payer_ManagerTel] TEXT
+);
+
+-- money jobs (tmoney) tests: HarvestAddForm lists the buyers (Purchasers) and the collectors (Collectors) with their
+-- types; collector 0 is the reserved first row that the form leaves out of its list.
+CREATE TABLE [PurchasersTypes] (
+  [ID] INTEGER PRIMARY KEY,
+  [Name] TEXT
+);
+CREATE TABLE [Purchasers] (
+  [ID] INTEGER PRIMARY KEY,
+  [Name] TEXT,
+  [Type] INTEGER,
+  [Telephone] TEXT,
+  [Mobile] TEXT
+);
+CREATE TABLE [CollectorsTypes] (
+  [ID] INTEGER PRIMARY KEY,
+  [Name] TEXT
+);
+CREATE TABLE [Collectors] (
+  [ID] INTEGER PRIMARY KEY,
+  [Name] TEXT,
+  [Type] INTEGER
+);
+INSERT INTO [CollectorsTypes] ([ID], [Name]) VALUES (0, '');
+INSERT INTO [Collectors] ([ID], [Name], [Type]) VALUES (0, '', 0);
+-- PosPriceForm charges an amount on a card terminal chosen from POS.
+CREATE TABLE [POS] (
+  [POS_ID] INTEGER PRIMARY KEY,
+  [POS_NAME] TEXT,
+  [DEVICEID] INTEGER,
+  [METHODID] INTEGER,
+  [CON_TYPE] INTEGER,
+  [IP] TEXT,
+  [COM] TEXT,
+  [TERMINAL] TEXT
+);
+-- The reminder list reads Task_Reminder, the saved query over the reminders that ReminderAddForm keeps in
+-- REMINDER (a reminder's text as its name and title, its date, its user); the list marks one done
+-- (EndReminder) and deletes through it.
+ALTER TABLE [REMINDER] ADD COLUMN [IsSeen] BIT DEFAULT 0;
+ALTER TABLE [REMINDER] ADD COLUMN [EndReminder] BIT DEFAULT 0;
+DROP TABLE [Task_Reminder];
+CREATE VIEW [Task_Reminder] AS SELECT r.[ID_REMINDER] AS [ReminderId], r.[CONTENT] AS [ReminderName], r.[ACTION_DATE] AS [RemindDate], r.[CONTENT] AS [Title],
+  u.[username] AS [UserName], r.[IsSeen] AS [IsSeen], r.[EndReminder] AS [EndReminder] FROM [REMINDER] r LEFT JOIN [users] u ON u.[usr_ID] = r.[USER_ID];
+CREATE TRIGGER [Task_Reminder_Delete] INSTEAD OF DELETE ON [Task_Reminder] BEGIN DELETE FROM [REMINDER] WHERE [ID_REMINDER] = OLD.[ReminderId]; END;
+CREATE TRIGGER [Task_Reminder_Update] INSTEAD OF UPDATE ON [Task_Reminder] BEGIN UPDATE [REMINDER] SET [IsSeen] = NEW.[IsSeen], [EndReminder] = NEW.[EndReminder] WHERE [ID_REMINDER] = OLD.[ReminderId]; END;
+-- reports2: the lists that ProductStoreReportForm, DaftarMoeenReportForm, BuyCheckReportForm, CostReportForm and
+-- CreditorDebtorReportForm load (the store's line names, the detail-account groups, the routes and person types,
+-- the detail accounts and accounting items, the accounts and their phones)
+CREATE TABLE [SettingTable] (
+  [ID] INTEGER PRIMARY KEY,
+  [AttrTable] TEXT,
+  [AttrValue] TEXT,
+  [Group_ID] INTEGER
+);
+CREATE TABLE [TafsiliGroup] (
+  [ID] INTEGER PRIMARY KEY,
+  [Name] TEXT
+);
+CREATE TABLE [ROUTE_BASE_INFORMATION] (
+  [ROUTE_CODE] INTEGER PRIMARY KEY,
+  [NAME_FA] TEXT,
+  [RECORD_STATUS] INTEGER
+);
+CREATE TABLE [PERSON_TYPE_INFORMATION] (
+  [PERSON_TYPE_CODE] INTEGER PRIMARY KEY,
+  [NAME_FA] TEXT,
+  [RECORD_STATUS] INTEGER
+);
+CREATE TABLE [TafsiliTable] (
+  [TafsiliTableID] INTEGER PRIMARY KEY,
+  [TafsiliName] TEXT
+);
+CREATE TABLE [AccountingItem] (
+  [AccItemID] INTEGER PRIMARY KEY,
+  [AccItemName] TEXT
+);
+CREATE TABLE [AS_H00] (
+  [H00FAcc] INTEGER PRIMARY KEY,
+  [H03FAccName] TEXT,
+  [H00FIsActive] BIT
+);
+CREATE TABLE [AS_H06] (
+  [H06AccID] INTEGER,
+  [H06FTel] TEXT
+);
+
+-- tpeople tests: the product list sorts by its saved sort (CustomSort.Get reads FormConfig by the
+-- form's title and has no row on a fresh database); the list's first column, ردیف (ID), ascending.
+INSERT INTO [FormConfig] ([ID], [FormName], [Level1Name], [Level1Asc], [Level2Name], [Level2Asc], [UseCustomShow]) VALUES (1, 'ProductListForm', 'ردیف', 1, '', 1, 0);

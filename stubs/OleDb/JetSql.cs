@@ -68,6 +68,10 @@ namespace System.Data.OleDb
 
         JetSql(string sql)
         {
+            // A saved query run by its name alone (or by EXECUTE name) reads as a select of that name.
+            System.Text.RegularExpressions.Match saved = System.Text.RegularExpressions.Regex.Match(sql ?? "", @"^\s*(?:EXECUTE\s+)?(\[?[A-Za-z_]\w*\]?)\s*;?\s*$", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            if (saved.Success && !stops.Contains(saved.Groups[1].Value) && !saved.Groups[1].Value.Equals("COMMIT", System.StringComparison.OrdinalIgnoreCase) && !saved.Groups[1].Value.Equals("BEGIN", System.StringComparison.OrdinalIgnoreCase))
+                sql = "SELECT * FROM " + saved.Groups[1].Value;
             List<T> t = Tokenize(sql ?? "");
             DeleteStar(t);
             Top(t);

@@ -13,7 +13,7 @@ namespace System.Data.OleDb
     /// BIT/YESNO/BOOLEAN give bool, DATETIME/DATE give DateTime, REAL/DOUBLE/CURRENCY/DECIMAL/MONEY give
     /// double, TEXT/VARCHAR/MEMO give string, IMAGE/BINARY give byte[]. Expressions (no declared type)
     /// go by the value: integers Int32, reals double, text string, and text in the stored date form
-    /// DateTime. Null is DBNull. Two columns of one name are named table.column, as Jet names them.
+    /// DateTime. Null is DBNull. Two columns of one name are named table.column, as Jet names them, but for one named by AS.
     /// The rows are read in full when the command runs, so that no SQLite statement stays open: the
     /// program writes to tables while it reads them, and Jet lets it.
     /// </summary>
@@ -60,7 +60,7 @@ namespace System.Data.OleDb
                 baseTables[i] = schema.Columns.Contains("BaseTableName") ? schema.Rows[i]["BaseTableName"] as string : null;
             for (int i = 0; i < count; i++)
             {
-                if (seen[sourceNames[i]] > 1 && Qualifier(i) != null)
+                if (seen[sourceNames[i]] > 1 && Qualifier(i) != null && !Renamed(i))
                     names[i] = Qualifier(i) + "." + sourceNames[i];
                 if (!ordinals.ContainsKey(names[i]))
                     ordinals[names[i]] = i;
@@ -102,6 +102,13 @@ namespace System.Data.OleDb
                 default:
                     return 'v';
             }
+        }
+
+        // A column named by AS (tblStaffs.ID AS StaffID) keeps that name beside a same-named column, as in Jet.
+        bool Renamed(int i)
+        {
+            return schema != null && i < schema.Rows.Count && schema.Columns.Contains("BaseColumnName") && schema.Rows[i]["BaseColumnName"] is string
+                && !string.Equals((string)schema.Rows[i]["BaseColumnName"], sourceNames[i], StringComparison.OrdinalIgnoreCase);
         }
 
         // The table (or alias) a column comes from: the select item's qualifier, else SQLite's table name.
@@ -193,6 +200,10 @@ namespace System.Data.OleDb
                 for (i = 0; i < names.Length; i++)
                     if (string.Equals(sourceNames[i], column, StringComparison.OrdinalIgnoreCase) && string.Equals(Qualifier(i), table, StringComparison.OrdinalIgnoreCase))
                         return i;
+                // A table.column name of a column that the result holds once is that column.
+                i = Array.FindIndex(sourceNames, n => string.Equals(n, column, StringComparison.OrdinalIgnoreCase));
+                if (i >= 0 && i == Array.FindLastIndex(sourceNames, n => string.Equals(n, column, StringComparison.OrdinalIgnoreCase)))
+                    return i;
             }
             throw new IndexOutOfRangeException(name);
         }

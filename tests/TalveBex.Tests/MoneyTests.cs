@@ -9,6 +9,8 @@ using TalveBex.Framework;
 using Xunit;
 
 using TalveBex.Loan;
+using TalveBex.Financial;
+using ValdaLor.Code;
 namespace TalveBex.Tests
 {
     public class MoneyTests
@@ -275,6 +277,203 @@ namespace TalveBex.Tests
             string[] lines = File.ReadAllLines(Path.Combine(dir, "WH5.txt"));
             Assert.Single(lines);
             Assert.StartsWith("12,10,5000", lines[0]);
+        }
+    }
+
+    public class MoneyJobsTests
+    {
+        static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        static void Run(string sql)
+        {
+            Utils.OpenConnection();
+            SqlHelper.ExecuteNonQuery(sql);
+            SqlHelper.Connection.Close();
+        }
+
+        static object Scalar(string sql)
+        {
+            Utils.OpenConnection();
+            object value = SqlHelper.ExecuteScalar(sql);
+            SqlHelper.Connection.Close();
+            return value;
+        }
+
+        static void Fresh()
+        {
+            TestDatabase.UseFresh();
+            Utils.DisplayData = new DisplayInfo { FormatMoney = 0 };
+            // The edition that AppConstants.Initialize sets at the start.
+            TalveBex.AppConstants.Software = ValdaLor.Classes.Constants.Softwares.AS;
+        }
+
+        /// <summary>
+        /// Opens FinancialListForm as MainForm does and returns the rows it shows (number, date,
+        /// amount, description).
+        /// </summary>
+        static string[][] ListRows(DocTypes type)
+        {
+            using (var list = new FinancialListForm(type, 0, ""))
+            {
+                list.Show();
+                return Field<ListView>(list, "lvMain").Items.Cast<ListViewItem>()
+                    .Select(i => i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray()).ToArray();
+            }
+        }
+
+        static DialogResult AddIncomeType(string title)
+        {
+            using (var add = new TalveBex.Framework.IncomeTypeAddForm(0))
+            {
+                add.Show();
+                Field<TextBox>(add, "TitleTextBox").Text = title;
+                Field<Button>(add, "SaveButton").PerformClick();
+                return add.DialogResult;
+            }
+        }
+
+        [Fact]
+        public void IncomeTypeIsSavedOnceAndATakenTitleIsRefused()
+        {
+            Fresh();
+            Assert.Equal(DialogResult.OK, AddIncomeType("Rent income"));
+
+            Assert.NotEqual(DialogResult.OK, AddIncomeType(" Rent income "));
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM MonCommissionType")));
+        }
+
+        [Fact]
+        public void PayerSavedGetsTheNextCodeNumber()
+        {
+            Fresh();
+            foreach (string name in new[] { "Head office", "Branch" })
+                using (var add = new TalveBex.Payment.PayerAddForm(0))
+                {
+                    add.Show();
+                    Field<TextBox>(add, "txtPayName").Text = name;
+                    Field<Button>(add, "btnSave").PerformClick();
+                    Assert.Equal(DialogResult.OK, add.DialogResult);
+                }
+
+            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT Pay_Payer_CodeNo FROM A42_PayPayer WHERE Pay_Payer_Name = 'Branch'")));
+        }
+
+
+        [Fact]
+        public void MoneyListShowsOnlyTheLastThirtyDaysAndSumsThem()
+        {
+            Fresh();
+            Run("INSERT INTO receive (r_id, r_no, r_date, r_price, r_desc) VALUES (1, '11', '" + DateTime.Today.ToString("yyyy-MM-dd") + "', 400, 'today')");
+            Run("INSERT INTO receive (r_id, r_no, r_date, r_price, r_desc) VALUES (2, '12', '" + DateTime.Today.AddDays(-10).ToString("yyyy-MM-dd") + "', 600, 'last week')");
+            Run("INSERT INTO receive (r_id, r_no, r_date, r_price, r_desc) VALUES (3, '13', '" + DateTime.Today.AddDays(-40).ToString("yyyy-MM-dd") + "', 900, 'old')");
+
+            using (var list = new FinancialListForm(DocTypes.Received, 0, ""))
+            {
+                list.Show();
+                Assert.Equal(new[] { "12", "11" }, Field<ListView>(list, "lvMain").Items.Cast<ListViewItem>().Select(i => i.Text).ToArray());
+                Assert.Equal("1000", Field<ToolStripItem>(list, "lblSum").Text);
+            }
+        }
+
+        /// <summary>
+        /// Answers the first modal T that opens with fill (which presses its button), and closes any
+        /// other modal window, so a list's add or edit button can be pressed as the user would.
+        /// </summary>
+        static Timer Answer<T>(Action<T> fill) where T : Form
+        {
+            bool done = false;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.Modal)
+                        continue;
+                    if (f is T && !done)
+                    {
+                        done = true;
+                        fill((T)f);
+                    }
+                    else
+                        f.Close();
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        static void FillHarvest(Form add, string number, string desc)
+        {
+            Field<ComboBox>(add, "cmbBuyers").SelectedIndex = 0;
+            Field<TextBox>(add, "txtWeight").Text = "12";
+            Field<TextBox>(add, "txtNumber").Text = number;
+            Field<TextBox>(add, "txtDesc").Text = desc;
+            Field<Button>(add, "btnOk").PerformClick();
+        }
+
+        [Fact]
+        public void HarvestAddedFromItsListShowsWithItsNumberAndBuyer()
+        {
+            Fresh();
+            Run("INSERT INTO PurchasersTypes (ID, Name) VALUES (1, 'Shop')");
+            Run("INSERT INTO Purchasers (ID, Name, Type, Telephone, Mobile) VALUES (5, 'Hassan', 1, '', '')");
+            ValdaLor.Classes.User.CurrentUser = new ValdaLor.Classes.User();
+            ValdaLor.Classes.User.CurrentUser.AccessList.Add(new ValdaLor.Classes.UserAccess { FormTag = "FinancialListForm", Value = 15 });
+
+            using (var list = new FinancialListForm(DocTypes.Harvest, 0, ""))
+            {
+                list.Show();
+                using (Answer<HarvestAddForm>(add => FillHarvest(add, "31", "first")))
+                    Field<ToolStripButton>(list, "btnAdd").PerformClick();
+                ListViewItem row = Assert.Single(Field<ListView>(list, "lvMain").Items.Cast<ListViewItem>());
+                Assert.Equal("31", row.Text);
+                Assert.Equal("first", row.SubItems[3].Text);
+            }
+            Assert.Equal(5, Convert.ToInt32(Scalar("SELECT BuyID FROM Buy")));
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT Type FROM Buy")));
+        }
+
+        [Fact]
+        public void AllAccountsOverviewShowsEveryAccountAndTheirSum()
+        {
+            Fresh();
+            Run("INSERT INTO t_banks (b_id, project, b_title, bank_title, bank, b_price, des, b_true, b_merchant) VALUES (1, 'AC', 'Shop', 'Mellat', 'Mellat', 1000, '', 0, 'True')");
+            Run("INSERT INTO t_banks (b_id, project, b_title, bank_title, bank, b_price, des, b_true, b_merchant) VALUES (2, 'AC', 'Home', 'Saderat', 'Saderat', 500, '', 1, 'False')");
+
+            using (var all = new TalveBex.Tools.AllBankListForm())
+            {
+                all.Show();
+                Assert.Equal(new[] { "Shop", "Home" }, Field<ListView>(all, "lvBanks").Items.Cast<ListViewItem>().Select(i => i.Text).ToArray());
+                Assert.Equal("1500", Field<ToolStripItem>(all, "lblSum").Text);
+            }
+        }
+
+        static DialogResult AddFee(bool income, string title, string amount)
+        {
+            using (var add = new TalveBex.Framework.FeeAddForm(income, 0))
+            {
+                add.Show();
+                Field<TextBox>(add, "textBox1").Text = title;
+                Field<TextBox>(add, "numericTextBox1").Text = amount;
+                Field<Button>(add, "button1").PerformClick();
+                return add.DialogResult;
+            }
+        }
+
+        [Fact]
+        public void FeeTitleIsRefusedOnlyWhenTakenAmongFeesOfTheSameKind()
+        {
+            Fresh();
+
+            Assert.Equal(DialogResult.OK, AddFee(true, "Entry", "100"));
+            Assert.NotEqual(DialogResult.OK, AddFee(true, "Entry", "200"));
+            Assert.Equal(DialogResult.OK, AddFee(false, "Entry", "300"));
+
+            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM feeinfo")));
+            Assert.Equal(300.0, Convert.ToDouble(Scalar("SELECT fee_amount FROM feeinfo WHERE fee_id = 2")));
         }
     }
 }

@@ -192,4 +192,197 @@ namespace TalveBex.Tests
             SqlHelper.Connection.Close();
         }
     }
+
+    public class ProductTests
+    {
+        static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        // Saving is not tested: the insert and update statements of btnSave_Click are hidden strings.
+        [Fact]
+        public void ProductAddFormOpensWithTheGroupsAndSubGroupsSavedBefore()
+        {
+            TestDatabase.UseFresh();
+            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            ValdaLor.Code.Utils.OpenConnection();
+            SqlHelper.ExecuteNonQuery("INSERT INTO PGROUP (CODE, [DESC]) VALUES (1, 'ابزار')");
+            SqlHelper.ExecuteNonQuery("INSERT INTO SubGroup (ID, Name, GroupID) VALUES (1, 'پیچ', 1)");
+            SqlHelper.Connection.Close();
+
+            using (var add = new ProductAddForm(0, 0, "", "", false, ""))
+            {
+                add.Show();
+                Assert.Equal("ابزار", Field<ComboBox>(add, "cbProductClass").Text);
+                Assert.Equal("پیچ", Field<ComboBox>(add, "cbProductType").Text);
+            }
+        }
+
+        [Fact]
+        public void ProductAddFormTakesTheDiscountFromThePercentAndCapsItAtThePrice()
+        {
+            TestDatabase.UseFresh();
+            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            using (var add = new ProductAddForm(0, 0, "", "", false, ""))
+            {
+                add.Show();
+                Field<TextBox>(add, "txtTaxRate").Text = "200";
+                Field<TextBox>(add, "txtSettlementRate").Text = "15";
+                Assert.Equal(30d, double.Parse(Field<TextBox>(add, "txtIntegralRate").Text));
+                Assert.Equal(170d, double.Parse(Field<TextBox>(add, "txtReceptionRate").Text));
+
+                Field<TextBox>(add, "txtSettlementRate").Text = "150";
+                Assert.Equal(200d, double.Parse(Field<TextBox>(add, "txtIntegralRate").Text));
+                Assert.Equal(0d, double.Parse(Field<TextBox>(add, "txtReceptionRate").Text));
+            }
+        }
+    }
+
+    public class PeopleJobsTests
+    {
+        static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        static Control Find(Control parent, string text)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is Button && c.Text == text) return c;
+                Control found = Find(c, text);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Answers each modal box that opens with its button captioned text, or closes it.
+        /// </summary>
+        static Timer Answer(string text)
+        {
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    Button b = Find(f, text) as Button;
+                    if (b != null) b.PerformClick(); else f.Close();
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        static string[] Names(ListView list)
+        {
+            return list.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text).ToArray();
+        }
+
+        [Fact]
+        public void UserDeletedFromTheUserListIsGoneButTheAdministratorStays()
+        {
+            TestDatabase.UseFresh();
+            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            ValdaLor.Code.Utils.OpenConnection();
+            SqlHelper.ExecuteNonQuery("INSERT INTO users (username, password, firstname, lastname, usrdefault) VALUES ('admin', 'a', 'admin', '', 1)");
+            SqlHelper.ExecuteNonQuery("INSERT INTO users (username, password, firstname, lastname, usrdefault) VALUES ('sara', 's', 'sara', '', 0)");
+            SqlHelper.Connection.Close();
+
+            using (var list = new UserListForm())
+            {
+                list.Show();
+                ListView rows = Field<ListView>(list, "QueryList");
+                Assert.Equal(new[] { "admin", "sara" }, Names(rows));
+
+                using (Answer("بله"))
+                {
+                    rows.Items[1].Selected = true;
+                    Field<ToolStripButton>(list, "eSbtnDelete").PerformClick();
+                    Assert.Equal(new[] { "admin" }, Names(rows));
+
+                    rows.Items[0].Selected = true;
+                    Field<ToolStripButton>(list, "eSbtnDelete").PerformClick();
+                    Assert.Equal(new[] { "admin" }, Names(rows));
+                }
+            }
+            Assert.Equal("admin", User.GetList().Single().Name);
+        }
+
+        [Fact]
+        public void ServiceDeletedFromTheServiceListIsGoneOnlyWhenTheUserSaysYes()
+        {
+            TestDatabase.UseFresh();
+            ValdaLor.Code.Utils.OpenConnection();
+            SqlHelper.ExecuteNonQuery("INSERT INTO Services ([Number], [Name], [Code], [Sale]) VALUES (1, 'نصب', 'S1', 500)");
+            SqlHelper.ExecuteNonQuery("INSERT INTO Services ([Number], [Name], [Code], [Sale]) VALUES (2, 'تعمیر', 'S2', 800)");
+            SqlHelper.Connection.Close();
+
+            using (var list = new TalveBex.Products.ServiceListForm())
+            {
+                list.Show();
+                ListView rows = Field<ListView>(list, "listView");
+                Assert.Equal(new[] { "نصب", "تعمیر" }, Names(rows));
+
+                rows.Items[0].Selected = true;
+                using (Answer("خیر"))
+                    Field<ToolStripButton>(list, "tsDelete").PerformClick();
+                Assert.Equal(new[] { "نصب", "تعمیر" }, Names(rows));
+
+                rows.Items[0].Selected = true;
+                using (Answer("بله"))
+                    Field<ToolStripButton>(list, "tsDelete").PerformClick();
+                Assert.Equal(new[] { "تعمیر" }, Names(rows));
+            }
+            ValdaLor.Code.Utils.OpenConnection();
+            Assert.Equal(1, Convert.ToInt32(SqlHelper.ExecuteScalar("SELECT COUNT(*) FROM Services")));
+            SqlHelper.Connection.Close();
+        }
+
+        [Fact]
+        public void ProductListShowsTheProductsAndGreysInactiveOnes()
+        {
+            TestDatabase.UseFresh();
+            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            ValdaLor.Code.Utils.OpenConnection();
+            SqlHelper.ExecuteNonQuery("INSERT INTO Products (ID, ProductCode, Title, Unit, Price, Sell, PieceSell, CurrentPrice, InclusiveMaliat, MinimumExist, MaximumExist, TotalExist, CPPurchase, CPSells, CPRetPurchase, CPZero, SubCategoryID, Active) VALUES (2, 'P2', 'پیچ', 'عدد', 10, 9, 11, 10, 0, 0, 0, 5, 0, 0, 0, 0, 0, 0)");
+            SqlHelper.ExecuteNonQuery("INSERT INTO Products (ID, ProductCode, Title, Unit, Price, Sell, PieceSell, CurrentPrice, InclusiveMaliat, MinimumExist, MaximumExist, TotalExist, CPPurchase, CPSells, CPRetPurchase, CPZero, SubCategoryID, Active) VALUES (1, 'P1', 'مهره', 'عدد', 20, 18, 22, 20, 0, 0, 0, 7, 0, 0, 0, 0, 0, 1)");
+            SqlHelper.Connection.Close();
+
+            using (var list = new TalveBex.Products.ProductListForm())
+            {
+                list.Show();
+                ListViewItem[] rows = Field<ListView>(list, "lv_pro").Items.Cast<ListViewItem>().ToArray();
+                Assert.Equal(new[] { 1, 2 }, rows.Select(r => (int)r.Tag));
+                Assert.NotEqual(System.Drawing.Color.Silver, rows[0].BackColor);
+                Assert.Equal(System.Drawing.Color.Silver, rows[1].BackColor);
+            }
+        }
+
+        [Fact]
+        public void SubGroupListShowsTheActiveSubGroupsOfTheChosenGroup()
+        {
+            TestDatabase.UseFresh();
+            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            ValdaLor.Code.Utils.OpenConnection();
+            SqlHelper.ExecuteNonQuery("INSERT INTO Store_SerCats (SerCatId, SerCatName, SerCatPCatId, SerCatActive, SerCatIsLeaf) VALUES (1, 'ابزار', 0, 1, 0)");
+            SqlHelper.ExecuteNonQuery("INSERT INTO Store_SerCats (SerCatId, SerCatName, SerCatPCatId, SerCatActive, SerCatIsLeaf) VALUES (2, 'پیچ', 1, 1, 1)");
+            SqlHelper.ExecuteNonQuery("INSERT INTO Store_SerCats (SerCatId, SerCatName, SerCatPCatId, SerCatActive, SerCatIsLeaf) VALUES (3, 'مهره', 1, 0, 1)");
+            SqlHelper.ExecuteNonQuery("INSERT INTO Store_SerCats (SerCatId, SerCatName, SerCatPCatId, SerCatActive, SerCatIsLeaf) VALUES (4, 'رنگ', 0, 1, 0)");
+            SqlHelper.ExecuteNonQuery("INSERT INTO Store_SerCats (SerCatId, SerCatName, SerCatPCatId, SerCatActive, SerCatIsLeaf) VALUES (5, 'روغنی', 4, 1, 1)");
+            SqlHelper.Connection.Close();
+
+            using (var list = new TalveBex.Products.SubListForm())
+            {
+                list.Show();
+                ListView rows = Field<ListView>(list, "LVMain");
+                Assert.Equal(new[] { "پیچ", "روغنی" }, rows.Items.Cast<ListViewItem>().Select(i => i.SubItems[2].Text));
+
+                TreeView tree = Field<TreeView>(list, "TVMain");
+                tree.SelectedNode = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "ابزار");
+                Assert.Equal(2, (int)Assert.Single(rows.Items.Cast<ListViewItem>()).Tag);
+            }
+        }
+    }
 }

@@ -7,6 +7,13 @@ using TalveBex.Tools.Dialog;
 using ValdaLor.ToolsUC;
 using Xunit;
 
+using System.Collections.Generic;
+using System.Data.Common;
+using System.Linq;
+using TalveBex.Backup;
+using ValdaLor.Classes;
+using ValdaLor.Code;
+using ValdaLor.Forms;
 namespace TalveBex.Tests
 {
     public class ToolsTests
@@ -77,6 +84,300 @@ namespace TalveBex.Tests
             ValdaLor.Code.Utils.OpenConnection();
             Assert.Equal("تماس با مشتری", SqlHelper.ExecuteScalar("SELECT CONTENT FROM REMINDER WHERE ID_REMINDER = 1"));
             SqlHelper.Connection.Close();
+        }
+    }
+
+    public class ToolsJobsTests
+    {
+        static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>
+        /// Notes the text of every message box that opens and closes it, so a job that ends in a
+        /// message goes on as if the user had read it.
+        /// </summary>
+        static Timer CloseMessages(List<string> messages)
+        {
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f.Modal && f is ValdaLor.Controls.MessageBoxFaForm)
+                    {
+                        messages.Add(f.Controls.Find("lblMessageText", true)[0].Text);
+                        f.Close();
+                    }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        static void Execute(string sql, params object[] values)
+        {
+            DbCommand command = SqlHelper.Connection.CreateCommand();
+            command.CommandText = sql;
+            foreach (object value in values)
+            {
+                DbParameter parameter = command.CreateParameter();
+                parameter.Value = value;
+                command.Parameters.Add(parameter);
+            }
+            command.ExecuteNonQuery();
+        }
+
+        static string TempFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "TalveBex-tools-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+
+        [Fact]
+        public void MainToolsFormOpensAndItsDateToolGivesTheLunarDate()
+        {
+            using (MainToolsForm form = new MainToolsForm())
+            {
+                form.Show();
+                ValdaLor.ToolsUC.DateTools tools = AllControls(form).OfType<ValdaLor.ToolsUC.DateTools>().First();
+                Field<ValdaLor.EasyDateTime>(tools, "ucDate1").Value = new DateTime(2024, 3, 20);
+
+                Assert.EndsWith("رمضان 1445", Field<Label>(tools, "labelQamariDate").Text);
+            }
+        }
+
+        static IEnumerable<Control> AllControls(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control child in AllControls(c))
+                    yield return child;
+            }
+        }
+
+        [Fact]
+        public void AutoBackupFormStoresTheScheduleThatAutoBackupFollows()
+        {
+            TestDatabase.UseFresh();
+            Utils.DisplayData = new DisplayInfo();
+            SqlHelper.Connection.Open();
+            Execute("INSERT INTO [TB_DisplayInfo] ([Name], [Value]) VALUES (?, ?)", "Backup", "False#0#");
+            SqlHelper.Connection.Close();
+            string folder = TempFolder();
+
+            using (AutoBackupForm form = new AutoBackupForm())
+            {
+                form.Show();
+                Field<CheckBox>(form, "chkAuto").Checked = true;
+                Field<NumericUpDown>(form, "nudDays").Value = 3;
+                Field<TextBox>(form, "txtPath").Text = folder;
+                Field<Button>(form, "btnOk").PerformClick();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+
+            Assert.True(Utils.DisplayData.BackupAuto);
+            Assert.Equal(3, Utils.DisplayData.BackupDays);
+            Assert.Equal(folder, Utils.DisplayData.BackupPath);
+            SqlHelper.Connection.Open();
+            Assert.Equal("True#3#" + folder, SqlHelper.ExecuteScalar("SELECT [Value] FROM [TB_DisplayInfo] WHERE [Name]='Backup'"));
+            SqlHelper.Connection.Close();
+
+            // A backup 1 day ago is not yet due every 3 days: nothing is copied.
+            Utils.DisplayData.LastBackup = DateTime.Now.AddDays(-1);
+            Assert.True(SqlHelper.AutoBackup());
+            Assert.Single(Directory.GetFileSystemEntries(Path.GetDirectoryName(folder), Path.GetFileName(folder) + "*"));
+        }
+
+        [Fact]
+        public void AutoBackupFormRefusesAFolderThatDoesNotExist()
+        {
+            TestDatabase.UseFresh();
+            Utils.DisplayData = new DisplayInfo();
+            List<string> messages = new List<string>();
+
+            using (AutoBackupForm form = new AutoBackupForm())
+            {
+                form.Show();
+                Field<CheckBox>(form, "chkAuto").Checked = true;
+                Field<TextBox>(form, "txtPath").Text = Path.Combine(Path.GetTempPath(), "TalveBex-none-" + Guid.NewGuid().ToString("N"));
+                using (CloseMessages(messages))
+                {
+                    Field<Button>(form, "btnOk").PerformClick();
+                }
+                Assert.NotEqual(DialogResult.OK, form.DialogResult);
+            }
+
+            Assert.Equal(new[] { ".لطفاً پوشه ی مقصد را مشخص کنید" }, messages);
+            Assert.False(Utils.DisplayData.BackupAuto);
+        }
+
+        [Fact]
+        public void RestoreFormRefusesAFolderWithoutABackupAndLeavesTheDatabase()
+        {
+            TestDatabase.UseFresh();
+            string database = SqlHelper.Connection.ConnectionString.Substring("Data Source=".Length);
+            byte[] before = File.ReadAllBytes(database);
+            List<string> messages = new List<string>();
+
+            using (RestoreForm form = new RestoreForm())
+            {
+                form.Show();
+                Field<TextBox>(form, "txtPath").Text = TempFolder();
+                using (CloseMessages(messages))
+                {
+                    Field<Button>(form, "btnOk").PerformClick();
+                }
+            }
+
+            Assert.Equal(new[] { "فایل پشتیبان در مسیر فوق وجود ندارد" }, messages);
+            Assert.Equal(before, File.ReadAllBytes(database));
+        }
+
+        [Fact]
+        public void RestorePassFormLetsTheRestoreOnOnlyWithTheBackupsUserAndPassword()
+        {
+            List<string> messages = new List<string>();
+            using (RestorePassForm form = new RestorePassForm("مدیر", "1234"))
+            {
+                form.Show();
+                Field<TextBox>(form, "txtUserName").Text = "مدیر";
+                Field<TextBox>(form, "txtPassword").Text = "123";
+                using (CloseMessages(messages))
+                {
+                    Field<Button>(form, "btnOk").PerformClick();
+                }
+                Assert.NotEqual(DialogResult.OK, form.DialogResult);
+                Assert.Equal(new[] { "نام کاربری یا رمز عبور فایل پشتیبان صحیح نمی باشد" }, messages);
+
+                Field<TextBox>(form, "txtPassword").Text = "1234 ";
+                Field<Button>(form, "btnOk").PerformClick();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+        }
+
+        [Fact]
+        public void DatabaseResetStepsKeepWhatEachLevelKeeps()
+        {
+            TestDatabase.UseFresh();
+            SqlHelper.Connection.Open();
+            int tables = Code.DatabaseStructure.Tables("TABLE").Count;
+            int views = Code.DatabaseStructure.Tables("VIEW").Count;
+            Execute("UPDATE [SMS] SET [Count]=? WHERE [ID]=1", "77");
+            Execute("INSERT INTO [Log] ([ID], [Name]) VALUES (?, ?)", 1, "ورود");
+
+            // Level 1 (cmdRestore1): the database is mended without deleting data.
+            Code.DatabaseOp.CreateDB();
+            Assert.Equal(1, Convert.ToInt32(SqlHelper.ExecuteScalar("SELECT COUNT(*) FROM [Log]")));
+
+            // Level 2 (cmdRestore2, "حذف اطلاعات"): the data goes, the settings stay, the structure is whole again.
+            Code.DatabaseCleaner.ClearDB();
+            Code.DatabaseStructure.CreateDBStructure();
+            Code.DataOp.DeleteData();
+            Code.InitRecords.InsertInitRecords();
+            Assert.Equal(0, Convert.ToInt32(SqlHelper.ExecuteScalar("SELECT COUNT(*) FROM [Log]")));
+            Assert.Equal("77", SqlHelper.ExecuteScalar("SELECT [Count] FROM [SMS] WHERE [ID]=1"));
+            Assert.Equal(tables, Code.DatabaseStructure.Tables("TABLE").Count);
+            Assert.Equal(views, Code.DatabaseStructure.Tables("VIEW").Count);
+
+            // Level 4 (cmdRestore3): the settings are deleted and their first records given back.
+            Code.BarnameSetting.DeleteSetting();
+            Code.BarnameSetting.InsertRecords();
+            Assert.Equal("", SqlHelper.ExecuteScalar("SELECT [Count] FROM [SMS] WHERE [ID]=1"));
+            Assert.Equal(4, Convert.ToInt32(SqlHelper.ExecuteScalar("SELECT COUNT(*) FROM [SMS]")));
+            SqlHelper.Connection.Close();
+        }
+
+        /// <summary>
+        /// Notes every window that opens modally (a message by its text, another window by its class)
+        /// and closes it.
+        /// </summary>
+        static Timer CloseModals(List<string> seen)
+        {
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f.Modal)
+                    {
+                        seen.Add(f is ValdaLor.Controls.MessageBoxFaForm ? f.Controls.Find("lblMessageText", true)[0].Text : f.GetType().Name);
+                        f.Close();
+                    }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        static User LogIn(string name)
+        {
+            SqlHelper.Connection.Open();
+            Execute("INSERT INTO users (username, password, firstname, lastname, usrdefault) VALUES (?, ?, ?, ?, ?)", name, "1234", name, "", 0);
+            SqlHelper.Connection.Close();
+            User.SetDefault(User.GetList().Find(u => u.Name == name).ID);
+            using (LoginForm form = new LoginForm())
+            {
+                form.Show();
+                ((TextBox)form.Controls.Find("txtPassword", true)[0]).Text = "1234";
+                ((Button)form.Controls.Find("btnOK", true)[0]).PerformClick();
+            }
+            Utils.DisplayData = new DisplayInfo();
+            return User.CurrentUser;
+        }
+
+        [Fact]
+        public void OnlyUserOneOpensTheResetOptimiseAndNewYearForms()
+        {
+            TestDatabase.UseFresh();
+            string[] handlers = { "mpDatabaseReset_Click", "mpDatabaseOptimise_Click", "mpNewYear_Click" };
+            List<string> seen = new List<string>();
+            Assert.Equal(1, LogIn("admin").ID);
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                using (CloseModals(seen))
+                {
+                    foreach (string handler in handlers)
+                        typeof(MainForm).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { main, EventArgs.Empty });
+                }
+                Assert.Equal(new[] { "DatabaseResetForm", "DatabaseOptimiseForm", "NewYearForm" }, seen);
+
+                seen.Clear();
+                LogIn("clerk");
+                using (CloseModals(seen))
+                {
+                    foreach (string handler in handlers)
+                        typeof(MainForm).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { main, EventArgs.Empty });
+                }
+                Assert.Equal(Enumerable.Repeat("شما مجاز به استفاده از این فرم نمی باشید", 3), seen);
+            }
+        }
+
+        [Fact]
+        public void UpdateFormReportsThatNoUpdateServerAnswersAndKeepsTheAutoUpdateChoice()
+        {
+            TestDatabase.UseFresh();
+            Utils.DisplayData = new DisplayInfo();
+            List<string> messages = new List<string>();
+            using (CloseMessages(messages))
+            using (TalveBex.About.UpdateForm form = new TalveBex.About.UpdateForm(false))
+            {
+                form.Show();
+                Assert.True(Field<CheckBox>(form, "chkAutoUpdate").Checked);
+                form.btnCheck.PerformClick();
+                DateTime end = DateTime.Now.AddSeconds(60);
+                while (messages.Count == 0 && DateTime.Now < end)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(50);
+                }
+                Assert.Equal(new[] { "Could not get the update information." }, messages);
+                Assert.True(form.btnCheck.Enabled);
+
+                Field<CheckBox>(form, "chkAutoUpdate").Checked = false;
+                form.Close();
+            }
+            Assert.Equal(1, Utils.DisplayData.AutoUpdate);
         }
     }
 }

@@ -5,6 +5,8 @@ using TalveBex.Common;
 using TalveBex.Storehouse;
 using Xunit;
 
+using System;
+using ValdaLor.Classes;
 namespace TalveBex.Tests
 {
     public class WarehouseTests
@@ -94,6 +96,287 @@ namespace TalveBex.Tests
             Assert.True(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(7, 2, 3));
             Assert.Equal(-1, My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.UpkC8deVXZ);
             Assert.Equal(2, My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.f2qCY91qa6);
+        }
+    }
+
+    public class StoreJobsTests
+    {
+        static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        static void Execute(string sql)
+        {
+            ValdaLor.Code.Utils.OpenConnection();
+            var command = SqlHelper.Connection.CreateCommand();
+            command.CommandText = sql;
+            command.ExecuteNonQuery();
+            SqlHelper.Connection.Close();
+        }
+
+        static object Scalar(string sql)
+        {
+            ValdaLor.Code.Utils.OpenConnection();
+            object value = SqlHelper.ExecuteScalar(sql);
+            SqlHelper.Connection.Close();
+            return value;
+        }
+
+        static void Allow(string tag)
+        {
+            User.CurrentUser.AccessList.RemoveAll(a => a.FormTag == tag);
+            User.CurrentUser.AccessList.Add(new UserAccess { FormTag = tag, Value = 255 });
+        }
+
+        /// <summary>
+        /// While it runs, works each modal form that opens: a question box is answered with its
+        /// button named answer ("btnYes", "btnNo"), a form of type T goes to fill once, and any
+        /// other is closed.
+        /// </summary>
+        static Timer Answer<T>(Action<T> fill, string answer) where T : Form
+        {
+            Timer timer = new Timer { Interval = 100 };
+            var filled = new System.Collections.Generic.List<Form>();
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.Modal || !f.Visible)
+                        continue;
+                    if (f.Controls.Find(answer, true).Length > 0)
+                        ((Button)f.Controls.Find(answer, true)[0]).PerformClick();
+                    else if (f is T && !filled.Contains(f))
+                    {
+                        // Filled once; a form still open on a later tick refused its input and is closed.
+                        filled.Add(f);
+                        fill((T)f);
+                    }
+                    else
+                        f.Close();
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        static void Invoke(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        [Fact]
+        public void WarehouseIsAddedRenamedAndDeletedInTheWarehouseList()
+        {
+            TestDatabase.UseFresh();
+            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            Allow("StoreListForm");
+
+            using (var list = new TalveBex.Framework.StoreListForm())
+            {
+                list.Show();
+                ListView view = Field<ListView>(list, "uiListView");
+                Field<ToolStripTextBox>(list, "uiTitleTextBox").Text = "انبار اصلی";
+                Field<ToolStripButton>(list, "uiAddButton").PerformClick();
+                Assert.Equal("انبار اصلی", Assert.Single(view.Items.Cast<ListViewItem>()).SubItems[1].Text);
+
+                view.Items[0].Selected = true;
+                Field<ToolStripTextBox>(list, "uiTitleTextBox").Text = "انبار دوم";
+                Field<ToolStripButton>(list, "uiEditButton").PerformClick();
+                Assert.Equal("انبار دوم", Assert.Single(view.Items.Cast<ListViewItem>()).SubItems[1].Text);
+
+                view.Items[0].Selected = true;
+                using (Answer<Form>(f => { }, "btnYes"))
+                    Field<ToolStripButton>(list, "uiDeleteButton").PerformClick();
+                Assert.Empty(view.Items);
+            }
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM FolderList")));
+        }
+
+        [Fact]
+        public void GoodsInDocumentSavedFromTheListShowsThereAndIsDeleted()
+        {
+            TestDatabase.UseFresh();
+            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            Allow("EnterDoc.Settings");
+            Execute("INSERT INTO FolderList (FolderID, FolderID1, Title) VALUES (1, 0, 'Main')");
+            Execute("INSERT INTO tblProduct (ID, PRD_Name) VALUES (7, 'Bolt')");
+
+            using (var list = new WarehouseListForm(ValdaLor.Code.DocTypes.Enter))
+            {
+                list.Show();
+                using (Answer<EnterAddForm>(add =>
+                {
+                    Field<ComboBox>(add, "StoreCombo").SelectedIndex = 0;
+                    Field<ComboBox>(add, "ProductCombo").SelectedIndex = 0;
+                    Field<TextBox>(add, "ReceiptNumberText").Text = "12";
+                    Field<Control>(add, "AmountText").Text = "4";
+                    Field<Button>(add, "AddNewButton").PerformClick();
+                    Field<Button>(add, "RecordButton").PerformClick();
+                }, "btnNo"))
+                    Invoke(list, "toolStripButton12_Click");
+
+                ListView view = Field<ListView>(list, "listView1");
+                ListViewItem row = Assert.Single(view.Items.Cast<ListViewItem>());
+                Assert.Equal("12", row.SubItems[2].Text);
+                Assert.Equal("Main", row.SubItems[3].Text);
+                Assert.Equal("1", row.SubItems[6].Text);
+                Assert.Equal(4.0, Convert.ToDouble(Scalar("SELECT Amount FROM Main_Storehouse_StuffUnity WHERE DocType = 'EnterDoc' AND DocID = 1 AND ProductID = 7")));
+
+                row.Selected = true;
+                using (Answer<Form>(f => { }, "btnYes"))
+                    Invoke(list, "toolStripButton14_Click");
+                Assert.Empty(view.Items);
+            }
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Main_Storehouse_StuffUnity")));
+        }
+            [Fact]
+        public void AssetExitSavedFromItsListShowsItsAmountAndIsDeleted()
+        {
+            TestDatabase.UseFresh();
+            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            Allow("AssetExitListForm");
+            Execute("INSERT INTO Person (ID, Title) VALUES (3, 'Ali')");
+
+            using (var list = new TalveBex.Assets.AssetExitListForm(0))
+            {
+                list.Show();
+                using (Answer<TalveBex.Assets.AssetExitAddForm>(add =>
+                {
+                    Field<ComboBox>(add, "cmbPerson").SelectedIndex = 0;
+                    Field<Control>(add, "txtPrice").Text = "2500";
+                    Field<Control>(add, "txtCount").Text = "2";
+                    Field<Button>(add, "btnOK").PerformClick();
+                }, "btnNo"))
+                    Invoke(list, "tbAdd_Click");
+
+                ListView view = Field<ListView>(list, "lvList");
+                ListViewItem row = Assert.Single(view.Items.Cast<ListViewItem>());
+                Assert.Equal("Ali", row.SubItems[1].Text);
+                Assert.Equal(5000.0, Convert.ToDouble(Scalar("SELECT AS_Amount FROM AS_AssetExit")));
+
+                row.Selected = true;
+                using (Answer<Form>(f => { }, "btnYes"))
+                    Invoke(list, "tbDelete_Click");
+                Assert.Empty(view.Items);
+            }
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM AS_AssetExit")));
+        }
+
+        [Fact]
+        public void AssetAllocationShowsWhatIsLeftAfterItsUnallocations()
+        {
+            TestDatabase.UseFresh();
+            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            Allow("AssetAllocListForm");
+            // Quantities in whole numbers, as the display settings page saves it (the default 1000 rounds them away).
+            ValdaLor.Code.Utils.DisplayData.FormatValue = 0;
+
+            using (var list = new TalveBex.Assets.AssetAllocListForm(0))
+            {
+                list.Show();
+                using (Answer<TalveBex.Assets.AssetAllocAddForm>(add =>
+                {
+                    Field<Control>(add, "txtQuantity").Text = "10";
+                    Field<Button>(add, "btnOK").PerformClick();
+                }, "btnNo"))
+                    Invoke(list, "tsbAdd_Click");
+                Assert.Equal("10", Assert.Single(Field<ListView>(list, "lvList").Items.Cast<ListViewItem>()).SubItems[11].Text);
+
+                Execute("INSERT INTO AssetUnalloc (asun_asal, asun_quantity) VALUES (1, 3)");
+                Invoke(list, "tsbRefresh_Click");
+                ListViewItem row = Assert.Single(Field<ListView>(list, "lvList").Items.Cast<ListViewItem>());
+                Assert.Equal("3", row.SubItems[12].Text);
+                Assert.Equal("7", row.SubItems[13].Text);
+            }
+        }
+            [Fact]
+        public void TransferMovesTheAmountFromOneWarehousesStockToTheOther()
+        {
+            // The transfer list (TransitListForm) reads its rows through hidden SQL; the add form it opens saves on its own.
+            TestDatabase.UseFresh();
+            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            Execute("INSERT INTO FolderList (FolderID, FolderID1, Title) VALUES (1, 0, 'Main')");
+            Execute("INSERT INTO FolderList (FolderID, FolderID1, Title) VALUES (2, 0, 'Shop')");
+            Execute("INSERT INTO Product (ProductID, ListID, Title) VALUES (7, 70, 'Bolt')");
+            Execute("INSERT INTO Detail (StorehouseID, ProductID, Amount, BMAmount) VALUES (1, 7, 5, 0)");
+
+            using (var add = new TransitAddForm(0, "Add"))
+            {
+                add.Show();
+                Field<ComboBox>(add, "cmbFrom").SelectedIndex = 0;
+                Field<ComboBox>(add, "cmbTo").SelectedIndex = 0;
+                Field<ComboBox>(add, "cmbProduct").SelectedIndex = 0;
+                Field<Control>(add, "txtAmount").Text = "2";
+                // One warehouse on both sides is refused.
+                using (Answer<TransitAddForm>(f => { }, "btnPlainOk"))
+                    Field<Button>(add, "btnOK").PerformClick();
+                Assert.NotEqual(DialogResult.OK, add.DialogResult);
+
+                Field<ComboBox>(add, "cmbTo").SelectedIndex = 1;
+                Field<Button>(add, "btnOK").PerformClick();
+                Assert.Equal(DialogResult.OK, add.DialogResult);
+            }
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Transit WHERE FromStoreID = 1 AND ToStoreID = 2 AND Amount = 2")));
+            Assert.Equal(3.0, Convert.ToDouble(Scalar("SELECT Amount FROM Detail WHERE StorehouseID = 1 AND ProductID = 7")));
+            Assert.Equal(2.0, Convert.ToDouble(Scalar("SELECT Amount FROM Detail WHERE StorehouseID = 2 AND ProductID = 7")));
+        }
+
+        [Fact]
+        public void SerialIsSavedOnTheChosenAssetEntryAndDeletedEntriesAreNotOffered()
+        {
+            TestDatabase.UseFresh();
+            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            Execute("INSERT INTO AssetEntry (No, EntryNo, Serial, IsDelete) VALUES (1, 'E-1', '', 1)");
+            Execute("INSERT INTO AssetEntry (No, EntryNo, Serial, IsDelete) VALUES (2, 'E-2', '', 0)");
+
+            using (var serial = new TalveBex.Assets.AssetSerialForm())
+            {
+                serial.Show();
+                ComboBox entries = Field<ComboBox>(serial, "cmbEntry");
+                Assert.Equal(new object[] { "E-2" }, entries.Items.Cast<object>().ToArray());
+                entries.SelectedIndex = 0;
+                Field<TextBox>(serial, "txtSerial").Text = "SN-42";
+                Field<Button>(serial, "btnOK").PerformClick();
+                Assert.Equal(DialogResult.OK, serial.DialogResult);
+            }
+            Assert.Equal("SN-42", Scalar("SELECT Serial FROM AssetEntry WHERE No = 2"));
+            Assert.Equal("", Scalar("SELECT Serial FROM AssetEntry WHERE No = 1"));
+        }
+            [Fact]
+        public void ReminderAddedFromItsListShowsThereIsMarkedDoneAndDeleted()
+        {
+            TestDatabase.UseFresh();
+            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            Allow("ReminderListForm");
+
+            using (var list = new TalveBex.Tools.ReminderListForm())
+            {
+                list.Show();
+                using (Answer<TalveBex.Tools.Dialog.ReminderAddForm>(add =>
+                {
+                    Field<TextBox>(add, "tbxTime").Text = "15";
+                    Field<TextBox>(add, "tbxText").Text = "تماس با مشتری";
+                    Field<Button>(add, "btnSave").PerformClick();
+                }, "btnNo"))
+                    Invoke(list, "btnAdd_Click");
+
+                ListView view = Field<ListView>(list, "lstItem");
+                ListViewItem row = Assert.Single(view.Items.Cast<ListViewItem>());
+                Assert.Equal("تماس با مشتری", row.SubItems[0].Text);
+                Assert.Equal(System.Drawing.Color.Silver, row.BackColor);
+
+                row.Selected = true;
+                Invoke(list, "btnCheckDone_Click");
+                row = Assert.Single(view.Items.Cast<ListViewItem>());
+                Assert.NotEqual(System.Drawing.Color.Silver, row.BackColor);
+
+                row.Selected = true;
+                using (Answer<Form>(f => { }, "btnYes"))
+                    Invoke(list, "btnDelete_Click");
+                Assert.Empty(view.Items);
+            }
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM REMINDER")));
         }
     }
 }

@@ -16,6 +16,8 @@ namespace TalveBex.Code
     {
         static readonly Regex Create = new Regex(@"^CREATE\s+(?:TABLE|VIEW)\s+\[?([^\]\s(]+)", RegexOptions.IgnoreCase);
         static readonly Regex Insert = new Regex(@"^INSERT\s+INTO\s+\[?([^\]\s(]+)", RegexOptions.IgnoreCase);
+        // What a statement other than CREATE TABLE/VIEW works on: the rows it inserts, the table it drops or alters, the trigger's table.
+        static readonly Regex Target = new Regex(@"^(?:INSERT\s+INTO|DROP\s+(?:TABLE|VIEW)|ALTER\s+TABLE|CREATE\s+TRIGGER\s+.*?\s+ON)\s+\[?([^\]\s(]+)", RegexOptions.IgnoreCase);
 
         /// <summary>
         /// The statements of the script, comment lines left out.
@@ -23,7 +25,19 @@ namespace TalveBex.Code
         public static List<string> Statements()
         {
             string text = string.Join("\n", File.ReadAllLines(EmptyDatabase.SchemaFile).Where(line => !line.TrimStart().StartsWith("--")));
-            return text.Split(';').Select(s => s.Trim()).Where(s => s.Length > 0).ToList();
+            List<string> statements = new List<string>();
+            string pending = "";
+            foreach (string part in text.Split(';'))
+            {
+                pending = pending.Length == 0 ? part.Trim() : pending + ";" + part;
+                // A trigger's body holds statements of its own: it ends at END.
+                if (pending.StartsWith("CREATE TRIGGER", StringComparison.OrdinalIgnoreCase) && !Regex.IsMatch(pending, @"\bEND\s*$", RegexOptions.IgnoreCase))
+                    continue;
+                if (pending.Length > 0)
+                    statements.Add(pending.Trim());
+                pending = "";
+            }
+            return statements;
         }
 
         /// <summary>
@@ -51,13 +65,14 @@ namespace TalveBex.Code
             foreach (string statement in Statements())
             {
                 Match create = Create.Match(statement);
-                Match insert = Insert.Match(statement);
-                if (create.Success && !existing.Contains(create.Groups[1].Value))
+                Match target = Target.Match(statement);
+                // A name that the script drops and makes again is made again only where this pass made it.
+                if (create.Success && (!existing.Contains(create.Groups[1].Value) || made.Contains(create.Groups[1].Value)))
                 {
                     SqlHelper.ExecuteNonQuery(statement);
                     made.Add(create.Groups[1].Value);
                 }
-                else if (insert.Success && made.Contains(insert.Groups[1].Value))
+                else if (!create.Success && target.Success && made.Contains(target.Groups[1].Value))
                 {
                     SqlHelper.ExecuteNonQuery(statement);
                 }
@@ -100,11 +115,13 @@ namespace TalveBex.Code
 
     internal static class DatabaseCleaner
     {
+        // The tables of the data go; those of the settings stay (the level that deletes data keeps the settings).
         public static void ClearDB()
         {
+            HashSet<string> settings = DatabaseStructure.SettingsTables();
             foreach (string name in DatabaseStructure.Tables("VIEW"))
                 SqlHelper.ExecuteNonQuery("DROP VIEW [" + name + "]");
-            foreach (string name in DatabaseStructure.Tables("TABLE"))
+            foreach (string name in DatabaseStructure.Tables("TABLE").Where(name => !settings.Contains(name)))
                 SqlHelper.ExecuteNonQuery("DROP TABLE [" + name + "]");
         }
     }

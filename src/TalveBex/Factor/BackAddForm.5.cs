@@ -214,12 +214,12 @@ namespace TalveBex.Factor
             double Total = double.Parse(rowsListView.SelectedItems[0].SubItems[8].Text);
             string Description = rowsListView.SelectedItems[0].SubItems[9].Text;
             double proTax = 0; double proDiscount = 0;
-            // If no product matches the code in column 0, Find returns null and both values stay
+            // If no product matches the code in column 1, Find returns null and both values stay
             // 0.
             try
             {
-                proTax = AssetList.Find(pro => pro.Code == rowsListView.SelectedItems[0].SubItems[0].Text).ExtraValue1;
-                proDiscount = AssetList.Find(pro => pro.Code == rowsListView.SelectedItems[0].SubItems[0].Text).ExtraValue2;
+                proTax = AssetList.Find(pro => pro.Code == rowsListView.SelectedItems[0].SubItems[1].Text).ExtraValue1;
+                proDiscount = AssetList.Find(pro => pro.Code == rowsListView.SelectedItems[0].SubItems[1].Text).ExtraValue2;
             }
             catch
             {

@@ -117,6 +117,10 @@ namespace TalveBex.Factor
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TalveBex.Factor.BuyAddForm));
             this.returnToSearchCheckBox = new System.Windows.Forms.CheckBox();
+            this.addButton = new System.Windows.Forms.Button();
+            this.editButton = new System.Windows.Forms.Button();
+            this.addSaleFactorButton = new System.Windows.Forms.Button();
+            this.productsButton = new System.Windows.Forms.Button();
             this.detailsGroupBox = new System.Windows.Forms.GroupBox();
             this.viewDocumentButton = new System.Windows.Forms.Button();
             this.descriptionTextBox = new System.Windows.Forms.TextBox();

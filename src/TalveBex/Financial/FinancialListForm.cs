@@ -69,9 +69,9 @@ namespace TalveBex.Financial
                 case DocTypes.Creditor:
                     return new DocTable { Table = "Depositors", ID = "DepositorID", No = "DocNo", Date = "Dat", Price = "Price", Desc = "Description", AddMode = "New", EditMode = "" };
                 case DocTypes.Harvest:
-                    return new DocTable { Table = "Buy", ID = "ID", No = "Number", Date = "Date", Price = "Weight", Desc = "Description", AddMode = "", EditMode = "" };
+                    return new DocTable { Table = "Buy", ID = "ID", No = "Number", Date = "Date", Price = "Weight", Desc = "Description", AddMode = "", EditMode = "Edit" };
                 case DocTypes.Wage:
-                    return new DocTable { Table = "Wage", ID = "ID", No = "ID", Date = "PayDate", Price = "Price", Desc = "Description", AddMode = "", EditMode = "" };
+                    return new DocTable { Table = "Wage", ID = "ID", No = "ID", Date = "PayDate", Price = "Price", Desc = "Description", AddMode = "", EditMode = "1" };
                 default:
                     // درآمد و صندوق: جدول آنها فقط در رشته های پنهان آمده است
                     return new DocTable { Table = "", AddMode = "", EditMode = "" };

@@ -117,7 +117,7 @@ namespace TalveBex.Financial
 
 				DReaderHarvest.Read();
 
-				this.cmbBuyers.Text                 = buyers.Find(delegate(CompletionData x) { return x.ID == int.Parse(DReaderHarvest["ID"].ToString()); }).Text;
+				this.cmbBuyers.Text                 = buyers.Find(delegate(CompletionData x) { return x.ID == int.Parse(DReaderHarvest["BuyID"].ToString()); }).Text;
 
 				this.txtWeight.Text                 = DReaderHarvest["Weight"].ToString();
 
@@ -233,13 +233,13 @@ namespace TalveBex.Financial
 				CommandAdd.Parameters.AddWithValue("@Date"          , dtDate.Value);
 				CommandAdd.Parameters.AddWithValue("@BuyID"         , buyers[cmbBuyers.SelectedIndex].ID);
 				CommandAdd.Parameters.AddWithValue("@Weight"        , double.Parse(txtWeight.Text));
+				CommandAdd.Parameters.AddWithValue("@Number"        , txtNumber.Text );
 				CommandAdd.Parameters.AddWithValue("@Description"   , txtDesc.Text);
 				// The stored Type is the settlement index plus one: 1 direct, 2 collector, 3
 				// check.
 				CommandAdd.Parameters.AddWithValue("@Type"          , tcType.SelectedIndex + 1 );
 				CommandAdd.Parameters.AddWithValue("@PuyendeganID"  , puyendeganID);
 				CommandAdd.Parameters.AddWithValue("@AddUserID"     , User.CurrentUser.ID);
-				CommandAdd.Parameters.AddWithValue("@Number"        , txtNumber.Text );
 
 				CommandAdd.ExecuteNonQuery();
 
@@ -252,11 +252,10 @@ namespace TalveBex.Financial
 				CommandEdit.Parameters.AddWithValue("@Date"         , dtDate.Value );
 				CommandEdit.Parameters.AddWithValue("@BuyID"        , buyers[cmbBuyers.SelectedIndex].ID);
 				CommandEdit.Parameters.AddWithValue("@Weight"       , double.Parse(txtWeight.Text));
+				CommandEdit.Parameters.AddWithValue("@Number"       , txtNumber.Text);
 				CommandEdit.Parameters.AddWithValue("@Description"  , txtDesc.Text);
 				CommandEdit.Parameters.AddWithValue("@Type"         , tcType.SelectedIndex + 1 );
 				CommandEdit.Parameters.AddWithValue("@PuyendeganID" , puyendeganID);
-				CommandEdit.Parameters.AddWithValue("@UpdateUser"   , User.CurrentUser.ID);
-				CommandEdit.Parameters.AddWithValue("@Number"       , txtNumber.Text);
 				CommandEdit.Parameters.AddWithValue("@ID"           , id);
 
 				CommandEdit.ExecuteNonQuery();

@@ -355,7 +355,6 @@ namespace TalveBex.Financial
                 OleDbCommand cmdUpdate = new OleDbCommand("Update payment set dPayDate=?,nPersonID =? ,fPrice =? , sDesc=? , nPayType=?, nBuyTankhah=?, sBuyTankhah=? , nUserID=?  , sPersonName=? where  nid=?", TalveBex.Common.SqlHelper.Connection);
                 cmdUpdate.Parameters.AddWithValue("@1", dtpPayDate.Value);
                 cmdUpdate.Parameters.AddWithValue("@2", personList[cbNamePerson.SelectedIndex].ID);
-                cmdUpdate.Parameters.AddWithValue("@3", personList[cbNamePerson.SelectedIndex].Name);
                 cmdUpdate.Parameters.AddWithValue("@4", double.Parse(dPrice.Text));
                 cmdUpdate.Parameters.AddWithValue("@5", tbPayDesc.Text);
                 cmdUpdate.Parameters.AddWithValue("@6", cbPayType.SelectedIndex + 1);

@@ -62,7 +62,7 @@ namespace TalveBex.Framework
             Utils.OpenConnection();
             string strSql = "SELECT b_id, [project], b_title, bank_title, b_price, " +
                             "date, time, [des], [evid], voice," +
-                            "b_true, b_merchant FROM t_banks ";
+                            "b_true, b_merchant FROM t_banks WHERE 1=1 ";
 
             if (TalveBex.AppConstants.Software != Constants.Softwares.Finance &&
                 TalveBex.AppConstants.Software != Constants.Softwares.Loan)

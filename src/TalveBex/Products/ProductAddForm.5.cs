@@ -14,6 +14,14 @@ namespace TalveBex.Products
         {
             public int Id;
             public string Name;
+
+            /// <summary>
+            /// The group box holds these items themselves, so the box shows and matches the name.
+            /// </summary>
+            public override string ToString()
+            {
+                return Name;
+            }
         }
 
         // The groups, sub-groups and units, each in the order of its combo box's items.

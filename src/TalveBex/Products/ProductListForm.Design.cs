@@ -291,22 +291,22 @@ namespace TalveBex.Products
 			// 
 			// clm_Purchase
 			// 
-			this.clm_Purchase.Text = "خرید ریالی";
+			this.clm_Purchase.Text = "خرید (ریال)";
 			this.clm_Purchase.Width = 100;
 			// 
 			// clm_Sells
 			// 
-			this.clm_Sells.Text = "فروش ریالی";
+			this.clm_Sells.Text = "فروش (ریال)";
 			this.clm_Sells.Width = 100;
 			// 
 			// clm_RetPurchase
 			// 
-			this.clm_RetPurchase.Text = "برگشت از خرید ریالی";
+			this.clm_RetPurchase.Text = "برگشت از خرید (ریال)";
 			this.clm_RetPurchase.Width = 100;
 			// 
 			// clm_Zero
 			// 
-			this.clm_Zero.Text = "سربهسر ریالی";
+			this.clm_Zero.Text = "سربه سر (ریال)";
 			this.clm_Zero.Width = 105;
 			// 
 			// clm_OrderReminder

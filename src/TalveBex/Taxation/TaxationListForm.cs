@@ -335,7 +335,7 @@ namespace TalveBex.Taxation {
         }
 
         private void tbbCopy_Click(object sender, EventArgs e) {
-            if (this.userAccess.HasAccess(AccessRules.Add, true) && (new Taxation.TaxationAddForm((int) this.lstList.SelectedItems[0].Tag, "Copy").ShowDialog() == DialogResult.OK)) {
+            if (this.userAccess.HasAccess(AccessRules.Add, true) && (new Taxation.TaxationAddForm((int) this.lstList.SelectedItems[0].Tag, "e").ShowDialog() == DialogResult.OK)) {
                 this.LoadList();
             }
         }

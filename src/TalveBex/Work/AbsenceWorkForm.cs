@@ -8,7 +8,7 @@ using ValdaLor.Controls;
 namespace TalveBex.Work
 {
     /// <summary>
-    /// Records an absence for a staff member and day in tblDailyWorkings. The absence state is kept
+    /// Records an absence for a staff member and day in tblWorkDaily. The absence state is kept
     /// as a code in Description, which WorkDailyListForm shows under its configured title.
     /// </summary>
     public partial class AbsenceWorkForm : ValdaLor.Forms.LocalForm
@@ -18,11 +18,14 @@ namespace TalveBex.Work
         /// </summary>
         private int StaffID = 0;
         /// <summary>
-        /// tblDailyWorkings row chosen in the list; when not 0 its staff and date are shown and kept.
+        /// tblWorkDaily row chosen in the list; when not 0 its staff and date are shown and kept.
         /// </summary>
         private int DailyEntryID = 0;
 
-        public AbsenceWorkForm(int staffId, int dailyEntryId)
+        /// <summary>
+        /// The day's row first and the staff second, as the lists pass them to the sibling forms (wid, pid).
+        /// </summary>
+        public AbsenceWorkForm(int dailyEntryId, int staffId)
         {
             InitializeComponent();
             StaffID = staffId;
@@ -59,7 +62,7 @@ namespace TalveBex.Work
 
             if (DailyEntryID != 0)
             {
-                OleDbCommand cmd = new OleDbCommand("SELECT * FROM [tblDailyWorkings] WHERE ID=?", TalveBex.Common.SqlHelper.Connection);
+                OleDbCommand cmd = new OleDbCommand("SELECT * FROM [tblWorkDaily] WHERE ID=?", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@ID", DailyEntryID);
                 rd = cmd.ExecuteReader();
                 if (rd.Read())
@@ -128,7 +131,7 @@ namespace TalveBex.Work
         }
 
         /// <summary>
-        /// Writes the absence code into the chosen tblDailyWorkings row, or into the staff's row of that
+        /// Writes the absence code into the chosen tblWorkDaily row, or into the staff's row of that
         /// day; a staff with no row for the day gets a new one holding only this value.
         /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
@@ -144,7 +147,7 @@ namespace TalveBex.Work
             OleDbCommand cmd;
             if (entryId == 0)
             {
-                cmd = new OleDbCommand("SELECT ID FROM [tblDailyWorkings] WHERE StaffID=? AND DateEntering=?", TalveBex.Common.SqlHelper.Connection);
+                cmd = new OleDbCommand("SELECT ID FROM [tblWorkDaily] WHERE StaffID=? AND DateEntering=?", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@StaffID", staffId);
                 cmd.Parameters.AddWithValue("@DateEntering", date);
                 object found = cmd.ExecuteScalar();
@@ -155,7 +158,7 @@ namespace TalveBex.Work
             if (entryId == 0)
             {
                 // On an empty table Max returns DBNull, the cast throws and the first row gets 1.
-                cmd = new OleDbCommand("SELECT Max(ID) FROM [tblDailyWorkings]", TalveBex.Common.SqlHelper.Connection);
+                cmd = new OleDbCommand("SELECT Max(ID) FROM [tblWorkDaily]", TalveBex.Common.SqlHelper.Connection);
                 int newId = 1;
                 try
                 {
@@ -164,7 +167,7 @@ namespace TalveBex.Work
                 catch
                 {
                 }
-                cmd = new OleDbCommand("INSERT INTO [tblDailyWorkings] (ID, StaffID, DateEntering, Description, IsConfirmed, RecorderDaily) VALUES (?, ?, ?, ?, ?, ?)", TalveBex.Common.SqlHelper.Connection);
+                cmd = new OleDbCommand("INSERT INTO [tblWorkDaily] (ID, StaffID, DateEntering, Description, IsConfirmed, RecorderDaily) VALUES (?, ?, ?, ?, ?, ?)", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@ID", newId);
                 cmd.Parameters.AddWithValue("@StaffID", staffId);
                 cmd.Parameters.AddWithValue("@DateEntering", date);
@@ -175,7 +178,7 @@ namespace TalveBex.Work
             }
             else
             {
-                cmd = new OleDbCommand("UPDATE [tblDailyWorkings] SET Description=?, RecorderDaily=? WHERE ID=?", TalveBex.Common.SqlHelper.Connection);
+                cmd = new OleDbCommand("UPDATE [tblWorkDaily] SET Description=?, RecorderDaily=? WHERE ID=?", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@Description", (cbType.SelectedIndex == 0 ? EnumAbsenceState.Unjustified : EnumAbsenceState.Day));
                 cmd.Parameters.AddWithValue("@RecorderDaily", User.CurrentUser.ID);
                 cmd.Parameters.AddWithValue("@ID", entryId);

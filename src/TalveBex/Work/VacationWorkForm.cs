@@ -8,7 +8,7 @@ using ValdaLor.Controls;
 namespace TalveBex.Work
 {
     /// <summary>
-    /// Records a vacation (leave) for a staff member and day in tblDailyWorkings; the minutes go into
+    /// Records a vacation (leave) for a staff member and day in tblWorkDaily; the minutes go into
     /// the Vacation column that WorkDailyListForm adds up under the vacation heading.
     /// </summary>
     public partial class VacationWorkForm : ValdaLor.Forms.LocalForm
@@ -18,11 +18,14 @@ namespace TalveBex.Work
         /// </summary>
         private int StaffID = 0;
         /// <summary>
-        /// tblDailyWorkings row chosen in the list; when not 0 its staff and date are shown and kept.
+        /// tblWorkDaily row chosen in the list; when not 0 its staff and date are shown and kept.
         /// </summary>
         private int DailyEntryID = 0;
 
-        public VacationWorkForm(int staffId, int dailyEntryId)
+        /// <summary>
+        /// The day's row first and the staff second, as the lists pass them to the sibling forms (wid, pid).
+        /// </summary>
+        public VacationWorkForm(int dailyEntryId, int staffId)
         {
             InitializeComponent();
             StaffID = staffId;
@@ -59,7 +62,7 @@ namespace TalveBex.Work
 
             if (DailyEntryID != 0)
             {
-                OleDbCommand cmd = new OleDbCommand("SELECT * FROM [tblDailyWorkings] WHERE ID=?", TalveBex.Common.SqlHelper.Connection);
+                OleDbCommand cmd = new OleDbCommand("SELECT * FROM [tblWorkDaily] WHERE ID=?", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@ID", DailyEntryID);
                 rd = cmd.ExecuteReader();
                 if (rd.Read())
@@ -132,7 +135,7 @@ namespace TalveBex.Work
         }
 
         /// <summary>
-        /// Writes the vacation minutes into the chosen tblDailyWorkings row, or into the staff's row of that
+        /// Writes the vacation minutes into the chosen tblWorkDaily row, or into the staff's row of that
         /// day; a staff with no row for the day gets a new one holding only this value.
         /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
@@ -148,7 +151,7 @@ namespace TalveBex.Work
             OleDbCommand cmd;
             if (entryId == 0)
             {
-                cmd = new OleDbCommand("SELECT ID FROM [tblDailyWorkings] WHERE StaffID=? AND DateEntering=?", TalveBex.Common.SqlHelper.Connection);
+                cmd = new OleDbCommand("SELECT ID FROM [tblWorkDaily] WHERE StaffID=? AND DateEntering=?", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@StaffID", staffId);
                 cmd.Parameters.AddWithValue("@DateEntering", date);
                 object found = cmd.ExecuteScalar();
@@ -159,7 +162,7 @@ namespace TalveBex.Work
             if (entryId == 0)
             {
                 // On an empty table Max returns DBNull, the cast throws and the first row gets 1.
-                cmd = new OleDbCommand("SELECT Max(ID) FROM [tblDailyWorkings]", TalveBex.Common.SqlHelper.Connection);
+                cmd = new OleDbCommand("SELECT Max(ID) FROM [tblWorkDaily]", TalveBex.Common.SqlHelper.Connection);
                 int newId = 1;
                 try
                 {
@@ -168,7 +171,7 @@ namespace TalveBex.Work
                 catch
                 {
                 }
-                cmd = new OleDbCommand("INSERT INTO [tblDailyWorkings] (ID, StaffID, DateEntering, Vacation, IsConfirmed, RecorderDaily) VALUES (?, ?, ?, ?, ?, ?)", TalveBex.Common.SqlHelper.Connection);
+                cmd = new OleDbCommand("INSERT INTO [tblWorkDaily] (ID, StaffID, DateEntering, Vacation, IsConfirmed, RecorderDaily) VALUES (?, ?, ?, ?, ?, ?)", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@ID", newId);
                 cmd.Parameters.AddWithValue("@StaffID", staffId);
                 cmd.Parameters.AddWithValue("@DateEntering", date);
@@ -179,7 +182,7 @@ namespace TalveBex.Work
             }
             else
             {
-                cmd = new OleDbCommand("UPDATE [tblDailyWorkings] SET Vacation=?, RecorderDaily=? WHERE ID=?", TalveBex.Common.SqlHelper.Connection);
+                cmd = new OleDbCommand("UPDATE [tblWorkDaily] SET Vacation=?, RecorderDaily=? WHERE ID=?", TalveBex.Common.SqlHelper.Connection);
                 cmd.Parameters.AddWithValue("@Vacation", Zaman.SetTime(mskTime.Text));
                 cmd.Parameters.AddWithValue("@RecorderDaily", User.CurrentUser.ID);
                 cmd.Parameters.AddWithValue("@ID", entryId);

@@ -147,7 +147,7 @@ namespace ValdaLor.Classes
         public static List<CustomShow> GetList(string formName)
         {
             // This string becomes the ORDER BY clause as is, with DESC added because asc is false.
-            return GetList("F.FormName Name,p.ColumNameFa Name", false, formName);
+            return GetList("F.FormName,p.ColumNameFa", false, formName);
         }
 
 

@@ -106,9 +106,9 @@ namespace ValdaLor.Classes
         /// </summary>
         public static string GetLongQamariDate(DateTime date)
         {
-            CultureInfo culture = (CultureInfo)CultureInfo.GetCultureInfo("ar-SA").Clone();
-            culture.DateTimeFormat.Calendar = new HijriCalendar();
-            return date.ToString("MMMM yyyy", culture);
+            // ar-SA's month names are those of its own lunar calendar, which Mono's ar-SA cannot swap for HijriCalendar.
+            HijriCalendar hijri = new HijriCalendar();
+            return CultureInfo.GetCultureInfo("ar-SA").DateTimeFormat.GetMonthName(hijri.GetMonth(date)) + " " + hijri.GetYear(date);
         }
 
         private static bool ReadTime(string time, out int h, out int m)

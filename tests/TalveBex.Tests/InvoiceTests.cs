@@ -1,0 +1,193 @@
+using System;
+using System.Data.Common;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using TalveBex.Common;
+using TalveBex.Factor;
+using TalveBex.Financial;
+using ValdaLor.Classes;
+using Xunit;
+
+namespace TalveBex.Tests
+{
+    public class InvoiceTests : IDisposable
+    {
+        readonly User savedUser = User.CurrentUser;
+
+        public void Dispose()
+        {
+            User.CurrentUser = savedUser;
+        }
+
+        static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>
+        /// Once a modal form of type T opens, runs the action on it (the user's part of the dialog).
+        /// </summary>
+        static Timer OnDialog<T>(Action<T> action) where T : Form
+        {
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal);
+                if (dialog != null)
+                {
+                    timer.Stop();
+                    action(dialog);
+                    // A dialog that refused the input is closed, so that the test fails instead of hanging.
+                    if (!dialog.IsDisposed && dialog.Visible)
+                        dialog.Close();
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        static Timer CloseDialogs(Form keep)
+        {
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f != keep && f.Modal)
+                        f.Close();
+            };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>
+        /// A purchase-return invoice opened as the invoice list opens it, on a fresh database that
+        /// holds two active persons (the form lists the persons as its goods: tea, code 11, at 100 less 10 a
+        /// unit and 10% tax; sugar, code 12, at 50), for a user who may add
+        /// its rows.
+        /// </summary>
+        static BackAddForm NewPurchaseReturn()
+        {
+            User.CurrentUser = new User();
+            User.CurrentUser.AccessList.Add(new UserAccess { FormTag = "UserAssistant", Value = (int)AccessRules.Add });
+            TestDatabase.UseFresh();
+            // Amounts in whole units, as the display settings save them (the unread default is 1000).
+            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo { FormatMoney = 0 };
+            SqlHelper.Connection.Open();
+            foreach (string values in new[] { "1, 7, 'چای', '11', 100, 10, 10", "2, 8, 'شکر', '12', 50, 0, 0" })
+            {
+                DbCommand command = SqlHelper.Connection.CreateCommand();
+                command.CommandText = "INSERT INTO Person (PersonID, PersonCode, PersonName, PersonTel, PersonBedehkar, PersonBestankar, PersonCredit, PersonFamily, PersonMobile, PersonShahrestan, PersonPhone, PersonGroupID, PersonAddress, PersonEmail, PersonDescription, PersonActive) VALUES (" + values + ", '', '', '', '', 0, '', '', '', 1)";
+                command.ExecuteNonQuery();
+            }
+            SqlHelper.Connection.Close();
+            BackAddForm form = new BackAddForm(0, Messages.ActNew);
+            form.Show();
+            return form;
+        }
+
+        [Fact]
+        public void APaymentAddedToAPurchaseReturnIsListedFromTheCashBox()
+        {
+            using (BackAddForm form = NewPurchaseReturn())
+            {
+                Field<ComboBox>(form, "paymentTypeComboBox").SelectedIndex = 3;
+                using (OnDialog<PAddForm>(pay =>
+                {
+                    Field<TextBox>(pay, "TxtPayMablagh").Text = "5000";
+                    Field<Button>(pay, "BtnOk").PerformClick();
+                }))
+                {
+                    Field<ToolStripButton>(form, "addPaymentButton").PerformClick();
+                }
+                ListViewItem row = Assert.Single(Field<ListView>(form, "paymentListView").Items.Cast<ListViewItem>());
+                Assert.Equal("صندوق", row.SubItems[4].Text);
+                Assert.Equal("5000", row.SubItems[2].Text);
+            }
+        }
+
+        [Fact]
+        public void APaymentWithoutAnAmountIsRefusedAndCancellingItAddsNothing()
+        {
+            using (BackAddForm form = NewPurchaseReturn())
+            {
+                Field<ComboBox>(form, "paymentTypeComboBox").SelectedIndex = 3;
+                DialogResult afterOk = DialogResult.None;
+                using (OnDialog<PAddForm>(pay =>
+                {
+                    Field<TextBox>(pay, "TxtPayMablagh").Text = "";
+                    Field<Button>(pay, "BtnOk").PerformClick();
+                    afterOk = pay.DialogResult;
+                    Field<Button>(pay, "BtnCancel").PerformClick();
+                }))
+                {
+                    Field<ToolStripButton>(form, "addPaymentButton").PerformClick();
+                }
+                Assert.Equal(DialogResult.None, afterOk);
+                Assert.Empty(Field<ListView>(form, "paymentListView").Items);
+            }
+        }
+
+        [Fact]
+        public void ReturnLinesOfOneGoodAtOnePriceMergeAndAnEditedLineChangesTheTotal()
+        {
+            using (BackAddForm form = NewPurchaseReturn())
+            {
+                ComboBox goods = Field<ComboBox>(form, "productComboBox");
+                TextBox quantity = Field<TextBox>(form, "quantityTextBox");
+                Button add = Field<Button>(form, "addRowButton");
+                ListView rows = Field<ListView>(form, "rowsListView");
+                // The invoice discount and shipping boxes start empty (their designer text is hidden);
+                // the user fills them in.
+                Field<TextBox>(form, "cashAmountTextBox").Text = "0";
+                Field<TextBox>(form, "creditAmountTextBox").Text = "0";
+
+                foreach (var line in new[] { new[] { 0, 2 }, new[] { 1, 1 }, new[] { 0, 3 } })
+                {
+                    goods.SelectedIndex = line[0];
+                    quantity.Text = line[1].ToString();
+                    add.PerformClick();
+                }
+                // The second tea line at the same price is added to the first: 5 x 100 - 50 + 45.
+                Assert.Equal(2, rows.Items.Count);
+                ListViewItem row = rows.Items[0];
+                Assert.Equal("5", row.SubItems[3].Text);
+                Assert.Equal("495", row.SubItems[8].Text);
+                Assert.Equal("545", Field<TextBox>(form, "totalAmountTextBox").Text);
+
+                row.Selected = true;
+                using (OnDialog<DetailEditForm>(edit =>
+                {
+                    Field<TextBox>(edit, "amountTextBox").Text = "4";
+                    Field<Button>(edit, "saveButton").PerformClick();
+                }))
+                {
+                    Field<Button>(form, "editRowButton").PerformClick();
+                }
+                // The edited line takes the good's own discount and tax again: 4 x 100 - 40 + 36.
+                Assert.Equal("4", row.SubItems[3].Text);
+                Assert.Equal("396", row.SubItems[8].Text);
+                Assert.Equal("446", Field<TextBox>(form, "totalAmountTextBox").Text);
+            }
+        }
+
+        [Fact]
+        public void APurchaseReturnWithoutLinesIsNotSaved()
+        {
+            using (BackAddForm form = NewPurchaseReturn())
+            {
+                using (CloseDialogs(form))
+                {
+                    Field<Button>(form, "okButton").PerformClick();
+                }
+                Assert.True(form.Visible);
+                Assert.Equal(DialogResult.None, form.DialogResult);
+                SqlHelper.Connection.Open();
+                DbCommand count = SqlHelper.Connection.CreateCommand();
+                count.CommandText = "SELECT COUNT(*) FROM Factors";
+                Assert.Equal(0L, Convert.ToInt64(count.ExecuteScalar()));
+                SqlHelper.Connection.Close();
+            }
+        }
+    }
+}
