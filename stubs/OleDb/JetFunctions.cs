@@ -99,6 +99,17 @@ namespace System.Data.OleDb
         }
     }
 
+    [SqliteFunction(Name = "JET_DATEVALUE", Arguments = 1, FuncType = FunctionType.Scalar)]
+    internal sealed class JetDateValue : SqliteFunction
+    {
+        public override object Invoke(object[] args)
+        {
+            DateTime d;
+            if (JetValues.IsNull(args[0])) return DBNull.Value;
+            return JetValues.ToDate(args[0], out d) ? JetValues.DateText(d.Date) : args[0];
+        }
+    }
+
     [SqliteFunction(Name = "JET_CSTR", Arguments = 1, FuncType = FunctionType.Scalar)]
     internal sealed class JetCStr : SqliteFunction
     {

@@ -36,7 +36,7 @@ namespace System.Data.OleDb
         {
             { "LEFT", "JET_LEFT" }, { "RIGHT", "JET_RIGHT" }, { "LEN", "JET_LEN" }, { "NOW", "JET_NOW" },
             { "CDATE", "JET_CDATE" }, { "CSTR", "JET_CSTR" }, { "STR", "JET_STR" }, { "YEAR", "JET_YEAR" },
-            { "MONTH", "JET_MONTH" }, { "SPACE", "JET_SPACE" }, { "ISNULL", "JET_ISNULL" }
+            { "MONTH", "JET_MONTH" }, { "SPACE", "JET_SPACE" }, { "ISNULL", "JET_ISNULL" }, { "DATEVALUE", "JET_DATEVALUE" }
         };
 
         static readonly HashSet<string> textFunctions = new HashSet<string>(StringComparer.OrdinalIgnoreCase)

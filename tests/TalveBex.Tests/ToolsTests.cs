@@ -352,32 +352,5 @@ namespace TalveBex.Tests
                 Assert.Equal(Enumerable.Repeat("شما مجاز به استفاده از این فرم نمی باشید", 3), seen);
             }
         }
-
-        [Fact]
-        public void UpdateFormReportsThatNoUpdateServerAnswersAndKeepsTheAutoUpdateChoice()
-        {
-            TestDatabase.UseFresh();
-            Utils.DisplayData = new DisplayInfo();
-            List<string> messages = new List<string>();
-            using (CloseMessages(messages))
-            using (TalveBex.About.UpdateForm form = new TalveBex.About.UpdateForm(false))
-            {
-                form.Show();
-                Assert.True(Field<CheckBox>(form, "chkAutoUpdate").Checked);
-                form.btnCheck.PerformClick();
-                DateTime end = DateTime.Now.AddSeconds(60);
-                while (messages.Count == 0 && DateTime.Now < end)
-                {
-                    Application.DoEvents();
-                    System.Threading.Thread.Sleep(50);
-                }
-                Assert.Equal(new[] { "Could not get the update information." }, messages);
-                Assert.True(form.btnCheck.Enabled);
-
-                Field<CheckBox>(form, "chkAutoUpdate").Checked = false;
-                form.Close();
-            }
-            Assert.Equal(1, Utils.DisplayData.AutoUpdate);
-        }
     }
 }

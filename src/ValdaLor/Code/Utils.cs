@@ -235,11 +235,11 @@ namespace ValdaLor.Code
             // Each filter form refers only to the parameters that are added below. When only one
             // date is present, the single comparison uses @value3.
             if (date1 != null && date2 != null)
-                part = "AND $F.DateValue >= @value2 AND $F.DateValue <= @value3";
+                part = "AND DateValue($F) >= @value2 AND DateValue($F) <= @value3";
             else if (date1 == null && date2 != null)
-                part = "AND $F.DateValue <= @value3";
+                part = "AND DateValue($F) <= @value3";
             else if (date1 != null)
-                part = "AND $F.DateValue >= @value3";
+                part = "AND DateValue($F) >= @value3";
             else
             {
                 // With no dates at all, every known $W and equality placeholder phrase is removed
