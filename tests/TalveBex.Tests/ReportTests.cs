@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Common;
+using System.Linq;
+using System.Windows.Forms;
+using TalveBex.Common;
+using Xunit;
+
+namespace TalveBex.Tests
+{
+    public class ReportTests
+    {
+        /// <summary>
+        /// Closes every window that opens modally above keep and keeps the texts it showed.
+        /// </summary>
+        static Timer CloseDialogs(Form keep, List<string> shown)
+        {
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f != keep && f.Modal)
+                    {
+                        shown.AddRange(Texts(f));
+                        f.Close();
+                    }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        static IEnumerable<string> Texts(Control control)
+        {
+            yield return control.Text;
+            foreach (Control child in control.Controls)
+                foreach (string text in Texts(child))
+                    yield return text;
+        }
+
+        static void AddInvoice(int id, DateTime date, double number, double price)
+        {
+            SqlHelper.Connection.Open();
+            foreach (string sql in new[] { "INSERT INTO Factors (FactorID, FactorDate) VALUES (?, ?)", "INSERT INTO FactorValue (FactorID, [Number], Price) VALUES (?, ?, ?)" })
+            {
+                DbCommand command = SqlHelper.Connection.CreateCommand();
+                command.CommandText = sql;
+                foreach (object value in sql.StartsWith("INSERT INTO Factors ") ? new object[] { id, date } : new object[] { id, number, price })
+                {
+                    DbParameter parameter = command.CreateParameter();
+                    parameter.Value = value;
+                    command.Parameters.Add(parameter);
+                }
+                command.ExecuteNonQuery();
+            }
+            SqlHelper.Connection.Close();
+        }
+
+        [Fact]
+        public void TheInvoiceChartReadsTheYearsInvoicesAndDrawsNothingWhenAGroupingHasFewerThanThreeValues()
+        {
+            TestDatabase.UseFresh();
+            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            AddInvoice(1, DateTime.Today, 2, 1000);
+            AddInvoice(2, DateTime.Today.AddMonths(-1), 1, 500);
+
+            using (TalveBex.Charting.FactorChartForm form = new TalveBex.Charting.FactorChartForm())
+            {
+                form.Show();
+                ToolStripItem view = ((ToolStrip)form.Controls.Find("tsMain", true)[0]).Items["cmdView"];
+                // Grouped by year, the current year's invoices give one value.
+                ((ToolStripComboBox)((ToolStrip)form.Controls.Find("tsFilter", true)[0]).Items["cmbGroup"]).SelectedIndex = 3;
+                List<string> shown = new List<string>();
+                using (CloseDialogs(form, shown))
+                {
+                    view.PerformClick();
+                }
+                Assert.Contains("تجمیع بر اساس سال کمتر از سه مقدار دارد", shown);
+                Assert.Equal("", ((WebBrowser)form.Controls.Find("webChart", true)[0]).DocumentText);
+            }
+        }
+
+        [Fact]
+        public void TheUserLogReportShowsNothingWhenNoColumnIsChosen()
+        {
+            TestDatabase.UseFresh();
+            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            using (TalveBex.Report.UserLogReportForm form = new TalveBex.Report.UserLogReportForm())
+            {
+                form.Show();
+                CheckedListBox columns = (CheckedListBox)form.Controls.Find("columnsCheckedListBox", true)[0];
+                for (int i = 0; i < columns.Items.Count; i++)
+                    columns.SetItemChecked(i, false);
+                List<string> shown = new List<string>();
+                using (CloseDialogs(form, shown))
+                {
+                    ((ToolStrip)form.Controls.Find("toolStrip1", true)[0]).Items["RecentToolStripButton"].PerformClick();
+                }
+                Assert.Contains("هیچ ستونی برای نمایش انتخاب نشده است", shown);
+                Assert.Equal("", ((WebBrowser)form.Controls.Find("webBrowser1", true)[0]).DocumentText);
+            }
+        }
+    }
+}
