@@ -124,31 +124,7 @@ namespace TalveBex.Charting
             // The combo index is shifted by one, so daily to yearly is passed as 1 to 4.
             List<ChartData> dataGroup = ValdaLor.Classes.Chart.GetChartData(cmbGroup.SelectedIndex + 1, data, StartDate.Value, EndDate.Value);
 
-            for (int i = 0; i < dataGroup.Count; i++)
-            {
-                string[] items = new string[3];
-                items[0] = (i + 1).ToString();
-                if (cmbGroup.SelectedIndex == 0)
-                    items[1] = Utilities.DateTools.ToPersianDateString(dataGroup[i].date);
-                else if (cmbGroup.SelectedIndex == 1)
-                {
-                    if (ValdaLor.Code.Utils.DisplayData.DateLanguage == 1)
-                        items[1] = Utilities.DateTools.GetGregorianMonthYearTitle(dataGroup[i].month);
-                    else
-                        items[1] = Utilities.DateTools.GetPersianMonthYearTitle(dataGroup[i].month);
-                }
-                else if (cmbGroup.SelectedIndex == 2)
-                {
-                    if (ValdaLor.Code.Utils.DisplayData.DateLanguage == 1)
-                        items[1] = Utilities.DateTools.GetGregorianQuarterYearTitle(dataGroup[i].season);
-                    else
-                        items[1] = Utilities.DateTools.GetPersianQuarterYearTitle(dataGroup[i].season);
-                }
-                else if (cmbGroup.SelectedIndex == 3)
-                    items[1] = dataGroup[i].year.ToString();
-                items[2] = ValdaLor.Code.Utils.ToNumberString(dataGroup[i].amount, true);
-                itemList.Add(items);
-            }
+            itemList.AddRange(ValdaLor.Classes.Chart.GetTableRows(dataGroup, cmbGroup.SelectedIndex));
 
             // The chart needs at least three grouped points; with fewer the user is told which
             // grouping was used and the browser keeps its earlier page.

@@ -381,31 +381,7 @@ namespace TalveBex.Charting
             // shifted value goes to CreateXHtml below.
             dataGroup = ValdaLor.Classes.Chart.GetChartData(cmbGroup.SelectedIndex + 1, data, StartDate.Value, EndDate.Value);
 
-            for (int i = 0; i < dataGroup.Count; i++)
-            {
-                string[] items = new string[3];
-                items[0] = (i + 1).ToString();
-                if (cmbGroup.SelectedIndex == 0)
-                    items[1] = Utilities.DateTools.ToPersianDateString(dataGroup[i].date);
-                else if (cmbGroup.SelectedIndex == 1)
-                {
-                    if (ValdaLor.Code.Utils.DisplayData.DateLanguage == 1)
-                        items[1] = Utilities.DateTools.GetGregorianMonthYearTitle(dataGroup[i].month);
-                    else
-                        items[1] = Utilities.DateTools.GetPersianMonthYearTitle(dataGroup[i].month);
-                }
-                else if (cmbGroup.SelectedIndex == 2)
-                {
-                    if (ValdaLor.Code.Utils.DisplayData.DateLanguage == 1)
-                        items[1] = Utilities.DateTools.GetGregorianQuarterYearTitle(dataGroup[i].season);
-                    else
-                        items[1] = Utilities.DateTools.GetPersianQuarterYearTitle(dataGroup[i].season);
-                }
-                else if (cmbGroup.SelectedIndex == 3)
-                    items[1] = dataGroup[i].year.ToString();
-                items[2] = ValdaLor.Code.Utils.ToNumberString(dataGroup[i].amount, true);
-                itemList.Add(items);
-            }
+            itemList.AddRange(ValdaLor.Classes.Chart.GetTableRows(dataGroup, cmbGroup.SelectedIndex));
             if (cmbChartForm.SelectedIndex == 0)
             {
                 // The simple chart needs at least three grouped points. With fewer, the user sees

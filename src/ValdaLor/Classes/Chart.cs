@@ -220,6 +220,31 @@ namespace ValdaLor.Classes
       }
     }
 
+    /// <summary>
+    /// The table rows of a grouped series: number, period title (the grouping is the combo index,
+    /// 0 daily to 3 yearly) and amount.
+    /// </summary>
+    public static List<string[]> GetTableRows(List<ChartData> dataGroup, int group)
+    {
+      List<string[]> rows = new List<string[]>();
+      for (int i = 0; i < dataGroup.Count; i++)
+      {
+        string[] items = new string[3];
+        items[0] = (i + 1).ToString();
+        if (group == 0)
+          items[1] = Utilities.DateTools.ToPersianDateString(dataGroup[i].date);
+        else if (group == 1)
+          items[1] = DisplayData.DateLanguage == 1 ? Utilities.DateTools.GetGregorianMonthYearTitle(dataGroup[i].month) : Utilities.DateTools.GetPersianMonthYearTitle(dataGroup[i].month);
+        else if (group == 2)
+          items[1] = DisplayData.DateLanguage == 1 ? Utilities.DateTools.GetGregorianQuarterYearTitle(dataGroup[i].season) : Utilities.DateTools.GetPersianQuarterYearTitle(dataGroup[i].season);
+        else if (group == 3)
+          items[1] = dataGroup[i].year.ToString();
+        items[2] = ToNumberString(dataGroup[i].amount, true);
+        rows.Add(items);
+      }
+      return rows;
+    }
+
     public enum ChartModel
     {
       Scatter,
