@@ -29,8 +29,106 @@ CREATE TABLE [Users_AccessList] (
   [FormID] INTEGER,
   [FormTag] TEXT,
   [Value] INTEGER,
-  [RegTime] DATETIME
+  [RegTime] DATETIME DEFAULT CURRENT_TIMESTAMP
 );
+
+-- The installer's first user: user 1, the manager, whom the reset keeps and MainForm's menu gates let through;
+-- name Admin and password DEFAULT_ADMIN_PASSWORD, the untouched credentials that RestoreForm knows. Its access
+-- rows give every right (15: view, add, edit, delete) on each tag that the forms check in plain code: the
+-- literal tags and the Name of each list that checks its own; tags held in hidden strings cannot be known.
+INSERT INTO [users] ([usr_ID], [username], [password], [firstname], [lastname], [usrdefault], [usersavename], [usersavepass], [usernetwork], [ID]) VALUES (1, 'Admin', 'DEFAULT_ADMIN_PASSWORD', 'Admin', '', 1, 0, 0, 0, 1);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (1, 1, 0, '42', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (2, 1, 0, 'AssetAlloc', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (3, 1, 0, 'AssetCodeDetailForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (4, 1, 0, 'AssetOutputListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (5, 1, 0, 'BankAddForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (6, 1, 0, 'BuyFactors', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (7, 1, 0, 'COLOR', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (8, 1, 0, 'CheckPrintForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (9, 1, 0, 'Checkbook', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (10, 1, 0, 'CheckbookListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (11, 1, 0, 'CommodityGroup', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (12, 1, 0, 'Content Develop', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (13, 1, 0, 'Creditor', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (14, 1, 0, 'DEBimeh', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (15, 1, 0, 'EABuyChecks', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (16, 1, 0, 'ExpensesFee', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (17, 1, 0, 'Financial.CostAdd', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (18, 1, 0, 'FinancialListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (19, 1, 0, 'FullEX', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (20, 1, 0, 'HarvestForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (21, 1, 0, 'IncListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (22, 1, 0, 'LoanReportForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (23, 1, 0, 'PaymentListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (24, 1, 0, 'PersonAdd', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (25, 1, 0, 'PersonListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (26, 1, 0, 'PriceFactor', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (27, 1, 0, 'Prices', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (28, 1, 0, 'PrintSetting', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (29, 1, 0, 'ProductAdd', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (30, 1, 0, 'ProductPrint', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (31, 1, 0, 'Products', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (32, 1, 0, 'RFC', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (33, 1, 0, 'RFE', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (34, 1, 0, 'RFI', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (35, 1, 0, 'SaleFactors', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (36, 1, 0, 'ServiceList', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (37, 1, 0, 'Storehouse.InBackAddForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (38, 1, 0, 'StuffList', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (39, 1, 0, 'Taxation.Detail', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (40, 1, 0, 'UserAssistant', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (41, 1, 0, 'WageAddForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (42, 1, 0, 'pccode', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (43, 1, 0, 'pcsFrm24', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (44, 1, 0, 'product_units', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (45, 1, 0, 'product_ware', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (46, 1, 0, 'tablo_procedure', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (47, 1, 0, '{37D9C976-6C9C-4E50-A689-B45CC20A47C7}', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (48, 1, 0, '{6E01AD93-BEAC-4461-9861-F44AE933C7F5}', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (49, 1, 0, '{8BD03457-739A-41FC-BFB0-39C15F1D6C2E}', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (50, 1, 0, 'آ3', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (51, 1, 0, 'EnterDoc.Settings', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (52, 1, 0, 'ExitDoc.Settings', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (53, 1, 0, 'InBack.Settings', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (54, 1, 0, 'OutBack.Settings', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (55, 1, 0, 'TaxationDetailListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (56, 1, 0, 'LoanPersonListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (57, 1, 0, 'VEUaUiAEPMS', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (58, 1, 0, 'InsuranceListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (59, 1, 0, 'SanavatListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (60, 1, 0, 'HolidayListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (61, 1, 0, 'BimehListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (62, 1, 0, 'TransitListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (63, 1, 0, 'StoreProductListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (64, 1, 0, 'RequestListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (65, 1, 0, 'StoreListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (66, 1, 0, 'SubListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (67, 1, 0, 'GroupList', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (68, 1, 0, 'ProductListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (69, 1, 0, 'TellListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (70, 1, 0, 'ReminderListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (71, 1, 0, 'TransferListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (72, 1, 0, 'DealingListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (73, 1, 0, 'IncomeTypeListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (74, 1, 0, 'FeeListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (75, 1, 0, 'BankListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (76, 1, 0, 'LoanListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (77, 1, 0, 'ShiftListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (78, 1, 0, 'SalaryDetailListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (79, 1, 0, 'SalaryListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (80, 1, 0, 'AssetEntryListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (81, 1, 0, 'WorkDailyListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (82, 1, 0, 'TaxationListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (83, 1, 0, 'sLdcdQZLoiu', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (84, 1, 0, 'WorkshopListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (85, 1, 0, 'SellCheckList', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (86, 1, 0, 'PosListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (87, 1, 0, 'StuffListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (88, 1, 0, 'AssetAllocListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (89, 1, 0, 'AssetExitListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (90, 1, 0, 'BimehDetailListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (91, 1, 0, 'BuyCheckListForm', 15);
+INSERT INTO [Users_AccessList] ([ID], [UserID], [FormID], [FormTag], [Value]) VALUES (92, 1, 0, 'UnitListForm', 15);
 
 -- Log (ValdaLor/Classes/Log.cs)
 CREATE TABLE [Log] (
@@ -48,6 +146,37 @@ CREATE TABLE [TB_DisplayInfo] (
   [Value] TEXT,
   [Date] TEXT
 );
+
+-- The installer's display settings, the rows that DisplayInfo.Read reads in this order (each named after what it
+-- fills; Backup, Background and Values are the names that the code updates). The values are DisplayInfo's own
+-- defaults in the layout that Read parses: no company details, the fonts that Read falls back to (B Nazanin 10,
+-- Vazir 10) and the logo sizes, no automatic backup into Backup, no rounding, the currency that the lists' texts are written
+-- in, a plain black table line with the default colours, 2 (shown) for every display flag, the last update check
+-- of 1 January 2010, five empty signature rows, and the price barcode, web backup (port 587) and bill defaults.
+INSERT INTO [TB_DisplayInfo] ([Name], [Value], [Date]) VALUES ('Name', '', NULL);
+INSERT INTO [TB_DisplayInfo] ([Name], [Value], [Date]) VALUES ('Tel', '', NULL);
+INSERT INTO [TB_DisplayInfo] ([Name], [Value], [Date]) VALUES ('Address', '', NULL);
+INSERT INTO [TB_DisplayInfo] ([Name], [Value], [Date]) VALUES ('Font', 'B Nazanin, 10pt#B Nazanin, 10pt#B Nazanin, 10pt#B Nazanin, 10pt#B Nazanin, 10pt#B Nazanin, 10pt#B Nazanin, 10pt#B Nazanin, 10pt#B Nazanin, 10pt#B Nazanin, 10pt#B Nazanin, 10pt#B Nazanin, 10pt#B Nazanin, 10pt#B Nazanin, 10pt#B Nazanin, 10pt#25#25#25#32', NULL);
+INSERT INTO [TB_DisplayInfo] ([Name], [Value], [Date]) VALUES ('Backup', 'False#1#Backup', NULL);
+INSERT INTO [TB_DisplayInfo] ([Name], [Value], [Date]) VALUES ('Round', '0#0', NULL);
+INSERT INTO [TB_DisplayInfo] ([Name], [Value], [Date]) VALUES ('Currency', 'تومان', NULL);
+INSERT INTO [TB_DisplayInfo] ([Name], [Value], [Date]) VALUES ('Line', 'Solid 1 #000000 Lavender LightSteelBlue Honeydew Beige', NULL);
+INSERT INTO [TB_DisplayInfo] ([Name], [Value], [Date]) VALUES ('Values', '2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2#2', NULL);
+INSERT INTO [TB_DisplayInfo] ([Name], [Value], [Date]) VALUES ('TaxInfo', '|*#|*#|*#', NULL);
+INSERT INTO [TB_DisplayInfo] ([Name], [Value], [Date]) VALUES ('Background', '0#0#0#0#0', NULL);
+INSERT INTO [TB_DisplayInfo] ([Name], [Value], [Date]) VALUES ('LastCheckUpdate', '1388/10/11', NULL);
+INSERT INTO [TB_DisplayInfo] ([Name], [Value], [Date]) VALUES ('SoftwareFont', '0', NULL);
+INSERT INTO [TB_DisplayInfo] ([Name], [Value], [Date]) VALUES ('SearchCount', '0', NULL);
+INSERT INTO [TB_DisplayInfo] ([Name], [Value], [Date]) VALUES ('TaxText', '', NULL);
+INSERT INTO [TB_DisplayInfo] ([Name], [Value], [Date]) VALUES ('ExtraFont', 'Vazir, 10pt#Vazir, 10pt#Vazir, 10pt', NULL);
+INSERT INTO [TB_DisplayInfo] ([Name], [Value], [Date]) VALUES ('ManualBackupPath', '', NULL);
+INSERT INTO [TB_DisplayInfo] ([Name], [Value], [Date]) VALUES ('PrivateKey', '', NULL);
+INSERT INTO [TB_DisplayInfo] ([Name], [Value], [Date]) VALUES ('SignDesc', 'False%$&0%$&%$&%$&%$&%$&False%$&False%$&|*#False%$&0%$&%$&%$&%$&%$&False%$&False%$&|*#False%$&0%$&%$&%$&%$&%$&False%$&False%$&|*#False%$&0%$&%$&%$&%$&%$&False%$&False%$&|*#False%$&0%$&%$&%$&%$&%$&False%$&False%$&', NULL);
+INSERT INTO [TB_DisplayInfo] ([Name], [Value], [Date]) VALUES ('PriceBarcode', 'False|*#0|*#0|*#0|*#0|*#0', NULL);
+INSERT INTO [TB_DisplayInfo] ([Name], [Value], [Date]) VALUES ('BackupWeb', 'False|*#1|*#0|*#|*#|*#|*#|*#587|*#False|*#|*#|*#|*#', NULL);
+INSERT INTO [TB_DisplayInfo] ([Name], [Value], [Date]) VALUES ('Bill', '0|*#0|*#False|*#0|*#0', NULL);
+INSERT INTO [TB_DisplayInfo] ([Name], [Value], [Date]) VALUES ('SendVersion', '', 'False');
+INSERT INTO [TB_DisplayInfo] ([Name], [Value], [Date]) VALUES ('Contract', '', NULL);
 
 -- SMS settings, one row each for panels, config, count and sections (ValdaLor/Code/SMS.cs)
 CREATE TABLE [SMS] (
@@ -69,13 +198,13 @@ INSERT INTO [SMS] ([ID], [Panels], [Config], [Enable], [Count], [Sections]) VALU
 CREATE TABLE [Settings] (
   [SettingsName] TEXT,
   [SettingsValue] TEXT,
-  [LastCheckUpdate] TEXT,
+  [LastCheckUpdate] INTEGER,
   [A4Settings] TEXT,
   [ExtraA4Settings] TEXT
 );
 
 -- The invoice number patterns that Pattern.ReadDB reads (none saved yet)
-INSERT INTO [Settings] ([SettingsName], [SettingsValue]) VALUES ('FactorDesign', '');
+INSERT INTO [Settings] ([SettingsName], [SettingsValue], [LastCheckUpdate]) VALUES ('FactorDesign', '', 1);
 
 -- Key/value settings (TalveBex/Backup/RestoreForm.cs)
 CREATE TABLE [EasySettings] (
@@ -88,29 +217,29 @@ CREATE TABLE [EasySettings] (
 CREATE TABLE [Des] (
   [ID] INTEGER PRIMARY KEY,
   [SHop] TEXT,
-  [CostKey] TEXT,
-  [VatKey1] TEXT,
-  [VatKey2] TEXT,
-  [DateValueKey] TEXT,
-  [NamePaperOfTotalKey] TEXT,
-  [NamePaperOfSuffixKey] TEXT
+  [CostKey] INTEGER,
+  [VatKey1] INTEGER,
+  [VatKey2] INTEGER,
+  [DateValueKey] INTEGER,
+  [NamePaperOfTotalKey] INTEGER,
+  [NamePaperOfSuffixKey] INTEGER
 );
 
 CREATE TABLE [Logo] (
-  [Name1] TEXT,
+  [Name1] INTEGER,
   [File1] TEXT,
   [File2] TEXT,
   [Tel1] TEXT,
   [Tel2] TEXT,
-  [FRowCommentKey] TEXT,
-  [BRowCommentKey] TEXT,
-  [FARowCommentKey] TEXT,
+  [FRowCommentKey] INTEGER,
+  [BRowCommentKey] INTEGER,
+  [FARowCommentKey] INTEGER,
   [SanadSpot] INTEGER,
   [BuyNumberForSell] INTEGER,
   [NormalBuyCount] INTEGER,
   [RApartmentCount] INTEGER,
-  [WelcomeSound] TEXT,
-  [ThemeColor] TEXT,
+  [WelcomeSound] INTEGER,
+  [ThemeColor] INTEGER,
   [MenuStyle] INTEGER,
   [RowLimit] INTEGER,
   [ListRowLimit] INTEGER,
@@ -118,29 +247,39 @@ CREATE TABLE [Logo] (
   [FFaktorLimitB] INTEGER,
   [BFaktorLimitA] INTEGER,
   [BFaktorLimitB] INTEGER,
-  [WinItemKey10] TEXT,
+  [WinItemKey10] INTEGER,
   [Entity] INTEGER,
   [FurtherInformation] TEXT
 );
 
 CREATE TABLE [Persons] (
   [PersonID] INTEGER PRIMARY KEY,
-  [GroupName] TEXT,
+  [GroupName] INTEGER,
   [PersonName] TEXT,
   [PersonMobile] TEXT,
   [PersonCode] TEXT
 );
 
 CREATE TABLE [PhotoProperty] (
-  [PhotoPropertyKey] TEXT
+  [PhotoPropertyKey] INTEGER
 );
 
 CREATE TABLE [PrinterSettings] (
-  [FPrintKey3] TEXT,
-  [BPrintKey3] TEXT,
-  [FInvoiceTypeKey] TEXT,
-  [BInvoiceTypeKey] TEXT
+  [FPrintKey3] INTEGER,
+  [BPrintKey3] INTEGER,
+  [FInvoiceTypeKey] INTEGER,
+  [BInvoiceTypeKey] INTEGER
 );
+
+-- The rows that Utils.CorrectItemValues reads at every start: it takes the first value of each column as a number
+-- and rewrites it when that is 0, with values that no number column holds (RW, R, F0, RO, names, dates), so the
+-- installer's rows hold numbers other than 0 there (1), and the counts and limits that it writes itself. The Des
+-- row is the default that it inserts, under an ID other than 0 so that its SELECT finds it.
+INSERT INTO [Des] ([ID], [SHop], [CostKey], [VatKey1], [VatKey2], [DateValueKey], [NamePaperOfTotalKey], [NamePaperOfSuffixKey]) VALUES (1, 'F0#F0#F0#R#F0#F0#F0#F0#R#R#ROF0#F0#F0#1393/10/16#RW#R#F0#R#R#R#R#R#R#R#R#R#R#R#R#R#R#R#R', 1, 1, 1, 1, 1, 1);
+INSERT INTO [Logo] ([Name1], [FRowCommentKey], [BRowCommentKey], [FARowCommentKey], [SanadSpot], [BuyNumberForSell], [NormalBuyCount], [RApartmentCount], [WelcomeSound], [ThemeColor], [MenuStyle], [RowLimit], [ListRowLimit], [FFaktorLimitA], [FFaktorLimitB], [BFaktorLimitA], [BFaktorLimitB], [WinItemKey10], [Entity], [FurtherInformation]) VALUES (1, 1, 1, 1, 1, 0, 20, 5, 1, 1, 1, 10, 5, 10, 10, 10, 10, 1, 0, '');
+INSERT INTO [Persons] ([PersonID], [GroupName]) VALUES (0, 1);
+INSERT INTO [PhotoProperty] ([PhotoPropertyKey]) VALUES (1);
+INSERT INTO [PrinterSettings] ([FPrintKey3], [BPrintKey3], [FInvoiceTypeKey], [BInvoiceTypeKey]) VALUES (1, 1, 1, 1);
 
 -- Settings pages (ValdaLor/SettingsUC/DisplaySettings.cs, A5Settings.cs, PrintSettings.cs)
 CREATE TABLE [Show] (
@@ -1983,8 +2122,6 @@ CREATE TABLE [asBonTable] (
 -- * units of measure: UnitTbl (UnitLoadForm) = Server_Unit (UnitListForm) = Dw (UnitAddForm);
 -- * persons: PersonTable (PersonListForm) and the existing [Persons] of db/schema.sql; the add forms
 --   read the new person back from PERSONS / Person / person (p_id, p_name, p_mobile).
--- PersonListForm's "SELECT PersonTable.*,PersonTypeTable.BLNameFa FROM PersonTable" names
--- PersonTypeTable without joining it (given SQL, left as it is).
 
 -- Rows that use a product group: GroupListForm refuses to delete a group that PUSER names
 CREATE TABLE [PUSER] (
@@ -2949,3 +3086,27 @@ CREATE TABLE [AS_H06] (
 -- tpeople tests: the product list sorts by its saved sort (CustomSort.Get reads FormConfig by the
 -- form's title and has no row on a fresh database); the list's first column, ردیف (ID), ascending.
 INSERT INTO [FormConfig] ([ID], [FormName], [Level1Name], [Level1Asc], [Level2Name], [Level2Asc], [UseCustomShow]) VALUES (1, 'ProductListForm', 'ردیف', 1, '', 1, 0);
+
+-- The first sorts of the person list and the asset entries (CustomSort.Get by the form's title, used unchecked):
+-- the persons by their ID (PersonListForm orders by the column after the last dot of each level); the asset
+-- entries by their number alone (no level names, so GetAssetGroupSortQuery adds nothing).
+INSERT INTO [FormConfig] ([ID], [FormName], [Level1Name], [Level1Asc], [Level2Name], [Level2Asc], [UseCustomShow]) VALUES (2, 'لیست اشخاص', 'PersonTable.PersonId', 1, 'PersonTable.PersonId', 1, 0);
+INSERT INTO [FormConfig] ([ID], [FormName], [Level1Name], [Level1Asc], [Level2Name], [Level2Asc], [UseCustomShow]) VALUES (3, 'لیست ثبت‌ها', '', 1, '', 1, 0);
+
+-- part A: money and cheque lists
+-- (tables and views that the money and cheque lists read)
+
+-- part B1: taxation, payroll, insurance, loans
+-- (tables and views that the taxation, payroll, insurance and loan lists read)
+
+-- part B2: assets, products, requests, phone book
+-- (tables and views that the asset, product, request and phone book lists read)
+
+-- part C: invoice, stock, people and money reports
+-- (tables and views that these reports read)
+
+-- part D1: bank, dealing, loan, payroll, tax and manufacturing reports
+-- (tables and views that these reports read)
+
+-- part D2: asset reports, ledgers and chart
+-- (tables and views that these reports read)

@@ -26,7 +26,6 @@ namespace TalveBex.Tests
         {
             TestDatabase.UseFresh();
             ValdaLor.Code.Utils.OpenConnection();
-            AddUser("admin");
             AddUser("sara");
             SqlHelper.Connection.Close();
 

@@ -11,15 +11,8 @@ using Xunit;
 
 namespace TalveBex.Tests
 {
-    public class InvoiceTests : IDisposable
+    public class InvoiceTests
     {
-        readonly User savedUser = User.CurrentUser;
-
-        public void Dispose()
-        {
-            User.CurrentUser = savedUser;
-        }
-
         static T Field<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
@@ -63,16 +56,12 @@ namespace TalveBex.Tests
         /// <summary>
         /// A purchase-return invoice opened as the invoice list opens it, on a fresh database that
         /// holds two active persons (the form lists the persons as its goods: tea, code 11, at 100 less 10 a
-        /// unit and 10% tax; sugar, code 12, at 50), for a user who may add
+        /// unit and 10% tax; sugar, code 12, at 50), for user 1, who may add
         /// its rows.
         /// </summary>
         static BackAddForm NewPurchaseReturn()
         {
-            User.CurrentUser = new User();
-            User.CurrentUser.AccessList.Add(new UserAccess { FormTag = "UserAssistant", Value = (int)AccessRules.Add });
-            TestDatabase.UseFresh();
-            // Amounts in whole units, as the display settings save them (the unread default is 1000).
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo { FormatMoney = 0 };
+            TestDatabase.LogIn();
             SqlHelper.Connection.Open();
             foreach (string values in new[] { "1, 7, 'چای', '11', 100, 10, 10", "2, 8, 'شکر', '12', 50, 0, 0" })
             {

@@ -36,8 +36,7 @@ namespace TalveBex.Tests
         [Fact]
         public void LoanTypeSavedOpensAgainForEditing()
         {
-            TestDatabase.UseFresh();
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            TestDatabase.LogIn();
 
             Assert.Equal(DialogResult.OK, SaveLoan("Housing", "1200000", "12"));
 
@@ -56,8 +55,7 @@ namespace TalveBex.Tests
         [Fact]
         public void LoanTypeWithATakenNameIsRefused()
         {
-            TestDatabase.UseFresh();
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            TestDatabase.LogIn();
 
             Assert.Equal(DialogResult.OK, SaveLoan("Housing", "1200000", "12"));
             Assert.NotEqual(DialogResult.OK, SaveLoan("Housing", "500000", "5"));
@@ -84,8 +82,7 @@ namespace TalveBex.Tests
         /// </summary>
         static string[] ExportTejarat(string accountNo)
         {
-            TestDatabase.UseFresh();
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            TestDatabase.LogIn();
             Run("INSERT INTO PayOrder (PayID, CountPay, DatePay, RecSAccountCode, RecSAccountName, PaymentPeriodCode, PaymentType, CodePeriod) VALUES (?, ?, ?, ?, ?, ?, ?, ?)",
                 1, 1, new DateTime(2024, 3, 1), "12", "34", "P1", 4, "1");
             Run("INSERT INTO PayList (PayID, bankaccountname, BankAccountNo, TotalAmount) VALUES (?, ?, ?, ?)", 1, "علی", accountNo, 250000.0);
@@ -154,8 +151,7 @@ namespace TalveBex.Tests
         [Fact]
         public void InstalmentAddedForALoanIsPaidWithItsFine()
         {
-            TestDatabase.UseFresh();
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            TestDatabase.LogIn();
             AddLoan();
 
             using (var add = new LoanDetailAddForm(0))
@@ -184,8 +180,7 @@ namespace TalveBex.Tests
         [Fact]
         public void FineOfAnOverdueInstalmentIsRoundedDownToAThousand()
         {
-            TestDatabase.UseFresh();
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            TestDatabase.LogIn();
             AddLoan();
             Run("INSERT INTO LoanDetail (LDID, LPID, LoanDate, Debtor, MRate) VALUES (3, 7, '" + DateTime.Today.AddDays(-7).ToString("yyyy-MM-dd") + "', 1234567, 0.3)");
 
@@ -223,8 +218,7 @@ namespace TalveBex.Tests
         [Fact]
         public void LoadedFeesUpdateTheSameTitleAndAddTheRest()
         {
-            TestDatabase.UseFresh();
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            TestDatabase.LogIn();
             Run("insert into feeinfo values (1, 'Entry', 100, 1, 0, 1, 0)");
             string dir = Path.Combine(Path.GetTempPath(), "TalveBex-fee-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
@@ -254,8 +248,7 @@ namespace TalveBex.Tests
         [Fact]
         public void TaxListIsWrittenOneLineAPerson()
         {
-            TestDatabase.UseFresh();
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            TestDatabase.LogIn();
             Run("INSERT INTO TaxationInfo (ID, TID, EmpID, TaxPer, SumD, TaxMosamaneh, MoavaTax, PreTax) VALUES (1, 5, 12, 10, 5000, 0, 0, 500)");
             Run("INSERT INTO TaxationInfo (ID, TID, EmpID, TaxPer, SumD, TaxMosamaneh, MoavaTax, PreTax) VALUES (2, 6, 13, 10, 7000, 0, 0, 700)");
             string dir = Path.Combine(Path.GetTempPath(), "TalveBex-tax-" + Guid.NewGuid().ToString("N"));
@@ -304,8 +297,7 @@ namespace TalveBex.Tests
 
         static void Fresh()
         {
-            TestDatabase.UseFresh();
-            Utils.DisplayData = new DisplayInfo { FormatMoney = 0 };
+            TestDatabase.LogIn();
             // The edition that AppConstants.Initialize sets at the start.
             TalveBex.AppConstants.Software = ValdaLor.Classes.Constants.Softwares.AS;
         }
@@ -420,8 +412,6 @@ namespace TalveBex.Tests
             Fresh();
             Run("INSERT INTO PurchasersTypes (ID, Name) VALUES (1, 'Shop')");
             Run("INSERT INTO Purchasers (ID, Name, Type, Telephone, Mobile) VALUES (5, 'Hassan', 1, '', '')");
-            ValdaLor.Classes.User.CurrentUser = new ValdaLor.Classes.User();
-            ValdaLor.Classes.User.CurrentUser.AccessList.Add(new ValdaLor.Classes.UserAccess { FormTag = "FinancialListForm", Value = 15 });
 
             using (var list = new FinancialListForm(DocTypes.Harvest, 0, ""))
             {

@@ -11,7 +11,7 @@ namespace TalveBex.Tests
         [Fact]
         public void CardPaymentWithNoTerminalComesBackNotDone()
         {
-            Utils.DisplayData = new DisplayInfo();
+            TestDatabase.LogIn();
             // As the invoice forms do: a copy of the chosen terminal, a handler, then the amount.
             Pos pos = Pos.CreateCopy(new Pos { DeviceID = 5, ConType = 1, IP = "127.0.0.1" });
             string reply = null;

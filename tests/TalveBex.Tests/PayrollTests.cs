@@ -20,8 +20,7 @@ namespace TalveBex.Tests
         [Fact]
         public void TaxListShowsTheYearlyTaxItsAddFormSaved()
         {
-            TestDatabase.UseFresh();
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            TestDatabase.LogIn();
             int year = new PersianCalendar().GetYear(DateTime.Today);
 
             using (var add = new TaxAddForm(0))
@@ -45,8 +44,7 @@ namespace TalveBex.Tests
         [Fact]
         public void EditingAYearlyTaxChangesItsRowInsteadOfAddingOne()
         {
-            TestDatabase.UseFresh();
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            TestDatabase.LogIn();
             ValdaLor.Code.Utils.OpenConnection();
             var command = TalveBex.Common.SqlHelper.Connection.CreateCommand();
             command.CommandText = "INSERT INTO TaqsimList (TaqsimID, Tax, TaxYear) VALUES (4, 1000, 1400)";
@@ -74,28 +72,17 @@ namespace TalveBex.Tests
         [Fact]
         public void HolidayListKeepsAnAddedDateOnce()
         {
-            TestDatabase.UseFresh();
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
-            User saved = User.CurrentUser;
-            User.CurrentUser = new User();
-            User.CurrentUser.AccessList.Add(new UserAccess { FormTag = "HolidayListForm", Value = (int)AccessRules.Add });
-            try
+            TestDatabase.LogIn();
+            using (var list = new HolidayListForm())
             {
-                using (var list = new HolidayListForm())
-                {
-                    list.Show();
-                    Field<ValdaLor.ToolStripEasyDateTime>(list, "holidayDate").Value = new DateTime(2025, 3, 21);
-                    ToolStripButton add = Field<ToolStripButton>(list, "addButton");
-                    add.PerformClick();
-                    add.PerformClick();
+                list.Show();
+                Field<ValdaLor.ToolStripEasyDateTime>(list, "holidayDate").Value = new DateTime(2025, 3, 21);
+                ToolStripButton add = Field<ToolStripButton>(list, "addButton");
+                add.PerformClick();
+                add.PerformClick();
 
-                    ListViewItem row = Assert.Single(Field<ListView>(list, "listView").Items.Cast<ListViewItem>());
-                    Assert.Equal("1404/01/01", row.SubItems[0].Text);
-                }
-            }
-            finally
-            {
-                User.CurrentUser = saved;
+                ListViewItem row = Assert.Single(Field<ListView>(list, "listView").Items.Cast<ListViewItem>());
+                Assert.Equal("1404/01/01", row.SubItems[0].Text);
             }
         }
     }
@@ -141,8 +128,7 @@ namespace TalveBex.Tests
         /// </summary>
         static void OneStaffWithAttendance()
         {
-            TestDatabase.UseFresh();
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            TestDatabase.LogIn();
             var pc = new PersianCalendar();
             DateTime first = pc.ToDateTime(pc.GetYear(DateTime.Today), pc.GetMonth(DateTime.Today), 1, 0, 0, 0, 0);
             Execute("INSERT INTO tblStaffs (ID, FullName, StaffCode) VALUES (7, 'علی رضایی', '101')");
@@ -327,20 +313,6 @@ namespace TalveBex.Tests
         }
 
         /// <summary>
-        /// A fresh database and a user who holds every right on the given form tags.
-        /// </summary>
-        static User Fresh(params string[] tags)
-        {
-            TestDatabase.UseFresh();
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
-            User saved = User.CurrentUser;
-            User.CurrentUser = new User();
-            foreach (string tag in tags)
-                User.CurrentUser.AccessList.Add(new UserAccess { FormTag = tag, Value = 0xFFFF });
-            return saved;
-        }
-
-        /// <summary>
         /// One staff member (tblStaffs 7, personnel code 101) and workshop 1 (08:00-16:00), the daily list open on today.
         /// </summary>
         static TalveBex.Work.WorkDailyListForm DailyList()
@@ -362,238 +334,189 @@ namespace TalveBex.Tests
         [Fact]
         public void ScanningAPersonnelCodeRecordsTheEntryThenAfterAPauseTheExit()
         {
-            User saved = Fresh();
-            try
+            TestDatabase.LogIn();
+            using (var list = DailyList())
             {
-                using (var list = DailyList())
+                Scan(list, "101");
+                ListViewItem row = Assert.Single(Rows(list, "ListViewDaily"));
+                Assert.Equal("5", row.SubItems[0].Text);
+                Assert.NotEqual("", row.SubItems[4].Text);
+                Assert.Equal("", row.SubItems[5].Text);
+
+                // A second scan within five seconds is refused.
+                Scan(list, "101");
+                Assert.Equal(ValdaLor.Classes.Constants.OtherOperationsArePerforming, Field<ToolStripLabel>(list, "toolStripLabelInfo").Text);
+                Assert.Equal(DBNull.Value, Scalar("SELECT ExitingTime FROM tblWorkDaily"));
+
+                DateTime until = DateTime.Now.AddSeconds(5.5);
+                while (DateTime.Now < until)
                 {
-                    Scan(list, "101");
-                    ListViewItem row = Assert.Single(Rows(list, "ListViewDaily"));
-                    Assert.Equal("5", row.SubItems[0].Text);
-                    Assert.NotEqual("", row.SubItems[4].Text);
-                    Assert.Equal("", row.SubItems[5].Text);
-
-                    // A second scan within five seconds is refused.
-                    Scan(list, "101");
-                    Assert.Equal(ValdaLor.Classes.Constants.OtherOperationsArePerforming, Field<ToolStripLabel>(list, "toolStripLabelInfo").Text);
-                    Assert.Equal(DBNull.Value, Scalar("SELECT ExitingTime FROM tblWorkDaily"));
-
-                    DateTime until = DateTime.Now.AddSeconds(5.5);
-                    while (DateTime.Now < until)
-                    {
-                        Application.DoEvents();
-                        System.Threading.Thread.Sleep(50);
-                    }
-                    Scan(list, "101");
-                    Assert.Equal(ValdaLor.Classes.Constants.ExitStaffSuccessfully, Field<ToolStripLabel>(list, "toolStripLabelInfo").Text);
-                    Assert.NotEqual("", Assert.Single(Rows(list, "ListViewDaily")).SubItems[5].Text);
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(50);
                 }
-                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tblWorkDaily")));
+                Scan(list, "101");
+                Assert.Equal(ValdaLor.Classes.Constants.ExitStaffSuccessfully, Field<ToolStripLabel>(list, "toolStripLabelInfo").Text);
+                Assert.NotEqual("", Assert.Single(Rows(list, "ListViewDaily")).SubItems[5].Text);
             }
-            finally
-            {
-                User.CurrentUser = saved;
-            }
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tblWorkDaily")));
         }
 
         [Fact]
         public void LeaveRecordedFromTheDailyListIsShownOnThatDayAndCancellingTheDayDeletesIt()
         {
-            User saved = Fresh("WorkDailyListForm");
-            try
+            TestDatabase.LogIn();
+            using (var list = DailyList())
             {
-                using (var list = DailyList())
-                {
-                    Scan(list, "101");
-                    Assert.Single(Rows(list, "ListViewDaily")).Selected = true;
-                    using (WhenModal<TalveBex.Work.VacationWorkForm>(f => { Set(f, "mskTime", "02:00"); Click(f, "btnOK"); }))
-                        Click(list, "toolStripButtonVacation");
-                    Assert.Equal(120, Convert.ToInt32(Scalar("SELECT Vacation FROM tblWorkDaily")));
-                    // The list shows the minutes through DateTools.MinutesToTime, whose "00" and ":" are hidden strings.
-                    ListViewItem row = Assert.Single(Rows(list, "ListViewDaily"));
-                    Assert.Equal(ValdaLor.Classes.Zaman.GetTime(120), row.SubItems[8].Text);
+                Scan(list, "101");
+                Assert.Single(Rows(list, "ListViewDaily")).Selected = true;
+                using (WhenModal<TalveBex.Work.VacationWorkForm>(f => { Set(f, "mskTime", "02:00"); Click(f, "btnOK"); }))
+                    Click(list, "toolStripButtonVacation");
+                Assert.Equal(120, Convert.ToInt32(Scalar("SELECT Vacation FROM tblWorkDaily")));
+                // The list shows the minutes through DateTools.MinutesToTime, whose "00" and ":" are hidden strings.
+                ListViewItem row = Assert.Single(Rows(list, "ListViewDaily"));
+                Assert.Equal(ValdaLor.Classes.Zaman.GetTime(120), row.SubItems[8].Text);
 
-                    row.Selected = true;
-                    using (AnswerYes(list))
-                        Click(list, "toolStripButtonExitDelete");
-                    Assert.Equal("", Assert.Single(Rows(list, "ListViewDaily")).SubItems[4].Text);
-                }
-                Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tblWorkDaily")));
+                row.Selected = true;
+                using (AnswerYes(list))
+                    Click(list, "toolStripButtonExitDelete");
+                Assert.Equal("", Assert.Single(Rows(list, "ListViewDaily")).SubItems[4].Text);
             }
-            finally
-            {
-                User.CurrentUser = saved;
-            }
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tblWorkDaily")));
         }
 
         [Fact]
         public void InsuranceRatesAreSavedOnceAYearWithTheSharesOfTheBase()
         {
-            User saved = Fresh();
-            try
+            TestDatabase.LogIn();
+            string year = new PersianCalendar().GetYear(DateTime.Today).ToString();
+            using (var add = new TalveBex.Setting.InsuranceAddForm(0))
             {
-                string year = new PersianCalendar().GetYear(DateTime.Today).ToString();
-                using (var add = new TalveBex.Setting.InsuranceAddForm(0))
-                {
-                    add.Show();
-                    Set(add, "txtBasic", "1000000");
-                    Assert.Equal("230000", Field<Control>(add, "txtKarmozd").Text);
-                    Assert.Equal("70000", Field<Control>(add, "txtModiriat").Text);
-                    foreach (string name in new[] { "txtProfit", "txtSoud", "txtSanie", "txtManfaat", "txtHagh", "txtTotal" })
-                        Set(add, name, "1");
-                    Click(add, "btnSave");
-                    Assert.Equal(DialogResult.OK, add.DialogResult);
-                }
-                Assert.Equal(230000d, Convert.ToDouble(Scalar("SELECT Wage FROM Be_Insurance WHERE [Year]='" + year + "'")));
+                add.Show();
+                Set(add, "txtBasic", "1000000");
+                Assert.Equal("230000", Field<Control>(add, "txtKarmozd").Text);
+                Assert.Equal("70000", Field<Control>(add, "txtModiriat").Text);
+                foreach (string name in new[] { "txtProfit", "txtSoud", "txtSanie", "txtManfaat", "txtHagh", "txtTotal" })
+                    Set(add, name, "1");
+                Click(add, "btnSave");
+                Assert.Equal(DialogResult.OK, add.DialogResult);
+            }
+            Assert.Equal(230000d, Convert.ToDouble(Scalar("SELECT Wage FROM Be_Insurance WHERE [Year]='" + year + "'")));
 
-                using (var again = new TalveBex.Setting.InsuranceAddForm(0))
-                {
-                    again.Show();
-                    Set(again, "txtBasic", "2000000");
-                    foreach (string name in new[] { "txtProfit", "txtSoud", "txtSanie", "txtManfaat", "txtHagh", "txtTotal" })
-                        Set(again, name, "1");
-                    using (AnswerYes(again))
-                        Click(again, "btnSave");
-                    Assert.NotEqual(DialogResult.OK, again.DialogResult);
-                }
-                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Be_Insurance")));
-            }
-            finally
+            using (var again = new TalveBex.Setting.InsuranceAddForm(0))
             {
-                User.CurrentUser = saved;
+                again.Show();
+                Set(again, "txtBasic", "2000000");
+                foreach (string name in new[] { "txtProfit", "txtSoud", "txtSanie", "txtManfaat", "txtHagh", "txtTotal" })
+                    Set(again, name, "1");
+                using (AnswerYes(again))
+                    Click(again, "btnSave");
+                Assert.NotEqual(DialogResult.OK, again.DialogResult);
             }
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Be_Insurance")));
         }
 
         [Fact]
         public void MonthlyTaxListSavedInItsFormIsListedCopiedToAnotherMonthAndDeleted()
         {
-            User saved = Fresh("TaxationListForm");
-            try
+            TestDatabase.LogIn();
+            Execute("INSERT INTO sys_taxationmaster (em_id, em_type, em_name, em_number) VALUES (7, 'b', 'کارفرما', '10101234567')");
+            using (var add = new TalveBex.Taxation.TaxationAddForm(0, "Add"))
             {
-                Execute("INSERT INTO sys_taxationmaster (em_id, em_type, em_name, em_number) VALUES (7, 'b', 'کارفرما', '10101234567')");
-                using (var add = new TalveBex.Taxation.TaxationAddForm(0, "Add"))
-                {
-                    add.Show();
-                    Field<ComboBox>(add, "cbName").SelectedIndex = 0;
-                    Set(add, "txtCondation", "لیست آذر");
-                    Click(add, "button1");
-                    Assert.Equal(DialogResult.OK, add.DialogResult);
-                }
-                using (var again = new TalveBex.Taxation.TaxationAddForm(0, "Add"))
-                {
-                    // The same employer's list for the same month is refused.
-                    again.Show();
-                    Field<ComboBox>(again, "cbName").SelectedIndex = 0;
-                    Click(again, "button1");
-                    Assert.NotEqual(DialogResult.OK, again.DialogResult);
-                }
-
-                using (var list = new TalveBex.Taxation.TaxationListForm())
-                {
-                    list.Show();
-                    Field<ToolStripComboBox>(list, "cmbFilterYear").SelectedIndex = 0;
-                    Click(list, "tbbRefresh");
-                    ListViewItem row = Assert.Single(Rows(list, "lstList"));
-                    Assert.Equal("لیست آذر", row.SubItems[1].Text);
-
-                    row.Selected = true;
-                    // The copy opens with the list's month; saved under another month it is a second list.
-                    using (WhenModal<TalveBex.Taxation.TaxationAddForm>(f =>
-                    {
-                        ComboBox month = Field<ComboBox>(f, "cbM");
-                        month.SelectedIndex = (month.SelectedIndex + 1) % 12;
-                        Click(f, "button1");
-                    }))
-                        Click(list, "tbbCopy");
-                    Assert.Equal(2, Rows(list, "lstList").Length);
-                    Assert.All(Rows(list, "lstList"), r => Assert.Equal("لیست آذر", r.SubItems[1].Text));
-
-                    Rows(list, "lstList")[0].Selected = true;
-                    using (AnswerYes(list))
-                        Click(list, "tbbDelete");
-                    Assert.Single(Rows(list, "lstList"));
-                }
-                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Taxation")));
+                add.Show();
+                Field<ComboBox>(add, "cbName").SelectedIndex = 0;
+                Set(add, "txtCondation", "لیست آذر");
+                Click(add, "button1");
+                Assert.Equal(DialogResult.OK, add.DialogResult);
             }
-            finally
+            using (var again = new TalveBex.Taxation.TaxationAddForm(0, "Add"))
             {
-                User.CurrentUser = saved;
+                // The same employer's list for the same month is refused.
+                again.Show();
+                Field<ComboBox>(again, "cbName").SelectedIndex = 0;
+                Click(again, "button1");
+                Assert.NotEqual(DialogResult.OK, again.DialogResult);
             }
+
+            using (var list = new TalveBex.Taxation.TaxationListForm())
+            {
+                list.Show();
+                Field<ToolStripComboBox>(list, "cmbFilterYear").SelectedIndex = 0;
+                Click(list, "tbbRefresh");
+                ListViewItem row = Assert.Single(Rows(list, "lstList"));
+                Assert.Equal("لیست آذر", row.SubItems[1].Text);
+
+                row.Selected = true;
+                // The copy opens with the list's month; saved under another month it is a second list.
+                using (WhenModal<TalveBex.Taxation.TaxationAddForm>(f =>
+                {
+                    ComboBox month = Field<ComboBox>(f, "cbM");
+                    month.SelectedIndex = (month.SelectedIndex + 1) % 12;
+                    Click(f, "button1");
+                }))
+                    Click(list, "tbbCopy");
+                Assert.Equal(2, Rows(list, "lstList").Length);
+                Assert.All(Rows(list, "lstList"), r => Assert.Equal("لیست آذر", r.SubItems[1].Text));
+
+                Rows(list, "lstList")[0].Selected = true;
+                using (AnswerYes(list))
+                    Click(list, "tbbDelete");
+                Assert.Single(Rows(list, "lstList"));
+            }
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Taxation")));
         }
 
         [Fact]
         public void UnjustifiedAbsenceRecordedFromTheDailyListMarksThatDay()
         {
-            User saved = Fresh("WorkDailyListForm");
-            try
+            TestDatabase.LogIn();
+            using (var list = DailyList())
             {
-                using (var list = DailyList())
-                {
-                    Scan(list, "101");
-                    Assert.Single(Rows(list, "ListViewDaily")).Selected = true;
-                    using (WhenModal<TalveBex.Work.AbsenceWorkForm>(f => { Field<ComboBox>(f, "cbType").SelectedIndex = 0; Click(f, "btnOK"); }))
-                        Click(list, "toolStripButtonAbsence");
-                    Assert.Equal("غیبت", Assert.Single(Rows(list, "ListViewDaily")).SubItems[14].Text);
-                }
-                Assert.Equal(TalveBex.Work.EnumAbsenceState.Unjustified, Scalar("SELECT Description FROM tblWorkDaily"));
+                Scan(list, "101");
+                Assert.Single(Rows(list, "ListViewDaily")).Selected = true;
+                using (WhenModal<TalveBex.Work.AbsenceWorkForm>(f => { Field<ComboBox>(f, "cbType").SelectedIndex = 0; Click(f, "btnOK"); }))
+                    Click(list, "toolStripButtonAbsence");
+                Assert.Equal("غیبت", Assert.Single(Rows(list, "ListViewDaily")).SubItems[14].Text);
             }
-            finally
-            {
-                User.CurrentUser = saved;
-            }
+            Assert.Equal(TalveBex.Work.EnumAbsenceState.Unjustified, Scalar("SELECT Description FROM tblWorkDaily"));
         }
 
         [Fact]
         public void WeeklyHolidaysChosenFromTheHolidayListAreKeptForTheNextOpening()
         {
-            User saved = Fresh("HolidayListForm");
-            try
+            TestDatabase.LogIn();
+            using (var list = new TalveBex.Setting.HolidayListForm())
             {
-                using (var list = new TalveBex.Setting.HolidayListForm())
-                {
-                    list.Show();
-                    using (WhenModal<TalveBex.Setting.HolidayWeekForm>(f => { Field<CheckBox>(f, "checkBoxFriday").Checked = true; Click(f, "buttonOk"); }))
-                        Click(list, "weekButton");
-                }
-                Assert.Equal("0000010", Scalar("SELECT holidayweek FROM general_setting WHERE table_name='testcode'"));
-                using (var week = new TalveBex.Setting.HolidayWeekForm())
-                {
-                    week.Show();
-                    Assert.True(Field<CheckBox>(week, "checkBoxFriday").Checked);
-                    Assert.False(Field<CheckBox>(week, "checkBoxThursday").Checked);
-                }
+                list.Show();
+                using (WhenModal<TalveBex.Setting.HolidayWeekForm>(f => { Field<CheckBox>(f, "checkBoxFriday").Checked = true; Click(f, "buttonOk"); }))
+                    Click(list, "weekButton");
             }
-            finally
+            Assert.Equal("0000010", Scalar("SELECT holidayweek FROM general_setting WHERE table_name='testcode'"));
+            using (var week = new TalveBex.Setting.HolidayWeekForm())
             {
-                User.CurrentUser = saved;
+                week.Show();
+                Assert.True(Field<CheckBox>(week, "checkBoxFriday").Checked);
+                Assert.False(Field<CheckBox>(week, "checkBoxThursday").Checked);
             }
         }
 
         [Fact]
         public void SeveranceListShowsTheChosenYearsRowsAndDeletesTheSelected()
         {
-            User saved = Fresh("SanavatListForm");
-            try
+            TestDatabase.LogIn();
+            string year = new PersianCalendar().GetYear(DateTime.Today).ToString();
+            Execute("INSERT INTO tblWFSanavatList (Id, [Month], [Year], EmployeeCodePR, FullName, TotalLoad) VALUES (1, '1', ?, '101', 'علی رضایی', '5000000')", year);
+            Execute("INSERT INTO tblWFSanavatList (Id, [Month], [Year], EmployeeCodePR, FullName, TotalLoad) VALUES (2, '1', '1390', '102', 'رضا احمدی', '3000000')");
+            using (var list = new TalveBex.Setting.SanavatListForm())
             {
-                string year = new PersianCalendar().GetYear(DateTime.Today).ToString();
-                Execute("INSERT INTO tblWFSanavatList (Id, [Month], [Year], EmployeeCodePR, FullName, TotalLoad) VALUES (1, '1', ?, '101', 'علی رضایی', '5000000')", year);
-                Execute("INSERT INTO tblWFSanavatList (Id, [Month], [Year], EmployeeCodePR, FullName, TotalLoad) VALUES (2, '1', '1390', '102', 'رضا احمدی', '3000000')");
-                using (var list = new TalveBex.Setting.SanavatListForm())
-                {
-                    list.Show();
-                    ListViewItem row = Assert.Single(Rows(list, "listView"));
-                    Assert.Equal("علی رضایی", row.SubItems[1].Text);
-                    row.Selected = true;
-                    using (AnswerYes(list))
-                        Click(list, "deleteButton");
-                    Assert.Empty(Rows(list, "listView"));
-                    Field<ToolStripComboBox>(list, "yearComboBox").SelectedIndex = 0;
-                    Assert.Equal("102", Assert.Single(Rows(list, "listView")).SubItems[0].Text);
-                }
-            }
-            finally
-            {
-                User.CurrentUser = saved;
+                list.Show();
+                ListViewItem row = Assert.Single(Rows(list, "listView"));
+                Assert.Equal("علی رضایی", row.SubItems[1].Text);
+                row.Selected = true;
+                using (AnswerYes(list))
+                    Click(list, "deleteButton");
+                Assert.Empty(Rows(list, "listView"));
+                Field<ToolStripComboBox>(list, "yearComboBox").SelectedIndex = 0;
+                Assert.Equal("102", Assert.Single(Rows(list, "listView")).SubItems[0].Text);
             }
         }
     }

@@ -32,8 +32,7 @@ namespace TalveBex.Tests
         [Fact]
         public void ProductGroupAddedInItsFormShowsInTheGroupList()
         {
-            TestDatabase.UseFresh();
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            TestDatabase.LogIn();
 
             Assert.Equal(DialogResult.OK, AddGroup("ابزار"));
 
@@ -73,9 +72,8 @@ namespace TalveBex.Tests
 
         static void AddUsers()
         {
-            TestDatabase.UseFresh();
+            TestDatabase.LogIn();
             ValdaLor.Code.Utils.OpenConnection();
-            SqlHelper.ExecuteNonQuery("INSERT INTO users (username, password, firstname, lastname, usrdefault) VALUES ('admin', 'a', 'admin', '', 1)");
             SqlHelper.ExecuteNonQuery("INSERT INTO users (username, password, firstname, lastname, usrdefault) VALUES ('sara', 's', 'sara', '', 0)");
             SqlHelper.Connection.Close();
         }
@@ -88,7 +86,7 @@ namespace TalveBex.Tests
             Assert.Equal(DialogResult.OK, ChangePassword(2, "1234", "1234"));
 
             Assert.Equal("1234", User.Get(2).Password);
-            Assert.Equal("a", User.Get(1).Password);
+            Assert.Equal(TestDatabase.Password, User.Get(1).Password);
         }
 
         [Fact]
@@ -104,8 +102,7 @@ namespace TalveBex.Tests
         [Fact]
         public void UnitsShowInTheUnitListWithHiddenOnesGreyed()
         {
-            TestDatabase.UseFresh();
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            TestDatabase.LogIn();
             ValdaLor.Code.Utils.OpenConnection();
             SqlHelper.ExecuteNonQuery("INSERT INTO Server_Unit (UnitIndex, UnitName, HostName, IsShow) VALUES (1, 'مرکزی', 'srv1', 1)");
             SqlHelper.ExecuteNonQuery("INSERT INTO Server_Unit (UnitIndex, UnitName, HostName, IsShow) VALUES (2, 'شعبه', 'srv2', 0)");
@@ -175,7 +172,7 @@ namespace TalveBex.Tests
             Assert.Equal("علی رضایی نیا", SqlHelper.ExecuteScalar("SELECT PersonName FROM Persons WHERE PersonID = 1"));
             Assert.Equal("C-99", SqlHelper.ExecuteScalar("SELECT Badge FROM Persons WHERE PersonID = 1"));
             Assert.Equal(7, Convert.ToInt32(SqlHelper.ExecuteScalar("SELECT WokeState FROM Persons WHERE PersonID = 1")));
-            Assert.Equal(1, Convert.ToInt32(SqlHelper.ExecuteScalar("SELECT COUNT(*) FROM Persons")));
+            Assert.Equal(1, Convert.ToInt32(SqlHelper.ExecuteScalar("SELECT COUNT(*) FROM Persons WHERE PersonID > 0")));
             SqlHelper.Connection.Close();
         }
 
@@ -188,7 +185,7 @@ namespace TalveBex.Tests
                 Assert.NotEqual(DialogResult.OK, Save(add));
 
             ValdaLor.Code.Utils.OpenConnection();
-            Assert.Equal(0, Convert.ToInt32(SqlHelper.ExecuteScalar("SELECT COUNT(*) FROM Persons")));
+            Assert.Equal(0, Convert.ToInt32(SqlHelper.ExecuteScalar("SELECT COUNT(*) FROM Persons WHERE PersonID > 0")));
             SqlHelper.Connection.Close();
         }
     }
@@ -204,8 +201,7 @@ namespace TalveBex.Tests
         [Fact]
         public void ProductAddFormOpensWithTheGroupsAndSubGroupsSavedBefore()
         {
-            TestDatabase.UseFresh();
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            TestDatabase.LogIn();
             ValdaLor.Code.Utils.OpenConnection();
             SqlHelper.ExecuteNonQuery("INSERT INTO PGROUP (CODE, [DESC]) VALUES (1, 'ابزار')");
             SqlHelper.ExecuteNonQuery("INSERT INTO SubGroup (ID, Name, GroupID) VALUES (1, 'پیچ', 1)");
@@ -222,8 +218,7 @@ namespace TalveBex.Tests
         [Fact]
         public void ProductAddFormTakesTheDiscountFromThePercentAndCapsItAtThePrice()
         {
-            TestDatabase.UseFresh();
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            TestDatabase.LogIn();
             using (var add = new ProductAddForm(0, 0, "", "", false, ""))
             {
                 add.Show();
@@ -283,10 +278,8 @@ namespace TalveBex.Tests
         [Fact]
         public void UserDeletedFromTheUserListIsGoneButTheAdministratorStays()
         {
-            TestDatabase.UseFresh();
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            TestDatabase.LogIn();
             ValdaLor.Code.Utils.OpenConnection();
-            SqlHelper.ExecuteNonQuery("INSERT INTO users (username, password, firstname, lastname, usrdefault) VALUES ('admin', 'a', 'admin', '', 1)");
             SqlHelper.ExecuteNonQuery("INSERT INTO users (username, password, firstname, lastname, usrdefault) VALUES ('sara', 's', 'sara', '', 0)");
             SqlHelper.Connection.Close();
 
@@ -294,20 +287,20 @@ namespace TalveBex.Tests
             {
                 list.Show();
                 ListView rows = Field<ListView>(list, "QueryList");
-                Assert.Equal(new[] { "admin", "sara" }, Names(rows));
+                Assert.Equal(new[] { "Admin", "sara" }, Names(rows));
 
                 using (Answer("بله"))
                 {
                     rows.Items[1].Selected = true;
                     Field<ToolStripButton>(list, "eSbtnDelete").PerformClick();
-                    Assert.Equal(new[] { "admin" }, Names(rows));
+                    Assert.Equal(new[] { "Admin" }, Names(rows));
 
                     rows.Items[0].Selected = true;
                     Field<ToolStripButton>(list, "eSbtnDelete").PerformClick();
-                    Assert.Equal(new[] { "admin" }, Names(rows));
+                    Assert.Equal(new[] { "Admin" }, Names(rows));
                 }
             }
-            Assert.Equal("admin", User.GetList().Single().Name);
+            Assert.Equal("Admin", User.GetList().Single().Name);
         }
 
         [Fact]
@@ -343,8 +336,7 @@ namespace TalveBex.Tests
         [Fact]
         public void ProductListShowsTheProductsAndGreysInactiveOnes()
         {
-            TestDatabase.UseFresh();
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            TestDatabase.LogIn();
             ValdaLor.Code.Utils.OpenConnection();
             SqlHelper.ExecuteNonQuery("INSERT INTO Products (ID, ProductCode, Title, Unit, Price, Sell, PieceSell, CurrentPrice, InclusiveMaliat, MinimumExist, MaximumExist, TotalExist, CPPurchase, CPSells, CPRetPurchase, CPZero, SubCategoryID, Active) VALUES (2, 'P2', 'پیچ', 'عدد', 10, 9, 11, 10, 0, 0, 0, 5, 0, 0, 0, 0, 0, 0)");
             SqlHelper.ExecuteNonQuery("INSERT INTO Products (ID, ProductCode, Title, Unit, Price, Sell, PieceSell, CurrentPrice, InclusiveMaliat, MinimumExist, MaximumExist, TotalExist, CPPurchase, CPSells, CPRetPurchase, CPZero, SubCategoryID, Active) VALUES (1, 'P1', 'مهره', 'عدد', 20, 18, 22, 20, 0, 0, 0, 7, 0, 0, 0, 0, 0, 1)");
@@ -363,8 +355,7 @@ namespace TalveBex.Tests
         [Fact]
         public void SubGroupListShowsTheActiveSubGroupsOfTheChosenGroup()
         {
-            TestDatabase.UseFresh();
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            TestDatabase.LogIn();
             ValdaLor.Code.Utils.OpenConnection();
             SqlHelper.ExecuteNonQuery("INSERT INTO Store_SerCats (SerCatId, SerCatName, SerCatPCatId, SerCatActive, SerCatIsLeaf) VALUES (1, 'ابزار', 0, 1, 0)");
             SqlHelper.ExecuteNonQuery("INSERT INTO Store_SerCats (SerCatId, SerCatName, SerCatPCatId, SerCatActive, SerCatIsLeaf) VALUES (2, 'پیچ', 1, 1, 1)");

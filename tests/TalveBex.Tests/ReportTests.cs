@@ -58,8 +58,7 @@ namespace TalveBex.Tests
         [Fact]
         public void TheInvoiceChartReadsTheYearsInvoicesAndDrawsNothingWhenAGroupingHasFewerThanThreeValues()
         {
-            TestDatabase.UseFresh();
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            TestDatabase.LogIn();
             AddInvoice(1, DateTime.Today, 2, 1000);
             AddInvoice(2, DateTime.Today.AddMonths(-1), 1, 500);
 
@@ -82,8 +81,7 @@ namespace TalveBex.Tests
         [Fact]
         public void TheUserLogReportShowsNothingWhenNoColumnIsChosen()
         {
-            TestDatabase.UseFresh();
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            TestDatabase.LogIn();
             using (TalveBex.Report.UserLogReportForm form = new TalveBex.Report.UserLogReportForm())
             {
                 form.Show();

@@ -30,19 +30,6 @@ namespace TalveBex.Tests
         public void LoginAcceptsTheDefaultUsersPasswordAndRefusesAWrongOne()
         {
             TestDatabase.UseFresh();
-            DbCommand command = SqlHelper.Connection.CreateCommand();
-            command.CommandText = "INSERT INTO users (username, password, firstname, lastname, usrdefault) VALUES (?, ?, ?, ?, ?)";
-            foreach (object value in new object[] { "tester", "1234", "tester", "", 0 })
-            {
-                DbParameter parameter = command.CreateParameter();
-                parameter.Value = value;
-                command.Parameters.Add(parameter);
-            }
-            SqlHelper.Connection.Open();
-            command.ExecuteNonQuery();
-            SqlHelper.Connection.Close();
-            User user = User.GetList().Find(u => u.Name == "tester");
-            User.SetDefault(user.ID);
 
             using (LoginForm form = new LoginForm())
             {
@@ -57,18 +44,17 @@ namespace TalveBex.Tests
                 }
                 Assert.NotEqual(DialogResult.OK, form.DialogResult);
 
-                password.Text = "1234";
+                password.Text = TestDatabase.Password;
                 ok.PerformClick();
                 Assert.Equal(DialogResult.OK, form.DialogResult);
-                Assert.Equal(user.ID, User.CurrentUser.ID);
+                Assert.Equal(1, User.CurrentUser.ID);
             }
         }
 
         /// <summary>
-        /// Adds a user with password 1234, logs in as that user through LoginForm and reads the
-        /// settings as Program does after a login.
+        /// Adds a user with password 1234 and no access rows, and logs in as that user through LoginForm.
         /// </summary>
-        static User LogIn(string name)
+        static User LogInAs(string name)
         {
             DbCommand command = SqlHelper.Connection.CreateCommand();
             command.CommandText = "INSERT INTO users (username, password, firstname, lastname, usrdefault) VALUES (?, ?, ?, ?, ?)";
@@ -88,8 +74,6 @@ namespace TalveBex.Tests
                 ((TextBox)form.Controls.Find("txtPassword", true)[0]).Text = "1234";
                 ((Button)form.Controls.Find("btnOK", true)[0]).PerformClick();
             }
-            // Program reads the settings with Utils.InitValues, which stops on a fresh database (README); the defaults stand in.
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
             return User.CurrentUser;
         }
 
@@ -101,8 +85,7 @@ namespace TalveBex.Tests
         [Fact]
         public void MainFormOpensAListFromItsMenuAsATab()
         {
-            TestDatabase.UseFresh();
-            LogIn("admin");
+            TestDatabase.LogIn();
             using (MainForm main = new MainForm())
             {
                 main.Show();
@@ -115,9 +98,8 @@ namespace TalveBex.Tests
         [Fact]
         public void AMenuGateOpensItsFormOnlyForAUserWhoseAccessListHasItsTag()
         {
-            TestDatabase.UseFresh();
-            LogIn("admin");
-            User clerk = LogIn("clerk");
+            TestDatabase.LogIn();
+            User clerk = LogInAs("clerk");
             using (MainForm main = new MainForm())
             {
                 main.Show();

@@ -69,8 +69,7 @@ namespace TalveBex.Tests
             [Fact]
         public void ReminderAddFormSavesTheReminder()
         {
-            TestDatabase.UseFresh();
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            TestDatabase.LogIn();
 
             using (ReminderAddForm add = new ReminderAddForm(0))
             {
@@ -160,8 +159,7 @@ namespace TalveBex.Tests
         [Fact]
         public void AutoBackupFormStoresTheScheduleThatAutoBackupFollows()
         {
-            TestDatabase.UseFresh();
-            Utils.DisplayData = new DisplayInfo();
+            TestDatabase.LogIn();
             SqlHelper.Connection.Open();
             Execute("INSERT INTO [TB_DisplayInfo] ([Name], [Value]) VALUES (?, ?)", "Backup", "False#0#");
             SqlHelper.Connection.Close();
@@ -193,8 +191,7 @@ namespace TalveBex.Tests
         [Fact]
         public void AutoBackupFormRefusesAFolderThatDoesNotExist()
         {
-            TestDatabase.UseFresh();
-            Utils.DisplayData = new DisplayInfo();
+            TestDatabase.LogIn();
             List<string> messages = new List<string>();
 
             using (AutoBackupForm form = new AutoBackupForm())
@@ -309,7 +306,10 @@ namespace TalveBex.Tests
             return timer;
         }
 
-        static User LogIn(string name)
+        /// <summary>
+        /// Adds a user with password 1234 and no access rows, and logs in as that user through LoginForm.
+        /// </summary>
+        static User LogInAs(string name)
         {
             SqlHelper.Connection.Open();
             Execute("INSERT INTO users (username, password, firstname, lastname, usrdefault) VALUES (?, ?, ?, ?, ?)", name, "1234", name, "", 0);
@@ -321,17 +321,15 @@ namespace TalveBex.Tests
                 ((TextBox)form.Controls.Find("txtPassword", true)[0]).Text = "1234";
                 ((Button)form.Controls.Find("btnOK", true)[0]).PerformClick();
             }
-            Utils.DisplayData = new DisplayInfo();
             return User.CurrentUser;
         }
 
         [Fact]
         public void OnlyUserOneOpensTheResetOptimiseAndNewYearForms()
         {
-            TestDatabase.UseFresh();
             string[] handlers = { "mpDatabaseReset_Click", "mpDatabaseOptimise_Click", "mpNewYear_Click" };
             List<string> seen = new List<string>();
-            Assert.Equal(1, LogIn("admin").ID);
+            Assert.Equal(1, TestDatabase.LogIn().ID);
             using (MainForm main = new MainForm())
             {
                 main.Show();
@@ -343,7 +341,7 @@ namespace TalveBex.Tests
                 Assert.Equal(new[] { "DatabaseResetForm", "DatabaseOptimiseForm", "NewYearForm" }, seen);
 
                 seen.Clear();
-                LogIn("clerk");
+                LogInAs("clerk");
                 using (CloseModals(seen))
                 {
                     foreach (string handler in handlers)

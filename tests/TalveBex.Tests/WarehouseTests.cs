@@ -26,13 +26,12 @@ namespace TalveBex.Tests
         [Fact]
         public void StockListShowsTheLowerLimitSavedForTheWarehouse()
         {
-            TestDatabase.UseFresh();
+            TestDatabase.LogIn();
             ValdaLor.Code.Utils.OpenConnection();
             Execute("INSERT INTO FolderList (FolderID, FolderID1, Title) VALUES (1, 0, 'Main')");
             Execute("INSERT INTO Product (ProductID, ListID, Barcode, Title, Standard, UnitName, Place, Supper, CashPrice, BMAmount, OnWayAmount, ApplyAmount, FolderID2, FolderID3) VALUES (7, 70, '1001', 'Bolt', 'M8', 'pcs', 'A1', '', 5, 0, 0, 0, 0, 0)");
             Execute("INSERT INTO Detail (StorehouseID, ProductID, Amount, BMAmount) VALUES (1, 7, 3, 0)");
             SqlHelper.Connection.Close();
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
 
             using (var add = new StoreProductAddForm(70, 1001, 1, "Main", "Bolt", "M8", "pcs"))
             {
@@ -56,7 +55,7 @@ namespace TalveBex.Tests
         [Fact]
         public void StockSearchMatchesArabicAndPersianLetters()
         {
-            TestDatabase.UseFresh();
+            TestDatabase.LogIn();
             ValdaLor.Code.Utils.OpenConnection();
             Execute("INSERT INTO FolderList (FolderID, FolderID1, Title) VALUES (1, 0, 'Main')");
             Execute("INSERT INTO Product (ProductID, ListID, Barcode, Title, Standard, UnitName, Place, Supper, CashPrice, BMAmount, OnWayAmount, ApplyAmount, FolderID2, FolderID3) VALUES (7, 70, '1001', 'چای کیسه', '', '', '', '', 0, 0, 0, 0, 0, 0)");
@@ -64,7 +63,6 @@ namespace TalveBex.Tests
             Execute("INSERT INTO Detail (StorehouseID, ProductID, Amount, BMAmount) VALUES (1, 7, 3, 0)");
             Execute("INSERT INTO Detail (StorehouseID, ProductID, Amount, BMAmount) VALUES (1, 8, 3, 0)");
             SqlHelper.Connection.Close();
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
 
             using (var list = new StoreProductListForm())
             {
@@ -123,12 +121,6 @@ namespace TalveBex.Tests
             return value;
         }
 
-        static void Allow(string tag)
-        {
-            User.CurrentUser.AccessList.RemoveAll(a => a.FormTag == tag);
-            User.CurrentUser.AccessList.Add(new UserAccess { FormTag = tag, Value = 255 });
-        }
-
         /// <summary>
         /// While it runs, works each modal form that opens: a question box is answered with its
         /// button named answer ("btnYes", "btnNo"), a form of type T goes to fill once, and any
@@ -168,9 +160,7 @@ namespace TalveBex.Tests
         [Fact]
         public void WarehouseIsAddedRenamedAndDeletedInTheWarehouseList()
         {
-            TestDatabase.UseFresh();
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
-            Allow("StoreListForm");
+            TestDatabase.LogIn();
 
             using (var list = new TalveBex.Framework.StoreListForm())
             {
@@ -196,9 +186,7 @@ namespace TalveBex.Tests
         [Fact]
         public void GoodsInDocumentSavedFromTheListShowsThereAndIsDeleted()
         {
-            TestDatabase.UseFresh();
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
-            Allow("EnterDoc.Settings");
+            TestDatabase.LogIn();
             Execute("INSERT INTO FolderList (FolderID, FolderID1, Title) VALUES (1, 0, 'Main')");
             Execute("INSERT INTO tblProduct (ID, PRD_Name) VALUES (7, 'Bolt')");
 
@@ -233,9 +221,7 @@ namespace TalveBex.Tests
             [Fact]
         public void AssetExitSavedFromItsListShowsItsAmountAndIsDeleted()
         {
-            TestDatabase.UseFresh();
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
-            Allow("AssetExitListForm");
+            TestDatabase.LogIn();
             Execute("INSERT INTO Person (ID, Title) VALUES (3, 'Ali')");
 
             using (var list = new TalveBex.Assets.AssetExitListForm(0))
@@ -266,9 +252,7 @@ namespace TalveBex.Tests
         [Fact]
         public void AssetAllocationShowsWhatIsLeftAfterItsUnallocations()
         {
-            TestDatabase.UseFresh();
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
-            Allow("AssetAllocListForm");
+            TestDatabase.LogIn();
             // Quantities in whole numbers, as the display settings page saves it (the default 1000 rounds them away).
             ValdaLor.Code.Utils.DisplayData.FormatValue = 0;
 
@@ -294,8 +278,7 @@ namespace TalveBex.Tests
         public void TransferMovesTheAmountFromOneWarehousesStockToTheOther()
         {
             // The transfer list (TransitListForm) reads its rows through hidden SQL; the add form it opens saves on its own.
-            TestDatabase.UseFresh();
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            TestDatabase.LogIn();
             Execute("INSERT INTO FolderList (FolderID, FolderID1, Title) VALUES (1, 0, 'Main')");
             Execute("INSERT INTO FolderList (FolderID, FolderID1, Title) VALUES (2, 0, 'Shop')");
             Execute("INSERT INTO Product (ProductID, ListID, Title) VALUES (7, 70, 'Bolt')");
@@ -325,8 +308,7 @@ namespace TalveBex.Tests
         [Fact]
         public void SerialIsSavedOnTheChosenAssetEntryAndDeletedEntriesAreNotOffered()
         {
-            TestDatabase.UseFresh();
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
+            TestDatabase.LogIn();
             Execute("INSERT INTO AssetEntry (No, EntryNo, Serial, IsDelete) VALUES (1, 'E-1', '', 1)");
             Execute("INSERT INTO AssetEntry (No, EntryNo, Serial, IsDelete) VALUES (2, 'E-2', '', 0)");
 
@@ -346,9 +328,7 @@ namespace TalveBex.Tests
             [Fact]
         public void ReminderAddedFromItsListShowsThereIsMarkedDoneAndDeleted()
         {
-            TestDatabase.UseFresh();
-            ValdaLor.Code.Utils.DisplayData = new ValdaLor.Code.DisplayInfo();
-            Allow("ReminderListForm");
+            TestDatabase.LogIn();
 
             using (var list = new TalveBex.Tools.ReminderListForm())
             {

@@ -252,7 +252,7 @@ namespace TalveBex.Framework
             // The query is the same for every row; each visible column's header text is mapped
             // through QSubStr to a reader field name, so a header that names no selected field has
             // no value for this row.
-            OleDbDataReader dr = new OleDbCommand("SELECT PersonTable.*,PersonTypeTable.BLNameFa FROM PersonTable" + blsearch+ ss, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
+            OleDbDataReader dr = new OleDbCommand("SELECT PersonTable.*,PersonTypeTable.BLNameFa FROM PersonTable LEFT JOIN PersonTypeTable ON PersonTable.BLId=PersonTypeTable.BLId" + blsearch+ ss, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 // ci advances once for every column, so it always equals i. The string array lines

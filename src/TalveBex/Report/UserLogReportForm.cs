@@ -108,7 +108,7 @@ namespace TalveBex.Report
                 UserItem user = new UserItem
                 {
                     ID = (int)reader[("ID")],
-                    FullName = (reader[("Surname")]?.ToString() + " " + reader[("Name")]?.ToString()).Trim()
+                    FullName = reader[1].ToString().Trim()
                 };
                 this.users.Add(user);
                 this.userComboBox.Items.Add(user);

@@ -81,7 +81,7 @@ namespace ValdaLor.SettingsUC
         public void Init(MainSettingsForm parent)
         {
             char[] roundSeparator = new char[1] { '#' };
-            char[] lineSeparator = new char[1] { ' ' };
+            char[] lineSeparator = new char[] { ' ', '\n' };
             this.settingsForm = parent;
             this.displayInfo = this.settingsForm.Info;
             // Stored codes use 1 and 2 rather than 0 and 1. Any value other than 1 selects index
@@ -122,7 +122,8 @@ namespace ValdaLor.SettingsUC
                     cmbLineStyle.SelectedIndex = 3;
                     break;
             }
-            // Line is expected as "<style> <width> <colour>" split on single spaces. The width
+            // Line is expected as "<style> <width> <colour>", the words on lines of their own as
+            // DisplayInfo.Read joins them (or split on single spaces). The width
             // part may carry a "thin" prefix, which is stripped before parsing, and it maps to
             // index width - 1, so "thin2" gives index 1.
             cmbLineWidth.SelectedIndex = int.Parse(lineStyles[1].Replace("thin", "")) - 1;
