@@ -3101,6 +3101,103 @@ INSERT INTO [FormConfig] ([ID], [FormName], [Level1Name], [Level1Asc], [Level2Na
 
 -- part B2: assets, products, requests, phone book
 -- (tables and views that the asset, product, request and phone book lists read)
+-- The asset list (AssetListForm) reads V_Assets, the saved query over the assets that the list itself hides and
+-- shows again in Assets (Visible); the add form's SQL is hidden, so Assets holds the columns the list reads.
+CREATE TABLE [Assets] (
+  [AssetID] INTEGER PRIMARY KEY,
+  [Barcode] TEXT,
+  [CategoryName] TEXT,
+  [AssetName] TEXT,
+  [ReceiptCount] DOUBLE,
+  [StuffName] TEXT,
+  [StuffTypeName] TEXT,
+  [Price] DOUBLE,
+  [Price2] DOUBLE,
+  [Description] TEXT,
+  [Visible] BIT
+);
+CREATE VIEW [V_Assets] AS SELECT * FROM [Assets];
+-- The asset list's Excel import looks up and adds the goods' kinds (StuffTypes) and sub-categories (StuffCategory).
+CREATE TABLE [StuffTypes] (
+  [StuffTypeID] INTEGER PRIMARY KEY,
+  [Name] TEXT,
+  [Code] TEXT,
+  [StuffCategory] INTEGER
+);
+CREATE TABLE [StuffCategory] (
+  [CategoryID] INTEGER PRIMARY KEY,
+  [Name] TEXT,
+  [Code] TEXT,
+  [CategoryType] TEXT,
+  [ParentID] TEXT,
+  [StuffCategory] INTEGER,
+  [StuffTypeID] INTEGER,
+  [LogoPath] TEXT,
+  [Visible] BIT,
+  [UseID] INTEGER,
+  [HaveChild] BIT
+);
+-- The asset entries list (AssetEntryListForm) reads vwAssetEntryList, the saved query over the entries that it
+-- deletes, activates and stars in AssetEntry (the add form's SQL is hidden): AssetEntry gains the columns it reads.
+-- Kind 0 is the entries it lists; a number column of the Access table starts at 0.
+ALTER TABLE [AssetEntry] ADD COLUMN [Kind] INTEGER DEFAULT 0;
+ALTER TABLE [AssetEntry] ADD COLUMN [EntryCode] TEXT;
+ALTER TABLE [AssetEntry] ADD COLUMN [EntryDate] DATETIME;
+ALTER TABLE [AssetEntry] ADD COLUMN [InsertDate] DATETIME;
+ALTER TABLE [AssetEntry] ADD COLUMN [AssetCode] TEXT;
+ALTER TABLE [AssetEntry] ADD COLUMN [ArticleCode] TEXT;
+ALTER TABLE [AssetEntry] ADD COLUMN [AssetTitle1] TEXT;
+ALTER TABLE [AssetEntry] ADD COLUMN [AssetTitle2] TEXT;
+ALTER TABLE [AssetEntry] ADD COLUMN [Quantity] DOUBLE;
+ALTER TABLE [AssetEntry] ADD COLUMN [Price] DOUBLE;
+ALTER TABLE [AssetEntry] ADD COLUMN [TaxValue] DOUBLE;
+ALTER TABLE [AssetEntry] ADD COLUMN [RevaluationValue] DOUBLE;
+ALTER TABLE [AssetEntry] ADD COLUMN [Explanation] TEXT;
+ALTER TABLE [AssetEntry] ADD COLUMN [PersonelCode] TEXT;
+ALTER TABLE [AssetEntry] ADD COLUMN [PersonelName] TEXT;
+ALTER TABLE [AssetEntry] ADD COLUMN [Description] TEXT;
+ALTER TABLE [AssetEntry] ADD COLUMN [To_TaxValue] DOUBLE;
+ALTER TABLE [AssetEntry] ADD COLUMN [AllocationCount] DOUBLE;
+ALTER TABLE [AssetEntry] ADD COLUMN [TaxCost] DOUBLE;
+ALTER TABLE [AssetEntry] ADD COLUMN [NoTaxCost] DOUBLE;
+ALTER TABLE [AssetEntry] ADD COLUMN [CareDate] DATETIME;
+CREATE VIEW [vwAssetEntryList] AS SELECT * FROM [AssetEntry];
+-- The goods request (RequestAddForm) offers the warehouses as stores (storeid, storename): the warehouses that
+-- StoreListForm keeps in FolderList (FolderID1 = 0). SellAddForm names its goods Stores too; nothing writes that
+-- table, and its load (after Pos.GetList, hidden SQL) is not reached.
+DROP TABLE [Stores];
+CREATE VIEW [Stores] AS SELECT [FolderID] AS [StoreID], [Title] AS [StoreName] FROM [FolderList] WHERE [FolderID1] = 0;
+-- SubAddForm offers the product groups that GroupAddForm keeps in PGROUP as Group2 (none is a support group).
+CREATE VIEW [Group2] AS SELECT [CODE] AS [ID], [DESC] AS [Name], 0 AS [Support] FROM [PGROUP];
+-- The product list's serial form (CreateSerialForm) lists the major categories and the terminals' categories;
+-- nothing in the program writes them.
+CREATE TABLE [tblMajorCategory] (
+  [category_id] INTEGER PRIMARY KEY,
+  [category_name] TEXT
+);
+CREATE TABLE [tblCategory] (
+  [id] INTEGER PRIMARY KEY,
+  [category_id] INTEGER,
+  [category_name] TEXT,
+  [major_id] INTEGER,
+  [status] TEXT,
+  [cancel] INTEGER
+);
+-- The phone book's report (TellReportForm) lists the chat rooms and their messages; nothing in the program writes them.
+CREATE TABLE [Chat_Rooms] (
+  [RoomID] INTEGER PRIMARY KEY,
+  [RoomName] TEXT,
+  [Inactive] BIT
+);
+CREATE TABLE [Chat_Messages] (
+  [MessageID] INTEGER PRIMARY KEY,
+  [RoomID] INTEGER,
+  [SenderUserID] INTEGER,
+  [SenderUserName] TEXT,
+  [ReceiverUserName] TEXT,
+  [Message] TEXT,
+  [MessageTime] DATETIME
+);
 
 -- part C: invoice, stock, people and money reports
 -- (tables and views that these reports read)

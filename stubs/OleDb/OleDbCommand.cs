@@ -19,7 +19,15 @@ namespace System.Data.OleDb
             this.connection = connection;
         }
 
-        public override string CommandText { get; set; } = "";
+        string commandText = "";
+
+        /// <summary>As OleDbCommand, a CommandText set to null reads as "".</summary>
+        public override string CommandText
+        {
+            get { return commandText; }
+            set { commandText = value ?? ""; }
+        }
+
         public override int CommandTimeout { get; set; } = 30;
         public override CommandType CommandType { get; set; } = CommandType.Text;
         public override bool DesignTimeVisible { get; set; }

@@ -1,0 +1,179 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using TalveBex.Common;
+using Xunit;
+
+namespace TalveBex.Tests
+{
+    /// <summary>
+    /// Assets, products, goods requests and the phone book's report (part B2).
+    /// </summary>
+    public class B2Tests
+    {
+        static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        static void Invoke(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        /// <summary>Runs sql with its ? values on a fresh connection, as the program's own writes do.</summary>
+        static void Execute(string sql, params object[] values)
+        {
+            ValdaLor.Code.Utils.OpenConnection();
+            var command = SqlHelper.Connection.CreateCommand();
+            command.CommandText = sql;
+            foreach (object value in values)
+            {
+                var parameter = command.CreateParameter();
+                parameter.Value = value;
+                command.Parameters.Add(parameter);
+            }
+            command.ExecuteNonQuery();
+            SqlHelper.Connection.Close();
+        }
+
+        static object Scalar(string sql)
+        {
+            ValdaLor.Code.Utils.OpenConnection();
+            object value = SqlHelper.ExecuteScalar(sql);
+            SqlHelper.Connection.Close();
+            return value;
+        }
+
+        [Fact]
+        public void AssetListShowsTheAssetsAndTotalsTheVisibleOnesOnly()
+        {
+            TestDatabase.LogIn();
+            Execute("INSERT INTO Assets (AssetID, Barcode, CategoryName, AssetName, ReceiptCount, StuffName, StuffTypeName, Price, Price2, Description, Visible) VALUES (1, '100', 'میز', 'A-1', 3, 'میز اداری', 'چوب', 10, 12, '', True)");
+            Execute("INSERT INTO Assets (AssetID, Barcode, CategoryName, AssetName, ReceiptCount, StuffName, StuffTypeName, Price, Price2, Description, Visible) VALUES (2, '200', 'صندلی', 'A-2', 5, 'صندلی', 'فلز', 4, 5, '', False)");
+
+            using (var list = new TalveBex.Assets.AssetListForm())
+            {
+                list.Show();
+                ListViewItem[] rows = Field<ListView>(list, "listView").Items.Cast<ListViewItem>().ToArray();
+                Assert.Equal(new object[] { 2, 1 }, rows.Select(r => r.Tag).ToArray());
+                Assert.Equal("میز اداری", rows[1].SubItems[5].Text);
+                Assert.Equal(Color.Silver, rows[0].BackColor);
+                Assert.Equal(ValdaLor.Code.Utils.ToNumberStringList(3, true) + " " + ValdaLor.Controls.CurrencyLabel.Currency, Field<ToolStripStatusLabel>(list, "totalLabel").Text);
+
+                // The inactive button shows a hidden asset again.
+                rows[0].Selected = true;
+                Invoke(list, "inactiveButton_Click");
+            }
+            Assert.Equal(true, Scalar("SELECT Visible FROM Assets WHERE AssetID = 2"));
+        }
+
+        static void AddEntry(int no, int kind, bool deleted)
+        {
+            Execute("INSERT INTO AssetEntry (No, EntryNo, Serial, IsDelete, IsActive, Favorite, Kind, EntryCode, EntryDate, InsertDate, AssetCode, ArticleCode, AssetTitle1, AssetTitle2, Quantity, Price, TaxValue, RevaluationValue, Explanation, PersonelCode, PersonelName, Description, To_TaxValue, AllocationCount, TaxCost, NoTaxCost, CareDate) " +
+                    "VALUES (?, ?, '', ?, True, False, ?, '', ?, ?, 'K-7', '', 'رایانه', '', 2, 50, 100, 0, '', '', '', 'عدد', 0, 0, 0, 0, ?)",
+                    no, "E-" + no, deleted, kind, DateTime.Today, DateTime.Today, new DateTime(1900, 1, 1));
+        }
+
+        [Fact]
+        public void AssetEntriesListShowsTheLiveEntriesAndDeactivatesOne()
+        {
+            TestDatabase.LogIn();
+            AddEntry(1, 0, false);
+            AddEntry(2, 0, true);
+            AddEntry(3, 1, false);
+
+            using (var list = new TalveBex.Assets.AssetEntryListForm())
+            {
+                list.Show();
+                ListView view = Field<ListView>(list, "lvEntryList");
+                ListViewItem row = Assert.Single(view.Items.Cast<ListViewItem>());
+                Assert.Equal(1, row.Tag);
+                Assert.Equal("E-1", row.SubItems[2].Text);
+                Assert.Equal("رایانه", row.SubItems[6].Text);
+
+                row.Selected = true;
+                Invoke(list, "tsbEntryEdit_Click");
+                Assert.Equal(Color.Silver, row.BackColor);
+            }
+            Assert.Equal(false, Scalar("SELECT IsActive FROM AssetEntry WHERE No = 1"));
+        }
+
+        [Fact]
+        public void GoodsRequestOffersTheWarehousesOfTheWarehouseList()
+        {
+            TestDatabase.LogIn();
+            Execute("INSERT INTO FolderList (FolderID, FolderID1, Title) VALUES (1, 0, 'انبار اصلی')");
+            Execute("INSERT INTO FolderList (FolderID, FolderID1, Title) VALUES (2, 1, 'قفسه')");
+
+            using (var add = new TalveBex.Storehouse.RequestAddForm(0, 0, ""))
+            {
+                ComboBox stores = Field<ComboBox>(add, "cb_products");
+                Assert.Equal(new object[] { "انبار اصلی" }, stores.Items.Cast<object>().ToArray());
+                Assert.Equal(0, stores.SelectedIndex);
+            }
+        }
+
+        [Fact]
+        public void SubGroupFormOffersTheProductGroupsWithTheChosenOneSelected()
+        {
+            TestDatabase.LogIn();
+            // The form looks up the group list's access tag in the table of forms that the start sets.
+            AppConstants.Initialize();
+            Execute("INSERT INTO PGROUP (CODE, [DESC]) VALUES (1, 'ابزار')");
+            Execute("INSERT INTO PGROUP (CODE, [DESC]) VALUES (2, 'رنگ')");
+
+            using (var add = new TalveBex.Products.SubAddForm(0, 2, "رنگ"))
+            {
+                add.Show();
+                ComboBox groups = Field<ComboBox>(add, "cm_group");
+                Assert.Equal(new[] { "ابزار", "رنگ" }, groups.Items.Cast<object>().Select(g => g.ToString()).ToArray());
+                Assert.Equal(1, groups.SelectedIndex);
+            }
+        }
+
+        [Fact]
+        public void SerialFormListsTheCategoriesOfTheChosenMajorOnly()
+        {
+            TestDatabase.LogIn();
+            Execute("INSERT INTO tblMajorCategory (category_id, category_name) VALUES (1, 'A')");
+            Execute("INSERT INTO tblMajorCategory (category_id, category_name) VALUES (2, 'B')");
+            Execute("INSERT INTO tblCategory (id, category_id, category_name, major_id, status, cancel) VALUES (1, 10, '', 1, 'y', 0)");
+            Execute("INSERT INTO tblCategory (id, category_id, category_name, major_id, status, cancel) VALUES (2, 20, '', 2, 'y', 0)");
+
+            using (var form = new TalveBex.Products.CreateSerialForm())
+            {
+                form.Show();
+                ComboBox majors = Field<ComboBox>(form, "cmbMajor");
+                ComboBox categories = Field<ComboBox>(form, "cmbCategory");
+                // The first entry of each is "all"; with it every category of every major is offered.
+                Assert.Equal(3, majors.Items.Count);
+                Assert.Single(categories.Items);
+
+                majors.SelectedIndex = 2;
+                Assert.Equal(2, categories.Items.Count);
+                Assert.Equal(20, categories.Items[1].GetType().GetField("category_id").GetValue(categories.Items[1]));
+            }
+        }
+
+        [Fact]
+        public void MessageReportListsTheMessagesOfTheActiveRooms()
+        {
+            TestDatabase.LogIn();
+            Execute("INSERT INTO Chat_Rooms (RoomID, RoomName, Inactive) VALUES (1, 'فروش', False)");
+            Execute("INSERT INTO Chat_Rooms (RoomID, RoomName, Inactive) VALUES (2, 'بایگانی', True)");
+            Execute("INSERT INTO Chat_Messages (MessageID, RoomID, SenderUserID, SenderUserName, ReceiverUserName, Message, MessageTime) VALUES (1, 1, 1, 'Admin', 'علی', 'سلام', ?)", DateTime.Today);
+
+            using (var report = new TalveBex.Report.TellReportForm())
+            {
+                report.Show();
+                Assert.Equal(new object[] { "فروش" }, Field<ValdaLor.Controls.EasyCompletionToolStripComboBox>(report, "cmbRoom").Items.Cast<object>().ToArray());
+                string[] row = Assert.Single(Field<List<string[]>>(report, "RD"));
+                Assert.Equal(new[] { "1", "1", "Admin", "علی", "سلام" }, row.Take(5).ToArray());
+            }
+        }
+    }
+}
