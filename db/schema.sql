@@ -3098,6 +3098,90 @@ INSERT INTO [FormConfig] ([ID], [FormName], [Level1Name], [Level1Asc], [Level2Na
 
 -- part B1: taxation, payroll, insurance, loans
 -- (tables and views that the taxation, payroll, insurance and loan lists read)
+-- TaxationDetailListForm lists the tax details with their month, year and amounts and reads its templates' group,
+-- percentage and table type; TaxationDetailAddForm writes them with hidden SQL, so nothing fills them.
+ALTER TABLE [TAXATION_DETAIL_LST] ADD COLUMN [MONTH] INTEGER;
+ALTER TABLE [TAXATION_DETAIL_LST] ADD COLUMN [YEAR] INTEGER;
+ALTER TABLE [TAXATION_DETAIL_LST] ADD COLUMN [TAXT_TMPLT_ID] INTEGER;
+ALTER TABLE [TAXATION_DETAIL_LST] ADD COLUMN [WAGE_TO_INSURE] DOUBLE;
+ALTER TABLE [TAXATION_DETAIL_LST] ADD COLUMN [INSURANCE] DOUBLE;
+ALTER TABLE [TAXATION_DETAIL_LST] ADD COLUMN [TO_FIN_PLAN_FUND] DOUBLE;
+ALTER TABLE [TAXATION_DETAIL_LST] ADD COLUMN [TO_TXATN_FUND] DOUBLE;
+ALTER TABLE [TAXATION_DETAIL_LST] ADD COLUMN [NET_INSURANCE] DOUBLE;
+ALTER TABLE [TAXATION_DETAIL_LST] ADD COLUMN [NET_FOLOW] DOUBLE;
+ALTER TABLE [TAXATION_DETAIL_LST] ADD COLUMN [TAXABLE_INCOME] DOUBLE;
+ALTER TABLE [TAXTMPLT_LST] ADD COLUMN [GRUP_TAXT_ID] INTEGER;
+ALTER TABLE [TAXTMPLT_LST] ADD COLUMN [ENHSNS_PERCNTG] INTEGER;
+ALTER TABLE [TAXTMPLT_LST] ADD COLUMN [EXTRA_TABLE_TYPE] INTEGER;
+-- PaymentListForm offers the clients (TblClients) that its list joins as Clients: one table.
+CREATE VIEW [TblClients] AS SELECT [Id], [Title] FROM [Clients];
+-- PaymentListForm lists the tax payments from Payment, the table that PayAddForm writes as payment with its own
+-- columns and a column-less insert; PaymentAddForm writes the tax payments with hidden SQL, so the columns that the
+-- list names hold nothing (computed columns, so that PayAddForm's insert keeps its count).
+ALTER TABLE [payment] ADD COLUMN [Id] INTEGER GENERATED ALWAYS AS (NULL) VIRTUAL;
+ALTER TABLE [payment] ADD COLUMN [PaymentDate] DATETIME GENERATED ALWAYS AS (NULL) VIRTUAL;
+ALTER TABLE [payment] ADD COLUMN [RefId] TEXT GENERATED ALWAYS AS (NULL) VIRTUAL;
+ALTER TABLE [payment] ADD COLUMN [PaymentType] INTEGER GENERATED ALWAYS AS (NULL) VIRTUAL;
+ALTER TABLE [payment] ADD COLUMN [Amount] DOUBLE GENERATED ALWAYS AS (NULL) VIRTUAL;
+ALTER TABLE [payment] ADD COLUMN [Description] TEXT GENERATED ALWAYS AS (NULL) VIRTUAL;
+ALTER TABLE [payment] ADD COLUMN [ClientId] INTEGER GENERATED ALWAYS AS (NULL) VIRTUAL;
+-- LoanDetailListForm offers the loan persons of a job type (when persons are separated) with their mobile, and the
+-- loan types other than 0; LoanPersonAddForm writes the loan persons and types with hidden SQL.
+ALTER TABLE [Person] ADD COLUMN [JobTypeID] INTEGER;
+ALTER TABLE [Person] ADD COLUMN [MobileNo] TEXT;
+ALTER TABLE [LoanType] ADD COLUMN [LoanTypeID] INTEGER;
+-- WageAddGroupForm (the wage list's group entry) offers the staff types, the staff and the counter-accounts and
+-- writes one Doc row a staff member; nothing else writes these. The counter-accounts' first row is the 0 entry
+-- that the form keeps out of its list and reads first.
+CREATE TABLE [EmpTypes] (
+  [EmpTypeNo] INTEGER PRIMARY KEY,
+  [EmpTypeName] TEXT
+);
+CREATE TABLE [EmpInfo] (
+  [EmpNo] INTEGER PRIMARY KEY,
+  [EmpFirstname] TEXT,
+  [EmpMobile] TEXT,
+  [EmpPhone] TEXT,
+  [EmpType] INTEGER
+);
+CREATE TABLE [Buyers] (
+  [BuyersNo] INTEGER PRIMARY KEY,
+  [BuyersName] TEXT,
+  [BuyersMobile] TEXT,
+  [BuyersPhone] TEXT
+);
+INSERT INTO [Buyers] ([BuyersNo], [BuyersName]) VALUES (0, '');
+CREATE TABLE [Doc] (
+  [SanadNumber] INTEGER,
+  [SanadDate] DATETIME,
+  [DebtorNo] INTEGER,
+  [CreditNo] INTEGER,
+  [Price] DOUBLE,
+  [Details] TEXT,
+  [DocType] INTEGER,
+  [DocTypeNo] INTEGER,
+  [UserNo] INTEGER,
+  [SanadInfo] TEXT
+);
+-- SalaryAddGroupForm reads two salary settings rows: the attendance work mode, then the service-year mode, each
+-- with the form's own default (no day counted); it offers the posts of the post groups and the day amounts.
+ALTER TABLE [salary_setting] ADD COLUMN [workmode] TEXT;
+INSERT INTO [salary_setting] ([id], [workmode]) VALUES (1, '0000000');
+INSERT INTO [salary_setting] ([id], [workmode]) VALUES (2, '0000000');
+ALTER TABLE [posit_group] ADD COLUMN [title] TEXT;
+ALTER TABLE [posit_tbl] ADD COLUMN [title] TEXT;
+ALTER TABLE [posit_tbl] ADD COLUMN [groupID] INTEGER;
+ALTER TABLE [DayAmount] ADD COLUMN [DayName] TEXT;
+ALTER TABLE [DayAmount] ADD COLUMN [StartMinute] INTEGER;
+ALTER TABLE [DayAmount] ADD COLUMN [EndMinute] INTEGER;
+-- BimehDetailGroupForm reads two GeneralInfo rows: the insurance provider flags, then the status, each with the
+-- form's own default; it offers the insured of BimehGonitSharh with their income and status.
+ALTER TABLE [BimehGonitSharh] ADD COLUMN [ID] INTEGER;
+ALTER TABLE [BimehGonitSharh] ADD COLUMN [Daramad] TEXT;
+ALTER TABLE [BimehGonitSharh] ADD COLUMN [VasiatName] TEXT;
+ALTER TABLE [BimehGonitSharh] ADD COLUMN [BimeType] INTEGER;
+INSERT INTO [GeneralInfo] ([Taminkonande], [Vaziat]) VALUES ('011100', '11');
+INSERT INTO [GeneralInfo] ([Taminkonande], [Vaziat]) VALUES ('011100', '11');
 
 -- part B2: assets, products, requests, phone book
 -- (tables and views that the asset, product, request and phone book lists read)

@@ -77,7 +77,7 @@ namespace TalveBex.Loan
             ls.Text = " - ";
             ls.Id = 0;
             this.personComboBox.Items.Add(ls);
-            OleDbDataReader r = new OleDbCommand("SELECT LoanPerson.[PersonID], [FirstName]+' '+[LastName] AS Name" +
+            OleDbDataReader r = new OleDbCommand("SELECT LoanPerson.[PersonID], [FirstName]+' '+[LastName] AS Name, MobileNo" +
                 " FROM LoanPerson INNER JOIN Person ON LoanPerson.PersonID=Person.PersonID WHERE LoanTypeID<>0" + s + " ORDER BY [Name]", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (r.Read())
             {

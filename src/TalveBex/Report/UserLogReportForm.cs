@@ -176,7 +176,7 @@ namespace TalveBex.Report
             // Each level gets " DESC" only when its order is descending. For first = date
             // ascending and second = description descending, this appends the date field, ", ",
             // then "[Desc] DESC".
-            string clause = " WHERE ";
+            string clause = " ORDER BY ";
             clause += this.GetFieldName(this.firstSortComboBox.Text);
             if (!this.Asc1)
             {
@@ -263,9 +263,9 @@ namespace TalveBex.Report
                 string[] values = new string[]
                 {
                     row.ToString(),
-                    DateTools.ToDateTimeText(log.DateAndTime),
                     log.Name,
                     log.UserFullName,
+                    DateTools.ToDateTimeText(log.DateAndTime),
                     log.Desc
                 };
                 int column = 0;
@@ -356,9 +356,9 @@ namespace TalveBex.Report
             List<ValdaLor.Classes.Log> logs = new List<ValdaLor.Classes.Log>();
             Utils.OpenConnection();
             OleDbDataReader reader = Utils.GetDateCmd(
-                QueryTools.GetSelect() + "Name, [Surname] & SPACE(1) & [Name] AS UserFullName, People.UserName, [Type], DateAndTime, [Desc], CheckList.ID AS Code FROM CheckList INNER JOIN People ON CheckList.UserID = People.ID" +
-                    (!userId.HasValue ? "" : string.Format(" WHERE [Type] = {0}", userId)) +
-                "(DateAndTime BETWEEN @DataAndTime, @DataAndTime)" +
+                QueryTools.GetSelect() + "Name, [Surname] & SPACE(1) & [Name] AS UserFullName, People.UserName, [Type], DateAndTime, [Desc], CheckList.ID AS Code FROM CheckList INNER JOIN People ON CheckList.UserID = People.ID WHERE 1=1" +
+                    (!userId.HasValue ? "" : string.Format(" AND CheckList.UserID = {0}", userId)) +
+                " $W" +
                 this.GetOrderClause(),
                 "DateAndTime",
                 fromDate,
@@ -385,7 +385,7 @@ namespace TalveBex.Report
                 Desc = reader[("Desc")].ToString(),
                 UserID = (int)reader[("Code")],
                 UserName = reader[("UserName")].ToString(),
-                UserFullName = (reader[("UserFullName")]?.ToString() + " " + reader[("UserFullName")]?.ToString()).Trim()
+                UserFullName = reader[("UserFullName")].ToString().Trim()
             };
         }
 
@@ -550,7 +550,7 @@ namespace TalveBex.Report
                 }
                 else
                 {
-                    field = "CLDate";
+                    field = "DateAndTime";
                 }
             }
             else
