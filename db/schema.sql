@@ -3107,6 +3107,455 @@ INSERT INTO [FormConfig] ([ID], [FormName], [Level1Name], [Level1Asc], [Level2Na
 
 -- part D1: bank, dealing, loan, payroll, tax and manufacturing reports
 -- (tables and views that these reports read)
+-- Work report (WorkReportForm): the car parks, their work timings and the work rows of another program's
+-- attendance; nothing in the program writes them, so the report opens empty.
+CREATE TABLE [tblCarPark] (
+  [CarParkDSCode] INTEGER PRIMARY KEY,
+  [Fname] TEXT
+);
+CREATE TABLE [tblCarParkTiming] (
+  [CarParkTimingDSCode] INTEGER PRIMARY KEY,
+  [CarParkDSCode] INTEGER,
+  [Value] TEXT,
+  [Mobile] TEXT,
+  [WYF] INTEGER,
+  [WOJ] INTEGER,
+  [WRF] INTEGER,
+  [WF] INTEGER
+);
+CREATE TABLE [V_CarParkWork] (
+  [Date] DATETIME,
+  [FDate] DATETIME,
+  [CarParkDSCode] INTEGER,
+  [CarParkTimingDSCode] INTEGER,
+  [PersonelNumber] TEXT,
+  [TBL_KARKARD_SHOW_MODE] TEXT,
+  [Destination] TEXT,
+  [Description] TEXT,
+  [InTime] INTEGER,
+  [OutTime] INTEGER,
+  [ContinuousIN] INTEGER,
+  [ContinuousInTime] INTEGER,
+  [ContinuousOutTime] INTEGER,
+  [PassTime] INTEGER,
+  [TransitTime] INTEGER,
+  [ContinuousTransferTime] INTEGER,
+  [ContinuousMissionTime] INTEGER,
+  [OverTime] INTEGER,
+  [MissionTime] INTEGER,
+  [ContinuousOverTime] INTEGER,
+  [ContinuousTransferOverTime] INTEGER,
+  [IsWorking] BIT,
+  [OvertimeType] INTEGER,
+  [InvolveDay] INTEGER,
+  [InvolveWH] INTEGER
+);
+
+-- Salary amounts report (SalaryReportForm): the people by family, name and father's name (Other), the amount
+-- types (Add) and the amounts, leave balances and payroll items per person and month (Person_Add) of another
+-- payroll program; nothing in the program writes Add or Person_Add.
+ALTER TABLE [Person] ADD COLUMN [Family] TEXT;
+ALTER TABLE [Person] ADD COLUMN [Name] TEXT;
+ALTER TABLE [Person] ADD COLUMN [Other] TEXT;
+ALTER TABLE [Person] ADD COLUMN [Cancel] BIT DEFAULT 0;
+CREATE TABLE [Add] (
+  [Description] TEXT,
+  [Reference] TEXT,
+  [Other] TEXT
+);
+CREATE TABLE [Person_Add] (
+  [ID] INTEGER PRIMARY KEY,
+  [Number] INTEGER,
+  [Date] DATETIME,
+  [Year] INTEGER,
+  [Month] INTEGER,
+  [Name] TEXT,
+  [Type] TEXT,
+  [Value] DOUBLE,
+  [Balance] DOUBLE,
+  [YBalance] DOUBLE,
+  [TLastLeave] DOUBLE,
+  [Selected] BIT,
+  [Count] BIT,
+  [ماهانه حالت غیر روزانه] BIT,
+  [نوبت کاری] DOUBLE,
+  [اضافه کاری] DOUBLE,
+  [حضور غیر مجاز] DOUBLE,
+  [غیبت و تاخیر] DOUBLE,
+  [ماموریت] DOUBLE,
+  [مرخصی] DOUBLE,
+  [تعطیل کاری] DOUBLE,
+  [مابه التفاوت] DOUBLE,
+  [در فاصله موعد] DOUBLE,
+  [تعدیل نوع استخدام] DOUBLE,
+  [کسر حق بیمه] DOUBLE,
+  [کارکرد شغل دیگر] DOUBLE,
+  [عیدی] DOUBLE,
+  [پاداش] DOUBLE,
+  [تسویه فوت] DOUBLE,
+  [تسویه بازخرید] DOUBLE,
+  [سنوات پایان خدمت] DOUBLE,
+  [سای مبالغ] DOUBLE,
+  [سایر مانده] DOUBLE,
+  [مابه التفاوت نوع بیمه] DOUBLE,
+  [حق بیمه سهم کارمند] DOUBLE,
+  [حق بیمه سهم کارفرما] DOUBLE,
+  [بیمه بیکاری سهم کارمند] DOUBLE,
+  [بیمه بیکاری سهم دولت] DOUBLE,
+  [نرخ ارز] DOUBLE,
+  [حالت روزانه] BIT,
+  [همسر] DOUBLE,
+  [فرزند] DOUBLE,
+  [داراییها] DOUBLE
+);
+
+-- Payroll table report (SalaryTableReportForm): genders, places of service, deduction columns, pay periods and
+-- the per-person payroll rows of another payroll program; nothing in the program writes them.
+CREATE TABLE [Sex] (
+  [SexID] INTEGER PRIMARY KEY,
+  [SexName] TEXT
+);
+CREATE TABLE [Tarakdad] (
+  [TarakdadName] TEXT
+);
+CREATE TABLE [ColumnsDeductionMain] (
+  [ColumnsDeductionMainName] TEXT,
+  [ColumnsDeductionMainOrder] INTEGER
+);
+CREATE TABLE [viewFishYear] (
+  [SalaryYearId] INTEGER PRIMARY KEY,
+  [SalaryYear] INTEGER,
+  [SalaryMonth] INTEGER,
+  [ShowMonthFlag] TEXT
+);
+CREATE TABLE [ViewColumnsSud] (
+  [PersonID] INTEGER,
+  [OhdatTolooId] INTEGER,
+  [TolydMode] BIT,
+  [ColumnsName] TEXT,
+  [ColumnsSudValue] DOUBLE,
+  [SalaryYear] INTEGER,
+  [SalaryMonth] INTEGER,
+  [TarakdadId] INTEGER,
+  [SalaryYearId] INTEGER
+);
+CREATE TABLE [ViewPersonReport] (
+  [PersonID] INTEGER,
+  [PersonName] TEXT,
+  [FirstCardexDate] DATETIME,
+  [StartWorkDate] DATETIME,
+  [BirthDate] DATETIME,
+  [MargDate] DATETIME,
+  [DateBaznesatde] DATETIME,
+  [TarakdadName] TEXT,
+  [PostName] TEXT,
+  [SallaryPayOrder] TEXT,
+  [IsResponsePerson] TEXT,
+  [IsSarparastKhanevar] TEXT,
+  [UserK] TEXT,
+  [PersonCodeM] TEXT,
+  [PersonCardMeliSh] TEXT,
+  [PersonSerialSh] TEXT,
+  [AdressName] TEXT,
+  [PersonPershnaliAcountSh] TEXT,
+  [PersonBankAcountName] TEXT,
+  [PersonBimehSh] TEXT,
+  [MoeinCode] TEXT,
+  [PersonPishkhWari] TEXT,
+  [LastRecord] TEXT,
+  [Omrkhedmat] TEXT,
+  [YearInsSabeghe] DOUBLE,
+  [YearSabegheBime] DOUBLE,
+  [KartKhanValue] DOUBLE,
+  [EstehqaqiValue] DOUBLE,
+  [MaxEstehqaqiValue] DOUBLE,
+  [MaxBaseValue] DOUBLE,
+  [EstehqaqiBaseMaxValue] DOUBLE,
+  [EstehqaqiMaxValue] DOUBLE,
+  [EstfadeValue] DOUBLE,
+  [PayAftrCardex] DOUBLE,
+  [InsDarsadKarkonan] DOUBLE,
+  [InsDarsadKarfarma] DOUBLE,
+  [DarsadBimehBикar] DOUBLE,
+  [AvarezValue] DOUBLE,
+  [SumMandeh] DOUBLE,
+  [SumMande] DOUBLE,
+  [SumTolyd] DOUBLE,
+  [JemKosurat] DOUBLE,
+  [NalePasAndaz] DOUBLE,
+  [PersonNalePasAndaz] DOUBLE,
+  [SalaryYear] INTEGER,
+  [SalaryMonth] INTEGER,
+  [TarakdadId] INTEGER,
+  [SalaryYearId] INTEGER
+);
+
+-- Taxation report (TaxationReportForm): the card readers (pos, the POS table, whose key is ID there), their cash
+-- desks, payment methods and currency sales of another program (EasyExcel), joined to the person who sold them
+-- (person.username); nothing in the program writes them but the card readers.
+ALTER TABLE [POS] ADD COLUMN [ID] INTEGER GENERATED ALWAYS AS ([POS_ID]) VIRTUAL;
+ALTER TABLE [POS] ADD COLUMN [Competitor] TEXT;
+ALTER TABLE [POS] ADD COLUMN [RialPaymentTypeID] INTEGER;
+ALTER TABLE [Person] ADD COLUMN [username] TEXT;
+CREATE TABLE [pos_accounting] (
+  [ID] INTEGER PRIMARY KEY,
+  [PersonName] TEXT,
+  [Mobile] TEXT
+);
+CREATE TABLE [RialPaymentMethod] (
+  [RialPaymentMethodID] INTEGER PRIMARY KEY
+);
+CREATE TABLE [EasyExcel] (
+  [eposId] INTEGER,
+  [registerId] INTEGER,
+  [registerType] TEXT,
+  [RialPaymentMethodID] INTEGER,
+  [eYear] INTEGER,
+  [eMonth] INTEGER,
+  [eDate] DATETIME,
+  [eTime] TEXT,
+  [sadadTransactionId] TEXT,
+  [clientName] TEXT,
+  [eAmir] TEXT,
+  [computer_name] TEXT,
+  [arzAmount] DOUBLE,
+  [tabdel] DOUBLE,
+  [RialPaymentID] TEXT,
+  [BudgetSourceName] TEXT,
+  [ReceivableItemsName] TEXT,
+  [طلبکاری] DOUBLE,
+  [خالص درآمد] DOUBLE,
+  [کمیسیون فورش] DOUBLE,
+  [تعدادتراکنش] INTEGER,
+  [میانگینگم] DOUBLE,
+  [eurosfed] DATETIME,
+  [dollarsaderat] DATETIME,
+  [TotalProfit] DOUBLE,
+  [ArbitrageProfit] DOUBLE,
+  [ConfidenceCommissionExpense] DOUBLE,
+  [realcost] DOUBLE
+);
+
+-- Loan report (LoanReportForm, the loan list's report button): bank loans with their bank, account, deposit, rate
+-- and term; the loan list's own loans (Loans) have none of these, and nothing in the program writes Loan.
+CREATE TABLE [Loan] (
+  [NationalCodeOrSignature] TEXT,
+  [Amount] DOUBLE,
+  [BankName] TEXT,
+  [AccountNo] TEXT,
+  [Deposit] DOUBLE,
+  [Installment] DOUBLE,
+  [Rate] DOUBLE,
+  [PayTerm] TEXT,
+  [Comment] TEXT,
+  [Definite] BIT
+);
+
+-- Loan recipients report (LoanPersonReportForm): people, loans, people's balances and people's loan entries of
+-- another program, under their Persian names; nothing in the program writes them.
+CREATE TABLE [اشخاص] (
+  [شماره] INTEGER PRIMARY KEY,
+  [نام] TEXT,
+  [نام_خانوادگی] TEXT,
+  [همراه] TEXT,
+  [نوع] INTEGER,
+  [نام_نوع] TEXT
+);
+CREATE TABLE [وام] (
+  [کد] INTEGER PRIMARY KEY,
+  [عنوان] TEXT
+);
+CREATE TABLE [مانده_اشخاص] (
+  [کد_شخص] INTEGER,
+  [جمع_بستانکار] DOUBLE,
+  [جمع_بدهکار] DOUBLE,
+  [جمع_مانده] DOUBLE
+);
+CREATE TABLE [وام_اشخاص] (
+  [کد] INTEGER,
+  [نام] TEXT,
+  [نوع] INTEGER,
+  [کد_وام] INTEGER,
+  [تاریخ] DATETIME,
+  [ساعت] DATETIME,
+  [نام_شخص] TEXT,
+  [نوع_شخص] TEXT,
+  [شماره_وام] TEXT,
+  [عنوان_وام] TEXT,
+  [شماره_سند] TEXT,
+  [شرح] TEXT,
+  [مبلغ_وام] DOUBLE,
+  [مبلغ_قسط] DOUBLE,
+  [تعداد_اقساط] DOUBLE,
+  [تاریخ_سررسید] DATETIME,
+  [توضیحات] TEXT,
+  [بدهکار] DOUBLE,
+  [بستانکار] DOUBLE,
+  [مانده] DOUBLE
+);
+
+-- Loan instalments report (LoanDetailReportForm): the instalments (LoanDetail, whose key is ID there) with the
+-- companies, loan kinds, people, activities, shares, statuses, documents and salaries of another program; nothing
+-- in the program writes those, nor the LoanDetail columns below, so the instalments that LoanDetailAddForm writes
+-- come with them empty.
+ALTER TABLE [LoanDetail] ADD COLUMN [ID] INTEGER GENERATED ALWAYS AS ([LDID]) VIRTUAL;
+ALTER TABLE [LoanDetail] ADD COLUMN [PersonID] INTEGER;
+ALTER TABLE [LoanDetail] ADD COLUMN [CompanyID] INTEGER;
+ALTER TABLE [LoanDetail] ADD COLUMN [BaseLoanID] INTEGER;
+ALTER TABLE [LoanDetail] ADD COLUMN [IDSor] INTEGER;
+ALTER TABLE [LoanDetail] ADD COLUMN [NUM] DOUBLE;
+ALTER TABLE [LoanDetail] ADD COLUMN [SaveDate] DATETIME;
+ALTER TABLE [LoanDetail] ADD COLUMN [Closing_arrears_date] DATETIME;
+ALTER TABLE [LoanDetail] ADD COLUMN [Span1Amount] DOUBLE;
+ALTER TABLE [LoanDetail] ADD COLUMN [Comment] TEXT;
+ALTER TABLE [Company] ADD COLUMN [ID] INTEGER;
+ALTER TABLE [Company] ADD COLUMN [State] INTEGER;
+CREATE TABLE [BaseLoan] (
+  [ID] INTEGER PRIMARY KEY,
+  [Title] TEXT,
+  [CompanyID] INTEGER,
+  [ID_add] INTEGER,
+  [State] INTEGER,
+  [Mobile] TEXT
+);
+CREATE TABLE [BaseActivity] (
+  [ID] INTEGER PRIMARY KEY,
+  [Title] TEXT,
+  [Activity] TEXT,
+  [AppUserID] INTEGER,
+  [KindShare] INTEGER
+);
+CREATE TABLE [BasePerson] (
+  [ID] INTEGER PRIMARY KEY,
+  [ID_STR] TEXT,
+  [PERSON] TEXT,
+  [Name] TEXT,
+  [Family] TEXT,
+  [Title] TEXT,
+  [ActivityCode] INTEGER,
+  [ActivitState] INTEGER,
+  [State] INTEGER
+);
+CREATE TABLE [AccountingDoc] (
+  [LoanDetailID] INTEGER,
+  [CompanyID] INTEGER,
+  [Span1Amount] DOUBLE,
+  [Span1Date] TEXT,
+  [Span2Amount] TEXT,
+  [CHEQUENUMBER] BIT
+);
+CREATE TABLE [AccountingDocSpan] (
+  [LoanDetailID] INTEGER
+);
+CREATE TABLE [SumSalaryView] (
+  [PersonID] INTEGER,
+  [SumSalary] DOUBLE,
+  [Amount] DOUBLE,
+  [Closing_arrears_date] DATETIME,
+  [ID_BANK] TEXT,
+  [SaveUserID] INTEGER,
+  [SaveKindPayID] INTEGER
+);
+CREATE TABLE [Status] (
+  [ID] INTEGER PRIMARY KEY,
+  [TITLE_STATUS] TEXT
+);
+CREATE TABLE [Share] (
+  [ID] INTEGER PRIMARY KEY,
+  [Title] TEXT
+);
+
+-- Production report (ManufactureReportForm): the production receipts, their rows and stances, the operators and
+-- the customers' and products' codes of another program; nothing in the program writes them.
+CREATE TABLE [Employees] (
+  [EmployeeCode] INTEGER PRIMARY KEY,
+  [EmployeeName] TEXT
+);
+ALTER TABLE [Customers] ADD COLUMN [CustomerCode] INTEGER;
+ALTER TABLE [Products] ADD COLUMN [ProductName] TEXT;
+ALTER TABLE [Products] ADD COLUMN [ProductType] TEXT;
+ALTER TABLE [Products] ADD COLUMN [ManufacturingCompany] TEXT;
+CREATE TABLE [Stances] (
+  [id] INTEGER PRIMARY KEY,
+  [RowNo] INTEGER,
+  [MaxRow] INTEGER
+);
+CREATE TABLE [Receipts] (
+  [ReceiptNo] INTEGER PRIMARY KEY,
+  [Date1] DATETIME,
+  [CustomerCode] INTEGER,
+  [EmployeeCode] INTEGER,
+  [ProformaInvoiceRef] TEXT
+);
+CREATE TABLE [FirstProductions] (
+  [id] INTEGER PRIMARY KEY,
+  [ReceiptNo] INTEGER,
+  [ProductCode] INTEGER,
+  [EmployeeCode] INTEGER,
+  [GetFinalPrice] DOUBLE,
+  [ProduceDate] DATETIME,
+  [ExpiryDate] DATETIME,
+  [LotNo] TEXT,
+  [Amount] DOUBLE,
+  [RowNo] INTEGER,
+  [MaxRow] INTEGER,
+  [Description] TEXT,
+  [Active] BIT
+);
+
+-- Manufactured goods' profit report (ProfitManuProductReportForm): partners, goods types and the goods' totals
+-- (DBT_1, and DBT_3 grouped) of another program; nothing in the program writes them.
+CREATE TABLE [Customer] (
+  [ID] INTEGER PRIMARY KEY,
+  [Name1] TEXT,
+  [CustMoeen1] INTEGER,
+  [KalaTypeID] INTEGER
+);
+CREATE TABLE [Typeproduct] (
+  [ID] INTEGER PRIMARY KEY,
+  [Name] TEXT,
+  [GroupType] INTEGER
+);
+CREATE TABLE [DBT_1] (
+  [KalaCode] TEXT,
+  [KalaName] TEXT,
+  [KalaTypeID] INTEGER,
+  [KalaTypeName] TEXT,
+  [KClassTable] DATETIME,
+  [AmountInput] DOUBLE,
+  [AmountOutput] DOUBLE,
+  [Amount] DOUBLE,
+  [IG0] DOUBLE,
+  [IG1] DOUBLE,
+  [IG2] DOUBLE,
+  [IG3] DOUBLE,
+  [IG4] DOUBLE,
+  [IG5] DOUBLE,
+  [IG6] DOUBLE,
+  [IG7] DOUBLE,
+  [IG8] DOUBLE,
+  [IG9] DOUBLE
+);
+CREATE TABLE [DBT_3] (
+  [KalaCode] TEXT,
+  [KalaName] TEXT,
+  [KalaTypeID] INTEGER,
+  [KalaTypeName] TEXT,
+  [KClassTable] DATETIME,
+  [AmountInput] DOUBLE,
+  [AmountOutput] DOUBLE,
+  [Amount] DOUBLE,
+  [IG0] DOUBLE,
+  [IG1] DOUBLE,
+  [IG2] DOUBLE,
+  [IG3] DOUBLE,
+  [IG4] DOUBLE,
+  [IG5] DOUBLE,
+  [IG6] DOUBLE,
+  [IG7] DOUBLE,
+  [IG8] DOUBLE,
+  [IG9] DOUBLE
+);
 
 -- part D2: asset reports, ledgers and chart
 -- (tables and views that these reports read)

@@ -95,11 +95,11 @@ namespace TalveBex.Report
             {
                 // When persons are kept separately, this condition filters out rows whose State is
                 // the deleted status.
-                state = "AND(bs.State IS NULL OR bs.State <> " + ((int)PersonStatus.Deleted).ToString() + ")";
+                state = "AND(State IS NULL OR State <> " + ((int)PersonStatus.Deleted).ToString() + ")";
             }
             Utils.OpenConnection();
             tscb8.Items.Add("تمام شرکت ها");
-            OleDbDataReader rdr = new OleDbCommand("SELECT co.ID, co.CompanyName FROM Company AS co " + state + " ORDER BY co.CompanyName", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
+            OleDbDataReader rdr = new OleDbCommand("SELECT co.ID, co.CompanyName FROM Company AS co WHERE 1=1 " + state + " ORDER BY co.CompanyName", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (rdr.Read())
             {
                 ComboItem cbi = new ComboItem();
@@ -373,7 +373,7 @@ namespace TalveBex.Report
                 + " LEFT JOIN BaseActivity AS b ON bs.ActivityCode = b.ID)"
                 + "LEFT JOIN SumSalaryView As ss ON ld.PersonID = ss.PersonID) "
                 + "LEFT JOIN Status As sbs ON bs.ActivitState = sbs.ID)"
-                + " LEFT JOIN Share As sh ON b.KindShare=sh.ID) " + sqlLoan + sqlActivity + sqlAmount + sqlCompany
+                + " LEFT JOIN Share As sh ON b.KindShare=sh.ID) WHERE 1=1 " + sqlLoan + sqlActivity + sqlAmount + sqlCompany
                 + CreateSortString(), "ld.SaveDate", tsdp1Value, tsdp2Value).ExecuteReader();
 
             double TotalCost = 0;
@@ -546,7 +546,7 @@ namespace TalveBex.Report
             Utils.OpenConnection();
             OleDbDataReader rdr;
 
-            rdr = new OleDbCommand("SELECT bl.ID, bl.Title FROM BaseLoan AS bl " + sqlCompany + state + " ORDER BY bl.ID", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
+            rdr = new OleDbCommand("SELECT bl.ID, bl.Title FROM BaseLoan AS bl WHERE 1=1 " + sqlCompany + " " + state + " ORDER BY bl.ID", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (rdr.Read())
             {
                 ComboItem NameID = new ComboItem();
@@ -720,11 +720,11 @@ namespace TalveBex.Report
                     break;
 
                 case "نام شخص":
-                    currSort = "s.Name + ' ' + s.Family";
+                    currSort = "bs.Name + ' ' + bs.Family";
                     break;
 
                 case "شماره استخدامی":
-                    currSort = "s.ID";
+                    currSort = "bs.ID";
                     break;
 
                 case "تاریخ پرداخت":

@@ -633,7 +633,7 @@ namespace TalveBex.Report
             // The literal 1 = 1 closes the trailing " AND " that a non-empty condition ends with,
             // so an empty condition still yields a valid WHERE. The ORDER BY from SearchKala,
             // which may be empty, is appended last.
-            return @" FROM " + source + @" WHERE " + condition + @" 1 = 1 " + SearchKala();
+            return @"SELECT * FROM " + source + @" WHERE " + condition + @" 1 = 1 " + SearchKala();
         }
 
         /// <summary>

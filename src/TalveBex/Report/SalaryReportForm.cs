@@ -108,7 +108,7 @@ namespace TalveBex.Report
             }
             dr.Close();
 
-            dr = new System.Data.OleDb.OleDbCommand("SELECT Description FROM Add", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
+            dr = new System.Data.OleDb.OleDbCommand("SELECT Description FROM [Add]", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (dr.Read())
             {
                 string addDesc = dr["Description"].ToString();
@@ -369,7 +369,7 @@ namespace TalveBex.Report
 
             string sql =
                             "SELECT A.ID, CDate(A.Date) AS DD, A.Number,p.Family,p.Name,p.Other,p.Kind, A.Type, A.Value, A.Balance, A.YBalance, A.TLastLeave "
-                            + "FROM (Person_Add AS A INNER JOIN Person AS p ON A.Number=p.ID) LEFT JOIN Add AS B  ON A.Type=B.Description"
+                            + "FROM (Person_Add AS A INNER JOIN Person AS p ON A.Number=p.ID) LEFT JOIN [Add] AS B  ON A.Type=B.Description"
                             + sqlCondition
                             + ReportSqlString();
 
@@ -570,7 +570,7 @@ namespace TalveBex.Report
 
             string sql =
                             "SELECT A.ID, CDate(A.Date) AS DD, A.Number,x2.Family,x2.Name,x2.Other,A.Selected,A.[نوبت کاری] AS NerkA,A.[اضافه کاری] AS NerkB,A.[حضور غیر مجاز] AS NerkC,A.[غیبت و تاخیر] AS NerkD,A.[ماموریت] AS NerkE,A.[مرخصی] AS NerkF,A.[تعطیل کاری] AS NerkG,A.[مابه التفاوت] AS NerkH,A.[در فاصله موعد] AS NerkI,A.[تعدیل نوع استخدام] AS NerkJ,A.[کسر حق بیمه] AS NerkK,A.[کارکرد شغل دیگر] AS NerkL,A.[عیدی] AS NerkM,A.[پاداش] AS NerkN,A.[تسویه فوت] AS NerkO,A.[تسویه بازخرید] AS NerkP,A.[سنوات پایان خدمت] AS NerkQ,A.[سای مبالغ] AS NerkR,A.[سایر مانده] AS NerkS,A.[مابه التفاوت نوع بیمه] AS NerkT,A.[حق بیمه سهم کارمند] AS NerkU,A.[حق بیمه سهم کارفرما] AS NerkV,A.[بیمه بیکاری سهم کارمند] AS NerkW,A.[بیمه بیکاری سهم دولت] AS NerkX,A.[نرخ ارز] AS NerkY,A.[حالت روزانه] AS NerkZ,A.[همسر] AS NerkAA,A.[فرزند] AS NerkAB,A.[داراییها] AS NerkAC,AD.Description,AD.Reference,AD.Other AS BO,A.Value,A.Name "
-                            + "FROM (Person_Add AS A INNER JOIN Person AS x2 ON A.Number=x2.ID) LEFT JOIN Add AS AD ON A.Type=AD.Description"
+                            + "FROM (Person_Add AS A INNER JOIN Person AS x2 ON A.Number=x2.ID) LEFT JOIN [Add] AS AD ON A.Type=AD.Description"
                             + sqlCondition
                             + ReportSqlString2();
 

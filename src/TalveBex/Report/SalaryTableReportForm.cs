@@ -857,7 +857,7 @@ namespace TalveBex.Report
                 try
                 {
                     ComboPersonSext ComboTarakdad = (ComboPersonSext)this._TarakdadToolComboBox.SelectedItem;
-                    filterCondition = " AND SalaryMonth=" + ComboTarakdad.ID.ToString();
+                    filterCondition = " WHERE SalaryMonth=" + ComboTarakdad.ID.ToString();
                 }
                 catch
                 {

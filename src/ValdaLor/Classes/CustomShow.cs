@@ -163,7 +163,7 @@ namespace ValdaLor.Classes
             // the same state.
             bool b = TalveBex.Common.SqlHelper.OpenIfClosed();
             OleDbCommand cmd = new OleDbCommand("Select p.*,F.FormName From " +
-                (String.IsNullOrEmpty(formName) ? "" : "(Select * From PropertyShow Where FormName=?)") +
+                (String.IsNullOrEmpty(formName) ? "PropertyShow " : "(Select * From PropertyShow Where FormName=?)") +
                 "P,FormConfig F Where P.FormName=F.FormName Order By " + sort + (asc ? "" : "  DESC"),
                 TalveBex.Common.SqlHelper.Connection);
             if (!String.IsNullOrEmpty(formName))
