@@ -365,7 +365,7 @@ namespace TalveBex.Report
                 "SELECT b.AppUserID, sh.Title, la.Title, b.Activity, bs.ID As IDPerson, bs.ID_STR, bs.PERSON, " +
                 "ld.CompanyID, ld.BaseLoanID, ld.Amount, ld.SaveDate, ad.Span1Amount AS TITLESAVE, " +
                 "ad.Span1Date AS ID_BANK, ad.CHEQUENUMBER, ad.Span2Amount, ld.NUM, ld.IDSor, ld.Closing_arrears_date, " +
-                "sbs.TITLE_STATUS As TITLE_STATUS, ss.SumSalary, ld.Comment, b.KindShare FROM((((((((("
+                "sbs.TITLE_STATUS As TITLE_STATUS, ss.SumSalary, ld.Comment, b.KindShare FROM(((((((("
                 + "LoanDetail AS ld LEFT JOIN BaseLoan AS la ON ld.BaseLoanID =la.ID)"
                 + " LEFT JOIN AccountingDoc AS ad ON ld.ID = ad.LoanDetailID) "
                 + "LEFT JOIN AccountingDocSpan AS ads ON ld.ID = ads.LoanDetailID) "

@@ -977,6 +977,8 @@ namespace TalveBex.Report
 
         /// <summary>
         /// Maps a detail column caption to the name the query returns. Unknown captions give "".
+        /// The person's name and father's name are named with their table (p), since the amount rows
+        /// (A) hold a Name and the amount types (B) an Other too, and the same names sort the report.
         /// </summary>
         string Inline(string s)
         {
@@ -988,11 +990,11 @@ namespace TalveBex.Report
                 case "مبلغ":
                     f = "Value"; break;
                 case "نام":
-                    f = "Name"; break;
+                    f = "p.Name"; break;
                 case "نام خانوادگی":
                     f = "Family"; break;
                 case "نام پدر":
-                    f = "Other"; break;
+                    f = "p.Other"; break;
                 case "گروه":
                     f = "Type"; break;
                 case "حوزه":
