@@ -3209,8 +3209,9 @@ CREATE TABLE [Person_Add] (
   [داراییها] DOUBLE
 );
 
--- Payroll table report (SalaryTableReportForm): genders, places of service, deduction columns, pay periods and
--- the per-person payroll rows of another payroll program; nothing in the program writes them.
+-- Payroll table report (SalaryTableReportForm): the places of service (Sex), the service columns (Tarakdad), the
+-- deduction columns, the pay periods and the per-person payroll rows of another payroll program; nothing in the
+-- program writes them.
 CREATE TABLE [Sex] (
   [SexID] INTEGER PRIMARY KEY,
   [SexName] TEXT
