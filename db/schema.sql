@@ -3095,6 +3095,182 @@ INSERT INTO [FormConfig] ([ID], [FormName], [Level1Name], [Level1Asc], [Level2Na
 
 -- part A: money and cheque lists
 -- (tables and views that the money and cheque lists read)
+-- TransferListForm lists the transfers that TransferAddForm keeps in Single_Transfer_Tbl, under the saved
+-- query's name Transfer: its number, the source and destination subjects, date, amount, remarks and the user
+-- who entered it; the list deletes through it, and the add form's edit stamps edt_by.
+ALTER TABLE [Single_Transfer_Tbl] ADD COLUMN [edt_by] INTEGER;
+CREATE VIEW [Transfer] AS SELECT t.[Idx] AS [ID], t.[Col15] AS [Code], t.[mtitle] AS [Type], t.[btitle] AS [Title], t.[mdate] AS [Date],
+  t.[mamount] AS [Price], t.[Remarks] AS [Text], u.[username] AS [RetailLogin] FROM [Single_Transfer_Tbl] t LEFT JOIN [users] u ON u.[usr_ID] = t.[ent_by];
+CREATE TRIGGER [Transfer_Delete] INSTEAD OF DELETE ON [Transfer] BEGIN DELETE FROM [Single_Transfer_Tbl] WHERE [Idx] = OLD.[ID]; END;
+-- PosListForm lists the card terminals of POS (PosPriceForm's table; PosAddForm's SQL is hidden) by the
+-- names it reads: ID and Name are the terminal's key and name; it marks the default and the active ones.
+ALTER TABLE [POS] ADD COLUMN [ID] INTEGER GENERATED ALWAYS AS ([POS_ID]) VIRTUAL;
+ALTER TABLE [POS] ADD COLUMN [Name] TEXT GENERATED ALWAYS AS ([POS_NAME]) VIRTUAL;
+ALTER TABLE [POS] ADD COLUMN [Portname] TEXT;
+ALTER TABLE [POS] ADD COLUMN [IsSadadPos] BIT DEFAULT 0;
+ALTER TABLE [POS] ADD COLUMN [Sadad2Type] INTEGER DEFAULT 0;
+ALTER TABLE [POS] ADD COLUMN [BankName] TEXT;
+ALTER TABLE [POS] ADD COLUMN [MerchantCode] TEXT;
+ALTER TABLE [POS] ADD COLUMN [TerminalCode] TEXT;
+ALTER TABLE [POS] ADD COLUMN [IsDefault] BIT DEFAULT 0;
+ALTER TABLE [POS] ADD COLUMN [IsActive] BIT DEFAULT 0;
+-- FeeListForm lists, deletes and switches off the fees as fee, through sp_FeeGetList (the saved query that it
+-- runs with True for the income fees and False for the expense ones); FeeAddForm and FeeLoadForm write the same
+-- fees under the names of feeinfo (fee_enter_type the list's kind, intercome and is_normal_fee the income list's
+-- two flags, fee_clear_type its reminder). A fee is in use (is_enabled) until the list switches it off.
+DROP TABLE [feeinfo];
+CREATE TABLE [fee] (
+  [id] INTEGER PRIMARY KEY,
+  [title] TEXT,
+  [amount] DOUBLE,
+  [fee_enter_type] BIT,
+  [is_for_all_readers] BIT,
+  [important] BIT,
+  [sms_before_expire] INTEGER,
+  [is_enabled] BIT DEFAULT -1
+);
+CREATE VIEW [feeinfo] AS SELECT [id] AS [fee_id], [title] AS [fee_type], [amount] AS [fee_amount], [fee_enter_type], [is_for_all_readers] AS [intercome],
+  [important] AS [is_normal_fee], [sms_before_expire] AS [fee_clear_type] FROM [fee];
+CREATE TRIGGER [feeinfo_Insert] INSTEAD OF INSERT ON [feeinfo] BEGIN INSERT INTO [fee] ([id], [title], [amount], [fee_enter_type], [is_for_all_readers], [important], [sms_before_expire])
+  VALUES (NEW.[fee_id], NEW.[fee_type], NEW.[fee_amount], NEW.[fee_enter_type], NEW.[intercome], NEW.[is_normal_fee], NEW.[fee_clear_type]); END;
+CREATE TRIGGER [feeinfo_Update] INSTEAD OF UPDATE ON [feeinfo] BEGIN UPDATE [fee] SET [title] = NEW.[fee_type], [amount] = NEW.[fee_amount], [fee_enter_type] = NEW.[fee_enter_type],
+  [is_for_all_readers] = NEW.[intercome], [important] = NEW.[is_normal_fee], [sms_before_expire] = NEW.[fee_clear_type] WHERE [id] = OLD.[fee_id]; END;
+CREATE VIEW [sp_FeeGetList] AS SELECT * FROM [fee] WHERE ([fee_enter_type] <> 0) = (JET_PARAMETER(1) <> 0);
+-- SellCheckListForm lists the received cheques as checkTB: the ones that SellCheckAddForm keeps in SellCheckTable
+-- (its number as the cheque's serial, the purchaser, bank, issuer, date, amount and the one who entered it) and
+-- the ones its Excel import adds through it; the list keeps each cheque's status (a new one is in hand, در دست
+-- اقدام, as the import writes it) and deletes through it. The purchaser's mobile is the person's. All of them are
+-- received cheques (Type 1), not deposited and not tied to a money document.
+ALTER TABLE [SellCheckTable] ADD COLUMN [Status] TEXT DEFAULT 'در دست اقدام';
+ALTER TABLE [SellCheckTable] ADD COLUMN [TransDate] DATETIME;
+ALTER TABLE [SellCheckTable] ADD COLUMN [Owner] TEXT;
+ALTER TABLE [SellCheckTable] ADD COLUMN [OwnerName] TEXT;
+ALTER TABLE [SellCheckTable] ADD COLUMN [Desc1] TEXT;
+ALTER TABLE [SellCheckTable] ADD COLUMN [BankID] INTEGER;
+CREATE VIEW [checkTB] AS SELECT s.[ID] AS [FID], s.[ID] AS [CheckID], s.[CheckNo] AS [Serial], s.[CheckNo] AS [CheckNumber], s.[PurchaserID] AS [PersonID],
+  s.[PurchaserName] AS [FullNameP], s.[PurchaserName] AS [FullName], p.[PersonMobile] AS [PhoneNumber], s.[BankID] AS [BankID], s.[Bank] AS [BankName], s.[Bank] AS [Bank],
+  s.[BillBy] AS [Issuer], s.[CheckDate] AS [ExpDate], s.[Amount] AS [Price], s.[Description] AS [Desc], s.[EnterBy] AS [ReceiveFrom], s.[TransDate] AS [TransDate],
+  NULL AS [ReturnDesc], s.[Status] AS [Status], s.[Owner] AS [Owner], s.[OwnerName] AS [OwnerName], s.[Desc1] AS [Desc1], s.[UserID] AS [UserID],
+  1 AS [Type], 0 AS [DepustInput], 0 AS [FinanceType], 0 AS [FinanceID]
+  FROM [SellCheckTable] s LEFT JOIN [Persons] p ON p.[PersonID] = s.[PurchaserID];
+CREATE TRIGGER [checkTB_Insert] INSTEAD OF INSERT ON [checkTB] BEGIN INSERT INTO [SellCheckTable] ([ID], [CheckNo], [PurchaserID], [PurchaserName], [BankID], [Bank], [BillBy],
+  [CheckDate], [Amount], [Description], [EnterBy], [Status], [Owner], [Desc1], [TransDate], [OwnerName], [UserID]) VALUES (NEW.[CheckID], NEW.[Serial], NEW.[PersonID],
+  NEW.[FullNameP], NEW.[BankID], NEW.[BankName], NEW.[Issuer], NEW.[ExpDate], NEW.[Price], NEW.[Desc], NEW.[ReceiveFrom], IFNULL(NEW.[Status], 'در دست اقدام'), NEW.[Owner],
+  NEW.[Desc1], NEW.[TransDate], NEW.[OwnerName], NEW.[UserID]); END;
+CREATE TRIGGER [checkTB_Update] INSTEAD OF UPDATE ON [checkTB] BEGIN UPDATE [SellCheckTable] SET [CheckNo] = NEW.[Serial], [PurchaserID] = NEW.[PersonID], [PurchaserName] = NEW.[FullNameP],
+  [BankID] = NEW.[BankID], [Bank] = NEW.[BankName], [BillBy] = NEW.[Issuer], [CheckDate] = NEW.[ExpDate], [Amount] = NEW.[Price], [Description] = NEW.[Desc],
+  [EnterBy] = NEW.[ReceiveFrom], [Status] = NEW.[Status], [Owner] = NEW.[Owner], [Desc1] = NEW.[Desc1], [TransDate] = NEW.[TransDate], [OwnerName] = NEW.[OwnerName],
+  [UserID] = NEW.[UserID] WHERE [ID] = OLD.[FID]; END;
+CREATE TRIGGER [checkTB_Delete] INSTEAD OF DELETE ON [checkTB] BEGIN DELETE FROM [SellCheckTable] WHERE [ID] = OLD.[FID]; END;
+-- BuyCheckListForm lists the paid cheques as BuyChecks: the ones that BuyCheckAddForm keeps in FaCheckCyp (its code,
+-- number, account bank, accountant as the owner, payee as the holder, due date (DatePos, the reminder's date) and
+-- pass date as the issue date) and the ones its Excel import adds through it; the list keeps each cheque's status
+-- (CheckStatus, 1 for a new one as the import writes it, named in FinancialStates), its branch, prefix and the
+-- rejected, bank state and owner state flags, and deletes through it. BuyCheckAddForm reads its accountants and
+-- banks from PersonTb and BankTb, the account's cheque leaves from CheckSheetTb and writes its reminders in
+-- ReminderTb; the sell-cheque import reads the same PersonTb and BankTb by code. The bank accounts of its filter
+-- are Banks; the money documents that a cheque belongs to are Financials (their persons ClPer) and its images
+-- BuyCheckImages. Nothing in the program writes these, nor the names of the states.
+CREATE TABLE [FaCheckCyp] (
+  [id] INTEGER PRIMARY KEY,
+  [CheckCode] INTEGER,
+  [Number] TEXT,
+  [AccountantID] INTEGER,
+  [AccountantTitle] TEXT,
+  [KeepFundID] INTEGER,
+  [KeepFundTitle] TEXT,
+  [PayTo] TEXT,
+  [DatePos] DATETIME,
+  [Amount] DOUBLE,
+  [Method] TEXT,
+  [Description] TEXT,
+  [PassDate] DATETIME,
+  [DocNo] TEXT,
+  [DocSourceID] INTEGER,
+  [DocSourceTitle] INTEGER,
+  [cderc827] TEXT,
+  [DocSenderID] INTEGER,
+  [AccountID] INTEGER,
+  [LeaderSignID] INTEGER,
+  [Branch] TEXT,
+  [Prefix] TEXT,
+  [CheckStatus] INTEGER DEFAULT 1,
+  [Rejected] BIT DEFAULT 0,
+  [BankState] TEXT,
+  [OwnerState] INTEGER DEFAULT 0
+);
+CREATE VIEW [BuyChecks] AS SELECT [id] AS [ID], [CheckCode] AS [Num], [Number] AS [Number], [KeepFundID] AS [BankNum], [KeepFundTitle] AS [Bank], [AccountantID] AS [Owner],
+  [AccountantTitle] AS [OwnerName], [Branch] AS [Branch], [PassDate] AS [IssueDate], [Amount] AS [Amount], [CheckStatus] AS [CheckStatus], [Prefix] AS [Prefix],
+  [DatePos] AS [DueDate], [Description] AS [Description], [PayTo] AS [Holder], [DocSenderID] AS [Author], [Rejected] AS [Rejected], [BankState] AS [BankState],
+  [OwnerState] AS [OwnerState] FROM [FaCheckCyp];
+CREATE TRIGGER [BuyChecks_Insert] INSTEAD OF INSERT ON [BuyChecks] BEGIN INSERT INTO [FaCheckCyp] ([CheckCode], [Number], [KeepFundID], [KeepFundTitle], [AccountantID],
+  [AccountantTitle], [Branch], [PassDate], [Amount], [CheckStatus], [Prefix], [DatePos], [Description], [PayTo], [DocSenderID]) VALUES (NEW.[Num], NEW.[Number],
+  NEW.[BankNum], NEW.[Bank], NEW.[Owner], NEW.[OwnerName], NEW.[Branch], NEW.[IssueDate], NEW.[Amount], IFNULL(NEW.[CheckStatus], 1), NEW.[Prefix], NEW.[DueDate],
+  NEW.[Description], NEW.[Holder], NEW.[Author]); END;
+CREATE TRIGGER [BuyChecks_Update] INSTEAD OF UPDATE ON [BuyChecks] BEGIN UPDATE [FaCheckCyp] SET [Number] = NEW.[Number], [KeepFundID] = NEW.[BankNum], [KeepFundTitle] = NEW.[Bank],
+  [AccountantID] = NEW.[Owner], [AccountantTitle] = NEW.[OwnerName], [Branch] = NEW.[Branch], [PassDate] = NEW.[IssueDate], [Amount] = NEW.[Amount],
+  [CheckStatus] = NEW.[CheckStatus], [Prefix] = NEW.[Prefix], [DatePos] = NEW.[DueDate], [Description] = NEW.[Description], [PayTo] = NEW.[Holder],
+  [DocSenderID] = NEW.[Author] WHERE [id] = OLD.[ID]; END;
+CREATE TRIGGER [BuyChecks_Delete] INSTEAD OF DELETE ON [BuyChecks] BEGIN DELETE FROM [FaCheckCyp] WHERE [id] = OLD.[ID]; END;
+CREATE TABLE [FinancialStates] (
+  [Num] INTEGER PRIMARY KEY,
+  [Name] TEXT
+);
+CREATE TABLE [Banks] (
+  [Num] INTEGER PRIMARY KEY,
+  [Name] TEXT,
+  [Number] TEXT
+);
+CREATE TABLE [Financials] (
+  [BuyCheck] INTEGER,
+  [Related] INTEGER,
+  [Type] INTEGER,
+  [Person] INTEGER,
+  [Code] TEXT
+);
+CREATE TABLE [ClPer] (
+  [ID] INTEGER PRIMARY KEY,
+  [Name] TEXT,
+  [Tel] TEXT,
+  [Mobile] TEXT,
+  [Email] TEXT
+);
+CREATE TABLE [BuyCheckImages] (
+  [BuyCheck] INTEGER
+);
+CREATE TABLE [PersonTb] (
+  [ID] INTEGER PRIMARY KEY,
+  [persName] TEXT,
+  [mobileKey] TEXT,
+  [flagPers] BIT DEFAULT 0,
+  [PersonID] INTEGER,
+  [FullNameP] TEXT,
+  [PersonCode] TEXT
+);
+CREATE TABLE [BankTb] (
+  [ID] INTEGER PRIMARY KEY,
+  [branchName] TEXT,
+  [flagBBank] BIT DEFAULT 0,
+  [flagTBank] BIT DEFAULT 0,
+  [BankID] INTEGER,
+  [BankTitle] TEXT,
+  [BankCode] TEXT
+);
+CREATE TABLE [CheckSheetTb] (
+  [ID] INTEGER PRIMARY KEY,
+  [Number] TEXT,
+  [Serial] TEXT,
+  [flagUsed] BIT DEFAULT 0,
+  [AccountID] INTEGER
+);
+CREATE TABLE [ReminderTb] (
+  [ID] INTEGER PRIMARY KEY,
+  [RemindDate] DATETIME,
+  [Subject] TEXT,
+  [DaysBefore] INTEGER,
+  [RefID] INTEGER,
+  [UserID] INTEGER
+);
 
 -- part B1: taxation, payroll, insurance, loans
 -- (tables and views that the taxation, payroll, insurance and loan lists read)

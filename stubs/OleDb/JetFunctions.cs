@@ -174,4 +174,18 @@ namespace System.Data.OleDb
             return JetValues.IsNull(args[0]) ? args[1] : args[0];
         }
     }
+
+    /// <summary>JET_PARAMETER(n): the n-th value given to the saved query that EXECUTE runs (see JetSql), else Null.</summary>
+    [SqliteFunction(Name = "JET_PARAMETER", Arguments = 1, FuncType = FunctionType.Scalar)]
+    internal sealed class JetParameter : SqliteFunction
+    {
+        /// <summary>The values of the EXECUTE that runs on this thread; OleDbCommand sets them while it runs.</summary>
+        [ThreadStatic] internal static object[] Values;
+
+        public override object Invoke(object[] args)
+        {
+            int n = Convert.ToInt32(args[0], CultureInfo.InvariantCulture);
+            return Values != null && n >= 1 && n <= Values.Length ? Values[n - 1] : DBNull.Value;
+        }
+    }
 }

@@ -10,7 +10,8 @@ namespace System.Data.OleDb
     /// Jet functions (renamed to the JET_ functions in JetFunctions.cs), bare Now, #date#, @@IDENTITY, / as
     /// floating division, unnamed expressions named Expr1000+position, and ? / @name parameters, which
     /// become @p0, @p1 ... in the order Jet binds them (each ?, and each distinct @name, takes the next
-    /// value of the collection). Names after "table." and names that start with digits go in brackets.
+    /// value of the collection). Names after "table." and names that start with digits go in brackets. A command that is a
+    /// saved query's name, or EXEC[UTE] name with its parameters' values, reads the query (a view of the schema).
     /// String literals, [bracketed] and `quoted` names are left as they are.
     /// </summary>
     internal sealed class JetSql
@@ -20,6 +21,8 @@ namespace System.Data.OleDb
         internal int ParameterCount;
         /// <summary>Qualifier (table or alias) of each top-level select item that is a plain column, else null; "*" for a star.</summary>
         internal List<string> ItemQualifiers = new List<string>();
+        /// <summary>The values that EXECUTE name v1, v2 ... gives the saved query's parameters, in order; else null.</summary>
+        internal object[] Arguments;
 
         enum K { Ws, Str, Name, Quoted, Date, Num, Param, Op }
 
@@ -68,10 +71,15 @@ namespace System.Data.OleDb
 
         JetSql(string sql)
         {
-            // A saved query run by its name alone (or by EXECUTE name) reads as a select of that name.
-            System.Text.RegularExpressions.Match saved = System.Text.RegularExpressions.Regex.Match(sql ?? "", @"^\s*(?:EXECUTE\s+)?(\[?[A-Za-z_]\w*\]?)\s*;?\s*$", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
-            if (saved.Success && !stops.Contains(saved.Groups[1].Value) && !saved.Groups[1].Value.Equals("COMMIT", System.StringComparison.OrdinalIgnoreCase) && !saved.Groups[1].Value.Equals("BEGIN", System.StringComparison.OrdinalIgnoreCase))
-                sql = "SELECT * FROM " + saved.Groups[1].Value;
+            // A saved query run by its name alone (or by EXEC[UTE] name) reads as a select of that name. EXEC[UTE] name
+            // v1, v2 ... gives the query's parameters those values in order: the schema's view reads them as JET_PARAMETER(n).
+            System.Text.RegularExpressions.Match saved = System.Text.RegularExpressions.Regex.Match(sql ?? "", @"^\s*(?:(EXEC(?:UTE)?)\s+)?(\[?[A-Za-z_]\w*\]?)(?:\s+(.+?))?\s*;?\s*$", System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Singleline);
+            if (saved.Success && (saved.Groups[1].Success || !saved.Groups[3].Success) && !stops.Contains(saved.Groups[2].Value) && !saved.Groups[2].Value.Equals("COMMIT", System.StringComparison.OrdinalIgnoreCase) && !saved.Groups[2].Value.Equals("BEGIN", System.StringComparison.OrdinalIgnoreCase))
+            {
+                sql = "SELECT * FROM " + saved.Groups[2].Value;
+                if (saved.Groups[3].Success)
+                    Arguments = Values(Tokenize(saved.Groups[3].Value));
+            }
             List<T> t = Tokenize(sql ?? "");
             DeleteStar(t);
             Top(t);
@@ -87,6 +95,46 @@ namespace System.Data.OleDb
             foreach (T x in t)
                 sb.Append(x.Text);
             Sql = sb.ToString();
+        }
+
+        // The literal values of an EXECUTE, split at the commas: text, numbers, True/Yes (-1), False/No (0), #dates#, Null.
+        static object[] Values(List<T> t)
+        {
+            List<object> values = new List<object>();
+            StringBuilder raw = new StringBuilder();
+            object value = null;
+            bool negative = false;
+            for (int i = 0; i <= t.Count; i++)
+            {
+                T x = i < t.Count ? t[i] : null;
+                if (x == null || Is(t, i, ","))
+                {
+                    values.Add(value ?? (raw.Length > 0 ? (object)raw.ToString() : DBNull.Value));
+                    raw.Clear();
+                    value = null;
+                    negative = false;
+                    continue;
+                }
+                if (x.Kind == K.Ws) continue;
+                raw.Append(x.Text);
+                if (x.Kind == K.Str)
+                    value = x.Text.Substring(1, x.Text.Length - 2).Replace("''", "'");
+                else if (x.Kind == K.Date)
+                    value = DateLiteral(x.Text.Substring(1, x.Text.Length - 2));
+                else if (x.Kind == K.Num && x.Text.IndexOfAny(new[] { '.', 'e', 'E' }) < 0)
+                    value = long.Parse(x.Text, CultureInfo.InvariantCulture) * (negative ? -1 : 1);
+                else if (x.Kind == K.Num)
+                    value = double.Parse(x.Text, CultureInfo.InvariantCulture) * (negative ? -1 : 1);
+                else if (Is(t, i, "-"))
+                    negative = true;
+                else if (x.Kind == K.Name && (x.Up == "TRUE" || x.Up == "YES"))
+                    value = -1L;
+                else if (x.Kind == K.Name && (x.Up == "FALSE" || x.Up == "NO"))
+                    value = 0L;
+                else if (x.Kind == K.Name && x.Up == "NULL")
+                    value = DBNull.Value;
+            }
+            return values.ToArray();
         }
 
         static List<T> Tokenize(string s)

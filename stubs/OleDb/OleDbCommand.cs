@@ -74,7 +74,18 @@ namespace System.Data.OleDb
         {
             JetSql jet;
             using (SqliteCommand command = Build("ExecuteNonQuery", out jet))
-                return command.ExecuteNonQuery();
+            {
+                object[] outer = JetParameter.Values;
+                JetParameter.Values = jet.Arguments;
+                try
+                {
+                    return command.ExecuteNonQuery();
+                }
+                finally
+                {
+                    JetParameter.Values = outer;
+                }
+            }
         }
 
         public new OleDbDataReader ExecuteReader()
@@ -86,6 +97,9 @@ namespace System.Data.OleDb
         {
             JetSql jet;
             SqliteCommand command = Build("ExecuteReader", out jet);
+            // The reader reads every row here, so the values of an EXECUTE are needed only while it is made.
+            object[] outer = JetParameter.Values;
+            JetParameter.Values = jet.Arguments;
             try
             {
                 return new OleDbDataReader(connection, command, command.ExecuteReader(behavior & ~CommandBehavior.CloseConnection), jet, behavior);
@@ -94,6 +108,10 @@ namespace System.Data.OleDb
             {
                 command.Dispose();
                 throw;
+            }
+            finally
+            {
+                JetParameter.Values = outer;
             }
         }
 

@@ -15,7 +15,7 @@ namespace System.Data.OleDb
     {
         static OleDbConnection()
         {
-            foreach (Type type in new[] { typeof(JetLeft), typeof(JetRight), typeof(JetLen), typeof(JetNow), typeof(JetCDate), typeof(JetCStr), typeof(JetStr), typeof(JetYear), typeof(JetMonth), typeof(JetSpace), typeof(JetIsNull), typeof(JetDateValue) })
+            foreach (Type type in new[] { typeof(JetLeft), typeof(JetRight), typeof(JetLen), typeof(JetNow), typeof(JetCDate), typeof(JetCStr), typeof(JetStr), typeof(JetYear), typeof(JetMonth), typeof(JetSpace), typeof(JetIsNull), typeof(JetDateValue), typeof(JetParameter) })
                 SqliteFunction.RegisterFunction(type);
         }
 

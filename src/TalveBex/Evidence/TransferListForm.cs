@@ -299,7 +299,7 @@ namespace TalveBex.Evidence
 
             int i;
             Utils.OpenConnection();
-            var Dr = Utils.GetDateCmd("ID", "Transfer", FromDate, ToDate).ExecuteReader();
+            var Dr = Utils.GetDateCmd("Transfer", "ID", FromDate, ToDate).ExecuteReader();
 
             while (Dr.Read())
             {
