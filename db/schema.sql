@@ -3271,6 +3271,82 @@ CREATE TABLE [ReminderTb] (
   [RefID] INTEGER,
   [UserID] INTEGER
 );
+-- HarvestAddGroupForm (the harvest list's group entry) offers the subscribers of Debtors by their group
+-- (ComCreditors) and the groups of Creditors; the creditor of ID 0 is the one it keeps but never offers, and the
+-- form reads the first creditor as it opens. Nothing in the program writes these.
+CREATE TABLE [ComCreditors] (
+  [ID] INTEGER PRIMARY KEY,
+  [FullName] TEXT
+);
+CREATE TABLE [Debtors] (
+  [ID] INTEGER PRIMARY KEY,
+  [FullName] TEXT,
+  [Mobile] TEXT,
+  [GroupID] INTEGER
+);
+CREATE TABLE [Creditors] (
+  [ID] INTEGER PRIMARY KEY,
+  [FullName] TEXT,
+  [GroupID] INTEGER
+);
+INSERT INTO [Creditors] ([ID], [FullName], [GroupID]) VALUES (0, '', 0);
+-- ReceiveAddGroupForm (the received list's group entry) offers the account groups of DOCACC1 (type 3), the persons
+-- of DOCUSER and the banks of DOCBANK (type 1); nothing in the program writes these (its save is hidden SQL).
+CREATE TABLE [DOCACC1] (
+  [ACCOUNTCODE] INTEGER PRIMARY KEY,
+  [ACCOUNTLNAME] TEXT,
+  [ACCOUNTTYPE] INTEGER
+);
+CREATE TABLE [DOCUSER] (
+  [USERNEWNO] INTEGER PRIMARY KEY,
+  [USERNAME] TEXT,
+  [USERMOBILE] TEXT,
+  [REFERTOTYPE] INTEGER,
+  [ACCOUNTTYPE] INTEGER
+);
+CREATE TABLE [DOCBANK] (
+  [BANKNEWNO] INTEGER PRIMARY KEY,
+  [BANKNAME] TEXT,
+  [ACCOUNTTYPE] INTEGER
+);
+-- PayAddForm reads the persons of Person by number, name and mobile (nid, sname, smobile: the person's own
+-- PersonID, PersonName and PersonMobile), those who take payments (nlevel bit 2) and the fund holders (bit 4).
+ALTER TABLE [Person] ADD COLUMN [nid] INTEGER GENERATED ALWAYS AS ([PersonID]) VIRTUAL;
+ALTER TABLE [Person] ADD COLUMN [sname] TEXT GENERATED ALWAYS AS ([PersonName]) VIRTUAL;
+ALTER TABLE [Person] ADD COLUMN [smobile] TEXT GENERATED ALWAYS AS ([PersonMobile]) VIRTUAL;
+ALTER TABLE [Person] ADD COLUMN [nlevel] INTEGER;
+-- PayAddGroupForm (the pay list's group entry) filters by the users (CN, their usr_ID) of no branch station
+-- (BrnStation 0), lists the branch stations of BrnStations and the payment sources of SecondOwners (the one of CN 0
+-- it keeps but never offers; it reads the first as it opens), and writes one PayAddGroupMessage a checked branch,
+-- which its SMS reads back.
+ALTER TABLE [users] ADD COLUMN [CN] INTEGER GENERATED ALWAYS AS ([usr_ID]) VIRTUAL;
+ALTER TABLE [users] ADD COLUMN [BrnStation] INTEGER;
+CREATE TABLE [BrnStations] (
+  [CN] INTEGER PRIMARY KEY,
+  [BrnTitle] TEXT,
+  [BrnMobile] TEXT,
+  [UserCN] INTEGER
+);
+CREATE TABLE [SecondOwners] (
+  [CN] INTEGER PRIMARY KEY,
+  [Name] TEXT
+);
+INSERT INTO [SecondOwners] ([CN], [Name]) VALUES (0, '');
+CREATE TABLE [PayAddGroupMessage] (
+  [CN] INTEGER PRIMARY KEY,
+  [VDate] DATETIME,
+  [AdrOwner] INTEGER,
+  [AdrTitle] TEXT,
+  [Ammount] DOUBLE,
+  [PayNo] TEXT,
+  [AdrType] INTEGER,
+  [TargetCN] INTEGER,
+  [TargetTitle] TEXT,
+  [UserCN] INTEGER,
+  [SmsNo] TEXT,
+  [BillNo] TEXT,
+  [PayDate] TEXT
+);
 
 -- part B1: taxation, payroll, insurance, loans
 -- (tables and views that the taxation, payroll, insurance and loan lists read)
