@@ -3332,6 +3332,9 @@ CREATE TABLE [SecondOwners] (
   [Name] TEXT
 );
 INSERT INTO [SecondOwners] ([CN], [Name]) VALUES (0, '');
+-- CostAddForm reads the first payer of tblPeopleNom as it opens; the one of ID 0 is "paid by myself", which
+-- its save writes as payFrom 0 and which it never offers.
+INSERT INTO [tblPeopleNom] ([PeopleNom_ID], [PeopleNom_Family]) VALUES (0, '');
 CREATE TABLE [PayAddGroupMessage] (
   [CN] INTEGER PRIMARY KEY,
   [VDate] DATETIME,
