@@ -3114,27 +3114,21 @@ ALTER TABLE [POS] ADD COLUMN [MerchantCode] TEXT;
 ALTER TABLE [POS] ADD COLUMN [TerminalCode] TEXT;
 ALTER TABLE [POS] ADD COLUMN [IsDefault] BIT DEFAULT 0;
 ALTER TABLE [POS] ADD COLUMN [IsActive] BIT DEFAULT 0;
--- FeeListForm lists, deletes and switches off the fees as fee, through sp_FeeGetList (the saved query that it
--- runs with True for the income fees and False for the expense ones); FeeAddForm and FeeLoadForm write the same
--- fees under the names of feeinfo (fee_enter_type the list's kind, intercome and is_normal_fee the income list's
--- two flags, fee_clear_type its reminder). A fee is in use (is_enabled) until the list switches it off.
-DROP TABLE [feeinfo];
-CREATE TABLE [fee] (
-  [id] INTEGER PRIMARY KEY,
-  [title] TEXT,
-  [amount] DOUBLE,
-  [fee_enter_type] BIT,
-  [is_for_all_readers] BIT,
-  [important] BIT,
-  [sms_before_expire] INTEGER,
+-- FeeListForm lists, deletes and switches off as fee the fees that FeeAddForm and FeeLoadForm write in feeinfo
+-- (fee_enter_type the list's kind, intercome and is_normal_fee the income list's two flags, fee_clear_type its
+-- reminder), through sp_FeeGetList, the saved query that it runs with True for the income fees and False for the
+-- expense ones. Whether a fee is in use (is_enabled, until the list switches it off) is kept beside it in fee_state,
+-- since the add forms write feeinfo's seven columns by position.
+CREATE TABLE [fee_state] (
+  [fee_id] INTEGER PRIMARY KEY,
   [is_enabled] BIT DEFAULT -1
 );
-CREATE VIEW [feeinfo] AS SELECT [id] AS [fee_id], [title] AS [fee_type], [amount] AS [fee_amount], [fee_enter_type], [is_for_all_readers] AS [intercome],
-  [important] AS [is_normal_fee], [sms_before_expire] AS [fee_clear_type] FROM [fee];
-CREATE TRIGGER [feeinfo_Insert] INSTEAD OF INSERT ON [feeinfo] BEGIN INSERT INTO [fee] ([id], [title], [amount], [fee_enter_type], [is_for_all_readers], [important], [sms_before_expire])
-  VALUES (NEW.[fee_id], NEW.[fee_type], NEW.[fee_amount], NEW.[fee_enter_type], NEW.[intercome], NEW.[is_normal_fee], NEW.[fee_clear_type]); END;
-CREATE TRIGGER [feeinfo_Update] INSTEAD OF UPDATE ON [feeinfo] BEGIN UPDATE [fee] SET [title] = NEW.[fee_type], [amount] = NEW.[fee_amount], [fee_enter_type] = NEW.[fee_enter_type],
-  [is_for_all_readers] = NEW.[intercome], [important] = NEW.[is_normal_fee], [sms_before_expire] = NEW.[fee_clear_type] WHERE [id] = OLD.[fee_id]; END;
+CREATE TRIGGER [feeinfo_state] AFTER INSERT ON [feeinfo] BEGIN INSERT OR IGNORE INTO [fee_state] ([fee_id]) VALUES (NEW.[fee_id]); END;
+CREATE VIEW [fee] AS SELECT f.[fee_id] AS [id], f.[fee_type] AS [title], f.[fee_amount] AS [amount], f.[fee_enter_type] AS [fee_enter_type],
+  f.[intercome] AS [is_for_all_readers], f.[is_normal_fee] AS [important], f.[fee_clear_type] AS [sms_before_expire], s.[is_enabled] AS [is_enabled]
+  FROM [feeinfo] f LEFT JOIN [fee_state] s ON s.[fee_id] = f.[fee_id];
+CREATE TRIGGER [fee_Update] INSTEAD OF UPDATE ON [fee] BEGIN UPDATE [fee_state] SET [is_enabled] = NEW.[is_enabled] WHERE [fee_id] = OLD.[id]; END;
+CREATE TRIGGER [fee_Delete] INSTEAD OF DELETE ON [fee] BEGIN DELETE FROM [feeinfo] WHERE [fee_id] = OLD.[id]; DELETE FROM [fee_state] WHERE [fee_id] = OLD.[id]; END;
 CREATE VIEW [sp_FeeGetList] AS SELECT * FROM [fee] WHERE ([fee_enter_type] <> 0) = (JET_PARAMETER(1) <> 0);
 -- SellCheckListForm lists the received cheques as checkTB: the ones that SellCheckAddForm keeps in SellCheckTable
 -- (its number as the cheque's serial, the purchaser, bank, issuer, date, amount and the one who entered it) and
