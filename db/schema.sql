@@ -3724,7 +3724,6 @@ CREATE TABLE [ViewPersonReport] (
 -- Taxation report (TaxationReportForm): the card readers (pos, the POS table, whose key is ID there), their cash
 -- desks, payment methods and currency sales of another program (EasyExcel), joined to the person who sold them
 -- (person.username); nothing in the program writes them but the card readers.
-ALTER TABLE [POS] ADD COLUMN [ID] INTEGER GENERATED ALWAYS AS ([POS_ID]) VIRTUAL;
 ALTER TABLE [POS] ADD COLUMN [Competitor] TEXT;
 ALTER TABLE [POS] ADD COLUMN [RialPaymentTypeID] INTEGER;
 ALTER TABLE [Person] ADD COLUMN [username] TEXT;
