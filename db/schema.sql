@@ -3104,6 +3104,401 @@ INSERT INTO [FormConfig] ([ID], [FormName], [Level1Name], [Level1Asc], [Level2Na
 
 -- part C: invoice, stock, people and money reports
 -- (tables and views that these reports read)
+-- Invoice reports (AllFactorReportForm): the followed-up persons list narrows itself to the document
+-- types 7, 3, 4 and 10 (sd.DocType) when persons are shown apart; nothing in the program writes Ref_Person.
+ALTER TABLE [Ref_Person] ADD COLUMN [DocType] INTEGER;
+
+-- Invoice profit report (ProfitFactorReportForm): the groups (with the invoice they belong to), the general and
+-- detail accounts of another program's ledger; nothing in the program writes them, so the report opens empty.
+CREATE TABLE [Groups] (
+  [ID] INTEGER PRIMARY KEY,
+  [Name] TEXT,
+  [FactorID] INTEGER
+);
+CREATE TABLE [Kol] (
+  [ID] INTEGER PRIMARY KEY,
+  [Name] TEXT
+);
+CREATE TABLE [Moeen] (
+  [ID] INTEGER PRIMARY KEY,
+  [Name] TEXT,
+  [KolID] INTEGER,
+  [FactorID] INTEGER
+);
+
+-- Person report (PersonReportForm): the card holders, their photos and branches, and the branch members of
+-- another program's card system (the report shows them on opening); nothing in the program writes them.
+CREATE TABLE [BankCust] (
+  [ID] INTEGER PRIMARY KEY,
+  [Soheading] TEXT
+);
+CREATE TABLE [bankemp] (
+  [customid] INTEGER,
+  [persid] INTEGER
+);
+CREATE TABLE [SPerson] (
+  [PersID] INTEGER PRIMARY KEY,
+  [PersCode] TEXT,
+  [FirstName] TEXT,
+  [LastName] TEXT,
+  [FatherName] TEXT,
+  [IssuCode] TEXT,
+  [PersEducLvl] TEXT,
+  [Marital] TEXT,
+  [Sex] TEXT,
+  [Occupat] TEXT,
+  [PersPhone] TEXT,
+  [Country] TEXT,
+  [Nationality] TEXT,
+  [Province] TEXT,
+  [StateID] TEXT,
+  [PersTel1] TEXT,
+  [PersTel2] TEXT,
+  [PersTel3] TEXT,
+  [Poult] TEXT,
+  [SpecialPost] TEXT,
+  [Address] TEXT,
+  [BankPost] TEXT,
+  [BankAddr] TEXT,
+  [BirthDate] DATETIME,
+  [NationalCode] TEXT,
+  [Kind] TEXT,
+  [ExpireDate] DATETIME,
+  [Qualified] BIT,
+  [AddDateTime] DATETIME,
+  [CardType] TEXT
+);
+CREATE TABLE [SPhoto] (
+  [PersCode] TEXT,
+  [PersPhoto] IMAGE,
+  [Signature] IMAGE,
+  [RightFinger] IMAGE,
+  [FaceFeature] IMAGE,
+  [PalmPrint] IMAGE,
+  [LeftFinger] IMAGE,
+  [Iris] IMAGE
+);
+
+-- Service report (ServiceReportForm): the customers and the bills of another program's billing; nothing in
+-- the program writes them.
+CREATE TABLE [Regcus] (
+  [Rowid] INTEGER PRIMARY KEY,
+  [Rcode] TEXT
+);
+CREATE TABLE [BillView] (
+  [BillNumber] TEXT,
+  [BillDateTime] DATETIME,
+  [UserName] TEXT,
+  [SEV] TEXT,
+  [Rcode] TEXT,
+  [CityNumber] TEXT,
+  [Rtaxid] TEXT,
+  [TaxNumber] TEXT,
+  [Rprintid] TEXT,
+  [Void] BIT,
+  [Tariffs] TEXT,
+  [sValue] DOUBLE,
+  [tValue] DOUBLE,
+  [sDesc] TEXT,
+  [Desc] TEXT,
+  [SData] DATETIME
+);
+
+-- Product price and stock report (ProductPriceInvReportForm): the stores, item groups, items, their prices and
+-- units, the stock movements (tabe, InOut 1 in and -1 out) with their invoices and parties of another program's
+-- stock; nothing in the program writes them.
+CREATE TABLE [anb] (
+  [anb_AnbID] INTEGER PRIMARY KEY,
+  [anb_Name] TEXT
+);
+CREATE TABLE [tsGroup] (
+  [tsGrp_Code] INTEGER PRIMARY KEY,
+  [tsGrp_Name] TEXT,
+  [tsGrp_Parent] INTEGER
+);
+CREATE TABLE [tsItem] (
+  [tsItem_tsItemID] INTEGER PRIMARY KEY,
+  [tsName] TEXT,
+  [tsItem_Code] TEXT,
+  [tsItemNo] TEXT,
+  [tsItem_tsdMsrID] INTEGER,
+  [tsItem_MainGroupCode] INTEGER,
+  [tsItem_TSGroupCode] INTEGER,
+  [tsItem_Status] INTEGER
+);
+CREATE TABLE [tsPrice] (
+  [tsItem_tsItemID] INTEGER,
+  [InvPriceNumber] TEXT,
+  [InPriceAmount] DOUBLE,
+  [tsItemincomeItem_Value] DOUBLE,
+  [SalePrice] DOUBLE,
+  [BuyPrice] DOUBLE,
+  [SalePriceIncreased] DOUBLE,
+  [BuyPriceIncreased] DOUBLE,
+  [InStock] DOUBLE
+);
+CREATE TABLE [tsdMsr] (
+  [tsdMsr_tsdMsrID] INTEGER PRIMARY KEY,
+  [tsdMsr_Sign] TEXT
+);
+CREATE TABLE [tabe] (
+  [tabeID] INTEGER PRIMARY KEY,
+  [item] INTEGER,
+  [anb_AnbID] INTEGER,
+  [inv_InvID] INTEGER,
+  [InvDate] DATETIME,
+  [Count] DOUBLE,
+  [InOut] INTEGER,
+  [IsStart] INTEGER,
+  [UnitPrice] DOUBLE,
+  [UnitPriceIncreased] DOUBLE
+);
+CREATE TABLE [inv] (
+  [inv_InvID] INTEGER PRIMARY KEY,
+  [inv_PrsID] INTEGER,
+  [inv_InvDate] DATETIME,
+  [inv_CurrencyPriceVariable] TEXT
+);
+CREATE TABLE [prs] (
+  [prs_PrsID] INTEGER PRIMARY KEY,
+  [prs_Name] TEXT
+);
+
+-- Product stock report (ProductInvReportForm): the main headings and their values, the storages and their
+-- periods, the headings' nodes, the national codes and the end-of-period stock of another program's products,
+-- which it keeps in product: the columns it reads are added to the warehouse's Product table (Jet, like SQLite,
+-- takes product and Product for one table); nothing in the program writes them.
+ALTER TABLE [Product] ADD COLUMN [ID] INTEGER;
+ALTER TABLE [Product] ADD COLUMN [product_code] TEXT;
+ALTER TABLE [Product] ADD COLUMN [product_name] TEXT;
+ALTER TABLE [Product] ADD COLUMN [short_name] TEXT;
+ALTER TABLE [Product] ADD COLUMN [reg_date] DATETIME;
+ALTER TABLE [Product] ADD COLUMN [shelf] TEXT;
+ALTER TABLE [Product] ADD COLUMN [description] TEXT;
+ALTER TABLE [Product] ADD COLUMN [min_inv] DOUBLE;
+ALTER TABLE [Product] ADD COLUMN [max_inv] DOUBLE;
+ALTER TABLE [Product] ADD COLUMN [active] BIT;
+ALTER TABLE [Product] ADD COLUMN [buy_price] DOUBLE;
+ALTER TABLE [Product] ADD COLUMN [sale_price] DOUBLE;
+ALTER TABLE [Product] ADD COLUMN [unit_name] TEXT;
+ALTER TABLE [Product] ADD COLUMN [node_id] INTEGER;
+CREATE TABLE [main_nodes] (
+  [ID] INTEGER PRIMARY KEY,
+  [main_node_name] TEXT
+);
+CREATE TABLE [main_node_values] (
+  [main_node_id] INTEGER,
+  [product_id] INTEGER,
+  [node_value] TEXT
+);
+CREATE TABLE [nodes] (
+  [ID] INTEGER PRIMARY KEY,
+  [node_name] TEXT,
+  [main_node_id] INTEGER
+);
+CREATE TABLE [storage] (
+  [ID] INTEGER PRIMARY KEY,
+  [storage_name] TEXT
+);
+CREATE TABLE [TimeScope] (
+  [ID] INTEGER PRIMARY KEY,
+  [TimeScope_Name] TEXT,
+  [storage_id] INTEGER
+);
+CREATE TABLE [nats] (
+  [product_code] TEXT,
+  [code] TEXT
+);
+CREATE TABLE [product_inv] (
+  [product_id] INTEGER,
+  [storage_id] INTEGER,
+  [TimeScope_id] INTEGER,
+  [end_inv_count] DOUBLE,
+  [end_inv_count_n] DOUBLE,
+  [end_inv_buy] DOUBLE,
+  [end_inv_buy_n] DOUBLE,
+  [end_inv_sale] DOUBLE,
+  [end_inv_sale_n] DOUBLE,
+  [end_inv_value] DOUBLE,
+  [end_inv_value_n] DOUBLE
+);
+
+-- Transit report (TransitReportForm): the customs transits of another program, with their reasons, regions,
+-- transiters and routes; nothing in the program writes them (the warehouse transfers of TransitAddForm are in
+-- [Transit]).
+CREATE TABLE [Transit_Reason] (
+  [Transit_Reason_ID] INTEGER PRIMARY KEY,
+  [Code] TEXT,
+  [Transit_Reason_Title] TEXT
+);
+CREATE TABLE [Transit_Region] (
+  [ID] INTEGER PRIMARY KEY,
+  [Title] TEXT,
+  [Parent_ID] INTEGER
+);
+CREATE TABLE [Members] (
+  [MemberID] INTEGER PRIMARY KEY,
+  [MemberCode] TEXT
+);
+CREATE TABLE [Masir_Region] (
+  [ID] INTEGER PRIMARY KEY,
+  [Title] TEXT,
+  [Parent_ID] INTEGER
+);
+CREATE TABLE [InfoView1_Data] (
+  [Transit_Number] TEXT,
+  [Transit_Date] DATETIME,
+  [Transit_Reason_ID] INTEGER,
+  [Transit_Reason_Title] TEXT,
+  [Source_Region_ID] INTEGER,
+  [Source_Region_Code] TEXT,
+  [Source_Region_Title] TEXT,
+  [Source_Region_Child_ID] INTEGER,
+  [Source_Region_Child_Code] TEXT,
+  [Source_Region_Child_Title] TEXT,
+  [Target_Region_ID] INTEGER,
+  [Target_Region_Code] TEXT,
+  [Target_Region_Title] TEXT,
+  [Target_Region_Child_ID] INTEGER,
+  [Target_Region_Child_Code] TEXT,
+  [Transiter_ID] INTEGER,
+  [Stamp_Date] DATETIME,
+  [Last_Transit_Date] DATETIME,
+  [Last_Commodity_Code] TEXT,
+  [Last_Commodity_Name] TEXT,
+  [Owner_Name] TEXT,
+  [Owner_NationalCode] TEXT,
+  [Owner_Shenasname] TEXT,
+  [Owner_FatherName] TEXT,
+  [Owner_Address] TEXT,
+  [Owner_PostalCode] TEXT,
+  [Owner_Phone] TEXT,
+  [Owner_Mobile] TEXT,
+  [AmountType_Code] TEXT,
+  [Transit_Amount] DOUBLE
+);
+
+-- Stores' stock report (ProductStoreReportForm): the shops and the product groups and divisions of another
+-- program's shops (its store columns are the SettingTable rows of RPLineNameTable); nothing in the program
+-- writes them.
+CREATE TABLE [ShopNameTable] (
+  [ID] INTEGER PRIMARY KEY,
+  [ShopName] TEXT,
+  [ShopNameTable] TEXT,
+  [Division] TEXT
+);
+CREATE TABLE [GroupTable] (
+  [ID] INTEGER PRIMARY KEY,
+  [_Group] TEXT,
+  [Division] TEXT,
+  [GroupDivision] TEXT
+);
+
+-- Receipts and payments reports (AllFinanceReportForm): the person lists that ReceiveAddForm (p_id, p_name) and
+-- PayAddForm (nid, sname) read from person, whose ids they keep in receive.r_person and payment.nPersonID.
+ALTER TABLE [Person] ADD COLUMN [p_id] INTEGER;
+ALTER TABLE [Person] ADD COLUMN [p_name] TEXT;
+ALTER TABLE [Person] ADD COLUMN [nid] INTEGER;
+ALTER TABLE [Person] ADD COLUMN [sname] TEXT;
+
+-- Income report (IncomeReportForm): the units and titles of income and the income items and their amounts of
+-- another program's income register; nothing in the program writes them.
+CREATE TABLE [Units] (
+  [ID] INTEGER PRIMARY KEY,
+  [Unit] TEXT
+);
+CREATE TABLE [Titles] (
+  [ID] INTEGER PRIMARY KEY,
+  [Title] TEXT
+);
+CREATE TABLE [RepertoryStructure] (
+  [ID] INTEGER PRIMARY KEY,
+  [Unit] INTEGER,
+  [Title] INTEGER,
+  [SubjectCode] TEXT,
+  [SubjectTitle] TEXT,
+  [BeforeDec] TEXT,
+  [AfterDec] TEXT
+);
+CREATE TABLE [Repertory] (
+  [ReferenceNumber] INTEGER,
+  [CodingDate] DATETIME,
+  [FactorCode] TEXT,
+  [CodingNumber] DATETIME,
+  [DateNumber] TEXT,
+  [Status] TEXT,
+  [Amount] DOUBLE
+);
+
+-- Received cheques report (SellCheckReportForm): the paying customers (cus1 > 0) and the cash customers and
+-- receivers (cus1 < 0) of another program; nothing in the program writes them.
+CREATE TABLE [365_Customers] (
+  [cus1] INTEGER PRIMARY KEY,
+  [name] TEXT,
+  [mobile] TEXT
+);
+
+-- Paid cheques report (BuyCheckReportForm): the operators, stops and tickets of another program's bus-ticket
+-- sales (its routes and person types are in ROUTE_BASE_INFORMATION and PERSON_TYPE_INFORMATION); nothing in the
+-- program writes them.
+ALTER TABLE [PERSON_TYPE_INFORMATION] ADD COLUMN [NAME] TEXT;
+CREATE TABLE [USER_INFORMATION] (
+  [USER_CODE] INTEGER PRIMARY KEY,
+  [NAME_FA] TEXT,
+  [LOGIN_ID] TEXT,
+  [RECORD_STATUS] INTEGER,
+  [STATION_CHECK] INTEGER,
+  [USER_GROUP_CODE] INTEGER,
+  [ROUTE_CODE] INTEGER
+);
+CREATE TABLE [BUSHALTE_INFORMATION] (
+  [BUSHALTE_CODE] INTEGER PRIMARY KEY,
+  [NAME] TEXT
+);
+CREATE TABLE [TICKET_INFORMATION] (
+  [RECORD_CODE] INTEGER PRIMARY KEY,
+  [START_BUSHALTE_CODE] INTEGER,
+  [END_BUSHALTE_CODE] INTEGER,
+  [PERSON_TYPE_CODE] INTEGER,
+  [ROUTE_CODE] INTEGER,
+  [SMSUSER_CODE] INTEGER,
+  [LINE_TYPE_CODE] INTEGER,
+  [TICKET_DATE] DATETIME,
+  [SALE_DATETIME] DATETIME,
+  [SALE_UPDATE_DATETIME] DATETIME,
+  [LINE_UPDATE_DATETIME] DATETIME,
+  [PRINT_UPDATE_DATETIME] DATETIME,
+  [DELETE_UPDATE_DATETIME] DATETIME,
+  [LINE_DESCR] TEXT,
+  [ROUTE_DESCR] TEXT,
+  [MOBILE] TEXT,
+  [PRICE] DOUBLE,
+  [RACE_STATUS] INTEGER,
+  [TECHNICAL_STATUS] INTEGER,
+  [INTERNET_STATUS] INTEGER,
+  [BLACK_LIST_PASSENGER] INTEGER,
+  [BLACK_LIST_ANNOUNCEMENT] INTEGER
+);
+
+-- Warehouse reports (WarehouseReportForm): the persons, goods groups and stores of another program's stock, and
+-- the active persons with their names that its person filter lists from Person; nothing in the program writes
+-- them.
+CREATE TABLE [IDFS] (
+  [IDFSEQ] INTEGER PRIMARY KEY,
+  [PERSNAME] TEXT,
+  [PERSTYPE] INTEGER
+);
+CREATE TABLE [GOOD] (
+  [SN] INTEGER PRIMARY KEY,
+  [GNAME] TEXT,
+  [SGNAME] TEXT
+);
+CREATE TABLE [STORE] (
+  [SSN] INTEGER PRIMARY KEY,
+  [ST] TEXT
+);
+ALTER TABLE [Person] ADD COLUMN [Name] TEXT;
+ALTER TABLE [Person] ADD COLUMN [IsActive] BIT;
 
 -- part D1: bank, dealing, loan, payroll, tax and manufacturing reports
 -- (tables and views that these reports read)

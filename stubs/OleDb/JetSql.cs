@@ -10,7 +10,8 @@ namespace System.Data.OleDb
     /// Jet functions (renamed to the JET_ functions in JetFunctions.cs), bare Now, #date#, @@IDENTITY, / as
     /// floating division, unnamed expressions named Expr1000+position, and ? / @name parameters, which
     /// become @p0, @p1 ... in the order Jet binds them (each ?, and each distinct @name, takes the next
-    /// value of the collection). Names after "table." and names that start with digits go in brackets.
+    /// value of the collection); a name that no table of the statement holds is a parameter to Jet too, and
+    /// the command names those (Get with names). Names after "table." and names that start with digits go in brackets.
     /// String literals, [bracketed] and `quoted` names are left as they are.
     /// </summary>
     internal sealed class JetSql
@@ -52,21 +53,28 @@ namespace System.Data.OleDb
 
         internal static JetSql Get(string sql)
         {
+            return Get(sql, null);
+        }
+
+        /// <summary>The statement with the given names (as SQLite reports them, unbracketed) taken as parameters.</summary>
+        internal static JetSql Get(string sql, ICollection<string> parameterNames)
+        {
+            string key = parameterNames == null || parameterNames.Count == 0 ? sql : sql + "\u0001" + string.Join("\u0001", parameterNames);
             lock (cache)
             {
                 JetSql result;
-                if (!cache.TryGetValue(sql, out result))
+                if (!cache.TryGetValue(key, out result))
                 {
-                    result = new JetSql(sql);
+                    result = new JetSql(sql, parameterNames);
                     if (cache.Count > 5000)
                         cache.Clear();
-                    cache[sql] = result;
+                    cache[key] = result;
                 }
                 return result;
             }
         }
 
-        JetSql(string sql)
+        JetSql(string sql, ICollection<string> parameterNames)
         {
             // A saved query run by its name alone (or by EXECUTE name) reads as a select of that name.
             System.Text.RegularExpressions.Match saved = System.Text.RegularExpressions.Regex.Match(sql ?? "", @"^\s*(?:EXECUTE\s+)?(\[?[A-Za-z_]\w*\]?)\s*;?\s*$", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
@@ -82,6 +90,7 @@ namespace System.Data.OleDb
             Division(t);
             NameExpressions(t);
             QualifiedNames(t);
+            NamedParameters(t, parameterNames);
             Parameters(t);
             StringBuilder sb = new StringBuilder();
             foreach (T x in t)
@@ -521,6 +530,17 @@ namespace System.Data.OleDb
             for (int i = 1; i < t.Count; i++)
                 if (t[i].Kind == K.Name && Is(t, i - 1, "."))
                     t[i] = new T(K.Quoted, "[" + t[i].Text + "]");
+        }
+
+        // Names that Jet takes as parameters ([{0}] where no table holds such a column): each stands where a
+        // value goes, named by its text, so that a name used twice takes one value.
+        static void NamedParameters(List<T> t, ICollection<string> parameterNames)
+        {
+            if (parameterNames == null) return;
+            for (int i = 0; i < t.Count; i++)
+                if (IsIdent(t[i]) && !Is(t, Next(t, i, -1), ".") && !Is(t, Next(t, i, 1), ".") && !Is(t, Next(t, i, 1), "(")
+                    && parameterNames.Contains(t[i].Text.Trim('[', ']', '`')))
+                    t[i] = new T(K.Param, "@" + t[i].Text);
         }
 
         void Parameters(List<T> t)

@@ -1,5 +1,7 @@
 // Stand-in for System.Data.OleDb over SQLite: runs the command's Jet SQL, translated by JetSql, on the connection's SQLite file.
+using System.Collections.Generic;
 using System.Data.Common;
+using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
@@ -57,11 +59,11 @@ namespace System.Data.OleDb
         }
 
         /// <summary>The translated statement on the open SQLite connection, with the values bound by position.</summary>
-        SqliteCommand Build(string method, out JetSql jet)
+        SqliteCommand Build(string method, out JetSql jet, ICollection<string> parameterNames)
         {
             if (connection == null || connection.State != ConnectionState.Open)
                 throw new InvalidOperationException(method + " requires an open and available Connection. The connection's current state is closed.");
-            jet = JetSql.Get(CommandText);
+            jet = JetSql.Get(CommandText, parameterNames);
             if (jet.ParameterCount > parameters.Count)
                 throw new InvalidOperationException("No value given for one or more required parameters.");
             SqliteCommand command = new SqliteCommand(jet.Sql, connection.Inner);
@@ -70,11 +72,55 @@ namespace System.Data.OleDb
             return command;
         }
 
+        /// <summary>
+        /// Runs the statement. Jet takes a name that no table of the statement holds as a parameter when the
+        /// command has a value left for it: when SQLite finds no such column and values remain, the name is
+        /// taken as the next parameter and the statement runs again.
+        /// </summary>
+        T Run<T>(string method, Func<SqliteCommand, JetSql, T> run)
+        {
+            HashSet<string> names = null;
+            while (true)
+            {
+                JetSql jet;
+                SqliteCommand command = Build(method, out jet, names);
+                string missing = null;
+                try
+                {
+                    return run(command, jet);
+                }
+                catch (SqliteException e) when ((missing = MissingName(e, jet, names)) != null)
+                {
+                    command.Dispose();
+                    if (names == null)
+                        names = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+                    names.Add(missing);
+                }
+                catch
+                {
+                    command.Dispose();
+                    throw;
+                }
+            }
+        }
+
+        /// <summary>The unqualified name that SQLite found no column for, when a value is left for it, else null.</summary>
+        string MissingName(SqliteException e, JetSql jet, HashSet<string> names)
+        {
+            Match missing = Regex.Match(e.Message, @"no such column: ([^\r\n]+)");
+            if (!missing.Success || jet.ParameterCount >= parameters.Count)
+                return null;
+            string name = missing.Groups[1].Value.Trim();
+            return name.Contains(".") || names != null && names.Contains(name) ? null : name;
+        }
+
         public override int ExecuteNonQuery()
         {
-            JetSql jet;
-            using (SqliteCommand command = Build("ExecuteNonQuery", out jet))
-                return command.ExecuteNonQuery();
+            return Run("ExecuteNonQuery", (command, jet) =>
+            {
+                using (command)
+                    return command.ExecuteNonQuery();
+            });
         }
 
         public new OleDbDataReader ExecuteReader()
@@ -84,17 +130,8 @@ namespace System.Data.OleDb
 
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
         {
-            JetSql jet;
-            SqliteCommand command = Build("ExecuteReader", out jet);
-            try
-            {
-                return new OleDbDataReader(connection, command, command.ExecuteReader(behavior & ~CommandBehavior.CloseConnection), jet, behavior);
-            }
-            catch
-            {
-                command.Dispose();
-                throw;
-            }
+            return Run("ExecuteReader", (command, jet) =>
+                new OleDbDataReader(connection, command, command.ExecuteReader(behavior & ~CommandBehavior.CloseConnection), jet, behavior));
         }
 
         /// <summary>The first column of the first row (converted as the reader converts it), or null when there is no row.</summary>

@@ -281,7 +281,7 @@ namespace TalveBex.Report
 
             // Each reader is closed before the next command runs on the same shared connection.
             OleDbDataReader rdr = new OleDbCommand(
-                "select * from Ref_Person where IsFollowUp = 1 " + personSeparation + " order by Title",
+                "select * from Ref_Person sd where IsFollowUp = 1 " + personSeparation + " order by Title",
                     TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (rdr.Read())
             {

@@ -86,7 +86,9 @@ namespace TalveBex.Report
             // Index 0 of the filter list is the "all" entry.
             cmb_Filter.Items.Add("(همه)");
             Utils.OpenConnection();
-            OleDbDataReader rdr = new OleDbCommand("SELECT ID, product_name AS Title FROM product ORDER BY product_name", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
+            // The goods of the warehouse documents: EnterAddForm keeps each line's product under
+            // the tblProduct ID it lists, so the stock card lists the same products.
+            OleDbDataReader rdr = new OleDbCommand("SELECT ID, PRD_Name AS Title FROM tblProduct ORDER BY PRD_Name", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (rdr.Read())
                 cmb_Filter.Items.Add(new ComboItem() { ID = (int)rdr["ID"], Title = rdr["Title"].ToString() });
             rdr.Close();

@@ -70,6 +70,8 @@ namespace TalveBex.Report
             this.toolStripButtonPlus = new System.Windows.Forms.ToolStripButton();
             this.toolStripButtonAdd = new System.Windows.Forms.ToolStripButton();
             this.ToolTip = new System.Windows.Forms.ToolTip(this.components);
+            this.cmbRecipients = new ValdaLor.Controls.EasyCompletionToolStripComboBox();
+            this.cmbStores = new ValdaLor.Controls.EasyCompletionToolStripComboBox();
             this.splitContainer1.Panel1.SuspendLayout();
             this.splitContainer1.Panel2.SuspendLayout();
             this.splitContainer1.SuspendLayout();
@@ -739,6 +741,16 @@ namespace TalveBex.Report
             this.tscPreFilter.Name = ResourceTable.Get((408332891 >> 2) ^ 102324204);
             this.tscPreFilter.Size = new System.Drawing.Size(200, 25);
             this.tscPreFilter.Visible = false;
+            // 
+            // cmbRecipients
+            // 
+            this.cmbRecipients.Name = "cmbRecipients";
+            this.cmbRecipients.Size = new System.Drawing.Size(150, 25);
+            // 
+            // cmbStores
+            // 
+            this.cmbStores.Name = "cmbStores";
+            this.cmbStores.Size = new System.Drawing.Size(150, 25);
             // 
             // toolStripFilter
             // 

@@ -87,6 +87,9 @@ namespace TalveBex.Report
         {
             toolStripComboReportType.SelectedIndex = 0;
             toolStripComboBoxPreFunc.SelectedIndex = 0;
+            // The service list holds only its "همه" entry (no services are read into it); selecting
+            // it fills the person list.
+            tscPreRow.Items.Add("همه");
             tscPreRow.SelectedIndex = 0;
 
             // PaperSize 1 selects paper item 1 and PaperSize 2 selects item 0. Any other value
