@@ -3394,12 +3394,13 @@ CREATE TABLE [GroupTable] (
   [GroupDivision] TEXT
 );
 
--- Receipts and payments reports (AllFinanceReportForm): the person lists that ReceiveAddForm (p_id, p_name) and
--- PayAddForm (nid, sname) read from person, whose ids they keep in receive.r_person and payment.nPersonID.
-ALTER TABLE [Person] ADD COLUMN [p_id] INTEGER;
-ALTER TABLE [Person] ADD COLUMN [p_name] TEXT;
-ALTER TABLE [Person] ADD COLUMN [nid] INTEGER;
-ALTER TABLE [Person] ADD COLUMN [sname] TEXT;
+-- Receipts and payments reports (AllFinanceReportForm): the persons of Person as ReceiveAddForm (p_id, p_name) and
+-- PayAddForm (nid, sname) read them, by the person's own PersonID and PersonName; the forms keep that number in
+-- receive.r_person and payment.nPersonID.
+ALTER TABLE [Person] ADD COLUMN [p_id] INTEGER GENERATED ALWAYS AS ([PersonID]) VIRTUAL;
+ALTER TABLE [Person] ADD COLUMN [p_name] TEXT GENERATED ALWAYS AS ([PersonName]) VIRTUAL;
+ALTER TABLE [Person] ADD COLUMN [nid] INTEGER GENERATED ALWAYS AS ([PersonID]) VIRTUAL;
+ALTER TABLE [Person] ADD COLUMN [sname] TEXT GENERATED ALWAYS AS ([PersonName]) VIRTUAL;
 
 -- Income report (IncomeReportForm): the units and titles of income and the income items and their amounts of
 -- another program's income register; nothing in the program writes them.

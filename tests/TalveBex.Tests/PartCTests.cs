@@ -66,8 +66,8 @@ namespace TalveBex.Tests
         public void PaymentsReportFiltersByThePersonThatThePayFormNamesInItsPayment()
         {
             TestDatabase.LogIn();
-            Execute("INSERT INTO Person (PersonID, nid, sname) VALUES (1, 5, 'Reza')");
-            Execute("INSERT INTO Person (PersonID, nid, sname) VALUES (2, 6, 'Ali')");
+            Execute("INSERT INTO Person (PersonID, PersonName) VALUES (5, 'Reza')");
+            Execute("INSERT INTO Person (PersonID, PersonName) VALUES (6, 'Ali')");
             // As PayAddForm inserts a payment: by position, the person's nid in the third column.
             Execute("insert into payment values(?,?,?,?,?,?,?,?,?,?,?)", 1, DateTime.Today, 5, "Reza", 700.0, "", 1, 0, "", 1, "");
             Execute("insert into payment values(?,?,?,?,?,?,?,?,?,?,?)", 2, DateTime.Today, 6, "Ali", 300.0, "", 1, 0, "", 1, "");
