@@ -3110,3 +3110,430 @@ INSERT INTO [FormConfig] ([ID], [FormName], [Level1Name], [Level1Asc], [Level2Na
 
 -- part D2: asset reports, ledgers and chart
 -- (tables and views that these reports read)
+-- Assets report (AssetReportForm, the detailed stock of goods it titles): the document parts of another
+-- program's stock; nothing in the program writes them, so the report opens empty.
+CREATE TABLE [qrDocumentPart] (
+  [TarikhDate] DATETIME,
+  [DocumentNo] TEXT,
+  [KalaName] TEXT,
+  [MasrafName] TEXT,
+  [VahedName] TEXT,
+  [MadarekNo] TEXT,
+  [TarifEksterakName] TEXT,
+  [IsXTag] BIT,
+  [EDebitor] TEXT,
+  [Meqdar] DOUBLE,
+  [Bedehkar] DOUBLE,
+  [Bestankar] DOUBLE,
+  [DocumentFlag1] INTEGER
+);
+
+-- Asset allocation report (AssetAllocReportForm): another program's cost centres (Categories by Name), its
+-- personnel among the users (Type 4, by PrsnlCode), its assets and its allocation query Query2, read by name
+-- and by position (the tenth column a date); nothing in the program writes them, so the report opens empty.
+ALTER TABLE [Categories] ADD COLUMN [Name] TEXT;
+ALTER TABLE [users] ADD COLUMN [Type] INTEGER;
+ALTER TABLE [users] ADD COLUMN [PrsnlCode] INTEGER;
+ALTER TABLE [users] ADD COLUMN [Name] TEXT;
+ALTER TABLE [users] ADD COLUMN [LName] TEXT;
+ALTER TABLE [users] ADD COLUMN [FName] TEXT;
+ALTER TABLE [users] ADD COLUMN [Mobile] TEXT;
+ALTER TABLE [users] ADD COLUMN [PPOS] INTEGER;
+ALTER TABLE [users] ADD COLUMN [PPPOS] INTEGER;
+CREATE TABLE [Assets] (
+  [Code] INTEGER PRIMARY KEY,
+  [Name] TEXT,
+  [Statuse] INTEGER,
+  [AssetManager] TEXT
+);
+CREATE TABLE [Query2] (
+  [TheYear] INTEGER,
+  [Code] INTEGER,
+  [RequestCode] TEXT,
+  [Name] TEXT,
+  [Responsible] INTEGER,
+  [Barcode] TEXT,
+  [Size] TEXT,
+  [Color] TEXT,
+  [Material] TEXT,
+  [Date] DATETIME,
+  [Struct] TEXT,
+  [OwnershipCode] TEXT,
+  [Owner] TEXT,
+  [VENDOR_NAME] TEXT,
+  [Barcode_fkt] TEXT,
+  [SupplierName] TEXT,
+  [TotalPrice] DOUBLE,
+  [Price] DOUBLE,
+  [Installment] DOUBLE,
+  [Count] DOUBLE,
+  [Floor] TEXT,
+  [Location] TEXT,
+  [OrgName] TEXT,
+  [SORG_NAME] TEXT,
+  [StatusString] TEXT,
+  [CreateUser] TEXT,
+  [OtherCode] TEXT,
+  [Excess] DOUBLE,
+  [CountCode] TEXT,
+  [FaktorCode] TEXT,
+  [DateS] DATETIME,
+  [TotalCount] DOUBLE,
+  [LastPrice] DOUBLE,
+  [LastGrade] DOUBLE,
+  [Department] INTEGER,
+  [Category] INTEGER,
+  [AssetCode] INTEGER
+);
+
+-- Unallocated assets report (AssetUnallocReportForm): the units, fields, properties, assets, acceptance and
+-- purchase factors of another program's asset register, and its people by type (PersonType 1 is left out);
+-- nothing in the program writes them, so the report opens empty.
+ALTER TABLE [Person] ADD COLUMN [PersonType] INTEGER;
+CREATE TABLE [TblUnit] (
+  [UnitID] INTEGER PRIMARY KEY,
+  [UnitName] TEXT,
+  [UnitTypeID] INTEGER
+);
+CREATE TABLE [TblUnitIdentity] (
+  [UnitID] INTEGER,
+  [PersonID] INTEGER
+);
+CREATE TABLE [TblField] (
+  [FieldID] INTEGER PRIMARY KEY,
+  [FieldName] TEXT,
+  [FieldCode] TEXT,
+  [PropertyID] INTEGER
+);
+CREATE TABLE [TblProperty] (
+  [PropertyID] INTEGER PRIMARY KEY,
+  [PropertyName] TEXT
+);
+CREATE TABLE [TblAsset] (
+  [ID] INTEGER PRIMARY KEY,
+  [Title] TEXT,
+  [SerialNumber] TEXT,
+  [AssurancePolicyNo] TEXT,
+  [RequestFactorNo] TEXT,
+  [ImportCustomNo] TEXT,
+  [Code] TEXT,
+  [FieldID] INTEGER,
+  [OwnerID] INTEGER,
+  [PersonID] INTEGER
+);
+CREATE TABLE [TblAcceptance] (
+  [AcceptanceRequestFactorID] INTEGER,
+  [AcceptanceAmount] DOUBLE
+);
+CREATE TABLE [TblAcceptanceRequestFactor] (
+  [AcceptanceRequestFactorID] INTEGER PRIMARY KEY,
+  [AcceptanceRequestFactorTitle] TEXT,
+  [AcceptanceRequestFactorCode] TEXT,
+  [Date] DATETIME
+);
+CREATE TABLE [AcceptanceRequestFactorItem] (
+  [AcceptanceRequestFactorItemID] INTEGER PRIMARY KEY,
+  [AcceptanceRequestFactorID] INTEGER,
+  [ArticleNumber] TEXT,
+  [Price] DOUBLE,
+  [Quantity] DOUBLE
+);
+CREATE TABLE [AcceptanceRequestFactorItemDetailAsset] (
+  [AcceptanceRequestFactorItemID] INTEGER,
+  [AssetID] INTEGER
+);
+CREATE TABLE [PurchaseFactorAsset] (
+  [PurchaseFactorAssetID] INTEGER PRIMARY KEY
+);
+CREATE TABLE [PurchaseFactorItemAsset] (
+  [PurchaseFactorAssetID] INTEGER,
+  [AssetID] INTEGER
+);
+CREATE TABLE [PurchaseFactorItem] (
+  [PurchaseFactorAssetID] INTEGER
+);
+
+-- Financial chart (FinanceChartForm): another program's people (buyers, sellers, stores by Kind), documents,
+-- their rows by account and their bills; nothing in the program writes them, so the chart opens empty.
+CREATE TABLE [tb_Person] (
+  [personCode] INTEGER PRIMARY KEY,
+  [Name] TEXT,
+  [Mobile] TEXT,
+  [Kind] INTEGER,
+  [RowState] INTEGER,
+  [BranchCode] INTEGER
+);
+CREATE TABLE [tb_Document] (
+  [DocumentCode] INTEGER PRIMARY KEY,
+  [Date] DATETIME,
+  [BillCode] INTEGER,
+  [RowState] INTEGER
+);
+CREATE TABLE [tb_DocumentRow] (
+  [DocumentCode] INTEGER,
+  [AccountCode] INTEGER,
+  [ParentCode] INTEGER,
+  [TopCode] INTEGER,
+  [GroupCode] INTEGER,
+  [PersonCode] INTEGER,
+  [Debit] DOUBLE,
+  [Credit] DOUBLE
+);
+CREATE TABLE [tb_Bill] (
+  [BillCode] INTEGER PRIMARY KEY,
+  [PayerPersonCode] INTEGER,
+  [CustomerPersonCode] INTEGER,
+  [SellerPersonCode] INTEGER,
+  [StorePersonCode] INTEGER
+);
+
+-- Debtors and creditors report (CreditorDebtorReportForm): another accounting program's accounts (AS_A00), its
+-- vouchers (AS_A01) and their rows (AS_A02), and its funds (AS_E00); nothing in the program writes them, so the
+-- report opens empty. The report joins the accounts' phones (AS_H06) by H06FAccID, the owner list by H06AccID.
+CREATE TABLE [AS_A00] (
+  [A00FAccID] INTEGER PRIMARY KEY,
+  [A00FAccName] TEXT,
+  [A00FAccType] INTEGER,
+  [A00FFond] INTEGER
+);
+CREATE TABLE [AS_A01] (
+  [A01FID] INTEGER PRIMARY KEY,
+  [A01FVchrNumber] TEXT,
+  [A01FDscr] TEXT,
+  [A01FTime] TEXT,
+  [A01FExt] TEXT,
+  [A01FStatus] INTEGER
+);
+CREATE TABLE [AS_A02] (
+  [A02FVchrID] INTEGER,
+  [A02FAccID] INTEGER,
+  [A02FAccName] TEXT,
+  [A02FRemarks] TEXT,
+  [A02FRemarks2] TEXT,
+  [A02FDebit] DOUBLE,
+  [A02FCredit] DOUBLE,
+  [A02FFileID] TEXT,
+  [A02FSMS] TEXT,
+  [A02P51Key] TEXT,
+  [A02FRef] TEXT,
+  [A02FCurrency] TEXT,
+  [A02FCost] DOUBLE,
+  [A02FAmount] DOUBLE
+);
+CREATE TABLE [AS_E00] (
+  [E00FAccID] INTEGER PRIMARY KEY,
+  [E00FAccName] TEXT
+);
+ALTER TABLE [AS_H06] ADD COLUMN [H06FAccID] INTEGER GENERATED ALWAYS AS ([H06AccID]) VIRTUAL;
+
+-- Cost report (CostReportForm): another program's charges (received 6, paid 9, debts 14), its incomes by
+-- accounting item and detail account, and the users who wrote them; nothing in the program writes them, so the
+-- report opens empty.
+ALTER TABLE [TafsiliTable] ADD COLUMN [TafsiliID] INTEGER;
+CREATE TABLE [Charge] (
+  [ChargeID] INTEGER PRIMARY KEY,
+  [TransactionType] INTEGER,
+  [ObjectCode] INTEGER,
+  [ObjectCode2] INTEGER,
+  [TafsiliTableID] INTEGER,
+  [BankTableID] INTEGER,
+  [UserID] INTEGER,
+  [IncomingDate] DATETIME,
+  [DocumentNo] TEXT,
+  [CreatingDate] DATETIME,
+  [CreatingTime] DATETIME,
+  [Comment] TEXT,
+  [ChequeNo] TEXT,
+  [Amount] DOUBLE,
+  [Residual] DOUBLE
+);
+CREATE TABLE [User] (
+  [UserID] INTEGER PRIMARY KEY
+);
+CREATE TABLE [Income] (
+  [AccountingItemID] INTEGER,
+  [TafsiliID] INTEGER,
+  [TafsiliTableID] INTEGER,
+  [DaramadType] INTEGER,
+  [IncomingDate] DATETIME,
+  [Amount] DOUBLE,
+  [Comment] TEXT
+);
+CREATE TABLE [Tafsili] (
+  [ID] INTEGER PRIMARY KEY,
+  [TafsiliID] INTEGER,
+  [TafsiliType] INTEGER
+);
+
+-- Subsidiary ledger (DaftarMoeenReportForm): another accounting program's accounts (Moein), detail accounts
+-- (TafsiliDetail, by group), documents and their rows (DocumentComplex); nothing in the program writes them, so
+-- the ledger opens empty.
+CREATE TABLE [Moein] (
+  [ID] INTEGER PRIMARY KEY,
+  [Name] TEXT,
+  [Mobile] TEXT
+);
+CREATE TABLE [TafsiliDetail] (
+  [ID] INTEGER PRIMARY KEY,
+  [Moein] INTEGER,
+  [TafsiliGroup] INTEGER,
+  [TafsiliID] INTEGER
+);
+CREATE TABLE [Document] (
+  [ID] INTEGER PRIMARY KEY,
+  [State] TEXT
+);
+CREATE TABLE [DocumentComplex] (
+  [DocID] INTEGER,
+  [DetailID] INTEGER,
+  [MoeinTafsiliID] INTEGER,
+  [Date] DATETIME,
+  [IsDaily] INTEGER,
+  [DocumentNumber] INTEGER,
+  [Explanation] TEXT,
+  [AddToMoien] DOUBLE
+);
+
+-- General ledger (DaftarKolReportForm): another accounting program's ledger rows (Dafater), its account groups
+-- (Kols), the rows its work and invoice documents hold (SanadKarkard, Factors.DafterID) and its staff (Stuffs);
+-- nothing in the program writes them, so the ledger opens empty.
+CREATE TABLE [Dafater] (
+  [ID] INTEGER PRIMARY KEY,
+  [Number] INTEGER,
+  [KolCode] INTEGER,
+  [MoeinCode] INTEGER,
+  [MoeinName] TEXT,
+  [Date] DATETIME,
+  [Drj] TEXT,
+  [Kind] INTEGER,
+  [Kind2] INTEGER,
+  [Debit] DOUBLE,
+  [SupportCode] TEXT,
+  [SupportDate] TEXT,
+  [Users] INTEGER,
+  [movaghat] INTEGER,
+  [ESFC] INTEGER
+);
+CREATE TABLE [Kols] (
+  [Code] INTEGER PRIMARY KEY,
+  [Name] TEXT
+);
+CREATE TABLE [SanadKarkard] (
+  [DafteruId] INTEGER
+);
+ALTER TABLE [Factors] ADD COLUMN [DafterID] INTEGER;
+CREATE TABLE [Stuffs] (
+  [ID] INTEGER PRIMARY KEY,
+  [UserName] TEXT
+);
+
+-- Balance sheet (TaraznamehReportForm): another accounting program's account rows by type code; nothing in the
+-- program writes them, so the balance sheet opens empty.
+CREATE TABLE [tblAccountDetail] (
+  [TypeCode] TEXT,
+  [Ref] INTEGER,
+  [Date] DATETIME,
+  [OldCredit] DOUBLE,
+  [OldDebtor] DOUBLE
+);
+
+-- Tax payments report (PaymentReportForm): the payment orders that PaymentAddForm writes with hidden SQL share
+-- the name Payment with PayAddForm's payments; their columns are added empty (generated Null), so that the pay
+-- form's insert keeps its eleven values, and the report opens empty.
+ALTER TABLE [payment] ADD COLUMN [Id] INTEGER GENERATED ALWAYS AS (NULL) VIRTUAL;
+ALTER TABLE [payment] ADD COLUMN [PaymentDate] DATETIME GENERATED ALWAYS AS (NULL) VIRTUAL;
+ALTER TABLE [payment] ADD COLUMN [RefId] TEXT GENERATED ALWAYS AS (NULL) VIRTUAL;
+ALTER TABLE [payment] ADD COLUMN [PaymentType] INTEGER GENERATED ALWAYS AS (NULL) VIRTUAL;
+ALTER TABLE [payment] ADD COLUMN [Amount] DOUBLE GENERATED ALWAYS AS (NULL) VIRTUAL;
+ALTER TABLE [payment] ADD COLUMN [Description] TEXT GENERATED ALWAYS AS (NULL) VIRTUAL;
+ALTER TABLE [payment] ADD COLUMN [ClientId] INTEGER GENERATED ALWAYS AS (NULL) VIRTUAL;
+
+-- Full report (FullReportForm): another program's currencies by name (tblCurrency's key CurrID is their Id),
+-- departments, invoices, purchases, customers, journal vouchers, instalments, wages and bank events; nothing in
+-- the program writes them, so the report shows zeros.
+ALTER TABLE [tblCurrency] ADD COLUMN [Id] INTEGER GENERATED ALWAYS AS ([CurrID]) VIRTUAL;
+ALTER TABLE [tblCurrency] ADD COLUMN [Name] TEXT;
+CREATE TABLE [tblDepartmentInfo] (
+  [Id] INTEGER PRIMARY KEY,
+  [Name] TEXT,
+  [Mobile] TEXT,
+  [Currency] INTEGER
+);
+CREATE TABLE [tblCustomer] (
+  [Code] TEXT,
+  [Currency] INTEGER
+);
+CREATE TABLE [tblInvoice] (
+  [CustomerCode] TEXT,
+  [DeptCode] INTEGER,
+  [ClosingDate] DATETIME,
+  [Cancel] BIT,
+  [VisitNumber] INTEGER,
+  [Total] DOUBLE,
+  [TotalSales] DOUBLE,
+  [TotalPaid] DOUBLE,
+  [Discount] DOUBLE,
+  [Commission] DOUBLE
+);
+CREATE TABLE [tblPurchase] (
+  [BillDate] DATETIME,
+  [Cancel] BIT,
+  [Total] DOUBLE
+);
+CREATE TABLE [tblJV] (
+  [FvNumber] INTEGER PRIMARY KEY,
+  [FvDate] DATETIME,
+  [FinalClosing] BIT,
+  [CloseId] INTEGER
+);
+CREATE TABLE [tblJVDetails] (
+  [FvNumber] INTEGER,
+  [AccountCode] TEXT,
+  [Amount] DOUBLE,
+  [Debit] DOUBLE,
+  [Credit] DOUBLE
+);
+CREATE TABLE [tblInstallments] (
+  [InstallmentDate] DATETIME,
+  [InstallmentAmount] DOUBLE,
+  [PaymentDate] DATETIME,
+  [Amount] DOUBLE,
+  [Payed] BIT
+);
+CREATE TABLE [tblParameterValues] (
+  [Id] INTEGER PRIMARY KEY,
+  [ParameterNumber] INTEGER
+);
+CREATE TABLE [tblWages] (
+  [Code] INTEGER,
+  [Department] INTEGER,
+  [PaymentDate] DATETIME,
+  [WagesAmount] DOUBLE
+);
+CREATE TABLE [tblBankEvents] (
+  [Department] INTEGER,
+  [BankEvent] TEXT,
+  [PaymentDate] DATETIME,
+  [Amount] DOUBLE
+);
+
+-- Full Excel report (FullEXReportForm): another program's practitioners, specialities, floors and customer pools
+-- that its filters list; nothing in the program writes them, so the lists hold only their "all" entries.
+CREATE TABLE [T_DoctorsInfo] (
+  [Personal_ID] INTEGER PRIMARY KEY,
+  [Name] TEXT,
+  [Site_ID] INTEGER
+);
+CREATE TABLE [T_SpecialityService] (
+  [Special_ID] INTEGER PRIMARY KEY,
+  [SpecialityName] TEXT
+);
+CREATE TABLE [T_Floor] (
+  [Floor_ID] INTEGER PRIMARY KEY,
+  [Floor_Name] TEXT,
+  [FloorName_EN] TEXT
+);
+CREATE TABLE [T_CustomerPool] (
+  [CustomerPoolID] INTEGER PRIMARY KEY,
+  [CUSTOMER_NAME] TEXT
+);

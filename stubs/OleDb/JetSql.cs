@@ -11,6 +11,9 @@ namespace System.Data.OleDb
     /// floating division, unnamed expressions named Expr1000+position, and ? / @name parameters, which
     /// become @p0, @p1 ... in the order Jet binds them (each ?, and each distinct @name, takes the next
     /// value of the collection). Names after "table." and names that start with digits go in brackets.
+    /// SQL Server's forms go as SQLite has no schemas: a table named with its database or schema
+    /// (dbo.T, Base..T, Company.dbo.T) keeps its own name, a column so named (dbo.T.Column) its table's and
+    /// its own, N'text' is text, and joins nested without brackets (a JOIN b JOIN c ON p ON q) get them.
     /// String literals, [bracketed] and `quoted` names are left as they are.
     /// </summary>
     internal sealed class JetSql
@@ -73,6 +76,8 @@ namespace System.Data.OleDb
             if (saved.Success && !stops.Contains(saved.Groups[1].Value) && !saved.Groups[1].Value.Equals("COMMIT", System.StringComparison.OrdinalIgnoreCase) && !saved.Groups[1].Value.Equals("BEGIN", System.StringComparison.OrdinalIgnoreCase))
                 sql = "SELECT * FROM " + saved.Groups[1].Value;
             List<T> t = Tokenize(sql ?? "");
+            SchemaNames(t);
+            NestedJoins(t);
             DeleteStar(t);
             Top(t);
             Booleans(t);
@@ -194,6 +199,106 @@ namespace System.Data.OleDb
         }
 
         static bool IsIdent(T x) { return x.Kind == K.Name || x.Kind == K.Quoted; }
+
+        // SQL Server's qualified names and N'text' (see the class summary). A name after FROM, JOIN, INTO,
+        // UPDATE or TABLE is a table: of dbo.T, Base..T or Company.dbo.T it keeps T. Elsewhere a name of
+        // three or more parts is a column: of dbo.T.Column it keeps T.Column.
+        static void SchemaNames(List<T> t)
+        {
+            for (int i = 0; i < t.Count; i++)
+            {
+                if (t[i].Kind == K.Name && t[i].Text == "N" && i + 1 < t.Count && t[i + 1].Kind == K.Str)
+                {
+                    t.RemoveAt(i);
+                    continue;
+                }
+                if (!IsIdent(t[i]) || Is(t, i - 1, ".")) continue;
+                // The parts of the name that starts here, -1 for the empty schema of Base..T.
+                List<int> parts = new List<int> { i };
+                int k = i;
+                while (Is(t, k + 1, "."))
+                {
+                    int e = k + 2;
+                    if (Is(t, e, ".")) { parts.Add(-1); e++; }
+                    if (e < t.Count && (IsIdent(t[e]) || Is(t, e, "*"))) { parts.Add(e); k = e; }
+                    else break;
+                    if (Is(t, e, "*")) break;
+                }
+                int p = Next(t, i, -1);
+                bool table = Is(t, p, "FROM") || Is(t, p, "JOIN") || Is(t, p, "INTO") || Is(t, p, "UPDATE") || Is(t, p, "TABLE");
+                int keep = table && parts.Count >= 2 ? parts[parts.Count - 1] : parts.Count >= 3 ? parts[parts.Count - 2] : -1;
+                if (keep > i)
+                    t.RemoveRange(i, keep - i);
+            }
+        }
+
+        // SQL Server nests joins without brackets: in a JOIN b JOIN c ON p ON q each ON closes the nearest JOIN
+        // that has none yet, giving a JOIN (b JOIN c ON p) ON q. SQLite takes each ON right after its JOIN, so a
+        // FROM clause whose joins nest so gets the brackets that say it.
+        static void NestedJoins(List<T> t)
+        {
+            for (int f = 0; f < t.Count; f++)
+            {
+                if (!Is(t, f, "FROM")) continue;
+                // The clause's parts: tables (with their aliases or bracketed groups), joins and ON conditions.
+                List<List<T>> parts = new List<List<T>>();
+                List<char> kinds = new List<char>();
+                int depth = 0, open = 0, end = f + 1;
+                bool nested = false, plain = true;
+                for (; end < t.Count; end++)
+                {
+                    T x = t[end];
+                    if (Is(t, end, "(")) depth++;
+                    else if (Is(t, end, ")") && --depth < 0) break;
+                    if (depth == 0 && x.Kind == K.Name && (x.Up == "WHERE" || x.Up == "GROUP" || x.Up == "ORDER" || x.Up == "HAVING" || x.Up == "UNION" || x.Up == "LIMIT") || depth == 0 && Is(t, end, ";"))
+                        break;
+                    char kind = 't';
+                    if (depth == 0 && x.Kind == K.Name && (x.Up == "JOIN" || x.Up == "INNER" || x.Up == "LEFT" || x.Up == "RIGHT" || x.Up == "FULL" || x.Up == "OUTER"))
+                        kind = 'j';
+                    else if (depth == 0 && x.Kind == K.Name && x.Up == "ON")
+                        kind = 'o';
+                    else if (depth == 0 && (Is(t, end, ",") || x.Kind == K.Name && (x.Up == "CROSS" || x.Up == "NATURAL" || x.Up == "USING")))
+                        plain = false;
+                    if (kind == 'j' && x.Up == "JOIN" && ++open > 1)
+                        nested = true;
+                    if (kind == 'o' && --open < 0)
+                        plain = false;
+                    // A condition runs on to the next join; a table to the next join or ON.
+                    char last = kinds.Count == 0 ? ' ' : kinds[kinds.Count - 1];
+                    if (kind == 'o' || kind != last && !(kind == 't' && last == 'o') && !(x.Kind == K.Ws && kinds.Count > 0))
+                    {
+                        parts.Add(new List<T>());
+                        kinds.Add(kind == 'o' ? 'o' : kind);
+                    }
+                    parts[parts.Count - 1].Add(x);
+                }
+                if (!nested || !plain || open != 0) continue;
+                // Each ON joins the two tables before it: a stack of tables and joins, folded at every ON.
+                List<List<T>> stack = new List<List<T>>();
+                for (int i = 0; i < parts.Count; i++)
+                {
+                    if (kinds[i] != 'o')
+                    {
+                        stack.Add(parts[i]);
+                        continue;
+                    }
+                    if (stack.Count < 3) { stack = null; break; }
+                    List<T> joined = new List<T> { new T(K.Op, "(") };
+                    for (int k = stack.Count - 3; k < stack.Count; k++)
+                        joined.AddRange(stack[k]);
+                    joined.AddRange(parts[i]);
+                    joined.Add(new T(K.Op, ")"));
+                    joined.Add(new T(K.Ws, " "));
+                    stack.RemoveRange(stack.Count - 3, 3);
+                    stack.Add(joined);
+                }
+                if (stack == null || stack.Count != 1) continue;
+                t.RemoveRange(f + 1, end - f - 1);
+                t.Insert(f + 1, new T(K.Ws, " "));
+                t.InsertRange(f + 2, stack[0]);
+                f += stack[0].Count;
+            }
+        }
 
         // DELETE * FROM t and DELETE t.* FROM t: SQLite takes DELETE FROM t.
         static void DeleteStar(List<T> t)

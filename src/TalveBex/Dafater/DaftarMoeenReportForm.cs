@@ -256,29 +256,30 @@ namespace TalveBex.Dafater
             if (fromDate.HasValue && this.PreviousBalanceCheckBox.Checked)
             {
                 // The inner rows are split by the sign of AddToMoien: positive sums become Bs and
-                // negative sums become Bd. The outer IIF flips the difference by TafsiliType, so a
-                // type 1 row adds Bd-Bs and any other type adds Bs-Bd.
+                // negative sums become Bd. The outer IIF flips the difference by the detail account's
+                // TafsiliType, which each half selects, so a type 1 row adds Bd-Bs and any other type
+                // adds Bs-Bd.
                 string previousQuery = "Select SUM(IIF(Tafsilituitm1.TafsiliType=1,Tafsilituitm1.Bd-Tafsilituitm1.Bs,Tafsilituitm1.Bs-Tafsilituitm1.Bd)) AS Mande from(" + Environment.NewLine +
                                     Environment.NewLine +
-                                    "SELECT Moein.ID AS Moein,Moein.Name As MoeinName, SUM(DocumentComplex.AddToMoien) AS Bs, " + Environment.NewLine +
+                                    "SELECT Moein.ID AS Moein,Moein.Name As MoeinName, Tafsili1.TafsiliType, SUM(DocumentComplex.AddToMoien) AS Bs, " + Environment.NewLine +
                                     "0 AS Bd FROM DocumentComplex LEFT OUTER JOIN Tafsili AS Tafsili1 ON DocumentComplex.MoeinTafsiliID=Tafsili1.ID " + Environment.NewLine +
                                     "INNER JOIN TafsiliDetail ON DocumentComplex.DetailID = TafsiliDetail.ID INNER JOIN Moein ON TafsiliDetail.Moein = Moein.ID " + Environment.NewLine +
                                     tafsiliGroupFilter +
                                     moeenFilter +
-                                    "WHERE DocumentComplex.Date < ? AND DocumentComplex.AddToMoien > 0 " + Environment.NewLine +
+                                    "WHERE DocumentComplex.Date < @Date AND DocumentComplex.AddToMoien > 0 " + Environment.NewLine +
                                     Environment.NewLine +
-                                    "GROUP BY Moein.ID, Moein.Name" + Environment.NewLine +
+                                    "GROUP BY Moein.ID, Moein.Name, Tafsili1.TafsiliType" + Environment.NewLine +
                                     Environment.NewLine +
                                     "UNION ALL" + Environment.NewLine +
                                     Environment.NewLine +
-                                    "SELECT Moein.ID AS Moein,Moein.Name As MoeinName, 0 AS Bs, SUM(DocumentComplex.AddToMoien) AS Bd FROM " + Environment.NewLine +
+                                    "SELECT Moein.ID AS Moein,Moein.Name As MoeinName, Tafsili2.TafsiliType, 0 AS Bs, SUM(DocumentComplex.AddToMoien) AS Bd FROM " + Environment.NewLine +
                                     "DocumentComplex LEFT OUTER JOIN Tafsili AS Tafsili2 ON DocumentComplex.MoeinTafsiliID=Tafsili2.ID " + Environment.NewLine +
                                     "INNER JOIN TafsiliDetail ON DocumentComplex.DetailID = TafsiliDetail.ID INNER JOIN Moein ON TafsiliDetail.Moein = Moein.ID " + Environment.NewLine +
                                     tafsiliGroupFilter +
                                     moeenFilter +
-                                    "WHERE DocumentComplex.Date < ? AND DocumentComplex.AddToMoien < 0" + Environment.NewLine +
+                                    "WHERE DocumentComplex.Date < @Date AND DocumentComplex.AddToMoien < 0" + Environment.NewLine +
                                     Environment.NewLine +
-                                    "GROUP BY Moein.ID, Moein.Name" + Environment.NewLine +
+                                    "GROUP BY Moein.ID, Moein.Name, Tafsili2.TafsiliType" + Environment.NewLine +
                                     Environment.NewLine +
                                     tafsiliGroupFilter + moeenFilter + "" +
                                     tafsiliGroupFilter + moeenFilter + "" +
@@ -304,8 +305,7 @@ namespace TalveBex.Dafater
 
                 OleDbCommand previousCommand = new OleDbCommand(previousQuery, TalveBex.Common.SqlHelper.Connection);
 
-                // OleDb binds ? placeholders by position, not by name. The name "Date" only labels
-                // the parameter.
+                // Both halves of the union name the one value @Date, so it fills both.
                 previousCommand.Parameters.AddWithValue("Date", fromDate);
 
                 OleDbDataReader previousReader = previousCommand.ExecuteReader();
@@ -352,7 +352,7 @@ namespace TalveBex.Dafater
                         "FROM DocumentComplex LEFT OUTER JOIN Tafsili AS Tafsili1 ON DocumentComplex.MoeinTafsiliID=Tafsili1.ID INNER JOIN TafsiliDetail " + Environment.NewLine +
                         "ON DocumentComplex.DetailID = TafsiliDetail.ID INNER JOIN Moein ON TafsiliDetail.Moein = Moein.ID INNER JOIN Document ON " + Environment.NewLine +
                         "DocumentComplex.DocID = Document.ID " + Environment.NewLine +
-                        "WHERE DocumentComplex.Date BETWEEN ? AND ? AND " + Environment.NewLine +
+                        "WHERE DocumentComplex.Date BETWEEN @value2 AND @value3 AND " + Environment.NewLine +
                         "AddToMoien<0 " + Environment.NewLine +
                         Environment.NewLine + "UNION ALL" + Environment.NewLine +
                         "SELECT DocumentComplex.Date, DocumentComplex.IsDaily, DocumentComplex.DocumentNumber, " + Environment.NewLine +
@@ -361,7 +361,7 @@ namespace TalveBex.Dafater
                         "FROM DocumentComplex LEFT OUTER JOIN Tafsili AS Tafsili2 ON DocumentComplex.MoeinTafsiliID=Tafsili2.ID INNER JOIN TafsiliDetail " + Environment.NewLine +
                         "ON DocumentComplex.DetailID = TafsiliDetail.ID INNER JOIN Moein ON TafsiliDetail.Moein = Moein.ID INNER JOIN Document ON " + Environment.NewLine +
                         "DocumentComplex.DocID = Document.ID " + Environment.NewLine +
-                        "WHERE DocumentComplex.Date BETWEEN ? AND ? " + Environment.NewLine;
+                        "WHERE DocumentComplex.Date BETWEEN @value2 AND @value3 " + Environment.NewLine;
             if (this.ExtraDocumentsCheckBox.Checked)
             {
                 mainQuery += "";
@@ -386,6 +386,7 @@ namespace TalveBex.Dafater
                         "ORDER BY DocumentComplex.Date, DocID, Bs DESC";
 
 
+            // GetDateCmd gives the range as @value2 and @value3, which both halves of the union name.
             OleDbDataReader reader = Utils.GetDateCmd(mainQuery, Utils.DisplayData.DateSaveFieldName, fromDate, toDate).ExecuteReader();
 
             double balance = 0.0;
@@ -673,7 +674,7 @@ namespace TalveBex.Dafater
             Utils.OpenConnection();
 
             OleDbDataReader moeenReader = new OleDbCommand("SELECT distinct Moein.ID, "
-                            + "Moein.Name FROM Moein INNER JOIN TafsiliDetail ON Moein.ID = TafsiliDetail.Moein left join TafsiliGroup as TG ON TG.ID=TafsiliDetail.TafsiliGroup " + groupFilter + " ORDER BY Moein.ID",
+                            + "Moein.Name, Moein.Mobile FROM Moein INNER JOIN TafsiliDetail ON Moein.ID = TafsiliDetail.Moein left join TafsiliGroup as TG ON TG.ID=TafsiliDetail.TafsiliGroup " + groupFilter + " ORDER BY Moein.ID",
                 TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (moeenReader.Read())
             {

@@ -360,7 +360,7 @@ namespace TalveBex.Report
             // Sorting is appended after the WHERE fragments. GetDateCmd receives the date column
             // and the range separately.
             OleDbDataReader dr = Utils.GetDateCmd(
-                "Select * from Query2" + s1 + s4 + s6 + " " + GetSortState(),
+                "Select * from Query2 where 1=1" + s1 + s4 + s6 + " " + GetSortState(),
                 "Date", d1, d2).ExecuteReader();
             foreach (object o in checkedListBoxColumns.CheckedItems)
             {

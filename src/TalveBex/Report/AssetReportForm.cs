@@ -260,11 +260,11 @@ namespace TalveBex.Report
             // value.
             if (OrderByCbo.SelectedIndex == 1)
             {
-                Condition = " AND DP.DocumentFlag1 = 1 ";
+                Condition = " AND DV.DocumentFlag1 = 1 ";
             }
             else if (OrderByCbo.SelectedIndex == 2)
             {
-                Condition = " AND DP.DocumentFlag1 = 2 ";
+                Condition = " AND DV.DocumentFlag1 = 2 ";
             }
 
             ValdaLor.Code.Utils.OpenConnection();

@@ -149,7 +149,7 @@ namespace TalveBex.Report
             }
             reader.Close();
 
-            reader = new OleDbCommand("SELECT PersonID, dbo.Person.PersonName" +
+            reader = new OleDbCommand("SELECT PersonID, PersonName" +
                 " FROM (SELECT PersonID, PersonName FROM dbo.Person WHERE dbo.Person.PersonName IS NOT NULL " + PersonFilter + ") AS DT" +
                 " ORDER BY PersonName",
                 TalveBex.Common.SqlHelper.Connection).ExecuteReader();

@@ -808,14 +808,15 @@ namespace TalveBex.Report
 		private string GetTagFromSortName(string name)
 		{
 			string tag = "";
+			// The report's query joins the charge's item and bank as TafsiliTable and BankTable.
 			switch (name)
 			{
 				case "نام کاربر": tag = "Charge.IncomingDate"; break;
-				case "تاریخ": tag = "ChargeItem.ChargeItemName"; break;
+				case "تاریخ": tag = "TafsiliTable.TafsiliName"; break;
 				case "نام حسابداری": tag = "Charge.DocumentNo"; break;
 				case "زمان ایجاد سند": tag = "Charge.Comment"; break;
 				case "شرح سند": tag = "Charge.ChequeNo"; break;
-				case "شماره سند": tag = "BankItem.ChargeItemName"; break;
+				case "شماره سند": tag = "BankTable.TafsiliName"; break;
 				case "تاریخ ایجاد سند": tag = "Charge.Amount"; break;
 				case "نوع سند": tag = "Charge.ObjectCode2"; break;
 				case "شماره چک": tag = "BranchItem.ChargeItemName"; break;

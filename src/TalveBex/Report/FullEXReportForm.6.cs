@@ -81,6 +81,14 @@ namespace TalveBex.Report
             excelButton = new ToolStripButton();
             pdfButton = new ToolStripButton();
             collapseButton = new ToolStripButton();
+            cmbReportLayout = new ToolStripComboBox();
+            cmbReportLanguage = new ToolStripComboBox();
+            cmbPersonSeparation = new ValdaLor.Controls.EasyCompletionToolStripComboBox();
+            cmbFloor = new ValdaLor.Controls.EasyCompletionToolStripComboBox();
+            cmbCustomType = new ValdaLor.Controls.EasyCompletionToolStripComboBox();
+            cmbService = new ValdaLor.Controls.EasyCompletionToolStripComboBox();
+            lblCustomer = new ToolStripLabel();
+            cmbCustomer = new ValdaLor.Controls.EasyCompletionToolStripComboBox();
             toolTip = new ToolTip(components);
             splitContainer.Panel1.SuspendLayout();
             splitContainer.Panel2.SuspendLayout();
@@ -621,7 +629,7 @@ namespace TalveBex.Report
             // filterToolStrip1
             // 
             filterToolStrip1.Font = new Font(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(541223761 ^ 541223127), 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-            filterToolStrip1.Items.AddRange(new ToolStripItem[] { categoryLabel, categoryComboBox, itemLabel, itemComboBox, unitLabel, unitComboBox, searchFieldComboBox, searchValueComboBox, searchListComboBox, searchTextBox, optionCheckBox });
+            filterToolStrip1.Items.AddRange(new ToolStripItem[] { categoryLabel, categoryComboBox, itemLabel, itemComboBox, unitLabel, unitComboBox, searchFieldComboBox, searchValueComboBox, searchListComboBox, searchTextBox, optionCheckBox, cmbPersonSeparation, cmbFloor, cmbCustomType, cmbService, lblCustomer, cmbCustomer });
             filterToolStrip1.Location = new Point(0, 25);
             filterToolStrip1.Name = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(811457094 >> 6 ^ 12699033);
             filterToolStrip1.Size = new Size(1370, 25);
@@ -747,7 +755,7 @@ namespace TalveBex.Report
             // mainToolStrip
             // 
             mainToolStrip.Font = new Font(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-777899477 ^ -777899603), 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-            mainToolStrip.Items.AddRange(new ToolStripItem[] { printButton, printPreviewButton, pageSetupButton, toolStripSeparator1, printModeComboBox, reportButton, excelButton, pdfButton, collapseButton });
+            mainToolStrip.Items.AddRange(new ToolStripItem[] { printButton, printPreviewButton, pageSetupButton, toolStripSeparator1, printModeComboBox, cmbReportLayout, cmbReportLanguage, reportButton, excelButton, pdfButton, collapseButton });
             mainToolStrip.Location = new Point(0, 0);
             mainToolStrip.Name = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1408756045 + -752578939) ^ 2133595418);
             mainToolStrip.Size = new Size(1370, 25);
@@ -839,6 +847,84 @@ namespace TalveBex.Report
             collapseButton.Name = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1968068309 ^ 1967513901);
             collapseButton.Size = new Size(23, 22);
             collapseButton.Click += new EventHandler(collapseButton_Click);
+            // 
+            // cmbReportLayout
+            // 
+            // The report's layout and language choices: Load selects their first item and nothing else reads
+            // them. Their item texts are not known, so each holds one empty item.
+            cmbReportLayout.DropDownStyle = ComboBoxStyle.DropDownList;
+            cmbReportLayout.FlatStyle = FlatStyle.Standard;
+            cmbReportLayout.Items.AddRange(new object[] { "" });
+            cmbReportLayout.Name = "cmbReportLayout";
+            cmbReportLayout.Size = new Size(75, 25);
+            // 
+            // cmbReportLanguage
+            // 
+            cmbReportLanguage.DropDownStyle = ComboBoxStyle.DropDownList;
+            cmbReportLanguage.FlatStyle = FlatStyle.Standard;
+            cmbReportLanguage.Items.AddRange(new object[] { "" });
+            cmbReportLanguage.Name = "cmbReportLanguage";
+            cmbReportLanguage.Size = new Size(75, 25);
+            // 
+            // cmbPersonSeparation
+            // 
+            cmbPersonSeparation.DropDownHeight = 300;
+            cmbPersonSeparation.DropDownWidth = 150;
+            cmbPersonSeparation.FlatStyle = FlatStyle.Standard;
+            cmbPersonSeparation.HighlightMatches = false;
+            cmbPersonSeparation.IntegralHeight = false;
+            cmbPersonSeparation.MatchingMethod = ValdaLor.Controls.StringMatchingMethod.UseRegexs;
+            cmbPersonSeparation.Name = "cmbPersonSeparation";
+            cmbPersonSeparation.Size = new Size(110, 25);
+            // 
+            // cmbFloor
+            // 
+            cmbFloor.DropDownHeight = 300;
+            cmbFloor.DropDownWidth = 150;
+            cmbFloor.FlatStyle = FlatStyle.Standard;
+            cmbFloor.HighlightMatches = false;
+            cmbFloor.IntegralHeight = false;
+            cmbFloor.MatchingMethod = ValdaLor.Controls.StringMatchingMethod.UseRegexs;
+            cmbFloor.Name = "cmbFloor";
+            cmbFloor.Size = new Size(110, 25);
+            // 
+            // cmbCustomType
+            // 
+            cmbCustomType.DropDownHeight = 300;
+            cmbCustomType.DropDownWidth = 150;
+            cmbCustomType.FlatStyle = FlatStyle.Standard;
+            cmbCustomType.HighlightMatches = false;
+            cmbCustomType.IntegralHeight = false;
+            cmbCustomType.MatchingMethod = ValdaLor.Controls.StringMatchingMethod.UseRegexs;
+            cmbCustomType.Name = "cmbCustomType";
+            cmbCustomType.Size = new Size(110, 25);
+            // 
+            // cmbService
+            // 
+            cmbService.DropDownHeight = 300;
+            cmbService.DropDownWidth = 150;
+            cmbService.FlatStyle = FlatStyle.Standard;
+            cmbService.HighlightMatches = false;
+            cmbService.IntegralHeight = false;
+            cmbService.MatchingMethod = ValdaLor.Controls.StringMatchingMethod.UseRegexs;
+            cmbService.Name = "cmbService";
+            cmbService.Size = new Size(110, 25);
+            // 
+            // lblCustomer
+            // 
+            lblCustomer.Name = "lblCustomer";
+            lblCustomer.Size = new Size(0, 22);
+            // 
+            // cmbCustomer
+            // 
+            cmbCustomer.DropDownHeight = 300;
+            cmbCustomer.DropDownWidth = 150;
+            cmbCustomer.FlatStyle = FlatStyle.Standard;
+            cmbCustomer.HighlightMatches = false;
+            cmbCustomer.IntegralHeight = false;
+            cmbCustomer.MatchingMethod = ValdaLor.Controls.StringMatchingMethod.UseRegexs;
+            cmbCustomer.Name = "cmbCustomer";
+            cmbCustomer.Size = new Size(110, 25);
             // 
             // FullEXReportForm
             // 
