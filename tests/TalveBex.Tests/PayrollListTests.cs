@@ -12,7 +12,7 @@ namespace TalveBex.Tests
     /// <summary>
     /// The taxation, payroll, insurance, loan and user log lists on a fresh database.
     /// </summary>
-    public class B1Tests
+    public class PayrollListTests
     {
         static T Field<T>(object form, string name)
         {

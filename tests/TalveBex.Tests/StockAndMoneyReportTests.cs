@@ -11,7 +11,7 @@ using Xunit;
 
 namespace TalveBex.Tests
 {
-    public class PartCTests
+    public class StockAndMoneyReportTests
     {
         static T Field<T>(object form, string name)
         {

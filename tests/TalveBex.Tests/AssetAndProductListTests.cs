@@ -12,7 +12,7 @@ namespace TalveBex.Tests
     /// <summary>
     /// Assets, products, goods requests and the phone book's report (part B2).
     /// </summary>
-    public class B2Tests
+    public class AssetAndProductListTests
     {
         static T Field<T>(object form, string name)
         {

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace TalveBex.Tests
 {
-    public class D1Tests
+    public class LoanAndSalaryReportTests
     {
         static void Run(string sql, params object[] values)
         {
