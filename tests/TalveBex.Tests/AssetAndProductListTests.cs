@@ -6,6 +6,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using TalveBex.Common;
 using Xunit;
+using static TalveBex.Tests.TestForms;
+using static TalveBex.Tests.TestDatabase;
 
 namespace TalveBex.Tests
 {
@@ -14,46 +16,17 @@ namespace TalveBex.Tests
     /// </summary>
     public class AssetAndProductListTests
     {
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         static void Invoke(object form, string handler)
         {
             form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
-        }
-
-        /// <summary>Runs sql with its ? values on a fresh connection, as the program's own writes do.</summary>
-        static void Execute(string sql, params object[] values)
-        {
-            ValdaLor.Code.Utils.OpenConnection();
-            var command = SqlHelper.Connection.CreateCommand();
-            command.CommandText = sql;
-            foreach (object value in values)
-            {
-                var parameter = command.CreateParameter();
-                parameter.Value = value;
-                command.Parameters.Add(parameter);
-            }
-            command.ExecuteNonQuery();
-            SqlHelper.Connection.Close();
-        }
-
-        static object Scalar(string sql)
-        {
-            ValdaLor.Code.Utils.OpenConnection();
-            object value = SqlHelper.ExecuteScalar(sql);
-            SqlHelper.Connection.Close();
-            return value;
         }
 
         [Fact]
         public void AssetListShowsTheAssetsAndTotalsTheVisibleOnesOnly()
         {
             TestDatabase.LogIn();
-            Execute("INSERT INTO Assets (AssetID, Barcode, CategoryName, AssetName, ReceiptCount, StuffName, StuffTypeName, Price, Price2, Description, Visible) VALUES (1, '100', 'میز', 'A-1', 3, 'میز اداری', 'چوب', 10, 12, '', True)");
-            Execute("INSERT INTO Assets (AssetID, Barcode, CategoryName, AssetName, ReceiptCount, StuffName, StuffTypeName, Price, Price2, Description, Visible) VALUES (2, '200', 'صندلی', 'A-2', 5, 'صندلی', 'فلز', 4, 5, '', False)");
+            Run("INSERT INTO Assets (AssetID, Barcode, CategoryName, AssetName, ReceiptCount, StuffName, StuffTypeName, Price, Price2, Description, Visible) VALUES (1, '100', 'میز', 'A-1', 3, 'میز اداری', 'چوب', 10, 12, '', True)");
+            Run("INSERT INTO Assets (AssetID, Barcode, CategoryName, AssetName, ReceiptCount, StuffName, StuffTypeName, Price, Price2, Description, Visible) VALUES (2, '200', 'صندلی', 'A-2', 5, 'صندلی', 'فلز', 4, 5, '', False)");
 
             using (var list = new TalveBex.Assets.AssetListForm())
             {
@@ -73,7 +46,7 @@ namespace TalveBex.Tests
 
         static void AddEntry(int no, int kind, bool deleted)
         {
-            Execute("INSERT INTO AssetEntry (No, EntryNo, Serial, IsDelete, IsActive, Favorite, Kind, EntryCode, EntryDate, InsertDate, AssetCode, ArticleCode, AssetTitle1, AssetTitle2, Quantity, Price, TaxValue, RevaluationValue, Explanation, PersonelCode, PersonelName, Description, To_TaxValue, AllocationCount, TaxCost, NoTaxCost, CareDate) " +
+            Run("INSERT INTO AssetEntry (No, EntryNo, Serial, IsDelete, IsActive, Favorite, Kind, EntryCode, EntryDate, InsertDate, AssetCode, ArticleCode, AssetTitle1, AssetTitle2, Quantity, Price, TaxValue, RevaluationValue, Explanation, PersonelCode, PersonelName, Description, To_TaxValue, AllocationCount, TaxCost, NoTaxCost, CareDate) " +
                     "VALUES (?, ?, '', ?, True, False, ?, '', ?, ?, 'K-7', '', 'رایانه', '', 2, 50, 100, 0, '', '', '', 'عدد', 0, 0, 0, 0, ?)",
                     no, "E-" + no, deleted, kind, DateTime.Today, DateTime.Today, new DateTime(1900, 1, 1));
         }
@@ -106,8 +79,8 @@ namespace TalveBex.Tests
         public void GoodsRequestOffersTheWarehousesOfTheWarehouseList()
         {
             TestDatabase.LogIn();
-            Execute("INSERT INTO FolderList (FolderID, FolderID1, Title) VALUES (1, 0, 'انبار اصلی')");
-            Execute("INSERT INTO FolderList (FolderID, FolderID1, Title) VALUES (2, 1, 'قفسه')");
+            Run("INSERT INTO FolderList (FolderID, FolderID1, Title) VALUES (1, 0, 'انبار اصلی')");
+            Run("INSERT INTO FolderList (FolderID, FolderID1, Title) VALUES (2, 1, 'قفسه')");
 
             using (var add = new TalveBex.Storehouse.RequestAddForm(0, 0, ""))
             {
@@ -123,8 +96,8 @@ namespace TalveBex.Tests
             TestDatabase.LogIn();
             // The form looks up the group list's access tag in the table of forms that the start sets.
             AppConstants.Initialize();
-            Execute("INSERT INTO PGROUP (CODE, [DESC]) VALUES (1, 'ابزار')");
-            Execute("INSERT INTO PGROUP (CODE, [DESC]) VALUES (2, 'رنگ')");
+            Run("INSERT INTO PGROUP (CODE, [DESC]) VALUES (1, 'ابزار')");
+            Run("INSERT INTO PGROUP (CODE, [DESC]) VALUES (2, 'رنگ')");
 
             using (var add = new TalveBex.Products.SubAddForm(0, 2, "رنگ"))
             {
@@ -139,10 +112,10 @@ namespace TalveBex.Tests
         public void SerialFormListsTheCategoriesOfTheChosenMajorOnly()
         {
             TestDatabase.LogIn();
-            Execute("INSERT INTO tblMajorCategory (category_id, category_name) VALUES (1, 'A')");
-            Execute("INSERT INTO tblMajorCategory (category_id, category_name) VALUES (2, 'B')");
-            Execute("INSERT INTO tblCategory (id, category_id, category_name, major_id, status, cancel) VALUES (1, 10, '', 1, 'y', 0)");
-            Execute("INSERT INTO tblCategory (id, category_id, category_name, major_id, status, cancel) VALUES (2, 20, '', 2, 'y', 0)");
+            Run("INSERT INTO tblMajorCategory (category_id, category_name) VALUES (1, 'A')");
+            Run("INSERT INTO tblMajorCategory (category_id, category_name) VALUES (2, 'B')");
+            Run("INSERT INTO tblCategory (id, category_id, category_name, major_id, status, cancel) VALUES (1, 10, '', 1, 'y', 0)");
+            Run("INSERT INTO tblCategory (id, category_id, category_name, major_id, status, cancel) VALUES (2, 20, '', 2, 'y', 0)");
 
             using (var form = new TalveBex.Products.CreateSerialForm())
             {
@@ -163,9 +136,9 @@ namespace TalveBex.Tests
         public void MessageReportListsTheMessagesOfTheActiveRooms()
         {
             TestDatabase.LogIn();
-            Execute("INSERT INTO Chat_Rooms (RoomID, RoomName, Inactive) VALUES (1, 'فروش', False)");
-            Execute("INSERT INTO Chat_Rooms (RoomID, RoomName, Inactive) VALUES (2, 'بایگانی', True)");
-            Execute("INSERT INTO Chat_Messages (MessageID, RoomID, SenderUserID, SenderUserName, ReceiverUserName, Message, MessageTime) VALUES (1, 1, 1, 'Admin', 'علی', 'سلام', ?)", DateTime.Today);
+            Run("INSERT INTO Chat_Rooms (RoomID, RoomName, Inactive) VALUES (1, 'فروش', False)");
+            Run("INSERT INTO Chat_Rooms (RoomID, RoomName, Inactive) VALUES (2, 'بایگانی', True)");
+            Run("INSERT INTO Chat_Messages (MessageID, RoomID, SenderUserID, SenderUserName, ReceiverUserName, Message, MessageTime) VALUES (1, 1, 1, 'Admin', 'علی', 'سلام', ?)", DateTime.Today);
 
             using (var report = new TalveBex.Report.TellReportForm())
             {

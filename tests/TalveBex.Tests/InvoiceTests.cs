@@ -8,16 +8,12 @@ using TalveBex.Factor;
 using TalveBex.Financial;
 using ValdaLor.Classes;
 using Xunit;
+using static TalveBex.Tests.TestForms;
 
 namespace TalveBex.Tests
 {
     public class InvoiceTests
     {
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
-        }
-
         /// <summary>
         /// Once a modal form of type T opens, runs the action on it (the user's part of the dialog).
         /// </summary>

@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using TalveBex.Common;
 using Xunit;
+using static TalveBex.Tests.TestDatabase;
 
 namespace TalveBex.Tests
 {
@@ -15,21 +16,6 @@ namespace TalveBex.Tests
     /// </summary>
     public class LedgerReportTests
     {
-        static void Run(string sql, params object[] values)
-        {
-            SqlHelper.Connection.Open();
-            DbCommand command = SqlHelper.Connection.CreateCommand();
-            command.CommandText = sql;
-            foreach (object value in values)
-            {
-                DbParameter parameter = command.CreateParameter();
-                parameter.Value = value;
-                command.Parameters.Add(parameter);
-            }
-            command.ExecuteNonQuery();
-            SqlHelper.Connection.Close();
-        }
-
         /// <summary>Clicks the form's show button and gives back the rows it built for its page.</summary>
         static List<string[]> Show(Form form, string toolStrip, string button, string rows)
         {

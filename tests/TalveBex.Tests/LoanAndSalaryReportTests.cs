@@ -8,31 +8,13 @@ using System.Windows.Forms;
 using TalveBex.Common;
 using ValdaLor.Classes;
 using Xunit;
+using static TalveBex.Tests.TestForms;
+using static TalveBex.Tests.TestDatabase;
 
 namespace TalveBex.Tests
 {
     public class LoanAndSalaryReportTests
     {
-        static void Run(string sql, params object[] values)
-        {
-            SqlHelper.Connection.Open();
-            DbCommand command = SqlHelper.Connection.CreateCommand();
-            command.CommandText = sql;
-            foreach (object value in values)
-            {
-                DbParameter parameter = command.CreateParameter();
-                parameter.Value = value;
-                command.Parameters.Add(parameter);
-            }
-            command.ExecuteNonQuery();
-            SqlHelper.Connection.Close();
-        }
-
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
         [Fact]
         public void TheSalaryAmountsReportShowsAPersonsAmountOfTheYearSortedByPersonnelNumberAndName()
         {

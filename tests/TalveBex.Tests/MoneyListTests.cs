@@ -7,6 +7,8 @@ using TalveBex.Common;
 using TalveBex.Evidence;
 using TalveBex.Framework;
 using Xunit;
+using static TalveBex.Tests.TestForms;
+using static TalveBex.Tests.TestDatabase;
 
 namespace TalveBex.Tests
 {
@@ -15,34 +17,6 @@ namespace TalveBex.Tests
     /// </summary>
     public class MoneyListTests
     {
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        static void Run(string sql, params object[] values)
-        {
-            DbCommand command = SqlHelper.Connection.CreateCommand();
-            command.CommandText = sql;
-            foreach (object value in values)
-            {
-                DbParameter parameter = command.CreateParameter();
-                parameter.Value = value;
-                command.Parameters.Add(parameter);
-            }
-            SqlHelper.Connection.Open();
-            command.ExecuteNonQuery();
-            SqlHelper.Connection.Close();
-        }
-
-        static object Scalar(string sql)
-        {
-            ValdaLor.Code.Utils.OpenConnection();
-            object value = SqlHelper.ExecuteScalar(sql);
-            SqlHelper.Connection.Close();
-            return value;
-        }
-
         /// <summary>Closes every message box that a list shows while the test clicks its buttons.</summary>
         static Timer CloseMessages()
         {

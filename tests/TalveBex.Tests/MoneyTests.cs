@@ -11,15 +11,12 @@ using Xunit;
 using TalveBex.Loan;
 using TalveBex.Financial;
 using ValdaLor.Code;
+using static TalveBex.Tests.TestForms;
+using static TalveBex.Tests.TestDatabase;
 namespace TalveBex.Tests
 {
     public class MoneyTests
     {
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         static DialogResult SaveLoan(string name, string amount, string count)
         {
             using (var add = new LoanAddForm(0))
@@ -59,21 +56,6 @@ namespace TalveBex.Tests
 
             Assert.Equal(DialogResult.OK, SaveLoan("Housing", "1200000", "12"));
             Assert.NotEqual(DialogResult.OK, SaveLoan("Housing", "500000", "5"));
-        }
-
-        static void Run(string sql, params object[] values)
-        {
-            DbCommand command = SqlHelper.Connection.CreateCommand();
-            command.CommandText = sql;
-            foreach (object value in values)
-            {
-                DbParameter parameter = command.CreateParameter();
-                parameter.Value = value;
-                command.Parameters.Add(parameter);
-            }
-            SqlHelper.Connection.Open();
-            command.ExecuteNonQuery();
-            SqlHelper.Connection.Close();
         }
 
         /// <summary>
@@ -122,26 +104,6 @@ namespace TalveBex.Tests
     }
     public class LoanDetailTests
     {
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        static void Run(string sql)
-        {
-            ValdaLor.Code.Utils.OpenConnection();
-            SqlHelper.ExecuteNonQuery(sql);
-            SqlHelper.Connection.Close();
-        }
-
-        static object Scalar(string sql)
-        {
-            ValdaLor.Code.Utils.OpenConnection();
-            object value = SqlHelper.ExecuteScalar(sql);
-            SqlHelper.Connection.Close();
-            return value;
-        }
-
         static void AddLoan()
         {
             Run("INSERT INTO Person (PersonID, FirstName, LastName) VALUES (1, 'Ali', 'Rezaei')");
@@ -195,26 +157,6 @@ namespace TalveBex.Tests
 
     public class FeeAndTaxFileTests
     {
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        static object Scalar(string sql)
-        {
-            ValdaLor.Code.Utils.OpenConnection();
-            object value = SqlHelper.ExecuteScalar(sql);
-            SqlHelper.Connection.Close();
-            return value;
-        }
-
-        static void Run(string sql)
-        {
-            ValdaLor.Code.Utils.OpenConnection();
-            SqlHelper.ExecuteNonQuery(sql);
-            SqlHelper.Connection.Close();
-        }
-
         [Fact]
         public void LoadedFeesUpdateTheSameTitleAndAddTheRest()
         {
@@ -275,26 +217,6 @@ namespace TalveBex.Tests
 
     public class MoneyJobsTests
     {
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        static void Run(string sql)
-        {
-            Utils.OpenConnection();
-            SqlHelper.ExecuteNonQuery(sql);
-            SqlHelper.Connection.Close();
-        }
-
-        static object Scalar(string sql)
-        {
-            Utils.OpenConnection();
-            object value = SqlHelper.ExecuteScalar(sql);
-            SqlHelper.Connection.Close();
-            return value;
-        }
-
         static void Fresh()
         {
             TestDatabase.LogIn();
@@ -352,7 +274,6 @@ namespace TalveBex.Tests
 
             Assert.Equal(2, Convert.ToInt32(Scalar("SELECT Pay_Payer_CodeNo FROM A42_PayPayer WHERE Pay_Payer_Name = 'Branch'")));
         }
-
 
         [Fact]
         public void MoneyListShowsOnlyTheLastThirtyDaysAndSumsThem()

@@ -6,6 +6,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using TalveBex.Common;
 using Xunit;
+using static TalveBex.Tests.TestForms;
+using static TalveBex.Tests.TestDatabase;
 
 namespace TalveBex.Tests
 {
@@ -14,26 +16,6 @@ namespace TalveBex.Tests
     /// </summary>
     public class PayrollListTests
     {
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        static void Run(string sql, params object[] values)
-        {
-            ValdaLor.Code.Utils.OpenConnection();
-            var command = SqlHelper.Connection.CreateCommand();
-            command.CommandText = sql;
-            foreach (object value in values)
-            {
-                var parameter = command.CreateParameter();
-                parameter.Value = value;
-                command.Parameters.Add(parameter);
-            }
-            command.ExecuteNonQuery();
-            SqlHelper.Connection.Close();
-        }
-
         static List<string[]> UserLogRows(Action<TalveBex.Report.UserLogReportForm> choose)
         {
             using (var form = new TalveBex.Report.UserLogReportForm())

@@ -8,15 +8,12 @@ using ValdaLor.Classes;
 using Xunit;
 
 using TalveBex.Salary;
+using static TalveBex.Tests.TestForms;
+using static TalveBex.Tests.TestDatabase;
 namespace TalveBex.Tests
 {
     public class PayrollTests
     {
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         [Fact]
         public void TaxListShowsTheYearlyTaxItsAddFormSaved()
         {
@@ -89,34 +86,6 @@ namespace TalveBex.Tests
 
     public class SalaryTests
     {
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        static void Execute(string sql, params object[] values)
-        {
-            ValdaLor.Code.Utils.OpenConnection();
-            var command = TalveBex.Common.SqlHelper.Connection.CreateCommand();
-            command.CommandText = sql;
-            foreach (object value in values)
-            {
-                var parameter = command.CreateParameter();
-                parameter.Value = value;
-                command.Parameters.Add(parameter);
-            }
-            command.ExecuteNonQuery();
-            TalveBex.Common.SqlHelper.Connection.Close();
-        }
-
-        static object Scalar(string sql)
-        {
-            ValdaLor.Code.Utils.OpenConnection();
-            object value = TalveBex.Common.SqlHelper.ExecuteScalar(sql);
-            TalveBex.Common.SqlHelper.Connection.Close();
-            return value;
-        }
-
         static string[] Items(Form form, string list)
         {
             return Field<ListView>(form, list).Items.Cast<ListViewItem>().Select(i => i.SubItems[0].Text + "=" + i.SubItems[1].Text).ToArray();
@@ -131,10 +100,10 @@ namespace TalveBex.Tests
             TestDatabase.LogIn();
             var pc = new PersianCalendar();
             DateTime first = pc.ToDateTime(pc.GetYear(DateTime.Today), pc.GetMonth(DateTime.Today), 1, 0, 0, 0, 0);
-            Execute("INSERT INTO tblStaffs (ID, FullName, StaffCode) VALUES (7, 'علی رضایی', '101')");
-            Execute("INSERT INTO tblWorkshops (ID, Title, StartTime, FinishTime, SortOrder) VALUES (1, 'کارگاه اصلی', 480, 960, 1)");
+            Run("INSERT INTO tblStaffs (ID, FullName, StaffCode) VALUES (7, 'علی رضایی', '101')");
+            Run("INSERT INTO tblWorkshops (ID, Title, StartTime, FinishTime, SortOrder) VALUES (1, 'کارگاه اصلی', 480, 960, 1)");
             for (int d = 0; d < 2; d++)
-                Execute("INSERT INTO tblWorkDaily (ID, StaffID, DateEntering, EnteringTime, ExitingTime, Unit, OvertimeShiftWork) VALUES (?, 7, ?, 420, 1020, 1, 60)", d + 1, first.AddDays(d));
+                Run("INSERT INTO tblWorkDaily (ID, StaffID, DateEntering, EnteringTime, ExitingTime, Unit, OvertimeShiftWork) VALUES (?, 7, ?, 420, 1020, 1, 60)", d + 1, first.AddDays(d));
         }
 
         static SalaryAddForm NewCard(string dailyWage)
@@ -201,10 +170,10 @@ namespace TalveBex.Tests
         public void TaxTakesOnlyThePayAboveEachBracketAndSparesAnExemptCard()
         {
             OneStaffWithAttendance();
-            Execute("DELETE FROM tblWorkDaily");
+            Run("DELETE FROM tblWorkDaily");
             string year = new PersianCalendar().GetYear(DateTime.Today).ToString();
-            Execute("INSERT INTO TaxRate (ID, minPrice, maxPrice, taxRate, sal) VALUES (1, 0, 1000000, 0, ?)", year);
-            Execute("INSERT INTO TaxRate (ID, minPrice, maxPrice, taxRate, sal) VALUES (2, 1000000, 0, 10, ?)", year);
+            Run("INSERT INTO TaxRate (ID, minPrice, maxPrice, taxRate, sal) VALUES (1, 0, 1000000, 0, ?)", year);
+            Run("INSERT INTO TaxRate (ID, minPrice, maxPrice, taxRate, sal) VALUES (2, 1000000, 0, 10, ?)", year);
             int days = new PersianCalendar().GetDaysInMonth(int.Parse(year), new PersianCalendar().GetMonth(DateTime.Today));
 
             using (var card = NewCard("100000"))
@@ -220,11 +189,6 @@ namespace TalveBex.Tests
 
     public class PayrollJobsTests
     {
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(form);
-        }
-
         static void Set(object form, string name, string text)
         {
             Field<Control>(form, name).Text = text;
@@ -237,29 +201,6 @@ namespace TalveBex.Tests
                 ((Button)button).PerformClick();
             else
                 ((ToolStripItem)button).PerformClick();
-        }
-
-        static void Execute(string sql, params object[] values)
-        {
-            ValdaLor.Code.Utils.OpenConnection();
-            var command = TalveBex.Common.SqlHelper.Connection.CreateCommand();
-            command.CommandText = sql;
-            foreach (object value in values)
-            {
-                var parameter = command.CreateParameter();
-                parameter.Value = value;
-                command.Parameters.Add(parameter);
-            }
-            command.ExecuteNonQuery();
-            TalveBex.Common.SqlHelper.Connection.Close();
-        }
-
-        static object Scalar(string sql)
-        {
-            ValdaLor.Code.Utils.OpenConnection();
-            object value = TalveBex.Common.SqlHelper.ExecuteScalar(sql);
-            TalveBex.Common.SqlHelper.Connection.Close();
-            return value;
         }
 
         static ListViewItem[] Rows(Form form, string list)
@@ -317,8 +258,8 @@ namespace TalveBex.Tests
         /// </summary>
         static TalveBex.Work.WorkDailyListForm DailyList()
         {
-            Execute("INSERT INTO tblStaffs (ID, FullName, StaffCode, PersonnelsCode, Mobile) VALUES (7, 'علی رضایی', '5', '101', '')");
-            Execute("INSERT INTO tblWorkshops (ID, Title, StartTime, FinishTime, SortOrder) VALUES (1, 'کارگاه اصلی', 480, 960, 1)");
+            Run("INSERT INTO tblStaffs (ID, FullName, StaffCode, PersonnelsCode, Mobile) VALUES (7, 'علی رضایی', '5', '101', '')");
+            Run("INSERT INTO tblWorkshops (ID, Title, StartTime, FinishTime, SortOrder) VALUES (1, 'کارگاه اصلی', 480, 960, 1)");
             var list = new TalveBex.Work.WorkDailyListForm();
             list.Show();
             return list;
@@ -419,7 +360,7 @@ namespace TalveBex.Tests
         public void MonthlyTaxListSavedInItsFormIsListedCopiedToAnotherMonthAndDeleted()
         {
             TestDatabase.LogIn();
-            Execute("INSERT INTO sys_taxationmaster (em_id, em_type, em_name, em_number) VALUES (7, 'b', 'کارفرما', '10101234567')");
+            Run("INSERT INTO sys_taxationmaster (em_id, em_type, em_name, em_number) VALUES (7, 'b', 'کارفرما', '10101234567')");
             using (var add = new TalveBex.Taxation.TaxationAddForm(0, "Add"))
             {
                 add.Show();
@@ -504,8 +445,8 @@ namespace TalveBex.Tests
         {
             TestDatabase.LogIn();
             string year = new PersianCalendar().GetYear(DateTime.Today).ToString();
-            Execute("INSERT INTO tblWFSanavatList (Id, [Month], [Year], EmployeeCodePR, FullName, TotalLoad) VALUES (1, '1', ?, '101', 'علی رضایی', '5000000')", year);
-            Execute("INSERT INTO tblWFSanavatList (Id, [Month], [Year], EmployeeCodePR, FullName, TotalLoad) VALUES (2, '1', '1390', '102', 'رضا احمدی', '3000000')");
+            Run("INSERT INTO tblWFSanavatList (Id, [Month], [Year], EmployeeCodePR, FullName, TotalLoad) VALUES (1, '1', ?, '101', 'علی رضایی', '5000000')", year);
+            Run("INSERT INTO tblWFSanavatList (Id, [Month], [Year], EmployeeCodePR, FullName, TotalLoad) VALUES (2, '1', '1390', '102', 'رضا احمدی', '3000000')");
             using (var list = new TalveBex.Setting.SanavatListForm())
             {
                 list.Show();

@@ -9,15 +9,11 @@ using Xunit;
 
 using System;
 using System.Collections;
+using static TalveBex.Tests.TestForms;
 namespace TalveBex.Tests
 {
     public class PeopleTests
     {
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         static DialogResult AddGroup(string name)
         {
             using (var add = new GroupAddForm(0))
@@ -192,11 +188,6 @@ namespace TalveBex.Tests
 
     public class ProductTests
     {
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         // Saving is not tested: the insert and update statements of btnSave_Click are hidden strings.
         [Fact]
         public void ProductAddFormOpensWithTheGroupsAndSubGroupsSavedBefore()
@@ -236,11 +227,6 @@ namespace TalveBex.Tests
 
     public class PeopleJobsTests
     {
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         static Control Find(Control parent, string text)
         {
             foreach (Control c in parent.Controls)

@@ -51,32 +51,6 @@ namespace TalveBex.Tests
             }
         }
 
-        /// <summary>
-        /// Adds a user with password 1234 and no access rows, and logs in as that user through LoginForm.
-        /// </summary>
-        static User LogInAs(string name)
-        {
-            DbCommand command = SqlHelper.Connection.CreateCommand();
-            command.CommandText = "INSERT INTO users (username, password, firstname, lastname, usrdefault) VALUES (?, ?, ?, ?, ?)";
-            foreach (object value in new object[] { name, "1234", name, "", 0 })
-            {
-                DbParameter parameter = command.CreateParameter();
-                parameter.Value = value;
-                command.Parameters.Add(parameter);
-            }
-            SqlHelper.Connection.Open();
-            command.ExecuteNonQuery();
-            SqlHelper.Connection.Close();
-            User.SetDefault(User.GetList().Find(u => u.Name == name).ID);
-            using (LoginForm form = new LoginForm())
-            {
-                form.Show();
-                ((TextBox)form.Controls.Find("txtPassword", true)[0]).Text = "1234";
-                ((Button)form.Controls.Find("btnOK", true)[0]).PerformClick();
-            }
-            return User.CurrentUser;
-        }
-
         static void ClickMenu(MainForm main, string menu, string item)
         {
             ((ToolStripMenuItem)main.MainMenuStrip.Items[menu]).DropDownItems[item].PerformClick();
@@ -99,7 +73,7 @@ namespace TalveBex.Tests
         public void AMenuGateOpensItsFormOnlyForAUserWhoseAccessListHasItsTag()
         {
             TestDatabase.LogIn();
-            User clerk = LogInAs("clerk");
+            User clerk = TestDatabase.LogInAs("clerk");
             using (MainForm main = new MainForm())
             {
                 main.Show();

@@ -8,37 +8,19 @@ using TalveBex.Common;
 using TalveBex.Report;
 using TalveBex.Storehouse;
 using Xunit;
+using static TalveBex.Tests.TestForms;
+using static TalveBex.Tests.TestDatabase;
 
 namespace TalveBex.Tests
 {
     public class StockAndMoneyReportTests
     {
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        static void Execute(string sql, params object[] values)
-        {
-            SqlHelper.Connection.Open();
-            DbCommand command = SqlHelper.Connection.CreateCommand();
-            command.CommandText = sql;
-            foreach (object value in values)
-            {
-                DbParameter parameter = command.CreateParameter();
-                parameter.Value = value;
-                command.Parameters.Add(parameter);
-            }
-            command.ExecuteNonQuery();
-            SqlHelper.Connection.Close();
-        }
-
         [Fact]
         public void StockCardShowsTheGoodsInDocumentThatTheEnterFormSaved()
         {
             TestDatabase.LogIn();
-            Execute("INSERT INTO FolderList (FolderID, FolderID1, Title) VALUES (1, 0, 'Main')");
-            Execute("INSERT INTO tblProduct (ID, PRD_Name) VALUES (7, 'Bolt')");
+            Run("INSERT INTO FolderList (FolderID, FolderID1, Title) VALUES (1, 0, 'Main')");
+            Run("INSERT INTO tblProduct (ID, PRD_Name) VALUES (7, 'Bolt')");
             using (EnterAddForm add = new EnterAddForm(0, 0, "Add"))
             {
                 add.Show();
@@ -66,11 +48,11 @@ namespace TalveBex.Tests
         public void PaymentsReportFiltersByThePersonThatThePayFormNamesInItsPayment()
         {
             TestDatabase.LogIn();
-            Execute("INSERT INTO Person (PersonID, PersonName) VALUES (5, 'Reza')");
-            Execute("INSERT INTO Person (PersonID, PersonName) VALUES (6, 'Ali')");
+            Run("INSERT INTO Person (PersonID, PersonName) VALUES (5, 'Reza')");
+            Run("INSERT INTO Person (PersonID, PersonName) VALUES (6, 'Ali')");
             // As PayAddForm inserts a payment: by position, the person's nid in the third column.
-            Execute("insert into payment values(?,?,?,?,?,?,?,?,?,?,?)", 1, DateTime.Today, 5, "Reza", 700.0, "", 1, 0, "", 1, "");
-            Execute("insert into payment values(?,?,?,?,?,?,?,?,?,?,?)", 2, DateTime.Today, 6, "Ali", 300.0, "", 1, 0, "", 1, "");
+            Run("insert into payment values(?,?,?,?,?,?,?,?,?,?,?)", 1, DateTime.Today, 5, "Reza", 700.0, "", 1, 0, "", 1, "");
+            Run("insert into payment values(?,?,?,?,?,?,?,?,?,?,?)", 2, DateTime.Today, 6, "Ali", 300.0, "", 1, 0, "", 1, "");
 
             using (AllFinanceReportForm report = new AllFinanceReportForm(ValdaLor.Code.DocTypes.Pay))
             {
@@ -87,11 +69,11 @@ namespace TalveBex.Tests
         public void IncomeReportTakesOnlyTheItemsDatedInTheChosenRange()
         {
             TestDatabase.LogIn();
-            Execute("INSERT INTO Units (ID, Unit) VALUES (1, 'U')");
-            Execute("INSERT INTO Titles (ID, Title) VALUES (1, 'Rent')");
-            Execute("INSERT INTO RepertoryStructure (ID, Unit, Title, SubjectTitle) VALUES (1, 1, 1, 'Shop')");
-            Execute("INSERT INTO Repertory (ReferenceNumber, CodingDate, CodingNumber, Amount) VALUES (1, ?, ?, 100)", DateTime.Today, DateTime.Today);
-            Execute("INSERT INTO Repertory (ReferenceNumber, CodingDate, CodingNumber, Amount) VALUES (1, ?, ?, 50)", DateTime.Today.AddMonths(-3), DateTime.Today);
+            Run("INSERT INTO Units (ID, Unit) VALUES (1, 'U')");
+            Run("INSERT INTO Titles (ID, Title) VALUES (1, 'Rent')");
+            Run("INSERT INTO RepertoryStructure (ID, Unit, Title, SubjectTitle) VALUES (1, 1, 1, 'Shop')");
+            Run("INSERT INTO Repertory (ReferenceNumber, CodingDate, CodingNumber, Amount) VALUES (1, ?, ?, 100)", DateTime.Today, DateTime.Today);
+            Run("INSERT INTO Repertory (ReferenceNumber, CodingDate, CodingNumber, Amount) VALUES (1, ?, ?, 50)", DateTime.Today.AddMonths(-3), DateTime.Today);
 
             using (IncomeReportForm report = new IncomeReportForm())
             {

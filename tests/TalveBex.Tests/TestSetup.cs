@@ -1,5 +1,7 @@
 using System;
+using System.Data.Common;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using TalveBex.Common;
 using ValdaLor.Classes;
@@ -35,14 +37,71 @@ namespace TalveBex.Tests
         public static User LogIn()
         {
             UseFresh();
+            LogInWith(Password);
+            ValdaLor.Code.Utils.InitValues();
+            return User.CurrentUser;
+        }
+
+        /// <summary>
+        /// Adds a user with password 1234 and no access rows, makes it the default user and logs in as that
+        /// user through LoginForm.
+        /// </summary>
+        public static User LogInAs(string name)
+        {
+            Run("INSERT INTO users (username, password, firstname, lastname, usrdefault) VALUES (?, ?, ?, ?, ?)", name, "1234", name, "", 0);
+            User.SetDefault(User.GetList().Find(u => u.Name == name).ID);
+            LogInWith("1234");
+            return User.CurrentUser;
+        }
+
+        static void LogInWith(string password)
+        {
             using (LoginForm form = new LoginForm())
             {
                 form.Show();
-                ((TextBox)form.Controls.Find("txtPassword", true)[0]).Text = Password;
+                ((TextBox)form.Controls.Find("txtPassword", true)[0]).Text = password;
                 ((Button)form.Controls.Find("btnOK", true)[0]).PerformClick();
             }
-            ValdaLor.Code.Utils.InitValues();
-            return User.CurrentUser;
+        }
+
+        /// <summary>
+        /// Runs a statement with its values (bound in order) on the shared connection, which it opens and closes.
+        /// </summary>
+        public static void Run(string sql, params object[] values)
+        {
+            DbCommand command = SqlHelper.Connection.CreateCommand();
+            command.CommandText = sql;
+            foreach (object value in values)
+            {
+                DbParameter parameter = command.CreateParameter();
+                parameter.Value = value;
+                command.Parameters.Add(parameter);
+            }
+            SqlHelper.Connection.Open();
+            command.ExecuteNonQuery();
+            SqlHelper.Connection.Close();
+        }
+
+        /// <summary>
+        /// The first value that a query gives, read as the program reads it (SqlHelper.ExecuteScalar).
+        /// </summary>
+        public static object Scalar(string sql)
+        {
+            SqlHelper.Connection.Open();
+            object value = SqlHelper.ExecuteScalar(sql);
+            SqlHelper.Connection.Close();
+            return value;
+        }
+    }
+
+    static class TestForms
+    {
+        /// <summary>
+        /// A form's control or other field, by its name in the form's code.
+        /// </summary>
+        public static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
         }
     }
 }

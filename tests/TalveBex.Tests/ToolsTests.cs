@@ -14,15 +14,11 @@ using TalveBex.Backup;
 using ValdaLor.Classes;
 using ValdaLor.Code;
 using ValdaLor.Forms;
+using static TalveBex.Tests.TestForms;
 namespace TalveBex.Tests
 {
     public class ToolsTests
     {
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         [Fact]
         public void NumberToolsConvertsDigitsBetweenTheThreeScripts()
         {
@@ -88,11 +84,6 @@ namespace TalveBex.Tests
 
     public class ToolsJobsTests
     {
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         /// <summary>
         /// Notes the text of every message box that opens and closes it, so a job that ends in a
         /// message goes on as if the user had read it.
@@ -160,9 +151,6 @@ namespace TalveBex.Tests
         public void AutoBackupFormStoresTheScheduleThatAutoBackupFollows()
         {
             TestDatabase.LogIn();
-            SqlHelper.Connection.Open();
-            Execute("INSERT INTO [TB_DisplayInfo] ([Name], [Value]) VALUES (?, ?)", "Backup", "False#0#");
-            SqlHelper.Connection.Close();
             string folder = TempFolder();
 
             using (AutoBackupForm form = new AutoBackupForm())
@@ -306,24 +294,6 @@ namespace TalveBex.Tests
             return timer;
         }
 
-        /// <summary>
-        /// Adds a user with password 1234 and no access rows, and logs in as that user through LoginForm.
-        /// </summary>
-        static User LogInAs(string name)
-        {
-            SqlHelper.Connection.Open();
-            Execute("INSERT INTO users (username, password, firstname, lastname, usrdefault) VALUES (?, ?, ?, ?, ?)", name, "1234", name, "", 0);
-            SqlHelper.Connection.Close();
-            User.SetDefault(User.GetList().Find(u => u.Name == name).ID);
-            using (LoginForm form = new LoginForm())
-            {
-                form.Show();
-                ((TextBox)form.Controls.Find("txtPassword", true)[0]).Text = "1234";
-                ((Button)form.Controls.Find("btnOK", true)[0]).PerformClick();
-            }
-            return User.CurrentUser;
-        }
-
         [Fact]
         public void OnlyUserOneOpensTheResetOptimiseAndNewYearForms()
         {
@@ -341,7 +311,7 @@ namespace TalveBex.Tests
                 Assert.Equal(new[] { "DatabaseResetForm", "DatabaseOptimiseForm", "NewYearForm" }, seen);
 
                 seen.Clear();
-                LogInAs("clerk");
+                TestDatabase.LogInAs("clerk");
                 using (CloseModals(seen))
                 {
                     foreach (string handler in handlers)

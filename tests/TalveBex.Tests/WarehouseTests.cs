@@ -7,15 +7,12 @@ using Xunit;
 
 using System;
 using ValdaLor.Classes;
+using static TalveBex.Tests.TestForms;
+using static TalveBex.Tests.TestDatabase;
 namespace TalveBex.Tests
 {
     public class WarehouseTests
     {
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         static void Execute(string sql)
         {
             var command = SqlHelper.Connection.CreateCommand();
@@ -99,28 +96,6 @@ namespace TalveBex.Tests
 
     public class StoreJobsTests
     {
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        static void Execute(string sql)
-        {
-            ValdaLor.Code.Utils.OpenConnection();
-            var command = SqlHelper.Connection.CreateCommand();
-            command.CommandText = sql;
-            command.ExecuteNonQuery();
-            SqlHelper.Connection.Close();
-        }
-
-        static object Scalar(string sql)
-        {
-            ValdaLor.Code.Utils.OpenConnection();
-            object value = SqlHelper.ExecuteScalar(sql);
-            SqlHelper.Connection.Close();
-            return value;
-        }
-
         /// <summary>
         /// While it runs, works each modal form that opens: a question box is answered with its
         /// button named answer ("btnYes", "btnNo"), a form of type T goes to fill once, and any
@@ -187,8 +162,8 @@ namespace TalveBex.Tests
         public void GoodsInDocumentSavedFromTheListShowsThereAndIsDeleted()
         {
             TestDatabase.LogIn();
-            Execute("INSERT INTO FolderList (FolderID, FolderID1, Title) VALUES (1, 0, 'Main')");
-            Execute("INSERT INTO tblProduct (ID, PRD_Name) VALUES (7, 'Bolt')");
+            Run("INSERT INTO FolderList (FolderID, FolderID1, Title) VALUES (1, 0, 'Main')");
+            Run("INSERT INTO tblProduct (ID, PRD_Name) VALUES (7, 'Bolt')");
 
             using (var list = new WarehouseListForm(ValdaLor.Code.DocTypes.Enter))
             {
@@ -222,7 +197,7 @@ namespace TalveBex.Tests
         public void AssetExitSavedFromItsListShowsItsAmountAndIsDeleted()
         {
             TestDatabase.LogIn();
-            Execute("INSERT INTO Person (ID, Title) VALUES (3, 'Ali')");
+            Run("INSERT INTO Person (ID, Title) VALUES (3, 'Ali')");
 
             using (var list = new TalveBex.Assets.AssetExitListForm(0))
             {
@@ -267,7 +242,7 @@ namespace TalveBex.Tests
                     Invoke(list, "tsbAdd_Click");
                 Assert.Equal("10", Assert.Single(Field<ListView>(list, "lvList").Items.Cast<ListViewItem>()).SubItems[11].Text);
 
-                Execute("INSERT INTO AssetUnalloc (asun_asal, asun_quantity) VALUES (1, 3)");
+                Run("INSERT INTO AssetUnalloc (asun_asal, asun_quantity) VALUES (1, 3)");
                 Invoke(list, "tsbRefresh_Click");
                 ListViewItem row = Assert.Single(Field<ListView>(list, "lvList").Items.Cast<ListViewItem>());
                 Assert.Equal("3", row.SubItems[12].Text);
@@ -279,10 +254,10 @@ namespace TalveBex.Tests
         {
             // The transfer list (TransitListForm) reads its rows through hidden SQL; the add form it opens saves on its own.
             TestDatabase.LogIn();
-            Execute("INSERT INTO FolderList (FolderID, FolderID1, Title) VALUES (1, 0, 'Main')");
-            Execute("INSERT INTO FolderList (FolderID, FolderID1, Title) VALUES (2, 0, 'Shop')");
-            Execute("INSERT INTO Product (ProductID, ListID, Title) VALUES (7, 70, 'Bolt')");
-            Execute("INSERT INTO Detail (StorehouseID, ProductID, Amount, BMAmount) VALUES (1, 7, 5, 0)");
+            Run("INSERT INTO FolderList (FolderID, FolderID1, Title) VALUES (1, 0, 'Main')");
+            Run("INSERT INTO FolderList (FolderID, FolderID1, Title) VALUES (2, 0, 'Shop')");
+            Run("INSERT INTO Product (ProductID, ListID, Title) VALUES (7, 70, 'Bolt')");
+            Run("INSERT INTO Detail (StorehouseID, ProductID, Amount, BMAmount) VALUES (1, 7, 5, 0)");
 
             using (var add = new TransitAddForm(0, "Add"))
             {
@@ -309,8 +284,8 @@ namespace TalveBex.Tests
         public void SerialIsSavedOnTheChosenAssetEntryAndDeletedEntriesAreNotOffered()
         {
             TestDatabase.LogIn();
-            Execute("INSERT INTO AssetEntry (No, EntryNo, Serial, IsDelete) VALUES (1, 'E-1', '', 1)");
-            Execute("INSERT INTO AssetEntry (No, EntryNo, Serial, IsDelete) VALUES (2, 'E-2', '', 0)");
+            Run("INSERT INTO AssetEntry (No, EntryNo, Serial, IsDelete) VALUES (1, 'E-1', '', 1)");
+            Run("INSERT INTO AssetEntry (No, EntryNo, Serial, IsDelete) VALUES (2, 'E-2', '', 0)");
 
             using (var serial = new TalveBex.Assets.AssetSerialForm())
             {
