@@ -6,6 +6,9 @@
 -- INTEGER -> Int32, BIT -> Boolean, DATETIME -> DateTime, DOUBLE -> Double, TEXT -> String.
 -- Tables named only by hidden SQL (the start check, the upgrade steps, the licence rows, the
 -- statements of SqlHelper) cannot be known and are not here. Later parts add their own tables.
+-- First records: INSERT INTO gives a table of settings its rows; INSERT OR IGNORE INTO gives a table of data the
+-- row that the installer puts there (the cash box, the default group …), which the database reset's data level
+-- empties with the rest of the data and gives back (src/TalveBex/Code/DatabaseReset.cs).
 
 -- Users and access (ValdaLor/Classes/User.cs, UserAccess.cs; Users.ID is read by Log's join)
 CREATE TABLE [users] (
@@ -277,7 +280,7 @@ CREATE TABLE [PrinterSettings] (
 -- row is the default that it inserts, under an ID other than 0 so that its SELECT finds it.
 INSERT INTO [Des] ([ID], [SHop], [CostKey], [VatKey1], [VatKey2], [DateValueKey], [NamePaperOfTotalKey], [NamePaperOfSuffixKey]) VALUES (1, 'F0#F0#F0#R#F0#F0#F0#F0#R#R#ROF0#F0#F0#1393/10/16#RW#R#F0#R#R#R#R#R#R#R#R#R#R#R#R#R#R#R#R', 1, 1, 1, 1, 1, 1);
 INSERT INTO [Logo] ([Name1], [FRowCommentKey], [BRowCommentKey], [FARowCommentKey], [SanadSpot], [BuyNumberForSell], [NormalBuyCount], [RApartmentCount], [WelcomeSound], [ThemeColor], [MenuStyle], [RowLimit], [ListRowLimit], [FFaktorLimitA], [FFaktorLimitB], [BFaktorLimitA], [BFaktorLimitB], [WinItemKey10], [Entity], [FurtherInformation]) VALUES (1, 1, 1, 1, 1, 0, 20, 5, 1, 1, 1, 10, 5, 10, 10, 10, 10, 1, 0, '');
-INSERT INTO [Persons] ([PersonID], [GroupName]) VALUES (0, 1);
+INSERT OR IGNORE INTO [Persons] ([PersonID], [GroupName]) VALUES (0, 1);
 INSERT INTO [PhotoProperty] ([PhotoPropertyKey]) VALUES (1);
 INSERT INTO [PrinterSettings] ([FPrintKey3], [BPrintKey3], [FInvoiceTypeKey], [BInvoiceTypeKey]) VALUES (1, 1, 1, 1);
 
@@ -1911,6 +1914,9 @@ CREATE TABLE [PGROUP] (
   [CODE] INTEGER PRIMARY KEY,
   [DESC] TEXT
 );
+-- The default group, group 1, which GroupListForm never deletes and the group combos offer first; named as the code
+-- names a default group (Utils.CorrectItemValues).
+INSERT OR IGNORE INTO [PGROUP] ([CODE], [DESC]) VALUES (1, 'گروه پیشفرض');
 
 -- Product sub-groups: SubAddForm (the Order edition's [Subgroup] is the same table)
 CREATE TABLE [SubGroup] (
@@ -2738,7 +2744,7 @@ CREATE TABLE [CustTitles] (
   [CTID] INTEGER PRIMARY KEY,
   [CTName] TEXT
 );
-INSERT INTO [CustTitles] ([CTID], [CTName]) VALUES (0, '');
+INSERT OR IGNORE INTO [CustTitles] ([CTID], [CTName]) VALUES (0, '');
 CREATE TABLE [Fints] (
   [Finno] INTEGER PRIMARY KEY,
   [AcceptDate] DATETIME,
@@ -2985,8 +2991,8 @@ CREATE VIEW [AssetAllocView] AS SELECT a.*, IFNULL((SELECT SUM(u.[asun_quantity]
 -- tinv tests: the payment and receipt inside an invoice (PAddForm, RAddForm) list tblBanks with the cash box as
 -- BankID 0 (shown as cash, never as a bank, and read as cfgList[0]); the purchase return (BackAddForm) selects the
 -- first row of Bank. Both are first records of the empty database.
-INSERT INTO [tblBanks] ([BankID], [BankName], [BankCurrID], [BankIsActive]) VALUES (0, 'صندوق', 0, 1);
-INSERT INTO [Bank] ([BankID], [BankName]) VALUES (0, 'صندوق');
+INSERT OR IGNORE INTO [tblBanks] ([BankID], [BankName], [BankCurrID], [BankIsActive]) VALUES (0, 'صندوق', 0, 1);
+INSERT OR IGNORE INTO [Bank] ([BankID], [BankName]) VALUES (0, 'صندوق');
 
 -- money jobs (tmoney) tests: PayerAddForm keeps the payers in A42_PayPayer under their code number.
 CREATE TABLE [A42_PayPayer] (
@@ -3019,8 +3025,8 @@ CREATE TABLE [Collectors] (
   [Name] TEXT,
   [Type] INTEGER
 );
-INSERT INTO [CollectorsTypes] ([ID], [Name]) VALUES (0, '');
-INSERT INTO [Collectors] ([ID], [Name], [Type]) VALUES (0, '', 0);
+INSERT OR IGNORE INTO [CollectorsTypes] ([ID], [Name]) VALUES (0, '');
+INSERT OR IGNORE INTO [Collectors] ([ID], [Name], [Type]) VALUES (0, '', 0);
 -- PosPriceForm charges an amount on a card terminal chosen from POS.
 CREATE TABLE [POS] (
   [POS_ID] INTEGER PRIMARY KEY,
@@ -3283,7 +3289,7 @@ CREATE TABLE [Creditors] (
   [FullName] TEXT,
   [GroupID] INTEGER
 );
-INSERT INTO [Creditors] ([ID], [FullName], [GroupID]) VALUES (0, '', 0);
+INSERT OR IGNORE INTO [Creditors] ([ID], [FullName], [GroupID]) VALUES (0, '', 0);
 -- ReceiveAddGroupForm (the received list's group entry) offers the account groups of DOCACC1 (type 3), the persons
 -- of DOCUSER and the banks of DOCBANK (type 1); nothing in the program writes these (its save is hidden SQL).
 CREATE TABLE [DOCACC1] (
@@ -3325,10 +3331,10 @@ CREATE TABLE [SecondOwners] (
   [CN] INTEGER PRIMARY KEY,
   [Name] TEXT
 );
-INSERT INTO [SecondOwners] ([CN], [Name]) VALUES (0, '');
+INSERT OR IGNORE INTO [SecondOwners] ([CN], [Name]) VALUES (0, '');
 -- CostAddForm reads the first payer of tblPeopleNom as it opens; the one of ID 0 is "paid by myself", which
 -- its save writes as payFrom 0 and which it never offers.
-INSERT INTO [tblPeopleNom] ([PeopleNom_ID], [PeopleNom_Family]) VALUES (0, '');
+INSERT OR IGNORE INTO [tblPeopleNom] ([PeopleNom_ID], [PeopleNom_Family]) VALUES (0, '');
 CREATE TABLE [PayAddGroupMessage] (
   [CN] INTEGER PRIMARY KEY,
   [VDate] DATETIME,
@@ -3399,7 +3405,7 @@ CREATE TABLE [Buyers] (
   [BuyersMobile] TEXT,
   [BuyersPhone] TEXT
 );
-INSERT INTO [Buyers] ([BuyersNo], [BuyersName]) VALUES (0, '');
+INSERT OR IGNORE INTO [Buyers] ([BuyersNo], [BuyersName]) VALUES (0, '');
 CREATE TABLE [Doc] (
   [SanadNumber] INTEGER,
   [SanadDate] DATETIME,

@@ -96,14 +96,13 @@ namespace TalveBex.Tests
             TestDatabase.LogIn();
             // The form looks up the group list's access tag in the table of forms that the start sets.
             AppConstants.Initialize();
-            Run("INSERT INTO PGROUP (CODE, [DESC]) VALUES (1, 'ابزار')");
             Run("INSERT INTO PGROUP (CODE, [DESC]) VALUES (2, 'رنگ')");
 
             using (var add = new TalveBex.Products.SubAddForm(0, 2, "رنگ"))
             {
                 add.Show();
                 ComboBox groups = Field<ComboBox>(add, "cm_group");
-                Assert.Equal(new[] { "ابزار", "رنگ" }, groups.Items.Cast<object>().Select(g => g.ToString()).ToArray());
+                Assert.Equal(new[] { "گروه پیشفرض", "رنگ" }, groups.Items.Cast<object>().Select(g => g.ToString()).ToArray());
                 Assert.Equal(1, groups.SelectedIndex);
             }
         }

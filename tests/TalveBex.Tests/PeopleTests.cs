@@ -35,8 +35,7 @@ namespace TalveBex.Tests
             using (var list = new GroupListForm())
             {
                 list.Show();
-                ListViewItem row = Assert.Single(Field<ListView>(list, "listView").Items.Cast<ListViewItem>());
-                Assert.Equal("1", row.SubItems[0].Text);
+                ListViewItem row = Field<ListView>(list, "listView").Items.Cast<ListViewItem>().Single(r => r.SubItems[0].Text == "2");
                 Assert.Equal("ابزار", row.SubItems[1].Text);
             }
         }
@@ -50,7 +49,7 @@ namespace TalveBex.Tests
             Assert.NotEqual(DialogResult.OK, AddGroup("ابزار"));
 
             ValdaLor.Code.Utils.OpenConnection();
-            Assert.Equal(1, System.Convert.ToInt32(SqlHelper.ExecuteScalar("SELECT COUNT(*) FROM PGROUP")));
+            Assert.Equal(1, System.Convert.ToInt32(SqlHelper.ExecuteScalar("SELECT COUNT(*) FROM PGROUP WHERE [DESC] = 'ابزار'")));
             SqlHelper.Connection.Close();
         }
     
@@ -194,14 +193,13 @@ namespace TalveBex.Tests
         {
             TestDatabase.LogIn();
             ValdaLor.Code.Utils.OpenConnection();
-            SqlHelper.ExecuteNonQuery("INSERT INTO PGROUP (CODE, [DESC]) VALUES (1, 'ابزار')");
             SqlHelper.ExecuteNonQuery("INSERT INTO SubGroup (ID, Name, GroupID) VALUES (1, 'پیچ', 1)");
             SqlHelper.Connection.Close();
 
             using (var add = new ProductAddForm(0, 0, "", "", false, ""))
             {
                 add.Show();
-                Assert.Equal("ابزار", Field<ComboBox>(add, "cbProductClass").Text);
+                Assert.Equal("گروه پیشفرض", Field<ComboBox>(add, "cbProductClass").Text);
                 Assert.Equal("پیچ", Field<ComboBox>(add, "cbProductType").Text);
             }
         }

@@ -251,6 +251,7 @@ namespace TalveBex.Tests
             int views = Code.DatabaseStructure.Tables("VIEW").Count;
             Execute("UPDATE [SMS] SET [Count]=? WHERE [ID]=1", "77");
             Execute("INSERT INTO [Log] ([ID], [Name]) VALUES (?, ?)", 1, "ورود");
+            Execute("INSERT INTO [PGROUP] ([CODE], [DESC]) VALUES (?, ?)", 2, "ابزار");
 
             // Level 1 (cmdRestore1): the database is mended without deleting data.
             Code.DatabaseOp.CreateDB();
@@ -262,6 +263,9 @@ namespace TalveBex.Tests
             Code.DataOp.DeleteData();
             Code.InitRecords.InsertInitRecords();
             Assert.Equal(0, Convert.ToInt32(SqlHelper.ExecuteScalar("SELECT COUNT(*) FROM [Log]")));
+            // A table of data goes back to the row that the installer gives it (the default group).
+            Assert.Equal("گروه پیشفرض", SqlHelper.ExecuteScalar("SELECT [DESC] FROM [PGROUP]"));
+            Assert.Equal(1, Convert.ToInt32(SqlHelper.ExecuteScalar("SELECT COUNT(*) FROM [PGROUP]")));
             Assert.Equal("77", SqlHelper.ExecuteScalar("SELECT [Count] FROM [SMS] WHERE [ID]=1"));
             Assert.Equal(tables, Code.DatabaseStructure.Tables("TABLE").Count);
             Assert.Equal(views, Code.DatabaseStructure.Tables("VIEW").Count);

@@ -8,16 +8,18 @@ using TalveBex.Common;
 
 // The steps of DatabaseResetForm's reset levels. The database's structure and first records are those of
 // the script that the empty database is made from (db/schema.sql): its CREATE statements are the
-// structure, its INSERT statements the first records, and the tables that it gives first records hold the
-// settings. Managers are the users other than user 1, events the rows of Log.
+// structure, its INSERT statements the first records, and the tables that it gives first records with INSERT INTO
+// hold the settings; INSERT OR IGNORE INTO gives a table of data its installer's row, which goes with the data and
+// comes back with the first records. Managers are the users other than user 1, events the rows of Log.
 namespace TalveBex.Code
 {
     internal static class DatabaseStructure
     {
         static readonly Regex Create = new Regex(@"^CREATE\s+(?:TABLE|VIEW)\s+\[?([^\]\s(]+)", RegexOptions.IgnoreCase);
         static readonly Regex Insert = new Regex(@"^INSERT\s+INTO\s+\[?([^\]\s(]+)", RegexOptions.IgnoreCase);
+        static readonly Regex FirstRecord = new Regex(@"^INSERT\s+(?:OR\s+IGNORE\s+)?INTO\s+\[?([^\]\s(]+)", RegexOptions.IgnoreCase);
         // What a statement other than CREATE TABLE/VIEW works on: the rows it inserts, the table it drops or alters, the trigger's table.
-        static readonly Regex Target = new Regex(@"^(?:INSERT\s+INTO|DROP\s+(?:TABLE|VIEW)|ALTER\s+TABLE|CREATE\s+TRIGGER\s+.*?\s+ON)\s+\[?([^\]\s(]+)", RegexOptions.IgnoreCase);
+        static readonly Regex Target = new Regex(@"^(?:INSERT\s+(?:OR\s+IGNORE\s+)?INTO|DROP\s+(?:TABLE|VIEW)|ALTER\s+TABLE|CREATE\s+TRIGGER\s+.*?\s+ON)\s+\[?([^\]\s(]+)", RegexOptions.IgnoreCase);
 
         /// <summary>
         /// The statements of the script, comment lines left out.
@@ -92,7 +94,7 @@ namespace TalveBex.Code
             }
             foreach (string statement in Statements())
             {
-                Match insert = Insert.Match(statement);
+                Match insert = FirstRecord.Match(statement);
                 if (insert.Success && empty.Contains(insert.Groups[1].Value))
                     SqlHelper.ExecuteNonQuery(statement);
             }
