@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using TalveBex.Common;
 using Xunit;
 using static TalveBex.Tests.TestForms;
 using static TalveBex.Tests.TestDatabase;

@@ -1,6 +1,4 @@
 using System;
-using System.Data.Common;
-using TalveBex.Common;
 using ValdaLor.Classes;
 using Xunit;
 
@@ -8,26 +6,11 @@ namespace TalveBex.Tests
 {
     public class DatabaseTests
     {
-        static void AddUser(string name)
-        {
-            DbCommand command = SqlHelper.Connection.CreateCommand();
-            command.CommandText = "INSERT INTO users (username, password, firstname, lastname, usrdefault) VALUES (?, ?, ?, ?, ?)";
-            foreach (object value in new object[] { name, "", name, "", 0 })
-            {
-                DbParameter parameter = command.CreateParameter();
-                parameter.Value = value;
-                command.Parameters.Add(parameter);
-            }
-            command.ExecuteNonQuery();
-        }
-
         [Fact]
         public void LoginOffersTheUserMadeDefault()
         {
             TestDatabase.UseFresh();
-            ValdaLor.Code.Utils.OpenConnection();
-            AddUser("sara");
-            SqlHelper.Connection.Close();
+            TestDatabase.Run("INSERT INTO users (username, password, firstname, lastname, usrdefault) VALUES (?, ?, ?, ?, ?)", "sara", "", "sara", "", 0);
 
             User.SetDefault(2);
 

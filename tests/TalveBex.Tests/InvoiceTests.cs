@@ -1,9 +1,6 @@
 using System;
-using System.Data.Common;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using TalveBex.Common;
 using TalveBex.Factor;
 using TalveBex.Financial;
 using ValdaLor.Classes;
@@ -58,14 +55,8 @@ namespace TalveBex.Tests
         static BackAddForm NewPurchaseReturn()
         {
             TestDatabase.LogIn();
-            SqlHelper.Connection.Open();
             foreach (string values in new[] { "1, 7, 'چای', '11', 100, 10, 10", "2, 8, 'شکر', '12', 50, 0, 0" })
-            {
-                DbCommand command = SqlHelper.Connection.CreateCommand();
-                command.CommandText = "INSERT INTO Person (PersonID, PersonCode, PersonName, PersonTel, PersonBedehkar, PersonBestankar, PersonCredit, PersonFamily, PersonMobile, PersonShahrestan, PersonPhone, PersonGroupID, PersonAddress, PersonEmail, PersonDescription, PersonActive) VALUES (" + values + ", '', '', '', '', 0, '', '', '', 1)";
-                command.ExecuteNonQuery();
-            }
-            SqlHelper.Connection.Close();
+                TestDatabase.Run("INSERT INTO Person (PersonID, PersonCode, PersonName, PersonTel, PersonBedehkar, PersonBestankar, PersonCredit, PersonFamily, PersonMobile, PersonShahrestan, PersonPhone, PersonGroupID, PersonAddress, PersonEmail, PersonDescription, PersonActive) VALUES (" + values + ", '', '', '', '', 0, '', '', '', 1)");
             BackAddForm form = new BackAddForm(0, Messages.ActNew);
             form.Show();
             return form;
@@ -167,11 +158,7 @@ namespace TalveBex.Tests
                 }
                 Assert.True(form.Visible);
                 Assert.Equal(DialogResult.None, form.DialogResult);
-                SqlHelper.Connection.Open();
-                DbCommand count = SqlHelper.Connection.CreateCommand();
-                count.CommandText = "SELECT COUNT(*) FROM Factors";
-                Assert.Equal(0L, Convert.ToInt64(count.ExecuteScalar()));
-                SqlHelper.Connection.Close();
+                Assert.Equal(0L, Convert.ToInt64(TestDatabase.Scalar("SELECT COUNT(*) FROM Factors")));
             }
         }
     }

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Data.Common;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using TalveBex.Common;
 using Xunit;
 using static TalveBex.Tests.TestDatabase;
 
@@ -20,7 +17,7 @@ namespace TalveBex.Tests
         static List<string[]> Show(Form form, string toolStrip, string button, string rows)
         {
             ((ToolStrip)form.Controls.Find(toolStrip, true)[0]).Items[button].PerformClick();
-            return (List<string[]>)form.GetType().GetField(rows, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            return TestForms.Field<List<string[]>>(form, rows);
         }
 
         [Fact]

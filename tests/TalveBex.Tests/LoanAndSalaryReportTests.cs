@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Data.Common;
 using System.Globalization;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using TalveBex.Common;
 using ValdaLor.Classes;
 using Xunit;
 using static TalveBex.Tests.TestForms;

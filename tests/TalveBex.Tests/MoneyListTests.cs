@@ -1,7 +1,5 @@
 using System;
-using System.Data.Common;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using TalveBex.Common;
 using TalveBex.Evidence;

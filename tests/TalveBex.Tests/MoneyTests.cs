@@ -1,8 +1,6 @@
 using System;
-using System.Data.Common;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using TalveBex.Common;
 using TalveBex.Framework;

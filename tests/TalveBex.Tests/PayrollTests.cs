@@ -42,11 +42,7 @@ namespace TalveBex.Tests
         public void EditingAYearlyTaxChangesItsRowInsteadOfAddingOne()
         {
             TestDatabase.LogIn();
-            ValdaLor.Code.Utils.OpenConnection();
-            var command = TalveBex.Common.SqlHelper.Connection.CreateCommand();
-            command.CommandText = "INSERT INTO TaqsimList (TaqsimID, Tax, TaxYear) VALUES (4, 1000, 1400)";
-            command.ExecuteNonQuery();
-            TalveBex.Common.SqlHelper.Connection.Close();
+            Run("INSERT INTO TaqsimList (TaqsimID, Tax, TaxYear) VALUES (4, 1000, 1400)");
 
             using (var edit = new TaxAddForm(4))
             {

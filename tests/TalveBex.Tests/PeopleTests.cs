@@ -121,25 +121,20 @@ namespace TalveBex.Tests
 
     public class PersonTests
     {
-        static object Field(object form, string name)
-        {
-            return form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         // The form is not shown: its load stops at the payroll lists and the hidden unit query.
         // The work place states are given here as the load of the registry version gave them.
         static PersonAddForm Fill(int id, string name, string code, string card)
         {
             PersonAddForm form = new PersonAddForm(id, -1);
             foreach (string box in new[] { "page1TextBox1", "page1TextBox3", "page3NumericTextBox", "page4TextBox1", "page4NumericTextBox", "page3TextBox1", "page4TextBox2" })
-                ((Control)Field(form, box)).Text = "1";
-            ((Control)Field(form, "PersonName")).Text = name;
-            ((Control)Field(form, "TxtEmpNo")).Text = code;
-            ((Control)Field(form, "TxtCardNo")).Text = card;
-            ComboBox states = (ComboBox)Field(form, "choice_work_place_states");
+                Field<Control>(form, box).Text = "1";
+            Field<Control>(form, "PersonName").Text = name;
+            Field<Control>(form, "TxtEmpNo").Text = code;
+            Field<Control>(form, "TxtCardNo").Text = card;
+            ComboBox states = Field<ComboBox>(form, "choice_work_place_states");
             states.Items.Add("فعال");
             states.SelectedIndex = 0;
-            IList list = (IList)Field(form, "StatesIDs");
+            IList list = Field<IList>(form, "StatesIDs");
             Type type = list.GetType().GetGenericArguments()[0];
             object state = Activator.CreateInstance(type);
             type.GetField("ID").SetValue(state, 7);

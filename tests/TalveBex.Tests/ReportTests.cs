@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Data.Common;
 using System.Linq;
 using System.Windows.Forms;
-using TalveBex.Common;
 using Xunit;
 
 namespace TalveBex.Tests
@@ -39,20 +37,8 @@ namespace TalveBex.Tests
 
         static void AddInvoice(int id, DateTime date, double number, double price)
         {
-            SqlHelper.Connection.Open();
-            foreach (string sql in new[] { "INSERT INTO Factors (FactorID, FactorDate) VALUES (?, ?)", "INSERT INTO FactorValue (FactorID, [Number], Price) VALUES (?, ?, ?)" })
-            {
-                DbCommand command = SqlHelper.Connection.CreateCommand();
-                command.CommandText = sql;
-                foreach (object value in sql.StartsWith("INSERT INTO Factors ") ? new object[] { id, date } : new object[] { id, number, price })
-                {
-                    DbParameter parameter = command.CreateParameter();
-                    parameter.Value = value;
-                    command.Parameters.Add(parameter);
-                }
-                command.ExecuteNonQuery();
-            }
-            SqlHelper.Connection.Close();
+            TestDatabase.Run("INSERT INTO Factors (FactorID, FactorDate) VALUES (?, ?)", id, date);
+            TestDatabase.Run("INSERT INTO FactorValue (FactorID, [Number], Price) VALUES (?, ?, ?)", id, number, price);
         }
 
         [Fact]

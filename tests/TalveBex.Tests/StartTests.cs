@@ -1,7 +1,5 @@
-using System.Data.Common;
 using System.Linq;
 using System.Windows.Forms;
-using TalveBex.Common;
 using ValdaLor.Classes;
 using Xunit;
 

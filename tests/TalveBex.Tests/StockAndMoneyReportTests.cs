@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Data.Common;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using TalveBex.Common;
 using TalveBex.Report;
 using TalveBex.Storehouse;
 using Xunit;

@@ -65,7 +65,8 @@ namespace TalveBex.Tests
         }
 
         /// <summary>
-        /// Runs a statement with its values (bound in order) on the shared connection, which it opens and closes.
+        /// Runs a statement with its values (bound in order) on the shared connection, opening it for the
+        /// statement when it is closed.
         /// </summary>
         public static void Run(string sql, params object[] values)
         {
@@ -77,19 +78,20 @@ namespace TalveBex.Tests
                 parameter.Value = value;
                 command.Parameters.Add(parameter);
             }
-            SqlHelper.Connection.Open();
+            bool opened = SqlHelper.OpenIfClosed();
             command.ExecuteNonQuery();
-            SqlHelper.Connection.Close();
+            SqlHelper.CloseIf(opened);
         }
 
         /// <summary>
-        /// The first value that a query gives, read as the program reads it (SqlHelper.ExecuteScalar).
+        /// The first value that a query gives, read as the program reads it (SqlHelper.ExecuteScalar), opening
+        /// the shared connection for it when it is closed.
         /// </summary>
         public static object Scalar(string sql)
         {
-            SqlHelper.Connection.Open();
+            bool opened = SqlHelper.OpenIfClosed();
             object value = SqlHelper.ExecuteScalar(sql);
-            SqlHelper.Connection.Close();
+            SqlHelper.CloseIf(opened);
             return value;
         }
     }

@@ -8,7 +8,6 @@ using ValdaLor.ToolsUC;
 using Xunit;
 
 using System.Collections.Generic;
-using System.Data.Common;
 using System.Linq;
 using TalveBex.Backup;
 using ValdaLor.Classes;
@@ -76,9 +75,7 @@ namespace TalveBex.Tests
                 Assert.Equal(DialogResult.OK, add.DialogResult);
             }
 
-            ValdaLor.Code.Utils.OpenConnection();
-            Assert.Equal("تماس با مشتری", SqlHelper.ExecuteScalar("SELECT CONTENT FROM REMINDER WHERE ID_REMINDER = 1"));
-            SqlHelper.Connection.Close();
+            Assert.Equal("تماس با مشتری", TestDatabase.Scalar("SELECT CONTENT FROM REMINDER WHERE ID_REMINDER = 1"));
         }
     }
 
@@ -102,19 +99,6 @@ namespace TalveBex.Tests
             };
             timer.Start();
             return timer;
-        }
-
-        static void Execute(string sql, params object[] values)
-        {
-            DbCommand command = SqlHelper.Connection.CreateCommand();
-            command.CommandText = sql;
-            foreach (object value in values)
-            {
-                DbParameter parameter = command.CreateParameter();
-                parameter.Value = value;
-                command.Parameters.Add(parameter);
-            }
-            command.ExecuteNonQuery();
         }
 
         static string TempFolder()
@@ -166,9 +150,7 @@ namespace TalveBex.Tests
             Assert.True(Utils.DisplayData.BackupAuto);
             Assert.Equal(3, Utils.DisplayData.BackupDays);
             Assert.Equal(folder, Utils.DisplayData.BackupPath);
-            SqlHelper.Connection.Open();
-            Assert.Equal("True#3#" + folder, SqlHelper.ExecuteScalar("SELECT [Value] FROM [TB_DisplayInfo] WHERE [Name]='Backup'"));
-            SqlHelper.Connection.Close();
+            Assert.Equal("True#3#" + folder, TestDatabase.Scalar("SELECT [Value] FROM [TB_DisplayInfo] WHERE [Name]='Backup'"));
 
             // A backup 1 day ago is not yet due every 3 days: nothing is copied.
             Utils.DisplayData.LastBackup = DateTime.Now.AddDays(-1);
@@ -249,9 +231,9 @@ namespace TalveBex.Tests
             SqlHelper.Connection.Open();
             int tables = Code.DatabaseStructure.Tables("TABLE").Count;
             int views = Code.DatabaseStructure.Tables("VIEW").Count;
-            Execute("UPDATE [SMS] SET [Count]=? WHERE [ID]=1", "77");
-            Execute("INSERT INTO [Log] ([ID], [Name]) VALUES (?, ?)", 1, "ورود");
-            Execute("INSERT INTO [PGROUP] ([CODE], [DESC]) VALUES (?, ?)", 2, "ابزار");
+            TestDatabase.Run("UPDATE [SMS] SET [Count]=? WHERE [ID]=1", "77");
+            TestDatabase.Run("INSERT INTO [Log] ([ID], [Name]) VALUES (?, ?)", 1, "ورود");
+            TestDatabase.Run("INSERT INTO [PGROUP] ([CODE], [DESC]) VALUES (?, ?)", 2, "ابزار");
 
             // Level 1 (cmdRestore1): the database is mended without deleting data.
             Code.DatabaseOp.CreateDB();

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using TalveBex.Common;
 using TalveBex.Storehouse;
 using Xunit;
 
@@ -13,22 +12,13 @@ namespace TalveBex.Tests
 {
     public class WarehouseTests
     {
-        static void Execute(string sql)
-        {
-            var command = SqlHelper.Connection.CreateCommand();
-            command.CommandText = sql;
-            command.ExecuteNonQuery();
-        }
-
         [Fact]
         public void StockListShowsTheLowerLimitSavedForTheWarehouse()
         {
             TestDatabase.LogIn();
-            ValdaLor.Code.Utils.OpenConnection();
-            Execute("INSERT INTO FolderList (FolderID, FolderID1, Title) VALUES (1, 0, 'Main')");
-            Execute("INSERT INTO Product (ProductID, ListID, Barcode, Title, Standard, UnitName, Place, Supper, CashPrice, BMAmount, OnWayAmount, ApplyAmount, FolderID2, FolderID3) VALUES (7, 70, '1001', 'Bolt', 'M8', 'pcs', 'A1', '', 5, 0, 0, 0, 0, 0)");
-            Execute("INSERT INTO Detail (StorehouseID, ProductID, Amount, BMAmount) VALUES (1, 7, 3, 0)");
-            SqlHelper.Connection.Close();
+            Run("INSERT INTO FolderList (FolderID, FolderID1, Title) VALUES (1, 0, 'Main')");
+            Run("INSERT INTO Product (ProductID, ListID, Barcode, Title, Standard, UnitName, Place, Supper, CashPrice, BMAmount, OnWayAmount, ApplyAmount, FolderID2, FolderID3) VALUES (7, 70, '1001', 'Bolt', 'M8', 'pcs', 'A1', '', 5, 0, 0, 0, 0, 0)");
+            Run("INSERT INTO Detail (StorehouseID, ProductID, Amount, BMAmount) VALUES (1, 7, 3, 0)");
 
             using (var add = new StoreProductAddForm(70, 1001, 1, "Main", "Bolt", "M8", "pcs"))
             {
@@ -53,13 +43,11 @@ namespace TalveBex.Tests
         public void StockSearchMatchesArabicAndPersianLetters()
         {
             TestDatabase.LogIn();
-            ValdaLor.Code.Utils.OpenConnection();
-            Execute("INSERT INTO FolderList (FolderID, FolderID1, Title) VALUES (1, 0, 'Main')");
-            Execute("INSERT INTO Product (ProductID, ListID, Barcode, Title, Standard, UnitName, Place, Supper, CashPrice, BMAmount, OnWayAmount, ApplyAmount, FolderID2, FolderID3) VALUES (7, 70, '1001', 'چای کیسه', '', '', '', '', 0, 0, 0, 0, 0, 0)");
-            Execute("INSERT INTO Product (ProductID, ListID, Barcode, Title, Standard, UnitName, Place, Supper, CashPrice, BMAmount, OnWayAmount, ApplyAmount, FolderID2, FolderID3) VALUES (8, 80, '1002', 'Bolt', '', '', '', '', 0, 0, 0, 0, 0, 0)");
-            Execute("INSERT INTO Detail (StorehouseID, ProductID, Amount, BMAmount) VALUES (1, 7, 3, 0)");
-            Execute("INSERT INTO Detail (StorehouseID, ProductID, Amount, BMAmount) VALUES (1, 8, 3, 0)");
-            SqlHelper.Connection.Close();
+            Run("INSERT INTO FolderList (FolderID, FolderID1, Title) VALUES (1, 0, 'Main')");
+            Run("INSERT INTO Product (ProductID, ListID, Barcode, Title, Standard, UnitName, Place, Supper, CashPrice, BMAmount, OnWayAmount, ApplyAmount, FolderID2, FolderID3) VALUES (7, 70, '1001', 'چای کیسه', '', '', '', '', 0, 0, 0, 0, 0, 0)");
+            Run("INSERT INTO Product (ProductID, ListID, Barcode, Title, Standard, UnitName, Place, Supper, CashPrice, BMAmount, OnWayAmount, ApplyAmount, FolderID2, FolderID3) VALUES (8, 80, '1002', 'Bolt', '', '', '', '', 0, 0, 0, 0, 0, 0)");
+            Run("INSERT INTO Detail (StorehouseID, ProductID, Amount, BMAmount) VALUES (1, 7, 3, 0)");
+            Run("INSERT INTO Detail (StorehouseID, ProductID, Amount, BMAmount) VALUES (1, 8, 3, 0)");
 
             using (var list = new StoreProductListForm())
             {
@@ -75,13 +63,11 @@ namespace TalveBex.Tests
         public void StockIsEntriesLessExitsPerWarehouseAndTransitsMoveIt()
         {
             TestDatabase.UseFresh();
-            ValdaLor.Code.Utils.OpenConnection();
-            Execute("INSERT INTO EnterDoc (ID, OID, DocCode, StoreID, SendStatus) VALUES (1, 1, '1', 1, 0)");
-            Execute("INSERT INTO Main_Storehouse_StuffUnity (DocID, DocType, ProductID, Amount) VALUES (1, 'EnterDoc', 7, 10)");
-            Execute("INSERT INTO ExitDoc (ID, OID, DocCode, StoreID, SendStatus) VALUES (1, 1, '1', 1, 0)");
-            Execute("INSERT INTO Main_Storehouse_StuffUnity (DocID, DocType, ProductID, Amount) VALUES (1, 'ExitDoc', 7, 3)");
-            Execute("INSERT INTO Transit (FromStoreID, ToStoreID, ProductID, Amount) VALUES (1, 2, 7, 2)");
-            SqlHelper.Connection.Close();
+            Run("INSERT INTO EnterDoc (ID, OID, DocCode, StoreID, SendStatus) VALUES (1, 1, '1', 1, 0)");
+            Run("INSERT INTO Main_Storehouse_StuffUnity (DocID, DocType, ProductID, Amount) VALUES (1, 'EnterDoc', 7, 10)");
+            Run("INSERT INTO ExitDoc (ID, OID, DocCode, StoreID, SendStatus) VALUES (1, 1, '1', 1, 0)");
+            Run("INSERT INTO Main_Storehouse_StuffUnity (DocID, DocType, ProductID, Amount) VALUES (1, 'ExitDoc', 7, 3)");
+            Run("INSERT INTO Transit (FromStoreID, ToStoreID, ProductID, Amount) VALUES (1, 2, 7, 2)");
 
             Assert.False(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(7, 1, 0));
             Assert.Equal(5, My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.UpkC8deVXZ);
