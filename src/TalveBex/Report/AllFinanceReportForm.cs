@@ -72,8 +72,7 @@ namespace TalveBex.Report
                     this.Text = "گزارش پرداخت ها";
                     tableQuery = "SELECT * FROM payment WHERE 1=1";
                     dateField = "dPayDate"; noField = "nid"; personNameField = "sPersonName"; priceField = "fPrice"; descField = "sDesc"; personIdField = "nPersonID";
-                    // PayAddForm keeps the person's nid in nPersonID, from the person list it reads.
-                    personListQuery = "SELECT nid AS ID, sname AS Title FROM person ORDER BY sname";
+                    personListQuery = "SELECT p_id AS ID, p_name AS Title FROM person ORDER BY p_name";
                     break;
                 case DocTypes.Harvest:
                 case DocTypes.Fund:
