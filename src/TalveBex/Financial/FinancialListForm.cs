@@ -196,7 +196,7 @@ namespace TalveBex.Financial
 
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            if (!btnAdd.Visible || !_access.HasAccess(AccessRules.Add, true))
+            if (!_access.HasAccess(AccessRules.Add, true))
                 return;
             if (GetAddForm(0).ShowDialog() == DialogResult.OK)
                 LoadList();
@@ -204,7 +204,7 @@ namespace TalveBex.Financial
 
         private void btnAddGroup_Click(object sender, EventArgs e)
         {
-            if (!btnAddGroup.Visible || !_access.HasAccess(AccessRules.Add, true))
+            if (!_access.HasAccess(AccessRules.Add, true))
                 return;
             if (GetAddGroupForm().ShowDialog() == DialogResult.OK)
                 LoadList();
