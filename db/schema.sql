@@ -4807,3 +4807,28 @@ CREATE TABLE [T_CustomerPool] (
   [CustomerPoolID] INTEGER PRIMARY KEY,
   [CUSTOMER_NAME] TEXT
 );
+
+-- issue 24: asset barcodes (AssetBarcodeForm, the asset entries list's barcodes button)
+-- Another program's device types (AT004_Type, kind D) and device codes: nothing in the program writes them.
+-- The form writes each device's new code as Prefix in ZI09_AssetManageHelper by TypeID and reads the devices
+-- back, to skip the coded ones, as AT016_DeviceCodeType: one table under two names.
+CREATE TABLE [AT004_Type] (
+  [TypeID] INTEGER PRIMARY KEY,
+  [TypeName] TEXT,
+  [ParentID] INTEGER,
+  [Prefix] TEXT,
+  [Suffix] TEXT,
+  [HandleType] TEXT,
+  [OrderID] INTEGER
+);
+CREATE TABLE [ZI09_AssetManageHelper] (
+  [TypeID] INTEGER PRIMARY KEY,
+  [Prefix] TEXT,
+  [Context] TEXT,
+  [Suffix] TEXT,
+  [TypeCode] INTEGER,
+  [OrderID] INTEGER,
+  [Archive] BIT,
+  [UpdateOper] INTEGER
+);
+CREATE VIEW [AT016_DeviceCodeType] AS SELECT [Prefix], [Context], [Suffix], [TypeCode], [TypeID], [OrderID] FROM [ZI09_AssetManageHelper];

@@ -146,5 +146,62 @@ namespace TalveBex.Tests
                 Assert.Equal(new[] { "1", "1", "Admin", "علی", "سلام" }, row.Take(5).ToArray());
             }
         }
+
+        /// <summary>
+        /// Answers the first modal T that opens with fill (which presses its button), and closes any
+        /// other modal window, so a list's button can be pressed as the user would.
+        /// </summary>
+        static Timer Answer<T>(Action<T> fill) where T : Form
+        {
+            bool done = false;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.Modal)
+                        continue;
+                    if (f is T && !done)
+                    {
+                        done = true;
+                        fill((T)f);
+                    }
+                    else
+                        f.Close();
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        [Fact]
+        public void AssetBarcodesFormOffersTheDeviceTypesAndShowsTheCodeBuiltFromTheTypedHead()
+        {
+            TestDatabase.LogIn();
+            // Another program's types: two device types (kind D) and one of another kind.
+            Run("INSERT INTO AT004_Type (TypeID, TypeName, ParentID, Prefix, Suffix, HandleType, OrderID) VALUES (1, 'رایانه', 0, 'IT', '', 'D', 2)");
+            Run("INSERT INTO AT004_Type (TypeID, TypeName, ParentID, Prefix, Suffix, HandleType, OrderID) VALUES (2, 'چاپگر', 0, '', '', 'D', 1)");
+            Run("INSERT INTO AT004_Type (TypeID, TypeName, ParentID, Prefix, Suffix, HandleType, OrderID) VALUES (3, 'ساختمان', 0, '', '', 'B', 0)");
+
+            string[] types = null;
+            string code = null;
+            using (var list = new TalveBex.Assets.AssetEntryListForm())
+            {
+                list.Show();
+                using (Answer<TalveBex.Assets.AssetBarcodeForm>(form =>
+                {
+                    types = Field<ComboBox>(form, "cboParentType").Items.Cast<object>().Select(t => t.ToString()).ToArray();
+                    Field<TextBox>(form, "txtPrefix").Text = "7";
+                    code = Field<TextBox>(form, "txtBarcodeNow").Text;
+                    Field<Button>(form, "btnCancel").PerformClick();
+                }))
+                    Field<ToolStripButton>(list, "tsbAddBarcode").PerformClick();
+            }
+            // After the "(no number)" entry, the device types in their order, each titled with its prefix.
+            Assert.Equal(new[] { "（不带编号）", "چاپگر", "IT - رایانه" }, types);
+            // A numeric code: the head padded to nine digits, the sample number 15 in the form's "AT015" pattern,
+            // and the check digit, 0 for a code that is not 12 long.
+            Assert.Equal("000000007AT15150", code);
+        }
     }
 }
