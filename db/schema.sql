@@ -4807,3 +4807,34 @@ CREATE TABLE [T_CustomerPool] (
   [CustomerPoolID] INTEGER PRIMARY KEY,
   [CUSTOMER_NAME] TEXT
 );
+
+-- issue 24: ExitAddForm (the goods exit list's New, Edit and Copy)
+-- It offers the warehouses that StoreListForm keeps in FolderList (FolderID1 = 0) as tblStore, all of type 1, in the
+-- list's order; its recipients are tblPerson's, another program's people (the people form writes Persons, which holds
+-- no type or separation flag), with their mobile and the flag that person separation filters on; its vouchers and
+-- their lines are its own tblTransaction and tblTransactionDetail, one warehouse a line (the invoice path reads
+-- FactorDate).
+CREATE VIEW [tblStore] AS SELECT [FolderID] AS [ID], [Title] AS [ST_Name], 1 AS [ST_Type], [FolderID] AS [ST_Order] FROM [FolderList] WHERE [FolderID1] = 0;
+ALTER TABLE [tblPerson] ADD COLUMN [PR_Mobile] TEXT;
+ALTER TABLE [tblPerson] ADD COLUMN [PR_Reserv2] INTEGER;
+CREATE TABLE [tblTransaction] (
+  [ID] INTEGER PRIMARY KEY,
+  [InventoryID] TEXT,
+  [SubjectID] INTEGER,
+  [SubjectName] TEXT,
+  [InventoryDate] DATETIME,
+  [Description] TEXT,
+  [SellFactorID] INTEGER,
+  [UserID] INTEGER,
+  [FactorDate] DATETIME
+);
+CREATE TABLE [tblTransactionDetail] (
+  [ID] INTEGER PRIMARY KEY,
+  [TransactionID] INTEGER,
+  [ProductCode] INTEGER,
+  [ProductDescription] TEXT,
+  [ProductAmount] DOUBLE,
+  [StoreID] INTEGER,
+  [StoreName] TEXT,
+  [ProductDesc] TEXT
+);

@@ -319,5 +319,29 @@ namespace TalveBex.Tests
             }
             Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM REMINDER")));
         }
+
+        [Fact]
+        public void GoodsExitFormOpensFromTheListOfferingTheWarehousesAndRecipients()
+        {
+            TestDatabase.LogIn();
+            Run("INSERT INTO FolderList (FolderID, FolderID1, Title) VALUES (1, 0, 'Main')");
+            Run("INSERT INTO tblPerson (ID, PR_Type, PR_Family, PR_Reserv2) VALUES (5, 2, 'Karimi', 99)");
+
+            using (var list = new WarehouseListForm(ValdaLor.Code.DocTypes.Exit))
+            {
+                list.Show();
+                object[] stores = null, recipients = null;
+                using (Answer<ExitAddForm>(add =>
+                {
+                    stores = Field<ComboBox>(add, "StoreCombo").Items.Cast<object>().ToArray();
+                    recipients = Field<ComboBox>(add, "ExitSubjectCombo").Items.Cast<object>().Select(o => o.ToString()).ToArray();
+                    add.Close();
+                }, "btnNo"))
+                    Invoke(list, "toolStripButton12_Click");
+
+                Assert.Equal(new object[] { "Main" }, stores);
+                Assert.Equal(new object[] { "Karimi" }, recipients);
+            }
+        }
     }
 }
