@@ -4807,3 +4807,36 @@ CREATE TABLE [T_CustomerPool] (
   [CustomerPoolID] INTEGER PRIMARY KEY,
   [CUSTOMER_NAME] TEXT
 );
+
+-- issue 24: AssetPrintForm
+-- Asset print (AssetPrintForm): another program's payments (c, whose amount and value it reads as dates) by person
+-- (d: Company, named by CompanyName, as its person filter reads it), by kind (f) and sub-category; nothing writes them.
+ALTER TABLE [Company] ADD COLUMN [نام] TEXT GENERATED ALWAYS AS ([CompanyName]) VIRTUAL;
+ALTER TABLE [Company] ADD COLUMN [نام خانوادگی] TEXT;
+ALTER TABLE [Company] ADD COLUMN [کد ملی] TEXT;
+ALTER TABLE [Company] ADD COLUMN [تلفن] TEXT;
+CREATE VIEW [d] AS SELECT [ID], [نام], [نام خانوادگی], [کد ملی], [تلفن] FROM [Company];
+CREATE TABLE [c] (
+  [ID] INTEGER PRIMARY KEY,
+  [FreezingID] INTEGER,
+  [FreezingKindID] INTEGER,
+  [تاریخ] DATETIME,
+  [مبلغ] DATETIME,
+  [مقدار] DATETIME,
+  [توضیحات] TEXT,
+  [شماره] DOUBLE,
+  [SerialNumber] TEXT
+);
+CREATE TABLE [f] (
+  [ID] INTEGER PRIMARY KEY,
+  [کد] INTEGER,
+  [نام] TEXT,
+  [SubCategory1] INTEGER,
+  [SubCategory2] INTEGER
+);
+CREATE TABLE [SubCategory] (
+  [ID] INTEGER PRIMARY KEY,
+  [کد] INTEGER,
+  [نام] TEXT,
+  [GroupID] INTEGER
+);

@@ -146,5 +146,37 @@ namespace TalveBex.Tests
                 Assert.Equal(new[] { "1", "1", "Admin", "علی", "سلام" }, row.Take(5).ToArray());
             }
         }
+
+        [Fact]
+        public void AssetEntriesPrintButtonOpensTheAssetPrintWithItsReport()
+        {
+            TestDatabase.LogIn();
+            Run("INSERT INTO Company (ID, CompanyName, [نام خانوادگی], [کد ملی], [تلفن]) VALUES (1, 'رضا', 'احمدی', '0012345678', '021555')");
+            Run("INSERT INTO f (ID, [کد], [نام], SubCategory1, SubCategory2) VALUES (1, 7, 'نوع الف', 0, 0)");
+            Run("INSERT INTO c (ID, FreezingID, FreezingKindID, [تاریخ], [مبلغ], [مقدار], [توضیحات], [شماره]) VALUES (1, 1, 1, ?, ?, ?, 'شرح', 12)", DateTime.Today, DateTime.Today, DateTime.Today);
+
+            using (var list = new TalveBex.Assets.AssetEntryListForm())
+            {
+                list.Show();
+                // The report offers to install its print font where the machine lacks it: that dialog is closed.
+                using (var timer = new Timer { Interval = 200 })
+                {
+                    timer.Tick += delegate
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                            f.Close();
+                    };
+                    timer.Start();
+                    Field<ToolStripButton>(list, "tsbPrint").PerformClick();
+                }
+                using (var print = Application.OpenForms.OfType<TalveBex.Report.AssetPrintForm>().Single())
+                {
+                    Assert.Contains("رضا", Field<ValdaLor.Controls.EasyCompletionToolStripComboBox>(print, "cb_Info").Items.Cast<object>().Select(i => i.ToString()));
+                    string[] row = Assert.Single(Field<List<string[]>>(print, "_Values"));
+                    Assert.Equal(new[] { "نوع الف", "1", "رضا", "احمدی", "0012345678" }, row.Skip(3).Take(5).ToArray());
+                    Assert.Equal("شرح", row[19]);
+                }
+            }
+        }
     }
 }

@@ -408,7 +408,7 @@ namespace TalveBex.Report {
             var gr = "";
             // Group index 1 groups by person, 2 groups by type, and 0 leaves the rows ungrouped.
             if (cb_GroupBy.SelectedIndex == 1)
-                gr = " group by d.ID,d.نام,d.نام خانوادگی,d.کد ملی ";
+                gr = " group by d.ID,d.نام,d.[نام خانوادگی],d.[کد ملی] ";
             else if (cb_GroupBy.SelectedIndex == 2) gr = " group by f.ID,f.کد,f.نام ";
 
             foreach (var checkedItem in cl_Columns.CheckedItems) {
@@ -422,7 +422,7 @@ namespace TalveBex.Report {
 
             var _Reader = new OleDbCommand(
                               " select f.ID as CatID,f.کد as CatCode,f.نام as CatName,d.ID as CompanyID" +
-                              ",d.نام as CompanyName,d.نام خانوادگی as CompanyLastName,d.کد ملی as CompanyNationalCode" +
+                              ",d.نام as CompanyName,d.[نام خانوادگی] as CompanyLastName,d.[کد ملی] as CompanyNationalCode" +
                               ",c.ID as DealID,d.تلفن as CompanyTel,SubCategory1 as SubCategory1,SubCategory2 as SubCategory2" +
                               ",c.تاریخ as DealDate,c.مبلغ as Debt,c.مقدار as Value,c.توضیحات as Description,c.شماره as SerialNumber" +
                               " from c inner join d" +
@@ -718,7 +718,7 @@ namespace TalveBex.Report {
                     txt = "c.SerialNumber";
                     break;
                 case "نام خانوادگی":
-                    txt = "d.نام خانوادگی";
+                    txt = "d.[نام خانوادگی]";
                     break;
                 case "شرح":
                     txt = "c.توضیحات";
@@ -730,7 +730,7 @@ namespace TalveBex.Report {
                     txt = "c.مبلغ";
                     break;
                 case "کد ملی":
-                    txt = "d.کد ملی";
+                    txt = "d.[کد ملی]";
                     break;
                 case "شماره":
                     txt = "c.شماره";
