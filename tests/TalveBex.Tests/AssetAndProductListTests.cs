@@ -147,33 +147,6 @@ namespace TalveBex.Tests
             }
         }
 
-        /// <summary>
-        /// Answers the first modal T that opens with fill (which presses its button), and closes any
-        /// other modal window, so a list's button can be pressed as the user would.
-        /// </summary>
-        static Timer Answer<T>(Action<T> fill) where T : Form
-        {
-            bool done = false;
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (!f.Modal)
-                        continue;
-                    if (f is T && !done)
-                    {
-                        done = true;
-                        fill((T)f);
-                    }
-                    else
-                        f.Close();
-                }
-            };
-            timer.Start();
-            return timer;
-        }
-
         [Fact]
         public void AssetBarcodesFormOffersTheDeviceTypesAndShowsTheCodeBuiltFromTheTypedHead()
         {
@@ -216,16 +189,8 @@ namespace TalveBex.Tests
             {
                 list.Show();
                 // The report offers to install its print font where the machine lacks it: that dialog is closed.
-                using (var timer = new Timer { Interval = 200 })
-                {
-                    timer.Tick += delegate
-                    {
-                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                            f.Close();
-                    };
-                    timer.Start();
+                using (Answer<Form>(f => f.Close()))
                     Field<ToolStripButton>(list, "tsbPrint").PerformClick();
-                }
                 using (var print = Application.OpenForms.OfType<TalveBex.Report.AssetPrintForm>().Single())
                 {
                     Assert.Contains("رضا", Field<ValdaLor.Controls.EasyCompletionToolStripComboBox>(print, "cb_Info").Items.Cast<object>().Select(i => i.ToString()));

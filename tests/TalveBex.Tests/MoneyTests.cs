@@ -289,33 +289,6 @@ namespace TalveBex.Tests
             }
         }
 
-        /// <summary>
-        /// Answers the first modal T that opens with fill (which presses its button), and closes any
-        /// other modal window, so a list's add or edit button can be pressed as the user would.
-        /// </summary>
-        static Timer Answer<T>(Action<T> fill) where T : Form
-        {
-            bool done = false;
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (!f.Modal)
-                        continue;
-                    if (f is T && !done)
-                    {
-                        done = true;
-                        fill((T)f);
-                    }
-                    else
-                        f.Close();
-                }
-            };
-            timer.Start();
-            return timer;
-        }
-
         static void FillHarvest(Form add, string number, string desc)
         {
             Field<ComboBox>(add, "cmbBuyers").SelectedIndex = 0;

@@ -1,6 +1,7 @@
 using System;
 using System.Data.Common;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using TalveBex.Common;
@@ -104,6 +105,33 @@ namespace TalveBex.Tests
         public static T Field<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>
+        /// Answers the first modal T that opens with fill (which presses its button), and closes any
+        /// other modal window, so a list's add or edit button can be pressed as the user would.
+        /// </summary>
+        public static Timer Answer<T>(Action<T> fill) where T : Form
+        {
+            bool done = false;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.Modal)
+                        continue;
+                    if (f is T && !done)
+                    {
+                        done = true;
+                        fill((T)f);
+                    }
+                    else
+                        f.Close();
+                }
+            };
+            timer.Start();
+            return timer;
         }
     }
 }
