@@ -4807,3 +4807,21 @@ CREATE TABLE [T_CustomerPool] (
   [CustomerPoolID] INTEGER PRIMARY KEY,
   [CUSTOMER_NAME] TEXT
 );
+
+-- issue 24: InBackAddForm
+-- The returned-goods form reads another program's names: its people and the parties it takes goods back from are the
+-- people that PersonAddForm keeps in Persons (not row 0, which holds a setting; none is the system's own), its warehouses
+-- those of FolderList, its goods Products, its documents and lines those of the returned-goods list (InBack, its party in
+-- CstID, its lines in Main_Storehouse_StuffUnity); what those lack is empty. Nothing in the program writes the owners.
+CREATE VIEW [EasyAS_Person_Full] AS SELECT [PersonID] AS [ID], [PersonName] AS [Name], '' AS [Family], '' AS [Cname], '' AS [CityName], '' AS [Code1], '' AS [Code2], [PersonCode] FROM [Persons] WHERE [PersonID] <> 0;
+CREATE VIEW [EasyAS_Persons] AS SELECT [PersonID] AS [ID], [PersonName] AS [Name], '' AS [Family], '' AS [CName] FROM [Persons] WHERE [PersonID] <> 0;
+CREATE VIEW [EasyAS_StoreFactors] AS SELECT [PersonID] AS [ID], [PersonName] AS [StoreFactorName], NULL AS [StorePersonType], NULL AS [ProjectName], 0 AS [System], [PersonMobile] AS [Mobile] FROM [Persons] WHERE [PersonID] <> 0;
+CREATE VIEW [EasyAS_Stores] AS SELECT [FolderID] AS [ID], [Title] AS [Name] FROM [FolderList] WHERE [FolderID1] = 0;
+CREATE VIEW [EasyAS_Products] AS SELECT [ID], [Title] AS [Name], [Unit] AS [Mark], '' AS [Desc], '' AS [GroupName], '' AS [SubName] FROM [Products];
+CREATE VIEW [EasyAS_OutBackFactors] AS SELECT [ID], [DocCode] AS [Code], [CstID] AS [OutFactorID], [DocDate] AS [Date], [Comments] AS [Desc] FROM [InBack];
+CREATE VIEW [EasyAS_OutBackFactorDetails] AS SELECT s.[ID], s.[DocID] AS [OutBackFactorID], s.[ProductID], s.[ProductName], s.[Amount], d.[StoreID], s.[Description] AS [Desc]
+  FROM [Main_Storehouse_StuffUnity] s LEFT JOIN [InBack] d ON d.[ID] = s.[DocID] WHERE s.[DocType] = 'InBack';
+CREATE TABLE [EasyAS_OutBackFactorOwners] (
+  [OutBackFactorID] INTEGER,
+  [CName] TEXT
+);

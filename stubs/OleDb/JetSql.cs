@@ -550,7 +550,8 @@ namespace System.Data.OleDb
         }
 
         // a & b & c becomes (IFNULL(a,'') || IFNULL(b,'') || IFNULL(c,'')): Jet's & joins text and takes
-        // Null as "". A + between text operands (a string literal or a text function) becomes ||.
+        // Null as "". A + between text operands (a string literal, a text function, ISNULL(a, 'text') or a bracketed CASE
+        // that gives text) becomes ||.
         static void Concatenation(List<T> t)
         {
             for (int i = 0; i < t.Count; i++)
@@ -585,26 +586,41 @@ namespace System.Data.OleDb
                 if (!Is(t, i, "+")) continue;
                 int p = Next(t, i, -1), n = Next(t, i, 1);
                 if (p < 0 || t[p].Kind == K.Op && t[p].Text != ")") continue;   // a sign, not an operator
-                if (t[p].Kind == K.Str || n >= 0 && t[n].Kind == K.Str || TextCallEnd(t, p) || n >= 0 && t[n].Kind == K.Name && textFunctions.Contains(t[n].Text) && Is(t, Next(t, n, 1), "("))
+                if (t[p].Kind == K.Str || n >= 0 && t[n].Kind == K.Str || TextCallEnd(t, p) || TextCallEnd(t, GroupEnd(t, n)) || n >= 0 && t[n].Kind == K.Name && textFunctions.Contains(t[n].Text) && Is(t, Next(t, n, 1), "("))
                     t[i].Text = "||";
             }
         }
 
-        // Whether token p is the ")" that closes a call of a text function.
+        // Whether token p is the ")" that closes a call of a text function, SQL Server's ISNULL(a, 'text'), or a
+        // bracketed CASE ... ELSE 'text' END.
         static bool TextCallEnd(List<T> t, int p)
         {
             if (!Is(t, p, ")")) return false;
-            int depth = 0;
+            int depth = 0, last = Next(t, p, -1);
             for (int k = p; k >= 0; k--)
             {
                 if (Is(t, k, ")")) depth++;
                 else if (Is(t, k, "(") && --depth == 0)
                 {
                     int f = Next(t, k, -1);
-                    return f >= 0 && t[f].Kind == K.Name && textFunctions.Contains(t[f].Text);
+                    return f >= 0 && t[f].Kind == K.Name && (textFunctions.Contains(t[f].Text) || t[f].Text == "JET_ISNULL" && t[last].Kind == K.Str)
+                        || Is(t, Next(t, k, 1), "CASE") && Is(t, last, "END") && t[Next(t, last, -1)].Kind == K.Str;
                 }
             }
             return false;
+        }
+
+        // The ")" that closes the "(" at token n, or -1.
+        static int GroupEnd(List<T> t, int n)
+        {
+            if (!Is(t, n, "(")) return -1;
+            int depth = 0;
+            for (int k = n; k < t.Count; k++)
+            {
+                if (Is(t, k, "(")) depth++;
+                else if (Is(t, k, ")") && --depth == 0) return k;
+            }
+            return -1;
         }
 
         static void IfNull(List<T> repl, List<T> operand)

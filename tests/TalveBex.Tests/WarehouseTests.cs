@@ -319,5 +319,28 @@ namespace TalveBex.Tests
             }
             Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM REMINDER")));
         }
+
+        [Fact]
+        public void ReturnedGoodsFormOpenedFromItsListOffersThePersonAndTheWarehouse()
+        {
+            TestDatabase.LogIn();
+            Run("INSERT INTO FolderList (FolderID, FolderID1, Title) VALUES (1, 0, 'Main')");
+            Run("INSERT INTO Persons (PersonID, PersonName, PersonCode) VALUES (1, 'علی رضایی', '7')");
+
+            string[] parties = null, stores = null;
+            using (var list = new WarehouseListForm(ValdaLor.Code.DocTypes.InBack))
+            {
+                list.Show();
+                using (Answer<InBackAddForm>(add =>
+                {
+                    parties = Field<ComboBox>(add, "cboOut").Items.Cast<object>().Select(x => x.ToString()).ToArray();
+                    stores = Field<ComboBox>(add, "cboStore").Items.Cast<object>().Select(x => x.ToString()).ToArray();
+                    Field<Button>(add, "btnCancel").PerformClick();
+                }, "btnNo"))
+                    Field<ToolStripButton>(list, "toolStripButton12").PerformClick();
+            }
+            Assert.Equal(new[] { "علی رضایی" }, parties);
+            Assert.Equal(new[] { "Main" }, stores);
+        }
     }
 }

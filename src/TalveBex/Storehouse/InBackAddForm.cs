@@ -105,7 +105,7 @@ namespace TalveBex.Storehouse
             // Setting 2 adds a System = 0 filter. The trailing "AND " joins it to the next
             // condition.
             if (Utils.DisplayData.PersonSeparation == 2) u = "System = 0 AND ";
-            c = new OleDbCommand("SELECT ID, IsNull(StoreFactorName, '') + (Case When StorePersonType = 0 Then '_حقیقى' When StorePersonType = 1 Then '_حقوقی' When StorePersonType = 2 Then '_بودجه' Else '' End) + (Case When IsNull(ProjectName, '') <> '' Then '_' + ProjectName Else '' End) AS Name " +
+            c = new OleDbCommand("SELECT ID, Mobile, IsNull(StoreFactorName, '') + (Case When StorePersonType = 0 Then '_حقیقى' When StorePersonType = 1 Then '_حقوقی' When StorePersonType = 2 Then '_بودجه' Else '' End) + (Case When IsNull(ProjectName, '') <> '' Then '_' + ProjectName Else '' End) AS Name " +
                 "FROM EasyAS_StoreFactors " +
                 "WHERE " + u + " StoreFactorName Is Not Null AND StoreFactorName <> '' " +
                 "ORDER BY Name", TalveBex.Common.SqlHelper.Connection);
