@@ -163,7 +163,7 @@ namespace TalveBex.Tests
                     Field<Button>(add, "AddNewButton").PerformClick();
                     Field<Button>(add, "RecordButton").PerformClick();
                 }, "btnNo"))
-                    Invoke(list, "toolStripButton12_Click");
+                    Field<ToolStripButton>(list, "toolStripButton12").PerformClick();
 
                 ListView view = Field<ListView>(list, "listView1");
                 ListViewItem row = Assert.Single(view.Items.Cast<ListViewItem>());
@@ -337,11 +337,34 @@ namespace TalveBex.Tests
                     recipients = Field<ComboBox>(add, "ExitSubjectCombo").Items.Cast<object>().Select(o => o.ToString()).ToArray();
                     add.Close();
                 }, "btnNo"))
-                    Invoke(list, "toolStripButton12_Click");
+                    Field<ToolStripButton>(list, "toolStripButton12").PerformClick();
 
                 Assert.Equal(new object[] { "Main" }, stores);
                 Assert.Equal(new object[] { "Karimi" }, recipients);
             }
+        }
+
+        [Fact]
+        public void ReturnedGoodsFormOpenedFromItsListOffersThePersonAndTheWarehouse()
+        {
+            TestDatabase.LogIn();
+            Run("INSERT INTO FolderList (FolderID, FolderID1, Title) VALUES (1, 0, 'Main')");
+            Run("INSERT INTO Persons (PersonID, PersonName, PersonCode) VALUES (1, 'علی رضایی', '7')");
+
+            string[] parties = null, stores = null;
+            using (var list = new WarehouseListForm(ValdaLor.Code.DocTypes.InBack))
+            {
+                list.Show();
+                using (Answer<InBackAddForm>(add =>
+                {
+                    parties = Field<ComboBox>(add, "cboOut").Items.Cast<object>().Select(x => x.ToString()).ToArray();
+                    stores = Field<ComboBox>(add, "cboStore").Items.Cast<object>().Select(x => x.ToString()).ToArray();
+                    Field<Button>(add, "btnCancel").PerformClick();
+                }, "btnNo"))
+                    Field<ToolStripButton>(list, "toolStripButton12").PerformClick();
+            }
+            Assert.Equal(new[] { "علی رضایی" }, parties);
+            Assert.Equal(new[] { "Main" }, stores);
         }
     }
 }
