@@ -63,14 +63,14 @@ namespace AccessFormSync
                 string sepV = "V";
                 string sepStep = "|";
                 string cmdIns = string.Format("Insert Into IniTables(IsKASSA,sVid,Vnum,sSepO,sPar1O,sSepO2,sPar2O,sSepO3,sPar3O,sSepO4,sPar4O,sSepO4Post,IsFZ,ISSP,fYear,bSbor,minS) " +
-                        "Values({0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},'2014','Свод','1')", isKav, sepStep, Vnum, sepStep, SprPar[1], sepStep, SprPar[3], sepStep, SprPar[5], sepStep, SprPar[7], sepStep, isFZ, sepStep, isSp, sepStep, sprOb);
+                        "Values({0},{16},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{14},'2014','Свод','1')", isKav, sepStep, Vnum, sepStep, SprPar[1], sepStep, SprPar[3], sepStep, SprPar[5], sepStep, SprPar[7], sepStep, isFZ, sepStep, isSp, sepStep, sprOb);
                 // The "V" separator goes first, so every later statement in cmdIns is joined to
                 // the previous one by "V"; the second and third rows differ only in using the even
                 // SprPar entries 2, 4, 6, 8 instead of the odd ones.
                 cmdIns += string.Format(" {0}Insert Into IniTables(IsKASSA,sVid,Vnum,sSepO,sPar1O,sSepO2,sPar2O,sSepO3,sPar3O,sSepO4,sPar4O,sSepO4Post,IsFZ,ISSP,fYear,bSbor,minS) " +
-                        "Values({0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},'2013','Свод','1')", sepV, isKav, sepStep, Vnum, sepStep, SprPar[1], sepStep, SprPar[3], sepStep, SprPar[5], sepStep, SprPar[7], sepStep, isFZ, sepStep, isSp, sepStep, sprOb);
+                        "Values({1},{17},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},{15},'2013','Свод','1')", sepV, isKav, sepStep, Vnum, sepStep, SprPar[1], sepStep, SprPar[3], sepStep, SprPar[5], sepStep, SprPar[7], sepStep, isFZ, sepStep, isSp, sepStep, sprOb);
                 cmdIns += string.Format(" {0}Insert Into IniTables(IsKASSA,sVid,Vnum,sSepO,sPar1O,sSepO2,sPar2O,sSepO3,sPar3O,sSepO4,sPar4O,sSepO4Post,IsFZ,ISSP,fYear,bSbor,minS) " +
-                        "Values({0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},'2013','Свод','1')", sepV, isKav, sepStep, Vnum, sepStep, SprPar[2], sepStep, SprPar[4], sepStep, SprPar[6], sepStep, SprPar[8], sepStep, isFZ, sepStep, isSp, sepStep, sprOb);
+                        "Values({1},{17},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},{15},'2013','Свод','1')", sepV, isKav, sepStep, Vnum, sepStep, SprPar[2], sepStep, SprPar[4], sepStep, SprPar[6], sepStep, SprPar[8], sepStep, isFZ, sepStep, isSp, sepStep, sprOb);
                 cmdIns += sepV + "Свод" + sepStep + "1" + sepStep + sepStep + sepStep + sepStep + sepStep + "Свод" + sepStep + "Свод" + sepStep;
                 cmdIns += sepV + "Свод" + sepStep + "1" + sepStep + sepStep + sepStep + sepStep + sepStep + "Свод" + sepStep + "Свод" + sepStep;
                 // The script runs only while spr_SimpFinish_1 reads as zero; the cast throws if
