@@ -241,16 +241,18 @@ namespace App.Licensing
             // Account and DetailCode are ints, so joining them into the command text can only add
             // digits.
             OleDbDataReader reader = new OleDbCommand(StringDecoder.Decode(162289089 + -1626430541 ^ -1464111790) + strDetailCode + StringDecoder.Decode(249655073 + -943015329 ^ -693259886) + strDetailCode + StringDecoder.Decode(-156761445 ^ -156656849) + strDetailCode + StringDecoder.Decode(877208672 >> 1 ^ 438634792) + strDetailCode + StringDecoder.Decode(unchecked(-1844673610 + -740029663 ^ 1710297763)) + strDetailCode + StringDecoder.Decode(-1113972525 ^ -1113866993) + strDft_DetailCode + StringDecoder.Decode(-323517127 ^ -1431748405 ^ 1176462832) + strTmp_DetailCode + StringDecoder.Decode(-488207197 ^ -488165703) + strDetailCode + StringDecoder.Decode(-754002507 >> 6 ^ -11691996) + strDetailCode + StringDecoder.Decode(1119574771 ^ -1822633460 ^ -773444581) + Account.ToString(), Connection).ExecuteReader();
-            // DebitTotal and CreditTotal are static and are written only when a row comes back.
-            // With no row, the comparison below uses whatever the last call stored, or 0 before
-            // any call.
+            // DebitTotal and CreditTotal are static and are reset to 0 on every call, then
+            // written when a row comes back. With no row, the comparison below uses 0 for both.
+            DebitTotal = 0;
+            CreditTotal = 0;
             if (reader.HasRows)
             {
                 reader.Read();
-                // double.Parse uses the current culture. A DBNull value becomes an empty string
-                // here, and double.Parse then throws a FormatException.
-                DebitTotal = double.Parse(reader[StringDecoder.Decode(95321209 ^ 95410607)].ToString());
-                CreditTotal = double.Parse(reader[StringDecoder.Decode(-1578183633 ^ 1537111742 ^ -93255821)].ToString());
+                // double.Parse uses the current culture. A DBNull value is taken as 0.
+                object debitValue = reader[StringDecoder.Decode(95321209 ^ 95410607)];
+                object creditValue = reader[StringDecoder.Decode(-1578183633 ^ 1537111742 ^ -93255821)];
+                DebitTotal = debitValue == DBNull.Value ? 0 : double.Parse(debitValue.ToString());
+                CreditTotal = creditValue == DBNull.Value ? 0 : double.Parse(creditValue.ToString());
             }
             // The reader is closed before the shared connection, because the connection cannot be
             // closed cleanly while a reader is still using it.
