@@ -43,7 +43,7 @@ namespace App.Reporting
 				FormattedTextBase.LRkCWDQelm(array[3], PersianDateFormatter.FormatNumberSeparators(values[2] + " " + values[3])),
 				"</td>"
 			}));
-			stringBuilder.Append("</tr><tr>\r\n<td>\r\n</td><td style='width:50%;border-bottom-style:dotted'colspan='2'>" + modeText + "</td>" + modeText + "        \r\n" + caption + "</td>\r\n");
+			stringBuilder.Append("</tr><tr>\r\n<td>\r\n</td><td style='width:50%;border-bottom-style:dotted'colspan='2'>" + modeText + "        \r\n" + caption + "</td>\r\n");
 			stringBuilder.Append("</tr><tr>        \r\n<td width='10%'>\r\n" + FormattedTextBase.LRkCWDQelm(array[3], PersianDateFormatter.FormatNumberSeparators(labels[0])) + "</td>\r\n");
 			stringBuilder.Append("<td width='50%' colspan='2'>" + FormattedTextBase.LRkCWDQelm(array[4], PersianDateFormatter.FormatNumberSeparators(values[0])) + "</td>\r\n");
 			stringBuilder.Append("</tr>");
@@ -56,8 +56,7 @@ namespace App.Reporting
 			}
 			// Pairs are taken from index 5 up to, but not including, labels.Count - 2. For an odd
 			// number of middle entries the last pair reaches into the closing rows. For example,
-			// with 8 labels, num = 5 pairs 5 with 6, and 6 and 7 are then written again by the
-			// closing loop.
+			// with 8 labels, num = 5 pairs 5 with 6, and only 7 is then written by the closing loop.
 			int num = 5;
 			while (num < labels.Count - 2)
 			{
@@ -78,9 +77,8 @@ namespace App.Reporting
 				stringBuilder.Append("</tr>\r\n");
 				num += 2;
 			}
-			// Always writes the last two entries. With exactly 5 labels this starts at index 3, so
-			// rows 3 and 4 appear twice.
-			for (int i2 = labels.Count - 2; i2 < labels.Count; i2++)
+			// Writes the remaining entries, starting after the last row already written.
+			for (int i2 = num; i2 < labels.Count; i2++)
 			{
 				stringBuilder.Append("<tr>\r\n<td width='10%'>\r\n" + FormattedTextBase.LRkCWDQelm(array[3], PersianDateFormatter.FormatNumberSeparators(labels[i2])) + "</td>\r\n");
 				stringBuilder.Append("<td width='50%' colspan='2'>" + FormattedTextBase.LRkCWDQelm(array[4], PersianDateFormatter.FormatNumberSeparators(values[i2])) + "</td>\r\n");
