@@ -349,8 +349,8 @@ namespace ExcelImports
 
                         excelRowCollection[index].Values[2] =
                              ((string)excelRowCollection[index].Values[2]).Replace(ValdaLor.Classes.StringTools.AddHiddenChar(), "");
-                        excelRowCollection[index].Values[3] =
-                             ((string)excelRowCollection[index].Values[3]).Replace(ValdaLor.Classes.StringTools.AddHiddenChar(), "");
+                        excelRowCollection[index].Values[6] =
+                             ((string)excelRowCollection[index].Values[6]).Replace(ValdaLor.Classes.StringTools.AddHiddenChar(), "");
                         if ((string)excelRowCollection[index].Values[1] != "" &&
                             TalveBex.Common.SqlHelper.Exists(ResourceStrings.StringTable.cGRKYVwIB5o(-(-1903444286) ^ 1903350406),ResourceStrings.StringTable.cGRKYVwIB5o(-(-1903444286) ^ 1903350508), (string)excelRowCollection[index].Values[1], ResourceStrings.StringTable.cGRKYVwIB5o(-22458673 ^ -22474215), productId, true))
                         {
