@@ -47,7 +47,7 @@ namespace GvXIrnSOCDP2mEGRp3p
                 }
             }
             reader.Close();
-            return ("Vadesi Gecenler \n" + str.Substring(0, str.Length - 2));
+            return ("Vadesi Gecenler \n" + (str.Length > 0 ? str.Substring(0, str.Length - 1) : str));
         }
 
         private class OverdueRow
