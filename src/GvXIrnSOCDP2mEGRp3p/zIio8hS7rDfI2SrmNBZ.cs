@@ -160,7 +160,7 @@ namespace GvXIrnSOCDP2mEGRp3p {
             }
             // Starts at 1 and adds one for each optional column that is hidden. A setting equal to
             // 2 means the column is shown. The result is printed in front of the PRONAME, TAX,
-            // AMOUNT and DISCOUNT cells. Example: if only FactorRow and FactorUnit are hidden, the
+            // AMOUNT and DISCOUNT headers. Example: if only FactorRow and FactorUnit are hidden, the
             // count is 3.
             int columnCount = 1;
             if (di.FactorRow != 2) {
@@ -298,7 +298,7 @@ namespace GvXIrnSOCDP2mEGRp3p {
                             data.Append("<td able-layout:Fixed;width:20px;style=\"text-align:center;\">" + aHHtqI21gm(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(rows[i][j])) + "</TD>");
                         }
                     } else if ((columns[j] == "PRONAME") || (columns[j] == "TAX") || (columns[j] == "AMOUNT") || (columns[j] == "DISCOUNT")) {
-                        data.Append("<td style=\"text-align:center;\">" + columnCount.ToString() + " " + aHHtqI21gm(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(rows[i][j])) + "</TD>");
+                        data.Append("<td style=\"text-align:center;\">" + aHHtqI21gm(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(rows[i][j])) + "</TD>");
                     } else if ((columns[j] == "COUNT") || (columns[j] == "SUM")) {
                         if (di.FactorCount == 2) {
                             data.Append("<td    style=\"text-align:center;\">" + aHHtqI21gm(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(rows[i][j])) + "</TD>");
@@ -448,9 +448,9 @@ namespace GvXIrnSOCDP2mEGRp3p {
                         }
                     } else if (Utils.DisplayData.FactorRasmi == 3) {
                         if (((di.FactorUnit == 2) && (di.FactorAmountFi == 2)) && ((di.DiscountUnit == 2) && !jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[11]))) {
-                            // This branch also closes the row, so a following cell can land after
-                            // the closing tag.
-                            data.Append("<td> </td><td> </td><td> </td></tr>");
+                            // This branch fills all three columns in one step and leaves the row
+                            // open for the cells that follow.
+                            data.Append("<td> </td><td> </td><td> </td>");
                         } else if ((((di.FactorUnit == 2) && (di.FactorAmountFi == 2)) || (((di.FactorUnit == 2) && (di.DiscountUnit == 2)) && !jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[11]))) || (((di.FactorAmountFi == 2) && (di.DiscountUnit == 2)) && !jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[11]))) {
                             data.Append("<td> </td><td> </td>");
                         } else if (((di.FactorUnit == 2) || (di.FactorAmountFi == 2)) || (di.DiscountUnit == 2)) {
@@ -458,7 +458,7 @@ namespace GvXIrnSOCDP2mEGRp3p {
                         }
                     } else if (Utils.DisplayData.FactorRasmi == 4) {
                         if (((di.FactorUnit == 2) && (di.FactorAmountFi == 2)) && ((di.ShopPrice == 2) && !jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[11]))) {
-                            data.Append("<td> </td><td> </td><td> </td></tr>");
+                            data.Append("<td> </td><td> </td><td> </td>");
                         } else if ((((di.FactorUnit == 2) && (di.FactorAmountFi == 2)) || (((di.FactorUnit == 2) && (di.ShopPrice == 2)) && !jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[11]))) || (((di.FactorAmountFi == 2) && (di.ShopPrice == 2)) && !jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[11]))) {
                             data.Append("<td> </td><td> </td>");
                         } else if (((di.FactorUnit == 2) || (di.FactorAmountFi == 2)) || (di.ShopPrice == 2)) {
