@@ -66,8 +66,8 @@ namespace H9P5QcpMjSqNqkaDwg5
                 stringBuilder.Append("<V>" + Environment.NewLine + "</V>");
             }
             // Any facts[2] caption other than the two number captions gets a row of its own. The
-            // account caption passes this test, so it is printed here and again by the next block.
-            if (facts[2] != "شماره" && facts[2] != "شماره فاکتور")
+            // account caption is excluded here, so it is printed only by the next block.
+            if (facts[2] != "شماره" && facts[2] != "شماره فاکتور" && facts[2] != "شماره حساب")
             {
                 stringBuilder.Append("<ru>" + Environment.NewLine + "</ru>");
                 stringBuilder.Append("<custnum><T>" + aHHtqI21gm(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(facts[2])) + "</T>");
@@ -566,9 +566,9 @@ namespace H9P5QcpMjSqNqkaDwg5
                 string text3 = "        ";
                 if (displayData.SignDescList[2].SignDigitalEnable)
                 {
-                    // The date slot is padded with a number derived from the usable width. For
-                    // example, num = 42 gives "16.8", which is printed as text.
-                    text3 = " " + (num * 0.4).ToString() + " : تاریخ " + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + " ";
+                    // The date slot is padded with spaces whose count is derived from the usable
+                    // width. For example, num = 42 gives 16 spaces.
+                    text3 = " " + new string(' ', Math.Max(0, (int)(num * 0.4))) + " : تاریخ " + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + " ";
                 }
                 if (dep.Contains("POSBEOLM"))
                 {
