@@ -244,7 +244,7 @@ namespace Ledger.Maintenance
 
                     query = "SELECT distinct ResiveID FROM __tblLedgerAccounts WHERE ReferenceID1=@tblPersonID and ResiveID>-1";
                     command = new OleDbCommand(query, Connection);
-                    command.Parameters.AddWithValue("@tblPersonID", date);
+                    command.Parameters.AddWithValue("@tblPersonID", accountId);
                     reader = command.ExecuteReader();
                     while (reader.Read())
                     {
@@ -259,13 +259,14 @@ namespace Ledger.Maintenance
                     // returned unchanged.
                     if (receiveIds != "")
                     {
-                        // Trims the last three characters of the built list. The lookup text
-                        // appended after each ID and this count have to change together.
-                        receiveIds = receiveIds.Substring(0, receiveIds.Length - 3);
+                        // Drops the leading comma and trims the last three characters of the built
+                        // list. The lookup text appended after each ID and this count have to change together.
+                        receiveIds = receiveIds.Substring(1, receiveIds.Length - 4);
 
 
                         query = "SELECT TOP 1 CASE WHEN ID IN (" + receiveIds + ResourceLookup.StringDecoder.GetString(96560) + receiveIds + ")) AND tblPersonID=@tblPersonID ORDER BY ID DESC ";
                         command = new OleDbCommand(query, Connection);
+                        command.Parameters.AddWithValue("@tblPersonID", accountId);
 
                         reader = command.ExecuteReader();
                         if (reader.Read())
