@@ -74,7 +74,7 @@ namespace PcPosIntegration
             {
                 // Carriage returns are replaced before splitting on '\n', so CRLF line ends leave
                 // no '\r' in keys or values. This also rewrites the ShopInfo property itself.
-                ShopInfo = ShopInfo.Replace((((char)13)).ToString(), ") ");
+                ShopInfo = ShopInfo.Replace((((char)13)).ToString(), "");
                 foreach (string s in ShopInfo.Split('\n'))
                 {
                     string messageItem = "";
@@ -100,7 +100,7 @@ namespace PcPosIntegration
 
             if (!string.IsNullOrEmpty(AdditionalData))
             {
-                AdditionalData = AdditionalData.Replace((((char)13)).ToString(), ((")")));
+                AdditionalData = AdditionalData.Replace((((char)13)).ToString(), "");
                 foreach (string s in AdditionalData.Split('\n'))
                 {
                     string messageItem = "";
@@ -177,6 +177,7 @@ namespace PcPosIntegration
                 Console.WriteLine(((((("Exception:")))) + e.Message));
                 if (serialPort != null)
                     serialPort.Close();
+                throw;
             }
         }
 
@@ -224,20 +225,36 @@ namespace PcPosIntegration
             {
                 Console.WriteLine(((((("Exception:")))) + e.Message));
                 if (tcpClient != null) tcpClient.Close();
+                throw;
             }
         }
 
         void ReadTcpResponse(NetworkStream stream)
         {
+            try
+            {
                 Byte[] data = new Byte[(2 * (250))];
-                stream.Read(data, (0), (2 * (250)));
+                int count = 0;
+                int read;
+                while (count < data.Length && (read = stream.Read(data, count, data.Length - count)) > 0)
+                {
+                    count += read;
+                    if (count >= 4 && count >= int.Parse(Encoding.ASCII.GetString(data, 0, 4))) break;
+                }
 
-                // A single Read of up to 500 bytes is decoded in full, so any unused part of the
-                // buffer also ends up in RawResponse.
-                Response.RawResponse = Encoding.ASCII.GetString(data);
+                // Reads of up to 500 bytes in total continue until the four-digit length is met,
+                // and only the bytes received are decoded into RawResponse.
+                Response.RawResponse = Encoding.ASCII.GetString(data, 0, count);
                 RaiseResponse(Response.RawResponse);
-
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine(((((("Exception:")))) + e.Message));
+            }
+            finally
+            {
                 tcpClient.Close();
+            }
         }
 
 
