@@ -1132,7 +1132,7 @@ namespace PersianDateTools
         //تبدیل عدد به صورت قیمت
         public static string FormatMoneyToWords(double a)
         {
-            a = (long)Math.Round(a, 0);
+            a = DisplayData.FormatMoney < 0 ? a : (long)Math.Round(a, 0);
             long b;
             var strReturn = "";
             // FormatMoney decides the scale. A negative value selects the fractional branch, and
