@@ -303,8 +303,8 @@ namespace PosTerminal
 
         /// <summary>
         /// SerialPort raises this on a worker thread, so response handlers run off the UI thread.
-        /// Only the chunk just read is parsed, not the accumulated data, and the port is closed
-        /// after every chunk.
+        /// The accumulated data is parsed after each chunk, and outside mode 2 the port is closed
+        /// once that data forms a valid reply.
         /// </summary>
         void SerialPort_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
@@ -314,10 +314,11 @@ namespace PosTerminal
             {
                 receivedData += Message;
 
-                NovinPosResponse response = ParseResponse(Message);
+                NovinPosResponse response = ParseResponse(receivedData);
                 RaiseResponse(response.ResponseText);
             }
-            serialPort.Close();
+            if (GetMode() != 2 && ParseResponse(receivedData).Valid)
+                serialPort.Close();
         }
 
         private void TransactNetwork()
@@ -425,6 +426,7 @@ namespace PosTerminal
                 //Send check message
                 socket.Send(req);
                 bytes = socket.Receive(buffer);
+                chars = new char[bytes];
                 d.GetChars(buffer, 0, bytes, chars, 0);
 
                 //Get check message
@@ -478,12 +480,12 @@ namespace PosTerminal
             NovinPosResponse response = new NovinPosResponse();
             try
             {
-                if (message.Substring(0, 7) != "NPSP/ACK")
+                if (message.Substring(0, 8) != "NPSP/ACK")
                 {
                     response.Valid = false;
                     return response;
                 }
-                position += 7;
+                position += 8;
 
                 length = ushort.Parse(message.Substring(position, 2));
                 position += 2;
@@ -546,8 +548,7 @@ namespace PosTerminal
 
         /// <summary>
         /// Polls until the accumulated serial data parses. After a valid reply the buffer is
-        /// cleared, and unless the code is 99, a request for the current mode is written to the
-        /// port again.
+        /// cleared, and unless the code is 99, a check request is written to the port.
         /// </summary>
         private void CheckTimer_Tick(object sender, EventArgs e)
         {
@@ -563,7 +564,7 @@ namespace PosTerminal
                 return;
             }
 
-            string request = BuildRequest(GetMode());
+            string request = BuildRequest(1);
 
             // Send check request
             byte[] req = ASCIIEncoding.ASCII.GetBytes(request);
