@@ -27,7 +27,7 @@ namespace Receipts
             printHtml.Append("<p style=\"width:70px;height:40px;font-size:" + FontHtml(fonts[3], "") + "</p>");
             // Each row pairs entry i with entry i + half. For count = 5, half = 2, so rows hold
             // (0,2) and (1,3), and entry 4 goes on its own row below.
-            for (int i = 0; i < (count - 1) / 2; i++)
+            for (int i = 0; i < half; i++)
             {
                 printHtml.Append("</td>");
                 printHtml.Append("<td style=\"height:19px;\"><p style=\"width:70px;height:40px;font-size:" + FontHtml(fonts[3], DateFormatter.Convert(lstNames[i])) + "</p>");
@@ -36,12 +36,15 @@ namespace Receipts
                 printHtml.Append("<p style=\"width:70px;height:40px;font-size:" + FontHtml(fonts[4], DateFormatter.Convert(lstProducts[i + half])) + "</p>");
                 printHtml.Append("</td></tr>");
             }
-            printHtml.Append("</td>");
-            // The last entry is always written, so lstNames must hold at least one item, or index
-            // count - 1 throws. lstProducts must be at least as long as lstNames.
-            printHtml.Append("<td style=\"height:19px;\"><p style=\"width:70px;height:40px;font-size:" + FontHtml(fonts[3], DateFormatter.Convert(lstNames[count - 1])) + "</p>");
-            printHtml.Append("<p style=\"width:70px;height:40px;font-size:" + FontHtml(fonts[4], DateFormatter.Convert(lstProducts[count - 1])) + "</p>");
-            printHtml.Append("</td></tr>");
+            // With an odd count the last entry is written on its own row. lstProducts must be at
+            // least as long as lstNames.
+            if (count % 2 == 1)
+            {
+                printHtml.Append("</td>");
+                printHtml.Append("<td style=\"height:19px;\"><p style=\"width:70px;height:40px;font-size:" + FontHtml(fonts[3], DateFormatter.Convert(lstNames[count - 1])) + "</p>");
+                printHtml.Append("<p style=\"width:70px;height:40px;font-size:" + FontHtml(fonts[4], DateFormatter.Convert(lstProducts[count - 1])) + "</p>");
+                printHtml.Append("</td></tr>");
+            }
             printHtml.Append("<tr><td style=\"height:10px;\"></td></tr> ");
 
             // The contact row is added only when Tel or Address equals 3. Each part is added
