@@ -127,11 +127,10 @@ namespace Reporting
                 }
                 sb.Append(ResourceTable.StringDecoder.Decode(-478606697 ^ -478569603));
             }
-            // The last two entries are always written here, whatever the earlier loops covered.
-            // With 5 start dates this writes entries 3 and 4, which the first loop has already
-            // written. With 10 start dates the middle loop ends at index 8, so index 8 appears
-            // twice.
-            for (int i = srtDate.Count - 2; i < srtDate.Count; i++)
+            // The entries left after the earlier loops are written here, starting at the first
+            // index neither of them covered. With 5 start dates this writes nothing. With 10
+            // start dates the middle loop ends at index 8, so only index 9 is written.
+            for (int i = System.Math.Max(5, srtDate.Count - 1 - srtDate.Count % 2); i < srtDate.Count; i++)
             {
                 // Every index used for srtDate is also used for endDate, so endDate must be at
                 // least as long as srtDate.
