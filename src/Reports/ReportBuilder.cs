@@ -248,8 +248,10 @@ namespace Reports
                         }
                     }
                     if (str != "")
-                        sb.Append("<tr style=\"font-size: 10pt;\"><td align=\"center\">" + ReceiptFormatter.FormatFontText(f[3], str) + "</td><td align=\"center\">" + ReceiptFormatter.FormatFontText(f[3], DateFormatter.ToHTMLDataFa(Utils.ToNumberString(bdrdebtor, true))) + "</td></tr></table> </div> ");
+                        sb.Append((d.FactorFinance == 2 ? "" : "<div dir=\"ltr\">     <table style=\"width:100%;font-size:10pt;border-collapse:collapse;\" dir=\"rtl\"> ") + "<tr style=\"font-size: 10pt;\"><td align=\"center\">" + ReceiptFormatter.FormatFontText(f[3], str) + "</td><td align=\"center\">" + ReceiptFormatter.FormatFontText(f[3], DateFormatter.ToHTMLDataFa(Utils.ToNumberString(bdrdebtor, true))) + "</td></tr>" + (d.FactorFinance == 2 ? "" : "</table> </div> "));
                 }
+                if (d.FactorFinance == 2)
+                    sb.Append("</table> </div> ");
             }
             // The previous-balance table is written only for type "2" and only when PreDebtor is
             // 2. It is a separate table with its own opening and closing tags.
