@@ -466,8 +466,8 @@ namespace TalveBex.Asset {
                 if (e.Control && e.KeyCode == Keys.E) buttonEDIT_Click(sender, e);
                 else if (e.Control && e.KeyCode == Keys.D) buttonDELETE_Click(sender, e);
                 else if (e.Control && e.KeyCode == Keys.Y) buttonLOCK_Click(sender, e);
-                else if (e.Control && e.KeyCode == Keys.X) buttonEXIT_Click(sender, e);
-                else if (e.Control && e.KeyCode == Keys.T) buttonALLOC_Click(sender, e);
+                else if (e.Control && e.KeyCode == Keys.X && buttonEXIT.Available) buttonEXIT_Click(sender, e);
+                else if (e.Control && e.KeyCode == Keys.T && buttonALLOC.Available) buttonALLOC_Click(sender, e);
             }
         }
 
