@@ -390,7 +390,7 @@ namespace TalveBex.Assets
 
             int pC = 15;
 
-            String[] pD = new string[]{ "130", "45C8C76EA9FD4F3E93C5391247C7AB01", "2F0997043EE04760A498E9321674A3B9", "763AAD27CD514278BDDB9FAEA30ABB94", "1E32C26CC3054E048BD3CDFB311A2047", "1FED9C38F70240A08D2CFDCDC8726C59", "6A854B8FE83840E796C68CC61675E58F", "AT015" };
+            String[] pD = new string[]{ "1304", "45C8C76EA9FD4F3E93C5391247C7AB01", "2F0997043EE04760A498E9321674A3B9", "763AAD27CD514278BDDB9FAEA30ABB94", "1E32C26CC3054E048BD3CDFB311A2047", "1FED9C38F70240A08D2CFDCDC8726C59", "6A854B8FE83840E796C68CC61675E58F", "AT015" };
 
             if (this.cboBarcodeType.SelectedIndex == 0)
             {
@@ -435,6 +435,24 @@ namespace TalveBex.Assets
             }
 
             ValdaLor.Classes.ActivityLog.Register(ValdaLor.Classes.ActivityType.CreateBarcode, true);
+
+            if (this.cboParentType.SelectedIndex < 0)
+            {
+
+                return;
+
+            }
+
+            int pN;
+
+            if (!int.TryParse(this.txtNumbering.Text.Replace("-", ""), out pN))
+            {
+
+                MessageBox.Show("条码素材打印数量不正确");
+
+                return;
+
+            }
 
             // Index 0 gives TypeID 0, which takes the "all entries" branch of the generators.
             int pF = this.typeList[this.cboParentType.SelectedIndex].TypeID;
@@ -873,6 +891,13 @@ namespace TalveBex.Assets
             }
 
             ValdaLor.Classes.ActivityLog.Register(ValdaLor.Classes.ActivityType.CreateBarcode, true);
+
+            if (this.cboParentType.SelectedIndex < 0)
+            {
+
+                return;
+
+            }
 
             int typeID = this.typeList[this.cboParentType.SelectedIndex].TypeID;
 
