@@ -186,7 +186,7 @@ namespace TalveBex.Assets {
             }
 
             if (level1Sort != "" && level2Sort != "") {
-                sortQuery += ", ";
+                sortQuery += " ";
             }
 
             if (level2Sort != "") {
@@ -554,7 +554,7 @@ namespace TalveBex.Assets {
             tsslCount.Text = lvEntryList.Items.Count.ToString();
 
             // The visible rows have changed, so any earlier selection is no longer relied on.
-            tsbEntryDelete.Enabled = tsbEntryEdit.Enabled = tsbExitEdit.Enabled =
+            tsbEntryDelete.Enabled = tsbEntryEdit.Enabled = tsbExitEdit.Enabled = tsbExitDelete.Enabled = tsbAllocate.Enabled = tsbFullReport.Enabled = tsbFavorite.Enabled =
                     false;
         }
 
@@ -891,8 +891,8 @@ namespace TalveBex.Assets {
             int no = (int)lvEntryList.SelectedItems[0].Tag;
             // Reads cells by position, so the values taken depend on which columns are currently
             // shown.
-            string assetCode = lvEntryList.SelectedItems[0].SubItems[3].Text;
-            string assetName = lvEntryList.SelectedItems[0].SubItems[4].Text;
+            string assetCode = lvEntryList.SelectedItems[0].SubItems[4].Text;
+            string assetName = lvEntryList.SelectedItems[0].SubItems[6].Text;
             new AssetFullReportForm(no, assetCode, assetName) {
                     MdiParent = ParentForm
             }.Show();
@@ -1585,12 +1585,12 @@ namespace TalveBex.Assets {
                     return;
                 }
 
-                if (e.Control && e.KeyCode == Keys.X) {
+                if (e.Control && e.KeyCode == Keys.X && UserAccess.GetFromTag("AssetOutputListForm").HasAccess(AccessRules.View, false)) {
                     TsbExitEdit_OnClick(sender, e);
                     return;
                 }
 
-                if (e.Control && e.KeyCode == Keys.T) {
+                if (e.Control && e.KeyCode == Keys.T && UserAccess.GetFromTag("AssetCodeDetailForm").HasAccess(AccessRules.View, false)) {
                     TsbAllocate_Click(sender, e);
                 }
             }
