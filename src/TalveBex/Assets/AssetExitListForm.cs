@@ -139,10 +139,9 @@ namespace TalveBex.Assets
                 items[i++] = dr["AS_Price"].ToString();
                 items[i++] = dr["AS_Count"].ToString();
                 items[i++] = dr["AS_ExDate"].ToString();
-                // Reads the date through a table-qualified column name, while the row above reads
-                // the same column as plain "AS_ExDate", so both key forms must resolve in the
-                // reader for this row to build.
-                items[i++] = DateTime.Parse(dr["AS_AssetExit.AS_ExDate"].ToString()).ToPersianDate();
+                // Reads the same plain "AS_ExDate" column as the row above and shows it as a
+                // Persian date.
+                items[i++] = DateTime.Parse(dr["AS_ExDate"].ToString()).ToPersianDate();
                 items[i++] = ValdaLor.Code.Utils.ToNumberStringList(total, false);
                 items[i++] = dr["Detail"].ToString();
 
@@ -332,8 +331,8 @@ namespace TalveBex.Assets
             }
 
             lblCount.Text = lvList.Items.Count.ToString();
-            // Leaves tsbCheck as it was; only edit and delete are turned off after filtering.
-            tbDelete.Enabled = tbEdit.Enabled = false;
+            // Edit, delete and check are turned off after filtering.
+            tbDelete.Enabled = tbEdit.Enabled = tsbCheck.Enabled = false;
         }
 
         private void ShowHide_Click(object sender, EventArgs e)
