@@ -258,7 +258,7 @@ namespace TalveBex.Charting
             }
 
             string sellerTitle = "";
-            if (cmbSeller.SelectedIndex > 0)
+            if (cmbSeller.SelectedIndex > 0 && cmbQuery.SelectedIndex == 4)
             {
                 try
                 {
@@ -272,7 +272,7 @@ namespace TalveBex.Charting
             }
 
             string storeTitle = "";
-            if (cmbStore.SelectedIndex > 0)
+            if (cmbStore.SelectedIndex > 0 && cmbQuery.SelectedIndex == 5)
             {
                 try
                 {
@@ -329,8 +329,8 @@ namespace TalveBex.Charting
                 + " OR tb_DocumentRow.ParentCode=" + departmancCode
                 + ") GROUP BY tb_Document.Date";
             // Query indexes 4 and 5 also add debit minus credit for rows whose TopCode or
-            // GroupCode matches. The WHERE clause still keeps only rows matched on AccountCode or
-            // ParentCode, so those two extra terms add to rows already selected. The buyer
+            // GroupCode matches. The WHERE clause also keeps rows matched on TopCode or GroupCode,
+            // so those two extra terms can contribute. The buyer
             // condition is left out of this query.
             if (cmbQuery.SelectedIndex > 3)
                 query = "SELECT tb_Document.Date, SUM(IIF(tb_DocumentRow.AccountCode=" + departmancCode
@@ -345,6 +345,8 @@ namespace TalveBex.Charting
                     + sellerCondition + personCondition
                     + " AND (tb_DocumentRow.AccountCode=" + departmancCode
                     + " OR tb_DocumentRow.ParentCode=" + departmancCode
+                    + " OR tb_DocumentRow.TopCode=" + departmancCode
+                    + " OR tb_DocumentRow.GroupCode=" + departmancCode
                     + ") GROUP BY tb_Document.Date";
             // The date range is not in the SQL text. It is handed to GetDateCmd with startDate and
             // endDate, together with a name made from the code plus "_Chart".
@@ -558,7 +560,7 @@ namespace TalveBex.Charting
         #region cmbQuery_SelectedIndexChanged
         /// <summary>
         /// Index 4 shows only the seller filter and index 5 only the store filter. Hidden combos
-        /// keep their selection, so their conditions can still reach the query.
+        /// keep their selection; the seller and store conditions apply only under their own index.
         /// </summary>
         private void cmbQuery_SelectedIndexChanged(object sender, EventArgs e)
         {
