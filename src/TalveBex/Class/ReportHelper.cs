@@ -19,7 +19,7 @@ namespace TalveBex.Class
             // This call must run first, because it fills fonts and border for every later step.
             htmlStr.Append(oIutOFGUgE(hasLogo, out fonts, out border));
             int len = keys.Count;
-            // index is where the right-hand column starts and the loop runs (len - 1) / 2 times,
+            // index is where the right-hand column starts and the loop runs len / 2 times,
             // keeping the last entry for the final row. With 7 keys, index is 3 and rows pair keys
             // 0-3, 1-4 and 2-5, leaving key 6 for the final row.
             int index = len / 2;
@@ -28,13 +28,16 @@ namespace TalveBex.Class
             htmlStr.Append("<td align=\"left\">" + aHHtqI21gm(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(imagepath)) + "</td></tr>");
             htmlStr.Append("<tr><td colspan=\"2\" align=\"center\">" + aHHtqI21gm(fonts[3], "dQu6du94") + "</td></tr><tr><td colspan=\"2\"><table width=\"100%\">");
 
-            for (int i = 0; i < (len - 1) / 2; i++)
+            for (int i = 0; i < index; i++)
             {
                 htmlStr.Append("<tr>");
                 htmlStr.Append("<td><TABLE width=\"100%\"><TD  align=\"right\">" + aHHtqI21gm(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(keys[i])) + "&nbsp;&nbsp;</TD>");
                 htmlStr.Append("<TD  align=\"left\">" + aHHtqI21gm(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(values[i])) + "</TD></TABLE></td>");
-                htmlStr.Append("<td><TABLE width=\"100%\"><TD  align=\"right\">" + aHHtqI21gm(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(keys[i + index])) + "&nbsp;&nbsp;</TD>");
-                htmlStr.Append("<TD  align=\"left\">" + aHHtqI21gm(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(values[i + index])) + "</TD></TABLE></td>");
+                if (i + index < len - 1)
+                {
+                    htmlStr.Append("<td><TABLE width=\"100%\"><TD  align=\"right\">" + aHHtqI21gm(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(keys[i + index])) + "&nbsp;&nbsp;</TD>");
+                    htmlStr.Append("<TD  align=\"left\">" + aHHtqI21gm(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(values[i + index])) + "</TD></TABLE></td>");
+                }
                 htmlStr.Append("</tr>");
             }
             htmlStr.Append("</table></td></tr>");
