@@ -182,7 +182,7 @@ namespace TalveBex.Dafater
                 if (f != null)
                     cm.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-846120889 >> 5 ^ -26406472), f.Value);
                 OleDbDataReader ldr = cm.ExecuteReader();
-                if (ldr.HasRows)
+                if (f != null && ldr.HasRows)
                 {
                     ldr.Read();
                     // A sum over no earlier transactions comes back empty, so LastBalance stays 0
