@@ -442,7 +442,7 @@ namespace TalveBex.Dafater
                 // DateTime.Parse throw and stops the whole report.
                 tmp1[ii++] = DateTime.Parse(dr["SHdate"].ToString()).ToPersianDate();
                 tmp1[ii++] = dr["SHNumber"].ToString();
-                tmp1[ii++] = GetExchangeDescription(dr["SHNumber"].ToString());
+                tmp1[ii++] = GetExchangeDescription(dr["SHCurrency"].ToString());
                 tmp1[ii++] = dr["SHCurrency"].ToString();
                 tmp1[ii++] = dr["SHRate"].ToString();
                 // The detail lines are added on new lines only when they are not empty, so entries
@@ -482,7 +482,7 @@ namespace TalveBex.Dafater
                 tmp2[ii++] = row.ToString();
                 tmp2[ii++] = DateTime.Parse(dr["SDdate"].ToString()).ToPersianDate();
                 tmp2[ii++] = dr["SNumber"].ToString();
-                tmp2[ii++] = GetExchangeDescription(dr["SNumber"].ToString());
+                tmp2[ii++] = GetExchangeDescription(dr["SCurrency"].ToString());
                 tmp2[ii++] = dr["SCurrency"].ToString();
                 tmp2[ii++] = dr["SRate"].ToString();
                 tmp2[ii++] = (dr["TP"].ToString() + " : " + dr["Title"].ToString() + tafsil1 + tafsil2 + tafsil3).ToPersianChars();
@@ -554,19 +554,19 @@ namespace TalveBex.Dafater
             switch (currency)
             {
                 case "دلار آمریکا":
-                    return "AED";
+                    return "USD";
                 case "درهم امارات":
-                    return "AFA";
+                    return "AED";
                 case "فرانک افغانستان":
-                    return "AlL";
+                    return "AFA";
                 case "لک آلبانی":
                     return "ALL";
                 case "دلار نامبیا":
-                    return "AMD";
+                    return "NAD";
                 case "درام ارمنستان":
-                    return "ANG";
+                    return "AMD";
                 case "فلورن آنتیل":
-                    return "AOA";
+                    return "ANG";
             }
             return "";
         }
