@@ -352,8 +352,8 @@ namespace TalveBex.Dafater
         {
             // Rows belonging to the company-type account are excluded. The extra exclusions that
             // follow depend on which software edition is running.
-            string _sql = "WHERE tblPards.Hesab<>" + Utils.DisplayData.CompanyType + " OR tblPardsRows.Tafzili <> " +
-                          Utils.DisplayData.CompanyType + " ";
+            string _sql = "WHERE (tblPards.Hesab<>" + Utils.DisplayData.CompanyType + " OR tblPardsRows.Tafzili <> " +
+                          Utils.DisplayData.CompanyType + ") ";
             if (TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Finance &&
                 TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Loan)
             {
