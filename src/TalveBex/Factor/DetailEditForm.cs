@@ -435,10 +435,11 @@ namespace TalveBex.Factor
                     return;
                 }
                 // Tax is floored to a whole unit, e.g. sum 200, discount 30, VAT 6 gives (170 * 6
-                // / 100) = 10.2, shown as 10. Setting the tax text fires taxTextBox_TextChanged,
-                // which updates the total.
+                // / 100) = 10.2, shown as 10. The tax text fires taxTextBox_TextChanged only when it
+                // changes, so the tax handler is also called directly to update the total.
                 var const_tax = ((sumTextBox.GetValue() - discountTextBox.GetValue()) * vatPercentTextBox.GetValue() / 100.0d);
                 taxTextBox.Text = (Math.Floor(const_tax)) + "";
+                taxTextBox_TextChanged(taxTextBox, System.EventArgs.Empty);
                 return;
             }
 
@@ -665,6 +666,7 @@ namespace TalveBex.Factor
             this.taxTextBox.Location = new System.Drawing.Point(81, 85);
             this.taxTextBox.MaxLength = 17;
             this.taxTextBox.Name = "nTxtTaxFactor";
+            this.validatorExtender.SetRequired(this.taxTextBox, true);
             this.taxTextBox.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.taxTextBox.Size = new System.Drawing.Size(70, 21);
             this.taxTextBox.TabIndex = 7;
