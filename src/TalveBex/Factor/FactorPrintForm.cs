@@ -192,7 +192,8 @@ namespace TalveBex.Factor
         private void toolStripButtonPdf_Click(object sender, EventArgs e)
         {
             // An empty DocumentText means nothing was rendered. This happens when no paper size
-            // was selected or the chosen layout setting matched no template.
+            // was selected, the invoice query returned no row, or the chosen layout setting
+            // matched no template.
             if (this.contentBrowser.DocumentText == "")
             {
                 MessageBoxFa.Show("فاکتوری جهت ذخیره یافت نشد", "خطا در دریافت اطلاعات", MessageBoxFaButtons.OK, MessageBoxFaIcon.Error);
@@ -312,7 +313,12 @@ namespace TalveBex.Factor
             // totals fields repeat on every joined line.
             System.Data.OleDb.OleDbCommand command = new System.Data.OleDb.OleDbCommand("Select * from Factors , FactorsList , " + this.valueTable + " where Factors.F0 =FactorsList.F0 and " + this.valueTable + ".CurrencyUID =Factors.F28 and Factors.F0=" + this.valueTable + ".Owner and " + this.valueTable + ".Owner=" + this.factorId.ToString(), TalveBex.Common.SqlHelper.Connection);
              reader = command.ExecuteReader();
-            reader.Read();
+            if (!reader.Read())
+            {
+                reader.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
+                return "";
+            }
             string name = reader["h_name"].ToString();
             // A sub-group name, when present, is prefixed to the group name as "sub-group" + "-" +
             // "group".
