@@ -72,7 +72,7 @@ namespace TalveBex.Factor
             string personSql = "";
             if (Utils.DisplayData.PersonSeparation == 2)
             {
-                personSql = " and ( Person.PersonID=-1 or Returns.ReturnLock=True )";
+                personSql = " and ( Persons.PersonID=-1 or Persons.PersonID IN (SELECT Returns.PersonID FROM Returns WHERE Returns.ReturnLock=True) )";
             }
             cmd = new OleDbCommand("SELECT Persons.* FROM Persons WHERE (1=1)" + personSql + " ORDER BY Persons.PersonID", TalveBex.Common.SqlHelper.Connection);
             reader = cmd.ExecuteReader();
