@@ -96,7 +96,7 @@ namespace TalveBex.Factor
             }
             catch { }
 
-            DetailEditForm f = new DetailEditForm(ProductName, Amount, Price, Sum, Discount, 0, Total, Desc, sePrice, bue);
+            DetailEditForm f = new DetailEditForm(ProductName, Amount, Price, Sum, Discount, AdditionalTax, Total, Desc, sePrice, bue);
             if (f.ShowDialog() == DialogResult.OK)
             {
                 // Take out the old total and add the new one, so the sum changes by the difference
