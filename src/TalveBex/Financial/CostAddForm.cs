@@ -264,9 +264,10 @@ namespace TalveBex.Financial
                 c.Parameters.AddWithValue("@AddUserID", User.CurrentUser.ID);
                 c.Parameters.AddWithValue("@AddDesc", txtAddDesc.Text);
                 c.ExecuteNonQuery();
-                // From here on id holds the Topics_No just written. SaveChecks and the SMS loop
-                // use it as the owner key for the cheques.
-                id = no;
+                // From here on id holds the Topics_ID of the row just written. SaveChecks and the
+                // SMS loop use it as the owner key for the cheques.
+                c = new OleDbCommand("Select Max(Topics_ID) From tblTopics Where Topics_No=" + no.ToString(), TalveBex.Common.SqlHelper.Connection);
+                id = Convert.ToInt32(c.ExecuteScalar());
             }
             else
             {
