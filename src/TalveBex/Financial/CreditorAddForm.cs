@@ -292,10 +292,10 @@ namespace TalveBex.Financial
             double val = this.InputYearSize.GetValue();
             if (ValdaLor.Controls.CurrencyLabel.Currency == "تومان")
             {
-                // With the currency set to this unit, the entered amount is divided by ten before
+                // With the currency set to this unit, the entered amount is multiplied by ten before
                 // it is spelled out with the other unit's name; for example 25000 is shown in
-                // words as 2500.
-                val = val / 10.0;
+                // words as 250000.
+                val = val * 10.0;
                 this.label6.Text = val.GetFarsiNameMoney() + " ريال";
             }
             else
