@@ -498,11 +498,11 @@ namespace TalveBex.Financial
                 return;
             }
             double amount = tAmount.GetValue();
-            // With toman selected, the amount is divided by 10 before it is shown with the rial
-            // suffix. For example, 1,000 is shown as 100 ریال.
+            // With toman selected, the amount is multiplied by 10 before it is shown with the rial
+            // suffix. For example, 1,000 is shown as 10,000 ریال.
             if (CurrencyLabel.Currency == "تومان")
             {
-                amount = amount / 10;
+                amount = amount * 10;
                 this.lblRealAmount.Text = LocalUtils.ToNumberString(amount) + " ریال";
             }
             else
