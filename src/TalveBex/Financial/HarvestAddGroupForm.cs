@@ -233,9 +233,9 @@ namespace TalveBex.Financial
                     text = text.Replace("%date%", Utilities.DateTools.ToPersianDateString((DateTime)reader[fieldPrefix + "Date"]));
                     text = text.Replace("%price%", Utils.ToNumberString(double.Parse(reader[fieldPrefix + "Price"].ToString()), true));
                     text = text.Replace("%desc%", reader[fieldPrefix + "Description"].ToString());
-                    // The balance placeholder is filled only for document types other than
-                    // Creditor and Debtor.
-                    if (docType != DocTypes.Creditor && docType != DocTypes.Debtor)
+                    // The balance placeholder is filled only for the Creditor and Debtor
+                    // document types.
+                    if (docType == DocTypes.Creditor || docType == DocTypes.Debtor)
                         text = text.Replace("%balance%", reader["Debtor"].ToString());
                     messages.Add(new SMSMessage(reader["FullName"].ToString().Trim(), reader["Mobile"].ToString(), text.Verify()));
                 }
