@@ -127,7 +127,7 @@ namespace TalveBex.Financial
             // The query orders by BankName, so only the alphabetically first active row decides
             // this. If that row is a real bank, the dialog opens in bank mode with it selected
             // instead of cash.
-            if (cfgList[0].BankID != 0)
+            if (cfgList.Count > 0 && cfgList[0].BankID != 0)
             {
                 CboPayType.SelectedIndex = 1;
                 CboAccName.Text = cfgList[0].BankName;
@@ -225,9 +225,9 @@ namespace TalveBex.Financial
             else if (e.Control.Name == "CboAccName")
             {
                 e.PerformDefault = false;
-                // An empty selection fails even in cash or cheque mode, because the required rule
-                // is not tied to the pay type.
-                if (CboAccName.SelectedIndex == -1)
+                // An empty selection fails only in bank mode; cash and cheque payments do not use
+                // the bank.
+                if (CboPayType.SelectedIndex == 1 && CboAccName.SelectedIndex == -1)
                 {
                     e.ErrorString = "بانک را انتخاب کنید";
                     e.ValidateOK = false;
