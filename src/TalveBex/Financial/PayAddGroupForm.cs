@@ -152,7 +152,7 @@ namespace TalveBex.Financial
             // If the first owner read has a nonzero CN, the form switches to the owner source type
             // and preselects that owner. Otherwise it selects the first listed source, if there is
             // one.
-            if (owners[0].ID != 0)
+            if (owners.Count > 0 && owners[0].ID != 0)
             {
                 cbxSourceType.SelectedIndex = 1;
                 cbxSource.Text = owners[0].Title;
@@ -260,7 +260,7 @@ namespace TalveBex.Financial
 
                     // Collects one entry per inserted CN, each ending in a comma, for SendSms to
                     // use.
-                    insertedIds += prefix + "@paramCN" + senderCN + ",";
+                    insertedIds += senderCN + ",";
                 }
             }
 
@@ -285,15 +285,15 @@ namespace TalveBex.Financial
             SMSSection section = Array.Find(TalveBex.AppConstants.SmsSections, IsCurrentSection);
             messages.Clear();
 
-            // Drops the last three characters of the accumulated id list before it is placed in
+            // Drops the trailing comma of the accumulated id list before it is placed in
             // the query.
-            insertedIds = insertedIds.Substring(0, insertedIds.Length - 3);
+            insertedIds = insertedIds.Substring(0, insertedIds.Length - 1);
 
             Utils.OpenConnection();
-            string selectString = "SELECT * " + "  FROM PayAddGroupMessage " + " WHERE CN IN (" + prefix + "@paramCN0," + insertedIds;
+            string selectString = "SELECT * " + "  FROM PayAddGroupMessage " + " WHERE CN IN (" + insertedIds + ")";
 
             if (docType == DocTypes.Creditor || docType== DocTypes.Debtor)
-                selectString ="SELECT * "+@"  FROM [Check] "+"WHERE CN IN (" + prefix + "@paramCN0" + insertedIds;
+                selectString ="SELECT * "+@"  FROM [Check] "+"WHERE CN IN (" + insertedIds + ")";
 
             OleDbDataReader reader = new OleDbCommand(selectString, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
@@ -309,8 +309,7 @@ namespace TalveBex.Financial
                     msg = msg.Replace("<code>", reader["AdrOwner"].ToString());
                     msg = msg.Replace("<payno>", reader["PayNo"].ToString());
                     msg = msg.Replace("<billno>", reader["BillNo"].ToString());
-                    // Date and amount columns are read through prefix, the same prefix used when
-                    // building the id list.
+                    // Date and amount columns are read through prefix.
                     msg = msg.Replace("<date>", Utilities.DateTools.ToPersianDateString((DateTime)reader[prefix + "VDate"]));
                     msg = msg.Replace("<payment>", Utils.ToNumberString(double.Parse(reader[prefix + "Ammount"].ToString()), true));
                     msg = msg.Replace("<billDate>", reader[prefix + "PayDate"].ToString());
