@@ -660,12 +660,12 @@ namespace TalveBex.Financial
 			if(this.num_receive.Text != "")
 			{
 				double val = this.num_receive.GetValue();
-				// When the currency is Toman, the value is divided by 10 and the words are shown
-				// in Rial. For example, an entry of 5000 gives the words for 500 followed by
+				// When the currency is Toman, the value is multiplied by 10 and the words are shown
+				// in Rial. For example, an entry of 5000 gives the words for 50000 followed by
 				// "ریال".
 				if(ValdaLor.Controls.CurrencyLabel.Currency == "تومان")
 				{
-					val = val / 10;
+					val = val * 10;
 					this.label6.Text = Utilities.DateTools.MoneyToWords(val) + " " + "ریال";
 				}
 				else
