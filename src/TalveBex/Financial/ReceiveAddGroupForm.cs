@@ -62,6 +62,8 @@ namespace TalveBex.Financial
 
             public string Name;
 
+            public string PlainName;
+
             public int ReferToType;
 
             public override string ToString()
@@ -162,6 +164,7 @@ namespace TalveBex.Financial
                 item = new ListItem();
                 item.Code = (int) oleDbDataReader["USERNEWNO"];
                 item.Name = oleDbDataReader["USERNAME"].ToString();
+                item.PlainName = item.Name;
                 if (Utils.DisplayData.ShowMobile == 2 && oleDbDataReader["USERMOBILE"].ToString() != "")
                 {
                     item.Name = item.Name +
@@ -390,7 +393,7 @@ namespace TalveBex.Financial
                     oleDbCommand.Parameters.AddWithValue("#" + 1441753, newNo);
                     oleDbCommand.Parameters.AddWithValue("#" + 1439347, this.dateBox.Value);
                     oleDbCommand.Parameters.AddWithValue("#" + 1440423, this.filteredPersons[i].Code);
-                    oleDbCommand.Parameters.AddWithValue("#" + 1440579, this.filteredPersons[i].Name);
+                    oleDbCommand.Parameters.AddWithValue("#" + 1440579, this.filteredPersons[i].PlainName);
                     // The amount is parsed again for every row. The validator already made sure it
                     // parses.
                     oleDbCommand.Parameters.AddWithValue("#" + 1440130, double.Parse(this.amountTextBox.Text));
