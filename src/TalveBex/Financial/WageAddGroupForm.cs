@@ -217,6 +217,7 @@ namespace TalveBex.Financial
                             // list were still narrowed by a search, the wrong employee would
                             // become the debtor.
                             command.Parameters.AddWithValue("@DebtorNo", this.LastList[i].ID);
+                            command.Parameters.AddWithValue("@CreditNo", creditNo);
                             command.Parameters.AddWithValue("@Price", double.Parse(this.txtPrice.Text));
                             command.Parameters.AddWithValue("@Details", this.txtDesc.Text);
                             if ((TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.Salary) || (TalveBex.AppConstants.Software == ValdaLor.Classes.Constants.Softwares.SalaryPlus))
@@ -236,12 +237,13 @@ namespace TalveBex.Financial
                                 command.Parameters.AddWithValue("@DocTypeNo", creditNo);
                             }
                             command.Parameters.AddWithValue("@UserNo", ValdaLor.Classes.User.CurrentUser.ID);
+                            command.Parameters.AddWithValue("@SanadInfo", "");
                             command.ExecuteNonQuery();
-                            // This builds a list like "{filter} : 121 # {filter} : 122 # ".
+                            // This builds a list like "121 , 122 , ".
                             // SendSms trims the last three characters and uses the result inside a
                             // SQL IN clause. The separator length and this format therefore have
                             // to stay in step with that trim.
-                            this.details = this.details + this.filter + " : " + num3 + " # ";
+                            this.details = this.details + num3 + " , ";
                         }
                     }
                     TalveBex.Common.SqlHelper.Connection.Close();
@@ -541,12 +543,12 @@ namespace TalveBex.Financial
             if (this.txtPrice.Text != "")
             {
                 double num = this.txtPrice.GetValue();
-                // For toman, the words label divides the entered value by 10 and shows the result
+                // For toman, the words label multiplies the entered value by 10 and shows the result
                 // with the rial label. Otherwise the value is shown as entered with the current
                 // currency name.
                 if (CurrencyLabel.Currency == "تومان")
                 {
-                    num /= 10.0;
+                    num *= 10.0;
                     this.label3.Text = Utilities.DateTools.MoneyToWords(num) + " ریال";
                 }
                 else
@@ -567,10 +569,10 @@ namespace TalveBex.Financial
                 // throw.
                 this.details = this.details.Substring(0, this.details.Length - 3);
                 Utils.OpenConnection();
-                string cmdText = "SELECT EmpFirstName, EmpMobile, EmpPhone, " + this.filter + "SanadDate, " + this.filter + "Sanadnumber, BuyersName," + this.filter + "Details," + this.filter + "Price FROM Doc INNER JOIN EmpInfo ON Doc.DebtorNo = EmpInfo.EmpNo INNER JOIN Buyers ON Doc.CreditNo = Buyers.BuyersNo WHERE ((" + this.filter + "DocType = 0) or (DocType = 1) or (DocType = 2) or (DocType = 3) or (DocType = 9)) AND (" + this.filter + "Sanadnumber IN (" + this.details;
+                string cmdText = "SELECT EmpFirstName, EmpMobile, EmpPhone, " + this.filter + "SanadDate, " + this.filter + "Sanadnumber, BuyersName," + this.filter + "Details," + this.filter + "Price FROM Doc INNER JOIN EmpInfo ON Doc.DebtorNo = EmpInfo.EmpNo INNER JOIN Buyers ON Doc.CreditNo = Buyers.BuyersNo WHERE ((" + this.filter + "DocType = 0) or (DocType = 1) or (DocType = 2) or (DocType = 3) or (DocType = 9)) AND (" + this.filter + "Sanadnumber IN (" + this.details + "))";
                 if ((this.DocType == DocTypes.Creditor) || (this.DocType == DocTypes.Debtor))
                 {
-                    cmdText = "SELECT Buyersname, BuyersMobile, BuyersPhone, " + this.filter + "SanadDate, " + this.filter + "Sanadnumber, EmpTypeName," + this.filter + "Details," + this.filter + "Price FROM Doc INNER JOIN Buyers ON Doc.DebtorNo = Buyers.BuyersNo INNER JOIN DocTypes ON Doc.CreditNo = DocTypes.DocTypeNo WHERE ((Doc.DocType = 2) or (Doc.DocType = 5)) AND (" + this.filter + "Sanadnumber IN (" + this.details;
+                    cmdText = "SELECT Buyersname, BuyersMobile, BuyersPhone, " + this.filter + "SanadDate, " + this.filter + "Sanadnumber, EmpTypeName," + this.filter + "Details," + this.filter + "Price FROM Doc INNER JOIN Buyers ON Doc.DebtorNo = Buyers.BuyersNo INNER JOIN DocTypes ON Doc.CreditNo = DocTypes.DocTypeNo WHERE ((Doc.DocType = 2) or (Doc.DocType = 5)) AND (" + this.filter + "Sanadnumber IN (" + this.details + "))";
                 }
                 OleDbDataReader reader = new OleDbCommand(cmdText, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 while (reader.Read())
