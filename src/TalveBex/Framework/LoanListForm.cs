@@ -231,7 +231,7 @@ namespace TalveBex.Framework
             }
             else if (e.Control && e.KeyCode == Keys.N)
                 tool_List_Add_Click(sender, e);
-            else if (e.Control && e.KeyCode == Keys.R)
+            else if (e.Control && e.KeyCode == Keys.R && tool_List_Report.Enabled)
                 tool_List_Report_Click(sender, e);
             else if (e.Control && e.KeyCode == Keys.F) txt_Search.Focus();
 
