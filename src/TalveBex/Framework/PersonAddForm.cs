@@ -78,9 +78,11 @@ namespace TalveBex.Framework
 				this.cboUnit.Items.Add(reader[Invariant._127374].ToString());
 			}
             reader.Close();
-			// This assumes the unit query returned at least one row. With an empty list, setting
-			// index 0 throws.
-			this.cboUnit.SelectedIndex = 0;
+			// The first unit is selected only when the unit query returned at least one row.
+			if (this.cboUnit.Items.Count > 0)
+			{
+				this.cboUnit.SelectedIndex = 0;
+			}
 			// Wards are loaded only for these editions. In other editions cboWard stays empty, and
 			// a stored ward text will not match any item.
 			if (AppConstants.Software == Constants.Softwares.Rollcall || AppConstants.Software == Constants.Softwares.Salary || AppConstants.Software == Constants.Softwares.SalaryPlus || AppConstants.Software == Constants.Softwares.Loan || AppConstants.Software == Constants.Softwares.AS || AppConstants.Software == Constants.Softwares.Diskette)
