@@ -107,10 +107,10 @@ namespace TalveBex.Framework
             columns.Add("شماره ملی");
             columns.Add("تصویر");
             d.Add(reader["PCode"].ToString());
-            d.Add(reader["PFirstName"].ToString());
-            d.Add(reader["PLastName"].ToString());
+            d.Add(reader["PFirstName"].ToString() + " " + reader["PLastName"].ToString());
             d.Add(reader["PFatherName"].ToString());
             d.Add(reader["PNationalId"].ToString());
+            d.Add("");
 
             columns.Add("تاریخ تولد");
             columns.Add("شماره شناسنامه");
