@@ -41,10 +41,12 @@ namespace TalveBex.Framework
             {
                 Utils.OpenConnection();
                 OleDbDataReader dr = new OleDbCommand(ResDictionary.userChangeFormReaderString + this._id, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
-                dr.Read();
-                this._txtUserID.Text = dr[ResDictionary.userChangeFormReader1String].ToString();
-                this._txtUserName.Text = dr[ResDictionary.userChangeFormReader2String].ToString();
-                this._txtUserCaption.Text = dr[ResDictionary.userChangeFormReader3String].ToString();
+                if (dr.Read())
+                {
+                    this._txtUserID.Text = dr[ResDictionary.userChangeFormReader1String].ToString();
+                    this._txtUserName.Text = dr[ResDictionary.userChangeFormReader2String].ToString();
+                    this._txtUserCaption.Text = dr[ResDictionary.userChangeFormReader3String].ToString();
+                }
                 dr.Close();
                 TalveBex.Common.SqlHelper.Connection.Close();
             }
