@@ -78,9 +78,9 @@ namespace TalveBex.Insurance
                 {
                     cmbSal.Text = OleDbDataReader["Sal"].ToString();
                     cmbMah.SelectedIndex = (int) OleDbDataReader["Mah"] - 1;
-                    // The stored amount is shown with group separators, e.g. 1500000 as
-                    // "1,500,000".
-                    txtMablagh.Text = int.Parse(OleDbDataReader["Mablagh"].ToString()).ToString("N0");
+                    // The stored amount is shown without group separators, e.g. 1500000 as
+                    // "1500000".
+                    txtMablagh.Text = int.Parse(OleDbDataReader["Mablagh"].ToString()).ToString();
                 }
 
                 txtComent.Text = OleDbDataReader["Coment"].ToString();
@@ -144,8 +144,8 @@ namespace TalveBex.Insurance
                     c.Parameters.AddWithValue("@BKom", zimnan.ID);
                     c.Parameters.AddWithValue("@Sal", int.Parse(cmbSal.Text));
                     c.Parameters.AddWithValue("@Mah", cmbMah.SelectedIndex + 1);
-                    // The amount is parsed with Trim only; text written with separators as the
-                    // form shows it, e.g. "1,500,000", does not parse here.
+                    // The amount is parsed with Trim only; text written with separators, e.g.
+                    // "1,500,000", does not parse here.
                     c.Parameters.AddWithValue("@Mablagh", int.Parse(txtMablagh.Text.Trim()));
                     c.Parameters.AddWithValue("@Coment", txtComent.Text.Trim());
                     c.Parameters.AddWithValue("@Ins", User.CurrentUser.ID);
@@ -153,10 +153,11 @@ namespace TalveBex.Insurance
                     c.ExecuteNonQuery();
 
                     // The insured-person rows are copied after the installment row is inserted,
-                    // and they carry the new installment's code as their ID.
+                    // and they carry the new installment's ID as their ID.
                     if (M == "J")
                     {
-                        InsertInsurance(code);
+                        c = new OleDbCommand("SELECT @@IDENTITY", TalveBex.Common.SqlHelper.Connection);
+                        InsertInsurance(Convert.ToInt32(c.ExecuteScalar()));
                     }
                 }
                 else
@@ -224,9 +225,9 @@ namespace TalveBex.Insurance
                 }
 
                 // The long parse above accepts up to 19 digits, so this length limit is what keeps
-                // the later int.Parse calls from seeing most oversized input; a ten-digit value
-                // above 2147483647 still passes here.
-                if (txtMablagh.Text.Trim().Length > 10)
+                // the later int.Parse calls from seeing most oversized input; the int range check
+                // refuses a ten-digit value above 2147483647.
+                if (txtMablagh.Text.Trim().Length > 10 || a > int.MaxValue)
                 {
                     e.ErrorString = "طول مبلغ قسط بدرستی وارد نشده";
                     e.ValidateOK = false;
@@ -270,11 +271,11 @@ namespace TalveBex.Insurance
             c.Parameters.AddWithValue("@BKom", bkom);
             c.Parameters.AddWithValue("@Sal", Sal);
             c.Parameters.AddWithValue("@Mah", Mah);
-            // OleDb binds parameters by position, not name; @Mablagh is added fourth but the query
+            // OleDb binds parameters by position, not name; @Mablagh is added last and the query
             // has only four placeholders, so the extra value at the end is not matched to any of
             // them.
-            c.Parameters.AddWithValue("@Mablagh", Mablagh);
             c.Parameters.AddWithValue("@ID", buyID);
+            c.Parameters.AddWithValue("@Mablagh", Mablagh);
 
             OleDbDataReader OleDbDataReader = c.ExecuteReader();
             if (OleDbDataReader.HasRows == true)
@@ -350,7 +351,7 @@ namespace TalveBex.Insurance
                 // Pre-incrementing gives each copied row the next code in sequence after the
                 // current maximum.
                 command.Parameters.AddWithValue("@Code", ++i);
-                // Copied rows are linked to the new installment by its Code, while the source rows
+                // Copied rows are linked to the new installment by its ID, as the source rows
                 // were looked up by the installment's ID.
                 command.Parameters.AddWithValue("@ID", code);
                 command.Parameters.AddWithValue("@FBodyID", in1.FBodyID);
