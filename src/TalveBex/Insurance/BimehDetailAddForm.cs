@@ -876,7 +876,7 @@ namespace TalveBex.Insurance
                 }
                 else if (R[StringTable.Get(1345605820 >> 5 ^ 42808429)].ToString().Contains(StringTable.Get(491565248 ^ 492085284)) || R[StringTable.Get(~-200805825 ^ 200579880)].ToString().Contains(StringTable.Get(-846120889 >> 5 ^ -25913038)))
                 {
-                    otherInsurable = double.Parse(R[StringTable.Get(1693323376 ^ 1692567408)].ToString());
+                    otherInsurable += double.Parse(R[StringTable.Get(1693323376 ^ 1692567408)].ToString());
                 }
                 else if (R[StringTable.Get(1898077380 ^ 1898727092)].ToString() != "")
                 {
