@@ -110,6 +110,12 @@ namespace TalveBex.Insurance
                 return;
             }
 
+            if (!this.tarkhExists())
+            {
+                MessageBoxFa.Show("اطلاعات لیست یافت نشد", @"هشدار");
+                return;
+            }
+
             // ExtraBimeh (DBF) is checked by default, so the text export runs only when
             // NormalBimeh is chosen.
             if (this.NormalBimeh.Checked)
@@ -125,6 +131,17 @@ namespace TalveBex.Insurance
         private void CancelButton_Click(object sender, EventArgs e)
         {
             this.Close();
+        }
+
+        private bool tarkhExists()
+        {
+            Utils.OpenConnection();
+            OleDbDataReader dr = new OleDbCommand("Select * from Tbl_Bag where TanTarkhID=" + this._id.ToString(),
+                                                  TalveBex.Common.SqlHelper.Connection).ExecuteReader();
+            bool found = dr.Read();
+            dr.Close();
+            TalveBex.Common.SqlHelper.Connection.Close();
+            return found;
         }
 
         private void NormalExport(string path)
@@ -143,6 +160,7 @@ namespace TalveBex.Insurance
             if (!temp.EndsWith(@"\")) temp += @"\";
             temp = Path.Combine(temp, @"EasyBim" + day);
             Directory.CreateDirectory(temp);
+            temp += @"\";
             string fileNameTr = @"Tr.dat";
             string fileNameFr = @"Th.dat";
             // FileMode.Create replaces an existing file, so a second export on the same day
@@ -350,6 +368,7 @@ namespace TalveBex.Insurance
             if (!temp.EndsWith(@"\")) temp += @"\";
             temp = Path.Combine(temp, @"EasyBim" + day);
             Directory.CreateDirectory(temp);
+            temp += @"\";
             string fileNameTr = @"Tr.dbf";
             string fileNameFr = @"Th.dbf";
             // Code page 1256 encodes the character fields of both DBF files. The workshop and
