@@ -211,7 +211,9 @@ namespace TalveBex.Insurance {
             item.Add("کارگاه");
             value.Add(dr1["Branch"].ToString());
             item.Add("تاریخ پایان بیمه");
-            value.Add(dr1["DateOfEndSure"].ToString());
+            if ((DateTime)dr1["DateOfEndSure"] > enddate) {
+                value.Add(PersianDate.FromDateTime((DateTime)dr1["DateOfEndSure"]));
+            } else value.Add("");
             item.Add("تعداد کل بیمه شدگان");
             value.Add(dr1["TotalInsured"].ToString());
             item.Add("تاریخ شروع پوشش");
