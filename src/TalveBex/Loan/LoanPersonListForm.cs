@@ -89,10 +89,10 @@ namespace TalveBex.Loan
             if (Utils.DisplayData.ToolbarImageSize == 1)
                 ControlTools.SetToolStripImage(tsMain);
 
-            // Without view access the loan-detail button is hidden and disabled. The Ctrl+L
+            // Without view access the SMS button is hidden and disabled. The Ctrl+M
             // shortcut checks Visible, so it is blocked too.
             if (!UserAccess.GetFromTag(TranslateTable.tsbSMS).HasAccess(AccessRules.View, false))
-                tsbLoanDetail.Enabled = tsbLoanDetail.Visible = false;
+                tsbSMS.Enabled = tsbSMS.Visible = false;
 
             if (!UserAccess.GetFromTag(TranslateTable.tsbChangeWord).HasAccess(AccessRules.View, false))
                 tsbLoanDetail.Enabled = tsbLoanDetail.Visible = false;
@@ -380,7 +380,7 @@ order by {TranslateTable.ckState}, {TranslateTable.ckDate}, {TranslateTable.ckSt
             tslCount.Text = liItems.Items.Count.ToString();
             // Rebuilding the list drops the selection, so the actions that need a row are switched
             // off.
-            tsbDelete.Enabled = tsbChange.Enabled = tsbNotebook.Enabled = false;
+            tsbDelete.Enabled = tsbChange.Enabled = tsbNotebook.Enabled = tsbPrint.Enabled = tsbLoanDetail.Enabled = tsbSMS.Enabled = false;
 
             liItems.Visible = true;
 
@@ -433,7 +433,10 @@ order by {TranslateTable.ckState}, {TranslateTable.ckDate}, {TranslateTable.ckSt
                 else if (e.Control && (e.KeyCode == Keys.R))
                     tsbPrint_Click(sender, e);
                 else if (e.Control && (e.KeyCode == Keys.M))
+                {
+                    if (tsbSMS.Visible)
                         tsbSMS_Click(sender, e);
+                }
             }
         }
 
