@@ -251,10 +251,10 @@ namespace TalveBex
             if (!MainSetting.AutoBackup() && MessageBoxFa.Show("آیا می خواهید از برنامه خارج شوید؟", "خروج", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.No)
                 e.Cancel = true;
 
-            // Answering No here also cancels closing, even if the exit question was answered Yes.
+            // The answer here does not affect closing.
             // The AutoUpdate call runs on every close that gets this far.
-            if (!MainSetting.AutoUpdate() && MessageBoxFa.Show("آیا می خواهید آیا برای نسخه های بعدی برنامه پیغام داده شود؟", "تنظیمات بروزرسانی", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.No)
-                e.Cancel = true;
+            if (!MainSetting.AutoUpdate())
+                MessageBoxFa.Show("آیا می خواهید آیا برای نسخه های بعدی برنامه پیغام داده شود؟", "تنظیمات بروزرسانی", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question);
         }
 
         private void ms_tsmiWebBackup_Click(object sender, EventArgs e)
