@@ -31,6 +31,7 @@ namespace TalveBex.Manufacturing
             OleDbCommand Cmd = new OleDbCommand (
                 "SELECT    ID, " +
                           "[Name], " +
+                          "CompName, " +
                           "Unit " +
                 "FROM Products " +
                 "WHERE " +
@@ -71,6 +72,7 @@ namespace TalveBex.Manufacturing
                 Cmd = new OleDbCommand (
                     "SELECT    FormulateItem.[Count], " +
                               "Products.[Name], " +
+                              "Products.CompName, " +
                               "FormulateItem.ProdID, " +
                               "FormulateItem.[Unit] " +
                     "FROM FormulateItem INNER JOIN Products ON FormulateItem.ProdID = Products.ID " +
