@@ -235,9 +235,9 @@ namespace TalveBex.Manufacturing
                 CMD.Parameters.AddWithValue("New_Manufacture_Plus_2", _id);
                 // Tag holds the ingredient's UnitID, set when the line was built. Column 5 holds
                 // the role ID, whether the default or one chosen in the edit dialog.
-                CMD.Parameters.AddWithValue("New_Manufacture_Plus_3", (int)LVItems.Items[i].Tag);
+                CMD.Parameters.AddWithValue("New_Manufacture_Plus_3", int.Parse(LVItems.Items[i].SubItems[5].Text));
                 CMD.Parameters.AddWithValue("New_Manufacture_Plus_4", double.Parse(LVItems.Items[i].SubItems[3].Text));
-                CMD.Parameters.AddWithValue("New_Manufacture_Plus_5", int.Parse(LVItems.Items[i].SubItems[5].Text));
+                CMD.Parameters.AddWithValue("New_Manufacture_Plus_5", (int)LVItems.Items[i].Tag);
                 CMD.ExecuteNonQuery();
             }
 
@@ -340,7 +340,7 @@ namespace TalveBex.Manufacturing
 
             double Cvalue = 0;
             if (TBCount.Text != "")
-                Cvalue = double.Parse(TBCount.Text);
+                double.TryParse(TBCount.Text, out Cvalue);
 
             int RowNum = 0;
             foreach (ListEntry S in _unitTypes)
@@ -378,10 +378,9 @@ namespace TalveBex.Manufacturing
                 return;
 
             double Cvalue = 0;
-            // The quantity is parsed with no check, so text that double.Parse rejects will throw
-            // here.
+            // Text that cannot be parsed as a number leaves the quantity at 0.
             if (TBCount.Text != "")
-                Cvalue = double.Parse(TBCount.Text);
+                double.TryParse(TBCount.Text, out Cvalue);
 
             int RowNum = 0;
             // Rows are matched by their order in _unitTypes. This matches the order
