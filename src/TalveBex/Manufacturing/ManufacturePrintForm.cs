@@ -317,11 +317,11 @@ namespace TalveBex.Manufacturing {
         }
 
         /// <summary>
-        /// roPaper.Visible is the only mode flag kept after construction: hidden means compact mode
+        /// roPaper.Available is the only mode flag kept after construction: hidden means compact mode
         /// and the ShowView1 layout, which ignores orientation.
         /// </summary>
         void RoPaperSelectedIndexChanged(object sender, EventArgs e) {
-            if (roPaper.Visible) {
+            if (roPaper.Available) {
                 this.ShowView();
             } else {
                 this.ShowView1();
