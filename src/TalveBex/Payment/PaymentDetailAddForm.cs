@@ -108,10 +108,17 @@ namespace TalveBex.Payment
                 dataReader = detailCommand.ExecuteReader();
                 if (dataReader.Read())
                 {
-                    // Assigning Text rather than SelectedItem relies on the combo matching the
-                    // stored value against item text, which ToString makes the account name.
-                    cmbBankAccount.Text =
-                        dataReader["PaymentDetail_BankAccountID"].ToString();
+                    // The stored account id is matched against the item IDs to select the account.
+                    int storedAccountId =
+                        int.Parse(dataReader["PaymentDetail_BankAccountID"].ToString());
+                    foreach (ComboItem bankAccount in cmbBankAccount.Items)
+                    {
+                        if (bankAccount.ID == storedAccountId)
+                        {
+                            cmbBankAccount.SelectedItem = bankAccount;
+                            break;
+                        }
+                    }
                     nmbAmount.Text =
                         dataReader["PaymentDetail_Amount"].ToString();
                     txtCard.Text =
@@ -360,7 +367,7 @@ namespace TalveBex.Payment
 
         private void btnPayment_Click(object sender, EventArgs e)
         {
-            if (cmbBankAccount.SelectedIndex == -1)
+            if (cmbProject.SelectedIndex == -1)
             {
                 MessageBoxFa.Show("لطفا پروژه را انتخاب نمائید", "محاسبه پرداختی",
                         MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
@@ -372,9 +379,9 @@ namespace TalveBex.Payment
             int monthPayment = PersianDateA.Calendar.GetMonth(pcdePaymentDate.Value.Value);
             int yearPayment = PersianDateA.Calendar.GetYear(pcdePaymentDate.Value.Value);
             bool IsExists = false;
-            // The id of the selected bank-account item is used as the project id in the
+            // The id of the selected project item is used as the project id in the
             // ProjectTime lookup.
-            int projectId = ((ComboItem)cmbBankAccount.SelectedItem).ID;
+            int projectId = ((ComboItem)cmbProject.SelectedItem).ID;
             double amount = 0;
 
             string query = 
