@@ -151,10 +151,9 @@ namespace TalveBex.Payment
                     text2 += "\\";
                 }
                 // The file suffix set below is appended to this folder path with plain string
-                // concatenation. As a result, each file is written inside the stamped folder only
-                // through the directory separator that the suffix itself lacks, so the name joins
-                // onto the folder name.
-                text2 = System.IO.Path.Combine(text2, "دینا-" + value);
+                // concatenation. The folder path ends with a directory separator, so each file is
+                // written inside the stamped folder.
+                text2 = System.IO.Path.Combine(text2, "دینا-" + value) + System.IO.Path.DirectorySeparatorChar;
                 string text3 = "";
                 switch (this.payType)
                 {
@@ -604,13 +603,13 @@ namespace TalveBex.Payment
                     return "";
                 }
                 // The row array is sized from the header count (5). The values fill it in the
-                // order national code, account, amount, order code, mobile.
+                // order national code, amount, order code, mobile, account.
                 string[] array = new string[this.headerData.Count];
                 array[0] = oleDbDataReader["NationalCode"].ToString();
-                array[1] = text3;
-                array[2] = oleDbDataReader["TotalAmount"].ToString();
-                array[3] = oleDbDataReader["YearlyOrderCode"].ToString();
-                array[4] = oleDbDataReader["Mobile"].ToString();
+                array[1] = oleDbDataReader["TotalAmount"].ToString();
+                array[2] = oleDbDataReader["YearlyOrderCode"].ToString();
+                array[3] = oleDbDataReader["Mobile"].ToString();
+                array[4] = text3;
                 this.valuesData.Add(array);
             }
             oleDbDataReader.Close();
