@@ -130,17 +130,16 @@ namespace TalveBex.PrintCheck
                 }
             }
 
-            // Reversing the string and then reading it from the end gives the digits in their
-            // written order. The first (most significant) digit lands in the rightmost slot and
-            // each later digit moves one slot left. For example, 1234 places '1' at 315.5 and '4'
-            // at 258.8.
+            // Reversing the string gives the digits starting from the last (least significant)
+            // one. The last digit lands in the rightmost slot and each earlier digit moves one
+            // slot left. For example, 1234 places '4' at 315.5 and '1' at 258.8.
             string st_p = Taghvim.Reverse(txtPrice.GetValue().ToString("0"));
             f = new RectangleF();
 
             for (int i = 0; i < st_p.Length; i++)
             {
                 f = new RectangleF(315.5f - 18.9f * i, 248, 18.9f, 30);
-                DrawStrings(st_p[st_p.Length - 1 - i].ToString(), Fc1, f, Brushes.Black, g);
+                DrawStrings(st_p[i].ToString(), Fc1, f, Brushes.Black, g);
             }
 
             //Empty
@@ -367,7 +366,7 @@ namespace TalveBex.PrintCheck
             for (int i = 0; i < st_p.Length; i++)
             {
                 f = new RectangleF(WPrint + 309, HPrint + 253 - 16.7f * i, 25, 16.7f);
-                DrawStringsCenter(st_p[st_p.Length - 1 - i].ToString(), Fc1, f, Brushes.Black, e.Graphics);
+                DrawStringsCenter(st_p[i].ToString(), Fc1, f, Brushes.Black, e.Graphics);
             }
             //Empty
             for (int i = st_p.Length; i < 15; i++)
