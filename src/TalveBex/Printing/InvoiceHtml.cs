@@ -544,7 +544,7 @@ namespace TalveBex.Printing
                         {
                             strHtml.Append("<td class='c'></td><td class='c'></td>");
                         }
-                        else if (D.FactorUnit == Visible || D.FactorAmountFi == Visible || D.DiscountUnit == Visible)
+                        else if (D.FactorUnit == Visible || D.FactorAmountFi == Visible || (D.DiscountUnit == Visible && !HtmlText.IsZero(AttributeList[11])))
                         {
                             strHtml.Append("<td class='c'></td>");
                         }
@@ -561,7 +561,7 @@ namespace TalveBex.Printing
                         {
                             strHtml.Append("<td class='c'></td><td class='c'></td>");
                         }
-                        else if (D.FactorUnit == Visible || D.FactorAmountFi == Visible || D.ShopPrice == Visible)
+                        else if (D.FactorUnit == Visible || D.FactorAmountFi == Visible || (D.ShopPrice == Visible && !HtmlText.IsZero(AttributeList[11])))
                         {
                             strHtml.Append("<td class='c'></td>");
                         }
@@ -672,13 +672,13 @@ namespace TalveBex.Printing
             if (D.FactorDesc == Visible && AttributeList[8] != "")
             {
 
-                strHtml.Append("<tr><td align='right' class='b'>" + FontText(myfont[3], HtmlText.Encode(StrList[8])) + ": " + HtmlText.Encode(AttributeList[8].Replace("\n", "<br/>")) + "</td></tr>");
+                strHtml.Append("<tr><td align='right' class='b'>" + FontText(myfont[3], HtmlText.Encode(StrList[8])) + ": " + HtmlText.Encode(AttributeList[8]).Replace("\n", "<br/>") + "</td></tr>");
             }
 
             // Only SignDescList[1] is read, so that entry must exist.
             if (D.SignDescList[1].DescEnable && D.SignDescList[1].Desc != "")
             {
-                strHtml.Append("<tr><td align='right' class='b'>" + HtmlText.Encode(D.SignDescList[1].Desc.Replace("\n", "<br/>")) + "</td></tr>");
+                strHtml.Append("<tr><td align='right' class='b'>" + HtmlText.Encode(D.SignDescList[1].Desc).Replace("\n", "<br/>") + "</td></tr>");
             }
 
 
