@@ -67,6 +67,12 @@ namespace TalveBex.Products
                     string s2 = " where ProductCode='";
                     string s3 = ProductCodeText.Text.Trim();
                     string s4 = "' and Stopped=0 and NewNumber=0 and EnergyDeptID=";
+                    if (EnergyDepCombo.SelectedIndex == -1)
+                    {
+                        e.ErrorString = "无效的数据！";
+                        e.ValidateOK = false;
+                        return;
+                    }
                     ProName v = EnergyDepArray[EnergyDepCombo.SelectedIndex];
 
                     if (DbUtils.RepeatedTest(s1, s2, s3, s4, v.Code.ToString(), "Production.Products", this.mTableIndex))
@@ -91,6 +97,12 @@ namespace TalveBex.Products
                     string s2 = " where ProductCode='";
                     string s3 = ProductCodeText.Text.Trim();
                     string s4 = "' and ActiveFlag=1 and NewNumber=0 and DeptId=";
+                    if (EnergyDepCombo.SelectedIndex == -1)
+                    {
+                        e.ErrorString = "无效的数据！";
+                        e.ValidateOK = false;
+                        return;
+                    }
                     ProName v = EnergyDepArray[EnergyDepCombo.SelectedIndex];
 
                     if (DbUtils.RepeatedTest(s1, s2, s3, s4, v.Code.ToString(), "Production.Products", this.mTableIndex))
@@ -179,7 +191,7 @@ namespace TalveBex.Products
                     return;
                 }
 
-                if (double.Parse(MinElevVoluText.Text.Trim()) > double.Parse(ElevPpVolumeText.Text.Trim()))
+                if (ExceedsLimit(MinElevVoluText.Text.Trim(), ElevPpVolumeText.Text.Trim()))
                 {
                     e.ErrorString = "无效的数据！";
                     e.ValidateOK = false;
@@ -206,7 +218,7 @@ namespace TalveBex.Products
                     return;
                 }
 
-                if (double.Parse(GivElevVoluText.Text.Trim()) > double.Parse(ElevPpVolumeText.Text.Trim()))
+                if (ExceedsLimit(GivElevVoluText.Text.Trim(), ElevPpVolumeText.Text.Trim()))
                 {
                     e.ErrorString = "无效的数据！";
                     e.ValidateOK = false;
@@ -233,7 +245,7 @@ namespace TalveBex.Products
                     return;
                 }
 
-                if (double.Parse(MinMorgVoluText.Text.Trim()) > double.Parse(MorgPpVolumeText.Text.Trim()))
+                if (ExceedsLimit(MinMorgVoluText.Text.Trim(), MorgPpVolumeText.Text.Trim()))
                 {
                     e.ErrorString = "无效的数据！";
                     e.ValidateOK = false;
@@ -260,7 +272,7 @@ namespace TalveBex.Products
                     return;
                 }
 
-                if (double.Parse(GivMorgVoluText.Text.Trim()) > double.Parse(MorgPpVolumeText.Text.Trim()))
+                if (ExceedsLimit(GivMorgVoluText.Text.Trim(), MorgPpVolumeText.Text.Trim()))
                 {
                     e.ErrorString = "无效的数据！";
                     e.ValidateOK = false;
@@ -327,7 +339,7 @@ namespace TalveBex.Products
                 {
 
                     e.PerformDefault = false;
-                    if (BarcodeText3.Text.Trim() != "" && (BarcodeText2.Text.Trim() == BarcodeText3.Text.Trim()) && DbUtils.RepeatedText(" select ProductName from Production.Products", " where ActiveFlag=1 and " + "BarCode=", BarcodeText3.Text.Trim(), " or Barcode2=", BarcodeText3.Text.Trim(), "Production.Products", this.mTableIndex))
+                    if (BarcodeText3.Text.Trim() != "" && DbUtils.RepeatedText(" select ProductName from Production.Products", " where ActiveFlag=1 and " + "BarCode=", BarcodeText3.Text.Trim(), " or Barcode2=", BarcodeText3.Text.Trim(), "Production.Products", this.mTableIndex))
                     {
                         e.ErrorString = "第二条码已被占用";
                         e.ValidateOK = false;
@@ -429,6 +441,12 @@ namespace TalveBex.Products
                     e.ValidateOK = false;
                 }
             }
+        }
+
+        private static bool ExceedsLimit(string value, string limit)
+        {
+            double v, l;
+            return double.TryParse(value, out v) && double.TryParse(limit, out l) && v > l;
         }
 
         private void EnergyComboChange(object sender, EventArgs e)
