@@ -447,7 +447,8 @@ namespace TalveBex.Products
                 }
                 // The taxable price may not exceed the sale price. For example, sale 1000 and
                 // taxable 1200 is rejected.
-                if (double.Parse(numericTaxablePrice.Text.Trim()) > double.Parse(numericSalePrice.Text.Trim()))
+                double sale;
+                if (double.TryParse(numericSalePrice.Text.Trim(), out sale) && value > sale)
                 {
                     e.ErrorString = "فی فروش مشمول باید کمتر یا مساوی فی فروش باشد";
                     e.ValidateOK = false;
