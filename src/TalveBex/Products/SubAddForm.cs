@@ -74,7 +74,7 @@ namespace TalveBex.Products
             // Presets the parent group by its name. With no name given, the first group is
             // selected.
             cm_group.Text = _gname;
-            if (_gname == "")
+            if (_gname == "" && cm_group.Items.Count > 0)
             {
                 cm_group.SelectedIndex = 0;
             }
