@@ -212,9 +212,9 @@ namespace TalveBex.Report
                 Items[s++] = Utils.ToNumberString(double.Parse(DrReader[Dtn.ODEME].ToString()), true);
                 Items[s++] = Utils.ToNumberString(double.Parse(DrReader[Dtn.TAHAKKUK].ToString()), true);
 
-                // Only here are the two commission cells added, so a row has 20 cells in this case
-                // and 18 otherwise. That count must match the checklist item count for the
-                // projection below.
+                // Only here are the two commission cells added, after the blank refund position, so
+                // a row has 21 cells in this case and 18 otherwise. That count must match the
+                // checklist item count for the projection below.
                 if (TalveBex.AppConstants.Software != Constants.Softwares.Factor && TalveBex.AppConstants.Software != Constants.Softwares.Taxpayer && TalveBex.AppConstants.Software != Constants.Softwares.Asset && docType != DocTypes.PreSellFactor)
                 {
                     string FlvFrmCode = DrReader[Dtn.FLYFIRMA].ToString();
@@ -223,6 +223,9 @@ namespace TalveBex.Report
                     double FlvFrmTok = double.Parse(DrReader[Dtn.FLVTOKMALIYET].ToString());
                     int FlvFrmKdv = int.Parse(DrReader[Dtn.FLVKDV].ToString());
                     string FlvFrmStok = DrReader[Dtn.FLVSTOK].ToString();
+
+                    // The refund position stays blank in a row; its value only reaches the totals.
+                    s++;
 
                     // A commission number above zero, or an opening-balance document, gets a
                     // computed status text. Any other row shows the commission party's name.
