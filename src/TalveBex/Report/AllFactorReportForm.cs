@@ -458,7 +458,7 @@ namespace TalveBex.Report
             // two levels are trimmed by different rules before the field lookup.
             int index = fld1.IndexOf(" ");           //" به صورت" 
             if (index > 0)
-                fld1 = fld1.Substring(0, index - 1);
+                fld1 = fld1.Substring(0, index);
 
             index = fld2.IndexOf("(");           //(فاکتور)
             if (index > 0)
