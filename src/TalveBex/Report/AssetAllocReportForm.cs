@@ -341,7 +341,7 @@ namespace TalveBex.Report
                 try
                 {
                     ManPower b = (ManPower)comboBoxPerson.SelectedItem;
-                    s6 = " and AssetCode=" + b.Code.ToString() + " ";
+                    s6 = " and Responsible=" + b.Code.ToString() + " ";
                     s7 = "مسئول دارایی: " + b.Name;
                 }
                 catch { }
