@@ -223,19 +223,19 @@ namespace TalveBex.Report
             string s1 = cBoxLevel1Name.Text;
             string s2 = cBoxLevel2Name.Text;
 
-            // Text is cut at the first space before lookup, so only names that GetColumnNameDb
-            // still recognises after the cut give a sort term. A level that maps to "" is skipped,
-            // and the comma is added only when both levels are present.
+            // Text that GetColumnNameDb does not recognise whole is cut at the first space before
+            // lookup, so only names recognised whole or after the cut give a sort term. A level
+            // that maps to "" is skipped, and the comma is added only when both levels are present.
             int p = s1.IndexOf(" ");
-            if (p > 0)
+            if (p > 0 && GetColumnNameDb(s1) == "")
             {
-                s1 = s1.Substring(0, p - 1);
+                s1 = s1.Substring(0, p);
             }
 
             p = s2.IndexOf(" ");
-            if (p > 0)
+            if (p > 0 && GetColumnNameDb(s2) == "")
             {
-                s2 = s2.Substring(0, p - 1);
+                s2 = s2.Substring(0, p);
             }
 
             string s1_sql = GetColumnNameDb(s1);
