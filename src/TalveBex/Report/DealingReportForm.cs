@@ -149,10 +149,10 @@ namespace TalveBex.Report
             //حذف شماره ستون
             int index = order1.IndexOf(" (");
             if (index > 0)
-                order1 = order1.Substring(0, index - 1);
+                order1 = order1.Substring(0, index);
             index = order2.IndexOf(" (");
             if (index > 0)
-                order2 = order2.Substring(0, index - 1);
+                order2 = order2.Substring(0, index);
 
             string or1 = GetOrder(order1);
             string or2 = GetOrder(order2);
@@ -160,7 +160,7 @@ namespace TalveBex.Report
             if (or1 == "" && or2 == "")
                 return "";
 
-            string result = "[SubId]";
+            string result = " ORDER BY ";
 
             if (or1 != "")
             {
@@ -170,7 +170,7 @@ namespace TalveBex.Report
             }
 
             if (or1 != "" && or2 != "")
-                result += "] ,[";
+                result += " , ";
 
             if (or2 != "")
             {
