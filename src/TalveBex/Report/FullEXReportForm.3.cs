@@ -215,19 +215,20 @@ namespace TalveBex.Report
                 double b = 0;
 
                 // Only this first subquery is grouped by RsubS5 and filtered by the code columns.
-                // The UNION ALL parts below are joined only when a start date exists, and the
-                // single trailing "[تاریخ] < ?" binds to the last of them alone.
-                sum = "SELECT SUM([بدهکار]) - SUM([بستانکار]) As Balance1 FROM (SELECT 0 AS بستانکار , SUM([R5Amount]) AS بدهکار FROM TRDocumentRoz WHERE RClosed=0" + DepartmentNA + CLevelNA2 + " GROUP BY [RsubS5]";
+                // The UNION ALL parts below are joined only when a start date exists, and every
+                // part, the first subquery included, is then limited to "[تاریخ] < ?".
+                string beforeDate = date1.HasValue ? " AND [تاریخ] < ?" : "";
+                sum = "SELECT SUM([بدهکار]) - SUM([بستانکار]) As Balance1 FROM (SELECT 0 AS بستانکار , SUM([R5Amount]) AS بدهکار FROM TRDocumentRoz WHERE RClosed=0" + DepartmentNA + CLevelNA2 + beforeDate + " GROUP BY [RsubS5]";
                 if (date1.HasValue)
                 {
                     sum = string.Concat(new string[] { sum,
-                        " UNION ALL SELECT 0 AS بستانکار , SUM([R5Amount]) AS بدهکار FROM TRDocumentRoz WHERE [R5Type]=1 AND R5Amount>0 AND RClosed=0", Department, CLevelPart,
-                        " UNION ALL SELECT SUM([R5Amount])*-1 AS بستانکار , 0 AS بدهکار FROM TRDocumentRoz WHERE [R5Type]=1 AND R5Amount<0 AND RClosed=0", Department, CLevelPart,
-                        " UNION ALL SELECT 0 AS بستانکار , SUM([R5Amount]) AS بدهکار FROM TRDocumentRoz WHERE [R5Type]=0 AND R5Amount>0 AND RClosed=0", Department, CLevelPart,
-                        " UNION ALL SELECT SUM([R5Amount])*-1 AS بستانکار , 0 AS بدهکار FROM TRDocumentRoz WHERE [R5Type]=0 AND R5Amount<0 AND RClosed=0", Department, CLevelPart,
-                        " UNION ALL SELECT 0 AS بستانکار , SUM([R4Amount]) AS بدهکار FROM TRDocumentRoz WHERE R4Amount>0 AND RClosed=0", Department, CLevelNA,
-                        " UNION ALL SELECT SUM([R4Amount])*-1 AS بستانکار , 0 AS بدهکار FROM TRDocumentRoz WHERE R4Amount<0 AND RClosed=0", Department, CLevelParentNA,
-                        " UNION ALL SELECT 0 AS بستانکار , SUM([R3Amount]) AS بدهکار FROM TRDocumentRoz WHERE R3Amount>0 AND RClosed=0", Department, CLevelPart,
+                        " UNION ALL SELECT 0 AS بستانکار , SUM([R5Amount]) AS بدهکار FROM TRDocumentRoz WHERE [R5Type]=1 AND R5Amount>0 AND RClosed=0", Department, CLevelPart, beforeDate,
+                        " UNION ALL SELECT SUM([R5Amount])*-1 AS بستانکار , 0 AS بدهکار FROM TRDocumentRoz WHERE [R5Type]=1 AND R5Amount<0 AND RClosed=0", Department, CLevelPart, beforeDate,
+                        " UNION ALL SELECT 0 AS بستانکار , SUM([R5Amount]) AS بدهکار FROM TRDocumentRoz WHERE [R5Type]=0 AND R5Amount>0 AND RClosed=0", Department, CLevelPart, beforeDate,
+                        " UNION ALL SELECT SUM([R5Amount])*-1 AS بستانکار , 0 AS بدهکار FROM TRDocumentRoz WHERE [R5Type]=0 AND R5Amount<0 AND RClosed=0", Department, CLevelPart, beforeDate,
+                        " UNION ALL SELECT 0 AS بستانکار , SUM([R4Amount]) AS بدهکار FROM TRDocumentRoz WHERE R4Amount>0 AND RClosed=0", Department, CLevelNA, beforeDate,
+                        " UNION ALL SELECT SUM([R4Amount])*-1 AS بستانکار , 0 AS بدهکار FROM TRDocumentRoz WHERE R4Amount<0 AND RClosed=0", Department, CLevelParentNA, beforeDate,
+                        " UNION ALL SELECT 0 AS بستانکار , SUM([R3Amount]) AS بدهکار FROM TRDocumentRoz WHERE R3Amount>0 AND RClosed=0", Department, CLevelPart, beforeDate,
                         " UNION ALL SELECT SUM([R3Amount])*-1 AS بستانکار , 0 AS بدهکار FROM TRDocumentRoz WHERE R3Amount<0 AND RClosed=0", DepartmentCond, CLevelGNA,
                         " AND [تاریخ] < ?" });
                 }
@@ -235,9 +236,12 @@ namespace TalveBex.Report
                 OleDbCommand sumcomd = new OleDbCommand(sum, TalveBex.Common.SqlHelper.Connection);
                 if (date1.HasValue)
                 {
-                    // The date is passed as an OleDb parameter, which binds by position, so the
-                    // one "?" placeholder must stay the only one in the text.
-                    sumcomd.Parameters.AddWithValue("Date1", date1.Value.Date);
+                    // The date is passed as OleDb parameters, which bind by position, one for each
+                    // of the nine "?" placeholders in the text.
+                    for (int p = 0; p < 9; p++)
+                    {
+                        sumcomd.Parameters.AddWithValue("Date1_" + p.ToString(), date1.Value.Date);
+                    }
                 }
 
                 OleDbDataReader reader1 = sumcomd.ExecuteReader();
@@ -245,10 +249,11 @@ namespace TalveBex.Report
                 if (reader1.HasRows)
                 {
                     reader1.Read();
-                    // With no matching rows SUM yields NULL, ToString gives an empty string and
-                    // double.Parse throws, so an empty selection fails here rather than giving
-                    // zero.
-                    b = double.Parse(reader1["Balance1"].ToString());
+                    // With no matching rows SUM yields NULL, and the opening balance stays zero.
+                    if (reader1["Balance1"] != DBNull.Value)
+                    {
+                        b = double.Parse(reader1["Balance1"].ToString());
+                    }
                 }
                 reader1.Close();
                 // The opening balance appears in the header only when both of the last two columns
@@ -335,9 +340,9 @@ namespace TalveBex.Report
             arr[r++] = ValdaLor.Code.Utils.ToNumberString(double.Parse(reader["MBestankar"].ToString()), false);
             BsTotal += double.Parse(reader["بستانکار"].ToString());
             BdTotal += double.Parse(reader["بدهکار"].ToString());
-            // This adds credits and subtracts debits, the opposite sign from the opening balance
+            // This adds debits and subtracts credits, the same sign as the opening balance
             // query (debits minus credits) that seeded it.
-            balance += double.Parse(reader["بستانکار"].ToString()) - double.Parse(reader["بدهکار"].ToString());
+            balance += double.Parse(reader["بدهکار"].ToString()) - double.Parse(reader["بستانکار"].ToString());
             if (noneedTotalAll)
             {
                 // Rows that come before the first change of account keep their balance text,
