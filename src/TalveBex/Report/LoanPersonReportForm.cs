@@ -189,9 +189,9 @@ namespace TalveBex.Report
         }
 
         /// <summary>
-        /// Builds the ORDER BY clause from the two sort combos. Text after the first space is cut
-        /// off before the name is looked up in getOrderByItem, so only single-word names or names
-        /// that map directly are used. If neither level maps to a column, the clause is empty and
+        /// Builds the ORDER BY clause from the two sort combos. A name is looked up whole in
+        /// getOrderByItem first; if it does not map, the text after the first space is cut off
+        /// and the first word is used. If neither level maps to a column, the clause is empty and
         /// the query keeps the database's own order.
         /// </summary>
         private string OrderByItem()
@@ -199,11 +199,11 @@ namespace TalveBex.Report
             string val1 = cmbLevel1.Text;
             string val2 = cmbLevel2.Text;
             int i = val1.IndexOf(" ");
-            if (i > 0)
-                val1 = val1.Substring(0, i - 1);
+            if (i > 0 && getOrderByItem(val1) == "")
+                val1 = val1.Substring(0, i);
             i = val2.IndexOf(" ");
-            if (i > 0)
-                val2 = val2.Substring(0, i - 1);
+            if (i > 0 && getOrderByItem(val2) == "")
+                val2 = val2.Substring(0, i);
             var item1 = getOrderByItem(val1);
             var item2 = getOrderByItem(val2);
             if (item1 == "" && item2 == "")
