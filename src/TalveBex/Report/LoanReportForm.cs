@@ -254,18 +254,18 @@ namespace TalveBex.Report
                 // than any stored key.
                 info[i++] = radif.ToString();
                 info[i++] = ter["NationalCodeOrSignature"].ToString();
-                // Double.Parse throws on a DBNull value, because ToString gives an empty string;
-                // the same holds for Deposit, Installment and Rate, and Boolean.Parse on Definite
-                // fails the same way.
-                info[i++] = Utils.ToNumberString(Double.Parse(ter["Amount"].ToString()), true);
+                // A DBNull value gives an empty string from ToString, which Parse rejects, so it
+                // is shown as empty for Amount, Deposit, Installment and Rate, and as not final
+                // for Definite.
+                info[i++] = ter["Amount"] is DBNull ? "" : Utils.ToNumberString(Double.Parse(ter["Amount"].ToString()), true);
                 info[i++] = ter["BankName"].ToString();
                 info[i++] = ter["AccountNo"].ToString();
-                info[i++] = Utils.ToNumberString(Double.Parse(ter["Deposit"].ToString()), true);
-                info[i++] = Utils.ToNumberString(Double.Parse(ter["Installment"].ToString()), true);
-                info[i++] = Utils.ToNumberString(Double.Parse(ter["Rate"].ToString()), true);
+                info[i++] = ter["Deposit"] is DBNull ? "" : Utils.ToNumberString(Double.Parse(ter["Deposit"].ToString()), true);
+                info[i++] = ter["Installment"] is DBNull ? "" : Utils.ToNumberString(Double.Parse(ter["Installment"].ToString()), true);
+                info[i++] = ter["Rate"] is DBNull ? "" : Utils.ToNumberString(Double.Parse(ter["Rate"].ToString()), true);
                 info[i++] = ter["PayTerm"].ToString();
                 info[i++] = ter["Comment"].ToString();
-                if (Boolean.Parse(ter["Definite"].ToString()))
+                if (!(ter["Definite"] is DBNull) && Boolean.Parse(ter["Definite"].ToString()))
                     info[i++] = "قطعی";
                 else
                     info[i++] = "غیر قطعی";
