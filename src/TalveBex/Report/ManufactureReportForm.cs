@@ -549,7 +549,7 @@ namespace TalveBex.Report
 					{
 						iID = -1;
 					}
-					str8 = " And FirstProductions.[ProductCode] in (Select distinct [ProductCode] From Products where [ProductType]=" + iID.ToString() + ") ";
+					str8 = " And FirstProductions.[ProductCode] in (Select distinct [ProductCode] From Products where [ProductType] in (Select [ProductType] From Products where [ProductCode]=" + iID.ToString() + ")) ";
 				}
 			}
 			else if (!string.IsNullOrEmpty(this.textBox.Text))
@@ -593,6 +593,8 @@ namespace TalveBex.Report
 			bool flag2 = true;
 			string firstlotno = "";
 			int num3 = 0;
+			try
+			{
 			while (oleDbDataReader.Read())
 			{
 				num3++;
@@ -650,7 +652,12 @@ namespace TalveBex.Report
 					flag2 = false;
 				}
 			}
-			oleDbDataReader.Close();
+			}
+			finally
+			{
+				oleDbDataReader.Close();
+				TalveBex.Common.SqlHelper.Connection.Close();
+			}
 			// The total is shown only when all rows share one lot value, the last column (amount)
 			// is checked, and more than one column is checked. With no rows, flag2 stays true, so
 			// a total of 0 can appear.
@@ -787,7 +794,7 @@ namespace TalveBex.Report
 					{
 						iID = -1;
 					}
-					str8 = " And FirstProductions.[ProductCode] in (Select distinct [ProductCode] From Products where [ProductType]=" + iID.ToString() + ") ";
+					str8 = " And FirstProductions.[ProductCode] in (Select distinct [ProductCode] From Products where [ProductType] in (Select [ProductType] From Products where [ProductCode]=" + iID.ToString() + ")) ";
 				}
 			}
 			else if (!string.IsNullOrEmpty(this.textBox.Text))
@@ -825,6 +832,8 @@ namespace TalveBex.Report
 			bool flag2 = true;
 			string firstlotno = "";
 			int num3 = 0;
+			try
+			{
 			while (oleDbDataReader.Read())
 			{
 				num3++;
@@ -871,7 +880,12 @@ namespace TalveBex.Report
 					flag2 = false;
 				}
 			}
-			oleDbDataReader.Close();
+			}
+			finally
+			{
+				oleDbDataReader.Close();
+				TalveBex.Common.SqlHelper.Connection.Close();
+			}
 			// Same footer rule as in report(): one lot value, the last column checked, and more
 			// than one column checked.
 			if (flag2)
@@ -1178,6 +1192,7 @@ namespace TalveBex.Report
 			case "نام تولید کننده":
 				result = "Products.ManufacturingCompany";
 				break;
+			case "نام مدیر":
 			case "نام مدیر / اپراتور":
 				result = "Employees.EmployeeName";
 				break;
