@@ -239,7 +239,7 @@ namespace TalveBex.Report
                     try
                     {
                         var selectedIndex = (PersonReportForm.BranchItem)this.prv.SelectedItem;
-                        cd2 = " AND bc.ID=" + selectedIndex.ID.ToString();
+                        cd2 = " WHERE ID=" + selectedIndex.ID.ToString();
                     }
                     catch { }
                 }
