@@ -422,7 +422,7 @@ namespace TalveBex.Report
                 "product.shelf, product.description, product.min_inv, product.max_inv, product.active, product.buy_price, product.sale_price, product.unit_name, " +
                 "main_nodes.main_node_name, nodes.node_name, storage.storage_name, product_inv.end_inv_count, product_inv.end_inv_count_n, " +
                 "product_inv.end_inv_buy, product_inv.end_inv_sale, product_inv.end_inv_value, product_inv.end_inv_value_n " +
-                "FROM (((((product LEFT OUTER JOIN nats ON product.product_code = nats.product_code) " +
+                "FROM (((((product LEFT OUTER JOIN (SELECT product_code, MIN(code) AS code FROM nats GROUP BY product_code) AS nats ON product.product_code = nats.product_code) " +
                 "LEFT OUTER JOIN nodes ON product.node_id = nodes.ID) " +
                 "LEFT OUTER JOIN main_nodes ON nodes.main_node_id = main_nodes.ID) " +
                 "INNER JOIN product_inv ON product.ID = product_inv.product_id) " +
