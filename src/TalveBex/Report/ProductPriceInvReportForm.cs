@@ -313,10 +313,10 @@ namespace TalveBex.Report
             string ord2 = cmbOrder2.Text;
             int idx = ord1.IndexOf(" *");
             if (idx > 0)
-                ord1 = ord1.Substring(0, idx - 1);
+                ord1 = ord1.Substring(0, idx);
             idx = ord2.IndexOf(" *");
             if (idx > 0)
-                ord2 = ord2.Substring(0, idx - 1);
+                ord2 = ord2.Substring(0, idx);
             string strItem1 = HeaderItem(ord1);
             string strItem2 = HeaderItem(ord2);
 
@@ -544,7 +544,7 @@ namespace TalveBex.Report
                     {
                         sameItem = false;
                     }
-                    double StartCountAmount = double.Parse(reader["Start_Count"].ToString());
+                    double StartCountAmount = reader["Start_Count"] == DBNull.Value ? 0 : double.Parse(reader["Start_Count"].ToString());
                     double FinalCountAmount = double.Parse(reader["tsItemincomeItem_Count"].ToString());
                     // Quantity that came in after the opening balance. Only this part is costed by
                     // the chosen algorithm; the opening stock is valued separately through
