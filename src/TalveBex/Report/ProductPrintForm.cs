@@ -1554,7 +1554,7 @@ namespace TalveBex.Report
             this.txtTopWidth.MaxLength = 3;
             this.txtTopWidth.Name = "txtTopWidth";
             this.txtTopWidth.Size = new System.Drawing.Size(50, 25);
-            this.txtTopWidth.Text = "1";
+            this.txtTopWidth.Text = "30";
             this.ToolStripLabel1.Name = "ToolStripLabel1";
             this.ToolStripLabel1.Size = new System.Drawing.Size(103, 22);
             this.ToolStripLabel1.Text = Strings.Get(346546972 ^ 347581364);
