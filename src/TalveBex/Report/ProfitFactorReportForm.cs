@@ -545,7 +545,7 @@ namespace TalveBex.Report
 					try
 					{
 						ProfitFactorReportForm.AccountItem moeen = (ProfitFactorReportForm.AccountItem)this.tscobMoeen.SelectedItem;
-						accountFilter = " HAVING Kol.ID = " + moeen.ID.ToString() + " AND Moeen.ID = ";
+						accountFilter = " HAVING Kol.ID = " + ((ProfitFactorReportForm.AccountItem)this.tscobKol.SelectedItem).ID.ToString() + " AND Moeen.ID = ";
 						moeenTitle = " تفصیل: " + moeen.Name;
 					}
 					catch
@@ -746,7 +746,7 @@ namespace TalveBex.Report
 					try
 					{
 						ProfitFactorReportForm.AccountItem moeen = (ProfitFactorReportForm.AccountItem)this.tscobMoeen.SelectedItem;
-						accountFilter = " HAVING Kol.ID = " + moeen.ID.ToString() + " AND Moeen.ID = ";
+						accountFilter = " HAVING Kol.ID = " + ((ProfitFactorReportForm.AccountItem)this.tscobKol.SelectedItem).ID.ToString() + " AND Moeen.ID = ";
 						moeenTitle = " تفصیل: " + moeen.Name;
 					}
 					catch
@@ -892,10 +892,10 @@ namespace TalveBex.Report
 						if (reader["sse"].ToString() != "")
 						{
 							row[11] = Utils.ToNumberString(double.Parse(reader["sse"].ToString()), true);
-							total11 += double.Parse(reader["sse"].ToString());
 							// total9 grows only on rows where sse is present, so rows shown as "-"
 							// add nothing to either total.
 							total9 += double.Parse(reader["qty_drs"].ToString());
+							total11 += double.Parse(reader["sse"].ToString());
 						}
 						else
 						{
