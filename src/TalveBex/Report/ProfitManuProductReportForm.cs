@@ -518,7 +518,7 @@ namespace TalveBex.Report
                 try
                 {
                     CustomerData customer = (CustomerData)customerComboBox.SelectedItem;
-                    customerCondition = " AND [Customer].[ID] = " + customer.ID.ToString() + " ";
+                    customerCondition = " [Customer].[ID] = " + customer.ID.ToString() + @" AND ";
                     customerTitle = @" - مشتری " + customer.Name;
                 }
                 catch { }
@@ -702,7 +702,7 @@ namespace TalveBex.Report
                 try
                 {
                     CustomerData customer = (CustomerData)customerComboBox.SelectedItem;
-                    customerCondition = " AND [Customer].[ID] = " + customer.ID.ToString() + " ";
+                    customerCondition = " [Customer].[ID] = " + customer.ID.ToString() + @" AND ";
                     customerTitle = @" - مشتری " + customer.Name;
                 }
                 catch { }
