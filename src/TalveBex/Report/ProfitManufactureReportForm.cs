@@ -285,11 +285,11 @@ namespace TalveBex.Report
                     break;
 
                 case "قیمت فروش":
-                    Result = "قیمت فروش";
+                    Result = "[قیمت فروش]";
                     break;
 
                 case "کد پیگیری":
-                    Result = "کد پیگیری";
+                    Result = "[کد پیگیری]";
                     break;
             }
 
@@ -645,15 +645,14 @@ namespace TalveBex.Report
 
 
         /// <summary>
-        /// The WHERE clause names the date column by the ckcLatin choice, while the SELECT list
-        /// always uses the Persian column names.
+        /// The WHERE clause and the SELECT list always use the Persian column names.
         /// </summary>
         private string GetSelectStringP()
         {
             string DateCondition = "";
 
             if (this.ckcLatin.Checked)
-                DateCondition = " ([Date]>=@FD AND [Date]<=@TD)";
+                DateCondition = " ([تاریخ]>=@FD AND [تاریخ]<=@TD)";
             else
                 DateCondition = " ([تاریخ]>=@FD AND [تاریخ]<=@TD)";
 
