@@ -254,13 +254,13 @@ namespace TalveBex.Report
         private string ReportSqlString()
         {
             // This builds two sort keys. For example, with descending Level1 it gives " ORDER BY
-            // Number DESC,Name".
+            // A.Number DESC,p.Name".
             string cmdStr = " ORDER BY ";
-            cmdStr += Inline(tcboLevel1.Text);
+            cmdStr += SortColumn(tcboLevel1.Text);
             if (!Asc1)
                 cmdStr += " DESC";
             cmdStr += ",";
-            cmdStr += Inline(tcboLevel2.Text);
+            cmdStr += SortColumn(tcboLevel2.Text);
             if (!Asc2)
                 cmdStr += " DESC";
             return cmdStr;
@@ -1009,6 +1009,40 @@ namespace TalveBex.Report
                     f = "YBalance"; break;
                 case "مبلغ مانده مرخصی":
                     f = "TLastLeave"; break;
+            }
+            return f;
+        }
+
+        /// <summary>
+        /// Maps a detail caption to a table column for ORDER BY. Unknown captions give "".
+        /// </summary>
+        private string SortColumn(string s)
+        {
+            string f = "";
+            switch (s)
+            {
+                case "تاریخ":
+                    f = "CDate(A.Date)"; break;
+                case "مبلغ":
+                    f = "A.Value"; break;
+                case "نام":
+                    f = "p.Name"; break;
+                case "نام خانوادگی":
+                    f = "p.Family"; break;
+                case "نام پدر":
+                    f = "p.Other"; break;
+                case "گروه":
+                    f = "A.Type"; break;
+                case "حوزه":
+                    f = "p.Kind"; break;
+                case "شماره پرسنلی":
+                    f = "A.Number"; break;
+                case "مبلغ مانده ماه قبل":
+                    f = "A.Balance"; break;
+                case "مبلغ مانده سال قبل":
+                    f = "A.YBalance"; break;
+                case "مبلغ مانده مرخصی":
+                    f = "A.TLastLeave"; break;
             }
             return f;
         }
