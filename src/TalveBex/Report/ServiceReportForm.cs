@@ -621,7 +621,7 @@ namespace TalveBex.Report
                 case "کد تعرفه":
                     return "Tariffs";
                 case "شرح صورتحساب":
-                    return "Desc";
+                    return "sDesc";
                 default:
                     return "";
             }
