@@ -443,8 +443,8 @@ namespace TalveBex.Report
         #region Methods
         /// <summary>
         /// This maps a displayed Persian column name to the column text used in ORDER BY. Any other
-        /// name gives an empty string, and MakeOrderBy then drops that level. One case expands to
-        /// two columns, registration date and then time.
+        /// name gives an empty string, and MakeOrderBy then drops that level. Registration date and
+        /// registration time each map to their own column.
         /// </summary>
         private string ImplOderbyEng(string s)
         {
@@ -463,8 +463,11 @@ namespace TalveBex.Report
                 case "مبلغ حواله":
                     t = " ValueAll ";
                     break;
-                case "تاریخ و زمان ثبت":
-                    t = " Reg_Dat,Reg_Time ";
+                case "تاریخ ثبت":
+                    t = " Reg_Dat ";
+                    break;
+                case "زمان ثبت":
+                    t = " Reg_Time ";
                     break;
                 case "فرستنده":
                     t = " NameSrc ";
