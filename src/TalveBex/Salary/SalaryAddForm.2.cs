@@ -367,7 +367,7 @@ namespace TalveBex.Salary
       else
       {
         double degerler;
-        degerler = double.Parse(ODR["YemekYardimi"].ToString());
+        degerler = double.Parse(ODR["Ikramiye"].ToString());
         degerler *= fm;
         brutmaas += degerler;
         if (degerler != 0)
