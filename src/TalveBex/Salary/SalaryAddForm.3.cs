@@ -57,7 +57,7 @@ namespace TalveBex.Salary
                 int dt1y = GlobalCode.GlobalCode.MyYear(dt1);
                 // The result is integer-divided by 12, so any difference below 12 gives zero and
                 // the method returns before the second query is run.
-                iay = (dt1a * 12 + dt1y - (dt1ta * 12 + dt1ty)) / 12;
+                iay = (dt1y * 12 + dt1a - (dt1ty * 12 + dt1ta)) / 12;
             }
 
             if (iay == 0) return 0;
