@@ -14,8 +14,7 @@ namespace TalveBex.Salary
     {
         /// <summary>
         /// Texts the pay summary using the first SMS section marked for salary updates, and only
-        /// when that section sends automatically. If no section is marked, Array.Find returns null
-        /// and reading AutoSend throws.
+        /// when that section sends automatically. If no section is marked, nothing is sent.
         /// </summary>
         void SendSalarySms()
         {
@@ -24,7 +23,7 @@ namespace TalveBex.Salary
             string result = "";
             SMSSection section = Array.Find(AppConstants.SmsSections,
                     delegate (SMSSection item) { return item.ISendableOnPersonnelSalaryUpdate; });
-            if (section.AutoSend)
+            if (section != null && section.AutoSend)
             {
                 Utils.OpenConnection();
                 OleDbDataReader reader = new OleDbCommand("select Personnel.sPhone,Personnel.sName,HrCardCaption.Caption" +
@@ -45,7 +44,7 @@ namespace TalveBex.Salary
                     string text = section.Text;
                     text = text.Replace("%Caption%", reader["Caption"].ToString());
                     text = text.Replace("%Name%", reader["sName"].ToString());
-                    text = text.Replace("%Month%", reader["sMonth"].ToString());
+                    text = text.Replace("%Month%", this.OgqR4iURrtv.Text);
                     // The net amount appears twice, first in words and then as a formatted number.
                     text = text.Replace("%NetPrice%", Functions.NumberToWords(reader["mNetMaliH"].ToString()) + " " +
                         Utils.ToNumberString(double.Parse(reader["mNetMaliH"].ToString()), false));
