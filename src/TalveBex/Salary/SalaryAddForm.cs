@@ -246,9 +246,9 @@ namespace TalveBex.Salary
                 {
                     String[] values = new string[2];
                     values[0] = dr["ValueTitle"].ToString();
-                    // ValueCount is always formatted with N0, so a row with an unparsable count
-                    // throws rather than being skipped.
-                    values[1] = double.Parse(dr["ValueCount"].ToString()).ToString("N0");
+                    // A non-empty ValueCount is formatted with N0, so a row with an unparsable count
+                    // throws; a row with an empty count is skipped.
+                    values[1] = dr["ValueCount"].ToString() != "" ? double.Parse(dr["ValueCount"].ToString()).ToString("N0") : "";
 
                     if (values[1] != "")
                     {
