@@ -164,7 +164,7 @@ namespace TalveBex.Salary
                     }
                 }
 
-                MomStaff.Enabled = OMbName.Enabled = false;
+                MomStaff.Enabled = OMbName.Enabled = IbnYear.Enabled = NaeMonth.Enabled = false;
             }
 
             TalveBex.Common.SqlHelper.Connection.Close();
