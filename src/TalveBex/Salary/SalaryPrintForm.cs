@@ -157,7 +157,6 @@ namespace TalveBex.Salary
             {
                 date = Utilities.DateTools.GetPersianMonthFirstDay(yen,mon);
                 OleDbCommand c = new OleDbCommand("SELECT * FROM ShopDebts WHERE IfPaid=false And DateTimes<CDate(?) ORDER BY DateTimes ASC",TalveBex.Common.SqlHelper.Connection);
-                c.Parameters.AddWithValue("?",year);
                 c.Parameters.AddWithValue("?",date);
                 rs = c.ExecuteReader();
                 while(rs.Read())
@@ -170,7 +169,10 @@ namespace TalveBex.Salary
             totalValue = 0;
             rs = new OleDbCommand("SELECT Sum(Value) FROM Salaries_Det WHERE CreditOrDebt=true And Months=" + yen.ToString() + " And Years=" + year.ToString(),TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             rs.Read();
-            totalValue = double.Parse(rs[0].ToString());
+            if(rs[0] != DBNull.Value)
+            {
+                totalValue = double.Parse(rs[0].ToString());
+            }
             rs.Close();
             // The salary row is read again for the remaining fields. The reader is closed after
             // each query before the next one is opened.
