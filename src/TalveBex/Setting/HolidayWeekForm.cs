@@ -29,13 +29,12 @@ namespace TalveBex.Setting {
             Utils.OpenConnection();
             var odcmd = new OleDbCommand("select holidayweek from general_setting where table_name = 'testcode'", TalveBex.Common.SqlHelper.Connection);
             var reader = odcmd.ExecuteReader();
-            // The return value of Read is not checked; the indexer below needs a row to be
-            // present.
-            reader.Read();
+            // When no row matches, an empty value is used, so every day reads as a working
+            // day.
             // Short or empty values are padded with '0', so missing days read as working days and
             // txt[6] cannot go out of range. Example: "11" becomes "1100000", Sunday and Monday
             // ticked.
-            var txt = reader["holidayweek"].ToString().PadRight(7, '0');
+            var txt = (reader.Read() ? reader["holidayweek"].ToString() : "").PadRight(7, '0');
             reader.Close();
             TalveBex.Common.SqlHelper.Connection.Close();
             // Index order Sunday=0 through Saturday=6 must match the order buttonOk_Click writes
