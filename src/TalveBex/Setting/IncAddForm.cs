@@ -97,8 +97,11 @@ namespace TalveBex.Setting
                 // int.Parse can read; an empty string there would throw.
                 if (productTypes == "") productTypes = "9";
                 // This must run before reader.Close. Find returns null if the stored group ID is
-                // not among the loaded groups, and then .vcName throws.
-                cmbProductGroupID.Text = cmProductGroups.Find(x => x.iID == int.Parse(reader["iProductGroupID"].ToString())).vcName;
+                // empty or not among the loaded groups, and then the group text is left blank.
+                int groupId;
+                int.TryParse(reader["iProductGroupID"].ToString(), out groupId);
+                ProductItem group = cmProductGroups.Find(x => x.iID == groupId);
+                cmbProductGroupID.Text = group == null ? "" : group.vcName;
                 reader.Close();
 
                 // ToString on a DBNull column gives "". These lines turn empty limits into 0 so
