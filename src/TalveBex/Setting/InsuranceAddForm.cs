@@ -359,7 +359,7 @@ namespace TalveBex.Setting
         private void btnGetTaarefe_Click(object sender, EventArgs e)
         {
             // The first tariff file is tried, and the second is tried only if the first throws; a
-            // file that loads but lacks the year is not treated as a failure.
+            // file that loads but lacks the year also throws.
             try { getInsurceTaarefe(1); }
             catch
             {
@@ -389,6 +389,7 @@ namespace TalveBex.Setting
             // The table rows are read from the second child of the document, which assumes the
             // first child is the XML declaration.
             System.Xml.XmlNode node = doc.ChildNodes[1];
+            bool found = false;
             for (int i = 0; i < node.ChildNodes.Count; i++)
             {
                 if (node.ChildNodes[i].Name == "row")
@@ -402,16 +403,18 @@ namespace TalveBex.Setting
                     string men = node.ChildNodes[i].ChildNodes[3].InnerText;
 
                     // Every matching row overwrites the fields, so if a year appears twice the
-                    // last row wins. If no row matches, nothing changes, yet the success message
-                    // is still shown.
+                    // last row wins. If no row matches, nothing changes and an exception is
+                    // thrown so that the caller tries the other file.
                     if (sal == cboYear.Text)
                     {
+                        found = true;
                         txtBasic.Text = pay;
                         txtProfit.Text = son;
                         txtSanie.Text = men;
                     }
                 }
             }
+            if (!found) throw new InvalidOperationException();
             MessageBoxFa.Show("تعرفه با موفقیت دریافت شد", "توجه", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
         }
 
