@@ -87,7 +87,7 @@ namespace TalveBex.Setting
             tlstripCounter.Text = lstvInsuranceList.Items.Count.ToString();
             // Reloading clears the selection, so the selection-dependent buttons are reset here.
             // SelectedIndexChanged turns them back on.
-            tlstripBtnUpdate.Enabled = tlstripBtnAccount.Enabled = false;
+            tlstripBtnUpdate.Enabled = tlstripBtnRemove.Enabled = tlstripBtnAccount.Enabled = false;
 
             if (Utils.DisplayData.AutoSizeList != 2)
             {
@@ -98,9 +98,9 @@ namespace TalveBex.Setting
         private void lstvInsuranceList_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (lstvInsuranceList.SelectedItems.Count > 0)
-                tlstripBtnUpdate.Enabled = tlstripBtnAccount.Enabled = true;
+                tlstripBtnUpdate.Enabled = tlstripBtnRemove.Enabled = tlstripBtnAccount.Enabled = true;
             else
-                tlstripBtnUpdate.Enabled = tlstripBtnAccount.Enabled = false;
+                tlstripBtnUpdate.Enabled = tlstripBtnRemove.Enabled = tlstripBtnAccount.Enabled = false;
         }
 
         private void lstvInsuranceList_ColumnClick(object sender, ColumnClickEventArgs e)
