@@ -187,10 +187,13 @@ namespace TalveBex.Storehouse
 
         private void ExitAddForm_Load(object sender, EventArgs e)
         {
-            // Load sets the date to today again. This overrides the invoice date the constructor
-            // set for id == -1, and the later InventoryDate read for WorkType "L" replaces it once
-            // more.
-            ExitDate.Value = DateTime.Today;
+            // Load sets the date to today again, except for a voucher built from a sales invoice,
+            // which keeps the invoice date the constructor set. The later InventoryDate read for
+            // WorkType "L" replaces it once more.
+            if (SellID == 0)
+            {
+                ExitDate.Value = DateTime.Today;
+            }
 
             ValdaLor.Code.Utils.OpenConnection();
 
