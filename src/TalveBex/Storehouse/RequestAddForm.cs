@@ -111,12 +111,12 @@ namespace TalveBex.Storehouse
             }
 
             if (!extender_form.Validate()) return;
-            // A duplicate number only asks the user to confirm; answering Yes keeps the number and
+            // A duplicate number only asks the user to confirm; answering No keeps the number and
             // saves anyway.
             if (FactorNumberExist(tb_invoiceID.Text.Trim(), GroupName, id))
             {
                 if (MessageBoxFa.Show("آیا می خواهید شماره فاکتوردیگری تعیین کنید؟",
-                    "شماره فاکتوردر حال استفاده", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.No) return;
+                    "شماره فاکتوردر حال استفاده", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Question) == MBFDialogResult.Yes) return;
             }
 
             DateTime? date = dt_saleDate.Value;
