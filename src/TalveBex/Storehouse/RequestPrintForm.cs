@@ -32,7 +32,7 @@ namespace TalveBex.Storehouse
                 // remainder.
                 base.Size = new Size((base.Size.Width * 0x24) / 0x4b, base.Size.Height);
                 // Hiding the combo box also decides the layout.
-                // OrientationToolStripComboBox_SelectedIndexChanged checks Visible to choose
+                // OrientationToolStripComboBox_SelectedIndexChanged checks Available to choose
                 // between the full form and the thermal form.
                 OrientationToolStripComboBox.Visible = false;
                 PdfToolStripButton.Text = "با اتیکت";
@@ -345,11 +345,11 @@ namespace TalveBex.Storehouse
         }
 
         /// <summary>
-        /// Rebuilds the report whenever the selection changes. Visible is false only in mode 2,
+        /// Rebuilds the report whenever the selection changes. Available is false only in mode 2,
         /// which selects the thermal layout.
         /// </summary>
         private void OrientationToolStripComboBox_SelectedIndexChanged(object sender, EventArgs e) {
-            if (this.OrientationToolStripComboBox.Visible){
+            if (this.OrientationToolStripComboBox.Available){
                 this.GetForm();
             }else {
                 this.GetThermalForm();
