@@ -158,7 +158,9 @@ namespace TalveBex.Storehouse
 			{
 				"SELECT Main_Storehouse.Storehouse_name , ",
 				this.tablename,
-				".*, (SELECT Count(*) FROM EnterStuffUnity WHERE DocID = ",
+				".*, (SELECT Count(*) FROM Main_Storehouse_StuffUnity WHERE DocType = '",
+				this.tablename,
+				"' AND DocID = ",
 				this.tablename,
 				".ID) AS StuffCount FROM ",
 				this.tablename,
@@ -193,9 +195,9 @@ namespace TalveBex.Storehouse
 						item.SubItems[6].Text = "";
 					}
 				}
-				// The tag holds the OID column, not ID. Edit, copy, delete, print, SMS and
+				// The tag holds the ID column. Edit, copy, delete, print, SMS and
 				// sent-marking all read the document key from this tag.
-				item.Tag = (int)MyReader[this.tablename + ".OID"];
+				item.Tag = (int)MyReader[this.tablename + ".ID"];
 				if ((bool)MyReader[this.tablename + ".SendStatus"])
 				{
 					// Image 0 is the star that is added to imageList1 on load. It marks documents
