@@ -109,10 +109,11 @@ namespace TalveBex.Taxation
 
         /// <summary>
         /// Also wired to the list's double-click, which can fire with no selection, so
-        /// SelectedItems[0] here assumes a selected row.
+        /// the handler returns early when no row is selected.
         /// </summary>
         private void EditButton_Click(object sender, EventArgs e)
         {
+            if (MasterListView.SelectedItems.Count == 0) return;
             if (!UserAccess.HasAccess(AccessRules.Edit, true)) return;
             if (new MasterAddForm((int)MasterListView.SelectedItems[0].Tag).ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
