@@ -374,15 +374,15 @@ namespace TalveBex.Taxation
                 dr.Read();
                 InvcNo = dr["InvcNo"].ToString().Trim();
                 InvcType = dr["InvcType"].ToString().Trim();
-                // A direct cast, so a DBNull in InvcDate or CheckDate throws here instead of
-                // falling back to the 1900 default. The reader and connection are then not closed
+                // A DBNull in InvcDate or CheckDate keeps the 1900 default. Any other non-date
+                // value throws here, and the reader and connection are then not closed
                 // by this method.
-                InvcDate = (DateTime)dr["InvcDate"];
+                if (dr["InvcDate"] != DBNull.Value) InvcDate = (DateTime)dr["InvcDate"];
                 CustIdNm = dr["CustIdNm"].ToString().Trim();
                 CustIdentify = dr["CustIdentify"].ToString().Trim();
                 CustCompany = dr["CustCompany"].ToString().Trim();
                 CustPhone = dr["CustPhone"].ToString().Trim();
-                CheckDate = (DateTime)dr["CheckDate"];
+                if (dr["CheckDate"] != DBNull.Value) CheckDate = (DateTime)dr["CheckDate"];
             }
             dr.Close();
             TalveBex.Common.SqlHelper.Connection.Close();
