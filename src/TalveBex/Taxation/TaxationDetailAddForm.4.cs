@@ -59,7 +59,7 @@ namespace TalveBex.Taxation
                     }
                     else if (sdr["XiangMuMc"].ToString().Contains("失业保险"))
                     {
-                        shybx = double.Parse(sdr["Amount"].ToString());
+                        shybx += double.Parse(sdr["Amount"].ToString());
                     }
                     else if (sdr["XiangMuMc"].ToString().Contains("人喜机构"))
                     {
