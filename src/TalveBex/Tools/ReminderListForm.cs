@@ -95,7 +95,7 @@ namespace TalveBex.Tools
                 subitem[2] = dr["Title"].ToString();
                 subitem[3] = dr["UserName"].ToString() + " ";
                 subitem[4] = "بدون نظر";
-                if (bool.Parse(dr["IsSeen"].ToString()))
+                if (!bool.Parse(dr["IsSeen"].ToString()))
                     subitem[4] = "دیده نشده";
 
                 ListViewItem lst = new ListViewItem(subitem);
