@@ -305,7 +305,7 @@ namespace TalveBex.Tools
                 this.txt_Note.Text = dr[SQLString.SQLStringTX.OTHER_NOTE].ToString();
                 // The category is restored by its display text, not by index. If that text is not
                 // among the loaded items, the combo box still shows it as free text.
-                this.txt_Level.Text = dr[SQLString.SQLStringTX.OTHER_ERRINFO].ToString();
+                this.txt_Level.Text = dr[SQLString.SQLStringTX.OTHER_ERR_SELECT].ToString();
                 this.txt_Addr.Text = dr[SQLString.SQLStringTX.OTHER_TEL_ADDRESS].ToString();
                 dr.Close();
             }
