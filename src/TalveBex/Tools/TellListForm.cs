@@ -367,7 +367,7 @@ namespace TalveBex.Tools
 						// so the match is case-insensitive only if the imported value is already
 						// upper case.
 						comd1 = new OleDbCommand("SELECT Code FROM Tell WHERE Upper(TellName) = @ItemName", TalveBex.Common.SqlHelper.Connection);
-						comd1.Parameters.AddWithValue("@ItemName", ((string)importData[i].Values[1]));
+						comd1.Parameters.AddWithValue("@ItemName", ((string)importData[i].Values[2]));
 
 						OleDbDataReader drr = comd1.ExecuteReader();
 						if (drr.HasRows)
@@ -388,13 +388,12 @@ namespace TalveBex.Tools
 							                          " VALUES(@Code,@TellName,@Week,@PhoneNumber,@UnitPrice,@Description,@Status)", TalveBex.Common.SqlHelper.Connection);
 							
 							comd1.Parameters.AddWithValue("@Code", Code);
-							comd1.Parameters.AddWithValue("@TellName", ((string)importData[i].Values[1]));
-							comd1.Parameters.AddWithValue("@Week", ((string)importData[i].Values[2]));
-							comd1.Parameters.AddWithValue("@PhoneNumber", ((string)importData[i].Values[3]));
-							comd1.Parameters.AddWithValue("@UnitPrice", ((string)importData[i].Values[4]));
-							// Value index 0 goes to Description and index 1 to TellName, so the
-							// value order differs from the field list built in ExportExcel.
-							comd1.Parameters.AddWithValue("@Description", ((string)importData[i].Values[0]));
+							comd1.Parameters.AddWithValue("@TellName", ((string)importData[i].Values[2]));
+							comd1.Parameters.AddWithValue("@Week", ((string)importData[i].Values[0]));
+							comd1.Parameters.AddWithValue("@PhoneNumber", ((string)importData[i].Values[1]));
+							comd1.Parameters.AddWithValue("@UnitPrice", ((string)importData[i].Values[3]));
+							// Value indexes follow the field list built in ExportExcel.
+							comd1.Parameters.AddWithValue("@Description", ((string)importData[i].Values[4]));
 							comd1.Parameters.AddWithValue("@Status", ((string)importData[i].Values[5]));
 							
 							comd1.ExecuteNonQuery();
@@ -405,11 +404,11 @@ namespace TalveBex.Tools
 						{
 							comd1 = new OleDbCommand("UPDATE Tell SET TellName=@TellName, Week=@Week, PhoneNumber=@PhoneNumber,UnitPrice=@UnitPrice,Description=@Description,Status=@Status " +
 							                          " WHERE Code=@Code", TalveBex.Common.SqlHelper.Connection);
-							comd1.Parameters.AddWithValue("@TellName", ((string)importData[i].Values[1]));
-							comd1.Parameters.AddWithValue("@Week", ((string)importData[i].Values[2]));
-							comd1.Parameters.AddWithValue("@PhoneNumber", ((string)importData[i].Values[3]));
-							comd1.Parameters.AddWithValue("@UnitPrice", ((string)importData[i].Values[4]));
-							comd1.Parameters.AddWithValue("@Description", ((string)importData[i].Values[0]));
+							comd1.Parameters.AddWithValue("@TellName", ((string)importData[i].Values[2]));
+							comd1.Parameters.AddWithValue("@Week", ((string)importData[i].Values[0]));
+							comd1.Parameters.AddWithValue("@PhoneNumber", ((string)importData[i].Values[1]));
+							comd1.Parameters.AddWithValue("@UnitPrice", ((string)importData[i].Values[3]));
+							comd1.Parameters.AddWithValue("@Description", ((string)importData[i].Values[4]));
 							comd1.Parameters.AddWithValue("@Status", ((string)importData[i].Values[5]));
 							comd1.Parameters.AddWithValue("@Code", tempCode);
 							
