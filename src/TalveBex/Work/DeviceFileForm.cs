@@ -400,9 +400,9 @@ namespace TalveBex.Work
                 }
                 else
                 {
-                    if (int.Parse(mDate[0]) < 1 || int.Parse(mDate[0]) > 12)
+                    if (int.Parse(mDate[0]) < 1 || int.Parse(mDate[0]) > 31)
                         return false;
-                    if (int.Parse(mDate[1]) < 1 || int.Parse(mDate[1]) > 31)
+                    if (int.Parse(mDate[1]) < 1 || int.Parse(mDate[1]) > 12)
                         return false;
                     if (int.Parse(mDate[2]) < 1300 || int.Parse(mDate[2]) > 1500)
                         return false;
@@ -410,7 +410,7 @@ namespace TalveBex.Work
             }
             else
             {
-                if (format < 2)
+                if (format >= 2 && format < 4)
                 {
                     if (int.Parse(mDate[0]) < 1 || int.Parse(mDate[0]) > 12)
                         return false;
@@ -419,13 +419,13 @@ namespace TalveBex.Work
                     if (int.Parse(mDate[2]) < 2000 || int.Parse(mDate[2]) > 3000)
                         return false;
                 }
-                else if (format < 4)
+                else if (format < 2)
                 {
                     if (int.Parse(mDate[0]) < 2000 || int.Parse(mDate[0]) > 3000)
                         return false;
-                    if (int.Parse(mDate[1]) < 1 || int.Parse(mDate[1]) > 31)
+                    if (int.Parse(mDate[1]) < 1 || int.Parse(mDate[1]) > 12)
                         return false;
-                    if (int.Parse(mDate[2]) < 1 || int.Parse(mDate[2]) > 12)
+                    if (int.Parse(mDate[2]) < 1 || int.Parse(mDate[2]) > 31)
                         return false;
                 }
                 else if (format < 6)
@@ -441,9 +441,9 @@ namespace TalveBex.Work
                 {
                     if (int.Parse(mDate[0]) < 2000 || int.Parse(mDate[0]) > 3000)
                         return false;
-                    if (int.Parse(mDate[1]) < 1 || int.Parse(mDate[1]) > 12)
+                    if (int.Parse(mDate[1]) < 1 || int.Parse(mDate[1]) > 31)
                         return false;
-                    if (int.Parse(mDate[2]) < 1 || int.Parse(mDate[2]) > 31)
+                    if (int.Parse(mDate[2]) < 1 || int.Parse(mDate[2]) > 12)
                         return false;
                 }
             }
@@ -708,19 +708,19 @@ namespace TalveBex.Work
                 }
                 else
                 {
-                    d = new DateTime(int.Parse(mDate[2]), int.Parse(mDate[0]), int.Parse(mDate[1]), persianCalendar);
+                    d = new DateTime(int.Parse(mDate[2]), int.Parse(mDate[1]), int.Parse(mDate[0]), persianCalendar);
                 }
             }
             else
             {
-                if (format < 2)
+                if (format >= 2 && format < 4)
                     d = new DateTime(int.Parse(mDate[2]), int.Parse(mDate[0]), int.Parse(mDate[1]));
-                else if (format < 4)
-                    d = new DateTime(int.Parse(mDate[0]), int.Parse(mDate[2]), int.Parse(mDate[1]));
+                else if (format < 2)
+                    d = new DateTime(int.Parse(mDate[0]), int.Parse(mDate[1]), int.Parse(mDate[2]));
                 else if (format < 6)
                     d = new DateTime(int.Parse(mDate[2]), int.Parse(mDate[1]), int.Parse(mDate[0]));
                 else if (format < 8)
-                    d = new DateTime(int.Parse(mDate[0]), int.Parse(mDate[1]), int.Parse(mDate[2]));
+                    d = new DateTime(int.Parse(mDate[0]), int.Parse(mDate[2]), int.Parse(mDate[1]));
             }
 
             return d;
