@@ -241,7 +241,7 @@ namespace TalveBex.Work
             // Uses the message template of the SMS section with ID 26.
             SMSSection sMSSection = Array.Find(TalveBex.AppConstants.SmsSections, (SMSSection s) => s.ID == 26);
             smsMessages.Clear();
-            updatedIds = updatedIds.Substring(0, updatedIds.Length - 3);
+            updatedIds = updatedIds.Substring(0, updatedIds.Length - 2);
             Utils.OpenConnection();
             // The stamped IDs are appended straight onto the query text.
             OleDbDataReader oleDbDataReader = new OleDbCommand("VxbPTKJjOZeBM9Lw7KByvp07qh7wDusVxesCwQXmKLfQFu-NQWjaY1wrCvG5syw-" + updatedIds, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
