@@ -621,9 +621,10 @@ namespace TalveBex.Work { public class WorkListForm : LocalForm {
       sourecId = newid;
       } else if (MOUT == "") {
       isOut=true;
-      // The stored entry must be a whole number of minutes, or int.Parse throws and the punch is
-      // lost with the connection left open.
-      int id1 = int.Parse(_IN);
+      // A stored entry that is not a whole number of minutes, such as an empty one, counts as
+      // 0.
+      int id1;
+      int.TryParse(_IN, out id1);
       int curTime = Zaman.SetTime(DateTime.Now.ToString(StringTable.Get(unchecked(-(-1898077380)) ^ 1898111276)));
       // A punch-out earlier in the clock than the stored entry minute is taken as past midnight,
       // so 1440 is added: entry 1380 (23:00) and now 60 (01:00) store 1500.
