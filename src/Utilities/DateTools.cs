@@ -803,12 +803,13 @@ namespace Utilities
         }
 
         /// <summary>
-        /// Rounds to a whole number before anything else. Math.Round uses banker's rounding here,
-        /// so 2.5 becomes 2 and 3.5 becomes 4. After this step the value has no fractional part.
+        /// When the FormatMoney power is not negative, rounds to a whole number first. Math.Round uses banker's rounding here,
+        /// so 2.5 becomes 2 and 3.5 becomes 4. After that step the value has no fractional part.
         /// </summary>
         public static string MoneyToWords(double Soluzies)
         {
-            Soluzies = (long)Math.Round(Soluzies);
+            if (Convert.ToInt32(ValdaLor.Code.Utils.DisplayData.FormatMoney) >= 0)
+                Soluzies = (long)Math.Round(Soluzies);
             string ss = "";
             // The FormatMoney setting gives the rounding power of ten. Convert.ToInt32 throws if
             // the setting cannot be converted.
