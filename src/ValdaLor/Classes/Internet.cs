@@ -44,7 +44,7 @@ namespace ValdaLor.Classes
 				return false;
 
 			// Check the address using a regular expression
-			if (!Regex.IsMatch(ipPart, @"^(?:[0-9]{1,3})$"))
+			if (!Regex.IsMatch(ipPart, @"^(?:[0-9]{1,3}\.){3}[0-9]{1,3}$"))
 				return false;
 
 			// The port must parse as 0 to 65535; for example "70000" or "-1" fails.
