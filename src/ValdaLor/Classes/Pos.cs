@@ -331,6 +331,8 @@ namespace ValdaLor.Classes
                 : "";
             // Watches the executable's folder for the one output file named in the arguments. The
             // watcher is created before the process starts, so a fast write is not missed.
+            if (this.outputWatcher != null)
+                this.outputWatcher.Dispose();
             this.outputWatcher = new FileSystemWatcher
             {
                 Path =
