@@ -102,7 +102,7 @@ namespace ValdaLor.Classes
 		{
             // The maximum capacity of 20 makes longer input throw, and text empty after
             // normalising fails the index below.
-            StringBuilder sb = new StringBuilder(str.Length, 20);
+            StringBuilder sb = new StringBuilder(Math.Min(str.Length, 20), 20);
             sb.Append(Utilities.DateTools.ToLatinDigits(str.Trim()));
 			// A trailing minus moves to the front, so "12-" becomes "-12".
 			if (sb[sb.Length - 1] == '-')
