@@ -204,7 +204,7 @@ namespace ValdaLor.Classes
                 new UnitConverter(UnitGroup.UnitGroups[0],"میکرومتر","μm","μm", 0.000001),
                 new UnitConverter(UnitGroup.UnitGroups[0],"نانومتر","nm","nm", 0.000000001),
                 new UnitConverter(UnitGroup.UnitGroups[0],"پیکومتر","pm","pm", 0.000000000001),
-                new UnitConverter(UnitGroup.UnitGroups[0],"فماتومتر","fm","fm", 0.000001),
+                new UnitConverter(UnitGroup.UnitGroups[0],"فماتومتر","fm","fm", 1e-15),
                 new UnitConverter(UnitGroup.UnitGroups[0],"مایل","mi","mi", 1609.344), // ضریب تبدیل معادل 1609 متر
                 new UnitConverter(UnitGroup.UnitGroups[0],"یارد","yd","yd", 0.9144), // ضریب تبدیل معادل 0.9144 متر
                 new UnitConverter(UnitGroup.UnitGroups[0],"فوت","ftUS","ftUS", 0.3048), // ضریب تبدیل معادل 0.3048 متر
@@ -222,9 +222,9 @@ namespace ValdaLor.Classes
                 new UnitConverter(UnitGroup.UnitGroups[1],"میکروگرم","μg","μg", 1e-9),
                 new UnitConverter(UnitGroup.UnitGroups[1],"پوند","lb","lb", 0.45359237),// تبدیل به کیلوگرم
                 new UnitConverter(UnitGroup.UnitGroups[1],"اونس","oz","oz", 0.02834952),//تبدیل به کیلوگرم
-                new UnitConverter(UnitGroup.UnitGroups[1],"قیراط","Caret","Caret", 0.004608 ),// تبدیل به کیلوگرم
+                new UnitConverter(UnitGroup.UnitGroups[1],"قیراط","Caret","Caret", 0.0002 ),// تبدیل به کیلوگرم
                 new UnitConverter(UnitGroup.UnitGroups[1],"میلی کلاغ","mk","mk", 0.0002),// تبدیل به کیلوگرم
-                new UnitConverter(UnitGroup.UnitGroups[1],"کوانتال","oq","oq", 1e-6 )// تبدیل به کیلوگرم
+                new UnitConverter(UnitGroup.UnitGroups[1],"کوانتال","oq","oq", 100 )// تبدیل به کیلوگرم
             },
 
             // مساحت
