@@ -663,7 +663,7 @@ namespace ValdaLor.Code
                 Address + SepRows +
                 FactorGroup + SepRows +
                 FactorSubGroup + SepRows +
-                FactorSerial + SepRows +
+                FactorSerial + SepRows + SepRows +
                 PrintDate + SepRows +
                 FactorProductCode + SepRows +
                 AutoUpdate + SepRows +
@@ -697,7 +697,7 @@ namespace ValdaLor.Code
                 DocAccountName + SepRows +
                 DocDesc + SepRows +
                 DocAmountLetter + SepRows +
-                DocSign + SepRows +
+                DocSign + SepRows + SepRows + SepRows +
                 FactorServiceName + SepRows +
                 FactorServiceCount + SepRows +
                 FactorServiceFi + SepRows +
