@@ -205,12 +205,13 @@ namespace ValdaLor.Code
             // the first returned record is used.
             q = "SELECT " + dbT1 + "Mande, " + dbT1 + "TypeNum, " + dbT1 + "OverNum FROM Balance as A INNER JOIN Users AS X2 ON A.ClientId=X2.ClientId WHERE " + dbT1 + "ProductCode=" + p_sql;
             rd = new System.Data.OleDb.OleDbCommand(q, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
-            rd.Read();
-
-
-            double p = double.Parse(rd[dbT1 + "Mande"].ToString());
-            double Tt = double.Parse(rd[dbT1 + "TypeNum"].ToString());
-            double Ot = double.Parse(rd[dbT1 + "OverNum"].ToString());
+            double p = 0, Tt = 0, Ot = 0;
+            if (rd.Read())
+            {
+                p = double.Parse(rd[dbT1 + "Mande"].ToString());
+                Tt = double.Parse(rd[dbT1 + "TypeNum"].ToString());
+                Ot = double.Parse(rd[dbT1 + "OverNum"].ToString());
+            }
             // Worked example: balance 200, second figure 50 and third figure 850 give 850+200-50 =
             // 1000. The first percent is then 200*100/1000 = 20, and the second is
             // 50*100/(1000-200) = 6.25.
