@@ -222,7 +222,7 @@ namespace ValdaLor.Code
             string text = "";
             try
             {
-                request = WebRequest.Create(string.Format(panel.SendPattern, TelNumber, to, msg, UserName, Password, ApiKey));
+                request = WebRequest.Create(string.Format(panel.SendPattern, TelNumber, to, WebUtility.UrlEncode(msg), UserName, Password, ApiKey));
                 try
                 {
                     text = new StreamReader(request.GetResponse().GetResponseStream()).ReadToEnd();
@@ -370,7 +370,13 @@ namespace ValdaLor.Code
             string text = section.Text;
             Utils.OpenConnection();
             OleDbDataReader dr = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
-            dr.Read();
+            if (!dr.Read())
+            {
+                mobile = "";
+                dr.Close();
+                TalveBex.Common.SqlHelper.Connection.Close();
+                return "";
+            }
             mobile = dr["CstmMobile"].ToString();
             if (mobile == "")
             {
