@@ -72,12 +72,14 @@ namespace ValdaLor.Code
             ret.Append("<div style=\"width:90%;margin:7px;border-width:1px;border-color:lightgray;border-style:solid\">" + 
                         "<div> تاریخ : " + date + " - شماره نسخه : " + version + "</div>" + TextTools.Helper.FormatText(title) + "<ul>");
 
-            // Each change string is appended raw, one per line, with no HTML escaping, so markup
+            // Each change string is appended as a list item, one per line, with no HTML escaping, so markup
             // characters in the text reach the page unchanged.
             foreach(string change in changes)
             {
-                ret.Append(change + "\r\n");
+                ret.Append("<li>" + change + "</li>\r\n");
             }
+
+            ret.Append("</ul></div>");
 
             return ret.ToString();
         }
