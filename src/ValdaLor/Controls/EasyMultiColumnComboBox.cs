@@ -586,7 +586,7 @@ namespace ValdaLor.Controls
                     // The index is found by matching the display and value columns in the
                     // unfiltered table, since grid positions shift under a filter; the first match
                     // wins when rows repeat.
-                    for (int j = 0; j < DataSource.Rows.Count; j++)
+                    for (int j = 0; j < DataSource.Rows.Count && j < Items.Count; j++)
                     {
                         if (DataSource.Rows[j][_displayColumnNo].ToString() == item.Text && DataSource.Rows[j][_valueColumnNo].ToString() == item.Value)
                         {
@@ -632,7 +632,7 @@ namespace ValdaLor.Controls
             {
                 case Keys.Tab:
                 case Keys.Return:
-                    if (_popup.Visible)
+                    if (_popup.Visible && _dgv.SelectedRows.Count > 0)
                     {
                         SelectRow(_dgv.SelectedRows[0]);
 
