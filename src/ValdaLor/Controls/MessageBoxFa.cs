@@ -189,7 +189,7 @@ namespace ValdaLor.Controls
                     }
                     okButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
                     okButton.Location = new Point(buttonLeft, 60);
-                    okButton.Name = "btnPlainOk";
+                    okButton.Name = "btnOk";
                     okButton.Size = new Size(80, 23);
                     okButton.TabIndex = 2;
                     okButton.Text = "بله";
@@ -534,8 +534,8 @@ namespace ValdaLor.Controls
             {
                 buttonClicked = true;
                 // Results are chosen by control Name, so each button's Name must match one of
-                // these cases. The single-button OK set names its button "btnPlainOk", which falls
-                // to default and yields None even though the user pressed it.
+                // these cases. The single-button OK set uses the same "btnOk" name as the OKCancel
+                // set.
                 switch (((Button)sender).Name)
                 {
                     case "btnOk":
