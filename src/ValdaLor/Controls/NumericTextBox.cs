@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace ValdaLor.Controls
@@ -119,7 +120,7 @@ namespace ValdaLor.Controls
                 }
                 else
                 {
-                    this.value = decimal.Parse(strValue);
+                    this.value = decimal.Parse(strValue, CultureInfo.InvariantCulture);
                     // Only the integer part is formatted. Decimal digits are appended as typed, so
                     // "1.50" keeps its trailing zero.
                     long lngPart = (long)Math.Floor(Math.Abs(this.value));
@@ -127,7 +128,7 @@ namespace ValdaLor.Controls
                     this.Text = "";
                     if (this.AcceptNegative && hasNegative)
                         this.Text = this.Text + "-";
-                    this.Text = this.Text + lngPart.ToString(this.format);
+                    this.Text = this.Text + lngPart.ToString(this.format, CultureInfo.InvariantCulture);
 
                     if (this.HasDecimal && hasDecimal)
                         this.Text = this.Text + "." + strDecimalPart;
