@@ -234,7 +234,7 @@ namespace ValdaLor.Controls
                         }
                         else if (item.Key is DataGridView)
                         {
-                            if (((DataGridView)item.Key).SelectedRows.Count == 0)
+                            if (((DataGridView)item.Key).SelectedRows.Count == 0 && ((DataGridView)item.Key).SelectedCells.Count == 0)
                             {
                                 // Location is in parent coordinates, so the tip is shown on the
                                 // parent at the grid's centre.
