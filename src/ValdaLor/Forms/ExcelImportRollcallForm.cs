@@ -188,7 +188,8 @@ namespace ValdaLor.Forms
         private bool IsFileLocked(string path)
         {
             // A file counts as locked only when an exclusive read/write open throws IOException.
-            // Other exceptions, such as a missing file or denied access, are not caught here.
+            // Denied write access counts as not locked. Other exceptions, such as a missing file,
+            // are not caught here.
             FileInfo file = new FileInfo(path);
             FileStream stream = null;
 
@@ -199,6 +200,10 @@ namespace ValdaLor.Forms
             catch (IOException)
             {
                 return true;
+            }
+            catch (UnauthorizedAccessException)
+            {
+                return false;
             }
             finally
             {
@@ -301,7 +306,7 @@ namespace ValdaLor.Forms
                 // row i matching data.Fields[i].
                 foreach (var field in data.Fields)
                 {
-                    dgvFields.Rows.Add(new object[] { field.NameFa, "[انتخاب نشده]" });
+                    dgvFields.Rows.Add(new object[] { field.NameFa, "انتخاب نشده" });
                     bool found_full = false;
                     // An exact header-name match is tried first. Only if none is found is the
                     // first prefix match, in either direction, used.
