@@ -132,7 +132,7 @@ namespace ValdaLor.Forms
                         // position among the non-empty headers. For example, with items " ",
                         // "Name", "Code", choosing "Code" gives 2 - 1 = 1, which is slot 1 of
                         // every RawData row.
-                        _data.Fields[i].Index = c2.Items.IndexOf(c2.Value) - 1;
+                        _data.Fields[i].Index = Math.Max(c2.Items.IndexOf(c2.Value), 0) - 1;
 
                         if (_data.Fields[i].Nullable == false && _data.Fields[i].Index == -1)
                         {
