@@ -317,12 +317,12 @@ namespace ValdaLor.Forms
 							text = this.vatHtml[i];
 							if (i == 1)
 							{
-								numberValue = double.Parse(this.vatHtml[i]);
+								numberValue = double.Parse(this.vatHtml[i], CultureInfo.InvariantCulture);
 								text = TranslateNumber(ValdaLor.Code.Utils.ToNumberString(numberValue, false, Info));
 							}
 							else if (i == 2)
 							{
-								numberValue = double.Parse(this.vatHtml[i]);
+								numberValue = double.Parse(this.vatHtml[i], CultureInfo.InvariantCulture);
 								text = TranslateNumber(ValdaLor.Code.Utils.ToNumberString(numberValue, true, Info));
 							}
 							dataBuilder.Append(StringDecoder.Decode(1933921780 << 4 ^ 877945226) 
@@ -620,12 +620,12 @@ namespace ValdaLor.Forms
 							text = this.vatHtml[i];
 							if (i == 1)
 							{
-								numberValue = double.Parse(this.vatHtml[i]);
+								numberValue = double.Parse(this.vatHtml[i], CultureInfo.InvariantCulture);
 								text = TranslateNumber(ValdaLor.Code.Utils.ToNumberString(numberValue, false, Info));
 							}
 							else if (i == 2)
 							{
-								numberValue = double.Parse(this.vatHtml[i]);
+								numberValue = double.Parse(this.vatHtml[i], CultureInfo.InvariantCulture);
 								text = TranslateNumber(ValdaLor.Code.Utils.ToNumberString(numberValue, true, Info));
 							}
 							dataBuilder.Append(StringDecoder.Decode(-948475466 ^ -948447364) + cellStyle + StringDecoder.Decode(1079162343 ^ 1079118741)
