@@ -82,11 +82,11 @@ namespace ValdaLor.Forms
             else
             {
                 _id = cs.ID;
-                // GetIndex returns an index into _fieldNamesFa, not into the combo items. It also
-                // returns -1 for a name no longer in the list, and -1 clears the selection.
-                cmbLevel1Name.SelectedIndex = GetIndex(cs.Level1Name);
+                // The index is looked up in the combo items themselves. It is -1 for a name no
+                // longer in the list, and -1 clears the selection.
+                cmbLevel1Name.SelectedIndex = cmbLevel1Name.Items.IndexOf(cs.Level1Name);
                 cmbLevel1.SelectedIndex = cs.Level1Asc ? 0 : 1;
-                cmbLevel2Name.SelectedIndex = GetIndex(cs.Level2Name);
+                cmbLevel2Name.SelectedIndex = cmbLevel2Name.Items.IndexOf(cs.Level2Name);
                 cmbLevel2.SelectedIndex = cs.Level2Asc ? 0 : 1;
             }
 
