@@ -182,10 +182,10 @@ namespace ValdaLor.SettingsUC
                     line = "None";
                     break;
             }
-            // The width is written with no space after the style and a space after it, for example
-            // "Solid3 #C0C0C0". Init splits on spaces, so a style and width run together in this
-            // way do not read back in the same shape.
-            line += (this.cmbLineWidth.SelectedIndex + 1) + " "; ;
+            // The width is written with a space before and after it, for example
+            // "Solid 3 #C0C0C0", which is the "<style> <width> <colour>" shape that Init splits on
+            // spaces.
+            line += " " + (this.cmbLineWidth.SelectedIndex + 1) + " "; ;
             line += System.Drawing.ColorTranslator.ToHtml(btnLineColor.BackColor);
             return line;
         }
