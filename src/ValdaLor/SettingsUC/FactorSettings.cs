@@ -454,7 +454,10 @@ namespace ValdaLor.SettingsUC
             dir1rchart.Add(ValdaLor.Code.Utils.ToNumberString(totalCount, false));
             dir1rchart.Add(ValdaLor.Code.Utils.ToNumberString(totalPrice, true));
             dir1rchart.Add(ValdaLor.Code.Utils.ToNumberString(totalDiscount, true));
-            dir1rchart.Add(ValdaLor.Code.Utils.ToNumberString(totalDiscount + extraDiscount, true));
+            if (rolls == 1)
+            {
+                dir1rchart.Add(ValdaLor.Code.Utils.ToNumberString(totalDiscount + extraDiscount, true));
+            }
             dir1rchart.Add(ValdaLor.Code.Utils.ToNumberString(totalAfterDiscount, true));
             dir1rchart.Add(ValdaLor.Code.Utils.ToNumberString(totalTax, true));
             dir1rchart.Add("");
