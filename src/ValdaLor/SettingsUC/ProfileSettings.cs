@@ -686,6 +686,7 @@ namespace ValdaLor.SettingsUC
             this.txtProfileAddress.AcceptsReturn = true;
             this.txtProfileAddress.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtProfileAddress.Location = new Point(105, 191);
+            this.txtProfileAddress.MaxLength = 200;
             this.txtProfileAddress.Multiline = true;
             this.txtProfileAddress.Name = "txtProfileAddress";
             this.txtProfileAddress.Size = new Size(200, 49);
