@@ -22,8 +22,8 @@ namespace ValdaLor.ToolsUC
             // three empty results.
             string strCT2 = txtCT.Text;
 
-            txtStandardArabic.Text = CharConvert(strCT2);
-            txtEasternArabic.Text = CharConvertEAToSA(strCT2);
+            txtStandardArabic.Text = CharConvertEAToSA(strCT2);
+            txtEasternArabic.Text = CharConvert(strCT2);
             txtUrdu.Text = CharConvertToUrdu(strCT2);
         }
         /// <summary>
