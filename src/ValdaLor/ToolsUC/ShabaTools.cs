@@ -45,11 +45,11 @@ namespace ValdaLor.ToolsUC
             }
 
             // The text is trimmed so that spaces around the number are not counted as characters.
-            string text = this.numberBox.Text.Trim();
+            string text = this.numberBox.Enabled ? this.numberBox.Text.Trim() : this.firstPartBox.Text.Trim() + this.secondPartBox.Text.Trim() + this.thirdPartBox.Text.Trim() + this.fourthPartBox.Text.Trim();
             // This is an ordinal check that allows only '0' through '9'. It rejects things
             // UInt64.TryParse accepts, such as a leading '+'. That matters because a sign would
-            // later reach Int128.Parse as part of the account digits. Only numberBox is checked
-            // here.
+            // later reach Int128.Parse as part of the account digits. Only the boxes of the
+            // active input mode are checked here.
             for (int i = 0; i < text.Length; i++)
             {
                 if (text[i] < '0' || text[i] > '9')
