@@ -220,13 +220,15 @@ namespace TalveBex
 			// CurrancyExchange first, so both totals share one unit.
 			OleDbDataReader oleDbDataReader = new OleDbCommand("Select (Select Sum(Zval) From DocumentDetail where AccountType=1 and AccountID=AccountingPrson.ID and DebitOrCredit=1" + text + ") + (Select Sum(IIf(CurrencyID=1,Pardakht,Pardakht*CurrancyExchange)) From DocumentDetail where AccountType=1 and AccountID=AccountingPrson.ID and DebitOrCredit=1" + text + ") + (Select Sum(IIf(CurrencyID=1,Rest,Rest*CurrancyExchange)) From DocumentDetail where AccountType=1 and AccountID=AccountingPrson.ID and AmountType=2 and DebitOrCredit=1" + text + ") as Debit, (Select Sum(Zval) From DocumentDetail where AccountType=1 and AccountID=AccountingPrson.ID and DebitOrCredit=2" + text + ") + (Select Sum(IIf(CurrencyID=1,Daryaft,Daryaft*CurrancyExchange)) From DocumentDetail where AccountType=1 and AccountID=AccountingPrson.ID and DebitOrCredit=2" + text + ") + (Select Sum(IIf(CurrencyID=1,RequestAmount,RequestAmount*CurrancyExchange)) From Receive_Detail where AccountingPrsonID=AccountingPrson.ID and Receive_Detail.ValidType=1 and Receive_Detail.IsActive=True" + text2 + ") + (Select Sum(Zval) From DocumentDetail inner join HeadingDocument on DocumentDetail.HeadingDocumentID=HeadingDocument.ID where AccountType=1 and AccountID=AccountingPrson.ID and HeadingDocument.ValidType=1 and HeadingDocument.IsActive=True" + text3 + ") + (Select Sum(OutAmounts) From DocumentDetail where AccountType=1 and AccountID=AccountingPrson.ID and AmountType=2 and DebitOrCredit=2" + text + ") + (Select Sum(IIf(CurrencyID=1,Rest,Rest*CurrancyExchange)) From DocumentDetail where AccountType=1 and AccountID=AccountingPrson.ID and AmountType=1 and DebitOrCredit=2" + text + ") as Credit From AccountingPrson where AccountingPrson.ID=" + personId, Connection).ExecuteReader();
 			// The query selects by AccountingPrson.ID, so it yields at most one row.
+			DebitTotal = 0;
+			CreditTotal = 0;
 			if (oleDbDataReader.HasRows)
 			{
 				oleDbDataReader.Read();
 				// DebitTotal and CreditTotal are static, so callers can read the totals after this
-				// call.
-				DebitTotal = double.Parse(oleDbDataReader["Debit"].ToString());
-				CreditTotal = double.Parse(oleDbDataReader["Credit"].ToString());
+				// call. A NULL sum is taken as 0.
+				DebitTotal = oleDbDataReader["Debit"] == System.DBNull.Value ? 0 : double.Parse(oleDbDataReader["Debit"].ToString());
+				CreditTotal = oleDbDataReader["Credit"] == System.DBNull.Value ? 0 : double.Parse(oleDbDataReader["Credit"].ToString());
 			}
 			// The reader is closed before the shared connection, because an open reader keeps the
 			// connection busy.
