@@ -370,6 +370,7 @@ namespace DeviceClient
             {
                 Console.WriteLine(StringTable.Decoder.GetString(398184) + ex.Message);
                 serialPort?.Close();
+                throw;
             }
         }
 
@@ -427,18 +428,35 @@ namespace DeviceClient
             {
                 Console.WriteLine(StringTable.Decoder.GetString(398248) + ex.Message);
                 tcpClient?.Close();
+                throw;
             }
         }
 
         private void ReadTcpResponse(NetworkStream ns)
         {
-            // Only a single Read of at most 500 bytes is made, with no length prefix handling.
-            // Unused bytes in the buffer stay zero and end up in the decoded string.
-            var array = new byte[500];
-            ns.Read(array, 0, 500);
-            GetResponse().RawResponse = Encoding.ASCII.GetString(array);
-            RaiseResponseReceived(GetResponse().RawResponse);
-            tcpClient.Close();
+            try
+            {
+                // Reads of up to 500 bytes in total continue until the four-digit length is met,
+                // and only the bytes received are decoded.
+                var array = new byte[500];
+                int count = 0;
+                int read;
+                while (count < array.Length && (read = ns.Read(array, count, array.Length - count)) > 0)
+                {
+                    count += read;
+                    if (count >= 4 && count >= int.Parse(Encoding.ASCII.GetString(array, 0, 4))) break;
+                }
+                GetResponse().RawResponse = Encoding.ASCII.GetString(array, 0, count);
+                RaiseResponseReceived(GetResponse().RawResponse);
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine(StringTable.Decoder.GetString(398248) + ex.Message);
+            }
+            finally
+            {
+                tcpClient.Close();
+            }
         }
 
         /// <summary>
