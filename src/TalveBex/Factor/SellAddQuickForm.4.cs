@@ -74,7 +74,7 @@ namespace TalveBex.Factor
             double num2 = double.Parse(itemsListView.SelectedItems[0].SubItems[4].Text);
             double sum = double.Parse(itemsListView.SelectedItems[0].SubItems[5].Text);
             double num4 = double.Parse(itemsListView.SelectedItems[0].SubItems[6].Text);
-            double.Parse(itemsListView.SelectedItems[0].SubItems[7].Text);
+            double tax = double.Parse(itemsListView.SelectedItems[0].SubItems[7].Text);
             double num5 = double.Parse(itemsListView.SelectedItems[0].SubItems[8].Text);
             string desc = itemsListView.SelectedItems[0].SubItems[9].Text;
             double cashboxCommission = 0.0;
@@ -89,7 +89,7 @@ namespace TalveBex.Factor
             catch
             {
             }
-            DetailEditForm form = new DetailEditForm(unit, num, num2, sum, num4, 0.0, num5, desc, cashboxCommission, cashboxMaximum);
+            DetailEditForm form = new DetailEditForm(unit, num, num2, sum, num4, tax, num5, desc, cashboxCommission, cashboxMaximum);
             if (form.ShowDialog() == DialogResult.OK)
             {
                 // The old total and amount are subtracted before the returned ones are added. The
