@@ -116,6 +116,7 @@ namespace TalveBex.Financial
                 item = new ListItem();
                 item.ID = (int)reader["CN"];
                 item.Title = reader["BrnTitle"].ToString();
+                item.PlainTitle = item.Title;
 
                 // The mobile number is appended to the title only when ShowMobile is 2 and the
                 // branch has a number.
@@ -246,7 +247,7 @@ namespace TalveBex.Financial
                     acc.Parameters.AddWithValue("@paramCN", senderCN);
                     acc.Parameters.AddWithValue("@paramVDate", this.dtpDate.Value);
                     acc.Parameters.AddWithValue("@paramAdrOwner", shownStations[i].ID);
-                    acc.Parameters.AddWithValue("@paramAdrTitle", shownStations[i].Title);
+                    acc.Parameters.AddWithValue("@paramAdrTitle", shownStations[i].PlainTitle);
                     // Validation has already rejected empty or unparsable text, so this parse runs
                     // on a value that passed double.TryParse.
                     acc.Parameters.AddWithValue("@paramAmmount", double.Parse(this.txtAmount.Text));
@@ -680,6 +681,7 @@ namespace TalveBex.Financial
         {
             public int ID;
             public string Title;
+            public string PlainTitle;
             public int UserCN;
             /// <summary>
             /// Combo boxes and lists display Title through this override.
