@@ -75,6 +75,21 @@ namespace TalveBex.Tests
         }
 
         [Fact]
+        public void AssetEntriesListSortsByBothSavedLevels()
+        {
+            TestDatabase.LogIn();
+            AddEntry(1, 0, false);
+            AddEntry(2, 0, false);
+            Run("UPDATE FormConfig SET Level1Name = 'شماره بند', Level2Name = 'کد کالا' WHERE ID = 3");
+
+            using (var list = new TalveBex.Assets.AssetEntryListForm())
+            {
+                list.Show();
+                Assert.Equal(new object[] { 1, 2 }, Field<ListView>(list, "lvEntryList").Items.Cast<ListViewItem>().Select(r => r.Tag).ToArray());
+            }
+        }
+
+        [Fact]
         public void GoodsRequestOffersTheWarehousesOfTheWarehouseList()
         {
             TestDatabase.LogIn();
