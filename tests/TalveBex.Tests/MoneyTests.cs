@@ -63,9 +63,14 @@ namespace TalveBex.Tests
         static string[] ExportTejarat(string accountNo)
         {
             TestDatabase.LogIn();
-            Run("INSERT INTO PayOrder (PayID, CountPay, DatePay, RecSAccountCode, RecSAccountName, PaymentPeriodCode, PaymentType, CodePeriod) VALUES (?, ?, ?, ?, ?, ?, ?, ?)",
-                1, 1, new DateTime(2024, 3, 1), "12", "34", "P1", 4, "1");
             Run("INSERT INTO PayList (PayID, bankaccountname, BankAccountNo, TotalAmount) VALUES (?, ?, ?, ?)", 1, "علی", accountNo, 250000.0);
+            return Export(4, "*Tejarat-1.txt");
+        }
+
+        static string[] Export(int paymentType, string files)
+        {
+            Run("INSERT INTO PayOrder (PayID, CountPay, DatePay, RecSAccountCode, RecSAccountName, PaymentPeriodCode, PaymentType, CodePeriod) VALUES (?, ?, ?, ?, ?, ?, ?, ?)",
+                1, 1, new DateTime(2024, 3, 1), "12", "34", "P1", paymentType, "1");
             string root = Path.Combine(Path.GetTempPath(), "TalveBex-disk-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(root, "out"));
             using (var form = new TalveBex.Payment.PaymentDisketForm(1))
@@ -82,7 +87,7 @@ namespace TalveBex.Tests
                 Field<TextBox>(form, "T_DirPath").Text = Path.Combine(root, "out");
                 Field<Button>(form, "B_Export").PerformClick();
             }
-            return Directory.GetFiles(root, "*Tejarat-1.txt", SearchOption.AllDirectories);
+            return Directory.GetFiles(root, files, SearchOption.AllDirectories);
         }
 
         [Fact]
@@ -98,6 +103,22 @@ namespace TalveBex.Tests
         public void PayOrderWithATooShortAccountWritesNoFile()
         {
             Assert.Empty(ExportTejarat("123"));
+        }
+
+        [Fact]
+        public void PayOrderIsExportedAsAKaravanSheetWithEachValueUnderItsHeader()
+        {
+            TestDatabase.LogIn();
+            Run("INSERT INTO PayList (PayID, bankaccountname, BankAccountNo, NationalCode, TotalAmount, YearlyOrderCode, Mobile) VALUES (?, ?, ?, ?, ?, ?, ?)",
+                1, "علی", "1234567890123", "0012345678901", 250000.0, "7", "09121234567");
+
+            using (var package = new OfficeOpenXml.ExcelPackage(new FileInfo(Assert.Single(Export(3, "*KaravanData.xlsx")))))
+            {
+                OfficeOpenXml.ExcelWorksheet sheet = package.Workbook.Worksheets[1];
+                Assert.Equal("مبلغ", sheet.Cells[1, 2].Value);
+                Assert.Equal("250000", sheet.Cells[2, 2].Value);
+                Assert.Equal("1234567890123", sheet.Cells[2, 5].Value);
+            }
         }
     }
     public class LoanDetailTests
