@@ -345,6 +345,21 @@ namespace TalveBex.Tests
         }
 
         [Fact]
+        public void GoodsExitBuiltFromASalesInvoiceKeepsTheInvoiceDate()
+        {
+            TestDatabase.LogIn();
+            Run("INSERT INTO FolderList (FolderID, FolderID1, Title) VALUES (1, 0, 'Main')");
+            Run("INSERT INTO tblPerson (ID, PR_Type, PR_Family, PR_Reserv2) VALUES (5, 2, 'Karimi', 99)");
+            Run("INSERT INTO tblTransaction (ID, SubjectID, FactorDate) VALUES (3, 5, ?)", new DateTime(2020, 1, 15));
+
+            using (var add = new ExitAddForm(-1, 3, "QuickMenu"))
+            {
+                add.Show();
+                Assert.Equal(new DateTime(2020, 1, 15), Field<ValdaLor.EasyDateTime>(add, "ExitDate").Value);
+            }
+        }
+
+        [Fact]
         public void ReturnedGoodsFormOpenedFromItsListOffersThePersonAndTheWarehouse()
         {
             TestDatabase.LogIn();
