@@ -341,6 +341,7 @@ namespace TalveBex.Salary
 
         private void btnEditSalaryCard_Click(object sender, EventArgs e)
         {
+            if (lvwMain.SelectedItems.Count == 0) return;
             if (!_userAccess.HasAccess(AccessRules.Edit, true)) return;
 
             if (new SalaryAddForm((int)lvwMain.SelectedItems[0].Tag, "FromList").ShowDialog() == DialogResult.OK)
