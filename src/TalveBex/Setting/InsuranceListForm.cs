@@ -129,6 +129,7 @@ namespace TalveBex.Setting
 
         private void tlstripBtnUpdate_Click(object sender, EventArgs e)
         {
+            if (lstvInsuranceList.SelectedItems.Count == 0) return;
             if (!CurrentPermission.HasAccess(AccessRules.Edit, true))
                 return;
 
