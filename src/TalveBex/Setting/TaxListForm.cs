@@ -150,10 +150,11 @@ namespace TalveBex.Setting
 
         private void editButton_Click(object sender, EventArgs e)
         {
+            if (this.taxListView.SelectedItems.Count == 0) return;
             if (this.userAccess.HasAccess(AccessRules.Edit, true))
             {
-                // Reached by the button, Ctrl+E or a double-click; with no row selected, index 0
-                // throws when opened by double-click.
+                // Reached by the button, Ctrl+E or a double-click; with no row selected it returns
+                // above.
                 TaxAddForm form = new TaxAddForm((int) this.taxListView.SelectedItems[0].Tag);
                 if (form.ShowDialog() == DialogResult.OK)
                 {
