@@ -58,6 +58,7 @@ namespace TalveBex.Storehouse
 
         private void EditButton_Click(object sender, EventArgs e)
         {
+            if (this.lvItems.SelectedItems.Count == 0) return;
             // Columns 1 to 6 of the selected row are read to seed the dialog. A selection must
             // exist, otherwise SelectedItems[0] throws.
             string serialNumber = this.lvItems.SelectedItems[0].SubItems[1].Text;
