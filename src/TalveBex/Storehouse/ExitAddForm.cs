@@ -774,6 +774,7 @@ namespace TalveBex.Storehouse
 
         private void ProductListView_DoubleClick(object sender, EventArgs e)
         {
+            if (ProductListView.SelectedItems.Count == 0) return;
             string PrId = ProductListView.SelectedItems[0].SubItems[1].Text;
 
             double ProdAmount = double.Parse(ProductListView.SelectedItems[0].SubItems[3].Text);
