@@ -674,6 +674,7 @@ namespace TalveBex.Storehouse
         /// </summary>
         private void lstProducts_DoubleClick(object a, EventArgs c) // Edit Amount
         {
+            if (this.lstProducts.SelectedItems.Count == 0) return;
             string k = this.lstProducts.SelectedItems[0].SubItems[1].Text;
             double l = double.Parse(this.lstProducts.SelectedItems[0].SubItems[3].Text);
             int m = int.Parse(this.lstProducts.SelectedItems[0].SubItems[4].Text);
