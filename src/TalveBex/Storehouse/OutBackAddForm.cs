@@ -768,6 +768,7 @@ namespace TalveBex.Storehouse
 
         private void itemsListView_DoubleClick(object sender, EventArgs e)
         {
+            if (itemsListView.SelectedItems.Count == 0) return;
             var productName = itemsListView.SelectedItems[0].SubItems[1].Text;
             // The amount and store id columns must hold parseable numbers, or the edit dialog
             // cannot open.
