@@ -554,6 +554,7 @@ namespace TalveBex.Storehouse
         }
         private void btn_edit_Click(object sender, EventArgs e)
         {
+            if (lv_products.SelectedItems.Count == 0) return;
             string title = lv_products.SelectedItems[0].SubItems[1].Text;
             double amount = double.Parse(lv_products.SelectedItems[0].SubItems[3].Text);
             int storeId = int.Parse(lv_products.SelectedItems[0].SubItems[4].Text);
