@@ -326,6 +326,7 @@ namespace TalveBex.Storehouse
         //*******************************************************************************************************
         private void uiUpdateToolStripButton_Click( object sender, EventArgs e )
         {
+            if (this.uiListView.SelectedItems.Count == 0) return;
             // The access check runs before reading the selection. It also guards the double-click
             // and Ctrl+E paths, which call this handler directly.
             if (!acc.HasAccess(AccessRules.Edit, true))
