@@ -191,6 +191,7 @@ namespace TalveBex.Storehouse
 
 		void btnEdit_Click(object sender, System.EventArgs e)
 		{
+			if (InfoListView.SelectedItems.Count == 0) return;
 			if (!Access.HasAccess(AccessRules.Edit, true))
 			{
 				return;
