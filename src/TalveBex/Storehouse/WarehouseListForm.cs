@@ -310,11 +310,12 @@ namespace TalveBex.Storehouse
 
 		private void toolStripButton13_Click(object sender, EventArgs e)
 		{
+			if (this.listView1.SelectedItems.Count == 0) return;
 			if (!this.u_access.HasAccess(AccessRules.Edit, true))
 			{
 				return;
 			}
-			// Double-click is also wired here, so a row must be selected.
+			// Double-click is also wired here, so it returns above when no row is selected.
 			int selectedid = (int)this.listView1.SelectedItems[0].Tag;
 			Form form;
 			switch (this.warehouse_type)
