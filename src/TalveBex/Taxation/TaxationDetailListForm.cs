@@ -316,6 +316,7 @@ namespace TalveBex.Taxation
 
         private void EditButton_Click(object sender, EventArgs e)
         {
+            if (DetailListView.SelectedItems.Count == 0) return;
             if (!Access.HasAccess(AccessRules.Edit, true))
                 return;
             // A double-click on the list also comes here. The selected row's Tag gives the ID to
