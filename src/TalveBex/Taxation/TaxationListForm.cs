@@ -183,6 +183,7 @@ namespace TalveBex.Taxation {
         }
 
         private void tbbEdit_Click(object sender, EventArgs e) {
+            if (this.lstList.SelectedItems.Count == 0) return;
             if (this.userAccess.HasAccess(AccessRules.Edit, true) && (new Taxation.TaxationAddForm((int) this.lstList.SelectedItems[0].Tag, "Edit").ShowDialog() == DialogResult.OK)) {
                 this.LoadList();
             }
