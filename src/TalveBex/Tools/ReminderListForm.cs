@@ -169,6 +169,7 @@ namespace TalveBex.Tools
 
         private void btnEdit_Click(object sender, EventArgs e)
         {
+            if (lstItem.SelectedItems.Count == 0) return;
             if (!Access.HasAccess(ValdaLor.Classes.AccessRules.Edit, true))
                 return;
             // This also runs on a list double-click and uses the first selected row's Tag as the
