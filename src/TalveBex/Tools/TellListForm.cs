@@ -198,6 +198,7 @@ namespace TalveBex.Tools
 		
 		void Edit(object sender, EventArgs e)
 		{
+			if (lvList.SelectedItems.Count == 0) return;
 			if (!uraccess.HasAccess(AccessRules.Edit
 			                        , true))return;
 			
