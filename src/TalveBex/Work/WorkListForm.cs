@@ -449,8 +449,7 @@ namespace TalveBex.Work { public class WorkListForm : LocalForm {
       }
       else if (e.Control && e.KeyCode == Keys.F) 
       txtSearch1.Focus();  
-      // Delete and edit shortcuts need a selection, since the edit handler reads SelectedItems[0]
-      // without checking.
+      // Delete and edit shortcuts need a selection.
       if(listView1.SelectedItems.Count > 0) {
       if (e.Control && e.KeyCode == Keys.D) {
       btnDelete1_Click(sender, e);
@@ -511,6 +510,7 @@ namespace TalveBex.Work { public class WorkListForm : LocalForm {
       /// throws.
       /// </summary>
       void EntryWorkFormtoolStripButton3Click(object sender, EventArgs e) {
+      if (listView1.SelectedItems.Count == 0) return;
       if (! userAccess.HasAccess(AccessRules.Edit, true)) return;
       EntryWorkForm fom = new EntryWorkForm(((int)listView1.SelectedItems[0].Tag), 0);
       if (fom.ShowDialog() == DialogResult.OK) {
