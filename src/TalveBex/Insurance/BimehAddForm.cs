@@ -71,10 +71,10 @@ namespace TalveBex.Insurance
                     TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 OleDbDataReader.Read();
 
-                // Only mode "V" loads the stored year, month and amount; other modes keep the
+                // Only mode "Edit" loads the stored year, month and amount; other modes keep the
                 // default previous month and an empty amount, taking only the comment and insurer
                 // from the source row.
-                if (M == "V")
+                if (M == "Edit")
                 {
                     cmbSal.Text = OleDbDataReader["Sal"].ToString();
                     cmbMah.SelectedIndex = (int) OleDbDataReader["Mah"] - 1;
@@ -117,9 +117,9 @@ namespace TalveBex.Insurance
 
                 ValdaLor.Code.Utils.OpenConnection();
 
-                // A new record (id 0) and a copy ("J") both insert a fresh row; any other mode
+                // A new record (id 0) and a copy ("Copy") both insert a fresh row; any other mode
                 // with an id updates that row in place.
-                if (id == 0 || M == "J")
+                if (id == 0 || M == "Copy")
                 {
                     OleDbCommand c =
                         new OleDbCommand("SELECT MAX(Code) FROM BimehBuy WHERE IsDeleted=0", TalveBex.Common.SqlHelper.Connection);
@@ -154,7 +154,7 @@ namespace TalveBex.Insurance
 
                     // The insured-person rows are copied after the installment row is inserted,
                     // and they carry the new installment's ID as their ID.
-                    if (M == "J")
+                    if (M == "Copy")
                     {
                         c = new OleDbCommand("SELECT @@IDENTITY", TalveBex.Common.SqlHelper.Connection);
                         InsertInsurance(Convert.ToInt32(c.ExecuteScalar()));
@@ -253,7 +253,7 @@ namespace TalveBex.Insurance
             // without tripping the duplicate check.
             int buyID = id;
 
-            if (M == "J")
+            if (M == "Copy")
             {
                 buyID = 0;
             }
