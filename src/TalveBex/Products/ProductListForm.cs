@@ -163,14 +163,14 @@ namespace TalveBex.Products
 			CustomSort cs = CustomSort.Get(Text);
 			string l1 = cs.Level1Name;
 			string l2 = cs.Level2Name;
-			// Saved names may carry a suffix after a space. The part before the space is used to
-			// look up the field.
+			// Saved names may carry a suffix after a space. A name that is not found whole is cut
+			// at the first space, and the part before it is used to look up the field.
 			int index = l1.IndexOf(" ");
-			if (index > 0)
-				l1 = l1.Substring(0, index - 1);
+			if (index > 0 && CastColumnName(l1) == "")
+				l1 = l1.Substring(0, index);
 			index = l2.IndexOf(" ");
-			if (index > 0)
-				l2 = l2.Substring(0, index - 1);
+			if (index > 0 && CastColumnName(l2) == "")
+				l2 = l2.Substring(0, index);
 			string l1Text = CastColumnName(l1);
 			string l2Text = CastColumnName(l2);
 			if (l1Text == "" && l2Text == "")
