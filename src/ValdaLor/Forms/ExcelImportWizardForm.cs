@@ -191,8 +191,8 @@ namespace ValdaLor.Forms
 
         /// <summary>
         /// Returns true when the file cannot be opened exclusively for read and write, for example
-        /// while another process has it open. Only IOException counts as locked. Other exceptions
-        /// propagate to the caller.
+        /// while another process has it open. Only IOException counts as locked; denied write
+        /// access counts as not locked. Other exceptions propagate to the caller.
         /// </summary>
         private bool IsFileLocked(string path)
         {
@@ -206,6 +206,10 @@ namespace ValdaLor.Forms
             catch (System.IO.IOException)
             {
                 return true;
+            }
+            catch (UnauthorizedAccessException)
+            {
+                return false;
             }
             finally
             {
