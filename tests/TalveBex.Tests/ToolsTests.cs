@@ -41,6 +41,14 @@ namespace TalveBex.Tests
                 ((Button)tools.Controls.Find("btnConvert", true)[0]).PerformClick();
 
                 Assert.Equal("200", tools.Controls.Find("txtResult", true)[0].Text);
+
+                // Mass: 200 kilograms are 2 quintals.
+                ((ComboBox)tools.Controls.Find("cmbUnitGroup", true)[0]).SelectedIndex = 1;
+                ((ComboBox)tools.Controls.Find("cmbDesUnit", true)[0]).SelectedIndex = 9;
+                tools.Controls.Find("txtInputNo", true)[0].Text = "200";
+                ((Button)tools.Controls.Find("btnConvert", true)[0]).PerformClick();
+
+                Assert.Equal("2", tools.Controls.Find("txtResult", true)[0].Text);
             }
         }
 
