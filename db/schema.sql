@@ -2059,7 +2059,7 @@ CREATE TABLE [GroupMember_Table] (
   [Necessary_Chr] TEXT
 );
 
--- Payment items of a person: PersonAddForm.3.cs
+-- Payment items of a person: PersonAddForm.OtherVersionPayItems.cs
 CREATE TABLE [Fin_PaySystem] (
   [Code] TEXT,
   [SubTitle] TEXT,
