@@ -531,7 +531,7 @@ namespace GvXIrnSOCDP2mEGRp3p {
                 // in the title-matched layout.
                 string signHtml = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(1596581626)) ^ -1596917128);
                 if (display.SignDescList[1].SignDigitalEnable) {
-                    signHtml = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1590776606 ^ 1591193784) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(632507157 ^ 632663857);
+                    signHtml = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1590776606 ^ 1591193784) + TalveBex.ProductInfo.CrEpCuCGvm + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(632507157 ^ 632663857);
                 }
                 // The title picks the signature layout. In the other layout, for counts of 2 or
                 // more, the signature markup follows Sign2. A SignCount outside 1 to 4 writes no

@@ -5,7 +5,7 @@ using System.Text;
 using Strings = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB;
 using TextUtil = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6;
 using PrintBase = qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W;
-using PrintSettings = OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP;
+using PrintSettings = TalveBex.ProductInfo;
 
 namespace GvXIrnSOCDP2mEGRp3p
 {

@@ -540,7 +540,7 @@ namespace GvXIrnSOCDP2mEGRp3p {
                 // The image source comes from outside this method. Without digital signing the
                 // signature cells are printed with no image.
                 if (di.SignDescList[1].SignDigitalEnable) {
-                    signImage = "<img src=\"" + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + "\" width=\"75px\" />";
+                    signImage = "<img src=\"" + TalveBex.ProductInfo.CrEpCuCGvm + "\" width=\"75px\" />";
                 }
                 // Pattern names containing "1-" use the more spaced signature layout. A SignCount
                 // outside 1 to 4 prints no signature rows.

@@ -261,7 +261,7 @@ namespace H9P5QcpMjSqNqkaDwg5
                 string text3 = " ";
                 if (displayData.SignDescList[2].SignDigitalEnable)
                 {
-                    text3 = "        :تاریخ        " + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + " ";
+                    text3 = "        :تاریخ        " + TalveBex.ProductInfo.CrEpCuCGvm + " ";
                 }
                 // The POS token in dep is matched case-sensitively. For that target, the date part
                 // sits right after the first signature, while other printers place it after the
@@ -568,7 +568,7 @@ namespace H9P5QcpMjSqNqkaDwg5
                 {
                     // The date slot is padded with spaces whose count is derived from the usable
                     // width. For example, num = 42 gives 16 spaces.
-                    text3 = " " + new string(' ', Math.Max(0, (int)(num * 0.4))) + " : تاریخ " + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + " ";
+                    text3 = " " + new string(' ', Math.Max(0, (int)(num * 0.4))) + " : تاریخ " + TalveBex.ProductInfo.CrEpCuCGvm + " ";
                 }
                 if (dep.Contains("POSBEOLM"))
                 {
@@ -659,7 +659,7 @@ namespace H9P5QcpMjSqNqkaDwg5
             stringBuilder.Append("<K>" + text + "</K>");
             stringBuilder.Append("<C>" + Environment.NewLine + "</C>");
             // Three blank lines follow so the paper feeds past the cutter.
-            stringBuilder.Append("<B>   " + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.nrnppTyd2u + "</B>");
+            stringBuilder.Append("<B>   " + TalveBex.ProductInfo.nrnppTyd2u + "</B>");
             stringBuilder.Append("<C>" + Environment.NewLine + "</C>");
             stringBuilder.Append("<C>" + Environment.NewLine + "</C>");
             stringBuilder.Append("<C>" + Environment.NewLine + "</C>");
@@ -1263,7 +1263,7 @@ namespace H9P5QcpMjSqNqkaDwg5
             // the paper out.
             stringBuilder.Append("<B><T>" + text + "</T></B>");
             stringBuilder.Append("<IT>");
-            stringBuilder.Append("<B>   " + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.nrnppTyd2u + "</B>");
+            stringBuilder.Append("<B>   " + TalveBex.ProductInfo.nrnppTyd2u + "</B>");
             stringBuilder.Append("<C>" + Environment.NewLine + "</C>");
             stringBuilder.Append("<C>" + Environment.NewLine + "</C>");
             stringBuilder.Append("<C>" + Environment.NewLine + "</C>");

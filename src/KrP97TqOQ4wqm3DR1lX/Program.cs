@@ -1,5 +1,5 @@
 using KrP97TqOQ4wqm3DR1lX;
-using OnQ9KHpeM1Ypf43tWRR;
+using TalveBex;
 using TalveBex.Licensing;
 using System;
 using System.Data.OleDb;
@@ -45,7 +45,7 @@ namespace KrP97TqOQ4wqm3DR1lX
 
             // Backslashes in the path are replaced because a backslash in a mutex name separates
             // the kernel namespace prefix.
-            using (System.Threading.Mutex mutex = new System.Threading.Mutex(false, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1178129529 ^ 719633607 ^ 1826036348) + Xy1EdGpG2gEDpRvEkNP.kuxpi82l03.Replace('\\', '_')))
+            using (System.Threading.Mutex mutex = new System.Threading.Mutex(false, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1178129529 ^ 719633607 ^ 1826036348) + ProductInfo.kuxpi82l03.Replace('\\', '_')))
             {
                 try
                 {
@@ -187,7 +187,7 @@ namespace KrP97TqOQ4wqm3DR1lX
         private static bool CheckLicense()
         {
             // Only the listed software kinds are checked here. Any other kind passes with true.
-            if (Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Accounting || Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AccountingPlus || Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AS || Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Inventory || Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Guard || Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Taxpayer)
+            if (ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Accounting || ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AccountingPlus || ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AS || ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Inventory || ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Guard || ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Taxpayer)
             {
                 if (!TalveBex.Common.SqlHelper.InitNetworkConnection())
                 {
@@ -198,13 +198,13 @@ namespace KrP97TqOQ4wqm3DR1lX
                 // The database and period checks below run only when this flag is set.
                 if (TalveBex.Common.SqlHelper.IsNetwork)
                 {
-                    if (!LicenseManager.ValidateLicense(TalveBex.Common.SqlHelper.Connection, Xy1EdGpG2gEDpRvEkNP.TrNp0g5PYQ))
+                    if (!LicenseManager.ValidateLicense(TalveBex.Common.SqlHelper.Connection, ProductInfo.TrNp0g5PYQ))
                     {
                         TalveBex.Common.SqlHelper.AskResetNetworkSettings();
                         return false;
                     }
 
-                    if (Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Taxpayer)
+                    if (ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Taxpayer)
                     {
                         if (!TalveBex.Common.SqlHelper.CheckServerVersion())
                         {
@@ -315,7 +315,7 @@ namespace KrP97TqOQ4wqm3DR1lX
                 rs.Close();
                 TalveBex.Common.SqlHelper.Connection.Close();
 
-                if (flag && ValdaLor.Controls.MessageBoxFa.Show(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(187141105 ^ 619649569 ^ 801367122), Xy1EdGpG2gEDpRvEkNP.n76phxG2dX, ValdaLor.Controls.MessageBoxFaButtons.YesNo, ValdaLor.Controls.MessageBoxFaIcon.Question) == ValdaLor.Controls.MBFDialogResult.Yes)
+                if (flag && ValdaLor.Controls.MessageBoxFa.Show(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(187141105 ^ 619649569 ^ 801367122), ProductInfo.n76phxG2dX, ValdaLor.Controls.MessageBoxFaButtons.YesNo, ValdaLor.Controls.MessageBoxFaIcon.Question) == ValdaLor.Controls.MBFDialogResult.Yes)
                 {
                     return false;
                 }
@@ -341,7 +341,7 @@ namespace KrP97TqOQ4wqm3DR1lX
         static Program()
         {
             YSA2hHvEPXjT1QvtCjsr.TVrt0nvElRlGXNKEGD2S.kLjw4iIsCLsZtxc4lksN0j();
-            License = new LicenseManager(Xy1EdGpG2gEDpRvEkNP.NpdpkiYnqu());
+            License = new LicenseManager(ProductInfo.NpdpkiYnqu());
             DateTimer = new System.Windows.Forms.Timer();
         }
     }

@@ -17,16 +17,16 @@ namespace NmVhSliZNe0W6qr1dX1
         {
             // AccountingPlus and AS share one column layout and one importer. Any new edition that
             // is not listed here falls through to the standard layout.
-            if ((global::OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == global::ValdaLor.Classes.Constants.Softwares.AccountingPlus) 
-                        || (global::OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == global::ValdaLor.Classes.Constants.Softwares.AS))
+            if ((global::TalveBex.ProductInfo.vsgpPOodvh == global::ValdaLor.Classes.Constants.Softwares.AccountingPlus) 
+                        || (global::TalveBex.ProductInfo.vsgpPOodvh == global::ValdaLor.Classes.Constants.Softwares.AS))
             {
                 ShowAccountingImport();
             }
-            else if (global::OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == global::ValdaLor.Classes.Constants.Softwares.Inventory)
+            else if (global::TalveBex.ProductInfo.vsgpPOodvh == global::ValdaLor.Classes.Constants.Softwares.Inventory)
             {
                 ShowInventoryImport();
             }
-            else if (global::OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == global::ValdaLor.Classes.Constants.Softwares.Order)
+            else if (global::TalveBex.ProductInfo.vsgpPOodvh == global::ValdaLor.Classes.Constants.Softwares.Order)
             {
                 ShowOrderImport();
             }

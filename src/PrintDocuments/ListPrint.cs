@@ -358,6 +358,6 @@ namespace Signatures
     /// </summary>
     static class SignatureSettings
     {
-        public static string DigitalSignImage => OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm;
+        public static string DigitalSignImage => TalveBex.ProductInfo.CrEpCuCGvm;
     }
 }

@@ -1025,9 +1025,9 @@ namespace ReceiptPrinters
 	/// </summary>
 	static class SignatureStore
 	{
-		public static string DigitalSignature => OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm;
+		public static string DigitalSignature => TalveBex.ProductInfo.CrEpCuCGvm;
 
-		public static string FooterText => OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.FUFpxhXPVM;
+		public static string FooterText => TalveBex.ProductInfo.FUFpxhXPVM;
 	}
 
 	/// <summary>

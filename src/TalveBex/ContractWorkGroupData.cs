@@ -3,7 +3,7 @@ using ValdaLor.Code;
 using static ValdaLor.Classes.Constants;
 using ValdaLor.Controls;
 using System.Data.OleDb;
-using Constants = OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP;
+using Constants = TalveBex.ProductInfo;
 
 namespace TalveBex
 {

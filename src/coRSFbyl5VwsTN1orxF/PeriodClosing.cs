@@ -202,11 +202,11 @@ namespace coRSFbyl5VwsTN1orxF
         {
             ExecuteNonQuery(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1549181892 ^ 1549055406));
             ExecuteNonQuery(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1283519245 - -1186934943) ^ -1824377544));
-            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Coin)
+            if (TalveBex.ProductInfo.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Coin)
             {
                 ExecuteNonQuery(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1491505953 ^ -1491371495));
             }
-            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Bourse && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Coin)
+            if (TalveBex.ProductInfo.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Bourse && TalveBex.ProductInfo.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Coin)
             {
                 ExecuteNonQuery(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1549181892 ^ 1549055282));
                 ExecuteNonQuery(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-253919207 ^ -253782213));
@@ -214,7 +214,7 @@ namespace coRSFbyl5VwsTN1orxF
                 ExecuteNonQuery(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1320466367 ^ -1320591423));
                 ExecuteNonQuery(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-415259143 ^ -415387059));
             }
-            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AS)
+            if (TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AS)
             {
                 ExecuteNonQuery(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(980341013 ^ 980207345));
             }
@@ -227,7 +227,7 @@ namespace coRSFbyl5VwsTN1orxF
         public static double GetTotal()
         {
             string query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(2065779766)) ^ -2065912870);
-            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AS)
+            if (TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AS)
             {
                 query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1517244830)) ^ 1517111646);
             }
@@ -262,13 +262,13 @@ namespace coRSFbyl5VwsTN1orxF
             // Which tables are touched depends on the edition. Coin skips this table, Bourse and
             // Coin skip the next group, and only AS clears the last one. This mirrors the
             // conditions in ClearTables.
-            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Coin)
+            if (TalveBex.ProductInfo.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Coin)
             {
                 System.Data.OleDb.OleDbCommand thirdCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(170044174 ^ 169916080), Connection);
                 thirdCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1435525781 ^ -1435630319), date);
                 thirdCommand.ExecuteNonQuery();
             }
-            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Bourse && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Coin)
+            if (TalveBex.ProductInfo.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Bourse && TalveBex.ProductInfo.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Coin)
             {
                 System.Data.OleDb.OleDbCommand fourthCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(948062718 ^ 947935196), Connection);
                 fourthCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(632507157 ^ 632476527), date);
@@ -286,7 +286,7 @@ namespace coRSFbyl5VwsTN1orxF
                 eighthCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1459781741 ^ -1459820567), date);
                 eighthCommand.ExecuteNonQuery();
             }
-            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AS)
+            if (TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AS)
             {
                 System.Data.OleDb.OleDbCommand ninthCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1517244830)) ^ 1517121932), Connection);
                 ninthCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1895174612 >> 5 ^ -59123957), date);
@@ -379,15 +379,15 @@ namespace coRSFbyl5VwsTN1orxF
         {
             System.Collections.Generic.List<BalanceRow> rows = new System.Collections.Generic.List<BalanceRow>();
             string query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1861977500 ^ 1861856972);
-            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Finance || OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Accounting || OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AccountingPlus || OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AS)
+            if (TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Finance || TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Accounting || TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AccountingPlus || TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AS)
             {
                 query += Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1967434004 ^ -1967561204);
             }
-            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Accounting || OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AccountingPlus || OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AS)
+            if (TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Accounting || TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AccountingPlus || TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AS)
             {
                 query += Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2012715298 ^ 2012588718);
             }
-            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AS)
+            if (TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AS)
             {
                 query += Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1852959844)) ^ 1853084846);
             }
@@ -464,15 +464,15 @@ namespace coRSFbyl5VwsTN1orxF
             }
             double balance = 0;
             string query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1307431465 ^ 1307545823);
-            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Accounting || OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AccountingPlus || OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Check || OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AS)
+            if (TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Accounting || TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AccountingPlus || TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Check || TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AS)
             {
                 query += Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-415259143 ^ -415374427);
             }
-            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Accounting || OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AccountingPlus || OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Finance || OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Loan || OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AS)
+            if (TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Accounting || TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AccountingPlus || TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Finance || TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Loan || TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AS)
             {
                 query += Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1933921780 << 4 ^ 878089780);
             }
-            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Loan || OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AS)
+            if (TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Loan || TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AS)
             {
                 // This piece is added only when the condition was left at its default, that is,
                 // when id was not -1, and only for the Loan and AS editions.
@@ -481,7 +481,7 @@ namespace coRSFbyl5VwsTN1orxF
                     query += Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1330167568 >> 3 ^ 166418544);
                 }
             }
-            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AS)
+            if (TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AS)
             {
                 query += Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1070040343 ^ 1069930302);
             }

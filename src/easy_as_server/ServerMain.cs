@@ -6,6 +6,6 @@ namespace easy_as_server
     /// </summary>
     internal static class ServerMain
     {
-        public static string Credentials => OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm;
+        public static string Credentials => TalveBex.ProductInfo.CrEpCuCGvm;
     }
 }

@@ -24,22 +24,22 @@ namespace kFViQt1Pvnfq7uopkQq
             SetFonts();
 
 
-            string body = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1926140698 + -1047873306) ^ 878285632) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.nrnppTyd2u + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~104558742 ^ -104567981);
+            string body = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1926140698 + -1047873306) ^ 878285632) + TalveBex.ProductInfo.nrnppTyd2u + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~104558742 ^ -104567981);
             string html = htmlHeader + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-967980411 ^ 968018784) + body + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1061529284 ^ 1061509196);
             this.browserWelcome.DocumentText = html;
 
             body = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(875061464 ^ 875077140);
             html = htmlHeader + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2098359381 ^ -2098369103) + body + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-253919207 ^ -253919599);
             this.browserInfo.DocumentText = html;
-            Text = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1307431465 ^ 1307368231) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.n76phxG2dX;
-            pageWelcome.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-209348555 + -1914442192) ^ -2123854047) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.nrnppTyd2u;
-            pageActivationType.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1057651064 ^ 1057714236) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.nrnppTyd2u;
-            pageRegister.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-200805825 ^ 200868996) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.nrnppTyd2u;
-            pageActivate.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(176979950 >> 5 ^ 5597883) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.nrnppTyd2u;
-            pageInfo.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-209348555 + -1914442192) ^ -2123854047) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.nrnppTyd2u;
-            pageManualActivation.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1444247061 << 5 ^ 1028666404) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.nrnppTyd2u;
-            pageCustomerLogin.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1613724798 ^ 1613657401) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.nrnppTyd2u;
-            pageExistingCustomer.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1150421054 ^ -1150484858) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.nrnppTyd2u;
+            Text = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1307431465 ^ 1307368231) + TalveBex.ProductInfo.n76phxG2dX;
+            pageWelcome.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-209348555 + -1914442192) ^ -2123854047) + TalveBex.ProductInfo.nrnppTyd2u;
+            pageActivationType.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1057651064 ^ 1057714236) + TalveBex.ProductInfo.nrnppTyd2u;
+            pageRegister.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-200805825 ^ 200868996) + TalveBex.ProductInfo.nrnppTyd2u;
+            pageActivate.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(176979950 >> 5 ^ 5597883) + TalveBex.ProductInfo.nrnppTyd2u;
+            pageInfo.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-209348555 + -1914442192) ^ -2123854047) + TalveBex.ProductInfo.nrnppTyd2u;
+            pageManualActivation.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1444247061 << 5 ^ 1028666404) + TalveBex.ProductInfo.nrnppTyd2u;
+            pageCustomerLogin.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1613724798 ^ 1613657401) + TalveBex.ProductInfo.nrnppTyd2u;
+            pageExistingCustomer.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1150421054 ^ -1150484858) + TalveBex.ProductInfo.nrnppTyd2u;
             // Re-assigns the mode already set above; the Load handler reads this field to pick the
             // start page.
             this.activationMode = activationType;
@@ -212,7 +212,7 @@ namespace kFViQt1Pvnfq7uopkQq
             {
                 // The system id, serial and product value are packed into one encoded query
                 // parameter for the browser link.
-                string data = TalveBex.Licensing.LicenseManager.Encrypt(systemId + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-181260811 ^ -181192729) + serialNumber + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1898077380)) ^ 1898137302) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.E3WpKiaCqO, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(812739800 ^ -1284414056 ^ -2097146394));
+                string data = TalveBex.Licensing.LicenseManager.Encrypt(systemId + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-181260811 ^ -181192729) + serialNumber + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1898077380)) ^ 1898137302) + TalveBex.ProductInfo.E3WpKiaCqO, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(812739800 ^ -1284414056 ^ -2097146394));
                 System.Diagnostics.Process.Start(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-777899477 ^ -777836493) + data);
             }
             catch

@@ -105,13 +105,13 @@ namespace kFViQt1Pvnfq7uopkQq
             if (server == 1)
             {
                 var SoapMasterDesk = new EasyWS.ir.valdalor.product_desk.DeskWebService();
-                Response = SoapMasterDesk.DeskActive(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(312821437 ^ 312840479), systemId, serialNumber, OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.wPFprpPLbx,
+                Response = SoapMasterDesk.DeskActive(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(312821437 ^ 312840479), systemId, serialNumber, TalveBex.ProductInfo.wPFprpPLbx,
                                         agentCode);
             }
             else if (server == 2)
             {
                 var SoapMasterDesk = new EasyWS.ir.valdalors_desk.DeskWebService();
-                Response = SoapMasterDesk.DeskActive(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1549181892 ^ 1549169766), systemId, serialNumber, OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.wPFprpPLbx,
+                Response = SoapMasterDesk.DeskActive(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1549181892 ^ 1549169766), systemId, serialNumber, TalveBex.ProductInfo.wPFprpPLbx,
                                        agentCode);
             }
 
@@ -162,13 +162,13 @@ namespace kFViQt1Pvnfq7uopkQq
             {
                 var SoapMasterDesk = new EasyWS.ir.valdalor.product_desk.DeskWebService();
                 Response = SoapMasterDesk.DeskCustomerCheck(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(632507157 ^ 632528055), systemId, this.txtCustomerCode.Text, this.txtPassword.Text,
-                                      OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.wPFprpPLbx, agentCode);
+                                      TalveBex.ProductInfo.wPFprpPLbx, agentCode);
             }
             else if (server == 2)
             {
                 var SoapMasterDesk = new EasyWS.ir.valdalors_desk.DeskWebService();
                 Response = SoapMasterDesk.DeskCustomerCheck(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1416365556 ^ -1416417874), systemId, this.txtCustomerCode.Text, this.txtPassword.Text,
-                                       OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.wPFprpPLbx, agentCode);
+                                       TalveBex.ProductInfo.wPFprpPLbx, agentCode);
             }
 
             #region Prepare Response Message
@@ -225,13 +225,13 @@ namespace kFViQt1Pvnfq7uopkQq
             {
                 var SoapMasterDesk = new EasyWS.ir.valdalor.product_desk.DeskWebService();
                 Response = SoapMasterDesk.DeskCustomerPermanent(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1915102089 ^ -1915155499), systemId, serialNumber,
-                                        OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.wPFprpPLbx);
+                                        TalveBex.ProductInfo.wPFprpPLbx);
             }
             else if (server == 2)
             {
                 var SoapMasterDesk = new EasyWS.ir.valdalors_desk.DeskWebService();
                 Response = SoapMasterDesk.DeskCustomerPermanent(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1894780959 + 349886058) ^ -1544941079), systemId, serialNumber,
-                                       OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.wPFprpPLbx);
+                                       TalveBex.ProductInfo.wPFprpPLbx);
             }
 
             #region Prepare Response Message

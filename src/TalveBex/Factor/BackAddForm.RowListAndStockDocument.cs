@@ -150,8 +150,8 @@ namespace TalveBex.Factor
         /// </summary>
         private void ApplyButton_Click()
         {
-            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.AccountingPlus ||
-                OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.AS)
+            if (TalveBex.ProductInfo.vsgpPOodvh == Constants.Softwares.AccountingPlus ||
+                TalveBex.ProductInfo.vsgpPOodvh == Constants.Softwares.AS)
             {
                 if (ValdaLor.Code.Utils.DisplayData.AutoStore == 2)
                 {
@@ -262,8 +262,8 @@ namespace TalveBex.Factor
         /// </summary>
         private void ApplyManuel()
         {
-            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.AccountingPlus ||
-                OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.AS)
+            if (TalveBex.ProductInfo.vsgpPOodvh == Constants.Softwares.AccountingPlus ||
+                TalveBex.ProductInfo.vsgpPOodvh == Constants.Softwares.AS)
             {
                 if (ValdaLor.Code.Utils.DisplayData.AutoStore == 2)
                 {

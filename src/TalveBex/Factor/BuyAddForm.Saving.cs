@@ -50,7 +50,7 @@ namespace TalveBex.Factor
             string PayDate = "";
             // Pay order details only apply outside the Factor and Taxpayer editions and only for
             // the second choice. Otherwise PayID stays -1 and PayDate stays empty.
-            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Factor && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Taxpayer && this.ownershipTypeComboBox.SelectedIndex == 1)
+            if (TalveBex.ProductInfo.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Factor && TalveBex.ProductInfo.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Taxpayer && this.ownershipTypeComboBox.SelectedIndex == 1)
             {
                 FactorRow order = (FactorRow)this.assetComboBox.SelectedItem;
                 PayID = order.ID;
@@ -78,7 +78,7 @@ namespace TalveBex.Factor
                 // The Factor and Taxpayer editions write the shorter column list. Every parameter
                 // added below must follow the same edition test, because OLE DB binds parameters
                 // by position, not by name.
-                if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Factor && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Taxpayer)
+                if (TalveBex.ProductInfo.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Factor && TalveBex.ProductInfo.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Taxpayer)
                     sql = "Insert into deliver ([StoreCode],[Describe],[DelCode],[DelName],[DelDate],[PriceAll],[PriceOff],[Tottal],[PayBy],[IsReturn],[MrkzPayID],[MrkzPayName],[UserFinal]) Values (@StoreCode,@Describe,@DelCode,@DelName,@DelDate,@PriceAll,@PriceOff,@Tottal,@PayBy,@IsReturn,@MrkzPayID,@MrkzPayName,@UserFinal)";
 
                 OleDbCommand cmd = new OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection);
@@ -93,7 +93,7 @@ namespace TalveBex.Factor
                 cmd.Parameters.AddWithValue("@PayBy", this.notesTextBox.Text);
                 // These three parameters sit between @PayBy and @UserFinal to match the column
                 // order of the longer statement. Moving them breaks the positional binding.
-                if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Factor && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Taxpayer)
+                if (TalveBex.ProductInfo.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Factor && TalveBex.ProductInfo.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Taxpayer)
                 {
                     cmd.Parameters.AddWithValue("@IsReturn", Markazi);
                     cmd.Parameters.AddWithValue("@MrkzPayID", PayID);
@@ -110,7 +110,7 @@ namespace TalveBex.Factor
             else
             {
                 string sql = "Update deliver set [Describe]=@Describe,[DelCode]=@DelCode,[DelName]=@DelName,[DelDate]=@DelDate,[PriceAll]=@PriceAll,[PriceOff]=@PriceOff,[Tottal]=@Tottal,[PayBy]=@PayBy,[UserFinal]=@UserFinal where [DelID]=@val";
-                if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Factor && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Taxpayer)
+                if (TalveBex.ProductInfo.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Factor && TalveBex.ProductInfo.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Taxpayer)
                     sql = "Update deliver set [Describe]=@Describe,[DelCode]=@DelCode,[DelName]=@DelName,[DelDate]=@DelDate,[PriceAll]=@PriceAll,[PriceOff]=@PriceOff,[Tottal]=@Tottal,[PayBy]=@PayBy,[IsReturn]=@IsReturn,[MrkzPayID]=@MrkzPayID,[MrkzPayName]=@MrkzPayName,[UserFinal]=@UserFinal where [DelID]=@val";
 
                 OleDbCommand cmd = new OleDbCommand(sql, TalveBex.Common.SqlHelper.Connection);
@@ -122,7 +122,7 @@ namespace TalveBex.Factor
                 cmd.Parameters.AddWithValue("@PriceOff", double.Parse(this.grandTotalTextBox.Text));
                 cmd.Parameters.AddWithValue("@Tottal", this.payablePrice);
                 cmd.Parameters.AddWithValue("@PayBy", this.notesTextBox.Text);
-                if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Factor && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Taxpayer)
+                if (TalveBex.ProductInfo.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Factor && TalveBex.ProductInfo.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Taxpayer)
                 {
                     cmd.Parameters.AddWithValue("@IsReturn", Markazi);
                     cmd.Parameters.AddWithValue("@MrkzPayID", PayID);
@@ -203,7 +203,7 @@ namespace TalveBex.Factor
 
             // Array.Find returns null when no section matches. Each AutoSend read below assumes
             // the section is configured.
-            ValdaLor.Code.SMSSection section = Array.Find(OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.Ge5hUrRMUe, (ValdaLor.Code.SMSSection s) => { return s.ID == (int)ValdaLor.Code.SMS.SMSSections.FactorBuy; });
+            ValdaLor.Code.SMSSection section = Array.Find(TalveBex.ProductInfo.Ge5hUrRMUe, (ValdaLor.Code.SMSSection s) => { return s.ID == (int)ValdaLor.Code.SMS.SMSSections.FactorBuy; });
             if (section.AutoSend)
             {
                 string[] buyValues = new string[] { "CustomerA", "CustomerB", "CustomerC", "Irent", "IrentA", "IrentB", "PersonNameFamily", "PersonCellPhone" };
@@ -211,8 +211,8 @@ namespace TalveBex.Factor
                 Message = "";
                 ValdaLor.Code.SMS.SendAutoSectionSMS(37, MessageID, buyValues, out Message);
             }
-            section = Array.Find(OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.Ge5hUrRMUe, (ValdaLor.Code.SMSSection s) => { return s.ID == (int)ValdaLor.Code.SMS.SMSSections.Pay; });
-            ValdaLor.Code.SMSSection chequeSection = Array.Find(OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.Ge5hUrRMUe, (ValdaLor.Code.SMSSection s) => { return s.ID == (int)ValdaLor.Code.SMS.SMSSections.CheckPay; });
+            section = Array.Find(TalveBex.ProductInfo.Ge5hUrRMUe, (ValdaLor.Code.SMSSection s) => { return s.ID == (int)ValdaLor.Code.SMS.SMSSections.Pay; });
+            ValdaLor.Code.SMSSection chequeSection = Array.Find(TalveBex.ProductInfo.Ge5hUrRMUe, (ValdaLor.Code.SMSSection s) => { return s.ID == (int)ValdaLor.Code.SMS.SMSSections.CheckPay; });
             // One financial message goes out per payment. Cheque messages go out for each cheque
             // of a payment that has a cheque list, and depend only on the cheque section's
             // setting.

@@ -204,7 +204,7 @@ namespace TalveBex.Factor
         {
             // In Order mode the tax row is hidden and disabled, so the tax stays at whatever the
             // constructor or the recalculation handlers put there.
-            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Order)
+            if (TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Order)
             {
                 taxLabel.Visible = (vatPercentLabel.Visible = (taxTextBox.Visible = (vatPercentTextBox.Visible= false)));
                 taxTextBox.Enabled = (vatPercentTextBox.Enabled = false);
@@ -328,7 +328,7 @@ namespace TalveBex.Factor
 
             // In Taxpayer mode discount and tax follow the sum through sumTextBox_TextChanged, so
             // the per-unit discount and stored tax percent below are not applied.
-            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Taxpayer)
+            if (TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Taxpayer)
             {
                 return;
             }
@@ -392,7 +392,7 @@ namespace TalveBex.Factor
 
         private void sumTextBox_TextChanged(object sender, System.EventArgs e)
         {
-            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Taxpayer)
+            if (TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Taxpayer)
             {
                 // With no percent discount the discount text is left as is and the discount
                 // handler is called directly, so tax and total still follow the new sum.
@@ -425,7 +425,7 @@ namespace TalveBex.Factor
 
         private void discountTextBox_TextChanged(object sender, System.EventArgs e)
         {
-            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Taxpayer)
+            if (TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Taxpayer)
             {
                 // With a zero VAT percent the tax text may not change, so the tax handler is
                 // called directly to still refresh the total.

@@ -200,7 +200,7 @@ namespace TalveBex.Factor
         /// </summary>
         private void InsertStoreDocument()
         {
-            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Softwares.AccountingPlus || OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Softwares.AS)
+            if (TalveBex.ProductInfo.vsgpPOodvh == Softwares.AccountingPlus || TalveBex.ProductInfo.vsgpPOodvh == Softwares.AS)
             {
                 if (DisplayData.AutoStore == 2)
                 {
@@ -308,7 +308,7 @@ namespace TalveBex.Factor
         /// </summary>
         private void UpdateStoreDocument()
         {
-            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Softwares.AccountingPlus || OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Softwares.AS)
+            if (TalveBex.ProductInfo.vsgpPOodvh == Softwares.AccountingPlus || TalveBex.ProductInfo.vsgpPOodvh == Softwares.AS)
             {
                 if (DisplayData.AutoStore == 2)
                 {

@@ -83,7 +83,7 @@ public partial class SellAddQuickForm : LocalForm
 					double stock = 0.0;
 					// These two software kinds get stock by making a call and then reading a
 					// property. The others get it from a single method call.
-					if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.AccountingPlus || OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.AS)
+					if (TalveBex.ProductInfo.vsgpPOodvh == Constants.Softwares.AccountingPlus || TalveBex.ProductInfo.vsgpPOodvh == Constants.Softwares.AS)
 					{
 						My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(matcher.bEAv8Ip9IUV, 0, 0.0);
 						stock = My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.f2qCY91qa6;

@@ -22,7 +22,7 @@ namespace TalveBex.Framework {
 		/// </summary>
 		private void PersonGroupListForm_Load(object sender, EventArgs e) {
 			LoadF();
-			if(OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Guard && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.AS) {
+			if(TalveBex.ProductInfo.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Guard && TalveBex.ProductInfo.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.AS) {
 				// Column index 2 is the type column, which only the Guard and AS editions fill in.
 				groupListView.Columns.RemoveAt(2);
 			}
@@ -46,7 +46,7 @@ namespace TalveBex.Framework {
 				// Editions other than Guard and AS keep this default in the third cell; its column
 				// is removed on load, so the value is never visible there.
 				str[2] = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2072090846 ^ 2072089211);
-				if(OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Guard || OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AS) {
+				if(TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Guard || TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AS) {
 					if(rd[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(345825113)) ^ -344314333)].ToString() == Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2098359381 ^ -2098363911)) str[2] = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-102519951 ^ -101009451);
 					else if(rd[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2058712238 ^ -2058123818)].ToString() == Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1161954368 + -1381905580) ^ -219950106)) str[2] = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1915102089 ^ -1916747587);
 				}
@@ -122,7 +122,7 @@ namespace TalveBex.Framework {
 			// Group ID 1 can never be deleted, whichever edition is running; this check runs
 			// before the usage check so no query is made for it.
 			if(ID == 1) { ValdaLor.Controls.MessageBoxFa.Show(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(270083595 ^ 270031423), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1345605820 >> 5 ^ 42050967), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information); return; }
-			if(OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Guard || OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AS) {
+			if(TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Guard || TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.AS) {
 				// In the Guard and AS editions IDs 1 and 2 are both built-in, so any ID below 3 is
 				// refused here.
 				if(ID < 3) { ValdaLor.Controls.MessageBoxFa.Show(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-200805825 ^ 200897012), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1800961704 >> 3 ^ -225118407), ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information); return; }

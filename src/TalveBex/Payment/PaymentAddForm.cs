@@ -26,7 +26,7 @@ namespace TalveBex.Payment
 			}
 			// For this software edition the auto amount option is never offered, so Checked stays
 			// false and amounts are always typed.
-			if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Diskette)
+			if (TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Diskette)
 			{
 				this.chkAutoAmount.Enabled = (this.chkAutoAmount.Visible = false);
 			}

@@ -401,7 +401,7 @@ namespace TalveBex.PrintTemplates
                 // The digital signature, when enabled, replaces the default text in the first
                 // signature cell only.
                 string SignSt = Strings.Get(-1800961704 >> 3 ^ -225307819);
-                if (DI.SignDescList[3].SignDigitalEnable) SignSt = Strings.Get(-1150421054 ^ -1150610332) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + Strings.Get(unchecked(-209348555 + -1914442192) ^ -2124391487);
+                if (DI.SignDescList[3].SignDigitalEnable) SignSt = Strings.Get(-1150421054 ^ -1150610332) + TalveBex.ProductInfo.CrEpCuCGvm + Strings.Get(unchecked(-209348555 + -1914442192) ^ -2124391487);
                 // A SignCount other than 1 to 4 writes no signature block, even though signing is
                 // enabled. Three and four signatures span two rows.
                 if (DI.SignDescList[3].SignCount == 1)

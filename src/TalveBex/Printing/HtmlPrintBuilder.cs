@@ -417,7 +417,7 @@ namespace TalveBex.Printing
 			}
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-181260811 ^ -181233841));
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-793172157 ^ -793142269));
-			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(483668412 ^ 483691088) + tableStyle + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-785065101 ^ -785094795) + titleStyle + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(541223761 ^ 541251487) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.FUFpxhXPVM + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(345825113)) ^ -345793443));
+			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(483668412 ^ 483691088) + tableStyle + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-785065101 ^ -785094795) + titleStyle + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(541223761 ^ 541251487) + TalveBex.ProductInfo.FUFpxhXPVM + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(345825113)) ^ -345793443));
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1303784569 ^ -1303810379) + companyInfo + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1375875704 ^ 1375899626));
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1517244830)) ^ 1517283954) + tableStyle + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1448029553 ^ 1448055159) + titleStyle + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1877390468 ^ -1877346596) + dateColor + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1915102089 ^ -1915133477));
 			// The date and time appear only when PrintDate is 2. Any other value leaves the date
@@ -488,7 +488,7 @@ namespace TalveBex.Printing
 			}
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1437605499 ^ -1437639874));
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1469225308 + -332738239) ^ 1136083809));
-			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(1596581626)) ^ -1596546326) + tableStyle + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2065875670 ^ -2065858260) + titleStyle + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1384077923 ^ 1384113836) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.l6GpSfY5u2 + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(520529216 >> 2 ^ 130094506));
+			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(1596581626)) ^ -1596546326) + tableStyle + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2065875670 ^ -2065858260) + titleStyle + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1384077923 ^ 1384113836) + TalveBex.ProductInfo.l6GpSfY5u2 + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(520529216 >> 2 ^ 130094506));
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1079162343 ^ 1079118037) + companyInfo + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(993018747 >> 4 ^ 62110117));
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1884560593 ^ -1884596029) + tableStyle + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(1596581626)) ^ -1596545792) + titleStyle + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1037563468 ^ -1037519853) + dateColor + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1178129529 ^ 719633607 ^ 1826411794));
 			if (displayData.PrintDate == 2)
@@ -556,7 +556,7 @@ namespace TalveBex.Printing
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(247937210 ^ 247956184));
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1491505953 ^ -1491478939));
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1448029553 ^ 1448056369));
-			stringBuilder.Append(string.Concat(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1239677399 + -1004297193) ^ 2050953644), tableStyle, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1861977500 ^ 1861958042), titleStyle, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1719753468 ^ -1719789110), OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.FUFpxhXPVM, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1546810757 + 1155095977) ^ -1593085996)));
+			stringBuilder.Append(string.Concat(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1239677399 + -1004297193) ^ 2050953644), tableStyle, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1861977500 ^ 1861958042), titleStyle, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1719753468 ^ -1719789110), TalveBex.ProductInfo.FUFpxhXPVM, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1546810757 + 1155095977) ^ -1593085996)));
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(75937559 ^ 75893285) + companyTitle + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(187141105 ^ 619649569 ^ 801647682));
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(994147409 ^ 994166717) + tableStyle + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(2108210135 - 993256913) ^ 1114925568) + infoStyle + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-181260811 ^ -181213861));
 			if (displayData.FactorNumber == 2)
@@ -584,8 +584,8 @@ namespace TalveBex.Printing
 			{
 				stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1161954368 + -1381905580) ^ -219513192) + pageStyle + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1239677399 + -1004297193) ^ 2050326678));
 				stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1070040343 ^ 1070444062));
-				stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(811457094 >> 6 ^ 13327411) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1307431465 ^ 1306812433));
-				stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1290231178 ^ 1290630708) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.nrnppTyd2u + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-253919207 ^ -254528767));
+				stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(811457094 >> 6 ^ 13327411) + TalveBex.ProductInfo.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1307431465 ^ 1306812433));
+				stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1290231178 ^ 1290630708) + TalveBex.ProductInfo.nrnppTyd2u + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-253919207 ^ -254528767));
 				stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2065875670 ^ -2065857540));
 				stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1613724798 ^ 1613059957));
 				stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(520529216 >> 2 ^ 130554394));
@@ -657,7 +657,7 @@ namespace TalveBex.Printing
 					}
 					break;
 				case 2:
-					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-351655097 ^ -351628103) + logoSize + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(345825113)) ^ -345775939) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1375875704 ^ 1375924808);
+					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-351655097 ^ -351628103) + logoSize + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(345825113)) ^ -345775939) + TalveBex.ProductInfo.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1375875704 ^ 1375924808);
 					html = html + FormatText(fonts[0], sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.NameText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1345605820 >> 5 ^ 42016605);
 					if (displayData.Tel == 2)
 					{
@@ -670,7 +670,7 @@ namespace TalveBex.Printing
 					break;
 				case 3:
 					html = html + FormatText(fonts[0], sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.NameText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1416365556 ^ -1416411180);
-					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2058712238 ^ -2058734420) + logoSize + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1494061677 ^ -1494045304) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1548764280 ^ -1548780616);
+					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2058712238 ^ -2058734420) + logoSize + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1494061677 ^ -1494045304) + TalveBex.ProductInfo.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1548764280 ^ -1548780616);
 					if (displayData.Tel == 2)
 					{
 						html = html + FormatText(fonts[1], sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.TelText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1079162343 ^ 1079117887);
@@ -683,7 +683,7 @@ namespace TalveBex.Printing
 				case 4:
 					html += QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(345825113)) ^ -345775875);
 					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1462897363 ^ 1462946369) + FormatText(fonts[0], sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.NameText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(993018747 >> 4 ^ 62110117);
-					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(144235526 ^ 144186658) + logoSize + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-200805825 ^ 200855002) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1613724798 ^ 1613741485);
+					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(144235526 ^ 144186658) + logoSize + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-200805825 ^ 200855002) + TalveBex.ProductInfo.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1613724798 ^ 1613741485);
 					html += QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-785065101 ^ -785095259);
 					// In the side-by-side layouts the phone/address cell is emitted only if at
 					// least one of them is on. The separator between them appears only when both
@@ -709,7 +709,7 @@ namespace TalveBex.Printing
 					break;
 				case 5:
 					html += QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-527679507 ^ -527630409);
-					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1459781741 ^ -1459765955) + logoSize + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(667024832 ^ 854086197 ^ 355037167) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(960989332 ^ 960973124);
+					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1459781741 ^ -1459765955) + logoSize + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(667024832 ^ 854086197 ^ 355037167) + TalveBex.ProductInfo.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(960989332 ^ 960973124);
 					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1046345579 ^ 1046295602) + FormatText(fonts[0], sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.NameText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1279388893 + 1142834247) ^ -1872720714);
 					html += QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(632507157 ^ 632550851);
 					if (displayData.Tel == 2 || displayData.Address == 2)
@@ -739,7 +739,7 @@ namespace TalveBex.Printing
 				// phone and address follow under their own flags.
 				if (displayData.Logo != 1)
 				{
-					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1178129529 ^ 719633607 ^ 1826412352) + logoSize + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1681968941 ^ -1681919799) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1613724798 ^ 1613741133);
+					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1178129529 ^ 719633607 ^ 1826412352) + logoSize + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1681968941 ^ -1681919799) + TalveBex.ProductInfo.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1613724798 ^ 1613741133);
 				}
 				if (displayData.Tel == 2)
 				{
@@ -769,22 +769,22 @@ namespace TalveBex.Printing
 					html = html + FormatText(fonts[0], sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.NameText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(520529216 >> 2 ^ 130094216);
 					break;
 				case 2:
-					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1719753468 ^ -1719788806) + logoSize + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1367278326 ^ -1367327472) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(922751694 ^ 922800894);
+					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1719753468 ^ -1719788806) + logoSize + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1367278326 ^ -1367327472) + TalveBex.ProductInfo.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(922751694 ^ 922800894);
 					html += FormatText(fonts[0], sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.NameText));
 					break;
 				case 3:
 					html = html + FormatText(fonts[0], sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.NameText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1988955134 + -1281636557) ^ 707292905);
-					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(812739800 ^ -1284414056 ^ -2097105218) + logoSize + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1217072273 ^ -1217121419) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1070040343 ^ 1070442838);
+					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(812739800 ^ -1284414056 ^ -2097105218) + logoSize + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1217072273 ^ -1217121419) + TalveBex.ProductInfo.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1070040343 ^ 1070442838);
 					break;
 				case 4:
 					html += QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-226477188 << 6 ^ -1609687206);
 					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1722123590 ^ -1722107352) + FormatText(fonts[0], sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.NameText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(2065779766)) ^ -2065822120);
-					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(483668412 ^ 483717272) + logoSize + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(483668412 ^ 483717542) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1903696146 + -114195696) ^ -2017875922);
+					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(483668412 ^ 483717272) + logoSize + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(483668412 ^ 483717542) + TalveBex.ProductInfo.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1903696146 + -114195696) ^ -2017875922);
 					html += QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-226477188 << 6 ^ -1609669898);
 					break;
 				case 5:
 					html += QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-777899477 ^ -777850255);
-					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1549181892 ^ 1549164906) + logoSize + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1283519245 - -1186934943) ^ -1824463946) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1150421054 ^ -1150470638);
+					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1549181892 ^ 1549164906) + logoSize + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1283519245 - -1186934943) ^ -1824463946) + TalveBex.ProductInfo.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1150421054 ^ -1150470638);
 					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-877601422 ^ -877650390) + FormatText(fonts[0], sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.NameText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(667024832 ^ 854086197 ^ 355013223);
 					html += QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1303784569 ^ -1303810447);
 					break;
@@ -794,7 +794,7 @@ namespace TalveBex.Printing
 			{
 				if (displayData.Logo != 1)
 				{
-					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(1596581626)) ^ -1596545288) + logoSize + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1303784569 ^ -1303833699) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(875061464 ^ 875077864);
+					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(1596581626)) ^ -1596545288) + logoSize + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1303784569 ^ -1303833699) + TalveBex.ProductInfo.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(875061464 ^ 875077864);
 				}
 			}
 			return html;
@@ -948,7 +948,7 @@ namespace TalveBex.Printing
 				string signature = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1290231178 ^ 1289862900);
 				if (displayData.SignDescList[4].SignDigitalEnable)
 				{
-					signature = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1217072273 ^ -1216422095) + OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1475742669 ^ 1476142849);
+					signature = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1217072273 ^ -1216422095) + TalveBex.ProductInfo.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1475742669 ^ 1476142849);
 				}
 				if (displayData.SignDescList[4].SignCount == 1)
 				{

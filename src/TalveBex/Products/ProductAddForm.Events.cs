@@ -74,7 +74,7 @@ namespace TalveBex.Products
             {
                 Utils.OpenConnection();
                 string query = "";
-                if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.Order)
+                if (TalveBex.ProductInfo.vsgpPOodvh == Constants.Softwares.Order)
                 {
                     query = "";
                 }
@@ -103,7 +103,7 @@ namespace TalveBex.Products
             {
                 Utils.OpenConnection();
                 string query = "";
-                if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.Order)
+                if (TalveBex.ProductInfo.vsgpPOodvh == Constants.Softwares.Order)
                 {
                     query = "";
                 }
@@ -121,7 +121,7 @@ namespace TalveBex.Products
                 if (!rOYFW6L46vL.Exists(x => x.Id == groupId))
                 {
                     query = "";
-                    if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.Order)
+                    if (TalveBex.ProductInfo.vsgpPOodvh == Constants.Softwares.Order)
                     {
                         query = "";
                     }

@@ -45,11 +45,11 @@ namespace TalveBex.Products
                 // must match that statement's placeholders in count and order, because OLE DB
                 // binds parameters by position, not by name.
                 query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-200805825 ^ 200180796);
-                if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.AccountingPlus || OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.AS)
+                if (TalveBex.ProductInfo.vsgpPOodvh == Constants.Softwares.AccountingPlus || TalveBex.ProductInfo.vsgpPOodvh == Constants.Softwares.AS)
                     query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1150421054 ^ -1149535886);
-                else if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.Inventory)
+                else if (TalveBex.ProductInfo.vsgpPOodvh == Constants.Softwares.Inventory)
                     query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1800961704 >> 3 ^ -226335987);
-                else if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.Order)
+                else if (TalveBex.ProductInfo.vsgpPOodvh == Constants.Softwares.Order)
                     query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-200805825 ^ 200185892);
                 command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                 command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1861977500 ^ 1861910254), newId);
@@ -58,42 +58,42 @@ namespace TalveBex.Products
                 // This price field is stored only by editions other than AccountingPlus, AS,
                 // Inventory and Order; those four editions use statements without this
                 // placeholder.
-                if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.AccountingPlus && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.AS && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Inventory && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Order)
+                if (TalveBex.ProductInfo.vsgpPOodvh != Constants.Softwares.AccountingPlus && TalveBex.ProductInfo.vsgpPOodvh != Constants.Softwares.AS && TalveBex.ProductInfo.vsgpPOodvh != Constants.Softwares.Inventory && TalveBex.ProductInfo.vsgpPOodvh != Constants.Softwares.Order)
                 {
                     command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(158504609 ^ -149079393 ^ -26323092), double.Parse(txtMemberDesc.Text));
                 }
                 // Order stores the same txtMemberDesc value under a differently named parameter, in
                 // the same position.
-                if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.Order)
+                if (TalveBex.ProductInfo.vsgpPOodvh == Constants.Softwares.Order)
                     command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1933739638 >> 3 ^ -242150423), double.Parse(txtMemberDesc.Text));
                 // Inventory and Order statements have no slot for this value, so it must not be
                 // added for them or every later parameter shifts by one.
-                if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Inventory && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Order)
+                if (TalveBex.ProductInfo.vsgpPOodvh != Constants.Softwares.Inventory && TalveBex.ProductInfo.vsgpPOodvh != Constants.Softwares.Order)
                     command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-948475466 ^ -948833028), double.Parse(txtTaxRate.Text));
                 // Only Inventory omits this field.
-                if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Inventory)
+                if (TalveBex.ProductInfo.vsgpPOodvh != Constants.Softwares.Inventory)
                     command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(312821437 ^ 312728531), double.Parse(txtCost.Text));
                 command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1046345579 ^ 1046178534), txtProductRemark.Text.Trim());
                 // Same list item and value for every edition; only the parameter name differs for
                 // Order. SelectedIndex must be valid, or indexing qKxFWnsrUsP throws.
-                if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.Order)
+                if (TalveBex.ProductInfo.vsgpPOodvh == Constants.Softwares.Order)
                     command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1037563468 ^ -1037132469), qKxFWnsrUsP[cbProductType.SelectedIndex].Id);
                 else
                     command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1544833299 ^ 1544740440), qKxFWnsrUsP[cbProductType.SelectedIndex].Id);
                 command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2077970548 ^ -1550610043 ^ -665955609), categoryId);
                 // Order uses a different parameter name for the same trimmed text; the position is
                 // unchanged.
-                if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.Order)
+                if (TalveBex.ProductInfo.vsgpPOodvh == Constants.Softwares.Order)
                     command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1239677399 + -1004297193) ^ 2050561722), txtHelpKey.Text.Trim());
                 else
                     command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-102519951 ^ -102418727), txtHelpKey.Text.Trim());
                 command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(270083595 ^ 270515123), txtProductUnit.Text.Trim());
                 // Inventory and Order statements leave out this value.
-                if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Inventory && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Order)
+                if (TalveBex.ProductInfo.vsgpPOodvh != Constants.Softwares.Inventory && TalveBex.ProductInfo.vsgpPOodvh != Constants.Softwares.Order)
                 {
                     command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1590776606 ^ 1591201474), double.Parse(txtIntegralRate.Text));
                 }
-                if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Inventory)
+                if (TalveBex.ProductInfo.vsgpPOodvh != Constants.Softwares.Inventory)
                 {
                     command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1681968941 ^ -1682329899), double.Parse(txtTransfer.Text));
                 }
@@ -115,7 +115,7 @@ namespace TalveBex.Products
                 command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1046345579 ^ 1046201820), User.CurrentUser.ID);
                 // These two trailing values exist only for editions other than Inventory and
                 // Order, so they must stay last and be added together.
-                if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Inventory && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Order)
+                if (TalveBex.ProductInfo.vsgpPOodvh != Constants.Softwares.Inventory && TalveBex.ProductInfo.vsgpPOodvh != Constants.Softwares.Order)
                 {
                     command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1198137904 ^ 1198308354), txtProductKeyword.Text.Trim());
                     command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1681968941 ^ -1682329977), double.Parse(txtProductShowOrder.Text));
@@ -130,48 +130,48 @@ namespace TalveBex.Products
                 // the front, and the row key is appended last to match the statement's final
                 // placeholder.
                 string query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1548764280 ^ -1548148104);
-                if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.AccountingPlus || OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.AS)
+                if (TalveBex.ProductInfo.vsgpPOodvh == Constants.Softwares.AccountingPlus || TalveBex.ProductInfo.vsgpPOodvh == Constants.Softwares.AS)
                     query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(187141105 ^ 619649569 ^ 803082010);
-                else if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.Inventory)
+                else if (TalveBex.ProductInfo.vsgpPOodvh == Constants.Softwares.Inventory)
                     query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1590776606 ^ 1590161530);
-                else if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.Order)
+                else if (TalveBex.ProductInfo.vsgpPOodvh == Constants.Softwares.Order)
                     query = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-964567666 ^ -963150924);
                 OleDbCommand command = new OleDbCommand(query, TalveBex.Common.SqlHelper.Connection);
                 command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(922751694 ^ 923175676), txtProductColor.Text.Trim());
                 command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-102519951 ^ -102418853), txtProductBarcode.Text.Trim());
                 // Same edition rule as the insert: this value is added only outside
                 // AccountingPlus, AS, Inventory and Order.
-                if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.AccountingPlus && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.AS && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Inventory && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Order)
+                if (TalveBex.ProductInfo.vsgpPOodvh != Constants.Softwares.AccountingPlus && TalveBex.ProductInfo.vsgpPOodvh != Constants.Softwares.AS && TalveBex.ProductInfo.vsgpPOodvh != Constants.Softwares.Inventory && TalveBex.ProductInfo.vsgpPOodvh != Constants.Softwares.Order)
                 {
                     command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1877390468 ^ -1877430226), double.Parse(txtMemberDesc.Text));
                 }
-                if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.Order)
+                if (TalveBex.ProductInfo.vsgpPOodvh == Constants.Softwares.Order)
                     command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~634727282 ^ -634623915), double.Parse(txtMemberDesc.Text));
                 // Skipped for Inventory and Order, as in the insert.
-                if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Inventory && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Order)
+                if (TalveBex.ProductInfo.vsgpPOodvh != Constants.Softwares.Inventory && TalveBex.ProductInfo.vsgpPOodvh != Constants.Softwares.Order)
                 {
                     command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-877601422 ^ -877248456), double.Parse(txtTaxRate.Text));
                 }
-                if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Inventory)
+                if (TalveBex.ProductInfo.vsgpPOodvh != Constants.Softwares.Inventory)
                 {
                     command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1076683889 ^ -1076525344), double.Parse(txtCost.Text));
                 }
                 command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(1312398776)) ^ -1312751676), txtProductRemark.Text.Trim());
-                if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.Order)
+                if (TalveBex.ProductInfo.vsgpPOodvh == Constants.Softwares.Order)
                     command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-2057710072)) ^ 2057354496), qKxFWnsrUsP[cbProductType.SelectedIndex].Id);
                 else
                     command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(980341013 ^ 979912287), qKxFWnsrUsP[cbProductType.SelectedIndex].Id);
                 command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1444247061 << 5 ^ 1029156470), categoryId);
-                if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.Order)
+                if (TalveBex.ProductInfo.vsgpPOodvh == Constants.Softwares.Order)
                     command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1517244830)) ^ 1516891492), txtHelpKey.Text.Trim());
                 else
                     command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1894780959 + 349886058) ^ -1544791069), txtHelpKey.Text.Trim());
                 command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~104558742 ^ -104721711), txtProductUnit.Text.Trim());
-                if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Inventory && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Order)
+                if (TalveBex.ProductInfo.vsgpPOodvh != Constants.Softwares.Inventory && TalveBex.ProductInfo.vsgpPOodvh != Constants.Softwares.Order)
                 {
                     command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(464622313 ^ 464981813), double.Parse(txtIntegralRate.Text));
                 }
-                if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Inventory)
+                if (TalveBex.ProductInfo.vsgpPOodvh != Constants.Softwares.Inventory)
                 {
                     command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1494061677 ^ -1493896300), double.Parse(txtTransfer.Text));
                 }
@@ -188,7 +188,7 @@ namespace TalveBex.Products
                     command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1076683889 ^ -1077575098), 0);
                 }
                 command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-351655097 ^ -351528463), User.CurrentUser.ID);
-                if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Inventory && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Order)
+                if (TalveBex.ProductInfo.vsgpPOodvh != Constants.Softwares.Inventory && TalveBex.ProductInfo.vsgpPOodvh != Constants.Softwares.Order)
                 {
                     command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1239677399 + -1004297193) ^ 2050569330), txtProductKeyword.Text.Trim());
                     command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1330167568 >> 3 ^ 166693302), double.Parse(txtProductShowOrder.Text));

@@ -293,7 +293,7 @@ namespace TalveBex.Report
             // In the Inventory product two fragments are stripped from the query text. This must
             // happen after the SQL is fully assembled so that the replacements see the complete
             // string.
-            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Inventory)
+            if (TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Inventory)
             {
                 sql = sql.Replace(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1290231178 ^ 1291082436), "");
                 sql = sql.Replace(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-872298405 ^ -871182539), "");
@@ -351,7 +351,7 @@ namespace TalveBex.Report
                 // In the Inventory product this cell is never written, so every later value moves
                 // down one slot. The checklist must then hold one fewer item for the columns to
                 // stay aligned.
-                if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Inventory)
+                if (TalveBex.ProductInfo.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Inventory)
                 {
                     // int.Parse throws if this value is empty or not numeric. A value of 0 or less
                     // leaves the cell blank.

@@ -195,7 +195,7 @@ namespace TalveBex.Report
 			// In Inventory mode the customer name column and the branch join condition are removed
 			// from the query text. The replacements match only the exact spacing used in
 			// GetRepSelQuery and the WHERE fragments.
-			if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == Constants.Softwares.Inventory)
+			if (TalveBex.ProductInfo.vsgpPOodvh == Constants.Softwares.Inventory)
 			{
 				SelQ = SelQ.Replace("Customers.CustomerName AS FirstName", "");
 				SelQ = SelQ.Replace("Inventory.CompanyType =Branches_tableBase.branch AND", "");

@@ -176,7 +176,7 @@ namespace TalveBex.Report
                 "" + GetOrderBy();
             // In the Inventory product these VAT fields are cut out of the query text, which
             // relies on the exact spacing and order produced by the helper methods.
-            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Inventory)
+            if (TalveBex.ProductInfo.vsgpPOodvh == ValdaLor.Classes.Constants.Softwares.Inventory)
             {
                 sqlCmd = sqlCmd.Replace(" ,m_content3.mProduct_VatRate,m_content3.mProduct_VatType,mP1Code", "");
                 sqlCmd = sqlCmd.Replace(" ,m_content3.mProduct_VatRate,m_content3.mProduct_VatType", "");
@@ -209,7 +209,7 @@ namespace TalveBex.Report
                 dataArray[x++] = dr["mName"].ToString();
                 // This extra field is written only outside the Inventory product, so field
                 // positions after it shift by one there.
-                if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Inventory)
+                if (TalveBex.ProductInfo.vsgpPOodvh != ValdaLor.Classes.Constants.Softwares.Inventory)
                 {
                     // A value that is not an integer throws here; zero or below leaves the cell
                     // empty.

@@ -310,7 +310,7 @@ namespace TalveBex.Storehouse
                 q = "INSERT INTO EasyAS_OutBackFactors (ID, Code, OutFactorID, Date, Desc, InBackType, System, UserID) VALUES (@ID, @Code, @OutFactorID, @Date, @Desc, 0, 1, @UserID)";
                 // When the form was opened for a return and the running software is not
                 // Constants.Softwares.Inventory, this statement leaves out the System column.
-                if (this.returnFactorID > 0 && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Inventory) { q = "INSERT INTO EasyAS_OutBackFactors (ID, Code, OutFactorID, Date, Desc, InBackType, UserID) VALUES (@ID, @Code, @OutFactorID, @Date, @Desc, 0, @UserID)"; }
+                if (this.returnFactorID > 0 && TalveBex.ProductInfo.vsgpPOodvh != Constants.Softwares.Inventory) { q = "INSERT INTO EasyAS_OutBackFactors (ID, Code, OutFactorID, Date, Desc, InBackType, UserID) VALUES (@ID, @Code, @OutFactorID, @Date, @Desc, 0, @UserID)"; }
                 e = new OleDbCommand(q, TalveBex.Common.SqlHelper.Connection);
                 e.Parameters.AddWithValue("@ID", bya);
                 e.Parameters.AddWithValue("@Code", this.txtCode.Text);
@@ -318,7 +318,7 @@ namespace TalveBex.Storehouse
                 e.Parameters.AddWithValue("@Desc", this.outFactors[this.cboOut.SelectedIndex].Name);
                 e.Parameters.AddWithValue("@Date", this.tdpDate.Value);
                 e.Parameters.AddWithValue("@Desc", this.txtDesc.Text);
-                if (this.returnFactorID > 0 && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Inventory) { e.Parameters.AddWithValue("@OutBackFactorID", this.returnFactorID); }
+                if (this.returnFactorID > 0 && TalveBex.ProductInfo.vsgpPOodvh != Constants.Softwares.Inventory) { e.Parameters.AddWithValue("@OutBackFactorID", this.returnFactorID); }
                 e.Parameters.AddWithValue("@UserID", User.CurrentUser.ID);
                 // OleDb binds parameters by position, not by name, so the order of the
                 // AddWithValue calls matters.

@@ -356,7 +356,7 @@ namespace TalveBex.Storehouse
                 // A linked return uses a query with one more placeholder. The same condition at
                 // 338 must add that parameter in the same position, because OleDb binds parameters
                 // by order, not by name.
-                if (backId > 0 && OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Inventory)
+                if (backId > 0 && TalveBex.ProductInfo.vsgpPOodvh != Constants.Softwares.Inventory)
                     factorQuery = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(948062718 ^ 948897038);
 
                 factorCommand =
@@ -383,7 +383,7 @@ namespace TalveBex.Storehouse
                 factorCommand.Parameters.AddWithValue(
                     Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1161954368 + -1381905580) ^ -219250532), descriptionTextBox.Text);
                 if (backId > 0 &&
-                    OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.vsgpPOodvh != Constants.Softwares.Inventory)
+                    TalveBex.ProductInfo.vsgpPOodvh != Constants.Softwares.Inventory)
                     factorCommand.Parameters.AddWithValue(
                         Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1384077923 ^ 1383353486), backId);
                 factorCommand.Parameters.AddWithValue(

@@ -59,7 +59,7 @@ namespace TalveBex.Work
 
             // In strict mode the date and time stay at the values set above, unless LoadData fills
             // them from a stored row.
-            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.xYOpos28bn)
+            if (TalveBex.ProductInfo.xYOpos28bn)
             {
                 txtaTime.Enabled = txtaShamsiDate.Enabled = false;
                 btnRefresh.Visible = false;
@@ -89,13 +89,13 @@ namespace TalveBex.Work
 
                 // Uses the employee's own photo when the file exists, falls back to -1.jpg, and
                 // otherwise leaves the current image in place.
-                if (File.Exists(OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + emp.ID.ToString() + ".jpg"))
+                if (File.Exists(TalveBex.ProductInfo.CrEpCuCGvm + emp.ID.ToString() + ".jpg"))
                 {
-                    picaEmployee.ImageLocation = OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + emp.ID.ToString() + ".jpg";
+                    picaEmployee.ImageLocation = TalveBex.ProductInfo.CrEpCuCGvm + emp.ID.ToString() + ".jpg";
                 }
-                else if (File.Exists(OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + "-1.jpg"))
+                else if (File.Exists(TalveBex.ProductInfo.CrEpCuCGvm + "-1.jpg"))
                 {
-                    picaEmployee.ImageLocation = OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + "-1.jpg";
+                    picaEmployee.ImageLocation = TalveBex.ProductInfo.CrEpCuCGvm + "-1.jpg";
                 }
 
                 cmbaPersonType.Items.Clear();
@@ -192,9 +192,9 @@ namespace TalveBex.Work
             if (test)
             {
                 cmbaEmployee.SelectedIndex = -1;
-                if (File.Exists(OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + "-1.jpg"))
+                if (File.Exists(TalveBex.ProductInfo.CrEpCuCGvm + "-1.jpg"))
                 {
-                    picaEmployee.ImageLocation = OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + "-1.jpg";
+                    picaEmployee.ImageLocation = TalveBex.ProductInfo.CrEpCuCGvm + "-1.jpg";
                 }
             }
         }
@@ -312,7 +312,7 @@ namespace TalveBex.Work
                 SendSms = false;
                 // In strict mode the warning cannot be overridden and the save is refused.
                 // Otherwise the user may choose to continue.
-                if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.xYOpos28bn)
+                if (TalveBex.ProductInfo.xYOpos28bn)
                 {
                     MessageBoxFa.Show("در صورت ثبت یک عملیات ورود و یا خروج جدید بین دو مرخصی این فرد در زمان حقوق احتساب نخواهد شد .", "عدم ثبت ساعت کاری منظم", 
                     MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
@@ -339,9 +339,9 @@ namespace TalveBex.Work
             // In strict mode there are no prompts, and the settings alone decide whether the
             // minutes are kept. Otherwise the user is asked only when the value is positive, and
             // answering No stores zero instead.
-            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.xYOpos28bn)
+            if (TalveBex.ProductInfo.xYOpos28bn)
             {
-                 if (!OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.b6NpTuZKxd)
+                 if (!TalveBex.ProductInfo.b6NpTuZKxd)
                 {
                     AccLate = 0;
                 }
@@ -351,9 +351,9 @@ namespace TalveBex.Work
                 AccLate = 0;
             }
 
-            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.xYOpos28bn)
+            if (TalveBex.ProductInfo.xYOpos28bn)
             {
-                if (!OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.orNpHkSjaM)
+                if (!TalveBex.ProductInfo.orNpHkSjaM)
                 {
                     AccOut = 0;
                 }

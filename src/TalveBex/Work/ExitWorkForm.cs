@@ -34,7 +34,7 @@ namespace TalveBex.Work
             if (DisplayData.EnterDateLanguage == 1)
                 E_Date.UsePersianFormat = false;
 
-            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.xYOpos28bn){
+            if (TalveBex.ProductInfo.xYOpos28bn){
                 E_Time.Enabled=E_Date.Enabled=false;
                       
                 B_GetFormTime.Visible=false;
@@ -325,7 +325,7 @@ namespace TalveBex.Work
             if (Barcode != "")
             {
                 send = false;
-                if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.xYOpos28bn)
+                if (TalveBex.ProductInfo.xYOpos28bn)
                 {
                     MessageBoxFa.Show("کارمند مورد نظر دارای کارتخوان است و نمی توان برای این کارمند خروج دستی ثبت نمود.",
                         "موفقیت آمیز", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
@@ -357,9 +357,9 @@ namespace TalveBex.Work
 
             // With MicroBio on, no question is asked and the config flags alone decide whether the
             // computed minutes are kept; otherwise the operator confirms each non-zero value.
-            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.xYOpos28bn)
+            if (TalveBex.ProductInfo.xYOpos28bn)
             {
-                if (!OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.orNpHkSjaM)            
+                if (!TalveBex.ProductInfo.orNpHkSjaM)            
                     e1 = 0;                
             }
             else
@@ -369,9 +369,9 @@ namespace TalveBex.Work
                     e1 = 0;                
             }
 
-            if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.xYOpos28bn)
+            if (TalveBex.ProductInfo.xYOpos28bn)
             {
-                if (!OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.b6NpTuZKxd)            
+                if (!TalveBex.ProductInfo.b6NpTuZKxd)            
                     fe2 = 0;                
             }
             else

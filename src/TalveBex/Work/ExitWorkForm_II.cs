@@ -67,7 +67,7 @@ namespace TalveBex.Work {
 
 			// With this flag set, the date and time cannot be edited, so the record always uses
 			// today's date and the time at which the form opened.
-			if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.xYOpos28bn) {
+			if (TalveBex.ProductInfo.xYOpos28bn) {
 				BMYcrjKWeU.Enabled = tG7c4i1HgB.Enabled = false;
 				btnRefreshTime.Visible = false;
 			}
@@ -205,7 +205,7 @@ namespace TalveBex.Work {
 				// set here.
 				WNZch7nj0k.SelectedIndex = -1;
 
-				if (System.IO.File.Exists (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + "default.jpg")) picPhoto.ImageLocation = OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + "default.jpg";
+				if (System.IO.File.Exists (TalveBex.ProductInfo.CrEpCuCGvm + "default.jpg")) picPhoto.ImageLocation = TalveBex.ProductInfo.CrEpCuCGvm + "default.jpg";
 			}
 		}
 
@@ -223,8 +223,8 @@ namespace TalveBex.Work {
 				ListItem selected = (ListItem) WNZch7nj0k.SelectedItem;
 				txtRequester.Text = selected.GroupName;
 
-				if (System.IO.File.Exists (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + "W\\" + selected.Id.ToString () + ".jpg")) picPhoto.ImageLocation = OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + "W\\" + selected.Id.ToString () + ".jpg";
-				else if (System.IO.File.Exists (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + "default.jpg")) picPhoto.ImageLocation = OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + "default.jpg";
+				if (System.IO.File.Exists (TalveBex.ProductInfo.CrEpCuCGvm + "W\\" + selected.Id.ToString () + ".jpg")) picPhoto.ImageLocation = TalveBex.ProductInfo.CrEpCuCGvm + "W\\" + selected.Id.ToString () + ".jpg";
+				else if (System.IO.File.Exists (TalveBex.ProductInfo.CrEpCuCGvm + "default.jpg")) picPhoto.ImageLocation = TalveBex.ProductInfo.CrEpCuCGvm + "default.jpg";
 
 				K5ocS4asUJ.Items.Clear ();
 				bool added = false;
@@ -386,7 +386,7 @@ namespace TalveBex.Work {
 			if (extraInfo != "") {
 				sendSms = false;
 
-				if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.xYOpos28bn) {
+				if (TalveBex.ProductInfo.xYOpos28bn) {
 					ValdaLor.Controls.MessageBoxFa.Show ("بر اساس طرح مسکن، طی ماه پس از هر ساعت مرخصی بدون حقوق باید ۳ ساعت اضافه ماموریت انجام داده باشد", "اطلاعات", ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
 
 					TalveBex.Common.SqlHelper.Connection.Close ();
@@ -416,16 +416,16 @@ namespace TalveBex.Work {
 			// With the flag set, no question is asked and the amount is kept only if orNpHkSjaM is
 			// set. Otherwise the user is asked, and a No answer drops the amount to zero while the
 			// save still goes on.
-			if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.xYOpos28bn) {
-				if (! OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.orNpHkSjaM) overMinutes = 0;
+			if (TalveBex.ProductInfo.xYOpos28bn) {
+				if (! TalveBex.ProductInfo.orNpHkSjaM) overMinutes = 0;
 			} else {
 				if (overMinutes > 0 && ValdaLor.Controls.MessageBoxFa.Show ("به دلیل ثبت ترخیص زودتر از حد مجاز، پدافند اعمال می شود. آیا مایل به اصلاح ترخیص خود می باشید؟", "سؤال", ValdaLor.Controls.MessageBoxFaButtons.YesNo, ValdaLor.Controls.MessageBoxFaIcon.Information) == ValdaLor.Controls.MBFDialogResult.No) overMinutes = 0;
 			}
 
 			// Works the same way as the over-limit block, but for the under-limit amount, with
 			// b6NpTuZKxd as the setting.
-			if (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.xYOpos28bn) {
-				if (! OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.b6NpTuZKxd) underMinutes = 0;
+			if (TalveBex.ProductInfo.xYOpos28bn) {
+				if (! TalveBex.ProductInfo.b6NpTuZKxd) underMinutes = 0;
 			} else {
 				if (underMinutes > 0 && ValdaLor.Controls.MessageBoxFa.Show ("به دلیل ثبت ترخیص دیرتر از حد مجاز، کسر هزینه اعمال می شود. آیا مایل به اصلاح ترخیص خود می باشید؟", "سؤال", ValdaLor.Controls.MessageBoxFaButtons.YesNo, ValdaLor.Controls.MessageBoxFaIcon.Information) == ValdaLor.Controls.MBFDialogResult.No) underMinutes = 0;
 			}
@@ -464,7 +464,7 @@ namespace TalveBex.Work {
 			string message = "";
 			string result = "";
 			// Section 26 must be set to AutoSend for the message to go out.
-			if (System.Array.Find<ValdaLor.Code.SMSSection> (OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.Ge5hUrRMUe, s => s.ID == 26).AutoSend) {
+			if (System.Array.Find<ValdaLor.Code.SMSSection> (TalveBex.ProductInfo.Ge5hUrRMUe, s => s.ID == 26).AutoSend) {
 				string[] numbers = new string[] { "09120000001", "09120000002", "09120000003", "09120000004", "09120000005", "09120000006", "09120000007", "09120000008", "09120000009" };
 
 				message = "شماره درخواست استعلاجی. " + requestNo.ToString ();

@@ -191,9 +191,9 @@ namespace TalveBex.Work
             if (find)
             {
                 cbManager.SelectedIndex = -1;
-                if (System.IO.File.Exists(OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + "Emp.png"))
+                if (System.IO.File.Exists(TalveBex.ProductInfo.CrEpCuCGvm + "Emp.png"))
                 {
-                    picManager.ImageLocation = OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + "Emp.png";
+                    picManager.ImageLocation = TalveBex.ProductInfo.CrEpCuCGvm + "Emp.png";
                 }
             }
         }
@@ -208,13 +208,13 @@ namespace TalveBex.Work
                 // Raises TextChanged, which finds and reselects this same item.
                 txtManagerUsername.Text = stf.UserName;
 
-                if (System.IO.File.Exists(OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + "\\Personnel\\" + stf.ID.ToString() + ".jpg"))
+                if (System.IO.File.Exists(TalveBex.ProductInfo.CrEpCuCGvm + "\\Personnel\\" + stf.ID.ToString() + ".jpg"))
                 {
-                    picManager.ImageLocation = OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + "\\Personnel\\" + stf.ID.ToString()+ ".jpg";
+                    picManager.ImageLocation = TalveBex.ProductInfo.CrEpCuCGvm + "\\Personnel\\" + stf.ID.ToString()+ ".jpg";
                 }
-                else if (System.IO.File.Exists(OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + "Emp.png"))
+                else if (System.IO.File.Exists(TalveBex.ProductInfo.CrEpCuCGvm + "Emp.png"))
                 {
-                    picManager.ImageLocation = OnQ9KHpeM1Ypf43tWRR.Xy1EdGpG2gEDpRvEkNP.CrEpCuCGvm + "Emp.png";
+                    picManager.ImageLocation = TalveBex.ProductInfo.CrEpCuCGvm + "Emp.png";
                 }
 
                 // Rebuilds the staff list from this manager's IDs, in prjusers order (name, then

@@ -2,7 +2,7 @@ using ValdaLor.Classes;
 using ValdaLor.Code;
 using static ValdaLor.Classes.Constants;
 
-namespace OnQ9KHpeM1Ypf43tWRR
+namespace TalveBex
 {
     /// <summary>
     /// The program's identity under its obfuscated name: which software this is, its name, its
@@ -10,7 +10,7 @@ namespace OnQ9KHpeM1Ypf43tWRR
     /// the member reads it from there; the texts and keys the program hides stay hidden (the
     /// stand-in decoder gives them empty).
     /// </summary>
-    public static class Xy1EdGpG2gEDpRvEkNP
+    public static class ProductInfo
     {
         /// <summary>
         /// The folder of the program, so one copy runs per installation.
