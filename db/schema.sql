@@ -2235,7 +2235,7 @@ CREATE TABLE [FormulateItem] (
 );
 
 -- store (issues 7, 11): ManufactureAddForm; warehouse documents read by the stock calculator
--- (My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf) and WarehouseListForm: ExitDoc, InBack, OutBack as EnterDoc.
+-- (TalveBex.Storehouse.ProductTools) and WarehouseListForm: ExitDoc, InBack, OutBack as EnterDoc.
 -- CONS_Combination: one row per ingredient of a formula; its ID is the chemical's ID (CONS_Chemicals.ID).
 -- REC_Manufactures.RecentName/ChemicalName and REC_Manufactures_Welvafen_Plus.TCasName are read by the form
 -- but never written by it.

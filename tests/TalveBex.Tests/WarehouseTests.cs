@@ -69,14 +69,14 @@ namespace TalveBex.Tests
             Run("INSERT INTO Main_Storehouse_StuffUnity (DocID, DocType, ProductID, Amount) VALUES (1, 'ExitDoc', 7, 3)");
             Run("INSERT INTO Transit (FromStoreID, ToStoreID, ProductID, Amount) VALUES (1, 2, 7, 2)");
 
-            Assert.False(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(7, 1, 0));
-            Assert.Equal(5, My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.UpkC8deVXZ);
-            Assert.False(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(7, 0, 0));
-            Assert.Equal(7, My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.UpkC8deVXZ);
+            Assert.False(TalveBex.Storehouse.ProductTools.tYpCv9cOJG(7, 1, 0));
+            Assert.Equal(5, TalveBex.Storehouse.ProductTools.UpkC8deVXZ);
+            Assert.False(TalveBex.Storehouse.ProductTools.tYpCv9cOJG(7, 0, 0));
+            Assert.Equal(7, TalveBex.Storehouse.ProductTools.UpkC8deVXZ);
             // Taking more than warehouse 2 holds is a shortage; the stock left shows below zero.
-            Assert.True(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(7, 2, 3));
-            Assert.Equal(-1, My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.UpkC8deVXZ);
-            Assert.Equal(2, My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.f2qCY91qa6);
+            Assert.True(TalveBex.Storehouse.ProductTools.tYpCv9cOJG(7, 2, 3));
+            Assert.Equal(-1, TalveBex.Storehouse.ProductTools.UpkC8deVXZ);
+            Assert.Equal(2, TalveBex.Storehouse.ProductTools.f2qCY91qa6);
         }
     }
 

@@ -62,7 +62,7 @@ namespace TalveBex.Assets
                 var input = default(AssetItem);
                 input.Id = (int)dr[StringTable.Current.Get(~1436077993 ^ -1436062592)];
                 input.Name =
-                    My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.xufCFlvUN3(
+                    TalveBex.Storehouse.ProductTools.xufCFlvUN3(
                         dr[StringTable.Current.Get(-1459781741 ^ -1459805313)].ToString(),
                         dr[StringTable.Current.Get(-1435525781 ^ -1435516819)].ToString(),
                         dr[StringTable.Current.Get(993018747 >> 4 ^ 62085393)].ToString());

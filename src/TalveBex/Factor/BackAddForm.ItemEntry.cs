@@ -318,13 +318,13 @@ namespace TalveBex.Factor
                 // calculator (all warehouses, nothing going out).
                 if (AppConstants.Software == Constants.Softwares.AccountingPlus || AppConstants.Software == Constants.Softwares.AS)
                 {
-                    My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(AssetList[productComboBox.SelectedIndex].ID, 0, 0);
-                    stockTextBox.Text = Utils.ToNumberStringList(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.f2qCY91qa6, false, true);
+                    TalveBex.Storehouse.ProductTools.tYpCv9cOJG(AssetList[productComboBox.SelectedIndex].ID, 0, 0);
+                    stockTextBox.Text = Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.f2qCY91qa6, false, true);
                 }
                 else
                 {
-                    My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(AssetList[productComboBox.SelectedIndex].ID, 0, 0);
-                    stockTextBox.Text = Utils.ToNumberStringList(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.f2qCY91qa6, false, true);
+                    TalveBex.Storehouse.ProductTools.tYpCv9cOJG(AssetList[productComboBox.SelectedIndex].ID, 0, 0);
+                    stockTextBox.Text = Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.f2qCY91qa6, false, true);
                 }
             }
 

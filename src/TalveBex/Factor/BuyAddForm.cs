@@ -216,8 +216,8 @@ namespace TalveBex.Factor
         /// </summary>
         private static double StockOf(int productId)
         {
-            My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(productId, 0, 0.0);
-            return My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.f2qCY91qa6;
+            TalveBex.Storehouse.ProductTools.tYpCv9cOJG(productId, 0, 0.0);
+            return TalveBex.Storehouse.ProductTools.f2qCY91qa6;
         }
 
         public BuyAddForm(int id, string m)

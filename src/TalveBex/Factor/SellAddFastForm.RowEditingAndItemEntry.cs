@@ -218,13 +218,13 @@ namespace TalveBex.Factor
                 // calculator; the branches are kept as the editions had them.
                 if (TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus || TalveBex.AppConstants.Software == Constants.Softwares.AS)
                 {
-                    My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(p2KjaL6nyVG[cmbName.SelectedIndex].Code, 0, 0);
-                    spcja63vjsC.Text = Utils.ToNumberStringList(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.f2qCY91qa6, false, true);
+                    TalveBex.Storehouse.ProductTools.tYpCv9cOJG(p2KjaL6nyVG[cmbName.SelectedIndex].Code, 0, 0);
+                    spcja63vjsC.Text = Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.f2qCY91qa6, false, true);
                 }
                 else
                 {
-                    My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(p2KjaL6nyVG[cmbName.SelectedIndex].Code, 0, 0);
-                    spcja63vjsC.Text = Utils.ToNumberStringList(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.f2qCY91qa6, false, true);
+                    TalveBex.Storehouse.ProductTools.tYpCv9cOJG(p2KjaL6nyVG[cmbName.SelectedIndex].Code, 0, 0);
+                    spcja63vjsC.Text = Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.f2qCY91qa6, false, true);
                 }
             }
             ES5jaWSgZji.Enabled = UaSjvske51D.Enabled = iOdjvykPi43.Enabled = false;

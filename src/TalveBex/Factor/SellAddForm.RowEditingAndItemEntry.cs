@@ -206,13 +206,13 @@ namespace TalveBex.Factor
                 {
                 if (AppConstants.Software == Softwares.AccountingPlus || AppConstants.Software == Softwares.AS)
                     {
-                    My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(products[productComboBox.SelectedIndex].ID, 0, 0);
-                    stockTextBox.Text = Utils.ToNumberStringList(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.f2qCY91qa6, false, true);
+                    TalveBex.Storehouse.ProductTools.tYpCv9cOJG(products[productComboBox.SelectedIndex].ID, 0, 0);
+                    stockTextBox.Text = Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.f2qCY91qa6, false, true);
                     }
                 else
                     {
-                    My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(products[productComboBox.SelectedIndex].ID, 0, 0);
-                    stockTextBox.Text = Utils.ToNumberStringList(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.f2qCY91qa6, false, true);
+                    TalveBex.Storehouse.ProductTools.tYpCv9cOJG(products[productComboBox.SelectedIndex].ID, 0, 0);
+                    stockTextBox.Text = Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.f2qCY91qa6, false, true);
                     }
                 }
 

@@ -14,7 +14,7 @@ using static ValdaLor.Classes.ControlTools;
 
 using StringDecoder = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB;
 using Database = TalveBex.Common.SqlHelper;
-using ProductTools = My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf;
+using ProductTools = TalveBex.Storehouse.ProductTools;
 
 namespace TalveBex.Storehouse
 {

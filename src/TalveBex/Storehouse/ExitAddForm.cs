@@ -52,7 +52,7 @@ namespace TalveBex.Storehouse
                 ItemInfo pif = new ItemInfo();
 
                 pif.ID = (int)DataReader["ID"];
-                pif.Name = My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.xufCFlvUN3(DataReader["PRD_Name"].ToString(), DataReader["PRD_SubName"].ToString(), DataReader["PRD_GroupName"].ToString());
+                pif.Name = TalveBex.Storehouse.ProductTools.xufCFlvUN3(DataReader["PRD_Name"].ToString(), DataReader["PRD_SubName"].ToString(), DataReader["PRD_GroupName"].ToString());
                 pif.BarCode = DataReader["PRD_BarCode"].ToString();
                 pif.Code = DataReader["PRD_Code"].ToString();
                 pif.PicCode = DataReader["PRD_PicCode"].ToString();
@@ -150,7 +150,7 @@ namespace TalveBex.Storehouse
                 {
                     string[] row = new string[ProductListView.Columns.Count];
 
-                    row[1] = My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.xufCFlvUN3(DataReader["ProductDescription"].ToString(), DataReader["PRD_SubName"].ToString(), DataReader["PRD_GroupName"].ToString());
+                    row[1] = TalveBex.Storehouse.ProductTools.xufCFlvUN3(DataReader["ProductDescription"].ToString(), DataReader["PRD_SubName"].ToString(), DataReader["PRD_GroupName"].ToString());
                     row[2] = DataReader["PRD_Unit"].ToString();
                     row[3] = DataReader["ProductAmount"].ToString();
                     // Lines copied from an invoice default to StoreList[0]. This requires at least
@@ -225,7 +225,7 @@ namespace TalveBex.Storehouse
                 {
                     string[] row = new string[ProductListView.Columns.Count];
 
-                    row[1] = My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.xufCFlvUN3(DataReader2["ProductDescription"].ToString(), DataReader2["PRD_SubName"].ToString(), DataReader2["PRD_GroupName"].ToString());
+                    row[1] = TalveBex.Storehouse.ProductTools.xufCFlvUN3(DataReader2["ProductDescription"].ToString(), DataReader2["PRD_SubName"].ToString(), DataReader2["PRD_GroupName"].ToString());
                     row[2] = DataReader2["PRD_Unit"].ToString();
                     row[3] = DataReader2["ProductAmount"].ToString();
                     row[4] = DataReader2["StoreID"].ToString();
@@ -663,9 +663,9 @@ namespace TalveBex.Storehouse
             {
                 // The stock check runs only when ProductAmountError is 2. A shortage asks the user
                 // to confirm, and answering Yes still adds the line.
-                if (My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(PercentTax, PercentDiscount, Amount) == true)
+                if (TalveBex.Storehouse.ProductTools.tYpCv9cOJG(PercentTax, PercentDiscount, Amount) == true)
                 {
-                    if (MessageBoxFa.Show("مقدار کالا کافی نیست" + "\r\n" + "موجودی کالا:" + ValdaLor.Code.Utils.ToNumberStringList(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.f2qCY91qa6, false, true) + "\r\n" + "مجموع قبوض ثبت شده:" + ValdaLor.Code.Utils.ToNumberStringList(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.UpkC8deVXZ, false), "پیغام", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)
+                    if (MessageBoxFa.Show("مقدار کالا کافی نیست" + "\r\n" + "موجودی کالا:" + ValdaLor.Code.Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.f2qCY91qa6, false, true) + "\r\n" + "مجموع قبوض ثبت شده:" + ValdaLor.Code.Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.UpkC8deVXZ, false), "پیغام", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)
                     {
                         return;
                     }
@@ -954,9 +954,9 @@ namespace TalveBex.Storehouse
                 // This handler also serves StoreCombo, so the stock shown is refreshed whenever
                 // either the product or the store changes. Calling it with an amount of 0 only
                 // fills RemnantAmount for display.
-                My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(ProductList[ProductCombo.SelectedIndex].ID, StoreList[StoreCombo.SelectedIndex].ID, 0);
+                TalveBex.Storehouse.ProductTools.tYpCv9cOJG(ProductList[ProductCombo.SelectedIndex].ID, StoreList[StoreCombo.SelectedIndex].ID, 0);
 
-                RemnantText.Text = ValdaLor.Code.Utils.ToNumberStringList(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.f2qCY91qa6, false, true);
+                RemnantText.Text = ValdaLor.Code.Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.f2qCY91qa6, false, true);
                 AmountUnitLabel.Text = RemnantUnitLabel.Text = ProductList[ProductCombo.SelectedIndex].Unit;
 
                 DescRefreshButton.Enabled = true;

@@ -83,7 +83,7 @@ namespace TalveBex.Storehouse
             {
                 ListEntry g = new ListEntry();
                 g.ID = (int)l["ID"];
-                g.Name = My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.xufCFlvUN3(l["Name"].ToString(), l["Family"].ToString(), l["Cname"].ToString());
+                g.Name = TalveBex.Storehouse.ProductTools.xufCFlvUN3(l["Name"].ToString(), l["Family"].ToString(), l["Cname"].ToString());
                 g.AltName = l["CityName"].ToString();
                 g.Code1 = l["Code1"].ToString();
                 g.Code2 = l["Code2"].ToString();
@@ -174,7 +174,7 @@ namespace TalveBex.Storehouse
                     // List columns: 0 row number, 1 product, 2 unit, 3 amount, 4 store ID, 5 store
                     // name, 6 note. The Tag holds the product ID, and the save reads it back as
                     // ProductID.
-                    ListViewItem k = new ListViewItem(new string[] { "", My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.xufCFlvUN3(l["ProductID"].ToString(), l["ProductName"].ToString(), l["Mark"].ToString()), l["Amount"].ToString(), l["StoreID"].ToString(), this.stores[0].ID.ToString(), this.stores[0].Name, l["Desc"].ToString() });
+                    ListViewItem k = new ListViewItem(new string[] { "", TalveBex.Storehouse.ProductTools.xufCFlvUN3(l["ProductID"].ToString(), l["ProductName"].ToString(), l["Mark"].ToString()), l["Amount"].ToString(), l["StoreID"].ToString(), this.stores[0].ID.ToString(), this.stores[0].Name, l["Desc"].ToString() });
                     k.Tag = l["ProductID"].ToString();
                     this.lstProducts.Items.Add(k);
                 }
@@ -241,7 +241,7 @@ namespace TalveBex.Storehouse
                 a1 = e.ExecuteReader();
                 while (a1.Read())
                 {
-                    ListViewItem f = new ListViewItem(new string[] { "", My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.xufCFlvUN3(a1["ProductID"].ToString(), a1["Name"].ToString(), a1["Mark"].ToString()), a1["Amount"].ToString(), a1["StoreID"].ToString(), a1["StoreName"].ToString(), a1["CName"].ToString(), a1["Desc"].ToString() });
+                    ListViewItem f = new ListViewItem(new string[] { "", TalveBex.Storehouse.ProductTools.xufCFlvUN3(a1["ProductID"].ToString(), a1["Name"].ToString(), a1["Mark"].ToString()), a1["Amount"].ToString(), a1["StoreID"].ToString(), a1["StoreName"].ToString(), a1["CName"].ToString(), a1["Desc"].ToString() });
                     // Here the Tag is the detail row ID, not a product ID, and the save writes it
                     // back as ProductID.
                     f.Tag = a1["ID"].ToString();
@@ -591,7 +591,7 @@ namespace TalveBex.Storehouse
 
                 // The shortage question appears only under setting 2 and when the check call
                 // returns true. No drops the row.
-                if (Utils.DisplayData.ProductAmountError == 2 && My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(k, l, currentAmount) && MessageBoxFa.Show("کمبود موجودی کالا در زمان خروج بر گشت خورده است\r\nبه این ترتیب موجودی کالا (0" + Utils.ToNumberStringList(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.UpkC8deVXZ, false, true) + ") خواهد بود\r\nآیا مایل به ادامه ثبت می باشید؟" + Utils.ToNumberStringList(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.f2qCY91qa6, false), "سؤال", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)
+                if (Utils.DisplayData.ProductAmountError == 2 && TalveBex.Storehouse.ProductTools.tYpCv9cOJG(k, l, currentAmount) && MessageBoxFa.Show("کمبود موجودی کالا در زمان خروج بر گشت خورده است\r\nبه این ترتیب موجودی کالا (0" + Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.UpkC8deVXZ, false, true) + ") خواهد بود\r\nآیا مایل به ادامه ثبت می باشید؟" + Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.f2qCY91qa6, false), "سؤال", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)
                 {
                     return;
                 }
@@ -822,8 +822,8 @@ namespace TalveBex.Storehouse
                 int l = this.stores[this.cboStore.SelectedIndex].ID;
                 // Passing an amount of 0 only refreshes the stock value, which is read on the next
                 // line.
-                My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(k, l, 0);
-                this.txtStock.Text = Utils.ToNumberStringList(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.UpkC8deVXZ, false, true);
+                TalveBex.Storehouse.ProductTools.tYpCv9cOJG(k, l, 0);
+                this.txtStock.Text = Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.UpkC8deVXZ, false, true);
                 this.lblStockUnit.Text = this.lblAmountUnit.Text = this.products[this.cboSearch.SelectedIndex].Unit;
             }
             else

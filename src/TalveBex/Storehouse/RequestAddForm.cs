@@ -73,7 +73,7 @@ namespace TalveBex.Storehouse
                 while (reader.Read())
                 {
                     string[] valnames = new string[lv_products.Columns.Count];
-                    valnames[1] = My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.xufCFlvUN3(reader["catname"].ToString(), reader["subname"].ToString(),
+                    valnames[1] = TalveBex.Storehouse.ProductTools.xufCFlvUN3(reader["catname"].ToString(), reader["subname"].ToString(),
                         reader["groupname"].ToString());
                     valnames[2] = reader["unitname"].ToString();
                     valnames[3] = reader["quantity"].ToString();
@@ -403,8 +403,8 @@ namespace TalveBex.Storehouse
                 int storeID = stores[cb_products.SelectedIndex].ID;
                 // The stock of the chosen product in the chosen warehouse is computed and shown
                 // read-only in tb_unitPrice.
-                My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.tYpCv9cOJG(productID, storeID, 0d);
-                tb_unitPrice.Text = ToNumberStringList(My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.f2qCY91qa6, false, true);
+                TalveBex.Storehouse.ProductTools.tYpCv9cOJG(productID, storeID, 0d);
+                tb_unitPrice.Text = ToNumberStringList(TalveBex.Storehouse.ProductTools.f2qCY91qa6, false, true);
                 lbl_customer.Text = lbl_amount.Text = categories[tb_product.SelectedIndex].StoreDesc;
                 return;
             }
@@ -609,7 +609,7 @@ namespace TalveBex.Storehouse
             {
                 DataStruct product = new DataStruct();
                 product.ID = (int)reader["catid"];
-                product.Name = My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.xufCFlvUN3(reader["catname"].ToString(), reader["subname"].ToString(), reader["groupname"].ToString());
+                product.Name = TalveBex.Storehouse.ProductTools.xufCFlvUN3(reader["catname"].ToString(), reader["subname"].ToString(), reader["groupname"].ToString());
                 product.GroupName = reader["shortname"].ToString();
                 product.Desc = reader["catcode"].ToString();
                 product.StoreName = reader["barcode"].ToString();

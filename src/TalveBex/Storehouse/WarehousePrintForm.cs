@@ -146,7 +146,7 @@ public class WarehousePrintForm:LocalForm
                 string namePart3 = reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1070040343 ^ 1070061616)].ToString();
                 string namePart4 = reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1416365556 ^ -1416273308)].ToString().Trim();
                 string namePart5 = reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-181260811 ^ -180648791)].ToString().Trim();
-                item.Name = My5yyyCRu0UwQPsmcGu.Qtw0CPCUlqhcX3HYusf.MnDCaocjVS(namePart1, namePart2, namePart3, namePart4, namePart5);
+                item.Name = TalveBex.Storehouse.ProductTools.MnDCaocjVS(namePart1, namePart2, namePart3, namePart4, namePart5);
                 items.Add(item);
             }
             reader.Close();

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Data.OleDb;
 
-namespace My5yyyCRu0UwQPsmcGu
+namespace TalveBex.Storehouse
 {
     /// <summary>
     /// Stock of a product in a warehouse: the goods-in lines (EnterDoc, InBack) less the goods-out
@@ -10,7 +10,7 @@ namespace My5yyyCRu0UwQPsmcGu
     /// less the transits out of it. Warehouse 0 means all warehouses. The result of the last call is
     /// read back from UpkC8deVXZ and f2qCY91qa6.
     /// </summary>
-    internal static class Qtw0CPCUlqhcX3HYusf
+    internal static class ProductTools
     {
         /// <summary>
         /// The stock that is left once the asked amount has gone out.
