@@ -623,7 +623,7 @@ namespace TalveBex.Factor
                 }
                 if ((Utils.DisplayData.FactorRoll == 5) || (Utils.DisplayData.FactorRoll == 6) || (Utils.DisplayData.FactorRoll == 7))
                 {
-                    return GvXIrnSOCDP2mEGRp3p.zIio8hS7rDfI2SrmNBZ.OUKSJvUgYL(this.headerTitle, this.columnHeaders, this.tableRows, this.footerLabels, this.footerValues, strFinance);
+                    return TalveBex.Printing.FactorPrintHtml.OUKSJvUgYL(this.headerTitle, this.columnHeaders, this.tableRows, this.footerLabels, this.footerValues, strFinance);
                 }
                 // A roll setting outside 2 to 7 renders nothing.
                 return "";
@@ -632,11 +632,11 @@ namespace TalveBex.Factor
             {
                 if ((Utils.DisplayData.FactorRasmi == 2) || (Utils.DisplayData.FactorRasmi == 3) || (Utils.DisplayData.FactorRasmi == 4))
                 {
-                    return GvXIrnSOCDP2mEGRp3p.zIio8hS7rDfI2SrmNBZ.HlZSlWKDlM(this.factorTitle, this.columnHeaders, this.tableRows, c, this.footerLabels, this.footerValues, strFinance);
+                    return TalveBex.Printing.FactorPrintHtml.HlZSlWKDlM(this.factorTitle, this.columnHeaders, this.tableRows, c, this.footerLabels, this.footerValues, strFinance);
                 }
                 if ((Utils.DisplayData.FactorRasmi == 5) || (Utils.DisplayData.FactorRasmi == 6) || (Utils.DisplayData.FactorRasmi == 7))
                 {
-                    return GvXIrnSOCDP2mEGRp3p.zIio8hS7rDfI2SrmNBZ.Ud1SPn1qAf(this.factorTitle, this.columnHeaders, this.tableRows, c, this.footerLabels, this.footerValues, strFinance);
+                    return TalveBex.Printing.FactorPrintHtml.Ud1SPn1qAf(this.factorTitle, this.columnHeaders, this.tableRows, c, this.footerLabels, this.footerValues, strFinance);
                 }
             }
             return "";

@@ -232,11 +232,11 @@ public class WarehousePrintForm:LocalForm
             {
                 // Only the A5 renderer takes the isA5 flag. The thermal renderer ignores the paper
                 // size.
-                webBrowser.DocumentText = H9P5QcpMjSqNqkaDwg5.Qggv5YpvvO4i8qGfNbO.BxapVLlM9Y(reportTitle, columnHeaders, rows, isA5, infoLabels, infoValues);
+                webBrowser.DocumentText = TalveBex.Printing.WarehousePrintHtml.BxapVLlM9Y(reportTitle, columnHeaders, rows, isA5, infoLabels, infoValues);
             }
             else if (printType == 2)
             {
-                webBrowser.DocumentText = H9P5QcpMjSqNqkaDwg5.Qggv5YpvvO4i8qGfNbO.DBWp8tSMyL(reportTitle, columnHeaders, rows, infoLabels, infoValues);
+                webBrowser.DocumentText = TalveBex.Printing.WarehousePrintHtml.DBWp8tSMyL(reportTitle, columnHeaders, rows, infoLabels, infoValues);
             }
         }
         /// <summary>

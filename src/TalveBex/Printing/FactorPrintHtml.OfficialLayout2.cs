@@ -1,5 +1,5 @@
-namespace GvXIrnSOCDP2mEGRp3p {
-    internal partial class zIio8hS7rDfI2SrmNBZ : qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W {
+namespace TalveBex.Printing {
+    internal partial class FactorPrintHtml : qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W {
         public static string Ud1SPn1qAf(string title, System.Collections.Generic.List<string> columns, System.Collections.Generic.List<string[]> rows, bool headerFlag, System.Collections.Generic.List<string> labels, System.Collections.Generic.List<string> values, string extraHtml) {
             ValdaLor.Code.DisplayInfo display = ValdaLor.Code.Utils.DisplayData;
             string style = "";

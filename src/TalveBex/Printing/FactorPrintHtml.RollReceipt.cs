@@ -7,10 +7,10 @@ using TextUtil = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6;
 using PrintBase = qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W;
 using PrintSettings = TalveBex.ProductInfo;
 
-namespace GvXIrnSOCDP2mEGRp3p
+namespace TalveBex.Printing
 {
     // 小票打印
-    internal partial class zIio8hS7rDfI2SrmNBZ : PrintBase
+    internal partial class FactorPrintHtml : PrintBase
     {
         public static string OUKSJvUgYL(string CashNO, List<string> RowNameList, List<string[]> ItemList, List<string> CellNameList, List<string> CellValueList, string QRCodeContent)
         {

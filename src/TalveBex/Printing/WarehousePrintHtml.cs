@@ -4,9 +4,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Text;
 
-namespace H9P5QcpMjSqNqkaDwg5
+namespace TalveBex.Printing
 {
-    internal class Qggv5YpvvO4i8qGfNbO : qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W
+    internal class WarehousePrintHtml : qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W
     {
 
         /// <summary>
@@ -1270,7 +1270,7 @@ namespace H9P5QcpMjSqNqkaDwg5
             return stringBuilder.ToString();
         }
 
-        public Qggv5YpvvO4i8qGfNbO()
+        public WarehousePrintHtml()
         {
         }
     }

@@ -19,7 +19,7 @@ using ValdaLor.Controls;
 using qs8BeXtnXri1c1DLM8D;
 
 
-namespace IEYoAySTAdsDIjgx7iD
+namespace TalveBex.Printing
 {
     /// <summary>
     /// Builds one receipt as HTML markup; the string fragments that wrap each value come from the

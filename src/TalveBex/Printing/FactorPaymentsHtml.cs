@@ -2,14 +2,14 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Text;
 
-namespace yDbdj9Sip51MyKYJrFO
+namespace TalveBex.Printing
 {
     /// <summary>
     /// Builds the printable cheque and payment sections of an invoice as markup strings. Each
     /// public method returns an empty string when it has nothing to show, so callers can
     /// concatenate the results without checks.
     /// </summary>
-    internal class sVWAUySCLW9u3YCrRbS : qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W
+    internal class FactorPaymentsHtml : qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W
     {
         /// <summary>
         /// Lists the cheques tied to one invoice as a table. Only factor types 4, 5, 17 and 18
@@ -1137,7 +1137,7 @@ namespace yDbdj9Sip51MyKYJrFO
         /// All members are static. The constructor exists only so that the base type can be
         /// instantiated.
         /// </summary>
-        public sVWAUySCLW9u3YCrRbS()
+        public FactorPaymentsHtml()
         {
         }
     }

@@ -1,8 +1,8 @@
-namespace GvXIrnSOCDP2mEGRp3p
+namespace TalveBex.Printing
 {
     using System.Data.OleDb;
 
-    internal partial class zIio8hS7rDfI2SrmNBZ : qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W
+    internal partial class FactorPrintHtml : qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W
     {
         /// <summary>
         /// recordType picks the table: 1 customers, 2 suppliers, 3 cash-register states, 19

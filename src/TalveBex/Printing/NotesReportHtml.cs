@@ -7,15 +7,15 @@ using ValdaLor.Code;
 using Ygl0dgvIcbWMIV4FBHa7;
 using qs8BeXtnXri1c1DLM8D;
 
-namespace GgM4mNpEZQ4PY7bWZGy {
-    class l6ISohpgMPrKafGpw9M : GnLx5qtulAnYvQHx45W {
+namespace TalveBex.Printing {
+    class NotesReportHtml : GnLx5qtulAnYvQHx45W {
         /// <summary>
         /// Builds the report as one HTML string in a fixed order: opening part, title, URL line,
         /// nine note pairs in three blocks, column headers, optional sub-header, data rows,
         /// optional footer, optional contact line, closing part. Header must not be null and its
         /// count sets the spans used throughout.
         /// </summary>
-        public static string WqdpBouEWD(
+        public static string BuildHtml(
             string URLString
             , List<string> Header
             , List<string[]> Row

@@ -1,10 +1,10 @@
-namespace GvXIrnSOCDP2mEGRp3p {
+namespace TalveBex.Printing {
     using System.Collections.Generic;
     using System.Drawing;
     using System.Text;
     using ValdaLor.Code;
 
-    internal partial class zIio8hS7rDfI2SrmNBZ : qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W {
+    internal partial class FactorPrintHtml : qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W {
 
         /// <summary>
         /// Lays out one printed invoice as a 208px wide HTML block: header, buyer and seller
