@@ -32,8 +32,8 @@ namespace TalveBex.Backup
             // The current year stays whole in its backup.
             TalveBex.Common.SqlHelper.Backup(TalveBex.Common.SqlHelper.BackupKind.Main, true);
             Utils.OpenConnection();
-            coRSFbyl5VwsTN1orxF.PeriodClosing.CarryForwardBalances(start);
-            coRSFbyl5VwsTN1orxF.PeriodClosing.DeleteFromDate(start);
+            TalveBex.Dafater.PeriodClosing.CarryForwardBalances(start);
+            TalveBex.Dafater.PeriodClosing.DeleteFromDate(start);
             TalveBex.Common.SqlHelper.Connection.Close();
             MessageBoxFa.Show("سال مالی جدید با موفقیت ایجاد شد", "سال مالی جدید");
             Utils.RestartApp();

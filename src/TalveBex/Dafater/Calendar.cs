@@ -24,7 +24,7 @@ namespace TalveBex.Dafater
     {
         public static bool IsReceiptPart(int orderStatus)
         {
-            return coRSFbyl5VwsTN1orxF.PeriodClosing.IsDebitSide(orderStatus);
+            return TalveBex.Dafater.PeriodClosing.IsDebitSide(orderStatus);
         }
     }
 }

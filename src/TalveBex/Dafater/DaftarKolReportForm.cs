@@ -505,7 +505,7 @@ namespace TalveBex.Dafater
                 // Whether the account group counts as credit decides which column the amount goes
                 // in. It also decides whether the amount adds to or subtracts from the running
                 // sum.
-                bool isCredit = !coRSFbyl5VwsTN1orxF.PeriodClosing.IsDebitSide(int.Parse(kardexReader["KolCode"].ToString()));
+                bool isCredit = !TalveBex.Dafater.PeriodClosing.IsDebitSide(int.Parse(kardexReader["KolCode"].ToString()));
                 string[] lines;
                 string tM = "";
                 // The account-group filter only appends account text; it never removes rows.
@@ -551,7 +551,7 @@ namespace TalveBex.Dafater
                     lines = new string[8];
                     lines[0] = index.ToString();
                     lines[1] = Utilities.DateTools.ToPersianDateString(DateTime.Parse(kardexReader["Date"].ToString()));
-                    lines[2] = coRSFbyl5VwsTN1orxF.PeriodClosing.FormatCode(int.Parse(kardexReader["KolCode"].ToString()), int.Parse(kardexReader["MoeinCode"].ToString()));
+                    lines[2] = TalveBex.Dafater.PeriodClosing.FormatCode(int.Parse(kardexReader["KolCode"].ToString()), int.Parse(kardexReader["MoeinCode"].ToString()));
                     // The marker text splits the description. Everything from it onward is shown
                     // on screen but cut from the Excel row.
                     lines[3] = Utils.ArrangeText(kardexReader["Dr"].ToString() + Environment.NewLine + "معرف در سند:" + kardexReader["MoeinCode"].ToString() + spC + " " + kardexReader["KolName"].ToString() + spD + usr) + tM;
@@ -628,7 +628,7 @@ namespace TalveBex.Dafater
                     lines = new string[8];
                     lines[0] = index.ToString();
                     lines[1] = Utilities.DateTools.ToPersianDateString(DateTime.Parse(kardexReader["Date"].ToString()));
-                    lines[2] = coRSFbyl5VwsTN1orxF.PeriodClosing.FormatCode(int.Parse(kardexReader["KolCode"].ToString()), int.Parse(kardexReader["MoeinCode"].ToString()));
+                    lines[2] = TalveBex.Dafater.PeriodClosing.FormatCode(int.Parse(kardexReader["KolCode"].ToString()), int.Parse(kardexReader["MoeinCode"].ToString()));
                     lines[3] = Utils.ArrangeText(kardexReader["Dr"].ToString() + Environment.NewLine + "معرف در سند:" + kardexReader["MoeinCode"].ToString() + spC + " " + kardexReader["MoeinName"].ToString()) + tM;
 
                     if (isCredit)

@@ -245,7 +245,7 @@ namespace TalveBex.Dafater
             {
                 // stillv decides which side a row falls on. True rows go to debit and lower the
                 // running balance; false rows go to credit and raise it.
-                bool stillv = coRSFbyl5VwsTN1orxF.PeriodClosing.IsDebitSide(int.Parse(dr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1057651064 ^ 1058721032)].ToString()));
+                bool stillv = TalveBex.Dafater.PeriodClosing.IsDebitSide(int.Parse(dr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1057651064 ^ 1058721032)].ToString()));
                 string stille = "";
                 // With all books listed, each description also names its book, since rows from
                 // different books are mixed.
@@ -263,7 +263,7 @@ namespace TalveBex.Dafater
                 string[] banks = new string[8];
                 banks[0] = count.ToString();
                 banks[1] = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(DateTime.Parse(dr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(312821437 ^ 313913981)].ToString()));
-                banks[2] = coRSFbyl5VwsTN1orxF.PeriodClosing.FormatCode(int.Parse(dr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2141036344 ^ 2139958088)].ToString()), int.Parse(dr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(1099524981)) ^ -1100603323)].ToString()));
+                banks[2] = TalveBex.Dafater.PeriodClosing.FormatCode(int.Parse(dr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2141036344 ^ 2139958088)].ToString()), int.Parse(dr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(1099524981)) ^ -1100603323)].ToString()));
                 banks[3] = dr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-253919207 ^ -255419193)].ToString() + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1494061677 ^ -1494545430) + dr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1895174612 >> 5 ^ -60228673)].ToString() + stille + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(994147409 ^ 994148321) + dr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1877390468 ^ -1878392940)].ToString() + stillno + Footer;
                 if (stillv)
                 {

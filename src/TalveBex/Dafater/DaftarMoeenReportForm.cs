@@ -420,7 +420,7 @@ namespace TalveBex.Dafater
             {
                 // IsDaily holds a numeric code, not a flag. It must parse as an int, or int.Parse
                 // throws and the whole report fails.
-                bool isDaily = coRSFbyl5VwsTN1orxF.PeriodClosing.IsDebitSide(int.Parse(reader["IsDaily"].ToString()));
+                bool isDaily = TalveBex.Dafater.PeriodClosing.IsDebitSide(int.Parse(reader["IsDaily"].ToString()));
 
                 string code = "";
                 //شماره حوزه
@@ -489,7 +489,7 @@ namespace TalveBex.Dafater
                 string[] row = new string[8];
                 row[0] = rowNumber.ToString();
                 row[1] = TextTools.ToDateString(DateTime.Parse(reader["Date"].ToString()));
-                row[2] = coRSFbyl5VwsTN1orxF.PeriodClosing.FormatCode(int.Parse(reader["IsDaily"].ToString()), int.Parse(reader["DocumentNumber"].ToString()));
+                row[2] = TalveBex.Dafater.PeriodClosing.FormatCode(int.Parse(reader["IsDaily"].ToString()), int.Parse(reader["DocumentNumber"].ToString()));
                 row[3] = TextTools.ReplaceDailyExp(reader["MoienName"].ToString() + "-" + reader["DocumentNumber"].ToString() + explanation + moeenName + tafsiliName + state) + code;
                 // For daily-coded rows, the Bd column shows AddToMoien and the balance moves by
                 // Bs, which is -AddToMoien. For example, AddToMoien 300 shows Bd 300 and lowers

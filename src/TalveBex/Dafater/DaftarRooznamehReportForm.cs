@@ -197,7 +197,7 @@ namespace TalveBex.Dafater
                 // Each reader row becomes two table rows, one debit and one credit, for the same
                 // amount. IsBedh decides which side the first row takes, and the second row takes
                 // the other side, so every pair balances.
-                bool IsBedh = coRSFbyl5VwsTN1orxF.PeriodClosing.IsDebitSide(int.Parse(myDataReader[Resource1.Valuestr].ToString()));
+                bool IsBedh = TalveBex.Dafater.PeriodClosing.IsDebitSide(int.Parse(myDataReader[Resource1.Valuestr].ToString()));
 
                 string refDesc = "";
                 // The month or year name is added only for the four listed Valuestr codes. Index 0
@@ -246,7 +246,7 @@ namespace TalveBex.Dafater
                 string[] TableData = new string[7];
                 TableData[0] = i.ToString();
                 TableData[1] = DateTime.Parse(myDataReader[Resource1.Datestr].ToString()).ConvertToYYMMDD();
-                TableData[2] = coRSFbyl5VwsTN1orxF.PeriodClosing.FormatCode(int.Parse(myDataReader[Resource1.Valuestr].ToString()), int.Parse(myDataReader[Resource1.Accid].ToString()));
+                TableData[2] = TalveBex.Dafater.PeriodClosing.FormatCode(int.Parse(myDataReader[Resource1.Valuestr].ToString()), int.Parse(myDataReader[Resource1.Accid].ToString()));
                 TableData[3] = myDataReader[Resource1.Refnostr].ToString();
                 // The first row of the pair uses desc1 plus the last and detail descriptions. The
                 // second row uses desc2 without them, so the two rows of one record can read
@@ -304,7 +304,7 @@ namespace TalveBex.Dafater
                 TableData = new string[7];
                 TableData[0] = i.ToString();
                 TableData[1] = DateTime.Parse(myDataReader[Resource1.Datestr].ToString()).ConvertToYYMMDD();
-                TableData[2] = coRSFbyl5VwsTN1orxF.PeriodClosing.FormatCode(int.Parse(myDataReader[Resource1.Valuestr].ToString()), int.Parse(myDataReader[Resource1.Accid].ToString()));
+                TableData[2] = TalveBex.Dafater.PeriodClosing.FormatCode(int.Parse(myDataReader[Resource1.Valuestr].ToString()), int.Parse(myDataReader[Resource1.Accid].ToString()));
                 // The second row shows Ffinalrefno instead of Refnostr as its document number, so
                 // the two rows of a pair can carry different numbers.
                 TableData[3] = myDataReader[Resource1.Ffinalrefno].ToString();

@@ -44,7 +44,7 @@ namespace TalveBex.Dafater
 
         private static string CodeText(int type, int number)
         {
-            return " - [" + coRSFbyl5VwsTN1orxF.PeriodClosing.FormatCode(type, number) + "]";
+            return " - [" + TalveBex.Dafater.PeriodClosing.FormatCode(type, number) + "]";
         }
     }
 }

@@ -200,7 +200,7 @@ namespace TalveBex.Factor
                         // positive amount; zero or a positive balance prints as 0. This applies
                         // only to sell invoices under the Accounting editions. Elsewhere
                         // <PARTNER_BED> stays unreplaced in the text.
-                        double PartnerTotalBed = coRSFbyl5VwsTN1orxF.PeriodClosing.GetBalance(int.Parse(Reader["ParID"].ToString()));
+                        double PartnerTotalBed = TalveBex.Dafater.PeriodClosing.GetBalance(int.Parse(Reader["ParID"].ToString()));
                         if (PartnerTotalBed < 0)
                         {
                             PartnerTotalBed = PartnerTotalBed * -1;

@@ -831,7 +831,7 @@ namespace TalveBex.Factor
                 reader.Read();
                 str = reader["F25"].ToString();
                 reader.Close();
-                num = coRSFbyl5VwsTN1orxF.PeriodClosing.GetBalance(int.Parse(str));
+                num = TalveBex.Dafater.PeriodClosing.GetBalance(int.Parse(str));
             }
             return num;
         }

@@ -54,7 +54,7 @@ namespace TalveBex.Factor
 			// The connection is opened once for all four queries and closed after the last one, so
 			// a query that throws leaves it open.
 			Utils.OpenConnection();
-			b = coRSFbyl5VwsTN1orxF.PeriodClosing.GetBalance(PersonID);
+			b = TalveBex.Dafater.PeriodClosing.GetBalance(PersonID);
 			
 			// Only real invoices count, not pro-formas. Newest first with TOP 1 gives the latest
 			// invoice; the ASC query below gives the earliest.

@@ -201,7 +201,7 @@ namespace TalveBex.Loan
                     // When the collateral's value is below the plan amount, the user must confirm.
                     // Answering No closes the connection and returns before anything is written,
                     // and the dialog stays open.
-                    if (coRSFbyl5VwsTN1orxF.PeriodClosing.GetBalance(collateral.Id) < plan.Amount)
+                    if (TalveBex.Dafater.PeriodClosing.GetBalance(collateral.Id) < plan.Amount)
                     {
                         if (MessageBoxFa.Show(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1076683889 ^ -1077622328), Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(1596581626)) ^ -1596551118), MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)
                         {

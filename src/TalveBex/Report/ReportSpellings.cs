@@ -24,12 +24,12 @@ namespace TalveBex.Report
         /// <summary>
         /// The account's code text: the prefix of its type, then its number.
         /// </summary>
-        public static string AccCodeToStr(this int code, int type) => coRSFbyl5VwsTN1orxF.PeriodClosing.FormatCode(type, code);
+        public static string AccCodeToStr(this int code, int type) => TalveBex.Dafater.PeriodClosing.FormatCode(type, code);
 
         /// <summary>
         /// True when the account type keeps its balance on the credit side.
         /// </summary>
-        public static bool IsCredit(this int type) => !coRSFbyl5VwsTN1orxF.PeriodClosing.IsDebitSide(type);
+        public static bool IsCredit(this int type) => !TalveBex.Dafater.PeriodClosing.IsDebitSide(type);
     }
 }
 

@@ -1,6 +1,6 @@
 using System;
 
-namespace coRSFbyl5VwsTN1orxF
+namespace TalveBex.Dafater
 {
     internal class PeriodClosing : TalveBex.Common.SqlHelper
     {
