@@ -111,7 +111,7 @@ namespace KrP97TqOQ4wqm3DR1lX
                 return;
             }
             Splash.IncreaseProgress();
-            nQxoRHCkFmaqLRX4wHU.v8Qq4NCe7tnNqQqQugl.EVMCSvd5vJ();
+            TalveBex.Upgrade.DatabaseUpgrade.EVMCSvd5vJ();
             Splash.IncreaseProgress();
 
             if (!License.CheckLicense(TalveBex.Common.SqlHelper.LocalConnection))

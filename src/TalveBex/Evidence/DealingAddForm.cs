@@ -12,7 +12,7 @@ namespace TalveBex.Evidence
     {
         int _id;
         string mode = "";
-        List<r6tgWiiVnf1Sb6W3kYB.HmVC4xiMvMR6cyNuc4b> subs;
+        List<TalveBex.Upgrade.SubItem> subs;
         public DealingAddForm(int id, string m)
         {
             InitializeComponent();
@@ -30,8 +30,8 @@ namespace TalveBex.Evidence
             {
                 DatePicker.UsePersianFormat = false;
             }
-            subs = nQxoRHCkFmaqLRX4wHU.v8Qq4NCe7tnNqQqQugl.GetSubs(0);
-            foreach (r6tgWiiVnf1Sb6W3kYB.HmVC4xiMvMR6cyNuc4b item in subs)
+            subs = TalveBex.Upgrade.DatabaseUpgrade.GetSubs(0);
+            foreach (TalveBex.Upgrade.SubItem item in subs)
             {
                 Sub1ComboBox.Items.Add(item.SubName);
                 Sub2ComboBox.Items.Add(item.SubName);

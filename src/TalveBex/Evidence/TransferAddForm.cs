@@ -17,7 +17,7 @@ namespace TalveBex.Evidence
     {
         private int _id;
         private string _mode = "";
-        private List<r6tgWiiVnf1Sb6W3kYB.HmVC4xiMvMR6cyNuc4b> subjectTypes;
+        private List<TalveBex.Upgrade.SubItem> subjectTypes;
         /// <summary>
         /// An id of 0 opens an empty form for a new record; any other id loads that row. A mode of
         /// "Copy" loads the row but saves it as a new one.
@@ -35,7 +35,7 @@ namespace TalveBex.Evidence
             // When the entry language setting is 1, the Persian date format is turned off.
             if (Utils.DisplayData.EnterDateLanguage == 1)
                 dateValue.UsePersianFormat = false;
-            subjectTypes = nQxoRHCkFmaqLRX4wHU.v8Qq4NCe7tnNqQqQugl.GetSubs(0);
+            subjectTypes = TalveBex.Upgrade.DatabaseUpgrade.GetSubs(0);
             foreach(var v in subjectTypes)
             {
                 txtSubjectDB.Items.Add(v.SubName);

@@ -12,7 +12,7 @@ namespace TalveBex.Report
     {
         List<string> ListTitle;
         List<string[]> ListBody;
-        List<r6tgWiiVnf1Sb6W3kYB.HmVC4xiMvMR6cyNuc4b> ListSub;
+        List<TalveBex.Upgrade.SubItem> ListSub;
 
         bool _asc1 = true, _asc2 = true;
 
@@ -239,12 +239,12 @@ namespace TalveBex.Report
             #region Define Type OF Currency
             var sMe = "";
             // Index 0 is the "all" entry added in Current_Activated, so it adds no filter. Any
-            // other item is a r6tgWiiVnf1Sb6W3kYB.HmVC4xiMvMR6cyNuc4b, whose SubID is put into the query.
+            // other item is a TalveBex.Upgrade.SubItem, whose SubID is put into the query.
             if (cmb_Currency.SelectedIndex > 0)
             {
                 try
                 {
-                    var t = (r6tgWiiVnf1Sb6W3kYB.HmVC4xiMvMR6cyNuc4b)cmb_Currency.SelectedItem;
+                    var t = (TalveBex.Upgrade.SubItem)cmb_Currency.SelectedItem;
                     sMe = " [TypeId] =" + t.SubID + " ";
                     pageTitle = pageTitle + " " + t.SubName;
                 }
@@ -262,7 +262,7 @@ namespace TalveBex.Report
             {
                 try
                 {
-                    var t = (r6tgWiiVnf1Sb6W3kYB.HmVC4xiMvMR6cyNuc4b)cmb_Type.SelectedItem;
+                    var t = (TalveBex.Upgrade.SubItem)cmb_Type.SelectedItem;
                     sCo = " and [Flow] =" + t.SubID + " ";
                     pageTitle = pageTitle + " " + t.SubName;
                 }
@@ -406,7 +406,7 @@ namespace TalveBex.Report
         /// </summary>
         private void Current_Activated(object sender, EventArgs e)
         {
-            ListSub = nQxoRHCkFmaqLRX4wHU.v8Qq4NCe7tnNqQqQugl.GetSubs(0);
+            ListSub = TalveBex.Upgrade.DatabaseUpgrade.GetSubs(0);
 
             this.cmb_Currency.Items.Clear();
             this.cmb_Type.Items.Clear();
@@ -414,7 +414,7 @@ namespace TalveBex.Report
             this.cmb_Currency.Items.Add("همه ارزها");
             this.cmb_Type.Items.Add("همه عملیات ها");
 
-            foreach (r6tgWiiVnf1Sb6W3kYB.HmVC4xiMvMR6cyNuc4b item in ListSub)
+            foreach (TalveBex.Upgrade.SubItem item in ListSub)
             {
                 this.cmb_Currency.Items.Add(item);
                 this.cmb_Type.Items.Add(item);

@@ -11,7 +11,7 @@ namespace TalveBex.Report
         #region Fields
         List<string> colHeader = new List<string>();
         List<string[]> cols = new List<string[]>();
-        List<r6tgWiiVnf1Sb6W3kYB.HmVC4xiMvMR6cyNuc4b> Subs;
+        List<TalveBex.Upgrade.SubItem> Subs;
         bool asc1 = true;
         bool asc2 = true;
         #endregion Fields
@@ -208,7 +208,7 @@ namespace TalveBex.Report
             {
                 try
                 {
-                    var curSub = (r6tgWiiVnf1Sb6W3kYB.HmVC4xiMvMR6cyNuc4b)cmbDestination.SelectedItem;
+                    var curSub = (TalveBex.Upgrade.SubItem)cmbDestination.SelectedItem;
                     SubIDstr = " and SubID= " + curSub.SubID + " ";
                     Note += " " + curSub.SubName;
                 }
@@ -219,7 +219,7 @@ namespace TalveBex.Report
             {
                 try
                 {
-                    var curSub = (r6tgWiiVnf1Sb6W3kYB.HmVC4xiMvMR6cyNuc4b)cmbEnd.SelectedItem;
+                    var curSub = (TalveBex.Upgrade.SubItem)cmbEnd.SelectedItem;
                     SubIDEnd = " and SubIDEnd= " + curSub.SubID + " ";
                     Note += " " + curSub.SubName;
                 }
@@ -318,7 +318,7 @@ namespace TalveBex.Report
         {
             // This runs on every activation, so the branch lists are reloaded and both filters
             // reset to "all" each time the form regains focus.
-            Subs = nQxoRHCkFmaqLRX4wHU.v8Qq4NCe7tnNqQqQugl.GetSubs(0);
+            Subs = TalveBex.Upgrade.DatabaseUpgrade.GetSubs(0);
             cmbDestination.Items.Clear();
             cmbEnd.Items.Clear();
             cmbDestination.Items.Add("همه مبدا ها");

@@ -1,8 +1,8 @@
 using System.Data.OleDb;
 
-namespace nQxoRHCkFmaqLRX4wHU
+namespace TalveBex.Upgrade
 {
-    partial class v8Qq4NCe7tnNqQqQugl:TalveBex.Common.SqlHelper
+    partial class DatabaseUpgrade:TalveBex.Common.SqlHelper
     {
         /// <summary>
         /// One user's access level for one form, with the form name kept alongside the numeric form

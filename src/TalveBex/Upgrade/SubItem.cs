@@ -1,10 +1,10 @@
-namespace r6tgWiiVnf1Sb6W3kYB
+namespace TalveBex.Upgrade
 {
     /// <summary>
-    /// One row of the lists that v8Qq4NCe7tnNqQqQugl reads: its number and its name, and the
+    /// One row of the lists that DatabaseUpgrade reads: its number and its name, and the
     /// further texts that the sub list fills in.
     /// </summary>
-    public class HmVC4xiMvMR6cyNuc4b
+    public class SubItem
     {
         public int SubID;
         public string SubName = "";
@@ -13,11 +13,11 @@ namespace r6tgWiiVnf1Sb6W3kYB
         public string oCFigIKe6f = "";
         public string sSDiEHCRu0 = "";
 
-        public HmVC4xiMvMR6cyNuc4b()
+        public SubItem()
         {
         }
 
-        public HmVC4xiMvMR6cyNuc4b(int id, string name)
+        public SubItem(int id, string name)
         {
             SubID = id;
             SubName = name;

@@ -1,16 +1,16 @@
-using nQxoRHCkFmaqLRX4wHU;
+using TalveBex.Upgrade;
 
-namespace Yw89XJywUw91oFsa5yx
+namespace TalveBex.Upgrade
 {
     /// <summary>
-    /// The checks behind v8Qq4NCe7tnNqQqQugl.CheckSub and CheckSubAlt: both ask whether the sub
+    /// The checks behind DatabaseUpgrade.CheckSub and CheckSubAlt: both ask whether the sub
     /// with this number stands in the list that GetSubs reads.
     /// </summary>
-    internal static class KJ6xaXyBFyYNaNxJXVm
+    internal static class SubChecks
     {
         public static bool dZLyf3ECim(int SubID)
         {
-            return v8Qq4NCe7tnNqQqQugl.GetSubs(SubID).Count > 0;
+            return DatabaseUpgrade.GetSubs(SubID).Count > 0;
         }
 
         public static bool e4ky2omywg(int SubID)

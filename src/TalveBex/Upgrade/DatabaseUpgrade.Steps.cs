@@ -1,8 +1,8 @@
 using System;
 
-namespace nQxoRHCkFmaqLRX4wHU
+namespace TalveBex.Upgrade
 {
-    internal partial class v8Qq4NCe7tnNqQqQugl : TalveBex.Common.SqlHelper
+    internal partial class DatabaseUpgrade : TalveBex.Common.SqlHelper
     {
         /// <summary>
         /// Returns the position of the first entry in UserAccess.AccessForms whose Name equals

@@ -4,14 +4,14 @@ using System.Data.OleDb;
 using System.Data.SqlClient;
 using ValdaLor.Code;
 
-namespace nQxoRHCkFmaqLRX4wHU
+namespace TalveBex.Upgrade
 {
-    partial class v8Qq4NCe7tnNqQqQugl : TalveBex.Common.SqlHelper
+    partial class DatabaseUpgrade : TalveBex.Common.SqlHelper
     {
         //获得所有柜台
-        public static List<r6tgWiiVnf1Sb6W3kYB.HmVC4xiMvMR6cyNuc4b> sjbiUZD31R()
+        public static List<TalveBex.Upgrade.SubItem> sjbiUZD31R()
         {
-            List<r6tgWiiVnf1Sb6W3kYB.HmVC4xiMvMR6cyNuc4b> lsga = new List<r6tgWiiVnf1Sb6W3kYB.HmVC4xiMvMR6cyNuc4b>(); 
+            List<TalveBex.Upgrade.SubItem> lsga = new List<TalveBex.Upgrade.SubItem>(); 
             ValdaLor.Code.Utils.OpenConnection();
             var dr = new OleDbCommand(
                 Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-(-1693323376) ^ 1693283866) ,Connection).ExecuteReader();
@@ -33,7 +33,7 @@ namespace nQxoRHCkFmaqLRX4wHU
                 
                 // The cast to int throws if the id column is DBNull or holds a non-int type, which
                 // stops the read partway through the loop.
-                lsga.Add(new r6tgWiiVnf1Sb6W3kYB.HmVC4xiMvMR6cyNuc4b((int)dr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1217072273 ^ -1216944821)] ,
+                lsga.Add(new TalveBex.Upgrade.SubItem((int)dr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1217072273 ^ -1216944821)] ,
                     Mobile ));
             }
             // The reader is closed before the connection; if an exception is thrown earlier,
@@ -45,9 +45,9 @@ namespace nQxoRHCkFmaqLRX4wHU
         }
 
         //获得所有柜员
-        public static List<SZcuxBivEg8GU9QGh0B.fMhlDjij8fVTHcAkm6w > T01iRSOt9i()
+        public static List<TalveBex.Upgrade.CashierItem > T01iRSOt9i()
         {
-            List<SZcuxBivEg8GU9QGh0B.fMhlDjij8fVTHcAkm6w > lsga = new List<SZcuxBivEg8GU9QGh0B.fMhlDjij8fVTHcAkm6w >();
+            List<TalveBex.Upgrade.CashierItem > lsga = new List<TalveBex.Upgrade.CashierItem >();
             ValdaLor.Code.Utils.OpenConnection();
             var dr = new OleDbCommand(
                 Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(922751694 ^ 922973530),Connection).ExecuteReader();
@@ -55,7 +55,7 @@ namespace nQxoRHCkFmaqLRX4wHU
             {
                 // The cast to int throws on a DBNull id in the same way; the name column becomes
                 // an empty string when it is null.
-                lsga.Add(new SZcuxBivEg8GU9QGh0B.fMhlDjij8fVTHcAkm6w ((int)dr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1702711823 - -1384621116 ^ -317994973)],
+                lsga.Add(new TalveBex.Upgrade.CashierItem ((int)dr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1702711823 - -1384621116 ^ -317994973)],
                     dr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(170044174 ^ 169984804)].ToString() ));
             }
             dr.Close();

@@ -1,10 +1,10 @@
 using System;
 
-using nQxoRHCkFmaqLRX4wHU;
+using TalveBex.Upgrade;
 
-namespace nQxoRHCkFmaqLRX4wHU
+namespace TalveBex.Upgrade
 {
-    internal partial class v8Qq4NCe7tnNqQqQugl : TalveBex.Common.SqlHelper
+    internal partial class DatabaseUpgrade : TalveBex.Common.SqlHelper
 	{
 		/// <summary>
 		/// Runs one version's migration. The status message is posted first, so it appears even if

@@ -5,9 +5,9 @@ using ValdaLor.Code;
 using ValdaLor.Entities;
 using Ygl0dgvIcbWMIV4FBHa7;
 
-namespace nQxoRHCkFmaqLRX4wHU
+namespace TalveBex.Upgrade
 {
-    internal partial class v8Qq4NCe7tnNqQqQugl:TalveBex.Common.SqlHelper
+    internal partial class DatabaseUpgrade:TalveBex.Common.SqlHelper
     {
         static void InsertDefaultItems()
         {
@@ -123,22 +123,22 @@ namespace nQxoRHCkFmaqLRX4wHU
         
         public static bool CheckSub(int SubID)
         {
-            return Yw89XJywUw91oFsa5yx.KJ6xaXyBFyYNaNxJXVm.dZLyf3ECim(SubID);
+            return TalveBex.Upgrade.SubChecks.dZLyf3ECim(SubID);
         }
         
         public static bool CheckSubAlt(int SubID)
         {
-            return Yw89XJywUw91oFsa5yx.KJ6xaXyBFyYNaNxJXVm.e4ky2omywg(SubID);
+            return TalveBex.Upgrade.SubChecks.e4ky2omywg(SubID);
         }
 
-        public static List<r6tgWiiVnf1Sb6W3kYB.HmVC4xiMvMR6cyNuc4b> GetSubs(int SubID)
+        public static List<TalveBex.Upgrade.SubItem> GetSubs(int SubID)
         {
             string whereSub = "";
             if (SubID > 0)
             {
                 whereSub = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(1596581626)) ^ -1596621536) + SubID.ToString();
             }
-            List<r6tgWiiVnf1Sb6W3kYB.HmVC4xiMvMR6cyNuc4b> ret = new List<r6tgWiiVnf1Sb6W3kYB.HmVC4xiMvMR6cyNuc4b>();
+            List<TalveBex.Upgrade.SubItem> ret = new List<TalveBex.Upgrade.SubItem>();
             
             Utils.OpenConnection();
             OleDbDataReader drSub = new OleDbCommand(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1275744235 - 1203576093) ^ 72242842) + whereSub, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
@@ -154,7 +154,7 @@ namespace nQxoRHCkFmaqLRX4wHU
                     p = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(176979950 >> 5 ^ 5703163);
                 }
                 
-                r6tgWiiVnf1Sb6W3kYB.HmVC4xiMvMR6cyNuc4b s = new r6tgWiiVnf1Sb6W3kYB.HmVC4xiMvMR6cyNuc4b
+                TalveBex.Upgrade.SubItem s = new TalveBex.Upgrade.SubItem
                 {
                     SubID = (int)drSub[QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1702711823 - -1384621116) ^ -318225399)],
                     aMai81js5t = drSub[QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(1099524981)) ^ -1099566437)].ToString().Trim(),

@@ -1,10 +1,10 @@
 using System.Data.Common;
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using nQxoRHCkFmaqLRX4wHU;
-namespace nQxoRHCkFmaqLRX4wHU
+using TalveBex.Upgrade;
+namespace TalveBex.Upgrade
 {
-internal partial class v8Qq4NCe7tnNqQqQugl : TalveBex.Common.SqlHelper
+internal partial class DatabaseUpgrade : TalveBex.Common.SqlHelper
 {
 
 /// <summary>
