@@ -1,4 +1,4 @@
-namespace NmVhSliZNe0W6qr1dX1
+namespace TalveBex.Products
 {
     using System;
     using System.Collections.Generic;
@@ -10,10 +10,10 @@ namespace NmVhSliZNe0W6qr1dX1
     /// installed edition and hands it to the import wizard together with the row importer for that
     /// layout.
     /// </summary>
-    internal class zqswc2i0kTKlEovw2J4
+    internal class ProductExcelImport
     {
         
-        public static void NX1i74gVIS()
+        public static void OpenImportWizard()
         {
             // AccountingPlus and AS share one column layout and one importer. Any new edition that
             // is not listed here falls through to the standard layout.
