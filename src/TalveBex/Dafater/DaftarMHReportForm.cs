@@ -327,7 +327,7 @@ namespace TalveBex.Dafater
             GnBrowser.Refresh();
             // Refresh is called before DocumentText is replaced. The print, preview and PDF
             // actions all work on this browser content.
-            GnBrowser.DocumentText = qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W.TU4to3cLEg(BaseQueryTitle, Col, Rows, HCol, ShowDetail, FLastCol);
+            GnBrowser.DocumentText = qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W.BuildTableReport(BaseQueryTitle, Col, Rows, HCol, ShowDetail, FLastCol);
         }
         private void bt_excel_Click(object sender, EventArgs e)
         {

@@ -1070,15 +1070,9 @@ namespace qs8BeXtnXri1c1DLM8D
 	/// </summary>
 	internal class GnLx5qtulAnYvQHx45W : TalveBex.Printing.HtmlPrintBuilder
 	{
-		public static string aHHtqI21gm(Font font, string text) => FormatText(font, text);
-
 		public static string bcs2(Font font, string text) => FormatText(font, text);
 
-		public static string MmItWcjl8Y(Font font) => FontStyleCss(font);
-
 		public static string bcs(Font font) => FontStyleCss(font);
-
-		public static string PRSt3hTg9m(Font font, int value) => FontStyleCss(font, value);
 
 		public static string oIutOFGUgE(bool isA4, out Font[] fonts, out string pageStyle) => BuildReportHeader(isA4, out fonts, out pageStyle);
 
@@ -1086,15 +1080,9 @@ namespace qs8BeXtnXri1c1DLM8D
 
 		public static string NJctNEGZH2(bool isA4, out Font[] fonts, out string pageStyle, string numberLabel, string number, string dateLabel, string date) => BuildInvoiceHeader(isA4, out fonts, out pageStyle, numberLabel, number, dateLabel, date);
 
-		public static string KIOtP2KgJp(out Font[] fonts, out string pageStyle) => BuildReceiptHeader(out fonts, out pageStyle);
-
 		public static string ATjtlvbo10(string pageStyle) => BuildFooter(pageStyle);
 
-		public static string TU4to3cLEg(string title, List<string> columns, List<string[]> rows, string[] totalRow, bool isA4, string[] topRow) => BuildTableReport(title, columns, rows, totalRow, isA4, topRow);
-
 		public static string MakeReport(string title, List<string> columns, List<string[]> rows, string[] totalRow, bool isA4, string[] topRow) => BuildTableReport(title, columns, rows, totalRow, isA4, topRow);
-
-		public static string X6AtTF2GC8(string name, string tel, string mobile, string address, PrintTypes printType) => BuildPersonInfo(name, tel, mobile, address, printType);
 	}
 }
 

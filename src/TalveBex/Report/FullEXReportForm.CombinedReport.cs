@@ -457,7 +457,7 @@ namespace TalveBex.Report
             // oEndPrsncls may be null here, meaning no closing or opening row.
             webBrowser.Refresh();
 
-            webBrowser.DocumentText = qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W.TU4to3cLEg(labelTitle, columnNames, rows, endPrsncls, groupedBySupplier, oEndPrsncls);
+            webBrowser.DocumentText = qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W.BuildTableReport(labelTitle, columnNames, rows, endPrsncls, groupedBySupplier, oEndPrsncls);
         }
     }
 }

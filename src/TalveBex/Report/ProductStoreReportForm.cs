@@ -522,7 +522,7 @@ namespace TalveBex.Report
             }
 
             reportBrowser.Refresh();
-            reportBrowser.DocumentText = qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W.TU4to3cLEg(title, headers, rows, total, yes, null);
+            reportBrowser.DocumentText = qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W.BuildTableReport(title, headers, rows, total, yes, null);
         }
         /// <summary>
         /// This reloads the shop-group list for the chosen shop and always resets it to the "all"

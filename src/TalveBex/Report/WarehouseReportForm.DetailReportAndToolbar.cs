@@ -293,7 +293,7 @@ namespace TalveBex.Report
 			// HTML is rendered.
 			TalveBex.Common.SqlHelper.Connection.Close();
 			webBrowserCtl.Refresh();
-			webBrowserCtl.DocumentText = qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W.TU4to3cLEg(filterStr, columns, additionalColumns, sumStr, isGeneralReport, null);
+			webBrowserCtl.DocumentText = qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W.BuildTableReport(filterStr, columns, additionalColumns, sumStr, isGeneralReport, null);
 		}
 
 		private string GetDocDesc()

@@ -282,7 +282,7 @@ namespace TalveBex.Report
             }
             TalveBex.Common.SqlHelper.Connection.Close();
             this.webBrowserCtl.Refresh();
-            this.webBrowserCtl.DocumentText = (qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W.TU4to3cLEg(condition, this.columns, this.additionalColumns, 
+            this.webBrowserCtl.DocumentText = (qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W.BuildTableReport(condition, this.columns, this.additionalColumns, 
                 reportTotalTable1, withoutColumn, null));
         }
     }

@@ -71,7 +71,7 @@ namespace TalveBex.Storehouse
             // The header query is expected to return a row; the result of Read is not checked, so
             // a missing bill makes the next field reads throw.
             reader.Read();
-            string amount = qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W.X6AtTF2GC8(reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-415259143 ^ -415448087)].ToString(), reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1320466367 ^ -1321033787)].ToString(), reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1437605499 ^ -1437731522)].ToString(), reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1475742669 ^ 1476385799)].ToString(), PrintTypes.A5);
+            string amount = qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W.BuildPersonInfo(reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-415259143 ^ -415448087)].ToString(), reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1320466367 ^ -1321033787)].ToString(), reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1437605499 ^ -1437731522)].ToString(), reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1475742669 ^ 1476385799)].ToString(), PrintTypes.A5);
             this.valueList.Add(reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-102519951 ^ -101801261)].ToString());
             // The stored date is parsed with the current culture before being formatted for the
             // slip.

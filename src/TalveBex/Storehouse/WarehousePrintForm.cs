@@ -164,11 +164,11 @@ public class WarehousePrintForm:LocalForm
             string partyTitle = "";
             if (printType == 1)
             {
-                partyTitle = qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W.X6AtTF2GC8(partyName, reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1613724798 ^ 1613147129)].ToString(), reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1903696146 + -114195696) ^ -2017755836)].ToString(), reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(491565248 ^ 491087626)].ToString(), PrintTypes.A5);
+                partyTitle = qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W.BuildPersonInfo(partyName, reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1613724798 ^ 1613147129)].ToString(), reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1903696146 + -114195696) ^ -2017755836)].ToString(), reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(491565248 ^ 491087626)].ToString(), PrintTypes.A5);
             }
             else if (printType == 2)
             {
-                partyTitle = qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W.X6AtTF2GC8(partyName, reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1384077923 ^ 1383501286)].ToString(), reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(187141105 ^ 619649569 ^ 801801578)].ToString(), reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1719753468 ^ -1720225074)].ToString(), PrintTypes.Thermal);
+                partyTitle = qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W.BuildPersonInfo(partyName, reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1384077923 ^ 1383501286)].ToString(), reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(187141105 ^ 619649569 ^ 801801578)].ToString(), reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1719753468 ^ -1720225074)].ToString(), PrintTypes.Thermal);
             }
             // The order of values must match the order of labels built in InitializeLists: number,
             // date, party, description, then total, added after the loop. Both lists hold five
