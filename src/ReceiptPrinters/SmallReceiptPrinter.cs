@@ -1041,6 +1041,6 @@ namespace ReceiptPrinters
 
 		public static bool IsBlank(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(text);
 
-		public static string FormatDate(DateTime date) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(date);
+		public static string FormatDate(DateTime date) => Utilities.DateTools.ToPersianDateString(date);
 	}
 }

@@ -143,9 +143,9 @@ namespace TalveBex.Dafater
             }
             string BaseQueryTitle = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1088587136 ^ 1090435854) + query_;
             if (f != null)
-                BaseQueryTitle += Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1283519245 - -1186934943) ^ -1823489800) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.N2etYAVEKs(jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(f.Value));
+                BaseQueryTitle += Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1283519245 - -1186934943) ^ -1823489800) + Utilities.DateTools.LocalizeDigits(Utilities.DateTools.ToPersianDateString(f.Value));
             if (t != null)
-                BaseQueryTitle += Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~104558742 ^ -104144281) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.N2etYAVEKs(jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(t.Value));
+                BaseQueryTitle += Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~104558742 ^ -104144281) + Utilities.DateTools.LocalizeDigits(Utilities.DateTools.ToPersianDateString(t.Value));
             string[] HCol = { Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2077970548 ^ -1550610043 ^ -666452647), "", "", "", "" };
             string[] FLastCol = { Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1450206819 ^ -1449941201), "", "" };
             
@@ -262,7 +262,7 @@ namespace TalveBex.Dafater
                 count++;
                 string[] banks = new string[8];
                 banks[0] = count.ToString();
-                banks[1] = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(DateTime.Parse(dr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(312821437 ^ 313913981)].ToString()));
+                banks[1] = Utilities.DateTools.ToPersianDateString(DateTime.Parse(dr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(312821437 ^ 313913981)].ToString()));
                 banks[2] = TalveBex.Dafater.PeriodClosing.FormatCode(int.Parse(dr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(2141036344 ^ 2139958088)].ToString()), int.Parse(dr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(1099524981)) ^ -1100603323)].ToString()));
                 banks[3] = dr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-253919207 ^ -255419193)].ToString() + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1494061677 ^ -1494545430) + dr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1895174612 >> 5 ^ -60228673)].ToString() + stille + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(994147409 ^ 994148321) + dr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1877390468 ^ -1878392940)].ToString() + stillno + Footer;
                 if (stillv)

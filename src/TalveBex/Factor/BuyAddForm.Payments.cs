@@ -35,7 +35,7 @@ namespace TalveBex.Factor
                 {
                     items[column++] = finance.FinanceID.ToString();
                 }
-                items[column++] = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(finance.FinanceDate);
+                items[column++] = Utilities.DateTools.ToPersianDateString(finance.FinanceDate);
                 items[column++] = Utils.ToNumberStringList(finance.FinancePrice, true);
                 items[column++] = Finance.GetFinanceType(finance.FinanceType);
                 items[column++] = finance.BankName;

@@ -26,7 +26,7 @@ namespace TalveBex.Factor
                     items[num2++] = "";
                 else
                     items[num2++] = finance.FinanceID.ToString();
-                items[num2++] = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(finance.FinanceDate);
+                items[num2++] = Utilities.DateTools.ToPersianDateString(finance.FinanceDate);
                 items[num2++] = Utils.ToNumberStringList(finance.FinancePrice, true);
                 items[num2++] = Finance.GetFinanceType(finance.FinanceType);
                 items[num2++] = finance.BankName;

@@ -62,7 +62,7 @@ namespace TalveBex.Printing
                 j[1] = checks[i].CheckID.ToString();
                 j[2] = checks[i].CheckNumber;
                 j[3] = checks[i].CheckTo;
-                j[4] = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(checks[i].CheckDate);
+                j[4] = Utilities.DateTools.ToPersianDateString(checks[i].CheckDate);
                 // The amount is preformatted here. The table receives text only and does no
                 // arithmetic.
                 j[5] = ValdaLor.Code.Utils.ToNumberString(checks[i].CheckPrice, true);
@@ -162,7 +162,7 @@ namespace TalveBex.Printing
             // trailing piece. String concatenation in a loop is quadratic, but cheque counts per
             // invoice are small.
             for (int i = 0; i < checks.Count; i++)
-                temp += Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-551650198 << 6 ^ -946216894) + checks[i].CheckNumber + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1367278326 ^ -1366947886) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(checks[i].CheckDate) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1307431465 ^ 1307257027) + ValdaLor.Code.Utils.ToNumberString(checks[i].CheckPrice, true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-954350404 ^ -954340148) + ValdaLor.Controls.CurrencyLabel.Currency + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-877601422 ^ -877601086);
+                temp += Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-551650198 << 6 ^ -946216894) + checks[i].CheckNumber + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1367278326 ^ -1366947886) + Utilities.DateTools.ToPersianDateString(checks[i].CheckDate) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1307431465 ^ 1307257027) + ValdaLor.Code.Utils.ToNumberString(checks[i].CheckPrice, true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-954350404 ^ -954340148) + ValdaLor.Controls.CurrencyLabel.Currency + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-877601422 ^ -877601086);
             // Removes the last two characters, which come from the trailing piece after the final
             // cheque. That piece must stay at least two characters long, or the cheque text itself
             // gets cut. A prefix is then put in front of the whole run.
@@ -212,7 +212,7 @@ namespace TalveBex.Printing
                     j[0] = (i + 1).ToString();
                     j[1] = finances[i].FinanceID.ToString();
                     j[2] = ValdaLor.Classes.Finance.GetFinanceType(finances[i].FinanceType);
-                    j[3] = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(finances[i].FinanceDate);
+                    j[3] = Utilities.DateTools.ToPersianDateString(finances[i].FinanceDate);
                     j[4] = ValdaLor.Code.Utils.ToNumberString(finances[i].FinancePrice, true);
 
                     items.Add(j);
@@ -382,7 +382,7 @@ namespace TalveBex.Printing
                 j[1] = checks[i].CheckID.ToString();
                 j[2] = checks[i].CheckNumber;
                 j[3] = checks[i].CheckTo;
-                j[4] = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(checks[i].CheckDate);
+                j[4] = Utilities.DateTools.ToPersianDateString(checks[i].CheckDate);
                 j[5] = ValdaLor.Code.Utils.ToNumberString(checks[i].CheckPrice, true);
 
                 items.Add(j);
@@ -487,7 +487,7 @@ namespace TalveBex.Printing
                     // Payment kinds are named through the secondary-language lookup. The kind test
                     // below still compares the raw FinanceType value.
                     j[2] = ValdaLor.Classes.Finance.GetFinanceTypeEn(finances[i].FinanceType);
-                    j[3] = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(finances[i].FinanceDate);
+                    j[3] = Utilities.DateTools.ToPersianDateString(finances[i].FinanceDate);
                     j[4] = ValdaLor.Code.Utils.ToNumberString(finances[i].FinancePrice, true);
 
                     items.Add(j);
@@ -623,7 +623,7 @@ namespace TalveBex.Printing
                     j[1] = finances[i].FinanceID.ToString();
                     // Uses the primary-language payment-kind names.
                     j[2] = ValdaLor.Classes.Finance.GetFinanceType(finances[i].FinanceType);
-                    j[3] = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(finances[i].FinanceDate);
+                    j[3] = Utilities.DateTools.ToPersianDateString(finances[i].FinanceDate);
                     j[4] = ValdaLor.Code.Utils.ToNumberString(finances[i].FinancePrice, true);
 
                     items.Add(j);
@@ -750,7 +750,7 @@ namespace TalveBex.Printing
                     j[0] = (i + 1).ToString();
                     j[1] = finances[i].FinanceID.ToString();
                     j[2] = ValdaLor.Classes.Finance.GetFinanceType(finances[i].FinanceType);
-                    j[3] = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(finances[i].FinanceDate);
+                    j[3] = Utilities.DateTools.ToPersianDateString(finances[i].FinanceDate);
                     j[4] = ValdaLor.Code.Utils.ToNumberString(finances[i].FinancePrice, true);
 
                     items.Add(j);
@@ -882,7 +882,7 @@ namespace TalveBex.Printing
                 j[2] = checks[i].CheckTag.ToString();
                 j[3] = checks[i].CheckNumber;
                 j[4] = checks[i].CheckTo;
-                j[5] = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(checks[i].CheckDate);
+                j[5] = Utilities.DateTools.ToPersianDateString(checks[i].CheckDate);
                 j[6] = ValdaLor.Code.Utils.ToNumberString(checks[i].CheckPrice, true);
 
                 items2.Add(j);
@@ -954,7 +954,7 @@ namespace TalveBex.Printing
                 j[2] = checks[i].CheckTag.ToString();
                 j[3] = checks[i].CheckNumber;
                 j[4] = checks[i].CheckTo;
-                j[5] = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(checks[i].CheckDate);
+                j[5] = Utilities.DateTools.ToPersianDateString(checks[i].CheckDate);
                 j[6] = ValdaLor.Code.Utils.ToNumberString(checks[i].CheckPrice, true);
 
                 items2.Add(j);
@@ -1024,7 +1024,7 @@ namespace TalveBex.Printing
                 j[2] = checks[i].CheckTag.ToString();
                 j[3] = checks[i].CheckNumber;
                 j[4] = checks[i].CheckTo;
-                j[5] = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(checks[i].CheckDate);
+                j[5] = Utilities.DateTools.ToPersianDateString(checks[i].CheckDate);
                 j[6] = ValdaLor.Code.Utils.ToNumberString(checks[i].CheckPrice, true);
 
                 items2.Add(j);
@@ -1096,7 +1096,7 @@ namespace TalveBex.Printing
                 j[2] = checks[i].CheckTag.ToString();
                 j[3] = checks[i].CheckNumber;
                 j[4] = checks[i].CheckTo;
-                j[5] = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(checks[i].CheckDate);
+                j[5] = Utilities.DateTools.ToPersianDateString(checks[i].CheckDate);
                 j[6] = ValdaLor.Code.Utils.ToNumberString(checks[i].CheckPrice, true);
 
                 items2.Add(j);

@@ -584,9 +584,9 @@ namespace TalveBex.Printing {
                 }
                 html.Append(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(247937210 ^ 248427650) + dateColor + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1088587136 ^ 1088569984) + style + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-102519951 ^ -102536083));
                 html.Append(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(464622313 ^ 465051189));
-                // The clock time comes from DateTime.Now and the date from YeRtMki5gW on
+                // The clock time comes from DateTime.Now and the date from Utilities.DateTools.ToPersianDateString on
                 // DateTime.Today. Both are read when the HTML is built, not when it is printed.
-                html.Append(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1681968941 ^ -1681918183) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(System.DateTime.Now.ToString(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1198137904 ^ 1198170072))) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1303784569 ^ -1303833513) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(System.DateTime.Today)));
+                html.Append(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1681968941 ^ -1681918183) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(System.DateTime.Now.ToString(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1198137904 ^ 1198170072))) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1303784569 ^ -1303833513) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(Utilities.DateTools.ToPersianDateString(System.DateTime.Today)));
                 html.Append(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1408756045 + -752578939) ^ 2133603158));
             }
             // Closes the document with the same style text the header call produced, so the two

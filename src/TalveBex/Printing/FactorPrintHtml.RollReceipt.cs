@@ -661,7 +661,7 @@ namespace TalveBex.Printing
                 sb.Append(Strings.rZjvg2FBcFa(-964567666 ^ -964617540));
                 // The time and the date come from two separate clock reads, DateTime.Now and
                 // DateTime.Today. Around midnight they can refer to different days.
-                sb.Append(Strings.rZjvg2FBcFa(428726138 >> 2 ^ 107196948) + TextUtil.hTetv6L9ou(DateTime.Now.ToString(Strings.rZjvg2FBcFa(unchecked(-(-2057710072)) ^ 2057737232))) + Strings.rZjvg2FBcFa(1933921780 << 4 ^ 877926544) + TextUtil.hTetv6L9ou(TextUtil.YeRtMki5gW(DateTime.Today)));
+                sb.Append(Strings.rZjvg2FBcFa(428726138 >> 2 ^ 107196948) + TextUtil.hTetv6L9ou(DateTime.Now.ToString(Strings.rZjvg2FBcFa(unchecked(-(-2057710072)) ^ 2057737232))) + Strings.rZjvg2FBcFa(1933921780 << 4 ^ 877926544) + TextUtil.hTetv6L9ou(Utilities.DateTools.ToPersianDateString(DateTime.Today)));
                 sb.Append(Strings.rZjvg2FBcFa(812739800 ^ -1284414056 ^ -2097111250));
             }
 

@@ -595,7 +595,7 @@ namespace TalveBex.Printing {
                 }
                 data.Append("<SPAN style=\"TEXT-ALIGN: center; FONT-FAMILY: Arial; FONT-SIZE:8pt;" + dateColor + "\">" + printer + "&nbsp;");
                 data.Append("<SPAN style=\"TEXT-ALIGN: center; FONT-FAMILY: Arial; FONT-SIZE: 8pt\">");
-                data.Append(" روپمپدان چاپ شده در " + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(System.DateTime.Now.ToString("HH:mm")) + " " + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(System.DateTime.Today)));
+                data.Append(" روپمپدان چاپ شده در " + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(System.DateTime.Now.ToString("HH:mm")) + " " + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(Utilities.DateTools.ToPersianDateString(System.DateTime.Today)));
                 data.Append("</SPAN> </B></SPAN><SPAN style=\"TEXT-ALIGN: center; FONT-FAMILY: Arial; FONT-SIZE: 3pt\"><B></B></SPAN>");
             }
             // The closing part uses the printer text filled in by the header call, and is added

@@ -424,7 +424,7 @@ namespace TalveBex.Printing
 			// cell empty but still emits it, so the header layout does not shift.
 			if (displayData.PrintDate == 2)
 			{
-				stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1469225308 + -332738239) ^ 1136514857) + sUoII4xNRkW921q4mG6.hTetv6L9ou(sUoII4xNRkW921q4mG6.YeRtMki5gW(DateTime.Today)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1895174612 >> 5 ^ -59182423) + sUoII4xNRkW921q4mG6.hTetv6L9ou(DateTime.Now.ToString(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1290231178 ^ 1290264674))));
+				stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1469225308 + -332738239) ^ 1136514857) + sUoII4xNRkW921q4mG6.hTetv6L9ou(Utilities.DateTools.ToPersianDateString(DateTime.Today)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1895174612 >> 5 ^ -59182423) + sUoII4xNRkW921q4mG6.hTetv6L9ou(DateTime.Now.ToString(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1290231178 ^ 1290264674))));
 			}
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1517244830)) ^ 1517284364));
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1548764280 ^ -1548810626));
@@ -493,7 +493,7 @@ namespace TalveBex.Printing
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1884560593 ^ -1884596029) + tableStyle + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(1596581626)) ^ -1596545792) + titleStyle + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1037563468 ^ -1037519853) + dateColor + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1178129529 ^ 719633607 ^ 1826411794));
 			if (displayData.PrintDate == 2)
 			{
-				stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-777899477 ^ -777512829) + sUoII4xNRkW921q4mG6.hTetv6L9ou(sUoII4xNRkW921q4mG6.YeRtMki5gW(DateTime.Today)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(520529216 >> 2 ^ 130094216) + sUoII4xNRkW921q4mG6.hTetv6L9ou(DateTime.Now.ToString(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1345605820 >> 5 ^ 42016621))));
+				stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-777899477 ^ -777512829) + sUoII4xNRkW921q4mG6.hTetv6L9ou(Utilities.DateTools.ToPersianDateString(DateTime.Today)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(520529216 >> 2 ^ 130094216) + sUoII4xNRkW921q4mG6.hTetv6L9ou(DateTime.Now.ToString(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1345605820 >> 5 ^ 42016621))));
 			}
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1899181560)) ^ 1899202666));
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1491505953 ^ -1491480279));
@@ -939,7 +939,7 @@ namespace TalveBex.Printing
 			// columns.
 			if (displayData.SignDescList[4].DescEnable && displayData.SignDescList[4].Desc != "")
 			{
-				stringBuilder.Append(string.Concat(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1469225308 + -332738239) ^ 1136514277), columnSpan.ToString(), QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(812739800 ^ -1284414056 ^ -2096530674), sUoII4xNRkW921q4mG6.N2etYAVEKs(displayData.SignDescList[4].Desc.Replace(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1161954368 + -1381905580) ^ -219957578), QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(811457094 >> 6 ^ 12700337))), QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1745344209 ^ 1745315959)));
+				stringBuilder.Append(string.Concat(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1469225308 + -332738239) ^ 1136514277), columnSpan.ToString(), QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(812739800 ^ -1284414056 ^ -2096530674), Utilities.DateTools.LocalizeDigits(displayData.SignDescList[4].Desc.Replace(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1161954368 + -1381905580) ^ -219957578), QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(811457094 >> 6 ^ 12700337))), QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1745344209 ^ 1745315959)));
 			}
 			// SignCount picks one to four signature boxes; any other value prints none. Only the
 			// first box carries the signature image, and only when SignDigitalEnable is set.
@@ -1105,7 +1105,7 @@ namespace jKSZk1xlnn40pcHHGBV
 			{
 				return "";
 			}
-			return System.Net.WebUtility.HtmlEncode(N2etYAVEKs(text));
+			return System.Net.WebUtility.HtmlEncode(Utilities.DateTools.LocalizeDigits(text));
 		}
 
 		/// <summary>
@@ -1115,15 +1115,6 @@ namespace jKSZk1xlnn40pcHHGBV
 		public static string mDitj3K0OO(string text)
 		{
 			return hTetv6L9ou(text).Replace(" ", "&nbsp;");
-		}
-
-		/// <summary>
-		/// Digits in the language the display settings choose, with no encoding, so markup already
-		/// in the text, such as a line break put in by the caller, is kept.
-		/// </summary>
-		public static string N2etYAVEKs(string text)
-		{
-			return Utilities.DateTools.LocalizeDigits(text);
 		}
 
 		/// <summary>
@@ -1162,11 +1153,7 @@ namespace jKSZk1xlnn40pcHHGBV
 
 		public static string OmptgwNwcA(string text) => Utilities.DateTools.ToLatinDigits(text);
 
-		public static string YeRtMki5gW(DateTime date) => Utilities.DateTools.ToPersianDateString(date);
-
 		public static string VOUxHXL9f6(DateTime date) => Utilities.DateTools.ToPersianDateString(date);
-
-		public static string WqExP4Wv3j(DateTime date) => Utilities.DateTools.ToPersianDateText(date);
 
 		public static string gT9tar4PPT(DateTime date) => Utilities.DateTools.GetDayOfWeekName(date);
 

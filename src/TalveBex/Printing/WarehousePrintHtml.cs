@@ -652,7 +652,7 @@ namespace TalveBex.Printing
                 }
                 stringBuilder.Append("<B>" + text5 + ") " + text + "(");
                 stringBuilder.Append("</AN>");
-                stringBuilder.Append("<T>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(DateTime.Now.ToString("HH:mm:ss")) + " " + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.WqExP4Wv3j(DateTime.Today)));
+                stringBuilder.Append("<T>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(DateTime.Now.ToString("HH:mm:ss")) + " " + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(Utilities.DateTools.ToPersianDateText(DateTime.Today)));
                 stringBuilder.Append("</T></B>");
             }
             // text from the opening call is printed again after the date block.
@@ -1256,7 +1256,7 @@ namespace TalveBex.Printing
                 }
                 stringBuilder.Append("<B>" + text4 + ") " + text + "(");
                 stringBuilder.Append("</AN>");
-                stringBuilder.Append("<T>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(DateTime.Now.ToString("HH:mm:ss")) + " " + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.WqExP4Wv3j(DateTime.Today)));
+                stringBuilder.Append("<T>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(DateTime.Now.ToString("HH:mm:ss")) + " " + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(Utilities.DateTools.ToPersianDateText(DateTime.Today)));
                 stringBuilder.Append("</T></B>");
             }
             // text from the opening call is printed after the date block, and the last lines feed

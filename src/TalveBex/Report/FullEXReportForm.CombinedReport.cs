@@ -194,12 +194,12 @@ namespace TalveBex.Report
             string labelTitle = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1823214336 ^ 1823422724) + strLblCstmr + strLblSpplr + strLblsnlcls + strLblsnlclpr + strLblPrTyp + invLbl;
             if (fr.HasValue)
             {
-                labelTitle = labelTitle + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-415259143 ^ -416266579) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.N2etYAVEKs(jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(fr.Value));
+                labelTitle = labelTitle + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-415259143 ^ -416266579) + Utilities.DateTools.LocalizeDigits(Utilities.DateTools.ToPersianDateString(fr.Value));
             }
 
             if (to.HasValue)
             {
-                labelTitle = labelTitle + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-758537276 ^ -758657334) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.N2etYAVEKs(jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(to.Value));
+                labelTitle = labelTitle + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-758537276 ^ -758657334) + Utilities.DateTools.LocalizeDigits(Utilities.DateTools.ToPersianDateString(to.Value));
             }
 
             // This is the default date condition. When a start date exists it is replaced with one
@@ -207,7 +207,7 @@ namespace TalveBex.Report
             string dateWhr = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1345605820 >> 5 ^ 42745325);
             if (fr.HasValue)
             {
-                dateWhr = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1037563468 ^ -1036390001) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.N2etYAVEKs(jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(fr.Value));
+                dateWhr = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1037563468 ^ -1036390001) + Utilities.DateTools.LocalizeDigits(Utilities.DateTools.ToPersianDateString(fr.Value));
             }
 
             string[] endPrsncls = new string[] { Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-954350404 ^ -955009004), "", "", "" };
@@ -344,7 +344,7 @@ namespace TalveBex.Report
                 rowData[I1++] = drdr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-785065101 ^ -785117791)].ToString();
                 rowData[I1++] = drdr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-846120889 >> 5 ^ -26911082)].ToString();
                 rowData[I1++] = drdr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-758537276 ^ -758463020)].ToString();
-                rowData[I1++] = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(DateTime.Parse(drdr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1968068309 ^ 1969168541)].ToString()));
+                rowData[I1++] = Utilities.DateTools.ToPersianDateString(DateTime.Parse(drdr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1968068309 ^ 1969168541)].ToString()));
                 rowData[I1++] = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.fQJt8ZqK79(DateTime.Parse(drdr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1320466367 ^ -1319612439)].ToString()));
                 rowData[I1++] = drdr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1384077923 ^ 1382952102)].ToString();
 

@@ -172,11 +172,11 @@ namespace TalveBex.Report
 
 			if (enterDate.HasValue)
 			{
-				filterStr = filterStr + " ????? = " + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.N2etYAVEKs(jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(enterDate.Value));
+				filterStr = filterStr + " ????? = " + Utilities.DateTools.LocalizeDigits(Utilities.DateTools.ToPersianDateString(enterDate.Value));
 			}
 			if (exitDate.HasValue)
 			{
-				filterStr = filterStr + " ?? ????? = " + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.N2etYAVEKs(jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(exitDate.Value));
+				filterStr = filterStr + " ?? ????? = " + Utilities.DateTools.LocalizeDigits(Utilities.DateTools.ToPersianDateString(exitDate.Value));
 			}
 
 			// The second slot holds the quantity total. A null array tells the report builder to

@@ -155,11 +155,11 @@ namespace TalveBex.Report
             // Either date may be missing, and each one is added to the heading alone.
             if (startDate != null)
             {
-                condition = condition + " วันที่:" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.N2etYAVEKs(jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(startDate.Value));
+                condition = condition + " วันที่:" + Utilities.DateTools.LocalizeDigits(Utilities.DateTools.ToPersianDateString(startDate.Value));
             }
             if (endDate != null)
             {
-                condition = condition + " ถึง " + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.N2etYAVEKs(jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(endDate.Value));
+                condition = condition + " ถึง " + Utilities.DateTools.LocalizeDigits(Utilities.DateTools.ToPersianDateString(endDate.Value));
             }
             string[] reportTotalTable1 = new string[] {"สินค้าคงเหลือ", "รวมราคาทุนสิ้นงวดใน"};
             foreach (object o in this.chkColumnFields.CheckedItems)
@@ -204,7 +204,7 @@ namespace TalveBex.Report
                 dataArray[x++] = dr["mProduct_Name2"].ToString();
                 dataArray[x++] = dr["mProduct_No"].ToString();
                 dataArray[x++] = dr["mP1Code"].ToString();
-                dataArray[x++] = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(DateTime.Parse(dr["calcDate"].ToString()));
+                dataArray[x++] = Utilities.DateTools.ToPersianDateString(DateTime.Parse(dr["calcDate"].ToString()));
                 dataArray[x++] = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.fQJt8ZqK79(DateTime.Parse(dr["calcDate"].ToString()));
                 dataArray[x++] = dr["mName"].ToString();
                 // This extra field is written only outside the Inventory product, so field

@@ -75,7 +75,7 @@ namespace TalveBex.Storehouse
             this.valueList.Add(reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-102519951 ^ -101801261)].ToString());
             // The stored date is parsed with the current culture before being formatted for the
             // slip.
-            this.valueList.Add(jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(DateTime.Parse(reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1719753468 ^ -1720472438)].ToString())));
+            this.valueList.Add(Utilities.DateTools.ToPersianDateString(DateTime.Parse(reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1719753468 ^ -1720472438)].ToString())));
             this.valueList.Add(amount);
             this.valueList.Add(reader[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1548764280 ^ -1549617782)].ToString());
             double num2 = 0.0;

@@ -176,7 +176,7 @@ public class WarehousePrintForm:LocalForm
             infoValues.Add(reader[tablePrefix + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1444247061 << 5 ^ 1029504366)].ToString());
             // DateTime.Parse uses the current culture and throws if the stored value cannot be
             // parsed.
-            infoValues.Add(jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.YeRtMki5gW(DateTime.Parse(reader[tablePrefix + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(541223761 ^ 541365725)].ToString())));
+            infoValues.Add(Utilities.DateTools.ToPersianDateString(DateTime.Parse(reader[tablePrefix + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(541223761 ^ 541365725)].ToString())));
             infoValues.Add(partyTitle);
             infoValues.Add(reader[tablePrefix + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1635851588 ^ -1636621662)].ToString());
             // The total is the sum of every quantity. It is kept only when all items share a unit.

@@ -80,7 +80,7 @@ namespace ValdaLor.ToolsUC
                 // Persian line joins two parts with a separator string between them.
                 this.labelFarsiDate.Text = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.gT9tar4PPT(this.ucDate1.Value.Value) +
                                            QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1161954368 + -1381905580) ^ -219952092) +
-                                           jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.WqExP4Wv3j(this.ucDate1.Value.Value);
+                                           Utilities.DateTools.ToPersianDateText(this.ucDate1.Value.Value);
                 this.labelGregorianDate.Text = this.ucDate1.Value.Value.ToLongDateString();
                 // Lunar line is built the same way: a day part, a separator, then the long date.
                 this.labelQamariDate.Text = Zaman.GetQamariDay(this.ucDate1.Value.Value) +
