@@ -345,9 +345,9 @@ namespace TextHelpers
     /// </summary>
     static class TextConverter
     {
-        public static string ConvertText(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text);
+        public static string ConvertText(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(text);
 
-        public static string ConvertPhone(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text);
+        public static string ConvertPhone(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(text);
     }
 }
 

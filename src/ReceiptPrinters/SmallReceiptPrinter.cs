@@ -1035,9 +1035,9 @@ namespace ReceiptPrinters
 	/// </summary>
 	static class PrintTextHelper
 	{
-		public static string Normalize(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text);
+		public static string Normalize(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(text);
 
-		public static string FormatAmount(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(text);
+		public static string FormatAmount(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(text);
 
 		public static bool IsBlank(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(text);
 

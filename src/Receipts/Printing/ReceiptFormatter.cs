@@ -391,7 +391,7 @@ namespace Receipts.Printing {
             // Date and time are printed only when PrintDate equals 2, the same "2 means shown"
             // convention used for the Name, Tel and Address flags.
             if (DisplayData.PrintDate == 2) {
-                printText2.Append(StringDecoder.IOcSqPQPXdy(1181453616 ^ -1476539812 ^ -510208092) + DateFormatter.fqob8PM1Bm(DateFormatter.kRDb0i1hbN(System.DateTime.Today)) + StringDecoder.IOcSqPQPXdy(~-1282266722 ^ 1282229901) + DateFormatter.fqob8PM1Bm(System.DateTime.Now.ToString(StringDecoder.IOcSqPQPXdy(unchecked(1693376018 - -787841148) ^ -1813721486))));
+                printText2.Append(StringDecoder.IOcSqPQPXdy(1181453616 ^ -1476539812 ^ -510208092) + DateFormatter.HtmlEncode(DateFormatter.kRDb0i1hbN(System.DateTime.Today)) + StringDecoder.IOcSqPQPXdy(~-1282266722 ^ 1282229901) + DateFormatter.HtmlEncode(System.DateTime.Now.ToString(StringDecoder.IOcSqPQPXdy(unchecked(1693376018 - -787841148) ^ -1813721486))));
             }
             printText2.Append(StringDecoder.IOcSqPQPXdy(-1213055566 ^ -1213027052));
             printText2.Append(StringDecoder.IOcSqPQPXdy(704122639 ^ 704159237));
@@ -458,7 +458,7 @@ namespace Receipts.Printing {
             printText2.Append(StringDecoder.IOcSqPQPXdy(1727222541 ^ 1727251275) + text3 + StringDecoder.IOcSqPQPXdy(unchecked(-(788694760)) ^ -788665922));
             printText2.Append(StringDecoder.IOcSqPQPXdy(-629240126 << 2 ^ 1778037768) + text2 + StringDecoder.IOcSqPQPXdy(578214095 ^ 578181077) + text + StringDecoder.IOcSqPQPXdy(-591686149 >> 5 ^ -18527205) + bHeader + StringDecoder.IOcSqPQPXdy(238557825 ^ 238586433));
             if (DisplayData.PrintDate == 2) {
-                printText2.Append(StringDecoder.IOcSqPQPXdy(-466589977 >> 5 ^ -13918591) + DateFormatter.fqob8PM1Bm(DateFormatter.kRDb0i1hbN(System.DateTime.Today)) + StringDecoder.IOcSqPQPXdy(1864741901 ^ 1864705249) + DateFormatter.fqob8PM1Bm(System.DateTime.Now.ToString(StringDecoder.IOcSqPQPXdy(293330172 ^ 293293056))));
+                printText2.Append(StringDecoder.IOcSqPQPXdy(-466589977 >> 5 ^ -13918591) + DateFormatter.HtmlEncode(DateFormatter.kRDb0i1hbN(System.DateTime.Today)) + StringDecoder.IOcSqPQPXdy(1864741901 ^ 1864705249) + DateFormatter.HtmlEncode(System.DateTime.Now.ToString(StringDecoder.IOcSqPQPXdy(293330172 ^ 293293056))));
             }
             printText2.Append(StringDecoder.IOcSqPQPXdy(unchecked(1082395236 + -574497481) ^ 507868989));
             printText2.Append(StringDecoder.IOcSqPQPXdy(1490403112 ^ 1490365986));
@@ -523,10 +523,10 @@ namespace Receipts.Printing {
             printText2.Append(StringDecoder.IOcSqPQPXdy(-1943950410 ^ -1943984970) + print + StringDecoder.IOcSqPQPXdy(-1615146600 ^ -1615176062) + text2 + StringDecoder.IOcSqPQPXdy(1946183838 << 4 ^ 1074139682));
             // tEmp and tItem are emitted together, never one without the other.
             if (DisplayData.FactorNumber == 2) {
-                printText2.Append(DateFormatter.fqob8PM1Bm(tEmp) + StringDecoder.IOcSqPQPXdy(-1323442229 ^ -1323843049) + DateFormatter.fqob8PM1Bm(tItem) + StringDecoder.IOcSqPQPXdy(1693748017 ^ 1693719517));
+                printText2.Append(DateFormatter.HtmlEncode(tEmp) + StringDecoder.IOcSqPQPXdy(-1323442229 ^ -1323843049) + DateFormatter.HtmlEncode(tItem) + StringDecoder.IOcSqPQPXdy(1693748017 ^ 1693719517));
             }
             if (DisplayData.FactorDate == 2) {
-                printText2.Append(DateFormatter.fqob8PM1Bm(tDate) + StringDecoder.IOcSqPQPXdy(152959850 ^ 152561334) + DateFormatter.fqob8PM1Bm(tMonth));
+                printText2.Append(DateFormatter.HtmlEncode(tDate) + StringDecoder.IOcSqPQPXdy(152959850 ^ 152561334) + DateFormatter.HtmlEncode(tMonth));
             }
             printText2.Append(StringDecoder.IOcSqPQPXdy(unchecked(199225680 - -584455095) ^ 783717793));
             printText2.Append(StringDecoder.IOcSqPQPXdy(~1737288426 ^ -1737260001));
@@ -597,9 +597,9 @@ namespace Receipts.Printing {
                     case 1:
                     // f must hold at least three fonts, because f[0], f[1] and f[2] style the
                     // name, phone and address.
-                    returnStr = returnStr + FormatFontText(f[0], DateFormatter.fqob8PM1Bm(DisplayData.NameText)) + StringDecoder.IOcSqPQPXdy(-1933306343 ^ -1835795590 ^ 509050255);
+                    returnStr = returnStr + FormatFontText(f[0], DateFormatter.HtmlEncode(DisplayData.NameText)) + StringDecoder.IOcSqPQPXdy(-1933306343 ^ -1835795590 ^ 509050255);
                     if (DisplayData.Tel == 2) {
-                        returnStr = returnStr + FormatFontText(f[1], DateFormatter.fqob8PM1Bm(DisplayData.TelText)) + StringDecoder.IOcSqPQPXdy(-2019477979 ^ -2019449143);
+                        returnStr = returnStr + FormatFontText(f[1], DateFormatter.HtmlEncode(DisplayData.TelText)) + StringDecoder.IOcSqPQPXdy(-2019477979 ^ -2019449143);
                     }
                     if (DisplayData.Address == 2) {
                         returnStr = returnStr + FormatFontText(f[2], DisplayData.AddressText) + StringDecoder.IOcSqPQPXdy(-1056140862 ^ -829666856 ^ 260065526);
@@ -607,19 +607,19 @@ namespace Receipts.Printing {
                     break;
                     case 2:
                     returnStr = returnStr + StringDecoder.IOcSqPQPXdy(704122639 ^ 704158749) + logoSize + StringDecoder.IOcSqPQPXdy(1592867997 ^ 1592897459) + AppSettings.AppDirectory + StringDecoder.IOcSqPQPXdy(344077716 ^ 344106704);
-                    returnStr = returnStr + FormatFontText(f[0], DateFormatter.fqob8PM1Bm(DisplayData.NameText)) + StringDecoder.IOcSqPQPXdy(unchecked(-1652302088 + 877510991) ^ -774819669);
+                    returnStr = returnStr + FormatFontText(f[0], DateFormatter.HtmlEncode(DisplayData.NameText)) + StringDecoder.IOcSqPQPXdy(unchecked(-1652302088 + 877510991) ^ -774819669);
                     if (DisplayData.Tel == 2) {
-                        returnStr = returnStr + FormatFontText(f[1], DateFormatter.fqob8PM1Bm(DisplayData.TelText)) + StringDecoder.IOcSqPQPXdy(1995553145 ^ 1995516309);
+                        returnStr = returnStr + FormatFontText(f[1], DateFormatter.HtmlEncode(DisplayData.TelText)) + StringDecoder.IOcSqPQPXdy(1995553145 ^ 1995516309);
                     }
                     if (DisplayData.Address == 2) {
                         returnStr = returnStr + FormatFontText(f[2], DisplayData.AddressText) + StringDecoder.IOcSqPQPXdy(unchecked(-(-43812651)) ^ 43784135);
                     }
                     break;
                     case 3:
-                    returnStr = returnStr + FormatFontText(f[0], DateFormatter.fqob8PM1Bm(DisplayData.NameText)) + StringDecoder.IOcSqPQPXdy(152959850 ^ 152923014);
+                    returnStr = returnStr + FormatFontText(f[0], DateFormatter.HtmlEncode(DisplayData.NameText)) + StringDecoder.IOcSqPQPXdy(152959850 ^ 152923014);
                     returnStr = returnStr + StringDecoder.IOcSqPQPXdy(unchecked(181739024 - 1621335786) ^ -1439568844) + logoSize + StringDecoder.IOcSqPQPXdy(1372798039 ^ 1372827513) + AppSettings.AppDirectory + StringDecoder.IOcSqPQPXdy(~1301863019 ^ -1301825840);
                     if (DisplayData.Tel == 2) {
-                        returnStr = returnStr + FormatFontText(f[1], DateFormatter.fqob8PM1Bm(DisplayData.TelText)) + StringDecoder.IOcSqPQPXdy(-1601784256 << 1 ^ 1091435628);
+                        returnStr = returnStr + FormatFontText(f[1], DateFormatter.HtmlEncode(DisplayData.TelText)) + StringDecoder.IOcSqPQPXdy(-1601784256 << 1 ^ 1091435628);
                     }
                     if (DisplayData.Address == 2) {
                         returnStr = returnStr + FormatFontText(f[2], DisplayData.AddressText) + StringDecoder.IOcSqPQPXdy(-1011453324 ^ -1011424616);
@@ -627,7 +627,7 @@ namespace Receipts.Printing {
                     break;
                     case 4:
                     returnStr += StringDecoder.IOcSqPQPXdy(905413991 ^ 1838319913 ^ 1483054880);
-                    returnStr = returnStr + StringDecoder.IOcSqPQPXdy(-1943950410 ^ -1943980016) + FormatFontText(f[0], DateFormatter.fqob8PM1Bm(DisplayData.NameText)) + StringDecoder.IOcSqPQPXdy(unchecked(666504599 + 907078968) ^ 1573546601);
+                    returnStr = returnStr + StringDecoder.IOcSqPQPXdy(-1943950410 ^ -1943980016) + FormatFontText(f[0], DateFormatter.HtmlEncode(DisplayData.NameText)) + StringDecoder.IOcSqPQPXdy(unchecked(666504599 + 907078968) ^ 1573546601);
                     returnStr = returnStr + StringDecoder.IOcSqPQPXdy(unchecked(-922563005 + 1104093736) ^ 181494867) + logoSize + StringDecoder.IOcSqPQPXdy(547482583 ^ 547453177) + AppSettings.AppDirectory + StringDecoder.IOcSqPQPXdy(992096812 ^ 992126664);
                     returnStr += StringDecoder.IOcSqPQPXdy(2128775316 ^ 2128746878);
                     // The phone/address wrapper is opened only when at least one of the two is
@@ -636,7 +636,7 @@ namespace Receipts.Printing {
                     if (DisplayData.Tel == 2 || DisplayData.Address == 2) {
                         returnStr += StringDecoder.IOcSqPQPXdy(-980333249 ^ -980297677);
                         if (DisplayData.Tel == 2) {
-                            returnStr += FormatFontText(f[1], DateFormatter.fqob8PM1Bm(DisplayData.TelText));
+                            returnStr += FormatFontText(f[1], DateFormatter.HtmlEncode(DisplayData.TelText));
                         }
                         if (DisplayData.Tel == 2 && DisplayData.Address == 2) {
                             returnStr += StringDecoder.IOcSqPQPXdy(-266485076 ^ -266513856);
@@ -651,12 +651,12 @@ namespace Receipts.Printing {
                     case 5:
                     returnStr += StringDecoder.IOcSqPQPXdy(65459572 ^ 65422874);
                     returnStr = returnStr + StringDecoder.IOcSqPQPXdy(-1668793455 ^ -1668764077) + logoSize + StringDecoder.IOcSqPQPXdy(unchecked(-(-19168647)) ^ 19197609) + AppSettings.AppDirectory + StringDecoder.IOcSqPQPXdy(-2116428352 ^ -2116466396);
-                    returnStr = returnStr + StringDecoder.IOcSqPQPXdy(unchecked(-1338980946 - 605021006) ^ -1944030196) + FormatFontText(f[0], DateFormatter.fqob8PM1Bm(DisplayData.NameText)) + StringDecoder.IOcSqPQPXdy(544744794 ^ 544781820);
+                    returnStr = returnStr + StringDecoder.IOcSqPQPXdy(unchecked(-1338980946 - 605021006) ^ -1944030196) + FormatFontText(f[0], DateFormatter.HtmlEncode(DisplayData.NameText)) + StringDecoder.IOcSqPQPXdy(544744794 ^ 544781820);
                     returnStr += StringDecoder.IOcSqPQPXdy(-992284679 ^ -992313837);
                     if (DisplayData.Tel == 2 || DisplayData.Address == 2) {
                         returnStr += StringDecoder.IOcSqPQPXdy(~-1793458968 ^ 1793496603);
                         if (DisplayData.Tel == 2) {
-                            returnStr += FormatFontText(f[1], DateFormatter.fqob8PM1Bm(DisplayData.TelText));
+                            returnStr += FormatFontText(f[1], DateFormatter.HtmlEncode(DisplayData.TelText));
                         }
                         if (DisplayData.Tel == 2 && DisplayData.Address == 2) {
                             returnStr += StringDecoder.IOcSqPQPXdy(-648113137 ^ -648149789);
@@ -674,7 +674,7 @@ namespace Receipts.Printing {
                     returnStr = returnStr + StringDecoder.IOcSqPQPXdy(312910740 ^ 312881286) + logoSize + StringDecoder.IOcSqPQPXdy(-466589977 >> 5 ^ -14610407) + AppSettings.AppDirectory + StringDecoder.IOcSqPQPXdy(1519411866 ^ 1519448542);
                 }
                 if (DisplayData.Tel == 2) {
-                    returnStr = returnStr + FormatFontText(f[1], DateFormatter.fqob8PM1Bm(DisplayData.TelText)) + StringDecoder.IOcSqPQPXdy(unchecked(666504599 + 907078968) ^ 1573546531);
+                    returnStr = returnStr + FormatFontText(f[1], DateFormatter.HtmlEncode(DisplayData.TelText)) + StringDecoder.IOcSqPQPXdy(unchecked(666504599 + 907078968) ^ 1573546531);
                 }
                 if (DisplayData.Address == 2) {
                     returnStr = returnStr + FormatFontText(f[2], DisplayData.AddressText) + StringDecoder.IOcSqPQPXdy(-57998595 ^ -57961967);
@@ -691,26 +691,26 @@ namespace Receipts.Printing {
             if (DisplayData.Name == 2) {
                 switch (DisplayData.Logo) {
                     case 1:
-                    returnStr = returnStr + FormatFontText(f[0], DateFormatter.fqob8PM1Bm(DisplayData.NameText)) + StringDecoder.IOcSqPQPXdy(unchecked(-(-992298446)) ^ 992335138);
+                    returnStr = returnStr + FormatFontText(f[0], DateFormatter.HtmlEncode(DisplayData.NameText)) + StringDecoder.IOcSqPQPXdy(unchecked(-(-992298446)) ^ 992335138);
                     break;
                     case 2:
                     returnStr = returnStr + StringDecoder.IOcSqPQPXdy(unchecked(-1081353180 - 476099241) ^ -1557415319) + logoSize + StringDecoder.IOcSqPQPXdy(1945756808 ^ 1945728934) + AppSettings.AppDirectory + StringDecoder.IOcSqPQPXdy(-1056140862 ^ -829666856 ^ 260066142);
-                    returnStr += FormatFontText(f[0], DateFormatter.fqob8PM1Bm(DisplayData.NameText));
+                    returnStr += FormatFontText(f[0], DateFormatter.HtmlEncode(DisplayData.NameText));
                     break;
                     case 3:
-                    returnStr = returnStr + FormatFontText(f[0], DateFormatter.fqob8PM1Bm(DisplayData.NameText)) + StringDecoder.IOcSqPQPXdy(578214095 ^ 578177059);
+                    returnStr = returnStr + FormatFontText(f[0], DateFormatter.HtmlEncode(DisplayData.NameText)) + StringDecoder.IOcSqPQPXdy(578214095 ^ 578177059);
                     returnStr = returnStr + StringDecoder.IOcSqPQPXdy(1754921188 ^ 1754885110) + logoSize + StringDecoder.IOcSqPQPXdy(-2019573534 >> 1 ^ -1009814689) + AppSettings.AppDirectory + StringDecoder.IOcSqPQPXdy(unchecked(-(-865641174)) ^ 865254808);
                     break;
                     case 4:
                     returnStr += StringDecoder.IOcSqPQPXdy(-57998595 ^ -57962093);
-                    returnStr = returnStr + StringDecoder.IOcSqPQPXdy(unchecked(666504599 + 907078968) ^ 1573546345) + FormatFontText(f[0], DateFormatter.fqob8PM1Bm(DisplayData.NameText)) + StringDecoder.IOcSqPQPXdy(-591686149 >> 5 ^ -18527223);
+                    returnStr = returnStr + StringDecoder.IOcSqPQPXdy(unchecked(666504599 + 907078968) ^ 1573546345) + FormatFontText(f[0], DateFormatter.HtmlEncode(DisplayData.NameText)) + StringDecoder.IOcSqPQPXdy(-591686149 >> 5 ^ -18527223);
                     returnStr = returnStr + StringDecoder.IOcSqPQPXdy(-86572124 ^ -86534244) + logoSize + StringDecoder.IOcSqPQPXdy(-591686149 >> 5 ^ -18526335) + AppSettings.AppDirectory + StringDecoder.IOcSqPQPXdy(704122639 ^ 704158699);
                     returnStr += StringDecoder.IOcSqPQPXdy(1535808538 >> 3 ^ 192005001);
                     break;
                     case 5:
                     returnStr += StringDecoder.IOcSqPQPXdy(293330172 ^ 293293970);
                     returnStr = returnStr + StringDecoder.IOcSqPQPXdy(-86572124 ^ -86534554) + logoSize + StringDecoder.IOcSqPQPXdy(824956187 ^ 824919605) + AppSettings.AppDirectory + StringDecoder.IOcSqPQPXdy(unchecked(-1163825965 - -152343581) ^ -1011444716);
-                    returnStr = returnStr + StringDecoder.IOcSqPQPXdy(547482583 ^ 547454395) + FormatFontText(f[0], DateFormatter.fqob8PM1Bm(DisplayData.NameText)) + StringDecoder.IOcSqPQPXdy(-860015824 ^ -859987050);
+                    returnStr = returnStr + StringDecoder.IOcSqPQPXdy(547482583 ^ 547454395) + FormatFontText(f[0], DateFormatter.HtmlEncode(DisplayData.NameText)) + StringDecoder.IOcSqPQPXdy(-860015824 ^ -859987050);
                     returnStr += StringDecoder.IOcSqPQPXdy(unchecked(577898691 - 642021197) ^ -64159620);
                     break;
                 }
@@ -746,10 +746,10 @@ namespace Receipts.Printing {
             int num = title.Count;
             returnStr.Append(StringDecoder.IOcSqPQPXdy(~1301863019 ^ -1301826372) + DescribeFont(font[4]) + StringDecoder.IOcSqPQPXdy(-1213055566 ^ -1213027276));
             returnStr.Append(StringDecoder.IOcSqPQPXdy(544744794 ^ 544287386));
-            returnStr.Append(StringDecoder.IOcSqPQPXdy(-82775919 ^ -82812643) + num.ToString() + StringDecoder.IOcSqPQPXdy(~-1793458968 ^ 1794051253) + FormatFontText(font[3], DateFormatter.fqob8PM1Bm(retailer)) + StringDecoder.IOcSqPQPXdy(1304702012 ^ 1304739206));
+            returnStr.Append(StringDecoder.IOcSqPQPXdy(-82775919 ^ -82812643) + num.ToString() + StringDecoder.IOcSqPQPXdy(~-1793458968 ^ 1794051253) + FormatFontText(font[3], DateFormatter.HtmlEncode(retailer)) + StringDecoder.IOcSqPQPXdy(1304702012 ^ 1304739206));
             returnStr.Append(StringDecoder.IOcSqPQPXdy(905413991 ^ 1838319913 ^ 1483054492));
             foreach (string text in title) {
-                returnStr.Append(StringDecoder.IOcSqPQPXdy(unchecked(-1163825965 - -152343581) ^ -1011835838) + FormatFontText(font[3], DateFormatter.fqob8PM1Bm(text)) + StringDecoder.IOcSqPQPXdy(547482583 ^ 547453809));
+                returnStr.Append(StringDecoder.IOcSqPQPXdy(unchecked(-1163825965 - -152343581) ^ -1011835838) + FormatFontText(font[3], DateFormatter.HtmlEncode(text)) + StringDecoder.IOcSqPQPXdy(547482583 ^ 547453809));
             }
             returnStr.Append(StringDecoder.IOcSqPQPXdy(unchecked(1208509578 + -562652845) ^ 645819447));
             returnStr.Append(StringDecoder.IOcSqPQPXdy(1727222541 ^ 1727683807));
@@ -759,9 +759,9 @@ namespace Receipts.Printing {
                 // spans 4 columns followed by 2 single cells. The row is dropped entirely when the
                 // extra cells would fill or exceed the width.
                 if (num - num2 > 0) {
-                    returnStr.Append(StringDecoder.IOcSqPQPXdy(660434087 ^ 660471083) + (num - num2).ToString() + StringDecoder.IOcSqPQPXdy(-2093396776 ^ -2093989074) + FormatFontText(font[3], DateFormatter.fqob8PM1Bm(spaceLine[0])) + StringDecoder.IOcSqPQPXdy(unchecked(-(1431979765)) ^ -1432016467));
+                    returnStr.Append(StringDecoder.IOcSqPQPXdy(660434087 ^ 660471083) + (num - num2).ToString() + StringDecoder.IOcSqPQPXdy(-2093396776 ^ -2093989074) + FormatFontText(font[3], DateFormatter.HtmlEncode(spaceLine[0])) + StringDecoder.IOcSqPQPXdy(unchecked(-(1431979765)) ^ -1432016467));
                     for (int i = 1; i < spaceLine.Length; i++) {
-                        returnStr.Append(StringDecoder.IOcSqPQPXdy(688492454 ^ 688853780) + FormatFontText(font[3], DateFormatter.fqob8PM1Bm(spaceLine[i])) + StringDecoder.IOcSqPQPXdy(unchecked(1138163980 + 750792835) ^ 1888985385));
+                        returnStr.Append(StringDecoder.IOcSqPQPXdy(688492454 ^ 688853780) + FormatFontText(font[3], DateFormatter.HtmlEncode(spaceLine[i])) + StringDecoder.IOcSqPQPXdy(unchecked(1138163980 + 750792835) ^ 1888985385));
                     }
                     returnStr.Append(StringDecoder.IOcSqPQPXdy(unchecked(-1457200409 + 832631838) ^ -624605457));
                 }
@@ -776,7 +776,7 @@ namespace Receipts.Printing {
                     if (array[j] != null && array[j].Contains(StringDecoder.IOcSqPQPXdy(1864741901 ^ 1865202667))) {
                         returnStr.Append(StringDecoder.IOcSqPQPXdy(unchecked(-1338980946 - 605021006) ^ -1944030312) + array[j] + StringDecoder.IOcSqPQPXdy(1134295350 ^ 1134258576));
                     } else {
-                        returnStr.Append(StringDecoder.IOcSqPQPXdy(578214095 ^ 578177335) + DateFormatter.fqob8PM1Bm(array[j]) + StringDecoder.IOcSqPQPXdy(unchecked(-1200956951 - -480197833) ^ -720730604));
+                        returnStr.Append(StringDecoder.IOcSqPQPXdy(578214095 ^ 578177335) + DateFormatter.HtmlEncode(array[j]) + StringDecoder.IOcSqPQPXdy(unchecked(-1200956951 - -480197833) ^ -720730604));
                     }
                 }
                 returnStr.Append(StringDecoder.IOcSqPQPXdy(397795580 ^ 397766934));
@@ -792,10 +792,10 @@ namespace Receipts.Printing {
                     }
                 }
                 if (num - num3 > 0) {
-                    returnStr.Append(StringDecoder.IOcSqPQPXdy(2067052521 ^ 2067015269) + (num - num3).ToString() + StringDecoder.IOcSqPQPXdy(-1056140862 ^ -829666856 ^ 260691948) + FormatFontText(font[3], DateFormatter.fqob8PM1Bm(total[0])) + StringDecoder.IOcSqPQPXdy(unchecked(181739024 - 1621335786) ^ -1439568000));
+                    returnStr.Append(StringDecoder.IOcSqPQPXdy(2067052521 ^ 2067015269) + (num - num3).ToString() + StringDecoder.IOcSqPQPXdy(-1056140862 ^ -829666856 ^ 260691948) + FormatFontText(font[3], DateFormatter.HtmlEncode(total[0])) + StringDecoder.IOcSqPQPXdy(unchecked(181739024 - 1621335786) ^ -1439568000));
                     for (int l = 1; l < total.Length; l++) {
                         if (total[l] != "") {
-                            returnStr.Append(StringDecoder.IOcSqPQPXdy(1995553145 ^ 1995908555) + FormatFontText(font[3], DateFormatter.fqob8PM1Bm(total[l])) + StringDecoder.IOcSqPQPXdy(unchecked(-(-83921345)) ^ 83892583));
+                            returnStr.Append(StringDecoder.IOcSqPQPXdy(1995553145 ^ 1995908555) + FormatFontText(font[3], DateFormatter.HtmlEncode(total[l])) + StringDecoder.IOcSqPQPXdy(unchecked(-(-83921345)) ^ 83892583));
                         }
                     }
                     returnStr.Append(StringDecoder.IOcSqPQPXdy(-48739946 ^ -48703364));
@@ -804,9 +804,9 @@ namespace Receipts.Printing {
             if (rightLine != null) {
                 int num4 = rightLine.Length - 1;
                 if (num - num4 > 0) {
-                    returnStr.Append(StringDecoder.IOcSqPQPXdy(1906787128 ^ 1906823860) + (num - num4).ToString() + StringDecoder.IOcSqPQPXdy(~-1793458968 ^ 1794060861) + FormatFontText(font[3], DateFormatter.fqob8PM1Bm(rightLine[0])) + StringDecoder.IOcSqPQPXdy(1490403112 ^ 1490366350));
+                    returnStr.Append(StringDecoder.IOcSqPQPXdy(1906787128 ^ 1906823860) + (num - num4).ToString() + StringDecoder.IOcSqPQPXdy(~-1793458968 ^ 1794060861) + FormatFontText(font[3], DateFormatter.HtmlEncode(rightLine[0])) + StringDecoder.IOcSqPQPXdy(1490403112 ^ 1490366350));
                     for (int m = 1; m < rightLine.Length; m++) {
-                        returnStr.Append(StringDecoder.IOcSqPQPXdy(220202139 >> 6 ^ 3284366) + FormatFontText(font[3], DateFormatter.fqob8PM1Bm(rightLine[m])) + StringDecoder.IOcSqPQPXdy(unchecked(314584299 - -1585145928) ^ 1899693461));
+                        returnStr.Append(StringDecoder.IOcSqPQPXdy(220202139 >> 6 ^ 3284366) + FormatFontText(font[3], DateFormatter.HtmlEncode(rightLine[m])) + StringDecoder.IOcSqPQPXdy(unchecked(314584299 - -1585145928) ^ 1899693461));
                     }
                     returnStr.Append(StringDecoder.IOcSqPQPXdy(-629240126 << 2 ^ 1778035426));
                 }
@@ -814,9 +814,9 @@ namespace Receipts.Printing {
             if (emptyOneLine != null) {
                 int num5 = emptyOneLine.Length - 1;
                 if (num - num5 > 0) {
-                    returnStr.Append(StringDecoder.IOcSqPQPXdy(unchecked(2114734919 + 1120937807) ^ -1059265766) + (num - num5).ToString() + StringDecoder.IOcSqPQPXdy(unchecked(134643978 - 253740634) ^ -118508218) + FormatFontText(font[3], DateFormatter.fqob8PM1Bm(emptyOneLine[0])) + StringDecoder.IOcSqPQPXdy(824956187 ^ 824919485));
+                    returnStr.Append(StringDecoder.IOcSqPQPXdy(unchecked(2114734919 + 1120937807) ^ -1059265766) + (num - num5).ToString() + StringDecoder.IOcSqPQPXdy(unchecked(134643978 - 253740634) ^ -118508218) + FormatFontText(font[3], DateFormatter.HtmlEncode(emptyOneLine[0])) + StringDecoder.IOcSqPQPXdy(824956187 ^ 824919485));
                     for (int n = 1; n < emptyOneLine.Length; n++) {
-                        returnStr.Append(StringDecoder.IOcSqPQPXdy(-466589977 >> 5 ^ -14213243) + FormatFontText(font[3], DateFormatter.fqob8PM1Bm(emptyOneLine[n])) + StringDecoder.IOcSqPQPXdy(1256205026 ^ 1256241732));
+                        returnStr.Append(StringDecoder.IOcSqPQPXdy(-466589977 >> 5 ^ -14213243) + FormatFontText(font[3], DateFormatter.HtmlEncode(emptyOneLine[n])) + StringDecoder.IOcSqPQPXdy(1256205026 ^ 1256241732));
                     }
                     returnStr.Append(StringDecoder.IOcSqPQPXdy(-353040539 ^ -1356246515 ^ 1172096130));
                 }
@@ -867,7 +867,7 @@ namespace Receipts.Printing {
             if (DisplayData.Tel == 3 || DisplayData.Address == 3) {
                 string text2 = "";
                 if (DisplayData.Tel == 3) {
-                    text2 = text2 + FormatFontText(font[1], DateFormatter.fqob8PM1Bm(DisplayData.TelText)) + StringDecoder.IOcSqPQPXdy(1235947358 ^ 1235984306);
+                    text2 = text2 + FormatFontText(font[1], DateFormatter.HtmlEncode(DisplayData.TelText)) + StringDecoder.IOcSqPQPXdy(1235947358 ^ 1235984306);
                 }
                 if (DisplayData.Address == 3) {
                     text2 = text2 + FormatFontText(font[2], DisplayData.AddressText) + StringDecoder.IOcSqPQPXdy(-1056140862 ^ -829666856 ^ 260065526);

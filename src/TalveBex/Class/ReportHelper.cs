@@ -24,19 +24,19 @@ namespace TalveBex.Class
             // 0-3, 1-4 and 2-5, leaving key 6 for the final row.
             int index = len / 2;
             htmlStr.Append("<tr><td colspan=\"2\" align=\"center\">" + FontStyleCss(fonts[4]) + "<STRONG></STRONG></FONT></td></tr>");
-            htmlStr.Append("<tr><td align=\"right\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(accounttitle)) + "</td>");
-            htmlStr.Append("<td align=\"left\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(imagepath)) + "</td></tr>");
+            htmlStr.Append("<tr><td align=\"right\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(accounttitle)) + "</td>");
+            htmlStr.Append("<td align=\"left\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(imagepath)) + "</td></tr>");
             htmlStr.Append("<tr><td colspan=\"2\" align=\"center\">" + FormatText(fonts[3], "dQu6du94") + "</td></tr><tr><td colspan=\"2\"><table width=\"100%\">");
 
             for (int i = 0; i < index; i++)
             {
                 htmlStr.Append("<tr>");
-                htmlStr.Append("<td><TABLE width=\"100%\"><TD  align=\"right\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(keys[i])) + "&nbsp;&nbsp;</TD>");
-                htmlStr.Append("<TD  align=\"left\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(values[i])) + "</TD></TABLE></td>");
+                htmlStr.Append("<td><TABLE width=\"100%\"><TD  align=\"right\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(keys[i])) + "&nbsp;&nbsp;</TD>");
+                htmlStr.Append("<TD  align=\"left\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(values[i])) + "</TD></TABLE></td>");
                 if (i + index < len - 1)
                 {
-                    htmlStr.Append("<td><TABLE width=\"100%\"><TD  align=\"right\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(keys[i + index])) + "&nbsp;&nbsp;</TD>");
-                    htmlStr.Append("<TD  align=\"left\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(values[i + index])) + "</TD></TABLE></td>");
+                    htmlStr.Append("<td><TABLE width=\"100%\"><TD  align=\"right\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(keys[i + index])) + "&nbsp;&nbsp;</TD>");
+                    htmlStr.Append("<TD  align=\"left\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(values[i + index])) + "</TD></TABLE></td>");
                 }
                 htmlStr.Append("</tr>");
             }
@@ -45,8 +45,8 @@ namespace TalveBex.Class
             // The last key and value form the final row below the grid. An empty keys list makes
             // len - 1 negative, so this indexing throws, and values must have at least as many
             // entries as keys.
-            htmlStr.Append("<tr><td align=\"right\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(keys[len - 1])) + "</td>");
-            htmlStr.Append("<td align=\"left\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(values[len - 1])) + "</td></tr>");
+            htmlStr.Append("<tr><td align=\"right\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(keys[len - 1])) + "</td>");
+            htmlStr.Append("<td align=\"left\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(values[len - 1])) + "</td></tr>");
             htmlStr.Append("<tr><td colspan=\"2\">&nbsp;</td></tr>");
             htmlStr.Append("<tr><td colspan=\"2\">&nbsp;</td></tr>");
 
@@ -57,7 +57,7 @@ namespace TalveBex.Class
                 string tel = "";
                 if (displayInfo.Tel == 3)
                 {
-                    tel = tel + FormatText(fonts[1], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(displayInfo.TelText)) + "  ";
+                    tel = tel + FormatText(fonts[1], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(displayInfo.TelText)) + "  ";
                 }
                 if (displayInfo.Address == 3)
                 {

@@ -27,7 +27,7 @@ namespace TalveBex.Printing {
             data.Append("<SPAN  style=\"WIDTH: 208px; TEXT-ALIGN: center; height: 30px;font-family: " + FontStyleCss(fonts[4]) + ";\">");
             data.Append("</SPAN>");
             data.Append("<SPAN  style=\"WIDTH: 208px; TEXT-ALIGN: center;\"><br> </br></SPAN>");
-            data.Append("<TABLE style=\"WIDTH: 208px;\" cellpadding=\\\"0\\\" cellspacing=\\\"0\\\"><tr><TD colspan=\\\"4\\\" style=\"TEXT-ALIGN: center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(patternName)) + "</TD></tr>");
+            data.Append("<TABLE style=\"WIDTH: 208px;\" cellpadding=\\\"0\\\" cellspacing=\\\"0\\\"><tr><TD colspan=\\\"4\\\" style=\"TEXT-ALIGN: center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(patternName)) + "</TD></tr>");
             data.Append("<tr><td colspan=\"4\" style=\"padding:0px;height:8px;\"></td></tr>");
 
             // A pattern name containing "1-" prints the buyer block before the seller block. Any
@@ -35,127 +35,127 @@ namespace TalveBex.Printing {
             // two layouts will differ in content as well as order.
             if (patternName.Contains("1-")) {
                 data.Append("<tr><TD colspan=\\\"4\\\"><HR/></TD></tr>");
-                data.Append("<TR><TD colspan=\\\"4\\\" style=\"Text-Align:Right\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou("مشخصات خریدار")) + "</TD></TR>");
+                data.Append("<TR><TD colspan=\\\"4\\\" style=\"Text-Align:Right\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode("مشخصات خریدار")) + "</TD></TR>");
                 data.Append("<tr><TD colspan=\\\"4\\\"><Hr/></TD></tr>");
                 data.Append("<tr><td colspan=\"4\" style=\"padding:0px;height:8px;\"></td></tr>");
                 // Buyer rows pair defCaption[n] with defData[n] for n from 2 to 8. An 8px spacer
                 // row and a rule separate the groups 2–4, 5–7 and 8.
-                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defCaption[2])) + "</TD>");
-                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defData[2]) + "</TD></TR>");
-                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defCaption[3])) + "</TD>");
-                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defData[3]) + "</TD></TR>");
-                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defCaption[4])) + "</TD>");
-                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defData[4]) + "</TD></TR>");
+                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defCaption[2])) + "</TD>");
+                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defData[2]) + "</TD></TR>");
+                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defCaption[3])) + "</TD>");
+                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defData[3]) + "</TD></TR>");
+                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defCaption[4])) + "</TD>");
+                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defData[4]) + "</TD></TR>");
                 data.Append("<tr><TD colspan=\\\"4\\\"><hr/></TD></tr>");
                 data.Append("<tr><td colspan=\"4\" style=\"padding:0px;height:8px;\"></td></tr>");
-                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defCaption[5])) + "</TD>");
-                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defData[5]) + "</TD></TR>");
-                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defCaption[6])) + "</TD>");
-                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defData[6]) + "</TD></TR>");
-                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defCaption[7])) + "</TD>");
-                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defData[7]) + "</TD></TR>");
+                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defCaption[5])) + "</TD>");
+                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defData[5]) + "</TD></TR>");
+                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defCaption[6])) + "</TD>");
+                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defData[6]) + "</TD></TR>");
+                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defCaption[7])) + "</TD>");
+                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defData[7]) + "</TD></TR>");
                 data.Append("<tr><TD colspan=\\\"4\\\"><hr/></TD></tr>");
                 data.Append("<tr><td colspan=\"4\" style=\"padding:0px;height:8px;\"></td></tr>");
-                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defCaption[8])) + "</TD>");
-                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defData[8]) + "</TD></TR>");
+                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defCaption[8])) + "</TD>");
+                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defData[8]) + "</TD></TR>");
                 data.Append("<tr><TD colspan=\\\"4\\\"><hr/></TD></tr>");
                 data.Append("<tr><td colspan=\"4\" style=\"padding:0px;height:8px;\"></td></tr>");
-                data.Append("<TR><TD colspan=\\\"4\\\" style=\"Text-Align:Right\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou("مشخصات فروشنده")) + "</TD></TR>");
+                data.Append("<TR><TD colspan=\\\"4\\\" style=\"Text-Align:Right\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode("مشخصات فروشنده")) + "</TD></TR>");
                 data.Append("<tr><TD colspan=\\\"4\\\"><Hr/></TD></tr>");
                 data.Append("<tr><td colspan=\"4\" style=\"padding:0px;height:8px;\"></td></tr>");
                 // CompanyType "1" uses the captions for a person, and every other value uses the
                 // captions for a company. The value beside each caption is the same in both cases.
                 if (di.CompanyType == "1") {
-                    data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou("نام فروشنده")) + "</TD>");
+                    data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode("نام فروشنده")) + "</TD>");
                 } else {
-                    data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou("نام شرکت")) + "</TD>");
+                    data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode("نام شرکت")) + "</TD>");
                 }
-                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(di.SellerText) + "</TD></TR>");
+                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(di.SellerText) + "</TD></TR>");
                 // The seller rows borrow the buyer captions at indexes 3, 6, 7 and 8 but fill them
                 // from DisplayData, so changing those captions changes both blocks.
-                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defCaption[3])) + "</TD>");
-                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(di.EconomicalCodeText) + "</TD></TR>");
+                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defCaption[3])) + "</TD>");
+                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(di.EconomicalCodeText) + "</TD></TR>");
                 if (di.CompanyType == "1") {
-                    data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou("کد ملی")) + "</TD>");
+                    data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode("کد ملی")) + "</TD>");
                 } else {
-                    data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou("شناسه ملی")) + "</TD>");
+                    data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode("شناسه ملی")) + "</TD>");
                 }
-                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(di.NationalCodeText) + "</TD></TR>");
+                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(di.NationalCodeText) + "</TD></TR>");
                 data.Append("<tr><TD colspan=\\\"4\\\"><hr/></TD></tr>");
                 data.Append("<tr><td colspan=\"4\" style=\"padding:0px;height:8px;\"></td></tr>");
                 if (di.CompanyType == "1") {
-                    data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou("شماره شناسنامه")) + "</TD>");
+                    data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode("شماره شناسنامه")) + "</TD>");
                 } else {
-                    data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou("شماره ثبت")) + "</TD>");
+                    data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode("شماره ثبت")) + "</TD>");
                 }
-                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(di.ShShText) + "</TD></TR>");
-                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defCaption[6])) + "</TD>");
-                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(di.PostalCodeText) + "</TD></TR>");
-                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defCaption[7])) + "</TD>");
-                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(di.TelText) + "</TD></TR>");
+                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(di.ShShText) + "</TD></TR>");
+                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defCaption[6])) + "</TD>");
+                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(di.PostalCodeText) + "</TD></TR>");
+                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defCaption[7])) + "</TD>");
+                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(di.TelText) + "</TD></TR>");
                 data.Append("<tr><TD colspan=\\\"4\\\"><hr/></TD></tr>");
                 data.Append("<tr><td colspan=\"4\" style=\"padding:0px;height:8px;\"></td></tr>");
-                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defCaption[8])) + "</TD>");
-                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(di.AddressText) + "</TD></TR>");
+                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defCaption[8])) + "</TD>");
+                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(di.AddressText) + "</TD></TR>");
                 data.Append("<tr><TD colspan=\\\"4\\\"><Hr/></TD></tr>");
             } else {
                 data.Append("<tr><TD colspan=\\\"4\\\"><hr/></TD></tr>");
-                data.Append("<TR><TD colspan=\\\"4\\\" style=\"Text-Align:Right\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou("مشخصات فروشنده")) + "</TD></TR>");
+                data.Append("<TR><TD colspan=\\\"4\\\" style=\"Text-Align:Right\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode("مشخصات فروشنده")) + "</TD></TR>");
                 data.Append("<tr><TD colspan=\\\"4\\\"><HR/></TD></tr>");
                 data.Append("<tr><td colspan=\"4\" style=\"padding:0px;height:8px;\"></td></tr>");
                 if (di.CompanyType == "1") {
-                    data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou("نام فروشنده")) + "</TD>");
+                    data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode("نام فروشنده")) + "</TD>");
                 } else {
-                    data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou("نام شرکت")) + "</TD>");
+                    data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode("نام شرکت")) + "</TD>");
                 }
-                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(di.SellerText) + "</TD></TR>");
-                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defCaption[3])) + "</TD>");
-                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(di.EconomicalCodeText) + "</TD></TR>");
+                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(di.SellerText) + "</TD></TR>");
+                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defCaption[3])) + "</TD>");
+                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(di.EconomicalCodeText) + "</TD></TR>");
                 if (di.CompanyType == "1") {
-                    data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou("کد ملی")) + "</TD>");
+                    data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode("کد ملی")) + "</TD>");
                 } else {
-                    data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou("شناسه ملی")) + "</TD>");
+                    data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode("شناسه ملی")) + "</TD>");
                 }
-                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(di.NationalCodeText) + "</TD></TR>");
+                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(di.NationalCodeText) + "</TD></TR>");
                 data.Append("<tr><TD colspan=\\\"4\\\"><hr/></TD></tr>");
                 data.Append("<tr><td colspan=\"4\" style=\"padding:0px;height:8px;\"></td></tr>");
                 if (di.CompanyType == "1") {
-                    data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou("شماره شناسنامه")) + "</TD>");
+                    data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode("شماره شناسنامه")) + "</TD>");
                 } else {
-                    data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou("شماره ثبت")) + "</TD>");
+                    data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode("شماره ثبت")) + "</TD>");
                 }
-                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(di.ShShText) + "</TD></TR>");
-                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defCaption[6])) + "</TD>");
-                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(di.PostalCodeText) + "</TD></TR>");
-                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defCaption[7])) + "</TD>");
-                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(di.TelText) + "</TD></TR>");
+                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(di.ShShText) + "</TD></TR>");
+                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defCaption[6])) + "</TD>");
+                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(di.PostalCodeText) + "</TD></TR>");
+                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defCaption[7])) + "</TD>");
+                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(di.TelText) + "</TD></TR>");
                 data.Append("<tr><TD colspan=\\\"4\\\"><hr/></TD></tr>");
                 data.Append("<tr><td colspan=\"4\" style=\"padding:0px;height:8px;\"></td></tr>");
-                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defCaption[8])) + "</TD>");
-                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(di.AddressText) + "</TD></TR>");
+                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defCaption[8])) + "</TD>");
+                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(di.AddressText) + "</TD></TR>");
                 data.Append("<tr><TD colspan=\\\"4\\\"><HR/></TD></tr>");
                 data.Append("<tr><td colspan=\"4\" style=\"padding:0px;height:8px;\"></td></tr>");
-                data.Append("<TR><TD colspan=\\\"4\\\" style=\"Text-Align:Right\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou("مشخصات خریدار")) + "</TD></TR>");
+                data.Append("<TR><TD colspan=\\\"4\\\" style=\"Text-Align:Right\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode("مشخصات خریدار")) + "</TD></TR>");
                 data.Append("<tr><TD colspan=\\\"4\\\"><HR/></TD></tr>");
                 data.Append("<tr><td colspan=\"4\" style=\"padding:0px;height:8px;\"></td></tr>");
-                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defCaption[2])) + "</TD>");
-                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defData[2]) + "</TD></TR>");
-                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defCaption[3])) + "</TD>");
-                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defData[3]) + "</TD></TR>");
-                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defCaption[4])) + "</TD>");
-                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defData[4]) + "</TD></TR>");
+                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defCaption[2])) + "</TD>");
+                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defData[2]) + "</TD></TR>");
+                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defCaption[3])) + "</TD>");
+                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defData[3]) + "</TD></TR>");
+                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defCaption[4])) + "</TD>");
+                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defData[4]) + "</TD></TR>");
                 data.Append("<tr><TD colspan=\\\"4\\\"><hr/></TD></tr>");
                 data.Append("<tr><td colspan=\"4\" style=\"padding:0px;height:8px;\"></td></tr>");
-                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defCaption[5])) + "</TD>");
-                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defData[5]) + "</TD></TR>");
-                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defCaption[6])) + "</TD>");
-                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defData[6]) + "</TD></TR>");
-                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defCaption[7])) + "</TD>");
-                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defData[7]) + "</TD></TR>");
+                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defCaption[5])) + "</TD>");
+                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defData[5]) + "</TD></TR>");
+                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defCaption[6])) + "</TD>");
+                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defData[6]) + "</TD></TR>");
+                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defCaption[7])) + "</TD>");
+                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defData[7]) + "</TD></TR>");
                 data.Append("<tr><TD colspan=\\\"4\\\"><hr/></TD></tr>");
                 data.Append("<tr><td colspan=\"4\" style=\"padding:0px;height:8px;\"></td></tr>");
-                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defCaption[8])) + "</TD>");
-                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defData[8]) + "</TD></TR>");
+                data.Append("<tr><TD colspan=\"2\" style=\"Text-Align: right;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defCaption[8])) + "</TD>");
+                data.Append("<TD colspan=\"2\" style=\"Text-Align: Left;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defData[8]) + "</TD></TR>");
                 data.Append("<tr><TD colspan=\\\"4\\\"><HR/></TD></tr>");
             }
             // Starts at 1 and adds one for each optional column that is hidden. A setting equal to
@@ -208,30 +208,30 @@ namespace TalveBex.Printing {
             foreach (string title in columns) {
                 if (title == "ROW") {
                     if (di.FactorRow == 2) {
-                        data.Append("<TH style=\"TEXT-ALIGN: center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(title)) + "</TH>");
+                        data.Append("<TH style=\"TEXT-ALIGN: center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(title)) + "</TH>");
                     }
                 } else if (title == "PROCODE") {
                     if (di.FactorProductCode == 2) {
-                        data.Append("<TH able-layout:Fixed;width:20%;style=\"TEXT-ALIGN: center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(title)) + "</TH>");
+                        data.Append("<TH able-layout:Fixed;width:20%;style=\"TEXT-ALIGN: center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(title)) + "</TH>");
                     }
                 } else if ((title == "PRONAME") || (title == "TAX") || (title == "AMOUNT") || (title == "DISCOUNT")) {
                     // These four columns are always printed, whatever the settings.
-                    data.Append("<TH style=\"TEXT-ALIGN: center\">" + columnCount.ToString() + " " + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(title)) + "</TH>");
+                    data.Append("<TH style=\"TEXT-ALIGN: center\">" + columnCount.ToString() + " " + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(title)) + "</TH>");
                 } else if ((title == "COUNT") || (title == "SUM")) {
                     if (di.FactorCount == 2) {
-                        data.Append("<TH  style=\"TEXT-ALIGN: center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(title)) + "</TH>");
+                        data.Append("<TH  style=\"TEXT-ALIGN: center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(title)) + "</TH>");
                     }
                 } else if (title == "UNITNAME") {
                     if (di.FactorUnit == 2) {
-                        data.Append("<TH style=\"TEXT-ALIGN: center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(title)) + "</TH>");
+                        data.Append("<TH style=\"TEXT-ALIGN: center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(title)) + "</TH>");
                     }
                 } else if (title == "TOTAL") {
                     if (di.FactorAmountFi == 2) {
-                        data.Append("<TH style=\"TEXT-ALIGN: center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(title)) + "</TH>");
+                        data.Append("<TH style=\"TEXT-ALIGN: center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(title)) + "</TH>");
                     }
                 } else if (title == "STARTTIME") {
                     if ((di.FactorStartTime == 2) && (!jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[17]) || !jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[20]))) {
-                        data.Append("<TH style=\"TEXT-ALIGN: center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(title)) + "</TH>");
+                        data.Append("<TH style=\"TEXT-ALIGN: center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(title)) + "</TH>");
                     }
                 } else {
                     // In mode 2, TEXTTAX and TAXFREE follow FactorEndTime. continue moves to the
@@ -243,7 +243,7 @@ namespace TalveBex.Printing {
                             if ((di.FactorEndTime != 2) || jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[17])) {
                                 continue;
                             }
-                            data.Append("<TH style=\"TEXT-ALIGN: center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(title)) + "</TH>");
+                            data.Append("<TH style=\"TEXT-ALIGN: center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(title)) + "</TH>");
                             continue;
                         }
                     }
@@ -251,30 +251,30 @@ namespace TalveBex.Printing {
                     // the chain, so this test as written never prints anything.
                     if ((title == "ROW") && (Utils.DisplayData.FactorRasmi == 3)) {
                         if ((di.DiscountUnit == 2) && !jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[17])) {
-                            data.Append("<TH style=\"TEXT-ALIGN: center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(title)) + "</TH>");
+                            data.Append("<TH style=\"TEXT-ALIGN: center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(title)) + "</TH>");
                         }
                     } else if ((title == "DURATION") && (Utils.DisplayData.FactorRasmi == 4)) {
                         if ((di.ShopPrice == 2) && !jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[17])) {
-                            data.Append("<TH style=\"TEXT-ALIGN: center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(title)) + "</TH>");
+                            data.Append("<TH style=\"TEXT-ALIGN: center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(title)) + "</TH>");
                         }
                     } else if (title == "ENDTIME") {
                         if (Utils.DisplayData.FactorRasmi == 2) {
                             if ((di.FactorEndTime == 2) && !jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[17])) {
-                                data.Append("<TH style=\"TEXT-ALIGN: center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(title)) + "</TH>");
+                                data.Append("<TH style=\"TEXT-ALIGN: center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(title)) + "</TH>");
                             }
                         } else if (Utils.DisplayData.FactorRasmi == 3) {
                             if ((di.DiscountUnit == 2) && !jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[17])) {
-                                data.Append("<TH style=\"TEXT-ALIGN: center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(title)) + "</TH>");
+                                data.Append("<TH style=\"TEXT-ALIGN: center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(title)) + "</TH>");
                             }
                         } else if ((Utils.DisplayData.FactorRasmi == 4) && (di.ShopPrice == 2) && !jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[17])) {
-                            data.Append("<TH style=\"TEXT-ALIGN: center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(title)) + "</TH>");
+                            data.Append("<TH style=\"TEXT-ALIGN: center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(title)) + "</TH>");
                         }
                     } else if (title == Utils.DisplayData.TaxText) {
                         if ((di.FactorServiceFi == 2) && !jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[20])) {
-                            data.Append("<TH style=\"TEXT-ALIGN: center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(title)) + "</TH>");
+                            data.Append("<TH style=\"TEXT-ALIGN: center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(title)) + "</TH>");
                         }
                     } else if (title == ("ریال " + ValdaLor.Controls.CurrencyLabel.Currency) + "") {
-                        data.Append("<TH style=\"TEXT-ALIGN: center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(title)) + "</TH>");
+                        data.Append("<TH style=\"TEXT-ALIGN: center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(title)) + "</TH>");
                     }
                 }
             }
@@ -291,29 +291,29 @@ namespace TalveBex.Printing {
                     // fonts[3]. Change both together.
                     if (columns[j] == "ROW") {
                         if (di.FactorRow == 2) {
-                            data.Append("<td style=\"text-align:center;\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(rows[i][j])) + "</TD>");
+                            data.Append("<td style=\"text-align:center;\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(rows[i][j])) + "</TD>");
                         }
                     } else if (columns[j] == "PROCODE") {
                         if (di.FactorProductCode == 2) {
-                            data.Append("<td able-layout:Fixed;width:20px;style=\"text-align:center;\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(rows[i][j])) + "</TD>");
+                            data.Append("<td able-layout:Fixed;width:20px;style=\"text-align:center;\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(rows[i][j])) + "</TD>");
                         }
                     } else if ((columns[j] == "PRONAME") || (columns[j] == "TAX") || (columns[j] == "AMOUNT") || (columns[j] == "DISCOUNT")) {
-                        data.Append("<td style=\"text-align:center;\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(rows[i][j])) + "</TD>");
+                        data.Append("<td style=\"text-align:center;\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(rows[i][j])) + "</TD>");
                     } else if ((columns[j] == "COUNT") || (columns[j] == "SUM")) {
                         if (di.FactorCount == 2) {
-                            data.Append("<td    style=\"text-align:center;\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(rows[i][j])) + "</TD>");
+                            data.Append("<td    style=\"text-align:center;\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(rows[i][j])) + "</TD>");
                         }
                     } else if (columns[j] == "UNITNAME") {
                         if (di.FactorUnit == 2) {
-                            data.Append("<td style=\"text-align:center;\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(rows[i][j])) + "</TD>");
+                            data.Append("<td style=\"text-align:center;\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(rows[i][j])) + "</TD>");
                         }
                     } else if (columns[j] == "TOTAL") {
                         if (di.FactorAmountFi == 2) {
-                            data.Append("<td style=\"text-align:center;\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(rows[i][j])) + "</TD>");
+                            data.Append("<td style=\"text-align:center;\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(rows[i][j])) + "</TD>");
                         }
                     } else if (columns[j] == "STARTTIME") {
                         if ((di.FactorStartTime == 2) && (!jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[17]) || !jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[20]))) {
-                            data.Append("<td style=\"text-align:center;\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(rows[i][j])) + "</TD>");
+                            data.Append("<td style=\"text-align:center;\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(rows[i][j])) + "</TD>");
                         }
                     } else {
                         if ((columns[j] == "TEXTTAX") || (columns[j] == "TAXFREE")) {
@@ -321,36 +321,36 @@ namespace TalveBex.Printing {
                                 if ((di.FactorEndTime != 2) || jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[17])) {
                                     continue;
                                 }
-                                data.Append("<td style=\"text-align:center;\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(rows[i][j])) + "</TD>");
+                                data.Append("<td style=\"text-align:center;\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(rows[i][j])) + "</TD>");
                                 continue;
                             }
                         }
                         if ((columns[j] == "ROW") && (Utils.DisplayData.FactorRasmi == 3)) {
                             if ((di.DiscountUnit == 2) && !jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[17])) {
-                                data.Append("<td style=\"text-align:center;\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(rows[i][j])) + "</TD>");
+                                data.Append("<td style=\"text-align:center;\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(rows[i][j])) + "</TD>");
                             }
                         } else if ((columns[j] == "DURATION") && (Utils.DisplayData.FactorRasmi == 4)) {
                             if ((di.ShopPrice == 2) && !jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[17])) {
-                                data.Append("<td style=\"text-align:center;\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(rows[i][j])) + "</TD>");
+                                data.Append("<td style=\"text-align:center;\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(rows[i][j])) + "</TD>");
                             }
                         } else if (columns[j] == "ENDTIME") {
                             if (Utils.DisplayData.FactorRasmi == 2) {
                                 if ((di.FactorEndTime == 2) && !jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[17])) {
-                                    data.Append("<td style=\"text-align:center;\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(rows[i][j])) + "</TD>");
+                                    data.Append("<td style=\"text-align:center;\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(rows[i][j])) + "</TD>");
                                 }
                             } else if (Utils.DisplayData.FactorRasmi == 3) {
                                 if ((di.DiscountUnit == 2) && !jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[17])) {
-                                    data.Append("<td style=\"text-align:center;\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(rows[i][j])) + "</TD>");
+                                    data.Append("<td style=\"text-align:center;\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(rows[i][j])) + "</TD>");
                                 }
                             } else if ((Utils.DisplayData.FactorRasmi == 4) && (di.ShopPrice == 2) && !jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[17])) {
-                                data.Append("<td style=\"text-align:center;\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(rows[i][j])) + "</TD>");
+                                data.Append("<td style=\"text-align:center;\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(rows[i][j])) + "</TD>");
                             }
                         } else if (columns[j] == Utils.DisplayData.TaxText) {
                             if ((di.FactorServiceFi == 2) && !jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[20])) {
-                                data.Append("<td style=\"text-align:center;\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(rows[i][j])) + "</TD>");
+                                data.Append("<td style=\"text-align:center;\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(rows[i][j])) + "</TD>");
                             }
                         } else if (columns[j] == ("ریال " + ValdaLor.Controls.CurrencyLabel.Currency) + "") {
-                            data.Append("<td style=\"text-align:center;\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(rows[i][j])) + "</TD>");
+                            data.Append("<td style=\"text-align:center;\">" + FormatText(fonts[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(rows[i][j])) + "</TD>");
                         }
                     }
                 }
@@ -439,7 +439,7 @@ namespace TalveBex.Printing {
                 // unit, amount and mode-specific columns that are shown, one cell per shown
                 // column, so later totals stay aligned.
                 if (((di.FactorCount == 2) && (di.FactorDuration == 2)) && !jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[15])) {
-                    data.Append("<td style=\"text-align:center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(defData[15])) + "</td> ");
+                    data.Append("<td style=\"text-align:center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(defData[15])) + "</td> ");
                     if (Utils.DisplayData.FactorRasmi == 2) {
                         if ((di.FactorUnit == 2) && (di.FactorAmountFi == 2)) {
                             data.Append("<td> </td><td> </td>");
@@ -467,73 +467,73 @@ namespace TalveBex.Printing {
                     }
                 }
                 if ((di.FactorStartTime == 2) && (!jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[17]) || !jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[20]))) {
-                    data.Append("<td>" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(defData[16])) + "</td>");
+                    data.Append("<td>" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(defData[16])) + "</td>");
                 }
                 // Mode 2 writes two figures, defData[17] and defData[19]. Modes 3 and 4 write only
                 // defData[19].
                 if (Utils.DisplayData.FactorRasmi == 2) {
                     if ((di.FactorEndTime == 2) && !jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[17])) {
-                        data.Append("<td>" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(defData[17])) + "</td><td>" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(defData[19])) + "</td>");
+                        data.Append("<td>" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(defData[17])) + "</td><td>" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(defData[19])) + "</td>");
                     }
                 } else if (Utils.DisplayData.FactorRasmi == 3) {
                     if ((di.DiscountUnit == 2) && !jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[17])) {
-                        data.Append("<td>" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(defData[19])) + "</td>");
+                        data.Append("<td>" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(defData[19])) + "</td>");
                     }
                 } else if (((Utils.DisplayData.FactorRasmi == 4) && (di.ShopPrice == 2)) && !jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[17])) {
-                    data.Append("<td>" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(defData[19])) + "</td>");
+                    data.Append("<td>" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(defData[19])) + "</td>");
                 }
                 if ((di.FactorServiceFi == 2) && !jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[20])) {
-                    data.Append("<td>" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(defData[20])) + "</td>");
+                    data.Append("<td>" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(defData[20])) + "</td>");
                 }
                 // The last totals cell, defData[9], is always written when there is a totals row.
-                data.Append("<td>" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(defData[9])) + "</td></tr>");
+                data.Append("<td>" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(defData[9])) + "</td></tr>");
                 data.Append("<tr><TD colspan=\\\"4\\\"><hr/></TD></tr>");
             }
             // The rows for defData[10] and defData[11] are written only when their check fails.
             // These are the same two checks that can turn on the totals row above.
             if (!jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[10])) {
-                data.Append("<tr><td colspan=\"3\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(defCaption[10])) + "</td><td style=\"text-align:center;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(defData[10]) + " </TD></tr>");
+                data.Append("<tr><td colspan=\"3\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(defCaption[10])) + "</td><td style=\"text-align:center;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(defData[10]) + " </TD></tr>");
             }
             if (!jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[11])) {
-                data.Append("<tr><td colspan=\"3\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(defCaption[11])) + "</td><td style=\"text-align:center;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(defData[11]) + " </TD></tr>");
+                data.Append("<tr><td colspan=\"3\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(defCaption[11])) + "</td><td style=\"text-align:center;\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(defData[11]) + " </TD></tr>");
             }
             // This row is always printed, with defCaption[12] and defData[12], in the B Titr font.
-            data.Append("<tr><td colspan=\"3\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defCaption[12])) + "</td><td style=\"text-align:center;font-FAMILY:B Titr;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defData[12])) + " </TD></tr>");
+            data.Append("<tr><td colspan=\"3\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defCaption[12])) + "</td><td style=\"text-align:center;font-FAMILY:B Titr;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defData[12])) + " </TD></tr>");
             // The amount-in-words row is printed only when FactorAmountLetter is 2.
             if (di.FactorAmountLetter == 2) {
-                data.Append("<tr><td colspan=\"4\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defCaption[13])) + "<br>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defData[13]) + " </tr>");
+                data.Append("<tr><td colspan=\"4\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defCaption[13])) + "<br>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defData[13]) + " </tr>");
             }
             if ((di.ShowYourProfit == 2) && !jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(defData[18])) {
-                data.Append("<tr><td colspan=\"3\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(defCaption[18])) + "</td><td style=\"text-align:center;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defData[18])) + " </TD></tr>");
+                data.Append("<tr><td colspan=\"3\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(defCaption[18])) + "</td><td style=\"text-align:center;\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defData[18])) + " </TD></tr>");
             }
             // extraRows is appended as given, so it must already be valid table rows.
             data.Append(extraRows);
             // 0x16 is 22, so this block only runs when defCaption has more than 22 entries.
             if (defCaption.Count > 0x16) {
                 if (di.FactorDebtor == 2) {
-                    data.Append("<tr><td colspan=\"4\"> </td></tr><TR ><TD colspan=\\\"4\\\"></TD></TR><tr><td colspan=\"4\"> </td></tr><tr><td colspan=\"3\"> <p style=\"text-align:left\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defCaption[0x16])) + " </p> </tD><td style=\"text-align:center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defData[0x16])) + " </td> </TR>&nbsp;</TD></TR>");
+                    data.Append("<tr><td colspan=\"4\"> </td></tr><TR ><TD colspan=\\\"4\\\"></TD></TR><tr><td colspan=\"4\"> </td></tr><tr><td colspan=\"3\"> <p style=\"text-align:left\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defCaption[0x16])) + " </p> </tD><td style=\"text-align:center\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defData[0x16])) + " </td> </TR>&nbsp;</TD></TR>");
                 }
                 // When both debtor settings are on, the balance in words from index 23 is printed
                 // under the balance row above. If only the in-words setting is on, the balance
                 // from index 22 is printed by itself in a two-part row.
                 if ((di.FactorDebtor == 2) && (di.FactorDebtorLetter == 2)) {
-                    data.Append("<tr><td colspan=\"4\"><p  Style=\"float:right; PADDING-LEFT: 15px; PADDING-right: 0px; PADDING-TOP:0px; PADDING-BOTTOM: 0px;width:200px\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defCaption[0x17])) + "</p><br><Br> " + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defData[0x17]) + "</tr>");
+                    data.Append("<tr><td colspan=\"4\"><p  Style=\"float:right; PADDING-LEFT: 15px; PADDING-right: 0px; PADDING-TOP:0px; PADDING-BOTTOM: 0px;width:200px\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defCaption[0x17])) + "</p><br><Br> " + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defData[0x17]) + "</tr>");
                 } else if (di.FactorDebtorLetter == 2) {
-                    data.Append("<tr><td colspan=\"2\"><p  Style=\"Text-Align:right; PADDING-LEFT: 15px; PADDING-right: 0px; PADDING-TOP:0px; PADDING-BOTTOM: 0px;padding\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defCaption[0x16])) + "</p></td><td colspan=\"2\"><p  style=\"float:right; PADDING-LEFT: 15px; PADDING-right: 0px; PADDING-TOP:0px; PADDING-BOTTOM: 0px;width:200px\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defData[0x16]) + " </p></TD></tr><tr><td colspan=\"4\"> </td></tr>");
+                    data.Append("<tr><td colspan=\"2\"><p  Style=\"Text-Align:right; PADDING-LEFT: 15px; PADDING-right: 0px; PADDING-TOP:0px; PADDING-BOTTOM: 0px;padding\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defCaption[0x16])) + "</p></td><td colspan=\"2\"><p  style=\"float:right; PADDING-LEFT: 15px; PADDING-right: 0px; PADDING-TOP:0px; PADDING-BOTTOM: 0px;width:200px\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defData[0x16]) + " </p></TD></tr><tr><td colspan=\"4\"> </td></tr>");
                 }
             }
             if ((di.FactorDesc == 2) && (defData[14] != "")) {
                 // "<" in the note is turned into "[" so the text cannot open an HTML tag. The note
                 // is printed only when defData[14] is not empty and FactorDesc is 2.
-                data.Append("<tr><td colspan=\"2\" style=\"text-align:right\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defCaption[14])) + "</td>    <td colspan=\"2\"> " + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defData[14].Replace("<", "[")) + " </td></tr>");
+                data.Append("<tr><td colspan=\"2\" style=\"text-align:right\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defCaption[14])) + "</td>    <td colspan=\"2\"> " + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defData[14].Replace("<", "[")) + " </td></tr>");
             }
             // The second entry of SignDescList is used, so the list needs at least two items.
             if (di.SignDescList[1].DescEnable && (di.SignDescList[1].Desc != "")) {
-                data.Append("<tr><td colspan=\"2\" style=\"text-align:right\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(di.SignDescList[1].Desc.Replace("<", "[")) + "</td>    </TD></TD></tr>");
+                data.Append("<tr><td colspan=\"2\" style=\"text-align:right\">" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(di.SignDescList[1].Desc.Replace("<", "[")) + "</td>    </TD></TD></tr>");
             }
             // 0x15 is 21.
             if ((di.TpUID == 2) && (defData[0x15] != "")) {
-                data.Append("<tr><td colspan=\"2\" style=\"text-align:right\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defCaption[0x15])) + " <td colspan=\"2\"> " + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(defData[0x15]) + "</td></tr>");
+                data.Append("<tr><td colspan=\"2\" style=\"text-align:right\">" + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defCaption[0x15])) + " <td colspan=\"2\"> " + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(defData[0x15]) + "</td></tr>");
             }
             if (di.SignDescList[1].SignEnable) {
                 string signImage = "";
@@ -575,7 +575,7 @@ namespace TalveBex.Printing {
             if ((di.Tel == 3) || (di.Address == 3)) {
                 string contact = "";
                 if (di.Tel == 3) {
-                    contact = contact + FormatText(fonts[1], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(di.TelText)) + @"&nbsp; & nbsp; & nbsp; & nbsp;      ";
+                    contact = contact + FormatText(fonts[1], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(di.TelText)) + @"&nbsp; & nbsp; & nbsp; & nbsp;      ";
                 }
                 if (di.Address == 3) {
                     contact = contact + FormatText(fonts[2], di.AddressText) + "        ";
@@ -595,7 +595,7 @@ namespace TalveBex.Printing {
                 }
                 data.Append("<SPAN style=\"TEXT-ALIGN: center; FONT-FAMILY: Arial; FONT-SIZE:8pt;" + dateColor + "\">" + printer + "&nbsp;");
                 data.Append("<SPAN style=\"TEXT-ALIGN: center; FONT-FAMILY: Arial; FONT-SIZE: 8pt\">");
-                data.Append(" روپمپدان چاپ شده در " + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(System.DateTime.Now.ToString("HH:mm")) + " " + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(Utilities.DateTools.ToPersianDateString(System.DateTime.Today)));
+                data.Append(" روپمپدان چاپ شده در " + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(System.DateTime.Now.ToString("HH:mm")) + " " + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(Utilities.DateTools.ToPersianDateString(System.DateTime.Today)));
                 data.Append("</SPAN> </B></SPAN><SPAN style=\"TEXT-ALIGN: center; FONT-FAMILY: Arial; FONT-SIZE: 3pt\"><B></B></SPAN>");
             }
             // The closing part uses the printer text filled in by the header call, and is added

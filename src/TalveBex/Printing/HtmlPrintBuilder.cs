@@ -424,7 +424,7 @@ namespace TalveBex.Printing
 			// cell empty but still emits it, so the header layout does not shift.
 			if (displayData.PrintDate == 2)
 			{
-				stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1469225308 + -332738239) ^ 1136514857) + sUoII4xNRkW921q4mG6.hTetv6L9ou(Utilities.DateTools.ToPersianDateString(DateTime.Today)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1895174612 >> 5 ^ -59182423) + sUoII4xNRkW921q4mG6.hTetv6L9ou(DateTime.Now.ToString(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1290231178 ^ 1290264674))));
+				stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1469225308 + -332738239) ^ 1136514857) + sUoII4xNRkW921q4mG6.HtmlEncode(Utilities.DateTools.ToPersianDateString(DateTime.Today)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1895174612 >> 5 ^ -59182423) + sUoII4xNRkW921q4mG6.HtmlEncode(DateTime.Now.ToString(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1290231178 ^ 1290264674))));
 			}
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1517244830)) ^ 1517284364));
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1548764280 ^ -1548810626));
@@ -493,7 +493,7 @@ namespace TalveBex.Printing
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1884560593 ^ -1884596029) + tableStyle + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(1596581626)) ^ -1596545792) + titleStyle + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1037563468 ^ -1037519853) + dateColor + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1178129529 ^ 719633607 ^ 1826411794));
 			if (displayData.PrintDate == 2)
 			{
-				stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-777899477 ^ -777512829) + sUoII4xNRkW921q4mG6.hTetv6L9ou(Utilities.DateTools.ToPersianDateString(DateTime.Today)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(520529216 >> 2 ^ 130094216) + sUoII4xNRkW921q4mG6.hTetv6L9ou(DateTime.Now.ToString(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1345605820 >> 5 ^ 42016621))));
+				stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-777899477 ^ -777512829) + sUoII4xNRkW921q4mG6.HtmlEncode(Utilities.DateTools.ToPersianDateString(DateTime.Today)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(520529216 >> 2 ^ 130094216) + sUoII4xNRkW921q4mG6.HtmlEncode(DateTime.Now.ToString(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1345605820 >> 5 ^ 42016621))));
 			}
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1899181560)) ^ 1899202666));
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1491505953 ^ -1491480279));
@@ -561,11 +561,11 @@ namespace TalveBex.Printing
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(994147409 ^ 994166717) + tableStyle + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(2108210135 - 993256913) ^ 1114925568) + infoStyle + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-181260811 ^ -181213861));
 			if (displayData.FactorNumber == 2)
 			{
-				stringBuilder.Append(sUoII4xNRkW921q4mG6.hTetv6L9ou(numberLabel) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(144235526 ^ 143849160) + sUoII4xNRkW921q4mG6.hTetv6L9ou(number) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-226477188 << 6 ^ -1609669928));
+				stringBuilder.Append(sUoII4xNRkW921q4mG6.HtmlEncode(numberLabel) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(144235526 ^ 143849160) + sUoII4xNRkW921q4mG6.HtmlEncode(number) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-226477188 << 6 ^ -1609669928));
 			}
 			if (displayData.FactorDate == 2)
 			{
-				stringBuilder.Append(sUoII4xNRkW921q4mG6.hTetv6L9ou(dateLabel) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(922751694 ^ 923416576) + sUoII4xNRkW921q4mG6.hTetv6L9ou(date));
+				stringBuilder.Append(sUoII4xNRkW921q4mG6.HtmlEncode(dateLabel) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(922751694 ^ 923416576) + sUoII4xNRkW921q4mG6.HtmlEncode(date));
 			}
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1320466367 ^ -1320421933));
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(187141105 ^ 619649569 ^ 801647654));
@@ -644,10 +644,10 @@ namespace TalveBex.Printing
 				case 1:
 					// fonts[0] is the name font, fonts[1] the phone font and fonts[2] the address
 					// font throughout. The array must hold at least three entries.
-					html = html + FormatText(fonts[0], sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.NameText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-964567666 ^ -964599722);
+					html = html + FormatText(fonts[0], sUoII4xNRkW921q4mG6.HtmlEncode(displayData.NameText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-964567666 ^ -964599722);
 					if (displayData.Tel == 2)
 					{
-						html = html + FormatText(fonts[1], sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.TelText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(993018747 >> 4 ^ 62110191);
+						html = html + FormatText(fonts[1], sUoII4xNRkW921q4mG6.HtmlEncode(displayData.TelText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(993018747 >> 4 ^ 62110191);
 					}
 					if (displayData.Address == 2)
 					{
@@ -658,10 +658,10 @@ namespace TalveBex.Printing
 					break;
 				case 2:
 					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-351655097 ^ -351628103) + logoSize + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(345825113)) ^ -345775939) + TalveBex.ProductInfo.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1375875704 ^ 1375924808);
-					html = html + FormatText(fonts[0], sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.NameText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1345605820 >> 5 ^ 42016605);
+					html = html + FormatText(fonts[0], sUoII4xNRkW921q4mG6.HtmlEncode(displayData.NameText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1345605820 >> 5 ^ 42016605);
 					if (displayData.Tel == 2)
 					{
-						html = html + FormatText(fonts[1], sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.TelText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(346546972 ^ 346513092);
+						html = html + FormatText(fonts[1], sUoII4xNRkW921q4mG6.HtmlEncode(displayData.TelText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(346546972 ^ 346513092);
 					}
 					if (displayData.Address == 2)
 					{
@@ -669,11 +669,11 @@ namespace TalveBex.Printing
 					}
 					break;
 				case 3:
-					html = html + FormatText(fonts[0], sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.NameText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1416365556 ^ -1416411180);
+					html = html + FormatText(fonts[0], sUoII4xNRkW921q4mG6.HtmlEncode(displayData.NameText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1416365556 ^ -1416411180);
 					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2058712238 ^ -2058734420) + logoSize + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1494061677 ^ -1494045304) + TalveBex.ProductInfo.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1548764280 ^ -1548780616);
 					if (displayData.Tel == 2)
 					{
-						html = html + FormatText(fonts[1], sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.TelText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1079162343 ^ 1079117887);
+						html = html + FormatText(fonts[1], sUoII4xNRkW921q4mG6.HtmlEncode(displayData.TelText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1079162343 ^ 1079117887);
 					}
 					if (displayData.Address == 2)
 					{
@@ -682,7 +682,7 @@ namespace TalveBex.Printing
 					break;
 				case 4:
 					html += QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(345825113)) ^ -345775875);
-					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1462897363 ^ 1462946369) + FormatText(fonts[0], sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.NameText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(993018747 >> 4 ^ 62110117);
+					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1462897363 ^ 1462946369) + FormatText(fonts[0], sUoII4xNRkW921q4mG6.HtmlEncode(displayData.NameText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(993018747 >> 4 ^ 62110117);
 					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(144235526 ^ 144186658) + logoSize + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-200805825 ^ 200855002) + TalveBex.ProductInfo.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1613724798 ^ 1613741485);
 					html += QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-785065101 ^ -785095259);
 					// In the side-by-side layouts the phone/address cell is emitted only if at
@@ -693,7 +693,7 @@ namespace TalveBex.Printing
 						html += QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1416365556 ^ -1416414220);
 						if (displayData.Tel == 2)
 						{
-							html += FormatText(fonts[1], sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.TelText));
+							html += FormatText(fonts[1], sUoII4xNRkW921q4mG6.HtmlEncode(displayData.TelText));
 						}
 						if (displayData.Tel == 2 && displayData.Address == 2)
 						{
@@ -710,14 +710,14 @@ namespace TalveBex.Printing
 				case 5:
 					html += QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-527679507 ^ -527630409);
 					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1459781741 ^ -1459765955) + logoSize + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(667024832 ^ 854086197 ^ 355037167) + TalveBex.ProductInfo.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(960989332 ^ 960973124);
-					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1046345579 ^ 1046295602) + FormatText(fonts[0], sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.NameText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1279388893 + 1142834247) ^ -1872720714);
+					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1046345579 ^ 1046295602) + FormatText(fonts[0], sUoII4xNRkW921q4mG6.HtmlEncode(displayData.NameText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1279388893 + 1142834247) ^ -1872720714);
 					html += QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(632507157 ^ 632550851);
 					if (displayData.Tel == 2 || displayData.Address == 2)
 					{
 						html += QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(247937210 ^ 247986498);
 						if (displayData.Tel == 2)
 						{
-							html += FormatText(fonts[1], sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.TelText));
+							html += FormatText(fonts[1], sUoII4xNRkW921q4mG6.HtmlEncode(displayData.TelText));
 						}
 						if (displayData.Tel == 2 && displayData.Address == 2)
 						{
@@ -743,7 +743,7 @@ namespace TalveBex.Printing
 				}
 				if (displayData.Tel == 2)
 				{
-					html = html + FormatText(fonts[1], sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.TelText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1926140698 + -1047873306) ^ 878309848);
+					html = html + FormatText(fonts[1], sUoII4xNRkW921q4mG6.HtmlEncode(displayData.TelText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1926140698 + -1047873306) ^ 878309848);
 				}
 				if (displayData.Address == 2)
 				{
@@ -766,26 +766,26 @@ namespace TalveBex.Printing
 				switch (displayData.Logo)
 				{
 				case 1:
-					html = html + FormatText(fonts[0], sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.NameText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(520529216 >> 2 ^ 130094216);
+					html = html + FormatText(fonts[0], sUoII4xNRkW921q4mG6.HtmlEncode(displayData.NameText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(520529216 >> 2 ^ 130094216);
 					break;
 				case 2:
 					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1719753468 ^ -1719788806) + logoSize + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1367278326 ^ -1367327472) + TalveBex.ProductInfo.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(922751694 ^ 922800894);
-					html += FormatText(fonts[0], sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.NameText));
+					html += FormatText(fonts[0], sUoII4xNRkW921q4mG6.HtmlEncode(displayData.NameText));
 					break;
 				case 3:
-					html = html + FormatText(fonts[0], sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.NameText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1988955134 + -1281636557) ^ 707292905);
+					html = html + FormatText(fonts[0], sUoII4xNRkW921q4mG6.HtmlEncode(displayData.NameText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1988955134 + -1281636557) ^ 707292905);
 					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(812739800 ^ -1284414056 ^ -2097105218) + logoSize + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1217072273 ^ -1217121419) + TalveBex.ProductInfo.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1070040343 ^ 1070442838);
 					break;
 				case 4:
 					html += QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-226477188 << 6 ^ -1609687206);
-					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1722123590 ^ -1722107352) + FormatText(fonts[0], sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.NameText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(2065779766)) ^ -2065822120);
+					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1722123590 ^ -1722107352) + FormatText(fonts[0], sUoII4xNRkW921q4mG6.HtmlEncode(displayData.NameText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(2065779766)) ^ -2065822120);
 					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(483668412 ^ 483717272) + logoSize + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(483668412 ^ 483717542) + TalveBex.ProductInfo.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1903696146 + -114195696) ^ -2017875922);
 					html += QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-226477188 << 6 ^ -1609669898);
 					break;
 				case 5:
 					html += QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-777899477 ^ -777850255);
 					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1549181892 ^ 1549164906) + logoSize + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1283519245 - -1186934943) ^ -1824463946) + TalveBex.ProductInfo.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1150421054 ^ -1150470638);
-					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-877601422 ^ -877650390) + FormatText(fonts[0], sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.NameText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(667024832 ^ 854086197 ^ 355013223);
+					html = html + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-877601422 ^ -877650390) + FormatText(fonts[0], sUoII4xNRkW921q4mG6.HtmlEncode(displayData.NameText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(667024832 ^ 854086197 ^ 355013223);
 					html += QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1303784569 ^ -1303810447);
 					break;
 				}
@@ -831,11 +831,11 @@ namespace TalveBex.Printing
 			// summary rows. This relies on the header having filled all five slots.
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1804126683 ^ 1804105679) + FontStyleCss(fonts[4]) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1275744235 - 1203576093) ^ 72191164));
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1546810757 + 1155095977) ^ -1593655336));
-			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1178129529 ^ 719633607 ^ 1826412230) + count + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1435525781 ^ -1436094029) + FormatText(fonts[3], sUoII4xNRkW921q4mG6.hTetv6L9ou(title)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1217072273 ^ -1217114679));
+			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1178129529 ^ 719633607 ^ 1826412230) + count + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1435525781 ^ -1436094029) + FormatText(fonts[3], sUoII4xNRkW921q4mG6.HtmlEncode(title)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1217072273 ^ -1217114679));
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1988955134 + -1281636557) ^ 707292559));
 			foreach (string column in columns)
 			{
-				stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-209348555 + -1914442192) ^ -2123399227) + FormatText(fonts[3], sUoII4xNRkW921q4mG6.hTetv6L9ou(column)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1722123590 ^ -1722104024));
+				stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-209348555 + -1914442192) ^ -2123399227) + FormatText(fonts[3], sUoII4xNRkW921q4mG6.HtmlEncode(column)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1722123590 ^ -1722104024));
 			}
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1933739638 >> 3 ^ -241757721));
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1693323376)) ^ 1692892536));
@@ -849,10 +849,10 @@ namespace TalveBex.Printing
 				int cellCount = topRow.Length - 1;
 				if (count - cellCount > 0)
 				{
-					stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(812739800 ^ -1284414056 ^ -2097105096) + (count - cellCount) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1681968941 ^ -1682547201) + FormatText(fonts[3], sUoII4xNRkW921q4mG6.hTetv6L9ou(topRow[0])) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1812476915 ^ -1812500065));
+					stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(812739800 ^ -1284414056 ^ -2097105096) + (count - cellCount) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1681968941 ^ -1682547201) + FormatText(fonts[3], sUoII4xNRkW921q4mG6.HtmlEncode(topRow[0])) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1812476915 ^ -1812500065));
 					for (int j = 1; j < topRow.Length; j++)
 					{
-						stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1693323376)) ^ 1692985808) + FormatText(fonts[3], sUoII4xNRkW921q4mG6.hTetv6L9ou(topRow[j])) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1823214336 ^ 1823258258));
+						stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1693323376)) ^ 1692985808) + FormatText(fonts[3], sUoII4xNRkW921q4mG6.HtmlEncode(topRow[j])) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1823214336 ^ 1823258258));
 					}
 					stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-253919207 ^ -253935921));
 				}
@@ -873,7 +873,7 @@ namespace TalveBex.Printing
 					}
 					else
 					{
-						stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-551650198 << 6 ^ -945839004) + sUoII4xNRkW921q4mG6.hTetv6L9ou(row[k]) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1283519245 - -1186934943) ^ -1824481730));
+						stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-551650198 << 6 ^ -945839004) + sUoII4xNRkW921q4mG6.HtmlEncode(row[k]) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1283519245 - -1186934943) ^ -1824481730));
 					}
 				}
 				stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2098359381 ^ -2098385539));
@@ -894,12 +894,12 @@ namespace TalveBex.Printing
 				}
 				if (count - filledCount > 0)
 				{
-					stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(632507157 ^ 632550765) + (count - filledCount) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1061529284 ^ 1061997544) + FormatText(fonts[3], sUoII4xNRkW921q4mG6.hTetv6L9ou(totalRow[0])) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(960989332 ^ 960967942));
+					stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(632507157 ^ 632550765) + (count - filledCount) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1061529284 ^ 1061997544) + FormatText(fonts[3], sUoII4xNRkW921q4mG6.HtmlEncode(totalRow[0])) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(960989332 ^ 960967942));
 					for (int m = 1; m < totalRow.Length; m++)
 					{
 						if (totalRow[m] != "")
 						{
-							stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-793172157 ^ -792731933) + FormatText(fonts[3], sUoII4xNRkW921q4mG6.hTetv6L9ou(totalRow[m])) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(408332891 >> 2 ^ 102045444));
+							stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-793172157 ^ -792731933) + FormatText(fonts[3], sUoII4xNRkW921q4mG6.HtmlEncode(totalRow[m])) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(408332891 >> 2 ^ 102045444));
 						}
 					}
 					stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1408756045 + -752578939) ^ 2133597166));
@@ -912,10 +912,10 @@ namespace TalveBex.Printing
 				int cellCount1 = extraRow1.Length - 1;
 				if (count - cellCount1 > 0)
 				{
-					stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1988955134 + -1281636557) ^ 707292489) + (count - cellCount1) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1435525781 ^ -1436151029) + FormatText(fonts[3], sUoII4xNRkW921q4mG6.hTetv6L9ou(extraRow1[0])) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1800961704 >> 3 ^ -225161799));
+					stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1988955134 + -1281636557) ^ 707292489) + (count - cellCount1) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1435525781 ^ -1436151029) + FormatText(fonts[3], sUoII4xNRkW921q4mG6.HtmlEncode(extraRow1[0])) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1800961704 >> 3 ^ -225161799));
 					for (int n = 1; n < extraRow1.Length; n++)
 					{
-						stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1416365556 ^ -1416298324) + FormatText(fonts[3], sUoII4xNRkW921q4mG6.hTetv6L9ou(extraRow1[n])) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-785065101 ^ -785094943));
+						stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1416365556 ^ -1416298324) + FormatText(fonts[3], sUoII4xNRkW921q4mG6.HtmlEncode(extraRow1[n])) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-785065101 ^ -785094943));
 					}
 					stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-551650198 << 6 ^ -945839018));
 				}
@@ -925,10 +925,10 @@ namespace TalveBex.Printing
 				int cellCount2 = extraRow2.Length - 1;
 				if (count - cellCount2 > 0)
 				{
-					stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-181260811 ^ -181234803) + (count - cellCount2) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~634727282 ^ -635192927) + FormatText(fonts[3], sUoII4xNRkW921q4mG6.hTetv6L9ou(extraRow2[0])) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-351655097 ^ -351627563));
+					stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-181260811 ^ -181234803) + (count - cellCount2) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~634727282 ^ -635192927) + FormatText(fonts[3], sUoII4xNRkW921q4mG6.HtmlEncode(extraRow2[0])) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-351655097 ^ -351627563));
 					for (int index = 1; index < extraRow2.Length; index++)
 					{
-						stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1823214336 ^ 1823142560) + FormatText(fonts[3], sUoII4xNRkW921q4mG6.hTetv6L9ou(extraRow2[index])) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-551650198 << 6 ^ -945838318));
+						stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1823214336 ^ 1823142560) + FormatText(fonts[3], sUoII4xNRkW921q4mG6.HtmlEncode(extraRow2[index])) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-551650198 << 6 ^ -945838318));
 					}
 					stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1330167568 >> 3 ^ 166308148));
 				}
@@ -985,7 +985,7 @@ namespace TalveBex.Printing
 				string contactInfo = "";
 				if (displayData.Tel == 3)
 				{
-					contactInfo = contactInfo + FormatText(fonts[1], sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.TelText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1926140698 + -1047873306) ^ 878309848);
+					contactInfo = contactInfo + FormatText(fonts[1], sUoII4xNRkW921q4mG6.HtmlEncode(displayData.TelText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1926140698 + -1047873306) ^ 878309848);
 				}
 				if (displayData.Address == 3)
 				{
@@ -1099,7 +1099,7 @@ namespace jKSZk1xlnn40pcHHGBV
 		/// HTML-encodes a cell text and writes its digits in the language the display settings
 		/// choose. A null cell gives "", so a table with empty cells still builds.
 		/// </summary>
-		public static string hTetv6L9ou(string text)
+		public static string HtmlEncode(string text)
 		{
 			if (text == null)
 			{
@@ -1109,12 +1109,12 @@ namespace jKSZk1xlnn40pcHHGBV
 		}
 
 		/// <summary>
-		/// Same as hTetv6L9ou, and every space becomes a non-breaking one, so an amount with its
+		/// Same as HtmlEncode, and every space becomes a non-breaking one, so an amount with its
 		/// unit or a time range stays on one line in its cell.
 		/// </summary>
-		public static string mDitj3K0OO(string text)
+		public static string HtmlEncodeNoWrap(string text)
 		{
-			return hTetv6L9ou(text).Replace(" ", "&nbsp;");
+			return HtmlEncode(text).Replace(" ", "&nbsp;");
 		}
 
 		/// <summary>
@@ -1260,9 +1260,9 @@ namespace easy_as_server
 	/// </summary>
 	internal static class TextConvert
 	{
-		public static string ChageToUni(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text);
+		public static string ChageToUni(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(text);
 
-		public static string ImportChangeToUni(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(text);
+		public static string ImportChangeToUni(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(text);
 
 		public static bool IsEmpty(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(text);
 	}

@@ -799,9 +799,9 @@ namespace TalveBex.Printing
     /// </summary>
     static class HtmlText
     {
-        public static string Encode(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text);
+        public static string Encode(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(text);
 
-        public static string EncodeSpaces(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(text);
+        public static string EncodeSpaces(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(text);
 
         public static bool IsZero(string text) => jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.BpTtkcsBWw(text);
     }

@@ -42,53 +42,53 @@ namespace TalveBex.Printing {
             // column headers below it.
             htmlCode.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1722123590 ^ -1722104638) + headerCount.ToString()
                 + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(346546972 ^ 346984388)
-                + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(URLString))
+                + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(URLString))
                 + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~634727282 ^ -634754517));
             // LeftNotes and RightNotes are indexed 0 through 8 across the three note blocks, so
             // each needs at least nine entries or an ArgumentOutOfRangeException is thrown partway
             // through building the string.
             htmlCode.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(667024832 ^ 854086197 ^ 354450071)
-                + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(LeftNotes[0]))
+                + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(LeftNotes[0]))
                 + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1307431465 ^ 1306789773)
-                + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(RightNotes[0])
+                + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(RightNotes[0])
                 + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(667024832 ^ 854086197 ^ 354449999)
-                + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(LeftNotes[1]))
+                + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(LeftNotes[1]))
                 + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2098359381 ^ -2098969073)
-                + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(RightNotes[1])
+                + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(RightNotes[1])
                 + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(875061464 ^ 874624354)
-                + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(LeftNotes[2]))
+                + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(LeftNotes[2]))
                 + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(811457094 >> 6 ^ 13148877)
-                + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(RightNotes[2])
+                + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(RightNotes[2])
                 + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1544833299 ^ 1544878004));
             htmlCode.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1823214336 ^ 1822809698)
-                + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(LeftNotes[3]))
+                + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(LeftNotes[3]))
                 + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-102519951 ^ -102072619)
-                + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(RightNotes[3])
+                + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(RightNotes[3])
                 + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(176979950 >> 5 ^ 6141509)
-                + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(LeftNotes[4]))
+                + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(LeftNotes[4]))
                 + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1161954368 + -1381905580) ^ -219538896)
-                + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(RightNotes[4])
+                + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(RightNotes[4])
                 + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(275406766 ^ 274958868)
-                + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(LeftNotes[5]))
+                + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(LeftNotes[5]))
                 + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1800961704 >> 3 ^ -224582257)
-                + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(RightNotes[5])
+                + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(RightNotes[5])
                 + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-226477188 << 6 ^ -1609670234));
             htmlCode.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-209348555 + -1914442192) ^ -2124393721)
-                + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(LeftNotes[6]))
+                + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(LeftNotes[6]))
                 + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1057651064 ^ 1057205468)
-                + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(RightNotes[6])
+                + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(RightNotes[6])
                 + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1933739638 >> 3 ^ -241272181)
-                + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(LeftNotes[7]))
+                + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(LeftNotes[7]))
                 + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(980341013 ^ 979829937)
-                + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(RightNotes[7])
+                + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(RightNotes[7])
                 + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1079162343 ^ 1079730269)
-                + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(LeftNotes[8]))
+                + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(LeftNotes[8]))
                 + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1590776606 ^ 1591248570)
-                + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(RightNotes[8])
+                + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(RightNotes[8])
                 + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(993018747 >> 4 ^ 62110353));
             htmlCode.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~104558742 ^ -104582697));
             foreach (string headerText in Header)
-                htmlCode.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1462897363 ^ 1463087987) + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(headerText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1198137904 ^ 1198170018));
+                htmlCode.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1462897363 ^ 1463087987) + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(headerText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1198137904 ^ 1198170018));
             htmlCode.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-964567666 ^ -964598952));
             if (SubHeader != null) {
                 int extraColumns = SubHeader.Length - 1;
@@ -96,9 +96,9 @@ namespace TalveBex.Printing {
                 // with 6 headers and 3 sub-header cells, 2 extra cells leave a span of 6 - 2 = 4.
                 // If that span would be zero or less, the whole sub-header row is skipped.
                 if (headerCount - extraColumns > 0) {
-                    htmlCode.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(247937210 ^ 247957186) + (headerCount - extraColumns).ToString() + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(270083595 ^ 269503271) + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(SubHeader[0])) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-(2065779766) ^ -2065822120));
+                    htmlCode.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(247937210 ^ 247957186) + (headerCount - extraColumns).ToString() + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(270083595 ^ 269503271) + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(SubHeader[0])) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-(2065779766) ^ -2065822120));
                     for (int columnIndex = 1; columnIndex < SubHeader.Length; columnIndex++) {
-                        htmlCode.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2058712238 ^ -2058587406) + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(SubHeader[columnIndex])) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1459781741 ^ -1459764735));
+                        htmlCode.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2058712238 ^ -2058587406) + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(SubHeader[columnIndex])) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1459781741 ^ -1459764735));
                     }
                     htmlCode.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-527679507 ^ -527662789));
                 }
@@ -109,7 +109,7 @@ namespace TalveBex.Printing {
                 // column count; a longer later row is cut off, a shorter one throws
                 // IndexOutOfRangeException, and an empty Row list writes no data rows at all.
                 for (int columnIndex = 0; columnIndex < Row[0].Length; columnIndex++) {
-                    htmlCode.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1178129529 ^ 719633607 ^ 1826412122) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(Row[rowIndex][columnIndex]) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1198137904 ^ 1198170018));
+                    htmlCode.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1178129529 ^ 719633607 ^ 1826412122) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(Row[rowIndex][columnIndex]) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1198137904 ^ 1198170018));
                 }
                 htmlCode.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1367278326 ^ -1367325732));
             }
@@ -117,11 +117,11 @@ namespace TalveBex.Printing {
                 // Footer[0] is never read; only Footer[1] and Footer[2] are written, each after a
                 // label cell spanning headerCount - 1 columns, so Footer needs at least three
                 // entries and the value lands in the last column.
-                htmlCode.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(994147409 ^ 994165289) + (headerCount - 1).ToString() + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-877601422 ^ -877023138) + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1459781741 ^ -1460360587))) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1061529284 ^ 1061493590));
-                htmlCode.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1178129529 ^ 719633607 ^ 1826263326) + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(Footer[1])) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-(1596581626) ^ -1596545900));
+                htmlCode.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(994147409 ^ 994165289) + (headerCount - 1).ToString() + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-877601422 ^ -877023138) + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1459781741 ^ -1460360587))) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1061529284 ^ 1061493590));
+                htmlCode.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1178129529 ^ 719633607 ^ 1826263326) + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(Footer[1])) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-(1596581626) ^ -1596545900));
                 htmlCode.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1745344209 ^ 1745315847));
-                htmlCode.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(812739800 ^ -1284414056 ^ -2097105096) + (headerCount - 1).ToString() + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1491505953 ^ -1492123149) + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1745344209 ^ 1745748211))) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1198137904 ^ 1198170018));
-                htmlCode.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1884560593 ^ -1884480881) + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.mDitj3K0OO(Footer[2])) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2065875670 ^ -2065858376));
+                htmlCode.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(812739800 ^ -1284414056 ^ -2097105096) + (headerCount - 1).ToString() + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1491505953 ^ -1492123149) + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1745344209 ^ 1745748211))) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1198137904 ^ 1198170018));
+                htmlCode.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1884560593 ^ -1884480881) + FormatText(fonts[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncodeNoWrap(Footer[2])) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2065875670 ^ -2065858376));
                 htmlCode.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-209348555 + -1914442192) ^ -2123810637));
             }
             htmlCode.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1437605499 ^ -1437638796));
@@ -129,7 +129,7 @@ namespace TalveBex.Printing {
             // comes before the address, each followed by its own separator.
             if (settings.Tel == 3 || settings.Address == 3) {
                 string content = "";
-                if (settings.Tel == 3) content += FormatText(fonts[1], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(settings.TelText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1088587136 ^ 1088567384);
+                if (settings.Tel == 3) content += FormatText(fonts[1], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(settings.TelText)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1088587136 ^ 1088567384);
                 // AddressText is passed to FormatText directly, without the conversion the phone
                 // text goes through.
                 if (settings.Address == 3) content += FormatText(fonts[2], settings.AddressText) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1217072273 ^ -1217114441);

@@ -30,7 +30,7 @@ namespace TalveBex.Printing
             stringBuilder.Append("<V>" + Environment.NewLine + "</V>");
             // AB carries the header count. It is the full printItemNameList.Count, including
             // columns that settings later hide.
-            stringBuilder.Append("<W><AF>11</AF><AH>11</AH><AL>0</AL><AN>*</AN><AC>*</AC><AA>1</AA><AB>" + count.ToString() + "</AB><AT>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(dep)) + "</AT>");
+            stringBuilder.Append("<W><AF>11</AF><AH>11</AH><AL>0</AL><AN>*</AN><AC>*</AC><AA>1</AA><AB>" + count.ToString() + "</AB><AT>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(dep)) + "</AT>");
             stringBuilder.Append("<AJ>" + Environment.NewLine + "</AJ></W>");
             int num = 1;
             // These widths swap when a field is hidden. With the number hidden, num2 becomes 4.
@@ -53,13 +53,13 @@ namespace TalveBex.Printing
             }
             if (displayData.FactorNumber == 2)
             {
-                stringBuilder.Append("<K><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(facts[0])) + "</T>");
-                stringBuilder.Append("<Q>" + num.ToString() + ":</Q><R>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(factsItem[0]) + "</R><S>" + Environment.NewLine + "</S></K>");
+                stringBuilder.Append("<K><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(facts[0])) + "</T>");
+                stringBuilder.Append("<Q>" + num.ToString() + ":</Q><R>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(factsItem[0]) + "</R><S>" + Environment.NewLine + "</S></K>");
             }
             if (displayData.FactorDate == 2)
             {
-                stringBuilder.Append("<J><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(facts[1])) + "</T>");
-                stringBuilder.Append("<Q>" + num2.ToString() + ":</Q><R>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(factsItem[1]) + "</R><S>" + Environment.NewLine + "</S></J>");
+                stringBuilder.Append("<J><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(facts[1])) + "</T>");
+                stringBuilder.Append("<Q>" + num2.ToString() + ":</Q><R>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(factsItem[1]) + "</R><S>" + Environment.NewLine + "</S></J>");
             }
             if (displayData.FactorNumber != 2 || displayData.FactorDate != 2)
             {
@@ -70,8 +70,8 @@ namespace TalveBex.Printing
             if (facts[2] != "شماره" && facts[2] != "شماره فاکتور" && facts[2] != "شماره حساب")
             {
                 stringBuilder.Append("<ru>" + Environment.NewLine + "</ru>");
-                stringBuilder.Append("<custnum><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(facts[2])) + "</T>");
-                stringBuilder.Append("<Q>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(factsItem[2]) + "</Q></custnum>");
+                stringBuilder.Append("<custnum><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(facts[2])) + "</T>");
+                stringBuilder.Append("<Q>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(factsItem[2]) + "</Q></custnum>");
                 stringBuilder.Append("<S>" + Environment.NewLine + "</S>");
             }
             // Only the exact account caption takes this branch. A variant with a trailing colon
@@ -86,26 +86,26 @@ namespace TalveBex.Printing
                     num = 4;
                 }
                 stringBuilder.Append("<V>" + Environment.NewLine + "</V>");
-                stringBuilder.Append("<custnum><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(facts[2])) + "</T>");
-                stringBuilder.Append("<Q>" + num.ToString() + ":</Q><R>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(factsItem[2]) + "</R>");
+                stringBuilder.Append("<custnum><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(facts[2])) + "</T>");
+                stringBuilder.Append("<Q>" + num.ToString() + ":</Q><R>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(factsItem[2]) + "</R>");
                 if (displayData.FactorTableName == 2)
                 {
-                    stringBuilder.Append("<Q>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(facts[5])) + "</Q>");
-                    stringBuilder.Append("<R>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(factsItem[5]) + "</R>");
+                    stringBuilder.Append("<Q>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(facts[5])) + "</Q>");
+                    stringBuilder.Append("<R>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(factsItem[5]) + "</R>");
                 }
                 stringBuilder.Append("<S>" + Environment.NewLine + "</S></custnum>");
                 stringBuilder.Append("<V>" + Environment.NewLine + "</V>");
-                stringBuilder.Append("<custnum><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(facts[6])) + "</T>");
-                stringBuilder.Append("<R>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(factsItem[6]) + "</R><S>" + Environment.NewLine + "</S></custnum>");
+                stringBuilder.Append("<custnum><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(facts[6])) + "</T>");
+                stringBuilder.Append("<R>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(factsItem[6]) + "</R><S>" + Environment.NewLine + "</S></custnum>");
                 string str = "";
                 // The unit value factsItem[8] is joined to the value factsItem[7] only when the
                 // unit column is shown. Otherwise a bare space follows the value.
                 if (displayData.FactorUnit == 2)
                 {
-                    str = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(factsItem[8]);
+                    str = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(factsItem[8]);
                 }
-                stringBuilder.Append("<custnum><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(facts[7])) + "</T>");
-                stringBuilder.Append("<Q>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(factsItem[7]) + " " + str + "</Q> <S>" + Environment.NewLine + "</S></custnum>");
+                stringBuilder.Append("<custnum><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(facts[7])) + "</T>");
+                stringBuilder.Append("<Q>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(factsItem[7]) + " " + str + "</Q> <S>" + Environment.NewLine + "</S></custnum>");
                 stringBuilder.Append("<V>" + Environment.NewLine + "</V>");
             }
             // Column widths are reset for the item table. Hiding the row column sets the code
@@ -151,37 +151,37 @@ namespace TalveBex.Printing
                 {
                     if (displayData.FactorRow == 2)
                     {
-                        stringBuilder.Append("<QW>" + num.ToString() + "</QW><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text2)) + "</T>");
+                        stringBuilder.Append("<QW>" + num.ToString() + "</QW><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(text2)) + "</T>");
                     }
                 }
                 else if (text2 == "کد")
                 {
                     if (displayData.FactorProductCode == 2)
                     {
-                        stringBuilder.Append("<QW>" + num2.ToString() + "</QW><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text2)) + "</T>");
+                        stringBuilder.Append("<QW>" + num2.ToString() + "</QW><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(text2)) + "</T>");
                     }
                 }
                 else if (text2 == "تعداد")
                 {
-                    stringBuilder.Append("<QW>" + num3.ToString() + "</QW><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text2)) + "</T>");
+                    stringBuilder.Append("<QW>" + num3.ToString() + "</QW><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(text2)) + "</T>");
                 }
                 else if (text2 == "نام سرویس")
                 {
                     if (displayData.FactorTableName == 2)
                     {
-                        stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text2)) + "</T>");
+                        stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(text2)) + "</T>");
                     }
                 }
                 else if (text2 == "واحد")
                 {
                     if (displayData.FactorUnit == 2)
                     {
-                        stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text2)) + "</T>");
+                        stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(text2)) + "</T>");
                     }
                 }
                 else if (text2 == "شرح")
                 {
-                    stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text2)) + "</T>");
+                    stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(text2)) + "</T>");
                 }
             }
             stringBuilder.Append("</I>");
@@ -201,37 +201,37 @@ namespace TalveBex.Printing
                     {
                         if (displayData.FactorRow == 2)
                         {
-                            stringBuilder.Append("<J><TW>" + num.ToString() + "</TW><T>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(items[i][j])) + "</T></J>");
+                            stringBuilder.Append("<J><TW>" + num.ToString() + "</TW><T>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(items[i][j])) + "</T></J>");
                         }
                     }
                     else if (printItemNameList[j] == "کد")
                     {
                         if (displayData.FactorProductCode == 2)
                         {
-                            stringBuilder.Append("<J><TW>" + num2.ToString() + "</TW><T>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(items[i][j])) + "</T></J>");
+                            stringBuilder.Append("<J><TW>" + num2.ToString() + "</TW><T>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(items[i][j])) + "</T></J>");
                         }
                     }
                     else if (printItemNameList[j] == "تعداد")
                     {
-                        stringBuilder.Append("<J><TW>" + num3.ToString() + "</TW><T>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(items[i][j])) + "</T></J>");
+                        stringBuilder.Append("<J><TW>" + num3.ToString() + "</TW><T>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(items[i][j])) + "</T></J>");
                     }
                     else if (printItemNameList[j] == "نام سرویس")
                     {
                         if (displayData.FactorTableName == 2)
                         {
-                            stringBuilder.Append("<J><T>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(items[i][j])) + "</T></J>");
+                            stringBuilder.Append("<J><T>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(items[i][j])) + "</T></J>");
                         }
                     }
                     else if (printItemNameList[j] == "واحد")
                     {
                         if (displayData.FactorUnit == 2)
                         {
-                            stringBuilder.Append("<J><T>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(items[i][j])) + "</T></J>");
+                            stringBuilder.Append("<J><T>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(items[i][j])) + "</T></J>");
                         }
                     }
                     else if (printItemNameList[j] == "شرح")
                     {
-                        stringBuilder.Append("<J><T>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(items[i][j])) + "</T></J>");
+                        stringBuilder.Append("<J><T>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(items[i][j])) + "</T></J>");
                     }
                 }
                 stringBuilder.Append("<R>" + Environment.NewLine + "</R>");
@@ -240,19 +240,19 @@ namespace TalveBex.Printing
             // literal compared here.
             if (displayData.FactorDuration == 2 && factsItem[4] != "" && factsItem[4] != "شماره")
             {
-                stringBuilder.Append("<K><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(facts[4])) + "</T><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(factsItem[4])) + "</T></K>");
+                stringBuilder.Append("<K><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(facts[4])) + "</T><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(factsItem[4])) + "</T></K>");
             }
             // Newlines in the note are replaced with spaces, so the note stays inside one markup
             // element.
             if (displayData.FactorDesc == 2 && factsItem[3] != "")
             {
-                stringBuilder.Append("<I><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(facts[3])) + "</T><T>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(factsItem[3].Replace(Environment.NewLine, " "))) + "</T></I>");
+                stringBuilder.Append("<I><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(facts[3])) + "</T><T>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(factsItem[3].Replace(Environment.NewLine, " "))) + "</T></I>");
             }
             // SignDescList[2] holds the signature and description settings used by this receipt.
             // The list must have at least three entries.
             if (displayData.SignDescList[2].DescEnable && displayData.SignDescList[2].Desc != "")
             {
-                stringBuilder.Append("<U><T>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.SignDescList[2].Desc.Replace(Environment.NewLine, " ")) + "</T></U>");
+                stringBuilder.Append("<U><T>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(displayData.SignDescList[2].Desc.Replace(Environment.NewLine, " ")) + "</T></U>");
             }
             if (displayData.SignDescList[2].SignEnable)
             {
@@ -333,7 +333,7 @@ namespace TalveBex.Printing
                 string text4 = "";
                 if (displayData.Tel == 3)
                 {
-                    text4 = text4 + FormatText(array[1], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.TelText)) + "  ";
+                    text4 = text4 + FormatText(array[1], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(displayData.TelText)) + "  ";
                 }
                 if (displayData.Address == 3)
                 {
@@ -370,18 +370,18 @@ namespace TalveBex.Printing
             // The first line is sized from font array[4] and the usable width num.
             stringBuilder.Append("<B><W>" + num.ToString() + "</W><AN>" + FontStyleCss(array[4], num) + "</AN>");
             stringBuilder.Append("<AJ>" + Environment.NewLine + "</AJ>");
-            stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(dep)) + ": " + Environment.NewLine + "</T></B>");
+            stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(dep)) + ": " + Environment.NewLine + "</T></B>");
             stringBuilder.Append("<C>" + Environment.NewLine + "</C>");
             if (displayData.FactorNumber == 2)
             {
                 stringBuilder.Append("<IT>");
-                stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(facts[0])) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(factsItem[0]) + "</T>");
+                stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(facts[0])) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(factsItem[0]) + "</T>");
                 stringBuilder.Append("<AJ>" + Environment.NewLine + "</AJ></IT>");
             }
             if (displayData.FactorDate == 2)
             {
                 stringBuilder.Append("<IT>");
-                stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(facts[1])) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(factsItem[1]) + "</T>");
+                stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(facts[1])) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(factsItem[1]) + "</T>");
                 stringBuilder.Append("<AJ>" + Environment.NewLine + "</AJ></IT>");
             }
             // Each of the two account captions is excluded here, so the account line is not
@@ -389,32 +389,32 @@ namespace TalveBex.Printing
             if (facts[2] != "شماره حساب" && facts[2] != "شماره حساب:")
             {
                 stringBuilder.Append("<IT>");
-                stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(facts[2])) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(factsItem[2]) + "</T>");
+                stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(facts[2])) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(factsItem[2]) + "</T>");
                 stringBuilder.Append("<AJ>" + Environment.NewLine + "</AJ></IT>");
             }
             if (facts[2] == "شماره حساب")
             {
                 stringBuilder.Append("<IT>");
-                stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(facts[2])) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(factsItem[2]) + "</T>");
+                stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(facts[2])) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(factsItem[2]) + "</T>");
                 stringBuilder.Append("<AJ>" + Environment.NewLine + "</AJ></IT>");
                 // Here the table-name setting controls the extra facts[5] pair in the account
                 // block.
                 if (displayData.FactorTableName == 2)
                 {
                     stringBuilder.Append("<IT>");
-                    stringBuilder.Append("<T>  " + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(facts[5])) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(factsItem[5]) + "</T>");
+                    stringBuilder.Append("<T>  " + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(facts[5])) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(factsItem[5]) + "</T>");
                     stringBuilder.Append("<AJ>" + Environment.NewLine + "</AJ></IT>");
                 }
                 stringBuilder.Append("<IT>");
-                stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(facts[6])) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(factsItem[6]) + "</T>");
+                stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(facts[6])) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(factsItem[6]) + "</T>");
                 stringBuilder.Append("<AJ>" + Environment.NewLine + "</AJ></IT>");
                 string str = "";
                 if (displayData.FactorUnit == 2)
                 {
-                    str = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(factsItem[8]);
+                    str = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(factsItem[8]);
                 }
                 stringBuilder.Append("<IT>");
-                stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(facts[7])) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(factsItem[7]) + " " + str + "</T>");
+                stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(facts[7])) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(factsItem[7]) + " " + str + "</T>");
                 stringBuilder.Append("<AJ>" + Environment.NewLine + "</AJ></IT>");
             }
             // These widths mirror the regular-printer table: num2 is the row width and num3 is the
@@ -457,37 +457,37 @@ namespace TalveBex.Printing
                 {
                     if (displayData.FactorRow == 2)
                     {
-                        stringBuilder.Append("<QW>" + num2.ToString() + "</QW><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text2)) + "</T>");
+                        stringBuilder.Append("<QW>" + num2.ToString() + "</QW><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(text2)) + "</T>");
                     }
                 }
                 else if (text2 == "ﺪﻋﺩ")
                 {
                     if (displayData.FactorProductCode == 2)
                     {
-                        stringBuilder.Append("<QW>" + num3.ToString() + "</QW><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text2)) + "</T>");
+                        stringBuilder.Append("<QW>" + num3.ToString() + "</QW><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(text2)) + "</T>");
                     }
                 }
                 else if (text2 == "رﺪﯾﻔﯾﮫ")
                 {
-                    stringBuilder.Append("<QW>" + num4.ToString() + "</QW><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text2)) + "</T>");
+                    stringBuilder.Append("<QW>" + num4.ToString() + "</QW><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(text2)) + "</T>");
                 }
                 else if (text2 == "اﻮﻧ ﺲﺳوﺮﯿﻫ")
                 {
                     if (displayData.FactorTableName == 2)
                     {
-                        stringBuilder.Append("<J>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text2)) + "</J>");
+                        stringBuilder.Append("<J>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(text2)) + "</J>");
                     }
                 }
                 else if (text2 == "ا﷼ﺪﻋﺩ")
                 {
                     if (displayData.FactorUnit == 2)
                     {
-                        stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text2)) + "</T>");
+                        stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(text2)) + "</T>");
                     }
                 }
                 else if (text2 == "ﺪﺤﺷ")
                 {
-                    stringBuilder.Append("<J>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text2)) + "</J>");
+                    stringBuilder.Append("<J>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(text2)) + "</J>");
                 }
             }
             stringBuilder.Append("</I>");
@@ -503,37 +503,37 @@ namespace TalveBex.Printing
                     {
                         if (displayData.FactorRow == 2)
                         {
-                            stringBuilder.Append("<QW>" + num2.ToString() + "</QW><J>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(items[i][j])) + "</J>");
+                            stringBuilder.Append("<QW>" + num2.ToString() + "</QW><J>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(items[i][j])) + "</J>");
                         }
                     }
                     else if (name == "ﺪﻋﺩ")
                     {
                         if (displayData.FactorProductCode == 2)
                         {
-                            stringBuilder.Append("<QW>" + num3.ToString() + "</QW><J>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(items[i][j])) + "</J>");
+                            stringBuilder.Append("<QW>" + num3.ToString() + "</QW><J>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(items[i][j])) + "</J>");
                         }
                     }
                     else if (name == "رﺪﯾﻔﯾﮫ")
                     {
-                        stringBuilder.Append("<QW>" + num4.ToString() + "</QW><J>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(items[i][j])) + "</J>");
+                        stringBuilder.Append("<QW>" + num4.ToString() + "</QW><J>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(items[i][j])) + "</J>");
                     }
                     else if (name == "اﻮﻧ ﺲﺳوﺮﯿﻫ")
                     {
                         if (displayData.FactorTableName == 2)
                         {
-                            stringBuilder.Append("<J>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(items[i][j])) + "</J>");
+                            stringBuilder.Append("<J>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(items[i][j])) + "</J>");
                         }
                     }
                     else if (name == "ا﷼ﺪﻋﺩ")
                     {
                         if (displayData.FactorUnit == 2)
                         {
-                            stringBuilder.Append("<J>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(items[i][j])) + "</J>");
+                            stringBuilder.Append("<J>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(items[i][j])) + "</J>");
                         }
                     }
                     else if (name == "ﺪﺤﺷ")
                     {
-                        stringBuilder.Append("<J>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(items[i][j])) + "</J>");
+                        stringBuilder.Append("<J>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(items[i][j])) + "</J>");
                     }
                 }
                 stringBuilder.Append("<R>" + Environment.NewLine + "</R>");
@@ -542,23 +542,23 @@ namespace TalveBex.Printing
             // literal compared here.
             if (displayData.FactorDuration == 2 && factsItem[4] != "" && factsItem[4] != "نایابتسا ‌ها هزادنا")
             {
-                stringBuilder.Append("<IT><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(facts[4])) + "</T><T>:</T><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(factsItem[4])) + "</T><AJ>" + Environment.NewLine + "</AJ></IT>");
+                stringBuilder.Append("<IT><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(facts[4])) + "</T><T>:</T><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(factsItem[4])) + "</T><AJ>" + Environment.NewLine + "</AJ></IT>");
             }
             if (displayData.FactorDesc == 2 && factsItem[3] != "")
             {
                 stringBuilder.Append(string.Concat(new string[]
                 {
                     "<IT><T>",
-                    FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(facts[3])),
+                    FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(facts[3])),
                     "</T><T>:</T><T>",
-                    jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(factsItem[3].Replace(Environment.NewLine, " ")),
+                    jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(factsItem[3].Replace(Environment.NewLine, " ")),
                     "</T><AJ>" + Environment.NewLine + "</AJ></IT>"
                 }));
             }
             if (displayData.SignDescList[2].DescEnable && displayData.SignDescList[2].Desc != "")
             {
                 // Newlines are flattened, so the note prints as one POS line.
-                stringBuilder.Append("<IT><T>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.SignDescList[2].Desc.Replace(Environment.NewLine, " ")) + "</T></IT>");
+                stringBuilder.Append("<IT><T>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(displayData.SignDescList[2].Desc.Replace(Environment.NewLine, " ")) + "</T></IT>");
             }
             if (displayData.SignDescList[2].SignEnable)
             {
@@ -632,7 +632,7 @@ namespace TalveBex.Printing
                 string text4 = "";
                 if (displayData.Tel == 3)
                 {
-                    text4 = text4 + FormatText(array[1], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.TelText)) + " ";
+                    text4 = text4 + FormatText(array[1], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(displayData.TelText)) + " ";
                 }
                 if (displayData.Address == 3)
                 {
@@ -652,7 +652,7 @@ namespace TalveBex.Printing
                 }
                 stringBuilder.Append("<B>" + text5 + ") " + text + "(");
                 stringBuilder.Append("</AN>");
-                stringBuilder.Append("<T>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(DateTime.Now.ToString("HH:mm:ss")) + " " + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(Utilities.DateTools.ToPersianDateText(DateTime.Today)));
+                stringBuilder.Append("<T>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(DateTime.Now.ToString("HH:mm:ss")) + " " + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(Utilities.DateTools.ToPersianDateText(DateTime.Today)));
                 stringBuilder.Append("</T></B>");
             }
             // text from the opening call is printed again after the date block.
@@ -682,7 +682,7 @@ namespace TalveBex.Printing
             stringBuilder.Append("<WBC>" + qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W.FontStyleCss(array[4]) + "</WBC>");
             stringBuilder.Append("<Y>" + Environment.NewLine + "</Y>");
             stringBuilder.Append("<B>" + Environment.NewLine + "</B>");
-            stringBuilder.Append("<W><AF>11</AF><AH>11</AH><AL>0</AL><AN>*</AN><AC>*</AC><AA>1</AA><AB>" + count.ToString() + "</AB><AT>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(dep)) + "</AT>");
+            stringBuilder.Append("<W><AF>11</AF><AH>11</AH><AL>0</AL><AN>*</AN><AC>*</AC><AA>1</AA><AB>" + count.ToString() + "</AB><AT>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(dep)) + "</AT>");
             stringBuilder.Append("<AJ>" + Environment.NewLine + "</AJ></W>");
             // With the number hidden, the date label gets width 2 and its value gets width 3. With
             // the date hidden, the number value gets width 3.
@@ -705,18 +705,18 @@ namespace TalveBex.Printing
             }
             if (displayData.FactorNumber == 2)
             {
-                stringBuilder.Append("<K><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(facts[0])) + "</T>");
-                stringBuilder.Append("<Q>" + num.ToString() + ":</Q><R>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(factsItem[0]) + "</R><S>" + Environment.NewLine + "</S></K>");
+                stringBuilder.Append("<K><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(facts[0])) + "</T>");
+                stringBuilder.Append("<Q>" + num.ToString() + ":</Q><R>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(factsItem[0]) + "</R><S>" + Environment.NewLine + "</S></K>");
             }
             if (displayData.FactorDate == 2)
             {
-                stringBuilder.Append("<J><QW>" + num3.ToString() + "</QW><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(facts[1])) + "</T>");
+                stringBuilder.Append("<J><QW>" + num3.ToString() + "</QW><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(facts[1])) + "</T>");
                 stringBuilder.Append(string.Concat(new string[]
                 {
                     "<Q>",
                     num2.ToString(),
                     ":</Q><R>",
-                    jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(factsItem[1]),
+                    jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(factsItem[1]),
                     "</R><S>" + Environment.NewLine + "</S></J>"
                 }));
             }
@@ -743,18 +743,18 @@ namespace TalveBex.Printing
             }
             if (displayData.FactorServiceName == 2)
             {
-                stringBuilder.Append("<M><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(facts[2])) + "</T>");
-                stringBuilder.Append("<Q>" + num.ToString() + ":</Q><R>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(factsItem[2]) + "</R><S>" + Environment.NewLine + "</S></M>");
+                stringBuilder.Append("<M><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(facts[2])) + "</T>");
+                stringBuilder.Append("<Q>" + num.ToString() + ":</Q><R>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(factsItem[2]) + "</R><S>" + Environment.NewLine + "</S></M>");
             }
             if (displayData.FactorServiceCount == 2)
             {
-                stringBuilder.Append("<BJ><QW>" + num3.ToString() + "</QW><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(facts[3])) + "</T>");
+                stringBuilder.Append("<BJ><QW>" + num3.ToString() + "</QW><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(facts[3])) + "</T>");
                 stringBuilder.Append(string.Concat(new string[]
                 {
                     "<Q>",
                     num2.ToString(),
                     ":</Q><R>",
-                    jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(factsItem[3]),
+                    jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(factsItem[3]),
                     "</R><S>" + Environment.NewLine + "</S></BJ>"
                 }));
             }
@@ -795,7 +795,7 @@ namespace TalveBex.Printing
                 {
                     if (displayData.FactorRow == 2)
                     {
-                        stringBuilder.Append("<QW>" + num.ToString() + "</QW><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text2)) + "</T>");
+                        stringBuilder.Append("<QW>" + num.ToString() + "</QW><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(text2)) + "</T>");
                     }
                 }
                 else if (text2 == "کد")
@@ -807,25 +807,25 @@ namespace TalveBex.Printing
                             "<QW>",
                             num2.ToString(),
                             "</QW><T>",
-                            FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text2)),
+                            FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(text2)),
                             "</T>"
                         }));
                     }
                 }
                 else if (text2 == "تعداد")
                 {
-                    stringBuilder.Append("<QW>" + num4.ToString() + "</QW><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text2)) + "</T>");
+                    stringBuilder.Append("<QW>" + num4.ToString() + "</QW><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(text2)) + "</T>");
                 }
                 else if (text2 == "واحد")
                 {
                     if (displayData.FactorUnit == 2)
                     {
-                        stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text2)) + "</T>");
+                        stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(text2)) + "</T>");
                     }
                 }
                 else if (text2 == "شرح")
                 {
-                    stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text2)) + "</T>");
+                    stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(text2)) + "</T>");
                 }
             }
             stringBuilder.Append("</H>");
@@ -841,30 +841,30 @@ namespace TalveBex.Printing
                     {
                         if (displayData.FactorRow == 2)
                         {
-                            stringBuilder.Append("<J><TW>" + num.ToString() + "</TW><T>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(items[i][j])) + "</T></J>");
+                            stringBuilder.Append("<J><TW>" + num.ToString() + "</TW><T>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(items[i][j])) + "</T></J>");
                         }
                     }
                     else if (printItemNameList[j] == "کد")
                     {
                         if (displayData.FactorProductCode == 2)
                         {
-                            stringBuilder.Append("<J><TW>" + num2.ToString() + "</TW><T>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(items[i][j])) + "</T></J>");
+                            stringBuilder.Append("<J><TW>" + num2.ToString() + "</TW><T>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(items[i][j])) + "</T></J>");
                         }
                     }
                     else if (printItemNameList[j] == "تعداد")
                     {
-                        stringBuilder.Append("<J><TW>" + num4.ToString() + "</TW><T>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(items[i][j])) + "</T></J>");
+                        stringBuilder.Append("<J><TW>" + num4.ToString() + "</TW><T>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(items[i][j])) + "</T></J>");
                     }
                     else if (printItemNameList[j] == "واحد")
                     {
                         if (displayData.FactorUnit == 2)
                         {
-                            stringBuilder.Append("<J><T>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(items[i][j])) + "</T></J>");
+                            stringBuilder.Append("<J><T>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(items[i][j])) + "</T></J>");
                         }
                     }
                     else if (printItemNameList[j] == "شرح")
                     {
-                        stringBuilder.Append("<J><T>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(items[i][j])) + "</T></J>");
+                        stringBuilder.Append("<J><T>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(items[i][j])) + "</T></J>");
                     }
                 }
                 stringBuilder.Append("<R>" + Environment.NewLine + "</R>");
@@ -873,16 +873,16 @@ namespace TalveBex.Printing
             // indexes down.
             if (displayData.FactorDuration == 2 && factsItem[5] != "" && factsItem[5] != "شماره")
             {
-                stringBuilder.Append("<K><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(facts[5])) + "</T><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(factsItem[5])) + "</T></K>");
+                stringBuilder.Append("<K><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(facts[5])) + "</T><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(factsItem[5])) + "</T></K>");
             }
             // Unlike the sales layout, the note is printed without flattening its newlines.
             if (displayData.FactorDesc == 2 && factsItem[4] != "")
             {
-                stringBuilder.Append("<I><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(facts[4])) + "</T><T>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(factsItem[4])) + "</T></I>");
+                stringBuilder.Append("<I><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(facts[4])) + "</T><T>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(factsItem[4])) + "</T></I>");
             }
             if (displayData.SignDescList[2].DescEnable && displayData.SignDescList[2].Desc != "")
             {
-                stringBuilder.Append("<U><T>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.SignDescList[2].Desc.Replace(Environment.NewLine, " ")) + "</T></U>");
+                stringBuilder.Append("<U><T>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(displayData.SignDescList[2].Desc.Replace(Environment.NewLine, " ")) + "</T></U>");
             }
             if (displayData.SignDescList[2].SignEnable)
             {
@@ -983,7 +983,7 @@ namespace TalveBex.Printing
                 string text3 = "";
                 if (displayData.Tel == 3)
                 {
-                    text3 = text3 + FormatText(array[1], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.TelText)) + "  ";
+                    text3 = text3 + FormatText(array[1], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(displayData.TelText)) + "  ";
                 }
                 if (displayData.Address == 3)
                 {
@@ -1015,30 +1015,30 @@ namespace TalveBex.Printing
             int count = printItemNameList.Count;
             stringBuilder.Append("<B><W>" + num.ToString() + "</W><AN>" + FontStyleCss(array[4], num) + "</AN>");
             stringBuilder.Append("<AJ>" + Environment.NewLine + "</AJ>");
-            stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(dep)) + ": " + Environment.NewLine + "</T></B>");
+            stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(dep)) + ": " + Environment.NewLine + "</T></B>");
             stringBuilder.Append("<C>" + Environment.NewLine + "</C>");
             if (displayData.FactorNumber == 2)
             {
                 stringBuilder.Append("<IP>");
-                stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(facts[0])) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(factsItem[0]) + "</T>");
+                stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(facts[0])) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(factsItem[0]) + "</T>");
                 stringBuilder.Append("<AJ>" + Environment.NewLine + "</AJ></IP>");
             }
             if (displayData.FactorDate == 2)
             {
                 stringBuilder.Append("<IP>");
-                stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(facts[1])) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(factsItem[1]) + "</T>");
+                stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(facts[1])) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(factsItem[1]) + "</T>");
                 stringBuilder.Append("<AJ>" + Environment.NewLine + "</AJ></IP>");
             }
             if (displayData.FactorServiceName == 2)
             {
                 stringBuilder.Append("<IP>");
-                stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(facts[2])) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(factsItem[2]) + "</T>");
+                stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(facts[2])) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(factsItem[2]) + "</T>");
                 stringBuilder.Append("<AJ>" + Environment.NewLine + "</AJ></IP>");
             }
             if (displayData.FactorServiceCount == 2)
             {
                 stringBuilder.Append("<IP>");
-                stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(facts[3])) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(factsItem[3]) + "</T>");
+                stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(facts[3])) + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(factsItem[3]) + "</T>");
                 stringBuilder.Append("<AJ>" + Environment.NewLine + "</AJ></IP>");
             }
             int num2 = 1;
@@ -1073,30 +1073,30 @@ namespace TalveBex.Printing
                 {
                     if (displayData.FactorRow == 2)
                     {
-                        stringBuilder.Append("<QW>" + num2.ToString() + "</QW><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text2)) + "</T>");
+                        stringBuilder.Append("<QW>" + num2.ToString() + "</QW><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(text2)) + "</T>");
                     }
                 }
                 else if (text2 == "ﺪﻋﺩ")
                 {
                     if (displayData.FactorProductCode == 2)
                     {
-                        stringBuilder.Append("<QW>" + num3.ToString() + "</QW><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text2)) + "</T>");
+                        stringBuilder.Append("<QW>" + num3.ToString() + "</QW><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(text2)) + "</T>");
                     }
                 }
                 else if (text2 == "رﺪﯾﻔﯾﮫ")
                 {
-                    stringBuilder.Append("<QW>" + num4.ToString() + "</QW><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text2)) + "</T>");
+                    stringBuilder.Append("<QW>" + num4.ToString() + "</QW><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(text2)) + "</T>");
                 }
                 else if (text2 == "ا﷼ﺪﻋﺩ")
                 {
                     if (displayData.FactorUnit == 2)
                     {
-                        stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text2)) + "</T>");
+                        stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(text2)) + "</T>");
                     }
                 }
                 else if (text2 == "تﺪﻋﺩ")
                 {
-                    stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(text2)) + "</T>");
+                    stringBuilder.Append("<T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(text2)) + "</T>");
                 }
             }
             stringBuilder.Append("</I>");
@@ -1116,7 +1116,7 @@ namespace TalveBex.Printing
                                 "<QW>",
                                 num2.ToString(),
                                 "</QW><J>",
-                                FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(items[i][j])),
+                                FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(items[i][j])),
                                 "</J>"
                             }));
                         }
@@ -1125,23 +1125,23 @@ namespace TalveBex.Printing
                     {
                         if (displayData.FactorProductCode == 2)
                         {
-                            stringBuilder.Append("<QW>" + num3.ToString() + "</QW><J>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(items[i][j])) + "</J>");
+                            stringBuilder.Append("<QW>" + num3.ToString() + "</QW><J>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(items[i][j])) + "</J>");
                         }
                     }
                     else if (printItemNameList[j] == "رﺪﯾﻔﯾﮫ")
                     {
-                        stringBuilder.Append("<QW>" + num4.ToString() + "</QW><J>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(items[i][j])) + "</J>");
+                        stringBuilder.Append("<QW>" + num4.ToString() + "</QW><J>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(items[i][j])) + "</J>");
                     }
                     else if (printItemNameList[j] == "ا﷼ﺪﻋﺩ")
                     {
                         if (displayData.FactorUnit == 2)
                         {
-                            stringBuilder.Append("<J>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(items[i][j])) + "</J>");
+                            stringBuilder.Append("<J>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(items[i][j])) + "</J>");
                         }
                     }
                     else if (printItemNameList[j] == "تﺪﻋﺩ")
                     {
-                        stringBuilder.Append("<J>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(items[i][j])) + "</J>");
+                        stringBuilder.Append("<J>" + FormatText(array[4], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(items[i][j])) + "</J>");
                     }
                 }
                 stringBuilder.Append("<R>" + Environment.NewLine + "</R>");
@@ -1150,15 +1150,15 @@ namespace TalveBex.Printing
             // compared here.
             if (displayData.FactorDuration == 2 && factsItem[5] != "" && factsItem[5] != "امش")
             {
-                stringBuilder.Append("<IP><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(facts[5])) + "</T><AP>:</AP><S>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(factsItem[5])) + "</S><AJ>" + Environment.NewLine + "</AJ></IP>");
+                stringBuilder.Append("<IP><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(facts[5])) + "</T><AP>:</AP><S>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(factsItem[5])) + "</S><AJ>" + Environment.NewLine + "</AJ></IP>");
             }
             if (displayData.FactorDesc == 2 && factsItem[4] != "")
             {
-                stringBuilder.Append("<IP><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(facts[4])) + "</T><AP>:</AP><S>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(factsItem[4].Replace(Environment.NewLine, " ")) + "</S><AJ>" + Environment.NewLine + "</AJ></IP>");
+                stringBuilder.Append("<IP><T>" + FormatText(array[3], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(facts[4])) + "</T><AP>:</AP><S>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(factsItem[4].Replace(Environment.NewLine, " ")) + "</S><AJ>" + Environment.NewLine + "</AJ></IP>");
             }
             if (displayData.SignDescList[2].DescEnable && displayData.SignDescList[2].Desc != "")
             {
-                stringBuilder.Append("<IP><T>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.SignDescList[2].Desc.Replace(Environment.NewLine, " ")) + "</T></IP>");
+                stringBuilder.Append("<IP><T>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(displayData.SignDescList[2].Desc.Replace(Environment.NewLine, " ")) + "</T></IP>");
             }
             if (displayData.SignDescList[2].SignEnable)
             {
@@ -1236,7 +1236,7 @@ namespace TalveBex.Printing
                 string text3 = "";
                 if (displayData.Tel == 3)
                 {
-                    text3 = text3 + FormatText(array[1], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(displayData.TelText)) + "  ";
+                    text3 = text3 + FormatText(array[1], jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(displayData.TelText)) + "  ";
                 }
                 if (displayData.Address == 3)
                 {
@@ -1256,7 +1256,7 @@ namespace TalveBex.Printing
                 }
                 stringBuilder.Append("<B>" + text4 + ") " + text + "(");
                 stringBuilder.Append("</AN>");
-                stringBuilder.Append("<T>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(DateTime.Now.ToString("HH:mm:ss")) + " " + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(Utilities.DateTools.ToPersianDateText(DateTime.Today)));
+                stringBuilder.Append("<T>" + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(DateTime.Now.ToString("HH:mm:ss")) + " " + jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(Utilities.DateTools.ToPersianDateText(DateTime.Today)));
                 stringBuilder.Append("</T></B>");
             }
             // text from the opening call is printed after the date block, and the last lines feed

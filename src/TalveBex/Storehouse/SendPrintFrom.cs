@@ -143,13 +143,13 @@ namespace TalveBex.Storehouse
             // The one checkbox controls both the notice box and the logo, which sit before and
             // after the company header.
             if (cfCheckBox1.Checked) htm.Append(XA);
-            htm.Append(HtmlPrinting.HtmlPrintBase.FontText(T3FontSize, jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(XE)));
+            htm.Append(HtmlPrinting.HtmlPrintBase.FontText(T3FontSize, jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(XE)));
             if (cfCheckBox1.Checked) htm.Append(T1);
             htm.Append("</td></tr>");
             // The top border separates the company header from the recipient block, which is
             // right-aligned.
             htm.Append("<tr valign=\"middle\"><td align=\"right\" style=\"margin:0px auto; border-top:1px solid #000;\"><div>" + HtmlPrinting.HtmlPrintBase.FontText(T2FontSize, "收货信息") + "</div>");
-            htm.Append(HtmlPrinting.HtmlPrintBase.FontText(T3FontSize, jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.hTetv6L9ou(XF)));
+            htm.Append(HtmlPrinting.HtmlPrintBase.FontText(T3FontSize, jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HtmlEncode(XF)));
             htm.Append("</td></tr>");
             htm.Append("</table>");
             cfWebBrowser.DocumentText = htm.ToString();
