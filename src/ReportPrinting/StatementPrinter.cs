@@ -85,7 +85,7 @@ namespace ReportPrinting
             html.Append(ResourceStrings.StringTable.Get(1449683153 ^ 1449710481));
             // The header block uses pageWidth and headerWidth from the chosen page size, together
             // with the title line of the printed lists.
-            html.Append(ResourceStrings.StringTable.Get(46306493 ^ 46280529) + pageWidth + ResourceStrings.StringTable.Get(~56478997 ^ -56455444) + headerWidth + ResourceStrings.StringTable.Get(-1907461785 ^ -1907438167) + TalveBex.ProductInfo.l6GpSfY5u2 + ResourceStrings.StringTable.Get(-1019252919 ^ -1019227213));
+            html.Append(ResourceStrings.StringTable.Get(46306493 ^ 46280529) + pageWidth + ResourceStrings.StringTable.Get(~56478997 ^ -56455444) + headerWidth + ResourceStrings.StringTable.Get(-1907461785 ^ -1907438167) + TalveBex.ProductInfo.ShortName + ResourceStrings.StringTable.Get(-1019252919 ^ -1019227213));
             html.Append(ResourceStrings.StringTable.Get(-800237738 ^ -800200092) + logoHtml + ResourceStrings.StringTable.Get(157661953 ^ 157615763));
             html.Append(ResourceStrings.StringTable.Get(1059259640 ^ 1059307284) + pageWidth + ResourceStrings.StringTable.Get(-437656564 ^ -437692406) + headerWidth + ResourceStrings.StringTable.Get(-228645676 ^ -228615820) + dateColor + ResourceStrings.StringTable.Get(337032264 ^ 336988644));
             // The print date and time are written only when PrintDate is 2. The date is taken from

@@ -28,16 +28,10 @@ namespace TalveBex
         public static string n76phxG2dX => TalveBex.AppConstants.ProgramName;
 
         /// <summary>
-        /// The program name again, as the activation pages and the print footer show it after
-        /// their own text.
-        /// </summary>
-        public static string nrnppTyd2u => TalveBex.AppConstants.ProgramName;
-
-        /// <summary>
         /// The program's short name, as the title line of the printed lists and in the address the
         /// update check asks. Hidden in the program.
         /// </summary>
-        public static string l6GpSfY5u2 = "";
+        public static string ShortName = "";
 
         /// <summary>
         /// The footer line of the printed reports and receipts. Hidden in the program.
@@ -61,11 +55,6 @@ namespace TalveBex
         /// in the program.
         /// </summary>
         public static string TrNp0g5PYQ = "";
-
-        /// <summary>
-        /// The SMS sections that a form looks up by number before it sends its message.
-        /// </summary>
-        public static SMSSection[] Ge5hUrRMUe => TalveBex.AppConstants.SmsSections;
 
         /// <summary>
         /// Leave records: with this switch the date and time of an exit cannot be edited and the

@@ -24,7 +24,7 @@ namespace kFViQt1Pvnfq7uopkQq
             SetFonts();
 
 
-            string body = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1926140698 + -1047873306) ^ 878285632) + TalveBex.ProductInfo.nrnppTyd2u + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~104558742 ^ -104567981);
+            string body = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1926140698 + -1047873306) ^ 878285632) + TalveBex.AppConstants.ProgramName + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~104558742 ^ -104567981);
             string html = htmlHeader + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-967980411 ^ 968018784) + body + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1061529284 ^ 1061509196);
             this.browserWelcome.DocumentText = html;
 
@@ -32,14 +32,14 @@ namespace kFViQt1Pvnfq7uopkQq
             html = htmlHeader + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2098359381 ^ -2098369103) + body + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-253919207 ^ -253919599);
             this.browserInfo.DocumentText = html;
             Text = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1307431465 ^ 1307368231) + TalveBex.ProductInfo.n76phxG2dX;
-            pageWelcome.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-209348555 + -1914442192) ^ -2123854047) + TalveBex.ProductInfo.nrnppTyd2u;
-            pageActivationType.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1057651064 ^ 1057714236) + TalveBex.ProductInfo.nrnppTyd2u;
-            pageRegister.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-200805825 ^ 200868996) + TalveBex.ProductInfo.nrnppTyd2u;
-            pageActivate.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(176979950 >> 5 ^ 5597883) + TalveBex.ProductInfo.nrnppTyd2u;
-            pageInfo.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-209348555 + -1914442192) ^ -2123854047) + TalveBex.ProductInfo.nrnppTyd2u;
-            pageManualActivation.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1444247061 << 5 ^ 1028666404) + TalveBex.ProductInfo.nrnppTyd2u;
-            pageCustomerLogin.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1613724798 ^ 1613657401) + TalveBex.ProductInfo.nrnppTyd2u;
-            pageExistingCustomer.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1150421054 ^ -1150484858) + TalveBex.ProductInfo.nrnppTyd2u;
+            pageWelcome.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-209348555 + -1914442192) ^ -2123854047) + TalveBex.AppConstants.ProgramName;
+            pageActivationType.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1057651064 ^ 1057714236) + TalveBex.AppConstants.ProgramName;
+            pageRegister.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-200805825 ^ 200868996) + TalveBex.AppConstants.ProgramName;
+            pageActivate.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(176979950 >> 5 ^ 5597883) + TalveBex.AppConstants.ProgramName;
+            pageInfo.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-209348555 + -1914442192) ^ -2123854047) + TalveBex.AppConstants.ProgramName;
+            pageManualActivation.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1444247061 << 5 ^ 1028666404) + TalveBex.AppConstants.ProgramName;
+            pageCustomerLogin.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1613724798 ^ 1613657401) + TalveBex.AppConstants.ProgramName;
+            pageExistingCustomer.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1150421054 ^ -1150484858) + TalveBex.AppConstants.ProgramName;
             // Re-assigns the mode already set above; the Load handler reads this field to pick the
             // start page.
             this.activationMode = activationType;

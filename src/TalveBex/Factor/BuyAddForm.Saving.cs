@@ -203,7 +203,7 @@ namespace TalveBex.Factor
 
             // Array.Find returns null when no section matches. Each AutoSend read below assumes
             // the section is configured.
-            ValdaLor.Code.SMSSection section = Array.Find(TalveBex.ProductInfo.Ge5hUrRMUe, (ValdaLor.Code.SMSSection s) => { return s.ID == (int)ValdaLor.Code.SMS.SMSSections.FactorBuy; });
+            ValdaLor.Code.SMSSection section = Array.Find(TalveBex.AppConstants.SmsSections, (ValdaLor.Code.SMSSection s) => { return s.ID == (int)ValdaLor.Code.SMS.SMSSections.FactorBuy; });
             if (section.AutoSend)
             {
                 string[] buyValues = new string[] { "CustomerA", "CustomerB", "CustomerC", "Irent", "IrentA", "IrentB", "PersonNameFamily", "PersonCellPhone" };
@@ -211,8 +211,8 @@ namespace TalveBex.Factor
                 Message = "";
                 ValdaLor.Code.SMS.SendAutoSectionSMS(37, MessageID, buyValues, out Message);
             }
-            section = Array.Find(TalveBex.ProductInfo.Ge5hUrRMUe, (ValdaLor.Code.SMSSection s) => { return s.ID == (int)ValdaLor.Code.SMS.SMSSections.Pay; });
-            ValdaLor.Code.SMSSection chequeSection = Array.Find(TalveBex.ProductInfo.Ge5hUrRMUe, (ValdaLor.Code.SMSSection s) => { return s.ID == (int)ValdaLor.Code.SMS.SMSSections.CheckPay; });
+            section = Array.Find(TalveBex.AppConstants.SmsSections, (ValdaLor.Code.SMSSection s) => { return s.ID == (int)ValdaLor.Code.SMS.SMSSections.Pay; });
+            ValdaLor.Code.SMSSection chequeSection = Array.Find(TalveBex.AppConstants.SmsSections, (ValdaLor.Code.SMSSection s) => { return s.ID == (int)ValdaLor.Code.SMS.SMSSections.CheckPay; });
             // One financial message goes out per payment. Cheque messages go out for each cheque
             // of a payment that has a cheque list, and depend only on the cheque section's
             // setting.

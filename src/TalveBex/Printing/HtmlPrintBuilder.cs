@@ -488,7 +488,7 @@ namespace TalveBex.Printing
 			}
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1437605499 ^ -1437639874));
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1469225308 + -332738239) ^ 1136083809));
-			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(1596581626)) ^ -1596546326) + tableStyle + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2065875670 ^ -2065858260) + titleStyle + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1384077923 ^ 1384113836) + TalveBex.ProductInfo.l6GpSfY5u2 + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(520529216 >> 2 ^ 130094506));
+			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(1596581626)) ^ -1596546326) + tableStyle + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2065875670 ^ -2065858260) + titleStyle + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1384077923 ^ 1384113836) + TalveBex.ProductInfo.ShortName + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(520529216 >> 2 ^ 130094506));
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1079162343 ^ 1079118037) + companyInfo + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(993018747 >> 4 ^ 62110117));
 			stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1884560593 ^ -1884596029) + tableStyle + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(1596581626)) ^ -1596545792) + titleStyle + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1037563468 ^ -1037519853) + dateColor + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1178129529 ^ 719633607 ^ 1826411794));
 			if (displayData.PrintDate == 2)
@@ -585,7 +585,7 @@ namespace TalveBex.Printing
 				stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1161954368 + -1381905580) ^ -219513192) + pageStyle + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-1239677399 + -1004297193) ^ 2050326678));
 				stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1070040343 ^ 1070444062));
 				stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(811457094 >> 6 ^ 13327411) + TalveBex.ProductInfo.CrEpCuCGvm + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1307431465 ^ 1306812433));
-				stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1290231178 ^ 1290630708) + TalveBex.ProductInfo.nrnppTyd2u + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-253919207 ^ -254528767));
+				stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1290231178 ^ 1290630708) + TalveBex.AppConstants.ProgramName + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-253919207 ^ -254528767));
 				stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2065875670 ^ -2065857540));
 				stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1613724798 ^ 1613059957));
 				stringBuilder.Append(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(520529216 >> 2 ^ 130554394));

@@ -659,7 +659,7 @@ namespace TalveBex.Printing
             stringBuilder.Append("<K>" + text + "</K>");
             stringBuilder.Append("<C>" + Environment.NewLine + "</C>");
             // Three blank lines follow so the paper feeds past the cutter.
-            stringBuilder.Append("<B>   " + TalveBex.ProductInfo.nrnppTyd2u + "</B>");
+            stringBuilder.Append("<B>   " + TalveBex.AppConstants.ProgramName + "</B>");
             stringBuilder.Append("<C>" + Environment.NewLine + "</C>");
             stringBuilder.Append("<C>" + Environment.NewLine + "</C>");
             stringBuilder.Append("<C>" + Environment.NewLine + "</C>");
@@ -1263,7 +1263,7 @@ namespace TalveBex.Printing
             // the paper out.
             stringBuilder.Append("<B><T>" + text + "</T></B>");
             stringBuilder.Append("<IT>");
-            stringBuilder.Append("<B>   " + TalveBex.ProductInfo.nrnppTyd2u + "</B>");
+            stringBuilder.Append("<B>   " + TalveBex.AppConstants.ProgramName + "</B>");
             stringBuilder.Append("<C>" + Environment.NewLine + "</C>");
             stringBuilder.Append("<C>" + Environment.NewLine + "</C>");
             stringBuilder.Append("<C>" + Environment.NewLine + "</C>");

@@ -464,7 +464,7 @@ namespace TalveBex.Work {
 			string message = "";
 			string result = "";
 			// Section 26 must be set to AutoSend for the message to go out.
-			if (System.Array.Find<ValdaLor.Code.SMSSection> (TalveBex.ProductInfo.Ge5hUrRMUe, s => s.ID == 26).AutoSend) {
+			if (System.Array.Find<ValdaLor.Code.SMSSection> (TalveBex.AppConstants.SmsSections, s => s.ID == 26).AutoSend) {
 				string[] numbers = new string[] { "09120000001", "09120000002", "09120000003", "09120000004", "09120000005", "09120000006", "09120000007", "09120000008", "09120000009" };
 
 				message = "شماره درخواست استعلاجی. " + requestNo.ToString ();
