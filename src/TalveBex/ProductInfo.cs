@@ -61,9 +61,9 @@ namespace TalveBex
         /// over- and under-limit amounts are kept only as the two switches below say, without
         /// asking. These switches start out false and stay false unless other code sets them.
         /// </summary>
-        public static bool xYOpos28bn = false;
+        public static bool StrictWorkMode = false;
         public static bool orNpHkSjaM = false;
-        public static bool b6NpTuZKxd = false;
+        public static bool KeepLateTime = false;
 
         /// <summary>
         /// Sets the program's constants (AppConstants.Initialize) and gives what that returns, a

@@ -70,7 +70,7 @@ namespace TalveBex.Work
             if (Utils.DisplayData.EnterDateLanguage == 1)
                 dtDate.UsePersianFormat = false;
 
-            if (TalveBex.ProductInfo.xYOpos28bn)
+            if (TalveBex.ProductInfo.StrictWorkMode)
             {
                 txtTime.Enabled = dtDate.Enabled = false;
                 btnRefresh.Visible = false;
@@ -401,7 +401,7 @@ namespace TalveBex.Work
                 // false.
                 if (RowAlreadyInserted > 0)
                 {
-                    if (TalveBex.ProductInfo.xYOpos28bn)
+                    if (TalveBex.ProductInfo.StrictWorkMode)
                     {
                         MessageBoxFa.Show("این ردیف قبلا ثبت شده است۰بجای ثبت مجدد میتوانید نمایشگر حضور یا نمایشگر حضور پیشرفته را برای مشاهده اطلاعات استفاده کنید.",
                             "ردیف قبلا ثبت شده است",
@@ -430,7 +430,7 @@ namespace TalveBex.Work
 
             // In the special app mode each amount is dropped by a setting, without prompting.
             // Otherwise a No answer to the confirmation clears the amount for this save only.
-            if (TalveBex.ProductInfo.xYOpos28bn)
+            if (TalveBex.ProductInfo.StrictWorkMode)
             {
                 if (!TalveBex.ProductInfo.orNpHkSjaM)
                     ToverTime = 0;
@@ -442,9 +442,9 @@ namespace TalveBex.Work
                 ToverTime = 0;
             }
             
-            if (TalveBex.ProductInfo.xYOpos28bn)
+            if (TalveBex.ProductInfo.StrictWorkMode)
             {
-                if (!TalveBex.ProductInfo.b6NpTuZKxd)
+                if (!TalveBex.ProductInfo.KeepLateTime)
                     late = 0;
             }
             else

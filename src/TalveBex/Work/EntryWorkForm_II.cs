@@ -59,7 +59,7 @@ namespace TalveBex.Work
 
             // In strict mode the date and time stay at the values set above, unless LoadData fills
             // them from a stored row.
-            if (TalveBex.ProductInfo.xYOpos28bn)
+            if (TalveBex.ProductInfo.StrictWorkMode)
             {
                 txtaTime.Enabled = txtaShamsiDate.Enabled = false;
                 btnRefresh.Visible = false;
@@ -312,7 +312,7 @@ namespace TalveBex.Work
                 SendSms = false;
                 // In strict mode the warning cannot be overridden and the save is refused.
                 // Otherwise the user may choose to continue.
-                if (TalveBex.ProductInfo.xYOpos28bn)
+                if (TalveBex.ProductInfo.StrictWorkMode)
                 {
                     MessageBoxFa.Show("در صورت ثبت یک عملیات ورود و یا خروج جدید بین دو مرخصی این فرد در زمان حقوق احتساب نخواهد شد .", "عدم ثبت ساعت کاری منظم", 
                     MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
@@ -339,9 +339,9 @@ namespace TalveBex.Work
             // In strict mode there are no prompts, and the settings alone decide whether the
             // minutes are kept. Otherwise the user is asked only when the value is positive, and
             // answering No stores zero instead.
-            if (TalveBex.ProductInfo.xYOpos28bn)
+            if (TalveBex.ProductInfo.StrictWorkMode)
             {
-                 if (!TalveBex.ProductInfo.b6NpTuZKxd)
+                 if (!TalveBex.ProductInfo.KeepLateTime)
                 {
                     AccLate = 0;
                 }
@@ -351,7 +351,7 @@ namespace TalveBex.Work
                 AccLate = 0;
             }
 
-            if (TalveBex.ProductInfo.xYOpos28bn)
+            if (TalveBex.ProductInfo.StrictWorkMode)
             {
                 if (!TalveBex.ProductInfo.orNpHkSjaM)
                 {

@@ -34,7 +34,7 @@ namespace TalveBex.Work
             if (DisplayData.EnterDateLanguage == 1)
                 E_Date.UsePersianFormat = false;
 
-            if (TalveBex.ProductInfo.xYOpos28bn){
+            if (TalveBex.ProductInfo.StrictWorkMode){
                 E_Time.Enabled=E_Date.Enabled=false;
                       
                 B_GetFormTime.Visible=false;
@@ -325,7 +325,7 @@ namespace TalveBex.Work
             if (Barcode != "")
             {
                 send = false;
-                if (TalveBex.ProductInfo.xYOpos28bn)
+                if (TalveBex.ProductInfo.StrictWorkMode)
                 {
                     MessageBoxFa.Show("کارمند مورد نظر دارای کارتخوان است و نمی توان برای این کارمند خروج دستی ثبت نمود.",
                         "موفقیت آمیز", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
@@ -357,7 +357,7 @@ namespace TalveBex.Work
 
             // With MicroBio on, no question is asked and the config flags alone decide whether the
             // computed minutes are kept; otherwise the operator confirms each non-zero value.
-            if (TalveBex.ProductInfo.xYOpos28bn)
+            if (TalveBex.ProductInfo.StrictWorkMode)
             {
                 if (!TalveBex.ProductInfo.orNpHkSjaM)            
                     e1 = 0;                
@@ -369,9 +369,9 @@ namespace TalveBex.Work
                     e1 = 0;                
             }
 
-            if (TalveBex.ProductInfo.xYOpos28bn)
+            if (TalveBex.ProductInfo.StrictWorkMode)
             {
-                if (!TalveBex.ProductInfo.b6NpTuZKxd)            
+                if (!TalveBex.ProductInfo.KeepLateTime)            
                     fe2 = 0;                
             }
             else

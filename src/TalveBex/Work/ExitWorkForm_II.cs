@@ -67,7 +67,7 @@ namespace TalveBex.Work {
 
 			// With this flag set, the date and time cannot be edited, so the record always uses
 			// today's date and the time at which the form opened.
-			if (TalveBex.ProductInfo.xYOpos28bn) {
+			if (TalveBex.ProductInfo.StrictWorkMode) {
 				BMYcrjKWeU.Enabled = tG7c4i1HgB.Enabled = false;
 				btnRefreshTime.Visible = false;
 			}
@@ -386,7 +386,7 @@ namespace TalveBex.Work {
 			if (extraInfo != "") {
 				sendSms = false;
 
-				if (TalveBex.ProductInfo.xYOpos28bn) {
+				if (TalveBex.ProductInfo.StrictWorkMode) {
 					ValdaLor.Controls.MessageBoxFa.Show ("بر اساس طرح مسکن، طی ماه پس از هر ساعت مرخصی بدون حقوق باید ۳ ساعت اضافه ماموریت انجام داده باشد", "اطلاعات", ValdaLor.Controls.MessageBoxFaButtons.OK, ValdaLor.Controls.MessageBoxFaIcon.Information);
 
 					TalveBex.Common.SqlHelper.Connection.Close ();
@@ -416,16 +416,16 @@ namespace TalveBex.Work {
 			// With the flag set, no question is asked and the amount is kept only if orNpHkSjaM is
 			// set. Otherwise the user is asked, and a No answer drops the amount to zero while the
 			// save still goes on.
-			if (TalveBex.ProductInfo.xYOpos28bn) {
+			if (TalveBex.ProductInfo.StrictWorkMode) {
 				if (! TalveBex.ProductInfo.orNpHkSjaM) overMinutes = 0;
 			} else {
 				if (overMinutes > 0 && ValdaLor.Controls.MessageBoxFa.Show ("به دلیل ثبت ترخیص زودتر از حد مجاز، پدافند اعمال می شود. آیا مایل به اصلاح ترخیص خود می باشید؟", "سؤال", ValdaLor.Controls.MessageBoxFaButtons.YesNo, ValdaLor.Controls.MessageBoxFaIcon.Information) == ValdaLor.Controls.MBFDialogResult.No) overMinutes = 0;
 			}
 
 			// Works the same way as the over-limit block, but for the under-limit amount, with
-			// b6NpTuZKxd as the setting.
-			if (TalveBex.ProductInfo.xYOpos28bn) {
-				if (! TalveBex.ProductInfo.b6NpTuZKxd) underMinutes = 0;
+			// KeepLateTime as the setting.
+			if (TalveBex.ProductInfo.StrictWorkMode) {
+				if (! TalveBex.ProductInfo.KeepLateTime) underMinutes = 0;
 			} else {
 				if (underMinutes > 0 && ValdaLor.Controls.MessageBoxFa.Show ("به دلیل ثبت ترخیص دیرتر از حد مجاز، کسر هزینه اعمال می شود. آیا مایل به اصلاح ترخیص خود می باشید؟", "سؤال", ValdaLor.Controls.MessageBoxFaButtons.YesNo, ValdaLor.Controls.MessageBoxFaIcon.Information) == ValdaLor.Controls.MBFDialogResult.No) underMinutes = 0;
 			}
