@@ -69,14 +69,14 @@ namespace TalveBex.Tests
             Run("INSERT INTO Main_Storehouse_StuffUnity (DocID, DocType, ProductID, Amount) VALUES (1, 'ExitDoc', 7, 3)");
             Run("INSERT INTO Transit (FromStoreID, ToStoreID, ProductID, Amount) VALUES (1, 2, 7, 2)");
 
-            Assert.False(TalveBex.Storehouse.ProductTools.tYpCv9cOJG(7, 1, 0));
-            Assert.Equal(5, TalveBex.Storehouse.ProductTools.UpkC8deVXZ);
-            Assert.False(TalveBex.Storehouse.ProductTools.tYpCv9cOJG(7, 0, 0));
-            Assert.Equal(7, TalveBex.Storehouse.ProductTools.UpkC8deVXZ);
+            Assert.False(TalveBex.Storehouse.ProductTools.ExceedsStock(7, 1, 0));
+            Assert.Equal(5, TalveBex.Storehouse.ProductTools.StockLeft);
+            Assert.False(TalveBex.Storehouse.ProductTools.ExceedsStock(7, 0, 0));
+            Assert.Equal(7, TalveBex.Storehouse.ProductTools.StockLeft);
             // Taking more than warehouse 2 holds is a shortage; the stock left shows below zero.
-            Assert.True(TalveBex.Storehouse.ProductTools.tYpCv9cOJG(7, 2, 3));
-            Assert.Equal(-1, TalveBex.Storehouse.ProductTools.UpkC8deVXZ);
-            Assert.Equal(2, TalveBex.Storehouse.ProductTools.f2qCY91qa6);
+            Assert.True(TalveBex.Storehouse.ProductTools.ExceedsStock(7, 2, 3));
+            Assert.Equal(-1, TalveBex.Storehouse.ProductTools.StockLeft);
+            Assert.Equal(2, TalveBex.Storehouse.ProductTools.Stock);
         }
     }
 

@@ -318,13 +318,13 @@ namespace TalveBex.Factor
                 // calculator (all warehouses, nothing going out).
                 if (AppConstants.Software == Constants.Softwares.AccountingPlus || AppConstants.Software == Constants.Softwares.AS)
                 {
-                    TalveBex.Storehouse.ProductTools.tYpCv9cOJG(AssetList[productComboBox.SelectedIndex].ID, 0, 0);
-                    stockTextBox.Text = Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.f2qCY91qa6, false, true);
+                    TalveBex.Storehouse.ProductTools.ExceedsStock(AssetList[productComboBox.SelectedIndex].ID, 0, 0);
+                    stockTextBox.Text = Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.Stock, false, true);
                 }
                 else
                 {
-                    TalveBex.Storehouse.ProductTools.tYpCv9cOJG(AssetList[productComboBox.SelectedIndex].ID, 0, 0);
-                    stockTextBox.Text = Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.f2qCY91qa6, false, true);
+                    TalveBex.Storehouse.ProductTools.ExceedsStock(AssetList[productComboBox.SelectedIndex].ID, 0, 0);
+                    stockTextBox.Text = Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.Stock, false, true);
                 }
             }
 

@@ -450,8 +450,8 @@ namespace TalveBex.Factor
                 // LoadedList; the others use GetList.
                 if (TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus || TalveBex.AppConstants.Software == Constants.Softwares.AS)
                 {
-                    TalveBex.Storehouse.ProductTools.tYpCv9cOJG(alProducts[supplierComboBox.SelectedIndex].Id, 0, 0d);
-                    txtItemNumber.Text = ValdaLor.Code.Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.UpkC8deVXZ, false, true);
+                    TalveBex.Storehouse.ProductTools.ExceedsStock(alProducts[supplierComboBox.SelectedIndex].Id, 0, 0d);
+                    txtItemNumber.Text = ValdaLor.Code.Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.StockLeft, false, true);
                 }
                 else
                     txtItemNumber.Text = ValdaLor.Code.Utils.ToNumberStringList(StockOf(alProducts[supplierComboBox.SelectedIndex].Id), false, true);

@@ -145,8 +145,8 @@ namespace TalveBex.Factor
                 // warehouseList. The other editions ask GetWarehouseList directly.
                 if (TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus || TalveBex.AppConstants.Software == Constants.Softwares.AS)
                 {
-                    TalveBex.Storehouse.ProductTools.tYpCv9cOJG(lstDefs[goodsComboBox.SelectedIndex].Id, 0, 0d);
-                    stockTextBox.Text = Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.f2qCY91qa6, false, true);
+                    TalveBex.Storehouse.ProductTools.ExceedsStock(lstDefs[goodsComboBox.SelectedIndex].Id, 0, 0d);
+                    stockTextBox.Text = Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.Stock, false, true);
                 }
                 else
                 {

@@ -277,8 +277,8 @@ namespace TalveBex.Factor
         /// </summary>
         private static double StockOf(int productId)
         {
-            TalveBex.Storehouse.ProductTools.tYpCv9cOJG(productId, 0, 0.0);
-            return TalveBex.Storehouse.ProductTools.f2qCY91qa6;
+            TalveBex.Storehouse.ProductTools.ExceedsStock(productId, 0, 0.0);
+            return TalveBex.Storehouse.ProductTools.Stock;
         }
 
         private static class Misc

@@ -191,13 +191,13 @@ namespace TalveBex.Factor
             {
                 if (AppConstants.Software == Constants.Softwares.AccountingPlus || AppConstants.Software == Constants.Softwares.AS)
                 {
-                    TalveBex.Storehouse.ProductTools.tYpCv9cOJG(_itemList1[completionComboBox2.SelectedIndex].ID, 0, 0d);
-                    numericTextBox9.Text = Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.f2qCY91qa6, false, true);
+                    TalveBex.Storehouse.ProductTools.ExceedsStock(_itemList1[completionComboBox2.SelectedIndex].ID, 0, 0d);
+                    numericTextBox9.Text = Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.Stock, false, true);
                 }
                 else
                 {
-                    TalveBex.Storehouse.ProductTools.tYpCv9cOJG(_itemList1[completionComboBox2.SelectedIndex].ID, 0, 0d);
-                    numericTextBox9.Text = Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.f2qCY91qa6, false, true);
+                    TalveBex.Storehouse.ProductTools.ExceedsStock(_itemList1[completionComboBox2.SelectedIndex].ID, 0, 0d);
+                    numericTextBox9.Text = Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.Stock, false, true);
                 }
             }
 

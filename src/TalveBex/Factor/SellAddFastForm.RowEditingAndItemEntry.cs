@@ -218,13 +218,13 @@ namespace TalveBex.Factor
                 // calculator; the branches are kept as the editions had them.
                 if (TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus || TalveBex.AppConstants.Software == Constants.Softwares.AS)
                 {
-                    TalveBex.Storehouse.ProductTools.tYpCv9cOJG(p2KjaL6nyVG[cmbName.SelectedIndex].Code, 0, 0);
-                    spcja63vjsC.Text = Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.f2qCY91qa6, false, true);
+                    TalveBex.Storehouse.ProductTools.ExceedsStock(p2KjaL6nyVG[cmbName.SelectedIndex].Code, 0, 0);
+                    spcja63vjsC.Text = Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.Stock, false, true);
                 }
                 else
                 {
-                    TalveBex.Storehouse.ProductTools.tYpCv9cOJG(p2KjaL6nyVG[cmbName.SelectedIndex].Code, 0, 0);
-                    spcja63vjsC.Text = Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.f2qCY91qa6, false, true);
+                    TalveBex.Storehouse.ProductTools.ExceedsStock(p2KjaL6nyVG[cmbName.SelectedIndex].Code, 0, 0);
+                    spcja63vjsC.Text = Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.Stock, false, true);
                 }
             }
             ES5jaWSgZji.Enabled = UaSjvske51D.Enabled = iOdjvykPi43.Enabled = false;

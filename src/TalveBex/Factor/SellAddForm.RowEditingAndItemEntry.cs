@@ -206,13 +206,13 @@ namespace TalveBex.Factor
                 {
                 if (AppConstants.Software == Softwares.AccountingPlus || AppConstants.Software == Softwares.AS)
                     {
-                    TalveBex.Storehouse.ProductTools.tYpCv9cOJG(products[productComboBox.SelectedIndex].ID, 0, 0);
-                    stockTextBox.Text = Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.f2qCY91qa6, false, true);
+                    TalveBex.Storehouse.ProductTools.ExceedsStock(products[productComboBox.SelectedIndex].ID, 0, 0);
+                    stockTextBox.Text = Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.Stock, false, true);
                     }
                 else
                     {
-                    TalveBex.Storehouse.ProductTools.tYpCv9cOJG(products[productComboBox.SelectedIndex].ID, 0, 0);
-                    stockTextBox.Text = Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.f2qCY91qa6, false, true);
+                    TalveBex.Storehouse.ProductTools.ExceedsStock(products[productComboBox.SelectedIndex].ID, 0, 0);
+                    stockTextBox.Text = Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.Stock, false, true);
                     }
                 }
 

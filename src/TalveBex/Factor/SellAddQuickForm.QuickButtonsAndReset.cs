@@ -85,8 +85,8 @@ public partial class SellAddQuickForm : LocalForm
 					// property. The others get it from a single method call.
 					if (TalveBex.ProductInfo.vsgpPOodvh == Constants.Softwares.AccountingPlus || TalveBex.ProductInfo.vsgpPOodvh == Constants.Softwares.AS)
 					{
-						TalveBex.Storehouse.ProductTools.tYpCv9cOJG(matcher.bEAv8Ip9IUV, 0, 0.0);
-						stock = TalveBex.Storehouse.ProductTools.f2qCY91qa6;
+						TalveBex.Storehouse.ProductTools.ExceedsStock(matcher.bEAv8Ip9IUV, 0, 0.0);
+						stock = TalveBex.Storehouse.ProductTools.Stock;
 					}
 					else
 					{

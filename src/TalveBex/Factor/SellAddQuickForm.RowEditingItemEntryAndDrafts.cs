@@ -197,8 +197,8 @@ namespace TalveBex.Factor
                     // The other editions ask GetStock directly.
                     if ((TalveBex.AppConstants.Software == Constants.Softwares.AccountingPlus) || (TalveBex.AppConstants.Software == Constants.Softwares.AS))
                     {
-                        TalveBex.Storehouse.ProductTools.tYpCv9cOJG(this.productList[this.itemNameComboBox.SelectedIndex].Id, 0, 0.0);
-                        this.stockLabel.Text = Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.f2qCY91qa6, false, true);
+                        TalveBex.Storehouse.ProductTools.ExceedsStock(this.productList[this.itemNameComboBox.SelectedIndex].Id, 0, 0.0);
+                        this.stockLabel.Text = Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.Stock, false, true);
                     }
                     else
                     {

@@ -446,11 +446,11 @@ namespace TalveBex.Manufacturing
                     double val = S.Value;
                     if (!(val < 0))
                     {
-                        // Results are read back through TalveBex.Storehouse.ProductTools.UpkC8deVXZ after each call, so
+                        // Results are read back through TalveBex.Storehouse.ProductTools.StockLeft after each call, so
                         // the call and the read must stay paired for each ingredient.
-                        TalveBex.Storehouse.ProductTools.tYpCv9cOJG(S.UnitID, 0, 0d);
+                        TalveBex.Storehouse.ProductTools.ExceedsStock(S.UnitID, 0, 0d);
 
-                        double r = TalveBex.Storehouse.ProductTools.UpkC8deVXZ / val;
+                        double r = TalveBex.Storehouse.ProductTools.StockLeft / val;
                         if (r < BarRaw)
                             BarRaw = r;
                     }

@@ -189,8 +189,8 @@ namespace TalveBex.Storehouse
                 // This index is used without checking it, so the second combo box needs a
                 // selection whenever the first one has one.
                 int num2 = this.stores[this.cmbStore.SelectedIndex].Id;
-                TalveBex.Storehouse.ProductTools.tYpCv9cOJG(bJIClass, num2, 0.0);
-                this.numericTextBox1.Text = Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.UpkC8deVXZ, false, true);
+                TalveBex.Storehouse.ProductTools.ExceedsStock(bJIClass, num2, 0.0);
+                this.numericTextBox1.Text = Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.StockLeft, false, true);
                 this.txtUnit.Text = this.products[this.cmbProductName.SelectedIndex].Unit;
                 this.button5.Enabled = true;
             }

@@ -237,9 +237,9 @@ namespace TalveBex.Storehouse
             if (Utils.DisplayData.ProductAmountError == 2)
             {
                 //与系统中登记的同批次价格比对并提示用户
-                if (TalveBex.Storehouse.ProductTools.tYpCv9cOJG(jsytu, jily, exAnts) &&
-                    MessageBoxFa.Show("您输入的价格计算出的本批次" + Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.UpkC8deVXZ, false, true) +
-                    "价格与系统中登记的同批次" + Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.f2qCY91qa6, false), "提示信息", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No) { return; }
+                if (TalveBex.Storehouse.ProductTools.ExceedsStock(jsytu, jily, exAnts) &&
+                    MessageBoxFa.Show("您输入的价格计算出的本批次" + Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.StockLeft, false, true) +
+                    "价格与系统中登记的同批次" + Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.Stock, false), "提示信息", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No) { return; }
             }
             // True means a new row must be added; it becomes false once a matching row has had its
             // quantity increased.

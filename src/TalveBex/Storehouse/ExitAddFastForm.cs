@@ -327,8 +327,8 @@ namespace TalveBex.Storehouse
             // reports a shortfall. Thanks to short-circuiting, the message box is shown only in
             // that case. Answering No cancels the add, and the total is not changed.
             if (DisplayData.ProductAmountError == 2
-                && ProductTools.tYpCv9cOJG(productId, storeId, product.DefaultAmount)
-                && MessageBoxFa.Show(StringDecoder.rZjvg2FBcFa(-181260811 ^ -180409809) + Utils.ToNumberStringList(ProductTools.UpkC8deVXZ, false, true) + StringDecoder.rZjvg2FBcFa(993018747 >> 4 ^ 62786835) + Utils.ToNumberStringList(ProductTools.f2qCY91qa6, false),
+                && ProductTools.ExceedsStock(productId, storeId, product.DefaultAmount)
+                && MessageBoxFa.Show(StringDecoder.rZjvg2FBcFa(-181260811 ^ -180409809) + Utils.ToNumberStringList(ProductTools.StockLeft, false, true) + StringDecoder.rZjvg2FBcFa(993018747 >> 4 ^ 62786835) + Utils.ToNumberStringList(ProductTools.Stock, false),
                     StringDecoder.rZjvg2FBcFa(-785065101 ^ -785100217), MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)
             {
                 return;

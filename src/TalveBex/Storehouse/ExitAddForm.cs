@@ -663,9 +663,9 @@ namespace TalveBex.Storehouse
             {
                 // The stock check runs only when ProductAmountError is 2. A shortage asks the user
                 // to confirm, and answering Yes still adds the line.
-                if (TalveBex.Storehouse.ProductTools.tYpCv9cOJG(PercentTax, PercentDiscount, Amount) == true)
+                if (TalveBex.Storehouse.ProductTools.ExceedsStock(PercentTax, PercentDiscount, Amount) == true)
                 {
-                    if (MessageBoxFa.Show("مقدار کالا کافی نیست" + "\r\n" + "موجودی کالا:" + ValdaLor.Code.Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.f2qCY91qa6, false, true) + "\r\n" + "مجموع قبوض ثبت شده:" + ValdaLor.Code.Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.UpkC8deVXZ, false), "پیغام", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)
+                    if (MessageBoxFa.Show("مقدار کالا کافی نیست" + "\r\n" + "موجودی کالا:" + ValdaLor.Code.Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.Stock, false, true) + "\r\n" + "مجموع قبوض ثبت شده:" + ValdaLor.Code.Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.StockLeft, false), "پیغام", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)
                     {
                         return;
                     }
@@ -954,9 +954,9 @@ namespace TalveBex.Storehouse
                 // This handler also serves StoreCombo, so the stock shown is refreshed whenever
                 // either the product or the store changes. Calling it with an amount of 0 only
                 // fills RemnantAmount for display.
-                TalveBex.Storehouse.ProductTools.tYpCv9cOJG(ProductList[ProductCombo.SelectedIndex].ID, StoreList[StoreCombo.SelectedIndex].ID, 0);
+                TalveBex.Storehouse.ProductTools.ExceedsStock(ProductList[ProductCombo.SelectedIndex].ID, StoreList[StoreCombo.SelectedIndex].ID, 0);
 
-                RemnantText.Text = ValdaLor.Code.Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.f2qCY91qa6, false, true);
+                RemnantText.Text = ValdaLor.Code.Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.Stock, false, true);
                 AmountUnitLabel.Text = RemnantUnitLabel.Text = ProductList[ProductCombo.SelectedIndex].Unit;
 
                 DescRefreshButton.Enabled = true;

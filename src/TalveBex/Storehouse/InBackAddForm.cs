@@ -591,7 +591,7 @@ namespace TalveBex.Storehouse
 
                 // The shortage question appears only under setting 2 and when the check call
                 // returns true. No drops the row.
-                if (Utils.DisplayData.ProductAmountError == 2 && TalveBex.Storehouse.ProductTools.tYpCv9cOJG(k, l, currentAmount) && MessageBoxFa.Show("کمبود موجودی کالا در زمان خروج بر گشت خورده است\r\nبه این ترتیب موجودی کالا (0" + Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.UpkC8deVXZ, false, true) + ") خواهد بود\r\nآیا مایل به ادامه ثبت می باشید؟" + Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.f2qCY91qa6, false), "سؤال", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)
+                if (Utils.DisplayData.ProductAmountError == 2 && TalveBex.Storehouse.ProductTools.ExceedsStock(k, l, currentAmount) && MessageBoxFa.Show("کمبود موجودی کالا در زمان خروج بر گشت خورده است\r\nبه این ترتیب موجودی کالا (0" + Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.StockLeft, false, true) + ") خواهد بود\r\nآیا مایل به ادامه ثبت می باشید؟" + Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.Stock, false), "سؤال", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.No)
                 {
                     return;
                 }
@@ -822,8 +822,8 @@ namespace TalveBex.Storehouse
                 int l = this.stores[this.cboStore.SelectedIndex].ID;
                 // Passing an amount of 0 only refreshes the stock value, which is read on the next
                 // line.
-                TalveBex.Storehouse.ProductTools.tYpCv9cOJG(k, l, 0);
-                this.txtStock.Text = Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.UpkC8deVXZ, false, true);
+                TalveBex.Storehouse.ProductTools.ExceedsStock(k, l, 0);
+                this.txtStock.Text = Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.StockLeft, false, true);
                 this.lblStockUnit.Text = this.lblAmountUnit.Text = this.products[this.cboSearch.SelectedIndex].Unit;
             }
             else

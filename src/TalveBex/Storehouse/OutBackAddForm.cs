@@ -925,8 +925,8 @@ namespace TalveBex.Storehouse
                 var productId = products[productComboBox.SelectedIndex].Id;
                 var storeId =
                     stores[storeComboBox.SelectedIndex].Id;
-                TalveBex.Storehouse.ProductTools.tYpCv9cOJG(productId, storeId, 0d);
-                stockTextBox.Text = ValdaLor.Code.Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.UpkC8deVXZ, false, true);
+                TalveBex.Storehouse.ProductTools.ExceedsStock(productId, storeId, 0d);
+                stockTextBox.Text = ValdaLor.Code.Utils.ToNumberStringList(TalveBex.Storehouse.ProductTools.StockLeft, false, true);
                 stockUnitLabel.Text = amountUnitLabel.Text = products[productComboBox.SelectedIndex].Unit;
             }
             else

@@ -8,25 +8,25 @@ namespace TalveBex.Storehouse
     /// Stock of a product in a warehouse: the goods-in lines (EnterDoc, InBack) less the goods-out
     /// lines (ExitDoc, OutBack) of Main_Storehouse_StuffUnity, plus the transits into the warehouse
     /// less the transits out of it. Warehouse 0 means all warehouses. The result of the last call is
-    /// read back from UpkC8deVXZ and f2qCY91qa6.
+    /// read back from StockLeft and Stock.
     /// </summary>
     internal static class ProductTools
     {
         /// <summary>
         /// The stock that is left once the asked amount has gone out.
         /// </summary>
-        public static double UpkC8deVXZ;
+        public static double StockLeft;
 
         /// <summary>
         /// The stock before the asked amount.
         /// </summary>
-        public static double f2qCY91qa6;
+        public static double Stock;
 
         /// <summary>
         /// Works out the stock of the product in the warehouse and returns true when the amount
         /// going out is more than the stock (the stock would fall below zero).
         /// </summary>
-        public static bool tYpCv9cOJG(int productId, int storeId, double amount)
+        public static bool ExceedsStock(int productId, int storeId, double amount)
         {
             // Callers ask both with the connection open (while saving) and closed; it is left as found.
             bool wasOpen = TalveBex.Common.SqlHelper.Connection.State == ConnectionState.Open;
@@ -46,9 +46,9 @@ namespace TalveBex.Storehouse
             {
                 TalveBex.Common.SqlHelper.Connection.Close();
             }
-            f2qCY91qa6 = stock;
-            UpkC8deVXZ = stock - amount;
-            return UpkC8deVXZ < 0;
+            Stock = stock;
+            StockLeft = stock - amount;
+            return StockLeft < 0;
         }
 
         /// <summary>

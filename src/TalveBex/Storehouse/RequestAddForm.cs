@@ -403,8 +403,8 @@ namespace TalveBex.Storehouse
                 int storeID = stores[cb_products.SelectedIndex].ID;
                 // The stock of the chosen product in the chosen warehouse is computed and shown
                 // read-only in tb_unitPrice.
-                TalveBex.Storehouse.ProductTools.tYpCv9cOJG(productID, storeID, 0d);
-                tb_unitPrice.Text = ToNumberStringList(TalveBex.Storehouse.ProductTools.f2qCY91qa6, false, true);
+                TalveBex.Storehouse.ProductTools.ExceedsStock(productID, storeID, 0d);
+                tb_unitPrice.Text = ToNumberStringList(TalveBex.Storehouse.ProductTools.Stock, false, true);
                 lbl_customer.Text = lbl_amount.Text = categories[tb_product.SelectedIndex].StoreDesc;
                 return;
             }
