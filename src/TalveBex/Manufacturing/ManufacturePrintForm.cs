@@ -194,7 +194,7 @@ namespace TalveBex.Manufacturing {
             // and connection open.
             TalveBex.Common.SqlHelper.Connection.Close();
 
-            wbDoc.DocumentText = TalveBex.Printing.WarehousePrintHtml.BxapVLlM9Y("生产任务单", colNames, rows, isVertical, headers, footers);
+            wbDoc.DocumentText = TalveBex.Printing.WarehousePrintHtml.BuildPageHtml("生产任务单", colNames, rows, isVertical, headers, footers);
 
         }
 
@@ -299,7 +299,7 @@ namespace TalveBex.Manufacturing {
             rs.Close();
             TalveBex.Common.SqlHelper.Connection.Close();
 
-            wbDoc.DocumentText = TalveBex.Printing.WarehousePrintHtml.DBWp8tSMyL("生产任务单", colNames, rows, headers, footers);
+            wbDoc.DocumentText = TalveBex.Printing.WarehousePrintHtml.BuildRollHtml("生产任务单", colNames, rows, headers, footers);
         }
 
         private void ToolStripButton1Click(object sender, EventArgs e) {

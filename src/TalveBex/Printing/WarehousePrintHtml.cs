@@ -15,7 +15,7 @@ namespace TalveBex.Printing
         /// the same index. Both lists need index 6 when facts[2] is the account caption, and index
         /// 8 for the unit value.
         /// </summary>
-        public static string BxapVLlM9Y(string dep, List<string> printItemNameList, List<string[]> items, bool print, List<string> facts, List<string> factsItem)
+        public static string BuildPageHtml(string dep, List<string> printItemNameList, List<string[]> items, bool print, List<string> facts, List<string> factsItem)
         {
             DisplayInfo displayData = ValdaLor.Code.Utils.DisplayData;
             string text = "";
@@ -355,7 +355,7 @@ namespace TalveBex.Printing
         /// FishWidth setting. The facts and factsItem layout is the same as in the regular-printer
         /// method.
         /// </summary>
-        public static string DBWp8tSMyL(string dep, List<string> printItemNameList, List<string[]> items, List<string> facts, List<string> factsItem)
+        public static string BuildRollHtml(string dep, List<string> printItemNameList, List<string[]> items, List<string> facts, List<string> factsItem)
         {
             DisplayInfo displayData = ValdaLor.Code.Utils.DisplayData;
             // int.Parse throws if FishWidth is not an integer. Six is subtracted for margins, so a

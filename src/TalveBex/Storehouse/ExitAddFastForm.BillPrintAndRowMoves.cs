@@ -137,7 +137,7 @@ namespace TalveBex.Storehouse
             {
                 doHorizontal = false;
             }
-            string html = TalveBex.Printing.WarehousePrintHtml.BxapVLlM9Y(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-551650198 << 6 ^ -946732382), this.textList, this.rowList, doHorizontal, this.keyList, this.valueList);
+            string html = TalveBex.Printing.WarehousePrintHtml.BuildPageHtml(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-551650198 << 6 ^ -946732382), this.textList, this.rowList, doHorizontal, this.keyList, this.valueList);
             // The browser control has to have a document loaded before OpenNew and Write can
             // replace its content with the generated HTML.
             this.webBrowser.Navigate(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-785065101 ^ -784743631));

@@ -358,7 +358,7 @@ namespace TalveBex.Storehouse
             this.valueList.Add(Utils.ToNumberString(num, false));
             reader.Close();
             TalveBex.Common.SqlHelper.Connection.Close();
-            string currHtm = TalveBex.Printing.WarehousePrintHtml.DBWp8tSMyL(StringTable.Get(346546972 ^ 346749758), this.textList, this.rowList, this.keyList, this.valueList);
+            string currHtm = TalveBex.Printing.WarehousePrintHtml.BuildRollHtml(StringTable.Get(346546972 ^ 346749758), this.textList, this.rowList, this.keyList, this.valueList);
             // Navigate creates a document that OpenNew and Write then replace with the generated
             // HTML. Print is called on the browser control right after that.
             this.webBrowser.Navigate(StringTable.Get(-226477188 << 6 ^ -1610365118));

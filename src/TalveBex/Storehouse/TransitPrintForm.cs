@@ -216,7 +216,7 @@ namespace TalveBex.Storehouse
             webBrowser1.Refresh();
             // Assigning DocumentText replaces the whole page. Each fill rebuilds every list from
             // scratch, so nothing from an earlier fill carries over.
-            webBrowser1.DocumentText = TalveBex.Printing.WarehousePrintHtml.BxapVLlM9Y(@"送货单.html", gridColumn, gridData, isA3, tooltip, tooltipValue);//将表格数据写入报表页
+            webBrowser1.DocumentText = TalveBex.Printing.WarehousePrintHtml.BuildPageHtml(@"送货单.html", gridColumn, gridData, isA3, tooltip, tooltipValue);//将表格数据写入报表页
         }
 
         /// <summary>
@@ -330,7 +330,7 @@ namespace TalveBex.Storehouse
             TalveBex.Common.SqlHelper.Connection.Close();
 
             webBrowser1.Refresh();
-            webBrowser1.DocumentText = TalveBex.Printing.WarehousePrintHtml.DBWp8tSMyL(@"压缩报表送货单.html", gridColumn, gridData, tooltip, tooltipValue);//将表格数据写入报表页
+            webBrowser1.DocumentText = TalveBex.Printing.WarehousePrintHtml.BuildRollHtml(@"压缩报表送货单.html", gridColumn, gridData, tooltip, tooltipValue);//将表格数据写入报表页
         }
         private void instancePrintToolStripMenuItem_Click(object sender, EventArgs e)
         {

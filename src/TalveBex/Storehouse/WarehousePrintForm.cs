@@ -232,11 +232,11 @@ public class WarehousePrintForm:LocalForm
             {
                 // Only the A5 renderer takes the isA5 flag. The thermal renderer ignores the paper
                 // size.
-                webBrowser.DocumentText = TalveBex.Printing.WarehousePrintHtml.BxapVLlM9Y(reportTitle, columnHeaders, rows, isA5, infoLabels, infoValues);
+                webBrowser.DocumentText = TalveBex.Printing.WarehousePrintHtml.BuildPageHtml(reportTitle, columnHeaders, rows, isA5, infoLabels, infoValues);
             }
             else if (printType == 2)
             {
-                webBrowser.DocumentText = TalveBex.Printing.WarehousePrintHtml.DBWp8tSMyL(reportTitle, columnHeaders, rows, infoLabels, infoValues);
+                webBrowser.DocumentText = TalveBex.Printing.WarehousePrintHtml.BuildRollHtml(reportTitle, columnHeaders, rows, infoLabels, infoValues);
             }
         }
         /// <summary>
