@@ -42,7 +42,7 @@ namespace TalveBex.Common
       ToolData = 14,
       // Kinds named by the upgrade steps; they copy the database alone.
       isReceiveManhin = 10,
-      itSm2tfOzr = 11,
+      BeforeUpgrade = 11,
       TestConn = 12,
       BeforeRestore = 13,
       AzmayeshMadrese = 17,

@@ -15,7 +15,7 @@ namespace TalveBex.Upgrade
 		{
 			try
 			{
-				TalveBex.Common.SqlHelper.BackupWithSuffix(TalveBex.Common.SqlHelper.BackupKind.itSm2tfOzr, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1823214336 ^ 1823406206), true);
+				TalveBex.Common.SqlHelper.BackupWithSuffix(TalveBex.Common.SqlHelper.BackupKind.BeforeUpgrade, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1823214336 ^ 1823406206), true);
 
 				ValdaLor.Code.Utils.OpenConnection();
 				// Scripts run in order on the same open connection. If one throws, every script
@@ -47,7 +47,7 @@ namespace TalveBex.Upgrade
 		{
 			try
 			{
-				TalveBex.Common.SqlHelper.BackupWithSuffix(TalveBex.Common.SqlHelper.BackupKind.itSm2tfOzr, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(491565248 ^ 491670142), true);
+				TalveBex.Common.SqlHelper.BackupWithSuffix(TalveBex.Common.SqlHelper.BackupKind.BeforeUpgrade, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(491565248 ^ 491670142), true);
 
 				ValdaLor.Code.Utils.OpenConnection();
 				// The three scripts depend on running in sequence. A failure in the first leaves
@@ -75,7 +75,7 @@ namespace TalveBex.Upgrade
 		{
 			try
 			{
-				TalveBex.Common.SqlHelper.BackupWithSuffix(TalveBex.Common.SqlHelper.BackupKind.itSm2tfOzr, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1544833299 ^ 1544992128), true);
+				TalveBex.Common.SqlHelper.BackupWithSuffix(TalveBex.Common.SqlHelper.BackupKind.BeforeUpgrade, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1544833299 ^ 1544992128), true);
 
 				ValdaLor.Code.Utils.OpenConnection();
 
@@ -124,7 +124,7 @@ namespace TalveBex.Upgrade
 		{
 			try
 			{
-				TalveBex.Common.SqlHelper.BackupWithSuffix(TalveBex.Common.SqlHelper.BackupKind.itSm2tfOzr, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1812476915 ^ -1812674061), true);
+				TalveBex.Common.SqlHelper.BackupWithSuffix(TalveBex.Common.SqlHelper.BackupKind.BeforeUpgrade, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1812476915 ^ -1812674061), true);
 				ValdaLor.Code.Utils.OpenConnection();
 				TalveBex.Common.SqlHelper.ExecuteNonQuery(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(960989332 ^ 960794264));
 				TalveBex.Common.SqlHelper.ExecuteNonQuery(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(960989332 ^ 960794130));
@@ -158,7 +158,7 @@ namespace TalveBex.Upgrade
 		{
 			try
 			{
-				TalveBex.Common.SqlHelper.BackupWithSuffix(TalveBex.Common.SqlHelper.BackupKind.itSm2tfOzr, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-758537276 ^ -758464820), true);
+				TalveBex.Common.SqlHelper.BackupWithSuffix(TalveBex.Common.SqlHelper.BackupKind.BeforeUpgrade, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-758537276 ^ -758464820), true);
 				ValdaLor.Code.Utils.OpenConnection();
 
 				TalveBex.Common.SqlHelper.ExecuteNonQuery(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1307431465 ^ 1307496255));
