@@ -65,7 +65,7 @@ internal class LedgerQueries : TalveBex.Common.SqlHelper
 	/// </summary>
 	public static bool CanUseSoftware(int accountId)
 	{
-		if (AppState.AppState.yhUEUtZl8E == Constants.Softwares.Accounting || AppState.AppState.yhUEUtZl8E == Constants.Softwares.AccountingPlus || AppState.AppState.yhUEUtZl8E == Constants.Softwares.Factor || AppState.AppState.yhUEUtZl8E == Constants.Softwares.Taxpayer || AppState.AppState.yhUEUtZl8E == Constants.Softwares.AS)
+		if (AppState.AppState.Software == Constants.Softwares.Accounting || AppState.AppState.Software == Constants.Softwares.AccountingPlus || AppState.AppState.Software == Constants.Softwares.Factor || AppState.AppState.Software == Constants.Softwares.Taxpayer || AppState.AppState.Software == Constants.Softwares.AS)
 		{
 			if (sne2BWkBBb("120", "", accountId))
 			{
@@ -88,7 +88,7 @@ internal class LedgerQueries : TalveBex.Common.SqlHelper
 				return false;
 			}
 		}
-		if (AppState.AppState.yhUEUtZl8E == Constants.Softwares.AccountingPlus || AppState.AppState.yhUEUtZl8E == Constants.Softwares.Inventory || AppState.AppState.yhUEUtZl8E == Constants.Softwares.AS)
+		if (AppState.AppState.Software == Constants.Softwares.AccountingPlus || AppState.AppState.Software == Constants.Softwares.Inventory || AppState.AppState.Software == Constants.Softwares.AS)
 		{
 			if (sne2BWkBBb("120", "", accountId))
 			{
@@ -141,12 +141,12 @@ internal class LedgerQueries : TalveBex.Common.SqlHelper
 				return false;
 			}
 		}
-		if (AppState.AppState.yhUEUtZl8E == Constants.Softwares.Order && sne2BWkBBb("مشتريان", "", accountId))
+		if (AppState.AppState.Software == Constants.Softwares.Order && sne2BWkBBb("مشتريان", "", accountId))
 		{
 			MessageBoxFa.Show("انتخاب این حساب امکان پذیر نمی باشد.", "خطا", MessageBoxFaButtons.OK, MessageBoxFaIcon.Information);
 			return false;
 		}
-		if (AppState.AppState.yhUEUtZl8E == Constants.Softwares.Bourse)
+		if (AppState.AppState.Software == Constants.Softwares.Bourse)
 		{
 			if (sne2BWkBBb("40", "", accountId))
 			{
@@ -159,7 +159,7 @@ internal class LedgerQueries : TalveBex.Common.SqlHelper
 				return false;
 			}
 		}
-		if (AppState.AppState.yhUEUtZl8E == Constants.Softwares.Coin)
+		if (AppState.AppState.Software == Constants.Softwares.Coin)
 		{
 			if (sne2BWkBBb("40", "", accountId))
 			{
@@ -192,7 +192,7 @@ internal class LedgerQueries : TalveBex.Common.SqlHelper
 		fqe23Xlpvy("-10");
 		fqe23Xlpvy("-50");
 		// Bourse and Coin create a different table set from the other editions.
-		if (AppState.AppState.yhUEUtZl8E != Constants.Softwares.Bourse && AppState.AppState.yhUEUtZl8E != Constants.Softwares.Coin)
+		if (AppState.AppState.Software != Constants.Softwares.Bourse && AppState.AppState.Software != Constants.Softwares.Coin)
 		{
 			fqe23Xlpvy("20.00");
 			fqe23Xlpvy("-30");
@@ -203,7 +203,7 @@ internal class LedgerQueries : TalveBex.Common.SqlHelper
 		{
 			fqe23Xlpvy("-20.00");
 		}
-		if (AppState.AppState.yhUEUtZl8E == Constants.Softwares.Taxpayer || AppState.AppState.yhUEUtZl8E == Constants.Softwares.Accounting || AppState.AppState.yhUEUtZl8E == Constants.Softwares.AccountingPlus || AppState.AppState.yhUEUtZl8E == Constants.Softwares.AS)
+		if (AppState.AppState.Software == Constants.Softwares.Taxpayer || AppState.AppState.Software == Constants.Softwares.Accounting || AppState.AppState.Software == Constants.Softwares.AccountingPlus || AppState.AppState.Software == Constants.Softwares.AS)
 		{
 			fqe23Xlpvy("-29.00");
 			fqe23Xlpvy("-20");
@@ -214,10 +214,10 @@ internal class LedgerQueries : TalveBex.Common.SqlHelper
 	{
 		// Bourse and Coin, and then Order, return early, so the shared views below are never
 		// created for them.
-		if (AppState.AppState.yhUEUtZl8E == Constants.Softwares.Bourse || AppState.AppState.yhUEUtZl8E == Constants.Softwares.Coin)
+		if (AppState.AppState.Software == Constants.Softwares.Bourse || AppState.AppState.Software == Constants.Softwares.Coin)
 		{
 			string text = "-100";
-			if (AppState.AppState.yhUEUtZl8E == Constants.Softwares.Coin)
+			if (AppState.AppState.Software == Constants.Softwares.Coin)
 			{
 				text = "-0.00";
 			}
@@ -228,7 +228,7 @@ internal class LedgerQueries : TalveBex.Common.SqlHelper
 			fqe23Xlpvy(text);
 			return;
 		}
-		if (AppState.AppState.yhUEUtZl8E == Constants.Softwares.Order)
+		if (AppState.AppState.Software == Constants.Softwares.Order)
 		{
 			fqe23Xlpvy("-100");
 			fqe23Xlpvy("0");
@@ -240,7 +240,7 @@ internal class LedgerQueries : TalveBex.Common.SqlHelper
 		fqe23Xlpvy("1");
 		fqe23Xlpvy("-0.00");
 		fqe23Xlpvy("-20");
-		if (AppState.AppState.yhUEUtZl8E == Constants.Softwares.Inventory || AppState.AppState.yhUEUtZl8E == Constants.Softwares.AccountingPlus || AppState.AppState.yhUEUtZl8E == Constants.Softwares.AS)
+		if (AppState.AppState.Software == Constants.Softwares.Inventory || AppState.AppState.Software == Constants.Softwares.AccountingPlus || AppState.AppState.Software == Constants.Softwares.AS)
 		{
 			fqe23Xlpvy("-50");
 			fqe23Xlpvy("10");
@@ -251,7 +251,7 @@ internal class LedgerQueries : TalveBex.Common.SqlHelper
 	public static void CreateLegacyTables()
 	{
 		fqe23Xlpvy("-20");
-		if (AppState.AppState.yhUEUtZl8E == Constants.Softwares.Inventory || AppState.AppState.yhUEUtZl8E == Constants.Softwares.AccountingPlus || AppState.AppState.yhUEUtZl8E == Constants.Softwares.AS)
+		if (AppState.AppState.Software == Constants.Softwares.Inventory || AppState.AppState.Software == Constants.Softwares.AccountingPlus || AppState.AppState.Software == Constants.Softwares.AS)
 		{
 			fqe23Xlpvy("110");
 			fqe23Xlpvy("29");
@@ -333,7 +333,7 @@ internal class LedgerQueries : TalveBex.Common.SqlHelper
 		((global::System.Data.Common.DbCommand)new OleDbCommand("delete from LedgerItem", TalveBex.Common.SqlHelper.Connection)).ExecuteNonQuery();
 		// Bourse and Coin editions have no underscore-prefixed copy tables, so those deletes are
 		// skipped for them.
-		if (AppState.AppState.yhUEUtZl8E != Constants.Softwares.Bourse && AppState.AppState.yhUEUtZl8E != Constants.Softwares.Coin)
+		if (AppState.AppState.Software != Constants.Softwares.Bourse && AppState.AppState.Software != Constants.Softwares.Coin)
 		{
 			OleDbCommand oleDbCommand6 = new OleDbCommand("delete from [_Mizan] where [Date] < ?", TalveBex.Common.SqlHelper.Connection);
 			oleDbCommand6.Parameters.AddWithValue("@x", date);
@@ -345,7 +345,7 @@ internal class LedgerQueries : TalveBex.Common.SqlHelper
 			((global::System.Data.Common.DbCommand)new OleDbCommand("delete from [_LedgerItem]", TalveBex.Common.SqlHelper.Connection)).ExecuteNonQuery();
 		}
 		// WorkSheet and FinType rows are cleared only for the accounting-type editions.
-		if (AppState.AppState.yhUEUtZl8E == Constants.Softwares.Taxpayer || AppState.AppState.yhUEUtZl8E == Constants.Softwares.Accounting || AppState.AppState.yhUEUtZl8E == Constants.Softwares.AccountingPlus || AppState.AppState.yhUEUtZl8E == Constants.Softwares.AS)
+		if (AppState.AppState.Software == Constants.Softwares.Taxpayer || AppState.AppState.Software == Constants.Softwares.Accounting || AppState.AppState.Software == Constants.Softwares.AccountingPlus || AppState.AppState.Software == Constants.Softwares.AS)
 		{
 			OleDbCommand oleDbCommand4 = new OleDbCommand("delete from WorkSheet where [Date] < ?", TalveBex.Common.SqlHelper.Connection);
 			oleDbCommand4.Parameters.AddWithValue("@x", date);
@@ -396,7 +396,7 @@ internal class LedgerQueries : TalveBex.Common.SqlHelper
 		string text = "SELECT sum(BookReckoningFoot.Debtor1) - sum(BookReckoningFoot.Creditor1) As Balance FROM BookReckoningFoot LEFT OUTER JOIN BookReckoningHead ON BookReckoningFoot.SerialHead = BookReckoningHead.Serial";
 		// The AS edition also joins items, so foot rows with no matching item are left out of the
 		// sum.
-		if (AppState.AppState.yhUEUtZl8E == Constants.Softwares.AS)
+		if (AppState.AppState.Software == Constants.Softwares.AS)
 		{
 			text += " inner join items on BookReckoningFoot.PrefixL = Items.Serial";
 		}
@@ -444,7 +444,7 @@ internal class LedgerQueries : TalveBex.Common.SqlHelper
 			text = text.Replace("..BON..", ((global::System.Data.Common.DbDataReader)oleDbDataReader)["Bon"].ToString());
 			text = text.Replace("..BANKNAME..", ((global::System.Data.Common.DbDataReader)oleDbDataReader)["BankName"].ToString());
 			text = text.Replace("..DATESEND..", Formatting.DateFormatter.CCkmKI62IV(DateTime.Today));
-			if (AppState.AppState.yhUEUtZl8E == Constants.Softwares.Accounting || AppState.AppState.yhUEUtZl8E == Constants.Softwares.AccountingPlus)
+			if (AppState.AppState.Software == Constants.Softwares.Accounting || AppState.AppState.Software == Constants.Softwares.AccountingPlus)
 			{
 				// The customer's running balance is added only for the Accounting and
 				// AccountingPlus editions. In other editions a ..BALANCE.. placeholder stays in
