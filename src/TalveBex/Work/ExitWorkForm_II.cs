@@ -39,13 +39,13 @@ namespace TalveBex.Work {
 		private System.Windows.Forms.Label lblDate;
 		private ValdaLor.Controls.ValidatorExtender validator;
 
-		private System.Windows.Forms.ComboBox K5ocS4asUJ;
+		private System.Windows.Forms.ComboBox cmbLeaveType;
 		private System.Windows.Forms.Label lblTitle;
 		private System.Collections.Generic.List<ListItem> leaveTypes = new System.Collections.Generic.List<ListItem> ();
-		private ValdaLor.Controls.EasyCompletionComboBox WNZch7nj0k;
+		private ValdaLor.Controls.EasyCompletionComboBox cmbEmp;
 		private System.Windows.Forms.TextBox txtDescription;
 		private System.Windows.Forms.Label lblDescription;
-		private ValdaLor.EasyDateTime tG7c4i1HgB;
+		private ValdaLor.EasyDateTime dtDate;
 		private ValdaLor.EasyDateTime BMYcrjKWeU;
 		private System.Windows.Forms.Button btnOkPrint;
 		private System.Windows.Forms.Label lblColor;
@@ -62,13 +62,13 @@ namespace TalveBex.Work {
 
 		private void ExitWorkForm_II_Load (object sender, System.EventArgs e) {
 			BMYcrjKWeU.Text = System.DateTime.Now.ToString ("HH:mm");
-			tG7c4i1HgB.Value = new System.Nullable<System.DateTime> (System.DateTime.Today);
-			if (ValdaLor.Code.Utils.DisplayData.EnterDateLanguage == 1) tG7c4i1HgB.UsePersianFormat = false;
+			dtDate.Value = new System.Nullable<System.DateTime> (System.DateTime.Today);
+			if (ValdaLor.Code.Utils.DisplayData.EnterDateLanguage == 1) dtDate.UsePersianFormat = false;
 
 			// With this flag set, the date and time cannot be edited, so the record always uses
 			// today's date and the time at which the form opened.
 			if (TalveBex.ProductInfo.StrictWorkMode) {
-				BMYcrjKWeU.Enabled = tG7c4i1HgB.Enabled = false;
+				BMYcrjKWeU.Enabled = dtDate.Enabled = false;
 				btnRefreshTime.Visible = false;
 			}
 
@@ -96,7 +96,7 @@ namespace TalveBex.Work {
 				if (shiftGroup == "") shiftGroup = "0,1,2,3,4,5";
 
 				item.ShiftGroups = shiftGroup.Split (',');
-				WNZch7nj0k.Items.Add (item);
+				cmbEmp.Items.Add (item);
 				// employees is filled in the same order as the combo items, so an index in one
 				// list matches an index in the other.
 				employees.Add (item);
@@ -118,7 +118,7 @@ namespace TalveBex.Work {
 			reader.Close ();
 
 			// The employee is selected before the leave type is searched for. Selecting an
-			// employee is what fills K5ocS4asUJ, so if this order is swapped, the leave-type loop
+			// employee is what fills cmbLeaveType, so if this order is swapped, the leave-type loop
 			// finds nothing.
 			if (workId != 0) {
 				System.Data.OleDb.OleDbCommand workCmd = new System.Data.OleDb.OleDbCommand ("SELECT * FROM Work_EmpReports WHERE ID=? ", TalveBex.Common.SqlHelper.Connection);
@@ -126,22 +126,22 @@ namespace TalveBex.Work {
 				reader = workCmd.ExecuteReader ();
 
 				reader.Read ();
-				tG7c4i1HgB.Value = new System.Nullable<System.DateTime> ((System.DateTime) reader ["Job_DateP"]);
+				dtDate.Value = new System.Nullable<System.DateTime> ((System.DateTime) reader ["Job_DateP"]);
 				// ExitTime is an integer time value that Zaman.GetTime turns back into text. An
 				// empty value leaves the current time in place.
 				if (reader ["ExitTime"].ToString () != "") BMYcrjKWeU.Text = ValdaLor.Classes.Zaman.GetTime ((int) reader ["ExitTime"]);
 
-				foreach (ListItem emp in WNZch7nj0k.Items) {
+				foreach (ListItem emp in cmbEmp.Items) {
 					if (emp.Id == int.Parse (reader ["Emp"].ToString ())) {
-						WNZch7nj0k.SelectedItem = emp;
+						cmbEmp.SelectedItem = emp;
 						break;
 					}
 				}
 
 				if (reader ["GhateeID"].ToString () != "") {
-					foreach (ListItem leave in K5ocS4asUJ.Items) {
+					foreach (ListItem leave in cmbLeaveType.Items) {
 						if (leave.Id == int.Parse (reader ["GhateeID"].ToString ())) {
-							K5ocS4asUJ.SelectedItem = leave;
+							cmbLeaveType.SelectedItem = leave;
 							break;
 						}
 					}
@@ -158,9 +158,9 @@ namespace TalveBex.Work {
 
 				reader = permitCmd.ExecuteReader ();
 				reader.Read ();
-				foreach (ListItem emp in WNZch7nj0k.Items) {
+				foreach (ListItem emp in cmbEmp.Items) {
 					if (emp.Id == int.Parse (reader ["EmpCode"].ToString ())) {
-						WNZch7nj0k.SelectedItem = emp;
+						cmbEmp.SelectedItem = emp;
 						break;
 					}
 				}
@@ -190,11 +190,11 @@ namespace TalveBex.Work {
 		private void txtRequester_TextChanged (object sender, System.EventArgs e) {
 			bool notFound = true;
 
-			foreach (ListItem emp in WNZch7nj0k.Items) {
+			foreach (ListItem emp in cmbEmp.Items) {
 				if (emp.GroupName == txtRequester.Text) {
 					// Selecting an employee writes the same GroupName back into txtRequester, so
 					// the text does not change.
-					WNZch7nj0k.SelectedItem = emp;
+					cmbEmp.SelectedItem = emp;
 					notFound = false;
 					break;
 				}
@@ -203,7 +203,7 @@ namespace TalveBex.Work {
 			if (notFound) {
 				// Emp_SelectedIndexChanged returns at once for -1, so the default photo has to be
 				// set here.
-				WNZch7nj0k.SelectedIndex = -1;
+				cmbEmp.SelectedIndex = -1;
 
 				if (System.IO.File.Exists (TalveBex.ProductInfo.CrEpCuCGvm + "default.jpg")) picPhoto.ImageLocation = TalveBex.ProductInfo.CrEpCuCGvm + "default.jpg";
 			}
@@ -215,18 +215,18 @@ namespace TalveBex.Work {
 		/// employee's ShiftGroups.
 		/// </summary>
 		private void Emp_SelectedIndexChanged (object sender, System.EventArgs e) {
-			if (WNZch7nj0k.SelectedIndex < 0) return;
+			if (cmbEmp.SelectedIndex < 0) return;
 
 			// Any exception here is swallowed, so the photo or leave list may be left half
 			// updated.
 			try {
-				ListItem selected = (ListItem) WNZch7nj0k.SelectedItem;
+				ListItem selected = (ListItem) cmbEmp.SelectedItem;
 				txtRequester.Text = selected.GroupName;
 
 				if (System.IO.File.Exists (TalveBex.ProductInfo.CrEpCuCGvm + "W\\" + selected.Id.ToString () + ".jpg")) picPhoto.ImageLocation = TalveBex.ProductInfo.CrEpCuCGvm + "W\\" + selected.Id.ToString () + ".jpg";
 				else if (System.IO.File.Exists (TalveBex.ProductInfo.CrEpCuCGvm + "default.jpg")) picPhoto.ImageLocation = TalveBex.ProductInfo.CrEpCuCGvm + "default.jpg";
 
-				K5ocS4asUJ.Items.Clear ();
+				cmbLeaveType.Items.Clear ();
 				bool added = false;
 
 				// Items keep the order of leaveTypes. An id listed twice in ShiftGroups adds the
@@ -234,7 +234,7 @@ namespace TalveBex.Work {
 				foreach (ListItem leave in leaveTypes) {
 					foreach (string shiftGroup in selected.ShiftGroups) {
 						if (leave.Id.ToString () == shiftGroup) {
-							K5ocS4asUJ.Items.Add (leave);
+							cmbLeaveType.Items.Add (leave);
 							added = true;
 						}
 					}
@@ -242,7 +242,7 @@ namespace TalveBex.Work {
 
 				// The first allowed leave type is preselected. If none is allowed, the box stays
 				// empty and validation stops the save.
-				if (added) K5ocS4asUJ.SelectedIndex = 0;
+				if (added) cmbLeaveType.SelectedIndex = 0;
 			} catch {
 			}
 		}
@@ -252,23 +252,23 @@ namespace TalveBex.Work {
 		/// matched by their Name strings, so renaming a control breaks its check.
 		/// </summary>
 		private void validator_ValidatePro (object sender, ValdaLor.Controls.ValidateProEventArgs e) {
-			if (e.Control.Name == "WNZch7nj0k") {
+			if (e.Control.Name == "cmbEmp") {
 				e.PerformDefault = false;
-				if (WNZch7nj0k.SelectedIndex == -1) {
+				if (cmbEmp.SelectedIndex == -1) {
 					e.ErrorString = "نام پرسنل باید مشخص شود.";
 					e.ValidateOK = false;
 					return;
 				}
-			} else if (e.Control.Name == "K5ocS4asUJ") {
+			} else if (e.Control.Name == "cmbLeaveType") {
 				e.PerformDefault = false;
-				if (K5ocS4asUJ.SelectedIndex == -1) {
+				if (cmbLeaveType.SelectedIndex == -1) {
 					e.ErrorString = "عنوان غیبت باید مشخص شود.";
 					e.ValidateOK = false;
 					return;
 				}
-			} else if (e.Control.Name == "tG7c4i1HgB") {
+			} else if (e.Control.Name == "dtDate") {
 				e.PerformDefault = false;
-				if (! tG7c4i1HgB.Value.HasValue) {
+				if (! dtDate.Value.HasValue) {
 					e.ErrorString = "تاریخ باید مشخص شود.";
 					e.ValidateOK = false;
 					return;
@@ -336,8 +336,8 @@ namespace TalveBex.Work {
 
 			string extraInfo = "";
 
-			int selectedEmp = ((ListItem) WNZch7nj0k.SelectedItem).Id;
-			int leaveId = ((ListItem) K5ocS4asUJ.SelectedItem).Id;
+			int selectedEmp = ((ListItem) cmbEmp.SelectedItem).Id;
+			int leaveId = ((ListItem) cmbLeaveType.SelectedItem).Id;
 
 
 			ValdaLor.Code.Utils.OpenConnection ();
@@ -346,7 +346,7 @@ namespace TalveBex.Work {
 			// on or before it.
 			System.Data.OleDb.OleDbCommand cmd = new System.Data.OleDb.OleDbCommand ("SELECT EasyAS_Emps.Emp_Code, EasyAS_Emps.EmpSen, Emps_PersonalDetail.zdP4970Ek from EasyAS_Emps INNER JOIN Emps_PersonalDetail ON EasyAS_Emps.Emp_Code=Emps_PersonalDetail.Emp_Code Where EasyAS_Emps.Emp_Code=? AND IIF(EasyAS_Emps.EmpEndDate  is Null , ?>EasyAS_Emps.EmpStartDate, ?>EasyAS_Emps.EmpStartDate AND ?<=EasyAS_Emps.EmpEndDate)", TalveBex.Common.SqlHelper.Connection);
 			cmd.Parameters.AddWithValue ("?", selectedEmp);
-			cmd.Parameters.AddWithValue ("?", tG7c4i1HgB.Value.Value);
+			cmd.Parameters.AddWithValue ("?", dtDate.Value.Value);
 
 			System.Data.OleDb.OleDbDataReader reader = cmd.ExecuteReader ();
 
@@ -455,7 +455,7 @@ namespace TalveBex.Work {
 
 
 		private void SendSms (int requestNo) {
-			if (employees [WNZch7nj0k.SelectedIndex].EmpCodeText == "") return;
+			if (employees [cmbEmp.SelectedIndex].EmpCodeText == "") return;
 
 
 			// Nothing is sent when SMS is disabled globally.
@@ -515,11 +515,11 @@ namespace TalveBex.Work {
 			this.grpPhoto = new System.Windows.Forms.GroupBox ();
 			this.picPhoto = new System.Windows.Forms.PictureBox ();
 			this.BMYcrjKWeU = new ValdaLor.EasyDateTime ();
-			this.tG7c4i1HgB = new ValdaLor.EasyDateTime ();
+			this.dtDate = new ValdaLor.EasyDateTime ();
 			this.txtDescription = new System.Windows.Forms.TextBox ();
 			this.lblDescription = new System.Windows.Forms.Label ();
-			this.WNZch7nj0k = new ValdaLor.Controls.EasyCompletionComboBox ();
-			this.K5ocS4asUJ = new System.Windows.Forms.ComboBox ();
+			this.cmbEmp = new ValdaLor.Controls.EasyCompletionComboBox ();
+			this.cmbLeaveType = new System.Windows.Forms.ComboBox ();
 			this.txtRequester = new System.Windows.Forms.TextBox ();
 			this.lblDate = new System.Windows.Forms.Label ();
 			this.lblTitle = new System.Windows.Forms.Label ();
@@ -544,11 +544,11 @@ namespace TalveBex.Work {
 			this.grpDetails.Controls.Add (this.btnRefreshTime);
 			this.grpDetails.Controls.Add (this.grpPhoto);
 			this.grpDetails.Controls.Add (this.BMYcrjKWeU);
-			this.grpDetails.Controls.Add (this.tG7c4i1HgB);
+			this.grpDetails.Controls.Add (this.dtDate);
 			this.grpDetails.Controls.Add (this.txtDescription);
 			this.grpDetails.Controls.Add (this.lblDescription);
-			this.grpDetails.Controls.Add (this.WNZch7nj0k);
-			this.grpDetails.Controls.Add (this.K5ocS4asUJ);
+			this.grpDetails.Controls.Add (this.cmbEmp);
+			this.grpDetails.Controls.Add (this.cmbLeaveType);
 			this.grpDetails.Controls.Add (this.txtRequester);
 			this.grpDetails.Controls.Add (this.lblDate);
 			this.grpDetails.Controls.Add (this.lblTitle);
@@ -611,19 +611,19 @@ namespace TalveBex.Work {
 			this.BMYcrjKWeU.UsePersianFormat = true;
 			this.BMYcrjKWeU.Value = new System.DateTime (2020, 12, 8, 0, 0, 0, 0);
 			// 
-			// tG7c4i1HgB
+			// dtDate
 			// 
-			this.tG7c4i1HgB.AccessibleName = "DateTextBox";
-			this.tG7c4i1HgB.CalendarRightToLeft = System.Windows.Forms.RightToLeft.Yes;
-			this.tG7c4i1HgB.CalendarTitleBackColor = System.Drawing.SystemColors.GradientInactiveCaption;
-			this.tG7c4i1HgB.Font = new System.Drawing.Font ("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
-			this.tG7c4i1HgB.Location = new System.Drawing.Point (215, 109);
-			this.tG7c4i1HgB.Name = "tG7c4i1HgB";
-			this.validator.SetRequired (this.tG7c4i1HgB, true);
-			this.tG7c4i1HgB.RightToLeft = System.Windows.Forms.RightToLeft.No;
-			this.tG7c4i1HgB.Size = new System.Drawing.Size (149, 22);
-			this.tG7c4i1HgB.TabIndex = 3;
-			this.tG7c4i1HgB.UsePersianFormat = true;
+			this.dtDate.AccessibleName = "DateTextBox";
+			this.dtDate.CalendarRightToLeft = System.Windows.Forms.RightToLeft.Yes;
+			this.dtDate.CalendarTitleBackColor = System.Drawing.SystemColors.GradientInactiveCaption;
+			this.dtDate.Font = new System.Drawing.Font ("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
+			this.dtDate.Location = new System.Drawing.Point (215, 109);
+			this.dtDate.Name = "dtDate";
+			this.validator.SetRequired (this.dtDate, true);
+			this.dtDate.RightToLeft = System.Windows.Forms.RightToLeft.No;
+			this.dtDate.Size = new System.Drawing.Size (149, 22);
+			this.dtDate.TabIndex = 3;
+			this.dtDate.UsePersianFormat = true;
 			// 
 			// txtDescription
 			// 
@@ -644,29 +644,29 @@ namespace TalveBex.Work {
 			this.lblDescription.TabIndex = 14;
 			this.lblDescription.Text = "توضیحات";
 			// 
-			// WNZch7nj0k
+			// cmbEmp
 			// 
-			this.WNZch7nj0k.AccessibleName = "DropDownList";
-			this.WNZch7nj0k.FormattingEnabled = true;
-			this.WNZch7nj0k.HighlightMatches = false;
-			this.WNZch7nj0k.Location = new System.Drawing.Point (215, 54);
-			this.WNZch7nj0k.MatchingMethod = ValdaLor.Controls.StringMatchingMethod.UseRegexs;
-			this.WNZch7nj0k.Name = "WNZch7nj0k";
-			this.validator.SetRequired (this.WNZch7nj0k, true);
-			this.WNZch7nj0k.Size = new System.Drawing.Size (149, 21);
-			this.WNZch7nj0k.TabIndex = 1;
-			this.WNZch7nj0k.SelectedIndexChanged += new System.EventHandler (this.Emp_SelectedIndexChanged);
+			this.cmbEmp.AccessibleName = "DropDownList";
+			this.cmbEmp.FormattingEnabled = true;
+			this.cmbEmp.HighlightMatches = false;
+			this.cmbEmp.Location = new System.Drawing.Point (215, 54);
+			this.cmbEmp.MatchingMethod = ValdaLor.Controls.StringMatchingMethod.UseRegexs;
+			this.cmbEmp.Name = "cmbEmp";
+			this.validator.SetRequired (this.cmbEmp, true);
+			this.cmbEmp.Size = new System.Drawing.Size (149, 21);
+			this.cmbEmp.TabIndex = 1;
+			this.cmbEmp.SelectedIndexChanged += new System.EventHandler (this.Emp_SelectedIndexChanged);
 			// 
-			// K5ocS4asUJ
+			// cmbLeaveType
 			// 
-			this.K5ocS4asUJ.AccessibleName = "DropDownList";
-			this.K5ocS4asUJ.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.K5ocS4asUJ.FormattingEnabled = true;
-			this.K5ocS4asUJ.Location = new System.Drawing.Point (215, 82);
-			this.K5ocS4asUJ.Name = "K5ocS4asUJ";
-			this.validator.SetRequired (this.K5ocS4asUJ, true);
-			this.K5ocS4asUJ.Size = new System.Drawing.Size (149, 21);
-			this.K5ocS4asUJ.TabIndex = 2;
+			this.cmbLeaveType.AccessibleName = "DropDownList";
+			this.cmbLeaveType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbLeaveType.FormattingEnabled = true;
+			this.cmbLeaveType.Location = new System.Drawing.Point (215, 82);
+			this.cmbLeaveType.Name = "cmbLeaveType";
+			this.validator.SetRequired (this.cmbLeaveType, true);
+			this.cmbLeaveType.Size = new System.Drawing.Size (149, 21);
+			this.cmbLeaveType.TabIndex = 2;
 			// 
 			// txtRequester
 			// 
