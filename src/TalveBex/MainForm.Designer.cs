@@ -17,9 +17,9 @@ namespace TalveBex
         {
             this.components = new System.ComponentModel.Container();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
-            this.uvS0LhiExS = new System.Windows.Forms.ToolStrip();
-            this.OBf0nZ5B70 = new ValdaLor.MdiTabStrip.MdiTabStrip();
-            this.OJZ7fyvIyC = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.mainToolStrip = new System.Windows.Forms.ToolStrip();
+            this.mdiTabStrip = new ValdaLor.MdiTabStrip.MdiTabStrip();
+            this.cmsMdiClient = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.pnlMenu = new System.Windows.Forms.Panel();
             this.lblDate = new System.Windows.Forms.Label();
             this.lblUser = new System.Windows.Forms.Label();
@@ -160,8 +160,8 @@ namespace TalveBex
             this.ms_tsmiChartFactor = new System.Windows.Forms.ToolStripMenuItem();
             this.ms_tsmiChartAnal = new System.Windows.Forms.ToolStripMenuItem();
             this.fullXLSReportMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.YQP76bpVnx = new System.Windows.Forms.ToolStripMenuItem();
-            this.vd2Z4YvaEW = new System.Windows.Forms.ToolStripMenuItem();
+            this.mpLog = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsbBackup = new System.Windows.Forms.ToolStripMenuItem();
             this.ms_tsmiDaftar = new System.Windows.Forms.ToolStripMenuItem();
             this.dafterRooznamehMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.dafterKolMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -181,13 +181,13 @@ namespace TalveBex
             this.tsbReboot = new System.Windows.Forms.ToolStripMenuItem();
             this.exitMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ms_tsmiBackup = new System.Windows.Forms.ToolStripMenuItem();
-            this.aVT7Zfffcw = new System.Windows.Forms.ToolStripMenuItem();
-            this.DZQ7yoxfWp = new System.Windows.Forms.ToolStripMenuItem();
-            this.pl27SjSWju = new System.Windows.Forms.ToolStripMenuItem();
-            this.pVA7CDwb9o = new System.Windows.Forms.ToolStripMenuItem();
-            this.mu90YNXfKx = new System.Windows.Forms.ToolStripMenuItem();
-            this.Jj57iI7c2j = new System.Windows.Forms.ToolStripMenuItem();
-            this.Ack7uBktKC = new System.Windows.Forms.ToolStripMenuItem();
+            this.restoreMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.autoBackupMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ms_tsmiWebBackup = new System.Windows.Forms.ToolStripMenuItem();
+            this.mpDatabaseOptimise = new System.Windows.Forms.ToolStripMenuItem();
+            this.mpDatabaseReset = new System.Windows.Forms.ToolStripMenuItem();
+            this.mpNewYear = new System.Windows.Forms.ToolStripMenuItem();
+            this.mpToolbar = new System.Windows.Forms.ToolStripMenuItem();
             this.ms_tslblHide = new System.Windows.Forms.ToolStripLabel();
             this.ms_tsmiUpdate = new System.Windows.Forms.ToolStripMenuItem();
             this.ms_tsmiOption = new System.Windows.Forms.ToolStripMenuItem();
@@ -196,7 +196,7 @@ namespace TalveBex
             this.mpOtherSetting = new System.Windows.Forms.ToolStripMenuItem();
             this.mpPrintSetting = new System.Windows.Forms.ToolStripMenuItem();
             this.mpHolidayList = new System.Windows.Forms.ToolStripMenuItem();
-            this.Nby7qeex7a = new System.Windows.Forms.ToolStripSeparator();
+            this.profileSeparator = new System.Windows.Forms.ToolStripSeparator();
             this.mpProfile = new System.Windows.Forms.ToolStripMenuItem();
             this.mpChangePassword = new System.Windows.Forms.ToolStripMenuItem();
             this.ms_tsmiHelp = new System.Windows.Forms.ToolStripMenuItem();
@@ -227,8 +227,8 @@ namespace TalveBex
             this.cmsSellAddQuick = new System.Windows.Forms.ToolStripMenuItem();
             this.cmsExitAddFast = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
-            this.uvS0LhiExS.SuspendLayout();
-            this.OJZ7fyvIyC.SuspendLayout();
+            this.mainToolStrip.SuspendLayout();
+            this.cmsMdiClient.SuspendLayout();
             this.pnlMenu.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -251,7 +251,7 @@ namespace TalveBex
             this.ms_tsmiDaftar,
             this.ms_tsmiTools,
             this.ms_tsmiBackup,
-            this.Ack7uBktKC,
+            this.mpToolbar,
             this.ms_tslblHide,
             this.ms_tsmiUpdate,
             this.ms_tsmiOption,
@@ -1310,17 +1310,17 @@ namespace TalveBex
             // 
             // mpLog
             // 
-            this.YQP76bpVnx.Name = "mpLog";
-            this.YQP76bpVnx.Tag = "";
-            this.YQP76bpVnx.Text = "گزارش فعالیت کاربران";
-            this.YQP76bpVnx.Click += new System.EventHandler(this.mpLog_Click);
+            this.mpLog.Name = "mpLog";
+            this.mpLog.Tag = "";
+            this.mpLog.Text = "گزارش فعالیت کاربران";
+            this.mpLog.Click += new System.EventHandler(this.mpLog_Click);
             // 
             // tsbBackup
             // 
-            this.vd2Z4YvaEW.Name = "tsbBackup";
-            this.vd2Z4YvaEW.Tag = "";
-            this.vd2Z4YvaEW.Text = "گزارش پشتیبان گیری";
-            this.vd2Z4YvaEW.Click += new System.EventHandler(this.tsbBackup_Click);
+            this.tsbBackup.Name = "tsbBackup";
+            this.tsbBackup.Tag = "";
+            this.tsbBackup.Text = "گزارش پشتیبان گیری";
+            this.tsbBackup.Click += new System.EventHandler(this.tsbBackup_Click);
             // 
             // ms_tsmiReport
             // 
@@ -1335,8 +1335,8 @@ namespace TalveBex
             this.ms_tsmiReportOther,
             this.ms_tsmiChart,
             this.fullXLSReportMenuItem,
-            this.YQP76bpVnx,
-            this.vd2Z4YvaEW});
+            this.mpLog,
+            this.tsbBackup});
             this.ms_tsmiReport.Name = "ms_tsmiReport";
             this.ms_tsmiReport.Text = "گزارشات";
             // 
@@ -1482,67 +1482,67 @@ namespace TalveBex
             // 
             // restoreMenuItem
             // 
-            this.aVT7Zfffcw.Name = "restoreMenuItem";
-            this.aVT7Zfffcw.Tag = "m_restoreMenuItem";
-            this.aVT7Zfffcw.Text = "بازیابی اطلاعات";
-            this.aVT7Zfffcw.Click += new System.EventHandler(this.m_restoreMenuItem);
+            this.restoreMenuItem.Name = "restoreMenuItem";
+            this.restoreMenuItem.Tag = "m_restoreMenuItem";
+            this.restoreMenuItem.Text = "بازیابی اطلاعات";
+            this.restoreMenuItem.Click += new System.EventHandler(this.m_restoreMenuItem);
             // 
             // autoBackupMenuItem
             // 
-            this.DZQ7yoxfWp.Name = "autoBackupMenuItem";
-            this.DZQ7yoxfWp.Tag = "";
-            this.DZQ7yoxfWp.Text = "پشتیبان گیری خودکار";
-            this.DZQ7yoxfWp.Click += new System.EventHandler(this.m_autoBackupMenuItem);
+            this.autoBackupMenuItem.Name = "autoBackupMenuItem";
+            this.autoBackupMenuItem.Tag = "";
+            this.autoBackupMenuItem.Text = "پشتیبان گیری خودکار";
+            this.autoBackupMenuItem.Click += new System.EventHandler(this.m_autoBackupMenuItem);
             // 
             // ms_tsmiWebBackup
             // 
-            this.pl27SjSWju.Name = "ms_tsmiWebBackup";
-            this.pl27SjSWju.Tag = "";
-            this.pl27SjSWju.Text = "پشتیبان گیری اینترنتی";
-            this.pl27SjSWju.Click += new System.EventHandler(this.ms_tsmiWebBackup_Click);
+            this.ms_tsmiWebBackup.Name = "ms_tsmiWebBackup";
+            this.ms_tsmiWebBackup.Tag = "";
+            this.ms_tsmiWebBackup.Text = "پشتیبان گیری اینترنتی";
+            this.ms_tsmiWebBackup.Click += new System.EventHandler(this.ms_tsmiWebBackup_Click);
             // 
             // mpDatabaseOptimise
             // 
-            this.pVA7CDwb9o.Name = "mpDatabaseOptimise";
-            this.pVA7CDwb9o.Tag = "";
-            this.pVA7CDwb9o.Text = "بهینه سازی بانک اطلاعاتی";
-            this.pVA7CDwb9o.Click += new System.EventHandler(this.mpDatabaseOptimise_Click);
+            this.mpDatabaseOptimise.Name = "mpDatabaseOptimise";
+            this.mpDatabaseOptimise.Tag = "";
+            this.mpDatabaseOptimise.Text = "بهینه سازی بانک اطلاعاتی";
+            this.mpDatabaseOptimise.Click += new System.EventHandler(this.mpDatabaseOptimise_Click);
             // 
             // mpDatabaseReset
             // 
-            this.mu90YNXfKx.Name = "mpDatabaseReset";
-            this.mu90YNXfKx.Tag = "";
-            this.mu90YNXfKx.Text = "پاک کردن اطلاعات";
-            this.mu90YNXfKx.Click += new System.EventHandler(this.mpDatabaseReset_Click);
+            this.mpDatabaseReset.Name = "mpDatabaseReset";
+            this.mpDatabaseReset.Tag = "";
+            this.mpDatabaseReset.Text = "پاک کردن اطلاعات";
+            this.mpDatabaseReset.Click += new System.EventHandler(this.mpDatabaseReset_Click);
             // 
             // mpNewYear
             // 
-            this.Jj57iI7c2j.Name = "mpNewYear";
-            this.Jj57iI7c2j.Tag = "";
-            this.Jj57iI7c2j.Text = "سال مالی جدید";
-            this.Jj57iI7c2j.Click += new System.EventHandler(this.mpNewYear_Click);
+            this.mpNewYear.Name = "mpNewYear";
+            this.mpNewYear.Tag = "";
+            this.mpNewYear.Text = "سال مالی جدید";
+            this.mpNewYear.Click += new System.EventHandler(this.mpNewYear_Click);
             // 
             // ms_tsmiBackup
             // 
             this.ms_tsmiBackup.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.aVT7Zfffcw,
-            this.DZQ7yoxfWp,
-            this.pl27SjSWju,
-            this.pVA7CDwb9o,
-            this.mu90YNXfKx,
-            this.Jj57iI7c2j});
+            this.restoreMenuItem,
+            this.autoBackupMenuItem,
+            this.ms_tsmiWebBackup,
+            this.mpDatabaseOptimise,
+            this.mpDatabaseReset,
+            this.mpNewYear});
             this.ms_tsmiBackup.Name = "ms_tsmiBackup";
             this.ms_tsmiBackup.Text = "پشتیبان";
             // 
             // mpToolbar
             // 
-            this.Ack7uBktKC.Name = "mpToolbar";
-            this.Ack7uBktKC.Tag = "";
-            this.Ack7uBktKC.Text = "";
-            this.Ack7uBktKC.Click += new System.EventHandler(this.mpToolbar_Click);
-            this.Ack7uBktKC.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.Ack7uBktKC.Image = global::TalveBex.Properties.Resources.up_1_16;
-            this.Ack7uBktKC.ToolTipText = "نوار ابزار";
+            this.mpToolbar.Name = "mpToolbar";
+            this.mpToolbar.Tag = "";
+            this.mpToolbar.Text = "";
+            this.mpToolbar.Click += new System.EventHandler(this.mpToolbar_Click);
+            this.mpToolbar.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.mpToolbar.Image = global::TalveBex.Properties.Resources.up_1_16;
+            this.mpToolbar.ToolTipText = "نوار ابزار";
             // 
             // ms_tsmiPanel
             // 
@@ -1596,9 +1596,9 @@ namespace TalveBex
             this.mpHolidayList.Text = "تعطیلات";
             this.mpHolidayList.Click += new System.EventHandler(this.mpHolidayList_Click);
             // 
-            // Nby7qeex7a
+            // profileSeparator
             // 
-            this.Nby7qeex7a.Name = "Nby7qeex7a";
+            this.profileSeparator.Name = "profileSeparator";
             // 
             // mpProfile
             // 
@@ -1622,7 +1622,7 @@ namespace TalveBex
             this.mpOtherSetting,
             this.mpPrintSetting,
             this.mpHolidayList,
-            this.Nby7qeex7a,
+            this.profileSeparator,
             this.mpProfile,
             this.mpChangePassword});
             this.ms_tsmiOption.Name = "ms_tsmiOption";
@@ -1852,10 +1852,10 @@ namespace TalveBex
             this.cmsExitAddFast.Text = "خروج سریع از انبار";
             this.cmsExitAddFast.Click += new System.EventHandler(this.mpExitAddFast_Click);
             // 
-            // uvS0LhiExS
+            // mainToolStrip
             // 
-            this.uvS0LhiExS.ImageScalingSize = new System.Drawing.Size(48, 48);
-            this.uvS0LhiExS.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mainToolStrip.ImageScalingSize = new System.Drawing.Size(48, 48);
+            this.mainToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tsbPersonListMenuItem,
             this.tsbProductListMenuItem,
             this.tsbStoreMenuItem,
@@ -1870,31 +1870,31 @@ namespace TalveBex
             this.tsbFullReportMenuItem,
             this.tsbBackupMenuItem,
             this.tsbPayMenuItem});
-            this.uvS0LhiExS.Location = new System.Drawing.Point(0, 24);
-            this.uvS0LhiExS.Name = "uvS0LhiExS";
-            this.uvS0LhiExS.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.uvS0LhiExS.Size = new System.Drawing.Size(1008, 71);
-            this.uvS0LhiExS.TabIndex = 1;
+            this.mainToolStrip.Location = new System.Drawing.Point(0, 24);
+            this.mainToolStrip.Name = "mainToolStrip";
+            this.mainToolStrip.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.mainToolStrip.Size = new System.Drawing.Size(1008, 71);
+            this.mainToolStrip.TabIndex = 1;
             // 
             // mdiTabStrip
             // 
-            this.OBf0nZ5B70.Location = new System.Drawing.Point(0, 95);
-            this.OBf0nZ5B70.Name = "mdiTabStrip";
-            this.OBf0nZ5B70.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.OBf0nZ5B70.Size = new System.Drawing.Size(1008, 25);
-            this.OBf0nZ5B70.TabIndex = 2;
-            this.OBf0nZ5B70.Visible = false;
-            this.OBf0nZ5B70.MdiTabAdded += new ValdaLor.MdiTabStrip.MdiTabStripTabEventHandler(this.mdiTabStrip_MdiTabAdded);
-            this.OBf0nZ5B70.MdiTabClosed += new ValdaLor.MdiTabStrip.MdiTabStripTabEventHandler(this.mdiTabStrip_MdiTabClosed);
+            this.mdiTabStrip.Location = new System.Drawing.Point(0, 95);
+            this.mdiTabStrip.Name = "mdiTabStrip";
+            this.mdiTabStrip.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.mdiTabStrip.Size = new System.Drawing.Size(1008, 25);
+            this.mdiTabStrip.TabIndex = 2;
+            this.mdiTabStrip.Visible = false;
+            this.mdiTabStrip.MdiTabAdded += new ValdaLor.MdiTabStrip.MdiTabStripTabEventHandler(this.mdiTabStrip_MdiTabAdded);
+            this.mdiTabStrip.MdiTabClosed += new ValdaLor.MdiTabStrip.MdiTabStripTabEventHandler(this.mdiTabStrip_MdiTabClosed);
             // 
-            // OJZ7fyvIyC
+            // cmsMdiClient
             // 
-            this.OJZ7fyvIyC.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.cmsMdiClient.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.cmsSellAddQuick,
             this.cmsExitAddFast});
-            this.OJZ7fyvIyC.Name = "OJZ7fyvIyC";
-            this.OJZ7fyvIyC.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.OJZ7fyvIyC.Size = new System.Drawing.Size(160, 48);
+            this.cmsMdiClient.Name = "cmsMdiClient";
+            this.cmsMdiClient.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.cmsMdiClient.Size = new System.Drawing.Size(160, 48);
             // 
             // pnlMenu
             // 
@@ -1930,8 +1930,8 @@ namespace TalveBex
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1008, 729);
             this.Controls.Add(this.pnlMenu);
-            this.Controls.Add(this.OBf0nZ5B70);
-            this.Controls.Add(this.uvS0LhiExS);
+            this.Controls.Add(this.mdiTabStrip);
+            this.Controls.Add(this.mainToolStrip);
             this.Controls.Add(this.menuStrip1);
             this.IsMdiContainer = true;
             this.KeyPreview = true;
@@ -1948,9 +1948,9 @@ namespace TalveBex
             this.Resize += new System.EventHandler(this.ms_tsmiTools_Resize);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
-            this.uvS0LhiExS.ResumeLayout(false);
-            this.uvS0LhiExS.PerformLayout();
-            this.OJZ7fyvIyC.ResumeLayout(false);
+            this.mainToolStrip.ResumeLayout(false);
+            this.mainToolStrip.PerformLayout();
+            this.cmsMdiClient.ResumeLayout(false);
             this.pnlMenu.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -1960,9 +1960,9 @@ namespace TalveBex
         #endregion
 
         private System.Windows.Forms.MenuStrip menuStrip1;
-        private System.Windows.Forms.ToolStrip uvS0LhiExS;
-        private ValdaLor.MdiTabStrip.MdiTabStrip OBf0nZ5B70;
-        private System.Windows.Forms.ContextMenuStrip OJZ7fyvIyC;
+        private System.Windows.Forms.ToolStrip mainToolStrip;
+        private ValdaLor.MdiTabStrip.MdiTabStrip mdiTabStrip;
+        private System.Windows.Forms.ContextMenuStrip cmsMdiClient;
         private System.Windows.Forms.Panel pnlMenu;
         private System.Windows.Forms.Label lblDate;
         private System.Windows.Forms.Label lblUser;
@@ -2103,8 +2103,8 @@ namespace TalveBex
         private System.Windows.Forms.ToolStripMenuItem ms_tsmiChartFactor;
         private System.Windows.Forms.ToolStripMenuItem ms_tsmiChartAnal;
         private System.Windows.Forms.ToolStripMenuItem fullXLSReportMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem YQP76bpVnx;
-        private System.Windows.Forms.ToolStripMenuItem vd2Z4YvaEW;
+        private System.Windows.Forms.ToolStripMenuItem mpLog;
+        private System.Windows.Forms.ToolStripMenuItem tsbBackup;
         private System.Windows.Forms.ToolStripMenuItem ms_tsmiDaftar;
         private System.Windows.Forms.ToolStripMenuItem dafterRooznamehMenuItem;
         private System.Windows.Forms.ToolStripMenuItem dafterKolMenuItem;
@@ -2124,13 +2124,13 @@ namespace TalveBex
         private System.Windows.Forms.ToolStripMenuItem tsbReboot;
         private System.Windows.Forms.ToolStripMenuItem exitMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ms_tsmiBackup;
-        private System.Windows.Forms.ToolStripMenuItem aVT7Zfffcw;
-        private System.Windows.Forms.ToolStripMenuItem DZQ7yoxfWp;
-        private System.Windows.Forms.ToolStripMenuItem pl27SjSWju;
-        private System.Windows.Forms.ToolStripMenuItem pVA7CDwb9o;
-        private System.Windows.Forms.ToolStripMenuItem mu90YNXfKx;
-        private System.Windows.Forms.ToolStripMenuItem Jj57iI7c2j;
-        private System.Windows.Forms.ToolStripMenuItem Ack7uBktKC;
+        private System.Windows.Forms.ToolStripMenuItem restoreMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem autoBackupMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ms_tsmiWebBackup;
+        private System.Windows.Forms.ToolStripMenuItem mpDatabaseOptimise;
+        private System.Windows.Forms.ToolStripMenuItem mpDatabaseReset;
+        private System.Windows.Forms.ToolStripMenuItem mpNewYear;
+        private System.Windows.Forms.ToolStripMenuItem mpToolbar;
         private System.Windows.Forms.ToolStripLabel ms_tslblHide;
         private System.Windows.Forms.ToolStripMenuItem ms_tsmiUpdate;
         private System.Windows.Forms.ToolStripMenuItem ms_tsmiOption;
@@ -2139,7 +2139,7 @@ namespace TalveBex
         private System.Windows.Forms.ToolStripMenuItem mpOtherSetting;
         private System.Windows.Forms.ToolStripMenuItem mpPrintSetting;
         private System.Windows.Forms.ToolStripMenuItem mpHolidayList;
-        private System.Windows.Forms.ToolStripSeparator Nby7qeex7a;
+        private System.Windows.Forms.ToolStripSeparator profileSeparator;
         private System.Windows.Forms.ToolStripMenuItem mpProfile;
         private System.Windows.Forms.ToolStripMenuItem mpChangePassword;
         private System.Windows.Forms.ToolStripMenuItem ms_tsmiHelp;
@@ -2169,6 +2169,6 @@ namespace TalveBex
         private System.Windows.Forms.ToolStripButton tsbPayMenuItem;
         private System.Windows.Forms.ToolStripMenuItem cmsSellAddQuick;
         private System.Windows.Forms.ToolStripMenuItem cmsExitAddFast;
-        private System.Windows.Forms.MdiClient NuL0v3T33q;
+        private System.Windows.Forms.MdiClient mdiClient;
     }
 }

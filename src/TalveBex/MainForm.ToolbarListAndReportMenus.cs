@@ -737,8 +737,8 @@ namespace TalveBex
         {
             // While at least one tab exists, the context menu is detached and the tab control is
             // shown. The closed handler below restores both when the last tab goes.
-            NuL0v3T33q.ContextMenuStrip = null;
-            OBf0nZ5B70.Visible = true;
+            mdiClient.ContextMenuStrip = null;
+            mdiTabStrip.Visible = true;
         }
 
         private void mdiTabStrip_MdiTabClosed(object a, MdiTabStripTabEventArgs c)
@@ -746,13 +746,13 @@ namespace TalveBex
             // When the last tab closes, the context menu is reattached and the tab control is
             // hidden. Otherwise the control stays visible. These two handlers must stay symmetric,
             // or the menu and visibility drift out of step.
-            if (OBf0nZ5B70.Tabs.Count == 0)
+            if (mdiTabStrip.Tabs.Count == 0)
             {
-                NuL0v3T33q.ContextMenuStrip = OJZ7fyvIyC;
-                OBf0nZ5B70.Visible = false;
+                mdiClient.ContextMenuStrip = cmsMdiClient;
+                mdiTabStrip.Visible = false;
                 return;
             }
-            OBf0nZ5B70.Visible = true;
+            mdiTabStrip.Visible = true;
         }
 
         private void mpToolbar_Click(object a, EventArgs c)
@@ -760,14 +760,14 @@ namespace TalveBex
             // Visibility and the arrow image are switched together, so the image always reflects
             // the current state. Setting either one elsewhere without the other breaks the
             // toggle's look.
-            if (uvS0LhiExS.Visible)
+            if (mainToolStrip.Visible)
             {
-                uvS0LhiExS.Visible = false;
-                Ack7uBktKC.Image = Properties.Resources.down_1_16;
+                mainToolStrip.Visible = false;
+                mpToolbar.Image = Properties.Resources.down_1_16;
                 return;
             }
-            uvS0LhiExS.Visible = true;
-            Ack7uBktKC.Image = Properties.Resources.up_1_16;
+            mainToolStrip.Visible = true;
+            mpToolbar.Image = Properties.Resources.up_1_16;
         }
         #endregion
         #endregion

@@ -18,7 +18,7 @@ namespace TalveBex
             // SetBackground finds the MDI client, which holds the context menu while no tab is
             // open (see mdiTabStrip_MdiTabClosed).
             SetBackground();
-            NuL0v3T33q.ContextMenuStrip = OJZ7fyvIyC;
+            mdiClient.ContextMenuStrip = cmsMdiClient;
             SetToolbarImageSize();
             h_SetAccess();
             lblUser.Text = ValdaLor.Classes.User.CurrentUser.Name;
@@ -80,22 +80,22 @@ namespace TalveBex
         public void SetToolbarImageSize()
         {
             // Both arrays are indexed by item position, so their order must match the order of
-            // uvS0LhiExS.Items. Each needs at least as many entries as there are items (14 here),
+            // mainToolStrip.Items. Each needs at least as many entries as there are items (14 here),
             // or indexing throws.
             Image[] imageArray = new Image[] { TalveBex.Properties.Resources.Person_48, TalveBex.Properties.Resources.Product_48, TalveBex.Properties.Resources.Store_48, TalveBex.Properties.Resources.FactorDown_48, TalveBex.Properties.Resources.FactorUpOrange_48, TalveBex.Properties.Resources.FactorUp_48, TalveBex.Properties.Resources.FileBarcode_48, TalveBex.Properties.Resources.time_48, TalveBex.Properties.Resources.SalaryPlus_48, TalveBex.Properties.Resources.ReportFactorDown_48, TalveBex.Properties.Resources.ReportFactorUp_48, TalveBex.Properties.Resources.Report_48, TalveBex.Properties.Resources.Database_48, TalveBex.Properties.Resources.Pay_48 };
             // The three report buttons share the same small image.
             Image[] imageArray2 = new Image[] { TalveBex.Properties.Resources.Person_16, TalveBex.Properties.Resources.Product_16, TalveBex.Properties.Resources.Store_16, TalveBex.Properties.Resources.Down_16, TalveBex.Properties.Resources.UpOrange_16, TalveBex.Properties.Resources.Up_16, TalveBex.Properties.Resources.BarcodeCircle_16, TalveBex.Properties.Resources.timeYellow_16, TalveBex.Properties.Resources.SalaryPlus_16, TalveBex.Properties.Resources.Report_16, TalveBex.Properties.Resources.Report_16, TalveBex.Properties.Resources.Report_16, TalveBex.Properties.Resources.Database_16, TalveBex.Properties.Resources.Pay_16 };
-            for (int i = 0; i < this.uvS0LhiExS.Items.Count; i++)
+            for (int i = 0; i < this.mainToolStrip.Items.Count; i++)
             {
                 if (DisplayData.MainToolbarImageSize == 1)
                 {
-                    this.uvS0LhiExS.Items[i].TextImageRelation = TextImageRelation.ImageBeforeText;
-                    this.uvS0LhiExS.Items[i].Image = imageArray2[i];
+                    this.mainToolStrip.Items[i].TextImageRelation = TextImageRelation.ImageBeforeText;
+                    this.mainToolStrip.Items[i].Image = imageArray2[i];
                 }
                 else
                 {
-                    this.uvS0LhiExS.Items[i].TextImageRelation = TextImageRelation.ImageAboveText;
-                    this.uvS0LhiExS.Items[i].Image = imageArray[i];
+                    this.mainToolStrip.Items[i].TextImageRelation = TextImageRelation.ImageAboveText;
+                    this.mainToolStrip.Items[i].Image = imageArray[i];
                 }
             }
         }
@@ -111,8 +111,8 @@ namespace TalveBex
                 // child windows; the form's own BackColor does not.
                 if (control.GetType() == typeof(MdiClient))
                 {
-                    // Only the last MdiClient found is kept in NuL0v3T33q.
-                    this.NuL0v3T33q = (MdiClient) control;
+                    // Only the last MdiClient found is kept in mdiClient.
+                    this.mdiClient = (MdiClient) control;
                     ((MdiClient) control).RightToLeft = RightToLeft.No;
                     ((MdiClient) control).BackColor = DisplayData.BackgroundColor;
                 }
@@ -151,14 +151,14 @@ namespace TalveBex
             {
                 // These items are hidden and disabled for every user but ID 1, whatever their
                 // access list says.
-                this.YQP76bpVnx.Visible = this.YQP76bpVnx.Enabled = false;
-                this.vd2Z4YvaEW.Visible = this.vd2Z4YvaEW.Enabled = false;
-                this.mu90YNXfKx.Visible = this.mu90YNXfKx.Enabled = false;
-                this.pVA7CDwb9o.Visible = this.pVA7CDwb9o.Enabled = false;
-                this.Jj57iI7c2j.Visible = this.Jj57iI7c2j.Enabled = false;
-                this.pl27SjSWju.Visible = this.pl27SjSWju.Enabled = false;
-                this.aVT7Zfffcw.Visible = this.aVT7Zfffcw.Enabled = false;
-                this.DZQ7yoxfWp.Visible = this.DZQ7yoxfWp.Enabled = false;
+                this.mpLog.Visible = this.mpLog.Enabled = false;
+                this.tsbBackup.Visible = this.tsbBackup.Enabled = false;
+                this.mpDatabaseReset.Visible = this.mpDatabaseReset.Enabled = false;
+                this.mpDatabaseOptimise.Visible = this.mpDatabaseOptimise.Enabled = false;
+                this.mpNewYear.Visible = this.mpNewYear.Enabled = false;
+                this.ms_tsmiWebBackup.Visible = this.ms_tsmiWebBackup.Enabled = false;
+                this.restoreMenuItem.Visible = this.restoreMenuItem.Enabled = false;
+                this.autoBackupMenuItem.Visible = this.autoBackupMenuItem.Enabled = false;
                 // An entry only hides something when TypesEnable[0] is true; entries whose FormTag
                 // matches no Tag change nothing.
                 foreach (ValdaLor.Classes.UserAccess access in ValdaLor.Classes.User.CurrentUser.AccessList)
@@ -192,10 +192,10 @@ namespace TalveBex
                     }
                     // The search stops at the first button with a matching Tag, so a second button
                     // with the same Tag stays visible.
-                    for (int i = 0; i < this.uvS0LhiExS.Items.Count; i++)
+                    for (int i = 0; i < this.mainToolStrip.Items.Count; i++)
                     {
-                        ToolStripButton button = (ToolStripButton) this.uvS0LhiExS.Items[i];
-                        // Unlike the menu loop, there is no null check here, so every uvS0LhiExS
+                        ToolStripButton button = (ToolStripButton) this.mainToolStrip.Items[i];
+                        // Unlike the menu loop, there is no null check here, so every mainToolStrip
                         // item needs a Tag or ToString throws.
                         if ((button.Tag.ToString() == access.FormTag) && access.TypesEnable[0])
                         {
@@ -204,12 +204,12 @@ namespace TalveBex
                             break;
                         }
                     }
-                    for (int i = 0; i < this.OJZ7fyvIyC.Items.Count; i++)
+                    for (int i = 0; i < this.cmsMdiClient.Items.Count; i++)
                     {
-                        // Same rules as the uvS0LhiExS loop: every item must be a
+                        // Same rules as the mainToolStrip loop: every item must be a
                         // ToolStripMenuItem with a non-null Tag, and only the first match is
                         // hidden.
-                        ToolStripMenuItem item3 = (ToolStripMenuItem) this.OJZ7fyvIyC.Items[i];
+                        ToolStripMenuItem item3 = (ToolStripMenuItem) this.cmsMdiClient.Items[i];
                         if ((item3.Tag.ToString() == access.FormTag) && access.TypesEnable[0])
                         {
                             item3.Visible = false;
@@ -240,9 +240,9 @@ namespace TalveBex
                         item4.Visible = false;
                     }
                 }
-                // Nby7qeex7a is shown and enabled exactly when stLZmXQujA is still enabled after
+                // profileSeparator is shown and enabled exactly when stLZmXQujA is still enabled after
                 // the filtering above.
-                this.Nby7qeex7a.Visible = this.Nby7qeex7a.Enabled = this.stLZmXQujA.Enabled;
+                this.profileSeparator.Visible = this.profileSeparator.Enabled = this.stLZmXQujA.Enabled;
             }
         }
 
