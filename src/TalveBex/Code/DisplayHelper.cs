@@ -27,7 +27,7 @@ namespace TalveBex.Code
             // Any DateLanguage value other than 1 gets the default pattern plus a separator and
             // the converted calendar date. Only 1 uses the single alternate pattern below.
             if (ValdaLor.Code.Utils.DisplayData.DateLanguage != 1)
-                return date.ToString(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1494061677 ^ -1494036358)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-877601422 ^ -877595390) + sUoII4xNRkW921q4mG6.VOUxHXL9f6(date);
+                return date.ToString(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~1494061677 ^ -1494036358)) + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-877601422 ^ -877595390) + Utilities.DateTools.ToPersianDateString(date);
 
             return date.ToString(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1345605820 >> 5 ^ 42697027));
         }

@@ -324,8 +324,8 @@ namespace TalveBex.Payment
 		/// </summary>
 		private int GetRecordValue(int personId)
 		{
-			int num = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.eSytS52g8p(this.dtpDate.Value.Value);
-			int num2 = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HYFtpx4b7I(this.dtpDate.Value.Value);
+			int num = Utilities.DateTools.GetPersianYear(this.dtpDate.Value.Value);
+			int num2 = Utilities.DateTools.GetPersianMonth(this.dtpDate.Value.Value);
 			int result = 0;
 			System.Data.OleDb.OleDbCommand oleDbCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1161954368 + -1381905580) ^ -219191230), TalveBex.Common.SqlHelper.Connection);
 			oleDbCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(875061464 ^ 875196790), personId);
@@ -511,8 +511,8 @@ namespace TalveBex.Payment
 		private double GetAutoAmount(int personId)
 		{
 			double result = 0.0;
-			int num = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.eSytS52g8p(this.dtpDate.Value.Value);
-			int num2 = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.HYFtpx4b7I(this.dtpDate.Value.Value);
+			int num = Utilities.DateTools.GetPersianYear(this.dtpDate.Value.Value);
+			int num2 = Utilities.DateTools.GetPersianMonth(this.dtpDate.Value.Value);
 			System.Data.OleDb.OleDbCommand oleDbCommand = new System.Data.OleDb.OleDbCommand(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(170044174 ^ 171283370), TalveBex.Common.SqlHelper.Connection);
 			oleDbCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(483668412 ^ 483794962), personId);
 			oleDbCommand.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(807976326)) ^ -808116814), num);

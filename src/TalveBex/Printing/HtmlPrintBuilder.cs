@@ -1149,23 +1149,9 @@ namespace jKSZk1xlnn40pcHHGBV
 			return 0;
 		}
 
-		public static string JsAtyAQ8IT(string text) => Utilities.DateTools.NormalizeText(text);
-
 		public static string OmptgwNwcA(string text) => Utilities.DateTools.ToLatinDigits(text);
 
-		public static string VOUxHXL9f6(DateTime date) => Utilities.DateTools.ToPersianDateString(date);
-
-		public static string gT9tar4PPT(DateTime date) => Utilities.DateTools.GetDayOfWeekName(date);
-
 		public static string SNStVStdQr(DateTime date) => Utilities.DateTools.ToDisplayDate(date);
-
-		public static string fQJt8ZqK79(DateTime date) => Utilities.DateTools.FormatDate(date);
-
-		public static int eSytS52g8p(DateTime date) => Utilities.DateTools.GetPersianYear(date);
-
-		public static int HYFtpx4b7I(DateTime date) => Utilities.DateTools.GetPersianMonth(date);
-
-		public static DateTime CmXt4PXymJ(int year, int month) => Utilities.DateTools.GetPersianMonthStart(year, month);
 
 		public static string wkVtXITvSd(double value) => Utilities.DateTools.MoneyToWords(value);
 	}

@@ -345,7 +345,7 @@ namespace TalveBex.Report
                 rowData[I1++] = drdr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-846120889 >> 5 ^ -26911082)].ToString();
                 rowData[I1++] = drdr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-758537276 ^ -758463020)].ToString();
                 rowData[I1++] = Utilities.DateTools.ToPersianDateString(DateTime.Parse(drdr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1968068309 ^ 1969168541)].ToString()));
-                rowData[I1++] = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.fQJt8ZqK79(DateTime.Parse(drdr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1320466367 ^ -1319612439)].ToString()));
+                rowData[I1++] = Utilities.DateTools.FormatDate(DateTime.Parse(drdr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-1320466367 ^ -1319612439)].ToString()));
                 rowData[I1++] = drdr[Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-1384077923 ^ 1382952102)].ToString();
 
                 // In the Inventory product this cell is never written, so every later value moves

@@ -205,7 +205,7 @@ namespace TalveBex.Report
                 dataArray[x++] = dr["mProduct_No"].ToString();
                 dataArray[x++] = dr["mP1Code"].ToString();
                 dataArray[x++] = Utilities.DateTools.ToPersianDateString(DateTime.Parse(dr["calcDate"].ToString()));
-                dataArray[x++] = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.fQJt8ZqK79(DateTime.Parse(dr["calcDate"].ToString()));
+                dataArray[x++] = Utilities.DateTools.FormatDate(DateTime.Parse(dr["calcDate"].ToString()));
                 dataArray[x++] = dr["mName"].ToString();
                 // This extra field is written only outside the Inventory product, so field
                 // positions after it shift by one there.

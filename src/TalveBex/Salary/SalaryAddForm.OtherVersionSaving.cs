@@ -38,7 +38,7 @@ namespace TalveBex.Salary
             // The year is taken as a list position, not parsed text. The date helper receives it
             // as position + 1, so the first entry becomes 1.
             int nSalaryYear = OgqR4iURrtv.SelectedIndex;
-            DateTime salaryMonthFromDate = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.CmXt4PXymJ(nEmployeeMonth, nSalaryYear + 1);
+            DateTime salaryMonthFromDate = Utilities.DateTools.GetPersianMonthStart(nEmployeeMonth, nSalaryYear + 1);
 
             CheckSalaryDateRange();
 

@@ -78,7 +78,7 @@ namespace ValdaLor.ToolsUC
             if (this.ucDate1.Value.HasValue)
             {
                 // Persian line joins two parts with a separator string between them.
-                this.labelFarsiDate.Text = jKSZk1xlnn40pcHHGBV.sUoII4xNRkW921q4mG6.gT9tar4PPT(this.ucDate1.Value.Value) +
+                this.labelFarsiDate.Text = Utilities.DateTools.GetDayOfWeekName(this.ucDate1.Value.Value) +
                                            QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1161954368 + -1381905580) ^ -219952092) +
                                            Utilities.DateTools.ToPersianDateText(this.ucDate1.Value.Value);
                 this.labelGregorianDate.Text = this.ucDate1.Value.Value.ToLongDateString();
