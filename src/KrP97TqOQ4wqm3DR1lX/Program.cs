@@ -45,7 +45,7 @@ namespace KrP97TqOQ4wqm3DR1lX
 
             // Backslashes in the path are replaced because a backslash in a mutex name separates
             // the kernel namespace prefix.
-            using (System.Threading.Mutex mutex = new System.Threading.Mutex(false, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1178129529 ^ 719633607 ^ 1826036348) + ProductInfo.kuxpi82l03.Replace('\\', '_')))
+            using (System.Threading.Mutex mutex = new System.Threading.Mutex(false, QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1178129529 ^ 719633607 ^ 1826036348) + TalveBex.AppConstants.ApplicationPath.Replace('\\', '_')))
             {
                 try
                 {
@@ -315,7 +315,7 @@ namespace KrP97TqOQ4wqm3DR1lX
                 rs.Close();
                 TalveBex.Common.SqlHelper.Connection.Close();
 
-                if (flag && ValdaLor.Controls.MessageBoxFa.Show(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(187141105 ^ 619649569 ^ 801367122), ProductInfo.n76phxG2dX, ValdaLor.Controls.MessageBoxFaButtons.YesNo, ValdaLor.Controls.MessageBoxFaIcon.Question) == ValdaLor.Controls.MBFDialogResult.Yes)
+                if (flag && ValdaLor.Controls.MessageBoxFa.Show(QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(187141105 ^ 619649569 ^ 801367122), TalveBex.AppConstants.ProgramName, ValdaLor.Controls.MessageBoxFaButtons.YesNo, ValdaLor.Controls.MessageBoxFaIcon.Question) == ValdaLor.Controls.MBFDialogResult.Yes)
                 {
                     return false;
                 }

@@ -13,19 +13,9 @@ namespace TalveBex
     public static class ProductInfo
     {
         /// <summary>
-        /// The folder of the program, so one copy runs per installation.
-        /// </summary>
-        public static string kuxpi82l03 => TalveBex.AppConstants.ApplicationPath;
-
-        /// <summary>
         /// The kind of the running software.
         /// </summary>
         public static Softwares vsgpPOodvh => TalveBex.AppConstants.Software;
-
-        /// <summary>
-        /// The program name, as the title of its windows and message boxes.
-        /// </summary>
-        public static string n76phxG2dX => TalveBex.AppConstants.ProgramName;
 
         /// <summary>
         /// The program's short name, as the title line of the printed lists and in the address the

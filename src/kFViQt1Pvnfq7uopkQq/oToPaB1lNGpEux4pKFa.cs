@@ -31,7 +31,7 @@ namespace kFViQt1Pvnfq7uopkQq
             body = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(875061464 ^ 875077140);
             html = htmlHeader + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-2098359381 ^ -2098369103) + body + QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-253919207 ^ -253919599);
             this.browserInfo.DocumentText = html;
-            Text = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1307431465 ^ 1307368231) + TalveBex.ProductInfo.n76phxG2dX;
+            Text = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1307431465 ^ 1307368231) + TalveBex.AppConstants.ProgramName;
             pageWelcome.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-209348555 + -1914442192) ^ -2123854047) + TalveBex.AppConstants.ProgramName;
             pageActivationType.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(1057651064 ^ 1057714236) + TalveBex.AppConstants.ProgramName;
             pageRegister.Title = QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(~-200805825 ^ 200868996) + TalveBex.AppConstants.ProgramName;
