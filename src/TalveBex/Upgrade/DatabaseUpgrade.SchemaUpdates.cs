@@ -123,12 +123,12 @@ namespace TalveBex.Upgrade
         
         public static bool CheckSub(int SubID)
         {
-            return TalveBex.Upgrade.SubChecks.dZLyf3ECim(SubID);
+            return TalveBex.Upgrade.SubChecks.SubExists(SubID);
         }
         
         public static bool CheckSubAlt(int SubID)
         {
-            return TalveBex.Upgrade.SubChecks.e4ky2omywg(SubID);
+            return TalveBex.Upgrade.SubChecks.SubExists(SubID);
         }
 
         public static List<TalveBex.Upgrade.SubItem> GetSubs(int SubID)

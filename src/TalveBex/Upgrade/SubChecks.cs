@@ -8,14 +8,9 @@ namespace TalveBex.Upgrade
     /// </summary>
     internal static class SubChecks
     {
-        public static bool dZLyf3ECim(int SubID)
+        public static bool SubExists(int SubID)
         {
             return DatabaseUpgrade.GetSubs(SubID).Count > 0;
-        }
-
-        public static bool e4ky2omywg(int SubID)
-        {
-            return dZLyf3ECim(SubID);
         }
     }
 }
