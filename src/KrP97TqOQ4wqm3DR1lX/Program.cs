@@ -111,7 +111,7 @@ namespace KrP97TqOQ4wqm3DR1lX
                 return;
             }
             Splash.IncreaseProgress();
-            TalveBex.Upgrade.DatabaseUpgrade.EVMCSvd5vJ();
+            TalveBex.Upgrade.DatabaseUpgrade.PrepareDatabase();
             Splash.IncreaseProgress();
 
             if (!License.CheckLicense(TalveBex.Common.SqlHelper.LocalConnection))

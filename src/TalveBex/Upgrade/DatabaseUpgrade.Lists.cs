@@ -9,7 +9,7 @@ namespace TalveBex.Upgrade
     partial class DatabaseUpgrade : TalveBex.Common.SqlHelper
     {
         //获得所有柜台
-        public static List<TalveBex.Upgrade.SubItem> sjbiUZD31R()
+        public static List<TalveBex.Upgrade.SubItem> GetCounters()
         {
             List<TalveBex.Upgrade.SubItem> lsga = new List<TalveBex.Upgrade.SubItem>(); 
             ValdaLor.Code.Utils.OpenConnection();
@@ -45,7 +45,7 @@ namespace TalveBex.Upgrade
         }
 
         //获得所有柜员
-        public static List<TalveBex.Upgrade.CashierItem > T01iRSOt9i()
+        public static List<TalveBex.Upgrade.CashierItem > GetCashiers()
         {
             List<TalveBex.Upgrade.CashierItem > lsga = new List<TalveBex.Upgrade.CashierItem >();
             ValdaLor.Code.Utils.OpenConnection();

@@ -43,7 +43,7 @@ namespace TalveBex.Upgrade
 		/// Same shape as the step above: a message, then the connection, then three scripts. There
 		/// are no follow-up calls here.
 		/// </summary>
-		private static void RvBCmJku6E()
+		private static void UpgradeDatabaseStep8()
 		{
 			try
 			{
@@ -71,7 +71,7 @@ namespace TalveBex.Upgrade
 		/// This is the longest step. Its scripts run one after another with no per-script handling,
 		/// so the database can be left part-way through this version if one fails.
 		/// </summary>
-		private static void pCZC3jhvH6()
+		private static void UpgradeDatabaseStep9()
 		{
 			try
 			{
@@ -120,7 +120,7 @@ namespace TalveBex.Upgrade
 		/// A message and the scripts below, all on one connection. Any failure stops the remaining
 		/// scripts without notice.
 		/// </summary>
-		private static void ywtC0tXuge()
+		private static void UpgradeDatabaseStep10()
 		{
 			try
 			{
@@ -154,7 +154,7 @@ namespace TalveBex.Upgrade
 		/// <summary>
 		/// Runs its scripts, then calls InsertDefaultItems while the connection is still open.
 		/// </summary>
-		private static void UffCZd8QfT()
+		private static void UpgradeDatabaseStep11()
 		{
 			try
 			{

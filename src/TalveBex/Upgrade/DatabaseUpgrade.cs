@@ -231,7 +231,7 @@ Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( 1061529284 ^ 1061669968))
 /// are independent ifs, not else-ifs, so several steps can run in one call, always in the order
 /// listed. If one step throws, the steps after it do not run.
 /// </summary>
-public static void wCsCiaV1aS ()
+public static void UpgradeDatabase ()
 {
 // Read once and reused for every comparison below, so all checks see the same configuration even
 // if it changes while the steps run.
@@ -266,19 +266,19 @@ tVoCWySrEb ();
 }
 if (IsVersionLower(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( -1561875805 + 929472971 ^ -632543248)))
 {
-RvBCmJku6E ();
+UpgradeDatabaseStep8 ();
 }
 if (IsVersionLower(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( ~1436077993 ^ -1436197914)))
 {
-pCZC3jhvH6 ();
+UpgradeDatabaseStep9 ();
 }
 if (IsVersionLower(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( 948062718 ^ 947921468)))
 {
-ywtC0tXuge ();
+UpgradeDatabaseStep10 ();
 }
 if (IsVersionLower(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( 483668412 ^ 483809896)))
 {
-UffCZd8QfT ();
+UpgradeDatabaseStep11 ();
 }
 if (IsVersionLower(setting, Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( -1681968941 ^ -1682089163)))
 {
@@ -303,12 +303,12 @@ ApplySchemaUpdate4 ();
 /// connection. The steps share that connection, so it must stay open until the last one finishes.
 /// An exception in any step skips the Close call, because there is no finally block.
 /// </summary>
-public static void EVMCSvd5vJ()
+public static void PrepareDatabase()
 {
 // Must come before the steps below. Each of them issues commands on Connection.
 ValdaLor.Code.Utils.OpenConnection();
 EnsureTable();
-sQ5CpvGX3g();
+AddMissingStructure();
 UpdateDatabaseVersion();
 // Closes the connection opened at the start, so later callers must reopen it before issuing
 // commands.
@@ -320,7 +320,7 @@ Connection.Close();
 /// connection Connection as it stands, so it must run after that connection has been opened and
 /// before it is closed.
 /// </summary>
-private static void sQ5CpvGX3g ()
+private static void AddMissingStructure ()
 {
 string value;
 value = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa( 1198137904 ^ 1198018078);
