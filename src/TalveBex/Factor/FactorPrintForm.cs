@@ -636,7 +636,7 @@ namespace TalveBex.Factor
                 }
                 if ((Utils.DisplayData.FactorRasmi == 5) || (Utils.DisplayData.FactorRasmi == 6) || (Utils.DisplayData.FactorRasmi == 7))
                 {
-                    return TalveBex.Printing.FactorPrintHtml.Ud1SPn1qAf(this.factorTitle, this.columnHeaders, this.tableRows, c, this.footerLabels, this.footerValues, strFinance);
+                    return TalveBex.Printing.FactorPrintHtml.BuildOfficialInvoiceLayout2(this.factorTitle, this.columnHeaders, this.tableRows, c, this.footerLabels, this.footerValues, strFinance);
                 }
             }
             return "";

@@ -16,7 +16,7 @@ namespace TalveBex.Printing
         /// select a cheque category. Any other type leaves the category empty, and the lookup runs
         /// with that empty key.
         /// </summary>
-        public static string yhlSSvVA6i(int factorId, int factorType)
+        public static string BuildChequeTable(int factorId, int factorType)
         {
             string bill = "";
             if (factorType == 4)
@@ -135,7 +135,7 @@ namespace TalveBex.Printing
         /// Same cheque lookup as the table variant, but renders the cheques as one inline run of
         /// text instead of a table.
         /// </summary>
-        public static string WNYSpDjI6w(int factorId, int factorType)
+        public static string BuildChequeText(int factorId, int factorType)
         {
             string temp = "";
             string bill = "";
@@ -344,7 +344,7 @@ namespace TalveBex.Printing
         /// Another cheque-table layout for an invoice, with the same type-to-category mapping and
         /// early exit as the first table method. Only the markup differs.
         /// </summary>
-        public static string bbjSx0Dl15(int factorId, int factorType)
+        public static string BuildChequeTableAlt(int factorId, int factorType)
         {
            string bill = "";
             // Factor types other than 4, 5, 17 and 18 leave the category empty.
@@ -595,7 +595,7 @@ namespace TalveBex.Printing
         /// print flag, and it appends the compact cheque table. DisplayData.Fonts needs at least
         /// fifteen entries.
         /// </summary>
-        public static string nrjS43FrM3(int pid, string type, string bl, string fac, double amount, double pre)
+        public static string BuildPaymentSection3(int pid, string type, string bl, string fac, double amount, double pre)
         {
             ValdaLor.Code.DisplayInfo DisplayData = ValdaLor.Code.Utils.DisplayData;
 

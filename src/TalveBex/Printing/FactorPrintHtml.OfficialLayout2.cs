@@ -1,6 +1,6 @@
 namespace TalveBex.Printing {
     internal partial class FactorPrintHtml : qs8BeXtnXri1c1DLM8D.GnLx5qtulAnYvQHx45W {
-        public static string Ud1SPn1qAf(string title, System.Collections.Generic.List<string> columns, System.Collections.Generic.List<string[]> rows, bool headerFlag, System.Collections.Generic.List<string> labels, System.Collections.Generic.List<string> values, string extraHtml) {
+        public static string BuildOfficialInvoiceLayout2(string title, System.Collections.Generic.List<string> columns, System.Collections.Generic.List<string[]> rows, bool headerFlag, System.Collections.Generic.List<string> labels, System.Collections.Generic.List<string> values, string extraHtml) {
             ValdaLor.Code.DisplayInfo display = ValdaLor.Code.Utils.DisplayData;
             string style = "";
             System.Drawing.Font[] fonts = new System.Drawing.Font[5];

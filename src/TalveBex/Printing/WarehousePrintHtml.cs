@@ -671,7 +671,7 @@ namespace TalveBex.Printing
         /// are the service name and service count, facts[4] is the note, and facts[5] is the
         /// duration.
         /// </summary>
-        public static string M7hpYxRjtZ(string dep, List<string> printItemNameList, List<string[]> items, bool print, List<string> facts, List<string> factsItem)
+        public static string BuildServiceReceipt(string dep, List<string> printItemNameList, List<string[]> items, bool print, List<string> facts, List<string> factsItem)
         {
             DisplayInfo displayData = ValdaLor.Code.Utils.DisplayData;
             string text = "";
