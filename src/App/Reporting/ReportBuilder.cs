@@ -30,7 +30,7 @@ namespace App.Reporting
 			// style the phone and address, 3 the labels and 4 the values.
 			stringBuilder.Append(FormattedTextBase.HjxCqILeLs(isSummary, out array, out footerHtml));
 			int count = labels.Count;
-			stringBuilder.Append("<table width='100%'>\r\n<tr>" + zPtCvwh7Lc(array[4]) + "\r\n<td colspan='3' style='width:50%;border-bottom-style:dotted'></td>        \r\n");
+			stringBuilder.Append("<table width='100%'>\r\n<tr>" + FontStyleCss(array[4]) + "\r\n<td colspan='3' style='width:50%;border-bottom-style:dotted'></td>        \r\n");
 			stringBuilder.Append("</tr><tr><td style='width:50%'>تعداد آیتم: " + count.ToString() + "فاکتور: " + FormattedTextBase.LRkCWDQelm(array[3], PersianDateFormatter.FormatNumberSeparators(invoiceNumber)) + "</td>");
 			stringBuilder.Append("</tr><tr><td width='10%'></td>\r\n");
 			// values[2] and values[3] are joined with a space and shown a second time, beside the
@@ -105,7 +105,7 @@ namespace App.Reporting
 				stringBuilder.Append("</tr>");
 			}
 			// The footer goes after the phone/address row and before the table is closed.
-			stringBuilder.Append(FormattedTextBase.r4LCgX56y0(footerHtml));
+			stringBuilder.Append(BuildFooter(footerHtml));
 			stringBuilder.Append("        </table>");
 			return stringBuilder.ToString();
 		}

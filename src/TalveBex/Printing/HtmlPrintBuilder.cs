@@ -1212,11 +1212,7 @@ class FormattedTextBase : TalveBex.Printing.HtmlPrintBuilder
 
 	protected static string GetFooter(string pageStyle) => BuildFooter(pageStyle);
 
-	public static string r4LCgX56y0(string pageStyle) => BuildFooter(pageStyle);
-
 	protected static string FontTag(Font font) => FontStyleCss(font);
-
-	protected static string zPtCvwh7Lc(Font font) => FontStyleCss(font);
 
 	protected static string WithFont(Font font, string text) => FormatText(font, text);
 
