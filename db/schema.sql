@@ -465,17 +465,17 @@ CREATE TABLE [AS_AssetExit] (
   [Akey] INTEGER
 );
 
--- Invoices (issue 6): tables and columns that the plain SQL of src/TalveBex/Factor/* and
+-- Invoices: tables and columns that the plain SQL of src/TalveBex/Factor/* and
 -- src/TalveBex/Financial/PAddForm.cs (and the new RAddForm) names. Only columns the statements
 -- name are here; where a reader takes SELECT * by position, that order is unknown and noted.
 -- The invoice pieces come from several versions and name the same data under several tables:
--- a purchase invoice is written to deliver/deliverrows (BuyAddForm.3) and to
--- BuyFactorInv/BuyFactorInvData (BuyAddForm.6); a sell invoice to Factor/DocSell
--- (SellAddFastForm.3), Fct_InitialSales/Fct_InitialSaleItems (SellAddForm.5) and the
--- hidden-string tables of SellAddForm.2; FactorPrintForm reads Factors.F0..F28 while
--- BackAddForm.3 writes Factors by named columns (see the note at [Factors]).
+-- a purchase invoice is written to deliver/deliverrows (BuyAddForm.Saving) and to
+-- BuyFactorInv/BuyFactorInvData (BuyAddForm.InventoryEntryAndAmounts); a sell invoice to Factor/DocSell
+-- (SellAddFastForm.Saving), Fct_InitialSales/Fct_InitialSaleItems (SellAddForm.RowOrderAndStoreDocument) and the
+-- hidden-string tables of SellAddForm.Saving; FactorPrintForm reads Factors.F0..F28 while
+-- BackAddForm.Saving writes Factors by named columns (see the note at [Factors]).
 
--- Purchase invoice header and rows (BuyAddForm.3)
+-- Purchase invoice header and rows (BuyAddForm.Saving)
 CREATE TABLE [deliver] (
   [DelID] INTEGER PRIMARY KEY,
   [StoreCode] INTEGER,
@@ -505,7 +505,7 @@ CREATE TABLE [deliverrows] (
   [CFID] INTEGER
 );
 
--- Purchase invoice as an inventory document (BuyAddForm.6)
+-- Purchase invoice as an inventory document (BuyAddForm.InventoryEntryAndAmounts)
 CREATE TABLE [BuyFactorInv] (
   [ID] INTEGER,
   [UniqueID] TEXT,
@@ -538,7 +538,7 @@ CREATE TABLE [Inventory] (
   [PriceSales] DOUBLE
 );
 
--- Purchase-return invoice (BackAddForm.3, .7). FactorPrintForm reads a table of the same name
+-- Purchase-return invoice (BackAddForm.Saving, .AmountsAndPayments). FactorPrintForm reads a table of the same name
 -- by the columns F0..F28 (Factors.F0 = FactorsList.F0, F25, F28 = currency); the two uses cannot
 -- share one table, and this script follows the named columns that BackAddForm writes.
 CREATE TABLE [Factors] (
@@ -584,7 +584,7 @@ CREATE TABLE [Relations] (
   [Credit] DOUBLE
 );
 
--- BackAddForm.2: people, banks and the saved invoice (Factor/FactorItem are read by SELECT *;
+-- BackAddForm.Loading: people, banks and the saved invoice (Factor/FactorItem are read by SELECT *;
 -- only the named columns are known)
 CREATE TABLE [Person] (
   [PersonID] INTEGER PRIMARY KEY,
@@ -633,7 +633,7 @@ CREATE TABLE [Service] (
   [ServiceCode] TEXT
 );
 
--- Sell invoice of the fast-sale window (SellAddFastForm.3); Factor is also read by BackAddForm.2
+-- Sell invoice of the fast-sale window (SellAddFastForm.Saving); Factor is also read by BackAddForm.Loading
 CREATE TABLE [Factor] (
   [FactorID] INTEGER PRIMARY KEY,
   [Number] INTEGER,
@@ -686,7 +686,7 @@ CREATE TABLE [DocSell] (
   [currency_cost] DOUBLE
 );
 
--- Sell invoice (SellAddForm.5)
+-- Sell invoice (SellAddForm.RowOrderAndStoreDocument)
 CREATE TABLE [Fct_InitialSales] (
   [ID] INTEGER PRIMARY KEY,
   [BillNo] INTEGER,
@@ -721,7 +721,7 @@ CREATE TABLE [Stk_InitialProducts] (
   [wTax] DOUBLE
 );
 
--- Pre-invoice (PreSellAddForm.2, .4)
+-- Pre-invoice (PreSellAddForm.Saving, .ItemEntryAndRowOrder)
 CREATE TABLE [PreSellFactor] (
   [FactorPreID] INTEGER PRIMARY KEY,
   [FactorNumber] TEXT,
@@ -779,7 +779,7 @@ CREATE TABLE [Products_Product] (
   [pUnit] TEXT
 );
 
--- Sales-return invoice (ReturnAddForm.2, .3, .7); Returns and ReturnItems are read by SELECT *
+-- Sales-return invoice (ReturnAddForm.Loading, .Saving, .Payments); Returns and ReturnItems are read by SELECT *
 -- with named columns, ProBank by ProBank.* with named columns
 CREATE TABLE [ProBank] (
   [ProBankID] INTEGER PRIMARY KEY,
@@ -888,7 +888,7 @@ CREATE TABLE [tblCurrency] (
   [CurrID] INTEGER PRIMARY KEY
 );
 
--- FactorListForm.4/.5: warehouse documents made from an invoice, and the invoice's party
+-- FactorListForm.QuickMenu/.StoreExitFilterAndActions: warehouse documents made from an invoice, and the invoice's party
 CREATE TABLE [Partners] (
   [ID] INTEGER PRIMARY KEY,
   [PName] TEXT,
@@ -2234,7 +2234,7 @@ CREATE TABLE [FormulateItem] (
   [Unit] TEXT
 );
 
--- store (issues 7, 11): ManufactureAddForm; warehouse documents read by the stock calculator
+-- store: ManufactureAddForm; warehouse documents read by the stock calculator
 -- (TalveBex.Storehouse.ProductTools) and WarehouseListForm: ExitDoc, InBack, OutBack as EnterDoc.
 -- CONS_Combination: one row per ingredient of a formula; its ID is the chemical's ID (CONS_Chemicals.ID).
 -- REC_Manufactures.RecentName/ChemicalName and REC_Manufactures_Welvafen_Plus.TCasName are read by the form
@@ -2315,7 +2315,7 @@ CREATE TABLE [OutBack] (
   [CstID] INTEGER
 );
 
--- people (issue 5): CreateBarcodeForm (producers and product kinds; the Order build reads Producer_Type/Product_Type)
+-- people: CreateBarcodeForm (producers and product kinds; the Order build reads Producer_Type/Product_Type)
 CREATE TABLE [T_Product_Producer] (
   [Producer_ID] INTEGER PRIMARY KEY,
   [Producer_Name] TEXT
@@ -4808,7 +4808,7 @@ CREATE TABLE [T_CustomerPool] (
   [CUSTOMER_NAME] TEXT
 );
 
--- issue 24: asset barcodes (AssetBarcodeForm, the asset entries list's barcodes button)
+-- asset barcodes (AssetBarcodeForm, the asset entries list's barcodes button)
 -- Another program's device types (AT004_Type, kind D) and device codes: nothing in the program writes them.
 -- The form writes each device's new code as Prefix in ZI09_AssetManageHelper by TypeID and reads the devices
 -- back, to skip the coded ones, as AT016_DeviceCodeType: one table under two names.
@@ -4833,7 +4833,7 @@ CREATE TABLE [ZI09_AssetManageHelper] (
 );
 CREATE VIEW [AT016_DeviceCodeType] AS SELECT [Prefix], [Context], [Suffix], [TypeCode], [TypeID], [OrderID] FROM [ZI09_AssetManageHelper];
 
--- issue 24: ExitAddForm (the goods exit list's New, Edit and Copy)
+-- ExitAddForm (the goods exit list's New, Edit and Copy)
 -- It offers the warehouses that StoreListForm keeps in FolderList (FolderID1 = 0) as tblStore, all of type 1, in the
 -- list's order; its recipients are tblPerson's, another program's people (the people form writes Persons, which holds
 -- no type or separation flag), with their mobile and the flag that person separation filters on; its vouchers and
@@ -4864,7 +4864,7 @@ CREATE TABLE [tblTransactionDetail] (
   [ProductDesc] TEXT
 );
 
--- issue 24: AssetPrintForm
+-- AssetPrintForm
 -- Asset print (AssetPrintForm): another program's payments (c, whose amount and value it reads as dates) by person
 -- (d: Company, named by CompanyName, as its person filter reads it), by kind (f) and sub-category; nothing writes them.
 ALTER TABLE [Company] ADD COLUMN [نام] TEXT GENERATED ALWAYS AS ([CompanyName]) VIRTUAL;
@@ -4897,7 +4897,7 @@ CREATE TABLE [SubCategory] (
   [GroupID] INTEGER
 );
 
--- issue 24: InBackAddForm
+-- InBackAddForm
 -- The returned-goods form reads another program's names: its people and the parties it takes goods back from are the
 -- people that PersonAddForm keeps in Persons (not row 0, which holds a setting; none is the system's own), its warehouses
 -- those of FolderList, its goods Products, its documents and lines those of the returned-goods list (InBack, its party in
