@@ -266,7 +266,7 @@ namespace TalveBex.Financial
                 c.ExecuteNonQuery();
                 // From here on id holds the Topics_ID of the row just written. SaveChecks and the
                 // SMS loop use it as the owner key for the cheques.
-                c = new OleDbCommand("Select Max(Topics_ID) From tblTopics Where Topics_No=" + no.ToString(), TalveBex.Common.SqlHelper.Connection);
+                c = new OleDbCommand("SELECT @@IDENTITY", TalveBex.Common.SqlHelper.Connection);
                 id = Convert.ToInt32(c.ExecuteScalar());
             }
             else

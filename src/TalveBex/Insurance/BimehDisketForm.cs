@@ -136,8 +136,9 @@ namespace TalveBex.Insurance
         private bool tarkhExists()
         {
             Utils.OpenConnection();
-            OleDbDataReader dr = new OleDbCommand("Select * from Tbl_Bag where TanTarkhID=" + this._id.ToString(),
-                                                  TalveBex.Common.SqlHelper.Connection).ExecuteReader();
+            OleDbCommand cmd = new OleDbCommand("Select * from Tbl_Bag where TanTarkhID=@id", TalveBex.Common.SqlHelper.Connection);
+            cmd.Parameters.AddWithValue("@id", this._id);
+            OleDbDataReader dr = cmd.ExecuteReader();
             bool found = dr.Read();
             dr.Close();
             TalveBex.Common.SqlHelper.Connection.Close();
