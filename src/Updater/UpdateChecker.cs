@@ -57,8 +57,8 @@ namespace Updater
             return false;
         }
 
-        private static string _URL1 = string.Concat("http://" + decrypt("JedulFOKSIazEez5DDfeA") + "/HDPOS/", TalveBex.ProductInfo.ShortName, decrypt("DaWxk0+qvGfHtyIfsdyjXw"));
-        private static string _URL2 = string.Concat("http://updates.example/" + decrypt("HvrLHmN00x9CqsXSgh3zXw"), TalveBex.ProductInfo.ShortName, decrypt("DaWxk0+qvGfHtyIfsdyjXw"));
+        private static string _URL1 = string.Concat("https://" + decrypt("JedulFOKSIazEez5DDfeA") + "/HDPOS/", TalveBex.ProductInfo.ShortName, decrypt("DaWxk0+qvGfHtyIfsdyjXw"));
+        private static string _URL2 = string.Concat("https://updates.example/" + decrypt("HvrLHmN00x9CqsXSgh3zXw"), TalveBex.ProductInfo.ShortName, decrypt("DaWxk0+qvGfHtyIfsdyjXw"));
 
 
         private static string decrypt(string t)
