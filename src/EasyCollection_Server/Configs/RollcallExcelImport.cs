@@ -159,7 +159,6 @@ namespace EasyCollection_Server.Configs
                         // An end earlier than the start is read as crossing midnight. Worked
                         // example: start 1320 (22:00) and end 360 (06:00) gives an end of 1800.
                         if (endTimeAttendance < startTimeAttendance) endTimeAttendance += 1440;
-                        if (endTimeAttendanceIndesc < startTimeAttendanceIndesc) endTimeAttendanceIndesc += 1440;
 
                         // Rows whose shift name matches no shift fall back to shift ID 1.
                         shiftsID = 1;
@@ -187,6 +186,7 @@ namespace EasyCollection_Server.Configs
                         {
                             if (startTimeAttendanceIndesc >= 1440 || startTimeAttendanceIndesc < 0 || endTimeAttendanceIndesc >= 1440 || endTimeAttendanceIndesc < 0)
                             { rows[i].AddResult = ValdaLor.Forms.AddDBResult.Fail; rows[i].Desc = "زمان برگ تردد بین پرانتز وارد شده نامعتبر می باشد"; continue; }
+                            if (endTimeAttendanceIndesc < startTimeAttendanceIndesc) endTimeAttendanceIndesc += 1440;
 
                             // An unmatched gap shift name falls back to shift ID 1.
                             if (shiftsInfoList.Exists(n => n.name == parenthesisDesc))
