@@ -124,10 +124,10 @@ namespace Maintenance
                 foreach (var r in goodDets)
                 {
                     cmd = new OleDbCommand("select sumQty from FiFoQty where invID=?", Connection);
+                    cmd.Parameters.AddWithValue("", r.Id);
                     cmd.Parameters.AddWithValue("", r.Qty);
                     cmd.Parameters.AddWithValue("", good);
-                    cmd.Parameters.AddWithValue("", r.Id);
-                    if (cmd.ExecuteNonQuery() == 0)
+                    if (cmd.ExecuteScalar() == null)
                     {
                         // Lines with zero quantity never get a FiFoQty row and do not advance the
                         // counter.
@@ -138,8 +138,9 @@ namespace Maintenance
                             count++;
                             cmd = new OleDbCommand("INSERT INTO FiFoQty(Stock,invID,good,date,sumQty) VALUES(?,?,?,?,?)", Connection);
                             cmd.Parameters.AddWithValue("", count);
-                            cmd.Parameters.AddWithValue("", good);
                             cmd.Parameters.AddWithValue("", r.Id);
+                            cmd.Parameters.AddWithValue("", good);
+                            cmd.Parameters.AddWithValue("", date);
                             cmd.Parameters.AddWithValue("", r.Qty);
                             cmd.ExecuteNonQuery();
                         }
