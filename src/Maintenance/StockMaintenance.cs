@@ -113,6 +113,7 @@ namespace Maintenance
                 }
                 dr.Close();
                 cmd = new OleDbCommand("select stock from goods where good=?", Connection);
+                cmd.Parameters.AddWithValue("", good);
                 // Stays 0 when the scalar is null, DBNull or not an int, since the failed cast is
                 // caught and ignored.
                 int count = 0;
