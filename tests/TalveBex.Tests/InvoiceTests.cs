@@ -161,5 +161,19 @@ namespace TalveBex.Tests
                 Assert.Equal(0L, Convert.ToInt64(TestDatabase.Scalar("SELECT COUNT(*) FROM Factors")));
             }
         }
+
+        [Fact]
+        public void APurchaseReturnOpensWhenNoBankIsDefined()
+        {
+            TestDatabase.LogIn();
+            TestDatabase.Run("DELETE FROM Bank");
+            using (BackAddForm form = new BackAddForm(0, Messages.ActNew))
+            {
+                form.Show();
+                // The load ran to its end, where it closes the connection.
+                Assert.Equal(System.Data.ConnectionState.Closed, TalveBex.Common.SqlHelper.Connection.State);
+            }
+        }
+
     }
 }

@@ -106,8 +106,10 @@ namespace TalveBex.Factor
 
                 reader.Close();
 
-                // Setting SelectedIndex to 0 throws if the Bank table is empty.
-                paymentMethodComboBox.SelectedIndex = 0;
+                if (paymentMethodComboBox.Items.Count > 0)
+                {
+                    paymentMethodComboBox.SelectedIndex = 0;
+                }
             }
 
             if (fisId != 0)
@@ -280,10 +282,8 @@ namespace TalveBex.Factor
             {
                 if (AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Factor && AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Taxpayer && AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Asset)
                 {
-                    // A new invoice defaults to the first bank. This indexes PECList[0] and
-                    // assumes at least one bank row was loaded; with an empty Bank table it
-                    // throws, as does the SelectedIndex = 0 set earlier.
-                    if (PECList[0].ID != 0)
+                    // A new invoice defaults to the first bank, if the Bank table has any.
+                    if (PECList.Count > 0 && PECList[0].ID != 0)
                     {
                         paymentMethodComboBox.Text = PECList[0].Name;
                     }
