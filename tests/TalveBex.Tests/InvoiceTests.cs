@@ -175,5 +175,24 @@ namespace TalveBex.Tests
             }
         }
 
+        [Fact]
+        public void ThePurchaseReturnMoveButtonsTurnOffWhenNoLineIsSelected()
+        {
+            using (BackAddForm form = NewPurchaseReturn())
+            {
+                Field<TextBox>(form, "cashAmountTextBox").Text = Field<TextBox>(form, "creditAmountTextBox").Text = "0";
+                foreach (int good in new[] { 0, 1 })
+                {
+                    Field<ComboBox>(form, "productComboBox").SelectedIndex = good;
+                    Field<TextBox>(form, "quantityTextBox").Text = "1";
+                    Field<Button>(form, "addRowButton").PerformClick();
+                }
+                ListViewItem first = Field<ListView>(form, "rowsListView").Items[0];
+                first.Selected = true;
+                Assert.True(Field<Button>(form, "moveDownButton").Enabled);
+                first.Selected = false;
+                Assert.False(Field<Button>(form, "moveDownButton").Enabled || Field<Button>(form, "moveLastButton").Enabled);
+            }
+        }
     }
 }

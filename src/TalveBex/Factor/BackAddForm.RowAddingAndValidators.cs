@@ -25,7 +25,7 @@ namespace TalveBex.Factor
         }
 
         /// <summary>
-        /// Remove and edit stay enabled only while a row is selected; the move-up pair is disabled
+        /// Remove, edit and move stay enabled only while a row is selected; the move-up pair is disabled
         /// on the first row and the move-down pair on the last, so a row is never moved past either
         /// end.
         /// </summary>
@@ -53,6 +53,7 @@ namespace TalveBex.Factor
             else {
                 deleteRowButton.Enabled = editRowButton.Enabled = false;
                 deleteRowButton.BackColor = editRowButton.BackColor = SystemColors.Control;
+                moveUpButton.Enabled = moveFirstButton.Enabled = moveDownButton.Enabled = moveLastButton.Enabled = false;
             }
         }
 

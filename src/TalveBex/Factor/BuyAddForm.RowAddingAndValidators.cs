@@ -471,7 +471,7 @@ namespace TalveBex.Factor
 
         /// <summary>
         /// Enables the delete and edit buttons, and colours them, only while a row is selected. The
-        /// move buttons stay off at the list edges and when there is only one row.
+        /// move buttons stay off at the list edges, when there is only one row and when none is selected.
         /// </summary>
         private void lvItems_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -502,9 +502,9 @@ namespace TalveBex.Factor
             }
             else
             {
-                // The move buttons are left in their previous state when nothing is selected.
                 this.auxiliary1Button.Enabled = this.editItemButton.Enabled = false;
                 this.auxiliary1Button.BackColor = this.editItemButton.BackColor = SystemColors.Control;
+                this.moveUpButton.Enabled = this.moveFirstButton.Enabled = this.moveDownButton.Enabled = this.moveLastButton.Enabled = false;
             }
         }
 
