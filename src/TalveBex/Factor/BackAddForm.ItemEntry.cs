@@ -20,15 +20,17 @@ namespace TalveBex.Factor
             if (frm.ShowDialog() == DialogResult.OK)
             {
                 Utils.OpenConnection();
-                OleDbDataReader dr = new OleDbCommand("Select @@Identity", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
+                // The dialog gives the new person the highest number and closes the connection,
+                // so the person is read back as the first row in descending number order.
+                OleDbDataReader dr = new OleDbCommand("Select * From Persons Order By PersonID Desc", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 dr.Read();
                 ProductItem person = new ProductItem();
-                person.ID = (int)dr[0];
-                person.Name = dr[1].ToString();
+                person.ID = (int)dr["PersonID"];
+                person.Name = dr["PersonName"].ToString();
                 // The mobile number is appended only when the display setting is 2 and the value
                 // is not empty.
-                if (Utils.DisplayData.ShowMobile == 2 && dr[18].ToString() != "")
-                    person.Name += " - " + dr[18].ToString();
+                if (Utils.DisplayData.ShowMobile == 2 && dr["PersonMobile"].ToString() != "")
+                    person.Name += " - " + dr["PersonMobile"].ToString();
                 STList.Add(person);
                 customerComboBox.Items.Add(person);
                 customerComboBox.Text = person.Name;
