@@ -109,8 +109,10 @@ namespace TalveBex.Factor
                 }
                 reader.Close();
 
-                // Throws if the bank query returned no rows.
-                assetComboBox.SelectedIndex = 0;
+                if (assetComboBox.Items.Count > 0)
+                {
+                    assetComboBox.SelectedIndex = 0;
+                }
             }
 
             if (factorId != 0)
@@ -277,9 +279,8 @@ namespace TalveBex.Factor
             else if (TalveBex.AppConstants.Software != Constants.Softwares.Factor && TalveBex.AppConstants.Software != Constants.Softwares.Taxpayer &&
                 TalveBex.AppConstants.Software != Constants.Softwares.Asset)
             {
-                // A new invoice preselects the first bank when its ID is non-zero. This indexes
-                // the list without a count check, so an empty bank list throws here.
-                if (banks[0].ID != 0)
+                // A new invoice preselects the first bank when there is one and its ID is non-zero.
+                if (banks.Count > 0 && banks[0].ID != 0)
                 {
                     assetComboBox.Text = banks[0].Name;
                 }
