@@ -184,12 +184,10 @@ namespace TalveBex.Factor
                 SMSMessage = SMSMessage.Replace("<PARTNER_NAME>", Reader["PName"].ToString());
                 SMSMessage = SMSMessage.Replace("<FACTOR_NUMBER>", Reader["DocNo"].ToString());
                 SMSMessage = SMSMessage.Replace("<PAYABLE>", Reader["Pay"].ToString());
-                // Columns of the invoice table are read by their table-qualified name, because the
-                // join also brings in Partners columns.
-                SMSMessage = SMSMessage.Replace("<ENG_DATE>", DateUtils.DateConvert(((DateTime)Reader[this.tableName + ".DocDate"])));
-                SMSMessage = SMSMessage.Replace("<PRICE>", ValdaLor.Code.Utils.ToNumberString(Numeral.ToDouble(Reader[this.tableName + ".Price"].ToString()), true));
-                SMSMessage = SMSMessage.Replace("<DISCOUNT>", Reader[this.tableName + ".Discount"].ToString());
-                SMSMessage = SMSMessage.Replace("<TAX>", Reader[this.tableName + ".Tax"].ToString());
+                SMSMessage = SMSMessage.Replace("<ENG_DATE>", DateUtils.DateConvert(((DateTime)Reader["DocDate"])));
+                SMSMessage = SMSMessage.Replace("<PRICE>", ValdaLor.Code.Utils.ToNumberString(Numeral.ToDouble(Reader["Price"].ToString()), true));
+                SMSMessage = SMSMessage.Replace("<DISCOUNT>", Reader["Discount"].ToString());
+                SMSMessage = SMSMessage.Replace("<TAX>", Reader["Tax"].ToString());
                 SMSMessage = SMSMessage.Replace("<TODAY>", DateUtils.DateConvert(DateTime.Today));
 
                 if (this.DocType == DocTypes.SellFactor)
