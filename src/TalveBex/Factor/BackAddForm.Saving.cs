@@ -137,7 +137,7 @@ namespace TalveBex.Factor
 		            updateCommand.ExecuteNonQuery();
 		            // Editing rewrites all lines: old rows are removed here and the loop below
 		            // reinserts every row in the list.
-		            TalveBex.Common.SqlHelper.ExecuteNonQuery("!DELETE FROM FactorValue WHERE FactorID=" + fisId);
+		            TalveBex.Common.SqlHelper.ExecuteNonQuery("DELETE FROM FactorValue WHERE FactorID=" + fisId);
 		            ApplyManuel();
 				}
 				string text = "select max(ID) from FactorValue";
