@@ -82,7 +82,7 @@ namespace TalveBex.Factor
 				// If the barcode is not price-embedded, the text minus its last two characters is
 				// tried first, then the full text. So a barcode that matches both ways resolves to
 				// the item found by the shortened form.
-				if ( _itemList1.Exists ( ( ProductItem s ) => s.Barcode == textBox1.Text.Substring ( 0 , textBox1.Text.Length - 2 ) ) )
+				if ( textBox1.Text.Length >= 2 && _itemList1.Exists ( ( ProductItem s ) => s.Barcode == textBox1.Text.Substring ( 0 , textBox1.Text.Length - 2 ) ) )
 				{
 					completionComboBox2.SelectedItem = _itemList1.Find ( ( ProductItem s ) => s.Barcode == textBox1.Text.Substring ( 0 , textBox1.Text.Length - 2 ) ) ;
 					numericTextBox2.Text = _itemList1 [ completionComboBox2.SelectedIndex ].Price.ToString ( ) ;
@@ -390,7 +390,7 @@ namespace TalveBex.Factor
 					// On Enter, the shortened barcode is matched against Code rather than
 					// Barcode. The discount here is the item's Discount on its own, not
 					// multiplied by the quantity.
-					if ( _itemList1.Exists ( ( ProductItem s ) => s.Code == textBox1.Text.Substring ( 0 , textBox1.Text.Length - 2 ) ) )
+					if ( textBox1.Text.Length >= 2 && _itemList1.Exists ( ( ProductItem s ) => s.Code == textBox1.Text.Substring ( 0 , textBox1.Text.Length - 2 ) ) )
 					{
 						completionComboBox2.SelectedItem = _itemList1.Find ( ( ProductItem s ) => s.Code == textBox1.Text.Substring ( 0 , textBox1.Text.Length - 2 ) ) ;
 						numericTextBox2.Text = _itemList1 [ completionComboBox2.SelectedIndex ].Price.ToString ( ) ;
