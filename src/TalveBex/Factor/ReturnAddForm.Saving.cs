@@ -105,9 +105,9 @@ namespace TalveBex.Factor
                 }
                 Command.Parameters.AddWithValue("@11", User.CurrentUser.ID);
                 Command.ExecuteNonQuery();
-                // The new header's ID is set to its Number, so the detail lines below and the SMS
-                // refer to the invoice by that value.
-                _id = Number;
+                // The new header's ID is the one the database gave it, so the detail lines below and
+                // the SMS refer to the invoice by that value.
+                _id = Convert.ToInt32(new OleDbCommand("SELECT @@IDENTITY", TalveBex.Common.SqlHelper.Connection).ExecuteScalar());
                 InsertStoreDocument();
             }
             else
