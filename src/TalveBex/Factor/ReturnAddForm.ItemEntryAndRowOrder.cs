@@ -426,9 +426,10 @@ namespace TalveBex.Factor
                 _itemList1[completionComboBox2.SelectedIndex] = product;
 
                 numericTextBox2.Text = reader[Variables.FavLanguageSys[95]].ToString();
-                // The stored discount is multiplied by the quantity text, so that box must hold a
-                // number here.
-                numericTextBox4.Text = (product.Discount * double.Parse(numericTextBox1.Text)).ToString();
+                // The stored discount is multiplied by the quantity text. If the quantity does not
+                // parse, the discount is left as it was.
+                if (double.TryParse(numericTextBox1.Text, out double qty))
+                    numericTextBox4.Text = (product.Discount * qty).ToString();
                 numericTextBox8.Text = reader[Variables.FavLanguageSys[96]].ToString();
 
                 reader.Close();
