@@ -408,9 +408,8 @@ namespace TalveBex.Factor
                             Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(-351655097 ^ -351874795), double.Parse(itemsListView.Items[i].SubItems[3].Text));
                             Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(811457094 >> 6 ^ 13062679), StoreId);
                             Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1469225308 + -332738239) ^ 1135710445), ResultNumber);
-                            // Update writes SubItems[8] into this column, while
-                            // InsertStoreDocument writes SubItems[9] into its matching parameter.
-                            Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1546810757 + 1155095977) ^ -1593366106), itemsListView.Items[i].SubItems[8].Text);
+                            // Writes SubItems[9] into this column, as InsertStoreDocument does.
+                            Command.Parameters.AddWithValue(Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(1546810757 + 1155095977) ^ -1593366106), itemsListView.Items[i].SubItems[9].Text);
                             Command.ExecuteNonQuery();
                             Thread.Sleep(10);
                         }
