@@ -82,9 +82,9 @@ namespace TalveBex.Factor
 					if (num == 0)
 					{
 						System.Data.OleDb.OleDbCommand oleDbCommand = new System.Data.OleDb.OleDbCommand("UPDATE NFactor SET FactorDatePay=@date,FactorDateTimePay=now(),FactorPricePay=@pay WHERE (FactorID=@code)", TalveBex.Common.SqlHelper.Connection);
-						oleDbCommand.Parameters.AddWithValue("code", _number2);
 						oleDbCommand.Parameters.AddWithValue("date", _date);
 						oleDbCommand.Parameters.AddWithValue("pay", _amount3);
+						oleDbCommand.Parameters.AddWithValue("code", _number2);
 						num = oleDbCommand.ExecuteNonQuery();
 					}
 				}
