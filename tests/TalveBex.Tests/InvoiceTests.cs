@@ -161,5 +161,38 @@ namespace TalveBex.Tests
                 Assert.Equal(0L, Convert.ToInt64(TestDatabase.Scalar("SELECT COUNT(*) FROM Factors")));
             }
         }
+
+        [Fact]
+        public void APurchaseReturnOpensWhenNoBankIsDefined()
+        {
+            TestDatabase.LogIn();
+            TestDatabase.Run("DELETE FROM Bank");
+            using (BackAddForm form = new BackAddForm(0, Messages.ActNew))
+            {
+                form.Show();
+                // The load ran to its end, where it closes the connection.
+                Assert.Equal(System.Data.ConnectionState.Closed, TalveBex.Common.SqlHelper.Connection.State);
+            }
+        }
+
+        [Fact]
+        public void ThePurchaseReturnMoveButtonsTurnOffWhenNoLineIsSelected()
+        {
+            using (BackAddForm form = NewPurchaseReturn())
+            {
+                Field<TextBox>(form, "cashAmountTextBox").Text = Field<TextBox>(form, "creditAmountTextBox").Text = "0";
+                foreach (int good in new[] { 0, 1 })
+                {
+                    Field<ComboBox>(form, "productComboBox").SelectedIndex = good;
+                    Field<TextBox>(form, "quantityTextBox").Text = "1";
+                    Field<Button>(form, "addRowButton").PerformClick();
+                }
+                ListViewItem first = Field<ListView>(form, "rowsListView").Items[0];
+                first.Selected = true;
+                Assert.True(Field<Button>(form, "moveDownButton").Enabled);
+                first.Selected = false;
+                Assert.False(Field<Button>(form, "moveDownButton").Enabled || Field<Button>(form, "moveLastButton").Enabled);
+            }
+        }
     }
 }
