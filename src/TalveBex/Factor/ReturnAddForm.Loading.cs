@@ -110,7 +110,10 @@ namespace TalveBex.Factor
                     comboBox2.Items.Add(objectTag);
                 }
                 reader.Close();
-                comboBox2.SelectedIndex = 0;
+                if (comboBox2.Items.Count > 0)
+                {
+                    comboBox2.SelectedIndex = 0;
+                }
             }
             // A nonzero id loads a saved return. Its line items below are read in both Add and
             // Edit modes, but the header fields are read only in Edit.
@@ -277,8 +280,7 @@ namespace TalveBex.Factor
                 if (AppConstants.Software != Constants.Softwares.Factor && AppConstants.Software != Constants.Softwares.Taxpayer && AppConstants.Software != Constants.Softwares.Asset)
                 {
                     // Categories are read in descending ID order, so index 0 holds the highest ID.
-                    // Indexing throws if the category table is empty.
-                    if (_itemList3[0].ID != 0)
+                    if (_itemList3.Count > 0 && _itemList3[0].ID != 0)
                     {
                         comboBox2.Text = _itemList3[0].Name;
                     }

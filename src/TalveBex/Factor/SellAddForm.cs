@@ -136,8 +136,10 @@ namespace TalveBex.Factor
                     cashDeskComboBox.Items.Add(cashDesk);
                 }
                 loadState.Reader.Close();
-                // Picking the first desk throws if no cash desk exists.
-                cashDeskComboBox.SelectedIndex = 0;
+                if (cashDeskComboBox.Items.Count > 0)
+                {
+                    cashDeskComboBox.SelectedIndex = 0;
+                }
             }
             if (recordId != 0)
             {
@@ -295,7 +297,7 @@ namespace TalveBex.Factor
             {
                 // A first desk with a non-zero ID is shown by name; otherwise the first entry is
                 // selected when there is one.
-                if (thirdEntries[0].ID != 0)
+                if (thirdEntries.Count > 0 && thirdEntries[0].ID != 0)
                 {
                     cashDeskComboBox.Text = thirdEntries[0].Name;
                 }
