@@ -246,6 +246,10 @@ namespace TalveBex.Factor
 				  button4.Enabled = false ;
 				button3.BackColor =
 				  button4.BackColor = SystemColors.Control ;
+				button5.Enabled =
+				  button6.Enabled =
+				  button7.Enabled =
+				  button8.Enabled = false ;
 			}
 		}
 

@@ -327,6 +327,7 @@ namespace TalveBex.Factor
             {
                 itemEditBox1.Enabled = itemEditBox2.Enabled = false;
                 itemEditBox1.BackColor = itemEditBox2.BackColor = SystemColors.Control;
+                button8.Enabled = button9.Enabled = button10.Enabled = button11.Enabled = false;
             }
         }
 
