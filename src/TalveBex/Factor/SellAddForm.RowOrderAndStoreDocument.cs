@@ -193,7 +193,7 @@ namespace TalveBex.Factor
                     itemCommand.Parameters.AddWithValue("@wQnt", double.Parse(itemsListView.Items[j].SubItems[3].Text));
                     itemCommand.Parameters.AddWithValue("@wPrice", maxTotalPrice);
                     itemCommand.Parameters.AddWithValue("@VatPrice", maxBillNo);
-                    itemCommand.Parameters.AddWithValue("@SumVatPrice", itemsListView.Items[j].SubItems[9].Text);
+                    itemCommand.Parameters.AddWithValue("@SumVatPrice", itemsListView.Items[j].SubItems[8].Text);
                     itemCommand.ExecuteNonQuery();
                     // A 10 ms pause follows every inserted item row.
                     Thread.Sleep(10);
