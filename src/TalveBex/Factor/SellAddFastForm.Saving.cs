@@ -110,23 +110,21 @@ namespace TalveBex.Factor
 			cm.Parameters.AddWithValue("@Cash", double.Parse(nmcash.Text));
 			cm.Parameters.AddWithValue("@Funds", this.iCost);
 			cm.Parameters.AddWithValue("@Discribe", txDiscribe.Text);
+			cm.Parameters.AddWithValue("@user", User.CurrentUser.ID);
+			cm.Parameters.AddWithValue("@CostType", CostType);
+			cm.Parameters.AddWithValue("@check_type", CheckType);
+			cm.Parameters.AddWithValue("@check_language", CheckTypeName);
+			// Only the longer statement has these four placeholders.
 			if((TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Factor)
 			&& (TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Taxpayer)
 			&& (TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Asset)
 			)
 			{
-				cm.Parameters.AddWithValue("@CostType", CostType);
-				cm.Parameters.AddWithValue("@check_type", CheckType);
-				cm.Parameters.AddWithValue("@check_language", CheckTypeName);
+				cm.Parameters.AddWithValue("@Type", BillType);
+				cm.Parameters.AddWithValue("@cost_pay", BillCash);
+				cm.Parameters.AddWithValue("@cost_pos", BillPos);
+				cm.Parameters.AddWithValue("@BillStatus", BillStatus);
 			}
-			// In the shorter statement @CostType, @check_type and @check_language are never added,
-			// yet they come before @user in the placeholder list, so @user and the values after it
-			// fill those positions.
-			cm.Parameters.AddWithValue("@user", User.CurrentUser.ID);
-			cm.Parameters.AddWithValue("@Type", BillType);
-			cm.Parameters.AddWithValue("@cost_pay", BillCash);
-			cm.Parameters.AddWithValue("@cost_pos", BillPos);
-			cm.Parameters.AddWithValue("@BillStatus", BillStatus);
 			cm.ExecuteNonQuery();
 			iGeneratedNumber = num;
 
