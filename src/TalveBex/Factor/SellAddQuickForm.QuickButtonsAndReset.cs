@@ -198,8 +198,8 @@ public partial class SellAddQuickForm : LocalForm
 		((Control)summaryButton).Text = Utils.ToNumberStringList(0.0, true) + Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa(unchecked(-(-1852959844)) ^ 1852949524) + CurrencyLabel.Currency;
 		((Control)this).Text = Ygl0dgvIcbWMIV4FBHa7.QvZmKdvIJ02ry6qZxgIB.rZjvg2FBcFa((-2065875670) ^ (-2067293736));
 		((Control)unitTextBox).Text = "";
-		// Both totals are cleared so the next invoice starts from zero.
-		payableSum = (totalSum = 0.0);
+		// Both totals and the quantity sum are cleared so the next invoice starts from zero.
+		payableSum = (totalSum = (totalAmount = 0.0));
 		((ComboBox)customerComboBox).SelectedIndex = 0;
 		// Focus goes to the first field whose option is checked. If none is checked, focus is left
 		// where it is.

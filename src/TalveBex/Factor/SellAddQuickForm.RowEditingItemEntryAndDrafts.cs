@@ -398,6 +398,7 @@ namespace TalveBex.Factor
             {
                 this.itemsListView.Items.Add(line);
                 this.totalSum += double.Parse(line.SubItems[8].Text);
+                this.totalAmount += double.Parse(line.SubItems[3].Text);
             }
             this.payableSum = this.totalSum;
             this.summaryButton.Text = Utils.ToNumberStringList(this.payableSum, true) + StringPool.Shared.Get(0x2870) + CurrencyLabel.Currency;
