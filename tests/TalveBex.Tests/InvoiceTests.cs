@@ -161,5 +161,18 @@ namespace TalveBex.Tests
                 Assert.Equal(0L, Convert.ToInt64(TestDatabase.Scalar("SELECT COUNT(*) FROM Factors")));
             }
         }
+
+        [Fact]
+        public void ThePricesOfAGoodWithoutSalesShowEveryRowWithoutHistory()
+        {
+            TestDatabase.LogIn();
+            using (ShowPriceForm form = new ShowPriceForm(1))
+            {
+                form.Show();
+                ListView prices = Field<ListView>(form, "lvPrices");
+                Assert.Equal(6, prices.Items.Count);
+                Assert.Equal("< بدون سابقه", prices.Items[1].SubItems[1].Text);
+            }
+        }
     }
 }

@@ -51,7 +51,8 @@ namespace TalveBex.Factor
             dr.Close();
 
             dr = new OleDbCommand("SELECT AVG(Curr1) AS C1, AVG(Curr2) AS C2 FROM asBonTable WHERE Stuff_ID=" + _ID + " AND Work_Type!=20", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
-            if (dr.Read())
+            // An average over no rows is Null, so a good without history keeps the -1 marker.
+            if (dr.Read() && dr["C1"].ToString() != "")
             {
                 sell1 = double.Parse(dr["C1"].ToString());
                 buy1 = double.Parse(dr["C2"].ToString()) - double.Parse(dr["C1"].ToString());
@@ -61,7 +62,7 @@ namespace TalveBex.Factor
             dr.Close();
 
             dr = new OleDbCommand("SELECT AVG(Curr4) AS C1 FROM asBonTable WHERE Stuff_ID=" + _ID + " AND Work_Type!=20", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
-            if (dr.Read())
+            if (dr.Read() && dr["C1"].ToString() != "")
             {
                 sellWhole1 = double.Parse(dr["C1"].ToString());
                 buyWhole1 = double.Parse(dr["Curr2"].ToString()) - double.Parse(dr["C1"].ToString());
