@@ -191,10 +191,12 @@ namespace TalveBex.Financial
             }
             TalveBex.Common.SqlHelper.Connection.Close();
             // "New" may be opened with an existing id so its values serve as a template. Resetting
-            // id to 0 makes btnOk_Click insert rather than update.
+            // id to 0 makes btnOk_Click insert rather than update, and IsNew keeps SaveChecks from
+            // deleting cheques by the new id.
             if (mode == "New")
             {
                 id = 0;
+                IsNew = true;
                 txtDate.Value = DateTime.Today;
             }
         }
