@@ -374,6 +374,7 @@ namespace TalveBex.Tests
             Assert.Equal(DialogResult.OK, AddFee(true, "Entry", "100"));
             Assert.NotEqual(DialogResult.OK, AddFee(true, "Entry", "200"));
             Assert.Equal(DialogResult.OK, AddFee(false, "Entry", "300"));
+            Assert.NotEqual(DialogResult.OK, AddFee(false, "Entry", "400"));
 
             Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM feeinfo")));
             Assert.Equal(300.0, Convert.ToDouble(Scalar("SELECT fee_amount FROM feeinfo WHERE fee_id = 2")));

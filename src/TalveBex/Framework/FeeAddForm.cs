@@ -149,7 +149,7 @@ namespace TalveBex.Framework
 				else
 				{
 					// Names only clash among records with the same mode, ignoring this record.
-					if(isExists_Type("feeinfo", "fee_type", textBox1.Text.Trim(), "and intercome", fee_enter_type, "and fee_id", fee_id))
+					if(isExists_Type("feeinfo", "fee_type", textBox1.Text.Trim(), "and fee_enter_type", fee_enter_type, "and fee_id", fee_id))
 					{
 						e.ErrorString = "此类型已存在";
 						e.ValidateOK = false;
