@@ -194,5 +194,18 @@ namespace TalveBex.Tests
                 Assert.False(Field<Button>(form, "moveDownButton").Enabled || Field<Button>(form, "moveLastButton").Enabled);
             }
         }
+
+        [Fact]
+        public void ThePricesOfAGoodWithoutSalesShowEveryRowWithoutHistory()
+        {
+            TestDatabase.LogIn();
+            using (ShowPriceForm form = new ShowPriceForm(1))
+            {
+                form.Show();
+                ListView prices = Field<ListView>(form, "lvPrices");
+                Assert.Equal(6, prices.Items.Count);
+                Assert.Equal("< بدون سابقه", prices.Items[1].SubItems[1].Text);
+            }
+        }
     }
 }
