@@ -122,16 +122,15 @@ namespace TalveBex.Factor
 					cbFundsThV.Items.Add(place);
 				}
 				reader.Close();
-				// Throws if the location query returned no rows, because index 0 does not exist in
-				// an empty list.
-				cbFundsThV.SelectedIndex = 0;
+				if (cbFundsThV.Items.Count > 0)
+				{
+					cbFundsThV.SelectedIndex = 0;
+				}
 			}
 			if (TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Factor && TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Taxpayer && TalveBex.AppConstants.Software != ValdaLor.Classes.Constants.Softwares.Asset)
 			{
-				// Indexes the first stock location without a count check, so it throws when the
-				// location query returned no rows; this branch runs under the same app-type test
-				// as the load above.
-				if (XCJjaDt2gMi[0].Code != 0)
+				// A first stock location with a non-zero code, if the query returned any, is picked by name.
+				if (XCJjaDt2gMi.Count > 0 && XCJjaDt2gMi[0].Code != 0)
 				{
 					cmCost.SelectedIndex = 1;
 					cbFundsThV.Text = XCJjaDt2gMi[0].Title;
