@@ -215,5 +215,25 @@ namespace TalveBex.Tests
                 }
             }
         }
+
+        [Fact]
+        public void AssetEntriesListShowsOnlyTheEntriesWithOrWithoutAnEntryNumber()
+        {
+            TestDatabase.LogIn();
+            AddEntry(1, 0, false);
+            AddEntry(2, 0, false);
+            Run("UPDATE AssetEntry SET EntryNo = Null WHERE No = 2");
+
+            using (var list = new TalveBex.Assets.AssetEntryListForm())
+            {
+                list.Show();
+                foreach (int option in new[] { 1, 2 })
+                {
+                    Field<ToolStripComboBox>(list, "cmbEntryNoColumn").SelectedIndex = option;
+                    Field<ToolStripButton>(list, "btnRefresh").PerformClick();
+                    Assert.Equal(option, Assert.Single(Field<ListView>(list, "lvEntryList").Items.Cast<ListViewItem>()).Tag);
+                }
+            }
+        }
     }
 }

@@ -213,14 +213,14 @@ namespace TalveBex.Assets {
             lvEntryList.Items.Clear();
             _itemList.Clear();
 
-            string dateType = "";
-            // cmbEntryNoColumn chooses which date column is added to the query text. Index 0 adds
-            // nothing.
+            string entryNoFilter = "";
+            // cmbEntryNoColumn keeps only the entries with an entry number (index 1) or only those
+            // without one (index 2). Index 0 adds nothing.
             if (cmbEntryNoColumn.SelectedIndex == 1) {
-                dateType = "[EntryDate]";
+                entryNoFilter = " and EntryNo<>''";
             }
             else if (cmbEntryNoColumn.SelectedIndex == 2) {
-                dateType = "[InsertDate]";
+                entryNoFilter = " and (EntryNo Is Null or EntryNo='')";
             }
 
             // Stored dates on or before 2 Jan 1900 are treated as "no date" and shown blank.
@@ -231,7 +231,7 @@ namespace TalveBex.Assets {
                     "Quantity,Price,TaxValue,RevaluationValue,Explanation,IsActive,Serial,PersonelCode,PersonelName,Description,To_TaxValue," +
                     "AllocationCount,TaxCost,NoTaxCost,CareDate,Favorite" +
                     " FROM [vwAssetEntryList] " +
-                    "where IsDelete=False and Kind = 0" + dateType + " ORDER BY No" + GetAssetGroupSortQuery(),
+                    "where IsDelete=False and Kind = 0" + entryNoFilter + " ORDER BY No" + GetAssetGroupSortQuery(),
                     "EntryDate", startDate, endDate)
                 .ExecuteReader();
             while (dr.Read()) {
