@@ -344,17 +344,21 @@ namespace TalveBex.Evidence {
         /// </summary>
         private void tbDelete_Click(object sender, EventArgs e) {
             if (!_access.HasAccess(AccessRules.Delete, true)) return;
+            // Closing the confirm box activates the form again, which reloads the list and drops
+            // the selection, so the selected rows are taken before it opens.
+            ListViewItem[] selected = new ListViewItem[listView.SelectedItems.Count];
+            listView.SelectedItems.CopyTo(selected, 0);
             if (MessageBoxFa.Show("آیا از حذف چک مورد نظر اطمینان دارید؟", @"Del", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.Yes) {
                 Utils.OpenConnection();
                 bool used = false;
-                for (int i = 0; i < listView.SelectedItems.Count; i++) {
-                    string[] itemRelated = listView.SelectedItems[i].Tag.ToString().Split('#');
+                for (int i = 0; i < selected.Length; i++) {
+                    string[] itemRelated = selected[i].Tag.ToString().Split('#');
                     int ID = int.Parse(itemRelated[0]);
                     int Own = int.Parse(itemRelated[1]);
                     TalveBex.Common.SqlHelper.ExecuteNonQuery(@"DELETE FROM BuyChecks WHERE ID = " + ID);
                     TalveBex.Common.SqlHelper.ExecuteNonQuery(@"DELETE FROM BuyCheckImages WHERE BuyCheck = " + ID);
-                    if (listView.SelectedItems[i].SubItems[8].Text != @"وصول شد")
-                        if (listView.SelectedItems[i].SubItems[9].Text == "برگشت خورد")
+                    if (selected[i].SubItems[8].Text != @"وصول شد")
+                        if (selected[i].SubItems[9].Text == "برگشت خورد")
                             used = true;
                 }
                 TalveBex.Common.SqlHelper.Connection.Close();

@@ -436,21 +436,25 @@ namespace TalveBex.Evidence
 
         private void DelCheckTBtn_Click(object sender, EventArgs e)
         {
+            // Closing the confirm box activates the form again, which refills the list and drops
+            // the selection, so the selected rows are taken before it opens.
+            ListViewItem[] selected = new ListViewItem[this.check_ListView.SelectedItems.Count];
+            this.check_ListView.SelectedItems.CopyTo(selected, 0);
             if (this.userAccess.HasAccess(ValdaLor.Classes.AccessRules.Delete, true) && (MessageBoxFa.Show("آیا برای حذف چک(ها) اطمینان دارید?", "توجه!", MessageBoxFaButtons.YesNo, MessageBoxFaIcon.Information) == MBFDialogResult.Yes))
             {
                 string[] strArray;
                 int num2;
                 Utils.OpenConnection();
                 bool flag = false;
-                for (int i = 0; i < this.check_ListView.SelectedItems.Count; i++)
+                for (int i = 0; i < selected.Length; i++)
                 {
-                    strArray = this.check_ListView.SelectedItems[i].Tag.ToString().Split(new char[] { '#' });
+                    strArray = selected[i].Tag.ToString().Split(new char[] { '#' });
                     num2 = int.Parse(strArray[0]);
                     int.Parse(strArray[1]);
                     // The row is deleted before its status is examined. The flag only decides
                     // whether the warning is shown after the loop has finished.
                     TalveBex.Common.SqlHelper.ExecuteNonQuery("DELETE FROM checkTB WHERE FID = " + num2.ToString());
-                    if ((this.check_ListView.SelectedItems[i].SubItems[11].Text != "بازگشت داده شدن از بانک") && (this.check_ListView.SelectedItems[i].SubItems[12].Text == "وصول شده"))
+                    if ((selected[i].SubItems[11].Text != "بازگشت داده شدن از بانک") && (selected[i].SubItems[12].Text == "وصول شده"))
                     {
                         flag = true;
                     }
