@@ -159,5 +159,27 @@ namespace TalveBex.Tests
             }
             Assert.Equal(System.Data.ConnectionState.Closed, SqlHelper.Connection.State);
         }
+
+        [Fact]
+        public void TransferListRefreshedAfterASearchOverTheSearchLimitShowsEveryTransfer()
+        {
+            TestDatabase.LogIn();
+            Run("UPDATE TB_DisplayInfo SET [Value] = '1' WHERE [Name] = 'SearchCount'");
+            ValdaLor.Code.Utils.InitValues();
+            string sql = "INSERT INTO Single_Transfer_Tbl (Col15, mdate, mcode, mtitle, bcode, btitle, mamount, Remarks, ent_by, RefNo) VALUES (?, ?, 1, 'صندوق', 2, 'بانک', 1000.0, ?, 1, '')";
+            Run(sql, 1, DateTime.Today, "واریز");
+            Run(sql, 2, DateTime.Today, "برداشت");
+
+            using (var list = new TransferListForm())
+            {
+                list.Show();
+                ListView items = Field<ListView>(list, "ListItems");
+                Field<ToolStripTextBox>(list, "TxtSearch").Text = "واریز";
+                Field<ToolStripItem>(list, "SearchButton").PerformClick();
+                Assert.Single(items.Items);
+                Field<ToolStripItem>(list, "RefreshItem").PerformClick();
+                Assert.Equal(2, items.Items.Count);
+            }
+        }
     }
 }

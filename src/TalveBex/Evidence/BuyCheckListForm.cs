@@ -309,12 +309,12 @@ namespace TalveBex.Evidence {
         }
 
         /// <summary>
-        /// Reloads first and then clears the text. With a large list the text change does not
-        /// search again.
+        /// Clears the text first, so the reload shows every row even when a large list does not
+        /// search again on the text change.
         /// </summary>
         private void tbAbort_Click(object sender, EventArgs e) {
-            ReadItems();
             tbSearchText.Text = "";
+            ReadItems();
         }
 
         private void tbAdd_Click(object sender, EventArgs e) {

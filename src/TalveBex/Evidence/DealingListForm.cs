@@ -168,8 +168,8 @@ namespace TalveBex.Evidence
 
         private void bnRefresh_Click( object sender, EventArgs e )
         {
-            LoadList();
             tlsSearchText.Text = "";
+            LoadList();
         }
 
         #endregion

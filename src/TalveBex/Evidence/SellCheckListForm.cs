@@ -399,8 +399,8 @@ namespace TalveBex.Evidence
 
         private void FreshenViewTBtn_Click(object sender, EventArgs e)
         {
-            this.FillList();
             this.doListView_TBox.Text = "";
+            this.FillList();
         }
 
         private void AddCheckTBtn_Click(object sender, EventArgs e)

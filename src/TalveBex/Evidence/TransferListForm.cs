@@ -115,8 +115,8 @@ namespace TalveBex.Evidence
 
         private void RefreshItemClick(object sender, EventArgs e)
         {
-            GetAccounts();
             TxtSearch.Text = "";
+            GetAccounts();
         }
 
         private void AddItemClick(object sender, EventArgs e)
