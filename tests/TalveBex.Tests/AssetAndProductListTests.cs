@@ -90,6 +90,26 @@ namespace TalveBex.Tests
         }
 
         [Fact]
+        public void AssetEntriesListShowsOnlyTheEntriesWithOrWithoutAnEntryNumber()
+        {
+            TestDatabase.LogIn();
+            AddEntry(1, 0, false);
+            AddEntry(2, 0, false);
+            Run("UPDATE AssetEntry SET EntryNo = Null WHERE No = 2");
+
+            using (var list = new TalveBex.Assets.AssetEntryListForm())
+            {
+                list.Show();
+                foreach (int option in new[] { 1, 2 })
+                {
+                    Field<ToolStripComboBox>(list, "cmbEntryNoColumn").SelectedIndex = option;
+                    Field<ToolStripButton>(list, "btnRefresh").PerformClick();
+                    Assert.Equal(option, Assert.Single(Field<ListView>(list, "lvEntryList").Items.Cast<ListViewItem>()).Tag);
+                }
+            }
+        }
+
+        [Fact]
         public void GoodsRequestOffersTheWarehousesOfTheWarehouseList()
         {
             TestDatabase.LogIn();
@@ -212,26 +232,6 @@ namespace TalveBex.Tests
                     string[] row = Assert.Single(Field<List<string[]>>(print, "_Values"));
                     Assert.Equal(new[] { "نوع الف", "1", "رضا", "احمدی", "0012345678" }, row.Skip(3).Take(5).ToArray());
                     Assert.Equal("شرح", row[19]);
-                }
-            }
-        }
-
-        [Fact]
-        public void AssetEntriesListShowsOnlyTheEntriesWithOrWithoutAnEntryNumber()
-        {
-            TestDatabase.LogIn();
-            AddEntry(1, 0, false);
-            AddEntry(2, 0, false);
-            Run("UPDATE AssetEntry SET EntryNo = Null WHERE No = 2");
-
-            using (var list = new TalveBex.Assets.AssetEntryListForm())
-            {
-                list.Show();
-                foreach (int option in new[] { 1, 2 })
-                {
-                    Field<ToolStripComboBox>(list, "cmbEntryNoColumn").SelectedIndex = option;
-                    Field<ToolStripButton>(list, "btnRefresh").PerformClick();
-                    Assert.Equal(option, Assert.Single(Field<ListView>(list, "lvEntryList").Items.Cast<ListViewItem>()).Tag);
                 }
             }
         }
