@@ -107,7 +107,7 @@ namespace TalveBex.Factor
                 Command.ExecuteNonQuery();
                 // The new header's ID is the one the database gave it, so the detail lines below and
                 // the SMS refer to the invoice by that value.
-                _id = Convert.ToInt32(new OleDbCommand("SELECT @@IDENTITY", TalveBex.Common.SqlHelper.Connection).ExecuteScalar());
+                _id = Convert.ToInt32(TalveBex.Common.SqlHelper.ExecuteScalar("SELECT @@IDENTITY"));
                 InsertStoreDocument();
             }
             else
