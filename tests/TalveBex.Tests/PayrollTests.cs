@@ -322,6 +322,27 @@ namespace TalveBex.Tests
         }
 
         [Fact]
+        public void WorkshopCodeThatBeginsWithZerosIsSavedWithAllTenDigits()
+        {
+            TestDatabase.LogIn();
+            using (var add = new TalveBex.Insurance.WorkshopAddForm(0))
+            {
+                add.Show();
+                Set(add, "_workshopCodeTxt", "0012345678");
+                Set(add, "_nationalIdCode", "002");
+                // The taken-pair check runs SqlHelper.Exists, whose query is a hidden string here.
+                Field<TextBox>(add, "_nationalIdCode").CausesValidation = false;
+                Set(add, "_workshopNameTxt", "درمانگاه مهر");
+                Set(add, "_nCardTxt", "45");
+                Set(add, "_addressTxt", "تهران");
+                Set(add, "_phoneNoTxt", "21");
+                Click(add, "_btnSave");
+                Assert.Equal(DialogResult.OK, add.DialogResult);
+            }
+            Assert.Equal("0012345678", Scalar("SELECT Code FROM Workshop"));
+        }
+
+        [Fact]
         public void InsuranceRatesAreSavedOnceAYearWithTheSharesOfTheBase()
         {
             TestDatabase.LogIn();

@@ -113,11 +113,11 @@ namespace TalveBex.Insurance
             // duplicate-pair check.
             if (!_workshopValidatorExtender.Validate()) return;
             Utils.OpenConnection();
-            // The code is left-padded to 8 digits, so an input of 10 digits is stored unchanged
-            // and a shorter one such as 12345 becomes 00012345. The same padding is used in the
+            // The code is left-padded to the 10 digits that validation requires, so leading
+            // zeros are kept: 0012345678 is stored as 0012345678. The same padding is used in the
             // duplicate check, so both must change together or the check will compare different
             // strings.
-            string strCode = long.Parse(_workshopCodeTxt.Text.Trim()).ToString("00000000");
+            string strCode = long.Parse(_workshopCodeTxt.Text.Trim()).ToString("0000000000");
             // The second field is padded to 12 digits, so the three-digit entry 002 is stored as
             // 000000000002. Parsing cannot fail here only because validation has already required
             // digits in both fields.
@@ -248,7 +248,7 @@ namespace TalveBex.Insurance
                 // record being edited is excluded from the match.
                 long workshopCode;
                 if (long.TryParse(_workshopCodeTxt.Text.Trim(), out workshopCode) &&
-                    TalveBex.Common.SqlHelper.Exists("Workshop", "Code", workshopCode.ToString("00000000"), "NationalId", long.Parse(_nationalIdCode.Text.Trim()).ToString("000000000000"), "ID", _id))
+                    TalveBex.Common.SqlHelper.Exists("Workshop", "Code", workshopCode.ToString("0000000000"), "NationalId", long.Parse(_nationalIdCode.Text.Trim()).ToString("000000000000"), "ID", _id))
                 {
                     e.ErrorString = "شناسه ملی و کد اقتصادی قبلا برای درمانگاه دیگری ثبت شده است";
                     e.ValidateOK = false;
