@@ -343,6 +343,21 @@ namespace TalveBex.Tests
         }
 
         [Fact]
+        public void WorkshopListShowsEachValueUnderItsOwnHeader()
+        {
+            TestDatabase.LogIn();
+            Run("INSERT INTO Vendor (Id, SwiftyAccount, Name, Code, Address, Phone, Fax, Email, Contact, Mobile, AccountCode, City, Description, Manager) VALUES (1, 1, 'مهر', 'V1', 'خیابان آزادی', '021-1', '021-2', 'mehr@mail.ir', 'رضا', '0912', '1234', 'تهران', 'شعبه دوم', 'احمدی')");
+            using (var list = new TalveBex.Insurance.WorkshopListForm())
+            {
+                list.Show();
+                ListView view = Field<ListView>(list, "WSF_IS_ListView");
+                ListViewItem row = Assert.Single(view.Items.Cast<ListViewItem>());
+                Assert.Equal(new[] { "کد=V1", "نام شرکت=مهر", "شخص رابط=رضا", "نشاني=خیابان آزادی", "تلفن=021-1", "فکس=021-2", "ایمیل=mehr@mail.ir", "شهر=تهران", "موبایل=0912", "شماره حساب=1234", "توضیحات=شعبه دوم", "=احمدی" },
+                    view.Columns.Cast<ColumnHeader>().Select(c => c.Text + "=" + row.SubItems[c.Index].Text));
+            }
+        }
+
+        [Fact]
         public void InsuranceRatesAreSavedOnceAYearWithTheSharesOfTheBase()
         {
             TestDatabase.LogIn();

@@ -87,14 +87,14 @@ namespace TalveBex.Insurance
                 string[] itemRecord = new string[this.WSF_IS_ListView.Columns.Count];
                 itemRecord[i++] = reader["Code"].ToString();
                 itemRecord[i++] = reader["Name"].ToString();
+                itemRecord[i++] = reader["Contact"].ToString();
                 itemRecord[i++] = reader["Address"].ToString();
                 itemRecord[i++] = reader["Phone"].ToString();
                 itemRecord[i++] = reader["Fax"].ToString();
                 itemRecord[i++] = reader["Email"].ToString();
-                itemRecord[i++] = reader["Contact"].ToString();
+                itemRecord[i++] = reader["City"].ToString();
                 itemRecord[i++] = reader["Mobile"].ToString();
                 itemRecord[i++] = reader["AccountCode"].ToString();
-                itemRecord[i++] = reader["City"].ToString();
                 itemRecord[i++] = reader["Description"].ToString();
                 itemRecord[i++] = reader["Manager"].ToString();
                 // The cast expects a non-null boolean in every row. A DBNull value throws
