@@ -117,6 +117,28 @@ namespace TalveBex.Tests
                 Assert.Equal("1", Field<ToolStripStatusLabel>(list, "lbCount").Text);
             }
         }
+
+        [Fact]
+        public void UnitWithItsNumberLeftBlankIsSaved()
+        {
+            TestDatabase.LogIn();
+            // The edition that AppConstants.Initialize sets at the start, which shows the number box.
+            TalveBex.AppConstants.Software = ValdaLor.Classes.Constants.Softwares.AS;
+
+            using (var add = new UnitAddForm(0))
+            {
+                add.Show();
+                // The taken-name check runs SqlHelper.Exists, whose query is a hidden string here.
+                Field<TextBox>(add, "txtDwMC").CausesValidation = false;
+                Field<TextBox>(add, "txtDwMC").Text = "کیلوگرم";
+                Field<Button>(add, "btnOK").PerformClick();
+                Assert.Equal(DialogResult.OK, add.DialogResult);
+            }
+
+            ValdaLor.Code.Utils.OpenConnection();
+            Assert.Equal("", SqlHelper.ExecuteScalar("SELECT SWBM FROM Dw WHERE DWMC = 'کیلوگرم'"));
+            SqlHelper.Connection.Close();
+        }
     }
 
     public class PersonTests

@@ -255,11 +255,13 @@ namespace TalveBex.Framework
                     return;
                 }
             }
-            else if (e.Control.Name == "txt_Swbm" && this.txt_Swbm.Text.Trim() != "")
+            else if (e.Control.Name == "txt_Swbm")
             {
-                // An empty number skips the uniqueness check, so several records may share a blank
+                // Turns off the extender's default check, which would refuse a blank number. An
+                // empty number skips the uniqueness check too, so several records may share a blank
                 // number; this also applies in editions where the field is hidden.
-                if (TalveBex.Common.SqlHelper.Exists("Dw", "SWBM", this.txt_Swbm.Text.Trim(), "DWDM", this.SupDwCode))
+                e.PerformDefault = false;
+                if (this.txt_Swbm.Text.Trim() != "" && TalveBex.Common.SqlHelper.Exists("Dw", "SWBM", this.txt_Swbm.Text.Trim(), "DWDM", this.SupDwCode))
                 {
                     e.ErrorString = "社会保险号码已存在！";
                     e.ValidateOK = false;
