@@ -117,11 +117,11 @@ namespace TalveBex.Framework
                 cmd.ExecuteNonQuery();
             }
 
-            cmd = new OleDbCommand(@"Select * from Fin_PayPersonItem", TalveBex.Common.SqlHelper.Connection);
+            cmd = new OleDbCommand(@"Select max(Code) from Fin_PayPersonItem", TalveBex.Common.SqlHelper.Connection);
             int code2 = 0;
-            // ExecuteScalar returns the first column of the first row, cast to int. If the table
-            // is empty the result is null, the cast throws, and the catch leaves code2 at 0. Each
-            // insert below increments code2 before using it, so the new rows get consecutive codes
+            // ExecuteScalar returns the highest code, cast to int. If the table is empty the
+            // result is DBNull, the cast throws, and the catch leaves code2 at 0. Each insert
+            // below increments code2 before using it, so the new rows get consecutive codes
             // starting one above that value.
             try { code2 = (int)cmd.ExecuteScalar(); }
             catch { }
