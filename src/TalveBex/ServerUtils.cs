@@ -503,8 +503,10 @@ namespace TalveBex
                 {
                     // Only a negative debt is shown, as a positive amount; zero or a positive
                     // value prints as 0. Example: -2500 gives 2500 and 300 gives 0. GetDebtAmount
-                    // runs on TalveBex.Common.SqlHelper.Connection while _rd is still open on it.
-                    double _bd = GetDebtAmount(int.Parse(_rd["Amlak_Authority"].ToString()));
+                    // runs on TalveBex.Common.SqlHelper.Connection, so _rd is closed first.
+                    int _authority = int.Parse(_rd["Amlak_Authority"].ToString());
+                    _rd.Close();
+                    double _bd = GetDebtAmount(_authority);
                     if (_bd < 0)
                         _bd *= -1;
                     else
