@@ -1444,7 +1444,7 @@ CREATE TABLE [UcretOran] (
 );
 CREATE TABLE [Vendor] (
   [Id] INTEGER PRIMARY KEY,
-  [SwiftyAccount] INTEGER,
+  [SwiftyAccount] BIT,
   [Name] TEXT,
   [Code] TEXT,
   [Address] TEXT,
