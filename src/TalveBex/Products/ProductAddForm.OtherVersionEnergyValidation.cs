@@ -465,7 +465,7 @@ namespace TalveBex.Products
             str1 = sqlstr1 + v.Code.ToString() + " and LevelID>=1";
             if (Constants.Softwares.Order == SystemInfo.Software)
             {
-                string sqlst = "select BranchNo,BranchName from SYSTEM.Branch where "; 
+                string sqlst = "select BranchNo,BranchName from SYSTEM.Branch where ParentBranchNo=";
                 v = EnergyTotalArray[EnergyTotalCombo.SelectedIndex];
                 str1 = sqlst + v.Code.ToString() + " and LevelID=2";
             }
