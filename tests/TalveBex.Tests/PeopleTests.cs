@@ -216,6 +216,33 @@ namespace TalveBex.Tests
                 Assert.Equal(0d, double.Parse(Field<TextBox>(add, "txtReceptionRate").Text));
             }
         }
+
+        [Fact]
+        public void SubGroupEditedAndThenAddedUnderTheChosenGroupOpensBothDialogsOnThatGroup()
+        {
+            TestDatabase.LogIn();
+            // The dialog looks up the group list's access tag in the table of forms that the start sets.
+            AppConstants.Initialize();
+            ValdaLor.Code.Utils.OpenConnection();
+            SqlHelper.ExecuteNonQuery("INSERT INTO PGROUP (CODE, [DESC]) VALUES (2, 'ابزار')");
+            SqlHelper.ExecuteNonQuery("INSERT INTO Store_SerCats (SerCatId, SerCatName, SerCatPCatId, SerCatActive, SerCatIsLeaf) VALUES (1, 'ابزار', 0, 1, 0)");
+            SqlHelper.ExecuteNonQuery("INSERT INTO Store_SerCats (SerCatId, SerCatName, SerCatPCatId, SerCatActive, SerCatIsLeaf) VALUES (2, 'پیچ', 1, 1, 1)");
+            SqlHelper.ExecuteNonQuery("INSERT INTO SubGroup (ID, Name, GroupID) VALUES (2, 'پیچ', 2)");
+            SqlHelper.Connection.Close();
+
+            var groups = new System.Collections.Generic.List<string>();
+            using (var list = new SubListForm())
+            {
+                list.Show();
+                TreeView tree = Field<TreeView>(list, "TVMain");
+                tree.SelectedNode = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "ابزار");
+                Field<ListView>(list, "LVMain").Items[0].Selected = true;
+                foreach (string button in new[] { "TSBTNEdit", "TSBTNAdd" })
+                    using (Answer<SubAddForm>(add => { groups.Add(Field<ComboBox>(add, "cm_group").Text); add.Close(); }))
+                        Field<ToolStripButton>(list, button).PerformClick();
+            }
+            Assert.Equal(new[] { "ابزار", "ابزار" }, groups);
+        }
     }
 
     public class PeopleJobsTests

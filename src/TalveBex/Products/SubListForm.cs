@@ -287,9 +287,6 @@ namespace TalveBex.Products
             }
             #endregion
 
-            // This overwrites _CatName with the text of the selected row's second column. The
-            // value remains after the dialog closes.
-            _CatName = LVMain.SelectedItems[0].SubItems[1].Text;
             SubAddForm _frmSubAdd = new SubAddForm((int)LVMain.SelectedItems[0].Tag, _ParentCode, _CatName);
             if (_frmSubAdd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
