@@ -267,6 +267,22 @@ namespace TalveBex.Tests
         }
 
         [Fact]
+        public void TransitReportOffersTheRegionsAsSourceAreas()
+        {
+            TestDatabase.LogIn();
+            Run("INSERT INTO Transit_Reason (Transit_Reason_ID, Code, Transit_Reason_Title) VALUES (1, 'R1', 'صادرات')");
+            Run("INSERT INTO Transit_Region (ID, Title, Parent_ID) VALUES (5, 'تهران', NULL)");
+
+            using (var report = new TalveBex.Report.TransitReportForm())
+            {
+                report.Show();
+                // Entry 0 is "(all)"; the others carry the ID that the report filters Source_Region_ID by.
+                object[] sources = Field<ValdaLor.Controls.EasyCompletionToolStripComboBox>(report, "sourceRegionComboBox").Items.Cast<object>().Skip(1).ToArray();
+                Assert.Equal(new object[] { 5 }, sources.Select(s => s.GetType().GetField("ID").GetValue(s)).ToArray());
+            }
+        }
+
+        [Fact]
         public void SerialIsSavedOnTheChosenAssetEntryAndDeletedEntriesAreNotOffered()
         {
             TestDatabase.LogIn();

@@ -148,7 +148,6 @@ namespace TalveBex.Report
                 item.Title = reader["Code"].ToString();
                 item.ID = (int)reader["Transit_Reason_ID"];
                 reasonComboBox.Items.Add(item);
-                sourceRegionComboBox.Items.Add(item);
             }
             reader.Close();
             reader = new System.Data.OleDb.OleDbCommand("Select * From Transit_Region Order By ID,Title", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
@@ -158,6 +157,7 @@ namespace TalveBex.Report
                 item.Title = reader["ID"].ToString();
                 item.ID = (int)reader["ID"];
                 targetRegionComboBox.Items.Add(item);
+                sourceRegionComboBox.Items.Add(item);
                 // Only regions that have a Parent_ID go into the child combo. The target combo
                 // gets every region.
                 if (reader["Parent_ID"].ToString() != "")
