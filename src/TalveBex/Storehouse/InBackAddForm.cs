@@ -174,7 +174,7 @@ namespace TalveBex.Storehouse
                     // List columns: 0 row number, 1 product, 2 unit, 3 amount, 4 store ID, 5 store
                     // name, 6 note. The Tag holds the product ID, and the save reads it back as
                     // ProductID.
-                    ListViewItem k = new ListViewItem(new string[] { "", TalveBex.Storehouse.ProductTools.xufCFlvUN3(l["ProductID"].ToString(), l["ProductName"].ToString(), l["Mark"].ToString()), l["Amount"].ToString(), l["StoreID"].ToString(), this.stores[0].ID.ToString(), this.stores[0].Name, l["Desc"].ToString() });
+                    ListViewItem k = new ListViewItem(new string[] { "", TalveBex.Storehouse.ProductTools.xufCFlvUN3(l["ProductID"].ToString(), l["ProductName"].ToString(), l["Mark"].ToString()), l["Mark"].ToString(), l["Amount"].ToString(), this.stores[0].ID.ToString(), this.stores[0].Name, l["Desc"].ToString() });
                     k.Tag = l["ProductID"].ToString();
                     this.lstProducts.Items.Add(k);
                 }
@@ -241,10 +241,9 @@ namespace TalveBex.Storehouse
                 a1 = e.ExecuteReader();
                 while (a1.Read())
                 {
-                    ListViewItem f = new ListViewItem(new string[] { "", TalveBex.Storehouse.ProductTools.xufCFlvUN3(a1["ProductID"].ToString(), a1["Name"].ToString(), a1["Mark"].ToString()), a1["Amount"].ToString(), a1["StoreID"].ToString(), a1["StoreName"].ToString(), a1["CName"].ToString(), a1["Desc"].ToString() });
-                    // Here the Tag is the detail row ID, not a product ID, and the save writes it
-                    // back as ProductID.
-                    f.Tag = a1["ID"].ToString();
+                    ListViewItem f = new ListViewItem(new string[] { "", TalveBex.Storehouse.ProductTools.xufCFlvUN3(a1["ProductID"].ToString(), a1["Name"].ToString(), a1["Mark"].ToString()), a1["Mark"].ToString(), a1["Amount"].ToString(), a1["StoreID"].ToString(), a1["StoreName"].ToString(), a1["Desc"].ToString() });
+                    // The Tag holds the product ID, and the save writes it back as ProductID.
+                    f.Tag = a1["ProductID"].ToString();
                     this.lstProducts.Items.Add(f);
                 }
                 a1.Close();
@@ -315,10 +314,8 @@ namespace TalveBex.Storehouse
                 e.Parameters.AddWithValue("@ID", bya);
                 e.Parameters.AddWithValue("@Code", this.txtCode.Text);
                 e.Parameters.AddWithValue("@OutFactorID", this.outFactors[this.cboOut.SelectedIndex].ID);
-                e.Parameters.AddWithValue("@Desc", this.outFactors[this.cboOut.SelectedIndex].Name);
                 e.Parameters.AddWithValue("@Date", this.tdpDate.Value);
                 e.Parameters.AddWithValue("@Desc", this.txtDesc.Text);
-                if (this.returnFactorID > 0 && TalveBex.ProductInfo.vsgpPOodvh != Constants.Softwares.Inventory) { e.Parameters.AddWithValue("@OutBackFactorID", this.returnFactorID); }
                 e.Parameters.AddWithValue("@UserID", User.CurrentUser.ID);
                 // OleDb binds parameters by position, not by name, so the order of the
                 // AddWithValue calls matters.
@@ -336,10 +333,8 @@ namespace TalveBex.Storehouse
                 OleDbCommand e = new OleDbCommand(q, TalveBex.Common.SqlHelper.Connection);
                 e.Parameters.AddWithValue("@Code", this.txtCode.Text);
                 e.Parameters.AddWithValue("@OutFactorID", this.outFactors[this.cboOut.SelectedIndex].ID);
-                e.Parameters.AddWithValue("@Desc", this.outFactors[this.cboOut.SelectedIndex].Name);
                 e.Parameters.AddWithValue("@Date", this.tdpDate.Value);
                 e.Parameters.AddWithValue("@Desc", this.txtDesc.Text);
-                e.Parameters.AddWithValue("@UserID", User.CurrentUser.ID);
                 e.Parameters.AddWithValue("@ID", this.factorID);
                 e.ExecuteNonQuery();
 
@@ -371,12 +366,10 @@ namespace TalveBex.Storehouse
                 t.Parameters.AddWithValue("@ID", z);
                 t.Parameters.AddWithValue("@OutBackFactorID", this.factorID);
                 t.Parameters.AddWithValue("@ProductID", this.lstProducts.Items[i].Tag);
-                t.Parameters.AddWithValue("@ProductName", this.lstProducts.Items[i].SubItems[1].Text);
                 // Column 3 must parse as a double. Any row edited to hold something else throws
                 // here, after the header is already written.
                 t.Parameters.AddWithValue("@Amount", double.Parse(this.lstProducts.Items[i].SubItems[3].Text));
                 t.Parameters.AddWithValue("@StoreID", this.lstProducts.Items[i].SubItems[4].Text);
-                t.Parameters.AddWithValue("@StoreName", this.lstProducts.Items[i].SubItems[5].Text);
                 t.Parameters.AddWithValue("@Desc", this.lstProducts.Items[i].SubItems[6].Text);
                 t.ExecuteNonQuery();
                 // This pauses 10 ms per row. For example, 50 rows add about half a second.
