@@ -150,7 +150,7 @@ namespace TalveBex.Storehouse
                 models.Add(tmp);
             }
             reader.Close();
-            reader = new OleDbCommand(@"select 客户,编制人,编制时间,接收人,已收到送货单,备注 from 送货信息_索引 where 编号='" + id, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
+            reader = new OleDbCommand(@"select 客户,编制人,编制时间,接收人,已收到送货单,备注 from 送货信息_索引 where 编号='" + id + "'", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             reader.Read();
             tooltipValue.Add(reader["编制人"].ToString());
             // DateTime.Parse throws if the stored value is empty or not a date.
@@ -248,7 +248,7 @@ namespace TalveBex.Storehouse
 
             Utils.OpenConnection();
 
-            OleDbDataReader reader = new OleDbCommand(@"select 物料名称,型号,送货单号,本次进入数量 from 送货确认 where 编号='"
+            OleDbDataReader reader = new OleDbCommand(@"select 客户,物料名称,型号,送货单号,本次进入数量 from 送货确认 where 编号='"
                 + id + @"' and 已收到送货单<>true and dtdate=false order by 物料名称,型号", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
@@ -278,7 +278,7 @@ namespace TalveBex.Storehouse
                 models.Add(tmp);
             }
             reader.Close();
-            reader = new OleDbCommand(@"select 客户,编制人,编制时间,接收人,已收到送货单,备注 from 送货信息_索引 where 编号='" + id, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
+            reader = new OleDbCommand(@"select 客户,编制人,编制时间,接收人,已收到送货单,备注 from 送货信息_索引 where 编号='" + id + "'", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             reader.Read();
             tooltipValue.Add(reader["编制人"].ToString());
             tooltipValue.Add(Utilities.DateTools.ToDisplayDate(DateTime.Parse(reader["编制时间"].ToString())));
