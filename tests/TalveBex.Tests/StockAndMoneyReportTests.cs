@@ -82,5 +82,70 @@ namespace TalveBex.Tests
                 Assert.Equal(ValdaLor.Code.Utils.ToNumberString(100, true), row[row.Length - 1]);
             }
         }
+
+        [Fact]
+        public void ReceivedChequesReportListsTheReceiversWhenAPayingCustomerIsChosen()
+        {
+            TestDatabase.LogIn();
+            Run("INSERT INTO [365_Customers] (cus1, name, mobile) VALUES (1, 'Payer', '')");
+            Run("INSERT INTO [365_Customers] (cus1, name, mobile) VALUES (-1, 'Receiver', '')");
+
+            using (SellCheckReportForm report = new SellCheckReportForm())
+            {
+                report.Show();
+                Field<ToolStripComboBox>(report, "customerComboBox").SelectedIndex = 1;
+                ToolStripComboBox receivers = Field<ToolStripComboBox>(report, "receiverComboBox");
+                Assert.Equal(new[] { "همه", "Receiver" }, receivers.Items.Cast<object>().Select(i => i.ToString()));
+            }
+        }
+
+        [Fact]
+        public void ReceivedChequesReportShowsEachReceiversMobileBesideTheName()
+        {
+            TestDatabase.LogIn();
+            ValdaLor.Code.Utils.DisplayData.ShowMobile = 2;
+            Run("INSERT INTO [365_Customers] (cus1, name, mobile) VALUES (-1, 'Receiver', '0912')");
+
+            using (SellCheckReportForm report = new SellCheckReportForm())
+            {
+                report.Show();
+                ToolStripComboBox receivers = Field<ToolStripComboBox>(report, "receiverComboBox");
+                Assert.Equal("Receiver 0912", receivers.Items[1].ToString());
+            }
+        }
+
+        [Fact]
+        public void ServiceReportListsTheBillsOfTheChosenCustomer()
+        {
+            TestDatabase.LogIn();
+            Run("INSERT INTO Regcus (Rowid, Rcode) VALUES (1, 'C1')");
+            Run("INSERT INTO Regcus (Rowid, Rcode) VALUES (2, 'C2')");
+            Run("INSERT INTO BillView (BillNumber, BillDateTime, Rcode, Void, Tariffs, sValue, tValue) VALUES ('B1', ?, 'C1', 0, '', 100, 90)", DateTime.Today);
+            Run("INSERT INTO BillView (BillNumber, BillDateTime, Rcode, Void, Tariffs, sValue, tValue) VALUES ('B2', ?, 'C2', 0, '', 200, 180)", DateTime.Today);
+
+            using (ServiceReportForm report = new ServiceReportForm())
+            {
+                report.Show();
+                Field<ToolStripComboBox>(report, "ddlCustomer").SelectedIndex = 1;
+                Field<ToolStripButton>(report, "btnGenerateReport").PerformClick();
+                string[] row = Assert.Single(Field<List<string[]>>(report, "ListValue"));
+                Assert.Equal("B1", row[3]);
+            }
+        }
+
+        [Fact]
+        public void WarehouseReportLoadsItsGoodsAndStoreListsWhenAGoodHasASubgroup()
+        {
+            TestDatabase.LogIn();
+            Run("INSERT INTO GOOD (SN, GNAME, SGNAME) VALUES (3, 'Tools', 'Hammers')");
+            Run("INSERT INTO STORE (SSN, ST) VALUES (1, 'Main')");
+
+            using (WarehouseReportForm report = new WarehouseReportForm(ValdaLor.Code.DocTypes.Enter))
+            {
+                report.Show();
+                Assert.Equal("Tools", Field<ToolStripComboBox>(report, "tscGroup").Items[1].ToString());
+                Assert.Equal("Main", Field<ToolStripComboBox>(report, "cmbStores").Items[1].ToString());
+            }
+        }
     }
 }

@@ -340,7 +340,7 @@ namespace TalveBex.Report
                 double Index = double.Parse(dR["ProductID"].ToString());
                 double Qtty = double.Parse(dR["Tedad"].ToString());
                 double Price = double.Parse(dR["Price"].ToString());
-                double Profit = Price - Qtty;
+                double Profit = Qtty;
                 double AvgStockPrice = double.Parse(dR["UnitPriceWithoutTax"].ToString());
                 double SalePrice = double.Parse(dR["UnitSaleWithoutTax"].ToString());
                 if (chk_WithTax.Checked)

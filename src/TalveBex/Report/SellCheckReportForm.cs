@@ -574,7 +574,8 @@ namespace TalveBex.Report
 
         /// <summary>
         /// Rebuilds the receiver list each time the paying customer changes. With "همه" selected
-        /// there is no WHERE clause, so every customer is listed, ordered by name.
+        /// there is no WHERE clause, so every customer is listed, ordered by name; with a paying
+        /// customer selected, the receivers (negative cus1) are listed.
         /// </summary>
         private void customerComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -584,7 +585,7 @@ namespace TalveBex.Report
                 try
                 {
                     CustomerItem customerItem = (CustomerItem)this.customerComboBox.SelectedItem;
-                    text = "where (cus1=" + customerItem.Id.ToString() + ") and cus1<0";
+                    text = "where cus1<0";
                 }
                 catch
                 {
@@ -593,7 +594,7 @@ namespace TalveBex.Report
             this.receiverComboBox.Items.Clear();
             this.receiverComboBox.Items.Add("همه");
             Utils.OpenConnection();
-            OleDbDataReader reader = new OleDbCommand("select cus1,name from 365_customers " + text + " order by name", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
+            OleDbDataReader reader = new OleDbCommand("select cus1,name,mobile from 365_customers " + text + " order by name", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             while (reader.Read())
             {
                 CustomerItem receiver = new CustomerItem();

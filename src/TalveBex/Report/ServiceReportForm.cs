@@ -294,7 +294,7 @@ namespace TalveBex.Report
             string CustomerNameText = "همه";
             if (ddlCustomer.SelectedIndex > 0)
             {
-                CustomerName = " : " + iCustomerId.ToString();
+                CustomerName = " And Rcode=(Select Rcode from Regcus where Rowid=?)";
                 CustomerNameText = " : " + ddlCustomer.Text;
             }
             string TariffName = "";
@@ -318,12 +318,19 @@ namespace TalveBex.Report
             }
 
             Utils.OpenConnection();
-            string Tsql = "Select * from BillView where (SData " + CustomerName + TariffName + getOrderByText();
+            // The customer and tariff conditions each start with " And", so the clause opens with
+            // a test that always holds.
+            string Tsql = "Select * from BillView where (1=1" + CustomerName + TariffName + ")" + getOrderByText();
             if (TalveBex.AppConstants.Software == Constants.Softwares.Order)
             {
-                Tsql = "Select * from BillView where (SData " + CustomerName + TariffName + getOrderByText();
+                Tsql = "Select * from BillView where (1=1" + CustomerName + TariffName + ")" + getOrderByText();
             }
-            OleDbDataReader odr = new OleDbCommand(Tsql, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
+            OleDbCommand cmd = new OleDbCommand(Tsql, TalveBex.Common.SqlHelper.Connection);
+            if (CustomerName != "")
+            {
+                cmd.Parameters.AddWithValue("@Rowid", iCustomerId);
+            }
+            OleDbDataReader odr = cmd.ExecuteReader();
             // counter supplies the row-number column. It is 1-based and follows the query's sort
             // order.
             int counter = 0;

@@ -167,7 +167,7 @@ namespace TalveBex.Report
             }
             odr.Close();
 
-            odr = new OleDbCommand(@"SELECT GOOD.SN,GOOD.GNAME FROM GOOD ORDER BY GOOD.GNAME", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
+            odr = new OleDbCommand(@"SELECT GOOD.SN,GOOD.GNAME,GOOD.SGNAME FROM GOOD ORDER BY GOOD.GNAME", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
 
             while (odr.Read())
             {
