@@ -130,9 +130,9 @@ namespace TalveBex.Setting {
             }
 
             Utils.OpenConnection();
-            // No WHERE clause, so every row of general_setting gets the new value, unlike the
-            // filtered select in Load.
-            var odcmd = new OleDbCommand("Update general_setting set holidayweek = ?", TalveBex.Common.SqlHelper.Connection);
+            // Only the row that Load reads is written; other rows of general_setting keep their
+            // values.
+            var odcmd = new OleDbCommand("Update general_setting set holidayweek = ? where table_name = 'testcode'", TalveBex.Common.SqlHelper.Connection);
             // OleDb binds "?" by position, so the parameter name is only a label.
             odcmd.Parameters.AddWithValue("@holidayweek", txt);
             odcmd.ExecuteNonQuery();
