@@ -181,13 +181,16 @@ namespace TalveBex.Setting
                     ProductItem cmProductGroup = (ProductItem)cmbProductGroupID.SelectedItem;
                     extraSql = ",iProductGroupID=" + cmProductGroup.iID.ToString();
                 }
+                // A new variety is the row inserted for it just below, the one with the highest iID.
+                if (_id == 0) extraSql += " WHERE iID=(SELECT MAX(iID) FROM EasyCMProductVariety)";
 
 
                 ValdaLor.Code.Utils.OpenConnection();
+                if (_id == 0) new OleDbCommand("INSERT INTO EasyCMProductVariety (vcAccCode) VALUES ('')", TalveBex.Common.SqlHelper.Connection).ExecuteNonQuery();
                 // OleDb binds parameters by position, not by name. The AddWithValue calls must
                 // follow the order of the placeholders: the fixed fields, then @vcProductTypes,
                 // then @iID from the WHERE clause at the very end.
-                OleDbCommand command = new OleDbCommand("UPDATE EasyCMProductVariety SET fPrice=@fPrice,fNonOrgPrice=@fNonOrgPrice,fHosbitalPrice=@fHosbitalPrice,iSendToTempTime=@iSendToTempTime,fMax=@fMax,fMin=@fMin,fReOrder=@fReOrder,dtMDate=GetDate()" + productTypeSql + extraSql, TalveBex.Common.SqlHelper.Connection);
+                OleDbCommand command = new OleDbCommand("UPDATE EasyCMProductVariety SET fPrice=@fPrice,fNonOrgPrice=@fNonOrgPrice,fHosbitalPrice=@fHosbitalPrice,iSendToTempTime=@iSendToTempTime,fMax=@fMax,fMin=@fMin,fReOrder=@fReOrder,dtMDate=Now()" + productTypeSql + extraSql, TalveBex.Common.SqlHelper.Connection);
                 command.Parameters.AddWithValue("@fPrice", nudNPrice.Text);
                 command.Parameters.AddWithValue("@fNonOrgPrice", nudNonOrgPrice.Text);
                 command.Parameters.AddWithValue("@fHosbitalPrice", nudHosbitalPrice.Text);
