@@ -102,8 +102,10 @@ namespace TalveBex.Setting
 					TalveBex.Common.SqlHelper.Connection);
 				cmd.Parameters.AddWithValue("@name1", intFishMax);
 				cmd.Parameters.AddWithValue("@name2", listView1.Items[i].SubItems[1].Text);
-				cmd.Parameters.AddWithValue("@name3", listView1.Items[i].SubItems[2].Text);
-				cmd.Parameters.AddWithValue("@name4", listView1.Items[i].SubItems[0].Text);
+				// A row's amount is where its bracket starts, so the bracket runs up to the next row's
+				// amount; the last bracket gets 0, which leaves it open.
+				cmd.Parameters.AddWithValue("@name3", i + 1 < listView1.Items.Count ? listView1.Items[i + 1].SubItems[1].Text : "0");
+				cmd.Parameters.AddWithValue("@name4", listView1.Items[i].SubItems[2].Text);
 				cmd.Parameters.AddWithValue("@name5", cmbSalMali.Text);
 				cmd.ExecuteNonQuery();
 			}
