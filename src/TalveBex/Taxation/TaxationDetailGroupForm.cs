@@ -255,9 +255,9 @@ namespace TalveBex.Taxation
             System.Threading.Thread.Sleep(100);
             Utils.OpenConnection();
 
-            // Row ids are taken from the table's last id and incremented locally for each insert;
-            // if LAST_ID throws, numbering starts from 1. Two dialogs saving at once could pick
-            // the same ids.
+            // The running numbers are taken from the table's last id and incremented locally for
+            // each insert; if LAST_ID throws, numbering starts from 1. Two dialogs saving at once
+            // could pick the same numbers.
             int TaxationGroup = 0;
             try
             {
@@ -280,11 +280,11 @@ namespace TalveBex.Taxation
                         new System.Data.OleDb.OleDbCommand(
                             "INSERT INTO TaxationInfo (TID,TaxPer,EmpID,G12,InsMostamar,Omrani,Car,Year,TaxMosamaneh,Infin2,NightG,G13,Taj,SumD,Morakhasi,Rotbei,MoavaZarba2,MoavaMorakhasi,MoavaTax,MoavaIns,YearPayHoliday,PreTax,FoodStuffs)" +
                             "VALUES(@tid,@TaxPer,@EmpID,@G12,@Insurance,@Omrani,@CarAid,@Year,@TaxExem,@Infin2,@NigthG,@G13,@Taj,@SumD,@Morakhasi,@Rotbei,@MoavaZarba2,@MoavaMorakhasi,@MoavaTax,@MoavaIns,@YearPayHoliday,@PreTax,@Food)", TalveBex.Common.SqlHelper.Connection);
-                    // Pre-increment, so the first inserted row gets last id + 1. Note the
-                    // TaxationGroup id found by GetJID is stored in TaxPer while this running
-                    // number fills TID.
-                    c2.Parameters.AddWithValue("@tid", ++TaxationGroup);
-                    c2.Parameters.AddWithValue("@TaxPer", JID);
+                    // The TaxationGroup id found by GetJID goes into TID, where serachJValue
+                    // looks for it; the running number, pre-incremented so the first inserted
+                    // row gets last id + 1, fills TaxPer.
+                    c2.Parameters.AddWithValue("@tid", JID);
+                    c2.Parameters.AddWithValue("@TaxPer", ++TaxationGroup);
                     c2.Parameters.AddWithValue("@EmpID", _listReshowED[i].empID);
 
                     // In pay-order mode the typed fields are ignored; fields with no pay-order
