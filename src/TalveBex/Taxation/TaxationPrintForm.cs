@@ -84,10 +84,10 @@ namespace TalveBex.Taxation {
         private void SaleInvoice() {
             LineDescriptions = new List<string>();
             ReSettingLineValues = new List<string>();
-            bool paperSizeA5 = true;
-            // Only index 1 turns paperSizeA5 off; index 0, or no selection, leaves it on.
+            bool paperSizeA5 = false;
+            // Only index 1 (A5) turns paperSizeA5 on; index 0 (A4), or no selection, leaves it off.
             if (cboPaperSize.SelectedIndex == 1) {
-                paperSizeA5 = false;
+                paperSizeA5 = true;
             }
             string amount = "";
             Utils.OpenConnection();
@@ -130,9 +130,9 @@ namespace TalveBex.Taxation {
         private void SalesReturnInvoice() {
             LineDescriptions = new List<string>();
             ReSettingLineValues = new List<string>();
-            bool paperSizeA5 = true;
+            bool paperSizeA5 = false;
             if (cboPaperSize.SelectedIndex == 1) {
-                paperSizeA5 = false;
+                paperSizeA5 = true;
             }
             string amount = "";
             // Dates on or before 1900-01-02 are treated as unset and printed blank; for example,
