@@ -63,6 +63,76 @@ namespace TalveBex.Tests
         }
 
         [Fact]
+        public void EditingAVarietySavesItsNewPrice()
+        {
+            TestDatabase.LogIn();
+            Run("INSERT INTO EasyCMProductType (iID, vcName) VALUES (1, 'قرص')");
+            Run("INSERT INTO EasyCMProductVariety (iID, vcAccCode, fPrice, fNonOrgPrice, fHosbitalPrice, iSendToTempTime, fMax, fMin, fReOrder, vcProductTypes) VALUES (1, 'A1', 100, 0, 0, 0, 0, 0, 0, '1')");
+
+            using (var edit = new IncAddForm(1))
+            {
+                edit.Show();
+                Field<ValdaLor.Controls.NumericTextBox>(edit, "nudSPrice").Text = "1000";
+                Field<Button>(edit, "btnCalc").PerformClick();
+                Field<Button>(edit, "btnInsert").PerformClick();
+                Assert.Equal(DialogResult.OK, edit.DialogResult);
+            }
+            Assert.Equal(1400.0, Convert.ToDouble(Scalar("SELECT fPrice FROM EasyCMProductVariety WHERE iID=1")));
+        }
+
+        [Fact]
+        public void AddingAVarietyLeavesTheOtherVarietiesPricesAlone()
+        {
+            TestDatabase.LogIn();
+            Run("INSERT INTO EasyCMProductType (iID, vcName) VALUES (1, 'قرص')");
+            Run("INSERT INTO EasyCMProductVariety (iID, vcAccCode, fPrice, fNonOrgPrice, fHosbitalPrice, iSendToTempTime, fMax, fMin, fReOrder, vcProductTypes) VALUES (1, 'A1', 100, 0, 0, 0, 0, 0, 0, '1')");
+
+            using (var add = new IncAddForm(0))
+            {
+                add.Show();
+                Field<CheckedListBox>(add, "lstProductType").SetItemChecked(0, true);
+                Field<ValdaLor.Controls.NumericTextBox>(add, "nudSPrice").Text = "500";
+                Field<Button>(add, "btnCalc").PerformClick();
+                Field<Button>(add, "btnInsert").PerformClick();
+                Assert.Equal(DialogResult.OK, add.DialogResult);
+            }
+            Assert.Equal(100.0, Convert.ToDouble(Scalar("SELECT fPrice FROM EasyCMProductVariety WHERE iID=1")));
+            Assert.Equal(700.0, Convert.ToDouble(Scalar("SELECT fPrice FROM EasyCMProductVariety WHERE iID<>1")));
+        }
+
+        [Fact]
+        public void TaxBracketsLoadedFromTheFileKeepTheirAmountsAndRates()
+        {
+            TestDatabase.LogIn();
+            string year = new PersianCalendar().GetYear(DateTime.Today).ToString();
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "TalveBex-taxrate-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(dir);
+            System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "Taxrate.xml"), "<?xml version=\"1.0\"?><TaxRates>" +
+                "<TaxRate><Year>" + year + "</Year><Amount>0</Amount><Ratio>0</Ratio></TaxRate>" +
+                "<TaxRate><Year>" + year + "</Year><Amount>1000000</Amount><Ratio>10</Ratio></TaxRate></TaxRates>");
+            string old = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = dir;
+            try
+            {
+                using (var load = new TaxLoadForm())
+                using (Answer<Form>(f => f.Close()))
+                {
+                    load.Show();
+                    Field<Button>(load, "btnview").PerformClick();
+                    Field<Button>(load, "cmdOK").PerformClick();
+                    Assert.Equal(DialogResult.OK, load.DialogResult);
+                }
+            }
+            finally
+            {
+                Environment.CurrentDirectory = old;
+            }
+            // The first bracket runs from 0 up to where the second starts; the last is open.
+            Assert.Equal("0|1000000|0", Convert.ToString(Scalar("SELECT minPrice || '|' || maxPrice || '|' || taxRate FROM TaxRate ORDER BY ID LIMIT 1")).Replace(",", "").Replace(".0", ""));
+            Assert.Equal("1000000|0|10", Convert.ToString(Scalar("SELECT minPrice || '|' || maxPrice || '|' || taxRate FROM TaxRate ORDER BY ID DESC LIMIT 1")).Replace(",", "").Replace(".0", ""));
+        }
+
+        [Fact]
         public void HolidayListKeepsAnAddedDateOnce()
         {
             TestDatabase.LogIn();
@@ -434,6 +504,21 @@ namespace TalveBex.Tests
                 Assert.True(Field<CheckBox>(week, "checkBoxFriday").Checked);
                 Assert.False(Field<CheckBox>(week, "checkBoxThursday").Checked);
             }
+        }
+
+        [Fact]
+        public void SavingTheWeeklyHolidaysLeavesTheOtherSettingsRowsAlone()
+        {
+            TestDatabase.LogIn();
+            Run("INSERT INTO general_setting (table_name, holidayweek) VALUES ('other', '1000000')");
+            using (var week = new TalveBex.Setting.HolidayWeekForm())
+            {
+                week.Show();
+                Field<CheckBox>(week, "checkBoxFriday").Checked = true;
+                Click(week, "buttonOk");
+            }
+            Assert.Equal("0000010", Scalar("SELECT holidayweek FROM general_setting WHERE table_name='testcode'"));
+            Assert.Equal("1000000", Scalar("SELECT holidayweek FROM general_setting WHERE table_name='other'"));
         }
 
         [Fact]
