@@ -1368,7 +1368,9 @@ CREATE TABLE [TaxationDetail] (
 );
 CREATE TABLE [TaxationGroup] (
   [TID] INTEGER,
-  [JID] INTEGER
+  [JID] INTEGER,
+  [Year] INTEGER,
+  [Month] INTEGER
 );
 CREATE TABLE [TaxationInfo] (
   [ID] INTEGER PRIMARY KEY,
@@ -1379,6 +1381,7 @@ CREATE TABLE [TaxationInfo] (
   [InsMostamar] TEXT,
   [Omrani] TEXT,
   [Car] TEXT,
+  [Year] TEXT,
   [TaxMosamaneh] DOUBLE,
   [Infin2] TEXT,
   [NightG] TEXT,
