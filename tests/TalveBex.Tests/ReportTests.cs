@@ -83,5 +83,46 @@ namespace TalveBex.Tests
                 Assert.Equal("", ((WebBrowser)form.Controls.Find("webBrowser1", true)[0]).DocumentText);
             }
         }
+
+        [Fact]
+        public void TheCostReportSortedByDateListsTheChargesInDateOrder()
+        {
+            TestDatabase.LogIn();
+            TestDatabase.Run("INSERT INTO [User] (UserID) VALUES (1)");
+            TestDatabase.Run("INSERT INTO TafsiliTable (TafsiliTableID, TafsiliName) VALUES (?, ?)", 1, "الف");
+            TestDatabase.Run("INSERT INTO TafsiliTable (TafsiliTableID, TafsiliName) VALUES (?, ?)", 2, "ب");
+            string sql = "INSERT INTO Charge (ChargeID, TransactionType, ObjectCode, TafsiliTableID, UserID, IncomingDate, DocumentNo, CreatingDate, CreatingTime, Amount) VALUES (?, 6, 0, ?, 1, ?, ?, ?, ?, 100)";
+            TestDatabase.Run(sql, 1, 1, DateTime.Today, "1", DateTime.Today, DateTime.Today);
+            TestDatabase.Run(sql, 2, 2, DateTime.Today.AddDays(-5), "2", DateTime.Today, DateTime.Today);
+
+            using (TalveBex.Report.CostReportForm form = new TalveBex.Report.CostReportForm())
+            {
+                form.Show();
+                ((ComboBox)form.Controls.Find("cbSort1", true)[0]).SelectedItem = "تاریخ";
+                ((ToolStrip)form.Controls.Find("toolStrip1", true)[0]).Items["btnShow"].PerformClick();
+                List<string[]> rows = TestForms.Field<List<string[]>>(form, "ColValue");
+                Assert.Equal(new[] { "2", "1" }, rows.Select(r => r[2]));
+            }
+        }
+
+        [Fact]
+        public void TheCostReportShowsEachChargesAccountAndBankNames()
+        {
+            TestDatabase.LogIn();
+            TestDatabase.Run("INSERT INTO [User] (UserID) VALUES (1)");
+            TestDatabase.Run("INSERT INTO TafsiliTable (TafsiliTableID, TafsiliName) VALUES (?, ?)", 1, "الف");
+            TestDatabase.Run("INSERT INTO TafsiliTable (TafsiliTableID, TafsiliName) VALUES (?, ?)", 2, "بانک ملت");
+            TestDatabase.Run("INSERT INTO Charge (ChargeID, TransactionType, ObjectCode, TafsiliTableID, BankTableID, UserID, IncomingDate, DocumentNo, CreatingDate, CreatingTime, Amount) VALUES (1, 9, 0, 1, 2, 1, ?, '1', ?, ?, 100)",
+                DateTime.Today, DateTime.Today, DateTime.Today);
+
+            using (TalveBex.Report.CostReportForm form = new TalveBex.Report.CostReportForm())
+            {
+                form.Show();
+                ((ToolStrip)form.Controls.Find("toolStrip1", true)[0]).Items["btnShow"].PerformClick();
+                string[] row = TestForms.Field<List<string[]>>(form, "ColValue").Single();
+                Assert.Equal("الف", row[3]);
+                Assert.Equal("بانک ملت", row[8]);
+            }
+        }
     }
 }

@@ -396,12 +396,12 @@ namespace TalveBex.Report
 				items[j++] = serialRecord.ToString();
 				items[j++] = Utilities.DateTools.ToDisplayDate(DateTime.Parse(myReader[@"IncomingDate"].ToString()));
 				items[j++] = myReader[@"DocumentNo"].ToString();
-				items[j++] = myReader[@"TafsiliName"].ToString();
+				items[j++] = myReader[@"TafsiliTable.TafsiliName"].ToString();
 				items[j++] = Utilities.DateTools.ToPersianDateString(DateTime.Parse(myReader[@"CreatingDate"].ToString()));
 				items[j++] = Utilities.DateTools.MinutesToTime((int)DateTime.Parse(myReader[@"CreatingTime"].ToString()).TimeOfDay.TotalMinutes);
 				items[j++] = replace;
 				items[j++] = myReader[@"ChequeNo"].ToString();
-				items[j++] = myReader[@"TafsiliName"].ToString();
+				items[j++] = myReader[@"BankTable.TafsiliName"].ToString();
 				items[j++] = myReader[@"Amount"].ToString();
 				items[j++] = ValdaLor.Code.Utils.ToNumberString(double.Parse(myReader[@"Amount"].ToString()), true);
 				int colIndex = 0;
@@ -811,16 +811,17 @@ namespace TalveBex.Report
 			// The report's query joins the charge's item and bank as TafsiliTable and BankTable.
 			switch (name)
 			{
-				case "نام کاربر": tag = "Charge.IncomingDate"; break;
-				case "تاریخ": tag = "TafsiliTable.TafsiliName"; break;
-				case "نام حسابداری": tag = "Charge.DocumentNo"; break;
-				case "زمان ایجاد سند": tag = "Charge.Comment"; break;
-				case "شرح سند": tag = "Charge.ChequeNo"; break;
-				case "شماره سند": tag = "BankTable.TafsiliName"; break;
-				case "تاریخ ایجاد سند": tag = "Charge.Amount"; break;
+				case "نام کاربر": tag = "Charge.UserID"; break;
+				case "تاریخ": tag = "Charge.IncomingDate"; break;
+				case "نام حسابداری": tag = "TafsiliTable.TafsiliName"; break;
+				case "زمان ایجاد سند": tag = "Charge.CreatingTime"; break;
+				case "شرح سند": tag = "Charge.Comment"; break;
+				case "شماره سند": tag = "Charge.DocumentNo"; break;
+				case "تاریخ ایجاد سند": tag = "Charge.CreatingDate"; break;
 				case "نوع سند": tag = "Charge.ObjectCode2"; break;
-				case "شماره چک": tag = "BranchItem.ChargeItemName"; break;
-				case "نام بانک": tag = "Charge.CreatingDate"; break;
+				case "شماره چک": tag = "Charge.ChequeNo"; break;
+				case "نام بانک": tag = "BankTable.TafsiliName"; break;
+				case "مبلغ": tag = "Charge.Amount"; break;
 			}
 			return tag;
 		}
