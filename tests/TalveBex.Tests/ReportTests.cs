@@ -124,5 +124,20 @@ namespace TalveBex.Tests
                 Assert.Equal("بانک ملت", row[8]);
             }
         }
+
+        [Fact]
+        public void PickingAlwaysInTheBackupReportsPeriodClearsBothDates()
+        {
+            TestDatabase.LogIn();
+            using (TalveBex.Report.BackupReportForm form = new TalveBex.Report.BackupReportForm())
+            {
+                ToolStrip filters = (ToolStrip)form.Controls.Find("filterToolStrip", true)[0];
+                ((ValdaLor.ToolStripEasyDateTime)filters.Items["dtFrom"]).Value = DateTime.Today.AddMonths(-1);
+                ToolStripComboBox period = (ToolStripComboBox)filters.Items["cmbPeriod"];
+                period.SelectedItem = "هميشه";
+                Assert.Null(((ValdaLor.ToolStripEasyDateTime)filters.Items["dtFrom"]).Value);
+                Assert.Null(((ValdaLor.ToolStripEasyDateTime)filters.Items["dtTo"]).Value);
+            }
+        }
     }
 }

@@ -505,14 +505,14 @@ namespace TalveBex.Report {
             this.cmbPeriod.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmbPeriod.Font = new System.Drawing.Font("Segoe UI", 9F);
             this.cmbPeriod.Items.AddRange(new object[] {
-            "هميشه",
+            "انتخاب دلخواه",
             "امروز",
             "يکهفته",
             "يکماه",
             "يکسال",
-            "يکروز",
-            "يکماه",
-            "انتخاب دلخواه"});
+            "فقط از تاريخ",
+            "فقط تا تاريخ",
+            "هميشه"});
             this.cmbPeriod.Name = "cmbPeriod";
             this.cmbPeriod.Size = new System.Drawing.Size(80, 22);
             this.cmbPeriod.SelectedIndexChanged += new System.EventHandler(this.cmbPeriod_SelectedIndexChanged);

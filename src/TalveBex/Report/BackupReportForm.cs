@@ -314,8 +314,8 @@ namespace TalveBex.Report
         }
 
         /// <summary>
-        /// Index 0 leaves the dates as they are; other indexes have SetDates fill both ends,
-        /// starting from today.
+        /// Index 0 leaves the dates as they are; other indexes have SetDates set them, starting
+        /// from today: the last three leave the to date, the from date or both empty.
         /// </summary>
         private void cmbPeriod_SelectedIndexChanged(object sender, EventArgs e)
         {
