@@ -213,7 +213,7 @@ namespace TalveBex.Report
             string Con2 = "";
             if (this.endComboBox.SelectedIndex != 0)
             {
-                Conditions += " تراز like '%" + this.endComboBox.SelectedIndex + "%' and";
+                Conditions += " تراز like ? and";
                 Con2 = " و تراز:" + this.endComboBox.Text;
                 HasConditions = true;
             }
@@ -248,7 +248,10 @@ namespace TalveBex.Report
             // The connection is opened here and closed after the reader is closed. Closing the
             // reader first is the required order.
             Utils.OpenConnection();
-            OleDbDataReader dr = new OleDbCommand("SELECT * FROM TblTrueHistory " + Conditions + " order by id DESC " + SortSuffix(), TalveBex.Common.SqlHelper.Connection).ExecuteReader();
+            OleDbCommand cmd = new OleDbCommand("SELECT * FROM TblTrueHistory " + Conditions + " order by id DESC " + SortSuffix(), TalveBex.Common.SqlHelper.Connection);
+            if (this.endComboBox.SelectedIndex != 0)
+                cmd.Parameters.AddWithValue("?", "%" + this.endComboBox.Text + "%");
+            OleDbDataReader dr = cmd.ExecuteReader();
             foreach (object item in this.columnsCheckedListBox.CheckedItems)
             {
                 this.BEDRPDYxWgL.Add(item.ToString());
@@ -399,7 +402,7 @@ namespace TalveBex.Report
             string Con2 = "";
             if (this.endComboBox.SelectedIndex != 0)
             {
-                Conditions += " تراز like '%" + this.endComboBox.SelectedIndex + "%' and";
+                Conditions += " تراز like ? and";
                 Con2 = " و تراز:" + this.endComboBox.Text;
                 HasConditions = true;
             }
@@ -453,7 +456,10 @@ namespace TalveBex.Report
                                   + @" as ""کارمزد بانک واریز"", SUM(""کارمزد خدمات"") as ""کارمزد خدمات"", SUM(""مقدار مانده"") as ""مقدار مانده"", SUM(تراز)"
                                   + @" as تراز FROM TblTrueHistory " + Conditions + TotalsQuerySuffix();
 
-            OleDbDataReader OleDbDataDr_fa = new OleDbCommand(QueryCommand, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
+            OleDbCommand cmd = new OleDbCommand(QueryCommand, TalveBex.Common.SqlHelper.Connection);
+            if (this.endComboBox.SelectedIndex != 0)
+                cmd.Parameters.AddWithValue("?", "%" + this.endComboBox.Text + "%");
+            OleDbDataReader OleDbDataDr_fa = cmd.ExecuteReader();
 
             foreach (object item in this.soldCheckedListBox.CheckedItems)
             {
