@@ -63,5 +63,18 @@ namespace TalveBex.Tests
                 Assert.Equal(new[] { "تمام شرکت ها", "شرکت فعال" }, companies.Items.Cast<object>().Select(i => i.ToString()));
             }
         }
+
+        [Fact]
+        public void TheInstalmentsReportSortedByActivityTitleIsBuilt()
+        {
+            TestDatabase.LogIn();
+            using (TalveBex.Report.LoanDetailReportForm form = new TalveBex.Report.LoanDetailReportForm())
+            {
+                form.Show();
+                Field<ComboBox>(form, "comboBox2").SelectedItem = "عنوان فعالیت";
+                ((ToolStrip)form.Controls.Find("toolStrip1", true)[0]).Items["tsbReport"].PerformClick();
+                Assert.Empty(Field<List<string[]>>(form, "ReportData"));
+            }
+        }
     }
 }

@@ -712,11 +712,11 @@ namespace TalveBex.Report
             switch (sort)
             {
                 case "عنوان الحاقی":
-                    currSort = "b.Title";
+                    currSort = "la.Title";
                     break;
 
                 case "عنوان فعالیت":
-                    currSort = "it.Title";
+                    currSort = "b.Title";
                     break;
 
                 case "نام شخص":
