@@ -314,5 +314,18 @@ namespace TalveBex.Tests
                 Assert.Equal(Enumerable.Repeat("شما مجاز به استفاده از این فرم نمی باشید", 3), seen);
             }
         }
+
+        [Fact]
+        public void StartReadsTheLogoRowWhenName1IsZeroAndStartsAgain()
+        {
+            TestDatabase.LogIn();
+            TestDatabase.Run("UPDATE [Logo] SET [Name1]=0");
+
+            // The one Logo row's empty File1 and File2 turn on the name and logo on the print.
+            Utils.InitValues();
+            Assert.Equal(1, Utils.DisplayData.Name);
+            Assert.Equal(1, Utils.DisplayData.Logo);
+            Utils.InitValues();
+        }
     }
 }

@@ -688,16 +688,14 @@ namespace ValdaLor.Code
 
             DisplayInfo info = new DisplayInfo();
             bool flag = false;
-            // When Name1 is zero, the first four Logo rows are read one after another and their
-            // empty fields turn on matching display flags. Those flags are saved only at the end,
-            // after the connection is closed.
+            // When Name1 is zero, the first four Logo rows (as many as there are) are read one after
+            // another and their empty fields turn on matching display flags. Those flags are saved
+            // only at the end, after the connection is closed.
             if ((int)TalveBex.Common.SqlHelper.ExecuteScalar("SELECT Name1 FROM Logo") == 0)
             {
-                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [Logo] SET [Name1]=''");
+                TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [Logo] SET [Name1]=1");
                 info = new DisplayInfo();
-                // Only File1 is selected here, so reading the other column names from this reader
-                // depends on what the provider does.
-                reader = new OleDbCommand("SELECT File1 FROM logo", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
+                reader = new OleDbCommand("SELECT File1, File2, Tel1, Tel2 FROM logo", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
                 reader.Read();
                 if (reader["File1"].ToString() == "")
                 {
@@ -707,26 +705,26 @@ namespace ValdaLor.Code
                 {
                     info.Logo = 1;
                 }
-                reader.Read();
-                if (reader["File1"].ToString() == "")
+                bool more = reader.Read();
+                if (more && reader["File1"].ToString() == "")
                 {
                     info.Tel = 1;
                 }
-                if (reader["Tel1"].ToString() == "")
+                if (more && reader["Tel1"].ToString() == "")
                 {
                     info.FactorGroup = 1;
                 }
-                reader.Read();
-                if (reader["File1"].ToString() == "")
+                more = reader.Read();
+                if (more && reader["File1"].ToString() == "")
                 {
                     info.Address = 1;
                 }
-                if (reader["Tel2"].ToString() == "")
+                if (more && reader["Tel2"].ToString() == "")
                 {
                     info.FactorSubGroup = 1;
                 }
-                reader.Read();
-                if (reader["File1"].ToString() == "")
+                more = reader.Read();
+                if (more && reader["File1"].ToString() == "")
                 {
                     info.FactorSerial = 1;
                 }
