@@ -79,9 +79,6 @@ namespace TalveBex.Tools
 				return;
 			}
 			double dAmount = txtAmount.GetValue();
-			// The value from GetValue is divided by 10 before being spelled out, so a value of
-			// 1250 is written as 125; the amount sent to the terminal is not divided.
-			dAmount /= 10;
 			txtText.Text = Utilities.DateTools.MoneyToWords(dAmount) + " " + Utils.DisplayData.Currency;
 		}
 
