@@ -85,6 +85,14 @@ namespace TalveBex.Tests
 
             Assert.Equal("تماس با مشتری", TestDatabase.Scalar("SELECT CONTENT FROM REMINDER WHERE ID_REMINDER = 1"));
         }
+
+        [Fact]
+        public void BarcodeValidChecksCode39AndCode128ByTheirOwnRules()
+        {
+            Assert.False(Numeral.BarcodeValid((int)ValdaLor.Enumeration.BarcodeType.Code39, "ab-12"));
+            Assert.True(Numeral.BarcodeValid((int)ValdaLor.Enumeration.BarcodeType.Code39, "AB-12"));
+            Assert.True(Numeral.BarcodeValid((int)ValdaLor.Enumeration.BarcodeType.Code128B, "ab_12"));
+        }
     }
 
     public class ToolsJobsTests

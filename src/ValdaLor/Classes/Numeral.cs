@@ -107,12 +107,12 @@ namespace ValdaLor.Classes
                     break;
                 case (int)ValdaLor.Enumeration.BarcodeType.Code39:
                 case (int)ValdaLor.Enumeration.BarcodeType.Code39Ext:
-                    if (StringTools.CodeASCII(barcode))
+                    if (StringTools.Code39(barcode))
                         valid = true;
                     break;
                 case (int)ValdaLor.Enumeration.BarcodeType.Code128A:
                 case (int)ValdaLor.Enumeration.BarcodeType.Code128B:
-                    if (StringTools.Code39(barcode))
+                    if (StringTools.CodeASCII(barcode))
                         valid = true;
                     break;
             }
