@@ -93,6 +93,13 @@ namespace TalveBex.Tests
             Assert.True(Numeral.BarcodeValid((int)ValdaLor.Enumeration.BarcodeType.Code39, "AB-12"));
             Assert.True(Numeral.BarcodeValid((int)ValdaLor.Enumeration.BarcodeType.Code128B, "ab_12"));
         }
+
+        [Fact]
+        public void FactorNumberFillsTheFourDigitYearsAndPDay1()
+        {
+            // 2024-03-20 is 1403/01/01.
+            Assert.Equal("2024-1403-7", Pattern.GetFactorNumber(new DateTime(2024, 3, 20), 7, "FYear4-Year4-PDay1"));
+        }
     }
 
     public class ToolsJobsTests

@@ -161,18 +161,18 @@ namespace ValdaLor.Code
         public static string GetFactorNumber(DateTime dt, int number, string pat)
         {
             // patterns[i] pairs with arr[i]; replacements run in array order, each on the result
-            // of the previous one, so their order decides which token is matched first.
-            string[] patterns = { "FYear", "FYear4", "FMonth", "$Day", "Year", "Year4", "Month", "$day", "PDay", "PDay1", "PDay2", "TDay", "FDay", "$day", "Pday0", "PDay3" };
+            // of the previous one, so a token comes before any shorter token it contains.
+            string[] patterns = { "FYear4", "FYear", "FMonth", "$Day", "Year4", "Year", "Month", "$day", "PDay1", "PDay2", "TDay", "FDay", "$day", "Pday0", "PDay3", "PDay" };
 
             var pc = new System.Globalization.PersianCalendar();
 
             // Values are not zero padded: for 2005-03-07, FYear gives "5" and FMonth gives "3".
-            string[] arr = { (dt.Year % 100).ToString(), 
-                               dt.Year.ToString(), 
+            string[] arr = { dt.Year.ToString(), 
+                               (dt.Year % 100).ToString(), 
                                dt.Month.ToString(), 
                                dt.Day.ToString(), 
-                               (pc.GetYear(dt) % 100).ToString(), 
                                pc.GetYear(dt).ToString(), 
+                               (pc.GetYear(dt) % 100).ToString(), 
                                pc.GetMonth(dt).ToString(), 
                                pc.GetDayOfMonth(dt).ToString(),
 
