@@ -144,6 +144,20 @@ namespace TalveBex.Tests
             }
         }
 
+        [Fact]
+        public void MainToolsFormShowsTheExtraClockBesideTheUnitTool()
+        {
+            using (MainToolsForm form = new MainToolsForm())
+            {
+                form.Show();
+                TabPage unit = Field<TabPage>(form, "tabUnit");
+                ValdaLor.ToolsUC.ZamanTools clock = Field<ValdaLor.ToolsUC.ZamanTools>(form, "zamanToolsExtra");
+
+                Assert.Same(unit, clock.Parent);
+                Assert.False(clock.Bounds.IntersectsWith(Field<ValdaLor.ToolsUC.UnitTools>(form, "unitTools").Bounds));
+            }
+        }
+
         static IEnumerable<Control> AllControls(Control parent)
         {
             foreach (Control c in parent.Controls)

@@ -174,6 +174,7 @@ namespace ValdaLor.Forms
             shabaTools.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             shabaTools.Size = new System.Drawing.Size(374, 197);
             shabaTools.TabIndex = 0;
+            tabUnit.Controls.Add(zamanToolsExtra);
             tabUnit.Controls.Add(unitTools);
             tabUnit.Location = new System.Drawing.Point(4, 22);
             tabUnit.Name = "tabT";
@@ -184,7 +185,7 @@ namespace ValdaLor.Forms
             tabUnit.UseVisualStyleBackColor = true;
             zamanToolsExtra.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             zamanToolsExtra.Font = new System.Drawing.Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            zamanToolsExtra.Location = new System.Drawing.Point(582, 6);
+            zamanToolsExtra.Location = new System.Drawing.Point(169, 6);
             zamanToolsExtra.Name = "RtGM";
             zamanToolsExtra.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             zamanToolsExtra.Size = new System.Drawing.Size(447, 210);
