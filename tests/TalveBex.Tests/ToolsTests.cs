@@ -100,6 +100,20 @@ namespace TalveBex.Tests
             // 2024-03-20 is 1403/01/01.
             Assert.Equal("2024-1403-7", Pattern.GetFactorNumber(new DateTime(2024, 3, 20), 7, "FYear4-Year4-PDay1"));
         }
+
+        [Fact]
+        public void DateFilterToADayLeavesOutTheNextDay()
+        {
+            TestDatabase.UseFresh();
+            TestDatabase.Run("INSERT INTO [REMINDER] ([ID_REMINDER], [ACTION_DATE], [CONTENT]) VALUES (?, ?, ?)", 1, new DateTime(2024, 3, 5, 18, 0, 0), "پنجم");
+            TestDatabase.Run("INSERT INTO [REMINDER] ([ID_REMINDER], [ACTION_DATE], [CONTENT]) VALUES (?, ?, ?)", 2, new DateTime(2024, 3, 6, 9, 0, 0), "ششم");
+
+            SqlHelper.Connection.Open();
+            object count = Utils.GetDateCmd("SELECT COUNT(*) FROM [REMINDER] WHERE [ID_REMINDER] > 0 $W", "[ACTION_DATE]", new DateTime(2024, 3, 1), new DateTime(2024, 3, 5)).ExecuteScalar();
+            SqlHelper.Connection.Close();
+
+            Assert.Equal(1, Convert.ToInt32(count));
+        }
     }
 
     public class ToolsJobsTests

@@ -229,15 +229,15 @@ namespace ValdaLor.Code
         {
             string part = "";
             // The upper bound moves one day forward so that a row stored with a time of day on the
-            // last day still passes the <= test. A to of 5 March becomes 6 March 00:00.
+            // last day still passes the < test. A to of 5 March becomes 6 March 00:00.
             if (date2 != null)
                 date2 = date2.Value.AddDays(1);
             // Each filter form refers only to the parameters that are added below. When only one
             // date is present, the single comparison uses @value3.
             if (date1 != null && date2 != null)
-                part = "AND DateValue($F) >= @value2 AND DateValue($F) <= @value3";
+                part = "AND DateValue($F) >= @value2 AND DateValue($F) < @value3";
             else if (date1 == null && date2 != null)
-                part = "AND DateValue($F) <= @value3";
+                part = "AND DateValue($F) < @value3";
             else if (date1 != null)
                 part = "AND DateValue($F) >= @value3";
             else
@@ -280,9 +280,9 @@ namespace ValdaLor.Code
             if (date2 != null)
                 date2 = date2.Value.AddDays(1);
             if (date1 != null && date2 != null)
-                part = "AND F($F) >= @value2 AND F($F) <= @value3";
+                part = "AND F($F) >= @value2 AND F($F) < @value3";
             else if (date1 == null && date2 != null)
-                part = "AND F($F) <= @value3";
+                part = "AND F($F) < @value3";
             else if (date1 != null)
                 part = "AND F($F) >= @value3";
             else
