@@ -114,6 +114,27 @@ namespace TalveBex.Tests
 
             Assert.Equal(1, Convert.ToInt32(count));
         }
+
+        [Fact]
+        public void MovingTheFirstRowUpOrTheLastRowDownLeavesTheRows()
+        {
+            using (Form form = new Form())
+            {
+                ListView rows = new ListView();
+                form.Controls.Add(rows);
+                form.Show();
+                rows.Items.Add("1").SubItems.Add("میخ");
+                rows.Items.Add("2").SubItems.Add("پیچ");
+
+                rows.Items[0].Selected = true;
+                Utils.MoveListViewItems(rows, Utils.MoveDirection.Up);
+                rows.Items[0].Selected = false;
+                rows.Items[1].Selected = true;
+                Utils.MoveListViewItems(rows, Utils.MoveDirection.Down);
+
+                Assert.Equal(new[] { "میخ", "پیچ" }, rows.Items.Cast<ListViewItem>().Select(r => r.SubItems[1].Text));
+            }
+        }
     }
 
     public class ToolsJobsTests

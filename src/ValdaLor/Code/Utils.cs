@@ -984,8 +984,8 @@ namespace ValdaLor.Code
             // straight back into its old position.
             sender.Sorting = SortOrder.None;
             sender.ListViewItemSorter = null;
-            // At least one item has to be selected. Moving Up from the first item gives index -1,
-            // which makes Insert throw.
+            // At least one item has to be selected. Moving Up from the first item or Down from the
+            // last gives an index outside the list, and the item stays where it is.
             ListViewItem item = sender.SelectedItems[0];
             int index = 0;
             switch (direction)
@@ -1003,6 +1003,8 @@ namespace ValdaLor.Code
                     index = sender.Items.Count - 1;
                     break;
             }
+            if (index < 0 || index >= sender.Items.Count)
+                return;
             sender.Items.RemoveAt(item.Index);
             sender.Items.Insert(index, item);
             // After the move, the first column is renumbered from 1 so it matches the new order.
