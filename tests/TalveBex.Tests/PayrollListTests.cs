@@ -143,6 +143,22 @@ namespace TalveBex.Tests
         }
 
         [Fact]
+        public void TheMissionFormOffersAManagersStaff()
+        {
+            TestDatabase.LogIn();
+            // Nothing in the program writes the users' rank (OUA), role (RPR) or staff list (ProjectID).
+            Run("UPDATE users SET OUA = 2, ProjectID = '2' WHERE usr_ID = 1");
+            Run("INSERT INTO users (usr_ID, ID, username, firstname, FamilyName, IsDelete, RPR, OUA) VALUES (2, 2, 'ali', 'علی', 'رضایی', 0, 3, 1)");
+
+            using (var form = new TalveBex.Work.MissionWorkForm(0, 0))
+            {
+                form.Show();
+                Field<ComboBox>(form, "cbManager").SelectedIndex = 0;
+                Assert.Equal(new[] { "رضایی علی" }, Field<ComboBox>(form, "cbUser").Items.Cast<object>().Select(x => x.ToString()));
+            }
+        }
+
+        [Fact]
         public void TheGroupWageFormListsTheStaffOfTheChosenType()
         {
             TestDatabase.LogIn();

@@ -90,7 +90,7 @@ namespace TalveBex.Work
                 mwusers usr = new mwusers();
                 usr.FullName = rd["FullName"].ToString();
                 usr.ID = (int)rd["ID"];
-                usr.RPR = int.Parse(rd["EndTime"].ToString()) - int.Parse(rd["StartTime"].ToString());
+                usr.RPR = (int)rd["RPR"];
                 prjusers.Add(usr);
             }
             rd.Close();
