@@ -65,6 +65,25 @@ namespace TalveBex.Tests
         }
 
         [Fact]
+        public void TheWorkReportShowsAnAttendanceRowUnderItsDate()
+        {
+            TestDatabase.LogIn();
+            // Nothing in the program writes the car park attendance: a day's row as its program keeps it.
+            Run("INSERT INTO tblCarParkTiming (CarParkTimingDSCode, CarParkDSCode, Value, WOJ, WF) VALUES (3, 1, 'علی رضایی', 480, 960)");
+            Run("INSERT INTO V_CarParkWork ([Date], CarParkDSCode, CarParkTimingDSCode, PersonelNumber, InTime, OutTime, IsWorking) VALUES (?, 1, 3, '101', 480, 990, 1)", DateTime.Today);
+
+            using (TalveBex.Report.WorkReportForm form = new TalveBex.Report.WorkReportForm())
+            {
+                form.Show();
+                Field<Button>(form, "createReportButton").PerformClick();
+                string[] row = Assert.Single(Field<List<string[]>>(form, "reportRows"));
+                List<string> columns = Field<List<string>>(form, "columnHeaders");
+                Assert.Equal(Utilities.DateTools.ToDisplayDate(DateTime.Today), row[columns.IndexOf("تاريخ")]);
+                Assert.Equal(ValdaLor.Classes.Zaman.GetTime(510), row[columns.IndexOf("مدت حضور")]);
+            }
+        }
+
+        [Fact]
         public void TheInstalmentsReportSortedByActivityTitleIsBuilt()
         {
             TestDatabase.LogIn();

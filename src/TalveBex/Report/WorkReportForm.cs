@@ -413,7 +413,7 @@ namespace TalveBex.Report {
                         if (column.ToString() == "ردیف") {
                             values[index++] = rowNumber.ToString();
                         } else if (column.ToString() == "تاريخ") {
-                            values[index++] = DateTools.DateConverter.ToDisplayDate(DateTime.Parse(reader["FDate"].ToString()));
+                            values[index++] = DateTools.DateConverter.ToDisplayDate(date);
                         } else if (column.ToString() == "تاريخ شمسي") {
                             values[index++] = DateTools.DateConverter.ToPersianDate(date);
                         } else if (column.ToString() == "تاريخ ميلادي") {
