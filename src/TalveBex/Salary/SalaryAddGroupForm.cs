@@ -835,7 +835,9 @@ namespace TalveBex.Salary
                 {
                     int overtime = 0;
                     int deduction = 0;
-                    int workMin = (int)rdr["shiftEnd"] - (int)rdr["shiftStart"];
+                    int workMin = 0;
+                    if (rdr["shiftStart"].ToString() != "" && rdr["shiftEnd"].ToString() != "")
+                        workMin = (int)rdr["shiftEnd"] - (int)rdr["shiftStart"];
 
                     if (rdr["enterTime"].ToString() != "" && rdr["exitTime"].ToString() != "" && rdr["shiftStart"].ToString() != "" && rdr["shiftEnd"].ToString() != "")
                     {
