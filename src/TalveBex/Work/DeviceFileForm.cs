@@ -84,8 +84,8 @@ namespace TalveBex.Work
                 d = new device_types();
                 d.id = int.Parse(imgRdr["Id"].ToString());
                 d.name = imgRdr["Name"].ToString();
-                d.ip = int.Parse(imgRdr["Id"].ToString());
-                d.Port = int.Parse(imgRdr["Id"].ToString());
+                d.ip = int.Parse(imgRdr["Ip"].ToString());
+                d.Port = int.Parse(imgRdr["Port"].ToString());
                 // CommPort is stored as the difference between the two columns.
                 d.CommPort = int.Parse(imgRdr["CommPort"].ToString()) - int.Parse(imgRdr["Secondary"].ToString());
                 dtList.Add(d);
