@@ -798,7 +798,7 @@ namespace TalveBex.Salary
 
         /// <summary>
         /// Totals the month's attendance in minutes and then turns them into hours. The range runs
-        /// from this month's start up to and including the next month's start. A row that throws
+        /// from this month's start up to, not including, the next month's start. A row that throws
         /// while being read, for example because of a NULL cast, is skipped as a whole.
         /// </summary>
         private void CalculateWorkTimes(int attID)
@@ -817,7 +817,7 @@ namespace TalveBex.Salary
             }
             DateTime ToDate = ShamsiDate.GetStartOfMonth(year, month);
 
-            OleDbCommand cmd = new OleDbCommand("SELECT * from attignation_attendance where attignation_id=@attID AND [date]>=@fromdate and [date]<=@todate", TalveBex.Common.SqlHelper.Connection);
+            OleDbCommand cmd = new OleDbCommand("SELECT * from attignation_attendance where attignation_id=@attID AND [date]>=@fromdate and [date]<@todate", TalveBex.Common.SqlHelper.Connection);
             cmd.Parameters.AddWithValue("@attID", attID);
             cmd.Parameters.AddWithValue("@fromdate", FromDate);
             cmd.Parameters.AddWithValue("@todate", ToDate);
