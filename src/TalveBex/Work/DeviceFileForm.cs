@@ -819,23 +819,23 @@ namespace TalveBex.Work
         }
 
         /// <summary>
-        /// The result is the number of minutes by which Time falls short of the device's ip value,
-        /// or 0 when it does not.
+        /// The late entry: the number of minutes by which Time exceeds the device's ip value, or 0.
         /// </summary>
         private static int GetTimeOut(int Time, int DeviceId)
         {
-            if (dtList.Find(n => n.id == DeviceId).ip > Time)
-                return dtList.Find(n => n.id == DeviceId).ip - Time;
+            if (Time > dtList.Find(n => n.id == DeviceId).ip)
+                return Time - dtList.Find(n => n.id == DeviceId).ip;
             return 0;
         }
 
         /// <summary>
-        /// The result is the number of minutes by which Time exceeds the device's ip value, or 0.
+        /// The early entry: the number of minutes by which Time falls short of the device's ip
+        /// value, or 0 when it does not.
         /// </summary>
         private static int GetTimeSec(int Time, int DeviceId)
         {
-            if (Time > dtList.Find(n => n.id == DeviceId).ip)
-                return Time - dtList.Find(n => n.id == DeviceId).ip;
+            if (dtList.Find(n => n.id == DeviceId).ip > Time)
+                return dtList.Find(n => n.id == DeviceId).ip - Time;
             return 0;
         }
 
