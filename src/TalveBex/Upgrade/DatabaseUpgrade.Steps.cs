@@ -18,14 +18,13 @@ namespace TalveBex.Upgrade
 
         }
         /// <summary>
-        /// Runs the first fixed batch of upgrade statements and then records the PreDebtor display
-        /// setting as 1.
+        /// Runs the first fixed batch of upgrade statements and then, when the whole batch ran,
+        /// records the PreDebtor display setting as 1.
         /// </summary>
         static void UpgradeDatabaseStep1()
         {
-            // Any exception from the progress message, the connection or a statement is swallowed,
-            // so one failing statement silently skips every statement after it in this batch, and
-            // the caller cannot tell.
+            // Any exception from the progress message, the connection or a statement skips every
+            // statement after it in this batch and returns before the display setting is recorded.
             try
             {
                 // Shows the progress message for this batch before the connection is opened, so
@@ -50,7 +49,7 @@ namespace TalveBex.Upgrade
             }
             catch (Exception)
             {
-
+                return;
             }
             finally
             {
@@ -59,8 +58,8 @@ namespace TalveBex.Upgrade
                 // also runs when opening failed.
                 Connection.Close();
             }
-            // These three lines sit outside the try, so the saved display setting is written even
-            // when a statement in the batch failed and the error was swallowed.
+            // Reached only when every statement of the batch ran, so a failed batch is not recorded
+            // as done.
             ValdaLor.Code.Utils.DisplayData.PreDebtor = 1;
             // Save comes before Read so the value just set is persisted and then loaded back,
             // leaving the in-memory settings matching what was stored.
