@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using TalveBex.Common;
 using ValdaLor.Classes;
 using ValdaLor.Code;
 using Xunit;
@@ -42,6 +43,22 @@ namespace TalveBex.Tests
             Utils.DisplayData.Read();
             Assert.Equal(2, Utils.DisplayData.PreDebtor);
         }
+
+        [Fact]
+        public void ANumberPatternStartsAgainAtOneInANewPeriod()
+        {
+            int index = Array.FindIndex(AppConstants.Patterns, p => p.ID == (int)Constants.FactorPatterns.Sell);
+            Pattern saved = AppConstants.Patterns[index];
+            // Reset daily; the last number, 5, was given on a day long past.
+            AppConstants.Patterns[index] = new Pattern(saved.ID, saved.Name, "PDay", "FYear", 1) { MaxNumber = 5, MaxDate = new DateTime(2010, 1, 1) };
+            try
+            {
+                Assert.Equal("1", SqlHelper.GetNewFactorNumber("Factor", "FactorID", "FactorDate", "FactorNumber", Constants.FactorPatterns.Sell));
+            }
+            finally
+            {
+                AppConstants.Patterns[index] = saved;
+            }
         }
     }
 }

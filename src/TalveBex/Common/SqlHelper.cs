@@ -458,7 +458,7 @@ namespace TalveBex.Common
           break;
         }
       }
-      int number = 1;
+      int number = 0;
       // Reset ids 0–3 select the current period and ids 4–6 the previous one of the same length (1
       // and 4 both map to period 2, and so on). Id 7 maps to period 7; any other id leaves period
       // 0.
