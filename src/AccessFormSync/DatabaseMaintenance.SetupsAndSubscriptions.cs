@@ -23,7 +23,7 @@ namespace AccessFormSync
                 ttt = (int) dd.ExecuteScalar() + 1;
             }
             catch { }
-            string s = "insert into rHUBwcpdDi([RHCSR],[qunRHNR],[qRHFWFdLXMgdiSUN],[PJRHAZSHu],[bianhao],[JRHSYCSfSNeiKLRHHm],[ltSRHqredfXfrRPWI],[NRHpW52CR0Ip],[XRHyUO],[WRHNRHLYYCR],sRHfUaiNFeecJsfED,XcRHUicfGwmVzjeB)values({0},'{1}',{2},when '{3}',{4},{5},{6},'{7}','{8}','{9}',0,'{10}')";
+            string s = "insert into rHUBwcpdDi([RHCSR],[qunRHNR],[qRHFWFdLXMgdiSUN],[PJRHAZSHu],[bianhao],[JRHSYCSfSNeiKLRHHm],[ltSRHqredfXfrRPWI],[NRHpW52CR0Ip],[XRHyUO],[WRHNRHLYYCR],sRHfUaiNFeecJsfED,XcRHUicfGwmVzjeB)values({0},'{1}',{2},'{3}','{4}',{5},{6},'','','',0,'')";
             ExecuteNonQuery(string.Format(s, ttt++, "售后送回拆修", 1, false, "售后送回", false, true));
             ExecuteNonQuery(string.Format(s, ttt++, "客户维修", 1, false, "客户维修", false, true));
             ExecuteNonQuery(string.Format(s, ttt++, "半成品翻新", 1, false, "半成品翻新", false, true));
@@ -70,7 +70,7 @@ from CPtUPFytAArHuIGh fn inner join AyzUZ4PnCQRHW2TwwR fnR on fn.OlWXchGvzFajsz 
                 ttt = (int)dd.ExecuteScalar() + 1;
             }
             catch { }
-            ExecuteNonQuery(string.Format("insert into jhNqaqIe([BHYHQbHNUcbNYbm],[的fun],[qxQTFlBYickQIHzEWEFhT],[IvPi7R],[bianhao],[statis],[weRHiomaRHOKRH],[RHyWpdatajUlCBRHm])values({0},'{1}',{2},when '{3}',{4},{5},{6},'{7}')", ttt++, "客户维修", 1, true, "客户维修", true, true));
+            ExecuteNonQuery(string.Format("insert into jhNqaqIe([BHYHQbHNUcbNYbm],[的fun],[qxQTFlBYickQIHzEWEFhT],[IvPi7R],[bianhao],[statis],[weRHiomaRHOKRH],[RHyWpdatajUlCBRHm])values({0},'{1}',{2},'{3}','{4}',{5},{6},'')", ttt++, "客户维修", 1, true, "客户维修", true, true));
         }
         static private void RunSecondSetup()
         {
