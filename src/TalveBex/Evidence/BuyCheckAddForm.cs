@@ -115,12 +115,12 @@ namespace TalveBex.Evidence
                 // person.
                 if (TalveBex.AppConstants.Software != Constants.Softwares.Check && dr["DocNo"].ToString() != "0" && OpStatus == "EDIT") cmbPerson.Enabled = btnAddPerson.Enabled = false;
                 AccountID = Int32.Parse(dr["AccountID"].ToString());
-                if (OpStatus == "READ")
+                if (OpStatus == "READ" || OpStatus == "EDIT")
                 {
                     txtCheckNo.Text = dr["Number"].ToString();
                     txtSerialNo.Text = dr["cderc827"].ToString();
-                    // The leaf number, serial and leaf id are loaded only in READ mode. In EDIT
-                    // mode the leaf fields start empty and OldTankhulgardanID stays 0.
+                    // The leaf number, serial and leaf id are loaded in READ and EDIT mode, so that
+                    // saving an edit keeps them and releases the old leaf only when another is chosen.
                     OldTankhulgardanID = TankhulgardanID = Int32.Parse(dr["LeaderSignID"].ToString());
                 }
                 //---
@@ -359,8 +359,8 @@ namespace TalveBex.Evidence
             if (cmbCheckSheet.SelectedIndex > -1)
             {
                 int sheetID = CheckAccountList[cmbCheckSheet.SelectedIndex].ID;
-                // OldTankhulgardanID is set only when the form opens in READ mode; in every other
-                // case it stays 0.
+                // OldTankhulgardanID is set only when the form opens in READ or EDIT mode; in every
+                // other case it stays 0.
                 if (OldTankhulgardanID != sheetID)
                 {
                     TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE CheckSheetTb SET flagUsed=true WHERE ID=" + sheetID.ToString());
