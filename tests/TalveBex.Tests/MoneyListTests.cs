@@ -148,6 +148,26 @@ namespace TalveBex.Tests
         }
 
         [Fact]
+        public void CashedChequeIsNotTurnedIntoAPaidChequeByItsShortcut()
+        {
+            TestDatabase.LogIn();
+            AddReceivedCheque();
+            Run("UPDATE SellCheckTable SET Status = 'وصول شده' WHERE ID = 1");
+
+            bool opened = false;
+            using (Answer<BuyCheckAddForm>(add => { opened = true; add.Close(); }))
+            using (var list = new SellCheckListForm(0, ""))
+            {
+                list.Show();
+                Field<ToolStripItem>(list, "FreshenViewTBtn").PerformClick();
+                Field<ListView>(list, "check_ListView").Items[0].Selected = true;
+                Assert.False(Field<ToolStripItem>(list, "convertToBuyCheckTBtn").Enabled);
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(list, new object[] { new KeyEventArgs(Keys.Control | Keys.T) });
+            }
+            Assert.False(opened);
+        }
+
+        [Fact]
         public void PaidChequeListOpensAndLeavesTheConnectionClosed()
         {
             TestDatabase.LogIn();

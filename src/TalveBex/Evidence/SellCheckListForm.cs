@@ -750,7 +750,7 @@ namespace TalveBex.Evidence
                 {
                     this.cancelCheckTBtn_Click(sender, e);
                 }
-                else if (e.Control && (e.KeyCode == Keys.T))
+                else if ((e.Control && (e.KeyCode == Keys.T)) && this.convertToBuyCheckTBtn.Enabled)
                 {
                     this.convertToBuyCheckTBtn_Click(sender, e);
                 }
