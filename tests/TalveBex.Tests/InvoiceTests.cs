@@ -207,5 +207,21 @@ namespace TalveBex.Tests
                 Assert.Equal("< بدون سابقه", prices.Items[1].SubItems[1].Text);
             }
         }
+
+        [Fact]
+        public void ThePricesOfAGoodWithAnOpenWeightedSaleShowItsPricesAndMargins()
+        {
+            TestDatabase.LogIn();
+            // Nothing in the program writes asInvoicesTable; the row is an open (no number) sale of good 1 by weight.
+            TestDatabase.Run("INSERT INTO asInvoicesTable (ID, Stuff_ID, WorkType, NO, Curr1, Curr2, Curr4) VALUES (2, 1, 30, NULL, '100', '150', '90')");
+            using (ShowPriceForm form = new ShowPriceForm(1))
+            {
+                form.Show();
+                ListView prices = Field<ListView>(form, "lvPrices");
+                Assert.Equal(6, prices.Items.Count);
+                Assert.Equal(new[] { "100", "50" }, new[] { prices.Items[2].SubItems[1].Text, prices.Items[2].SubItems[2].Text });
+                Assert.Equal(new[] { "90", "60" }, new[] { prices.Items[5].SubItems[1].Text, prices.Items[5].SubItems[2].Text });
+            }
+        }
     }
 }

@@ -61,7 +61,7 @@ namespace TalveBex.Factor
 
             dr.Close();
 
-            dr = new OleDbCommand("SELECT AVG(Curr4) AS C1 FROM asBonTable WHERE Stuff_ID=" + _ID + " AND Work_Type!=20", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
+            dr = new OleDbCommand("SELECT AVG(Curr4) AS C1, AVG(Curr2) AS Curr2 FROM asBonTable WHERE Stuff_ID=" + _ID + " AND Work_Type!=20", TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             if (dr.Read() && dr["C1"].ToString() != "")
             {
                 sellWhole1 = double.Parse(dr["C1"].ToString());
@@ -71,7 +71,7 @@ namespace TalveBex.Factor
 
             dr.Close();
 
-            dr = new OleDbCommand("SELECT Curr1 FROM asInvoicesTable WHERE WorkType=30 AND NO IS Null AND Stuff_ID=" + _ID, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
+            dr = new OleDbCommand("SELECT Curr1, Curr2 FROM asInvoicesTable WHERE WorkType=30 AND NO IS Null AND Stuff_ID=" + _ID, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             // A row can exist with an empty Curr1. The empty check stops double.Parse from seeing
             // "" and keeps the -1 marker instead.
             if (dr.Read() && dr["Curr1"].ToString() != "")
@@ -82,7 +82,7 @@ namespace TalveBex.Factor
 
             dr.Close();
 
-            dr = new OleDbCommand("SELECT Curr4 FROM asInvoicesTable WHERE WorkType=30 AND NO IS Null AND Stuff_ID=" + _ID, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
+            dr = new OleDbCommand("SELECT Curr4, Curr2 FROM asInvoicesTable WHERE WorkType=30 AND NO IS Null AND Stuff_ID=" + _ID, TalveBex.Common.SqlHelper.Connection).ExecuteReader();
             if (dr.Read() && dr["Curr4"].ToString() != "")
             {
                 sellWhole2 = double.Parse(dr["Curr4"].ToString());
