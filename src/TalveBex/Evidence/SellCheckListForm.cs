@@ -652,7 +652,7 @@ namespace TalveBex.Evidence
             string[] strArray = this.check_ListView.SelectedItems[0].Tag.ToString().Split(new char[] { '#' });
             int fID = int.Parse(strArray[0]);
             int.Parse(strArray[1]);
-            if (new BuyCheckAddForm(fID, "SellCheck").ShowDialog() == DialogResult.OK)
+            if (new BuyCheckAddForm(fID, "ADD").ShowDialog() == DialogResult.OK)
             {
                 this.FillList();
             }
