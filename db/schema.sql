@@ -1055,7 +1055,13 @@ CREATE TABLE [DayAmount] (
   [DayOfWeek] INTEGER
 );
 CREATE TABLE [Dev] (
-  [WorkWith] TEXT
+  [WorkWith] TEXT,
+  [Id] INTEGER,
+  [Name] TEXT,
+  [Ip] INTEGER,
+  [Port] INTEGER,
+  [CommPort] INTEGER,
+  [Secondary] INTEGER
 );
 -- DocumentCompleted: named only, no column is read by name
 CREATE TABLE [DocumentCompleted] (
@@ -1523,7 +1529,25 @@ CREATE TABLE [attignation_ServiceHistory] (
   [attignation_ID] INTEGER
 );
 CREATE TABLE [attignation_attendance] (
-  [attignation_id] INTEGER
+  [attignation_id] INTEGER,
+  [date] DATETIME,
+  [shiftStart] INTEGER,
+  [shiftEnd] INTEGER,
+  [enterTime] INTEGER,
+  [exitTime] INTEGER,
+  [earlyEnter] INTEGER,
+  [lateExit] INTEGER,
+  [lateEnter] INTEGER,
+  [earlyExit] INTEGER,
+  [extraOvertime] INTEGER,
+  [manualOvertime] INTEGER,
+  [extraDeduction] INTEGER,
+  [manualDeduction] INTEGER,
+  [isPresent] BIT,
+  [isHoliday] BIT DEFAULT 0,
+  [absence] INTEGER,
+  [extraWork] INTEGER,
+  [leaveMinutes] INTEGER
 );
 CREATE TABLE [advance_payment] (
   [attignation_ID] INTEGER

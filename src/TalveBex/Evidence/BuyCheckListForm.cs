@@ -334,7 +334,7 @@ namespace TalveBex.Evidence {
             string[] itemRelated = listView.SelectedItems[0].Tag.ToString().Split('#');
             int ID = int.Parse(itemRelated[0]);
             int Own = int.Parse(itemRelated[1]);
-            if ((new BuyCheckAddForm(ID, @"Check")).ShowDialog() == DialogResult.OK)
+            if ((new BuyCheckAddForm(ID, @"EDIT")).ShowDialog() == DialogResult.OK)
                 ReadItems();
         }
 
