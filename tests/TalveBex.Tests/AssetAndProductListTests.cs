@@ -110,6 +110,25 @@ namespace TalveBex.Tests
         }
 
         [Fact]
+        public void GoodsListShowsAnItemWithoutAPriceWithAnEmptyPrice()
+        {
+            TestDatabase.LogIn();
+            Run("INSERT INTO Departments (DepID, DepName, AssetList) VALUES (1, 'اداری', False)");
+            Run("INSERT INTO Entry (EntryID, Name, Price, EntryCategory, IsAsset) VALUES (10, 'لوازم', Null, 1, False)");
+            Run("INSERT INTO Entry (EntryID, Name, Price, EntryCategory, IsAsset) VALUES (11, 'میز', 1500, 10, False)");
+            Run("INSERT INTO Entry (EntryID, Name, Price, EntryCategory, IsAsset) VALUES (12, 'صندلی', Null, 10, False)");
+
+            using (var list = new TalveBex.Framework.ItemListForm(false))
+            {
+                list.Show();
+                TreeView tree = Field<TreeView>(list, "departmentTree1");
+                tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[0];
+                Assert.Equal(new[] { "میز=1,500", "صندلی=" },
+                    Field<ListView>(list, "entryList1").Items.Cast<ListViewItem>().Select(r => r.SubItems[0].Text + "=" + r.SubItems[1].Text).ToArray());
+            }
+        }
+
+        [Fact]
         public void GoodsRequestOffersTheWarehousesOfTheWarehouseList()
         {
             TestDatabase.LogIn();

@@ -171,15 +171,14 @@ namespace TalveBex.Framework
                 string[] item = new string[2];
                 item[0] = dataReader1["Name"].ToString();
                 // A non-empty Price is formatted with group separators and no decimals, so
-                // 1234567.8 shows as "1,234,568". The else branch calls double.Parse on an empty
-                // string, which throws a FormatException.
+                // 1234567.8 shows as "1,234,568". An entry without a price shows an empty cell.
                 if (dataReader1["Price"].ToString() != "")
                 {
                     myPrice = double.Parse(dataReader1["Price"].ToString()).ToString("n0");
                 }
                 else
                 {
-                    myPrice = double.Parse(dataReader1["Price"].ToString()).ToString("n0") + " تومان ";
+                    myPrice = "";
                 }
 
                 item[1] = myPrice;
