@@ -359,7 +359,7 @@ namespace TalveBex.Framework
             }
             int num = (int)this.listView.SelectedItems[0].Tag;
             ValdaLor.Code.Utils.OpenConnection();
-            TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [Pos] SET [IsDefault]=");
+            TalveBex.Common.SqlHelper.ExecuteNonQuery("UPDATE [Pos] SET [IsDefault]=FALSE");
             TalveBex.Common.SqlHelper.ExecuteNonQuery(string.Format("UPDATE [Pos] SET [IsDefault]=TRUE WHERE [ID]={0}", num));
             TalveBex.Common.SqlHelper.Connection.Close();
             this.LoadData();
@@ -409,7 +409,7 @@ namespace TalveBex.Framework
                 }
             }
             this.LblStatus.Text = this.listView.Items.Count.ToString();
-            this.btnEdit.Enabled = (this.btnDelete.Enabled = (this.btnActive.Enabled = (this.btnDeactive.Enabled = false)));
+            this.btnEdit.Enabled = (this.btnDelete.Enabled = (this.btnActive.Enabled = (this.btnDeactive.Enabled = (this.btnSetDefault.Enabled = false))));
         }
 
         /// <summary>
