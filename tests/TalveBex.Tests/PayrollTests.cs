@@ -413,6 +413,23 @@ namespace TalveBex.Tests
         }
 
         [Fact]
+        public void WorkshopPhoneNumberTypedWhenEditingIsSavedWhole()
+        {
+            TestDatabase.LogIn();
+            Run("INSERT INTO Workshop (ID, Code, NationalId, Name, NCard, Address, Phone) VALUES (1, '0012345678', 123, 'درمانگاه مهر', '45', 'تهران', '21')");
+            using (var edit = new TalveBex.Insurance.WorkshopAddForm(1))
+            {
+                edit.Show();
+                // The taken-pair check runs SqlHelper.Exists, whose query is a hidden string here.
+                Field<TextBox>(edit, "_nationalIdCode").CausesValidation = false;
+                Set(edit, "_phoneNoTxt", "88776655");
+                Click(edit, "_btnSave");
+                Assert.Equal(DialogResult.OK, edit.DialogResult);
+            }
+            Assert.Equal("88776655", Scalar("SELECT Phone FROM Workshop"));
+        }
+
+        [Fact]
         public void WorkshopListShowsEachValueUnderItsOwnHeader()
         {
             TestDatabase.LogIn();

@@ -467,7 +467,7 @@ namespace TalveBex.Insurance
             this._phoneNoTxt.Format = "";
             this._phoneNoTxt.HasDecimal = false;
             this._phoneNoTxt.Location = new System.Drawing.Point(265, 212);
-            this._phoneNoTxt.MaxLength = 2;
+            this._phoneNoTxt.MaxLength = 255;
             this._phoneNoTxt.Name = "_phoneNoTxt";
             this._workshopValidatorExtender.SetRequired(this._phoneNoTxt, true);
             this._phoneNoTxt.RightToLeft = System.Windows.Forms.RightToLeft.No;
