@@ -572,11 +572,13 @@ order by {TranslateTable.ckState}, {TranslateTable.ckDate}, {TranslateTable.ckSt
                 text2 = text2.Replace(@"نام", dr[TranslateTable.ckFullName].ToString());
                 text2 = text2.Replace(@"سریال", dr[TranslateTable.ckSerial].ToString());
                 text2 = text2.Replace(@"شماره", dr[TranslateTable.ckNumber].ToString());
+                // The first payment's date and the instalment amount go before the loan's date and
+                // total amount, whose words their placeholders begin with.
+                text2 = text2.Replace(@"تاریخ اولین قسط", Utilities.DateTools.ToPersianDateString((DateTime)dr[TranslateTable.ckFirstPayment]));
+                text2 = text2.Replace(@"مبلغ قسط", dr[TranslateTable.ckInstallmentAmount].ToString());
                 text2 = text2.Replace(@"تاریخ", Utilities.DateTools.ToPersianDateString((DateTime)dr[TranslateTable.ckDate]));
                 text2 = text2.Replace(@"مبلغ", dr[TranslateTable.ckTotalAmount].ToString());
                 text2 = text2.Replace(@"اقساط", dr[TranslateTable.ckNumberOfInstallments].ToString());
-                text2 = text2.Replace(@"تاریخ", Utilities.DateTools.ToPersianDateString((DateTime)dr[TranslateTable.ckFirstPayment]));
-                text2 = text2.Replace(@"مبلغ", dr[TranslateTable.ckInstallmentAmount].ToString());
                 text2 = text2.Replace(@"توضیحات", dr[TranslateTable.ckDescription].ToString());
 
                 // "Today" is always filled with the current date in Shamsi form.
